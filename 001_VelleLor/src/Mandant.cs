@@ -66,41 +66,41 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
     // Registration comes first so that objects of the server class arriving through any connection
     // are created as instances of this class.
     CacheConnection.AddClientTypeDescr(Mandant.ServerClassName, typeof(Mandant));
-    PropertyInfoColn.Add(new PropertyInfo("Ablage", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Anrede", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Bemerkung", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Branchencode", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("EMail", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Fax", CacheDataType.StringOid, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Ablage", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Anrede", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Bemerkung", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Branchencode", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("EMail", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Fax", ClientTypeId.tBinary, 0, 1518));
     // Fremdmandanten is a reference property backed by a many relationship; its getter reads it as
     // an array of integers, not as single objects.
-    PropertyInfoColn.Add(new PropertyInfo("Fremdmandanten", CacheDataType.Reference, 2, 1132));
+    PropertyInfoColn.Add(new PropertyInfo("Fremdmandanten", ClientTypeId.tObject, 2, 1132));
     // Integer properties such as Gebiet and Mandantnr are exposed as nullable longs, so a missing
     // server value reads as null instead of zero.
-    PropertyInfoColn.Add(new PropertyInfo("Gebiet", CacheDataType.Integer, 0, 30524));
+    PropertyInfoColn.Add(new PropertyInfo("Gebiet", ClientTypeId.tInt, 0, 30524));
     // InstitutionVerbuchungsmandant is a reference exposed as a relationship object, unlike the
     // integer array used for Fremdmandanten.
-    PropertyInfoColn.Add(new PropertyInfo("InstitutionVerbuchungsmandant", CacheDataType.Reference, 5, 49959));
-    PropertyInfoColn.Add(new PropertyInfo("Kurzname", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Mandantnr", CacheDataType.Integer, 0, 30524));
-    PropertyInfoColn.Add(new PropertyInfo("Mobil", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("MwstNummer", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Name", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Ort", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("PersAnrede", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Plz", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("PlzInklZusatz", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Sprachcode", CacheDataType.StringOid, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("InstitutionVerbuchungsmandant", ClientTypeId.tObject, 5, 49959));
+    PropertyInfoColn.Add(new PropertyInfo("Kurzname", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Mandantnr", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add(new PropertyInfo("Mobil", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("MwstNummer", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Ort", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("PersAnrede", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Plz", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("PlzInklZusatz", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Sprachcode", ClientTypeId.tBinary, 0, 1518));
     // StrId is a string like the other text fields but carries a different type checksum from
     // them.
-    PropertyInfoColn.Add(new PropertyInfo("StrId", CacheDataType.StringOid, 0, 63983));
-    PropertyInfoColn.Add(new PropertyInfo("Strasse", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Telefon", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Telefon2", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("UID", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Web", CacheDataType.StringOid, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("ZuHanden", CacheDataType.StringOid, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("StrId", ClientTypeId.tBinary, 0, 63983));
+    PropertyInfoColn.Add(new PropertyInfo("Strasse", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Telefon", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Telefon2", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("UID", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Web", ClientTypeId.tBinary, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("ZuHanden", ClientTypeId.tBinary, 0, 1518));
 
     // Names starting with a percent sign are server system methods; the rest are the class's own
     // methods and the generated per-property helpers.
@@ -255,7 +255,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
                   // The return type is declared before the fetch; the cast on the next lines
                   // depends on it matching the StringOid entry registered for this property in the
                   // static constructor.
-                  methodsig.SetReturnType(Connection, CacheDataType.StringOid);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("Ablage", methodsig);
               // The cast assumes the return value was built as a string result; changing the
               // declared return type without changing this cast throws InvalidCastException.
@@ -306,7 +306,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  methodsig.SetReturnType(Connection, CacheDataType.StringOid);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("Anrede", methodsig);
               return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
               }
@@ -348,7 +348,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  methodsig.SetReturnType(Connection, CacheDataType.StringOid);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("Bemerkung", methodsig);
               return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
               }
@@ -390,7 +390,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  methodsig.SetReturnType(Connection, CacheDataType.StringOid);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("Bezeichnung", methodsig);
               return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
               }
@@ -432,7 +432,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  methodsig.SetReturnType(Connection, CacheDataType.StringOid);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("Branchencode", methodsig);
               return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
               }
@@ -474,7 +474,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  methodsig.SetReturnType(Connection, CacheDataType.StringOid);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("EMail", methodsig);
               return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
               }
@@ -516,7 +516,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  methodsig.SetReturnType(Connection, CacheDataType.StringOid);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("Fax", methodsig);
               return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
               }
@@ -564,7 +564,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               {
                   // The trailing argument to SetReturnType is required for the many-relationship
                   // return type; the getter casts the result to an integer array.
-                  methodsig.SetReturnType(Connection, CacheDataType.ManyRelationshipOid, 1);
+                  methodsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, 1);
               GetPropertyS("Fremdmandanten", methodsig);
               return (CacheArrayOfIntegers) ((CacheObjReturnValue)methodsig.ReturnValue).Value;
               }
@@ -611,7 +611,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  methodsig.SetReturnType(Connection, CacheDataType.Integer);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tInt);
               GetPropertyS("Gebiet", methodsig);
               return ((CacheIntReturnValue)methodsig.ReturnValue).Value;
               }
@@ -701,7 +701,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  methodsig.SetReturnType(Connection, CacheDataType.StringOid);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("Kurzname", methodsig);
               return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
               }
@@ -747,7 +747,7 @@ public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent
               CacheMethodSignature methodsig = Connection.GetMtdSignature();
               try
               {
-                  methodsig.SetReturnType(Connection, CacheDataType.Integer);
+                  methodsig.SetReturnType(Connection, ClientTypeId.tInt);
               GetPropertyS("Mandantnr", methodsig);
               return ((CacheIntReturnValue)methodsig.ReturnValue).Value;
               }

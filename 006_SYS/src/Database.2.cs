@@ -125,7 +125,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                       // The expected return type must be declared before the property is fetched.
                       // The cast two lines below assumes a boolean return value, so changing one
                       // without the other fails at run time with an invalid cast.
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     // The property name is passed as a string and must match the server class
                     // property exactly, including case. The compiler cannot check it.
                     GetPropertyS("ClusterMountMode",_sig);
@@ -179,7 +179,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 try {
                       // The declared boolean return type must stay paired with the boolean cast
                       // below.
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("ClusterMounted",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -223,7 +223,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 try {
                       // %Integer is read with the integer return type and surfaced as a nullable
                       // long. The cast below depends on this declaration.
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Integer); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
                     GetPropertyS("CurrentMaps",_sig);
                     // The return is nullable, so a missing server value comes back as null rather
                     // than zero.
@@ -257,7 +257,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 try {
                       // The string return type must match the string return-value cast below, or
                       // the cast throws.
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
                     GetPropertyS("Directory",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)_sig.ReturnValue).Value;
                     
@@ -302,7 +302,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
                       // The integer return type pairs with the integer cast below.
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Integer); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
                     GetPropertyS("DirectoryBlock",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)_sig.ReturnValue).Value;
                     
@@ -331,7 +331,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("EncryptedDB",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -374,7 +374,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
                     GetPropertyS("EncryptionKeyID",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)_sig.ReturnValue).Value;
                     
@@ -416,7 +416,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("Expanding",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -445,7 +445,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Integer); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
                     GetPropertyS("ExpansionSize",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)_sig.ReturnValue).Value;
                     
@@ -488,7 +488,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("Full",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -530,7 +530,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Integer); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
                     GetPropertyS("GlobalJournalState",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)_sig.ReturnValue).Value;
                     
@@ -573,7 +573,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("InActiveMirror",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -603,7 +603,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
                     GetPropertyS("LastExpansionTime",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)_sig.ReturnValue).Value;
                     
@@ -632,7 +632,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Integer); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
                     GetPropertyS("MaxSize",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)_sig.ReturnValue).Value;
                     
@@ -675,7 +675,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("MirrorActivationRequired",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -704,7 +704,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
                     GetPropertyS("MirrorDBName",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)_sig.ReturnValue).Value;
                     
@@ -733,7 +733,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("MirrorFailoverDB",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -762,7 +762,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("MirrorNoWrite",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -791,7 +791,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("Mirrored",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -821,7 +821,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("Mounted",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -850,7 +850,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Integer); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
                     GetPropertyS("NewGlobalCollation",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)_sig.ReturnValue).Value;
                     
@@ -892,7 +892,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Integer); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
                     GetPropertyS("NewGlobalGrowthBlock",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)_sig.ReturnValue).Value;
                     
@@ -934,7 +934,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("NewGlobalIsKeep",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -976,7 +976,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Integer); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
                     GetPropertyS("NewGlobalPointerBlock",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)_sig.ReturnValue).Value;
                     
@@ -1018,7 +1018,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Integer); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
                     GetPropertyS("NumberOfConfigDB",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)_sig.ReturnValue).Value;
                     
@@ -1047,7 +1047,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("ReadOnly",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -1090,7 +1090,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("ReadOnlyMounted",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     
@@ -1119,7 +1119,7 @@ public partial class Database : global::InterSystems.Data.CacheTypes.CachePersis
                 Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
                 try {
-                      _sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.Boolean); 
+                      _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
                     GetPropertyS("Reinitialize",_sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
                     

@@ -738,7 +738,7 @@ namespace SYS {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, (int)ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, (int)ClientTypeId.tBool);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "EncryptedDBDisplayToLogical", sig);
           return ((CacheBooleanReturnValue) sig.ReturnValue).Value;

@@ -23,7 +23,7 @@ namespace SYS
                 // the same connection starts with an empty argument list.
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STRING);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tString);
                     // The second argument of Add is false, so the value goes to the server as
                     // input only and nothing is read back. A null bool? is passed through as it
                     // is.
@@ -41,7 +41,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.VOID);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tVoid);
                     MtdSig.Add(Prompt,false);
                     MtdSig.Add(Obj,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","EncryptedDBPrompt",MtdSig);
@@ -59,7 +59,7 @@ namespace SYS
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = Connection.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(Connection,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
                     MtdSig.Add(val,false);
                     RunMethodS("EncryptedDBSet",MtdSig);
                     // The server reports failure in the returned CacheStatus rather than by
@@ -73,7 +73,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STRING);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tString);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","EncryptionKeyIDDisplayToLogical",MtdSig);
                     return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -85,7 +85,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","EncryptionKeyIDIsValid",MtdSig);
                     return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -97,7 +97,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STRING);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tString);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","EncryptionKeyIDLogicalToDisplay",MtdSig);
                     return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -109,7 +109,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.BOOLEAN);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tBool);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","ExpandingDisplayToLogical",MtdSig);
                     return ((CacheBooleanReturnValue) MtdSig.ReturnValue).Value;
@@ -125,7 +125,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","ExpandingIsValid",MtdSig);
                     return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
                 } finally { MtdSig.Clear(); conn.PostProcessing(); }
@@ -136,7 +136,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","ExpandingIsValid",MtdSig);
                     return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -148,7 +148,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STRING);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tString);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","ExpandingLogicalToDisplay",MtdSig);
                     return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -160,7 +160,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.INTEGER);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tInt);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","ExpansionSizeDisplayToLogical",MtdSig);
                     return ((CacheIntReturnValue) MtdSig.ReturnValue).Value;
@@ -176,7 +176,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(Value,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","ExpansionSizeIsValid",MtdSig);
                     return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -188,7 +188,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STRING);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tString);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","ExpansionSizeLogicalToDisplay",MtdSig);
                     return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -200,7 +200,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.VOID);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tVoid);
                     MtdSig.Add(Prompt,false);
                     MtdSig.Add(Obj,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","ExpansionSizePrompt",MtdSig);
@@ -213,7 +213,7 @@ namespace SYS
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = Connection.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(Connection,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
                     MtdSig.Add(val,false);
                     RunMethodS("ExpansionSizeSet",MtdSig);
                     return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -231,7 +231,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(Directory,false);
                     MtdSig.Add(TargetFree,false);
                     MtdSig.Add(ActualFree,true);
@@ -249,7 +249,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(Directory,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FileCompactUpdateBSB",MtdSig);
                     return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -266,7 +266,7 @@ namespace SYS
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = Connection.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(Connection,CacheDataType.INTEGER);
+                    MtdSig.SetReturnType(Connection,ClientTypeId.tInt);
                     MtdSig.Add(map,false);
                     MtdSig.Add(bigval,false);
                     RunMethodS("FindMapBlock",MtdSig);
@@ -283,7 +283,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(Directory,false);
                     MtdSig.Add(Flags,false);
                     MtdSig.Add(Messages,true);
@@ -302,7 +302,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.DOUBLE);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tDouble);
                     MtdSig.Add(val,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FormatSizes",MtdSig);
                     return ((CacheDoubleReturnValue) MtdSig.ReturnValue).Value;
@@ -314,7 +314,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.DOUBLE);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tDouble);
                     MtdSig.Add(val,false);
                     MtdSig.Add(RoundDown,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FormatSizes",MtdSig);
@@ -332,7 +332,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(qHandle,true);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FreeSpaceClose",MtdSig);
                     qHandle = ((CacheBinaryArgument) MtdSig.Arguments[0]).Value;
@@ -349,7 +349,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(qHandle,true);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FreeSpaceExecute",MtdSig);
                     qHandle = ((CacheBinaryArgument) MtdSig.Arguments[0]).Value;
@@ -362,7 +362,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(qHandle,true);
                     MtdSig.Add(Mask,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FreeSpaceExecute",MtdSig);
@@ -380,7 +380,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(qHandle,true);
                     MtdSig.Add(Mask,false);
                     MtdSig.Add(ReturnVolumeInfo,false);
@@ -399,7 +399,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(qHandle,true);
                     MtdSig.Add(Row,conn,true);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FreeSpaceFetch",MtdSig);
@@ -418,7 +418,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(qHandle,true);
                     MtdSig.Add(Row,conn,true);
                     MtdSig.Add(AtEnd,true);
@@ -435,7 +435,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.BOOLEAN);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tBool);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FullDisplayToLogical",MtdSig);
                     return ((CacheBooleanReturnValue) MtdSig.ReturnValue).Value;
@@ -451,7 +451,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FullIsValid",MtdSig);
                     return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
                 } finally { MtdSig.Clear(); conn.PostProcessing(); }
@@ -462,7 +462,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FullIsValid",MtdSig);
                     return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -474,7 +474,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STRING);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tString);
                     MtdSig.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","FullLogicalToDisplay",MtdSig);
                     return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -490,7 +490,7 @@ namespace SYS
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature MtdSig = conn.GetMtdSignature();
                 try {
-                    MtdSig.SetReturnType(conn,CacheDataType.STATUS);
+                    MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
                     MtdSig.Add(Directory,false);
                     MtdSig.Add(FreeSpace,true);
                     CacheObject.RunClassMethodS(conn,"SYS.Database","GetDatabaseFreeSpace",MtdSig);

@@ -41,7 +41,7 @@ namespace SYS
 					// The return type must be set before the arguments are added and must match
 					// the cast on the return line; a mismatch makes that cast throw
 					// InvalidCastException after the server has already run the method.
-					_mtd.SetReturnType(conn ,  CacheReturnType.CacheString ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tString ); 
 				   // Arguments are passed by position, so the order of Add calls must match the
 				   // server method's parameter order. The false flag passes each value by value
 				   // rather than by reference. A null Int64? is still added, and what it means is
@@ -92,7 +92,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.VoidClassMethod ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tVoid ); 
 				   // Prompt goes first and Obj second, the same order as the server parameters.
 				   _mtd.Add (Prompt ,  Convert.ToBoolean(0) );
 				   _mtd.Add (Obj ,  Convert.ToBoolean(0) );
@@ -135,7 +135,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(Connection ,  CacheReturnType.Status ); 
+					_mtd.SetReturnType(Connection ,  ClientTypeId.tStatus ); 
 				   _mtd.Add (val ,  Convert.ToBoolean(0) );
 
 		        	// RunMethodS invokes the method on this opened server object, while the static
@@ -180,7 +180,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Boolean ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tBool ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "SkeletonDisplayToLogical", _mtd);
@@ -218,7 +218,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Status ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tStatus ); 
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "SkeletonIsValid", _mtd);
 		         	return	((CacheStatusReturnValue) (_mtd.ReturnValue)).Value;
@@ -257,7 +257,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Status ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tStatus ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "SkeletonIsValid", _mtd);
@@ -295,7 +295,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.CacheString ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tString ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "SkeletonLogicalToDisplay", _mtd);
@@ -333,7 +333,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Boolean ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tBool ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "SparseDBDisplayToLogical", _mtd);
@@ -369,7 +369,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Status ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tStatus ); 
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "SparseDBIsValid", _mtd);
 		         	return	((CacheStatusReturnValue) (_mtd.ReturnValue)).Value;
@@ -406,7 +406,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Status ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tStatus ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "SparseDBIsValid", _mtd);
@@ -444,7 +444,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.CacheString ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tString ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "SparseDBLogicalToDisplay", _mtd);
@@ -484,7 +484,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Status ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tStatus ); 
 				   _mtd.Add (Filename ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "ViewIntegrityLog", _mtd);
@@ -523,7 +523,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(Connection ,  CacheReturnType.Binary ); 
+					_mtd.SetReturnType(Connection ,  ClientTypeId.tBinary ); 
 
 		        	RunMethodS("VolumeListGetObject", _mtd);
 		         	return	((CacheBinaryReturnValue) (_mtd.ReturnValue)).Value;
@@ -563,7 +563,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(Connection ,  CacheReturnType.Binary ); 
+					_mtd.SetReturnType(Connection ,  ClientTypeId.tBinary ); 
 				   _mtd.Add (force ,  Convert.ToBoolean(0) );
 
 		        	RunMethodS("VolumeListGetObject", _mtd);
@@ -600,7 +600,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(Connection ,  CacheReturnType.CacheString ); 
+					_mtd.SetReturnType(Connection ,  ClientTypeId.tString ); 
 
 		        	RunMethodS("VolumeListGetObjectId", _mtd);
 		         	return	((CacheStringReturnValue) (_mtd.ReturnValue)).Value;
@@ -640,7 +640,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(Connection ,  CacheReturnType.CacheString ); 
+					_mtd.SetReturnType(Connection ,  ClientTypeId.tString ); 
 				   _mtd.Add (force ,  Convert.ToBoolean(0) );
 
 		        	RunMethodS("VolumeListGetObjectId", _mtd);
@@ -678,7 +678,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Status ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tStatus ); 
 				   _mtd.Add (value ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "VolumeListIsValid", _mtd);
@@ -718,7 +718,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Int ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tInt ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "VolumeSizeDisplayToLogical", _mtd);
@@ -756,7 +756,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Status ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tStatus ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "VolumeSizeIsValid", _mtd);
@@ -794,7 +794,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.CacheString ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tString ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "VolumeSizeLogicalToDisplay", _mtd);
@@ -832,7 +832,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Int ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tInt ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "VolumesDisplayToLogical", _mtd);
@@ -870,7 +870,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.Status ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tStatus ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "VolumesIsValid", _mtd);
@@ -908,7 +908,7 @@ namespace SYS
 		      	CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 		      	{
-					_mtd.SetReturnType(conn ,  CacheReturnType.CacheString ); 
+					_mtd.SetReturnType(conn ,  ClientTypeId.tString ); 
 				   _mtd.Add (_argument1 ,  Convert.ToBoolean(0) );
 
 		        	CacheObject.RunClassMethodS(conn, ServerClassName, "VolumesLogicalToDisplay", _mtd);

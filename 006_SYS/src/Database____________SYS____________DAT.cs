@@ -125,7 +125,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 	// The arguments are positional: the server method receives them in the order they are added,
 	// so this order must match the server's parameter list.
 	_mtdSignature.Add(Prompt, false);
@@ -246,7 +246,7 @@ CacheMethodSignature _mtdSignature = base.Connection.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(base.Connection, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(base.Connection, ClientTypeId.tStatus);
 	// The directory is passed by value. The two counts after it are passed by reference so that
 	// the server can write them back.
 	_mtdSignature.Add(Directory, false);
@@ -329,7 +329,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStateBooleanToLogical",_mtdSignature);
 
@@ -393,7 +393,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStateDisplayToLogical",_mtdSignature);
 
@@ -451,7 +451,7 @@ CacheMethodSignature _mtdSignature = base.Connection.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(base.Connection, CacheDataType.INTEGER);
+	_mtdSignature.SetReturnType(base.Connection, ClientTypeId.tInt);
 	base.RunMethodS("GlobalJournalStateGet", _mtdSignature);
 
 	
@@ -513,7 +513,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStateIsValid",_mtdSignature);
 
@@ -576,7 +576,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStateLogicalToBoolean",_mtdSignature);
 
@@ -640,7 +640,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStateLogicalToDisplay",_mtdSignature);
 
@@ -703,7 +703,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStateLogicalToMenu",_mtdSignature);
 
@@ -766,7 +766,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStateLogicalToSystem",_mtdSignature);
 
@@ -829,7 +829,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStateMenuToLogical",_mtdSignature);
 
@@ -907,7 +907,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.UNKNOWN);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
 	_mtdSignature.Add(Prompt, false);
 	_mtdSignature.Add(Obj, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStatePrompt",_mtdSignature);
@@ -973,7 +973,7 @@ CacheMethodSignature _mtdSignature = base.Connection.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(base.Connection, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(base.Connection, ClientTypeId.tStatus);
 	// The value is passed as given, and null is sent as a null argument. Whether it is valid is
 	// left to the server, which reports the result through the returned status.
 	_mtdSignature.Add(val, false);
@@ -1038,7 +1038,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"GlobalJournalStateSystemToLogical",_mtdSignature);
 
@@ -1096,7 +1096,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 	// This overload adds no arguments, so the server's Help runs without a method name. The other
 	// overload uses the same server name with one argument.
 	CacheObject.RunClassMethodS( conn, ServerClassName,"Help",_mtdSignature);
@@ -1165,7 +1165,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 	_mtdSignature.Add(method, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"Help",_mtdSignature);
 
@@ -1233,7 +1233,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	_mtdSignature.Add(K1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"IDKEYDelete",_mtdSignature);
 
@@ -1312,7 +1312,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	_mtdSignature.Add(K1, false);
 	// concurrency follows K1 as the second positional argument. The single-argument overload
 	// leaves it to the server's default.
@@ -1378,7 +1378,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 	_mtdSignature.Add(K1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"IDKEYExists",_mtdSignature);
 
@@ -1446,7 +1446,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 	_mtdSignature.Add(K1, false);
 	_mtdSignature.Add(id, true);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"IDKEYExists",_mtdSignature);
@@ -1729,7 +1729,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"InActiveMirrorDisplayToLogical",_mtdSignature);
 
@@ -1787,7 +1787,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	// This overload sends no value to validate, unlike the overload that takes one string.
 	CacheObject.RunClassMethodS( conn, ServerClassName,"InActiveMirrorIsValid",_mtdSignature);
 
@@ -1850,7 +1850,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"InActiveMirrorIsValid",_mtdSignature);
 
@@ -1914,7 +1914,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 	_mtdSignature.Add(_argument1, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"InActiveMirrorLogicalToDisplay",_mtdSignature);
 
@@ -1983,7 +1983,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 	// Dirnames is one comma-delimited string, so a directory containing a comma would be split
 	// apart.
 	_mtdSignature.Add(Dirnames, false);
@@ -2047,7 +2047,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	// The query handle goes in and comes out by reference. Each later Fetch or Close call must
 	// receive the handle returned by the previous call.
 	_mtdSignature.Add(qHandle, true);
@@ -2134,7 +2134,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	// Execute starts the query and fills qHandle. The sequence is Execute once, then Fetch until
 	// the rows end, then Close with the same handle.
 	_mtdSignature.Add(qHandle, true);
@@ -2207,7 +2207,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	_mtdSignature.Add(qHandle, true);
 	// Row is added with the connection because it is a list object written back by the server,
 	// read from index 1 after the call.
@@ -2285,7 +2285,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	_mtdSignature.Add(qHandle, true);
 	_mtdSignature.Add(Row, conn, true);
 	// AtEnd is the third by-reference argument, at index 2. Callers stop fetching when it reports
@@ -2357,7 +2357,7 @@ CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 		{
 
 	// Set return type
-	_mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+	_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 	// The result is Nullable, so a missing server value comes back as null rather than false.
 	_mtdSignature.Add(Directory, false);
 	CacheObject.RunClassMethodS( conn, ServerClassName,"IsSystemDB",_mtdSignature);

@@ -107,7 +107,7 @@ namespace SYS
 					try {
 						// The return type has to be set before the call so the reply is decoded as
 						// a 64-bit integer. A mismatch makes the cast below fail.
-						mtdSignature.SetReturnType(z.Connection, CacheTypeCode.BigInt);
+						mtdSignature.SetReturnType(z.Connection, ClientTypeId.tInt);
 						GetPropertyS("BlockSize", mtdSignature);
 						// Nullable result: a server value that is not set comes back as null, not
 						// zero.
@@ -171,7 +171,7 @@ namespace SYS
 					try {
 						// The directory is read as a string. A null result means the server
 						// returned no value.
-						mtdSignature.SetReturnType(z.Connection, CacheTypeCode.VarChar);
+						mtdSignature.SetReturnType(z.Connection, ClientTypeId.tString);
 						GetPropertyS("Directory", mtdSignature);
 						return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					} finally {
@@ -225,7 +225,7 @@ namespace SYS
 					try {
 						// Primary is kept as a string on the server side, not as a bool, so
 						// callers compare text.
-						mtdSignature.SetReturnType(z.Connection, CacheTypeCode.VarChar);
+						mtdSignature.SetReturnType(z.Connection, ClientTypeId.tString);
 						GetPropertyS("Primary", mtdSignature);
 						return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					} finally {
@@ -277,7 +277,7 @@ namespace SYS
 					try {
 						// Same decoding as BlockSize: the size arrives as a nullable 64-bit
 						// integer.
-						mtdSignature.SetReturnType(z.Connection, CacheTypeCode.BigInt);
+						mtdSignature.SetReturnType(z.Connection, ClientTypeId.tInt);
 						GetPropertyS("VolumeSize", mtdSignature);
 						return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
 					} finally {
@@ -328,7 +328,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					// With no argument the server picks its own default for the name form.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -349,7 +349,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					// fullname is sent as the first and only argument. A null leaves the choice to
 					// the server default.
 					mtdSignature.Add(fullname, false);
@@ -414,7 +414,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", mtdSignature);
 					// Callers must inspect the returned status. A failed delete is reported here,
 					// not thrown.
@@ -476,7 +476,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// The oid is passed as raw bytes exactly as the caller supplied them.
 					mtdSignature.Add(oid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", mtdSignature);
@@ -538,7 +538,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Arguments are positional: the oid must be added before concurrency, or the
 					// server reads them swapped.
 					mtdSignature.Add(oid, false);
@@ -603,7 +603,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// The id is the string form. Use SysDelete for the binary oid form.
 					mtdSignature.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteId", mtdSignature);
@@ -664,7 +664,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Positional again: id first, then concurrency.
 					mtdSignature.Add(id, false);
 					mtdSignature.Add(concurrency, false);
@@ -694,7 +694,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.BigInt);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSignature.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 					return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -822,7 +822,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.BigInt);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BlockSizeDisplayToLogical", mtdSignature);
 					return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -846,7 +846,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BlockSizeIsValid", mtdSignature);
 					return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -870,7 +870,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BlockSizeLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -894,7 +894,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DirectoryDisplayToLogical", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -915,7 +915,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DirectoryIsValid", mtdSignature);
 					return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -936,7 +936,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DirectoryLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -960,7 +960,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Help", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				} finally {
@@ -984,7 +984,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(method, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Help", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1009,7 +1009,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// True marks qHandle as in-out, so its new value is read back after the call.
 					mtdSignature.Add(qHandle, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ListClose", mtdSignature);
@@ -1038,7 +1038,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(qHandle, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ListExecute", mtdSignature);
 					qHandle = ((CacheBinaryArgument)mtdSignature.Arguments[0]).Value;
@@ -1063,7 +1063,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(qHandle, true);
 					mtdSignature.Add(Directory, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ListExecute", mtdSignature);
@@ -1092,7 +1092,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(qHandle, true);
 					// The connection is passed with Row so the list value can be decoded for this
 					// connection.
@@ -1123,7 +1123,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(qHandle, true);
 					mtdSignature.Add(Row, conn, true);
 					// AtEnd is in-out as the third argument. Its value going in is sent too, so
@@ -1155,7 +1155,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				} finally {
@@ -1178,7 +1178,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1199,7 +1199,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OdbcToLogical", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				} finally {
@@ -1222,7 +1222,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OdbcToLogical", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1246,7 +1246,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrimaryDisplayToLogical", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1271,7 +1271,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrimaryIsValid", mtdSignature);
 					return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1292,7 +1292,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrimaryLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1321,7 +1321,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = z.Connection.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(z.Connection, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(z.Connection, ClientTypeId.tStatus);
 					// The database is passed as an object reference typed as Database, so the
 					// server receives the matching server object, not a copy of its fields.
 					mtdSignature.Add(db, z.Connection, typeof(Database), false);
@@ -1348,7 +1348,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.BigInt);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VolumeSizeDisplayToLogical", mtdSignature);
 					return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1369,7 +1369,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VolumeSizeIsValid", mtdSignature);
 					return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1390,7 +1390,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VolumeSizeLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1417,7 +1417,7 @@ namespace SYS
 				CacheMethodSignature mtdSignature = z.Connection.GetMtdSignature();
 
 				try {
-					mtdSignature.SetReturnType(z.Connection, CacheTypeCode.Status);
+					mtdSignature.SetReturnType(z.Connection, ClientTypeId.tStatus);
 					mtdSignature.Add(Arg, false);
 					z.RunMethodS("VolumeSizeSet", mtdSignature);
 					return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1492,10 +1492,10 @@ namespace SYS
 			InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Volume));
 			// Names and type codes here must match the property accessors above, or validation
 			// reports a mismatch.
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BlockSize", type: CacheTypeCode.BigInt, flags: 0, coldescr: 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Directory", type: CacheTypeCode.VarChar, flags: 0, coldescr: 6209));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Primary", type: CacheTypeCode.VarChar, flags: 0, coldescr: 6209));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VolumeSize", type: CacheTypeCode.BigInt, flags: 0, coldescr: 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BlockSize", type: ClientTypeId.tInt, flags: 0, coldescr: 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Directory", type: ClientTypeId.tString, flags: 0, coldescr: 6209));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Primary", type: ClientTypeId.tString, flags: 0, coldescr: 6209));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VolumeSize", type: ClientTypeId.tInt, flags: 0, coldescr: 30524));
 
 			// One entry for each method wrapped above. Adding a wrapper without an entry here, or
 			// the reverse, upsets the validation.

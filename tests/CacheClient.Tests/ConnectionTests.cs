@@ -165,6 +165,61 @@ namespace CacheClient.Tests
 			}
 		}
 
+		[TestMethod, Timeout(20000)]
+		public void AnIdGivenAsObjectOpensByOidWhenBinaryAndByIdTextOtherwise()
+		{
+			using (ScriptedServer server = new ScriptedServer(req => req.Code != "B9" ? Answer(req) :
+				ScriptedServer.Frame(req.Count, req.Id, 0, ScriptedServer.List(w => {
+					w.PutNext(ScriptedServer.List(x => x.PutNext("6@Sample.Person")));
+					w.PutNext(); w.PutNext(); w.PutNext(0); }))))
+			{
+				CacheConnection conn = new CacheConnection("Server=127.0.0.1; Port=" + server.Port + "; Namespace=USER; User ID=u; Password=p; Pooling=false");
+				conn.Open();
+				conn.GeneratedAssembly = typeof(Person).Assembly;
+				CacheStatus sc;
+				Assert.AreEqual(6L, conn.OpenProxyObj(Person.ServerClassName, (object)new byte[] { 1, 2 }, typeof(Person), out sc).Oref);
+				Assert.AreEqual(5L, conn.OpenProxyObj(Person.ServerClassName, (object)5L, typeof(Person)).Oref);
+				Assert.IsNull(server.Failure);
+				Assert.AreEqual("B9,BG", string.Join(",", server.Requests.ConvertAll(r => r.Code).ToArray(), 3, 2));
+			}
+		}
+
+		[TestMethod, Timeout(20000)]
+		public void ArgumentsInTheProxyFormsGoWithTheirOwnTypeAndAByRefArgumentObjectReadsBack()
+		{
+			string sent = null;
+			using (ScriptedServer server = new ScriptedServer(req => {
+				if (req.Code != "B7")
+					return Answer(req);
+				SysListMsgReader r = req.Reader();
+				int n, argc, type, byRefs, pos; long oref; string cls, mtd;
+				for (int i = 0; i < 3; i++) r.GetNextNotNull(out n);
+				r.GetNextNotNull(out oref); r.GetNext(out cls); r.GetNext(out mtd);
+				r.GetNextNotNull(out n); r.GetNextNotNull(out argc);
+				sent = "types";
+				for (int i = 0; i < argc; i++) { r.GetNextNotNull(out type); r.SkipNext(); sent += " " + type; }
+				r.GetNextNotNull(out byRefs);
+				for (int i = 0; i < byRefs; i++) { r.GetNextNotNull(out pos); sent += " byref " + pos; }
+				return ScriptedServer.Frame(req.Count, req.Id, 0, ScriptedServer.List(w => {
+					w.Output.WriteByte((byte)MsgType.CLIENT_UNDERFLOW); w.PutNext(0); Common(w); w.PutNext("out"); w.PutNext((long)argc); }));
+			}))
+			{
+				CacheConnection conn = new CacheConnection("Server=127.0.0.1; Port=" + server.Port + "; Namespace=USER; User ID=u; Password=p; Pooling=false");
+				conn.Open();
+				CacheMethodSignature sig = conn.GetMtdSignature();
+				sig.SetReturnType(conn, 1L);
+				sig.Add((object)new CacheStatus(conn), conn, false);
+				sig.Add((ICacheObject)null, conn, false);
+				CacheStringArgument text = new CacheStringArgument("in", true);
+				sig.Add(text);
+				conn.RunClassMethod("Sample.Calc", "Mix", sig);
+				Assert.IsNull(server.Failure);
+				Assert.AreEqual("types 5 0 4 byref 3", sent);
+				Assert.AreEqual("out", text.Value);
+				Assert.AreEqual(3L, ((CacheIntReturnValue)sig.ReturnValue).Value);
+			}
+		}
+
 		private static string Namespaces(string user, string pwd)
 		{
 			using (ScriptedServer server = new ScriptedServer(Answer))

@@ -1,10 +1,10 @@
 namespace BRILEREN {
     using System;
+    using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using System.Collections.Generic;
     using InterSystems.Data.CacheTypes;
-    using InterSystems.Data.Common;
     using System.Reflection;
     
     

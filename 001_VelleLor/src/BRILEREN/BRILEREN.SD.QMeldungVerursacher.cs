@@ -137,7 +137,7 @@ public class QMeldungVerursacher : CachePersistent
           // Bezeichnung comes back as an object reference and is cast to CacheArrayOfStrings. It
           // holds the descriptions kept per tenant and language, which GetBezeichnung and
           // SetBezeichnung read and write.
-          callSig.SetReturnType(this.Connection, CacheObjOrdType.Double, 4);
+          callSig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, 4);
           this.GetPropertyS("Bezeichnung", callSig);
           // If the server returns a value of another type, this cast throws InvalidCastException.
           // The finally block still clears the signature.
@@ -183,7 +183,7 @@ public class QMeldungVerursacher : CachePersistent
         CacheMethodSignature callSig = this.Connection.GetMtdSignature();
         try
         {
-          callSig.SetReturnType(this.Connection, CacheObjOrdType.String);
+          callSig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.GetPropertyS("Mandant", callSig);
           return ((CacheStringReturnValue)callSig.ReturnValue).Value;
         }
@@ -225,7 +225,7 @@ public class QMeldungVerursacher : CachePersistent
         CacheMethodSignature callSig = this.Connection.GetMtdSignature();
         try
         {
-          callSig.SetReturnType(this.Connection, CacheObjOrdType.Int);
+          callSig.SetReturnType(this.Connection, ClientTypeId.tInt);
           this.GetPropertyS("Nummer", callSig);
           // Nummer is nullable, so a server value that is not set arrives as null rather than as
           // 0.
@@ -316,7 +316,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Void);
+        callSig.SetReturnType(conn, ClientTypeId.tVoid);
         callSig.Add(id);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "%ComposeOid", callSig);
 
@@ -341,7 +341,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(concurrency);
         callSig.Add(deletecount, true);
         callSig.Add(instancecount, true);
@@ -373,7 +373,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(concurrency);
         callSig.Add(deletecount, true);
         callSig.Add(instancecount, true);
@@ -403,7 +403,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Int);
+        callSig.SetReturnType(conn, ClientTypeId.tInt);
         callSig.Add(isclass);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "%IsA", callSig);
 
@@ -429,7 +429,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "%SaveIndices", callSig);
 
         return ((CacheStatusReturnValue)callSig.ReturnValue).Value;
@@ -450,7 +450,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(pStartId);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "%SaveIndices", callSig);
 
@@ -472,7 +472,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(pStartId);
         callSig.Add(pEndId);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "%SaveIndices", callSig);
@@ -495,7 +495,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(pStartId);
         callSig.Add(pEndId);
         callSig.Add(lockExtent);
@@ -519,7 +519,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(_argument1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "BezeichnungDisplayToLogical", callSig);
 
@@ -545,7 +545,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.Binary);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         this.RunMethodS("BezeichnungGetObject", callSig);
 
         return ((CacheBinaryReturnValue)callSig.ReturnValue).Value;
@@ -567,7 +567,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.Binary);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         callSig.Add(force);
         this.RunMethodS("BezeichnungGetObject", callSig);
 
@@ -590,7 +590,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.String);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tString);
         this.RunMethodS("BezeichnungGetObjectId", callSig);
 
         return ((CacheStringReturnValue)callSig.ReturnValue).Value;
@@ -612,7 +612,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.String);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tString);
         callSig.Add(force);
         this.RunMethodS("BezeichnungGetObjectId", callSig);
 
@@ -634,7 +634,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(_argument1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "BezeichnungIsValid", callSig);
 
@@ -656,7 +656,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(_argument1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "BezeichnungLogicalToDisplay", callSig);
 
@@ -683,7 +683,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.String);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tString);
         callSig.Add(MandOid);
         callSig.Add(Lang);
         this.RunMethodS("GetBezeichnung", callSig);
@@ -710,7 +710,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(myID);
         callSig.Add(MandOid);
         callSig.Add(Lang);
@@ -737,7 +737,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "GetMandEMail", callSig);
 
@@ -759,7 +759,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "GetMandKurzname", callSig);
 
@@ -781,7 +781,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "GetMandName", callSig);
 
@@ -803,7 +803,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "GetMandOrt", callSig);
 
@@ -825,7 +825,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "GetMandPlz", callSig);
 
@@ -847,7 +847,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "GetMandStrasse", callSig);
 
@@ -869,7 +869,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "GetMandTelefon", callSig);
 
@@ -891,7 +891,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "GetMandTelefon2", callSig);
 
@@ -942,7 +942,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Int);
+        callSig.SetReturnType(conn, ClientTypeId.tInt);
         callSig.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "GetMandantnr", callSig);
 
@@ -968,7 +968,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(K1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "IDKEYDelete", callSig);
 
@@ -990,7 +990,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(K1);
         callSig.Add(concurrency);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "IDKEYDelete", callSig);
@@ -1013,7 +1013,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Boolean);
+        callSig.SetReturnType(conn, ClientTypeId.tBool);
         callSig.Add(K1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "IDKEYExists", callSig);
 
@@ -1039,7 +1039,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Boolean);
+        callSig.SetReturnType(conn, ClientTypeId.tBool);
         callSig.Add(K1);
         callSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "IDKEYExists", callSig);
@@ -1144,7 +1144,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(_argument1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "MandantDisplayToLogical", callSig);
 
@@ -1170,7 +1170,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Boolean);
+        callSig.SetReturnType(conn, ClientTypeId.tBool);
         callSig.Add(K1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "MandantIdxExists", callSig);
 
@@ -1192,7 +1192,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Boolean);
+        callSig.SetReturnType(conn, ClientTypeId.tBool);
         callSig.Add(K1);
         callSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "MandantIdxExists", callSig);
@@ -1216,7 +1216,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(_argument1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "MandantIsValid", callSig);
 
@@ -1238,7 +1238,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(_argument1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "MandantLogicalToDisplay", callSig);
 
@@ -1264,7 +1264,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Int);
+        callSig.SetReturnType(conn, ClientTypeId.tInt);
         callSig.Add(_argument1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "NummerDisplayToLogical", callSig);
 
@@ -1286,7 +1286,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(_argument1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "NummerIsValid", callSig);
 
@@ -1308,7 +1308,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.String);
+        callSig.SetReturnType(conn, ClientTypeId.tString);
         callSig.Add(_argument1);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "NummerLogicalToDisplay", callSig);
 
@@ -1334,7 +1334,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(K1);
         callSig.Add(K2);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "NummerMandantIndexDelete", callSig);
@@ -1357,7 +1357,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(K1);
         callSig.Add(K2);
         callSig.Add(concurrency);
@@ -1385,7 +1385,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Boolean);
+        callSig.SetReturnType(conn, ClientTypeId.tBool);
         callSig.Add(K1);
         callSig.Add(K2);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "NummerMandantIndexExists", callSig);
@@ -1411,7 +1411,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Boolean);
+        callSig.SetReturnType(conn, ClientTypeId.tBool);
         callSig.Add(K1);
         callSig.Add(K2);
         callSig.Add(id, true);
@@ -1517,7 +1517,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.Binary);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         this.RunMethodS("QMeldungGetObject", callSig);
 
         return ((CacheBinaryReturnValue)callSig.ReturnValue).Value;
@@ -1539,7 +1539,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.Binary);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         callSig.Add(force);
         this.RunMethodS("QMeldungGetObject", callSig);
 
@@ -1562,7 +1562,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.String);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tString);
         this.RunMethodS("QMeldungGetObjectId", callSig);
 
         return ((CacheStringReturnValue)callSig.ReturnValue).Value;
@@ -1584,7 +1584,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.String);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tString);
         callSig.Add(force);
         this.RunMethodS("QMeldungGetObjectId", callSig);
 
@@ -1609,7 +1609,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = conn.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(conn, CacheObjOrdType.Status);
+        callSig.SetReturnType(conn, ClientTypeId.tStatus);
         callSig.Add(value);
         CacheObject.RunClassMethodS(conn, QMeldungVerursacher.ServerClassName, "QMeldungIsValid", callSig);
 
@@ -1636,7 +1636,7 @@ public class QMeldungVerursacher : CachePersistent
       CacheMethodSignature callSig = this.Connection.GetMtdSignature();
       try
       {
-        callSig.SetReturnType(this.Connection, CacheObjOrdType.Void);
+        callSig.SetReturnType(this.Connection, ClientTypeId.tVoid);
         callSig.Add(MandOid);
         callSig.Add(Lang);
         callSig.Add(Value);

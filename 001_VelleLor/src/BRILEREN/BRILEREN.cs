@@ -263,7 +263,7 @@ namespace BRILEREN
           {
             // VarString pairs with the CacheStringReturnValue cast below; the two must change
             // together.
-            cms.SetReturnType(Connection, CacheType.VarString);
+            cms.SetReturnType(Connection, ClientTypeId.tString);
 
             GetPropertyS("WasGeschehen", cms);
             return ((CacheStringReturnValue) cms.ReturnValue).Value;
@@ -322,7 +322,7 @@ namespace BRILEREN
         {
           // Declared Void, so nothing is read back; the composed value is not returned to the
           // caller.
-          cms.SetReturnType(conn, CacheType.Void);
+          cms.SetReturnType(conn, ClientTypeId.tVoid);
           cms.Add(id);
           RunClassMethodS(conn, ServerClassName, "%ComposeOid", cms);
 
@@ -348,7 +348,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.Status);
+          cms.SetReturnType(conn, ClientTypeId.tStatus);
           // Argument order must match the server signature: concurrency, then the two by-reference
           // counts. A null concurrency is passed through as given.
           cms.Add(concurrency);
@@ -385,7 +385,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.Status);
+          cms.SetReturnType(conn, ClientTypeId.tStatus);
           cms.Add(concurrency);
           cms.Add(deletecount, true);
           cms.Add(instancecount, true);
@@ -420,7 +420,7 @@ namespace BRILEREN
         {
           // The server answer comes back as a nullable integer rather than a bool; callers test it
           // against their own expectations.
-          cms.SetReturnType(conn, CacheType.Integer);
+          cms.SetReturnType(conn, ClientTypeId.tInt);
           cms.Add(isclass);
           RunClassMethodS(conn, ServerClassName, "%IsA", cms);
           return ((CacheIntReturnValue) cms.ReturnValue).Value;
@@ -448,7 +448,7 @@ namespace BRILEREN
         {
           // No range arguments are added, so this overload covers the whole extent as the server
           // defaults decide.
-          cms.SetReturnType(conn, CacheType.Status);
+          cms.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
           return ((CacheStatusReturnValue) cms.ReturnValue).Value;
         }
@@ -473,7 +473,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.Status);
+          cms.SetReturnType(conn, ClientTypeId.tStatus);
           cms.Add(pStartId);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
           return ((CacheStatusReturnValue) cms.ReturnValue).Value;
@@ -499,7 +499,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.Status);
+          cms.SetReturnType(conn, ClientTypeId.tStatus);
           // Start and end ids are positional; swapping them changes the range handed to the
           // server.
           cms.Add(pStartId);
@@ -528,7 +528,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.Status);
+          cms.SetReturnType(conn, ClientTypeId.tStatus);
           cms.Add(pStartId);
           cms.Add(pEndId);
           // A null lockExtent is sent as given and left for the server to interpret.
@@ -558,7 +558,7 @@ namespace BRILEREN
         {
           // Converts a value between display and stored form on the server; the result is whatever
           // string the server returns, possibly null.
-          cms.SetReturnType(conn, CacheType.VarString);
+          cms.SetReturnType(conn, ClientTypeId.tString);
           cms.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "AbklaerungenBemerkungenDisplayToLogical", cms);
           return ((CacheStringReturnValue) cms.ReturnValue).Value;
@@ -585,7 +585,7 @@ namespace BRILEREN
         {
           // Validation errors come back as a status rather than an exception, so callers must
           // inspect the returned status.
-          cms.SetReturnType(conn, CacheType.Status);
+          cms.SetReturnType(conn, ClientTypeId.tStatus);
           cms.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "AbklaerungenBemerkungenIsValid", cms);
           return ((CacheStatusReturnValue) cms.ReturnValue).Value;
@@ -610,7 +610,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.VarString);
+          cms.SetReturnType(conn, ClientTypeId.tString);
           cms.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "AbklaerungenBemerkungenLogicalToDisplay", cms);
           return ((CacheStringReturnValue) cms.ReturnValue).Value;
@@ -641,7 +641,7 @@ namespace BRILEREN
         {
           // Requested as a registered object but read as raw bytes, so the caller receives the
           // serialized reference, not a proxy instance.
-          cms.SetReturnType(Connection, CacheType.RegisteredObject);
+          cms.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("AdresseGetObject", cms);
           return ((CacheBinaryReturnValue) cms.ReturnValue).Value;
         }
@@ -667,7 +667,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(Connection, CacheType.RegisteredObject);
+          cms.SetReturnType(Connection, ClientTypeId.tBinary);
           // force is passed straight through; the overload without it leaves the choice to the
           // server default.
           cms.Add(force);
@@ -697,7 +697,7 @@ namespace BRILEREN
         try
         {
           // Returns only the id of the linked address, avoiding loading the object itself.
-          cms.SetReturnType(Connection, CacheType.VarString);
+          cms.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("AdresseGetObjectId", cms);
           return ((CacheStringReturnValue) cms.ReturnValue).Value;
         }
@@ -723,7 +723,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(Connection, CacheType.VarString);
+          cms.SetReturnType(Connection, ClientTypeId.tString);
           cms.Add(force);
           RunMethodS("AdresseGetObjectId", cms);
           return ((CacheStringReturnValue) cms.ReturnValue).Value;
@@ -748,7 +748,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.Boolean);
+          cms.SetReturnType(conn, ClientTypeId.tBool);
           // The type argument tells the provider which proxy class K1 maps to; it must match the
           // server's index key type.
           cms.Add(K1, conn, typeof (DBAdressen.Adresse));
@@ -775,7 +775,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.Boolean);
+          cms.SetReturnType(conn, ClientTypeId.tBool);
           cms.Add(K1, conn, typeof (DBAdressen.Adresse));
           cms.Add(id, true);
           RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", cms);
@@ -804,7 +804,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.Status);
+          cms.SetReturnType(conn, ClientTypeId.tStatus);
           cms.Add(value);
           RunClassMethodS(conn, ServerClassName, "AdresseIsValid", cms);
           return ((CacheStatusReturnValue) cms.ReturnValue).Value;
@@ -831,7 +831,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(Connection, CacheType.Status);
+          cms.SetReturnType(Connection, ClientTypeId.tStatus);
           // The bytes are expected in the same form that AdresseGetObject returns.
           cms.Add(newvalue);
           RunMethodS("AdresseSetObject", cms);
@@ -859,7 +859,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(Connection, CacheType.Status);
+          cms.SetReturnType(Connection, ClientTypeId.tStatus);
           // Links by id alone; the returned status reports whether the server accepted it.
           cms.Add(newid);
           RunMethodS("AdresseSetObjectId", cms);
@@ -888,7 +888,7 @@ namespace BRILEREN
         try
         {
           // Same byte-form contract as the address accessors, for the contact person reference.
-          cms.SetReturnType(Connection, CacheType.RegisteredObject);
+          cms.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("AnsprechspersMitarbeiterGetObject", cms);
           return ((CacheBinaryReturnValue) cms.ReturnValue).Value;
         }
@@ -914,7 +914,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(Connection, CacheType.RegisteredObject);
+          cms.SetReturnType(Connection, ClientTypeId.tBinary);
           cms.Add(force);
           RunMethodS("AnsprechspersMitarbeiterGetObject", cms);
           return ((CacheBinaryReturnValue) cms.ReturnValue).Value;
@@ -941,7 +941,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(Connection, CacheType.VarString);
+          cms.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("AnsprechspersMitarbeiterGetObjectId", cms);
           return ((CacheStringReturnValue) cms.ReturnValue).Value;
         }
@@ -967,7 +967,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(Connection, CacheType.VarString);
+          cms.SetReturnType(Connection, ClientTypeId.tString);
           cms.Add(force);
           RunMethodS("AnsprechspersMitarbeiterGetObjectId", cms);
           return ((CacheStringReturnValue) cms.ReturnValue).Value;
@@ -992,7 +992,7 @@ namespace BRILEREN
 
         try
         {
-          cms.SetReturnType(conn, CacheType.Boolean);
+          cms.SetReturnType(conn, ClientTypeId.tBool);
           // Keyed on DBAdressen.Mitarbeiter, unlike the sign-off properties, which use
           // DBCore.Mitarbeiter; the two are not interchangeable here.
           cms.Add(K1, conn, typeof (DBAdressen.Mitarbeiter));

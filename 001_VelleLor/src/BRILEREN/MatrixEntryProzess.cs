@@ -1,4 +1,5 @@
 using System;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheTypes;

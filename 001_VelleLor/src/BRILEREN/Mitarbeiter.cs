@@ -107,7 +107,7 @@ namespace BRILEREN
 			// last, so two threads sharing one CacheConnection cannot interleave signatures or
 			// replies. Releasing it earlier would let another thread reuse the same signature
 			// object mid-call.
-			get {try{Monitor.Enter(Connection);AssertIsConnected();Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=Connection.GetMtdSignature();try{sig.SetReturnType(Connection,(int)PrimitiveType.AString);GetPropertyS("AktMandant",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();Connection.PostProcessing();}}finally{Monitor.Exit(Connection);}}
+			get {try{Monitor.Enter(Connection);AssertIsConnected();Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=Connection.GetMtdSignature();try{sig.SetReturnType(Connection,(int)ClientTypeId.tString);GetPropertyS("AktMandant",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();Connection.PostProcessing();}}finally{Monitor.Exit(Connection);}}
 			// The value is added by value (second argument false), so the server receives it but
 			// nothing is copied back into the caller's variable.
 			set {try{Monitor.Enter(Connection);AssertIsConnected();Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=Connection.GetMtdSignature();try{sig.Add(value,false);SetPropertyS("AktMandant",sig);}finally{sig.Clear();Connection.PostProcessing();}}finally{Monitor.Exit(Connection);}}
@@ -120,7 +120,7 @@ namespace BRILEREN
 			// The return type is declared as an integer before the property is read, and the reply
 			// is cast to CacheIntReturnValue. If the server type of Nummer changed, this cast
 			// would fail at run time.
-			get {try{Monitor.Enter(Connection);AssertIsConnected();Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=Connection.GetMtdSignature();try{sig.SetReturnType(Connection,(int)PrimitiveType.AInt);GetPropertyS("Nummer",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();Connection.PostProcessing();}}finally{Monitor.Exit(Connection);}}
+			get {try{Monitor.Enter(Connection);AssertIsConnected();Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=Connection.GetMtdSignature();try{sig.SetReturnType(Connection,(int)ClientTypeId.tInt);GetPropertyS("Nummer",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();Connection.PostProcessing();}}finally{Monitor.Exit(Connection);}}
 			set {try{Monitor.Enter(Connection);AssertIsConnected();Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=Connection.GetMtdSignature();try{sig.Add(value,false);SetPropertyS("Nummer",sig);}finally{sig.Clear();Connection.PostProcessing();}}finally{Monitor.Exit(Connection);}}
 		}
 		/// <summary>
@@ -139,7 +139,7 @@ namespace BRILEREN
 			// at argument positions 1 and 2. Concurrency is at position 0. The values are read
 			// back from those indexes after the call, so changing the order of the Add calls would
 			// read the wrong slot.
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);sig.Add(concurrency,false);sig.Add(deletecount,true);sig.Add(instancecount,true);CacheObject.RunClassMethodS(conn,ServerClassName,"%DeleteExtent",sig);deletecount=((CacheStringArgument)sig.Arguments[1]).Value;instancecount=((CacheStringArgument)sig.Arguments[2]).Value;return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);sig.Add(concurrency,false);sig.Add(deletecount,true);sig.Add(instancecount,true);CacheObject.RunClassMethodS(conn,ServerClassName,"%DeleteExtent",sig);deletecount=((CacheStringArgument)sig.Arguments[1]).Value;instancecount=((CacheStringArgument)sig.Arguments[2]).Value;return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: %DeleteExtent
@@ -149,56 +149,56 @@ namespace BRILEREN
 			// This overload has the same argument order as the one above, with pInitializeExtent
 			// appended last. Because it comes after both by-reference arguments, the indexes 1 and
 			// 2 are unaffected.
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);sig.Add(concurrency,false);sig.Add(deletecount,true);sig.Add(instancecount,true);sig.Add(pInitializeExtent,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%DeleteExtent",sig);deletecount=((CacheStringArgument)sig.Arguments[1]).Value;instancecount=((CacheStringArgument)sig.Arguments[2]).Value;return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);sig.Add(concurrency,false);sig.Add(deletecount,true);sig.Add(instancecount,true);sig.Add(pInitializeExtent,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%DeleteExtent",sig);deletecount=((CacheStringArgument)sig.Arguments[1]).Value;instancecount=((CacheStringArgument)sig.Arguments[2]).Value;return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: %IsA
 		/// </summary>
 		public static long? SysIsA(CacheConnection conn,string isclass)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AInt);sig.Add(isclass,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tInt);sig.Add(isclass,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: %SaveIndices
 		/// </summary>
 		public static CacheStatus SysSaveIndices(CacheConnection conn)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: %SaveIndices
 		/// </summary>
 		public static CacheStatus SysSaveIndices(CacheConnection conn,string pStartId)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);sig.Add(pStartId,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);sig.Add(pStartId,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: %SaveIndices
 		/// </summary>
 		public static CacheStatus SysSaveIndices(CacheConnection conn,string pStartId,string pEndId)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);sig.Add(pStartId,false);sig.Add(pEndId,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);sig.Add(pStartId,false);sig.Add(pEndId,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: %SaveIndices
 		/// </summary>
 		public static CacheStatus SysSaveIndices(CacheConnection conn,string pStartId,string pEndId,bool? lockExtent)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);sig.Add(pStartId,false);sig.Add(pEndId,false);sig.Add(lockExtent,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);sig.Add(pStartId,false);sig.Add(pEndId,false);sig.Add(lockExtent,false);CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: AktMandantDisplayToLogical
 		/// </summary>
 		public static string AktMandantDisplayToLogical(CacheConnection conn,string _argument1)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantDisplayToLogical",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantDisplayToLogical",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: AktMandantIdxExists
 		/// </summary>
 		public static bool? AktMandantIdxExists(CacheConnection conn,string K1)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.ABoolean);sig.Add(K1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantIdxExists",sig);return((CacheBooleanReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tBool);sig.Add(K1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantIdxExists",sig);return((CacheBooleanReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: AktMandantIdxExists
@@ -207,77 +207,77 @@ namespace BRILEREN
 		{
 			// id is a by-reference argument at position 1, after K1 at position 0. After the call,
 			// the id found through the index is copied back from that slot.
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.ABoolean);sig.Add(K1,false);sig.Add(id,true);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantIdxExists",sig);id=((CacheStringArgument)sig.Arguments[1]).Value;return((CacheBooleanReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tBool);sig.Add(K1,false);sig.Add(id,true);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantIdxExists",sig);id=((CacheStringArgument)sig.Arguments[1]).Value;return((CacheBooleanReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: AktMandantIsValid
 		/// </summary>
 		public static CacheStatus AktMandantIsValid(CacheConnection conn,string _argument1)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantIsValid",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantIsValid",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: AktMandantLogicalToDisplay
 		/// </summary>
 		public static string AktMandantLogicalToDisplay(CacheConnection conn,string _argument1)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantLogicalToDisplay",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"AktMandantLogicalToDisplay",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandEMail
 		/// </summary>
 		public static string GetMandEMail(CacheConnection conn,string MandantOid)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandEMail",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandEMail",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandKurzname
 		/// </summary>
 		public static string GetMandKurzname(CacheConnection conn,string MandantOid)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandKurzname",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandKurzname",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandName
 		/// </summary>
 		public static string GetMandName(CacheConnection conn,string MandantOid)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandName",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandName",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandOrt
 		/// </summary>
 		public static string GetMandOrt(CacheConnection conn,string MandantOid)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandOrt",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandOrt",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandPlz
 		/// </summary>
 		public static string GetMandPlz(CacheConnection conn,string MandantOid)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandPlz",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandPlz",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandStrasse
 		/// </summary>
 		public static string GetMandStrasse(CacheConnection conn,string MandantOid)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandStrasse",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandStrasse",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandTelefon
 		/// </summary>
 		public static string GetMandTelefon(CacheConnection conn,string MandantOid)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandTelefon2
 		/// </summary>
 		public static string GetMandTelefon2(CacheConnection conn,string MandantOid)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon2",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon2",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandant
@@ -287,35 +287,35 @@ namespace BRILEREN
 			// The return type is declared as the DBCore.Mandant proxy type, so that type must be
 			// registered with the connection for the result to be cast. The object reply is
 			// unwrapped through CacheValue before the cast.
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,typeof(DBCore.Mandant));sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandant",sig);return((DBCore.Mandant)((CacheObjReturnValue)(CacheValue)sig.ReturnValue).Value);}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,typeof(DBCore.Mandant));sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandant",sig);return((DBCore.Mandant)((CacheObjReturnValue)(CacheReturnValue)sig.ReturnValue).Value);}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: GetMandantnr
 		/// </summary>
 		public static long? GetMandantnr(CacheConnection conn,string MandantOid)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AInt);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandantnr",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tInt);sig.Add(MandantOid,false);CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandantnr",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: IDKEYDelete
 		/// </summary>
 		public static CacheStatus IDKEYDelete(CacheConnection conn,string K1)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);sig.Add(K1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);sig.Add(K1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: IDKEYDelete
 		/// </summary>
 		public static CacheStatus IDKEYDelete(CacheConnection conn,string K1,long? concurrency)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);sig.Add(K1,false);sig.Add(concurrency,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);sig.Add(K1,false);sig.Add(concurrency,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: IDKEYExists
 		/// </summary>
 		public static bool? IDKEYExists(CacheConnection conn,string K1)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.ABoolean);sig.Add(K1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",sig);return((CacheBooleanReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tBool);sig.Add(K1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",sig);return((CacheBooleanReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: IDKEYExists
@@ -324,7 +324,7 @@ namespace BRILEREN
 		{
 			// This follows the same pattern as AktMandantIdxExists: the id is returned through
 			// argument slot 1.
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.ABoolean);sig.Add(K1,false);sig.Add(id,true);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",sig);id=((CacheStringArgument)sig.Arguments[1]).Value;return((CacheBooleanReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tBool);sig.Add(K1,false);sig.Add(id,true);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",sig);id=((CacheStringArgument)sig.Arguments[1]).Value;return((CacheBooleanReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: IDKEYOpen
@@ -333,14 +333,14 @@ namespace BRILEREN
 		{
 			// The reply is unwrapped from CacheObjReturnValue and cast to Mitarbeiter. This works
 			// because the static constructor registered this type for ServerClassName.
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,typeof(Mitarbeiter));sig.Add(K1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYOpen",sig);return((Mitarbeiter)((CacheObjReturnValue)(CacheValue)sig.ReturnValue).Value);}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,typeof(Mitarbeiter));sig.Add(K1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYOpen",sig);return((Mitarbeiter)((CacheObjReturnValue)(CacheReturnValue)sig.ReturnValue).Value);}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: IDKEYOpen
 		/// </summary>
 		public static Mitarbeiter IDKEYOpen(CacheConnection conn,string K1,long? concurrency)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,typeof(Mitarbeiter));sig.Add(K1,false);sig.Add(concurrency,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYOpen",sig);return((Mitarbeiter)((CacheObjReturnValue)(CacheValue)sig.ReturnValue).Value);}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,typeof(Mitarbeiter));sig.Add(K1,false);sig.Add(concurrency,false);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYOpen",sig);return((Mitarbeiter)((CacheObjReturnValue)(CacheReturnValue)sig.ReturnValue).Value);}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: IDKEYOpen
@@ -350,56 +350,56 @@ namespace BRILEREN
 			// The status is added with the connection and by reference, at position 2 after K1 and
 			// concurrency. It is then copied back from Arguments[2], so sc reports why the open
 			// failed when no object is returned.
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,typeof(Mitarbeiter));sig.Add(K1,false);sig.Add(concurrency,false);sig.Add(sc,conn,true);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYOpen",sig);sc=((CacheStatusArgument)sig.Arguments[2]).Value;return((Mitarbeiter)((CacheObjReturnValue)(CacheValue)sig.ReturnValue).Value);}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,typeof(Mitarbeiter));sig.Add(K1,false);sig.Add(concurrency,false);sig.Add(sc,conn,true);CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYOpen",sig);sc=((CacheStatusArgument)sig.Arguments[2]).Value;return((Mitarbeiter)((CacheObjReturnValue)(CacheReturnValue)sig.ReturnValue).Value);}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: NummerDisplayToLogical
 		/// </summary>
 		public static long? NummerDisplayToLogical(CacheConnection conn,string _argument1)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AInt);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"NummerDisplayToLogical",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tInt);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"NummerDisplayToLogical",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: NummerIsValid
 		/// </summary>
 		public static CacheStatus NummerIsValid(CacheConnection conn,string _argument1)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AStatus);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"NummerIsValid",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tStatus);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"NummerIsValid",sig);return((CacheStatusReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: NummerLogicalToDisplay
 		/// </summary>
 		public static string NummerLogicalToDisplay(CacheConnection conn,long? _argument1)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"NummerLogicalToDisplay",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);sig.Add(_argument1,false);CacheObject.RunClassMethodS(conn,ServerClassName,"NummerLogicalToDisplay",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: Populate
 		/// </summary>
 		public static long? Populate(CacheConnection conn)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AInt);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tInt);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: Populate
 		/// </summary>
 		public static long? Populate(CacheConnection conn,long? count)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AInt);sig.Add(count,false);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tInt);sig.Add(count,false);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: Populate
 		/// </summary>
 		public static long? Populate(CacheConnection conn,long? count,long? verbose)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AInt);sig.Add(count,false);sig.Add(verbose,false);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tInt);sig.Add(count,false);sig.Add(verbose,false);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: Populate
 		/// </summary>
 		public static long? Populate(CacheConnection conn,long? count,long? verbose,long? DeferIndices)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AInt);sig.Add(count,false);sig.Add(verbose,false);sig.Add(DeferIndices,false);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tInt);sig.Add(count,false);sig.Add(verbose,false);sig.Add(DeferIndices,false);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: Populate
@@ -408,7 +408,7 @@ namespace BRILEREN
 		{
 			// objects is the fourth argument, so it sits at index 3 (count 0, verbose 1,
 			// DeferIndices 2). It is copied back after the call.
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AInt);sig.Add(count,false);sig.Add(verbose,false);sig.Add(DeferIndices,false);sig.Add(objects,true);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);objects=((CacheIntArgument)sig.Arguments[3]).Value;return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tInt);sig.Add(count,false);sig.Add(verbose,false);sig.Add(DeferIndices,false);sig.Add(objects,true);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);objects=((CacheIntArgument)sig.Arguments[3]).Value;return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: Populate
@@ -416,14 +416,14 @@ namespace BRILEREN
 		public static long? Populate(CacheConnection conn,long? count,long? verbose,long? DeferIndices,ref long? objects,long? tune)
 		{
 			// tune is appended after objects, so objects stays at index 3.
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AInt);sig.Add(count,false);sig.Add(verbose,false);sig.Add(DeferIndices,false);sig.Add(objects,true);sig.Add(tune,false);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);objects=((CacheIntArgument)sig.Arguments[3]).Value;return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tInt);sig.Add(count,false);sig.Add(verbose,false);sig.Add(DeferIndices,false);sig.Add(objects,true);sig.Add(tune,false);CacheObject.RunClassMethodS(conn,ServerClassName,"Populate",sig);objects=((CacheIntArgument)sig.Arguments[3]).Value;return((CacheIntReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Server Method: PopulateSerial
 		/// </summary>
 		public static string PopulateSerial(CacheConnection conn)
 		{
-			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)PrimitiveType.AString);CacheObject.RunClassMethodS(conn,ServerClassName,"PopulateSerial",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
+			try{Monitor.Enter(conn);conn.GeneratedAssembly=Assembly.GetExecutingAssembly();CacheMethodSignature sig=conn.GetMtdSignature();try{sig.SetReturnType(conn,(int)ClientTypeId.tString);CacheObject.RunClassMethodS(conn,ServerClassName,"PopulateSerial",sig);return((CacheStringReturnValue)sig.ReturnValue).Value;}finally{sig.Clear();conn.PostProcessing();}}finally{Monitor.Exit(conn);}
 		}
 		/// <summary>
 		/// Query: Extent

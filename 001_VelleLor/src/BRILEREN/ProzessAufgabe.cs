@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 
 namespace BRILEREN {
@@ -133,7 +132,7 @@ public virtual System.String Aufgabe {
             // leak into the next call on the same connection.
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-                sig.SetReturnType(Connection,CacheMethodSignature.TYPE_STRING);
+                sig.SetReturnType(Connection,ClientTypeId.tString);
                 GetPropertyS("Aufgabe",sig);
                 // The return value is read inside the try block. This happens before the finally
                 // block runs sig.Clear(), which would otherwise discard it.
@@ -184,7 +183,7 @@ public virtual System.Nullable<long> Nummer {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-                sig.SetReturnType(Connection,CacheMethodSignature.TYPE_INT);
+                sig.SetReturnType(Connection,ClientTypeId.tInt);
                 GetPropertyS("Nummer",sig);
                 // Nummer is nullable. Callers should expect null, for example when the property
                 // has not been set yet.
@@ -361,7 +360,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             // Arguments must be added in the order of the server method's parameters. Parameters
             // that are left out take their server-side defaults.
             sig.Add(concurrency,false);
@@ -408,7 +407,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(concurrency,false);
             sig.Add(deletecount,true);
             sig.Add(instancecount,true);
@@ -442,7 +441,7 @@ public static long? SysIsA(CacheConnection conn, string isclass)
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_INT);
+            sig.SetReturnType(conn,ClientTypeId.tInt);
             sig.Add(isclass,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",sig);
             return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -468,7 +467,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             // With no arguments added, the server uses its defaults for the start ID, end ID and
             // lock flag. This builds indices across the whole range.
             CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);
@@ -496,7 +495,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId)
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(pStartId,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);
             return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -524,7 +523,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(pStartId,false);
             sig.Add(pEndId,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);
@@ -554,7 +553,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(pStartId,false);
             sig.Add(pEndId,false);
             // lockExtent is nullable. What null means is decided by the server-side conversion,
@@ -580,7 +579,7 @@ public static System.String AufgabeDisplayToLogical(CacheConnection conn, System
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STRING);
+            sig.SetReturnType(conn,ClientTypeId.tString);
             sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"AufgabeDisplayToLogical",sig);
             return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -601,7 +600,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus AufgabeIsValid(CacheConne
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"AufgabeIsValid",sig);
             return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -623,7 +622,7 @@ public static string AufgabeLogicalToDisplay(CacheConnection conn, string _argum
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STRING);
+            sig.SetReturnType(conn,ClientTypeId.tString);
             sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"AufgabeLogicalToDisplay",sig);
             return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -644,7 +643,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(CacheConnecti
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(K1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",sig);
             return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -665,7 +664,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(CacheConnecti
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(K1,false);
             // concurrency is nullable; when it is left null, the server applies its own locking
             // choice.
@@ -689,7 +688,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, System.Str
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_BOOLEAN);
+            sig.SetReturnType(conn,ClientTypeId.tBool);
             sig.Add(K1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",sig);
             return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -711,7 +710,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, System.Str
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_BOOLEAN);
+            sig.SetReturnType(conn,ClientTypeId.tBool);
             sig.Add(K1,false);
             sig.Add(id,true);
             CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",sig);
@@ -809,7 +808,7 @@ public static System.Nullable<long> NummerDisplayToLogical(CacheConnection conn,
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_INT);
+            sig.SetReturnType(conn,ClientTypeId.tInt);
             sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"NummerDisplayToLogical",sig);
             return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -830,7 +829,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus NummerIsValid(CacheConnec
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"NummerIsValid",sig);
             return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -852,7 +851,7 @@ public static string NummerLogicalToDisplay(CacheConnection conn, System.Nullabl
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STRING);
+            sig.SetReturnType(conn,ClientTypeId.tString);
             sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"NummerLogicalToDisplay",sig);
             return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -874,7 +873,7 @@ public virtual byte[] ProzessAufgabenBlockGetObject() {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_BINARY);
+            sig.SetReturnType(Connection,ClientTypeId.tBinary);
             // This is an instance call on the server object behind this proxy. That is why it uses
             // RunMethodS and asserts the connection, while the static members use RunClassMethodS
             // and never check AssertIsConnected.
@@ -899,7 +898,7 @@ public virtual byte[] ProzessAufgabenBlockGetObject(System.Nullable<long> force)
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_BINARY);
+            sig.SetReturnType(Connection,ClientTypeId.tBinary);
             // force is passed through unchanged. Its meaning is defined by the server method.
             sig.Add(force,false);
             RunMethodS("ProzessAufgabenBlockGetObject",sig);
@@ -922,7 +921,7 @@ public virtual System.String ProzessAufgabenBlockGetObjectId() {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_STRING);
+            sig.SetReturnType(Connection,ClientTypeId.tString);
             RunMethodS("ProzessAufgabenBlockGetObjectId",sig);
             return ((CacheStringReturnValue) sig.ReturnValue).Value;
         } finally {
@@ -944,7 +943,7 @@ public virtual System.String ProzessAufgabenBlockGetObjectId(System.Nullable<lon
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_STRING);
+            sig.SetReturnType(Connection,ClientTypeId.tString);
             sig.Add(force,false);
             RunMethodS("ProzessAufgabenBlockGetObjectId",sig);
             return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -965,7 +964,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ProzessAufgabenBlockIsVal
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(value,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"ProzessAufgabenBlockIsValid",sig);
             return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -988,7 +987,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus ProzessAufgabenBlockSetO
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(Connection,ClientTypeId.tStatus);
             sig.Add(newvalue,false);
             RunMethodS("ProzessAufgabenBlockSetObject",sig);
             return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1010,7 +1009,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus ProzessAufgabenBlockSetO
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(Connection,ClientTypeId.tStatus);
             sig.Add(newid,false);
             RunMethodS("ProzessAufgabenBlockSetObjectId",sig);
             return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1031,7 +1030,7 @@ public static System.Nullable<bool> ProzessAufgabenIndexExists(CacheConnection c
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_BOOLEAN);
+            sig.SetReturnType(conn,ClientTypeId.tBool);
             // The block is passed as an object reference with its proxy type, so the server can
             // look up this index by the referenced object.
             sig.Add(K1,conn,typeof(ProzessAufgabenBlock),false);
@@ -1055,7 +1054,7 @@ public static System.Nullable<bool> ProzessAufgabenIndexExists(CacheConnection c
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_BOOLEAN);
+            sig.SetReturnType(conn,ClientTypeId.tBool);
             sig.Add(K1,conn,typeof(ProzessAufgabenBlock),false);
             sig.Add(id,true);
             CacheObject.RunClassMethodS(conn,ServerClassName,"ProzessAufgabenIndexExists",sig);
@@ -1080,7 +1079,7 @@ public virtual byte[] TaetigkeitGetObject() {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_BINARY);
+            sig.SetReturnType(Connection,ClientTypeId.tBinary);
             RunMethodS("TaetigkeitGetObject",sig);
             return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
         } finally {
@@ -1102,7 +1101,7 @@ public virtual byte[] TaetigkeitGetObject(System.Nullable<long> force) {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_BINARY);
+            sig.SetReturnType(Connection,ClientTypeId.tBinary);
             sig.Add(force,false);
             RunMethodS("TaetigkeitGetObject",sig);
             return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1124,7 +1123,7 @@ public virtual System.String TaetigkeitGetObjectId() {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_STRING);
+            sig.SetReturnType(Connection,ClientTypeId.tString);
             RunMethodS("TaetigkeitGetObjectId",sig);
             return ((CacheStringReturnValue) sig.ReturnValue).Value;
         } finally {
@@ -1146,7 +1145,7 @@ public virtual System.String TaetigkeitGetObjectId(System.Nullable<long> force) 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-            sig.SetReturnType(Connection,CacheMethodSignature.TYPE_STRING);
+            sig.SetReturnType(Connection,ClientTypeId.tString);
             sig.Add(force,false);
             RunMethodS("TaetigkeitGetObjectId",sig);
             return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1167,7 +1166,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus TaetigkeitIsValid(CacheCo
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-            sig.SetReturnType(conn,CacheMethodSignature.TYPE_STATUS);
+            sig.SetReturnType(conn,ClientTypeId.tStatus);
             sig.Add(value,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"TaetigkeitIsValid",sig);
             return ((CacheStatusReturnValue) sig.ReturnValue).Value;

@@ -1,5 +1,6 @@
 namespace BRILEREN {
   using System;
+  using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
   using System.Threading;
   using System.Collections.Generic;
   using System.Reflection;
@@ -40,47 +41,47 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
   // server become ProzessHilfsmittel instances.
   CacheConnection.AddClientTypeDescr(ServerClassName, typeof(ProzessHilfsmittel));
   //Aenderung
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Aenderung",CacheType.CacheDate,0, 49942));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Aenderung",ClientTypeId.tDate,0, 49942));
   //ArchivFile
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ArchivFile",CacheType.ObjType,5, 21325));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ArchivFile",ClientTypeId.tObject,5, 21325));
   //ArtArchivierung
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ArtArchivierung",CacheType.StringType,0, 1518));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ArtArchivierung",ClientTypeId.tString,0, 1518));
   //Ausgestellt
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ausgestellt",CacheType.ObjType,0, 5000));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ausgestellt",ClientTypeId.tObject,0, 5000));
   //AusgestelltSelf
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AusgestelltSelf",CacheType.BooleanType,0, 56241));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AusgestelltSelf",ClientTypeId.tBool,0, 56241));
   //Bezeichnung
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bezeichnung",CacheType.StringType,0, 1518));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bezeichnung",ClientTypeId.tString,0, 1518));
   //DateiEndung
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DateiEndung",CacheType.StringType,0, 1518));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DateiEndung",ClientTypeId.tString,0, 1518));
   //Doku1Taetigkeit
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Doku1Taetigkeit",CacheType.ObjType,5, 33021));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Doku1Taetigkeit",ClientTypeId.tObject,5, 33021));
   //DokumentTyp
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DokumentTyp",CacheType.IntegerType,0, 30524));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DokumentTyp",ClientTypeId.tInt,0, 30524));
   //File
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("File",CacheType.ObjType,0, 28552));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("File",ClientTypeId.tObject,0, 28552));
   //Freigabe
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Freigabe",CacheType.ObjType,0, 5000));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Freigabe",ClientTypeId.tObject,0, 5000));
   //FreigabeSelf
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FreigabeSelf",CacheType.BooleanType,0, 56241));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FreigabeSelf",ClientTypeId.tBool,0, 56241));
   //Identifikation
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Identifikation",CacheType.StringType,0, 1518));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Identifikation",ClientTypeId.tString,0, 1518));
   //JahreArchivierung
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("JahreArchivierung",CacheType.IntegerType,0, 30524));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("JahreArchivierung",ClientTypeId.tInt,0, 30524));
   //Nummer
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer",CacheType.IntegerType,0, 30524));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer",ClientTypeId.tInt,0, 30524));
   //Parent
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Parent",CacheType.ObjType,0, 12880));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Parent",ClientTypeId.tObject,0, 12880));
   //Prozess
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Prozess",CacheType.ObjType,0, 28837));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Prozess",ClientTypeId.tObject,0, 28837));
   //Realmittel
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Realmittel",CacheType.ObjType,5, 48114));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Realmittel",ClientTypeId.tObject,5, 48114));
   //Taetigkeit
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Taetigkeit",CacheType.ObjType,5, 39232));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Taetigkeit",ClientTypeId.tObject,5, 39232));
   //Verwaltung
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Verwaltung",CacheType.ObjType,0, 5000));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Verwaltung",ClientTypeId.tObject,0, 5000));
   //VerwaltungSelf
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VerwaltungSelf",CacheType.BooleanType,0, 56241));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VerwaltungSelf",ClientTypeId.tBool,0, 56241));
   // Method names are looked up on the server exactly as written, including the leading percent
   // sign of the system methods. A renamed or missing entry makes validation fail for that method.
   CheckSumMethodDict.Add("%ComposeOid",25785);
@@ -216,7 +217,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     try {
      // The cast on the return value must match the type declared here. A CacheDate declaration
      // with any other cast fails at runtime.
-     _msig.SetReturnType(Connection, CacheType.CacheDate);
+     _msig.SetReturnType(Connection, ClientTypeId.tDate);
       GetPropertyS("Aenderung", _msig);
      return ((CacheDateReturnValue)_msig.ReturnValue).Value;
     }
@@ -232,7 +233,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
       // The false flag passes the value by value. Only the ref overloads further down use true.
-      _msig.Add(value, CacheType.CacheDate, false);
+      _msig.Add(value, ClientTypeId.tDate, false);
       SetPropertyS("Aenderung", _msig);
     }
     finally { _msig.Clear(); Connection.PostProcessing(); }
@@ -287,7 +288,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       GetPropertyS("ArtArchivierung", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -359,7 +360,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BooleanType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBool);
       GetPropertyS("AusgestelltSelf", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
     }
@@ -391,7 +392,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       GetPropertyS("Bezeichnung", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -423,7 +424,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       GetPropertyS("DateiEndung", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -491,7 +492,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.IntegerType);
+     _msig.SetReturnType(Connection, ClientTypeId.tInt);
       GetPropertyS("DokumentTyp", _msig);
      return ((CacheIntReturnValue)_msig.ReturnValue).Value;
     }
@@ -591,7 +592,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BooleanType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBool);
       GetPropertyS("FreigabeSelf", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
     }
@@ -623,7 +624,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       GetPropertyS("Identifikation", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -655,7 +656,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.IntegerType);
+     _msig.SetReturnType(Connection, ClientTypeId.tInt);
       GetPropertyS("JahreArchivierung", _msig);
      return ((CacheIntReturnValue)_msig.ReturnValue).Value;
     }
@@ -687,7 +688,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.IntegerType);
+     _msig.SetReturnType(Connection, ClientTypeId.tInt);
       GetPropertyS("Nummer", _msig);
      return ((CacheIntReturnValue)_msig.ReturnValue).Value;
     }
@@ -883,7 +884,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BooleanType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBool);
       GetPropertyS("VerwaltungSelf", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
     }
@@ -916,7 +917,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.VoidType);
+     _msig.SetReturnType(conn, ClientTypeId.tVoid);
       _msig.Add(id, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _msig);
      }
@@ -938,7 +939,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(concurrency, false);
       _msig.Add(deletecount, true);
       _msig.Add(instancecount, true);
@@ -965,7 +966,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(concurrency, false);
       _msig.Add(deletecount, true);
       _msig.Add(instancecount, true);
@@ -989,7 +990,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.IntegerType);
+     _msig.SetReturnType(conn, ClientTypeId.tInt);
       _msig.Add(isclass, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _msig);
      return ((CacheIntReturnValue)_msig.ReturnValue).Value;
@@ -1009,7 +1010,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
     }
@@ -1024,7 +1025,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(pStartId, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1040,7 +1041,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(pStartId, false);
       _msig.Add(pEndId, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _msig);
@@ -1056,7 +1057,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(pStartId, false);
       _msig.Add(pEndId, false);
       _msig.Add(lockExtent, false);
@@ -1078,7 +1079,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.CacheDate);
+     _msig.SetReturnType(conn, ClientTypeId.tDate);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AenderungDisplayToLogical", _msig);
      return ((CacheDateReturnValue)_msig.ReturnValue).Value;
@@ -1096,7 +1097,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AenderungIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1111,8 +1112,8 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
-      _msig.Add(_argument1, CacheType.CacheDate, false);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
+      _msig.Add(_argument1, ClientTypeId.tDate, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AenderungLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -1130,7 +1131,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("ArchivFileGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -1148,7 +1149,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("ArchivFileGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -1168,7 +1169,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("ArchivFileGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -1183,7 +1184,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("ArchivFileGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1198,7 +1199,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ArchivFileIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1214,7 +1215,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ArtArchivierungDisplayToLogical", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1229,7 +1230,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ArtArchivierungIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1244,7 +1245,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ArtArchivierungLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1260,7 +1261,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("AusgestelltGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -1275,7 +1276,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("AusgestelltGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -1291,7 +1292,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("AusgestelltGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -1306,7 +1307,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("AusgestelltGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1326,7 +1327,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(BRILEREN.SD.Funktion), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AusgestelltIndexExists", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -1347,7 +1348,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(BRILEREN.SD.Funktion), false);
       _msig.Add(id, true);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AusgestelltIndexExists", _msig);
@@ -1364,7 +1365,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AusgestelltIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1379,7 +1380,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AusgestelltSelfDisplayToLogical", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -1397,7 +1398,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AusgestelltSelfIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
     }
@@ -1411,7 +1412,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AusgestelltSelfIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1426,7 +1427,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "AusgestelltSelfLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1446,7 +1447,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newvalue, false);
       RunMethodS("AusgestelltSetObject", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1465,7 +1466,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newid, false);
       RunMethodS("AusgestelltSetObjectId", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1480,7 +1481,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1495,7 +1496,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1510,7 +1511,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1525,7 +1526,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungDisplayToLogical", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1540,7 +1541,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1555,7 +1556,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1571,7 +1572,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("Doku1TaetigkeitGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -1586,7 +1587,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("Doku1TaetigkeitGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -1602,7 +1603,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("Doku1TaetigkeitGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -1617,7 +1618,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("Doku1TaetigkeitGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1632,7 +1633,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "Doku1TaetigkeitIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1647,7 +1648,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.IntegerType);
+     _msig.SetReturnType(conn, ClientTypeId.tInt);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypDisplayToLogical", _msig);
      return ((CacheIntReturnValue)_msig.ReturnValue).Value;
@@ -1662,7 +1663,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1677,7 +1678,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1693,7 +1694,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("FileGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -1708,7 +1709,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("FileGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -1724,7 +1725,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("FileGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -1739,7 +1740,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("FileGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -1759,7 +1760,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(K1, conn, typeof(DokumentStream), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1777,7 +1778,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(K1, conn, typeof(DokumentStream), false);
       _msig.Add(concurrency, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", _msig);
@@ -1794,7 +1795,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(DokumentStream), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -1811,7 +1812,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(DokumentStream), false);
       _msig.Add(id, true);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", _msig);
@@ -1892,7 +1893,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FileIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1908,7 +1909,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newvalue, false);
       RunMethodS("FileSetObject", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1924,7 +1925,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newid, false);
       RunMethodS("FileSetObjectId", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -1940,7 +1941,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("FreigabeGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -1955,7 +1956,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("FreigabeGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -1971,7 +1972,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("FreigabeGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -1986,7 +1987,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("FreigabeGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2002,7 +2003,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(BRILEREN.SD.Funktion), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FreigabeIndexExists", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -2019,7 +2020,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(BRILEREN.SD.Funktion), false);
       _msig.Add(id, true);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FreigabeIndexExists", _msig);
@@ -2036,7 +2037,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FreigabeIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2051,7 +2052,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FreigabeSelfDisplayToLogical", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -2066,7 +2067,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FreigabeSelfIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
     }
@@ -2080,7 +2081,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FreigabeSelfIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2095,7 +2096,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "FreigabeSelfLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2111,7 +2112,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newvalue, false);
       RunMethodS("FreigabeSetObject", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2127,7 +2128,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newid, false);
       RunMethodS("FreigabeSetObjectId", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2145,8 +2146,8 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
-      _msig.Add(Datum, CacheType.CacheDate, false);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
+      _msig.Add(Datum, ClientTypeId.tDate, false);
       _msig.Add(Parent, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "GetArchivEntryByDate", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2164,7 +2165,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.IntegerType);
+     _msig.SetReturnType(conn, ClientTypeId.tInt);
       _msig.Add(ProzessId, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "GetBlockId", _msig);
      return ((CacheIntReturnValue)_msig.ReturnValue).Value;
@@ -2182,7 +2183,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(TaetOid, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "GetHilfsmittelByTaet", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2202,7 +2203,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(K1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2220,7 +2221,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(K1, false);
       _msig.Add(concurrency, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _msig);
@@ -2237,7 +2238,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -2257,7 +2258,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, false);
       _msig.Add(id, true);
       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _msig);
@@ -2332,7 +2333,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "IdentifikationDisplayToLogical", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2347,7 +2348,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "IdentifikationIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2362,7 +2363,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "IdentifikationLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2382,7 +2383,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BooleanType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBool);
       _msig.Add((ICacheObject) Stream, Connection, typeof(CacheBinaryStream), false);
       RunMethodS("InputStream", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -2397,7 +2398,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.IntegerType);
+     _msig.SetReturnType(conn, ClientTypeId.tInt);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "JahreArchivierungDisplayToLogical", _msig);
      return ((CacheIntReturnValue)_msig.ReturnValue).Value;
@@ -2412,7 +2413,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "JahreArchivierungIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2427,7 +2428,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "JahreArchivierungLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2442,7 +2443,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.IntegerType);
+     _msig.SetReturnType(conn, ClientTypeId.tInt);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", _msig);
      return ((CacheIntReturnValue)_msig.ReturnValue).Value;
@@ -2457,7 +2458,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2472,7 +2473,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2506,7 +2507,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("ParentGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -2521,7 +2522,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("ParentGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -2537,7 +2538,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("ParentGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -2552,7 +2553,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("ParentGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2568,7 +2569,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(ProzessHilfsmittel), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ParentIndexExists", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -2585,7 +2586,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(ProzessHilfsmittel), false);
       _msig.Add(id, true);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ParentIndexExists", _msig);
@@ -2602,7 +2603,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ParentIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2618,7 +2619,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newvalue, false);
       RunMethodS("ParentSetObject", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2634,7 +2635,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newid, false);
       RunMethodS("ParentSetObjectId", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2650,7 +2651,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("ProzessGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -2665,7 +2666,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("ProzessGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -2681,7 +2682,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("ProzessGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -2696,7 +2697,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("ProzessGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2712,7 +2713,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(BRILEREN.SD.Prozessgruppe), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ProzessIndexExists", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -2729,7 +2730,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(BRILEREN.SD.Prozessgruppe), false);
       _msig.Add(id, true);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ProzessIndexExists", _msig);
@@ -2746,7 +2747,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "ProzessIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2762,7 +2763,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newvalue, false);
       RunMethodS("ProzessSetObject", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2778,7 +2779,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newid, false);
       RunMethodS("ProzessSetObjectId", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2794,7 +2795,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("RealmittelGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -2809,7 +2810,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("RealmittelGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -2825,7 +2826,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("RealmittelGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -2840,7 +2841,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("RealmittelGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2855,7 +2856,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "RealmittelIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2871,7 +2872,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("TaetigkeitGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -2886,7 +2887,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("TaetigkeitGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -2902,7 +2903,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("TaetigkeitGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -2917,7 +2918,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("TaetigkeitGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -2932,7 +2933,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "TaetigkeitIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -2948,7 +2949,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("VerwaltungGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
     }
@@ -2963,7 +2964,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.BinaryStreamType);
+     _msig.SetReturnType(Connection, ClientTypeId.tBinary);
       _msig.Add(force, false);
       RunMethodS("VerwaltungGetObject", _msig);
      return ((CacheBinaryReturnValue)_msig.ReturnValue).Value;
@@ -2979,7 +2980,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("VerwaltungGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
     }
@@ -2994,7 +2995,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StringType);
+     _msig.SetReturnType(Connection, ClientTypeId.tString);
       _msig.Add(force, false);
       RunMethodS("VerwaltungGetObjectId", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -3010,7 +3011,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(BRILEREN.SD.Funktion), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "VerwaltungIndexExists", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -3027,7 +3028,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(K1, conn, typeof(BRILEREN.SD.Funktion), false);
       _msig.Add(id, true);
       CacheObject.RunClassMethodS(conn, ServerClassName, "VerwaltungIndexExists", _msig);
@@ -3044,7 +3045,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "VerwaltungIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -3059,7 +3060,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.BooleanType);
+     _msig.SetReturnType(conn, ClientTypeId.tBool);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "VerwaltungSelfDisplayToLogical", _msig);
      return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
@@ -3074,7 +3075,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       CacheObject.RunClassMethodS(conn, ServerClassName, "VerwaltungSelfIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
     }
@@ -3088,7 +3089,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StatusType);
+     _msig.SetReturnType(conn, ClientTypeId.tStatus);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "VerwaltungSelfIsValid", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -3103,7 +3104,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = conn.GetMtdSignature();
     try {
-     _msig.SetReturnType(conn, CacheType.StringType);
+     _msig.SetReturnType(conn, ClientTypeId.tString);
       _msig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "VerwaltungSelfLogicalToDisplay", _msig);
      return ((CacheStringReturnValue)_msig.ReturnValue).Value;
@@ -3119,7 +3120,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newvalue, false);
       RunMethodS("VerwaltungSetObject", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;
@@ -3135,7 +3136,7 @@ static private List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _msig = Connection.GetMtdSignature();
     try {
-     _msig.SetReturnType(Connection, CacheType.StatusType);
+     _msig.SetReturnType(Connection, ClientTypeId.tStatus);
       _msig.Add(newid, false);
       RunMethodS("VerwaltungSetObjectId", _msig);
      return ((CacheStatusReturnValue)_msig.ReturnValue).Value;

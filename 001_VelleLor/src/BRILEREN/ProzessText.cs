@@ -101,7 +101,7 @@ public class ProzessText : CachePersistent {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtString);
+					methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
 					GetPropertyS("Nummer", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -210,7 +210,7 @@ public class ProzessText : CachePersistent {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtString);
+					methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
 					GetPropertyS("Titel", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -246,7 +246,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtNone);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tVoid);
 				methodSignature.Add(id, false);
 				RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature);
 			}
@@ -266,7 +266,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(concurrency, false);
 				methodSignature.Add(deletecount, true);
 				methodSignature.Add(instancecount, true);
@@ -291,7 +291,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(concurrency, false);
 				methodSignature.Add(deletecount, true);
 				methodSignature.Add(instancecount, true);
@@ -316,7 +316,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtInt);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
 				methodSignature.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
 				return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -333,7 +333,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 			}
@@ -353,7 +353,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(pStartId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -370,7 +370,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(pStartId, false);
 				methodSignature.Add(pEndId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -388,7 +388,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(pStartId, false);
 				methodSignature.Add(pEndId, false);
 				methodSignature.Add(lockExtent, false);
@@ -411,7 +411,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -428,7 +428,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(K1, false);
 				methodSignature.Add(concurrency, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
@@ -446,7 +446,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtBoolean);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
 				methodSignature.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
 				return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -467,7 +467,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtBoolean);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
 				methodSignature.Add(K1, false);
 				methodSignature.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
@@ -554,7 +554,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtBoolean);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBool);
 				methodSignature.Add(Stream, Connection, typeof(CacheBinaryStream), false);
 				RunMethodS("InputRTFStream", methodSignature);
 				return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -574,7 +574,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtString);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
 				methodSignature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", methodSignature);
 				return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -591,7 +591,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "NummerIsValid", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -608,7 +608,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtString);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
 				methodSignature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", methodSignature);
 				return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -650,7 +650,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtBinary);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				RunMethodS("ProzessGetObject", methodSignature);
 				return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 			}
@@ -667,7 +667,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtBinary);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				methodSignature.Add(force, false);
 				RunMethodS("ProzessGetObject", methodSignature);
 				return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -685,7 +685,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtString);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
 				RunMethodS("ProzessGetObjectId", methodSignature);
 				return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 			}
@@ -702,7 +702,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtString);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
 				methodSignature.Add(force, false);
 				RunMethodS("ProzessGetObjectId", methodSignature);
 				return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -722,7 +722,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtBoolean);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
 				methodSignature.Add(K1, conn, typeof(BRILEREN.SD.Prozessgruppe), false);
 				RunClassMethodS(conn, ServerClassName, "ProzessIndexExists", methodSignature);
 				return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -742,7 +742,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtBoolean);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
 				methodSignature.Add(K1, conn, typeof(BRILEREN.SD.Prozessgruppe), false);
 				methodSignature.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "ProzessIndexExists", methodSignature);
@@ -761,7 +761,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "ProzessIsValid", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -783,7 +783,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				methodSignature.Add(newvalue, false);
 				RunMethodS("ProzessSetObject", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -801,7 +801,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				methodSignature.Add(newid, false);
 				RunMethodS("ProzessSetObjectId", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -819,7 +819,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtBinary);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				RunMethodS("RTFStreamGetObject", methodSignature);
 				return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 			}
@@ -836,7 +836,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtBinary);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				methodSignature.Add(force, false);
 				RunMethodS("RTFStreamGetObject", methodSignature);
 				return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -854,7 +854,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtString);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
 				RunMethodS("RTFStreamGetObjectId", methodSignature);
 				return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 			}
@@ -871,7 +871,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtString);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
 				methodSignature.Add(force, false);
 				RunMethodS("RTFStreamGetObjectId", methodSignature);
 				return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -891,7 +891,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(K1, conn, typeof(RTFStream), false);
 				RunClassMethodS(conn, ServerClassName, "RTFStreamIndexDelete", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -908,7 +908,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(K1, conn, typeof(RTFStream), false);
 				methodSignature.Add(concurrency, false);
 				RunClassMethodS(conn, ServerClassName, "RTFStreamIndexDelete", methodSignature);
@@ -926,7 +926,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtBoolean);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
 				methodSignature.Add(K1, conn, typeof(RTFStream), false);
 				RunClassMethodS(conn, ServerClassName, "RTFStreamIndexExists", methodSignature);
 				return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -943,7 +943,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtBoolean);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
 				methodSignature.Add(K1, conn, typeof(RTFStream), false);
 				methodSignature.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "RTFStreamIndexExists", methodSignature);
@@ -1021,7 +1021,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "RTFStreamIsValid", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1039,7 +1039,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				methodSignature.Add(newvalue, false);
 				RunMethodS("RTFStreamSetObject", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1057,7 +1057,7 @@ public class ProzessText : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(Connection, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				methodSignature.Add(newid, false);
 				RunMethodS("RTFStreamSetObjectId", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1074,7 +1074,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtString);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
 				methodSignature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TitelDisplayToLogical", methodSignature);
 				return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1091,7 +1091,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtStatus);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				methodSignature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TitelIsValid", methodSignature);
 				return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1108,7 +1108,7 @@ public class ProzessText : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-				methodSignature.SetReturnType(conn, (int)CacheMethodType.cmtString);
+				methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
 				methodSignature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TitelLogicalToDisplay", methodSignature);
 				return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;

@@ -20,7 +20,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
         // The object argument is tied to this connection and to its declared proxy type, so K1
         // must belong to a type the connection can map.
         mtdSignature.Add(K1, conn, typeof(BRILEREN.SD.QMeldungVerursacher));
@@ -53,7 +53,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSignature.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerursacherIsValid", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -77,7 +77,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Status);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSignature.Add(newvalue);
         RunMethodS("VerursacherSetObject", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -99,7 +99,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Status);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSignature.Add(newid);
         RunMethodS("VerursacherSetObjectId", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -122,7 +122,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("VisumAbklaerungGetObject", mtdSignature);
         return (Byte[])((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
       }
@@ -143,7 +143,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSignature.Add(force);
         RunMethodS("VisumAbklaerungGetObject", mtdSignature);
         return (Byte[])((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -165,7 +165,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("VisumAbklaerungGetObjectId", mtdSignature);
         return (String)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
       }
@@ -182,7 +182,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
         mtdSignature.Add(force);
         RunMethodS("VisumAbklaerungGetObjectId", mtdSignature);
         return (String)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -203,7 +203,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
         mtdSignature.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         CacheObject.RunClassMethodS(conn, ServerClassName, "VisumAbklaerungIndexExists", mtdSignature);
         return (bool?)((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -224,7 +224,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
         mtdSignature.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         mtdSignature.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VisumAbklaerungIndexExists", mtdSignature);
@@ -249,7 +249,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSignature.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VisumAbklaerungIsValid", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -271,7 +271,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Status);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSignature.Add(newvalue);
         RunMethodS("VisumAbklaerungSetObject", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -293,7 +293,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Status);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSignature.Add(newid);
         RunMethodS("VisumAbklaerungSetObjectId", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -314,7 +314,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("VisumEntscheidGetObject", mtdSignature);
         return (Byte[])((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
       }
@@ -334,7 +334,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSignature.Add(force);
         RunMethodS("VisumEntscheidGetObject", mtdSignature);
         return (Byte[])((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -355,7 +355,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("VisumEntscheidGetObjectId", mtdSignature);
         return (String)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
       }
@@ -372,7 +372,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
         mtdSignature.Add(force);
         RunMethodS("VisumEntscheidGetObjectId", mtdSignature);
         return (String)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -392,7 +392,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
         mtdSignature.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         CacheObject.RunClassMethodS(conn, ServerClassName, "VisumEntscheidIndexExists", mtdSignature);
         return (bool?)((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -412,7 +412,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
         mtdSignature.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         mtdSignature.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VisumEntscheidIndexExists", mtdSignature);
@@ -436,7 +436,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSignature.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VisumEntscheidIsValid", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -457,7 +457,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Status);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSignature.Add(newvalue);
         RunMethodS("VisumEntscheidSetObject", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -478,7 +478,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Status);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSignature.Add(newid);
         RunMethodS("VisumEntscheidSetObjectId", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -499,7 +499,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("VisumGeprueftGetObject", mtdSignature);
         return (Byte[])((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
       }
@@ -519,7 +519,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSignature.Add(force);
         RunMethodS("VisumGeprueftGetObject", mtdSignature);
         return (Byte[])((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -540,7 +540,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("VisumGeprueftGetObjectId", mtdSignature);
         return (String)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
       }
@@ -557,7 +557,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
         mtdSignature.Add(force);
         RunMethodS("VisumGeprueftGetObjectId", mtdSignature);
         return (String)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -577,7 +577,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
         mtdSignature.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         CacheObject.RunClassMethodS(conn, ServerClassName, "VisumGeprueftIndexExists", mtdSignature);
         return (bool?)((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -597,7 +597,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
         mtdSignature.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         mtdSignature.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VisumGeprueftIndexExists", mtdSignature);
@@ -621,7 +621,7 @@ public partial class QMeldung : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSignature.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VisumGeprueftIsValid", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -642,7 +642,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Status);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSignature.Add(newvalue);
         RunMethodS("VisumGeprueftSetObject", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -663,7 +663,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Status);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSignature.Add(newid);
         RunMethodS("VisumGeprueftSetObjectId", mtdSignature);
         return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -684,7 +684,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("VisumKostenGetObject", mtdSignature);
         return (Byte[])((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
       }
@@ -704,7 +704,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSignature.Add(force);
         RunMethodS("VisumKostenGetObject", mtdSignature);
         return (Byte[])((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -725,7 +725,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("VisumKostenGetObjectId", mtdSignature);
         return (String)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
       }
@@ -745,7 +745,7 @@ public partial class QMeldung : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
         mtdSignature.Add(force);
         RunMethodS("VisumKostenGetObjectId", mtdSignature);
         return (String)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;

@@ -26,7 +26,7 @@ namespace BRILEREN
                 CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mSig.SetReturnType(conn, ClientTypeId.tBool);
                     mSig.Add((ICacheObject)K1, conn, typeof(DBCore.Mitarbeiter), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VisumKostenIndexExists", mSig);
                     return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -56,7 +56,7 @@ namespace BRILEREN
                 CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mSig.SetReturnType(conn, ClientTypeId.tBool);
                     mSig.Add((ICacheObject)K1, conn, typeof(DBCore.Mitarbeiter), false);
                     // The true flag passes id by reference, so the server can write the matching
                     // object id back into it.
@@ -266,7 +266,7 @@ namespace BRILEREN
                 CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mSig.SetReturnType(conn, ClientTypeId.tBool);
                     mSig.Add((ICacheObject)K1, conn, typeof(DBCore.Mitarbeiter), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VisumMassnahmen2IndexExists", mSig);
                     return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -290,7 +290,7 @@ namespace BRILEREN
                 CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mSig.SetReturnType(conn, ClientTypeId.tBool);
                     mSig.Add((ICacheObject)K1, conn, typeof(DBCore.Mitarbeiter), false);
                     mSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VisumMassnahmen2IndexExists", mSig);
@@ -489,7 +489,7 @@ namespace BRILEREN
                 CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mSig.SetReturnType(conn, ClientTypeId.tBool);
                     mSig.Add((ICacheObject)K1, conn, typeof(DBCore.Mitarbeiter), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VisumMassnahmenIndexExists", mSig);
                     return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -513,7 +513,7 @@ namespace BRILEREN
                 CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mSig.SetReturnType(conn, ClientTypeId.tBool);
                     mSig.Add((ICacheObject)K1, conn, typeof(DBCore.Mitarbeiter), false);
                     mSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VisumMassnahmenIndexExists", mSig);

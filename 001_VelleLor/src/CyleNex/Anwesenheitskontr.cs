@@ -120,7 +120,7 @@ namespace CyleNex
 				{
 					// The declared return type must match the cast below. Changing one without the
 					// other causes an InvalidCastException.
-					sig.SetReturnType(Connection, (int)CacheDataType.BOOLEAN);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 					GetPropertyS("Anwesend", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 				}
@@ -165,7 +165,7 @@ namespace CyleNex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, (int)CacheDataType.STRING);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					GetPropertyS("GrundAbwesenheit", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -205,7 +205,7 @@ namespace CyleNex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, (int)CacheDataType.STRING);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					GetPropertyS("Name", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -291,7 +291,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.ORDLIST);
+				sig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 				sig.Add(id);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 			}
@@ -314,7 +314,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(concurrency);
 				// The current value of deletecount is sent as input, and the value the server
 				// returns replaces it.
@@ -345,7 +345,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(concurrency);
 				sig.Add(deletecount, true);
 				sig.Add(instancecount, true);
@@ -372,7 +372,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.NUMBER);
+				sig.SetReturnType(conn, (int)ClientTypeId.tInt);
 				sig.Add(isclass);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -396,7 +396,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 			}
@@ -414,7 +414,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(pStartId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -433,7 +433,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(pStartId);
 				sig.Add(pEndId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -453,7 +453,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(pStartId);
 				sig.Add(pEndId);
 				sig.Add(lockExtent);
@@ -478,7 +478,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+				sig.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnwesendDisplayToLogical", sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -501,7 +501,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnwesendIsValid", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 			}
@@ -519,7 +519,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnwesendIsValid", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -538,7 +538,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STRING);
+				sig.SetReturnType(conn, (int)ClientTypeId.tString);
 				sig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnwesendLogicalToDisplay", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -562,7 +562,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.ORDLIST);
+				sig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 				sig.Add(ProtokollOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAllByProtokoll", sig);
 			}
@@ -580,7 +580,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STRING);
+				sig.SetReturnType(conn, (int)ClientTypeId.tString);
 				sig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GrundAbwesenheitDisplayToLogical", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -599,7 +599,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GrundAbwesenheitIsValid", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -618,7 +618,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STRING);
+				sig.SetReturnType(conn, (int)ClientTypeId.tString);
 				sig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GrundAbwesenheitLogicalToDisplay", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -641,7 +641,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -660,7 +660,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(K1);
 				sig.Add(concurrency);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -680,7 +680,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+				sig.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -703,7 +703,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+				sig.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sig.Add(K1);
 				sig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -793,7 +793,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STRING);
+				sig.SetReturnType(conn, (int)ClientTypeId.tString);
 				sig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NameDisplayToLogical", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -812,7 +812,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -831,7 +831,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STRING);
+				sig.SetReturnType(conn, (int)ClientTypeId.tString);
 				sig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NameLogicalToDisplay", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -854,7 +854,7 @@ namespace CyleNex
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, (int)CacheDataType.CACHELIST);
+				sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				RunMethodS("ProtokollGetObject", sig);
 				return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}
@@ -876,7 +876,7 @@ namespace CyleNex
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, (int)CacheDataType.CACHELIST);
+				sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				sig.Add(force);
 				RunMethodS("ProtokollGetObject", sig);
 				return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -896,7 +896,7 @@ namespace CyleNex
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, (int)CacheDataType.STRING);
+				sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				RunMethodS("ProtokollGetObjectId", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -915,7 +915,7 @@ namespace CyleNex
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, (int)CacheDataType.STRING);
+				sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				sig.Add(force);
 				RunMethodS("ProtokollGetObjectId", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -938,7 +938,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+				sig.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(CyleNex.Protokoll));
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokollIndexExists", sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -960,7 +960,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+				sig.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(CyleNex.Protokoll));
 				sig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokollIndexExists", sig);
@@ -984,7 +984,7 @@ namespace CyleNex
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, (int)CacheDataType.STATUS);
+				sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokollIsValid", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1008,7 +1008,7 @@ namespace CyleNex
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, (int)CacheDataType.STATUS);
+				sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				sig.Add(newvalue);
 				RunMethodS("ProtokollSetObject", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1028,7 +1028,7 @@ namespace CyleNex
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, (int)CacheDataType.STATUS);
+				sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				sig.Add(newid);
 				RunMethodS("ProtokollSetObjectId", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;

@@ -68,7 +68,7 @@ namespace CyleNex
                     conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                     try {
-                        mtdSignature.SetReturnType(conn, (int)InterSystems.Data.CacheClient.ObjBind.CacheVarType.String);
+                        mtdSignature.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         mtdSignature.Add(fullname, false);
                         RunClassMethodS(conn, ServerClassName, "%ClassName", mtdSignature);
                         return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -93,7 +93,7 @@ namespace CyleNex
                     conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                     try {
-                        mtdSignature.SetReturnType(conn, (int)InterSystems.Data.CacheClient.ObjBind.CacheVarType.Int);
+                        mtdSignature.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         mtdSignature.Add(isclass, false);
                         RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
                         return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;

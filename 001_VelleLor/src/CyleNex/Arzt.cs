@@ -145,7 +145,7 @@ public class Arzt : CyleNex.Journal
                 {
                     // The return type has to be declared before the call. The cast in the return
                     // line expects CacheIntReturnValue, and that matches Long.
-                    _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Long);
+                    _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     GetPropertyS("AdressLaufnummer", _signature);
                     // The result is Nullable<long>, so a server value that comes back as null
                     // reaches the caller as null instead of 0.
@@ -270,7 +270,7 @@ public class Arzt : CyleNex.Journal
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Long);
+                    _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     GetPropertyS("ProtokollNr", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _signature.ReturnValue).Value;
                 }
@@ -325,7 +325,7 @@ public class Arzt : CyleNex.Journal
             try
             {
                 // Declared Void, so nothing is read back from ReturnValue after the call.
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Void);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                 _signature.Add(id, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _signature);
             }
@@ -354,7 +354,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(concurrency, false);
                 // true marks the argument as by reference, so the server's value is read back into
                 // Arguments[1].
@@ -393,7 +393,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(concurrency, false);
                 _signature.Add(deletecount, true);
                 _signature.Add(instancecount, true);
@@ -428,7 +428,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Long);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 _signature.Add(isclass, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -458,7 +458,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _signature.ReturnValue).Value;
             }
@@ -483,7 +483,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(pStartId, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -509,7 +509,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(pStartId, false);
                 _signature.Add(pEndId, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature);
@@ -536,7 +536,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(pStartId, false);
                 _signature.Add(pEndId, false);
                 // A null Nullable<bool> is sent as a null argument; it is not turned into false.
@@ -569,7 +569,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Long);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 _signature.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdressLaufnummerDisplayToLogical", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -599,7 +599,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdressLaufnummerIsValid", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -628,7 +628,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdressLaufnummerLogicalToDisplay", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -658,7 +658,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -688,7 +688,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                 _signature.Add(id, true);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", _signature);
@@ -722,7 +722,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(K1, false);
                 _signature.Add(K2, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArztAdressLaufnummerIndexDelete", _signature);
@@ -749,7 +749,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(K1, false);
                 _signature.Add(K2, false);
                 _signature.Add(concurrency, false);
@@ -780,7 +780,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, false);
                 _signature.Add(K2, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArztAdressLaufnummerIndexExists", _signature);
@@ -810,7 +810,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, false);
                 _signature.Add(K2, false);
                 _signature.Add(id, true);
@@ -939,7 +939,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(K1, false);
                 _signature.Add(K2, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArztProtokollNrIndexDelete", _signature);
@@ -966,7 +966,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(K1, false);
                 _signature.Add(K2, false);
                 _signature.Add(concurrency, false);
@@ -994,7 +994,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, false);
                 _signature.Add(K2, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArztProtokollNrIndexExists", _signature);
@@ -1024,7 +1024,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, false);
                 _signature.Add(K2, false);
                 _signature.Add(id, true);
@@ -1144,7 +1144,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Void);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                 _signature.Add(oid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteRelations", _signature);
             }
@@ -1174,7 +1174,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 _signature.Add(AdressNr, false);
                 _signature.Add(LaufNr, false);
@@ -1205,7 +1205,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 _signature.Add(ProtokollNr, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetEntryByProtokollNr", _signature);
@@ -1236,7 +1236,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1262,7 +1262,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1288,7 +1288,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1314,7 +1314,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1340,7 +1340,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1366,7 +1366,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1392,7 +1392,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1418,7 +1418,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1474,7 +1474,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Long);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -1504,7 +1504,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Long);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 _signature.Add(AdresseOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextNummer", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -1533,7 +1533,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Long);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 _signature.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextProtokollNr", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -1564,7 +1564,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = this.Connection.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 RunMethodS("GetNummer", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
             }
@@ -1592,7 +1592,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(myID, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNummerClass", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1621,7 +1621,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(K1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1647,7 +1647,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(K1, false);
                 _signature.Add(concurrency, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _signature);
@@ -1674,7 +1674,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -1703,7 +1703,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, false);
                 _signature.Add(id, true);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _signature);
@@ -1820,7 +1820,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -1846,7 +1846,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 _signature.Add(K1, false);
                 _signature.Add(id, true);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _signature);
@@ -1879,7 +1879,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = this.Connection.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Binary);
+                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                 RunMethodS("PaedInterventGetObject", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) _signature.ReturnValue).Value;
             }
@@ -1908,7 +1908,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = this.Connection.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Binary);
+                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                 _signature.Add(force, false);
                 RunMethodS("PaedInterventGetObject", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) _signature.ReturnValue).Value;
@@ -1938,7 +1938,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = this.Connection.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 RunMethodS("PaedInterventGetObjectId", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
             }
@@ -1964,7 +1964,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = this.Connection.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(force, false);
                 RunMethodS("PaedInterventGetObjectId", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1990,7 +1990,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(value, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PaedInterventIsValid", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -2021,7 +2021,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = this.Connection.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(newvalue, false);
                 RunMethodS("PaedInterventSetObject", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -2051,7 +2051,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = this.Connection.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(newid, false);
                 RunMethodS("PaedInterventSetObjectId", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -2080,7 +2080,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Long);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 _signature.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokollNrDisplayToLogical", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -2106,7 +2106,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 _signature.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokollNrIsValid", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -2132,7 +2132,7 @@ public class Arzt : CyleNex.Journal
             InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+                _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 _signature.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokollNrLogicalToDisplay", _signature);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _signature.ReturnValue).Value;

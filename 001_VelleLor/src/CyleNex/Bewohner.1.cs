@@ -7,11 +7,6 @@ namespace CyleNex
 {
     public partial class Bewohner : InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// Must match the server class name exactly, because every static call below sends it so
-        /// the server knows which class method to run.
-        /// </summary>
-        public const string ServerClassName = "CyleNex.Bewohner";
         public virtual string AnmTpProAbwesenheitstagNurBezahltDurchGetObjectId()
         {
             // Calls on one connection run one at a time. The signature comes from the connection

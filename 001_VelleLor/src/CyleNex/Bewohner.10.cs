@@ -10,13 +10,11 @@ namespace CyleNex
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind;
-  using InterSystems.Data.CacheClient.ObjBind.EDMap;
-  using InterSystems.Data.CacheClient.ObjBind.SqlClass;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
   public partial class Bewohner : CachePersistent
   {
-    public const string ServerClassName = "CyleNex.Bewohner";
     public const long ClassCheckSum = 20841L;
     #region meta_data_def
     private static Dictionary<string, int> CheckSumMethodDict;
@@ -40,7 +38,7 @@ namespace CyleNex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheDbType.Varchar);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           //
           // AdressOid
           //
@@ -81,7 +79,7 @@ namespace CyleNex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheDbType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           //
           // K1
           //
@@ -121,7 +119,7 @@ namespace CyleNex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheDbType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           //
           // K1
           //
@@ -165,7 +163,7 @@ namespace CyleNex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheDbType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           //
           // K1
           //
@@ -205,7 +203,7 @@ namespace CyleNex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheDbType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           //
           // K1
           //
@@ -393,7 +391,7 @@ namespace CyleNex
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheDbType.Boolean);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBool);
           //
           // Stream
           //
@@ -465,7 +463,7 @@ namespace CyleNex
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheDbType.Binary);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           //
           // Actual Invocation of the proxy method.
           // The method return value and all [ref] and [output] parameters are extracted in the signature.
@@ -498,7 +496,7 @@ namespace CyleNex
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheDbType.Binary);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           //
           // force
           //
@@ -532,7 +530,7 @@ namespace CyleNex
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheDbType.Varchar);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           //
           // Actual Invocation of the proxy method.
           // The method return value and all [ref] and [output] parameters are extracted in the signature.
@@ -562,7 +560,7 @@ namespace CyleNex
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheDbType.Varchar);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           //
           // force
           //
@@ -599,7 +597,7 @@ namespace CyleNex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheDbType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           //
           // value
           //

@@ -5,13 +5,14 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using System;
 using System.Reflection;
+using Mitarbeiter = DBCore.Mitarbeiter;
 
 namespace CyleNex
 {
 	/// <summary>
 	/// This class contains all methods and properties of the Cache class CyleNex.Bewohner
 	/// </summary>
-	public class Bewohner : CachePersistent
+	public partial class Bewohner : CachePersistent
 	{
 		// Members
 		public const String ServerClassName = "CyleNex.Bewohner"; // Name of the Cache class this class is a proxy for

@@ -7,8 +7,6 @@ namespace CyleNex
 {
 public partial class Bewohner : InterSystems.Data.CacheTypes.CachePersistent
 {
-  // The name of the corresponding class found on the server.
-  public const string ServerClassName = "CyleNex.Bewohner";
 
 
   // Handling of member 'AnmUnfallversicherung' / attribute 'AnmUnfallversicherung'

@@ -13,7 +13,6 @@ namespace CyleNex
 /// </remarks>
 	public partial class Bewohner: CachePersistent
 	{
-		public const string ServerClassName = "CyleNex.Bewohner";
 
 		/// <summary>
 		/// Every proxy method follows one fixed order: lock the connection, check that it is open,
@@ -42,7 +41,7 @@ namespace CyleNex
 				{
 					// The declared return type must match the cast on the return line; a status
 					// result is read back as CacheStatusReturnValue.
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(Connection, ClientTypeId.tStatus);
 					// The serialized object is passed by value, not by reference, because the
 					// second argument is false.
 					CMS_.Add(newvalue, false);
@@ -81,7 +80,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(Connection, ClientTypeId.tStatus);
 					CMS_.Add(newid, false);
 					RunMethodS("AnmBetreuungsmodulSetObjectId", CMS_);
 					return ((CacheStatusReturnValue) CMS_.ReturnValue).Value;
@@ -113,7 +112,7 @@ namespace CyleNex
 				{
 					// An object result is read back as CacheBinaryReturnValue, so this type and
 					// the cast below must change together.
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AnmBewohnerBetreuungsmodulGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -142,7 +141,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					// Without this argument the server runs the variant without force, which is
 					// the other overload.
 					CMS_.Add(force, false);
@@ -175,7 +174,7 @@ namespace CyleNex
 				{
 					// A string result is read back as CacheStringReturnValue, so this type and the
 					// cast below must change together.
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AnmBewohnerBetreuungsmodulGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -203,7 +202,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					CMS_.Add(force, false);
 					RunMethodS("AnmBewohnerBetreuungsmodulGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
@@ -235,7 +234,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(conn, ClientTypeId.tStatus);
 					CMS_.Add(value, false);
 					// Runs on the server class named by ServerClassName, so renaming the server
 					// class means changing that constant.
@@ -267,7 +266,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AnmBewohnerBezugspersonGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -295,7 +294,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					CMS_.Add(force, false);
 					RunMethodS("AnmBewohnerBezugspersonGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
@@ -324,7 +323,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AnmBewohnerBezugspersonGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -349,7 +348,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					CMS_.Add(force, false);
 					RunMethodS("AnmBewohnerBezugspersonGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
@@ -378,7 +377,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(conn, ClientTypeId.tStatus);
 					CMS_.Add(value, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmBewohnerBezugspersonIsValid", CMS_);
 					return ((CacheStatusReturnValue) CMS_.ReturnValue).Value;
@@ -407,7 +406,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AnmBewohnerInstitutionGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -435,7 +434,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					CMS_.Add(force, false);
 					RunMethodS("AnmBewohnerInstitutionGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
@@ -464,7 +463,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AnmBewohnerInstitutionGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -489,7 +488,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					CMS_.Add(force, false);
 					RunMethodS("AnmBewohnerInstitutionGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
@@ -517,7 +516,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(conn, ClientTypeId.tStatus);
 					CMS_.Add(value, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmBewohnerInstitutionIsValid", CMS_);
 					return ((CacheStatusReturnValue) CMS_.ReturnValue).Value;
@@ -547,7 +546,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AnmBezugspersonGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -572,7 +571,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					CMS_.Add(force, false);
 					RunMethodS("AnmBezugspersonGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
@@ -598,7 +597,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AnmBezugspersonGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -623,7 +622,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					CMS_.Add(force, false);
 					RunMethodS("AnmBezugspersonGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
@@ -648,7 +647,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(conn, ClientTypeId.tStatus);
 					CMS_.Add(value, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmBezugspersonIsValid", CMS_);
 					return ((CacheStatusReturnValue) CMS_.ReturnValue).Value;
@@ -678,7 +677,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(Connection, ClientTypeId.tStatus);
 					CMS_.Add(newvalue, false);
 					RunMethodS("AnmBezugspersonSetObject", CMS_);
 					return ((CacheStatusReturnValue) CMS_.ReturnValue).Value;
@@ -708,7 +707,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(Connection, ClientTypeId.tStatus);
 					CMS_.Add(newid, false);
 					RunMethodS("AnmBezugspersonSetObjectId", CMS_);
 					return ((CacheStatusReturnValue) CMS_.ReturnValue).Value;
@@ -737,7 +736,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(conn, ClientTypeId.tString);
 					CMS_.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmBuergerortDisplayToLogical", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
@@ -766,7 +765,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(conn, ClientTypeId.tStatus);
 					CMS_.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmBuergerortIsValid", CMS_);
 					return ((CacheStatusReturnValue) CMS_.ReturnValue).Value;
@@ -795,7 +794,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(conn, ClientTypeId.tString);
 					CMS_.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmBuergerortKantonDisplayToLogical", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
@@ -823,7 +822,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(conn, ClientTypeId.tStatus);
 					CMS_.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmBuergerortKantonIsValid", CMS_);
 					return ((CacheStatusReturnValue) CMS_.ReturnValue).Value;
@@ -851,7 +850,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(conn, ClientTypeId.tString);
 					CMS_.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmBuergerortKantonLogicalToDisplay", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
@@ -879,7 +878,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(conn, ClientTypeId.tString);
 					CMS_.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmBuergerortLogicalToDisplay", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
@@ -908,7 +907,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AnmEinAustritteGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -936,7 +935,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					CMS_.Add(force, false);
 					RunMethodS("AnmEinAustritteGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
@@ -965,7 +964,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AnmEinAustritteGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
 				}
@@ -990,7 +989,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_STRING);
+					CMS_.SetReturnType(Connection, ClientTypeId.tString);
 					CMS_.Add(force, false);
 					RunMethodS("AnmEinAustritteGetObjectId", CMS_);
 					return ((CacheStringReturnValue) CMS_.ReturnValue).Value;
@@ -1018,7 +1017,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = conn.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(conn, CacheDefines.DBTYPE_STATUS);
+					CMS_.SetReturnType(conn, ClientTypeId.tStatus);
 					CMS_.Add(value, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "AnmEinAustritteIsValid", CMS_);
 					return ((CacheStatusReturnValue) CMS_.ReturnValue).Value;
@@ -1048,7 +1047,7 @@ namespace CyleNex
 				CacheMethodSignature CMS_ = Connection.GetMtdSignature();
 				try
 				{
-					CMS_.SetReturnType(Connection, CacheDefines.DBTYPE_OBJECT);
+					CMS_.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AnmEinweisendeBehoerdeGetObject", CMS_);
 					return ((CacheBinaryReturnValue) CMS_.ReturnValue).Value;
 				}

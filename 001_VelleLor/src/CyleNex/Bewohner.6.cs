@@ -9,11 +9,6 @@ namespace CyleNex
 {
 public partial class Bewohner : CachePersistent
 {
-  /// <summary>
-  /// Server class name sent with every class-method call in this file. It must match the server
-  /// class exactly, or the calls reach a different class or none.
-  /// </summary>
-  public const string ServerClassName = "CyleNex.Bewohner";
 
   /// **** GENERATED CODE - DO NOT MODIFY ****<br>
   /// <span class="CacheClassServerMethod">server method

@@ -973,11 +973,5 @@ namespace CyleNex
         global::System.Threading.Monitor.Exit(Connection);
       }
     }
-    /// <summary>
-    /// Every static wrapper in this class passes this name to RunClassMethodS, so it must match the
-    /// server class exactly. If it is renamed on one side only, every class-method call fails while
-    /// instance calls still run.
-    /// </summary>
-    public const string ServerClassName = "CyleNex.Bewohner";
   }
 }

@@ -12,7 +12,6 @@ using InterSystems.Data.CacheTypes;
 
     public partial class Bewohner : CachePersistent
     {
-        public const string ServerClassName = "CyleNex.Bewohner";
         
         public virtual string AnmMpKostenbeteiligungBewohnerBezahltDurchGetObjectId()
         {

@@ -8,12 +8,6 @@ namespace CyleNex
     /// <remarks>Persistent class <b>CyleNex.Bewohner</b>.</remarks>
     public partial class Bewohner : CachePersistent
     {
-        /// <summary>
-        /// This name must match the server class exactly. The static class methods below pass it to
-        /// RunClassMethodS to choose which server class runs them, so a mismatch sends every static
-        /// call to the wrong class or to none.
-        /// </summary>
-        public new const string ServerClassName = "CyleNex.Bewohner";
 
         #region AnmMpProAbwesenheitstagNurBezahltDurchSetObjectId
         /// <summary><p>Generated from method
@@ -51,7 +45,7 @@ namespace CyleNex
                     // with the cast on the return line: Status here pairs with
                     // CacheStatusReturnValue, and any other pairing fails with an
                     // InvalidCastException at that cast.
-                    ar.SetReturnType(Connection, CacheReturnType.Status);
+                    ar.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The id is passed as the single positional argument. The server method
                     // receives arguments in the order they are added, so a second argument would
                     // have to be added after this one.
@@ -114,7 +108,7 @@ namespace CyleNex
                 try {
                     // Bytes pairs with the CacheBinaryReturnValue cast below. The linked AnmMutter
                     // object comes back as a byte array, not as a proxy instance.
-                    ar.SetReturnType(Connection, CacheReturnType.Bytes);
+                    ar.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("AnmMutterGetObject", ar);
                     // The value is returned exactly as the server sent it. A null or empty array
                     // is passed through to the caller without any check.
@@ -164,7 +158,7 @@ namespace CyleNex
                 try {
                     // The return type is set before the force argument is added, in the same order
                     // as the other methods.
-                    ar.SetReturnType(Connection, CacheReturnType.Bytes);
+                    ar.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is a nullable long and is passed as given, null included. What a null
                     // or a particular number means is decided by the server method.
                     ar.Add(force, false);
@@ -216,7 +210,7 @@ namespace CyleNex
                 try {
                     // String pairs with the CacheStringReturnValue cast below. Changing one
                     // without the other breaks the call at run time.
-                    ar.SetReturnType(Connection, CacheReturnType.String);
+                    ar.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("AnmMutterGetObjectId", ar);
                     // The id is returned as the server sent it. An unset link may come back as
                     // null or an empty string, and callers should handle both.
@@ -262,7 +256,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.String);
+                    ar.SetReturnType(Connection, ClientTypeId.tString);
                     // force is forwarded unchanged as the only argument.
                     ar.Add(force, false);
                     RunMethodS("AnmMutterGetObjectId", ar);
@@ -296,7 +290,7 @@ namespace CyleNex
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
                     // Status pairs with the CacheStatusReturnValue cast below.
-                    ar.SetReturnType(conn, CacheReturnType.Status);
+                    ar.SetReturnType(conn, ClientTypeId.tStatus);
                     // The candidate value for AnmMutter is passed as a string. Validity is decided
                     // entirely on the server.
                     ar.Add(value, false);
@@ -353,7 +347,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.Status);
+                    ar.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The byte array is added as the single argument. A null array is passed on to
                     // the server as it is.
                     ar.Add(newvalue, false);
@@ -403,7 +397,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.Status);
+                    ar.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The id string is the only argument, and an empty or unknown id is judged by
                     // the server. Running AnmMutterIsValid first lets a caller check the id before
                     // setting it.
@@ -456,7 +450,7 @@ namespace CyleNex
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
                     // Bytes must stay paired with the CacheBinaryReturnValue cast below.
-                    ar.SetReturnType(Connection, CacheReturnType.Bytes);
+                    ar.SetReturnType(Connection, ClientTypeId.tBinary);
                     // The method name is passed as a string, split over lines only for length. It
                     // must match the server method exactly.
                     RunMethodS(
@@ -504,7 +498,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.Bytes);
+                    ar.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is added after the return type is set, as the only argument.
                     ar.Add(force, false);
                     RunMethodS(
@@ -555,7 +549,7 @@ namespace CyleNex
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
                     // String pairs with the CacheStringReturnValue cast below.
-                    ar.SetReturnType(Connection, CacheReturnType.String);
+                    ar.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS(
                         "AnmRechnungsstellungGetObjectId",
                         ar);
@@ -602,7 +596,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.String);
+                    ar.SetReturnType(Connection, ClientTypeId.tString);
                     // force is forwarded as given, null included.
                     ar.Add(force, false);
                     RunMethodS(
@@ -636,7 +630,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.Status);
+                    ar.SetReturnType(conn, ClientTypeId.tStatus);
                     // The value is passed as a string, and the server alone decides whether it is
                     // valid.
                     ar.Add(value, false);
@@ -689,7 +683,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.Status);
+                    ar.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The byte array is added as the only argument, null included.
                     ar.Add(newvalue, false);
                     RunMethodS(
@@ -739,7 +733,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.Status);
+                    ar.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The id is passed unchecked on the client. AnmRechnungsstellungIsValid can
                     // check it first.
                     ar.Add(newid, false);
@@ -774,7 +768,7 @@ namespace CyleNex
                 try {
                     // String pairs with the CacheStringReturnValue cast. The stored form is
                     // returned as a string here.
-                    ar.SetReturnType(conn, CacheReturnType.String);
+                    ar.SetReturnType(conn, ClientTypeId.tString);
                     // _argument1 is the display text and is the only argument.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -811,7 +805,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.Status);
+                    ar.SetReturnType(conn, ClientTypeId.tStatus);
                     // The value is forwarded unchanged.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -846,7 +840,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.String);
+                    ar.SetReturnType(conn, ClientTypeId.tString);
                     // The display text is the single argument.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -883,7 +877,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.Status);
+                    ar.SetReturnType(conn, ClientTypeId.tStatus);
                     // The value is passed through unchanged.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -918,7 +912,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.String);
+                    ar.SetReturnType(conn, ClientTypeId.tString);
                     // _argument1 here is the stored form.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -953,7 +947,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.String);
+                    ar.SetReturnType(conn, ClientTypeId.tString);
                     // The stored value is the only argument.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -1008,7 +1002,7 @@ namespace CyleNex
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
                     // Bytes must stay paired with the CacheBinaryReturnValue cast.
-                    ar.SetReturnType(Connection, CacheReturnType.Bytes);
+                    ar.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS(
                         "AnmSozialhilfeGetObject",
                         ar);
@@ -1055,7 +1049,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.Bytes);
+                    ar.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is the only argument, null included.
                     ar.Add(force, false);
                     RunMethodS(
@@ -1106,7 +1100,7 @@ namespace CyleNex
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
                     // String pairs with the CacheStringReturnValue cast below.
-                    ar.SetReturnType(Connection, CacheReturnType.String);
+                    ar.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS(
                         "AnmSozialhilfeGetObjectId",
                         ar);
@@ -1153,7 +1147,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.String);
+                    ar.SetReturnType(Connection, ClientTypeId.tString);
                     // force is forwarded as given.
                     ar.Add(force, false);
                     RunMethodS(
@@ -1186,7 +1180,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.Status);
+                    ar.SetReturnType(conn, ClientTypeId.tStatus);
                     // The value is forwarded as a string, and the server decides validity.
                     ar.Add(value, false);
                     CacheObject.RunClassMethodS(
@@ -1238,7 +1232,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.Status);
+                    ar.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The byte array is the only argument, null included.
                     ar.Add(newvalue, false);
                     RunMethodS(
@@ -1288,7 +1282,7 @@ namespace CyleNex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = Connection.GetMtdSignature();
                 try {
-                    ar.SetReturnType(Connection, CacheReturnType.Status);
+                    ar.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The id is sent without a client-side check. AnmSozialhilfeIsValid can check
                     // it beforehand.
                     ar.Add(newid, false);
@@ -1321,7 +1315,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.String);
+                    ar.SetReturnType(conn, ClientTypeId.tString);
                     // The display text is the only argument.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -1358,7 +1352,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.Status);
+                    ar.SetReturnType(conn, ClientTypeId.tStatus);
                     // The value is forwarded unchanged.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -1392,7 +1386,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.String);
+                    ar.SetReturnType(conn, ClientTypeId.tString);
                     // _argument1 is the stored number.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -1426,7 +1420,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.String);
+                    ar.SetReturnType(conn, ClientTypeId.tString);
                     // The display text is the single argument.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -1462,7 +1456,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.Status);
+                    ar.SetReturnType(conn, ClientTypeId.tStatus);
                     // The value is passed through unchanged.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -1496,7 +1490,7 @@ namespace CyleNex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature ar = conn.GetMtdSignature();
                 try {
-                    ar.SetReturnType(conn, CacheReturnType.String);
+                    ar.SetReturnType(conn, ClientTypeId.tString);
                     // The stored value is the only argument.
                     ar.Add(_argument1, false);
                     CacheObject.RunClassMethodS(
@@ -1533,7 +1527,7 @@ namespace CyleNex
                 try {
                     // Double pairs with the CacheDoubleReturnValue cast below. Changing one
                     // without the other throws at the cast.
-                    ar.SetReturnType(conn, CacheReturnType.Double);
+                    ar.SetReturnType(conn, ClientTypeId.tDouble);
                     // The amount arrives as display text, and parsing it, including the decimal
                     // format, happens on the server.
                     ar.Add(_argument1, false);

@@ -121,7 +121,7 @@ namespace CyleNex
             // The return type must be declared before the call. The cast below depends on it: a
             // date type gives a CacheDateReturnValue, and any other declaration would make that
             // cast throw.
-            sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_DATE);
+            sig.SetReturnType(Connection, ClientTypeId.tDate);
             GetPropertyS("AbDatum", sig);
             // The return expression is evaluated before the finally block runs, so the value is
             // read out before sig.Clear() resets the signature.
@@ -154,7 +154,7 @@ namespace CyleNex
           {
             // The explicit date type code makes the value travel as a date rather than being
             // inferred from its .NET type.
-            sig.Add(value, CacheObject.CACHE_TYPE_DATE);
+            sig.Add(value, ClientTypeId.tDate);
             SetPropertyS("AbDatum", sig);
           }
           finally
@@ -333,7 +333,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           // A null concurrency is passed through and not replaced with -1 on the client.
           sig.Add(concurrency);
           // The true flag marks this as a by-reference argument, so the server's value can be read
@@ -374,7 +374,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -439,7 +439,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -468,7 +468,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -498,7 +498,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -529,7 +529,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           sig.Add(lockExtent);
@@ -561,7 +561,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_DATE);
+          sig.SetReturnType(conn, ClientTypeId.tDate);
           sig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "AbDatumDisplayToLogical", sig);
           return ((CacheDateReturnValue)sig.ReturnValue).Value;
@@ -591,7 +591,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "AbDatumIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -621,8 +621,8 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STRING);
-          sig.Add(_argument1, CacheObject.CACHE_TYPE_DATE);
+          sig.SetReturnType(conn, ClientTypeId.tString);
+          sig.Add(_argument1, ClientTypeId.tDate);
           RunClassMethodS(conn, ServerClassName, "AbDatumLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -652,7 +652,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_BINARY);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BewohnerGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -682,7 +682,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_BINARY);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force);
           RunMethodS("BewohnerGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -713,7 +713,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BewohnerGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -743,7 +743,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force);
           RunMethodS("BewohnerGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -773,7 +773,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value);
           RunClassMethodS(conn, ServerClassName, "BewohnerIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -804,7 +804,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newvalue);
           RunMethodS("BewohnerSetObject", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -835,7 +835,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid);
           RunMethodS("BewohnerSetObjectId", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -866,7 +866,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_BINARY);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BezugspersonGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -896,7 +896,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_BINARY);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force);
           RunMethodS("BezugspersonGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -927,7 +927,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BezugspersonGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -957,7 +957,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force);
           RunMethodS("BezugspersonGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -987,7 +987,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value);
           RunClassMethodS(conn, ServerClassName, "BezugspersonIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1018,7 +1018,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newvalue);
           RunMethodS("BezugspersonSetObject", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1049,7 +1049,7 @@ namespace CyleNex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid);
           RunMethodS("BezugspersonSetObjectId", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1097,7 +1097,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           // K1 and K2 are sent by position and must be in the order of the two-part key on the
           // server.
           sig.Add(K1);
@@ -1148,7 +1148,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1);
           sig.Add(K2);
           sig.Add(concurrency);
@@ -1180,7 +1180,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(K2);
           RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1211,7 +1211,7 @@ namespace CyleNex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheObject.CACHE_TYPE_BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(K2);
           // By-reference argument at index 2 after K1 and K2; the read-back below uses that index.

@@ -11,7 +11,6 @@ using InterSystems.Data.CacheClient;
 
 public partial class Bewohner : CachePersistent
 {
-	public const string ServerClassName = "CyleNex.Bewohner";
 
 	// Prototype for AnmVerbeistaendetDisplayToLogical:
 

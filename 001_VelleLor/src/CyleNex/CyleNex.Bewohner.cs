@@ -10,11 +10,6 @@ namespace CyleNex {
 /// </summary>
 public partial class Bewohner : CachePersistent
 {
-    /// <summary>
-    /// Must match the server class name exactly. Every static call in this file passes it to
-    /// RunClassMethodS, so renaming it breaks all of them at once.
-    /// </summary>
-    public const String ServerClassName = "CyleNex.Bewohner";
 
     /// <summary>
     /// AnmTpBetriebsbeitragKantonBetragLogicalToDisplay

@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using Decimal = InterSystems.Data.CacheTypes.CacheDecimal;
 
 namespace CyleNex
 {
@@ -54,10 +53,10 @@ namespace CyleNex
 			// The four property entries give name, Caché type and a checksum. Their count matches
 			// the capacity of 4 given to PropertyInfoColn; adding a server property means adding
 			// an entry here too.
-			PropertyInfoColn.Add(new PropertyInfo("Austritt", CacheType.Date, 0, 49942));
-			PropertyInfoColn.Add(new PropertyInfo("Bewohner", CacheType.Object, 0, 10007));
-			PropertyInfoColn.Add(new PropertyInfo("Eintritt", CacheType.Date, 0, 49942));
-			PropertyInfoColn.Add(new PropertyInfo("Grund", CacheType.String, 0, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("Austritt", ClientTypeId.tDate, 0, 49942));
+			PropertyInfoColn.Add(new PropertyInfo("Bewohner", ClientTypeId.tObject, 0, 10007));
+			PropertyInfoColn.Add(new PropertyInfo("Eintritt", ClientTypeId.tDate, 0, 49942));
+			PropertyInfoColn.Add(new PropertyInfo("Grund", ClientTypeId.tString, 0, 1518));
 			// Method checksums are keyed by server method name, including the "%" prefix of system
 			// methods. A duplicate key would make Dictionary.Add throw inside the static
 			// constructor, which turns every later use of the type into a
@@ -149,7 +148,7 @@ namespace CyleNex
 						// The return type must be declared before the call so the reply can be
 						// decoded. The cast below relies on it: CacheType.Date yields a
 						// CacheDateReturnValue.
-						sig.SetReturnType(Connection, CacheType.Date);
+						sig.SetReturnType(Connection, ClientTypeId.tDate);
 						this.GetPropertyS("Austritt", sig);
 						return ((CacheDateReturnValue)sig.ReturnValue).Value;
 					}
@@ -175,7 +174,7 @@ namespace CyleNex
 					{
 						// The third argument false passes the value by value; the server does not
 						// write it back.
-						sig.Add(value, CacheType.Date, false);
+						sig.Add(value, ClientTypeId.tDate, false);
 						this.SetPropertyS("Austritt", sig);
 					}
 					finally
@@ -261,7 +260,7 @@ namespace CyleNex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Date);
+						sig.SetReturnType(Connection, ClientTypeId.tDate);
 						this.GetPropertyS("Eintritt", sig);
 						return ((CacheDateReturnValue)sig.ReturnValue).Value;
 					}
@@ -283,7 +282,7 @@ namespace CyleNex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.Add(value, CacheType.Date, false);
+						sig.Add(value, ClientTypeId.tDate, false);
 						this.SetPropertyS("Eintritt", sig);
 					}
 					finally
@@ -312,7 +311,7 @@ namespace CyleNex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						this.GetPropertyS("Grund", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -368,7 +367,7 @@ namespace CyleNex
 				{
 					// A VarString return type is declared, but the method discards the reply.
 					// Callers get no value back from this mapping.
-					sig.SetReturnType(conn, CacheType.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -392,7 +391,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Arguments are positional. The order of Add calls must match the server
 					// method's parameter order: concurrency, deletecount, instancecount.
 					sig.Add(concurrency, false);
@@ -428,7 +427,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -462,7 +461,7 @@ namespace CyleNex
 				{
 					// The reply is read as a nullable long, so a missing value comes back as null,
 					// not 0.
-					sig.SetReturnType(conn, CacheType.Integer);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -487,7 +486,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -511,7 +510,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The overloads of %SaveIndices differ only in how many trailing parameters
 					// are sent. Parameters that are not sent are left to the server's own
 					// defaults.
@@ -539,7 +538,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -565,7 +564,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -592,7 +591,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Date);
+					sig.SetReturnType(conn, ClientTypeId.tDate);
 					// Converts a display string to the logical date held in Austritt. Parsing
 					// rules and the outcome for an empty string are decided by the server.
 					sig.Add(_argument1, false);
@@ -619,7 +618,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Validation is reported through the returned CacheStatus, not by an exception
 					// on the client side.
 					sig.Add(_argument1, false);
@@ -646,10 +645,10 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					// The date is sent typed as CacheType.Date so the server receives a logical
 					// date, not text.
-					sig.Add(_argument1, CacheType.Date, false);
+					sig.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AustrittLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -679,7 +678,7 @@ namespace CyleNex
 				{
 					// The serialized reference to the linked Bewohner comes back as raw bytes,
 					// declared as CacheType.Binary.
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("BewohnerGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -705,7 +704,7 @@ namespace CyleNex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// force is sent as the single parameter. Passing null sends a null argument
 					// rather than choosing the overload without it.
 					sig.Add(force, false);
@@ -734,7 +733,7 @@ namespace CyleNex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("BewohnerGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -760,7 +759,7 @@ namespace CyleNex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					this.RunMethodS("BewohnerGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -785,7 +784,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -812,7 +811,7 @@ namespace CyleNex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.Status);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// Takes the same binary form that BewohnerGetObject returns.
 					sig.Add(newvalue, false);
 					this.RunMethodS("BewohnerSetObject", sig);
@@ -840,7 +839,7 @@ namespace CyleNex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.Status);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// Links a Bewohner by id, without opening that object on the client.
 					sig.Add(newid, false);
 					this.RunMethodS("BewohnerSetObjectId", sig);
@@ -866,7 +865,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Date);
+					sig.SetReturnType(conn, ClientTypeId.tDate);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EintrittDisplayToLogical", sig);
 					return ((CacheDateReturnValue)sig.ReturnValue).Value;
@@ -891,7 +890,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EintrittIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -916,8 +915,8 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
-					sig.Add(_argument1, CacheType.Date, false);
+					sig.SetReturnType(conn, ClientTypeId.tString);
+					sig.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EintrittLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -941,7 +940,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GrundDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -966,7 +965,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GrundIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -991,7 +990,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GrundLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1016,7 +1015,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The record key has two parts, K1 then K2. Every IDKEY method sends them in
 					// that order, and swapping them addresses a different record.
 					sig.Add(K1, false);
@@ -1044,7 +1043,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(concurrency, false);
@@ -1072,7 +1071,7 @@ namespace CyleNex
 				try
 				{
 					// Returned as bool?, so callers must handle null as well as true and false.
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1098,7 +1097,7 @@ namespace CyleNex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					// id is the third argument, index 2. The server writes the matching object id

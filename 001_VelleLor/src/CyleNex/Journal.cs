@@ -1869,18 +1869,18 @@ public class Journal : InterSystems.Data.CacheTypes.CachePersistent
 			// Each entry names a server property, its client type, an option flag and a checksum,
 			// in the same order as the property accessors above. Validate compares these entries,
 			// so a property renamed here must also be renamed in its accessor.
-			PropertyInfoColn.Add(new PropertyInfo("Adresse", ClientTypeId.tObject, OPT.NONE, 55784L));
-			PropertyInfoColn.Add(new PropertyInfo("Datum", ClientTypeId.tDate, OPT.NONE, 49942L));
-			PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, OPT.NONE, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo("Nachfassen", ClientTypeId.tDate, OPT.NONE, 49942L));
-			PropertyInfoColn.Add(new PropertyInfo("PlainText", ClientTypeId.tString, OPT.NONE, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo("Protokollfuehrer", ClientTypeId.tObject, OPT.NONE, 52094L));
+			PropertyInfoColn.Add(new PropertyInfo("Adresse", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 55784L));
+			PropertyInfoColn.Add(new PropertyInfo("Datum", ClientTypeId.tDate, ClientObjTypeId.tUnknown, 49942L));
+			PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("Nachfassen", ClientTypeId.tDate, ClientObjTypeId.tUnknown, 49942L));
+			PropertyInfoColn.Add(new PropertyInfo("PlainText", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("Protokollfuehrer", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 52094L));
 			// RTFStream is the only property flagged OORELATIONSHIP. That matches its accessor
 			// type, CacheRelationshipObject, rather than a plain object reference.
-			PropertyInfoColn.Add(new PropertyInfo("RTFStream", ClientTypeId.tObject, OPT.OORELATIONSHIP, 58619L));
-			PropertyInfoColn.Add(new PropertyInfo("Status", ClientTypeId.tObject, OPT.NONE, 58228L));
-			PropertyInfoColn.Add(new PropertyInfo("Stellvertreter", ClientTypeId.tObject, OPT.NONE, 41293L));
-			PropertyInfoColn.Add(new PropertyInfo("Verantwortlicher", ClientTypeId.tObject, OPT.NONE, 59109L));
+			PropertyInfoColn.Add(new PropertyInfo("RTFStream", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 58619L));
+			PropertyInfoColn.Add(new PropertyInfo("Status", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 58228L));
+			PropertyInfoColn.Add(new PropertyInfo("Stellvertreter", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 41293L));
+			PropertyInfoColn.Add(new PropertyInfo("Verantwortlicher", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 59109L));
 			// Every server method reachable through RunMethodS or RunClassMethodS in this class
 			// has one entry here, keyed by its exact server name, including the leading percent
 			// sign. A method called without an entry here would not be covered by validation.

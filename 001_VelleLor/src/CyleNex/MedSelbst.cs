@@ -318,7 +318,7 @@ public class MedSelbst: Medikament
 			CacheMethodSignature methodsignature = conn.GetMtdSignature();
 			try
 			{
-				methodsignature.SetReturnType(conn,ClientTypeId.tBoolean);
+				methodsignature.SetReturnType(conn,ClientTypeId.tBool);
 				// K1 is passed as a server object reference of type DBAdressen.Adresse rather than
 				// as a string. The cast to ICacheObject requires the proxy to implement that
 				// interface.
@@ -346,7 +346,7 @@ public class MedSelbst: Medikament
 			CacheMethodSignature methodsignature = conn.GetMtdSignature();
 			try
 			{
-				methodsignature.SetReturnType(conn,ClientTypeId.tBoolean);
+				methodsignature.SetReturnType(conn,ClientTypeId.tBool);
 				methodsignature.Add((ICacheObject) K1,conn,typeof(DBAdressen.Adresse),false);
 				methodsignature.Add(id,true);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"BewohnerIndexExists",methodsignature);
@@ -686,7 +686,7 @@ public class MedSelbst: Medikament
 			CacheMethodSignature methodsignature = conn.GetMtdSignature();
 			try
 			{
-				methodsignature.SetReturnType(conn,ClientTypeId.tBoolean);
+				methodsignature.SetReturnType(conn,ClientTypeId.tBool);
 				methodsignature.Add(K1,false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",methodsignature);
 				// The result is nullable, so a missing value from the server reaches the caller as
@@ -713,7 +713,7 @@ public class MedSelbst: Medikament
 			CacheMethodSignature methodsignature = conn.GetMtdSignature();
 			try
 			{
-				methodsignature.SetReturnType(conn,ClientTypeId.tBoolean);
+				methodsignature.SetReturnType(conn,ClientTypeId.tBool);
 				methodsignature.Add(K1,false);
 				// id is passed by reference and receives the id found by the server. It is read
 				// back from index 1.
@@ -827,7 +827,7 @@ public class MedSelbst: Medikament
 			CacheMethodSignature methodsignature = conn.GetMtdSignature();
 			try
 			{
-				methodsignature.SetReturnType(conn,ClientTypeId.tBoolean);
+				methodsignature.SetReturnType(conn,ClientTypeId.tBool);
 				methodsignature.Add(K1,false);
 				// K1 is sent as a string key for the tenant index.
 				CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIdxExists",methodsignature);
@@ -853,7 +853,7 @@ public class MedSelbst: Medikament
 			CacheMethodSignature methodsignature = conn.GetMtdSignature();
 			try
 			{
-				methodsignature.SetReturnType(conn,ClientTypeId.tBoolean);
+				methodsignature.SetReturnType(conn,ClientTypeId.tBool);
 				methodsignature.Add(K1,false);
 				methodsignature.Add(id,true);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIdxExists",methodsignature);
@@ -881,7 +881,7 @@ public class MedSelbst: Medikament
 			CacheMethodSignature methodsignature = conn.GetMtdSignature();
 			try
 			{
-				methodsignature.SetReturnType(conn,ClientTypeId.tBoolean);
+				methodsignature.SetReturnType(conn,ClientTypeId.tBool);
 				// K1 is passed as an object reference of type DBFakturierung.Artikel, not as an id
 				// string.
 				methodsignature.Add((ICacheObject) K1,conn,typeof(DBFakturierung.Artikel),false);
@@ -908,7 +908,7 @@ public class MedSelbst: Medikament
 			CacheMethodSignature methodsignature = conn.GetMtdSignature();
 			try
 			{
-				methodsignature.SetReturnType(conn,ClientTypeId.tBoolean);
+				methodsignature.SetReturnType(conn,ClientTypeId.tBool);
 				methodsignature.Add((ICacheObject) K1,conn,typeof(DBFakturierung.Artikel),false);
 				methodsignature.Add(id,true);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"MedikamentIndexExists",methodsignature);

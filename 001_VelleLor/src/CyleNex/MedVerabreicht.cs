@@ -93,7 +93,7 @@ public static void SysComposeOid(CacheConnection conn, string id)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.None);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tVoid);
 		methodSignature.Add(id);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature);
 	}
@@ -122,7 +122,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Status);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tStatus);
 		methodSignature.Add(concurrency);
 
 		methodSignature.Add(deletecount, true);
@@ -154,7 +154,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Status);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tStatus);
 		methodSignature.Add(concurrency);
 
 		methodSignature.Add(deletecount, true);
@@ -187,7 +187,7 @@ public static long? SysIsA(CacheConnection conn, string isclass)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Integer);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tInt);
 		methodSignature.Add(isclass);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
 
@@ -212,7 +212,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Status);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tStatus);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 
 		return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -236,7 +236,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Status);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tStatus);
 		methodSignature.Add(pStartId);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 
@@ -261,7 +261,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Status);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tStatus);
 		methodSignature.Add(pStartId);
 		methodSignature.Add(pEndId);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -287,7 +287,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Status);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tStatus);
 		methodSignature.Add(pStartId);
 		methodSignature.Add(pEndId);
 		methodSignature.Add(lockExtent);
@@ -318,7 +318,7 @@ public static bool? BewohnerIndexExists(CacheConnection conn, DBAdressen.Adresse
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Boolean);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tBool);
 		methodSignature.Add(K1, conn, typeof(DBAdressen.Adresse));
   		CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerIndexExists", methodSignature);
 
@@ -343,7 +343,7 @@ public static bool? BewohnerIndexExists(CacheConnection conn, DBAdressen.Adresse
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Boolean);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tBool);
 		methodSignature.Add(K1, conn, typeof(DBAdressen.Adresse));
 		methodSignature.Add(id, true);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerIndexExists", methodSignature);
@@ -371,7 +371,7 @@ public static string GetMandEMail(CacheConnection conn, string MandantOid)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.String);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tString);
 		methodSignature.Add(MandantOid);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", methodSignature);
 
@@ -396,7 +396,7 @@ public static string GetMandKurzname(CacheConnection conn, string MandantOid)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.String);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tString);
 		methodSignature.Add(MandantOid);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", methodSignature);
 
@@ -421,7 +421,7 @@ public static string GetMandName(CacheConnection conn, string MandantOid)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.String);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tString);
 		methodSignature.Add(MandantOid);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", methodSignature);
 
@@ -446,7 +446,7 @@ public static string GetMandOrt(CacheConnection conn, string MandantOid)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.String);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tString);
 		methodSignature.Add(MandantOid);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", methodSignature);
 
@@ -471,7 +471,7 @@ public static string GetMandPlz(CacheConnection conn, string MandantOid)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.String);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tString);
 		methodSignature.Add(MandantOid);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", methodSignature);
 
@@ -496,7 +496,7 @@ public static string GetMandStrasse(CacheConnection conn, string MandantOid)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.String);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tString);
 		methodSignature.Add(MandantOid);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", methodSignature);
 
@@ -521,7 +521,7 @@ public static string GetMandTelefon(CacheConnection conn, string MandantOid)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.String);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tString);
 		methodSignature.Add(MandantOid);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", methodSignature);
 
@@ -546,7 +546,7 @@ public static string GetMandTelefon2(CacheConnection conn, string MandantOid)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.String);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tString);
 		methodSignature.Add(MandantOid);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", methodSignature);
 
@@ -598,7 +598,7 @@ public static long? GetMandantnr(CacheConnection conn, string MandantOid)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Integer);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tInt);
 		methodSignature.Add(MandantOid);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", methodSignature);
 
@@ -623,7 +623,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Status);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tStatus);
 		methodSignature.Add(K1);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
 
@@ -648,7 +648,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, long? con
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Status);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tStatus);
 		methodSignature.Add(K1);
 		methodSignature.Add(concurrency);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
@@ -674,7 +674,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Boolean);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tBool);
 		methodSignature.Add(K1);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
 
@@ -699,7 +699,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1, ref string id)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Boolean);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tBool);
 		methodSignature.Add(K1);
 		methodSignature.Add(id, true);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
@@ -811,7 +811,7 @@ public static bool? MandantIdxExists(CacheConnection conn, string K1)
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Boolean);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tBool);
 		methodSignature.Add(K1);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSignature);
 
@@ -836,7 +836,7 @@ public static bool? MandantIdxExists(CacheConnection conn, string K1, ref string
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Boolean);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tBool);
 		methodSignature.Add(K1);
 		methodSignature.Add(id, true);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSignature);
@@ -864,7 +864,7 @@ public static bool? MedikamentIndexExists(CacheConnection conn, DBFakturierung.A
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Boolean);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tBool);
 		methodSignature.Add(K1, conn, typeof(DBFakturierung.Artikel));
   		CacheObject.RunClassMethodS(conn, ServerClassName, "MedikamentIndexExists", methodSignature);
 
@@ -889,7 +889,7 @@ public static bool? MedikamentIndexExists(CacheConnection conn, DBFakturierung.A
 
 	try
 	{
-		methodSignature.SetReturnType(conn, (short) CacheType.Boolean);
+		methodSignature.SetReturnType(conn, (short) ClientTypeId.tBool);
 		methodSignature.Add(K1, conn, typeof(DBFakturierung.Artikel));
 		methodSignature.Add(id, true);
   		CacheObject.RunClassMethodS(conn, ServerClassName, "MedikamentIndexExists", methodSignature);

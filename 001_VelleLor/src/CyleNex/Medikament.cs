@@ -56,29 +56,29 @@ namespace CyleNex
       // Register this class as a generated client class
       CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Medikament));
       // Add to PropertyDefList
-        PropertyInfoColn.Add(new PropertyInfo("Aktiv", (short)CacheDataType.BOOLEAN, 0, 56241));
-        PropertyInfoColn.Add(new PropertyInfo("Anzahl", (short)CacheDataType.LONG, 0, 30524));
-        PropertyInfoColn.Add(new PropertyInfo("Bemerkung", (short)CacheDataType.STRING, 0, 1518));
-        PropertyInfoColn.Add(new PropertyInfo("Bestellen", (short)CacheDataType.BOOLEAN, 0, 56241));
-        PropertyInfoColn.Add(new PropertyInfo("Bewohner", (short)CacheDataType.CLIENTOBJECT, 0, 55784));
+        PropertyInfoColn.Add(new PropertyInfo("Aktiv", (short)ClientTypeId.tBool, 0, 56241));
+        PropertyInfoColn.Add(new PropertyInfo("Anzahl", (short)ClientTypeId.tInt, 0, 30524));
+        PropertyInfoColn.Add(new PropertyInfo("Bemerkung", (short)ClientTypeId.tString, 0, 1518));
+        PropertyInfoColn.Add(new PropertyInfo("Bestellen", (short)ClientTypeId.tBool, 0, 56241));
+        PropertyInfoColn.Add(new PropertyInfo("Bewohner", (short)ClientTypeId.tObject, 0, 55784));
         // The four dosages are registered as MONEY, the type the decimal? accessors read and
         // write. Their DisplayToLogical and LogicalToDisplay helpers use DOUBLE instead.
-        PropertyInfoColn.Add(new PropertyInfo("DosierungAbend", (short)CacheDataType.MONEY, 0, 50725));
-        PropertyInfoColn.Add(new PropertyInfo("DosierungAbendHervorheben", (short)CacheDataType.BOOLEAN, 0, 56241));
-        PropertyInfoColn.Add(new PropertyInfo("DosierungMittag", (short)CacheDataType.MONEY, 0, 50725));
-        PropertyInfoColn.Add(new PropertyInfo("DosierungMittagHervorheben", (short)CacheDataType.BOOLEAN, 0, 56241));
-        PropertyInfoColn.Add(new PropertyInfo("DosierungMorgen", (short)CacheDataType.MONEY, 0, 50725));
-        PropertyInfoColn.Add(new PropertyInfo("DosierungMorgenHervorheben", (short)CacheDataType.BOOLEAN, 0, 56241));
-        PropertyInfoColn.Add(new PropertyInfo("DosierungNacht", (short)CacheDataType.MONEY, 0, 50725));
-        PropertyInfoColn.Add(new PropertyInfo("DosierungNachtHervorheben", (short)CacheDataType.BOOLEAN, 0, 56241));
-        PropertyInfoColn.Add(new PropertyInfo("Erfassungsdatum", (short)CacheDataType.DATE, 0, 49942));
-        PropertyInfoColn.Add(new PropertyInfo("GueltigBis", (short)CacheDataType.DATE, 0, 49942));
-        PropertyInfoColn.Add(new PropertyInfo("Mandant", (short)CacheDataType.STRING, 0, 1518));
+        PropertyInfoColn.Add(new PropertyInfo("DosierungAbend", (short)ClientTypeId.tCurrency, 0, 50725));
+        PropertyInfoColn.Add(new PropertyInfo("DosierungAbendHervorheben", (short)ClientTypeId.tBool, 0, 56241));
+        PropertyInfoColn.Add(new PropertyInfo("DosierungMittag", (short)ClientTypeId.tCurrency, 0, 50725));
+        PropertyInfoColn.Add(new PropertyInfo("DosierungMittagHervorheben", (short)ClientTypeId.tBool, 0, 56241));
+        PropertyInfoColn.Add(new PropertyInfo("DosierungMorgen", (short)ClientTypeId.tCurrency, 0, 50725));
+        PropertyInfoColn.Add(new PropertyInfo("DosierungMorgenHervorheben", (short)ClientTypeId.tBool, 0, 56241));
+        PropertyInfoColn.Add(new PropertyInfo("DosierungNacht", (short)ClientTypeId.tCurrency, 0, 50725));
+        PropertyInfoColn.Add(new PropertyInfo("DosierungNachtHervorheben", (short)ClientTypeId.tBool, 0, 56241));
+        PropertyInfoColn.Add(new PropertyInfo("Erfassungsdatum", (short)ClientTypeId.tDate, 0, 49942));
+        PropertyInfoColn.Add(new PropertyInfo("GueltigBis", (short)ClientTypeId.tDate, 0, 49942));
+        PropertyInfoColn.Add(new PropertyInfo("Mandant", (short)ClientTypeId.tString, 0, 1518));
         // Server name of the property that C# exposes as MedikamentProperty.
-        PropertyInfoColn.Add(new PropertyInfo("Medikament", (short)CacheDataType.CLIENTOBJECT, 0, 45038));
-        PropertyInfoColn.Add(new PropertyInfo("MedikamentText", (short)CacheDataType.STRING, 0, 1518));
-        PropertyInfoColn.Add(new PropertyInfo("Packungsgroesse", (short)CacheDataType.STRING, 0, 1518));
-        PropertyInfoColn.Add(new PropertyInfo("Verantwortlich", (short)CacheDataType.CLIENTOBJECT, 0, 59109));
+        PropertyInfoColn.Add(new PropertyInfo("Medikament", (short)ClientTypeId.tObject, 0, 45038));
+        PropertyInfoColn.Add(new PropertyInfo("MedikamentText", (short)ClientTypeId.tString, 0, 1518));
+        PropertyInfoColn.Add(new PropertyInfo("Packungsgroesse", (short)ClientTypeId.tString, 0, 1518));
+        PropertyInfoColn.Add(new PropertyInfo("Verantwortlich", (short)ClientTypeId.tObject, 0, 59109));
       // Keys are server method names, so the four entries starting with "%" belong to the
       // Sys-prefixed wrappers. There are 86 entries, matching the dictionary capacity.
       CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -216,7 +216,7 @@ namespace CyleNex
             // The return type must be set before GetPropertyS. It also decides the cast on the
             // return line: BOOLEAN pairs with CacheBooleanReturnValue. Changing one without the
             // other makes that cast throw InvalidCastException.
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.BOOLEAN);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBool);
             GetPropertyS("Aktiv", mtdsig);
             return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -271,7 +271,7 @@ namespace CyleNex
           {
             // LONG pairs with CacheIntReturnValue on the return line; its value is returned as
             // long?.
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.LONG);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tInt);
             GetPropertyS("Anzahl", mtdsig);
             return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -316,7 +316,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString);
             GetPropertyS("Bemerkung", mtdsig);
             return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -361,7 +361,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.BOOLEAN);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBool);
             GetPropertyS("Bestellen", mtdsig);
             return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -457,7 +457,7 @@ namespace CyleNex
           try
           {
             // MONEY pairs with CacheDecimalReturnValue on the return line.
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.MONEY);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tDecimal);
             GetPropertyS("DosierungAbend", mtdsig);
             return ((CacheDecimalReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -503,7 +503,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.BOOLEAN);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBool);
             GetPropertyS("DosierungAbendHervorheben", mtdsig);
             return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -549,7 +549,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.MONEY);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tDecimal);
             GetPropertyS("DosierungMittag", mtdsig);
             return ((CacheDecimalReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -591,7 +591,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.BOOLEAN);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBool);
             GetPropertyS("DosierungMittagHervorheben", mtdsig);
             return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -636,7 +636,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.MONEY);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tDecimal);
             GetPropertyS("DosierungMorgen", mtdsig);
             return ((CacheDecimalReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -678,7 +678,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.BOOLEAN);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBool);
             GetPropertyS("DosierungMorgenHervorheben", mtdsig);
             return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -723,7 +723,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.MONEY);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tDecimal);
             GetPropertyS("DosierungNacht", mtdsig);
             return ((CacheDecimalReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -765,7 +765,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.BOOLEAN);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBool);
             GetPropertyS("DosierungNachtHervorheben", mtdsig);
             return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -810,7 +810,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.DATE);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tDate);
             GetPropertyS("Erfassungsdatum", mtdsig);
             return ((CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -832,7 +832,7 @@ namespace CyleNex
           {
             // The DATE type code is passed explicitly. The other scalar setters let Add work from
             // the C# type of the value.
-            mtdsig.Add(value, (short)CacheDataType.DATE, false); // formal parameters
+            mtdsig.Add(value, (short)ClientTypeId.tDate, false); // formal parameters
             SetPropertyS("Erfassungsdatum", mtdsig);
           }
           finally
@@ -857,7 +857,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.DATE);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tDate);
             GetPropertyS("GueltigBis", mtdsig);
             return ((CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -877,7 +877,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.Add(value, (short)CacheDataType.DATE, false); // formal parameters
+            mtdsig.Add(value, (short)ClientTypeId.tDate, false); // formal parameters
             SetPropertyS("GueltigBis", mtdsig);
           }
           finally
@@ -903,7 +903,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString);
             GetPropertyS("Mandant", mtdsig);
             return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -998,7 +998,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString);
             GetPropertyS("MedikamentText", mtdsig);
             return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -1043,7 +1043,7 @@ namespace CyleNex
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING);
+            mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString);
             GetPropertyS("Packungsgroesse", mtdsig);
             return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -1137,7 +1137,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.VOID);
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tVoid);
           mtdsig.Add(id, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdsig);
         }
@@ -1161,7 +1161,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(concurrency, false); // formal parameters
           // True marks a by-reference argument. The current value of deletecount is sent, and the
           // server's value replaces it on return.
@@ -1195,7 +1195,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(concurrency, false); // formal parameters
           mtdsig.Add(deletecount, true);
           mtdsig.Add(instancecount, true);
@@ -1224,7 +1224,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.LONG); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tInt); // return type
           mtdsig.Add(isclass, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
           return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1249,7 +1249,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1272,7 +1272,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(pStartId, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1296,7 +1296,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(pStartId, false); // formal parameters
           mtdsig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
@@ -1322,7 +1322,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(pStartId, false); // formal parameters
           mtdsig.Add(pEndId, false);
           mtdsig.Add(lockExtent, false);
@@ -1349,7 +1349,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1373,7 +1373,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1393,7 +1393,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1417,7 +1417,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1441,7 +1441,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.LONG); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tInt); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlDisplayToLogical", mtdsig);
           return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1462,7 +1462,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1483,7 +1483,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1504,7 +1504,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1525,7 +1525,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1546,7 +1546,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1567,7 +1567,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestellenDisplayToLogical", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1591,7 +1591,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestellenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1611,7 +1611,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestellenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1632,7 +1632,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestellenLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1658,7 +1658,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.BINARYSTREAM); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBinary); // return type
           RunMethodS("BewohnerGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1682,7 +1682,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.BINARYSTREAM); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBinary); // return type
           mtdsig.Add(force, false); // formal parameters
           RunMethodS("BewohnerGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1707,7 +1707,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString); // return type
           RunMethodS("BewohnerGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1728,7 +1728,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString); // return type
           mtdsig.Add(force, false); // formal parameters
           RunMethodS("BewohnerGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1753,7 +1753,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(K1, conn, typeof(Adresse), false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerIndexExists", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1776,7 +1776,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(K1, conn, typeof(Adresse), false); // formal parameters
           mtdsig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerIndexExists", mtdsig);
@@ -1802,7 +1802,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(value, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1827,7 +1827,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(newvalue, false); // formal parameters
           RunMethodS("BewohnerSetObject", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1852,7 +1852,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(newid, false); // formal parameters
           RunMethodS("BewohnerSetObjectId", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1878,7 +1878,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.DOUBLE); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tDouble); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungAbendDisplayToLogical", mtdsig);
           return ((CacheDoubleReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1899,7 +1899,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungAbendHervorhebenDisplayToLogical", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1923,7 +1923,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungAbendHervorhebenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1943,7 +1943,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungAbendHervorhebenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1964,7 +1964,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungAbendHervorhebenLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1985,7 +1985,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungAbendIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2011,7 +2011,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungAbendLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2032,7 +2032,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.DOUBLE); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tDouble); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMittagDisplayToLogical", mtdsig);
           return ((CacheDoubleReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2053,7 +2053,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMittagHervorhebenDisplayToLogical", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2074,7 +2074,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMittagHervorhebenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -2094,7 +2094,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMittagHervorhebenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2115,7 +2115,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMittagHervorhebenLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2136,7 +2136,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMittagIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2157,7 +2157,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMittagLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2178,7 +2178,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.DOUBLE); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tDouble); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMorgenDisplayToLogical", mtdsig);
           return ((CacheDoubleReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2199,7 +2199,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMorgenHervorhebenDisplayToLogical", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2220,7 +2220,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMorgenHervorhebenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -2240,7 +2240,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMorgenHervorhebenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2261,7 +2261,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMorgenHervorhebenLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2282,7 +2282,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMorgenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2303,7 +2303,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungMorgenLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2324,7 +2324,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.DOUBLE); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tDouble); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungNachtDisplayToLogical", mtdsig);
           return ((CacheDoubleReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2345,7 +2345,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungNachtHervorhebenDisplayToLogical", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2366,7 +2366,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungNachtHervorhebenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -2386,7 +2386,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungNachtHervorhebenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2407,7 +2407,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungNachtHervorhebenLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2428,7 +2428,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungNachtIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2449,7 +2449,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "DosierungNachtLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2473,7 +2473,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.DATE); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tDate); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumDisplayToLogical", mtdsig);
           return ((CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2494,7 +2494,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2518,8 +2518,8 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
-          mtdsig.Add(_argument1, (short)CacheDataType.DATE, false); // formal parameters
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
+          mtdsig.Add(_argument1, (short)ClientTypeId.tDate, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -2543,7 +2543,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(MandantOid, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2564,7 +2564,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(MandantOid, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2585,7 +2585,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(MandantOid, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2606,7 +2606,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(MandantOid, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2627,7 +2627,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(MandantOid, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2648,7 +2648,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(MandantOid, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2669,7 +2669,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(MandantOid, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2690,7 +2690,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(MandantOid, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2740,7 +2740,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.LONG); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tInt); // return type
           mtdsig.Add(MandantOid, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdsig);
           return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2761,7 +2761,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.DATE); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tDate); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GueltigBisDisplayToLogical", mtdsig);
           return ((CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2782,7 +2782,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GueltigBisIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2803,8 +2803,8 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
-          mtdsig.Add(_argument1, (short)CacheDataType.DATE, false); // formal parameters
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
+          mtdsig.Add(_argument1, (short)ClientTypeId.tDate, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "GueltigBisLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -2827,7 +2827,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(K1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2851,7 +2851,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(K1, false); // formal parameters
           mtdsig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
@@ -2873,7 +2873,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(K1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2896,7 +2896,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(K1, false); // formal parameters
           mtdsig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
@@ -3000,7 +3000,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3025,7 +3025,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(K1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3048,7 +3048,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(K1, false); // formal parameters
           mtdsig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdsig);
@@ -3071,7 +3071,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3092,7 +3092,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3117,7 +3117,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.BINARYSTREAM); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBinary); // return type
           RunMethodS("MedikamentGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -3138,7 +3138,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.BINARYSTREAM); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBinary); // return type
           mtdsig.Add(force, false); // formal parameters
           RunMethodS("MedikamentGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3160,7 +3160,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString); // return type
           RunMethodS("MedikamentGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -3181,7 +3181,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString); // return type
           mtdsig.Add(force, false); // formal parameters
           RunMethodS("MedikamentGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3205,7 +3205,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(K1, conn, typeof(Artikel), false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "MedikamentIndexExists", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3228,7 +3228,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.BOOLEAN); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tBool); // return type
           mtdsig.Add(K1, conn, typeof(Artikel), false); // formal parameters
           mtdsig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MedikamentIndexExists", mtdsig);
@@ -3251,7 +3251,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(value, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "MedikamentIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3276,7 +3276,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(newvalue, false); // formal parameters
           RunMethodS("MedikamentSetObject", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3298,7 +3298,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(newid, false); // formal parameters
           RunMethodS("MedikamentSetObjectId", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3319,7 +3319,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "MedikamentTextDisplayToLogical", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3340,7 +3340,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "MedikamentTextIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3361,7 +3361,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "MedikamentTextLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3382,7 +3382,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "PackungsgroesseDisplayToLogical", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3403,7 +3403,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "PackungsgroesseIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3424,7 +3424,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tString); // return type
           mtdsig.Add(_argument1, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "PackungsgroesseLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3449,7 +3449,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.BINARYSTREAM); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBinary); // return type
           RunMethodS("VerantwortlichGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -3470,7 +3470,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.BINARYSTREAM); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tBinary); // return type
           mtdsig.Add(force, false); // formal parameters
           RunMethodS("VerantwortlichGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3492,7 +3492,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString); // return type
           RunMethodS("VerantwortlichGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -3513,7 +3513,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STRING); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tString); // return type
           mtdsig.Add(force, false); // formal parameters
           RunMethodS("VerantwortlichGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3534,7 +3534,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(conn, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(value, false); // formal parameters
           CacheObject.RunClassMethodS(conn, ServerClassName, "VerantwortlichIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3559,7 +3559,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(newvalue, false); // formal parameters
           RunMethodS("VerantwortlichSetObject", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -3581,7 +3581,7 @@ namespace CyleNex
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, (short)CacheDataType.STATUS); // return type
+          mtdsig.SetReturnType(Connection, (short)ClientTypeId.tStatus); // return type
           mtdsig.Add(newid, false); // formal parameters
           RunMethodS("VerantwortlichSetObjectId", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;

@@ -42,16 +42,16 @@ namespace CyleNex
       // the server can be materialised as Pflegejournal.
       InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Pflegejournal));
 
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AbrechnungsjournalNr", CacheReturnType.Int, 0, 30524));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AbrechnungsjournalNr", ClientTypeId.tInt, 0, 30524));
       // Artikel and Bewohner are object references, so they pass 0 rather than a CacheReturnType
       // for the data type.
       PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikel", 0, 0, 45038));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", CacheReturnType.Decimal, 0, 50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", ClientTypeId.tDecimal, 0, 50725));
       PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bewohner", 0, 0, 10007));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Datum", CacheReturnType.Date, 0, 49942));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Menge", CacheReturnType.Decimal, 0, 50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Preis", CacheReturnType.Decimal, 0, 50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text", CacheReturnType.String, 0, 1518));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Datum", ClientTypeId.tDate, 0, 49942));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Menge", ClientTypeId.tDecimal, 0, 50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Preis", ClientTypeId.tDecimal, 0, 50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text", ClientTypeId.tString, 0, 1518));
 
       CheckSumMethodDict.Add(@"%ComposeOid", 25785);
       CheckSumMethodDict.Add(@"%DeleteExtent", 56782);
@@ -137,7 +137,7 @@ namespace CyleNex
           try
           {
             
-            msig.SetReturnType(Connection, CacheReturnType.Int);
+            msig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("AbrechnungsjournalNr", msig);
             return ((CacheIntReturnValue)msig.ReturnValue).Value;
           }
@@ -257,7 +257,7 @@ namespace CyleNex
           try
           {
             
-            msig.SetReturnType(Connection, CacheReturnType.Decimal);
+            msig.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Betrag", msig);
             return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
           }
@@ -374,7 +374,7 @@ namespace CyleNex
           try
           {
             
-            msig.SetReturnType(Connection, CacheReturnType.Date);
+            msig.SetReturnType(Connection, ClientTypeId.tDate);
             GetPropertyS("Datum", msig);
             return ((CacheDateReturnValue)msig.ReturnValue).Value;
           }
@@ -401,7 +401,7 @@ namespace CyleNex
           {
             
             // The explicit Date type keeps the value from being sent as a plain string or number.
-            msig.Add(value, CacheReturnType.Date, false);
+            msig.Add(value, ClientTypeId.tDate, false);
             SetPropertyS("Datum", msig);
             
           }
@@ -430,7 +430,7 @@ namespace CyleNex
           try
           {
             
-            msig.SetReturnType(Connection, CacheReturnType.Decimal);
+            msig.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Menge", msig);
             return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
           }
@@ -485,7 +485,7 @@ namespace CyleNex
           try
           {
             
-            msig.SetReturnType(Connection, CacheReturnType.Decimal);
+            msig.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Preis", msig);
             return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
           }
@@ -540,7 +540,7 @@ namespace CyleNex
           try
           {
             
-            msig.SetReturnType(Connection, CacheReturnType.String);
+            msig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Text", msig);
             return ((CacheStringReturnValue)msig.ReturnValue).Value;
           }
@@ -596,7 +596,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Void);
+          msig.SetReturnType(conn, ClientTypeId.tVoid);
           msig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
           
@@ -626,7 +626,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency, false);
           // true marks the argument as by-reference, so the server's value can be read back after
           // the call.
@@ -664,7 +664,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency, false);
           msig.Add(deletecount, true);
           msig.Add(instancecount, true);
@@ -698,7 +698,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Int);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -728,7 +728,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
         }
@@ -753,7 +753,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -779,7 +779,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId, false);
           msig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -810,7 +810,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId, false);
           msig.Add(pEndId, false);
           msig.Add(lockExtent, false);
@@ -842,7 +842,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Int);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungsjournalNrDisplayToLogical", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -872,7 +872,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungsjournalNrIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -898,7 +898,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungsjournalNrLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -929,7 +929,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.Bit);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("ArtikelGetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -959,7 +959,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.Bit);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("ArtikelGetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -990,7 +990,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("ArtikelGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1016,7 +1016,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("ArtikelGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1042,7 +1042,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1073,7 +1073,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.Status);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newvalue, false);
           RunMethodS("ArtikelSetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1104,7 +1104,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.Status);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newid, false);
           RunMethodS("ArtikelSetObjectId", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1134,7 +1134,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Double);
+          msig.SetReturnType(conn, ClientTypeId.tDouble);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", msig);
           return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -1160,7 +1160,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1189,7 +1189,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1219,7 +1219,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.Bit);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BewohnerGetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -1245,7 +1245,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.Bit);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("BewohnerGetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1272,7 +1272,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BewohnerGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1298,7 +1298,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("BewohnerGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1324,7 +1324,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1354,7 +1354,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.Status);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newvalue, false);
           RunMethodS("BewohnerSetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1381,7 +1381,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(Connection, CacheReturnType.Status);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newid, false);
           RunMethodS("BewohnerSetObjectId", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1410,7 +1410,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Date);
+          msig.SetReturnType(conn, ClientTypeId.tDate);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", msig);
           return ((CacheDateReturnValue)msig.ReturnValue).Value;
@@ -1436,7 +1436,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1462,9 +1462,9 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           // The explicit Date type makes the server receive a date, not a string.
-          msig.Add(_argument1, CacheReturnType.Date, false);
+          msig.Add(_argument1, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1494,7 +1494,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Int);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextAbrechnungsjournalNr", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1524,7 +1524,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1, false);
           msig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1554,7 +1554,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1, false);
           msig.Add(K2, false);
           msig.Add(concurrency, false);
@@ -1585,7 +1585,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           msig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -1615,7 +1615,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           msig.Add(K2, false);
           msig.Add(id, true);
@@ -1740,7 +1740,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Double);
+          msig.SetReturnType(conn, ClientTypeId.tDouble);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", msig);
           return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -1766,7 +1766,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1792,7 +1792,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1821,7 +1821,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Double);
+          msig.SetReturnType(conn, ClientTypeId.tDouble);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDisplayToLogical", msig);
           return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -1847,7 +1847,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1873,7 +1873,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PreisLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1903,7 +1903,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1929,7 +1929,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1955,7 +1955,7 @@ namespace CyleNex
         try
         {
           
-          msig.SetReturnType(conn, CacheReturnType.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;

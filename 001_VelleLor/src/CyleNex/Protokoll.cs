@@ -38,14 +38,14 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
          InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(CyleNex.Protokoll));
          // Only Anwesenheitskontr and Sitzungsprotokoll carry 5 in the third argument. They are
          // the two relationship properties, while Protokolltyp is a plain reference with 0.
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Anwesenheitskontr", InterSystems.Data.CacheClient.CacheDataType.ObjRef, 5, (long)25270));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Datum", InterSystems.Data.CacheClient.CacheDataType.Date, 0, (long)49942));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", InterSystems.Data.CacheClient.CacheDataType.String, 0, (long)1518));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer", InterSystems.Data.CacheClient.CacheDataType.Int, 0, (long)30524));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Protokollfuehrer", InterSystems.Data.CacheClient.CacheDataType.String, 0, (long)1518));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Protokolltyp", InterSystems.Data.CacheClient.CacheDataType.ObjRef, 0, (long)44399));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Sitzungsleitung", InterSystems.Data.CacheClient.CacheDataType.String, 0, (long)1518));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Sitzungsprotokoll", InterSystems.Data.CacheClient.CacheDataType.ObjRef, 5, (long)45743));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Anwesenheitskontr", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 5, (long)25270));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Datum", InterSystems.Data.CacheTypes.ClientTypeId.tDate, 0, (long)49942));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, (long)1518));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, (long)30524));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Protokollfuehrer", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, (long)1518));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Protokolltyp", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, (long)44399));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Sitzungsleitung", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, (long)1518));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Sitzungsprotokoll", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 5, (long)45743));
          // Each method name is paired with a checksum for Validate. Names must match the server
          // method names used in RunMethodS and RunClassMethodS exactly. Several getters share
          // 6441, so a repeated value is not a copy error.
@@ -207,7 +207,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.DATE);
+                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 
                   this.GetPropertyS("Datum", mtdSig);
                   return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)(mtdSig.ReturnValue)).Value;
@@ -235,7 +235,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
                {
                   // The date is marked as DATE explicitly. Mandant and Nummer are added without a
                   // type map.
-                  mtdSig.Add(value, InterSystems.Data.CacheTypes.CacheDataTypeMap.DATE, false);
+                  mtdSig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 
                   this.SetPropertyS("Datum", mtdSig);
                }
@@ -266,7 +266,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                   this.GetPropertyS("Mandant", mtdSig);
                   return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -323,7 +323,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.INT);
+                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
                   this.GetPropertyS("Nummer", mtdSig);
                   // Nummer is nullable. An empty server value can surface as null, so callers
@@ -382,7 +382,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                   this.GetPropertyS("Protokollfuehrer", mtdSig);
                   return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -496,7 +496,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+                  mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                   this.GetPropertyS("Sitzungsleitung", mtdSig);
                   return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -609,7 +609,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             {
                // Returns nothing. id is passed by value, so no composed value comes back through
                // this wrapper.
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.VOID);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                mtdSig.Add(id, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 
@@ -637,7 +637,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(concurrency, false);
                // The true flag passes deletecount and instancecount by reference. The server's
                // values are read back into the ref parameters after the call.
@@ -674,7 +674,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(concurrency, false);
                mtdSig.Add(deletecount, true);
                mtdSig.Add(instancecount, true);
@@ -709,7 +709,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.INT);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                mtdSig.Add(isclass, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -751,7 +751,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
             }
@@ -792,7 +792,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(pStartId, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -834,7 +834,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(pStartId, false);
                mtdSig.Add(pEndId, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -877,7 +877,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(pStartId, false);
                mtdSig.Add(pEndId, false);
                mtdSig.Add(lockExtent, false);
@@ -908,7 +908,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.BINARY);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                this.RunMethodS("AnwesenheitskontrGetObject", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -937,7 +937,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.BINARY);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                mtdSig.Add(force, false);
                this.RunMethodS("AnwesenheitskontrGetObject", mtdSig);
@@ -967,7 +967,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                this.RunMethodS("AnwesenheitskontrGetObjectId", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -996,7 +996,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                mtdSig.Add(force, false);
                this.RunMethodS("AnwesenheitskontrGetObjectId", mtdSig);
@@ -1025,7 +1025,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(value, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnwesenheitskontrIsValid", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1053,7 +1053,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.DATE);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1081,7 +1081,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1109,8 +1109,8 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
-               mtdSig.Add(_argument1, InterSystems.Data.CacheTypes.CacheDataTypeMap.DATE, false);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+               mtdSig.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
             }
@@ -1137,7 +1137,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.VOID);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                // A void call, so the only sign of failure is an exception from RunClassMethodS.
                mtdSig.Add(oid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteRelations", mtdSig);
@@ -1166,7 +1166,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                // Takes the client's oid as a string. The result is a string whose meaning is
                // defined by the server method.
                mtdSig.Add(MandantOid, false);
@@ -1196,7 +1196,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastEntry", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1224,7 +1224,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1252,7 +1252,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1280,7 +1280,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1308,7 +1308,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1336,7 +1336,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1364,7 +1364,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1392,7 +1392,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1420,7 +1420,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1476,7 +1476,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.INT);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1504,7 +1504,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                // MandantOid and Nummer are sent in this order. A server-side lookup by client and
                // number depends on that order.
@@ -1535,7 +1535,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetPreviousEntry", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1563,7 +1563,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                // Both oid and lang are sent by value in this order.
                mtdSig.Add(oid, false);
                mtdSig.Add(lang, false);
@@ -1593,7 +1593,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(K1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1621,7 +1621,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(K1, false);
                mtdSig.Add(concurrency, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1652,7 +1652,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             try
             {
                // Returns a nullable bool. Callers should treat null separately from false.
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.BOOLEAN);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdSig.Add(K1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1681,7 +1681,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.BOOLEAN);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdSig.Add(K1, false);
                mtdSig.Add(id, true);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1805,7 +1805,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1833,7 +1833,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1861,7 +1861,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1889,7 +1889,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                // K1 and K2 form the MandantNummerIdx key and must be passed in index order.
                // Swapping them addresses a different entry.
                mtdSig.Add(K1, false);
@@ -1920,7 +1920,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(K1, false);
                mtdSig.Add(K2, false);
                mtdSig.Add(concurrency, false);
@@ -1951,7 +1951,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.BOOLEAN);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdSig.Add(K1, false);
                mtdSig.Add(K2, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIdxExists", mtdSig);
@@ -1981,7 +1981,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.BOOLEAN);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdSig.Add(K1, false);
                mtdSig.Add(K2, false);
                mtdSig.Add(id, true);
@@ -2107,7 +2107,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.INT);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2135,7 +2135,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2163,7 +2163,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2191,7 +2191,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokollfuehrerDisplayToLogical", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2219,7 +2219,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokollfuehrerIsValid", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2247,7 +2247,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokollfuehrerLogicalToDisplay", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2276,7 +2276,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.BINARY);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                this.RunMethodS("ProtokolltypGetObject", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2305,7 +2305,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.BINARY);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                mtdSig.Add(force, false);
                this.RunMethodS("ProtokolltypGetObject", mtdSig);
@@ -2335,7 +2335,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                this.RunMethodS("ProtokolltypGetObjectId", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2364,7 +2364,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                mtdSig.Add(force, false);
                this.RunMethodS("ProtokolltypGetObjectId", mtdSig);
@@ -2393,7 +2393,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(value, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProtokolltypIsValid", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2422,7 +2422,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                // The byte array is sent as is and the server's status is returned without being
                // thrown. Callers must inspect the status to detect failure.
                mtdSig.Add(newvalue, false);
@@ -2453,7 +2453,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(newid, false);
                this.RunMethodS("ProtokolltypSetObjectId", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2481,7 +2481,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SitzungsleitungDisplayToLogical", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2509,7 +2509,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SitzungsleitungIsValid", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2537,7 +2537,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SitzungsleitungLogicalToDisplay", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2566,7 +2566,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.BINARY);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                this.RunMethodS("SitzungsprotokollGetObject", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2595,7 +2595,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.BINARY);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                mtdSig.Add(force, false);
                this.RunMethodS("SitzungsprotokollGetObject", mtdSig);
@@ -2625,7 +2625,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                this.RunMethodS("SitzungsprotokollGetObjectId", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2654,7 +2654,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypeMap.STRING);
+               mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                mtdSig.Add(force, false);
                this.RunMethodS("SitzungsprotokollGetObjectId", mtdSig);
@@ -2683,7 +2683,7 @@ public class Protokoll:InterSystems.Data.CacheTypes.CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypeMap.STATUS);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(value, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SitzungsprotokollIsValid", mtdSig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;

@@ -7,10 +7,9 @@ namespace CyleNex
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	
-	using Bewohner = CyleNex.Bewohner;
 	
-	using Journal = CyleNex.Journal;
 	
 
 	public class Stream: CachePersistent

@@ -48,22 +48,22 @@ namespace CyleNex {
       CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Tagesjournal));
       // Each entry pairs a property name with its wire type and a checksum. Abfahrt, Bemerkung,
       // HinfahrtRueckfahrt and Wohin share the string checksum.
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abfahrt", CacheDataType.CACHE_TYPE_STRING /* type=4 */, 0, 1518));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AdressLaufnummer", CacheDataType.CACHE_TYPE_INT /* type=1 */, 0, 30524));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", CacheDataType.CACHE_TYPE_STRING /* type=4 */, 0, 1518));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abfahrt", ClientTypeId.tString /* type=4 */, 0, 1518));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AdressLaufnummer", ClientTypeId.tInt /* type=1 */, 0, 30524));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", ClientTypeId.tString /* type=4 */, 0, 1518));
       // Erfassungstyp and Etikettentext are object references (OID type), not values. Their
       // getters and setters below marshal proxy objects.
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erfassungstyp", CacheDataType.CACHE_TYPE_OID /* type=0 */, 0, 64710));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Etikettentext", CacheDataType.CACHE_TYPE_OID /* type=0 */, 0, 48338));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("HinfahrtRueckfahrt", CacheDataType.CACHE_TYPE_STRING /* type=4 */, 0, 1518));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("JournalNr", CacheDataType.CACHE_TYPE_INT /* type=1 */, 0, 30524));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Wohin", CacheDataType.CACHE_TYPE_STRING /* type=4 */, 0, 1518));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erfassungstyp", ClientTypeId.tBinary /* type=0 */, 0, 64710));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Etikettentext", ClientTypeId.tBinary /* type=0 */, 0, 48338));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("HinfahrtRueckfahrt", ClientTypeId.tString /* type=4 */, 0, 1518));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("JournalNr", ClientTypeId.tInt /* type=1 */, 0, 30524));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Wohin", ClientTypeId.tString /* type=4 */, 0, 1518));
       // The two date properties and the two time properties each share one checksum. Changing the
       // type of one of them on the server alone makes validation fail.
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZusatzDatumBis", CacheDataType.CACHE_TYPE_DATE /* type=7 */, 0, 49942));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZusatzDatumVon", CacheDataType.CACHE_TYPE_DATE /* type=7 */, 0, 49942));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZusatzZeitBis", CacheDataType.CACHE_TYPE_TIME /* type=6 */, 0, 31182));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZusatzZeitVon", CacheDataType.CACHE_TYPE_TIME /* type=6 */, 0, 31182));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZusatzDatumBis", ClientTypeId.tDate /* type=7 */, 0, 49942));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZusatzDatumVon", ClientTypeId.tDate /* type=7 */, 0, 49942));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZusatzZeitBis", ClientTypeId.tTime /* type=6 */, 0, 31182));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZusatzZeitVon", ClientTypeId.tTime /* type=6 */, 0, 31182));
       // The key must match the server method name exactly, including the leading '%' on system
       // methods. A missing or misspelt key makes validation fail.
       CheckSumMethodDict.Add("%ComposeOid", 42104);
@@ -181,7 +181,7 @@ namespace CyleNex {
             try {
                // The return type must be set before the call. The cast below has to match it, or
                // the cast throws InvalidCastException.
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tString /* type=4 */);
                GetPropertyS("Abfahrt", _signature0001);
                // A null string from the server comes back as null here.
                return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -226,7 +226,7 @@ namespace CyleNex {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_INT /* type=1 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tInt /* type=1 */);
                GetPropertyS("AdressLaufnummer", _signature0001);
                // CacheIntReturnValue yields long?, which matches the nullable property type.
                return ((CacheIntReturnValue) _signature0001.ReturnValue).Value;
@@ -262,7 +262,7 @@ namespace CyleNex {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tString /* type=4 */);
                GetPropertyS("Bemerkung", _signature0001);
                return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
             }
@@ -375,7 +375,7 @@ namespace CyleNex {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tString /* type=4 */);
                GetPropertyS("HinfahrtRueckfahrt", _signature0001);
                return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
             }
@@ -413,7 +413,7 @@ namespace CyleNex {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_INT /* type=1 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tInt /* type=1 */);
                GetPropertyS("JournalNr", _signature0001);
                return ((CacheIntReturnValue) _signature0001.ReturnValue).Value;
             }
@@ -448,7 +448,7 @@ namespace CyleNex {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tString /* type=4 */);
                GetPropertyS("Wohin", _signature0001);
                return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
             }
@@ -483,7 +483,7 @@ namespace CyleNex {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_DATE /* type=7 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tDate /* type=7 */);
                GetPropertyS("ZusatzDatumBis", _signature0001);
                return ((CacheDateReturnValue) _signature0001.ReturnValue).Value;
             }
@@ -502,7 +502,7 @@ namespace CyleNex {
             try {
                // Dates are passed with an explicit date type code, so the value is sent as a date
                // rather than as a generic object. Keep this argument if the setter is changed.
-               _signature0001.Add(value, CacheDataType.CACHE_TYPE_DATE /* type=7 */, false);
+               _signature0001.Add(value, ClientTypeId.tDate /* type=7 */, false);
                SetPropertyS("ZusatzDatumBis", _signature0001);
             }
             finally {
@@ -520,7 +520,7 @@ namespace CyleNex {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_DATE /* type=7 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tDate /* type=7 */);
                GetPropertyS("ZusatzDatumVon", _signature0001);
                return ((CacheDateReturnValue) _signature0001.ReturnValue).Value;
             }
@@ -538,7 +538,7 @@ namespace CyleNex {
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
                // Sends an explicit date type, as in ZusatzDatumBis.
-               _signature0001.Add(value, CacheDataType.CACHE_TYPE_DATE /* type=7 */, false);
+               _signature0001.Add(value, ClientTypeId.tDate /* type=7 */, false);
                SetPropertyS("ZusatzDatumVon", _signature0001);
             }
             finally {
@@ -556,7 +556,7 @@ namespace CyleNex {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_TIME /* type=6 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tTime /* type=6 */);
                GetPropertyS("ZusatzZeitBis", _signature0001);
                return ((CacheTimeReturnValue) _signature0001.ReturnValue).Value;
             }
@@ -593,7 +593,7 @@ namespace CyleNex {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
             try {
-               _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_TIME /* type=6 */);
+               _signature0001.SetReturnType(Connection, ClientTypeId.tTime /* type=6 */);
                GetPropertyS("ZusatzZeitVon", _signature0001);
                return ((CacheTimeReturnValue) _signature0001.ReturnValue).Value;
             }
@@ -630,7 +630,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_VOID /* type=-1 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tVoid /* type=-1 */);
             _signature0001.Add(id, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _signature0001);
          }
@@ -654,7 +654,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             // Argument order matters. concurrency sits at index 0, deletecount at 1 and
             // instancecount at 2, and the reads after the call use those indexes.
             _signature0001.Add(concurrency, false);
@@ -690,7 +690,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(concurrency, false);
             _signature0001.Add(deletecount, true);
             _signature0001.Add(instancecount, true);
@@ -716,7 +716,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_INT /* type=1 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tInt /* type=1 */);
             _signature0001.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _signature0001);
             return ((CacheIntReturnValue) _signature0001.ReturnValue).Value;
@@ -737,7 +737,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
          }
@@ -753,7 +753,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             // Only the start of the range is given. The end is left to the server's default.
             _signature0001.Add(pStartId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature0001);
@@ -771,7 +771,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(pStartId, false);
             _signature0001.Add(pEndId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature0001);
@@ -789,7 +789,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(pStartId, false);
             _signature0001.Add(pEndId, false);
             // bool? null is sent as an empty value, so the server applies its own default for the
@@ -813,7 +813,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AbfahrtDisplayToLogical", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -834,7 +834,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AbfahrtIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -852,7 +852,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AbfahrtLogicalToDisplay", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -873,7 +873,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_INT /* type=1 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tInt /* type=1 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AdressLaufnummerDisplayToLogical", _signature0001);
             return ((CacheIntReturnValue) _signature0001.ReturnValue).Value;
@@ -892,7 +892,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AdressLaufnummerIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -913,7 +913,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AdressLaufnummerLogicalToDisplay", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -933,7 +933,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add((ICacheObject) K1, conn, typeof(DBAdressen.Adresse), false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", _signature0001);
             return ((CacheBooleanReturnValue) _signature0001.ReturnValue).Value;
@@ -954,7 +954,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add((ICacheObject) K1, conn, typeof(DBAdressen.Adresse), false);
             _signature0001.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", _signature0001);
@@ -976,7 +976,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -995,7 +995,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1014,7 +1014,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1034,7 +1034,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_VOID /* type=-1 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tVoid /* type=-1 */);
             _signature0001.Add(oid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteRelations", _signature0001);
          }
@@ -1058,7 +1058,7 @@ namespace CyleNex {
          try {
             // The stream type code makes the return value a CacheBinaryReturnValue. The cast below
             // relies on that.
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STREAM /* type=3 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tBinary /* type=3 */);
             RunMethodS("ErfassungstypGetObject", _signature0001);
             return ((CacheBinaryReturnValue) _signature0001.ReturnValue).Value;
          }
@@ -1078,7 +1078,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STREAM /* type=3 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tBinary /* type=3 */);
             // force is passed straight to the server. Its meaning is decided by the server method.
             _signature0001.Add(force, false);
             RunMethodS("ErfassungstypGetObject", _signature0001);
@@ -1102,7 +1102,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tString /* type=4 */);
             RunMethodS("ErfassungstypGetObjectId", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
          }
@@ -1122,7 +1122,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(force, false);
             RunMethodS("ErfassungstypGetObjectId", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1141,7 +1141,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungstypIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1164,7 +1164,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(newvalue, false);
             RunMethodS("ErfassungstypSetObject", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1186,7 +1186,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(newid, false);
             RunMethodS("ErfassungstypSetObjectId", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1207,7 +1207,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STREAM /* type=3 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tBinary /* type=3 */);
             RunMethodS("EtikettentextGetObject", _signature0001);
             return ((CacheBinaryReturnValue) _signature0001.ReturnValue).Value;
          }
@@ -1227,7 +1227,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STREAM /* type=3 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tBinary /* type=3 */);
             _signature0001.Add(force, false);
             RunMethodS("EtikettentextGetObject", _signature0001);
             return ((CacheBinaryReturnValue) _signature0001.ReturnValue).Value;
@@ -1248,7 +1248,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tString /* type=4 */);
             RunMethodS("EtikettentextGetObjectId", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
          }
@@ -1268,7 +1268,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(force, false);
             RunMethodS("EtikettentextGetObjectId", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1287,7 +1287,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add((ICacheObject) K1, conn, typeof(CyleNex.SD.Etikettentext), false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettentextIndexExists", _signature0001);
             return ((CacheBooleanReturnValue) _signature0001.ReturnValue).Value;
@@ -1306,7 +1306,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add((ICacheObject) K1, conn, typeof(CyleNex.SD.Etikettentext), false);
             _signature0001.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettentextIndexExists", _signature0001);
@@ -1328,7 +1328,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettentextIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1349,7 +1349,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(newvalue, false);
             RunMethodS("EtikettentextSetObject", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1370,7 +1370,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(newid, false);
             RunMethodS("EtikettentextSetObjectId", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1392,7 +1392,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             _signature0001.Add(AdressNr, false);
             _signature0001.Add(LaufNr, false);
@@ -1417,7 +1417,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             _signature0001.Add(JournalNr, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetEntryByJournalNr", _signature0001);
@@ -1438,7 +1438,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1456,7 +1456,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1474,7 +1474,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1492,7 +1492,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1510,7 +1510,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1528,7 +1528,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1546,7 +1546,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1564,7 +1564,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1602,7 +1602,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_INT /* type=1 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tInt /* type=1 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _signature0001);
             return ((CacheIntReturnValue) _signature0001.ReturnValue).Value;
@@ -1623,7 +1623,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_INT /* type=1 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tInt /* type=1 */);
             _signature0001.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextJournalNr", _signature0001);
             return ((CacheIntReturnValue) _signature0001.ReturnValue).Value;
@@ -1643,7 +1643,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_INT /* type=1 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tInt /* type=1 */);
             _signature0001.Add(AdresseOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextNummer", _signature0001);
             return ((CacheIntReturnValue) _signature0001.ReturnValue).Value;
@@ -1664,7 +1664,7 @@ namespace CyleNex {
          Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = Connection.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(Connection, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(Connection, ClientTypeId.tString /* type=4 */);
             RunMethodS("GetNummer", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
          }
@@ -1682,7 +1682,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(myID, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetNummerClass", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1700,7 +1700,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "HinfahrtRueckfahrtDisplayToLogical", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1719,7 +1719,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "HinfahrtRueckfahrtIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1737,7 +1737,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "HinfahrtRueckfahrtLogicalToDisplay", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1775,7 +1775,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(K1, false);
             // concurrency follows K1. A null value lets the server use its default.
             _signature0001.Add(concurrency, false);
@@ -1796,7 +1796,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _signature0001);
             return ((CacheBooleanReturnValue) _signature0001.ReturnValue).Value;
@@ -1815,7 +1815,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _signature0001);
@@ -1903,7 +1903,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_INT /* type=1 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tInt /* type=1 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "JournalNrDisplayToLogical", _signature0001);
             return ((CacheIntReturnValue) _signature0001.ReturnValue).Value;
@@ -1921,7 +1921,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "JournalNrIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -1939,7 +1939,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "JournalNrLogicalToDisplay", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -1958,7 +1958,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _signature0001);
             return ((CacheBooleanReturnValue) _signature0001.ReturnValue).Value;
@@ -1977,7 +1977,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _signature0001);
@@ -2003,7 +2003,7 @@ namespace CyleNex {
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try
          {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(K2, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "TagesjournalAdressLaufnummerIndexDelete",
@@ -2030,7 +2030,7 @@ namespace CyleNex {
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try
          {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(K2, false);
             _signature0001.Add(concurrency, false);
@@ -2056,7 +2056,7 @@ namespace CyleNex {
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try
          {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(K2, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "TagesjournalAdressLaufnummerIndexExists",
@@ -2083,7 +2083,7 @@ namespace CyleNex {
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try
          {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(K2, false);
             _signature0001.Add(id, true);
@@ -2197,7 +2197,7 @@ namespace CyleNex {
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try
          {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(K2, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "TagesjournalJournalNrIndexDelete", _signature0001);
@@ -2223,7 +2223,7 @@ namespace CyleNex {
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try
          {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(K2, false);
             _signature0001.Add(concurrency, false);
@@ -2248,7 +2248,7 @@ namespace CyleNex {
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try
          {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(K2, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "TagesjournalJournalNrIndexExists", _signature0001);
@@ -2274,7 +2274,7 @@ namespace CyleNex {
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try
          {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_BOOLEAN /* type=9 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tBool /* type=9 */);
             _signature0001.Add(K1, false);
             _signature0001.Add(K2, false);
             _signature0001.Add(id, true);
@@ -2382,7 +2382,7 @@ namespace CyleNex {
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try
          {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "WohinDisplayToLogical", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -2401,7 +2401,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "WohinIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -2419,7 +2419,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "WohinLogicalToDisplay", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
@@ -2439,7 +2439,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_DATE /* type=7 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tDate /* type=7 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzDatumBisDisplayToLogical", _signature0001);
             return ((CacheDateReturnValue) _signature0001.ReturnValue).Value;
@@ -2458,7 +2458,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzDatumBisIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -2476,9 +2476,9 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             // The date is sent with an explicit date type, as in the date setters.
-            _signature0001.Add(_argument1, CacheDataType.CACHE_TYPE_DATE /* type=7 */, false);
+            _signature0001.Add(_argument1, ClientTypeId.tDate /* type=7 */, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzDatumBisLogicalToDisplay", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
          }
@@ -2497,7 +2497,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_DATE /* type=7 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tDate /* type=7 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzDatumVonDisplayToLogical", _signature0001);
             return ((CacheDateReturnValue) _signature0001.ReturnValue).Value;
@@ -2516,7 +2516,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzDatumVonIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -2534,8 +2534,8 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
-            _signature0001.Add(_argument1, CacheDataType.CACHE_TYPE_DATE /* type=7 */, false);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
+            _signature0001.Add(_argument1, ClientTypeId.tDate /* type=7 */, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzDatumVonLogicalToDisplay", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;
          }
@@ -2554,7 +2554,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_TIME /* type=6 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tTime /* type=6 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzZeitBisDisplayToLogical", _signature0001);
             return ((CacheTimeReturnValue) _signature0001.ReturnValue).Value;
@@ -2573,7 +2573,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzZeitBisIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -2591,7 +2591,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             // The time is sent without a type code, as in the time setters.
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzZeitBisLogicalToDisplay", _signature0001);
@@ -2612,7 +2612,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_TIME /* type=6 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tTime /* type=6 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzZeitVonDisplayToLogical", _signature0001);
             return ((CacheTimeReturnValue) _signature0001.ReturnValue).Value;
@@ -2631,7 +2631,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STATUS /* type=5 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tStatus /* type=5 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzZeitVonIsValid", _signature0001);
             return ((CacheStatusReturnValue) _signature0001.ReturnValue).Value;
@@ -2649,7 +2649,7 @@ namespace CyleNex {
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature _signature0001 = conn.GetMtdSignature();
          try {
-            _signature0001.SetReturnType(conn, CacheDataType.CACHE_TYPE_STRING /* type=4 */);
+            _signature0001.SetReturnType(conn, ClientTypeId.tString /* type=4 */);
             _signature0001.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzZeitVonLogicalToDisplay", _signature0001);
             return ((CacheStringReturnValue) _signature0001.ReturnValue).Value;

@@ -147,7 +147,7 @@ namespace CyleNex
 					CacheMethodSignature ms = Connection.GetMtdSignature();
 					try
 					{
-						ms.SetReturnType(Connection, CacheReturnType.String);
+						ms.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("BelegNr",ms);
 						// The string comes back exactly as the server holds it. No display
 						// conversion is applied.
@@ -206,7 +206,7 @@ namespace CyleNex
 					try
 					{
 						// Null maps to an empty server value, so the getter can yield null.
-						ms.SetReturnType(Connection, CacheReturnType.Decimal);
+						ms.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Betrag",ms);
 						return ((CacheDecimalReturnValue)ms.ReturnValue).Value;
 					}
@@ -262,7 +262,7 @@ namespace CyleNex
 					CacheMethodSignature ms = Connection.GetMtdSignature();
 					try
 					{
-						ms.SetReturnType(Connection, CacheReturnType.Date);
+						ms.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Datum",ms);
 						return ((CacheDateReturnValue)ms.ReturnValue).Value;
 					}
@@ -289,7 +289,7 @@ namespace CyleNex
 					{
 						// The explicit date tag makes the value travel as a server date (day
 						// precision). Any time-of-day part is not kept.
-						ms.Add(value, CacheReturnType.Date);
+						ms.Add(value, ClientTypeId.tDate);
 						SetPropertyS("Datum",ms);
 					}
 					finally
@@ -436,7 +436,7 @@ namespace CyleNex
 					CacheMethodSignature ms = Connection.GetMtdSignature();
 					try
 					{
-						ms.SetReturnType(Connection, CacheReturnType.Decimal);
+						ms.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Menge",ms);
 						return ((CacheDecimalReturnValue)ms.ReturnValue).Value;
 					}
@@ -492,7 +492,7 @@ namespace CyleNex
 					CacheMethodSignature ms = Connection.GetMtdSignature();
 					try
 					{
-						ms.SetReturnType(Connection, CacheReturnType.Decimal);
+						ms.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Preis",ms);
 						return ((CacheDecimalReturnValue)ms.ReturnValue).Value;
 					}
@@ -548,7 +548,7 @@ namespace CyleNex
 					CacheMethodSignature ms = Connection.GetMtdSignature();
 					try
 					{
-						ms.SetReturnType(Connection, CacheReturnType.String);
+						ms.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Text",ms);
 						return ((CacheStringReturnValue)ms.ReturnValue).Value;
 					}
@@ -605,7 +605,7 @@ namespace CyleNex
 				{
 					// No return type is requested, so the identity the server method builds is
 					// discarded and nothing comes back to the caller.
-					ms.SetReturnType(conn, CacheReturnType.None);
+					ms.SetReturnType(conn, ClientTypeId.tVoid);
 					ms.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"%ComposeOid", ms);
 				}
@@ -635,7 +635,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(concurrency);
 					// The true flag marks this as a by-reference argument, so the server may write
 					// it back.
@@ -673,7 +673,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(concurrency);
 					ms.Add(deletecount, true);
 					ms.Add(instancecount, true);
@@ -710,7 +710,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Int);
+					ms.SetReturnType(conn, ClientTypeId.tInt);
 					ms.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"%IsA", ms);
 					return ((CacheIntReturnValue)ms.ReturnValue).Value;
@@ -742,7 +742,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
 				}
@@ -770,7 +770,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(pStartId);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -799,7 +799,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(pStartId);
 					ms.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices", ms);
@@ -829,7 +829,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(pStartId);
 					ms.Add(pEndId);
 					ms.Add(lockExtent);
@@ -1049,7 +1049,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Binary);
+					ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ArtikelGetObject", ms);
 					return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 				}
@@ -1077,7 +1077,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Binary);
+					ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					// force is forwarded as given; the server declares 0 as its default.
 					ms.Add(force);
 					RunMethodS("ArtikelGetObject", ms);
@@ -1111,7 +1111,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.String);
+					ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ArtikelGetObjectId", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
 				}
@@ -1139,7 +1139,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.String);
+					ms.SetReturnType(Connection, ClientTypeId.tString);
 					ms.Add(force);
 					RunMethodS("ArtikelGetObjectId", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1171,7 +1171,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"ArtikelIsValid", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Status);
+					ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					ms.Add(newvalue);
 					RunMethodS("ArtikelSetObject", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1235,7 +1235,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Status);
+					ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					ms.Add(newid);
 					RunMethodS("ArtikelSetObjectId", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1267,7 +1267,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.String);
+					ms.SetReturnType(conn, ClientTypeId.tString);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"BelegNrDisplayToLogical", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1297,7 +1297,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"BelegNrIsValid", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1327,7 +1327,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.String);
+					ms.SetReturnType(conn, ClientTypeId.tString);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"BelegNrLogicalToDisplay", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1359,7 +1359,7 @@ namespace CyleNex
 				{
 					// This conversion returns a double even though the property is a decimal, so
 					// values can lose exactness when passed back into Betrag.
-					ms.SetReturnType(conn, CacheReturnType.Double);
+					ms.SetReturnType(conn, ClientTypeId.tDouble);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"BetragDisplayToLogical", ms);
 					return ((CacheDoubleReturnValue)ms.ReturnValue).Value;
@@ -1389,7 +1389,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"BetragIsValid", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1419,7 +1419,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.String);
+					ms.SetReturnType(conn, ClientTypeId.tString);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"BetragLogicalToDisplay", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1450,7 +1450,7 @@ namespace CyleNex
 				try
 				{
 					// Returns a server date value, ready to be assigned to Datum.
-					ms.SetReturnType(conn, CacheReturnType.Date);
+					ms.SetReturnType(conn, ClientTypeId.tDate);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"DatumDisplayToLogical", ms);
 					return ((CacheDateReturnValue)ms.ReturnValue).Value;
@@ -1480,7 +1480,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"DatumIsValid", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1510,10 +1510,10 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.String);
+					ms.SetReturnType(conn, ClientTypeId.tString);
 					// The date tag is needed so the server receives a logical date rather than a
 					// string.
-					ms.Add(_argument1, CacheReturnType.Date);
+					ms.Add(_argument1, ClientTypeId.tDate);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"DatumLogicalToDisplay", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
 				}
@@ -1548,7 +1548,7 @@ namespace CyleNex
 					// The server method declares no return value, so no status comes back. The
 					// caller learns of success or failure only through whatever the call itself
 					// raises.
-					ms.SetReturnType(conn, CacheReturnType.None);
+					ms.SetReturnType(conn, ClientTypeId.tVoid);
 					ms.Add(BewohnerOid);
 					ms.Add(ArtikelOid);
 					ms.Add(KopfOid);
@@ -1580,7 +1580,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Binary);
+					ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EinheitGetObject", ms);
 					return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 				}
@@ -1608,7 +1608,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Binary);
+					ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					ms.Add(force);
 					RunMethodS("EinheitGetObject", ms);
 					return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1639,7 +1639,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.String);
+					ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EinheitGetObjectId", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
 				}
@@ -1667,7 +1667,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.String);
+					ms.SetReturnType(Connection, ClientTypeId.tString);
 					ms.Add(force);
 					RunMethodS("EinheitGetObjectId", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1697,7 +1697,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"EinheitIsValid", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1728,7 +1728,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Status);
+					ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					ms.Add(newvalue);
 					RunMethodS("EinheitSetObject", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1759,7 +1759,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Status);
+					ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					ms.Add(newid);
 					RunMethodS("EinheitSetObjectId", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1791,7 +1791,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(K1);
 					ms.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYDelete", ms);
@@ -1820,7 +1820,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(K1);
 					ms.Add(K2);
 					ms.Add(concurrency);
@@ -1852,7 +1852,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Boolean);
+					ms.SetReturnType(conn, ClientTypeId.tBool);
 					ms.Add(K1);
 					ms.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYExists", ms);
@@ -1883,7 +1883,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Boolean);
+					ms.SetReturnType(conn, ClientTypeId.tBool);
 					ms.Add(K1);
 					ms.Add(K2);
 					ms.Add(id, true);
@@ -2017,7 +2017,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Binary);
+					ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("KopfGetObject", ms);
 					return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 				}
@@ -2045,7 +2045,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Binary);
+					ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					ms.Add(force);
 					RunMethodS("KopfGetObject", ms);
 					return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -2076,7 +2076,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.String);
+					ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("KopfGetObjectId", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
 				}
@@ -2104,7 +2104,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.String);
+					ms.SetReturnType(Connection, ClientTypeId.tString);
 					ms.Add(force);
 					RunMethodS("KopfGetObjectId", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2134,7 +2134,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"KopfIsValid", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2165,7 +2165,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Status);
+					ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					ms.Add(newvalue);
 					RunMethodS("KopfSetObject", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2196,7 +2196,7 @@ namespace CyleNex
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(Connection, CacheReturnType.Status);
+					ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					ms.Add(newid);
 					RunMethodS("KopfSetObjectId", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2228,7 +2228,7 @@ namespace CyleNex
 				{
 					// Same double conversion as BetragDisplayToLogical; the property itself is a
 					// decimal.
-					ms.SetReturnType(conn, CacheReturnType.Double);
+					ms.SetReturnType(conn, ClientTypeId.tDouble);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"MengeDisplayToLogical", ms);
 					return ((CacheDoubleReturnValue)ms.ReturnValue).Value;
@@ -2258,7 +2258,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"MengeIsValid", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2288,7 +2288,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.String);
+					ms.SetReturnType(conn, ClientTypeId.tString);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"MengeLogicalToDisplay", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2320,7 +2320,7 @@ namespace CyleNex
 				{
 					// Same double conversion as BetragDisplayToLogical; the property itself is a
 					// decimal.
-					ms.SetReturnType(conn, CacheReturnType.Double);
+					ms.SetReturnType(conn, ClientTypeId.tDouble);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"PreisDisplayToLogical", ms);
 					return ((CacheDoubleReturnValue)ms.ReturnValue).Value;
@@ -2350,7 +2350,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"PreisIsValid", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2380,7 +2380,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.String);
+					ms.SetReturnType(conn, ClientTypeId.tString);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"PreisLogicalToDisplay", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2410,7 +2410,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.String);
+					ms.SetReturnType(conn, ClientTypeId.tString);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"TextDisplayToLogical", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2440,7 +2440,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.Status);
+					ms.SetReturnType(conn, ClientTypeId.tStatus);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"TextIsValid", ms);
 					return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2470,7 +2470,7 @@ namespace CyleNex
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(conn, CacheReturnType.String);
+					ms.SetReturnType(conn, ClientTypeId.tString);
 					ms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"TextLogicalToDisplay", ms);
 					return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2578,15 +2578,15 @@ namespace CyleNex
 		/// </summary>
 		private static readonly List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo>(9)
 		{
-			new PropertyInfo("Artikel", (int)CacheReturnType.OrefType, CollectionType.None, 45038)
-			,new PropertyInfo("BelegNr", (int)CacheReturnType.String, CollectionType.None, 1518)
-			,new PropertyInfo("Betrag", (int)CacheReturnType.Decimal, CollectionType.None, 50725)
-			,new PropertyInfo("Datum", (int)CacheReturnType.Date, CollectionType.None, 49942)
-			,new PropertyInfo("Einheit", (int)CacheReturnType.OrefType, CollectionType.None, 31492)
-			,new PropertyInfo("Kopf", (int)CacheReturnType.OrefType, CollectionType.None, 17289)
-			,new PropertyInfo("Menge", (int)CacheReturnType.Decimal, CollectionType.None, 50725)
-			,new PropertyInfo("Preis", (int)CacheReturnType.Decimal, CollectionType.None, 50725)
-			,new PropertyInfo("Text", (int)CacheReturnType.String, CollectionType.None, 1518)
+			new PropertyInfo("Artikel", (int)ClientTypeId.tObject, ClientObjTypeId.tUnknown, 45038)
+			,new PropertyInfo("BelegNr", (int)ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518)
+			,new PropertyInfo("Betrag", (int)ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725)
+			,new PropertyInfo("Datum", (int)ClientTypeId.tDate, ClientObjTypeId.tUnknown, 49942)
+			,new PropertyInfo("Einheit", (int)ClientTypeId.tObject, ClientObjTypeId.tUnknown, 31492)
+			,new PropertyInfo("Kopf", (int)ClientTypeId.tObject, ClientObjTypeId.tUnknown, 17289)
+			,new PropertyInfo("Menge", (int)ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725)
+			,new PropertyInfo("Preis", (int)ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725)
+			,new PropertyInfo("Text", (int)ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518)
 };
 
 		

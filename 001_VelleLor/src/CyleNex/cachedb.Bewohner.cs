@@ -5,11 +5,6 @@ using InterSystems.Data.CacheTypes;
 
 namespace CyleNex {
 public partial class Bewohner : CachePersistent {
-/// <summary>
-/// Server-side class name used by every static class-method call below. It must match the server
-/// class exactly, or those calls fail.
-/// </summary>
-public const string ServerClassName = "CyleNex.Bewohner";
 
 /// <summary>
 /// Fetches the linked referring-authority record as raw bytes. The force value goes to the server
@@ -32,7 +27,7 @@ public virtual byte[] AnmEinweisendeBehoerdeGetObject(long? force) {
       try {
          // The return type must be set before any argument is added. The cast below must match it:
          // BINARY pairs with CacheBinaryReturnValue.
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.BINARY);
+         signature.SetReturnType(Connection,  ClientTypeId.tBinary);
          // A null force is passed as a null argument. The method does not fall back to the
          // parameterless overload.
          signature.Add(force); // by-val default                                 
@@ -64,7 +59,7 @@ public virtual string AnmEinweisendeBehoerdeGetObjectId() {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(Connection,  ClientTypeId.tString);
          RunMethodS("AnmEinweisendeBehoerdeGetObjectId", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
       } finally {
@@ -86,7 +81,7 @@ public virtual string AnmEinweisendeBehoerdeGetObjectId(long? force) {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(Connection,  ClientTypeId.tString);
          signature.Add(force); // by-val default                                 
          RunMethodS("AnmEinweisendeBehoerdeGetObjectId", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -110,7 +105,7 @@ public static CacheStatus AnmEinweisendeBehoerdeIsValid(CacheConnection conn,  s
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(conn,  ClientTypeId.tStatus);
          signature.Add(value); // by-val default                                 
          // Class method on ServerClassName. It needs no object instance, which is why a value can
          // be checked before any resident record exists.
@@ -137,7 +132,7 @@ public virtual CacheStatus AnmEinweisendeBehoerdeSetObject(byte[] newvalue) {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(Connection,  ClientTypeId.tStatus);
          signature.Add(newvalue); // by-val default                                 
          RunMethodS("AnmEinweisendeBehoerdeSetObject", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -160,7 +155,7 @@ public virtual CacheStatus AnmEinweisendeBehoerdeSetObjectId(string newid) {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(Connection,  ClientTypeId.tStatus);
          signature.Add(newid); // by-val default                                 
          RunMethodS("AnmEinweisendeBehoerdeSetObjectId", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -183,7 +178,7 @@ public virtual byte[] AnmElGetObject() {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.BINARY);
+         signature.SetReturnType(Connection,  ClientTypeId.tBinary);
          RunMethodS("AnmElGetObject", signature);
          return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
       } finally {
@@ -205,7 +200,7 @@ public virtual byte[] AnmElGetObject(long? force) {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.BINARY);
+         signature.SetReturnType(Connection,  ClientTypeId.tBinary);
          signature.Add(force); // by-val default                                 
          RunMethodS("AnmElGetObject", signature);
          return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -224,7 +219,7 @@ public virtual string AnmElGetObjectId() {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(Connection,  ClientTypeId.tString);
          RunMethodS("AnmElGetObjectId", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
       } finally {
@@ -242,7 +237,7 @@ public virtual string AnmElGetObjectId(long? force) {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(Connection,  ClientTypeId.tString);
          signature.Add(force); // by-val default                                 
          RunMethodS("AnmElGetObjectId", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -263,7 +258,7 @@ public static CacheStatus AnmElIsValid(CacheConnection conn,  string value) {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(conn,  ClientTypeId.tStatus);
          signature.Add(value); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmElIsValid", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -285,7 +280,7 @@ public virtual CacheStatus AnmElSetObject(byte[] newvalue) {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(Connection,  ClientTypeId.tStatus);
          signature.Add(newvalue); // by-val default                                 
          RunMethodS("AnmElSetObject", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -307,7 +302,7 @@ public virtual CacheStatus AnmElSetObjectId(string newid) {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(Connection,  ClientTypeId.tStatus);
          signature.Add(newid); // by-val default                                 
          RunMethodS("AnmElSetObjectId", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -329,7 +324,7 @@ public static string AnmErlernterBerufDisplayToLogical(CacheConnection conn,  st
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmErlernterBerufDisplayToLogical", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -351,7 +346,7 @@ public static CacheStatus AnmErlernterBerufIsValid(CacheConnection conn,  string
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(conn,  ClientTypeId.tStatus);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmErlernterBerufIsValid", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -373,7 +368,7 @@ public static string AnmErlernterBerufLogicalToDisplay(CacheConnection conn,  st
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmErlernterBerufLogicalToDisplay", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -397,7 +392,7 @@ public static bool? AnmFfeDisplayToLogical(CacheConnection conn,  string _argume
       try {
          // BOOLEAN must pair with CacheBooleanReturnValue on line 319. Changing one without the
          // other breaks the cast.
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.BOOLEAN);
+         signature.SetReturnType(conn,  ClientTypeId.tBool);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmFfeDisplayToLogical", signature);
          return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -419,7 +414,7 @@ public static CacheStatus AnmFfeIsValid(CacheConnection conn) {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(conn,  ClientTypeId.tStatus);
          RunClassMethodS(conn,ServerClassName,"AnmFfeIsValid", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
       } finally {
@@ -436,7 +431,7 @@ public static CacheStatus AnmFfeIsValid(CacheConnection conn,  string _argument1
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(conn,  ClientTypeId.tStatus);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmFfeIsValid", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -457,7 +452,7 @@ public static string AnmFfeLogicalToDisplay(CacheConnection conn,  bool? _argume
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmFfeLogicalToDisplay", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -479,7 +474,7 @@ public static string AnmFfeTextDisplayToLogical(CacheConnection conn,  string _a
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmFfeTextDisplayToLogical", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -497,7 +492,7 @@ public static CacheStatus AnmFfeTextIsValid(CacheConnection conn,  string _argum
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(conn,  ClientTypeId.tStatus);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmFfeTextIsValid", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -515,7 +510,7 @@ public static string AnmFfeTextLogicalToDisplay(CacheConnection conn,  string _a
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmFfeTextLogicalToDisplay", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -536,7 +531,7 @@ public static string AnmFreierTextDisplayToLogical(CacheConnection conn,  string
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmFreierTextDisplayToLogical", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -554,7 +549,7 @@ public static CacheStatus AnmFreierTextIsValid(CacheConnection conn,  string _ar
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(conn,  ClientTypeId.tStatus);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmFreierTextIsValid", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -572,7 +567,7 @@ public static string AnmFreierTextLogicalToDisplay(CacheConnection conn,  string
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmFreierTextLogicalToDisplay", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -595,7 +590,7 @@ public static CacheDate AnmGeburtsdatumDisplayToLogical(CacheConnection conn,  s
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
          // DATE must match the CacheDateReturnValue cast on line 498.
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.DATE);
+         signature.SetReturnType(conn,  ClientTypeId.tDate);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmGeburtsdatumDisplayToLogical", signature);
          return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -613,7 +608,7 @@ public static CacheStatus AnmGeburtsdatumIsValid(CacheConnection conn,  string _
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(conn,  ClientTypeId.tStatus);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmGeburtsdatumIsValid", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -634,10 +629,10 @@ public static string AnmGeburtsdatumLogicalToDisplay(CacheConnection conn,  Cach
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          // The date argument is added with an explicit DATE type, and the false flag makes it
          // by-value. Using the default Add would not state the DATE type.
-         signature.Add(_argument1, CacheReturnTypeEnum.DATE, false); // by-val                                 
+         signature.Add(_argument1, ClientTypeId.tDate, false); // by-val                                 
          RunClassMethodS(conn,ServerClassName,"AnmGeburtsdatumLogicalToDisplay", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
       } finally {
@@ -658,7 +653,7 @@ public static string AnmHausNrDisplayToLogical(CacheConnection conn,  string _ar
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmHausNrDisplayToLogical", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -679,7 +674,7 @@ public static CacheStatus AnmHausNrIsValid(CacheConnection conn,  string _argume
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STATUS);
+         signature.SetReturnType(conn,  ClientTypeId.tStatus);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmHausNrIsValid", signature);
          return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -697,7 +692,7 @@ public static string AnmHausNrLogicalToDisplay(CacheConnection conn,  string _ar
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature();
       try {
-         signature.SetReturnType(conn,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(conn,  ClientTypeId.tString);
          signature.Add(_argument1); // by-val default                                 
          RunClassMethodS(conn,ServerClassName,"AnmHausNrLogicalToDisplay", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -719,7 +714,7 @@ public virtual byte[] AnmHausarztGetObject() {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.BINARY);
+         signature.SetReturnType(Connection,  ClientTypeId.tBinary);
          RunMethodS("AnmHausarztGetObject", signature);
          return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
       } finally {
@@ -737,7 +732,7 @@ public virtual byte[] AnmHausarztGetObject(long? force) {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.BINARY);
+         signature.SetReturnType(Connection,  ClientTypeId.tBinary);
          signature.Add(force); // by-val default                                 
          RunMethodS("AnmHausarztGetObject", signature);
          return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -759,7 +754,7 @@ public virtual string AnmHausarztGetObjectId() {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(Connection,  ClientTypeId.tString);
          RunMethodS("AnmHausarztGetObjectId", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;
       } finally {
@@ -780,7 +775,7 @@ public virtual string AnmHausarztGetObjectId(long? force) {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try {
-         signature.SetReturnType(Connection,  CacheReturnTypeEnum.STRING);
+         signature.SetReturnType(Connection,  ClientTypeId.tString);
          signature.Add(force); // by-val default                                 
          RunMethodS("AnmHausarztGetObjectId", signature);
          return ((CacheStringReturnValue)signature.ReturnValue).Value;

@@ -217,7 +217,7 @@ public class Schluesselverzeichnis : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheMethodSignature.TypeLong);
+					signature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("AnzahlSchluessel", signature);
 					// The property is nullable, so an unset server value can come back as null
 					// rather than 0.
@@ -276,7 +276,7 @@ public class Schluesselverzeichnis : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheMethodSignature.TypeCharPtr);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("GebeaudeSchluesseltyp", signature);
 					// The result may be null or empty when the server property is unset.
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -336,7 +336,7 @@ public class Schluesselverzeichnis : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheMethodSignature.TypeCharPtr);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Mandant", signature);
 					// Mandant is exposed as a string: the stored reference as the server returns
 					// it, not an opened DBCore.Mandant. Use GetMandant to obtain the object.
@@ -394,7 +394,7 @@ public class Schluesselverzeichnis : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheMethodSignature.TypeLong);
+					signature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Nummer", signature);
 					// Nummer together with the tenant is the pair used by GetIdByPosNrOnMandant
 					// and the MandantNr* lookups.
@@ -452,7 +452,7 @@ public class Schluesselverzeichnis : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheMethodSignature.TypeLong);
+					signature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("SchluesselDepot", signature);
 					// The depot count is checked server-side by DepotIsZero, which takes the
 					// record's oid rather than this proxy.
@@ -515,7 +515,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeVoid);
+				signature.SetReturnType(conn, ClientTypeId.tVoid);
 				signature.Add(id, false);
 				RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
 			}
@@ -546,7 +546,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				// Arguments are positional, so the Add order must match the server signature.
 				// Index 1 and 2 below refer to the second and third Add calls.
 				signature.Add(concurrency, false);
@@ -589,7 +589,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(concurrency, false);
 				signature.Add(deletecount, true);
 				signature.Add(instancecount, true);
@@ -626,7 +626,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeLong);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", signature);
 				return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -657,7 +657,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 			}
@@ -686,7 +686,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -717,7 +717,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				signature.Add(pEndId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -750,7 +750,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				signature.Add(pEndId, false);
 				// The nullable bool is sent as is. Null is transmitted, not replaced by false.
@@ -785,7 +785,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheMethodSignature.TypeBinary);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("AbgabenGetObject", signature);
 				return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 			}
@@ -815,7 +815,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheMethodSignature.TypeBinary);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				// force is passed straight to the server; its meaning is defined there.
 				signature.Add(force, false);
 				RunMethodS("AbgabenGetObject", signature);
@@ -847,7 +847,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("AbgabenGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
 			}
@@ -877,7 +877,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("AbgabenGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -907,7 +907,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "AbgabenIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -939,7 +939,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(VerzeichnisOid, false);
 				RunClassMethodS(conn, ServerClassName, "AnzahlIsZero", signature);
 				return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -971,7 +971,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeLong);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "AnzahlSchluesselDisplayToLogical", signature);
 				return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1003,7 +1003,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "AnzahlSchluesselIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1033,7 +1033,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "AnzahlSchluesselLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1064,7 +1064,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(VerzeichnisOid, false);
 				RunClassMethodS(conn, ServerClassName, "DepotIsZero", signature);
 				return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1094,7 +1094,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "GebeaudeSchluesseltypDisplayToLogical", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1124,7 +1124,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "GebeaudeSchluesseltypIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1154,7 +1154,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "GebeaudeSchluesseltypLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1187,7 +1187,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				signature.Add(Nummer, false);
 				RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", signature);
@@ -1220,7 +1220,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandEMail", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1250,7 +1250,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandKurzname", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1280,7 +1280,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandName", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1310,7 +1310,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandOrt", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1340,7 +1340,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandPlz", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1370,7 +1370,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandStrasse", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1400,7 +1400,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandTelefon", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1430,7 +1430,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1494,7 +1494,7 @@ public class Schluesselverzeichnis : CachePersistent
 			{
 				// The result is a nullable long, so a missing tenant can come back as null instead
 				// of throwing.
-				signature.SetReturnType(conn, CacheMethodSignature.TypeLong);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandantnr", signature);
 				return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1526,7 +1526,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1557,7 +1557,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				// The concurrency value is passed to the server unchanged, and no range check
 				// happens here.
@@ -1590,7 +1590,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
 				return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1621,7 +1621,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				// id is by-reference and is read back from index 1 after the call, so it is only
 				// meaningful when the method returns true.
@@ -1758,7 +1758,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1788,7 +1788,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "MandantIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1818,7 +1818,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1851,7 +1851,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				RunClassMethodS(conn, ServerClassName, "MandantNrDelete", signature);
@@ -1884,7 +1884,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(concurrency, false);
@@ -1917,7 +1917,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				RunClassMethodS(conn, ServerClassName, "MandantNrExists", signature);
@@ -1950,7 +1950,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				// This by-reference id is the third argument, so it is read back from index 2.
@@ -2089,7 +2089,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeLong);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", signature);
 				return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -2119,7 +2119,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "NummerIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2149,7 +2149,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2179,7 +2179,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeLong);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "SchluesselDepotDisplayToLogical", signature);
 				return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -2209,7 +2209,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeStatus);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "SchluesselDepotIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2239,7 +2239,7 @@ public class Schluesselverzeichnis : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheMethodSignature.TypeCharPtr);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "SchluesselDepotLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;

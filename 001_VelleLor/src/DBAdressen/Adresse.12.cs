@@ -7,9 +7,7 @@ namespace DBAdressen {
 /// <summary>
 /// <p>DOM Class Definition: DBAdressen.Adresse.</p>
 /// </summary>
-public class Adresse : CachePersistent {
-/// <summary>The declared class name for this class.</summary>
-public new const string ServerClassName = "DBAdressen.Adresse";
+public partial class Adresse : CachePersistent {
 
 /// <summary>
 /// <p>Object instance method invocation; the object will be updated with any changes.</p>
@@ -28,7 +26,7 @@ public virtual new byte[] AboZahlAdresseGetObject(long? force) {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.Bytes);
+   sig.SetReturnType(Connection, ClientTypeId.tBinary);
    // force is passed as a nullable long; the overload without it sends no argument at all, so the
    // server applies its own default.
    sig.Add(force, false);
@@ -54,7 +52,7 @@ public virtual new string AboZahlAdresseGetObjectId() {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.String);
+   sig.SetReturnType(Connection, ClientTypeId.tString);
    RunMethodS("AboZahlAdresseGetObjectId", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
   } finally {
@@ -77,7 +75,7 @@ public virtual new string AboZahlAdresseGetObjectId(long? force) {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.String);
+   sig.SetReturnType(Connection, ClientTypeId.tString);
    sig.Add(force, false);
    RunMethodS("AboZahlAdresseGetObjectId", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -100,7 +98,7 @@ public static CacheStatus AboZahlAdresseIsValid(CacheConnection conn, string val
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Status);
+   sig.SetReturnType(conn, ClientTypeId.tStatus);
    sig.Add(value, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AboZahlAdresseIsValid", sig);
    return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -123,7 +121,7 @@ public static string AdressNrAltDisplayToLogical(CacheConnection conn, string _a
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.String);
+   sig.SetReturnType(conn, ClientTypeId.tString);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrAltDisplayToLogical", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -146,7 +144,7 @@ public static bool? AdressNrAltIndexExists(CacheConnection conn, string K1, stri
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Boolean);
+   sig.SetReturnType(conn, ClientTypeId.tBool);
    sig.Add(K1, false);
    sig.Add(K2, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrAltIndexExists", sig);
@@ -170,7 +168,7 @@ public static bool? AdressNrAltIndexExists(CacheConnection conn, string K1, stri
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Boolean);
+   sig.SetReturnType(conn, ClientTypeId.tBool);
    sig.Add(K1, false);
    sig.Add(K2, false);
    // The id is added as a by-reference argument (true), unlike K1 and K2, so the server can return
@@ -200,7 +198,7 @@ public static CacheStatus AdressNrAltIsValid(CacheConnection conn, string _argum
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Status);
+   sig.SetReturnType(conn, ClientTypeId.tStatus);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrAltIsValid", sig);
    return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -223,7 +221,7 @@ public static string AdressNrAltLogicalToDisplay(CacheConnection conn, string _a
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.String);
+   sig.SetReturnType(conn, ClientTypeId.tString);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrAltLogicalToDisplay", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -247,7 +245,7 @@ public virtual new byte[] AdressVorschlagEKLieferartGetObject() {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.Bytes);
+   sig.SetReturnType(Connection, ClientTypeId.tBinary);
    RunMethodS("AdressVorschlagEKLieferartGetObject", sig);
    return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
   } finally {
@@ -270,7 +268,7 @@ public virtual new byte[] AdressVorschlagEKLieferartGetObject(long? force) {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.Bytes);
+   sig.SetReturnType(Connection, ClientTypeId.tBinary);
    sig.Add(force, false);
    RunMethodS("AdressVorschlagEKLieferartGetObject", sig);
    return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -294,7 +292,7 @@ public virtual new string AdressVorschlagEKLieferartGetObjectId() {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.String);
+   sig.SetReturnType(Connection, ClientTypeId.tString);
    RunMethodS("AdressVorschlagEKLieferartGetObjectId", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
   } finally {
@@ -317,7 +315,7 @@ public virtual new string AdressVorschlagEKLieferartGetObjectId(long? force) {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.String);
+   sig.SetReturnType(Connection, ClientTypeId.tString);
    sig.Add(force, false);
    RunMethodS("AdressVorschlagEKLieferartGetObjectId", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -340,7 +338,7 @@ public static CacheStatus AdressVorschlagEKLieferartIsValid(CacheConnection conn
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Status);
+   sig.SetReturnType(conn, ClientTypeId.tStatus);
    sig.Add(value, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressVorschlagEKLieferartIsValid", sig);
    return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -363,7 +361,7 @@ public static long? AdresscodeDisplayToLogical(CacheConnection conn, string _arg
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Int);
+   sig.SetReturnType(conn, ClientTypeId.tInt);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdresscodeDisplayToLogical", sig);
    return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -386,7 +384,7 @@ public static CacheStatus AdresscodeIsValid(CacheConnection conn, string _argume
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Status);
+   sig.SetReturnType(conn, ClientTypeId.tStatus);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdresscodeIsValid", sig);
    return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -409,7 +407,7 @@ public static string AdresscodeLogicalToDisplay(CacheConnection conn, long? _arg
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.String);
+   sig.SetReturnType(conn, ClientTypeId.tString);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdresscodeLogicalToDisplay", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -433,7 +431,7 @@ public virtual new byte[] AdresseBrancheAdresseGetObject() {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.Bytes);
+   sig.SetReturnType(Connection, ClientTypeId.tBinary);
    RunMethodS("AdresseBrancheAdresseGetObject", sig);
    return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
   } finally {
@@ -456,7 +454,7 @@ public virtual new byte[] AdresseBrancheAdresseGetObject(long? force) {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.Bytes);
+   sig.SetReturnType(Connection, ClientTypeId.tBinary);
    sig.Add(force, false);
    RunMethodS("AdresseBrancheAdresseGetObject", sig);
    return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -480,7 +478,7 @@ public virtual new string AdresseBrancheAdresseGetObjectId() {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.String);
+   sig.SetReturnType(Connection, ClientTypeId.tString);
    RunMethodS("AdresseBrancheAdresseGetObjectId", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
   } finally {
@@ -503,7 +501,7 @@ public virtual new string AdresseBrancheAdresseGetObjectId(long? force) {
   Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = Connection.GetMtdSignature();
   try {
-   sig.SetReturnType(Connection, CacheType.String);
+   sig.SetReturnType(Connection, ClientTypeId.tString);
    sig.Add(force, false);
    RunMethodS("AdresseBrancheAdresseGetObjectId", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -526,7 +524,7 @@ public static CacheStatus AdresseBrancheAdresseIsValid(CacheConnection conn, str
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Status);
+   sig.SetReturnType(conn, ClientTypeId.tStatus);
    sig.Add(value, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseBrancheAdresseIsValid", sig);
    return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -549,7 +547,7 @@ public static long? AdressnummerDisplayToLogical(CacheConnection conn, string _a
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Int);
+   sig.SetReturnType(conn, ClientTypeId.tInt);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressnummerDisplayToLogical", sig);
    return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -572,7 +570,7 @@ public static CacheStatus AdressnummerIndexDelete(CacheConnection conn, long? K1
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Status);
+   sig.SetReturnType(conn, ClientTypeId.tStatus);
    sig.Add(K1, false);
    sig.Add(K2, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressnummerIndexDelete", sig);
@@ -596,7 +594,7 @@ public static CacheStatus AdressnummerIndexDelete(CacheConnection conn, long? K1
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Status);
+   sig.SetReturnType(conn, ClientTypeId.tStatus);
    sig.Add(K1, false);
    sig.Add(K2, false);
    sig.Add(concurrency, false);
@@ -621,7 +619,7 @@ public static bool? AdressnummerIndexExists(CacheConnection conn, long? K1, long
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Boolean);
+   sig.SetReturnType(conn, ClientTypeId.tBool);
    sig.Add(K1, false);
    sig.Add(K2, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressnummerIndexExists", sig);
@@ -645,7 +643,7 @@ public static bool? AdressnummerIndexExists(CacheConnection conn, long? K1, long
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Boolean);
+   sig.SetReturnType(conn, ClientTypeId.tBool);
    sig.Add(K1, false);
    sig.Add(K2, false);
    // Same by-reference rule as the id argument of AdressNrAltIndexExists: only this slot, at index
@@ -757,7 +755,7 @@ public static CacheStatus AdressnummerIsValid(CacheConnection conn, string _argu
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Status);
+   sig.SetReturnType(conn, ClientTypeId.tStatus);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressnummerIsValid", sig);
    return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -780,7 +778,7 @@ public static string AdressnummerLogicalToDisplay(CacheConnection conn, long? _a
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.String);
+   sig.SetReturnType(conn, ClientTypeId.tString);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressnummerLogicalToDisplay", sig);
    return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -803,7 +801,7 @@ public static long? AdressstatusDisplayToLogical(CacheConnection conn, string _a
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Int);
+   sig.SetReturnType(conn, ClientTypeId.tInt);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressstatusDisplayToLogical", sig);
    return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -826,7 +824,7 @@ public static CacheStatus AdressstatusIsValid(CacheConnection conn, string _argu
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature sig = conn.GetMtdSignature();
   try {
-   sig.SetReturnType(conn, CacheType.Status);
+   sig.SetReturnType(conn, ClientTypeId.tStatus);
    sig.Add(_argument1, false);
    CacheObject.RunClassMethodS(conn, ServerClassName, "AdressstatusIsValid", sig);
    return ((CacheStatusReturnValue)sig.ReturnValue).Value;

@@ -8,11 +8,6 @@ namespace DBAdressen
 public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
 {
    /// <summary>
-   /// The server class this proxy is bound to; every static call below sends it as the target, so
-   /// it must match the server-side class name exactly or the calls fail.
-   /// </summary>
-   public new const string ServerClassName = "DBAdressen.Adresse";
-   /// <summary>
    /// Converts a stored status number into its display text on the server, so the mapping lives
    /// only there; a null argument is sent as null and the result is whatever the server produces
    /// for it.
@@ -24,7 +19,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig.Add(_argument1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AdressstatusLogicalToDisplay", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -58,7 +53,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
          // The return type must be declared before the call, and the cast after the call must
          // match it: LIST comes back as a CacheBinaryReturnValue, so changing one without the
          // other gives an InvalidCastException.
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
          RunMethodS("AgentEKBestKopfGetObject", _mtdSig);
          // The byte array is the server's serialized list form of the linked record, not a proxy
          // object; callers have to open or decode it themselves.
@@ -83,7 +78,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
             // The false flag is passed to every Add in this file, and a null long? is passed
             // through as is rather than being replaced on the client.
             _mtdSig.Add(force, false);
@@ -107,7 +102,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
          RunMethodS("AgentEKBestKopfGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -124,7 +119,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             _mtdSig.Add(force, false);
          RunMethodS("AgentEKBestKopfGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -148,7 +143,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       try {
          // CACHESTATUS pairs with the cast to CacheStatusReturnValue below; the two have to stay
          // in step.
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTATUS);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AgentEKBestKopfIsValid", _mtdSig);
          return ((CacheStatusReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -170,7 +165,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
          RunMethodS("AgentEKLieferartGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -187,7 +182,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
             _mtdSig.Add(force, false);
          RunMethodS("AgentEKLieferartGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -205,7 +200,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
          RunMethodS("AgentEKLieferartGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -222,7 +217,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             _mtdSig.Add(force, false);
          RunMethodS("AgentEKLieferartGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -239,7 +234,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTATUS);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AgentEKLieferartIsValid", _mtdSig);
          return ((CacheStatusReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -260,7 +255,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
          RunMethodS("VellaviaFahrzeugGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -277,7 +272,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
             _mtdSig.Add(force, false);
          RunMethodS("VellaviaFahrzeugGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -295,7 +290,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
          RunMethodS("VellaviaFahrzeugGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -312,7 +307,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             _mtdSig.Add(force, false);
          RunMethodS("VellaviaFahrzeugGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -329,7 +324,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTATUS);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "VellaviaFahrzeugIsValid", _mtdSig);
          return ((CacheStatusReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -350,7 +345,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
          RunMethodS("VellaviaKontingentAdresseGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -367,7 +362,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
             _mtdSig.Add(force, false);
          RunMethodS("VellaviaKontingentAdresseGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -385,7 +380,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
          RunMethodS("VellaviaKontingentAdresseGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -402,7 +397,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             _mtdSig.Add(force, false);
          RunMethodS("VellaviaKontingentAdresseGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -419,7 +414,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTATUS);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "VellaviaKontingentAdresseIsValid", _mtdSig);
          return ((CacheStatusReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -440,7 +435,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
          RunMethodS("AktienGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -457,7 +452,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
             _mtdSig.Add(force, false);
          RunMethodS("AktienGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -475,7 +470,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
          RunMethodS("AktienGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -492,7 +487,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             _mtdSig.Add(force, false);
          RunMethodS("AktienGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -509,7 +504,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTATUS);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AktienIsValid", _mtdSig);
          return ((CacheStatusReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -533,7 +528,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       try {
          // BOOLEAN is read back through CacheBooleanReturnValue; declaring a different type here
          // breaks the cast.
-         _mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig.Add(_argument1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", _mtdSig);
          return ((CacheBooleanReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -554,7 +549,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTATUS);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", _mtdSig);
          return ((CacheStatusReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -571,7 +566,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTATUS);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(_argument1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", _mtdSig);
          return ((CacheStatusReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -593,7 +588,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig.Add(_argument1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -614,7 +609,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
          RunMethodS("AnlagePosVersicherungGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -631,7 +626,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
             _mtdSig.Add(force, false);
          RunMethodS("AnlagePosVersicherungGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -649,7 +644,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
          RunMethodS("AnlagePosVersicherungGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -666,7 +661,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.CACHESTRING);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             _mtdSig.Add(force, false);
          RunMethodS("AnlagePosVersicherungGetObjectId", _mtdSig);
          return ((CacheStringReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -683,7 +678,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(conn, CacheDataType.CACHESTATUS);
+         _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AnlagePosVersicherungIsValid", _mtdSig);
          return ((CacheStatusReturnValue) (_mtdSig.ReturnValue)).Value;
@@ -704,7 +699,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
          RunMethodS("AnlagePosZusatzLieferantGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;
       }
@@ -721,7 +716,7 @@ public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-         _mtdSig.SetReturnType(Connection, CacheDataType.LIST);
+         _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
             _mtdSig.Add(force, false);
          RunMethodS("AnlagePosZusatzLieferantGetObject", _mtdSig);
          return ((CacheBinaryReturnValue) (_mtdSig.ReturnValue)).Value;

@@ -7,11 +7,6 @@ namespace DBAdressen
   public partial class Adresse:CachePersistent
   {
     /// <summary>
-    /// Must equal the server class name exactly. The static methods send it as the target of class
-    /// method calls.
-    /// </summary>
-    public const string ServerClassName = "DBAdressen.Adresse";
-    /// <summary>
     /// Returns the supplier link id as a string. It calls the instance server method, so this proxy
     /// must be connected.
     /// </summary>

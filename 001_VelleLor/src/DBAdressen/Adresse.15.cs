@@ -10,13 +10,8 @@ namespace DBAdressen
     /// steps: lock the connection, build a method signature, run the server method by name, read
     /// the typed return value, then clear the signature and call PostProcessing in finally.
     /// </summary>
-    public class Adresse : CachePersistent
+    public partial class Adresse : CachePersistent
     {
-        /// <summary>
-        /// Every RunClassMethodS call below uses this name, so it must match the server class name
-        /// exactly or the static calls will not resolve.
-        /// </summary>
-        public const string ServerClassName = "DBAdressen.Adresse";
 
         /// <summary>
         /// Fetches the linked ArtikelFaktLieferant3 object as bytes, with force as the only

@@ -6,10 +6,6 @@ namespace DBAdressen
 {
 public partial class Adresse:CachePersistent
 {
-/// <summary>
-/// This is the name of the persistent class that this object maps to.
-/// </summary>
-public const string ServerClassName = "DBAdressen.Adresse"; 
 
 /// <summary>
 /// This method is a wrapper for the server method Bearbeitername.DisplayToLogical().<br>

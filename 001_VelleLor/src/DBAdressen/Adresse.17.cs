@@ -4,7 +4,6 @@ namespace DBAdressen
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient;
   public partial class @Adresse : CachePersistent {
-    public const string ServerClassName = "DBAdressen.Adresse";
     /// <summary>
     /// Converts a fax value from display form to logical form on the server. It is static and does
     /// not touch any loaded object.

@@ -11,7 +11,6 @@ namespace DBAdressen
 
   public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
   {
-    public const string ServerClassName = "DBAdressen.Adresse";
     public static CacheStatus FreierText2IsValid(CacheConnection conn, string _argument1)
     {
        // Every call locks the connection for its whole round trip, because one method signature

@@ -9,7 +9,6 @@ namespace DBAdressen
    public partial class Adresse :  InterSystems.Data.CacheTypes.CachePersistent
    {
       #region ServerClassName
-      public const String ServerClassName = "DBAdressen.Adresse";
       #endregion
 
       #region Method IndSel5IsValid
@@ -33,7 +32,7 @@ namespace DBAdressen
             // The return type has to be declared before any argument is added and before the
             // server call, because the provider reads it to decode the reply; a mismatch makes the
             // cast below throw InvalidCastException.
-            sig.SetReturnType(conn, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
             // The string is sent as-is; a null or empty value reaches the server unchanged and the
             // server decides whether it counts as a valid reference.
             sig.Add(value, false);
@@ -75,7 +74,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
             sig.Add(newvalue, false);
             // Runs as an instance method on the server object this proxy is bound to, unlike the
             // static IsValid calls.
@@ -104,7 +103,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
             sig.Add(newid, false);
             RunMethodS("IndSel5SetObjectId", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -132,7 +131,7 @@ namespace DBAdressen
           try
           {
             // Binary return type; the cast below depends on this exact choice.
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             RunMethodS("IndSelBoni1GetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
           }
@@ -158,7 +157,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             // force is the only argument, so its position must match the first parameter of the
             // server method.
             sig.Add(force, false);
@@ -187,7 +186,7 @@ namespace DBAdressen
           try
           {
             // String return type; changing it without changing the cast below throws at run time.
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             RunMethodS("IndSelBoni1GetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -212,7 +211,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             sig.Add(force, false);
             RunMethodS("IndSelBoni1GetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
@@ -238,7 +237,7 @@ namespace DBAdressen
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IndSelBoni1IsValid", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -264,7 +263,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
             sig.Add(newvalue, false);
             RunMethodS("IndSelBoni1SetObject", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -290,7 +289,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
             sig.Add(newid, false);
             RunMethodS("IndSelBoni1SetObjectId", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -316,7 +315,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             RunMethodS("IndSelBoni2GetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
           }
@@ -341,7 +340,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             sig.Add(force, false);
             RunMethodS("IndSelBoni2GetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -367,7 +366,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             RunMethodS("IndSelBoni2GetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -392,7 +391,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             sig.Add(force, false);
             RunMethodS("IndSelBoni2GetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
@@ -418,7 +417,7 @@ namespace DBAdressen
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IndSelBoni2IsValid", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -444,7 +443,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
             sig.Add(newvalue, false);
             RunMethodS("IndSelBoni2SetObject", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -470,7 +469,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
             sig.Add(newid, false);
             RunMethodS("IndSelBoni2SetObjectId", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -498,7 +497,7 @@ namespace DBAdressen
           try
           {
             // Logical return type, read back below as CacheBooleanReturnValue.
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtLogical);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBool);
             // The stream is added with the connection and its exact type so the provider can
             // transfer its contents to the server; a different stream type here would not match
             // the server parameter.
@@ -528,7 +527,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtLogical);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBool);
             sig.Add(Stream, Connection, typeof(CacheBinaryStream), false);
             RunMethodS("InputZusatzInfoTextStream", sig);
             return  ( (CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -554,7 +553,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             RunMethodS("JournalGetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
           }
@@ -579,7 +578,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             sig.Add(force, false);
             RunMethodS("JournalGetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -605,7 +604,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             RunMethodS("JournalGetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -630,7 +629,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             sig.Add(force, false);
             RunMethodS("JournalGetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
@@ -655,7 +654,7 @@ namespace DBAdressen
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "JournalIsValid", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -681,7 +680,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             RunMethodS("KBankFaktoringAdresseGetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
           }
@@ -706,7 +705,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             sig.Add(force, false);
             RunMethodS("KBankFaktoringAdresseGetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -732,7 +731,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             RunMethodS("KBankFaktoringAdresseGetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -757,7 +756,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             sig.Add(force, false);
             RunMethodS("KBankFaktoringAdresseGetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
@@ -782,7 +781,7 @@ namespace DBAdressen
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "KBankFaktoringAdresseIsValid", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -808,7 +807,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             RunMethodS("KalkGruppeAdresseGetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
           }
@@ -833,7 +832,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             sig.Add(force, false);
             RunMethodS("KalkGruppeAdresseGetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -859,7 +858,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             RunMethodS("KalkGruppeAdresseGetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -884,7 +883,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             sig.Add(force, false);
             RunMethodS("KalkGruppeAdresseGetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
@@ -909,7 +908,7 @@ namespace DBAdressen
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, (int) ServerMethodArgType.cachedtwStatus);
+            sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "KalkGruppeAdresseIsValid", sig);
             return  ( (CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -935,7 +934,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             RunMethodS("KonditionenGetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
           }
@@ -960,7 +959,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtBinary);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
             sig.Add(force, false);
             RunMethodS("KonditionenGetObject", sig);
             return  ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -986,7 +985,7 @@ namespace DBAdressen
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, (int) ServerMethodArgType.cachedtString);
+            sig.SetReturnType(Connection, (int) ClientTypeId.tString);
             RunMethodS("KonditionenGetObjectId", sig);
             return  ( (CacheStringReturnValue)sig.ReturnValue).Value;
           }

@@ -7,11 +7,6 @@ namespace DBAdressen
 {
   public partial class Adresse : CachePersistent
   {
-	/// <summary>
-	/// This is the server class name that RunClassMethodS is given in every static IsValid method
-	/// here. It must match the class name on the server exactly.
-	/// </summary>
-	public new const string ServerClassName = "DBAdressen.Adresse";
 
 	public virtual String KonditionenGetObjectId(System.Nullable<long> force)
 	{

@@ -5,12 +5,6 @@ namespace DBAdressen {
     using InterSystems.Data.CacheTypes;
     
     public partial class Adresse : CachePersistent {
-        /// <summary>
-        /// The new modifier hides the inherited constant. Every class-method stub passes this name
-        /// to RunClassMethodS, so it must match the server class exactly, or the static calls reach
-        /// another class.
-        /// </summary>
-        new public const string ServerClassName = "DBAdressen.Adresse";
         
         /// <summary>
         /// Instance method stubs
@@ -35,7 +29,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 byte[] __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeBinaryStream);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     // force is sent as a nullable value. A null is passed on as is, and the server
                     // decides what a missing argument means.
                     sig.Add(force, false);
@@ -75,7 +69,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("KundenRueckvergGetObjectId", sig);
                     __retval = ( (CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -98,7 +92,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("KundenRueckvergGetObjectId", sig);
                     __retval = ( (CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -132,7 +126,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KundenRueckvergIsValid", sig);
                     // The status is copied out before the signature is cleared in the finally
@@ -161,7 +155,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 Boolean? __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KundenSpezRueckvergAktivDisplayToLogical", sig);
                     __retval = ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -188,7 +182,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KundenSpezRueckvergAktivIsValid", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -210,7 +204,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KundenSpezRueckvergAktivIsValid", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -237,7 +231,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KundenSpezRueckvergAktivLogicalToDisplay", sig);
                     __retval = ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -269,7 +263,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 byte[] __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeBinaryStream);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("KundengruppeGetObject", sig);
                     __retval = ( (CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -292,7 +286,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 byte[] __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeBinaryStream);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("KundengruppeGetObject", sig);
                     __retval = ( (CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -319,7 +313,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("KundengruppeGetObjectId", sig);
                     __retval = ( (CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -342,7 +336,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("KundengruppeGetObjectId", sig);
                     __retval = ( (CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -370,7 +364,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 Boolean? __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     // The object goes in with its proxy type so the provider can marshal it as a
                     // database object reference, not as a plain value.
                     sig.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.SD.Kundengruppe), false);
@@ -399,7 +393,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 Boolean? __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.SD.Kundengruppe), false);
                     // Passing true marks id as a by-reference argument, so the server can write
                     // the found object's id back into the signature. The value passed in is sent
@@ -434,7 +428,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KundengruppeIsValid", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -462,7 +456,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     this.RunMethodS("KundengruppeSetObject", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -490,7 +484,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     this.RunMethodS("KundengruppeSetObjectId", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -522,7 +516,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 byte[] __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeBinaryStream);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("KundenkategorieGetObject", sig);
                     __retval = ( (CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -545,7 +539,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 byte[] __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeBinaryStream);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("KundenkategorieGetObject", sig);
                     __retval = ( (CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -572,7 +566,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("KundenkategorieGetObjectId", sig);
                     __retval = ( (CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -595,7 +589,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("KundenkategorieGetObjectId", sig);
                     __retval = ( (CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -623,7 +617,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 Boolean? __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.SD.Kundenkategorie), false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KundenkategorieIndexExists", sig);
                     __retval = ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -649,7 +643,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 Boolean? __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.SD.Kundenkategorie), false);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KundenkategorieIndexExists", sig);
@@ -680,7 +674,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KundenkategorieIsValid", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -707,7 +701,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     this.RunMethodS("KundenkategorieSetObject", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -734,7 +728,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     this.RunMethodS("KundenkategorieSetObjectId", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -765,7 +759,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KurzadresseDisplayToLogical", sig);
                     __retval = ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -792,7 +786,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KurzadresseIsValid", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -818,7 +812,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KurzadresseLogicalToDisplay", sig);
                     __retval = ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -844,7 +838,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KurznameDisplayToLogical", sig);
                     __retval = ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -870,7 +864,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 CacheStatus __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KurznameIsValid", sig);
                     __retval = ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -896,7 +890,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 string __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KurznameLogicalToDisplay", sig);
                     __retval = ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -923,7 +917,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 Boolean? __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, Adresse.ServerClassName, "KurznameMoveIndexExists", sig);
@@ -950,7 +944,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 Boolean? __retval;
                 try {
-                    sig.SetReturnType(conn, CacheReturnTypeEnum.CacheReturnTypeBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     // The true flag makes id by-reference so the server's id for the matching
@@ -989,7 +983,7 @@ namespace DBAdressen {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 byte[] __retval;
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnTypeEnum.CacheReturnTypeBinaryStream);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("LagerAppAbnehmerGetObject", sig);
                     __retval = ( (CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }

@@ -7,11 +7,6 @@ namespace DBAdressen
 {
 	public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// This name is sent to the server by every class method below, so it must equal the server
-		/// class name exactly. A mismatch compiles but fails only at run time.
-		/// </summary>
-		public const string ServerClassName = "DBAdressen.Adresse";
 
 /// Object Method
 		public virtual byte[] LagerAppAbnehmerGetObject(Nullable<long> force)

@@ -4,12 +4,6 @@ using InterSystems.Data.CacheClient;
 using System.Reflection;
 namespace DBAdressen {
 public partial class Adresse : CachePersistent {
-    /// <summary>
-    /// Client proxy for the server class named here. ServerClassName is sent by name with every
-    /// static call, so it must match the server class exactly. The `new` modifier hides the
-    /// constant inherited from CachePersistent, so code typed against the base sees the base value.
-    /// </summary>
-    public new const string ServerClassName = "DBAdressen.Adresse";
 
     /// <summary>
     /// Asks the server whether value is valid for this property. It needs only a connection, not a

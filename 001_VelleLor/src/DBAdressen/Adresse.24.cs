@@ -4,12 +4,6 @@ namespace DBAdressen
 {
     public partial class Adresse : CachePersistent
     {
-        /// <summary>
-        /// Name of the server class that every static call below addresses. It must match the
-        /// server-side class exactly, because RunClassMethodS resolves the method from this name
-        /// together with the method name string.
-        /// </summary>
-        public const string ServerClassName = "DBAdressen.Adresse";
 
         /// <summary>
         /// Converts a Mandant value from display form to logical form on the server. Every method
@@ -175,7 +169,7 @@ namespace DBAdressen
                 try
                 {
                     // tBinaryStream pairs with the CacheBinaryReturnValue cast below.
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     // No argument is added, so the server method is called with zero arguments
                     // rather than with a null force.
                     RunMethodS("MandatskontrolleGetObject", MtdSignature);
@@ -201,7 +195,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     // A null force is still added as an argument, unlike the parameterless
                     // overload, which sends none.
                     MtdSignature.Add(force, false);
@@ -304,7 +298,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("MedReserveGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
                 }
@@ -328,7 +322,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     MtdSignature.Add(force, false);
                     RunMethodS("MedReserveGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
@@ -428,7 +422,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("MedikamentGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
                 }
@@ -453,7 +447,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     MtdSignature.Add(force, false);
                     RunMethodS("MedikamentGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
@@ -553,7 +547,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("MeldestelleGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
                 }
@@ -577,7 +571,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     MtdSignature.Add(force, false);
                     RunMethodS("MeldestelleGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
@@ -677,7 +671,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("MitarbeiterAdresseGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
                 }
@@ -701,7 +695,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     MtdSignature.Add(force, false);
                     RunMethodS("MitarbeiterAdresseGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
@@ -801,7 +795,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("MitarbeiterbewertungGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
                 }
@@ -826,7 +820,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     MtdSignature.Add(force, false);
                     RunMethodS("MitarbeiterbewertungGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
@@ -926,7 +920,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("MitarbeiterwohnungGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;
                 }
@@ -951,7 +945,7 @@ namespace DBAdressen
                 CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+                    MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     MtdSignature.Add(force, false);
                     RunMethodS("MitarbeiterwohnungGetObject", MtdSignature);
                     return ((CacheBinaryReturnValue)MtdSignature.ReturnValue).Value;

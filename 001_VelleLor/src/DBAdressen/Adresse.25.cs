@@ -5,11 +5,6 @@ namespace DBAdressen
 {
 	public partial class Adresse : CachePersistent
   {
-    /// <summary>
-    /// Every class method call below sends this name to the server, so it must match the
-    /// server-side class exactly. Changing it redirects all static calls at once.
-    /// </summary>
-    public const string ServerClassName = "DBAdressen.Adresse";
 
     /// <summary>
     /// Asks the server for the id of the object linked through Mitarbeiterwohnung on this instance.
@@ -366,7 +361,7 @@ namespace DBAdressen
         {
           // tSysList pairs with CacheSysListReturnValue, and the same pairing holds in every Move
           // method below.
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
 
           RunClassMethodS(conn, Adresse.ServerClassName, "MoveFirstOnAdrNr", _retargs);
@@ -399,7 +394,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(NurAktive, false);
           _retargs.Add(NurMitKundengruppe, false);
@@ -433,7 +428,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
 
           RunClassMethodS(conn, Adresse.ServerClassName, "MoveFirstOnAdressNrAlt", _retargs);
@@ -464,7 +459,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
 
           RunClassMethodS(conn, Adresse.ServerClassName, "MoveFirstOnKurzname", _retargs);
@@ -492,7 +487,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(NurAktive, false);
           _retargs.Add(NurMitKundengruppe, false);
@@ -525,7 +520,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
 
           RunClassMethodS(conn, Adresse.ServerClassName, "MoveFirstOnName", _retargs);
@@ -557,7 +552,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
 
           RunClassMethodS(conn, Adresse.ServerClassName, "MoveLastOnAdrNr", _retargs);
@@ -585,7 +580,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(NurAktive, false);
           _retargs.Add(NurMitKundengruppe, false);
@@ -615,7 +610,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
 
           RunClassMethodS(conn, Adresse.ServerClassName, "MoveLastOnAdressNrAlt", _retargs);
@@ -643,7 +638,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
 
           RunClassMethodS(conn, Adresse.ServerClassName, "MoveLastOnKurzname", _retargs);
@@ -671,7 +666,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(NurAktive, false);
           _retargs.Add(NurMitKundengruppe, false);
@@ -701,7 +696,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
 
           RunClassMethodS(conn, Adresse.ServerClassName, "MoveLastOnName", _retargs);
@@ -733,7 +728,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(AdrNr, false);
 
@@ -766,7 +761,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(AdrNr, false);
           _retargs.Add(NurAktive, false);
@@ -800,7 +795,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(AdressNrAlt, false);
 
@@ -832,7 +827,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(Kurzname, false);
 
@@ -861,7 +856,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(Kurzname, false);
           _retargs.Add(NurAktive, false);
@@ -896,7 +891,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(Kurzname, false);
 
@@ -928,7 +923,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(AdrNr, false);
 
@@ -960,7 +955,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(AdrNr, false);
           _retargs.Add(NurAktive, false);
@@ -994,7 +989,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(AdressNrAlt, false);
 
@@ -1027,7 +1022,7 @@ namespace DBAdressen
         CacheMethodSignature _retargs = conn.GetMtdSignature();
         try
         {
-          _retargs.SetReturnType(conn, ClientTypeId.tSysList);
+          _retargs.SetReturnType(conn, ClientTypeId.tList);
           _retargs.Add(MandantOid, false);
           _retargs.Add(Kurzname, false);
 

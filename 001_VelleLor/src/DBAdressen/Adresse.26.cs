@@ -6,11 +6,6 @@ namespace DBAdressen
 {
 public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
 {
-	/// <summary>
-	/// Server class name used for every class method call below; it must match the server class
-	/// exactly or the calls fail at run time.
-	/// </summary>
-	public const string ServerClassName = "DBAdressen.Adresse";
 
     ///<summary>
     /// ClassMethod DBAdressen.Adresse.MovePrevOnKurznameSpez<br>

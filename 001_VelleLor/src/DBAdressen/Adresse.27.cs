@@ -12,11 +12,6 @@ namespace DBAdressen
 public partial class Adresse : CachePersistent
 {
 	/// <summary>
-	/// Every class-method call in this file addresses the server through this name, so it must
-	/// match the server class name exactly.
-	/// </summary>
-	public const string ServerClassName = "DBAdressen.Adresse";
-	/// <summary>
 	/// Converts a stored place value to its display form on the server. Only a connection is
 	/// needed, not a loaded record.
 	/// </summary>

@@ -9,20 +9,6 @@ namespace DBAdressen {
     [CompilerGenerated(true)]
     public partial class Adresse : CachePersistent {
         
-        /// <summary>
-        /// Every static method here passes this name to RunClassMethodS, so it must match the
-        /// server class exactly.
-        /// </summary>
-        public const string ServerClassName = "DBAdressen.Adresse";
-        
-        /// <summary>
-        /// Position and the server type name connect this property to server column 57; changing
-        /// them breaks how the field is mapped.
-        /// </summary>
-        [Column(Position=57, ClientID="Preiskategorie", ClientType=typeof(DBAdressen.SD.Preiskategorie), ServerClass="DBAdressen.SD.Preiskategorie", ServerType="DBAdressen.SD.Preiskategorie")]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual DBAdressen.SD.Preiskategorie Preiskategorie { get; set; }
-        
         [ClientMethod(Name="PlanungEffektivAdresseGetObjectId", ReturnClientType=typeof(string), ServerType="%String")]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string PlanungEffektivAdresseGetObjectId(System.Nullable<long> force) {
@@ -44,7 +30,7 @@ namespace DBAdressen {
                     // The return type has to be set before the call, since it decides which return
                     // value class the server result is stored in. It must match the cast below:
                     // STRING gives CacheStringReturnValue.
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tString);
                     // force is passed by value; a null Nullable<long> is still added as an
                     // argument, and its meaning on the server is not settled here.
                     _signature.@Add(force, false);
@@ -79,7 +65,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.@Add(value, false);
                     // RunClassMethodS addresses the server class by ServerClassName, so that
                     // constant must stay equal to the server class name for every static call in
@@ -111,7 +97,7 @@ namespace DBAdressen {
                 try {
                     // A BINARY return is sent back as a byte array, so the linked object arrives
                     // in serialized form and not as a proxy instance.
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@BINARY);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("PlanungEffektivZusatzGetObject", _signature);
                     CacheBinaryReturnValue _return = ((CacheBinaryReturnValue)(_signature.ReturnValue));
                     return _return.Value;
@@ -131,7 +117,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@BINARY);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tBinary);
                     _signature.@Add(force, false);
                     this.RunMethodS("PlanungEffektivZusatzGetObject", _signature);
                     CacheBinaryReturnValue _return = ((CacheBinaryReturnValue)(_signature.ReturnValue));
@@ -156,7 +142,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("PlanungEffektivZusatzGetObjectId", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
                     return _return.Value;
@@ -176,7 +162,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tString);
                     _signature.@Add(force, false);
                     this.RunMethodS("PlanungEffektivZusatzGetObjectId", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
@@ -199,7 +185,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.@Add(value, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PlanungEffektivZusatzIsValid", _signature);
                     CacheStatusReturnValue _return = ((CacheStatusReturnValue)(_signature.ReturnValue));
@@ -220,7 +206,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@BINARY);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("PlattformBudgetKundeGetObject", _signature);
                     CacheBinaryReturnValue _return = ((CacheBinaryReturnValue)(_signature.ReturnValue));
                     return _return.Value;
@@ -240,7 +226,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@BINARY);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tBinary);
                     _signature.@Add(force, false);
                     this.RunMethodS("PlattformBudgetKundeGetObject", _signature);
                     CacheBinaryReturnValue _return = ((CacheBinaryReturnValue)(_signature.ReturnValue));
@@ -261,7 +247,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("PlattformBudgetKundeGetObjectId", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
                     return _return.Value;
@@ -281,7 +267,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tString);
                     _signature.@Add(force, false);
                     this.RunMethodS("PlattformBudgetKundeGetObjectId", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
@@ -300,7 +286,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.@Add(value, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PlattformBudgetKundeIsValid", _signature);
                     CacheStatusReturnValue _return = ((CacheStatusReturnValue)(_signature.ReturnValue));
@@ -323,7 +309,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.@Add(_argument1, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PlzDisplayToLogical", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
@@ -345,7 +331,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.@Add(_argument1, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PlzInklZusatzDisplayToLogical", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
@@ -368,7 +354,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.@Add(_argument1, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PlzInklZusatzIsValid", _signature);
                     CacheStatusReturnValue _return = ((CacheStatusReturnValue)(_signature.ReturnValue));
@@ -391,7 +377,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.@Add(_argument1, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PlzInklZusatzLogicalToDisplay", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
@@ -410,7 +396,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.@Add(_argument1, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PlzIsValid", _signature);
                     CacheStatusReturnValue _return = ((CacheStatusReturnValue)(_signature.ReturnValue));
@@ -432,7 +418,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.@Add(_argument1, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PlzLogicalToDisplay", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
@@ -457,7 +443,7 @@ namespace DBAdressen {
                 try {
                     // The INTEGER return type is read as CacheIntReturnValue, which gives a
                     // nullable long.
-                    _signature.@SetReturnType(conn, @CacheDataType.@INTEGER);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "Populate", _signature);
                     CacheIntReturnValue _return = ((CacheIntReturnValue)(_signature.ReturnValue));
                     return _return.Value;
@@ -475,7 +461,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@INTEGER);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.@Add(count, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "Populate", _signature);
                     CacheIntReturnValue _return = ((CacheIntReturnValue)(_signature.ReturnValue));
@@ -494,7 +480,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@INTEGER);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.@Add(count, false);
                     _signature.@Add(verbose, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "Populate", _signature);
@@ -514,7 +500,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@INTEGER);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.@Add(count, false);
                     _signature.@Add(verbose, false);
                     _signature.@Add(DeferIndices, false);
@@ -535,7 +521,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@INTEGER);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.@Add(count, false);
                     _signature.@Add(verbose, false);
                     _signature.@Add(DeferIndices, false);
@@ -565,7 +551,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@INTEGER);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.@Add(count, false);
                     _signature.@Add(verbose, false);
                     _signature.@Add(DeferIndices, false);
@@ -595,7 +581,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PopulateSerial", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
                     return _return.Value;
@@ -619,7 +605,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@BINARY);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("PreiskategorieGetObject", _signature);
                     CacheBinaryReturnValue _return = ((CacheBinaryReturnValue)(_signature.ReturnValue));
                     return _return.Value;
@@ -639,7 +625,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@BINARY);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tBinary);
                     _signature.@Add(force, false);
                     this.RunMethodS("PreiskategorieGetObject", _signature);
                     CacheBinaryReturnValue _return = ((CacheBinaryReturnValue)(_signature.ReturnValue));
@@ -660,7 +646,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("PreiskategorieGetObjectId", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
                     return _return.Value;
@@ -680,7 +666,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@STRING);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tString);
                     _signature.@Add(force, false);
                     this.RunMethodS("PreiskategorieGetObjectId", _signature);
                     CacheStringReturnValue _return = ((CacheStringReturnValue)(_signature.ReturnValue));
@@ -702,7 +688,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@BOOLEAN);
+                    _signature.@SetReturnType(conn, ClientTypeId.tBool);
                     // K1 is a client object, not a plain value, so this Add overload takes the
                     // connection and the client type DBAdressen.SD.Preiskategorie to pass it to
                     // the server.
@@ -727,7 +713,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@BOOLEAN);
+                    _signature.@SetReturnType(conn, ClientTypeId.tBool);
                     _signature.@Add(K1, conn, typeof(DBAdressen.SD.Preiskategorie), false);
                     // id goes by reference so the server can return a value in it; whatever the
                     // caller passes in is replaced by Arguments[1] once the call returns.
@@ -755,7 +741,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(conn, @CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.@Add(value, false);
                     CacheObject.@RunClassMethodS(conn, ServerClassName, "PreiskategorieIsValid", _signature);
                     CacheStatusReturnValue _return = ((CacheStatusReturnValue)(_signature.ReturnValue));
@@ -782,7 +768,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@STATUS);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tStatus);
                     // The byte array is sent by value; the server replies only with a status,
                     // never with the stored object.
                     _signature.@Add(newvalue, false);
@@ -807,7 +793,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@STATUS);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tStatus);
                     _signature.@Add(newid, false);
                     this.RunMethodS("PreiskategorieSetObjectId", _signature);
                     CacheStatusReturnValue _return = ((CacheStatusReturnValue)(_signature.ReturnValue));
@@ -832,7 +818,7 @@ namespace DBAdressen {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = this.Connection.GetMtdSignature();
                 try {
-                    _signature.@SetReturnType(this.Connection, @CacheDataType.@BINARY);
+                    _signature.@SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("PreisselektionGetObject", _signature);
                     CacheBinaryReturnValue _return = ((CacheBinaryReturnValue)(_signature.ReturnValue));
                     return _return.Value;

@@ -7,11 +7,6 @@ namespace DBAdressen
 {
     public partial class Adresse : CachePersistent  
     {
-        /// <summary>
-        /// Server-side class name that every static call in this type passes to RunClassMethodS. It
-        /// has to match the class on the server exactly, or each of those calls fails there.
-        /// </summary>
-        public const string ServerClassName = "DBAdressen.Adresse";
 
         /// <summary>
         /// Static conversion that needs no loaded instance, only an open connection. The server's
@@ -36,7 +31,7 @@ namespace DBAdressen
 				{
 					// The return type must be declared before RunClassMethodS runs. The cast below
 					// relies on it, because the return value is read as a CacheStringReturnValue.
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					// Arguments are added in server parameter order, so a change to the server
 					// method's parameter list needs a matching change here.
 					mtdSig.Add(_argument1, false);
@@ -75,7 +70,7 @@ namespace DBAdressen
 				{
 						// A Binary return type matches the byte[] result that is read below, and
 						// the cast to CacheBinaryReturnValue depends on it.
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						this.RunMethodS("SubProgrammGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -101,7 +96,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						// Force is the only argument and goes first. The server method decides
 						// what a null or a nonzero value does.
 						mtdSig.Add(force,false);
@@ -129,7 +124,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						this.RunMethodS("SubProgrammGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -154,7 +149,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("SubProgrammGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -182,7 +177,7 @@ namespace DBAdressen
 				{
 					// A Status return type makes the result a CacheStatus, not a plain bool. The
 					// caller has to inspect it for success or error.
-					mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SubProgrammIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -207,7 +202,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon1DisplayToLogical", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -232,7 +227,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon1IsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -256,7 +251,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon1LogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -281,7 +276,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon2DisplayToLogical", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -305,7 +300,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon2IsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -329,7 +324,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon2LogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -355,7 +350,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						this.RunMethodS("TelefonatAdresseGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -379,7 +374,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TelefonatAdresseGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -404,7 +399,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						this.RunMethodS("TelefonatAdresseGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -428,7 +423,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TelefonatAdresseGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -452,7 +447,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TelefonatAdresseIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -477,7 +472,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						this.RunMethodS("TourDatumDetailGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -501,7 +496,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TourDatumDetailGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -526,7 +521,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						this.RunMethodS("TourDatumDetailGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -550,7 +545,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TourDatumDetailGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -574,7 +569,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TourDatumDetailIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -599,7 +594,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						this.RunMethodS("TourDetailGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -623,7 +618,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TourDetailGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -648,7 +643,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						this.RunMethodS("TourDetailGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -672,7 +667,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TourDetailGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -696,7 +691,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TourDetailIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -721,7 +716,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						this.RunMethodS("TransportAbladestelleGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -745,7 +740,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TransportAbladestelleGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -770,7 +765,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						this.RunMethodS("TransportAbladestelleGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -794,7 +789,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TransportAbladestelleGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -818,7 +813,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportAbladestelleIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -843,7 +838,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						this.RunMethodS("TransportLadestelleGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -867,7 +862,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TransportLadestelleGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -892,7 +887,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						this.RunMethodS("TransportLadestelleGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -916,7 +911,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.String);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);  
 						mtdSig.Add(force,false);
 						this.RunMethodS("TransportLadestelleGetObjectId", mtdSig);
 						return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -940,7 +935,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
 				try 
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportLadestelleIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -966,7 +961,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature(); 
 				try 
 				{
-						mtdSig.SetReturnType(this.Connection, CacheTypeCode.Binary);  
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);  
 						this.RunMethodS("TransportPosGetObject", mtdSig);
 						return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}

@@ -8,12 +8,6 @@ namespace DBAdressen
 {
 	public partial class Adresse : CachePersistent
 	{
-		/// <summary>
-		/// Server-side class name that the static IsValid methods pass to RunClassMethodS. It must
-		/// match the class name on the database server exactly, or every static call here resolves
-		/// to the wrong class or fails.
-		/// </summary>
-		public const string ServerClassName = "DBAdressen.Adresse";
 
 				/// <summary>
 				/// Returns the id of the linked update-control record as a string, without opening

@@ -4,22 +4,13 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using System.Reflection;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace DBAdressen
 {
 	public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>Server side class name</summary>
-		public const string ServerClassName = @"DBAdressen.Adresse";
 
 		/// <summary>ClassCheckSum at time of code generation</summary>
 		public const long ClassCheckSum = 20841;
-		/// <summary>Used by InterSystems.Data.CacheClient.CacheObject.AssertRuntimeMetaInfo</summary>
-		private static Dictionary<string, int> CheckSumMethodDict = null;
-		/// <summary>Used by InterSystems.Data.CacheClient.CacheObject.AssertRuntimeMetaInfo</summary>
-		private static Dictionary<string, int> CheckSumQueryDict = null;
-		/// <summary>Used by InterSystems.Data.CacheClient.CacheObject.AssertRuntimeMetaInfo</summary>
-		private static List<PropertyInfo> PropertyInfoColn = null;
 		/// <summary>Used by InterSystems.Data.CacheClient.CacheObject.AssertRuntimeMetaInfo</summary>
 		private static List<PropertyInfo> AllPropertiesInfoColn = null;
 

@@ -23,7 +23,7 @@ try {
 // The return type has to be declared before GetPropertyS and must match the cast two lines down.
 // DATE produces a CacheDateReturnValue, and any mismatch surfaces as an InvalidCastException at
 // run time.
-sig.SetReturnType(Connection, CacheTypeCode.DATE);
+sig.SetReturnType(Connection, ClientTypeId.tDate);
 // The property name is only a string, so a misspelling still compiles and fails only when the
 // property is accessed.
 GetPropertyS("IndDate5", sig);
@@ -49,7 +49,7 @@ CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
 // The date goes in with an explicit DATE type code, which must stay in step with the return type
 // declared in the getter.
-sig.Add(value,CacheTypeCode.DATE,false);
+sig.Add(value,ClientTypeId.tDate,false);
 SetPropertyS("IndDate5", sig);
 }
 finally {

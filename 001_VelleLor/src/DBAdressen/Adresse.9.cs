@@ -122,7 +122,7 @@ public partial class Adresse : CachePersistent
 			try {
 				// The return is typed as a Boolean code rather than an object type, so the value
 				// is read from a CacheBooleanReturnValue, not a CacheObjReturnValue.
-				_injectargs_sig.SetReturnType(Connection,CacheTypeCode.Boolean);
+				_injectargs_sig.SetReturnType(Connection,ClientTypeId.tBool);
 				GetPropertyS("KundenSpezRueckvergAktiv",_injectargs_sig);
 				// The property is Boolean?, so the getter can hand back a null from that return
 				// value without converting it to false.
@@ -253,7 +253,7 @@ public partial class Adresse : CachePersistent
 			try {
 				// String properties declare CacheTypeCode.String and read a
 				// CacheStringReturnValue. Changing either side alone breaks the cast.
-				_injectargs_sig.SetReturnType(Connection,CacheTypeCode.String);
+				_injectargs_sig.SetReturnType(Connection,ClientTypeId.tString);
 				GetPropertyS("Kurzadresse",_injectargs_sig);
 				return((CacheStringReturnValue)_injectargs_sig.ReturnValue).Value;
 			}
@@ -296,7 +296,7 @@ public partial class Adresse : CachePersistent
 			try {
 				// This is the same string pattern as Kurzadresse, so the type code and the return
 				// value class must change together.
-				_injectargs_sig.SetReturnType(Connection,CacheTypeCode.String);
+				_injectargs_sig.SetReturnType(Connection,ClientTypeId.tString);
 				GetPropertyS("Kurzname",_injectargs_sig);
 				return((CacheStringReturnValue)_injectargs_sig.ReturnValue).Value;
 			}

@@ -5,11 +5,6 @@ namespace DBAdressen
 {
 	public partial class Adresse : CachePersistent
 	{
-		/// <summary>
-		/// Class name every static call below passes to RunClassMethodS; it must match the server
-		/// class exactly, or each static method fails to find its target.
-		/// </summary>
-		public const string ServerClassName = "DBAdressen.Adresse";
 
 		public virtual byte[] PreisselektionGetObject(long? force) 
 		{

@@ -7,14 +7,6 @@ namespace DBAdressen {
 public partial class Adresse:CachePersistent {
 
 	/// <summary>
-	/// Every wrapper in this class repeats one sequence: lock, set the generated assembly, get a
-	/// signature, set the return type, add the arguments, run, read the return value, then clear
-	/// and post-process. This name is sent with each class-method call, so it must match the server
-	/// class exactly. A mismatch fails every static wrapper at once.
-	/// </summary>
-	public const string ServerClassName = "DBAdressen.Adresse";
-
-	/// <summary>
 	/// The conversion happens entirely in the server routine of the same name. Nothing is cached on
 	/// this side, so the connection lock is held for the whole server call.
 	/// </summary>
@@ -32,7 +24,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.String );
+				method.SetReturnType( conn, ClientTypeId.tString );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserBenutzernameLogicalToDisplay", method );
@@ -62,7 +54,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.String );
+				method.SetReturnType( conn, ClientTypeId.tString );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserNameDisplayToLogical", method );
@@ -86,7 +78,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Status );
+				method.SetReturnType( conn, ClientTypeId.tStatus );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserNameIsValid", method );
@@ -106,7 +98,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.String );
+				method.SetReturnType( conn, ClientTypeId.tString );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserNameLogicalToDisplay", method );
@@ -130,7 +122,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Integer );
+				method.SetReturnType( conn, ClientTypeId.tInt );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserNrDisplayToLogical", method );
@@ -150,7 +142,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Status );
+				method.SetReturnType( conn, ClientTypeId.tStatus );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserNrIsValid", method );
@@ -175,7 +167,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.String );
+				method.SetReturnType( conn, ClientTypeId.tString );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserNrLogicalToDisplay", method );
@@ -195,7 +187,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.String );
+				method.SetReturnType( conn, ClientTypeId.tString );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserVornameDisplayToLogical", method );
@@ -215,7 +207,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Status );
+				method.SetReturnType( conn, ClientTypeId.tStatus );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserVornameIsValid", method );
@@ -235,7 +227,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.String );
+				method.SetReturnType( conn, ClientTypeId.tString );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfasserVornameLogicalToDisplay", method );
@@ -259,7 +251,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Date );
+				method.SetReturnType( conn, ClientTypeId.tDate );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfassungsdatumDisplayToLogical", method );
@@ -279,7 +271,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Status );
+				method.SetReturnType( conn, ClientTypeId.tStatus );
 				method.Add( _argument1, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfassungsdatumIsValid", method );
@@ -299,11 +291,11 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.String );
+				method.SetReturnType( conn, ClientTypeId.tString );
 				// This is the one argument in the file added with an explicit type code. The
 				// CacheDate is declared as Date instead of going through the overload that the
 				// string and long arguments use.
-				method.Add( _argument1, CacheTypeCode.Date, false  ); 
+				method.Add( _argument1, ClientTypeId.tDate, false  ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"ErfassungsdatumLogicalToDisplay", method );
 				returnValue = ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -327,7 +319,7 @@ public partial class Adresse:CachePersistent {
 			try {
 				// The linked object comes back as a stream type and is handed to the caller as raw
 				// bytes, not as a proxy object.
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				// RunMethodS runs the routine on this object's server instance. The static
 				// wrappers instead name the class through ServerClassName. This overload adds no
 				// argument, so the server routine receives none.
@@ -352,7 +344,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				// The nullable force value goes over exactly as given; this wrapper does not
 				// substitute a value for null.
 				method.Add( force, false ); 
@@ -379,7 +371,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.String );
+				method.SetReturnType( Connection, ClientTypeId.tString );
 				// No argument is added here either, so the id is asked for with the server
 				// routine's own parameters.
 				RunMethodS("EtiketteJeArtikel1GetObjectId", method);
@@ -401,7 +393,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.String );
+				method.SetReturnType( Connection, ClientTypeId.tString );
 				method.Add( force, false ); 
 			
 				RunMethodS("EtiketteJeArtikel1GetObjectId", method);
@@ -424,7 +416,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Status );
+				method.SetReturnType( conn, ClientTypeId.tStatus );
 				method.Add( value, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"EtiketteJeArtikel1IsValid", method );
@@ -451,7 +443,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS("EtiketteJeArtikel2GetObject", method);
 				returnValue = ((CacheBinaryReturnValue)method.ReturnValue).Value;
 				  } finally {
@@ -469,7 +461,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				method.Add( force, false ); 
 			
 				RunMethodS("EtiketteJeArtikel2GetObject", method);
@@ -490,7 +482,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.String );
+				method.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS("EtiketteJeArtikel2GetObjectId", method);
 				returnValue = ((CacheStringReturnValue)method.ReturnValue).Value;
 				  } finally {
@@ -508,7 +500,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.String );
+				method.SetReturnType( Connection, ClientTypeId.tString );
 				method.Add( force, false ); 
 			
 				RunMethodS("EtiketteJeArtikel2GetObjectId", method);
@@ -528,7 +520,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Status );
+				method.SetReturnType( conn, ClientTypeId.tStatus );
 				method.Add( value, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"EtiketteJeArtikel2IsValid", method );
@@ -549,7 +541,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS("EtiketteJeArtikel3GetObject", method);
 				returnValue = ((CacheBinaryReturnValue)method.ReturnValue).Value;
 				  } finally {
@@ -567,7 +559,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				method.Add( force, false ); 
 			
 				RunMethodS("EtiketteJeArtikel3GetObject", method);
@@ -588,7 +580,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.String );
+				method.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS("EtiketteJeArtikel3GetObjectId", method);
 				returnValue = ((CacheStringReturnValue)method.ReturnValue).Value;
 				  } finally {
@@ -606,7 +598,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.String );
+				method.SetReturnType( Connection, ClientTypeId.tString );
 				method.Add( force, false ); 
 			
 				RunMethodS("EtiketteJeArtikel3GetObjectId", method);
@@ -626,7 +618,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Status );
+				method.SetReturnType( conn, ClientTypeId.tStatus );
 				method.Add( value, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"EtiketteJeArtikel3IsValid", method );
@@ -647,7 +639,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS("FahrzeugGetObject", method);
 				returnValue = ((CacheBinaryReturnValue)method.ReturnValue).Value;
 				  } finally {
@@ -665,7 +657,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				method.Add( force, false ); 
 			
 				RunMethodS("FahrzeugGetObject", method);
@@ -686,7 +678,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.String );
+				method.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS("FahrzeugGetObjectId", method);
 				returnValue = ((CacheStringReturnValue)method.ReturnValue).Value;
 				  } finally {
@@ -704,7 +696,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.String );
+				method.SetReturnType( Connection, ClientTypeId.tString );
 				method.Add( force, false ); 
 			
 				RunMethodS("FahrzeugGetObjectId", method);
@@ -724,7 +716,7 @@ public partial class Adresse:CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = conn.GetMtdSignature();
 			try {
-				method.SetReturnType( conn, CacheTypeCode.Status );
+				method.SetReturnType( conn, ClientTypeId.tStatus );
 				method.Add( value, false ); 
 			
 				CacheObject.RunClassMethodS(conn, ServerClassName,"FahrzeugIsValid", method );
@@ -745,7 +737,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS("FaktAuftragspositionLieferantGetObject", method);
 				returnValue = ((CacheBinaryReturnValue)method.ReturnValue).Value;
 				  } finally {
@@ -763,7 +755,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.Stream );
+				method.SetReturnType( Connection, ClientTypeId.tBinary );
 				method.Add( force, false ); 
 			
 				RunMethodS("FaktAuftragspositionLieferantGetObject", method);
@@ -784,7 +776,7 @@ public partial class Adresse:CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature method = Connection.GetMtdSignature();
 			try {
-				method.SetReturnType( Connection, CacheTypeCode.String );
+				method.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS("FaktAuftragspositionLieferantGetObjectId", method);
 				returnValue = ((CacheStringReturnValue)method.ReturnValue).Value;
 				  } finally {

@@ -132,7 +132,7 @@ namespace DBAdressen
                     {
                         // The return type must be declared before the call so the reply is decoded
                         // as a date. The cast below depends on it being CachePDate.
-                        msig.SetReturnType(Connection, CacheCodeDataTypes.CachePDate);
+                        msig.SetReturnType(Connection, ClientTypeId.tDate);
                         GetPropertyS("AbDatum", msig);
 
                         return ((CacheDateReturnValue)msig.ReturnValue).Value;
@@ -165,7 +165,7 @@ namespace DBAdressen
                     {
                         // The date is sent as a logical date value, matching the type requested by
                         // the getter.
-                        msig.Add(value, CacheCodeDataTypes.CachePDate, false);
+                        msig.Add(value, ClientTypeId.tDate, false);
                         SetPropertyS("AbDatum", msig);
                     }
                     finally
@@ -318,7 +318,7 @@ namespace DBAdressen
                 {
                     // %ComposeOid is declared void here, so this call returns nothing to the
                     // caller.
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheVoid);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
                 }
@@ -344,7 +344,7 @@ namespace DBAdressen
                 {
                     // Status-returning calls report server errors as the returned CacheStatus, so
                     // the caller has to inspect the result.
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -378,7 +378,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -417,7 +417,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheInt);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
 
@@ -446,7 +446,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -474,7 +474,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 
@@ -500,7 +500,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -527,7 +527,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     msig.Add(lockExtent, false);
@@ -559,7 +559,7 @@ namespace DBAdressen
                 try
                 {
                     // The input is a display string and the result is decoded as a logical date.
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CachePDate);
+                    msig.SetReturnType(conn, ClientTypeId.tDate);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumDisplayToLogical", msig);
 
@@ -589,7 +589,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumIsValid", msig);
 
@@ -618,10 +618,10 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     // The date is marked as a logical date so the server receives it in logical
                     // form before formatting it for display.
-                    msig.Add(_argument1, CacheCodeDataTypes.CachePDate, false);
+                    msig.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumLogicalToDisplay", msig);
 
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -650,9 +650,9 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(PlanOid, false);
-                    msig.Add(AbDatum, CacheCodeDataTypes.CachePDate, false);
+                    msig.Add(AbDatum, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPlanDatum", msig);
 
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -682,7 +682,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
 
@@ -714,7 +714,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -744,7 +744,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheBool);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
 
@@ -770,7 +770,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheBool);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -907,9 +907,9 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
-                    msig.Add(K1, CacheCodeDataTypes.CachePDate, false);
-                    msig.Add(K2, CacheCodeDataTypes.CachePDate, false);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
+                    msig.Add(K1, ClientTypeId.tDate, false);
+                    msig.Add(K2, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IdxPlanDatumDelete", msig);
 
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -939,9 +939,9 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
-                    msig.Add(K1, CacheCodeDataTypes.CachePDate, false);
-                    msig.Add(K2, CacheCodeDataTypes.CachePDate, false);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
+                    msig.Add(K1, ClientTypeId.tDate, false);
+                    msig.Add(K2, ClientTypeId.tDate, false);
                     msig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IdxPlanDatumDelete", msig);
 
@@ -970,9 +970,9 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheBool);
-                    msig.Add(K1, CacheCodeDataTypes.CachePDate, false);
-                    msig.Add(K2, CacheCodeDataTypes.CachePDate, false);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
+                    msig.Add(K1, ClientTypeId.tDate, false);
+                    msig.Add(K2, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IdxPlanDatumExists", msig);
 
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -997,9 +997,9 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheBool);
-                    msig.Add(K1, CacheCodeDataTypes.CachePDate, false);
-                    msig.Add(K2, CacheCodeDataTypes.CachePDate, false);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
+                    msig.Add(K1, ClientTypeId.tDate, false);
+                    msig.Add(K2, ClientTypeId.tDate, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IdxPlanDatumExists", msig);
 
@@ -1032,8 +1032,8 @@ namespace DBAdressen
                 try
                 {
                     msig.SetReturnType(conn, typeof(AnrufplanDatum));
-                    msig.Add(K1, CacheCodeDataTypes.CachePDate, false);
-                    msig.Add(K2, CacheCodeDataTypes.CachePDate, false);
+                    msig.Add(K1, ClientTypeId.tDate, false);
+                    msig.Add(K2, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IdxPlanDatumOpen", msig);
 
                     return (AnrufplanDatum)((CacheObjReturnValue)msig.ReturnValue).Value;
@@ -1064,8 +1064,8 @@ namespace DBAdressen
                 try
                 {
                     msig.SetReturnType(conn, typeof(AnrufplanDatum));
-                    msig.Add(K1, CacheCodeDataTypes.CachePDate, false);
-                    msig.Add(K2, CacheCodeDataTypes.CachePDate, false);
+                    msig.Add(K1, ClientTypeId.tDate, false);
+                    msig.Add(K2, ClientTypeId.tDate, false);
                     msig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IdxPlanDatumOpen", msig);
 
@@ -1097,8 +1097,8 @@ namespace DBAdressen
                 try
                 {
                     msig.SetReturnType(conn, typeof(AnrufplanDatum));
-                    msig.Add(K1, CacheCodeDataTypes.CachePDate, false);
-                    msig.Add(K2, CacheCodeDataTypes.CachePDate, false);
+                    msig.Add(K1, ClientTypeId.tDate, false);
+                    msig.Add(K2, ClientTypeId.tDate, false);
                     msig.Add(concurrency, false);
                     msig.Add(sc, conn, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IdxPlanDatumOpen", msig);
@@ -1134,7 +1134,7 @@ namespace DBAdressen
                 try
                 {
                     // The OID of the referenced plan is returned as raw binary.
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheBinary);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("PlanGetObject", msig);
 
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1164,7 +1164,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheBinary);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is passed as a nullable long and only included in this overload.
                     msig.Add(force, false);
                     RunMethodS("PlanGetObject", msig);
@@ -1198,7 +1198,7 @@ namespace DBAdressen
                 {
                     // This is the same reference as PlanGetObject, returned as a string id instead
                     // of binary.
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("PlanGetObjectId", msig);
 
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1228,7 +1228,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("PlanGetObjectId", msig);
 
@@ -1259,7 +1259,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PlanIsValid", msig);
 
@@ -1291,7 +1291,7 @@ namespace DBAdressen
                 {
                     // Setting the reference by OID does not open the referenced object. The
                     // returned status must be checked, because failure does not throw.
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("PlanSetObject", msig);
 
@@ -1323,7 +1323,7 @@ namespace DBAdressen
                 try
                 {
                     // This is the string form of PlanSetObject.
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("PlanSetObjectId", msig);
 
@@ -1355,7 +1355,7 @@ namespace DBAdressen
                 try
                 {
                     // This is the Tage equivalent of PlanGetObject and returns the OID as binary.
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheBinary);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("TageGetObject", msig);
 
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1385,7 +1385,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheBinary);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("TageGetObject", msig);
 
@@ -1417,7 +1417,7 @@ namespace DBAdressen
                 try
                 {
                     // Returns the Tage reference as a string id.
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("TageGetObjectId", msig);
 
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1447,7 +1447,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheCodeDataTypes.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("TageGetObjectId", msig);
 
@@ -1477,7 +1477,7 @@ namespace DBAdressen
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheCodeDataTypes.CacheStatusOnlyEncoded);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TageIsValid", msig);
 

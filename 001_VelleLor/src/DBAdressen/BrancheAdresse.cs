@@ -397,7 +397,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.SD.Branche), false);
                     _param_.Add(((ICacheObject)(K2)), conn, typeof(DBAdressen.SD.Branche), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseBrancheIndexExists", _param_);
@@ -422,7 +422,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.SD.Branche), false);
                     _param_.Add(((ICacheObject)(K2)), conn, typeof(DBAdressen.SD.Branche), false);
                     _param_.Add(id, true);
@@ -547,7 +547,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", _param_);
                     return ((CacheBooleanReturnValue)(_param_.ReturnValue)).Value;
@@ -571,7 +571,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.Adresse), false);
                     _param_.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", _param_);
@@ -766,7 +766,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.SD.Branche), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BrancheIndexExists", _param_);
                     return ((CacheBooleanReturnValue)(_param_.ReturnValue)).Value;
@@ -790,7 +790,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.SD.Branche), false);
                     _param_.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BrancheIndexExists", _param_);
@@ -890,7 +890,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(Adresse, false);
                     _param_.Add(Branchen, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetAdrInBranche", _param_);
@@ -940,7 +940,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(AdresseOid, false);
                     _param_.Add(BrancheOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HasBrancheAdresse", _param_);
@@ -1011,7 +1011,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _param_);
                     return ((CacheBooleanReturnValue)(_param_.ReturnValue)).Value;
@@ -1035,7 +1035,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(K1, false);
                     _param_.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _param_);
@@ -1133,7 +1133,7 @@ namespace DBAdressen {
                 conn.GeneratedAssembly = typeof(DBAdressen.BrancheAdresse).Assembly;
                 CacheMethodSignature _param_ = conn.GetMtdSignature();
                 try {
-                    _param_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _param_.SetReturnType(conn, ClientTypeId.tBool);
                     _param_.Add(AdressOid, false);
                     _param_.Add(BrancheOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsAdrInBranche", _param_);

@@ -5,12 +5,6 @@ using InterSystems.Data.CacheTypes;
 
 namespace DBAdressen {
 public partial class Adresse : CachePersistent {
-
-        /// <summary>
-        /// Class methods are resolved on the server by this exact name, so it must match the server
-        /// class whenever that class is renamed or moved.
-        /// </summary>
-        public const string ServerClassName = "DBAdressen.Adresse";
 public virtual string BewohnerBeistandGetObjectId()  {
 			try {
 				// The lock is held from before the signature is fetched until after
@@ -30,7 +24,7 @@ public virtual string BewohnerBeistandGetObjectId()  {
 					// The return keyword must match the cast when the result is read. STRING pairs
 					// with CacheStringReturnValue; a mismatch throws InvalidCastException after
 					// the server call has already run.
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					// The method name is passed as a string and checked only by the server, so a
 					// typo fails at run time rather than at compile time.
@@ -56,7 +50,7 @@ public virtual string BewohnerBeistandGetObjectId(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					// Arguments are positional, so this Add must stay the only one and come after
 					// SetReturnType, as in every other method here.
 					_mtdSig.Add(force, false);
@@ -86,7 +80,7 @@ public static CacheStatus BewohnerBeistandIsValid(CacheConnection conn, string v
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try {
 					// STATUS pairs with the CacheStatusReturnValue cast below.
-					_mtdSig.SetReturnType(conn, CacheReturnKeyword.STATUS);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The value is sent unchanged; any checking of it happens on the server.
 					_mtdSig.Add(value, false);
 
@@ -116,7 +110,7 @@ public virtual byte[] BewohnerEinweisendeBehoerdeGetObject()  {
 				try {
 					// BINARY pairs with CacheBinaryReturnValue below; changing one without the
 					// other breaks the cast.
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BewohnerEinweisendeBehoerdeGetObject", _mtdSig);
 					return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -139,7 +133,7 @@ public virtual byte[] BewohnerEinweisendeBehoerdeGetObject(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerEinweisendeBehoerdeGetObject", _mtdSig);
@@ -163,7 +157,7 @@ public virtual string BewohnerEinweisendeBehoerdeGetObjectId()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BewohnerEinweisendeBehoerdeGetObjectId", _mtdSig);
 					return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -183,7 +177,7 @@ public virtual string BewohnerEinweisendeBehoerdeGetObjectId(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerEinweisendeBehoerdeGetObjectId", _mtdSig);
@@ -206,7 +200,7 @@ public static CacheStatus BewohnerEinweisendeBehoerdeIsValid(CacheConnection con
 
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(conn, CacheReturnKeyword.STATUS);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerEinweisendeBehoerdeIsValid", _mtdSig);
@@ -230,7 +224,7 @@ public virtual byte[] BewohnerElGetObject()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BewohnerElGetObject", _mtdSig);
 					return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -250,7 +244,7 @@ public virtual byte[] BewohnerElGetObject(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerElGetObject", _mtdSig);
@@ -274,7 +268,7 @@ public virtual string BewohnerElGetObjectId()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BewohnerElGetObjectId", _mtdSig);
 					return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -294,7 +288,7 @@ public virtual string BewohnerElGetObjectId(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerElGetObjectId", _mtdSig);
@@ -317,7 +311,7 @@ public static CacheStatus BewohnerElIsValid(CacheConnection conn, string value) 
 
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(conn, CacheReturnKeyword.STATUS);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerElIsValid", _mtdSig);
@@ -341,7 +335,7 @@ public virtual byte[] BewohnerGetObject()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BewohnerGetObject", _mtdSig);
 					return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -361,7 +355,7 @@ public virtual byte[] BewohnerGetObject(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerGetObject", _mtdSig);
@@ -385,7 +379,7 @@ public virtual string BewohnerGetObjectId()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BewohnerGetObjectId", _mtdSig);
 					return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -405,7 +399,7 @@ public virtual string BewohnerGetObjectId(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerGetObjectId", _mtdSig);
@@ -429,7 +423,7 @@ public virtual byte[] BewohnerHausarztGetObject()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BewohnerHausarztGetObject", _mtdSig);
 					return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -449,7 +443,7 @@ public virtual byte[] BewohnerHausarztGetObject(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerHausarztGetObject", _mtdSig);
@@ -473,7 +467,7 @@ public virtual string BewohnerHausarztGetObjectId()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BewohnerHausarztGetObjectId", _mtdSig);
 					return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -493,7 +487,7 @@ public virtual string BewohnerHausarztGetObjectId(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerHausarztGetObjectId", _mtdSig);
@@ -516,7 +510,7 @@ public static CacheStatus BewohnerHausarztIsValid(CacheConnection conn, string v
 
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(conn, CacheReturnKeyword.STATUS);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerHausarztIsValid", _mtdSig);
@@ -540,7 +534,7 @@ public static CacheStatus BewohnerIsValid(CacheConnection conn, string value) {
 
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(conn, CacheReturnKeyword.STATUS);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerIsValid", _mtdSig);
@@ -564,7 +558,7 @@ public virtual byte[] BewohnerIvWiedereingliederungGetObject()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BewohnerIvWiedereingliederungGetObject", _mtdSig);
 					return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -584,7 +578,7 @@ public virtual byte[] BewohnerIvWiedereingliederungGetObject(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerIvWiedereingliederungGetObject", _mtdSig);
@@ -608,7 +602,7 @@ public virtual string BewohnerIvWiedereingliederungGetObjectId()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BewohnerIvWiedereingliederungGetObjectId", _mtdSig);
 					return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -628,7 +622,7 @@ public virtual string BewohnerIvWiedereingliederungGetObjectId(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerIvWiedereingliederungGetObjectId", _mtdSig);
@@ -651,7 +645,7 @@ public static CacheStatus BewohnerIvWiedereingliederungIsValid(CacheConnection c
 
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(conn, CacheReturnKeyword.STATUS);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerIvWiedereingliederungIsValid", _mtdSig);
@@ -675,7 +669,7 @@ public virtual byte[] BewohnerKrankenversicherungGetObject()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BewohnerKrankenversicherungGetObject", _mtdSig);
 					return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -695,7 +689,7 @@ public virtual byte[] BewohnerKrankenversicherungGetObject(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerKrankenversicherungGetObject", _mtdSig);
@@ -719,7 +713,7 @@ public virtual string BewohnerKrankenversicherungGetObjectId()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BewohnerKrankenversicherungGetObjectId", _mtdSig);
 					return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -739,7 +733,7 @@ public virtual string BewohnerKrankenversicherungGetObjectId(long? force) {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerKrankenversicherungGetObjectId", _mtdSig);
@@ -762,7 +756,7 @@ public static CacheStatus BewohnerKrankenversicherungIsValid(CacheConnection con
 
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(conn, CacheReturnKeyword.STATUS);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerKrankenversicherungIsValid", _mtdSig);
@@ -787,7 +781,7 @@ public virtual byte[] BewohnerMpBetriebsbeitragKantonBezahltDurchGetObject()  {
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BewohnerMpBetriebsbeitragKantonBezahltDurchGetObject", _mtdSig);
 					return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -810,7 +804,7 @@ public virtual byte[] BewohnerMpBetriebsbeitragKantonBezahltDurchGetObject(long?
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.BINARY);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerMpBetriebsbeitragKantonBezahltDurchGetObject", _mtdSig);
@@ -834,7 +828,7 @@ public virtual string BewohnerMpBetriebsbeitragKantonBezahltDurchGetObjectId()  
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BewohnerMpBetriebsbeitragKantonBezahltDurchGetObjectId", _mtdSig);
 					return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -857,7 +851,7 @@ public virtual string BewohnerMpBetriebsbeitragKantonBezahltDurchGetObjectId(lon
 
 				CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, CacheReturnKeyword.STRING);
+					_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdSig.Add(force, false);
 
 					RunMethodS("BewohnerMpBetriebsbeitragKantonBezahltDurchGetObjectId", _mtdSig);

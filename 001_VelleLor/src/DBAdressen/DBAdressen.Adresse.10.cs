@@ -10,11 +10,6 @@ namespace DBAdressen
  public partial class Adresse : CachePersistent
 {
 #region method_decls
- /// <summary>
- /// Server class that every static call names through RunClassMethodS. It must match the class name
- /// on the server, or each static method in this partial class fails at run time.
- /// </summary>
- public const String ServerClassName = "DBAdressen.Adresse";
 
  /// <summary>
  /// Every instance call follows the same order. It locks the connection, checks that it is

@@ -5,11 +5,6 @@ using CacheClient = InterSystems.Data.CacheClient;
 namespace DBAdressen{
   public partial class Adresse : CachePersistent {
     /// <summary>
-    /// Every static class-method call in this file targets this name. It must match the server
-    /// class, or each of those calls fails on the server.
-    /// </summary>
-    public const string ServerClassName = "DBAdressen.Adresse";
-    /// <summary>
     /// Fetches the WZaehlerRechnung reference as raw bytes. This overload sends no force argument
     /// at all, which is a different call from passing force as null.
     /// </summary>

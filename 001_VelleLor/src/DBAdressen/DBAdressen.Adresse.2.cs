@@ -3,11 +3,6 @@ namespace DBAdressen {
     using InterSystems.Data.CacheTypes;
     
     public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent {
-        /// <summary>
-        /// Static calls below pass this name to the server to choose the class, so it must match
-        /// the server class exactly. A wrong name fails only at call time, never at compile time.
-        /// </summary>
-        public const string ServerClassName = "DBAdressen.Adresse";
 
 /// <summary>
 /// <p>Calls ObjectScript classmethod 'BewohnerMpBetriebsbeitragKantonBezahltDurchIsValid '<br> </br></p>

@@ -8,12 +8,6 @@ namespace DBAdressen
   public partial class Adresse : CachePersistent 
   {
 
-    /// <summary>
-    /// Hides the base constant with new, so the static calls in this class name this server class.
-    /// It must equal the server-side class name, or the class methods cannot be found.
-    /// </summary>
-    public new const string ServerClassName = "DBAdressen.Adresse";
-
 
     #region Server Methods 
 

@@ -8,8 +8,6 @@ namespace DBAdressen
 
 public partial class Adresse : CachePersistent
 {
-	/// <summary>Name of the class as known by the server.</summary>
-	public const string ServerClassName = "DBAdressen.Adresse";
 
 
 	/// <summary>

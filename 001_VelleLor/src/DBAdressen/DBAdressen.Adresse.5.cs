@@ -11,12 +11,6 @@ namespace DBAdressen
 	{
 
 		/// <summary>
-		/// Every class-method call below passes this name to the server, so it must equal the
-		/// server class name exactly or the static calls fail.
-		/// </summary>
-		public const string ServerClassName = "DBAdressen.Adresse";
-
-		/// <summary>
 		/// Cette méthode retourne l'object ID du Dossier.
 		/// </summary>
 		/// <param name = "force">Un paramètre de type int64.

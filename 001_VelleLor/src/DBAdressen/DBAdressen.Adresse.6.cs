@@ -8,7 +8,6 @@ namespace DBAdressen
 {
 	public partial class Adresse : CachePersistent
 	{
-		public const string ServerClassName = "DBAdressen.Adresse";
 
 		/// <summary>
 		/// Each instance call follows the same order: take the connection lock, check the

@@ -8,7 +8,6 @@ namespace DBAdressen
 {
 public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
 {
-public const string ServerClassName = "DBAdressen.Adresse";
 
 /// <summary>
 /// Instance call on this object's server counterpart, so the object must be connected before the

@@ -1110,11 +1110,5 @@ namespace DBAdressen
 				Monitor.Exit(Connection);
 			}
 		}
-
-		/// <summary>
-		/// Server class that every static call goes to; it has to match the server class name
-		/// exactly, or every class method call fails.
-		/// </summary>
-		public const string ServerClassName="DBAdressen.Adresse";
 	}
 }

@@ -7,11 +7,6 @@ namespace DBAdressen
 	public partial class Adresse : CachePersistent
 	{
 		/// <summary>
-		/// Static class methods use this name to address the server class, because they have no
-		/// instance to go through. It must equal the server class name exactly.
-		/// </summary>
-		public const string ServerClassName = "DBAdressen.Adresse";
-		/// <summary>
 		///	Transport position (get) <br>
 		/// </summary>
 		public virtual byte[] TransportPosGetObject(long? force)
@@ -34,7 +29,7 @@ namespace DBAdressen
 				// The return type must be set before the call is run. RT_LIST means the server
 				// returns a serialized object, which reaches the caller as a byte[] without being
 				// read here.
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// The force flag is the only argument. Arguments are sent in the order they
 					// are added, so any new argument must be added in the server method's
 					// parameter order. A null force is passed on as it is.
@@ -68,7 +63,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				// RT_STRING here returns the id of the linked object, not the object itself, which
 				// makes this cheaper than GetObject when only the reference is needed.
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					// This overload adds no argument before the call, so force is not sent at all.
 					RunMethodS("TransportPosGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -90,7 +85,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					// This is the same server method as the parameterless overload, with the force
 					// flag added as its single argument.
 					sig.Add(force, false);
@@ -119,7 +114,7 @@ namespace DBAdressen
 				// instance's Connection.
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
-				try { sig.SetReturnType(conn, CacheProxyTypes.RT_STATUS);
+				try { sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The value to check is the only argument, sent as a string. A null value is
 					// passed on unchanged.
 					sig.Add(value, false);
@@ -149,7 +144,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TransportZulieferantGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -170,7 +165,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// Force is added as the single argument, mirroring the transport position
 					// overload.
 					sig.Add(force, false);
@@ -194,7 +189,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TransportZulieferantGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -215,7 +210,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("TransportZulieferantGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -237,7 +232,7 @@ namespace DBAdressen
 				System.Threading.Monitor.Enter(conn);
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
-				try { sig.SetReturnType(conn, CacheProxyTypes.RT_STATUS);
+				try { sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportZulieferantIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -260,7 +255,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TransportauftragGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -281,7 +276,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("TransportauftragGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -303,7 +298,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TransportauftragGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -324,7 +319,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("TransportauftragGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -344,7 +339,7 @@ namespace DBAdressen
 				System.Threading.Monitor.Enter(conn);
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
-				try { sig.SetReturnType(conn, CacheProxyTypes.RT_STATUS);
+				try { sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportauftragIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -369,7 +364,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TransporteurAdresseGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -391,7 +386,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("TransporteurAdresseGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -414,7 +409,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TransporteurAdresseGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -436,7 +431,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("TransporteurAdresseGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -459,7 +454,7 @@ namespace DBAdressen
 				System.Threading.Monitor.Enter(conn);
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
-				try { sig.SetReturnType(conn, CacheProxyTypes.RT_STATUS);
+				try { sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransporteurAdresseIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -485,7 +480,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TransporteurEKBestKopfGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -509,7 +504,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("TransporteurEKBestKopfGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -534,7 +529,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TransporteurEKBestKopfGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -558,7 +553,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("TransporteurEKBestKopfGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -583,7 +578,7 @@ namespace DBAdressen
 				System.Threading.Monitor.Enter(conn);
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
-				try { sig.SetReturnType(conn, CacheProxyTypes.RT_STATUS);
+				try { sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransporteurEKBestKopfIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -608,7 +603,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TransporteurEKLieferartGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -631,7 +626,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("TransporteurEKLieferartGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -655,7 +650,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TransporteurEKLieferartGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -678,7 +673,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("TransporteurEKLieferartGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -701,7 +696,7 @@ namespace DBAdressen
 				System.Threading.Monitor.Enter(conn);
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
-				try { sig.SetReturnType(conn, CacheProxyTypes.RT_STATUS);
+				try { sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransporteurEKLieferartIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -726,7 +721,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("UnterorganisationGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -748,7 +743,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("UnterorganisationGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -771,7 +766,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("UnterorganisationGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -793,7 +788,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STRING);
+				try { sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("UnterorganisationGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -816,7 +811,7 @@ namespace DBAdressen
 				System.Threading.Monitor.Enter(conn);
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
-				try { sig.SetReturnType(conn, CacheProxyTypes.RT_STATUS);
+				try { sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "UnterorganisationIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -843,7 +838,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				// The setter asks for a status and not a value, so a rejected value comes back as
 				// a status and not as an exception from this cast.
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STATUS);
+				try { sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// newvalue is sent as the single argument in its serialized form, the same
 					// form GetObject returns. A null array is passed on as it is.
 					sig.Add(newvalue, false);
@@ -870,7 +865,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_STATUS);
+				try { sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// newid is the only argument. It is not checked on the client, so
 					// UnterorganisationIsValid is the way to test it beforehand.
 					sig.Add(newid, false);
@@ -898,7 +893,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("UpdateKontrolleGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally { sig.Clear();
@@ -922,7 +917,7 @@ namespace DBAdressen
 				AssertIsConnected();
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
-				try { sig.SetReturnType(Connection, CacheProxyTypes.RT_LIST);
+				try { sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// Force is sent as the single argument, as in the other forced getters.
 					sig.Add(force, false);
 					RunMethodS("UpdateKontrolleGetObject", sig);

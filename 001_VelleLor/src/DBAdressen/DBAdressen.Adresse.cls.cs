@@ -3,11 +3,6 @@ namespace DBAdressen
   public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
   {
     /// <summary>
-    /// Every server call in this class passes this name, so it must match the server-side class
-    /// exactly; a mismatch makes each call fail on the server rather than at compile time.
-    /// </summary>
-    public const string ServerClassName = "DBAdressen.Adresse";
-    /// <summary>
     /// Fetches the additional-info text stream of the record identified by oid. The stream is bound
     /// to conn and is read through that connection.
     /// </summary>

@@ -399,12 +399,6 @@ public partial class Adresse : CachePersistent {
 			}
 		}
 	}
-
-	/// <summary>
-	/// This is the server class addressed by every static call below. Renaming it breaks them all
-	/// at run time, not at compile time.
-	/// </summary>
-	public const string ServerClassName = "DBAdressen.Adresse";
 	/// <summary>
 	/// This is a static call, so it does not check this instance's connection. The caller must pass
 	/// an open conn. The return type is void, so any result the server produces is not returned

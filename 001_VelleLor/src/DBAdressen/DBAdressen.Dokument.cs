@@ -48,27 +48,27 @@ public class Dokument : CachePersistent  {
     // Each entry gives the property name, its client data type, a flag and a per-property
     // checksum. The checksums are fixed values taken as they stand. Properties that share a type,
     // such as the STRING ones, also share a checksum.
-    PropertyInfoColn.Add( new PropertyInfo( "Bemerkung", CacheDataType.STRING, 0, 1518L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "Bezeichnung", CacheDataType.STRING, 0, 1518L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "DateiEndung", CacheDataType.STRING, 0, 1518L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "DateiTyp", CacheDataType.LONGINT, 0, 30524L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "Bemerkung", ClientTypeId.tString, 0, 1518L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "Bezeichnung", ClientTypeId.tString, 0, 1518L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "DateiEndung", ClientTypeId.tString, 0, 1518L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "DateiTyp", ClientTypeId.tInt, 0, 30524L ) );
     // Dokumententyp, File, Recht and Status are listed as UNKNOWN because they are object-valued.
     // The client exposes them as typed proxy objects, not as scalars.
-    PropertyInfoColn.Add( new PropertyInfo( "Dokumententyp", CacheDataType.UNKNOWN, 0, 51292L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "EditSachbearbeiterNr", CacheDataType.LONGINT, 0, 30524L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "EditStart", CacheDataType.TIMESTAMP, 0, 11140L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "Erfassungsdatum", CacheDataType.DATE, 0, 49942L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "File", CacheDataType.UNKNOWN, 0, 21659L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "InEdit", CacheDataType.BOOLEAN, 0, 56241L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "Nachfassdatum", CacheDataType.DATE, 0, 49942L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "Dokumententyp", ClientTypeId.tObject, 0, 51292L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "EditSachbearbeiterNr", ClientTypeId.tInt, 0, 30524L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "EditStart", ClientTypeId.tTimeStamp, 0, 11140L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "Erfassungsdatum", ClientTypeId.tDate, 0, 49942L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "File", ClientTypeId.tObject, 0, 21659L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "InEdit", ClientTypeId.tBool, 0, 56241L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "Nachfassdatum", ClientTypeId.tDate, 0, 49942L ) );
     // Recht is the only entry with a nonzero flag (5). It is exposed below as a
     // CacheRelationshipObject, not as a referenced object.
-    PropertyInfoColn.Add( new PropertyInfo( "Recht", CacheDataType.UNKNOWN, 5, 7491L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "SachbearbeiterBenutzername", CacheDataType.STRING, 0, 1518L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "SachbearbeiterName", CacheDataType.STRING, 0, 1518L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "SachbearbeiterNr", CacheDataType.LONGINT, 0, 30524L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "SachbearbeiterVorname", CacheDataType.STRING, 0, 1518L ) );
-    PropertyInfoColn.Add( new PropertyInfo( "Status", CacheDataType.UNKNOWN, 0, 10513L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "Recht", ClientTypeId.tObject, 5, 7491L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "SachbearbeiterBenutzername", ClientTypeId.tString, 0, 1518L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "SachbearbeiterName", ClientTypeId.tString, 0, 1518L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "SachbearbeiterNr", ClientTypeId.tInt, 0, 30524L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "SachbearbeiterVorname", ClientTypeId.tString, 0, 1518L ) );
+    PropertyInfoColn.Add( new PropertyInfo( "Status", ClientTypeId.tObject, 0, 10513L ) );
     // Each method entry maps a server method name to a fixed checksum. Validation compares the
     // whole table, so a renamed or removed server method shows up here even if no proxy method
     // calls it.
@@ -194,7 +194,7 @@ public class Dokument : CachePersistent  {
         try {
           // The return type has to be set before GetPropertyS. The cast in the next line only
           // succeeds if it matches: STRING produces a CacheStringReturnValue.
-          mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
           GetPropertyS( "Bemerkung", mtdsignature );
           // A string property may come back as null. No conversion is done here.
           return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -244,7 +244,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
           GetPropertyS( "Bezeichnung", mtdsignature );
           return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -285,7 +285,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
           GetPropertyS( "DateiEndung", mtdsignature );
           return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -329,7 +329,7 @@ public class Dokument : CachePersistent  {
         try {
           // LONGINT has to pair with the CacheIntReturnValue cast below. Changing one without the
           // other throws InvalidCastException.
-          mtdsignature.SetReturnType(Connection, CacheDataType.LONGINT );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tInt );
           GetPropertyS( "DateiTyp", mtdsignature );
           return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -421,7 +421,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.LONGINT );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tInt );
           GetPropertyS( "EditSachbearbeiterNr", mtdsignature );
           return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -463,7 +463,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.TIMESTAMP );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tTimeStamp );
           GetPropertyS( "EditStart", mtdsignature );
           return ((CacheTimestampReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -505,7 +505,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.DATE );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tDate );
           GetPropertyS( "Erfassungsdatum", mtdsignature );
           return ((CacheDateReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -525,7 +525,7 @@ public class Dokument : CachePersistent  {
         try {
           // The DATE type is passed explicitly here. Unlike the scalar setters, the CacheDate
           // value is not left to the general overload to map.
-          mtdsignature.Add( value, CacheDataType.DATE, false );
+          mtdsignature.Add( value, ClientTypeId.tDate, false );
           SetPropertyS( "Erfassungsdatum", mtdsignature );
         }
         finally {
@@ -591,7 +591,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.BOOLEAN );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tBool );
           GetPropertyS( "InEdit", mtdsignature );
           return ((CacheBooleanReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -632,7 +632,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.DATE );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tDate );
           GetPropertyS( "Nachfassdatum", mtdsignature );
           return ((CacheDateReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -650,7 +650,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.Add( value, CacheDataType.DATE, false );
+          mtdsignature.Add( value, ClientTypeId.tDate, false );
           SetPropertyS( "Nachfassdatum", mtdsignature );
         }
         finally {
@@ -717,7 +717,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
           GetPropertyS( "SachbearbeiterBenutzername", mtdsignature );
           return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -758,7 +758,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
           GetPropertyS( "SachbearbeiterName", mtdsignature );
           return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -799,7 +799,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.LONGINT );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tInt );
           GetPropertyS( "SachbearbeiterNr", mtdsignature );
           return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -840,7 +840,7 @@ public class Dokument : CachePersistent  {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+          mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
           GetPropertyS( "SachbearbeiterVorname", mtdsignature );
           return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
         }
@@ -926,7 +926,7 @@ public class Dokument : CachePersistent  {
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
         // A return type of None: the server return value is not read.
-        mtdsignature.SetReturnType(conn, CacheDataType.None );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tVoid );
         mtdsignature.Add( id, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdsignature );
       }
@@ -951,7 +951,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( concurrency, false );
         // The true marks this as by-reference. The order of the Add calls fixes the argument
         // indexes: concurrency is 0, deletecount is 1, instancecount is 2.
@@ -988,7 +988,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( concurrency, false );
         mtdsignature.Add( deletecount, true );
         mtdsignature.Add( instancecount, true );
@@ -1019,7 +1019,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.LONGINT );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tInt );
         mtdsignature.Add( isclass, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdsignature );
         return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -1045,7 +1045,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -1069,7 +1069,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( pStartId, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1095,7 +1095,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( pStartId, false );
         mtdsignature.Add( pEndId, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsignature );
@@ -1121,7 +1121,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( pStartId, false );
         mtdsignature.Add( pEndId, false );
         mtdsignature.Add( lockExtent, false );
@@ -1150,7 +1150,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1176,7 +1176,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1202,7 +1202,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1228,7 +1228,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1253,7 +1253,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1278,7 +1278,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1303,7 +1303,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungDisplayToLogical", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1328,7 +1328,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1353,7 +1353,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1379,7 +1379,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.LONGINT );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tInt );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "DateiTypDisplayToLogical", mtdsignature );
         return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -1405,7 +1405,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "DateiTypIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1431,7 +1431,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "DateiTypLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.OBJECT );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary );
         RunMethodS( "DokumententypGetObject", mtdsignature );
         return ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -1481,7 +1481,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.OBJECT );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary );
         mtdsignature.Add( force, false );
         RunMethodS( "DokumententypGetObject", mtdsignature );
         return ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
@@ -1505,7 +1505,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
         RunMethodS( "DokumententypGetObjectId", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -1528,7 +1528,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
         mtdsignature.Add( force, false );
         RunMethodS( "DokumententypGetObjectId", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1551,7 +1551,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( value, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "DokumententypIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1578,7 +1578,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tStatus );
         mtdsignature.Add( newvalue, false );
         RunMethodS( "DokumententypSetObject", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1602,7 +1602,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tStatus );
         mtdsignature.Add( newid, false );
         RunMethodS( "DokumententypSetObjectId", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1626,7 +1626,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.LONGINT );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tInt );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "EditSachbearbeiterNrDisplayToLogical", mtdsignature );
         return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -1651,7 +1651,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "EditSachbearbeiterNrIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1676,7 +1676,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "EditSachbearbeiterNrLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1702,7 +1702,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.TIMESTAMP );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tTimeStamp );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "EditStartDisplayToLogical", mtdsignature );
         return ((CacheTimestampReturnValue)mtdsignature.ReturnValue).Value;
@@ -1727,7 +1727,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "EditStartIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1752,7 +1752,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "EditStartLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1777,7 +1777,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.DATE );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tDate );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumDisplayToLogical", mtdsignature );
         return ((CacheDateReturnValue)mtdsignature.ReturnValue).Value;
@@ -1802,7 +1802,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1827,8 +1827,8 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
-        mtdsignature.Add( _argument1, CacheDataType.DATE, false );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
+        mtdsignature.Add( _argument1, ClientTypeId.tDate, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -1854,7 +1854,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.OBJECT );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary );
         RunMethodS( "FileGetObject", mtdsignature );
         return ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -1877,7 +1877,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.OBJECT );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary );
         mtdsignature.Add( force, false );
         RunMethodS( "FileGetObject", mtdsignature );
         return ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
@@ -1901,7 +1901,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
         RunMethodS( "FileGetObjectId", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -1924,7 +1924,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
         mtdsignature.Add( force, false );
         RunMethodS( "FileGetObjectId", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1948,7 +1948,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         // Unlike the property setters, the declared type is given as DokumentStream, so the key is
         // sent typed as that class.
         mtdsignature.Add( K1, conn, typeof(DBAdressen.DokumentStream), false );
@@ -1975,7 +1975,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( K1, conn, typeof(DBAdressen.DokumentStream), false );
         mtdsignature.Add( concurrency, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", mtdsignature );
@@ -2001,7 +2001,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tBool );
         mtdsignature.Add( K1, conn, typeof(DBAdressen.DokumentStream), false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", mtdsignature );
         return ((CacheBooleanReturnValue)mtdsignature.ReturnValue).Value;
@@ -2027,7 +2027,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tBool );
         mtdsignature.Add( K1, conn, typeof(DBAdressen.DokumentStream), false );
         mtdsignature.Add( id, true );
         CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", mtdsignature );
@@ -2139,7 +2139,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( value, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "FileIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2166,7 +2166,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tStatus );
         mtdsignature.Add( newvalue, false );
         RunMethodS( "FileSetObject", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2190,7 +2190,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tStatus );
         mtdsignature.Add( newid, false );
         RunMethodS( "FileSetObjectId", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2213,7 +2213,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( K1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2238,7 +2238,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( K1, false );
         mtdsignature.Add( concurrency, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsignature );
@@ -2264,7 +2264,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tBool );
         mtdsignature.Add( K1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsignature );
         return ((CacheBooleanReturnValue)mtdsignature.ReturnValue).Value;
@@ -2289,7 +2289,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tBool );
         mtdsignature.Add( K1, false );
         mtdsignature.Add( id, true );
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsignature );
@@ -2396,7 +2396,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tBool );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "InEditDisplayToLogical", mtdsignature );
         return ((CacheBooleanReturnValue)mtdsignature.ReturnValue).Value;
@@ -2422,7 +2422,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -2446,7 +2446,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2471,7 +2471,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "InEditLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -2498,7 +2498,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.BOOLEAN );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tBool );
         mtdsignature.Add( Stream, Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), false );
         RunMethodS( "InputStream", mtdsignature );
         return ((CacheBooleanReturnValue)mtdsignature.ReturnValue).Value;
@@ -2522,7 +2522,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tBool );
         mtdsignature.Add( DokumentOid, false );
         mtdsignature.Add( UserNr, false );
         mtdsignature.Add( UserId, false );
@@ -2551,7 +2551,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tBool );
         mtdsignature.Add( myID, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "IsInEditClass", mtdsignature );
         return ((CacheBooleanReturnValue)mtdsignature.ReturnValue).Value;
@@ -2576,7 +2576,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.DATE );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tDate );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "NachfassdatumDisplayToLogical", mtdsignature );
         return ((CacheDateReturnValue)mtdsignature.ReturnValue).Value;
@@ -2601,7 +2601,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "NachfassdatumIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2626,8 +2626,8 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
-        mtdsignature.Add( _argument1, CacheDataType.DATE, false );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
+        mtdsignature.Add( _argument1, ClientTypeId.tDate, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "NachfassdatumLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -2676,7 +2676,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.OBJECT );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary );
         RunMethodS( "RechtGetObject", mtdsignature );
         return ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -2699,7 +2699,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.OBJECT );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary );
         mtdsignature.Add( force, false );
         RunMethodS( "RechtGetObject", mtdsignature );
         return ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
@@ -2723,7 +2723,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
         RunMethodS( "RechtGetObjectId", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -2746,7 +2746,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
         mtdsignature.Add( force, false );
         RunMethodS( "RechtGetObjectId", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -2770,7 +2770,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( value, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "RechtIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2795,7 +2795,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterBenutzernameDisplayToLogical", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -2820,7 +2820,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterBenutzernameIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2845,7 +2845,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterBenutzernameLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -2870,7 +2870,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterNameDisplayToLogical", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -2895,7 +2895,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterNameIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2920,7 +2920,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterNameLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -2945,7 +2945,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.LONGINT );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tInt );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterNrDisplayToLogical", mtdsignature );
         return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -2970,7 +2970,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterNrIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2995,7 +2995,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterNrLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -3020,7 +3020,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterVornameDisplayToLogical", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -3045,7 +3045,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterVornameIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -3070,7 +3070,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STRING );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tString );
         mtdsignature.Add( _argument1, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterVornameLogicalToDisplay", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -3096,7 +3096,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.OBJECT );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary );
         RunMethodS( "StatusGetObject", mtdsignature );
         return ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -3119,7 +3119,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.OBJECT );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary );
         mtdsignature.Add( force, false );
         RunMethodS( "StatusGetObject", mtdsignature );
         return ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
@@ -3143,7 +3143,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
         RunMethodS( "StatusGetObjectId", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
       }
@@ -3166,7 +3166,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STRING );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tString );
         mtdsignature.Add( force, false );
         RunMethodS( "StatusGetObjectId", mtdsignature );
         return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -3189,7 +3189,7 @@ public class Dokument : CachePersistent  {
       conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = conn.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(conn, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(conn, ClientTypeId.tStatus );
         mtdsignature.Add( value, false );
         CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -3215,7 +3215,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tStatus );
         mtdsignature.Add( newvalue, false );
         RunMethodS( "StatusSetObject", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -3239,7 +3239,7 @@ public class Dokument : CachePersistent  {
       Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
       try {
-        mtdsignature.SetReturnType(Connection, CacheDataType.STATUS );
+        mtdsignature.SetReturnType(Connection, ClientTypeId.tStatus );
         mtdsignature.Add( newid, false );
         RunMethodS( "StatusSetObjectId", mtdsignature );
         return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;

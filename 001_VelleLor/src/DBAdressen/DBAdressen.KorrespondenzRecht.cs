@@ -6,7 +6,6 @@ using System.Threading;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.MetaInfo.ReverseMode;
 using DBAdressen;
 using DBAdressen.SD;
 using DBCore;

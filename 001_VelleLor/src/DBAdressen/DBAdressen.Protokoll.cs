@@ -276,7 +276,7 @@ public class Protokoll : CachePersistent
 					{
 						// Dates are decoded as CacheDate; the cast on the return depends on this
 						// DATE return type.
-						meth.SetReturnType(Connection, CacheDataType.DATE);
+						meth.SetReturnType(Connection, ClientTypeId.tDate);
 
     					GetPropertyS("Datum", meth);
 				
@@ -300,7 +300,7 @@ public class Protokoll : CachePersistent
 					{
 						// The DATE type tag is needed when adding a date. It makes the server
 						// receive a date value rather than a plain value.
-						meth.Add(value, CacheDataType.DATE, false);
+						meth.Add(value, ClientTypeId.tDate, false);
     					SetPropertyS("Datum", meth);
 					}
 					finally
@@ -324,7 +324,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.SetReturnType(Connection, CacheDataType.DATE);
+						meth.SetReturnType(Connection, ClientTypeId.tDate);
 
     					GetPropertyS("DatumErledigt", meth);
 				
@@ -346,7 +346,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.Add(value, CacheDataType.DATE, false);
+						meth.Add(value, ClientTypeId.tDate, false);
     					SetPropertyS("DatumErledigt", meth);
 					}
 					finally
@@ -370,7 +370,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.SetReturnType(Connection, CacheDataType.DATE);
+						meth.SetReturnType(Connection, ClientTypeId.tDate);
 
     					GetPropertyS("DatumGeprueft", meth);
 				
@@ -392,7 +392,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.Add(value, CacheDataType.DATE, false);
+						meth.Add(value, ClientTypeId.tDate, false);
     					SetPropertyS("DatumGeprueft", meth);
 					}
 					finally
@@ -416,7 +416,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.SetReturnType(Connection, CacheDataType.STRING);
+						meth.SetReturnType(Connection, ClientTypeId.tString);
 
     					GetPropertyS("Erfasser", meth);
 				
@@ -464,7 +464,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.SetReturnType(Connection, CacheDataType.DATE);
+						meth.SetReturnType(Connection, ClientTypeId.tDate);
 
     					GetPropertyS("Frist", meth);
 				
@@ -486,7 +486,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.Add(value, CacheDataType.DATE, false);
+						meth.Add(value, ClientTypeId.tDate, false);
     					SetPropertyS("Frist", meth);
 					}
 					finally
@@ -606,7 +606,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.SetReturnType(Connection, CacheDataType.STRING);
+						meth.SetReturnType(Connection, ClientTypeId.tString);
 
     					GetPropertyS("Mandant", meth);
 				
@@ -658,7 +658,7 @@ public class Protokoll : CachePersistent
 					{
 						// The reply is read as CacheIntReturnValue, which matches the long?
 						// property type.
-						meth.SetReturnType(Connection, CacheDataType.INT);
+						meth.SetReturnType(Connection, ClientTypeId.tInt);
 
     					GetPropertyS("Nummer", meth);
 				
@@ -805,7 +805,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.SetReturnType(Connection, CacheDataType.INT);
+						meth.SetReturnType(Connection, ClientTypeId.tInt);
 
     					GetPropertyS("Status", meth);
 				
@@ -851,7 +851,7 @@ public class Protokoll : CachePersistent
 					
 					try
 					{
-						meth.SetReturnType(Connection, CacheDataType.STRING);
+						meth.SetReturnType(Connection, ClientTypeId.tString);
 
     					GetPropertyS("Text", meth);
 				
@@ -903,7 +903,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.NONE);
+				meth.SetReturnType(conn, ClientTypeId.tVoid);
 				meth.Add(id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", meth);
 			}
@@ -931,7 +931,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(concurrency, false);
 				// deletecount and instancecount are added as by-reference arguments (true). They
 				// are read back from Arguments[1] and [2] after the call, so their order here
@@ -965,7 +965,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(concurrency, false);
 				meth.Add(deletecount, true);
 				meth.Add(instancecount, true);
@@ -999,7 +999,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.INT);
+				meth.SetReturnType(conn, ClientTypeId.tInt);
 				meth.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", meth);
 				return ((CacheIntReturnValue)meth.ReturnValue).Value;
@@ -1024,7 +1024,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
 			}
@@ -1052,7 +1052,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -1077,7 +1077,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(pStartId, false);
 				meth.Add(pEndId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", meth);
@@ -1103,7 +1103,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(pStartId, false);
 				meth.Add(pEndId, false);
 				meth.Add(lockExtent, false);
@@ -1135,7 +1135,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 
                 RunMethodS("AdresseGetObject", meth);
                 return ((CacheBinaryReturnValue)meth.ReturnValue).Value;
@@ -1161,7 +1161,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 meth.Add(force, false);
                 
                 RunMethodS("AdresseGetObject", meth);
@@ -1188,7 +1188,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 
                 RunMethodS("AdresseGetObjectId", meth);
                 return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -1214,7 +1214,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 meth.Add(force, false);
                 
                 RunMethodS("AdresseGetObjectId", meth);
@@ -1243,7 +1243,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.BOOLEAN);
+				meth.SetReturnType(conn, ClientTypeId.tBool);
 				meth.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", meth);
 				return ((CacheBooleanReturnValue)meth.ReturnValue).Value;
@@ -1272,7 +1272,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.BOOLEAN);
+				meth.SetReturnType(conn, ClientTypeId.tBool);
 				meth.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 				meth.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", meth);
@@ -1301,7 +1301,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -1331,7 +1331,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newvalue, false);
                 
                 RunMethodS("AdresseSetObject", meth);
@@ -1361,7 +1361,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newid, false);
                 
                 RunMethodS("AdresseSetObjectId", meth);
@@ -1391,7 +1391,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.DATE);
+				meth.SetReturnType(conn, ClientTypeId.tDate);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", meth);
 				return ((CacheDateReturnValue)meth.ReturnValue).Value;
@@ -1416,7 +1416,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.DATE);
+				meth.SetReturnType(conn, ClientTypeId.tDate);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumErledigtDisplayToLogical", meth);
 				return ((CacheDateReturnValue)meth.ReturnValue).Value;
@@ -1441,7 +1441,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumErledigtIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -1470,8 +1470,8 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
-				meth.Add(_argument1, CacheDataType.DATE, false);
+				meth.SetReturnType(conn, ClientTypeId.tString);
+				meth.Add(_argument1, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumErledigtLogicalToDisplay", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
 			}
@@ -1495,7 +1495,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.DATE);
+				meth.SetReturnType(conn, ClientTypeId.tDate);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumGeprueftDisplayToLogical", meth);
 				return ((CacheDateReturnValue)meth.ReturnValue).Value;
@@ -1520,7 +1520,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumGeprueftIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -1545,8 +1545,8 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
-				meth.Add(_argument1, CacheDataType.DATE, false);
+				meth.SetReturnType(conn, ClientTypeId.tString);
+				meth.Add(_argument1, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumGeprueftLogicalToDisplay", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
 			}
@@ -1574,7 +1574,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -1599,8 +1599,8 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
-				meth.Add(_argument1, CacheDataType.DATE, false);
+				meth.SetReturnType(conn, ClientTypeId.tString);
+				meth.Add(_argument1, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
 			}
@@ -1624,7 +1624,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserDisplayToLogical", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -1649,7 +1649,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -1674,7 +1674,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserLogicalToDisplay", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -1699,7 +1699,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.DATE);
+				meth.SetReturnType(conn, ClientTypeId.tDate);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FristDisplayToLogical", meth);
 				return ((CacheDateReturnValue)meth.ReturnValue).Value;
@@ -1724,7 +1724,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FristIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -1749,8 +1749,8 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
-				meth.Add(_argument1, CacheDataType.DATE, false);
+				meth.SetReturnType(conn, ClientTypeId.tString);
+				meth.Add(_argument1, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FristLogicalToDisplay", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
 			}
@@ -1775,7 +1775,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 
                 RunMethodS("GeprueftDurchGetObject", meth);
                 return ((CacheBinaryReturnValue)meth.ReturnValue).Value;
@@ -1801,7 +1801,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 meth.Add(force, false);
                 
                 RunMethodS("GeprueftDurchGetObject", meth);
@@ -1828,7 +1828,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 
                 RunMethodS("GeprueftDurchGetObjectId", meth);
                 return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -1854,7 +1854,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 meth.Add(force, false);
                 
                 RunMethodS("GeprueftDurchGetObjectId", meth);
@@ -1880,7 +1880,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GeprueftDurchIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -1906,7 +1906,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newvalue, false);
                 
                 RunMethodS("GeprueftDurchSetObject", meth);
@@ -1933,7 +1933,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newid, false);
                 
                 RunMethodS("GeprueftDurchSetObjectId", meth);
@@ -1963,7 +1963,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(Mandant, false);
 				meth.Add(Nummer, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByMandantNr", meth);
@@ -1993,7 +1993,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2018,7 +2018,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2043,7 +2043,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2068,7 +2068,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2093,7 +2093,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2118,7 +2118,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2143,7 +2143,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2168,7 +2168,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2225,7 +2225,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.INT);
+				meth.SetReturnType(conn, ClientTypeId.tInt);
 				meth.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", meth);
 				return ((CacheIntReturnValue)meth.ReturnValue).Value;
@@ -2254,7 +2254,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.INT);
+				meth.SetReturnType(conn, ClientTypeId.tInt);
 				meth.Add(Mandant, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextNummerByMandant", meth);
 				return ((CacheIntReturnValue)meth.ReturnValue).Value;
@@ -2282,7 +2282,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.INT);
+				meth.SetReturnType(conn, ClientTypeId.tInt);
 				meth.Add(_Id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetNummerById", meth);
 				return ((CacheIntReturnValue)meth.ReturnValue).Value;
@@ -2311,7 +2311,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -2336,7 +2336,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(K1, false);
 				meth.Add(concurrency, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", meth);
@@ -2362,7 +2362,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.BOOLEAN);
+				meth.SetReturnType(conn, ClientTypeId.tBool);
 				meth.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", meth);
 				return ((CacheBooleanReturnValue)meth.ReturnValue).Value;
@@ -2387,7 +2387,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.BOOLEAN);
+				meth.SetReturnType(conn, ClientTypeId.tBool);
 				meth.Add(K1, false);
 				meth.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", meth);
@@ -2500,7 +2500,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.BOOLEAN);
+				meth.SetReturnType(conn, ClientTypeId.tBool);
 				meth.Add(ProtokollOid, false);
 				meth.Add(BenutzerOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IsProtokollAvailableForUser", meth);
@@ -2527,7 +2527,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 
                 RunMethodS("KategorieGetObject", meth);
                 return ((CacheBinaryReturnValue)meth.ReturnValue).Value;
@@ -2553,7 +2553,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 meth.Add(force, false);
                 
                 RunMethodS("KategorieGetObject", meth);
@@ -2580,7 +2580,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 
                 RunMethodS("KategorieGetObjectId", meth);
                 return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2606,7 +2606,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 meth.Add(force, false);
                 
                 RunMethodS("KategorieGetObjectId", meth);
@@ -2632,7 +2632,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KategorieIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -2658,7 +2658,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newvalue, false);
                 
                 RunMethodS("KategorieSetObject", meth);
@@ -2685,7 +2685,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newid, false);
                 
                 RunMethodS("KategorieSetObjectId", meth);
@@ -2711,7 +2711,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2739,7 +2739,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.BOOLEAN);
+				meth.SetReturnType(conn, ClientTypeId.tBool);
 				meth.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", meth);
 				return ((CacheBooleanReturnValue)meth.ReturnValue).Value;
@@ -2764,7 +2764,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.BOOLEAN);
+				meth.SetReturnType(conn, ClientTypeId.tBool);
 				meth.Add(K1, false);
 				meth.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", meth);
@@ -2791,7 +2791,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -2816,7 +2816,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -2841,7 +2841,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.INT);
+				meth.SetReturnType(conn, ClientTypeId.tInt);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", meth);
 				return ((CacheIntReturnValue)meth.ReturnValue).Value;
@@ -2869,7 +2869,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(K1, false);
 				meth.Add(K2, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", meth);
@@ -2895,7 +2895,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(K1, false);
 				meth.Add(K2, false);
 				meth.Add(concurrency, false);
@@ -2922,7 +2922,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.BOOLEAN);
+				meth.SetReturnType(conn, ClientTypeId.tBool);
 				meth.Add(K1, false);
 				meth.Add(K2, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", meth);
@@ -2948,7 +2948,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.BOOLEAN);
+				meth.SetReturnType(conn, ClientTypeId.tBool);
 				meth.Add(K1, false);
 				meth.Add(K2, false);
 				meth.Add(id, true);
@@ -3060,7 +3060,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -3085,7 +3085,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -3111,7 +3111,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 
                 RunMethodS("ProjektGetObject", meth);
                 return ((CacheBinaryReturnValue)meth.ReturnValue).Value;
@@ -3137,7 +3137,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 meth.Add(force, false);
                 
                 RunMethodS("ProjektGetObject", meth);
@@ -3164,7 +3164,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 
                 RunMethodS("ProjektGetObjectId", meth);
                 return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -3190,7 +3190,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 meth.Add(force, false);
                 
                 RunMethodS("ProjektGetObjectId", meth);
@@ -3216,7 +3216,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -3242,7 +3242,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newvalue, false);
                 
                 RunMethodS("ProjektSetObject", meth);
@@ -3269,7 +3269,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newid, false);
                 
                 RunMethodS("ProjektSetObjectId", meth);
@@ -3296,7 +3296,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 
                 RunMethodS("SachbearbeiterGetObject", meth);
                 return ((CacheBinaryReturnValue)meth.ReturnValue).Value;
@@ -3322,7 +3322,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.BINARY);
+                meth.SetReturnType(Connection, ClientTypeId.tBinary);
                 meth.Add(force, false);
                 
                 RunMethodS("SachbearbeiterGetObject", meth);
@@ -3349,7 +3349,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 
                 RunMethodS("SachbearbeiterGetObjectId", meth);
                 return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -3375,7 +3375,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STRING);
+                meth.SetReturnType(Connection, ClientTypeId.tString);
                 meth.Add(force, false);
                 
                 RunMethodS("SachbearbeiterGetObjectId", meth);
@@ -3401,7 +3401,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -3427,7 +3427,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newvalue, false);
                 
                 RunMethodS("SachbearbeiterSetObject", meth);
@@ -3454,7 +3454,7 @@ public class Protokoll : CachePersistent
             
             try
             {
-                meth.SetReturnType(Connection, CacheDataType.STATUS);
+                meth.SetReturnType(Connection, ClientTypeId.tStatus);
                 meth.Add(newid, false);
                 
                 RunMethodS("SachbearbeiterSetObjectId", meth);
@@ -3480,7 +3480,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.INT);
+				meth.SetReturnType(conn, ClientTypeId.tInt);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "StatusDisplayToLogical", meth);
 				return ((CacheIntReturnValue)meth.ReturnValue).Value;
@@ -3505,7 +3505,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -3530,7 +3530,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "StatusLogicalToDisplay", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -3555,7 +3555,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;
@@ -3580,7 +3580,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STATUS);
+				meth.SetReturnType(conn, ClientTypeId.tStatus);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", meth);
 				return ((CacheStatusReturnValue)meth.ReturnValue).Value;
@@ -3605,7 +3605,7 @@ public class Protokoll : CachePersistent
 			
 			try
 			{
-				meth.SetReturnType(conn, CacheDataType.STRING);
+				meth.SetReturnType(conn, ClientTypeId.tString);
 				meth.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", meth);
 				return ((CacheStringReturnValue)meth.ReturnValue).Value;

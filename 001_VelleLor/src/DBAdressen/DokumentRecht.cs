@@ -40,11 +40,11 @@ static DokumentRecht()
  // The last argument of each PropertyInfo is that property's checksum; Validate reads it along
  // with the name and CacheType. The first four properties are object references and Typ is an
  // integer.
- PropertyInfoColn.Add(new PropertyInfo("Dokument", CacheType.Ref, 0, 999));
-PropertyInfoColn.Add(new PropertyInfo("Dokumentgrp", CacheType.Ref, 0, 25310));
-PropertyInfoColn.Add(new PropertyInfo("Dokumenttyp", CacheType.Ref, 0, 51292));
-PropertyInfoColn.Add(new PropertyInfo("Rolle", CacheType.Ref, 0, 37819));
-PropertyInfoColn.Add(new PropertyInfo("Typ", CacheType.Int, 0, 30524));
+ PropertyInfoColn.Add(new PropertyInfo("Dokument", ClientTypeId.tObject, 0, 999));
+PropertyInfoColn.Add(new PropertyInfo("Dokumentgrp", ClientTypeId.tObject, 0, 25310));
+PropertyInfoColn.Add(new PropertyInfo("Dokumenttyp", ClientTypeId.tObject, 0, 51292));
+PropertyInfoColn.Add(new PropertyInfo("Rolle", ClientTypeId.tObject, 0, 37819));
+PropertyInfoColn.Add(new PropertyInfo("Typ", ClientTypeId.tInt, 0, 30524));
 // Keys must match the server method names exactly, including the leading % on system methods,
 // because lookups are by name. Several accessor families share one checksum value, for example
 // every *GetObject at 44394.
@@ -284,7 +284,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Int);
+_retval.SetReturnType(Connection, ClientTypeId.tInt);
 GetPropertyS("Typ", _retval);
 return ((CacheIntReturnValue)_retval.ReturnValue).Value;
 
@@ -323,7 +323,7 @@ public static void SysComposeOid(CacheConnection conn, string id)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Void);
+_retval.SetReturnType(conn, ClientTypeId.tVoid);
 _retval.Add(id, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _retval);
  } finally {
@@ -343,7 +343,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(concurrency, false);
 _retval.Add(deletecount, true);
 _retval.Add(instancecount, true);
@@ -372,7 +372,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(concurrency, false);
 _retval.Add(deletecount, true);
 _retval.Add(instancecount, true);
@@ -396,7 +396,7 @@ public static long? SysIsA(CacheConnection conn, string isclass)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Int);
+_retval.SetReturnType(conn, ClientTypeId.tInt);
 _retval.Add(isclass, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _retval);
 return ((CacheIntReturnValue)_retval.ReturnValue).Value;
@@ -415,7 +415,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
 
@@ -437,7 +437,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(pStartId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -456,7 +456,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(pStartId, false);
 _retval.Add(pEndId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _retval);
@@ -476,7 +476,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(pStartId, false);
 _retval.Add(pEndId, false);
 _retval.Add(lockExtent, false);
@@ -501,7 +501,7 @@ public static void CopyRechte(CacheConnection conn, string VonDokument, string N
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Void);
+_retval.SetReturnType(conn, ClientTypeId.tVoid);
 _retval.Add(VonDokument, false);
 _retval.Add(NachDokument, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "CopyRechte", _retval);
@@ -518,7 +518,7 @@ public static void CopyRechteToDokTyp(CacheConnection conn, string VonDokTyp, st
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Void);
+_retval.SetReturnType(conn, ClientTypeId.tVoid);
 _retval.Add(VonDokTyp, false);
 _retval.Add(NachDokTyp, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "CopyRechteToDokTyp", _retval);
@@ -539,7 +539,7 @@ public static void CopyRechteToDokument(CacheConnection conn, string Dokumenttyp
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Void);
+_retval.SetReturnType(conn, ClientTypeId.tVoid);
 _retval.Add(Dokumenttyp, false);
 _retval.Add(Dokument, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "CopyRechteToDokument", _retval);
@@ -560,7 +560,7 @@ public static void CopyRechteToDokumenttyp(CacheConnection conn, string Dokument
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Void);
+_retval.SetReturnType(conn, ClientTypeId.tVoid);
 _retval.Add(Dokumentgrp, false);
 _retval.Add(Dokumenttyp, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "CopyRechteToDokumenttyp", _retval);
@@ -582,7 +582,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Stream);
+_retval.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("DokumentGetObject", _retval);
 return ((CacheBinaryReturnValue)_retval.ReturnValue).Value;
 
@@ -605,7 +605,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Stream);
+_retval.SetReturnType(Connection, ClientTypeId.tBinary);
 _retval.Add(force, false);
 RunMethodS("DokumentGetObject", _retval);
 return ((CacheBinaryReturnValue)_retval.ReturnValue).Value;
@@ -625,7 +625,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.String);
+_retval.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("DokumentGetObjectId", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
 
@@ -644,7 +644,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.String);
+_retval.SetReturnType(Connection, ClientTypeId.tString);
 _retval.Add(force, false);
 RunMethodS("DokumentGetObjectId", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
@@ -666,7 +666,7 @@ public static CacheStatus DokumentIsValid(CacheConnection conn, string value)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentIsValid", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -689,7 +689,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Status);
+_retval.SetReturnType(Connection, ClientTypeId.tStatus);
 _retval.Add(newvalue, false);
 RunMethodS("DokumentSetObject", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -709,7 +709,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Status);
+_retval.SetReturnType(Connection, ClientTypeId.tStatus);
 _retval.Add(newid, false);
 RunMethodS("DokumentSetObjectId", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -729,7 +729,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Stream);
+_retval.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("DokumentgrpGetObject", _retval);
 return ((CacheBinaryReturnValue)_retval.ReturnValue).Value;
 
@@ -748,7 +748,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Stream);
+_retval.SetReturnType(Connection, ClientTypeId.tBinary);
 _retval.Add(force, false);
 RunMethodS("DokumentgrpGetObject", _retval);
 return ((CacheBinaryReturnValue)_retval.ReturnValue).Value;
@@ -768,7 +768,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.String);
+_retval.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("DokumentgrpGetObjectId", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
 
@@ -787,7 +787,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.String);
+_retval.SetReturnType(Connection, ClientTypeId.tString);
 _retval.Add(force, false);
 RunMethodS("DokumentgrpGetObjectId", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
@@ -806,7 +806,7 @@ public static CacheStatus DokumentgrpIsValid(CacheConnection conn, string value)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentgrpIsValid", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -826,7 +826,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Status);
+_retval.SetReturnType(Connection, ClientTypeId.tStatus);
 _retval.Add(newvalue, false);
 RunMethodS("DokumentgrpSetObject", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -846,7 +846,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Status);
+_retval.SetReturnType(Connection, ClientTypeId.tStatus);
 _retval.Add(newid, false);
 RunMethodS("DokumentgrpSetObjectId", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -866,7 +866,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Stream);
+_retval.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("DokumenttypGetObject", _retval);
 return ((CacheBinaryReturnValue)_retval.ReturnValue).Value;
 
@@ -885,7 +885,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Stream);
+_retval.SetReturnType(Connection, ClientTypeId.tBinary);
 _retval.Add(force, false);
 RunMethodS("DokumenttypGetObject", _retval);
 return ((CacheBinaryReturnValue)_retval.ReturnValue).Value;
@@ -905,7 +905,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.String);
+_retval.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("DokumenttypGetObjectId", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
 
@@ -924,7 +924,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.String);
+_retval.SetReturnType(Connection, ClientTypeId.tString);
 _retval.Add(force, false);
 RunMethodS("DokumenttypGetObjectId", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
@@ -943,7 +943,7 @@ public static CacheStatus DokumenttypIsValid(CacheConnection conn, string value)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "DokumenttypIsValid", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -963,7 +963,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Status);
+_retval.SetReturnType(Connection, ClientTypeId.tStatus);
 _retval.Add(newvalue, false);
 RunMethodS("DokumenttypSetObject", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -983,7 +983,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Status);
+_retval.SetReturnType(Connection, ClientTypeId.tStatus);
 _retval.Add(newid, false);
 RunMethodS("DokumenttypSetObjectId", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -1005,7 +1005,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -1024,7 +1024,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, long? con
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(K1, false);
 _retval.Add(concurrency, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _retval);
@@ -1044,7 +1044,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Boolean);
+_retval.SetReturnType(conn, ClientTypeId.tBool);
 _retval.Add(K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _retval);
 return ((CacheBooleanReturnValue)_retval.ReturnValue).Value;
@@ -1066,7 +1066,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1, ref string id)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Boolean);
+_retval.SetReturnType(conn, ClientTypeId.tBool);
 _retval.Add(K1, false);
 _retval.Add(id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _retval);
@@ -1156,7 +1156,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Stream);
+_retval.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("RolleGetObject", _retval);
 return ((CacheBinaryReturnValue)_retval.ReturnValue).Value;
 
@@ -1175,7 +1175,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Stream);
+_retval.SetReturnType(Connection, ClientTypeId.tBinary);
 _retval.Add(force, false);
 RunMethodS("RolleGetObject", _retval);
 return ((CacheBinaryReturnValue)_retval.ReturnValue).Value;
@@ -1195,7 +1195,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.String);
+_retval.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("RolleGetObjectId", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
 
@@ -1214,7 +1214,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.String);
+_retval.SetReturnType(Connection, ClientTypeId.tString);
 _retval.Add(force, false);
 RunMethodS("RolleGetObjectId", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
@@ -1233,7 +1233,7 @@ public static CacheStatus RolleIsValid(CacheConnection conn, string value)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "RolleIsValid", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -1253,7 +1253,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Status);
+_retval.SetReturnType(Connection, ClientTypeId.tStatus);
 _retval.Add(newvalue, false);
 RunMethodS("RolleSetObject", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -1273,7 +1273,7 @@ AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = Connection.GetMtdSignature();
  try {
-_retval.SetReturnType(Connection, CacheType.Status);
+_retval.SetReturnType(Connection, ClientTypeId.tStatus);
 _retval.Add(newid, false);
 RunMethodS("RolleSetObjectId", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -1295,7 +1295,7 @@ public static string SetAlleGruppenRechtOffen(CacheConnection conn)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.String);
+_retval.SetReturnType(conn, ClientTypeId.tString);
 CacheObject.RunClassMethodS(conn, ServerClassName, "SetAlleGruppenRechtOffen", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
 
@@ -1313,7 +1313,7 @@ public static string SetAlleRechtOffen(CacheConnection conn)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.String);
+_retval.SetReturnType(conn, ClientTypeId.tString);
 CacheObject.RunClassMethodS(conn, ServerClassName, "SetAlleRechtOffen", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
 
@@ -1335,7 +1335,7 @@ public static string SetGruppeRechtOffen(CacheConnection conn, string DokGrpId)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.String);
+_retval.SetReturnType(conn, ClientTypeId.tString);
 _retval.Add(DokGrpId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "SetGruppeRechtOffen", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
@@ -1354,7 +1354,7 @@ public static string SetTypRechtOffen(CacheConnection conn, string DokTypId)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.String);
+_retval.SetReturnType(conn, ClientTypeId.tString);
 _retval.Add(DokTypId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "SetTypRechtOffen", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;
@@ -1373,7 +1373,7 @@ public static long? TypDisplayToLogical(CacheConnection conn, string _argument1)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Int);
+_retval.SetReturnType(conn, ClientTypeId.tInt);
 _retval.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "TypDisplayToLogical", _retval);
 return ((CacheIntReturnValue)_retval.ReturnValue).Value;
@@ -1392,7 +1392,7 @@ public static CacheStatus TypIsValid(CacheConnection conn, string _argument1)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.Status);
+_retval.SetReturnType(conn, ClientTypeId.tStatus);
 _retval.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "TypIsValid", _retval);
 return ((CacheStatusReturnValue)_retval.ReturnValue).Value;
@@ -1411,7 +1411,7 @@ public static string TypLogicalToDisplay(CacheConnection conn, long? _argument1)
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature _retval = conn.GetMtdSignature();
  try {
-_retval.SetReturnType(conn, CacheType.String);
+_retval.SetReturnType(conn, ClientTypeId.tString);
 _retval.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "TypLogicalToDisplay", _retval);
 return ((CacheStringReturnValue)_retval.ReturnValue).Value;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
@@ -40,15 +39,15 @@ namespace DBAdressen
 			// Each PropertyInfo entry gives a server property name, its transfer type, a number
 			// and a checksum. The names must match the server spelling exactly, since the whole
 			// set is checked in Validate.
-			PropertyInfoColn.Add(new PropertyInfo("AktMandant",CacheType.String, 0, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo("Anhang",CacheType.Object, 5, 47427L));
+			PropertyInfoColn.Add(new PropertyInfo("AktMandant",ClientTypeId.tString, 0, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("Anhang",ClientTypeId.tObject, 5, 47427L));
 			// Betreff and Body carry identical descriptors, in line with both being exposed below
 			// as CacheArrayOfStrings.
-			PropertyInfoColn.Add(new PropertyInfo("Betreff",CacheType.Object, 2, 54996L));
-			PropertyInfoColn.Add(new PropertyInfo("Body",CacheType.Object, 2, 54996L));
-			PropertyInfoColn.Add(new PropertyInfo("KorrTyp",CacheType.Object, 0, 12736L));
-			PropertyInfoColn.Add(new PropertyInfo("Korrespondenz",CacheType.Object, 5, 38987L));
-			PropertyInfoColn.Add(new PropertyInfo("Nummer",CacheType.Integer, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("Betreff",ClientTypeId.tObject, 2, 54996L));
+			PropertyInfoColn.Add(new PropertyInfo("Body",ClientTypeId.tObject, 2, 54996L));
+			PropertyInfoColn.Add(new PropertyInfo("KorrTyp",ClientTypeId.tObject, 0, 12736L));
+			PropertyInfoColn.Add(new PropertyInfo("Korrespondenz",ClientTypeId.tObject, 5, 38987L));
+			PropertyInfoColn.Add(new PropertyInfo("Nummer",ClientTypeId.tInt, 0, 30524L));
 			// Each key is a server method name and each value its checksum. A key must appear only
 			// once, because Dictionary.Add throws on a duplicate and the static constructor would
 			// then fail, leaving the type unusable.
@@ -164,7 +163,7 @@ namespace DBAdressen
 						// The return type has to be set on the signature before the call, because
 						// the reply is decoded into that type. The cast on the next line must
 						// match it, here CacheStringReturnValue for CacheType.String.
-						_signature.SetReturnType(Connection, CacheType.String);
+						_signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("AktMandant", _signature);
 						return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 					}
@@ -285,7 +284,7 @@ namespace DBAdressen
 						// ObjectArray with element type String. The reply is cast to
 						// CacheArrayOfStrings, so the two arguments and the cast must stay in
 						// agreement.
-						_signature.SetReturnType(Connection, CacheType.ObjectArray, CacheType.String);
+						_signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Betreff", _signature);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)_signature.ReturnValue).Value;
 					}
@@ -339,7 +338,7 @@ namespace DBAdressen
 					CacheMethodSignature _signature=Connection.GetMtdSignature();
 					try
 					{
-						_signature.SetReturnType(Connection, CacheType.ObjectArray, CacheType.String);
+						_signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Body", _signature);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)_signature.ReturnValue).Value;
 					}
@@ -500,7 +499,7 @@ namespace DBAdressen
 					CacheMethodSignature _signature=Connection.GetMtdSignature();
 					try
 					{
-						_signature.SetReturnType(Connection, CacheType.Integer);
+						_signature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Nummer", _signature);
 						return ((CacheIntReturnValue)_signature.ReturnValue).Value;
 					}
@@ -554,7 +553,7 @@ namespace DBAdressen
 				{
 					// CacheType.None: the server method returns nothing, so no return value is
 					// read.
-					_signature.SetReturnType(conn, CacheType.None);
+					_signature.SetReturnType(conn, ClientTypeId.tVoid);
 					_signature.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _signature);
 				}
@@ -582,7 +581,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(concurrency);
 					// The true flag marks the argument as by-reference. Arguments are indexed in
 					// the order they are added, so concurrency is [0], deletecount [1] and
@@ -620,7 +619,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(concurrency);
 					_signature.Add(deletecount, true);
 					_signature.Add(instancecount, true);
@@ -654,7 +653,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Integer);
+					_signature.SetReturnType(conn, ClientTypeId.tInt);
 					_signature.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _signature);
 					return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -683,7 +682,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
 				}
@@ -707,7 +706,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(pStartId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -732,7 +731,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(pStartId);
 					_signature.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature);
@@ -758,7 +757,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(pStartId);
 					_signature.Add(pEndId);
 					_signature.Add(lockExtent);
@@ -789,7 +788,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -817,7 +816,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Boolean);
+					_signature.SetReturnType(conn, ClientTypeId.tBool);
 					_signature.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _signature);
 					return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -846,7 +845,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Boolean);
+					_signature.SetReturnType(conn, ClientTypeId.tBool);
 					_signature.Add(K1);
 					_signature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _signature);
@@ -877,7 +876,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -902,7 +901,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -932,7 +931,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AnhangGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 				}
@@ -961,7 +960,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force);
 					RunMethodS("AnhangGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -990,7 +989,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AnhangGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 				}
@@ -1015,7 +1014,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force);
 					RunMethodS("AnhangGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1043,7 +1042,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnhangIsValid", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1068,7 +1067,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetreffDisplayToLogical", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1094,7 +1093,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BetreffGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 				}
@@ -1119,7 +1118,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force);
 					RunMethodS("BetreffGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -1145,7 +1144,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BetreffGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 				}
@@ -1170,7 +1169,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force);
 					RunMethodS("BetreffGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1195,7 +1194,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetreffIsValid", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1220,7 +1219,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetreffLogicalToDisplay", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1245,7 +1244,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BodyDisplayToLogical", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1271,7 +1270,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BodyGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 				}
@@ -1296,7 +1295,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force);
 					RunMethodS("BodyGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -1322,7 +1321,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BodyGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 				}
@@ -1347,7 +1346,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force);
 					RunMethodS("BodyGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1372,7 +1371,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BodyIsValid", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1397,7 +1396,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BodyLogicalToDisplay", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1427,7 +1426,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(MandOid);
 					_signature.Add(Lang);
 					RunMethodS("GetBetreff", _signature);
@@ -1457,7 +1456,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(myID);
 					_signature.Add(MandOid);
 					_signature.Add(Lang);
@@ -1488,7 +1487,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(MandOid);
 					_signature.Add(Lang);
 					RunMethodS("GetBody", _signature);
@@ -1518,7 +1517,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(myID);
 					_signature.Add(MandOid);
 					_signature.Add(Lang);
@@ -1549,7 +1548,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(Nummer);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetEMailOidByNummer", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1578,7 +1577,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1603,7 +1602,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1628,7 +1627,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1653,7 +1652,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1678,7 +1677,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1703,7 +1702,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1728,7 +1727,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1753,7 +1752,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1810,7 +1809,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Integer);
+					_signature.SetReturnType(conn, ClientTypeId.tInt);
 					_signature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _signature);
 					return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -1839,7 +1838,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Integer);
+					_signature.SetReturnType(conn, ClientTypeId.tInt);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", _signature);
 					return ((CacheIntReturnValue)_signature.ReturnValue).Value;
 				}
@@ -1866,7 +1865,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1894,7 +1893,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(K1);
 					_signature.Add(concurrency);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _signature);
@@ -1923,7 +1922,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Boolean);
+					_signature.SetReturnType(conn, ClientTypeId.tBool);
 					_signature.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _signature);
 					return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -1951,7 +1950,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Boolean);
+					_signature.SetReturnType(conn, ClientTypeId.tBool);
 					_signature.Add(K1);
 					_signature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _signature);
@@ -2069,7 +2068,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("KorrTypGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 				}
@@ -2094,7 +2093,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force);
 					RunMethodS("KorrTypGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -2120,7 +2119,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("KorrTypGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 				}
@@ -2145,7 +2144,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force);
 					RunMethodS("KorrTypGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2170,7 +2169,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KorrTypIsValid", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2200,7 +2199,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Status);
+					_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					_signature.Add(newvalue);
 					RunMethodS("KorrTypSetObject", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2229,7 +2228,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Status);
+					_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					_signature.Add(newid);
 					RunMethodS("KorrTypSetObjectId", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2258,7 +2257,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("KorrespondenzGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 				}
@@ -2283,7 +2282,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.Stream);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force);
 					RunMethodS("KorrespondenzGetObject", _signature);
 					return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -2309,7 +2308,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("KorrespondenzGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 				}
@@ -2334,7 +2333,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force);
 					RunMethodS("KorrespondenzGetObjectId", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2359,7 +2358,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KorrespondenzIsValid", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2384,7 +2383,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Integer);
+					_signature.SetReturnType(conn, ClientTypeId.tInt);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", _signature);
 					return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -2413,7 +2412,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(K1);
 					_signature.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", _signature);
@@ -2439,7 +2438,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(K1);
 					_signature.Add(K2);
 					_signature.Add(concurrency);
@@ -2466,7 +2465,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Boolean);
+					_signature.SetReturnType(conn, ClientTypeId.tBool);
 					_signature.Add(K1);
 					_signature.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _signature);
@@ -2495,7 +2494,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Boolean);
+					_signature.SetReturnType(conn, ClientTypeId.tBool);
 					_signature.Add(K1);
 					_signature.Add(K2);
 					_signature.Add(id, true);
@@ -2609,7 +2608,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.Status);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", _signature);
 					return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2638,7 +2637,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", _signature);
 					return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2669,7 +2668,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.None);
+					_signature.SetReturnType(Connection, ClientTypeId.tVoid);
 					_signature.Add(MandOid);
 					_signature.Add(Lang);
 					_signature.Add(Value);
@@ -2700,7 +2699,7 @@ namespace DBAdressen
 				CacheMethodSignature _signature=Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheType.None);
+					_signature.SetReturnType(Connection, ClientTypeId.tVoid);
 					_signature.Add(MandOid);
 					_signature.Add(Lang);
 					_signature.Add(Value);

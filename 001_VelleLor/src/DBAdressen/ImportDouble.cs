@@ -57,7 +57,7 @@ namespace DBAdressen
 					CacheMethodSignature tMthdSig = Connection.GetMtdSignature();
 					try
 					{
-						tMthdSig.SetReturnType(Connection, CacheDbType.Integer);
+						tMthdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("AddressID", tMthdSig);
 						// The value is nullable, so an unset server property comes back as null
 						// rather than zero.
@@ -106,7 +106,7 @@ namespace DBAdressen
 					CacheMethodSignature tMthdSig = Connection.GetMtdSignature();
 					try
 					{
-						tMthdSig.SetReturnType(Connection, CacheDbType.Boolean);
+						tMthdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Finished", tMthdSig);
 						// Read as Boolean to match the Boolean type registered for Finished in
 						// PropertyInfoColn.
@@ -151,7 +151,7 @@ namespace DBAdressen
 					CacheMethodSignature tMthdSig = Connection.GetMtdSignature();
 					try
 					{
-						tMthdSig.SetReturnType(Connection, CacheDbType.Integer);
+						tMthdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("GroupNo", tMthdSig);
 						return ((CacheIntReturnValue)tMthdSig.ReturnValue).Value;
 					}
@@ -194,7 +194,7 @@ namespace DBAdressen
 					CacheMethodSignature tMthdSig = Connection.GetMtdSignature();
 					try
 					{
-						tMthdSig.SetReturnType(Connection, CacheDbType.Integer);
+						tMthdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("ImportID", tMthdSig);
 						return ((CacheIntReturnValue)tMthdSig.ReturnValue).Value;
 					}
@@ -240,7 +240,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.VoidObject);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					// IN : id as %String (REF); 
 					tMthdSig.Add(id, false);
 					// debug info for wrong method signature detected
@@ -265,7 +265,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : concurrency as %Integer; 
 					tMthdSig.Add(concurrency, false);
 					// OUT: deletecount as %Integer; optional
@@ -299,7 +299,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : concurrency as %Integer; 
 					tMthdSig.Add(concurrency, false);
 					// OUT: deletecount as %Integer; optional
@@ -335,7 +335,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Integer);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tInt);
 					// IN : isclass as %String; 
 					tMthdSig.Add(isclass, false);
 					// debug info for wrong method signature detected
@@ -361,7 +361,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// debug info for wrong method signature detected
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", tMthdSig);
 					return ((CacheStatusReturnValue)tMthdSig.ReturnValue).Value;
@@ -381,7 +381,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : pStartId as %String; optional
 					tMthdSig.Add(pStartId, false);
 					// debug info for wrong method signature detected
@@ -403,7 +403,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : pStartId as %String (REF); optional
 					tMthdSig.Add(pStartId, false);
 					// IN : pEndId as %String (REF); optional
@@ -427,7 +427,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : pStartId as %String (REF); optional
 					tMthdSig.Add(pStartId, false);
 					// IN : pEndId as %String (REF); optional
@@ -457,7 +457,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Integer);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tInt);
 					// IN : _argument1 as %String; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -479,7 +479,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : _argument1 as %String; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -501,7 +501,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.String);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tString);
 					// IN : _argument1 as %Integer; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -523,7 +523,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Boolean);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tBool);
 					// IN : _argument1 as %String; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -549,7 +549,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// debug info for wrong method signature detected
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FinishedIsValid", tMthdSig);
 					return ((CacheStatusReturnValue)tMthdSig.ReturnValue).Value;
@@ -569,7 +569,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : _argument1 as %Boolean; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -591,7 +591,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.String);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tString);
 					// IN : _argument1 as %Boolean; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -613,7 +613,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Integer);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tInt);
 					// IN : _argument1 as %String; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -635,7 +635,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : _argument1 as %String; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -657,7 +657,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.String);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tString);
 					// IN : _argument1 as %Integer; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -683,7 +683,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : K1 as %String; 
 					tMthdSig.Add(K1, false);
 					// debug info for wrong method signature detected
@@ -708,7 +708,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : K1 as %String; 
 					tMthdSig.Add(K1, false);
 					// IN : concurrency as %Integer; 
@@ -735,7 +735,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Boolean);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tBool);
 					// IN : K1 as %String; 
 					tMthdSig.Add(K1, false);
 					// debug info for wrong method signature detected
@@ -757,7 +757,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Boolean);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tBool);
 					// IN : K1 as %String; 
 					tMthdSig.Add(K1, false);
 					// OUT: id as %String; optional
@@ -866,7 +866,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Integer);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tInt);
 					// IN : _argument1 as %String; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -888,7 +888,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.Status);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// IN : _argument1 as %String; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -910,7 +910,7 @@ namespace DBAdressen
 				CacheMethodSignature tMthdSig = conn.GetMtdSignature();
 				try
 				{
-					tMthdSig.SetReturnType(conn, CacheDbType.String);
+					tMthdSig.SetReturnType(conn, ClientTypeId.tString);
 					// IN : _argument1 as %Integer; 
 					tMthdSig.Add(_argument1, false);
 					// debug info for wrong method signature detected
@@ -1131,10 +1131,10 @@ namespace DBAdressen
 		/// </summary>
 		static List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> PropertyInfoColn = 
 			new List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>(4) {
-			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AddressID", CacheDbType.Integer, 0, 0x773c),
-			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Finished", CacheDbType.Boolean, 0, 0xdbb1),
-			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GroupNo", CacheDbType.Integer, 0, 0x773c),
-			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ImportID", CacheDbType.Integer, 0, 0x773c),
+			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AddressID", ClientTypeId.tInt, 0, 0x773c),
+			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Finished", ClientTypeId.tBool, 0, 0xdbb1),
+			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GroupNo", ClientTypeId.tInt, 0, 0x773c),
+			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ImportID", ClientTypeId.tInt, 0, 0x773c),
 		};
 		static List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> AllPropertiesInfoColn = null;
 

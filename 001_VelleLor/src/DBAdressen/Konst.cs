@@ -1,4 +1,5 @@
 using System;
+using CacheClient = InterSystems.Data.CacheClient;
 using System.Collections.Generic;
 using System.Threading;
 using InterSystems.Data;

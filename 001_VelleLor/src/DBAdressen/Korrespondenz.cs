@@ -295,7 +295,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.SetReturnType (Connection, CacheDataType.String);
+						mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 						GetPropertyS ("Bemerkung", mtdSignature);
 						return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 					}
@@ -345,7 +345,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.SetReturnType (Connection, CacheDataType.String);
+						mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 						GetPropertyS ("Bezeichnung", mtdSignature);
 						return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 					}
@@ -398,7 +398,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.SetReturnType (Connection, CacheDataType.String);
+						mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 						GetPropertyS ("DateiEndung", mtdSignature);
 						return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 					}
@@ -451,7 +451,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.SetReturnType (Connection, CacheDataType.Integer);
+						mtdSignature.SetReturnType (Connection, ClientTypeId.tInt);
 						GetPropertyS ("DokumentTyp", mtdSignature);
 						return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
 					}
@@ -559,7 +559,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.SetReturnType (Connection, CacheDataType.Integer);
+						mtdSignature.SetReturnType (Connection, ClientTypeId.tInt);
 						GetPropertyS ("EditSachbearbeiterNr", mtdSignature);
 						return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
 					}
@@ -612,7 +612,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.SetReturnType (Connection, CacheDataType.TimeStamp);
+						mtdSignature.SetReturnType (Connection, ClientTypeId.tTimeStamp);
 						GetPropertyS ("EditStart", mtdSignature);
 						return ((CacheTimestampReturnValue) mtdSignature.ReturnValue).Value;
 					}
@@ -666,7 +666,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.SetReturnType (Connection, CacheDataType.Date);
+						mtdSignature.SetReturnType (Connection, ClientTypeId.tDate);
 						GetPropertyS ("Erfassungsdatum", mtdSignature);
 						return ((CacheDateReturnValue) mtdSignature.ReturnValue).Value;
 					}
@@ -692,7 +692,7 @@ namespace DBAdressen
 					{
 						// The data type is given explicitly because CacheDate alone does not tell
 						// Add which server type to encode.
-						mtdSignature.Add (value, CacheDataType.Date, false);
+						mtdSignature.Add (value, ClientTypeId.tDate, false);
 						SetPropertyS ("Erfassungsdatum", mtdSignature);
 					}
 					finally
@@ -826,7 +826,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.SetReturnType (Connection, CacheDataType.Boolean);
+						mtdSignature.SetReturnType (Connection, ClientTypeId.tBool);
 						GetPropertyS ("InEdit", mtdSignature);
 						return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
 					}
@@ -976,7 +976,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.SetReturnType (Connection, CacheDataType.Date);
+						mtdSignature.SetReturnType (Connection, ClientTypeId.tDate);
 						GetPropertyS ("Nachfassdatum", mtdSignature);
 						return ((CacheDateReturnValue) mtdSignature.ReturnValue).Value;
 					}
@@ -1000,7 +1000,7 @@ namespace DBAdressen
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 					try
 					{
-						mtdSignature.Add (value, CacheDataType.Date, false);
+						mtdSignature.Add (value, ClientTypeId.tDate, false);
 						SetPropertyS ("Nachfassdatum", mtdSignature);
 					}
 					finally
@@ -1282,7 +1282,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.VoidType);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tVoid);
 					mtdSignature.Add (id, false);
 					RunClassMethodS (conn, ServerClassName, "%ComposeOid", mtdSignature);
 				}
@@ -1311,7 +1311,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (concurrency, false);
 					// true marks the argument as by-reference, so the server's value can be read
 					// back below.
@@ -1350,7 +1350,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (concurrency, false);
 					mtdSignature.Add (deletecount, true);
 					mtdSignature.Add (instancecount, true);
@@ -1385,7 +1385,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Integer);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tInt);
 					mtdSignature.Add (isclass, false);
 					RunClassMethodS (conn, ServerClassName, "%IsA", mtdSignature);
 					return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -1415,7 +1415,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					RunClassMethodS (conn, ServerClassName, "%SaveIndices", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -1440,7 +1440,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (pStartId, false);
 					RunClassMethodS (conn, ServerClassName, "%SaveIndices", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1466,7 +1466,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (pStartId, false);
 					mtdSignature.Add (pEndId, false);
 					RunClassMethodS (conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -1493,7 +1493,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (pStartId, false);
 					mtdSignature.Add (pEndId, false);
 					mtdSignature.Add (lockExtent, false);
@@ -1526,7 +1526,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("AdresseGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -1552,7 +1552,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("AdresseGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -1582,7 +1582,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("AdresseGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -1608,7 +1608,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("AdresseGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1638,7 +1638,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.Adresse), false);
 					RunClassMethodS (conn, ServerClassName, "AdresseIndexExists", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -1664,7 +1664,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.Adresse), false);
 					mtdSignature.Add (id, true);
 					RunClassMethodS (conn, ServerClassName, "AdresseIndexExists", mtdSignature);
@@ -1696,7 +1696,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "AdresseIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1727,7 +1727,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("AdresseSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1757,7 +1757,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("AdresseSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1786,7 +1786,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "BemerkungDisplayToLogical", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1812,7 +1812,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "BemerkungIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1838,7 +1838,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "BemerkungLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1864,7 +1864,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1890,7 +1890,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "BezeichnungIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1916,7 +1916,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1942,7 +1942,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "DateiEndungDisplayToLogical", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1968,7 +1968,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "DateiEndungIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1994,7 +1994,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "DateiEndungLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2024,7 +2024,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Integer);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tInt);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "DokumentTypDisplayToLogical", mtdSignature);
 					return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -2050,7 +2050,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "DokumentTypIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2076,7 +2076,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "DokumentTypLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2103,7 +2103,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("EMailGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -2129,7 +2129,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("EMailGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -2156,7 +2156,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("EMailGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -2182,7 +2182,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("EMailGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2208,7 +2208,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "EMailIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2235,7 +2235,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("EMailSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2262,7 +2262,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("EMailSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2288,7 +2288,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Integer);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tInt);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "EditSachbearbeiterNrDisplayToLogical", mtdSignature);
 					return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -2314,7 +2314,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "EditSachbearbeiterNrIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2340,7 +2340,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "EditSachbearbeiterNrLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2366,7 +2366,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.TimeStamp);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tTimeStamp);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "EditStartDisplayToLogical", mtdSignature);
 					return ((CacheTimestampReturnValue) mtdSignature.ReturnValue).Value;
@@ -2392,7 +2392,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "EditStartIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2418,7 +2418,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "EditStartLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2444,7 +2444,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Date);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tDate);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "ErfassungsdatumDisplayToLogical", mtdSignature);
 					return ((CacheDateReturnValue) mtdSignature.ReturnValue).Value;
@@ -2470,7 +2470,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "ErfassungsdatumIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2496,9 +2496,9 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					// The date type is given explicitly, as in the Erfassungsdatum setter.
-					mtdSignature.Add (_argument1, CacheDataType.Date, false);
+					mtdSignature.Add (_argument1, ClientTypeId.tDate, false);
 					RunClassMethodS (conn, ServerClassName, "ErfassungsdatumLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -2524,7 +2524,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("FileGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -2550,7 +2550,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("FileGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -2577,7 +2577,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("FileGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -2603,7 +2603,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("FileGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2633,7 +2633,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.DokumentStream), false);
 					RunClassMethodS (conn, ServerClassName, "FileIndexDelete", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2659,7 +2659,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.DokumentStream), false);
 					mtdSignature.Add (concurrency, false);
 					RunClassMethodS (conn, ServerClassName, "FileIndexDelete", mtdSignature);
@@ -2686,7 +2686,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.DokumentStream), false);
 					RunClassMethodS (conn, ServerClassName, "FileIndexExists", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -2712,7 +2712,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.DokumentStream), false);
 					mtdSignature.Add (id, true);
 					RunClassMethodS (conn, ServerClassName, "FileIndexExists", mtdSignature);
@@ -2827,7 +2827,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "FileIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2854,7 +2854,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("FileSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2881,7 +2881,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("FileSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2910,7 +2910,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Integer);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tInt);
 					mtdSignature.Add (AdressOid, false);
 					RunClassMethodS (conn, ServerClassName, "GetAnzKorrespondenzen", mtdSignature);
 					return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -2940,7 +2940,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (MandOid, false);
 					mtdSignature.Add (Lang, false);
 					RunMethodS ("GetBezeichnung", mtdSignature);
@@ -2971,7 +2971,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (myID, false);
 					mtdSignature.Add (MandOid, false);
 					mtdSignature.Add (Lang, false);
@@ -3000,7 +3000,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("GliederungstypGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -3026,7 +3026,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("GliederungstypGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -3053,7 +3053,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("GliederungstypGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -3079,7 +3079,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("GliederungstypGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -3105,7 +3105,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "GliederungstypIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -3132,7 +3132,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("GliederungstypSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -3159,7 +3159,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("GliederungstypSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -3188,7 +3188,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (K1, false);
 					RunClassMethodS (conn, ServerClassName, "IDKEYDelete", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -3214,7 +3214,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (K1, false);
 					mtdSignature.Add (concurrency, false);
 					RunClassMethodS (conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -3241,7 +3241,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, false);
 					RunClassMethodS (conn, ServerClassName, "IDKEYExists", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -3270,7 +3270,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, false);
 					mtdSignature.Add (id, true);
 					RunClassMethodS (conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -3385,7 +3385,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "InEditDisplayToLogical", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -3414,7 +3414,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					RunClassMethodS (conn, ServerClassName, "InEditIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -3439,7 +3439,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "InEditIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -3465,7 +3465,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "InEditLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -3496,7 +3496,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBool);
 					mtdSignature.Add (Stream, Connection, typeof (InterSystems.Data.CacheTypes.CacheBinaryStream), false);
 					RunMethodS ("InputStream", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -3527,7 +3527,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (KorrespondezOid, false);
 					mtdSignature.Add (UserId, false);
 					RunClassMethodS (conn, ServerClassName, "IsEditAllowed", mtdSignature);
@@ -3558,7 +3558,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (myID, false);
 					RunClassMethodS (conn, ServerClassName, "IsInEditClass", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -3585,7 +3585,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("KorrTypGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -3611,7 +3611,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("KorrTypGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -3638,7 +3638,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("KorrTypGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -3664,7 +3664,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("KorrTypGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -3690,7 +3690,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.SD.KorrTyp), false);
 					RunClassMethodS (conn, ServerClassName, "KorrTypIndexExists", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -3716,7 +3716,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.SD.KorrTyp), false);
 					mtdSignature.Add (id, true);
 					RunClassMethodS (conn, ServerClassName, "KorrTypIndexExists", mtdSignature);
@@ -3744,7 +3744,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "KorrTypIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -3771,7 +3771,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("KorrTypSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -3798,7 +3798,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("KorrTypSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -3825,7 +3825,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("MitarbeiterGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -3851,7 +3851,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("MitarbeiterGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -3878,7 +3878,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("MitarbeiterGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -3904,7 +3904,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("MitarbeiterGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -3930,7 +3930,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBCore.Mitarbeiter), false);
 					RunClassMethodS (conn, ServerClassName, "MitarbeiterIndexExists", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -3956,7 +3956,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBCore.Mitarbeiter), false);
 					mtdSignature.Add (id, true);
 					RunClassMethodS (conn, ServerClassName, "MitarbeiterIndexExists", mtdSignature);
@@ -3984,7 +3984,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "MitarbeiterIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4011,7 +4011,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("MitarbeiterSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4038,7 +4038,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("MitarbeiterSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4064,7 +4064,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Date);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tDate);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "NachfassdatumDisplayToLogical", mtdSignature);
 					return ((CacheDateReturnValue) mtdSignature.ReturnValue).Value;
@@ -4090,7 +4090,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (_argument1, false);
 					RunClassMethodS (conn, ServerClassName, "NachfassdatumIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4116,8 +4116,8 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.String);
-					mtdSignature.Add (_argument1, CacheDataType.Date, false);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tString);
+					mtdSignature.Add (_argument1, ClientTypeId.tDate, false);
 					RunClassMethodS (conn, ServerClassName, "NachfassdatumLogicalToDisplay", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4173,7 +4173,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("PendenzGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4199,7 +4199,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("PendenzGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -4226,7 +4226,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("PendenzGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4252,7 +4252,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("PendenzGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -4278,7 +4278,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.Pendenz), false);
 					RunClassMethodS (conn, ServerClassName, "PendenzIndexExists", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -4304,7 +4304,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.Pendenz), false);
 					mtdSignature.Add (id, true);
 					RunClassMethodS (conn, ServerClassName, "PendenzIndexExists", mtdSignature);
@@ -4332,7 +4332,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "PendenzIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4359,7 +4359,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("PendenzSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4386,7 +4386,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("PendenzSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4413,7 +4413,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("ProjektGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4439,7 +4439,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("ProjektGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -4466,7 +4466,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("ProjektGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4492,7 +4492,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("ProjektGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -4518,7 +4518,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "ProjektIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4545,7 +4545,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("ProjektSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4572,7 +4572,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("ProjektSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4599,7 +4599,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("RechtGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4625,7 +4625,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("RechtGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -4652,7 +4652,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("RechtGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4678,7 +4678,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("RechtGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -4704,7 +4704,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "RechtIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4731,7 +4731,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("SerienbriefGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4757,7 +4757,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("SerienbriefGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -4784,7 +4784,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("SerienbriefGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4810,7 +4810,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("SerienbriefGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -4836,7 +4836,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "SerienbriefIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4863,7 +4863,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("SerienbriefSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4890,7 +4890,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("SerienbriefSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -4921,7 +4921,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.VoidType);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tVoid);
 					mtdSignature.Add (MandOid, false);
 					mtdSignature.Add (Lang, false);
 					mtdSignature.Add (Value, false);
@@ -4949,7 +4949,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					RunMethodS ("StatusGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -4975,7 +4975,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Binary);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtdSignature.Add (force, false);
 					RunMethodS ("StatusGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -5002,7 +5002,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					RunMethodS ("StatusGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 				}
@@ -5028,7 +5028,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.String);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tString);
 					mtdSignature.Add (force, false);
 					RunMethodS ("StatusGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -5054,7 +5054,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.SD.Status), false);
 					RunClassMethodS (conn, ServerClassName, "StatusIndexExists", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -5080,7 +5080,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Boolean);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 					mtdSignature.Add (K1, conn, typeof (DBAdressen.SD.Status), false);
 					mtdSignature.Add (id, true);
 					RunClassMethodS (conn, ServerClassName, "StatusIndexExists", mtdSignature);
@@ -5108,7 +5108,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (conn, CacheDataType.Status);
+					mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 					mtdSignature.Add (value, false);
 					RunClassMethodS (conn, ServerClassName, "StatusIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -5135,7 +5135,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newvalue, false);
 					RunMethodS ("StatusSetObject", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -5162,7 +5162,7 @@ namespace DBAdressen
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
 				try
 				{
-					mtdSignature.SetReturnType (Connection, CacheDataType.Status);
+					mtdSignature.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtdSignature.Add (newid, false);
 					RunMethodS ("StatusSetObjectId", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;

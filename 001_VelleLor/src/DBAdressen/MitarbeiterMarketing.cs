@@ -4,9 +4,7 @@ using System.Reflection;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using ProxyGenSys = InterSystems.Data.CacheClient.ObjBind.ProxyGenSys;
 namespace DBAdressen
 {
  public class MitarbeiterMarketing : CachePersistent
@@ -50,7 +48,7 @@ public virtual System.Nullable<bool>   EMail
                 {  //0 property
   // The return type is declared before the call so the reply can be read as a
   // CacheBooleanReturnValue. The cast below must match this declared type.
-  sig.SetReturnType(Connection, CacheReturnType.Boolean);
+  sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("EMail", sig);
   // The property is nullable, so the returned value may be null as well as true or false.
   return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -94,7 +92,7 @@ public virtual System.Nullable<bool>   Fax
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try 
                 {  //4 property
-  sig.SetReturnType(Connection, CacheReturnType.Boolean);
+  sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("Fax", sig);
   return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                 }
@@ -176,7 +174,7 @@ public virtual System.Nullable<long>   Post
                 {  //12 property
   // Post is declared as an integer on the server. The reply is read as CacheIntReturnValue and
   // exposed as a nullable long.
-  sig.SetReturnType(Connection, CacheReturnType.Int);
+  sig.SetReturnType(Connection, ClientTypeId.tInt);
         GetPropertyS("Post", sig);
   return ((CacheIntReturnValue)sig.ReturnValue).Value;
                 }
@@ -214,7 +212,7 @@ public virtual System.Nullable<long>   Tour
                 try 
                 {  //16 property
   // Tour is declared the same way as Post, as a nullable long.
-  sig.SetReturnType(Connection, CacheReturnType.Int);
+  sig.SetReturnType(Connection, ClientTypeId.tInt);
         GetPropertyS("Tour", sig);
   return ((CacheIntReturnValue)sig.ReturnValue).Value;
                 }
@@ -295,7 +293,7 @@ public static void SysComposeOid(CacheConnection conn, string id)
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //24 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Void);
+        sig.SetReturnType(conn, ClientTypeId.tVoid);
         sig.Add(id, false);
                 // Class methods run against the server class name rather than an instance. No open
                 // object is needed, only the connection passed in.
@@ -319,7 +317,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(CacheConn
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //28 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(concurrency, false);
         // The true flag marks the argument as by-reference, which is what lets the read-back below
         // see the server's value. With false the caller's string would come back unchanged.
@@ -349,7 +347,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(CacheConn
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //32 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(concurrency, false);
         sig.Add(deletecount, true);
         sig.Add(instancecount, true);
@@ -379,7 +377,7 @@ public static System.Nullable<long> SysIsA(CacheConnection conn, string isclass)
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //36 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(isclass, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig); //37 ClassMethod
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -402,7 +400,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(CacheConne
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //40 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig); //41 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                  }
@@ -420,7 +418,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(CacheConne
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //44 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig); //45 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -443,7 +441,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(CacheConne
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //48 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId, false);
         sig.Add(pEndId, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig); //49 ClassMethod
@@ -466,7 +464,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(CacheConne
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //52 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId, false);
         sig.Add(pEndId, false);
         sig.Add(lockExtent, false);
@@ -491,7 +489,7 @@ public static System.Nullable<bool> EMailDisplayToLogical(CacheConnection conn, 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //56 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "EMailDisplayToLogical", sig); //57 ClassMethod
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -513,7 +511,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus EMailIsValid(CacheConnect
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //60 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "EMailIsValid", sig); //61 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                  }
@@ -531,7 +529,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus EMailIsValid(CacheConnect
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //64 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "EMailIsValid", sig); //65 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -553,7 +551,7 @@ public static string EMailLogicalToDisplay(CacheConnection conn, System.Nullable
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //68 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "EMailLogicalToDisplay", sig); //69 ClassMethod
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -575,7 +573,7 @@ public static System.Nullable<bool> FaxDisplayToLogical(CacheConnection conn, st
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //72 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "FaxDisplayToLogical", sig); //73 ClassMethod
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -594,7 +592,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus FaxIsValid(CacheConnectio
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //76 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "FaxIsValid", sig); //77 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                  }
@@ -612,7 +610,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus FaxIsValid(CacheConnectio
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //80 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "FaxIsValid", sig); //81 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -631,7 +629,7 @@ public static string FaxLogicalToDisplay(CacheConnection conn, System.Nullable<b
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //84 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "FaxLogicalToDisplay", sig); //85 ClassMethod
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -654,7 +652,7 @@ public static string GetOidByMitarbeiterVersandtyp(CacheConnection conn, string 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //88 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MitarbeiterOid, false);
         sig.Add(VersandtypOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByMitarbeiterVersandtyp", sig); //89 ClassMethod
@@ -678,7 +676,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(CacheConnecti
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //92 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig); //93 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -700,7 +698,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(CacheConnecti
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //96 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1, false);
         sig.Add(concurrency, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig); //97 ClassMethod
@@ -723,7 +721,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1)
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //100 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig); //101 ClassMethod
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -745,7 +743,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1,
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //104 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, false);
         sig.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig); //105 ClassMethod
@@ -846,7 +844,7 @@ public virtual byte[]  MitarbeiterGetObject()
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //120 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.Binary);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("MitarbeiterGetObject", sig); //121 InstanceMethod
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                  }
@@ -868,7 +866,7 @@ public virtual byte[]  MitarbeiterGetObject(System.Nullable<long> force)
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //124 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.Binary);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force, false);
                 RunMethodS("MitarbeiterGetObject", sig); //125 InstanceMethod
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -891,7 +889,7 @@ public virtual string   MitarbeiterGetObjectId()
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //128 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("MitarbeiterGetObjectId", sig); //129 InstanceMethod
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
                  }
@@ -910,7 +908,7 @@ public virtual string   MitarbeiterGetObjectId(System.Nullable<long> force)
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //132 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force, false);
                 RunMethodS("MitarbeiterGetObjectId", sig); //133 InstanceMethod
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -933,7 +931,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus  MitarbeiterIsValid(Cache
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //136 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", sig); //137 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -956,7 +954,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus  MitarbeiterSetObject(by
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //140 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.Status);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newvalue, false);
                 RunMethodS("MitarbeiterSetObject", sig); //141 InstanceMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -979,7 +977,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus  MitarbeiterSetObjectId(
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //144 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.Status);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newid, false);
                 RunMethodS("MitarbeiterSetObjectId", sig); //145 InstanceMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1002,7 +1000,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus MitarbeiterVersandIndexDe
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //148 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         // The explicit type argument makes each key travel as a VersandTyp reference, even when
         // the value is null.
         sig.Add(K1, conn, typeof(DBAdressen.VersandTyp), false);
@@ -1024,7 +1022,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus MitarbeiterVersandIndexDe
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //152 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1, conn, typeof(DBAdressen.VersandTyp), false);
         sig.Add(K2, conn, typeof(DBAdressen.VersandTyp), false);
         sig.Add(concurrency, false);
@@ -1048,7 +1046,7 @@ public static System.Nullable<bool> MitarbeiterVersandIndexExists(CacheConnectio
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //156 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, conn, typeof(DBAdressen.VersandTyp), false);
         sig.Add(K2, conn, typeof(DBAdressen.VersandTyp), false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterVersandIndexExists", sig); //157 ClassMethod
@@ -1068,7 +1066,7 @@ public static System.Nullable<bool> MitarbeiterVersandIndexExists(CacheConnectio
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //160 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, conn, typeof(DBAdressen.VersandTyp), false);
         sig.Add(K2, conn, typeof(DBAdressen.VersandTyp), false);
         sig.Add(id, true);
@@ -1163,7 +1161,7 @@ public static System.Nullable<long> Populate(CacheConnection conn)
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //176 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig); //177 ClassMethod
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
                  }
@@ -1184,7 +1182,7 @@ public static System.Nullable<long> Populate(CacheConnection conn, System.Nullab
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //180 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig); //181 ClassMethod
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1203,7 +1201,7 @@ public static System.Nullable<long> Populate(CacheConnection conn, System.Nullab
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //184 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
         sig.Add(verbose, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig); //185 ClassMethod
@@ -1223,7 +1221,7 @@ public static System.Nullable<long> Populate(CacheConnection conn, System.Nullab
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //188 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
         sig.Add(verbose, false);
         sig.Add(DeferIndices, false);
@@ -1247,7 +1245,7 @@ public static System.Nullable<long> Populate(CacheConnection conn, System.Nullab
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //192 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
         sig.Add(verbose, false);
         sig.Add(DeferIndices, false);
@@ -1273,7 +1271,7 @@ public static System.Nullable<long> Populate(CacheConnection conn, System.Nullab
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //196 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
         sig.Add(verbose, false);
         sig.Add(DeferIndices, false);
@@ -1302,7 +1300,7 @@ public static string PopulateSerial(CacheConnection conn)
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //200 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", sig); //201 ClassMethod
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
                  }
@@ -1324,7 +1322,7 @@ public static System.Nullable<long> PostDisplayToLogical(CacheConnection conn, s
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //204 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PostDisplayToLogical", sig); //205 ClassMethod
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1347,7 +1345,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus PostIsValid(CacheConnecti
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //208 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PostIsValid", sig); //209 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1366,7 +1364,7 @@ public static string PostLogicalToDisplay(CacheConnection conn, System.Nullable<
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //212 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PostLogicalToDisplay", sig); //213 ClassMethod
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1385,7 +1383,7 @@ public static System.Nullable<long> TourDisplayToLogical(CacheConnection conn, s
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //216 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TourDisplayToLogical", sig); //217 ClassMethod
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1407,7 +1405,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus TourIsValid(CacheConnecti
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //220 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TourIsValid", sig); //221 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1426,7 +1424,7 @@ public static string TourLogicalToDisplay(CacheConnection conn, System.Nullable<
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //224 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TourLogicalToDisplay", sig); //225 ClassMethod
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1449,7 +1447,7 @@ public virtual byte[]  VersandtypGetObject()
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //228 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.Binary);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("VersandtypGetObject", sig); //229 InstanceMethod
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                  }
@@ -1468,7 +1466,7 @@ public virtual byte[]  VersandtypGetObject(System.Nullable<long> force)
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //232 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.Binary);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force, false);
                 RunMethodS("VersandtypGetObject", sig); //233 InstanceMethod
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1488,7 +1486,7 @@ public virtual string   VersandtypGetObjectId()
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //236 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("VersandtypGetObjectId", sig); //237 InstanceMethod
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
                  }
@@ -1507,7 +1505,7 @@ public virtual string   VersandtypGetObjectId(System.Nullable<long> force)
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //240 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force, false);
                 RunMethodS("VersandtypGetObjectId", sig); //241 InstanceMethod
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1529,7 +1527,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus  VersandtypIsValid(CacheC
                 CacheMethodSignature sig = conn.GetMtdSignature();
                  try 
                  { //244 ClassMethod
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VersandtypIsValid", sig); //245 ClassMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1549,7 +1547,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus  VersandtypSetObject(byt
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //248 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.Status);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newvalue, false);
                 RunMethodS("VersandtypSetObject", sig); //249 InstanceMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1569,7 +1567,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus  VersandtypSetObjectId(s
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                  try 
                  { //252 InstanceMethod
-        sig.SetReturnType(Connection, CacheReturnType.Status);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newid, false);
                 RunMethodS("VersandtypSetObjectId", sig); //253 InstanceMethod
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;

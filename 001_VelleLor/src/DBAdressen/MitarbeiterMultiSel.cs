@@ -160,7 +160,7 @@ public class MitarbeiterMultiSel : CachePersistent
    try {
     // Read as a decimal so fractional percentages stay exact. A value such as 12.5 stays 12.5 and
     // is not rounded through double.
-    mts.SetReturnType(Connection,CacheTypeCode.Decimal);
+    mts.SetReturnType(Connection,ClientTypeId.tDecimal);
     GetPropertyS("RabattProzent", mts);
     return ((CacheDecimalReturnValue)mts.ReturnValue).Value;
    } finally {
@@ -205,7 +205,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Void);
+    mts.SetReturnType(conn,ClientTypeId.tVoid);
     mts.Add(id);
     CacheObject.RunClassMethodS(conn, ServerClassName,"%ComposeOid",mts);
    } finally
@@ -226,7 +226,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(concurrency);
     // The `true` flag marks the argument as by-reference, so the server's value can be read back
     // after the call.
@@ -256,7 +256,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(concurrency);
     mts.Add(deletecount, true);
     mts.Add(instancecount, true);
@@ -282,7 +282,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Integer);
+    mts.SetReturnType(conn,ClientTypeId.tInt);
     mts.Add(isclass);
     CacheObject.RunClassMethodS(conn, ServerClassName,"%IsA",mts);
     return ((CacheIntReturnValue)mts.ReturnValue).Value;
@@ -304,7 +304,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices",mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
    } finally
@@ -321,7 +321,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(pStartId);
     CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices",mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
@@ -339,7 +339,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(pStartId);
     mts.Add(pEndId);
     CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices",mts);
@@ -358,7 +358,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(pStartId);
     mts.Add(pEndId);
     mts.Add(lockExtent);
@@ -385,7 +385,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Void);
+    mts.SetReturnType(conn,ClientTypeId.tVoid);
     mts.Add(MitarbeiterOid);
     mts.Add(MAMultiSelOid);
     CacheObject.RunClassMethodS(conn, ServerClassName,"DelMitarbeiterMAMultiSel",mts);
@@ -407,7 +407,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     mts.Add(Mitarbeiter);
     mts.Add(MAMultiSel);
     CacheObject.RunClassMethodS(conn, ServerClassName,"GetMitarbeiterInMAMultiSel",mts);
@@ -430,7 +430,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Decimal);
+    mts.SetReturnType(conn,ClientTypeId.tDecimal);
     mts.Add(MitarbeiterOid);
     mts.Add(MAMultiSelOid);
     CacheObject.RunClassMethodS(conn, ServerClassName,"GetRabatt",mts);
@@ -449,7 +449,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     mts.Add(MitarbeiterOid);
     mts.Add(MAMultiSelOid);
     CacheObject.RunClassMethodS(conn, ServerClassName,"HasMitarbeiterMAMultiSel",mts);
@@ -472,7 +472,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(K1);
     CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYDelete",mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
@@ -490,7 +490,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(K1);
     mts.Add(concurrency);
     CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYDelete",mts);
@@ -512,7 +512,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     mts.Add(K1);
     CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYExists",mts);
     return ((CacheBooleanReturnValue)mts.ReturnValue).Value;
@@ -530,7 +530,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     mts.Add(K1);
     mts.Add(id, true);
     CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYExists",mts);
@@ -622,7 +622,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.Binary);
+    mts.SetReturnType(Connection,ClientTypeId.tBinary);
     RunMethodS("MAMultiSelGetObject", mts);
     return ((CacheBinaryReturnValue)mts.ReturnValue).Value;
    } finally {
@@ -640,7 +640,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.Binary);
+    mts.SetReturnType(Connection,ClientTypeId.tBinary);
     mts.Add(force);
     RunMethodS("MAMultiSelGetObject", mts);
     return ((CacheBinaryReturnValue)mts.ReturnValue).Value;
@@ -663,7 +663,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.String);
+    mts.SetReturnType(Connection,ClientTypeId.tString);
     RunMethodS("MAMultiSelGetObjectId", mts);
     return ((CacheStringReturnValue)mts.ReturnValue).Value;
    } finally {
@@ -681,7 +681,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.String);
+    mts.SetReturnType(Connection,ClientTypeId.tString);
     mts.Add(force);
     RunMethodS("MAMultiSelGetObjectId", mts);
     return ((CacheStringReturnValue)mts.ReturnValue).Value;
@@ -698,7 +698,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     // The explicit type tells the provider how to marshal K1, which includes the case where K1 is
     // null and carries no runtime type.
     mts.Add((ICacheObject)K1, conn, typeof(DBAdressen.SD.MAMultiSel));
@@ -718,7 +718,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     mts.Add((ICacheObject)K1, conn, typeof(DBAdressen.SD.MAMultiSel));
     mts.Add(id, true);
     CacheObject.RunClassMethodS(conn, ServerClassName,"MAMultiSelIndexExists",mts);
@@ -738,7 +738,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(value);
     CacheObject.RunClassMethodS(conn, ServerClassName,"MAMultiSelIsValid",mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
@@ -762,7 +762,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.Status);
+    mts.SetReturnType(Connection,ClientTypeId.tStatus);
     mts.Add(newvalue);
     RunMethodS("MAMultiSelSetObject", mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
@@ -785,7 +785,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.Status);
+    mts.SetReturnType(Connection,ClientTypeId.tStatus);
     mts.Add(newid);
     RunMethodS("MAMultiSelSetObjectId", mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
@@ -804,7 +804,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.Binary);
+    mts.SetReturnType(Connection,ClientTypeId.tBinary);
     RunMethodS("MitarbeiterGetObject", mts);
     return ((CacheBinaryReturnValue)mts.ReturnValue).Value;
    } finally {
@@ -822,7 +822,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.Binary);
+    mts.SetReturnType(Connection,ClientTypeId.tBinary);
     mts.Add(force);
     RunMethodS("MitarbeiterGetObject", mts);
     return ((CacheBinaryReturnValue)mts.ReturnValue).Value;
@@ -841,7 +841,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.String);
+    mts.SetReturnType(Connection,ClientTypeId.tString);
     RunMethodS("MitarbeiterGetObjectId", mts);
     return ((CacheStringReturnValue)mts.ReturnValue).Value;
    } finally {
@@ -859,7 +859,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.String);
+    mts.SetReturnType(Connection,ClientTypeId.tString);
     mts.Add(force);
     RunMethodS("MitarbeiterGetObjectId", mts);
     return ((CacheStringReturnValue)mts.ReturnValue).Value;
@@ -880,7 +880,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     mts.Add((ICacheObject)K1, conn, typeof(DBAdressen.Mitarbeiter));
     CacheObject.RunClassMethodS(conn, ServerClassName,"MitarbeiterIndexExists",mts);
     return ((CacheBooleanReturnValue)mts.ReturnValue).Value;
@@ -898,7 +898,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     mts.Add((ICacheObject)K1, conn, typeof(DBAdressen.Mitarbeiter));
     mts.Add(id, true);
     CacheObject.RunClassMethodS(conn, ServerClassName,"MitarbeiterIndexExists",mts);
@@ -918,7 +918,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(value);
     CacheObject.RunClassMethodS(conn, ServerClassName,"MitarbeiterIsValid",mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
@@ -936,7 +936,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     mts.Add((ICacheObject)K1, conn, typeof(DBAdressen.SD.MAMultiSel));
     // Both keys are marshalled as DBAdressen.SD.MAMultiSel, not Mitarbeiter. Passing any other
     // proxy type fails at the ICacheObject cast or in marshalling.
@@ -957,7 +957,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Boolean);
+    mts.SetReturnType(conn,ClientTypeId.tBool);
     mts.Add((ICacheObject)K1, conn, typeof(DBAdressen.SD.MAMultiSel));
     mts.Add((ICacheObject)K2, conn, typeof(DBAdressen.SD.MAMultiSel));
     mts.Add(id, true);
@@ -982,7 +982,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.Status);
+    mts.SetReturnType(Connection,ClientTypeId.tStatus);
     mts.Add(newvalue);
     RunMethodS("MitarbeiterSetObject", mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
@@ -1001,7 +1001,7 @@ public class MitarbeiterMultiSel : CachePersistent
    
    CacheMethodSignature mts = Connection.GetMtdSignature();
    try {
-    mts.SetReturnType(Connection,CacheTypeCode.Status);
+    mts.SetReturnType(Connection,ClientTypeId.tStatus);
     mts.Add(newid);
     RunMethodS("MitarbeiterSetObjectId", mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Double);
+    mts.SetReturnType(conn,ClientTypeId.tDouble);
     mts.Add(_argument1);
     CacheObject.RunClassMethodS(conn, ServerClassName,"RabattProzentDisplayToLogical",mts);
     return ((CacheDoubleReturnValue)mts.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.Status);
+    mts.SetReturnType(conn,ClientTypeId.tStatus);
     mts.Add(_argument1);
     CacheObject.RunClassMethodS(conn, ServerClassName,"RabattProzentIsValid",mts);
     return ((CacheStatusReturnValue)mts.ReturnValue).Value;
@@ -1064,7 +1064,7 @@ public class MitarbeiterMultiSel : CachePersistent
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mts = conn.GetMtdSignature();
    try {
-    mts.SetReturnType(conn,CacheTypeCode.String);
+    mts.SetReturnType(conn,ClientTypeId.tString);
     mts.Add(_argument1);
     CacheObject.RunClassMethodS(conn, ServerClassName,"RabattProzentLogicalToDisplay",mts);
     return ((CacheStringReturnValue)mts.ReturnValue).Value;

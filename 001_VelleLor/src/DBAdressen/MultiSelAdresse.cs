@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using System.Diagnostics.CodeAnalysis;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.QueryBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 namespace DBAdressen
@@ -231,7 +230,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.VOID);
+          sig.SetReturnType(conn,ClientTypeId.tVoid);
           sig.Add(id);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "%ComposeOid", sig);
 
@@ -258,7 +257,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(concurrency);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -287,7 +286,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(concurrency);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -319,7 +318,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.INT);
+          sig.SetReturnType(conn,ClientTypeId.tInt);
           sig.Add(isclass);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "%IsA", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -344,7 +343,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -364,7 +363,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(pStartId);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -385,7 +384,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "%SaveIndices", sig);
@@ -407,7 +406,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           sig.Add(lockExtent);
@@ -435,7 +434,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.BINARYSTREAM);
+          sig.SetReturnType(Connection,ClientTypeId.tBinary);
           RunMethodS("AdresseGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -459,7 +458,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.BINARYSTREAM);
+          sig.SetReturnType(Connection,ClientTypeId.tBinary);
           sig.Add(force);
           RunMethodS("AdresseGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -484,7 +483,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.STRING);
+          sig.SetReturnType(Connection,ClientTypeId.tString);
           RunMethodS("AdresseGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -505,7 +504,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.STRING);
+          sig.SetReturnType(Connection,ClientTypeId.tString);
           sig.Add(force);
           RunMethodS("AdresseGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -530,7 +529,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(DBAdressen.Adresse));
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "AdresseIndexExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -555,7 +554,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(DBAdressen.Adresse));
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "AdresseIndexExists", sig);
@@ -583,7 +582,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(value);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "AdresseIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -608,7 +607,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(K1, conn, typeof(DBAdressen.SD.IndMultiSel));
           sig.Add(K2, conn, typeof(DBAdressen.SD.IndMultiSel));
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "AdresseMultiSelIndexDelete", sig);
@@ -633,7 +632,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(K1, conn, typeof(DBAdressen.SD.IndMultiSel));
           sig.Add(K2, conn, typeof(DBAdressen.SD.IndMultiSel));
           sig.Add(concurrency);
@@ -659,7 +658,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(DBAdressen.SD.IndMultiSel));
           sig.Add(K2, conn, typeof(DBAdressen.SD.IndMultiSel));
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "AdresseMultiSelIndexExists", sig);
@@ -681,7 +680,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(DBAdressen.SD.IndMultiSel));
           sig.Add(K2, conn, typeof(DBAdressen.SD.IndMultiSel));
           sig.Add(id, true);
@@ -791,7 +790,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.STATUS);
+          sig.SetReturnType(Connection,ClientTypeId.tStatus);
           sig.Add(newvalue);
           RunMethodS("AdresseSetObject", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -816,7 +815,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.STATUS);
+          sig.SetReturnType(Connection,ClientTypeId.tStatus);
           sig.Add(newid);
           RunMethodS("AdresseSetObjectId", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -841,7 +840,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(Adresse);
           sig.Add(Multisel);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "GetAdrInMultiSel", sig);
@@ -866,7 +865,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(K1);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "IDKEYDelete", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -890,7 +889,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(K1);
           sig.Add(concurrency);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "IDKEYDelete", sig);
@@ -912,7 +911,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "IDKEYExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -936,7 +935,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "IDKEYExists", sig);
@@ -1038,7 +1037,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.BINARYSTREAM);
+          sig.SetReturnType(Connection,ClientTypeId.tBinary);
           RunMethodS("IndMultiSelGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -1059,7 +1058,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.BINARYSTREAM);
+          sig.SetReturnType(Connection,ClientTypeId.tBinary);
           sig.Add(force);
           RunMethodS("IndMultiSelGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1081,7 +1080,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.STRING);
+          sig.SetReturnType(Connection,ClientTypeId.tString);
           RunMethodS("IndMultiSelGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -1102,7 +1101,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.STRING);
+          sig.SetReturnType(Connection,ClientTypeId.tString);
           sig.Add(force);
           RunMethodS("IndMultiSelGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1127,7 +1126,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(DBAdressen.SD.IndMultiSel));
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "IndMultiSelIndexExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1148,7 +1147,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(DBAdressen.SD.IndMultiSel));
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "IndMultiSelIndexExists", sig);
@@ -1175,7 +1174,7 @@ namespace DBAdressen
         CacheMethodSignature sig = conn.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(conn,CDT.STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(value);
           CacheObject.RunClassMethodS(conn, "DBAdressen.MultiSelAdresse", "IndMultiSelIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1200,7 +1199,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.STATUS);
+          sig.SetReturnType(Connection,ClientTypeId.tStatus);
           sig.Add(newvalue);
           RunMethodS("IndMultiSelSetObject", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1222,7 +1221,7 @@ namespace DBAdressen
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try  
         {
-          sig.SetReturnType(Connection,CDT.STATUS);
+          sig.SetReturnType(Connection,ClientTypeId.tStatus);
           sig.Add(newid);
           RunMethodS("IndMultiSelSetObjectId", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;

@@ -3,6 +3,7 @@ namespace DBAdressen
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using System.Reflection;
 
     /// <summary>Generated class from DBAdressen.Preisselektion. 

@@ -67,7 +67,7 @@ namespace DBAdressen
           CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
           try 
           {
-             _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+             _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("AktMandant", _mtdSignature);
             // The value is only valid until Clear runs in the finally block below, so it is read
             // here before the block is left.
@@ -132,7 +132,7 @@ namespace DBAdressen
           try 
           {
              // Two data types are given: the collection as an OID, and STRING for its elements.
-             _mtdSignature.SetReturnType(Connection, CacheDataType.OID, CacheDataType.STRING);
+             _mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Bezeichnung", _mtdSignature);
             return (CacheArrayOfStrings)((CacheObjReturnValue) _mtdSignature.ReturnValue).Value;
           }
@@ -189,7 +189,7 @@ namespace DBAdressen
           CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
           try 
           {
-             _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+             _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("DateiEndung", _mtdSignature);
             return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
           }
@@ -247,7 +247,7 @@ namespace DBAdressen
           CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
           try 
           {
-             _mtdSignature.SetReturnType(Connection, CacheDataType.INT);
+             _mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("DokumentTyp", _mtdSignature);
             return ((CacheIntReturnValue) _mtdSignature.ReturnValue).Value;
           }
@@ -478,7 +478,7 @@ namespace DBAdressen
           CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
           try 
           {
-             _mtdSignature.SetReturnType(Connection, CacheDataType.INT);
+             _mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nummer", _mtdSignature);
             return ((CacheIntReturnValue) _mtdSignature.ReturnValue).Value;
           }
@@ -538,7 +538,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.VOID);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
           _mtdSignature.Add(id,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdSignature);
         }
@@ -568,7 +568,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(concurrency,  false);
           _mtdSignature.Add(deletecount, true);
           _mtdSignature.Add(instancecount, true);
@@ -603,7 +603,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(concurrency,  false);
           _mtdSignature.Add(deletecount, true);
           _mtdSignature.Add(instancecount, true);
@@ -640,7 +640,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.INT);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           _mtdSignature.Add(isclass,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdSignature);
           return ((CacheIntReturnValue) _mtdSignature.ReturnValue).Value;
@@ -672,7 +672,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -696,7 +696,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(pStartId,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -721,7 +721,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(pStartId,  false);
           _mtdSignature.Add(pEndId,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSignature);
@@ -747,7 +747,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(pStartId,  false);
           _mtdSignature.Add(pEndId,  false);
           _mtdSignature.Add(lockExtent,  false);
@@ -780,7 +780,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -811,7 +811,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _mtdSignature);
           return ((CacheBooleanReturnValue) _mtdSignature.ReturnValue).Value;
@@ -839,7 +839,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1,  false);
           _mtdSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _mtdSignature);
@@ -873,7 +873,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -901,7 +901,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -929,7 +929,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -962,7 +962,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BezeichnungGetObject", _mtdSignature);
           return ((CacheBinaryReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -990,7 +990,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           _mtdSignature.Add(force,  false);
           RunMethodS("BezeichnungGetObject", _mtdSignature);
           return ((CacheBinaryReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1023,7 +1023,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BezeichnungGetObjectId", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -1048,7 +1048,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           _mtdSignature.Add(force,  false);
           RunMethodS("BezeichnungGetObjectId", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1076,7 +1076,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1104,7 +1104,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1132,7 +1132,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungDisplayToLogical", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1160,7 +1160,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungIsValid", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1188,7 +1188,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungLogicalToDisplay", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1216,7 +1216,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.INT);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypDisplayToLogical", _mtdSignature);
           return ((CacheIntReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1244,7 +1244,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypIsValid", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1276,7 +1276,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypLogicalToDisplay", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1305,7 +1305,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("FileGetObject", _mtdSignature);
           return ((CacheBinaryReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -1330,7 +1330,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           _mtdSignature.Add(force,  false);
           RunMethodS("FileGetObject", _mtdSignature);
           return ((CacheBinaryReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1359,7 +1359,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("FileGetObjectId", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -1384,7 +1384,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           _mtdSignature.Add(force,  false);
           RunMethodS("FileGetObjectId", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1416,7 +1416,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(K1, conn,  typeof(DBAdressen.DokumentStream),  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1441,7 +1441,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(K1, conn,  typeof(DBAdressen.DokumentStream),  false);
           _mtdSignature.Add(concurrency,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", _mtdSignature);
@@ -1470,7 +1470,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1, conn,  typeof(DBAdressen.DokumentStream),  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", _mtdSignature);
           return ((CacheBooleanReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1498,7 +1498,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1, conn,  typeof(DBAdressen.DokumentStream),  false);
           _mtdSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", _mtdSignature);
@@ -1619,7 +1619,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(value,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIsValid", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1652,7 +1652,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           _mtdSignature.Add(newvalue,  false);
           RunMethodS("FileSetObject", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1681,7 +1681,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           _mtdSignature.Add(newid,  false);
           RunMethodS("FileSetObjectId", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1713,7 +1713,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           _mtdSignature.Add(MandOid,  false);
           _mtdSignature.Add(Lang,  false);
           RunMethodS("GetBezeichnung", _mtdSignature);
@@ -1746,7 +1746,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(myID,  false);
           _mtdSignature.Add(MandOid,  false);
           _mtdSignature.Add(Lang,  false);
@@ -1780,7 +1780,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(MandantOid,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1808,7 +1808,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(MandantOid,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(MandantOid,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1864,7 +1864,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(MandantOid,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1892,7 +1892,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(MandantOid,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1920,7 +1920,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(MandantOid,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1948,7 +1948,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(MandantOid,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -1976,7 +1976,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(MandantOid,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2036,7 +2036,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.INT);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           _mtdSignature.Add(MandantOid,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _mtdSignature);
           return ((CacheIntReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2068,7 +2068,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.INT);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", _mtdSignature);
           return ((CacheIntReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -2098,7 +2098,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(Nummer,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetSerienBriefOidByCode", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2129,7 +2129,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(K1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2154,7 +2154,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(K1,  false);
           _mtdSignature.Add(concurrency,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdSignature);
@@ -2183,7 +2183,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdSignature);
           return ((CacheBooleanReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2211,7 +2211,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1,  false);
           _mtdSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdSignature);
@@ -2331,7 +2331,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
           _mtdSignature.Add(Stream, Connection,  typeof(InterSystems.Data.CacheTypes.CacheBinaryStream),  false);
           RunMethodS("InputStream", _mtdSignature);
           return ((CacheBooleanReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2360,7 +2360,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("KorrTypGetObject", _mtdSignature);
           return ((CacheBinaryReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -2385,7 +2385,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           _mtdSignature.Add(force,  false);
           RunMethodS("KorrTypGetObject", _mtdSignature);
           return ((CacheBinaryReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2414,7 +2414,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("KorrTypGetObjectId", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -2439,7 +2439,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           _mtdSignature.Add(force,  false);
           RunMethodS("KorrTypGetObjectId", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2470,7 +2470,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1, conn,  typeof(DBAdressen.SD.KorrTyp),  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KorrTypIndexExists", _mtdSignature);
           return ((CacheBooleanReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2495,7 +2495,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1, conn,  typeof(DBAdressen.SD.KorrTyp),  false);
           _mtdSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KorrTypIndexExists", _mtdSignature);
@@ -2525,7 +2525,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(value,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KorrTypIsValid", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2554,7 +2554,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           _mtdSignature.Add(newvalue,  false);
           RunMethodS("KorrTypSetObject", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2583,7 +2583,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           _mtdSignature.Add(newid,  false);
           RunMethodS("KorrTypSetObjectId", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2612,7 +2612,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("KorrespondenzGetObject", _mtdSignature);
           return ((CacheBinaryReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -2637,7 +2637,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           _mtdSignature.Add(force,  false);
           RunMethodS("KorrespondenzGetObject", _mtdSignature);
           return ((CacheBinaryReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2666,7 +2666,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("KorrespondenzGetObjectId", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
         }
@@ -2691,7 +2691,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           _mtdSignature.Add(force,  false);
           RunMethodS("KorrespondenzGetObjectId", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2719,7 +2719,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(value,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KorrespondenzIsValid", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2747,7 +2747,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.INT);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", _mtdSignature);
           return ((CacheIntReturnValue) _mtdSignature.ReturnValue).Value;
@@ -2778,7 +2778,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(K1,  false);
           _mtdSignature.Add(K2,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", _mtdSignature);
@@ -2804,7 +2804,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(K1,  false);
           _mtdSignature.Add(K2,  false);
           _mtdSignature.Add(concurrency,  false);
@@ -2834,7 +2834,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1,  false);
           _mtdSignature.Add(K2,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _mtdSignature);
@@ -2860,7 +2860,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           _mtdSignature.Add(K1,  false);
           _mtdSignature.Add(K2,  false);
           _mtdSignature.Add(id, true);
@@ -2979,7 +2979,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", _mtdSignature);
           return ((CacheStatusReturnValue) _mtdSignature.ReturnValue).Value;
@@ -3007,7 +3007,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+          _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           _mtdSignature.Add(_argument1,  false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", _mtdSignature);
           return ((CacheStringReturnValue) _mtdSignature.ReturnValue).Value;
@@ -3071,7 +3071,7 @@ namespace DBAdressen
         CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
         try
         {
-          _mtdSignature.SetReturnType(Connection, CacheDataType.VOID);
+          _mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
           _mtdSignature.Add(MandOid,  false);
           _mtdSignature.Add(Lang,  false);
           _mtdSignature.Add(Value,  false);

@@ -33,7 +33,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			try {
 			// The declared return type must match the cast below; a String return read through any
 			// other return-value class throws InvalidCastException.
-			args.SetReturnType(Connection, CacheTypeCode.String);
+			args.SetReturnType(Connection, ClientTypeId.tString);
 			// RunMethodS runs the server method on the object this wrapper is bound to, so no
 			// connection or class name is passed here.
 			RunMethodS("OblaroLeistungGetObjectId", args);
@@ -63,7 +63,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.String);
+			args.SetReturnType(Connection, ClientTypeId.tString);
 			// The optional force value is passed by value; a null Nullable is still added as an
 			// argument, so this overload always sends one argument where the parameterless one
 			// sends none.
@@ -93,7 +93,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			try {
 			// Validation methods return a CacheStatus rather than throwing, so a value that fails
 			// the check comes back as a status the caller must inspect.
-			args.SetReturnType(conn, CacheTypeCode.Status);
+			args.SetReturnType(conn, ClientTypeId.tStatus);
 			args.Add(value, false);
 			// Class methods run against ServerClassName rather than an object, so they need no
 			// opened instance, only a connection.
@@ -117,7 +117,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Boolean);
+			args.SetReturnType(conn, ClientTypeId.tBool);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IsFirstDetailDisplayToLogical", args);
 			// The result is a nullable Boolean, so callers must handle null as well as true and
@@ -141,7 +141,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Boolean);
+			args.SetReturnType(conn, ClientTypeId.tBool);
 			args.Add(entryId, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IsFirstDetailEntry", args);
 			return (System.Nullable<System.Boolean>)((CacheBooleanReturnValue)(args.ReturnValue)).Value; 
@@ -162,7 +162,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Status);
+			args.SetReturnType(conn, ClientTypeId.tStatus);
 			// This overload adds no argument before the call, so the server method runs with its
 			// own default for the missing value.
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IsFirstDetailIsValid", args);
@@ -185,7 +185,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Status);
+			args.SetReturnType(conn, ClientTypeId.tStatus);
 			// The single string argument is passed by value; the false flag means nothing is read
 			// back from it.
 			args.Add(_argument1, false);
@@ -209,7 +209,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.String);
+			args.SetReturnType(conn, ClientTypeId.tString);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IsFirstDetailLogicalToDisplay", args);
 			// A null Nullable argument is still sent; what the server returns for it is decided
@@ -236,7 +236,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			try {
 			// The return type is declared Int to match the Nullable Int64 cast below; changing one
 			// without the other throws InvalidCastException.
-			args.SetReturnType(conn, CacheTypeCode.Int);
+			args.SetReturnType(conn, ClientTypeId.tInt);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "KategorieDisplayToLogical", args);
 			// A display string that the server cannot convert may yield null rather than an
@@ -260,7 +260,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Status);
+			args.SetReturnType(conn, ClientTypeId.tStatus);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "KategorieIsValid", args);
 			return (CacheStatus)((CacheStatusReturnValue)(args.ReturnValue)).Value; 
@@ -282,7 +282,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.String);
+			args.SetReturnType(conn, ClientTypeId.tString);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "KategorieLogicalToDisplay", args);
 			return (System.String)((CacheStringReturnValue)(args.ReturnValue)).Value; 
@@ -307,7 +307,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			try {
 			// The linked header is returned as raw bytes under the Binary type code; the cast
 			// below must stay in step with it.
-			args.SetReturnType(Connection, CacheTypeCode.Binary);
+			args.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("KopfGetObject", args);
 			// The byte array may be null when no header is linked.
 			return (System.Byte[])((CacheBinaryReturnValue)(args.ReturnValue)).Value; 
@@ -330,7 +330,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.Binary);
+			args.SetReturnType(Connection, ClientTypeId.tBinary);
 			// Passing force adds one argument; the parameterless overload sends none and leaves
 			// the choice to the server.
 			args.Add(force, false);
@@ -354,7 +354,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.String);
+			args.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("KopfGetObjectId", args);
 			// Only the id of the linked header is returned, as a string, without loading the
 			// header bytes.
@@ -378,7 +378,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.String);
+			args.SetReturnType(Connection, ClientTypeId.tString);
 			args.Add(force, false);
 			RunMethodS("KopfGetObjectId", args);
 			return (System.String)((CacheStringReturnValue)(args.ReturnValue)).Value; 
@@ -403,7 +403,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Boolean);
+			args.SetReturnType(conn, ClientTypeId.tBool);
 			// The object argument is sent with its connection and its declared type TelefonatKopf,
 			// unlike the string arguments elsewhere, which are sent as values only.
 			args.Add(K1, conn, typeof(TelefonatKopf), false);
@@ -432,7 +432,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Boolean);
+			args.SetReturnType(conn, ClientTypeId.tBool);
 			// K1 must be added before id, since the read-back of id depends on this order.
 			args.Add(K1, conn, typeof(TelefonatKopf), false);
 			// The true flag marks id as a by-reference argument, so the server can write the
@@ -465,7 +465,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Status);
+			args.SetReturnType(conn, ClientTypeId.tStatus);
 			args.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "KopfIsValid", args);
 			return (CacheStatus)((CacheStatusReturnValue)(args.ReturnValue)).Value; 
@@ -488,7 +488,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.Status);
+			args.SetReturnType(Connection, ClientTypeId.tStatus);
 			// The new header is sent as bytes; the returned status reports whether the server
 			// accepted it, and no exception is raised for a refusal.
 			args.Add(newvalue, false);
@@ -513,7 +513,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.Status);
+			args.SetReturnType(Connection, ClientTypeId.tStatus);
 			// The header link is set by id; a null or unknown id is judged by the server and
 			// reported through the returned status.
 			args.Add(newid, false);
@@ -538,7 +538,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.String);
+			args.SetReturnType(conn, ClientTypeId.tString);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MeldungDisplayToLogical", args);
 			// The converted value is returned as a string; a null result passes through the cast
@@ -562,7 +562,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.String);
+			args.SetReturnType(conn, ClientTypeId.tString);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MeldungInternDisplayToLogical", args);
 			return (System.String)((CacheStringReturnValue)(args.ReturnValue)).Value; 
@@ -584,7 +584,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Status);
+			args.SetReturnType(conn, ClientTypeId.tStatus);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MeldungInternIsValid", args);
 			return (CacheStatus)((CacheStatusReturnValue)(args.ReturnValue)).Value; 
@@ -606,7 +606,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.String);
+			args.SetReturnType(conn, ClientTypeId.tString);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MeldungInternLogicalToDisplay", args);
 			return (System.String)((CacheStringReturnValue)(args.ReturnValue)).Value; 
@@ -628,7 +628,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Status);
+			args.SetReturnType(conn, ClientTypeId.tStatus);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MeldungIsValid", args);
 			return (CacheStatus)((CacheStatusReturnValue)(args.ReturnValue)).Value; 
@@ -650,7 +650,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.String);
+			args.SetReturnType(conn, ClientTypeId.tString);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MeldungLogicalToDisplay", args);
 			return (System.String)((CacheStringReturnValue)(args.ReturnValue)).Value; 
@@ -675,7 +675,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			try {
 			// The Numeric type code pairs with CacheDoubleReturnValue below; both must change
 			// together.
-			args.SetReturnType(conn, CacheTypeCode.Numeric);
+			args.SetReturnType(conn, ClientTypeId.tDouble);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", args);
 			// The amount comes back as a nullable Double, so null is possible and precision
@@ -699,7 +699,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Status);
+			args.SetReturnType(conn, ClientTypeId.tStatus);
 			args.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", args);
 			return (CacheStatus)((CacheStatusReturnValue)(args.ReturnValue)).Value; 
@@ -721,7 +721,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.String);
+			args.SetReturnType(conn, ClientTypeId.tString);
 			// A Double argument is sent as is; the display form, including its decimal format, is
 			// produced on the server.
 			args.Add(_argument1, false);
@@ -748,7 +748,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			try {
 			// The problem type is returned as raw bytes, like the header, and may be null when no
 			// problem type is linked.
-			args.SetReturnType(Connection, CacheTypeCode.Binary);
+			args.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("ProblemtypGetObject", args);
 			return (System.Byte[])((CacheBinaryReturnValue)(args.ReturnValue)).Value; 
 			} finally {
@@ -770,7 +770,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.Binary);
+			args.SetReturnType(Connection, ClientTypeId.tBinary);
 			// force is added as the only argument, so its position is fixed at index zero.
 			args.Add(force, false);
 			RunMethodS("ProblemtypGetObject", args);
@@ -793,7 +793,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.String);
+			args.SetReturnType(Connection, ClientTypeId.tString);
 			// Only the id of the linked problem type is fetched, without its object bytes.
 			RunMethodS("ProblemtypGetObjectId", args);
 			return (System.String)((CacheStringReturnValue)(args.ReturnValue)).Value; 
@@ -816,7 +816,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.String);
+			args.SetReturnType(Connection, ClientTypeId.tString);
 			args.Add(force, false);
 			RunMethodS("ProblemtypGetObjectId", args);
 			return (System.String)((CacheStringReturnValue)(args.ReturnValue)).Value; 
@@ -839,7 +839,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-			args.SetReturnType(conn, CacheTypeCode.Status);
+			args.SetReturnType(conn, ClientTypeId.tStatus);
 			// value is the only argument; the returned status carries the result of the check.
 			args.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ProblemtypIsValid", args);
@@ -863,7 +863,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.Status);
+			args.SetReturnType(Connection, ClientTypeId.tStatus);
 			// The returned status must be checked, since a rejected value does not throw here.
 			args.Add(newvalue, false);
 			RunMethodS("ProblemtypSetObject", args);
@@ -887,7 +887,7 @@ public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersist
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-			args.SetReturnType(Connection, CacheTypeCode.Status);
+			args.SetReturnType(Connection, ClientTypeId.tStatus);
 			// The problem type link is set by id and the outcome is reported only through the
 			// returned status.
 			args.Add(newid, false);

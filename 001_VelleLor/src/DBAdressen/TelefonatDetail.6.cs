@@ -252,7 +252,7 @@ finally {
 				try {
 					// tBoolean pairs with CacheBooleanReturnValue. The result is a nullable bool,
 					// so null stays distinct from false.
-					instanceMethod.SetReturnType(conn, ClientTypeId.tBoolean);
+					instanceMethod.SetReturnType(conn, ClientTypeId.tBool);
 					instanceMethod.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterVerbuchtOblaroDisplayToLogical", instanceMethod);
 					return ((CacheBooleanReturnValue)instanceMethod.ReturnValue).Value;
@@ -343,7 +343,7 @@ finally {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature instanceMethod = conn.GetMtdSignature();
 				try {
-					instanceMethod.SetReturnType(conn, ClientTypeId.tBoolean);
+					instanceMethod.SetReturnType(conn, ClientTypeId.tBool);
 					instanceMethod.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterVerrechnenDisplayToLogical", instanceMethod);
 					return ((CacheBooleanReturnValue)instanceMethod.ReturnValue).Value;
@@ -596,7 +596,7 @@ finally {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature instanceMethod = conn.GetMtdSignature();
 				try {
-					instanceMethod.SetReturnType(conn, ClientTypeId.tBoolean);
+					instanceMethod.SetReturnType(conn, ClientTypeId.tBool);
 					instanceMethod.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VerbuchtOblaroDisplayToLogical", instanceMethod);
 					return ((CacheBooleanReturnValue)instanceMethod.ReturnValue).Value;
@@ -685,7 +685,7 @@ finally {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature instanceMethod = conn.GetMtdSignature();
 				try {
-					instanceMethod.SetReturnType(conn, ClientTypeId.tBoolean);
+					instanceMethod.SetReturnType(conn, ClientTypeId.tBool);
 					instanceMethod.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnenDisplayToLogical", instanceMethod);
 					return ((CacheBooleanReturnValue)instanceMethod.ReturnValue).Value;

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 using InterSystems.Data.CacheTypes;
 
 	public partial class TelefonatDetail : InterSystems.Data.CacheTypes.CachePersistent

@@ -350,7 +350,7 @@ public partial class TelefonatDetail : CachePersistent
                 try {
                     // The value arrives as a server time and is returned as CacheTime, not as
                     // DateTime or TimeSpan. Callers must convert it themselves.
-                    methodSignature.SetReturnType(Connection, CacheReferenceType.TimeType);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tTime);
                     this.GetPropertyS("Beginn", methodSignature);
                     return ((CacheTimeReturnValue) methodSignature.ReturnValue).Value;
                 } finally {
@@ -393,7 +393,7 @@ public partial class TelefonatDetail : CachePersistent
                 try {
                     // The server integer is returned as a nullable long, so an unset server value
                     // can come back without a number.
-                    methodSignature.SetReturnType(Connection, CacheReferenceType.IntegerType);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
                     this.GetPropertyS("Berechnungsart", methodSignature);
                     return ((CacheIntReturnValue) methodSignature.ReturnValue).Value;
                 } finally {
@@ -437,7 +437,7 @@ public partial class TelefonatDetail : CachePersistent
                 try {
                     // The server number type maps to decimal, so amounts keep their decimal digits
                     // without binary rounding.
-                    methodSignature.SetReturnType(Connection, CacheReferenceType.NumberType);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
                     this.GetPropertyS("BetragExtern", methodSignature);
                     return ((CacheDecimalReturnValue) methodSignature.ReturnValue).Value;
                 } finally {
@@ -462,7 +462,7 @@ public partial class TelefonatDetail : CachePersistent
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try {
-                    methodSignature.SetReturnType(Connection, CacheReferenceType.NumberType);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
                     this.GetPropertyS("BetragIntern", methodSignature);
                     return ((CacheDecimalReturnValue) methodSignature.ReturnValue).Value;
                 } finally {
@@ -488,7 +488,7 @@ public partial class TelefonatDetail : CachePersistent
                 try {
                     // The server boolean maps to a nullable bool, so callers must handle a value
                     // that is neither true nor false.
-                    methodSignature.SetReturnType(Connection, CacheReferenceType.BooleanType);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
                     this.GetPropertyS("Eingang", methodSignature);
                     return ((CacheBooleanReturnValue) methodSignature.ReturnValue).Value;
                 } finally {
@@ -529,7 +529,7 @@ public partial class TelefonatDetail : CachePersistent
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try {
-                    methodSignature.SetReturnType(Connection, CacheReferenceType.TimeType);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tTime);
                     this.GetPropertyS("Ende", methodSignature);
                     return ((CacheTimeReturnValue) methodSignature.ReturnValue).Value;
                 } finally {
@@ -571,7 +571,7 @@ public partial class TelefonatDetail : CachePersistent
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try {
-                    methodSignature.SetReturnType(Connection, CacheReferenceType.BooleanType);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
                     this.GetPropertyS("Erledigt", methodSignature);
                     return ((CacheBooleanReturnValue) methodSignature.ReturnValue).Value;
                 } finally {
@@ -615,7 +615,7 @@ public partial class TelefonatDetail : CachePersistent
                 try {
                     // The server date is returned as CacheDate. The same type must be passed back
                     // in the setter.
-                    methodSignature.SetReturnType(Connection, CacheReferenceType.DateType);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tDate);
                     this.GetPropertyS("Erledigung", methodSignature);
                     return ((CacheDateReturnValue) methodSignature.ReturnValue).Value;
                 } finally {
@@ -635,7 +635,7 @@ public partial class TelefonatDetail : CachePersistent
                 try {
                     // Unlike the other scalar setters, the date type is given explicitly. A
                     // CacheDate passed without it would not be sent as a date.
-                    methodSignature.Add(value, CacheReferenceType.DateType, false);
+                    methodSignature.Add(value, ClientTypeId.tDate, false);
                     this.SetPropertyS("Erledigung", methodSignature);
                 } finally {
                     methodSignature.Clear();

@@ -56,23 +56,23 @@ namespace DBAdressen
        
            // Properties
 
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresse", InterSystems.Data.CacheTypes.CacheDataType.CacheObject, 0, 55784L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 55784L));
            // Each entry gives the property name, its Caché data type, a number and a checksum.
            // Names must match the server exactly; a renamed or retyped server property makes
            // validation compare against different values.
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnsprechspersMitarbeiter", InterSystems.Data.CacheTypes.CacheDataType.CacheObject, 0, 18203L));
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ansprechsperson", InterSystems.Data.CacheTypes.CacheDataType.CacheString, 0, 1518L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnsprechspersMitarbeiter", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 18203L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ansprechsperson", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
            // Detail is the one entry with 5 in the third field, while all others have 0; it is
            // exposed below as a CacheRelationshipObject rather than a single referenced object.
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Detail", InterSystems.Data.CacheTypes.CacheDataType.CacheObject, 5, 34780L));
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erfasser", InterSystems.Data.CacheTypes.CacheDataType.CacheObject, 0, 52094L));
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erfassung", InterSystems.Data.CacheTypes.CacheDataType.CacheDate, 0, 49942L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Detail", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 5, 34780L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erfasser", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 52094L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erfassung", InterSystems.Data.CacheTypes.ClientTypeId.tDate, 0, 49942L));
            // The four string properties here and at lines 52, 57 and 59 share checksum 1518, so
            // the value follows the data type and not the property name.
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MeldungOld", InterSystems.Data.CacheTypes.CacheDataType.CacheString, 0, 1518L));
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NatelRueckruf", InterSystems.Data.CacheTypes.CacheDataType.CacheString, 0, 1518L));
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProblemtypOld", InterSystems.Data.CacheTypes.CacheDataType.CacheObject, 0, 51436L));
-           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("RueckrufTelefonnr", InterSystems.Data.CacheTypes.CacheDataType.CacheString, 0, 1518L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MeldungOld", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NatelRueckruf", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProblemtypOld", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 51436L));
+           PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("RueckrufTelefonnr", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
 
            // Method CheckSums 
            CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -250,7 +250,7 @@ namespace DBAdressen
                Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                try {
-                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                    base.GetPropertyS("Ansprechsperson", mtdsig);
                    return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
                } finally {
@@ -357,7 +357,7 @@ namespace DBAdressen
                Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                try {
-                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheDate);
+                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                    base.GetPropertyS("Erfassung", mtdsig);
                    return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)mtdsig.ReturnValue).Value;
                } finally {
@@ -374,7 +374,7 @@ namespace DBAdressen
                try {
                    // The explicit CacheDate type tag makes the provider send the value as a date
                    // and not as a generic object.
-                   mtdsig.Add(value, InterSystems.Data.CacheTypes.CacheDataType.CacheDate, false);
+                   mtdsig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                    base.SetPropertyS("Erfassung", mtdsig);
                } finally {
                    mtdsig.Clear();
@@ -393,7 +393,7 @@ namespace DBAdressen
                Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                try {
-                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                    base.GetPropertyS("MeldungOld", mtdsig);
                    return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
                } finally {
@@ -428,7 +428,7 @@ namespace DBAdressen
                Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                try {
-                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                    base.GetPropertyS("NatelRueckruf", mtdsig);
                    return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
                } finally {
@@ -497,7 +497,7 @@ namespace DBAdressen
                Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                try {
-                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+                   mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                    base.GetPropertyS("RueckrufTelefonnr", mtdsig);
                    return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
                } finally {
@@ -531,7 +531,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.None);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                mtdsig.Add(id, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdsig);
            } finally {
@@ -551,7 +551,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(concurrency, false);
                // true marks the argument as by-reference, so the server's value can be read back
                // from mtdsig.Arguments after the call.
@@ -579,7 +579,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(concurrency, false);
                mtdsig.Add(deletecount, true);
                mtdsig.Add(instancecount, true);
@@ -604,7 +604,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheInt);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                mtdsig.Add(isclass, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -625,7 +625,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -640,7 +640,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(pStartId, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -656,7 +656,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(pStartId, false);
                mtdsig.Add(pEndId, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
@@ -673,7 +673,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(pStartId, false);
                mtdsig.Add(pEndId, false);
                mtdsig.Add(lockExtent, false);
@@ -696,7 +696,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                base.RunMethodS("AdresseGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -716,7 +716,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                mtdsig.Add(force, false);
                base.RunMethodS("AdresseGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -736,7 +736,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                base.RunMethodS("AdresseGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -752,7 +752,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(force, false);
                base.RunMethodS("AdresseGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -772,7 +772,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheBoolean);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdsig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -791,7 +791,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheBoolean);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdsig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                mtdsig.Add(id, true);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", mtdsig);
@@ -814,7 +814,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(value, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -835,7 +835,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(newvalue, false);
                base.RunMethodS("AdresseSetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -856,7 +856,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(newid, false);
                base.RunMethodS("AdresseSetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -876,7 +876,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheBoolean);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdsig.Add(K1, conn, typeof(DBAdressen.Mitarbeiter), false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnspMitarbeiterIndexExists", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -892,7 +892,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheBoolean);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdsig.Add(K1, conn, typeof(DBAdressen.Mitarbeiter), false);
                mtdsig.Add(id, true);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnspMitarbeiterIndexExists", mtdsig);
@@ -915,7 +915,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                base.RunMethodS("AnsprechspersMitarbeiterGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -931,7 +931,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                mtdsig.Add(force, false);
                base.RunMethodS("AnsprechspersMitarbeiterGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -951,7 +951,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                base.RunMethodS("AnsprechspersMitarbeiterGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -967,7 +967,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(force, false);
                base.RunMethodS("AnsprechspersMitarbeiterGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -987,7 +987,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(value, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsprechspersMitarbeiterIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1008,7 +1008,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(newvalue, false);
                base.RunMethodS("AnsprechspersMitarbeiterSetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1029,7 +1029,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(newid, false);
                base.RunMethodS("AnsprechspersMitarbeiterSetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1049,7 +1049,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsprechspersonDisplayToLogical", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1069,7 +1069,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsprechspersonIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1088,7 +1088,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsprechspersonLogicalToDisplay", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1108,7 +1108,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                base.RunMethodS("DetailGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -1124,7 +1124,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                mtdsig.Add(force, false);
                base.RunMethodS("DetailGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1145,7 +1145,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                base.RunMethodS("DetailGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -1161,7 +1161,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(force, false);
                base.RunMethodS("DetailGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(value, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DetailIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1200,7 +1200,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                base.RunMethodS("ErfasserGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -1216,7 +1216,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                mtdsig.Add(force, false);
                base.RunMethodS("ErfasserGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1236,7 +1236,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                base.RunMethodS("ErfasserGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -1252,7 +1252,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(force, false);
                base.RunMethodS("ErfasserGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1271,7 +1271,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheBoolean);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdsig.Add(K1, conn, typeof(DBCore.Mitarbeiter), false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserIndexExists", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -1290,7 +1290,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheBoolean);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdsig.Add(K1, conn, typeof(DBCore.Mitarbeiter), false);
                mtdsig.Add(id, true);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserIndexExists", mtdsig);
@@ -1311,7 +1311,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(value, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1331,7 +1331,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(newvalue, false);
                base.RunMethodS("ErfasserSetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1351,7 +1351,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(newid, false);
                base.RunMethodS("ErfasserSetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1371,7 +1371,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheDate);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungDisplayToLogical", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)mtdsig.ReturnValue).Value;
@@ -1390,7 +1390,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1410,8 +1410,8 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
-               mtdsig.Add(_argument1, InterSystems.Data.CacheTypes.CacheDataType.CacheDate, false);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+               mtdsig.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungLogicalToDisplay", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -1431,7 +1431,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheBoolean);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdsig.Add(oidKopf, false);
                mtdsig.Add(BenutzerOid, false);
                mtdsig.Add(ErfasserOid, false);
@@ -1453,7 +1453,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(K1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1472,7 +1472,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(K1, false);
                mtdsig.Add(concurrency, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
@@ -1492,7 +1492,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheBoolean);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdsig.Add(K1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -1511,7 +1511,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheBoolean);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdsig.Add(K1, false);
                mtdsig.Add(id, true);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
@@ -1596,7 +1596,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MeldungOldDisplayToLogical", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1615,7 +1615,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MeldungOldIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1634,7 +1634,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MeldungOldLogicalToDisplay", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1653,7 +1653,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NatelRueckrufDisplayToLogical", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1672,7 +1672,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NatelRueckrufIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1691,7 +1691,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NatelRueckrufLogicalToDisplay", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1711,7 +1711,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                base.RunMethodS("ProblemtypOldGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -1727,7 +1727,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheBinary);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                mtdsig.Add(force, false);
                base.RunMethodS("ProblemtypOldGetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1747,7 +1747,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                base.RunMethodS("ProblemtypOldGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
            } finally {
@@ -1763,7 +1763,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(force, false);
                base.RunMethodS("ProblemtypOldGetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1782,7 +1782,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(value, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProblemtypOldIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1802,7 +1802,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(newvalue, false);
                base.RunMethodS("ProblemtypOldSetObject", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1822,7 +1822,7 @@ namespace DBAdressen
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(newid, false);
                base.RunMethodS("ProblemtypOldSetObjectId", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1841,7 +1841,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RueckrufTelefonnrDisplayToLogical", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1860,7 +1860,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheStatus);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RueckrufTelefonnrIsValid", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1879,7 +1879,7 @@ namespace DBAdressen
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
            try {
-               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CacheString);
+               mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdsig.Add(_argument1, false);
                InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RueckrufTelefonnrLogicalToDisplay", mtdsig);
                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;

@@ -184,7 +184,7 @@ namespace DBAdressen
           {
             // The return type must be set before the call so the reply is read as an integer. The
             // cast below depends on this choice.
-            Signature.SetReturnType(this.Connection, CacheType.INTEGER);
+            Signature.SetReturnType(this.Connection, ClientTypeId.tInt);
             this.GetPropertyS("PosNr", Signature);
             return ((CacheIntReturnValue) Signature.ReturnValue).Value;
           }
@@ -288,7 +288,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.VOID);
+          Signature.SetReturnType(conn, ClientTypeId.tVoid);
           Signature.Add(id);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", Signature);
         }
@@ -314,7 +314,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(concurrency);
           Signature.Add(deletecount, true);
           Signature.Add(instancecount, true);
@@ -347,7 +347,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(concurrency);
           Signature.Add(deletecount, true);
           Signature.Add(instancecount, true);
@@ -380,7 +380,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.INTEGER);
+          Signature.SetReturnType(conn, ClientTypeId.tInt);
           Signature.Add(isclass);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", Signature);
           return ((CacheIntReturnValue) Signature.ReturnValue).Value;
@@ -408,7 +408,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;
         }
@@ -431,7 +431,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(pStartId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;
@@ -455,7 +455,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(pStartId);
           Signature.Add(pEndId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Signature);
@@ -480,7 +480,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(pStartId);
           Signature.Add(pEndId);
           Signature.Add(lockExtent);
@@ -511,7 +511,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.BINARY_STREAM);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("AdresseGetObject", Signature);
           return ((CacheBinaryReturnValue) Signature.ReturnValue).Value;
         }
@@ -535,7 +535,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.BINARY_STREAM);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           Signature.Add(force);
           this.RunMethodS("AdresseGetObject", Signature);
           return ((CacheBinaryReturnValue) Signature.ReturnValue).Value;
@@ -563,7 +563,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.STRING);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("AdresseGetObjectId", Signature);
           return ((CacheStringReturnValue) Signature.ReturnValue).Value;
         }
@@ -587,7 +587,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.STRING);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tString);
           Signature.Add(force);
           this.RunMethodS("AdresseGetObjectId", Signature);
           return ((CacheStringReturnValue) Signature.ReturnValue).Value;
@@ -615,7 +615,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;
@@ -644,7 +644,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.STATUS);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           Signature.Add(newvalue);
           this.RunMethodS("AdresseSetObject", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;
@@ -672,7 +672,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.STATUS);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           Signature.Add(newid);
           this.RunMethodS("AdresseSetObjectId", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;
@@ -700,10 +700,10 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.DATE);
+          Signature.SetReturnType(conn, ClientTypeId.tDate);
           Signature.Add(AdresseOid);
           // AbDatum is marked as DATE explicitly so the server receives a date, not a string.
-          Signature.Add(AbDatum, CacheType.DATE, false);
+          Signature.Add(AbDatum, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextDatumByAdresse", Signature);
           return ((InterSystems.Data.CacheTypes.CacheDateReturnValue) Signature.ReturnValue).Value;
         }
@@ -731,7 +731,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.INTEGER);
+          Signature.SetReturnType(conn, ClientTypeId.tInt);
           Signature.Add(TourDatumOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextPosNrByTourDatumOid", Signature);
           return ((CacheIntReturnValue) Signature.ReturnValue).Value;
@@ -759,7 +759,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STRING);
+          Signature.SetReturnType(conn, ClientTypeId.tString);
           Signature.Add(TourDatumOid);
           Signature.Add(Nummer);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByTourDatumNummer", Signature);
@@ -788,9 +788,9 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STRING);
+          Signature.SetReturnType(conn, ClientTypeId.tString);
           Signature.Add(AdresseOid);
-          Signature.Add(Datum, CacheType.DATE, false);
+          Signature.Add(Datum, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetTourByAdresseDatum", Signature);
           return ((CacheStringReturnValue) Signature.ReturnValue).Value;
         }
@@ -817,7 +817,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;
@@ -841,7 +841,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(K1);
           Signature.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", Signature);
@@ -866,7 +866,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.BOOLEAN);
+          Signature.SetReturnType(conn, ClientTypeId.tBool);
           Signature.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", Signature);
           return ((CacheBooleanReturnValue) Signature.ReturnValue).Value;
@@ -893,7 +893,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.BOOLEAN);
+          Signature.SetReturnType(conn, ClientTypeId.tBool);
           Signature.Add(K1);
           Signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", Signature);
@@ -1005,7 +1005,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.VOID);
+          Signature.SetReturnType(conn, ClientTypeId.tVoid);
           Signature.Add(TourDatumDetailOid);
           Signature.Add(NewPosNr);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MoveAdresseInTour", Signature);
@@ -1033,7 +1033,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.VOID);
+          Signature.SetReturnType(conn, ClientTypeId.tVoid);
           Signature.Add(TourDatumOid);
           Signature.Add(PosNr);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MoveAdressen", Signature);
@@ -1060,7 +1060,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.INTEGER);
+          Signature.SetReturnType(conn, ClientTypeId.tInt);
           Signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrDisplayToLogical", Signature);
           return ((CacheIntReturnValue) Signature.ReturnValue).Value;
@@ -1087,7 +1087,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIsValid", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;
@@ -1114,7 +1114,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STRING);
+          Signature.SetReturnType(conn, ClientTypeId.tString);
           Signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrLogicalToDisplay", Signature);
           return ((CacheStringReturnValue) Signature.ReturnValue).Value;
@@ -1143,7 +1143,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.BINARY_STREAM);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("TourDatumGetObject", Signature);
           return ((CacheBinaryReturnValue) Signature.ReturnValue).Value;
         }
@@ -1167,7 +1167,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.BINARY_STREAM);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           Signature.Add(force);
           this.RunMethodS("TourDatumGetObject", Signature);
           return ((CacheBinaryReturnValue) Signature.ReturnValue).Value;
@@ -1196,7 +1196,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.STRING);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("TourDatumGetObjectId", Signature);
           return ((CacheStringReturnValue) Signature.ReturnValue).Value;
         }
@@ -1220,7 +1220,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.STRING);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tString);
           Signature.Add(force);
           this.RunMethodS("TourDatumGetObjectId", Signature);
           return ((CacheStringReturnValue) Signature.ReturnValue).Value;
@@ -1248,7 +1248,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = conn.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(conn, CacheType.STATUS);
+          Signature.SetReturnType(conn, ClientTypeId.tStatus);
           Signature.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TourDatumIsValid", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;
@@ -1276,7 +1276,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.STATUS);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           Signature.Add(newvalue);
           this.RunMethodS("TourDatumSetObject", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;
@@ -1304,7 +1304,7 @@ namespace DBAdressen
         CacheMethodSignature Signature = Connection.GetMtdSignature();
         try
         {
-          Signature.SetReturnType(this.Connection, CacheType.STATUS);
+          Signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           Signature.Add(newid);
           this.RunMethodS("TourDatumSetObjectId", Signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) Signature.ReturnValue).Value;

@@ -196,7 +196,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.None);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -220,7 +220,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -250,7 +250,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -278,7 +278,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Bool);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -302,7 +302,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -321,7 +321,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -341,7 +341,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -366,7 +366,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -392,7 +392,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(TourDatumOid, false);
 					sig.Add(RuestbereichOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetIdByTourDatumRuestbereich", sig);
@@ -416,7 +416,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -436,7 +436,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -457,7 +457,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -481,7 +481,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -582,7 +582,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("RuestbereichGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -606,7 +606,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("RuestbereichGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -627,7 +627,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("RuestbereichGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -647,7 +647,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("RuestbereichGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -671,7 +671,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "RuestbereichIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -696,7 +696,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.Raw);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("RuestbereichSetObject", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -717,7 +717,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.Raw);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					RunMethodS("RuestbereichSetObjectId", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -741,7 +741,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.None);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(TourDatumOid, false);
 					sig.Add(RuestbereichOid, false);
 					sig.Add(SetValue, false);
@@ -763,7 +763,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TourDatumGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -783,7 +783,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("TourDatumGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -804,7 +804,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TourDatumGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -824,7 +824,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("TourDatumGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -844,7 +844,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Raw);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "TourDatumIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -865,7 +865,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.Raw);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("TourDatumSetObject", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -886,7 +886,7 @@ namespace DBAdressen
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.Raw);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					RunMethodS("TourDatumSetObjectId", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;

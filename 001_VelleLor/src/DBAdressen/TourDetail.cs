@@ -180,7 +180,7 @@ namespace DBAdressen
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature __args = Connection.GetMtdSignature();
 					try {
-						__args.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						__args.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Aktiv", __args);
 						// Nullable, because the server property can hold no value. The server
 						// declares an initial value of 1, so a new object reads as true until it
@@ -298,7 +298,7 @@ namespace DBAdressen
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature __args = Connection.GetMtdSignature();
 					try {
-						__args.SetReturnType(Connection, CacheDataType.INT);
+						__args.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("PosNr", __args);
 						// PosNr is read as a server integer into a nullable long. It is null when
 						// no position has been stored.
@@ -451,7 +451,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.NULL);
+					__args.SetReturnType(conn, ClientTypeId.tVoid);
 					__args.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", __args);
 				}
@@ -472,7 +472,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(concurrency, false);
 					__args.Add(deletecount, true);
 					__args.Add(instancecount, true);
@@ -501,7 +501,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(concurrency, false);
 					__args.Add(deletecount, true);
 					__args.Add(instancecount, true);
@@ -530,7 +530,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.INT);
+					__args.SetReturnType(conn, ClientTypeId.tInt);
 					__args.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", __args);
 					return ((CacheIntReturnValue) __args.ReturnValue).Value;
@@ -552,7 +552,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
 				}
@@ -573,7 +573,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -595,7 +595,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(pStartId, false);
 					__args.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __args);
@@ -618,7 +618,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(pStartId, false);
 					__args.Add(pEndId, false);
 					// Sent as a nullable bool, although the server parameter is declared as an
@@ -646,7 +646,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AdresseGetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
 				}
@@ -669,7 +669,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					__args.Add(force, false);
 					RunMethodS("AdresseGetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
@@ -693,7 +693,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AdresseGetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
 				}
@@ -716,7 +716,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					__args.Add(force, false);
 					RunMethodS("AdresseGetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
@@ -740,7 +740,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.BOOLEAN);
+					__args.SetReturnType(conn, ClientTypeId.tBool);
 					__args.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", __args);
 					return ((CacheBooleanReturnValue) __args.ReturnValue).Value;
@@ -765,7 +765,7 @@ namespace DBAdressen
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
 					// The id out parameter is added second, so it is read back from Arguments[1].
-					__args.SetReturnType(conn, CacheDataType.BOOLEAN);
+					__args.SetReturnType(conn, ClientTypeId.tBool);
 					__args.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 					__args.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", __args);
@@ -789,7 +789,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -813,7 +813,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STATUS);
+					__args.SetReturnType(Connection, ClientTypeId.tStatus);
 					__args.Add(newvalue, false);
 					RunMethodS("AdresseSetObject", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -837,7 +837,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STATUS);
+					__args.SetReturnType(Connection, ClientTypeId.tStatus);
 					__args.Add(newid, false);
 					RunMethodS("AdresseSetObjectId", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -860,7 +860,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.BOOLEAN);
+					__args.SetReturnType(conn, ClientTypeId.tBool);
 					__args.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", __args);
 					return ((CacheBooleanReturnValue) __args.ReturnValue).Value;
@@ -882,7 +882,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
 				}
@@ -904,7 +904,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -927,7 +927,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STRING);
+					__args.SetReturnType(conn, ClientTypeId.tString);
 					__args.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
@@ -951,7 +951,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AlternativTour1GetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
 				}
@@ -974,7 +974,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					__args.Add(force, false);
 					RunMethodS("AlternativTour1GetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
@@ -998,7 +998,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AlternativTour1GetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
 				}
@@ -1021,7 +1021,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					__args.Add(force, false);
 					RunMethodS("AlternativTour1GetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AlternativTour1IsValid", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -1067,7 +1067,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STATUS);
+					__args.SetReturnType(Connection, ClientTypeId.tStatus);
 					__args.Add(newvalue, false);
 					RunMethodS("AlternativTour1SetObject", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -1091,7 +1091,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STATUS);
+					__args.SetReturnType(Connection, ClientTypeId.tStatus);
 					__args.Add(newid, false);
 					RunMethodS("AlternativTour1SetObjectId", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -1115,7 +1115,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AlternativTour2GetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
 				}
@@ -1138,7 +1138,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					__args.Add(force, false);
 					RunMethodS("AlternativTour2GetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
@@ -1162,7 +1162,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AlternativTour2GetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
 				}
@@ -1185,7 +1185,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					__args.Add(force, false);
 					RunMethodS("AlternativTour2GetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
@@ -1207,7 +1207,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AlternativTour2IsValid", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -1231,7 +1231,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STATUS);
+					__args.SetReturnType(Connection, ClientTypeId.tStatus);
 					__args.Add(newvalue, false);
 					RunMethodS("AlternativTour2SetObject", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -1255,7 +1255,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STATUS);
+					__args.SetReturnType(Connection, ClientTypeId.tStatus);
 					__args.Add(newid, false);
 					RunMethodS("AlternativTour2SetObjectId", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -1277,7 +1277,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STRING);
+					__args.SetReturnType(conn, ClientTypeId.tString);
 					__args.Add(DetailOid, false);
 					__args.Add(TourNrOid, false);
 					// Added third, matching the server parameter order DetailOid, TourNrOid,
@@ -1303,7 +1303,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.NULL);
+					__args.SetReturnType(conn, ClientTypeId.tVoid);
 					__args.Add(tourOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteRelations", __args);
 				}
@@ -1324,7 +1324,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STRING);
+					__args.SetReturnType(conn, ClientTypeId.tString);
 					__args.Add(TourNrOid, false);
 					__args.Add(AdressOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByGebIdAdrId", __args);
@@ -1347,7 +1347,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STRING);
+					__args.SetReturnType(conn, ClientTypeId.tString);
 					__args.Add(TourNrOid, false);
 					__args.Add(PosNr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByGebPosNr", __args);
@@ -1370,7 +1370,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.INT);
+					__args.SetReturnType(conn, ClientTypeId.tInt);
 					__args.Add(TourNrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextPosNrByTour", __args);
 					return ((CacheIntReturnValue) __args.ReturnValue).Value;
@@ -1391,7 +1391,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.INT);
+					__args.SetReturnType(conn, ClientTypeId.tInt);
 					__args.Add(TourNrOid, false);
 					__args.Add(AdressOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrByGebIdAdrId", __args);
@@ -1414,7 +1414,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.INT);
+					__args.SetReturnType(conn, ClientTypeId.tInt);
 					__args.Add(TourDetId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", __args);
 					return ((CacheIntReturnValue) __args.ReturnValue).Value;
@@ -1436,7 +1436,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STRING);
+					__args.SetReturnType(conn, ClientTypeId.tString);
 					__args.Add(WeekDayNr, false);
 					__args.Add(AdressOid, false);
 					__args.Add(Zeit, false);
@@ -1460,7 +1460,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(K1, false);
 					__args.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __args);
@@ -1483,7 +1483,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(K1, false);
 					__args.Add(K2, false);
 					__args.Add(concurrency, false);
@@ -1507,7 +1507,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.BOOLEAN);
+					__args.SetReturnType(conn, ClientTypeId.tBool);
 					__args.Add(K1, false);
 					__args.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __args);
@@ -1530,7 +1530,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.BOOLEAN);
+					__args.SetReturnType(conn, ClientTypeId.tBool);
 					__args.Add(K1, false);
 					__args.Add(K2, false);
 					// The id is the third argument, so it is read back from Arguments[2].
@@ -1631,7 +1631,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.NULL);
+					__args.SetReturnType(conn, ClientTypeId.tVoid);
 					__args.Add(TourNrOid, false);
 					__args.Add(PosNr, false);
 					__args.Add(TourDetId, false);
@@ -1655,7 +1655,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.INT);
+					__args.SetReturnType(conn, ClientTypeId.tInt);
 					__args.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrDisplayToLogical", __args);
 					return ((CacheIntReturnValue) __args.ReturnValue).Value;
@@ -1677,7 +1677,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIsValid", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -1700,7 +1700,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STRING);
+					__args.SetReturnType(conn, ClientTypeId.tString);
 					__args.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrLogicalToDisplay", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
@@ -1722,7 +1722,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.NULL);
+					__args.SetReturnType(conn, ClientTypeId.tVoid);
 					__args.Add(TourNrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RenumberTour", __args);
 				}
@@ -1745,7 +1745,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SubTourenGetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
 				}
@@ -1768,7 +1768,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					__args.Add(force, false);
 					RunMethodS("SubTourenGetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
@@ -1792,7 +1792,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("SubTourenGetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
 				}
@@ -1815,7 +1815,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					__args.Add(force, false);
 					RunMethodS("SubTourenGetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
@@ -1837,7 +1837,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SubTourenIsValid", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -1861,7 +1861,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TourNrGetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
 				}
@@ -1884,7 +1884,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					__args.Add(force, false);
 					RunMethodS("TourNrGetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
@@ -1908,7 +1908,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TourNrGetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
 				}
@@ -1931,7 +1931,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					__args.Add(force, false);
 					RunMethodS("TourNrGetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
@@ -1955,7 +1955,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.BOOLEAN);
+					__args.SetReturnType(conn, ClientTypeId.tBool);
 					__args.Add(K1, conn, typeof(DBAdressen.SD.TourNr), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TourNrIndexExists", __args);
 					return ((CacheBooleanReturnValue) __args.ReturnValue).Value;
@@ -1979,7 +1979,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.BOOLEAN);
+					__args.SetReturnType(conn, ClientTypeId.tBool);
 					__args.Add(K1, conn, typeof(DBAdressen.SD.TourNr), false);
 					__args.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TourNrIndexExists", __args);
@@ -2003,7 +2003,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TourNrIsValid", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -2027,7 +2027,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STATUS);
+					__args.SetReturnType(Connection, ClientTypeId.tStatus);
 					__args.Add(newvalue, false);
 					RunMethodS("TourNrSetObject", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -2051,7 +2051,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STATUS);
+					__args.SetReturnType(Connection, ClientTypeId.tStatus);
 					__args.Add(newid, false);
 					RunMethodS("TourNrSetObjectId", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;
@@ -2075,7 +2075,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("WochentageGetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
 				}
@@ -2098,7 +2098,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.BINARY);
+					__args.SetReturnType(Connection, ClientTypeId.tBinary);
 					__args.Add(force, false);
 					RunMethodS("WochentageGetObject", __args);
 					return ((CacheBinaryReturnValue) __args.ReturnValue).Value;
@@ -2122,7 +2122,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("WochentageGetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
 				}
@@ -2145,7 +2145,7 @@ namespace DBAdressen
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = Connection.GetMtdSignature();
 				try {
-					__args.SetReturnType(Connection, CacheDataType.STRING);
+					__args.SetReturnType(Connection, ClientTypeId.tString);
 					__args.Add(force, false);
 					RunMethodS("WochentageGetObjectId", __args);
 					return ((CacheStringReturnValue) __args.ReturnValue).Value;
@@ -2167,7 +2167,7 @@ namespace DBAdressen
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature __args = conn.GetMtdSignature();
 				try {
-					__args.SetReturnType(conn, CacheDataType.STATUS);
+					__args.SetReturnType(conn, ClientTypeId.tStatus);
 					__args.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WochentageIsValid", __args);
 					return ((CacheStatusReturnValue) __args.ReturnValue).Value;

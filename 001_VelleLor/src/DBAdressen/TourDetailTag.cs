@@ -128,7 +128,7 @@ namespace DBAdressen {
 					                                              									Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {					
-						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.BOOLEAN);
+						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The return type is declared before the call, so the reply is decoded as
 						// a boolean. The cast below depends on that declaration.
 						base.GetPropertyS("IsBedient", sig);
@@ -182,7 +182,7 @@ namespace DBAdressen {
 					                                              									Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {					
-						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 						base.GetPropertyS("LieferzeitEffektivBis", sig);
 						
 						return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -227,7 +227,7 @@ namespace DBAdressen {
 					                                              									Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {					
-						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 						base.GetPropertyS("LieferzeitEffektivVon", sig);
 						
 						return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -272,7 +272,7 @@ namespace DBAdressen {
 					                                              									Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {					
-						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 						base.GetPropertyS("LieferzeitInternBis", sig);
 						
 						return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -317,7 +317,7 @@ namespace DBAdressen {
 					                                              									Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {					
-						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 						base.GetPropertyS("LieferzeitInternVon", sig);
 						
 						return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -362,7 +362,7 @@ namespace DBAdressen {
 					                                              									Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {					
-						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 						base.GetPropertyS("LieferzeitKundeBis", sig);
 						
 						return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -407,7 +407,7 @@ namespace DBAdressen {
 					                                              									Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {					
-						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 						base.GetPropertyS("LieferzeitKundeVon", sig);
 						
 						return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -501,7 +501,7 @@ namespace DBAdressen {
 					                                              									Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {					
-						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.INTEGER);
+						sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						base.GetPropertyS("Wochentag", sig);
 						
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
@@ -547,7 +547,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.VOID);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					sig.Add(id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -574,7 +574,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -607,7 +607,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -639,7 +639,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.INTEGER);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
@@ -666,7 +666,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
 				}
@@ -688,7 +688,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -711,7 +711,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -735,7 +735,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -764,7 +764,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(Wochentag, false);
 					sig.Add(AdresseOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByTagAdresse", sig);
@@ -792,7 +792,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(TourDetailOid, false);
 					sig.Add(Wochentag, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByTourDetTag", sig);
@@ -820,7 +820,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(Wochentag, false);
 					sig.Add(AdresseOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextIdByTagAdresse", sig);
@@ -848,7 +848,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.INTEGER);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(Wochentag, false);
 					sig.Add(AdresseOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextWochentagByAdresse", sig);
@@ -876,7 +876,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -899,7 +899,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -926,7 +926,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.BOOLEAN);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -953,7 +953,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.BOOLEAN);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1060,7 +1060,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.BOOLEAN);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsBedientDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -1086,7 +1086,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsBedientIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
 				}
@@ -1108,7 +1108,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsBedientIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1131,7 +1131,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsBedientLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1159,7 +1159,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitEffektivBisDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -1186,7 +1186,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitEffektivBisIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1209,7 +1209,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitEffektivBisLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1232,7 +1232,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitEffektivVonDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -1255,7 +1255,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitEffektivVonIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1278,7 +1278,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitEffektivVonLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1301,7 +1301,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitInternBisDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -1324,7 +1324,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitInternBisIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1347,7 +1347,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitInternBisLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1370,7 +1370,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitInternVonDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -1393,7 +1393,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitInternVonIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1416,7 +1416,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitInternVonLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1439,7 +1439,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitKundeBisDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -1462,7 +1462,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitKundeBisIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1485,7 +1485,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitKundeBisLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1508,7 +1508,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.TIME);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitKundeVonDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) sig.ReturnValue).Value;
@@ -1531,7 +1531,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitKundeVonIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1554,7 +1554,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferzeitKundeVonLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1580,7 +1580,7 @@ namespace DBAdressen {
 				                                              					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {					
-					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.BINARY_STREAM);
+					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					base.RunMethodS("TourDetailGetObject", sig);
 					
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1604,7 +1604,7 @@ namespace DBAdressen {
 				                                              					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {					
-					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.BINARY_STREAM);
+					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sig.Add(force, false);
 					base.RunMethodS("TourDetailGetObject", sig);
 					
@@ -1630,7 +1630,7 @@ namespace DBAdressen {
 				                                              					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {					
-					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					base.RunMethodS("TourDetailGetObjectId", sig);
 					
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1651,7 +1651,7 @@ namespace DBAdressen {
 				                                              					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {					
-					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(force, false);
 					base.RunMethodS("TourDetailGetObjectId", sig);
 					
@@ -1678,7 +1678,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TourDetailIndexDelete", sig);
@@ -1702,7 +1702,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(concurrency, false);
@@ -1727,7 +1727,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.BOOLEAN);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TourDetailIndexExists", sig);
@@ -1754,7 +1754,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.BOOLEAN);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(id, true);
@@ -1861,7 +1861,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TourDetailIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1887,7 +1887,7 @@ namespace DBAdressen {
 				                                              					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {					
-					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					base.RunMethodS("TourDetailSetObject", sig);
 					
@@ -1912,7 +1912,7 @@ namespace DBAdressen {
 				                                              					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {					
-					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					base.RunMethodS("TourDetailSetObjectId", sig);
 					
@@ -1938,7 +1938,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.INTEGER);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WochentagDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1961,7 +1961,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STATUS);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WochentagIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1984,7 +1984,7 @@ namespace DBAdressen {
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CachePrimType.STRING);
+					sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WochentagLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;

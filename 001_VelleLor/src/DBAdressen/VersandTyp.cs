@@ -10,6 +10,7 @@ namespace DBAdressen {
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	using DBAdressen.SD;
 	using DBAdressen;

@@ -5,12 +5,6 @@ namespace DBAdressen
 {
     public partial class Adresse : InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// Static methods address the server class by this exact string, so it must match the class
-        /// name on the server. Instance methods instead run against the server object this proxy
-        /// stands for.
-        /// </summary>
-        public const string ServerClassName = "DBAdressen.Adresse";
 
         #region Methods
         /// <summary>

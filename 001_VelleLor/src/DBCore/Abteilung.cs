@@ -222,7 +222,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.INTEGER);
+sc.SetReturnType(Connection, ClientTypeId.tInt);
 GetPropertyS( "Abteilungnr", sc);
 return ((CacheIntReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -354,7 +354,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.ARRAY, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 GetPropertyS( "Bezeichnung", sc);
 return (CacheArrayOfStrings)((CacheObjReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -562,7 +562,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 GetPropertyS( "Mandant", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -691,7 +691,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
 // No return value is expected, so nothing is read back after the call.
-sc.SetReturnType(conn, CacheDataTypes.__NOTYPE__);
+sc.SetReturnType(conn, ClientTypeId.tVoid);
 sc.Add( id, false);
 RunClassMethodS(conn, ServerClassName, "%ComposeOid", sc);
 }finally{
@@ -703,7 +703,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(concurrency, false);
 // The true flag makes this a by-reference argument; its updated value is read back after the call
 // by position.
@@ -724,7 +724,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(concurrency, false);
 sc.Add(deletecount, true);
 sc.Add(instancecount, true);
@@ -742,7 +742,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.INTEGER);
+sc.SetReturnType(conn, ClientTypeId.tInt);
 sc.Add(isclass, false);
 RunClassMethodS(conn, ServerClassName, "%IsA", sc);
 return ((CacheIntReturnValue)sc.ReturnValue).Value;
@@ -755,7 +755,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 RunClassMethodS(conn, ServerClassName, "%SaveIndices", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -767,7 +767,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add( pStartId, false);
 RunClassMethodS(conn, ServerClassName, "%SaveIndices", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -780,7 +780,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add( pStartId, false);
 sc.Add( pEndId, false);
 RunClassMethodS(conn, ServerClassName, "%SaveIndices", sc);
@@ -794,7 +794,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add( pStartId, false);
 sc.Add( pEndId, false);
 sc.Add( lockExtent, false);
@@ -810,7 +810,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("AbteilungAbzugGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -823,7 +823,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("AbteilungAbzugGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -837,7 +837,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("AbteilungAbzugGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -850,7 +850,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("AbteilungAbzugGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -863,7 +863,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "AbteilungAbzugIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -876,7 +876,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.INTEGER);
+sc.SetReturnType(conn, ClientTypeId.tInt);
 sc.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, "AbteilungnrDisplayToLogical", sc);
 return ((CacheIntReturnValue)sc.ReturnValue).Value;
@@ -889,7 +889,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, "AbteilungnrIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -902,7 +902,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, "AbteilungnrLogicalToDisplay", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -916,7 +916,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("AuftragAbteilungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -929,7 +929,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("AuftragAbteilungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -943,7 +943,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("AuftragAbteilungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -956,7 +956,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("AuftragAbteilungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -969,7 +969,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "AuftragAbteilungIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -983,7 +983,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("AuftragEKAbteilungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -996,7 +996,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("AuftragEKAbteilungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1010,7 +1010,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("AuftragEKAbteilungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1023,7 +1023,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("AuftragEKAbteilungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1036,7 +1036,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "AuftragEKAbteilungIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1050,7 +1050,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("BarkontoGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1063,7 +1063,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("BarkontoGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1077,7 +1077,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("BarkontoGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1090,7 +1090,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("BarkontoGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1103,7 +1103,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, conn, typeof(FenreRa.Konto), false);
 RunClassMethodS(conn, ServerClassName, "BarkontoIndexExists", sc);
 return ((CacheBooleanReturnValue)sc.ReturnValue).Value;
@@ -1116,7 +1116,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, conn, typeof(FenreRa.Konto), false);
 sc.Add(id, true);
 RunClassMethodS(conn, ServerClassName, "BarkontoIndexExists", sc);
@@ -1131,7 +1131,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "BarkontoIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1145,7 +1145,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STATUS);
+sc.SetReturnType(Connection, ClientTypeId.tStatus);
 sc.Add(newvalue, false);
 RunMethodS("BarkontoSetObject", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1159,7 +1159,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STATUS);
+sc.SetReturnType(Connection, ClientTypeId.tStatus);
 sc.Add(newid, false);
 RunMethodS("BarkontoSetObjectId", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1173,7 +1173,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("BestStrgVorschlagGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1186,7 +1186,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("BestStrgVorschlagGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1200,7 +1200,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("BestStrgVorschlagGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1213,7 +1213,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("BestStrgVorschlagGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1226,7 +1226,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "BestStrgVorschlagIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1239,7 +1239,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1253,7 +1253,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("BezeichnungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1266,7 +1266,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("BezeichnungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1280,7 +1280,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("BezeichnungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1293,7 +1293,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("BezeichnungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1306,7 +1306,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1319,7 +1319,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1333,7 +1333,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("ChargenAbgangGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1346,7 +1346,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("ChargenAbgangGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1360,7 +1360,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("ChargenAbgangGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1373,7 +1373,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("ChargenAbgangGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1386,7 +1386,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "ChargenAbgangIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1400,7 +1400,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("ChargenZugangGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1413,7 +1413,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("ChargenZugangGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1427,7 +1427,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("ChargenZugangGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1440,7 +1440,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("ChargenZugangGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1453,7 +1453,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "ChargenZugangIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1467,7 +1467,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("FaktAuftragAbteilungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1480,7 +1480,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("FaktAuftragAbteilungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1494,7 +1494,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("FaktAuftragAbteilungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1507,7 +1507,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("FaktAuftragAbteilungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1520,7 +1520,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "FaktAuftragAbteilungIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1534,7 +1534,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("FaktAuftragsposAbteilungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1547,7 +1547,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("FaktAuftragsposAbteilungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1561,7 +1561,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("FaktAuftragsposAbteilungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1574,7 +1574,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("FaktAuftragsposAbteilungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1587,7 +1587,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "FaktAuftragsposAbteilungIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1601,7 +1601,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("GebindeInventarGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1614,7 +1614,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("GebindeInventarGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1628,7 +1628,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("GebindeInventarGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1641,7 +1641,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("GebindeInventarGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1654,7 +1654,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "GebindeInventarIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1668,7 +1668,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("GebindeTransportGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1681,7 +1681,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("GebindeTransportGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1695,7 +1695,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("GebindeTransportGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1708,7 +1708,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("GebindeTransportGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1721,7 +1721,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "GebindeTransportIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1734,7 +1734,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 sc.Add(Abteilungnr, false);
 RunClassMethodS(conn, ServerClassName, "GetAbteilungOidByAbteilungnr", sc);
@@ -1749,7 +1749,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(MandOid, false);
 sc.Add(Lang, false);
 RunMethodS("GetBezeichnung", sc);
@@ -1763,7 +1763,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(myID, false);
 sc.Add(MandOid, false);
 sc.Add(Lang, false);
@@ -1778,7 +1778,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetFirstAbteilungOid", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1791,7 +1791,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetLastAbteilungOid", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1804,7 +1804,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetMandEMail", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1817,7 +1817,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1830,7 +1830,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetMandName", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1843,7 +1843,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetMandOrt", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1856,7 +1856,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetMandPlz", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1869,7 +1869,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1882,7 +1882,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1895,7 +1895,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1921,7 +1921,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.INTEGER);
+sc.SetReturnType(conn, ClientTypeId.tInt);
 sc.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, "GetMandantnr", sc);
 return ((CacheIntReturnValue)sc.ReturnValue).Value;
@@ -1934,7 +1934,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.INTEGER);
+sc.SetReturnType(conn, ClientTypeId.tInt);
 RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", sc);
 return ((CacheIntReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -1946,7 +1946,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(K1, false);
 RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1959,7 +1959,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(K1, false);
 sc.Add(concurrency, false);
 RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sc);
@@ -1973,7 +1973,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, false);
 RunClassMethodS(conn, ServerClassName, "IDKEYExists", sc);
 return ((CacheBooleanReturnValue)sc.ReturnValue).Value;
@@ -1986,7 +1986,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, false);
 sc.Add(id, true);
 RunClassMethodS(conn, ServerClassName, "IDKEYExists", sc);
@@ -2046,7 +2046,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("LeistungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2059,7 +2059,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("LeistungGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -2073,7 +2073,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("LeistungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2086,7 +2086,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("LeistungGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -2099,7 +2099,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "LeistungIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -2112,7 +2112,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(K1, false);
 sc.Add(K2, false);
 RunClassMethodS(conn, ServerClassName, "MandantAbteilungIdxDelete", sc);
@@ -2126,7 +2126,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(K1, false);
 sc.Add(K2, false);
 sc.Add(concurrency, false);
@@ -2141,7 +2141,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, false);
 sc.Add(K2, false);
 RunClassMethodS(conn, ServerClassName, "MandantAbteilungIdxExists", sc);
@@ -2155,7 +2155,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, false);
 sc.Add(K2, false);
 sc.Add(id, true);
@@ -2219,7 +2219,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -2232,7 +2232,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, false);
 RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sc);
 return ((CacheBooleanReturnValue)sc.ReturnValue).Value;
@@ -2245,7 +2245,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, false);
 sc.Add(id, true);
 RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sc);
@@ -2260,7 +2260,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, "MandantIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -2273,7 +2273,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STRING);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -2287,7 +2287,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("MargeAbtGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2300,7 +2300,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("MargeAbtGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -2314,7 +2314,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("MargeAbtGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2327,7 +2327,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("MargeAbtGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -2340,7 +2340,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "MargeAbtIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -2354,7 +2354,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("MitarbeiterGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2367,7 +2367,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("MitarbeiterGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -2381,7 +2381,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("MitarbeiterGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2394,7 +2394,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("MitarbeiterGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -2407,7 +2407,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -2421,7 +2421,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("QsMeldungEkGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2434,7 +2434,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("QsMeldungEkGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -2448,7 +2448,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("QsMeldungEkGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2461,7 +2461,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("QsMeldungEkGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -2474,7 +2474,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "QsMeldungEkIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -2488,7 +2488,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("QsMeldungVkGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2501,7 +2501,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 RunMethodS("QsMeldungVkGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -2515,7 +2515,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("QsMeldungVkGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 }finally{
@@ -2528,7 +2528,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.STRING);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 RunMethodS("QsMeldungVkGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -2541,7 +2541,7 @@ lock(conn){
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try{
-sc.SetReturnType(conn, CacheDataTypes.STATUS);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 RunClassMethodS(conn, ServerClassName, "QsMeldungVkIsValid", sc);
 return ((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -2555,7 +2555,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try{
-sc.SetReturnType(Connection, CacheDataTypes.__NOTYPE__);
+sc.SetReturnType(Connection, ClientTypeId.tVoid);
 sc.Add(MandOid, false);
 sc.Add(Lang, false);
 sc.Add(Value, false);

@@ -7,6 +7,7 @@ namespace DBCore
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using InterSystems.Data.CacheTypes;
 
 	/// <summary>Background Task class.</summary>
@@ -118,7 +119,7 @@ namespace DBCore
                     {
         				// Returns null when the server value is absent, since
         				// CacheStringReturnValue.Value is a string.
-        				sig.SetReturnType(this.Connection, CacheType.String);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Bezeichnung", sig);
         				return ((CacheStringReturnValue)sig.ReturnValue).Value;
                     }
@@ -168,7 +169,7 @@ namespace DBCore
                     {
         				// The timestamp comes back as a nullable DateTime. An empty server value
         				// gives null rather than DateTime.MinValue.
-        				sig.SetReturnType(this.Connection, CacheType.Timestamp);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tTimeStamp);
                         this.GetPropertyS("CreateTime", sig);
         				return ((CacheTimestampReturnValue)sig.ReturnValue).Value;
                     }
@@ -267,7 +268,7 @@ namespace DBCore
                     var sig = this.Connection.GetMtdSignature();
                     try
                     {
-        				sig.SetReturnType(this.Connection, CacheType.String);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("ErrorText", sig);
         				return ((CacheStringReturnValue)sig.ReturnValue).Value;
                     }
@@ -315,7 +316,7 @@ namespace DBCore
                     {
         				// Read as CacheType.Boolean, so the result is a nullable bool and null
         				// when the server has no value.
-        				sig.SetReturnType(this.Connection, CacheType.Boolean);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("HasError", sig);
         				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     }
@@ -363,7 +364,7 @@ namespace DBCore
                     {
         				// Integer properties map to nullable long, so a value absent on the server
         				// is null, not 0.
-        				sig.SetReturnType(this.Connection, CacheType.Int);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("MaxRetry", sig);
         				return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -410,7 +411,7 @@ namespace DBCore
                     var sig = this.Connection.GetMtdSignature();
                     try
                     {
-        				sig.SetReturnType(this.Connection, CacheType.Int);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Priority", sig);
         				return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -458,7 +459,7 @@ namespace DBCore
                     {
         				// Read the same way as MaxRetry. The relation between ReTryNr and MaxRetry
         				// is not enforced here.
-        				sig.SetReturnType(this.Connection, CacheType.Int);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("ReTryNr", sig);
         				return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -550,7 +551,7 @@ namespace DBCore
                     var sig = this.Connection.GetMtdSignature();
                     try
                     {
-        				sig.SetReturnType(this.Connection, CacheType.Timestamp);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tTimeStamp);
                         this.GetPropertyS("StartTime", sig);
         				return ((CacheTimestampReturnValue)sig.ReturnValue).Value;
                     }
@@ -596,7 +597,7 @@ namespace DBCore
                     var sig = this.Connection.GetMtdSignature();
                     try
                     {
-        				sig.SetReturnType(this.Connection, CacheType.Timestamp);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tTimeStamp);
                         this.GetPropertyS("StopTime", sig);
         				return ((CacheTimestampReturnValue)sig.ReturnValue).Value;
                     }
@@ -644,7 +645,7 @@ namespace DBCore
                     {
         				// Returned as a plain number. No client-side mapping of the values exists
         				// in this class.
-        				sig.SetReturnType(this.Connection, CacheType.Int);
+        				sig.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Type", sig);
         				return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -693,7 +694,7 @@ namespace DBCore
 				{
 					// Void return. %ComposeOid's result is discarded, and this wrapper only runs
 					// the call.
-					sig.SetReturnType(conn, CacheType.Void);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -719,7 +720,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Positional order matters. The server sees concurrency first, then
 					// deletecount and instancecount.
 					sig.Add(concurrency, false);
@@ -759,7 +760,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -793,7 +794,7 @@ namespace DBCore
 				{
 					// %IsA is documented as Boolean but read here as Int, so callers get a
 					// nullable long and compare with 0 or 1.
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -817,7 +818,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// With no arguments, %SaveIndices works over its whole default range. The
 					// overloads below narrow it with pStartId and pEndId.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -843,7 +844,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -869,7 +870,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -897,7 +898,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					// A null lockExtent is sent as an empty argument.
@@ -926,7 +927,7 @@ namespace DBCore
 				{
 					// Returns the server's binary form of the Benutzer reference as raw bytes.
 					// Without force, what it returns for an unsaved object is up to the server.
-					sig.SetReturnType(this.Connection, CacheType.Binary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("BenutzerGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -950,7 +951,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.Binary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// force is sent as an integer and may be null.
 					sig.Add(force, false);
 					this.RunMethodS("BenutzerGetObject", sig);
@@ -977,7 +978,7 @@ namespace DBCore
 				{
 					// Returns the Benutzer id as a string. It is empty or null when no Benutzer is
 					// set.
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("BenutzerGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1001,7 +1002,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					this.RunMethodS("BenutzerGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1026,7 +1027,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					// Sent with an explicit Benutzer type, unlike the property setter, which
 					// passes null for the type.
 					sig.Add(K1, conn, typeof(Benutzer), false);
@@ -1054,7 +1055,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(Benutzer), false);
 					// The id slot is passed by reference, so the server can return the id of the
 					// matching row in it.
@@ -1084,7 +1085,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// value is the string form being checked, not a Benutzer object.
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BenutzerIsValid", sig);
@@ -1110,7 +1111,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.Status);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					// Expects the byte form returned by BenutzerGetObject.
 					sig.Add(newvalue, false);
 					this.RunMethodS("BenutzerSetObject", sig);
@@ -1136,7 +1137,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.Status);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					// Expects an id string such as the one returned by BenutzerGetObjectId.
 					sig.Add(newid, false);
 					this.RunMethodS("BenutzerSetObjectId", sig);
@@ -1163,7 +1164,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					// K1 and K2 are the two index keys, in the order the server index defines
 					// them.
 					sig.Add(K1, false);
@@ -1193,7 +1194,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(id, true);
@@ -1224,7 +1225,7 @@ namespace DBCore
 				{
 					// Converts through the server's conversion for this property, so the result
 					// matches what the server would store.
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1249,7 +1250,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1274,7 +1275,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1301,7 +1302,7 @@ namespace DBCore
 				{
 					// A display string that fails to convert gives whatever the server returns,
 					// possibly null.
-					sig.SetReturnType(conn, CacheType.Timestamp);
+					sig.SetReturnType(conn, ClientTypeId.tTimeStamp);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CreateTimeDisplayToLogical", sig);
 					return ((CacheTimestampReturnValue)sig.ReturnValue).Value;
@@ -1326,7 +1327,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CreateTimeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1351,7 +1352,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					// A null timestamp is sent as an empty value.
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CreateTimeLogicalToDisplay", sig);
@@ -1377,7 +1378,7 @@ namespace DBCore
 				try
 				{
 					// Returns the id of the stored DataStream object, not its content.
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("DataStreamGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1401,7 +1402,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					this.RunMethodS("DataStreamGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1426,7 +1427,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// value is the string form of the stream reference being checked.
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DataStreamIsValid", sig);
@@ -1452,7 +1453,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.Status);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					// Passes a string as the new stream value. The byte and id overloads below
 					// take other forms.
 					sig.Add(newvalue, false);
@@ -1479,7 +1480,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.Status);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					this.RunMethodS("DataStreamSetObject", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1504,7 +1505,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.Status);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					this.RunMethodS("DataStreamSetObjectId", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1529,7 +1530,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErrorTextDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1554,7 +1555,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErrorTextIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1579,7 +1580,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErrorTextLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1604,7 +1605,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					// The display string is converted by the server. Callers get null when the
 					// result has no value.
 					sig.Add(_argument1, false);
@@ -1630,7 +1631,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// This overload sends no value, so the server checks its own argument default.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HasErrorIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1655,7 +1656,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HasErrorIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1680,7 +1681,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HasErrorLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1705,7 +1706,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// K1 is the id key. The result status tells the caller whether the delete
 					// succeeded.
 					sig.Add(K1, false);
@@ -1733,7 +1734,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					// Concurrency values are as in the parameter docs: 0, 1, 3 or 4.
 					sig.Add(concurrency, false);
@@ -1760,7 +1761,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1786,7 +1787,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					// The id comes back through the second argument.
 					sig.Add(id, true);
@@ -1904,7 +1905,7 @@ namespace DBCore
 				{
 					// A string that is not a valid integer gives the server's result, which may be
 					// null.
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MaxRetryDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1929,7 +1930,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MaxRetryIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1954,7 +1955,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MaxRetryLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1979,7 +1980,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PriorityDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -2004,7 +2005,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PriorityIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2029,7 +2030,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PriorityLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2054,7 +2055,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReTryNrDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -2079,7 +2080,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReTryNrIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2104,7 +2105,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReTryNrLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2128,7 +2129,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("SettingsStreamGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -2152,7 +2153,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					this.RunMethodS("SettingsStreamGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2177,7 +2178,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SettingsStreamIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2202,7 +2203,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.Status);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					this.RunMethodS("SettingsStreamSet", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2227,7 +2228,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.Status);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					this.RunMethodS("SettingsStreamSetObject", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2252,7 +2253,7 @@ namespace DBCore
 				var sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheType.Status);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					this.RunMethodS("SettingsStreamSetObjectId", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2277,7 +2278,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Timestamp);
+					sig.SetReturnType(conn, ClientTypeId.tTimeStamp);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StartTimeDisplayToLogical", sig);
 					return ((CacheTimestampReturnValue)sig.ReturnValue).Value;
@@ -2302,7 +2303,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StartTimeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2327,7 +2328,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StartTimeLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2352,7 +2353,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Timestamp);
+					sig.SetReturnType(conn, ClientTypeId.tTimeStamp);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StopTimeDisplayToLogical", sig);
 					return ((CacheTimestampReturnValue)sig.ReturnValue).Value;
@@ -2377,7 +2378,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StopTimeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2402,7 +2403,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StopTimeLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2427,7 +2428,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TypeDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -2452,7 +2453,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TypeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2477,7 +2478,7 @@ namespace DBCore
 				var sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TypeLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2765,21 +2766,21 @@ namespace DBCore
 			// One entry per proxied property, in the same order as the properties above: name,
 			// wire type, a kind flag and a per-property checksum. The list must stay in step with
 			// the properties, because Validate compares it with the server's class definition.
-			PropertyInfoColn.Add(new PropertyInfo("Benutzer", CacheType.OREF, 0, 7349));
-			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheType.String, 0, 1518));
-			PropertyInfoColn.Add(new PropertyInfo("CreateTime", CacheType.Timestamp, 0, 11140));
+			PropertyInfoColn.Add(new PropertyInfo("Benutzer", ClientTypeId.tObject, 0, 7349));
+			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("CreateTime", ClientTypeId.tTimeStamp, 0, 11140));
 			// The two stream properties carry kind 6 where every other property carries 0. Keep
 			// this flag when editing, since it is part of what Validate compares.
-			PropertyInfoColn.Add(new PropertyInfo("DataStream", CacheType.OREF, 6, 35621));
-			PropertyInfoColn.Add(new PropertyInfo("ErrorText", CacheType.String, 0, 1518));
-			PropertyInfoColn.Add(new PropertyInfo("HasError", CacheType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("MaxRetry", CacheType.Int, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Priority", CacheType.Int, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("ReTryNr", CacheType.Int, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("SettingsStream", CacheType.OREF, 6, 35621));
-			PropertyInfoColn.Add(new PropertyInfo("StartTime", CacheType.Timestamp, 0, 11140));
-			PropertyInfoColn.Add(new PropertyInfo("StopTime", CacheType.Timestamp, 0, 11140));
-			PropertyInfoColn.Add(new PropertyInfo("Type", CacheType.Int, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("DataStream", ClientTypeId.tObject, 6, 35621));
+			PropertyInfoColn.Add(new PropertyInfo("ErrorText", ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("HasError", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("MaxRetry", ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Priority", ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("ReTryNr", ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("SettingsStream", ClientTypeId.tObject, 6, 35621));
+			PropertyInfoColn.Add(new PropertyInfo("StartTime", ClientTypeId.tTimeStamp, 0, 11140));
+			PropertyInfoColn.Add(new PropertyInfo("StopTime", ClientTypeId.tTimeStamp, 0, 11140));
+			PropertyInfoColn.Add(new PropertyInfo("Type", ClientTypeId.tInt, 0, 30524));
 			// Keys are the exact server method names passed to RunMethodS and RunClassMethodS,
 			// with each method's checksum. There are 54 entries here, which matches the initial
 			// capacity given to CheckSumMethodDict.

@@ -3,6 +3,7 @@ namespace DBCore
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using System.Collections.Generic;
     using System.Reflection;
     /// <summary>
@@ -2737,7 +2738,7 @@ namespace DBCore
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdsig =  conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdsig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
                     return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -2765,7 +2766,7 @@ namespace DBCore
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdsig =  conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdsig.Add(K1, false);
                     mtdsig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
@@ -2890,7 +2891,7 @@ namespace DBCore
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdsig =  conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdsig.Add(PathName, false);
                     mtdsig.Add(DeleteFile, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ImportFile", mtdsig);

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace DBCore
 {
     public  class Benachrichtigungsgruppe : InterSystems.Data.CacheTypes.CachePersistent

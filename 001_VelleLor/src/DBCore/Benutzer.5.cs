@@ -35,7 +35,7 @@ public partial class Benutzer : CachePersistent
                     // the call must match this type: STRING goes with CacheStringReturnValue. A
                     // mismatch throws InvalidCastException after the server has already run the
                     // method.
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					// The method name is passed as a plain string. Renaming the C# method does not
  					// rename the server method, and a misspelt name only fails at run time.
@@ -67,7 +67,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverBenutzerDisplayToLogical", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -92,7 +92,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverBenutzerIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -116,7 +116,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverBenutzerLogicalToDisplay", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -140,7 +140,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverHostDisplayToLogical", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -164,7 +164,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverHostIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -185,7 +185,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverHostLogicalToDisplay", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -209,7 +209,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverPasswortDisplayToLogical", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -233,7 +233,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverPasswortIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -254,7 +254,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverPasswortLogicalToDisplay", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -280,7 +280,7 @@ public partial class Benutzer : CachePersistent
                 {
                     // INT here goes with the CacheIntReturnValue cast below. Both have to change
                     // together if the return type changes.
-                    __sig.SetReturnType(conn,CacheDbType.INT);
+                    __sig.SetReturnType(conn,ClientTypeId.tInt);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverPortDisplayToLogical", __sig );
                     return ((CacheIntReturnValue)__sig.ReturnValue).Value;
@@ -301,7 +301,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverPortIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -325,7 +325,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverPortLogicalToDisplay", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -350,7 +350,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.BOOLEAN);
+                    __sig.SetReturnType(conn,ClientTypeId.tBool);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverSSLDisplayToLogical", __sig );
                     return ((CacheBooleanReturnValue)__sig.ReturnValue).Value;
@@ -375,7 +375,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverSSLIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
                 }
@@ -399,7 +399,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverSSLIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -423,7 +423,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MailserverSSLLogicalToDisplay", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -453,7 +453,7 @@ public partial class Benutzer : CachePersistent
                 {
                     // OREF tells the server to return an object reference. On the client it
                     // arrives as bytes through CacheBinaryReturnValue, not as a typed proxy.
-                    __sig.SetReturnType(Connection,CacheDbType.OREF);
+                    __sig.SetReturnType(Connection,ClientTypeId.tBinary);
                     // RunMethodS runs the method on this object's server instance, unlike
                     // RunClassMethodS in the static calls, which needs no instance.
                     RunMethodS("MandantUserEinstellungBenutzerGetObject", __sig);
@@ -480,7 +480,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = Connection.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(Connection,CacheDbType.OREF);
+                    __sig.SetReturnType(Connection,ClientTypeId.tBinary);
                     // force is added after the return type is set, in keeping with the order every
                     // call here uses.
                     __sig.Add(force, false);
@@ -508,7 +508,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = Connection.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(Connection,CacheDbType.STRING);
+                    __sig.SetReturnType(Connection,ClientTypeId.tString);
                     RunMethodS("MandantUserEinstellungBenutzerGetObjectId", __sig);
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
                 }
@@ -533,7 +533,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = Connection.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(Connection,CacheDbType.STRING);
+                    __sig.SetReturnType(Connection,ClientTypeId.tString);
                     __sig.Add(force, false);
                     RunMethodS("MandantUserEinstellungBenutzerGetObjectId", __sig);
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -558,7 +558,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(value, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MandantUserEinstellungBenutzerIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -584,7 +584,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = Connection.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(Connection,CacheDbType.OREF);
+                    __sig.SetReturnType(Connection,ClientTypeId.tBinary);
                     RunMethodS("MitarbeiterGetObject", __sig);
                     return ((CacheBinaryReturnValue)__sig.ReturnValue).Value;
                 }
@@ -608,7 +608,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = Connection.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(Connection,CacheDbType.OREF);
+                    __sig.SetReturnType(Connection,ClientTypeId.tBinary);
                     __sig.Add(force, false);
                     RunMethodS("MitarbeiterGetObject", __sig);
                     return ((CacheBinaryReturnValue)__sig.ReturnValue).Value;
@@ -633,7 +633,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = Connection.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(Connection,CacheDbType.STRING);
+                    __sig.SetReturnType(Connection,ClientTypeId.tString);
                     RunMethodS("MitarbeiterGetObjectId", __sig);
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
                 }
@@ -657,7 +657,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = Connection.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(Connection,CacheDbType.STRING);
+                    __sig.SetReturnType(Connection,ClientTypeId.tString);
                     __sig.Add(force, false);
                     RunMethodS("MitarbeiterGetObjectId", __sig);
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -681,7 +681,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(value, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MitarbeiterIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -705,7 +705,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MobilPrivatDisplayToLogical", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -729,7 +729,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MobilPrivatIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -750,7 +750,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MobilPrivatLogicalToDisplay", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -775,7 +775,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MobileDisplayToLogical", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -799,7 +799,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MobileIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -820,7 +820,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "MobileLogicalToDisplay", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -844,7 +844,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "NameDisplayToLogical", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -868,7 +868,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "NameIsValid", __sig );
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -889,7 +889,7 @@ public partial class Benutzer : CachePersistent
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,CacheDbType.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
  					CacheObject.RunClassMethodS(conn, Benutzer.ServerClassName, "NameLogicalToDisplay", __sig );
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;

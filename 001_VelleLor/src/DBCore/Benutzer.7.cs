@@ -126,7 +126,7 @@ namespace DBCore
         				// The declared return type must match the cast in the return statement
         				// below. Change one without the other and the cast throws
         				// InvalidCastException after the server call has already run.
-        				mtdSig.SetReturnType(Connection,(int)VarType.CacheStream);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
         				// Any server-side error surfaces here as an exception. The finally blocks
         				// still clear the signature and release the lock, so the connection stays
         				// usable for the next caller.
@@ -186,7 +186,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.CacheStream);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
         				// force is passed through unchanged, including null. Only 1 is described
         				// as reloading a swizzled object from storage, and any other value is sent
         				// to the server as given.
@@ -238,7 +238,7 @@ namespace DBCore
         			{
         				// The String return type pairs with the string return value cast below.
         				// Both must change together.
-        				mtdSig.SetReturnType(Connection,(int)VarType.String);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tString);
         				RunMethodS("ReportBenutzerGetObjectId",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         			}
@@ -280,7 +280,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.String);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tString);
         				// The argument goes in position one. Arguments are matched to the server
         				// method by the order of Add calls, not by name.
         				mtdSig.Add(force, false);
@@ -330,7 +330,7 @@ namespace DBCore
         				// The Status return type pairs with the status cast below. Validation
         				// failure comes back as a status value, not as an exception, while server
         				// errors still throw.
-        				mtdSig.SetReturnType(conn,(int)VarType.Status);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tStatus);
         				mtdSig.Add(value, false);
         				// Class methods run against ServerClassName rather than this object, so no
         				// open instance is needed.
@@ -378,7 +378,7 @@ namespace DBCore
         			try
         			{
         				// The Int return type pairs with the integer return value cast below.
-        				mtdSig.SetReturnType(conn,(int)VarType.Int);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tInt);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"SelektierteAdresseDisplayToLogical",mtdSig);
         				// The long? carries through whatever the server returned. Callers must
@@ -423,7 +423,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.Status);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tStatus);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"SelektierteAdresseIsValid",mtdSig);
         				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -466,7 +466,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				// A null argument is passed on as given, and the server decides what an
         				// absent value displays as.
         				mtdSig.Add(_argument1, false);
@@ -557,7 +557,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"SprachcodeDisplayToLogical",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -599,7 +599,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.Status);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tStatus);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"SprachcodeIsValid",mtdSig);
         				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -641,7 +641,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"SprachcodeLogicalToDisplay",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -688,7 +688,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.CacheStream);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
         				RunMethodS("StammblattGetObject",mtdSig);
         				return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
         			}
@@ -735,7 +735,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.CacheStream);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
         				mtdSig.Add(force, false);
         				RunMethodS("StammblattGetObject",mtdSig);
         				return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -777,7 +777,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.String);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tString);
         				RunMethodS("StammblattGetObjectId",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         			}
@@ -819,7 +819,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.String);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tString);
         				mtdSig.Add(force, false);
         				RunMethodS("StammblattGetObjectId",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -862,7 +862,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.Status);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tStatus);
         				mtdSig.Add(value, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"StammblattIsValid",mtdSig);
         				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -905,7 +905,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"TelefonDirektDisplayToLogical",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -947,7 +947,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.Status);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tStatus);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"TelefonDirektIsValid",mtdSig);
         				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -989,7 +989,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"TelefonDirektLogicalToDisplay",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1032,7 +1032,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"TelefonExternDisplayToLogical",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1074,7 +1074,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.Status);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tStatus);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"TelefonExternIsValid",mtdSig);
         				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1116,7 +1116,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"TelefonExternLogicalToDisplay",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1162,7 +1162,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.CacheStream);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
         				RunMethodS("UserEinstellungGetObject",mtdSig);
         				return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
         			}
@@ -1209,7 +1209,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.CacheStream);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
         				mtdSig.Add(force, false);
         				RunMethodS("UserEinstellungGetObject",mtdSig);
         				return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1251,7 +1251,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.String);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tString);
         				RunMethodS("UserEinstellungGetObjectId",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         			}
@@ -1293,7 +1293,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(Connection,(int)VarType.String);
+        				mtdSig.SetReturnType(Connection,(int)ClientTypeId.tString);
         				mtdSig.Add(force, false);
         				RunMethodS("UserEinstellungGetObjectId",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1335,7 +1335,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.Status);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tStatus);
         				mtdSig.Add(value, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"UserEinstellungIsValid",mtdSig);
         				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1377,7 +1377,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"VornameDisplayToLogical",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1419,7 +1419,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.Status);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tStatus);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"VornameIsValid",mtdSig);
         				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1461,7 +1461,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"VornameLogicalToDisplay",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1503,7 +1503,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"WindowsbenutzerDisplayToLogical",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1545,7 +1545,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.Status);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tStatus);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"WindowsbenutzerIsValid",mtdSig);
         				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1587,7 +1587,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.String);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tString);
         				mtdSig.Add(_argument1, false);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"WindowsbenutzerLogicalToDisplay",mtdSig);
         				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1632,7 +1632,7 @@ namespace DBCore
         			{
         				// The List return type pairs with the list return value cast below.
         				// Changing either alone throws InvalidCastException after the call.
-        				mtdSig.SetReturnType(conn,(int)VarType.List);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tList);
         				// The user argument is passed as given. What an unknown or empty user
         				// yields is decided by the server.
         				mtdSig.Add(Benutzer, false);
@@ -1676,7 +1676,7 @@ namespace DBCore
         			CacheMethodSignature mtdSig = conn.GetMtdSignature();
         			try
         			{
-        				mtdSig.SetReturnType(conn,(int)VarType.List);
+        				mtdSig.SetReturnType(conn,(int)ClientTypeId.tList);
         				CacheObject.RunClassMethodS(conn,ServerClassName,"getStandardMand",mtdSig);
         				return ((CacheSysListReturnValue)mtdSig.ReturnValue).Value;
         			}

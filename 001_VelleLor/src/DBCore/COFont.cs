@@ -9,6 +9,7 @@ namespace DBCore
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   using DBCore;
   // *********************************************************************
   // * C L I E N T   P R O X Y   C L A S S   I N T E R F A C E            *
@@ -50,14 +51,14 @@ namespace DBCore
     // Properties of the same type share a checksum; for example, all five booleans use 56241. The
     // type codes here must agree with those used in the accessors below, and the whole list is
     // compared with the server definition in ValidateRuntimeMetaInfo.
-    PropertyInfoColn.Add(new PropertyInfo("Aktiv", CacheTypeCode.Boolean, 0, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("Bold", CacheTypeCode.Boolean, 0, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("Color", CacheTypeCode.Integer, 0, 30524));
-    PropertyInfoColn.Add(new PropertyInfo("Italic", CacheTypeCode.Boolean, 0, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("Name", CacheTypeCode.String, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Size", CacheTypeCode.Decimal, 0, 50725));
-    PropertyInfoColn.Add(new PropertyInfo("Strikeout", CacheTypeCode.Boolean, 0, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("Underline", CacheTypeCode.Boolean, 0, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("Aktiv", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("Bold", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("Color", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add(new PropertyInfo("Italic", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tString, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Size", ClientTypeId.tDecimal, 0, 50725));
+    PropertyInfoColn.Add(new PropertyInfo("Strikeout", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("Underline", ClientTypeId.tBool, 0, 56241));
     // Method checksums keyed by server method name, including the % system methods. Dictionary.Add
     // throws on a repeated key. That would fail the static constructor, and every later use of
     // COFont would then throw TypeInitializationException.
@@ -141,7 +142,7 @@ namespace DBCore
           try
           {
             // Tells the provider how to decode the reply, so it must come before GetPropertyS.
-            MtdSignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+            MtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Aktiv",MtdSignature);
             // This cast must match the type code given to SetReturnType above: Boolean pairs with
             // CacheBooleanReturnValue. Changing one without the other gives an
@@ -209,7 +210,7 @@ namespace DBCore
           CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
           try
           {
-            MtdSignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+            MtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Bold",MtdSignature);
             return ((CacheBooleanReturnValue)MtdSignature.ReturnValue).Value;
           }
@@ -265,7 +266,7 @@ namespace DBCore
           CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
           try
           {
-            MtdSignature.SetReturnType(Connection, CacheTypeCode.Integer);
+            MtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Color",MtdSignature);
             // The Integer type code pairs with CacheIntReturnValue; the client value is a 64-bit
             // integer.
@@ -323,7 +324,7 @@ namespace DBCore
           CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
           try
           {
-            MtdSignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+            MtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Italic",MtdSignature);
             return ((CacheBooleanReturnValue)MtdSignature.ReturnValue).Value;
           }
@@ -379,7 +380,7 @@ namespace DBCore
           CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
           try
           {
-            MtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+            MtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Name",MtdSignature);
             // The String type code pairs with CacheStringReturnValue.
             return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -436,7 +437,7 @@ namespace DBCore
           CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
           try
           {
-            MtdSignature.SetReturnType(Connection, CacheTypeCode.Decimal);
+            MtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Size",MtdSignature);
             // Decimal pairs with CacheDecimalReturnValue here, so the getter returns decimal even
             // though the Size conversion methods use double.
@@ -494,7 +495,7 @@ namespace DBCore
           CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
           try
           {
-            MtdSignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+            MtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Strikeout",MtdSignature);
             return ((CacheBooleanReturnValue)MtdSignature.ReturnValue).Value;
           }
@@ -550,7 +551,7 @@ namespace DBCore
           CacheMethodSignature MtdSignature = Connection.GetMtdSignature();
           try
           {
-            MtdSignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+            MtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Underline",MtdSignature);
             return ((CacheBooleanReturnValue)MtdSignature.ReturnValue).Value;
           }
@@ -606,7 +607,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(fullname, false);
           // Runs a class method: only the connection and the server class name are needed, with no
           // instance.
@@ -635,7 +636,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName,"%Delete",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
         }
@@ -661,7 +662,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           // oid is passed through as given, with no client-side check for null or empty.
           MtdSignature.Add(oid, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"%Delete",MtdSignature);
@@ -689,7 +690,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(oid, false);
           // concurrency follows oid; the order of Add calls is the argument order the server
           // method receives.
@@ -718,7 +719,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           // id is passed through as given, with no client-side check.
           MtdSignature.Add(id, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"%DeleteId",MtdSignature);
@@ -746,7 +747,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(id, false);
           MtdSignature.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"%DeleteId",MtdSignature);
@@ -773,7 +774,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Integer);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           MtdSignature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",MtdSignature);
           // The %IsA reply is decoded as Integer and returned as Nullable<Int64>, not as bool.
@@ -919,7 +920,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"AktivDisplayToLogical",MtdSignature);
           return ((CacheBooleanReturnValue)MtdSignature.ReturnValue).Value;
@@ -946,7 +947,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName,"AktivIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
         }
@@ -973,7 +974,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"AktivIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
@@ -999,7 +1000,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"AktivLogicalToDisplay",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1025,7 +1026,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"BoldDisplayToLogical",MtdSignature);
           return ((CacheBooleanReturnValue)MtdSignature.ReturnValue).Value;
@@ -1051,7 +1052,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName,"BoldIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
         }
@@ -1077,7 +1078,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"BoldIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
@@ -1103,7 +1104,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"BoldLogicalToDisplay",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1131,7 +1132,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Integer);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"ColorDisplayToLogical",MtdSignature);
           return ((CacheIntReturnValue)MtdSignature.ReturnValue).Value;
@@ -1157,7 +1158,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"ColorIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
@@ -1183,7 +1184,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"ColorLogicalToDisplay",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1209,7 +1210,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"ItalicDisplayToLogical",MtdSignature);
           return ((CacheBooleanReturnValue)MtdSignature.ReturnValue).Value;
@@ -1235,7 +1236,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName,"ItalicIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
         }
@@ -1261,7 +1262,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"ItalicIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
@@ -1287,7 +1288,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"ItalicLogicalToDisplay",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1314,7 +1315,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           CacheObject.RunClassMethodS(conn,ServerClassName,"LogicalToOdbc",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
         }
@@ -1340,7 +1341,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(val, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"LogicalToOdbc",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1366,7 +1367,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"NameDisplayToLogical",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1392,7 +1393,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"NameIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
@@ -1418,7 +1419,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"NameLogicalToDisplay",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1444,7 +1445,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           CacheObject.RunClassMethodS(conn,ServerClassName,"OdbcToLogical",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
         }
@@ -1470,7 +1471,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(val, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"OdbcToLogical",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1498,7 +1499,7 @@ namespace DBCore
         {
           // Size conversions use double, while the Size property is decimal. Moving a value
           // between the two needs an explicit conversion, e.g. (double)12.5m gives 12.5.
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Double);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"SizeDisplayToLogical",MtdSignature);
           return ((CacheDoubleReturnValue)MtdSignature.ReturnValue).Value;
@@ -1524,7 +1525,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"SizeIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
@@ -1551,7 +1552,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"SizeLogicalToDisplay",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1577,7 +1578,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"StrikeoutDisplayToLogical",MtdSignature);
           return ((CacheBooleanReturnValue)MtdSignature.ReturnValue).Value;
@@ -1603,7 +1604,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName,"StrikeoutIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
         }
@@ -1629,7 +1630,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"StrikeoutIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
@@ -1655,7 +1656,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"StrikeoutLogicalToDisplay",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;
@@ -1681,7 +1682,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"UnderlineDisplayToLogical",MtdSignature);
           return ((CacheBooleanReturnValue)MtdSignature.ReturnValue).Value;
@@ -1707,7 +1708,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName,"UnderlineIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
         }
@@ -1733,7 +1734,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"UnderlineIsValid",MtdSignature);
           return ((CacheStatusReturnValue)MtdSignature.ReturnValue).Value;
@@ -1759,7 +1760,7 @@ namespace DBCore
         CacheMethodSignature MtdSignature = conn.GetMtdSignature();
         try
         {
-          MtdSignature.SetReturnType(conn, CacheTypeCode.String);
+          MtdSignature.SetReturnType(conn, ClientTypeId.tString);
           MtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"UnderlineLogicalToDisplay",MtdSignature);
           return ((CacheStringReturnValue)MtdSignature.ReturnValue).Value;

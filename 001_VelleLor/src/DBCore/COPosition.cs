@@ -47,10 +47,10 @@ namespace DBCore
 
             // The order and types of these four entries must match the server's property
             // definitions. All four are decimals sharing the same checksum.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Breite", CacheDbType.Decimal, 0, 50725L));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Hoehe", CacheDbType.Decimal, 0, 50725L));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Links", CacheDbType.Decimal, 0, 50725L));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Oben", CacheDbType.Decimal, 0, 50725L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Breite", ClientTypeId.tDecimal, 0, 50725L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Hoehe", ClientTypeId.tDecimal, 0, 50725L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Links", ClientTypeId.tDecimal, 0, 50725L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Oben", ClientTypeId.tDecimal, 0, 50725L));
 
             // Each name must match a server method exactly, and each number is that method's
             // checksum for validation; adding or renaming a server method means updating this
@@ -127,7 +127,7 @@ namespace DBCore
                     try {
                         // The return type must be set before the call so that the reply is decoded
                         // as a decimal; the cast below depends on it.
-                        signature.SetReturnType(Connection, CacheDbType.Decimal);
+                        signature.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("Breite", signature);
                         // Value is nullable, so an unset property on the server comes back as
                         // null.
@@ -177,7 +177,7 @@ namespace DBCore
                     // Call property implementation and return results
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.SetReturnType(Connection, CacheDbType.Decimal);
+                        signature.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("Hoehe", signature);
                         return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
                     }
@@ -220,7 +220,7 @@ namespace DBCore
                     // Call property implementation and return results
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.SetReturnType(Connection, CacheDbType.Decimal);
+                        signature.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("Links", signature);
                         return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
                     }
@@ -263,7 +263,7 @@ namespace DBCore
                     // Call property implementation and return results
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.SetReturnType(Connection, CacheDbType.Decimal);
+                        signature.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("Oben", signature);
                         return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
                     }
@@ -313,7 +313,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.NVarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     // A null fullname is sent as is, and the server's default for the argument
                     // applies.
                     signature.Add(fullname, false);
@@ -342,7 +342,7 @@ namespace DBCore
                 try {
                     // Failures come back as a CacheStatus value rather than as an exception, so
                     // callers must check the returned status.
-                    signature.SetReturnType(conn, CacheDbType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "%Delete", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
                 }
@@ -362,7 +362,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(oid, false);
                     RunClassMethodS(conn, ServerClassName, "%Delete", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -383,7 +383,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(oid, false);
                     signature.Add(concurrency, false);
                     RunClassMethodS(conn, ServerClassName, "%Delete", signature);
@@ -408,7 +408,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(id, false);
                     RunClassMethodS(conn, ServerClassName, "%DeleteId", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -429,7 +429,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(id, false);
                     signature.Add(concurrency, false);
                     RunClassMethodS(conn, ServerClassName, "%DeleteId", signature);
@@ -455,7 +455,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Integer);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", signature);
                     return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -585,7 +585,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Double);
+                    signature.SetReturnType(conn, ClientTypeId.tDouble);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", signature);
                     return ((CacheDoubleReturnValue) signature.ReturnValue).Value;
@@ -610,7 +610,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "BreiteIsValid", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -634,7 +634,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.NVarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -658,7 +658,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Double);
+                    signature.SetReturnType(conn, ClientTypeId.tDouble);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "HoeheDisplayToLogical", signature);
                     return ((CacheDoubleReturnValue) signature.ReturnValue).Value;
@@ -682,7 +682,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "HoeheIsValid", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -706,7 +706,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.NVarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "HoeheLogicalToDisplay", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -730,7 +730,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Double);
+                    signature.SetReturnType(conn, ClientTypeId.tDouble);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "LinksDisplayToLogical", signature);
                     return ((CacheDoubleReturnValue) signature.ReturnValue).Value;
@@ -754,7 +754,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "LinksIsValid", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -778,7 +778,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.NVarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "LinksLogicalToDisplay", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -802,7 +802,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.NVarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
                 }
@@ -826,7 +826,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.NVarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(val, false);
                     RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -850,7 +850,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Double);
+                    signature.SetReturnType(conn, ClientTypeId.tDouble);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "ObenDisplayToLogical", signature);
                     return ((CacheDoubleReturnValue) signature.ReturnValue).Value;
@@ -874,7 +874,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "ObenIsValid", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -898,7 +898,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.NVarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "ObenLogicalToDisplay", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -922,7 +922,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.NVarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     RunClassMethodS(conn, ServerClassName, "OdbcToLogical", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
                 }
@@ -945,7 +945,7 @@ namespace DBCore
                 // Invoke static server method
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDbType.NVarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(val, false);
                     RunClassMethodS(conn, ServerClassName, "OdbcToLogical", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;

@@ -226,7 +226,7 @@ public virtual CacheArrayOfStrings Bezeichnung
 			{
 				// ARRAYOFDT with STRING makes the provider decode the reply as
 				// CacheArrayOfStrings. The cast on the return line depends on this.
-				mtd.SetReturnType(this.Connection, CacheDataType.ARRAYOFDT, CacheDataType.STRING);
+				mtd.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 				this.GetPropertyS("Bezeichnung",mtd);
 				// The return happens inside try, so the finally block clears the signature only
 				// after the value has been copied out.
@@ -479,7 +479,7 @@ public virtual Nullable<long> Format
 			{
 				// INT pairs with the CacheIntReturnValue cast on the return line. The two must
 				// change together.
-				mtd.SetReturnType(this.Connection, CacheDataType.INT);
+				mtd.SetReturnType(this.Connection, ClientTypeId.tInt);
 				this.GetPropertyS("Format",mtd);
 				return ((CacheIntReturnValue)mtd.ReturnValue).Value;
 			}
@@ -576,7 +576,7 @@ public virtual Nullable<long> Hoehe
 
 			try
 			{
-				mtd.SetReturnType(this.Connection, CacheDataType.INT);
+				mtd.SetReturnType(this.Connection, ClientTypeId.tInt);
 				this.GetPropertyS("Hoehe",mtd);
 				return ((CacheIntReturnValue)mtd.ReturnValue).Value;
 			}
@@ -625,7 +625,7 @@ public virtual Nullable<long> Nummer
 
 			try
 			{
-				mtd.SetReturnType(this.Connection, CacheDataType.INT);
+				mtd.SetReturnType(this.Connection, ClientTypeId.tInt);
 				this.GetPropertyS("Nummer",mtd);
 				return ((CacheIntReturnValue)mtd.ReturnValue).Value;
 			}
@@ -1093,7 +1093,7 @@ public static void SysComposeOid(CacheConnection conn,String id)
 		try
 		{			
 			// VOID means no return value is decoded, so the method returns nothing to the caller.
-			mtd.SetReturnType(conn, CacheDataType.VOID);
+			mtd.SetReturnType(conn, ClientTypeId.tVoid);
 			mtd.Add(id, false);
 			RunClassMethodS(conn, ServerClassName, @"%ComposeOid", mtd);
 		}
@@ -1116,7 +1116,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn,Nullable<long> co
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(concurrency, false);
 			// true marks deletecount as by-reference. Its position (index 1, after concurrency) is
 			// the index read back after the call.
@@ -1150,7 +1150,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn,Nullable<long> co
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(concurrency, false);
 			mtd.Add(deletecount, true);
 			mtd.Add(instancecount, true);
@@ -1179,7 +1179,7 @@ public static Nullable<long> SysIsA(CacheConnection conn,String isclass)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.INT);
+			mtd.SetReturnType(conn, ClientTypeId.tInt);
 			mtd.Add(isclass, false);
 			RunClassMethodS(conn, ServerClassName, @"%IsA", mtd);
 			return ((CacheIntReturnValue)mtd.ReturnValue).Value;
@@ -1203,7 +1203,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1224,7 +1224,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn,String pStartId)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(pStartId, false);
 			RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -1246,7 +1246,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn,String pStartId,St
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(pStartId, false);
 			mtd.Add(pEndId, false);
 			RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtd);
@@ -1269,7 +1269,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn,String pStartId,St
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(pStartId, false);
 			mtd.Add(pEndId, false);
 			mtd.Add(lockExtent, false);
@@ -1295,7 +1295,7 @@ public static String BezeichnungDisplayToLogical(CacheConnection conn,String _ar
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"BezeichnungDisplayToLogical", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -1320,7 +1320,7 @@ public virtual Byte[] BezeichnungGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"BezeichnungGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1345,7 +1345,7 @@ public virtual Byte[] BezeichnungGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"BezeichnungGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -1370,7 +1370,7 @@ public virtual String BezeichnungGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"BezeichnungGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1392,7 +1392,7 @@ public virtual String BezeichnungGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"BezeichnungGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -1416,7 +1416,7 @@ public static CacheStatus BezeichnungIsValid(CacheConnection conn,String _argume
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"BezeichnungIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -1440,7 +1440,7 @@ public static String BezeichnungLogicalToDisplay(CacheConnection conn,String _ar
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"BezeichnungLogicalToDisplay", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -1464,7 +1464,7 @@ public static CacheStatus CopyReportHeader(CacheConnection conn,String oid,Nulla
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(oid, false);
 			mtd.Add(dstNr, false);
 			mtd.Add(dstBez, false);
@@ -1490,7 +1490,7 @@ public static CacheStatus CopyReportHeaderOnExisting(CacheConnection conn,String
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(srcOid, false);
 			mtd.Add(dstOid, false);
 			RunClassMethodS(conn, ServerClassName, @"CopyReportHeaderOnExisting", mtd);
@@ -1516,7 +1516,7 @@ public virtual Byte[] DrucktypVellaviaEKGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"DrucktypVellaviaEKGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1538,7 +1538,7 @@ public virtual Byte[] DrucktypVellaviaEKGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"DrucktypVellaviaEKGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -1563,7 +1563,7 @@ public virtual String DrucktypVellaviaEKGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"DrucktypVellaviaEKGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1585,7 +1585,7 @@ public virtual String DrucktypVellaviaEKGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"DrucktypVellaviaEKGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -1609,7 +1609,7 @@ public static CacheStatus DrucktypVellaviaEKIsValid(CacheConnection conn,String 
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"DrucktypVellaviaEKIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -1634,7 +1634,7 @@ public virtual Byte[] DrucktypVellaviaGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"DrucktypVellaviaGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1656,7 +1656,7 @@ public virtual Byte[] DrucktypVellaviaGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"DrucktypVellaviaGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -1681,7 +1681,7 @@ public virtual String DrucktypVellaviaGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"DrucktypVellaviaGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1703,7 +1703,7 @@ public virtual String DrucktypVellaviaGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"DrucktypVellaviaGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -1727,7 +1727,7 @@ public static CacheStatus DrucktypVellaviaIsValid(CacheConnection conn,String va
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"DrucktypVellaviaIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -1752,7 +1752,7 @@ public virtual Byte[] DrucktypFaktEKGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"DrucktypFaktEKGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1774,7 +1774,7 @@ public virtual Byte[] DrucktypFaktEKGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"DrucktypFaktEKGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -1799,7 +1799,7 @@ public virtual String DrucktypFaktEKGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"DrucktypFaktEKGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1821,7 +1821,7 @@ public virtual String DrucktypFaktEKGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"DrucktypFaktEKGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -1845,7 +1845,7 @@ public static CacheStatus DrucktypFaktEKIsValid(CacheConnection conn,String valu
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"DrucktypFaktEKIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -1870,7 +1870,7 @@ public virtual Byte[] DrucktypFakturierungGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"DrucktypFakturierungGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1892,7 +1892,7 @@ public virtual Byte[] DrucktypFakturierungGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"DrucktypFakturierungGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -1917,7 +1917,7 @@ public virtual String DrucktypFakturierungGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"DrucktypFakturierungGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -1939,7 +1939,7 @@ public virtual String DrucktypFakturierungGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"DrucktypFakturierungGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -1963,7 +1963,7 @@ public static CacheStatus DrucktypFakturierungIsValid(CacheConnection conn,Strin
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"DrucktypFakturierungIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -1987,7 +1987,7 @@ public static String FirstKopf(CacheConnection conn)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			RunClassMethodS(conn, ServerClassName, @"FirstKopf", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -2010,7 +2010,7 @@ public static Nullable<long> FormatDisplayToLogical(CacheConnection conn,String 
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.INT);
+			mtd.SetReturnType(conn, ClientTypeId.tInt);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"FormatDisplayToLogical", mtd);
 			return ((CacheIntReturnValue)mtd.ReturnValue).Value;
@@ -2034,7 +2034,7 @@ public static CacheStatus FormatIsValid(CacheConnection conn,String _argument1)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"FormatIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -2058,7 +2058,7 @@ public static String FormatLogicalToDisplay(CacheConnection conn,Nullable<long> 
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"FormatLogicalToDisplay", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -2083,7 +2083,7 @@ public virtual String GetBezeichnung(String MandOid,String Lang)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(MandOid, false);
 			mtd.Add(Lang, false);
 			this.RunMethodS(@"GetBezeichnung",mtd);
@@ -2108,7 +2108,7 @@ public static String GetBezeichnungClass(CacheConnection conn,String myID,String
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			mtd.Add(myID, false);
 			mtd.Add(MandOid, false);
 			mtd.Add(Lang, false);
@@ -2134,7 +2134,7 @@ public static Nullable<long> GetNextFreeNumber(CacheConnection conn)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.INT);
+			mtd.SetReturnType(conn, ClientTypeId.tInt);
 			RunClassMethodS(conn, ServerClassName, @"GetNextFreeNumber", mtd);
 			return ((CacheIntReturnValue)mtd.ReturnValue).Value;
 		}
@@ -2157,7 +2157,7 @@ public static String GetReportHeaderOidByCode(CacheConnection conn,Nullable<long
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			mtd.Add(ReportHeaderNr, false);
 			RunClassMethodS(conn, ServerClassName, @"GetReportHeaderOidByCode", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -2182,7 +2182,7 @@ public virtual Byte[] HeaderFileGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"HeaderFileGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -2204,7 +2204,7 @@ public virtual Byte[] HeaderFileGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"HeaderFileGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -2229,7 +2229,7 @@ public virtual String HeaderFileGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"HeaderFileGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -2251,7 +2251,7 @@ public virtual String HeaderFileGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"HeaderFileGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -2275,7 +2275,7 @@ public static CacheStatus HeaderFileIsValid(CacheConnection conn,String value)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"HeaderFileIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -2299,7 +2299,7 @@ public static Nullable<long> HoeheDisplayToLogical(CacheConnection conn,String _
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.INT);
+			mtd.SetReturnType(conn, ClientTypeId.tInt);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"HoeheDisplayToLogical", mtd);
 			return ((CacheIntReturnValue)mtd.ReturnValue).Value;
@@ -2323,7 +2323,7 @@ public static CacheStatus HoeheIsValid(CacheConnection conn,String _argument1)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"HoeheIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -2347,7 +2347,7 @@ public static String HoeheLogicalToDisplay(CacheConnection conn,Nullable<long> _
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"HoeheLogicalToDisplay", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -2371,7 +2371,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn,String K1)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(K1, false);
 			RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -2396,7 +2396,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn,String K1,Nullable<lo
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(K1, false);
 			mtd.Add(concurrency, false);
 			RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", mtd);
@@ -2421,7 +2421,7 @@ public static Nullable<bool> IDKEYExists(CacheConnection conn,String K1)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtd.SetReturnType(conn, ClientTypeId.tBool);
 			mtd.Add(K1, false);
 			RunClassMethodS(conn, ServerClassName, @"IDKEYExists", mtd);
 			return ((CacheBooleanReturnValue)mtd.ReturnValue).Value;
@@ -2447,7 +2447,7 @@ public static Nullable<bool> IDKEYExists(CacheConnection conn,String K1,ref Stri
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtd.SetReturnType(conn, ClientTypeId.tBool);
 			mtd.Add(K1, false);
 			mtd.Add(id, true);
 			RunClassMethodS(conn, ServerClassName, @"IDKEYExists", mtd);
@@ -2551,7 +2551,7 @@ public virtual Nullable<bool> InputFile(String PathFileName,String Sprache)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.BOOLEAN);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBool);
 			mtd.Add(PathFileName, false);
 			mtd.Add(Sprache, false);
 			this.RunMethodS(@"InputFile",mtd);
@@ -2577,7 +2577,7 @@ public virtual Nullable<bool> InputStream(CacheBinaryStream Stream,String Sprach
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.BOOLEAN);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBool);
 			mtd.Add(Stream, Connection, typeof(CacheBinaryStream), false);
 			mtd.Add(Sprache, false);
 			this.RunMethodS(@"InputStream",mtd);
@@ -2602,7 +2602,7 @@ public static String LastKopf(CacheConnection conn)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			RunClassMethodS(conn, ServerClassName, @"LastKopf", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -2625,7 +2625,7 @@ public static String NextKopf(CacheConnection conn,Nullable<long> Kopfnr)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			mtd.Add(Kopfnr, false);
 			RunClassMethodS(conn, ServerClassName, @"NextKopf", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -2649,7 +2649,7 @@ public static Nullable<long> NummerDisplayToLogical(CacheConnection conn,String 
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.INT);
+			mtd.SetReturnType(conn, ClientTypeId.tInt);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"NummerDisplayToLogical", mtd);
 			return ((CacheIntReturnValue)mtd.ReturnValue).Value;
@@ -2673,7 +2673,7 @@ public static CacheStatus NummerIndexDelete(CacheConnection conn,Nullable<long> 
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(K1, false);
 			RunClassMethodS(conn, ServerClassName, @"NummerIndexDelete", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -2695,7 +2695,7 @@ public static CacheStatus NummerIndexDelete(CacheConnection conn,Nullable<long> 
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(K1, false);
 			mtd.Add(concurrency, false);
 			RunClassMethodS(conn, ServerClassName, @"NummerIndexDelete", mtd);
@@ -2720,7 +2720,7 @@ public static Nullable<bool> NummerIndexExists(CacheConnection conn,Nullable<lon
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtd.SetReturnType(conn, ClientTypeId.tBool);
 			mtd.Add(K1, false);
 			RunClassMethodS(conn, ServerClassName, @"NummerIndexExists", mtd);
 			return ((CacheBooleanReturnValue)mtd.ReturnValue).Value;
@@ -2745,7 +2745,7 @@ public static Nullable<bool> NummerIndexExists(CacheConnection conn,Nullable<lon
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtd.SetReturnType(conn, ClientTypeId.tBool);
 			mtd.Add(K1, false);
 			mtd.Add(id, true);
 			RunClassMethodS(conn, ServerClassName, @"NummerIndexExists", mtd);
@@ -2846,7 +2846,7 @@ public static CacheStatus NummerIsValid(CacheConnection conn,String _argument1)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"NummerIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -2870,7 +2870,7 @@ public static String NummerLogicalToDisplay(CacheConnection conn,Nullable<long> 
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			mtd.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, @"NummerLogicalToDisplay", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -2895,7 +2895,7 @@ public virtual Nullable<bool> OutputFile(String PathFileName,String Sprache)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.BOOLEAN);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBool);
 			mtd.Add(PathFileName, false);
 			mtd.Add(Sprache, false);
 			this.RunMethodS(@"OutputFile",mtd);
@@ -2946,7 +2946,7 @@ public virtual Byte[] PLKopfFolgeFMFaktGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"PLKopfFolgeFMFaktGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -2968,7 +2968,7 @@ public virtual Byte[] PLKopfFolgeFMFaktGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfFolgeFMFaktGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -2993,7 +2993,7 @@ public virtual String PLKopfFolgeFMFaktGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"PLKopfFolgeFMFaktGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3015,7 +3015,7 @@ public virtual String PLKopfFolgeFMFaktGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfFolgeFMFaktGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -3039,7 +3039,7 @@ public static CacheStatus PLKopfFolgeFMFaktIsValid(CacheConnection conn,String v
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"PLKopfFolgeFMFaktIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -3064,7 +3064,7 @@ public virtual Byte[] PLKopfFolgeFMGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"PLKopfFolgeFMGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3086,7 +3086,7 @@ public virtual Byte[] PLKopfFolgeFMGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfFolgeFMGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -3111,7 +3111,7 @@ public virtual String PLKopfFolgeFMGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"PLKopfFolgeFMGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3133,7 +3133,7 @@ public virtual String PLKopfFolgeFMGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfFolgeFMGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -3157,7 +3157,7 @@ public static CacheStatus PLKopfFolgeFMIsValid(CacheConnection conn,String value
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"PLKopfFolgeFMIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -3182,7 +3182,7 @@ public virtual Byte[] PLKopfFolgeFaktGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"PLKopfFolgeFaktGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3204,7 +3204,7 @@ public virtual Byte[] PLKopfFolgeFaktGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfFolgeFaktGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -3229,7 +3229,7 @@ public virtual String PLKopfFolgeFaktGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"PLKopfFolgeFaktGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3251,7 +3251,7 @@ public virtual String PLKopfFolgeFaktGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfFolgeFaktGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -3275,7 +3275,7 @@ public static CacheStatus PLKopfFolgeFaktIsValid(CacheConnection conn,String val
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"PLKopfFolgeFaktIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -3300,7 +3300,7 @@ public virtual Byte[] PLKopfFolgeGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"PLKopfFolgeGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3322,7 +3322,7 @@ public virtual Byte[] PLKopfFolgeGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfFolgeGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -3347,7 +3347,7 @@ public virtual String PLKopfFolgeGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"PLKopfFolgeGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3369,7 +3369,7 @@ public virtual String PLKopfFolgeGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfFolgeGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -3393,7 +3393,7 @@ public static CacheStatus PLKopfFolgeIsValid(CacheConnection conn,String value)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"PLKopfFolgeIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -3418,7 +3418,7 @@ public virtual Byte[] PLKopfSeite1FMFaktGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"PLKopfSeite1FMFaktGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3440,7 +3440,7 @@ public virtual Byte[] PLKopfSeite1FMFaktGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfSeite1FMFaktGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -3465,7 +3465,7 @@ public virtual String PLKopfSeite1FMFaktGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"PLKopfSeite1FMFaktGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3487,7 +3487,7 @@ public virtual String PLKopfSeite1FMFaktGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfSeite1FMFaktGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -3511,7 +3511,7 @@ public static CacheStatus PLKopfSeite1FMFaktIsValid(CacheConnection conn,String 
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"PLKopfSeite1FMFaktIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -3536,7 +3536,7 @@ public virtual Byte[] PLKopfSeite1FMGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"PLKopfSeite1FMGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3558,7 +3558,7 @@ public virtual Byte[] PLKopfSeite1FMGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfSeite1FMGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -3583,7 +3583,7 @@ public virtual String PLKopfSeite1FMGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"PLKopfSeite1FMGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3605,7 +3605,7 @@ public virtual String PLKopfSeite1FMGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfSeite1FMGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -3629,7 +3629,7 @@ public static CacheStatus PLKopfSeite1FMIsValid(CacheConnection conn,String valu
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"PLKopfSeite1FMIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -3654,7 +3654,7 @@ public virtual Byte[] PLKopfSeite1FaktGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"PLKopfSeite1FaktGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3676,7 +3676,7 @@ public virtual Byte[] PLKopfSeite1FaktGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfSeite1FaktGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -3701,7 +3701,7 @@ public virtual String PLKopfSeite1FaktGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"PLKopfSeite1FaktGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3723,7 +3723,7 @@ public virtual String PLKopfSeite1FaktGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfSeite1FaktGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -3747,7 +3747,7 @@ public static CacheStatus PLKopfSeite1FaktIsValid(CacheConnection conn,String va
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"PLKopfSeite1FaktIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -3772,7 +3772,7 @@ public virtual Byte[] PLKopfSeite1GetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"PLKopfSeite1GetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3794,7 +3794,7 @@ public virtual Byte[] PLKopfSeite1GetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfSeite1GetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -3819,7 +3819,7 @@ public virtual String PLKopfSeite1GetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"PLKopfSeite1GetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3841,7 +3841,7 @@ public virtual String PLKopfSeite1GetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"PLKopfSeite1GetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -3865,7 +3865,7 @@ public static CacheStatus PLKopfSeite1IsValid(CacheConnection conn,String value)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"PLKopfSeite1IsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -3889,7 +3889,7 @@ public static String PrevKopf(CacheConnection conn,Nullable<long> Kopfnr)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STRING);
+			mtd.SetReturnType(conn, ClientTypeId.tString);
 			mtd.Add(Kopfnr, false);
 			RunClassMethodS(conn, ServerClassName, @"PrevKopf", mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -3914,7 +3914,7 @@ public virtual Byte[] ReportKopfGetObject()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			this.RunMethodS(@"ReportKopfGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3936,7 +3936,7 @@ public virtual Byte[] ReportKopfGetObject(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STREAM);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtd.Add(force, false);
 			this.RunMethodS(@"ReportKopfGetObject",mtd);
 			return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -3961,7 +3961,7 @@ public virtual String ReportKopfGetObjectId()
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			this.RunMethodS(@"ReportKopfGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 		}
@@ -3983,7 +3983,7 @@ public virtual String ReportKopfGetObjectId(Nullable<long> force)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtd.Add(force, false);
 			this.RunMethodS(@"ReportKopfGetObjectId",mtd);
 			return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -4007,7 +4007,7 @@ public static CacheStatus ReportKopfIsValid(CacheConnection conn,String value)
 
 		try
 		{			
-			mtd.SetReturnType(conn, CacheDataType.STATUS);
+			mtd.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd.Add(value, false);
 			RunClassMethodS(conn, ServerClassName, @"ReportKopfIsValid", mtd);
 			return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -4032,7 +4032,7 @@ public virtual void SetBezeichnung(String MandOid,String Lang,String Value)
 
 		try
 		{
-			mtd.SetReturnType(this.Connection, CacheDataType.VOID);
+			mtd.SetReturnType(this.Connection, ClientTypeId.tVoid);
 			mtd.Add(MandOid, false);
 			mtd.Add(Lang, false);
 			mtd.Add(Value, false);

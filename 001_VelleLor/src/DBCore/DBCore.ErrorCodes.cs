@@ -75,7 +75,7 @@ namespace DBCore {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature @cm = conn.GetMtdSignature();
                 try {
-                    @cm.SetReturnType(conn, CacheMethodType.String);
+                    @cm.SetReturnType(conn, ClientTypeId.tString);
                     @cm.Add(@fullname, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", @cm);
                     // The cast assumes the server returned the string type set above; a different
@@ -96,7 +96,7 @@ namespace DBCore {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature @cm = conn.GetMtdSignature();
                 try {
-                    @cm.SetReturnType(conn, CacheMethodType.Int);
+                    @cm.SetReturnType(conn, ClientTypeId.tInt);
                     @cm.Add(@isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", @cm);
                     // Value is nullable, so a server null comes back as null rather than zero.
@@ -117,7 +117,7 @@ namespace DBCore {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature @cm = conn.GetMtdSignature();
                 try {
-                    @cm.SetReturnType(conn, CacheMethodType.Int);
+                    @cm.SetReturnType(conn, ClientTypeId.tInt);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ABZUGEXISTSCODE", @cm);
                     return ((CacheIntReturnValue)@cm.ReturnValue).Value;
                 } finally {
@@ -132,7 +132,7 @@ namespace DBCore {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature @cm = conn.GetMtdSignature();
                 try {
-                    @cm.SetReturnType(conn, CacheMethodType.String);
+                    @cm.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ABZUGEXISTSMSG", @cm);
                     return ((CacheStringReturnValue)@cm.ReturnValue).Value;
                 } finally {
@@ -151,7 +151,7 @@ namespace DBCore {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature @cm = conn.GetMtdSignature();
                 try {
-                    @cm.SetReturnType(conn, CacheMethodType.Int);
+                    @cm.SetReturnType(conn, ClientTypeId.tInt);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ABZUGNICHTNACHGEFUEHRTCODE", @cm);
                     return ((CacheIntReturnValue)@cm.ReturnValue).Value;
                 } finally {
@@ -166,7 +166,7 @@ namespace DBCore {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature @cm = conn.GetMtdSignature();
                 try {
-                    @cm.SetReturnType(conn, CacheMethodType.String);
+                    @cm.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ABZUGNICHTNACHGEFUEHRTMSG", @cm);
                     return ((CacheStringReturnValue)@cm.ReturnValue).Value;
                 } finally {
@@ -185,7 +185,7 @@ namespace DBCore {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature @cm = conn.GetMtdSignature();
                 try {
-                    @cm.SetReturnType(conn, CacheMethodType.Int);
+                    @cm.SetReturnType(conn, ClientTypeId.tInt);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OBJEKTREFSNICHTLOESCHBAR", @cm);
                     return ((CacheIntReturnValue)@cm.ReturnValue).Value;
                 } finally {
@@ -200,7 +200,7 @@ namespace DBCore {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature @cm = conn.GetMtdSignature();
                 try {
-                    @cm.SetReturnType(conn, CacheMethodType.String);
+                    @cm.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OBJEKTREFSNICHTLOESCHBARMSG", @cm);
                     return ((CacheStringReturnValue)@cm.ReturnValue).Value;
                 } finally {

@@ -66,7 +66,7 @@ namespace DBCore
                 {
                 // Tells the provider to unpack the reply as an array of strings. The cast below
                 // depends on this return type.
-                sig1.SetReturnType(base.Connection,  CacheRTDef.ArrayT, CacheDef.STRING);
+                sig1.SetReturnType(base.Connection,  ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                   base.GetPropertyS( "Bezeichnung", sig1);
                   return (CacheArrayOfStrings)(((CacheObjReturnValue)sig1.ReturnValue).Value);
                 } finally {
@@ -155,7 +155,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                 try
                 {
-                sig1.SetReturnType(base.Connection,  CacheDef.INT);
+                sig1.SetReturnType(base.Connection,  ClientTypeId.tInt);
                   base.GetPropertyS( "Format", sig1);
                   return ((CacheIntReturnValue)sig1.ReturnValue).Value;
                  } finally {
@@ -198,7 +198,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                 try
                 {
-                sig1.SetReturnType(base.Connection,  CacheDef.INT);
+                sig1.SetReturnType(base.Connection,  ClientTypeId.tInt);
                   base.GetPropertyS( "Hoehe", sig1);
                   return ((CacheIntReturnValue)sig1.ReturnValue).Value;
                  } finally {
@@ -239,7 +239,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                 try
                 {
-                sig1.SetReturnType(base.Connection,  CacheDef.INT);
+                sig1.SetReturnType(base.Connection,  ClientTypeId.tInt);
                   base.GetPropertyS( "Nummer", sig1);
                   return ((CacheIntReturnValue)sig1.ReturnValue).Value;
                  } finally {
@@ -314,7 +314,7 @@ namespace DBCore
                CacheMethodSignature sig1 = conn.GetMtdSignature();
                try
                {
-                 sig1.SetReturnType(conn, CacheDef.VOID);
+                 sig1.SetReturnType(conn, ClientTypeId.tVoid);
                  sig1.Add(id, false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig1);
                } finally {
@@ -334,7 +334,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.STATUS);
+                  sig1.SetReturnType(conn, ClientTypeId.tStatus);
                   sig1.Add(concurrency, false);
                   // The true flag marks a by-reference argument. The server may change it, and the
                   // new value is read back from the signature after the call.
@@ -364,7 +364,7 @@ namespace DBCore
                CacheMethodSignature sig1 = conn.GetMtdSignature();
                try
                {
-                 sig1.SetReturnType(conn, CacheDef.STATUS);
+                 sig1.SetReturnType(conn, ClientTypeId.tStatus);
                  sig1.Add(concurrency, false);
                  sig1.Add(deletecount, true);
                  sig1.Add(instancecount, true);
@@ -392,7 +392,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.INT);
+                  sig1.SetReturnType(conn, ClientTypeId.tInt);
                   sig1.Add(isclass, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig1);
                   return ((CacheIntReturnValue)sig1.ReturnValue).Value;
@@ -413,7 +413,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                 sig1.SetReturnType(conn, CacheDef.STATUS);
+                 sig1.SetReturnType(conn, ClientTypeId.tStatus);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig1);
                 return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
                } finally {
@@ -429,7 +429,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.STATUS);
+                  sig1.SetReturnType(conn, ClientTypeId.tStatus);
                   sig1.Add(pStartId, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig1);
                   return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
@@ -450,7 +450,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                sig1.SetReturnType(conn, CacheDef.STATUS);
+                sig1.SetReturnType(conn, ClientTypeId.tStatus);
                   sig1.Add(pStartId, false);
                   sig1.Add(pEndId, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig1);
@@ -472,7 +472,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                 sig1.SetReturnType(conn, CacheDef.STATUS);
+                 sig1.SetReturnType(conn, ClientTypeId.tStatus);
                   sig1.Add(pStartId, false);
                   sig1.Add(pEndId, false);
                   sig1.Add(lockExtent, false);
@@ -495,7 +495,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.STRING);
+                  sig1.SetReturnType(conn, ClientTypeId.tString);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -516,7 +516,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.DATAH);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tBinary);
                       base.RunMethodS("BezeichnungGetObject", sig1);
                       return ((CacheBinaryReturnValue)sig1.ReturnValue).Value;
                     } finally {
@@ -537,7 +537,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.DATAH);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tBinary);
                       sig1.Add(force, false);
                       base.RunMethodS("BezeichnungGetObject", sig1);
                       return ((CacheBinaryReturnValue)sig1.ReturnValue).Value;
@@ -558,7 +558,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.STRING);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tString);
                       base.RunMethodS("BezeichnungGetObjectId", sig1);
                       return ((CacheStringReturnValue)sig1.ReturnValue).Value;
                     } finally {
@@ -575,7 +575,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.STRING);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tString);
                       sig1.Add(force, false);
                       base.RunMethodS("BezeichnungGetObjectId", sig1);
                       return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -596,7 +596,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig1);
                   return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
@@ -617,7 +617,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STRING);
+                  sig1.SetReturnType(conn,  ClientTypeId.tString);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -638,7 +638,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   // The order oid, dstNr, dstBez must match the server's parameter order, because
                   // arguments are matched by position.
                   sig1.Add(oid, false);
@@ -663,7 +663,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   sig1.Add(srcOid, false);
                   sig1.Add(dstOid, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "CopyReportFooterOnExisting", sig1);
@@ -686,7 +686,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STRING);
+                  sig1.SetReturnType(conn,  ClientTypeId.tString);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "FirstFuss", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
                 } finally {
@@ -706,7 +706,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.DATAH);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tBinary);
                       base.RunMethodS("FooterFileGetObject", sig1);
                       return ((CacheBinaryReturnValue)sig1.ReturnValue).Value;
                     } finally {
@@ -723,7 +723,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.DATAH);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tBinary);
                       sig1.Add(force, false);
                       base.RunMethodS("FooterFileGetObject", sig1);
                       return ((CacheBinaryReturnValue)sig1.ReturnValue).Value;
@@ -741,7 +741,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.STRING);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tString);
                       base.RunMethodS("FooterFileGetObjectId", sig1);
                       return ((CacheStringReturnValue)sig1.ReturnValue).Value;
                     } finally {
@@ -758,7 +758,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.STRING);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tString);
                       sig1.Add(force, false);
                       base.RunMethodS("FooterFileGetObjectId", sig1);
                       return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -778,7 +778,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   sig1.Add(value, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "FooterFileIsValid", sig1);
                   return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
@@ -799,7 +799,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.INT);
+                  sig1.SetReturnType(conn, ClientTypeId.tInt);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "FormatDisplayToLogical", sig1);
                   return ((CacheIntReturnValue)sig1.ReturnValue).Value;
@@ -816,7 +816,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", sig1);
                   return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
@@ -836,7 +836,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.STRING);
+                  sig1.SetReturnType(conn, ClientTypeId.tString);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "FormatLogicalToDisplay", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -858,7 +858,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.STRING);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tString);
                       sig1.Add(MandOid, false);
                       sig1.Add(Lang, false);
                       base.RunMethodS("GetBezeichnung", sig1);
@@ -880,7 +880,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.STRING);
+                  sig1.SetReturnType(conn, ClientTypeId.tString);
                   sig1.Add(myID, false);
                   sig1.Add(MandOid, false);
                   sig1.Add(Lang, false);
@@ -903,7 +903,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.INT);
+                  sig1.SetReturnType(conn,  ClientTypeId.tInt);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", sig1);
                   return ((CacheIntReturnValue)sig1.ReturnValue).Value;
                 } finally {
@@ -922,7 +922,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                sig1.SetReturnType(conn,  CacheDef.STRING);
+                sig1.SetReturnType(conn,  ClientTypeId.tString);
                   sig1.Add(ReportFooterNr, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "GetReportFooterOidByCode", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -942,7 +942,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.INT);
+                  sig1.SetReturnType(conn, ClientTypeId.tInt);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "HoeheDisplayToLogical", sig1);
                   return ((CacheIntReturnValue)sig1.ReturnValue).Value;
@@ -959,7 +959,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "HoeheIsValid", sig1);
                   return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
@@ -976,7 +976,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.STRING);
+                  sig1.SetReturnType(conn, ClientTypeId.tString);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "HoeheLogicalToDisplay", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -997,7 +997,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   sig1.Add(K1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig1);
                   return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
@@ -1014,7 +1014,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.STATUS);
+                  sig1.SetReturnType(conn, ClientTypeId.tStatus);
                   sig1.Add(K1, false);
                   sig1.Add(concurrency, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig1);
@@ -1036,7 +1036,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.BOOL);
+                  sig1.SetReturnType(conn, ClientTypeId.tBool);
                   sig1.Add(K1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig1);
                   return ((CacheBooleanReturnValue)sig1.ReturnValue).Value;
@@ -1057,7 +1057,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.BOOL);
+                  sig1.SetReturnType(conn, ClientTypeId.tBool);
                   sig1.Add(K1, false);
                   sig1.Add(id, true);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig1);
@@ -1147,7 +1147,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.BOOL);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tBool);
                       sig1.Add(PathFileName, false);
                       sig1.Add(Sprache, false);
                       base.RunMethodS("InputFile", sig1);
@@ -1170,7 +1170,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.BOOL);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tBool);
                       sig1.Add(Stream, base.Connection, typeof(CacheBinaryStream), false);
                       sig1.Add(Sprache, false);
                       base.RunMethodS("InputStream", sig1);
@@ -1191,7 +1191,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STRING);
+                  sig1.SetReturnType(conn,  ClientTypeId.tString);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "LastFuss", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
                 } finally {
@@ -1210,7 +1210,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STRING);
+                  sig1.SetReturnType(conn,  ClientTypeId.tString);
                   sig1.Add(Fussnr, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "NextFuss", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -1230,7 +1230,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.INT);
+                  sig1.SetReturnType(conn, ClientTypeId.tInt);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig1);
                   return ((CacheIntReturnValue)sig1.ReturnValue).Value;
@@ -1251,7 +1251,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   sig1.Add(K1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", sig1);
                   return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
@@ -1268,7 +1268,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.STATUS);
+                  sig1.SetReturnType(conn, ClientTypeId.tStatus);
                   sig1.Add(K1, false);
                   sig1.Add(concurrency, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", sig1);
@@ -1286,7 +1286,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.BOOL);
+                  sig1.SetReturnType(conn, ClientTypeId.tBool);
                   sig1.Add(K1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig1);
                   return ((CacheBooleanReturnValue)sig1.ReturnValue).Value;
@@ -1306,7 +1306,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.BOOL);
+                  sig1.SetReturnType(conn, ClientTypeId.tBool);
                   sig1.Add(K1, false);
                   sig1.Add(id, true);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig1);
@@ -1385,7 +1385,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig1);
                   return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
@@ -1402,7 +1402,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn, CacheDef.STRING);
+                  sig1.SetReturnType(conn, ClientTypeId.tString);
                   sig1.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -1424,7 +1424,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.BOOL);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tBool);
                       sig1.Add(PathFileName, false);
                       sig1.Add(Sprache, false);
                       base.RunMethodS("OutputFile", sig1);
@@ -1466,7 +1466,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STRING);
+                  sig1.SetReturnType(conn,  ClientTypeId.tString);
                   sig1.Add(Fussnr, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "PrevFuss", sig1);
                   return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -1487,7 +1487,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.DATAH);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tBinary);
                       base.RunMethodS("ReportFussGetObject", sig1);
                       return ((CacheBinaryReturnValue)sig1.ReturnValue).Value;
                     } finally {
@@ -1504,7 +1504,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.DATAH);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tBinary);
                       sig1.Add(force, false);
                       base.RunMethodS("ReportFussGetObject", sig1);
                       return ((CacheBinaryReturnValue)sig1.ReturnValue).Value;
@@ -1522,7 +1522,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.STRING);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tString);
                       base.RunMethodS("ReportFussGetObjectId", sig1);
                       return ((CacheStringReturnValue)sig1.ReturnValue).Value;
                     } finally {
@@ -1539,7 +1539,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.STRING);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tString);
                       sig1.Add(force, false);
                       base.RunMethodS("ReportFussGetObjectId", sig1);
                       return ((CacheStringReturnValue)sig1.ReturnValue).Value;
@@ -1556,7 +1556,7 @@ namespace DBCore
                 CacheMethodSignature sig1 = conn.GetMtdSignature();
                 try
                 {
-                  sig1.SetReturnType(conn,  CacheDef.STATUS);
+                  sig1.SetReturnType(conn,  ClientTypeId.tStatus);
                   sig1.Add(value, false);
                   CacheObject.RunClassMethodS(conn, ServerClassName, "ReportFussIsValid", sig1);
                   return ((CacheStatusReturnValue)sig1.ReturnValue).Value;
@@ -1578,7 +1578,7 @@ namespace DBCore
                     CacheMethodSignature sig1 = base.Connection.GetMtdSignature();
                     try
                     {
-                      sig1.SetReturnType(base.Connection,  CacheDef.VOID);
+                      sig1.SetReturnType(base.Connection,  ClientTypeId.tVoid);
                       sig1.Add(MandOid, false);
                       sig1.Add(Lang, false);
                       sig1.Add(Value, false);

@@ -8,6 +8,7 @@ namespace DBCore
     using System.Collections.Generic;
     using System.Reflection;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheTypes;
 

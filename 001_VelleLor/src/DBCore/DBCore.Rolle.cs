@@ -28,7 +28,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.VOID);
+               mtdSig.SetReturnType (conn, ClientTypeId.tVoid);
                mtdSig.Add (id, false);
                CacheObject.RunClassMethodS (conn, "DBCore.Rolle", "%ComposeOid", mtdSig);
             }
@@ -55,7 +55,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (concurrency, false);
                // True marks the argument as by-reference, so the server's value can be read back
                // after the call.
@@ -85,7 +85,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (concurrency, false);
                mtdSig.Add (deletecount, true);
                mtdSig.Add (instancecount, true);
@@ -111,7 +111,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.INTEGER);
+               mtdSig.SetReturnType (conn, ClientTypeId.tInt);
                mtdSig.Add (isclass, false);
                CacheObject.RunClassMethodS (conn, "DBCore.Rolle", "%IsA", mtdSig);
                return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -133,7 +133,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                CacheObject.RunClassMethodS (conn, "DBCore.Rolle", "%SaveIndices", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -150,7 +150,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (pStartId, false);
                CacheObject.RunClassMethodS (conn, "DBCore.Rolle", "%SaveIndices", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -168,7 +168,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (pStartId, false);
                mtdSig.Add (pEndId, false);
                CacheObject.RunClassMethodS (conn, "DBCore.Rolle", "%SaveIndices", mtdSig);
@@ -187,7 +187,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (pStartId, false);
                mtdSig.Add (pEndId, false);
                mtdSig.Add (lockExtent, false);
@@ -336,7 +336,7 @@ namespace DBCore
                Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
                CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
                try {
-                  mtdSig.SetReturnType (Connection, CacheDataTypes.ARRAY, CacheDataTypes.STRING);
+                  mtdSig.SetReturnType (Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                   GetPropertyS ("Bezeichnung", mtdSig);
                   return (CacheArrayOfStrings)((CacheObjReturnValue) mtdSig.ReturnValue).Value;
 
@@ -466,7 +466,7 @@ namespace DBCore
                Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
                CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
                try {
-                  mtdSig.SetReturnType (Connection, CacheDataTypes.INTEGER);
+                  mtdSig.SetReturnType (Connection, ClientTypeId.tInt);
                   GetPropertyS ("Nr", mtdSig);
                   return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
                }
@@ -685,7 +685,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                RunMethodS ("ArtikelGrpRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -711,7 +711,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                mtdSig.Add (force, false);
                RunMethodS ("ArtikelGrpRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -738,7 +738,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                RunMethodS ("ArtikelGrpRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -761,7 +761,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (force, false);
                RunMethodS ("ArtikelGrpRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -786,7 +786,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (value, false);
                // Uses the class name literal where later methods use ServerClassName; both must
                // name the same server class.
@@ -809,7 +809,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                RunMethodS ("ArtikelRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -832,7 +832,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                mtdSig.Add (force, false);
                RunMethodS ("ArtikelRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -856,7 +856,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                RunMethodS ("ArtikelRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -879,7 +879,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (force, false);
                RunMethodS ("ArtikelRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -900,7 +900,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (value, false);
                CacheObject.RunClassMethodS (conn, "DBCore.Rolle", "ArtikelRechtIsValid", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -922,7 +922,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (conn, ClientTypeId.tString);
                mtdSig.Add (_argument1, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -943,7 +943,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                RunMethodS ("BezeichnungGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -966,7 +966,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                mtdSig.Add (force, false);
                RunMethodS ("BezeichnungGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -990,7 +990,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                RunMethodS ("BezeichnungGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1013,7 +1013,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (force, false);
                RunMethodS ("BezeichnungGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1034,7 +1034,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (_argument1, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungIsValid", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1052,7 +1052,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (conn, ClientTypeId.tString);
                mtdSig.Add (_argument1, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1074,7 +1074,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.BOOLEAN);
+               mtdSig.SetReturnType (conn, ClientTypeId.tBool);
                // Argument order is role, old client, new client; swapping the last two reverses
                // the direction of the copy.
                mtdSig.Add (RolleOid, false);
@@ -1100,7 +1100,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (conn, ClientTypeId.tString);
                mtdSig.Add (SrcRollenOid, false);
                mtdSig.Add (DstNr, false);
                mtdSig.Add (DstBez, false);
@@ -1125,7 +1125,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.BOOLEAN);
+               mtdSig.SetReturnType (conn, ClientTypeId.tBool);
                mtdSig.Add (RolleOid, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "DelRechteGlobal", mtdSig);
                return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -1143,7 +1143,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.BOOLEAN);
+               mtdSig.SetReturnType (conn, ClientTypeId.tBool);
                mtdSig.Add (RolleOid, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "DelRechteKorrespondenz", mtdSig);
                return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -1161,7 +1161,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.BOOLEAN);
+               mtdSig.SetReturnType (conn, ClientTypeId.tBool);
                mtdSig.Add (RolleOid, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "DelRechteMandant", mtdSig);
                return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -1182,7 +1182,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                RunMethodS ("DokumentRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1205,7 +1205,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                mtdSig.Add (force, false);
                RunMethodS ("DokumentRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1229,7 +1229,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                RunMethodS ("DokumentRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1252,7 +1252,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (force, false);
                RunMethodS ("DokumentRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1273,7 +1273,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (value, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "DokumentRechtIsValid", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1298,7 +1298,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (Lang, false);
                RunMethodS ("GetBezeichnung", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1322,7 +1322,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (conn, ClientTypeId.tString);
                mtdSig.Add (myID, false);
                mtdSig.Add (Lang, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "GetBezeichnungClass", mtdSig);
@@ -1344,7 +1344,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (conn, ClientTypeId.tString);
                mtdSig.Add (Nr, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "GetIdByNr", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1362,7 +1362,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.INTEGER);
+               mtdSig.SetReturnType (conn, ClientTypeId.tInt);
                mtdSig.Add (Oid, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "GetNrById", mtdSig);
                return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -1383,7 +1383,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (conn, ClientTypeId.tString);
                CacheObject.RunClassMethodS (conn, ServerClassName, "GetOidOfFirstNr", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1400,7 +1400,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (conn, ClientTypeId.tString);
                CacheObject.RunClassMethodS (conn, ServerClassName, "GetOidOfLastNr", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1420,7 +1420,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (K1, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1438,7 +1438,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (K1, false);
                mtdSig.Add (concurrency, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1457,7 +1457,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.BOOLEAN);
+               mtdSig.SetReturnType (conn, ClientTypeId.tBool);
                mtdSig.Add (K1, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", mtdSig);
                return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -1479,7 +1479,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.BOOLEAN);
+               mtdSig.SetReturnType (conn, ClientTypeId.tBool);
                mtdSig.Add (K1, false);
                mtdSig.Add (id, true);
                CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1570,7 +1570,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                RunMethodS ("KorrespondenzRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1593,7 +1593,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                mtdSig.Add (force, false);
                RunMethodS ("KorrespondenzRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1617,7 +1617,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                RunMethodS ("KorrespondenzRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1640,7 +1640,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (force, false);
                RunMethodS ("KorrespondenzRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1661,7 +1661,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (value, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "KorrespondenzRechtIsValid", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1683,7 +1683,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.INTEGER);
+               mtdSig.SetReturnType (conn, ClientTypeId.tInt);
                mtdSig.Add (_argument1, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "NrDisplayToLogical", mtdSig);
                return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -1704,7 +1704,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (_argument1, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "NrIsValid", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1722,7 +1722,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (conn, ClientTypeId.tString);
                mtdSig.Add (_argument1, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "NrLogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1743,7 +1743,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                RunMethodS ("PersonalDokRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1766,7 +1766,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                mtdSig.Add (force, false);
                RunMethodS ("PersonalDokRechtGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1790,7 +1790,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                RunMethodS ("PersonalDokRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1813,7 +1813,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (force, false);
                RunMethodS ("PersonalDokRechtGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1834,7 +1834,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (value, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "PersonalDokRechtIsValid", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1855,7 +1855,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                RunMethodS ("RVRolleGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1878,7 +1878,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                mtdSig.Add (force, false);
                RunMethodS ("RVRolleGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1902,7 +1902,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                RunMethodS ("RVRolleGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1925,7 +1925,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (force, false);
                RunMethodS ("RVRolleGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1946,7 +1946,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (value, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "RVRolleIsValid", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1967,7 +1967,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                RunMethodS ("RechteGlobalGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -1990,7 +1990,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                mtdSig.Add (force, false);
                RunMethodS ("RechteGlobalGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -2014,7 +2014,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                RunMethodS ("RechteGlobalGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -2037,7 +2037,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (force, false);
                RunMethodS ("RechteGlobalGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2058,7 +2058,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (value, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "RechteGlobalIsValid", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2079,7 +2079,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                RunMethodS ("RechteMandantGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -2102,7 +2102,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.BINARY);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tBinary);
                mtdSig.Add (force, false);
                RunMethodS ("RechteMandantGetObject", mtdSig);
                return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -2126,7 +2126,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                RunMethodS ("RechteMandantGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
             }
@@ -2149,7 +2149,7 @@ namespace DBCore
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (Connection, CacheDataTypes.STRING);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tString);
                mtdSig.Add (force, false);
                RunMethodS ("RechteMandantGetObjectId", mtdSig);
                return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2170,7 +2170,7 @@ namespace DBCore
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly (); 
             CacheMethodSignature mtdSig = conn.GetMtdSignature(); 
             try {
-               mtdSig.SetReturnType (conn, CacheDataTypes.STATUS);
+               mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
                mtdSig.Add (value, false);
                CacheObject.RunClassMethodS (conn, ServerClassName, "RechteMandantIsValid", mtdSig);
                return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2196,7 +2196,7 @@ namespace DBCore
             CacheMethodSignature mtdSig = Connection.GetMtdSignature(); 
             try {
                // Void return type set explicitly so the signature expects no return value.
-               mtdSig.SetReturnType (Connection, CacheDataTypes.VOID);
+               mtdSig.SetReturnType (Connection, ClientTypeId.tVoid);
                mtdSig.Add (Lang, false);
                mtdSig.Add (Value, false);
                RunMethodS ("SetBezeichnung", mtdSig);

@@ -41,14 +41,14 @@ namespace DBCore
       // There is one entry per stored property, eight in all, which matches the list capacity. The
       // last argument is a per-property checksum. DataStream and Status are object-typed; the
       // other six are scalars.
-      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"DataStream", (int)(CacheType.Object), (int)(ObjBind.GenericPropertyType.BinaryStream), 35621L));
-      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"Dateiname", (int)(CacheType.DBString), (int)(ObjBind.GenericPropertyType.None), 1518L));
-      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"EmpfaengerFirma", (int)(CacheType.DBString), (int)(ObjBind.GenericPropertyType.None), 1518L));
-      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"EmpfaengerName", (int)(CacheType.DBString), (int)(ObjBind.GenericPropertyType.None), 1518L));
-      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"FaxNr", (int)(CacheType.DBString), (int)(ObjBind.GenericPropertyType.None), 1518L));
-      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"Mandant", (int)(CacheType.DBString), (int)(ObjBind.GenericPropertyType.None), 1518L));
-      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"Status", (int)(CacheType.Object), (int)(ObjBind.GenericPropertyType.None), 54472L));
-      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"Verarbeitet", (int)(CacheType.Boolean), (int)(ObjBind.GenericPropertyType.None), 56241L));
+      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"DataStream", (int)(ClientTypeId.tObject), (int)(ClientObjTypeId.tBinStream), 35621L));
+      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"Dateiname", (int)(ClientTypeId.tString), (int)(ClientObjTypeId.tUnknown), 1518L));
+      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"EmpfaengerFirma", (int)(ClientTypeId.tString), (int)(ClientObjTypeId.tUnknown), 1518L));
+      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"EmpfaengerName", (int)(ClientTypeId.tString), (int)(ClientObjTypeId.tUnknown), 1518L));
+      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"FaxNr", (int)(ClientTypeId.tString), (int)(ClientObjTypeId.tUnknown), 1518L));
+      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"Mandant", (int)(ClientTypeId.tString), (int)(ClientObjTypeId.tUnknown), 1518L));
+      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"Status", (int)(ClientTypeId.tObject), (int)(ClientObjTypeId.tUnknown), 54472L));
+      PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo(@"Verarbeitet", (int)(ClientTypeId.tBool), (int)(ClientObjTypeId.tUnknown), 56241L));
 
       // There are 47 method checksums, which matches the dictionary capacity. Dictionary.Add
       // throws on a duplicate key, so a name repeated here makes the type initializer fail. Every
@@ -195,7 +195,7 @@ namespace DBCore
 
         // The string properties all follow this get/set shape. Only the name passed to
         // GetPropertyS/SetPropertyS and the declared CacheType differ.
-        methodSig.SetReturnType(Connection, CacheType.DBString);
+        methodSig.SetReturnType(Connection, ClientTypeId.tString);
         GetPropertyS("Dateiname", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
       }
@@ -241,7 +241,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.DBString);
+        methodSig.SetReturnType(Connection, ClientTypeId.tString);
         GetPropertyS("EmpfaengerFirma", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
       }
@@ -285,7 +285,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.DBString);
+        methodSig.SetReturnType(Connection, ClientTypeId.tString);
         GetPropertyS("EmpfaengerName", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
       }
@@ -329,7 +329,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.DBString);
+        methodSig.SetReturnType(Connection, ClientTypeId.tString);
         GetPropertyS("FaxNr", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
       }
@@ -373,7 +373,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.DBString);
+        methodSig.SetReturnType(Connection, ClientTypeId.tString);
         GetPropertyS("Mandant", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
       }
@@ -467,7 +467,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.Boolean);
+        methodSig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("Verarbeitet", methodSig);
         return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
       }
@@ -514,7 +514,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Void);
+        methodSig.SetReturnType(conn, ClientTypeId.tVoid);
         methodSig.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%ComposeOid", methodSig);
       }
@@ -541,7 +541,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         // Arguments are read back by position, in the order they were added. Here concurrency is
         // 0, deletecount 1 and instancecount 2, so the indices below must change if this order
         // does.
@@ -579,7 +579,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(concurrency, false);
         methodSig.Add(deletecount, true);
         methodSig.Add(instancecount, true);
@@ -615,7 +615,7 @@ namespace DBCore
       try{
 
         // The server result is read as an integer, so the return is Nullable<long>, not a bool.
-        methodSig.SetReturnType(conn, CacheType.Integer);
+        methodSig.SetReturnType(conn, ClientTypeId.tInt);
         methodSig.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", methodSig);
         return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -643,7 +643,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         // This overload sends no arguments. The overloads below add pStartId, pEndId and
         // lockExtent in that order.
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", methodSig);
@@ -671,7 +671,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -698,7 +698,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(pStartId, false);
         methodSig.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", methodSig);
@@ -726,7 +726,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(pStartId, false);
         methodSig.Add(pEndId, false);
         methodSig.Add(lockExtent, false);
@@ -756,7 +756,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.DBString);
+        methodSig.SetReturnType(Connection, ClientTypeId.tString);
         // RunMethodS runs on this instance's server object. The class-method calls elsewhere use
         // RunClassMethodS with ServerClassName instead.
         RunMethodS(@"DataStreamGetObjectId", methodSig);
@@ -785,7 +785,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.DBString);
+        methodSig.SetReturnType(Connection, ClientTypeId.tString);
         // force is sent as the only argument. The parameterless overload leaves it out completely
         // instead of sending null.
         methodSig.Add(force, false);
@@ -814,7 +814,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         // The value is sent as a string, even though DataStream is a stream property.
         methodSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"DataStreamIsValid", methodSig);
@@ -843,7 +843,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.Status);
+        methodSig.SetReturnType(Connection, ClientTypeId.tStatus);
         // DataStreamSet takes a string, while DataStreamSetObject takes raw bytes. They send
         // different server methods.
         methodSig.Add(newvalue, false);
@@ -873,7 +873,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.Status);
+        methodSig.SetReturnType(Connection, ClientTypeId.tStatus);
         methodSig.Add(newvalue, false);
         RunMethodS(@"DataStreamSetObject", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -901,7 +901,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.Status);
+        methodSig.SetReturnType(Connection, ClientTypeId.tStatus);
         methodSig.Add(newid, false);
         RunMethodS(@"DataStreamSetObjectId", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -931,7 +931,7 @@ namespace DBCore
         // The DisplayToLogical, IsValid and LogicalToDisplay helpers for each string property are
         // all the same call shape with a different server method name. Only the return type
         // differs: a string or a status.
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"DateinameDisplayToLogical", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -958,7 +958,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"DateinameIsValid", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -985,7 +985,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"DateinameLogicalToDisplay", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1012,7 +1012,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"EmpfaengerFirmaDisplayToLogical", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1039,7 +1039,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"EmpfaengerFirmaIsValid", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -1066,7 +1066,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"EmpfaengerFirmaLogicalToDisplay", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1093,7 +1093,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"EmpfaengerNameDisplayToLogical", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1120,7 +1120,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"EmpfaengerNameIsValid", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -1147,7 +1147,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"EmpfaengerNameLogicalToDisplay", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1174,7 +1174,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"FaxNrDisplayToLogical", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1201,7 +1201,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"FaxNrIsValid", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -1228,7 +1228,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"FaxNrLogicalToDisplay", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1255,7 +1255,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         // All the GetMand* lookups send only the MandantOid string and return one string. They
         // differ only in the server method name.
         methodSig.Add(MandantOid, false);
@@ -1284,7 +1284,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandKurzname", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1311,7 +1311,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandName", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1338,7 +1338,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandOrt", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1365,7 +1365,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandPlz", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1392,7 +1392,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandStrasse", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1419,7 +1419,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1446,7 +1446,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon2", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1504,7 +1504,7 @@ namespace DBCore
 
         // The number comes back as Nullable<long>, so a null result is possible and must be
         // handled by the caller.
-        methodSig.SetReturnType(conn, CacheType.Integer);
+        methodSig.SetReturnType(conn, ClientTypeId.tInt);
         methodSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandantnr", methodSig);
         return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -1531,7 +1531,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         // K1 is the key value. The overload below also sends concurrency as the second argument.
         methodSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", methodSig);
@@ -1559,7 +1559,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(K1, false);
         methodSig.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", methodSig);
@@ -1587,7 +1587,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Boolean);
+        methodSig.SetReturnType(conn, ClientTypeId.tBool);
         methodSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", methodSig);
         return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -1614,7 +1614,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Boolean);
+        methodSig.SetReturnType(conn, ClientTypeId.tBool);
         methodSig.Add(K1, false);
         // id is index 1, right after K1. The value found by the server is written back to the
         // caller's id.
@@ -1737,7 +1737,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantDisplayToLogical", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1764,7 +1764,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Boolean);
+        methodSig.SetReturnType(conn, ClientTypeId.tBool);
         // The two key parts are typed Nullable<bool> here and are sent in order K1 then K2.
         methodSig.Add(K1, false);
         methodSig.Add(K2, false);
@@ -1793,7 +1793,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Boolean);
+        methodSig.SetReturnType(conn, ClientTypeId.tBool);
         methodSig.Add(K1, false);
         methodSig.Add(K2, false);
         methodSig.Add(id, true);
@@ -1824,7 +1824,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIsValid", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -1851,7 +1851,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantLogicalToDisplay", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1881,7 +1881,7 @@ namespace DBCore
 
         // The Status object is returned as raw bytes (CacheType.Binary), not as a VersandItem
         // proxy.
-        methodSig.SetReturnType(Connection, CacheType.Binary);
+        methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS(@"StatusGetObject", methodSig);
         return ((CacheBinaryReturnValue)methodSig.ReturnValue).Value;
       }
@@ -1908,7 +1908,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.Binary);
+        methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
         methodSig.Add(force, false);
         RunMethodS(@"StatusGetObject", methodSig);
         return ((CacheBinaryReturnValue)methodSig.ReturnValue).Value;
@@ -1936,7 +1936,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.DBString);
+        methodSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS(@"StatusGetObjectId", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
       }
@@ -1963,7 +1963,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.DBString);
+        methodSig.SetReturnType(Connection, ClientTypeId.tString);
         methodSig.Add(force, false);
         RunMethodS(@"StatusGetObjectId", methodSig);
         return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1990,7 +1990,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Boolean);
+        methodSig.SetReturnType(conn, ClientTypeId.tBool);
         // The key is a VersandItem object. It is added with its declared type so the server
         // receives it as that class.
         methodSig.Add(K1, conn, typeof(DBCore.VersandItem), false);
@@ -2019,7 +2019,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Boolean);
+        methodSig.SetReturnType(conn, ClientTypeId.tBool);
         methodSig.Add(K1, conn, typeof(DBCore.VersandItem), false);
         methodSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"StatusIndexExists", methodSig);
@@ -2049,7 +2049,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"StatusIsValid", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2077,7 +2077,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.Status);
+        methodSig.SetReturnType(Connection, ClientTypeId.tStatus);
         methodSig.Add(newvalue, false);
         RunMethodS(@"StatusSetObject", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2105,7 +2105,7 @@ namespace DBCore
       CacheMethodSignature methodSig = Connection.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(Connection, CacheType.Status);
+        methodSig.SetReturnType(Connection, ClientTypeId.tStatus);
         methodSig.Add(newid, false);
         RunMethodS(@"StatusSetObjectId", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2132,7 +2132,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Boolean);
+        methodSig.SetReturnType(conn, ClientTypeId.tBool);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"VerarbeitetDisplayToLogical", methodSig);
         return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -2160,7 +2160,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"VerarbeitetIsValid", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
       }
@@ -2186,7 +2186,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.Status);
+        methodSig.SetReturnType(conn, ClientTypeId.tStatus);
         methodSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"VerarbeitetIsValid", methodSig);
         return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2213,7 +2213,7 @@ namespace DBCore
       CacheMethodSignature methodSig = conn.GetMtdSignature();
       try{
 
-        methodSig.SetReturnType(conn, CacheType.DBString);
+        methodSig.SetReturnType(conn, ClientTypeId.tString);
         // The logical boolean, which may be null, is sent and the display form comes back as a
         // string.
         methodSig.Add(_argument1, false);

@@ -54,25 +54,25 @@ public class EinstIndWaage : CachePersistent
     // name. The Empfangmodus and Standard entries share one type code and checksum, and they are
     // exposed as bool? below, while the integer-like properties share another code and are exposed
     // as long?.
-    PropertyInfoColn.Add(new PropertyInfo("Baudrate", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, PropertyInfo.TypeRep.IsArray, 54996L));
-    PropertyInfoColn.Add(new PropertyInfo("ComAnschluss", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("DatenBit", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("Empfangmodus", 9, PropertyInfo.TypeRep.IsValueType, 56241L));
-    PropertyInfoColn.Add(new PropertyInfo("IP", 4, PropertyInfo.TypeRep.IsValueType, 1518L));
+    PropertyInfoColn.Add(new PropertyInfo("Baudrate", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, ClientObjTypeId.tArrayOfDT, 54996L));
+    PropertyInfoColn.Add(new PropertyInfo("ComAnschluss", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("DatenBit", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("Empfangmodus", 9, ClientObjTypeId.tUnknown, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("IP", 4, ClientObjTypeId.tUnknown, 1518L));
     // This is a relationship, not a stored value, so its proxy property returns a
     // CacheRelationshipObject rather than data.
-    PropertyInfoColn.Add(new PropertyInfo("Ladestationen", 0, PropertyInfo.TypeRep.IsRelationship, 40774L));
-    PropertyInfoColn.Add(new PropertyInfo("Mandant", 4, PropertyInfo.TypeRep.IsValueType, 1518L));
-    PropertyInfoColn.Add(new PropertyInfo("ModusErfassung", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("Nachkommastellen", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("Parity", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("Port", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("Standard", 9, PropertyInfo.TypeRep.IsValueType, 56241L));
-    PropertyInfoColn.Add(new PropertyInfo("StopBit", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("SubWaagenNr", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("WaageNr", 1, PropertyInfo.TypeRep.IsValueType, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("Warenannahme2", 0, PropertyInfo.TypeRep.IsRelationship, 53290L));
+    PropertyInfoColn.Add(new PropertyInfo("Ladestationen", 0, ClientObjTypeId.tRelationship, 40774L));
+    PropertyInfoColn.Add(new PropertyInfo("Mandant", 4, ClientObjTypeId.tUnknown, 1518L));
+    PropertyInfoColn.Add(new PropertyInfo("ModusErfassung", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("Nachkommastellen", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("Parity", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("Port", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("Standard", 9, ClientObjTypeId.tUnknown, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("StopBit", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("SubWaagenNr", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("WaageNr", 1, ClientObjTypeId.tUnknown, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("Warenannahme2", 0, ClientObjTypeId.tRelationship, 53290L));
     // The keys here are the server method names, including the '%' prefix for system methods, and
     // not the C# wrapper names such as SysComposeOid. Duplicate keys would make Dictionary.Add
     // throw and abort the static constructor, which would make the whole type unusable.
@@ -213,7 +213,7 @@ public class EinstIndWaage : CachePersistent
         {
           // The return type must be declared before the call, because the runtime decodes the
           // reply with it. The cast below relies on that: CacheInt64 gives a CacheIntReturnValue.
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Baudrate", methodSignature);
           // The result is nullable, so an unset server value can come back as null rather than 0.
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -264,7 +264,7 @@ public class EinstIndWaage : CachePersistent
         {
           // The third argument marks the return as a collection of strings, which is why the
           // result is cast to CacheArrayOfStrings rather than read as a plain string.
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString, 4);
+          methodSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, 4);
           GetPropertyS("Bezeichnung", methodSignature);
           return (CacheArrayOfStrings)((CacheObjReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -312,7 +312,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("ComAnschluss", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -358,7 +358,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("DatenBit", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -404,7 +404,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheBoolean);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Empfangmodus", methodSignature);
           return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -450,7 +450,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("IP", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -546,7 +546,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -592,7 +592,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("ModusErfassung", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -638,7 +638,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Nachkommastellen", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -684,7 +684,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Parity", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -730,7 +730,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Port", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -776,7 +776,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheBoolean);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Standard", methodSignature);
           return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -822,7 +822,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("StopBit", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -868,7 +868,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("SubWaagenNr", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -914,7 +914,7 @@ public class EinstIndWaage : CachePersistent
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheInt64);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("WaageNr", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -1008,7 +1008,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheVoid);
+        methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
         methodSignature.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature);
       }
@@ -1031,7 +1031,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(concurrency, false);
         // The true flag makes this a by-reference argument. Arguments are indexed by the order
         // they were added, so the reads below at indexes 1 and 2 depend on this order.
@@ -1065,7 +1065,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(concurrency, false);
         methodSignature.Add(deletecount, true);
         methodSignature.Add(instancecount, true);
@@ -1096,7 +1096,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1120,7 +1120,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
       }
@@ -1143,7 +1143,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1167,7 +1167,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(pStartId, false);
         methodSignature.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -1192,7 +1192,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(pStartId, false);
         methodSignature.Add(pEndId, false);
         methodSignature.Add(lockExtent, false);
@@ -1218,7 +1218,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BaudrateDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1242,7 +1242,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BaudrateIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1266,7 +1266,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BaudrateLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1290,7 +1290,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1316,7 +1316,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheBinaryStream);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("BezeichnungGetObject", methodSignature);
         return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
       }
@@ -1341,7 +1341,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheBinaryStream);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         methodSignature.Add(force, false);
         RunMethodS("BezeichnungGetObject", methodSignature);
         return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1367,7 +1367,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("BezeichnungGetObjectId", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
       }
@@ -1392,7 +1392,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
         methodSignature.Add(force, false);
         RunMethodS("BezeichnungGetObjectId", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1416,7 +1416,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1440,7 +1440,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1464,7 +1464,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ComAnschlussDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1488,7 +1488,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ComAnschlussIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1512,7 +1512,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ComAnschlussLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1536,7 +1536,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "DatenBitDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1560,7 +1560,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "DatenBitIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1584,7 +1584,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "DatenBitLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1608,7 +1608,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheBoolean);
+        methodSignature.SetReturnType(conn, ClientTypeId.tBool);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EmpfangmodusDisplayToLogical", methodSignature);
         return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1632,7 +1632,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EmpfangmodusIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
       }
@@ -1655,7 +1655,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EmpfangmodusIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1679,7 +1679,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EmpfangmodusLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1704,7 +1704,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
         methodSignature.Add(MandOid, false);
         methodSignature.Add(Lang, false);
         RunMethodS("GetBezeichnung", methodSignature);
@@ -1729,7 +1729,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(myID, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetBezeichnungClass", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1753,7 +1753,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(myID, false);
         methodSignature.Add(MandOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetBezeichnungClass", methodSignature);
@@ -1778,7 +1778,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(myID, false);
         methodSignature.Add(MandOid, false);
         methodSignature.Add(Lang, false);
@@ -1804,7 +1804,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         methodSignature.Add(WaageNr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByWaageNr", methodSignature);
@@ -1829,7 +1829,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdofDefault", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1853,7 +1853,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1877,7 +1877,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1901,7 +1901,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1925,7 +1925,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1949,7 +1949,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1973,7 +1973,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1997,7 +1997,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2021,7 +2021,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2069,7 +2069,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -2093,7 +2093,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextWaageNr", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -2117,7 +2117,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2141,7 +2141,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(K1, false);
         methodSignature.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
@@ -2166,7 +2166,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheBoolean);
+        methodSignature.SetReturnType(conn, ClientTypeId.tBool);
         methodSignature.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
         return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -2190,7 +2190,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheBoolean);
+        methodSignature.SetReturnType(conn, ClientTypeId.tBool);
         methodSignature.Add(K1, false);
         methodSignature.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
@@ -2298,7 +2298,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IPDisplayToLogical", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2322,7 +2322,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IPIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2346,7 +2346,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IPLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2372,7 +2372,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheBinaryStream);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("LadestationenGetObject", methodSignature);
         return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
       }
@@ -2397,7 +2397,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheBinaryStream);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         methodSignature.Add(force, false);
         RunMethodS("LadestationenGetObject", methodSignature);
         return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -2423,7 +2423,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("LadestationenGetObjectId", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
       }
@@ -2448,7 +2448,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
         methodSignature.Add(force, false);
         RunMethodS("LadestationenGetObjectId", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2472,7 +2472,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LadestationenIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2496,7 +2496,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2520,7 +2520,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheBoolean);
+        methodSignature.SetReturnType(conn, ClientTypeId.tBool);
         methodSignature.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSignature);
         return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -2544,7 +2544,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheBoolean);
+        methodSignature.SetReturnType(conn, ClientTypeId.tBool);
         methodSignature.Add(K1, false);
         methodSignature.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSignature);
@@ -2572,7 +2572,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2596,7 +2596,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2620,7 +2620,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ModusErfassungDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -2644,7 +2644,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ModusErfassungIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2668,7 +2668,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ModusErfassungLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2692,7 +2692,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NachkommastellenDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -2716,7 +2716,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NachkommastellenIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2740,7 +2740,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NachkommastellenLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2764,7 +2764,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ParityDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -2788,7 +2788,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ParityIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2812,7 +2812,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ParityLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2836,7 +2836,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PortDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -2860,7 +2860,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PortIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2884,7 +2884,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PortLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2908,7 +2908,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheVoid);
+        methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
         methodSignature.Add(MandantOid, false);
         methodSignature.Add(WaageNr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SetAsDefault", methodSignature);
@@ -2933,7 +2933,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheVoid);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tVoid);
         methodSignature.Add(MandOid, false);
         methodSignature.Add(Lang, false);
         methodSignature.Add(Value, false);
@@ -2958,7 +2958,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheBoolean);
+        methodSignature.SetReturnType(conn, ClientTypeId.tBool);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StandardDisplayToLogical", methodSignature);
         return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -2982,7 +2982,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StandardIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
       }
@@ -3005,7 +3005,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StandardIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -3029,7 +3029,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StandardLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -3053,7 +3053,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StopBitDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -3077,7 +3077,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StopBitIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -3101,7 +3101,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StopBitLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -3125,7 +3125,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SubWaagenNrDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -3149,7 +3149,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SubWaagenNrIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -3173,7 +3173,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SubWaagenNrLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -3197,7 +3197,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheInt64);
+        methodSignature.SetReturnType(conn, ClientTypeId.tInt);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "WaageNrDisplayToLogical", methodSignature);
         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -3221,7 +3221,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "WaageNrIsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -3245,7 +3245,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(conn, ClientTypeId.tString);
         methodSignature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "WaageNrLogicalToDisplay", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -3271,7 +3271,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheBinaryStream);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("Warenannahme2GetObject", methodSignature);
         return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
       }
@@ -3296,7 +3296,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheBinaryStream);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
         methodSignature.Add(force, false);
         RunMethodS("Warenannahme2GetObject", methodSignature);
         return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -3322,7 +3322,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("Warenannahme2GetObjectId", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
       }
@@ -3347,7 +3347,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = Connection.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(Connection, CacheTypKeyword.CacheString);
+        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
         methodSignature.Add(force, false);
         RunMethodS("Warenannahme2GetObjectId", methodSignature);
         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -3371,7 +3371,7 @@ public class EinstIndWaage : CachePersistent
       CacheMethodSignature methodSignature = conn.GetMtdSignature();
       try
       {
-        methodSignature.SetReturnType(conn, CacheTypKeyword.CacheStatus);
+        methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
         methodSignature.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Warenannahme2IsValid", methodSignature);
         return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;

@@ -55,20 +55,20 @@ namespace DBCore {
       Conn.AddClientTypeDescr(ServerClassName, typeof(Export));
       // Each entry gives the server property name, its data type, its collection kind and a
       // checksum. The names must match the strings passed to GetPropertyS and SetPropertyS below.
-      PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheDataType.String, CacheCollectionType.None, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
       // Felder is a relationship, so its getter returns a CacheRelationshipObject rather than a
       // plain collection.
-      PropertyInfoColn.Add(new PropertyInfo("Felder", CacheDataType.Object, CacheCollectionType.Relationship, 3852));
+      PropertyInfoColn.Add(new PropertyInfo("Felder", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 3852));
       // LastSavePath is an array of data-type values. Its getter asks for a string element type,
       // and GetLastSavePath and SetLastSavePath address entries by employee key.
-      PropertyInfoColn.Add(new PropertyInfo("LastSavePath", CacheDataType.Object, CacheCollectionType.ArrayOfDataType, 54996));
-      PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheDataType.String, CacheCollectionType.None, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("LastSavePath", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+      PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
       // PositionsNr and Typ are declared Int on the server but surface as long? in C#, so a
       // missing server value comes back as null.
-      PropertyInfoColn.Add(new PropertyInfo("PositionsNr", CacheDataType.Int, CacheCollectionType.None, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("PositionsNr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
       // Selektionen is an array of objects, unlike LastSavePath, which holds plain strings.
-      PropertyInfoColn.Add(new PropertyInfo("Selektionen", CacheDataType.Object, CacheCollectionType.ArrayOfObject, 12773));
-      PropertyInfoColn.Add(new PropertyInfo("Typ", CacheDataType.Int, CacheCollectionType.None, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("Selektionen", ClientTypeId.tObject, ClientObjTypeId.tArrayOfObj, 12773));
+      PropertyInfoColn.Add(new PropertyInfo("Typ", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
       
       // Checksum values for Methods
       
@@ -165,7 +165,7 @@ namespace DBCore {
           {
             // The return type must be set before the call so that the reply is decoded as a
             // string. The cast on the next lines depends on this matching.
-            mtdsig.SetReturnType(Connection, CacheDataType.String);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Bezeichnung", mtdsig);
             // The cast is only valid because the return type was declared as String above.
             // Changing one without the other throws InvalidCastException.
@@ -272,7 +272,7 @@ namespace DBCore {
             // For an array of data types, both the collection kind and the element type must be
             // declared. The element type is String here, matching the ArrayOfDataType metadata
             // entry.
-            mtdsig.SetReturnType(Connection, CacheCollectionType.ArrayOfDataType, CacheDataType.String);
+            mtdsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("LastSavePath", mtdsig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -319,7 +319,7 @@ namespace DBCore {
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, CacheDataType.String);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Mandant", mtdsig);
             return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -365,7 +365,7 @@ namespace DBCore {
           try
           {
             // The reply is decoded as Int and exposed as long?.
-            mtdsig.SetReturnType(Connection, CacheDataType.Int);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("PositionsNr", mtdsig);
             return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -457,7 +457,7 @@ namespace DBCore {
           CacheMethodSignature mtdsig = Connection.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(Connection, CacheDataType.Int);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Typ", mtdsig);
             return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
           }
@@ -502,7 +502,7 @@ namespace DBCore {
         try
         {
           // No return value is expected, so nothing is read back after the call.
-          mtdsig.SetReturnType(conn, CacheDataType.None);
+          mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
           mtdsig.Add(id, false);
           // A class method is run by server class name, without an instance. This makes it usable
           // before any Export is opened.
@@ -528,7 +528,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           // Arguments are appended in order. Their positions (0 concurrency, 1 deletecount, 2
           // instancecount) are what the reads below index into.
           mtdsig.Add(concurrency, false);
@@ -566,7 +566,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(concurrency, false);
           mtdsig.Add(deletecount, true);
           mtdsig.Add(instancecount, true);
@@ -597,7 +597,7 @@ namespace DBCore {
         try
         {
           // The server's answer is decoded as an integer, not as a bool.
-          mtdsig.SetReturnType(conn, CacheDataType.Int);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           mtdsig.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
           return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -619,7 +619,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -641,7 +641,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(pStartId, false);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -665,7 +665,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(pStartId, false);
           mtdsig.Add(pEndId, false);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
@@ -691,7 +691,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(pStartId, false);
           mtdsig.Add(pEndId, false);
           mtdsig.Add(lockExtent, false);
@@ -716,7 +716,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -739,7 +739,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -762,7 +762,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -788,7 +788,7 @@ namespace DBCore {
         try
         {
           // Returned as raw bytes, decoded as Binary.
-          mtdsig.SetReturnType(Connection, CacheDataType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("FelderGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -811,7 +811,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           // force is appended as the single argument. A null long? is sent as given.
           mtdsig.Add(force, false);
           RunMethodS("FelderGetObject", mtdsig);
@@ -835,7 +835,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("FelderGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -858,7 +858,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(force, false);
           RunMethodS("FelderGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -881,7 +881,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "FelderIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -905,7 +905,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(Mitarbeiter, false);
           // Runs the instance method on this object's server copy. The employee key selects the
           // entry, and the result comes back as a string.
@@ -931,7 +931,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           // Static form of GetLastSavePath. The object is named by myID, so no Export needs to be
           // opened first.
           mtdsig.Add(myID, false);
@@ -957,7 +957,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -980,7 +980,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1003,7 +1003,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandName", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1026,7 +1026,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1049,7 +1049,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1072,7 +1072,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1095,7 +1095,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1118,7 +1118,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1166,7 +1166,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Int);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           mtdsig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdsig);
           return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1189,7 +1189,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Int);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           mtdsig.Add(MandantOid, false);
           // The number is computed on the server for the given tenant. Two callers asking at once
           // may get the same value unless the server guards it.
@@ -1214,7 +1214,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1238,7 +1238,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(K1, false);
           mtdsig.Add(concurrency, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
@@ -1262,7 +1262,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
           return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1286,7 +1286,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add(K1, false);
           // id is by-reference, at index 1 after K1.
           mtdsig.Add(id, true);
@@ -1395,7 +1395,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "LastSavePathDisplayToLogical", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1418,7 +1418,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("LastSavePathGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1441,7 +1441,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdsig.Add(force, false);
           RunMethodS("LastSavePathGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1464,7 +1464,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("LastSavePathGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1487,7 +1487,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(force, false);
           RunMethodS("LastSavePathGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1510,7 +1510,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "LastSavePathIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1533,7 +1533,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "LastSavePathLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1556,7 +1556,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1579,7 +1579,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1602,7 +1602,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1627,7 +1627,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add(K1, false);
           mtdsig.Add(K2, false);
           mtdsig.Add(K3, false);
@@ -1655,7 +1655,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add(K1, false);
           mtdsig.Add(K2, false);
           mtdsig.Add(K3, false);
@@ -1684,7 +1684,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Int);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", mtdsig);
           return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1707,7 +1707,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1730,7 +1730,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1753,7 +1753,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("SelektionenGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1776,7 +1776,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdsig.Add(force, false);
           RunMethodS("SelektionenGetObject", mtdsig);
           return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1799,7 +1799,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("SelektionenGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
         }
@@ -1822,7 +1822,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(force, false);
           RunMethodS("SelektionenGetObjectId", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1845,7 +1845,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "SelektionenIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1869,7 +1869,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(Connection, CacheDataType.None);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tVoid);
           mtdsig.Add(Mitarbeiter, false);
           mtdsig.Add(Value, false);
           // Changes only this employee's entry on the server object. Saving is left to the caller.
@@ -1893,7 +1893,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Int);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "TypDisplayToLogical", mtdsig);
           return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1916,7 +1916,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "TypIsValid", mtdsig);
           return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1939,7 +1939,7 @@ namespace DBCore {
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheDataType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "TypLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;

@@ -5,7 +5,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBCore
 {
@@ -136,7 +135,7 @@ namespace DBCore
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.VarString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Benutzer", sig);
 					 	return ((CacheStringReturnValue) sig.ReturnValue).Value;
 					}
@@ -201,7 +200,7 @@ namespace DBCore
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.VarString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Bezeichnung", sig);
 					 	return ((CacheStringReturnValue) sig.ReturnValue).Value;
 					}
@@ -257,7 +256,7 @@ namespace DBCore
 					{
 						// Code is a 64-bit integer on the wire. A missing server value comes back
 						// as null through Nullable<long>, not as zero.
-						sig.SetReturnType(Connection, CacheTypeCode.BigInt);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						base.GetPropertyS("Code", sig);
 					 	// The cast must match the return type set at line 220. Changing one
 					 	// without the other makes this cast throw InvalidCastException.
@@ -313,7 +312,7 @@ namespace DBCore
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.VarString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Mandant", sig);
 					 	return ((CacheStringReturnValue) sig.ReturnValue).Value;
 					}
@@ -367,7 +366,7 @@ namespace DBCore
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.VarString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Passwort", sig);
 					 	return ((CacheStringReturnValue) sig.ReturnValue).Value;
 					}
@@ -421,7 +420,7 @@ namespace DBCore
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.VarString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Pfad", sig);
 					 	return ((CacheStringReturnValue) sig.ReturnValue).Value;
 					}
@@ -475,7 +474,7 @@ namespace DBCore
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.VarString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Server", sig);
 					 	return ((CacheStringReturnValue) sig.ReturnValue).Value;
 					}
@@ -530,7 +529,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Void);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 
 					// args
 					sig.Add(id, false);
@@ -563,7 +562,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(concurrency, false);
@@ -602,7 +601,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(concurrency, false);
@@ -640,7 +639,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.BigInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 
 					// args
 					sig.Add(isclass, false);
@@ -673,7 +672,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 
@@ -703,7 +702,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(pStartId, false);
@@ -734,7 +733,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(pStartId, false);
@@ -766,7 +765,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(pStartId, false);
@@ -800,7 +799,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -831,7 +830,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(_argument1, false);
@@ -864,7 +863,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -895,7 +894,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -926,7 +925,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(_argument1, false);
@@ -957,7 +956,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -988,7 +987,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.BigInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 
 					// args
 					sig.Add(_argument1, false);
@@ -1021,7 +1020,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(_argument1, false);
@@ -1052,7 +1051,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -1085,7 +1084,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(MandantOid, false);
@@ -1118,7 +1117,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(MandantOid, false);
@@ -1149,7 +1148,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(MandantOid, false);
@@ -1180,7 +1179,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(MandantOid, false);
@@ -1211,7 +1210,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(MandantOid, false);
@@ -1242,7 +1241,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(MandantOid, false);
@@ -1273,7 +1272,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(MandantOid, false);
@@ -1304,7 +1303,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(MandantOid, false);
@@ -1368,7 +1367,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.BigInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 
 					// args
 					sig.Add(MandantOid, false);
@@ -1401,7 +1400,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(K1, false);
@@ -1434,7 +1433,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(K1, false);
@@ -1466,7 +1465,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					// args
 					sig.Add(K1, false);
@@ -1497,7 +1496,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					// args
 					sig.Add(K1, false);
@@ -1636,7 +1635,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(K1, false);
@@ -1670,7 +1669,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(K1, false);
@@ -1703,7 +1702,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					// args
 					sig.Add(K1, false);
@@ -1735,7 +1734,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					// args
 					sig.Add(K1, false);
@@ -1876,7 +1875,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -1907,7 +1906,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					// args
 					sig.Add(K1, false);
@@ -1940,7 +1939,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					// args
 					sig.Add(K1, false);
@@ -1975,7 +1974,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2006,7 +2005,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2037,7 +2036,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2068,7 +2067,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2099,7 +2098,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2130,7 +2129,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2161,7 +2160,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2192,7 +2191,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2223,7 +2222,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2254,7 +2253,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// args
 					sig.Add(_argument1, false);
@@ -2285,7 +2284,7 @@ namespace DBCore
 				try
 				{
 					// return type
-					sig.SetReturnType(conn, CacheTypeCode.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					// args
 					sig.Add(_argument1, false);

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.Direct;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
-using PropertyAttributes = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyAttributes;
 
 namespace DBCore
 {
@@ -108,14 +105,14 @@ namespace DBCore
 		/// </summary>
 		private static List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo>(8)   
 				{
-				 new PropertyInfo( "AlleGebiete", 9, PropertyAttributes.None, 56241L)  ,
-				 new PropertyInfo( "Auslieferdatum", 7, PropertyAttributes.None, 49942L)  ,
-				 new PropertyInfo( "Bemerkung", 4, PropertyAttributes.None, 1518L)  ,
-				 new PropertyInfo( "Bezeichnung", 0, PropertyAttributes.Required, 54996L)  ,
-				 new PropertyInfo( "Datum", 7, PropertyAttributes.None, 49942L)  ,
-				 new PropertyInfo( "FeiertagIndSel5", 0, PropertyAttributes.Selectivity, 58643L)  ,
-				 new PropertyInfo( "Mandant", 4, PropertyAttributes.None, 1518L)  ,
-				 new PropertyInfo( "Meldedatum", 7, PropertyAttributes.None, 49942L) } ;
+				 new PropertyInfo( "AlleGebiete", 9, ClientObjTypeId.tUnknown, 56241L)  ,
+				 new PropertyInfo( "Auslieferdatum", 7, ClientObjTypeId.tUnknown, 49942L)  ,
+				 new PropertyInfo( "Bemerkung", 4, ClientObjTypeId.tUnknown, 1518L)  ,
+				 new PropertyInfo( "Bezeichnung", 0, ClientObjTypeId.tArrayOfDT, 54996L)  ,
+				 new PropertyInfo( "Datum", 7, ClientObjTypeId.tUnknown, 49942L)  ,
+				 new PropertyInfo( "FeiertagIndSel5", 0, ClientObjTypeId.tRelationship, 58643L)  ,
+				 new PropertyInfo( "Mandant", 4, ClientObjTypeId.tUnknown, 1518L)  ,
+				 new PropertyInfo( "Meldedatum", 7, ClientObjTypeId.tUnknown, 49942L) } ;
 
 
 		/// <summary>

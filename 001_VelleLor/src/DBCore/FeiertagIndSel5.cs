@@ -401,7 +401,7 @@ namespace DBCore
                 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(FeiertagOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteByFeiertag", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -513,7 +513,7 @@ namespace DBCore
                 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(Feiertag), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FeiertagIndexExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -536,7 +536,7 @@ namespace DBCore
                 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(Feiertag), false);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FeiertagIndexExists", sig);
@@ -653,7 +653,7 @@ namespace DBCore
                 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(FeiertagOid, false);
                     sig.Add(_argument2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HasFeiertagGebiet", sig);
@@ -718,7 +718,7 @@ namespace DBCore
                 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -740,7 +740,7 @@ namespace DBCore
                 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -915,7 +915,7 @@ namespace DBCore
                 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(DBAdressen.SD.IndSelektion5), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IndSel5IndexExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -937,7 +937,7 @@ namespace DBCore
                 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(DBAdressen.SD.IndSelektion5), false);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IndSel5IndexExists", sig);

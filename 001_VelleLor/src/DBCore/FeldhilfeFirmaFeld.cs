@@ -445,7 +445,7 @@ namespace DBCore
 				CacheMethodSignature msig = conn.GetMtdSignature();
 			
 				try {
-					msig.SetReturnType(conn, ClientTypeId.tBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ControlNameIndexExists" , msig);
 					return ((CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -467,7 +467,7 @@ namespace DBCore
 				CacheMethodSignature msig = conn.GetMtdSignature();
 			
 				try {
-					msig.SetReturnType(conn, ClientTypeId.tBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					msig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ControlNameIndexExists" , msig);
@@ -667,7 +667,7 @@ namespace DBCore
 				CacheMethodSignature msig = conn.GetMtdSignature();
 			
 				try {
-					msig.SetReturnType(conn, ClientTypeId.tBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists" , msig);
 					return ((CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -689,7 +689,7 @@ namespace DBCore
 				CacheMethodSignature msig = conn.GetMtdSignature();
 			
 				try {
-					msig.SetReturnType(conn, ClientTypeId.tBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					msig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists" , msig);
@@ -781,7 +781,7 @@ namespace DBCore
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 			
 				try {
-					msig.SetReturnType(Connection, ClientTypeId.tBoolean);
+					msig.SetReturnType(Connection, ClientTypeId.tBool);
 					// The explicit type makes the argument marshal as a binary stream.
 					msig.Add(Stream, Connection, typeof (CacheBinaryStream), false);
 					msig.Add(Sprache, false);

@@ -43,15 +43,15 @@ namespace DBCore
             // DataStream is a binary stream property. It is declared as an object with the
             // BinaryStream collection kind, which matches the CacheBinaryStream returned by the
             // property getter.
-            PropertyInfoColn.Add(new PropertyInfo("DataStream",CacheDataTypes.OBJECT, CollectionTypes.BinaryStream, 35621L));
+            PropertyInfoColn.Add(new PropertyInfo("DataStream",ClientTypeId.tObject, ClientObjTypeId.tBinStream, 35621L));
             // Feld is a reference to another persistent object, read and written as FeldhilfeFeld.
-            PropertyInfoColn.Add(new PropertyInfo("Feld",CacheDataTypes.OBJECT, CollectionTypes.None, 33421L));
-            PropertyInfoColn.Add(new PropertyInfo("LetzteAenderung",CacheDataTypes.TIMESTAMP, CollectionTypes.None, 11140L));
+            PropertyInfoColn.Add(new PropertyInfo("Feld",ClientTypeId.tObject, ClientObjTypeId.tUnknown, 33421L));
+            PropertyInfoColn.Add(new PropertyInfo("LetzteAenderung",ClientTypeId.tTimeStamp, ClientObjTypeId.tUnknown, 11140L));
             // LetzterBenutzer and Sprache share one property checksum because both are plain
             // string properties.
-            PropertyInfoColn.Add(new PropertyInfo("LetzterBenutzer",CacheDataTypes.STRING, CollectionTypes.None, 1518L));
-            PropertyInfoColn.Add(new PropertyInfo("Sprache",CacheDataTypes.STRING, CollectionTypes.None, 1518L));
-            PropertyInfoColn.Add(new PropertyInfo("Status",CacheDataTypes.INTEGER, CollectionTypes.None, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("LetzterBenutzer",ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Sprache",ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Status",ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
             CheckSumMethodDict.Add("%ComposeOid", 25785);
             CheckSumMethodDict.Add("%DeleteExtent", 56782);
             CheckSumMethodDict.Add("%IsA", 40977);
@@ -225,7 +225,7 @@ namespace DBCore
                      {
                      	// Timestamps are requested as TIMESTAMP and arrive as nullable DateTime,
                      	// so an unset value comes back as null.
-                     	argsig.SetReturnType(Connection, ((int)CacheDataTypes.TIMESTAMP));
+                     	argsig.SetReturnType(Connection, ((int)ClientTypeId.tTimeStamp));
                      	GetPropertyS("LetzteAenderung", argsig);
                          return ((CacheTimestampReturnValue)argsig.ReturnValue).Value;
                      }
@@ -273,7 +273,7 @@ namespace DBCore
                      argsig = Connection.GetMtdSignature();
                      try
                      {
-                     	argsig.SetReturnType(Connection, ((int)CacheDataTypes.STRING));
+                     	argsig.SetReturnType(Connection, ((int)ClientTypeId.tString));
                      	GetPropertyS("LetzterBenutzer", argsig);
                          return ((CacheStringReturnValue)argsig.ReturnValue).Value;
                      }
@@ -319,7 +319,7 @@ namespace DBCore
                      argsig = Connection.GetMtdSignature();
                      try
                      {
-                     	argsig.SetReturnType(Connection, ((int)CacheDataTypes.STRING));
+                     	argsig.SetReturnType(Connection, ((int)ClientTypeId.tString));
                      	GetPropertyS("Sprache", argsig);
                          return ((CacheStringReturnValue)argsig.ReturnValue).Value;
                      }
@@ -366,7 +366,7 @@ namespace DBCore
                      try
                      {
                      	// Status is declared as INTEGER on the server but surfaces as long?.
-                     	argsig.SetReturnType(Connection, ((int)CacheDataTypes.INTEGER));
+                     	argsig.SetReturnType(Connection, ((int)ClientTypeId.tInt));
                      	GetPropertyS("Status", argsig);
                          return ((CacheIntReturnValue)argsig.ReturnValue).Value;
                      }
@@ -412,7 +412,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.VOID));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tVoid));
                     argsig.Add(id);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", argsig);
                 }
@@ -435,7 +435,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(concurrency);
                     // The second argument, true, marks deletecount as by-reference. Its updated
                     // value is read back after the call from argument index 1.
@@ -466,7 +466,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(concurrency);
                     argsig.Add(deletecount, true);
                     argsig.Add(instancecount, true);
@@ -498,7 +498,7 @@ namespace DBCore
                 {
                     // The answer comes back as INTEGER, not BOOLEAN, so the caller receives a
                     // long? rather than a bool?.
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.INTEGER));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tInt));
                     argsig.Add(isclass);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", argsig);
                     return ((CacheIntReturnValue)argsig.ReturnValue).Value;
@@ -522,7 +522,7 @@ namespace DBCore
                 try
                 {
                     // With no arguments the server uses its own defaults for the id range.
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
                 }
@@ -543,7 +543,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(pStartId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
@@ -566,7 +566,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(pStartId);
                     argsig.Add(pEndId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argsig);
@@ -590,7 +590,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(pStartId);
                     argsig.Add(pEndId);
                     // lockExtent is sent as a nullable bool, so null leaves the choice to the
@@ -619,7 +619,7 @@ namespace DBCore
                 {
                 	// Without force, the id is whatever the server returns for the stream
                 	// reference as it stands.
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.STRING));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tString));
                 	RunMethodS("DataStreamGetObjectId", argsig);
                     return ((CacheStringReturnValue)argsig.ReturnValue).Value;
                 }
@@ -641,7 +641,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.STRING));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tString));
                 	// force is forwarded unchanged, and its meaning is defined by the server
                 	// method.
                 	argsig.Add(force);
@@ -665,7 +665,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(value);
                     // This validates a plain string value on the server without needing an
                     // instance.
@@ -690,7 +690,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.STATUS));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tStatus));
                 	// DataStreamSet takes a string, unlike the DataStream setter, which takes a
                 	// stream object.
                 	argsig.Add(newvalue);
@@ -715,7 +715,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.STATUS));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tStatus));
                 	// The stream reference is passed as raw bytes, the same form FeldGetObject
                 	// returns for Feld.
                 	argsig.Add(newvalue);
@@ -740,7 +740,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.STATUS));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tStatus));
                 	argsig.Add(newid);
                 	RunMethodS("DataStreamSetObjectId", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
@@ -765,7 +765,7 @@ namespace DBCore
                 {
                 	// The Feld reference is returned in its binary object-id form, not as an
                 	// opened proxy object.
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.BINARY));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tBinary));
                 	RunMethodS("FeldGetObject", argsig);
                     return ((CacheBinaryReturnValue)argsig.ReturnValue).Value;
                 }
@@ -787,7 +787,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.BINARY));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tBinary));
                 	argsig.Add(force);
                 	RunMethodS("FeldGetObject", argsig);
                     return ((CacheBinaryReturnValue)argsig.ReturnValue).Value;
@@ -810,7 +810,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.STRING));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tString));
                 	RunMethodS("FeldGetObjectId", argsig);
                     return ((CacheStringReturnValue)argsig.ReturnValue).Value;
                 }
@@ -832,7 +832,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.STRING));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tString));
                 	argsig.Add(force);
                 	RunMethodS("FeldGetObjectId", argsig);
                     return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -856,7 +856,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.BOOLEAN));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tBool));
                     // The Feld key is passed with its declared type, so the server receives it as
                     // a FeldhilfeFeld reference.
                     argsig.Add(K1, conn, typeof(FeldhilfeFeld));
@@ -882,7 +882,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.BOOLEAN));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tBool));
                     argsig.Add(K1, conn, typeof(FeldhilfeFeld));
                     // id is by-reference. When the index entry exists, the server's id comes back
                     // through argument index 1.
@@ -909,7 +909,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FeldIsValid", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
@@ -932,7 +932,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.STATUS));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tStatus));
                 	argsig.Add(newvalue);
                 	RunMethodS("FeldSetObject", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
@@ -955,7 +955,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.STATUS));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tStatus));
                 	argsig.Add(newid);
                 	RunMethodS("FeldSetObjectId", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
@@ -980,7 +980,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     // K1 is the IDKEY value as a string, with no conversion on the client.
                     argsig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", argsig);
@@ -1005,7 +1005,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(K1);
                     // concurrency is sent as nullable, and null leaves it to the server's default.
                     argsig.Add(concurrency);
@@ -1031,7 +1031,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.BOOLEAN));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tBool));
                     argsig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", argsig);
                     return ((CacheBooleanReturnValue)argsig.ReturnValue).Value;
@@ -1055,7 +1055,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.BOOLEAN));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tBool));
                     argsig.Add(K1);
                     // id is by-reference and is read back from argument index 1 after the call.
                     argsig.Add(id, true);
@@ -1167,7 +1167,7 @@ namespace DBCore
                 argsig = Connection.GetMtdSignature();
                 try
                 {
-                	argsig.SetReturnType(Connection,((int)CacheDataTypes.BOOLEAN));
+                	argsig.SetReturnType(Connection,((int)ClientTypeId.tBool));
                 	// The path is resolved on the database server, not on the client.
                 	argsig.Add(PathFileName);
                 	RunMethodS("InputFile", argsig);
@@ -1193,7 +1193,7 @@ namespace DBCore
                 {
                     // This converts a display string to a timestamp on the server, so the parsing
                     // rules are the server's.
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.TIMESTAMP));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tTimeStamp));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteAenderungDisplayToLogical", argsig);
                     return ((CacheTimestampReturnValue)argsig.ReturnValue).Value;
@@ -1215,7 +1215,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteAenderungIsValid", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
@@ -1237,7 +1237,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STRING));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tString));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteAenderungLogicalToDisplay", argsig);
                     return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -1259,7 +1259,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STRING));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tString));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LetzterBenutzerDisplayToLogical", argsig);
                     return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -1281,7 +1281,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LetzterBenutzerIsValid", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
@@ -1303,7 +1303,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STRING));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tString));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LetzterBenutzerLogicalToDisplay", argsig);
                     return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -1325,7 +1325,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STRING));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tString));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SpracheDisplayToLogical", argsig);
                     return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -1347,7 +1347,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SpracheIsValid", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
@@ -1369,7 +1369,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STRING));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tString));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SpracheLogicalToDisplay", argsig);
                     return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -1392,7 +1392,7 @@ namespace DBCore
                 try
                 {
                     // The logical value is an integer, so the result is long?.
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.INTEGER));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tInt));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "StatusDisplayToLogical", argsig);
                     return ((CacheIntReturnValue)argsig.ReturnValue).Value;
@@ -1414,7 +1414,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STATUS));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tStatus));
                     argsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", argsig);
                     return ((CacheStatusReturnValue)argsig.ReturnValue).Value;
@@ -1436,7 +1436,7 @@ namespace DBCore
                 argsig = conn.GetMtdSignature();
                 try
                 {
-                    argsig.SetReturnType(conn,((int)CacheDataTypes.STRING));
+                    argsig.SetReturnType(conn,((int)ClientTypeId.tString));
                     // A null status is forwarded as is, and the display form comes from the
                     // server.
                     argsig.Add(_argument1);

@@ -5,6 +5,7 @@ namespace DBCore
 	using System.Collections.Generic;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using InterSystems.Data.CacheTypes;
 
 	/// <summary>

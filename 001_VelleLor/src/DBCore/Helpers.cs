@@ -6,6 +6,7 @@ namespace DBCore
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	/// <summary>Server class that contains common helper methods.</summary>
 	public class Helpers : CacheObject
@@ -85,7 +86,7 @@ namespace DBCore
 				CacheMethodSignature methodsignature = conn.GetMtdSignature();
 				try
 				{
-					methodsignature.SetReturnType(conn, ReturnTypes.CacheString);
+					methodsignature.SetReturnType(conn, ClientTypeId.tString);
 					// Arguments are added in the server method's parameter order; a null fullname
 					// is sent as a null argument.
 					methodsignature.Add(fullname, false);
@@ -121,7 +122,7 @@ namespace DBCore
 				CacheMethodSignature methodsignature = conn.GetMtdSignature();
 				try
 				{
-					methodsignature.SetReturnType(conn, ReturnTypes.CacheInt);
+					methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodsignature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", methodsignature);
 					// Holds 1 when the class matches the given class or is a subclass of it, and 0
@@ -144,7 +145,7 @@ namespace DBCore
 				CacheMethodSignature methodsignature = conn.GetMtdSignature();
 				try
 				{
-					methodsignature.SetReturnType(conn, ReturnTypes.CacheBoolean);
+					methodsignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodsignature.Add(Value, false);
 					RunClassMethodS(conn, ServerClassName, "Exists", methodsignature);
 					return ((CacheBooleanReturnValue) methodsignature.ReturnValue).Value;

@@ -5,6 +5,7 @@ namespace DBCore
 	using System.Reflection;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using InterSystems.Data.CacheTypes;
 
 	/// <summary>
@@ -577,7 +578,7 @@ namespace DBCore
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, ClientTypeId.tUnknown); // %ComposeOid 
+					Signature.SetReturnType(conn, ClientTypeId.tVoid); // %ComposeOid 
 					Signature.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,"%ComposeOid",Signature);
 				}

@@ -616,7 +616,7 @@ public class JahrEinstellung : InterSystems.Data.CacheTypes.CachePersistent {
 				try {
 					// The TObject return type with tString elements goes with the cast to
 					// CacheArrayOfStrings below. They must change together.
-					mtdSig.SetReturnType(Connection, CacheReturnType.TObject, ClientTypeId.tString);
+					mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("StringArray", mtdSig);
 
 					return (CacheArrayOfStrings)((CacheObjReturnValue)mtdSig.ReturnValue).Value;

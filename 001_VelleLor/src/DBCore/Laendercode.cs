@@ -3,7 +3,6 @@
     using System.Threading;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheTypes;
-    using InterSystems.Data.CacheClient.Procedures;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
     namespace DBCore

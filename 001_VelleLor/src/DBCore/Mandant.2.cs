@@ -30,7 +30,7 @@ public partial class Mandant : CachePersistent
            {
               // The declared return type has to match the cast below. CacheStatus is read through
               // CacheStatusReturnValue, and any other pairing fails at the cast.
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               // The argument is added by value (false). Any change the server makes to it is not
               // copied back.
               sn.Add(_argument1, false);
@@ -70,7 +70,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "AnredeLogicalToDisplay", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -99,7 +99,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -127,7 +127,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", sn);
               return ((CacheStatusReturnValue)(sn.ReturnValue)).Value;
@@ -152,7 +152,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -177,7 +177,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -202,7 +202,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sn);
               return ((CacheStatusReturnValue)(sn.ReturnValue)).Value;
@@ -227,7 +227,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -252,7 +252,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "BranchencodeDisplayToLogical", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -277,7 +277,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "BranchencodeIsValid", sn);
               return ((CacheStatusReturnValue)(sn.ReturnValue)).Value;
@@ -302,7 +302,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "BranchencodeLogicalToDisplay", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -331,7 +331,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               sn.Add(oId, false);
               sn.Add(nId, false);
               sn.Add(cName, false);
@@ -363,7 +363,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(srcOid, false);
               // A null number is passed to the server as given. No check is made on this side.
               sn.Add(destMandnr, false);
@@ -394,7 +394,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.Void);
+              sn.SetReturnType(conn, ClientTypeId.tVoid);
               sn.Add(cID, false);
               // This is the only argument passed by reference (true). The server may overwrite it,
               // and the new value is copied back into Stack after the call.
@@ -426,7 +426,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "EMailDisplayToLogical", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -451,7 +451,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "EMailIsValid", sn);
               return ((CacheStatusReturnValue)(sn.ReturnValue)).Value;
@@ -476,7 +476,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "EMailLogicalToDisplay", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -505,7 +505,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               sn.Add(myPathFile, false);
               sn.Add(myID, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "ExportXml", sn);
@@ -533,7 +533,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "FaxDisplayToLogical", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -558,7 +558,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "FaxIsValid", sn);
               return ((CacheStatusReturnValue)(sn.ReturnValue)).Value;
@@ -583,7 +583,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "FaxLogicalToDisplay", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -611,7 +611,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               CacheObject.RunClassMethodS(conn, ServerClassName, "FirstMandant", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
            }
@@ -641,7 +641,7 @@ public partial class Mandant : CachePersistent
            {
               // An Int return type arrives as a nullable long. Callers must handle null as well as
               // a number.
-              sn.SetReturnType(conn, CacheReturnType.Int);
+              sn.SetReturnType(conn, ClientTypeId.tInt);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "FremdmandantenDisplayToLogical", sn);
               // The result is nullable. Callers must check HasValue before using the number.
@@ -675,7 +675,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = Connection.GetMtdSignature();
            try
            {
-              sn.SetReturnType(Connection, CacheReturnType.Binary);
+              sn.SetReturnType(Connection, ClientTypeId.tBinary);
               // RunMethodS calls the method on this server object instance, not on the class. The
               // result depends on the object this proxy is bound to.
               RunMethodS("FremdmandantenGetObject", sn);
@@ -706,7 +706,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = Connection.GetMtdSignature();
            try
            {
-              sn.SetReturnType(Connection, CacheReturnType.Binary);
+              sn.SetReturnType(Connection, ClientTypeId.tBinary);
               sn.Add(force, false);
               RunMethodS("FremdmandantenGetObject", sn);
               return ((CacheBinaryReturnValue)(sn.ReturnValue)).Value;
@@ -736,7 +736,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = Connection.GetMtdSignature();
            try
            {
-              sn.SetReturnType(Connection, CacheReturnType.String);
+              sn.SetReturnType(Connection, ClientTypeId.tString);
               RunMethodS("FremdmandantenGetObjectId", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
            }
@@ -764,7 +764,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = Connection.GetMtdSignature();
            try
            {
-              sn.SetReturnType(Connection, CacheReturnType.String);
+              sn.SetReturnType(Connection, ClientTypeId.tString);
               sn.Add(force, false);
               RunMethodS("FremdmandantenGetObjectId", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -789,7 +789,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "FremdmandantenIsValid", sn);
               return ((CacheStatusReturnValue)(sn.ReturnValue)).Value;
@@ -814,7 +814,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "FremdmandantenLogicalToDisplay", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -843,7 +843,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.Int);
+              sn.SetReturnType(conn, ClientTypeId.tInt);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GebietDisplayToLogical", sn);
               return ((CacheIntReturnValue)(sn.ReturnValue)).Value;
@@ -868,7 +868,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.CacheStatus);
+              sn.SetReturnType(conn, ClientTypeId.tStatus);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GebietIsValid", sn);
               return ((CacheStatusReturnValue)(sn.ReturnValue)).Value;
@@ -893,7 +893,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.String);
+              sn.SetReturnType(conn, ClientTypeId.tString);
               sn.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GebietLogicalToDisplay", sn);
               return ((CacheStringReturnValue)(sn.ReturnValue)).Value;
@@ -921,7 +921,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.Void);
+              sn.SetReturnType(conn, ClientTypeId.tVoid);
               sn.Add(myId, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GenerateStandardValues", sn);
            }
@@ -948,7 +948,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.Int);
+              sn.SetReturnType(conn, ClientTypeId.tInt);
               sn.Add(MandOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzAktivMand", sn);
               return ((CacheIntReturnValue)(sn.ReturnValue)).Value;
@@ -976,7 +976,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = conn.GetMtdSignature();
            try
            {
-              sn.SetReturnType(conn, CacheReturnType.Int);
+              sn.SetReturnType(conn, ClientTypeId.tInt);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzMand", sn);
               return ((CacheIntReturnValue)(sn.ReturnValue)).Value;
            }
@@ -1004,7 +1004,7 @@ public partial class Mandant : CachePersistent
            CacheMethodSignature sn = Connection.GetMtdSignature();
            try
            {
-              sn.SetReturnType(Connection, CacheReturnType.Int);
+              sn.SetReturnType(Connection, ClientTypeId.tInt);
               sn.Add(Modul, false);
               RunMethodS("GetFremdmandantOld", sn);
               return ((CacheIntReturnValue)(sn.ReturnValue)).Value;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.Collections;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 namespace DBCore {
    public partial class Mandant : InterSystems.Data.CacheTypes.CachePersistent {   

@@ -49,7 +49,7 @@ public virtual CacheArrayOfStrings FremdmandantJahre {
 				// The return type is declared as an object holding strings before the read,
 				// otherwise the provider could not build the typed array that the cast below
 				// expects.
-				_mtdsig.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tString);
+				_mtdsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 				this.GetPropertyS("FremdmandantJahre", _mtdsig);
 				// The cast succeeds only because of the return type declared above; changing one
 				// without the other throws InvalidCastException at run time.

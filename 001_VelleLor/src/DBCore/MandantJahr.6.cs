@@ -9,12 +9,7 @@ namespace DBCore {
 	/// shared method signature afterwards. Instance methods act on the object this proxy is bound
 	/// to. Static methods only need a connection.
 	/// </summary>
-	public class MandantJahr : CachePersistent {
-		/// <summary>
-		/// Static methods address the server class by this string, so it must match the server
-		/// class name exactly.
-		/// </summary>
-		public const string ServerClassName = "DBCore.MandantJahr";
+	public partial class MandantJahr : CachePersistent {
 		/// <summary>
 		/// Returns the linked record in binary form. AssertIsConnected is checked first, before
 		/// anything is sent.

@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Tracker;
 namespace DBCore
 {
   public class MandantRel : CacheObject
@@ -67,7 +66,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(fullname, false);
           RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -88,7 +87,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheInteger);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -118,7 +117,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -138,7 +137,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -158,7 +157,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -178,7 +177,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -198,7 +197,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -218,7 +217,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -238,7 +237,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -258,7 +257,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -307,7 +306,7 @@ namespace DBCore
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMethodSignature.RetType.CacheInteger);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;

@@ -10,11 +10,6 @@ namespace DBCore
 
 	public partial class Mitarbeiter  : CachePersistent
 	{
-		/// <summary>
-		/// Server class that every static call below is dispatched to; it must match the class name
-		/// on the server exactly, or class-method calls fail to resolve.
-		/// </summary>
-		public const string ServerClassName = "DBCore.Mitarbeiter";
 
 		public virtual string EtiketteGetObjectId ( System.Nullable<long> force ) {
 			// Every call locks the connection object, so calls from different proxies that share
@@ -32,7 +27,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				// The second argument of Add is false in every call here; the same false is passed
 				// for nullable and string arguments alike, and a null force is passed through to
@@ -68,7 +63,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.Status);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				
 				sig.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"EtiketteIsValid",sig);
@@ -93,7 +88,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.Status);
+				sig.SetReturnType(Connection,ClientTypeId.tStatus);
 				
 				sig.Add(newvalue, false);
 				RunMethodS("EtiketteSetObject",sig);
@@ -118,7 +113,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.Status);
+				sig.SetReturnType(Connection,ClientTypeId.tStatus);
 				
 				sig.Add(newid, false);
 				RunMethodS("EtiketteSetObjectId",sig);
@@ -144,7 +139,7 @@ namespace DBCore
 				{
 				// Int here must stay paired with the CacheIntReturnValue cast below; changing one
 				// without the other breaks the call at run time.
-				sig.SetReturnType(conn,CacheType.Int);
+				sig.SetReturnType(conn,ClientTypeId.tInt);
 				
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"ExcelVersionDisplayToLogical",sig);
@@ -168,7 +163,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.Status);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"ExcelVersionIsValid",sig);
@@ -192,7 +187,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.String);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"ExcelVersionLogicalToDisplay",sig);
@@ -219,7 +214,7 @@ namespace DBCore
 				{
 				// List on the request side is read back as CacheBinaryReturnValue, so the value
 				// comes back as raw bytes and is not decoded here.
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				RunMethodS("FahrzeugGetObject",sig);
 					return((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -243,7 +238,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				sig.Add(force, false);
 				RunMethodS("FahrzeugGetObject",sig);
@@ -268,7 +263,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				RunMethodS("FahrzeugGetObjectId",sig);
 					return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -288,7 +283,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				sig.Add(force, false);
 				RunMethodS("FahrzeugGetObjectId",sig);
@@ -312,7 +307,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.Status);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				
 				sig.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"FahrzeugIsValid",sig);
@@ -337,7 +332,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				RunMethodS("FaktAuftrSachbearbeiterGetObject",sig);
 					return((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -357,7 +352,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				sig.Add(force, false);
 				RunMethodS("FaktAuftrSachbearbeiterGetObject",sig);
@@ -378,7 +373,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				RunMethodS("FaktAuftrSachbearbeiterGetObjectId",sig);
 					return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -398,7 +393,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				sig.Add(force, false);
 				RunMethodS("FaktAuftrSachbearbeiterGetObjectId",sig);
@@ -421,7 +416,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.Status);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				
 				sig.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"FaktAuftrSachbearbeiterIsValid",sig);
@@ -442,7 +437,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				RunMethodS("FaktEKBestSachbearbeiterGetObject",sig);
 					return((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -462,7 +457,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				sig.Add(force, false);
 				RunMethodS("FaktEKBestSachbearbeiterGetObject",sig);
@@ -483,7 +478,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				RunMethodS("FaktEKBestSachbearbeiterGetObjectId",sig);
 					return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -503,7 +498,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				sig.Add(force, false);
 				RunMethodS("FaktEKBestSachbearbeiterGetObjectId",sig);
@@ -523,7 +518,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.Status);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				
 				sig.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"FaktEKBestSachbearbeiterIsValid",sig);
@@ -547,7 +542,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.String);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"FaxDisplayToLogical",sig);
@@ -570,7 +565,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.Status);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"FaxIsValid",sig);
@@ -594,7 +589,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.String);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"FaxLogicalToDisplay",sig);
@@ -619,7 +614,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				RunMethodS("FehlerGeprueftGetObject",sig);
 					return((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -639,7 +634,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				sig.Add(force, false);
 				RunMethodS("FehlerGeprueftGetObject",sig);
@@ -660,7 +655,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				RunMethodS("FehlerGeprueftGetObjectId",sig);
 					return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -680,7 +675,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				sig.Add(force, false);
 				RunMethodS("FehlerGeprueftGetObjectId",sig);
@@ -704,7 +699,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.Status);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				
 				sig.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"FehlerGeprueftIsValid",sig);
@@ -725,7 +720,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				RunMethodS("FehlerNotizErfasserGetObject",sig);
 					return((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -745,7 +740,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				sig.Add(force, false);
 				RunMethodS("FehlerNotizErfasserGetObject",sig);
@@ -766,7 +761,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				RunMethodS("FehlerNotizErfasserGetObjectId",sig);
 					return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -786,7 +781,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.String);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				
 				sig.Add(force, false);
 				RunMethodS("FehlerNotizErfasserGetObjectId",sig);
@@ -806,7 +801,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,CacheType.Status);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				
 				sig.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName,"FehlerNotizErfasserIsValid",sig);
@@ -831,7 +826,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				RunMethodS("FehlerReportErfasserGetObject",sig);
 					return((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -851,7 +846,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,CacheType.List);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				
 				sig.Add(force, false);
 				RunMethodS("FehlerReportErfasserGetObject",sig);

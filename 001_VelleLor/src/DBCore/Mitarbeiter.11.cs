@@ -8,11 +8,6 @@ namespace DBCore
 	public partial class Mitarbeiter: CachePersistent
 	{
 
-		/// <summary>
-		/// Gets server class name.
-		/// </summary>
-		public const string ServerClassName = "DBCore.Mitarbeiter";
-
 
 		#region Persistent-Methods
 		/// <summary>
@@ -49,7 +44,7 @@ namespace DBCore
 					// The return type must be declared before the call; the cast below assumes a
 					// string result, so changing one without the other raises an invalid cast at
 					// run time.
-					sig.SetReturnType(Connection, CacheOdbType.VarString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					// Runs the method on the server instance this proxy stands for, with no
 					// arguments.
 					RunMethodS("FehlerReportErfasserGetObjectId", sig);
@@ -88,7 +83,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					// Arguments are added in the order the server method declares its parameters;
 					// the second argument false marks force as an input-only value.
 					sig.Add(force, false);
@@ -128,7 +123,7 @@ namespace DBCore
 				{
 					// The server answers with a status value rather than throwing, so a failed
 					// check arrives as an error status that the caller must inspect.
-					sig.SetReturnType(conn, CacheOdbType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					// Class method call: no instance is needed, only the server class name, so
 					// this can validate a value before any object is opened.
@@ -166,7 +161,7 @@ namespace DBCore
 				{
 					// The linked object comes back as raw binary rather than a proxy object;
 					// interpreting the bytes is left to the caller.
-					sig.SetReturnType(Connection, CacheOdbType.VarBinary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("FehlerReportErledigerGetObject", sig);
 
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -198,7 +193,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarBinary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("FehlerReportErledigerGetObject", sig);
 
@@ -232,7 +227,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("FehlerReportErledigerGetObjectId", sig);
 
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -260,7 +255,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("FehlerReportErledigerGetObjectId", sig);
 
@@ -295,7 +290,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheOdbType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,
 											  "FehlerReportErledigerIsValid", sig);
@@ -330,7 +325,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarBinary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("FehlerReportZustaendigerGetObject", sig);
 
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -358,7 +353,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarBinary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("FehlerReportZustaendigerGetObject", sig);
 
@@ -392,7 +387,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("FehlerReportZustaendigerGetObjectId", sig);
 
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -420,7 +415,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("FehlerReportZustaendigerGetObjectId", sig);
 
@@ -455,7 +450,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheOdbType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,
 											  "FehlerReportZustaendigerIsValid", sig);
@@ -490,7 +485,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarBinary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("GebietGetObject", sig);
 
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -518,7 +513,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarBinary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("GebietGetObject", sig);
 
@@ -552,7 +547,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("GebietGetObjectId", sig);
 
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -580,7 +575,7 @@ namespace DBCore
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheOdbType.VarString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("GebietGetObjectId", sig);
 
@@ -615,7 +610,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheOdbType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,
 											  "GebietIsValid", sig);
@@ -653,7 +648,7 @@ namespace DBCore
 				try
 				{
 					// The declared type BigInt must match the integer cast below.
-					sig.SetReturnType(conn, CacheOdbType.BigInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,
 											  "GeraeteNrDisplayToLogical", sig);
@@ -690,7 +685,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheOdbType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,
 											  "GeraeteNrIsValid", sig);
@@ -726,7 +721,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheOdbType.VarString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,
 											  "GeraeteNrLogicalToDisplay", sig);
@@ -758,7 +753,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					sig.Add(Bezeichnung, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
@@ -789,7 +784,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetFirstObidByNr", sig);
@@ -820,7 +815,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					sig.Add(Nr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
@@ -852,7 +847,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					sig.Add(Nr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
@@ -883,7 +878,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetLastObidByNr", sig);
@@ -914,7 +909,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetMandEMail", sig);
@@ -941,7 +936,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetMandKurzname", sig);
@@ -968,7 +963,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetMandName", sig);
@@ -995,7 +990,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetMandOrt", sig);
@@ -1022,7 +1017,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetMandPlz", sig);
@@ -1049,7 +1044,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetMandStrasse", sig);
@@ -1076,7 +1071,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetMandTelefon", sig);
@@ -1103,7 +1098,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.VarString);	
+							sig.SetReturnType(conn, ClientTypeId.tString);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetMandTelefon2", sig);
@@ -1168,7 +1163,7 @@ namespace DBCore
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-							sig.SetReturnType(conn, CacheOdbType.BigInt);	
+							sig.SetReturnType(conn, ClientTypeId.tInt);	
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, 
 											  "GetMandantnr", sig);

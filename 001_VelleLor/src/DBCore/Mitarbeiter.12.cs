@@ -7,14 +7,6 @@ namespace DBCore {
     
     // Proxy class for Cache server datatype  DBCore.Mitarbeiter
     public partial class Mitarbeiter : CachePersistent {
-        /// <summary>
-        /// Every static method below passes this name to RunClassMethodS, so it must match the
-        /// server class exactly. The instance methods do not use it, because RunMethodS acts on the
-        /// server object this proxy is bound to. Every method has the same shape: lock the
-        /// connection, fill a signature, call, read the result, then clear the signature and
-        /// post-process before the lock is released.
-        /// </summary>
-        public const string ServerClassName = "DBCore.Mitarbeiter";
         // Class method mapping for method KurznameIsValid
         public static CacheStatus KurznameIsValid(CacheConnection conn, string _argument1) {
             // Checks a short name on the server and returns the resulting status unexamined.

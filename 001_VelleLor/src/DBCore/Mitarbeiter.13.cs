@@ -977,10 +977,5 @@ namespace DBCore
       }
       return value;
     }
-  	/// <summary>
-  	/// Every static call in this part resolves the server class through this name, so it must match
-  	/// the server-side class exactly or every class method call fails.
-  	/// </summary>
-  	public const string ServerClassName = "DBCore.Mitarbeiter";
   }
 }

@@ -1,15 +1,9 @@
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjectGeneration;
 namespace DBCore
 {
 public partial class Mitarbeiter : CachePersistent
 {
-	/// <summary>
-	/// The static members pass this same class name as a literal to RunClassMethodS. Renaming the
-	/// server class means changing both places.
-	/// </summary>
-	public const string ServerClassName = "DBCore.Mitarbeiter";
 
 	/// <summary>
 	/// The force value is sent as the only argument. Its meaning is decided on the server.

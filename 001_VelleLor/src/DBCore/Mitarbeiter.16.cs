@@ -7,12 +7,6 @@ namespace DBCore
 {
 public partial class Mitarbeiter : CachePersistent
 {
-	/// <summary>
-	/// The server resolves every class method in this file by this name, so it must match the
-	/// server class exactly. The "new" hides the base class constant, and static calls pass this
-	/// value rather than the base one.
-	/// </summary>
-	public new const string ServerClassName = "DBCore.Mitarbeiter";
 
 
 	/// <summary>
@@ -36,7 +30,7 @@ public partial class Mitarbeiter : CachePersistent
 			// by name.
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add((string)_argument1, false);
 				// The method name is a literal string. Renaming the C# method leaves it unchanged,
 				// and a misspelt name fails only when the call runs on the server.
@@ -59,7 +53,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "OrtLogicalToDisplay", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -76,7 +70,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "OutlookSignatureNameDisplayToLogical", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -93,7 +87,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "OutlookSignatureNameIsValid", args);
 			    return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -110,7 +104,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "OutlookSignatureNameLogicalToDisplay", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -132,7 +126,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Int);
+				args.SetReturnType(conn, ClientTypeId.tInt);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "OutlookVersionDisplayToLogical", args);
 			    return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -149,7 +143,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "OutlookVersionIsValid", args);
 			    return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -170,7 +164,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				// The cast to long? keeps the integer form on the wire. Passing an int or a string
 				// here would be sent as a different server type.
 				args.Add((long?)_argument1, false);
@@ -189,7 +183,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "PersAnredeDisplayToLogical", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -206,7 +200,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "PersAnredeIsValid", args);
 			    return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -223,7 +217,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "PersAnredeLogicalToDisplay", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -248,7 +242,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.Stream);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				// No arguments are added, so the server method runs with its own default for
 				// force. The overload below sends force explicitly.
 				RunMethodS("PersonaldokumentGetObject", args);
@@ -271,7 +265,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.Stream);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				args.Add((long?)force, false);
 				RunMethodS("PersonaldokumentGetObject", args);
 			    return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -293,7 +287,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("PersonaldokumentGetObjectId", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
 			} finally {
@@ -310,7 +304,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add((long?)force, false);
 				RunMethodS("PersonaldokumentGetObjectId", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -330,7 +324,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add((string)value, false);
 				RunClassMethodS(conn, ServerClassName,  "PersonaldokumentIsValid", args);
 			    return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -352,7 +346,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.Stream);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("PlanLeistungMitarbeiterGetObject", args);
 			    return ((CacheBinaryReturnValue)args.ReturnValue).Value;
 			} finally {
@@ -369,7 +363,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.Stream);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				args.Add((long?)force, false);
 				RunMethodS("PlanLeistungMitarbeiterGetObject", args);
 			    return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -387,7 +381,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("PlanLeistungMitarbeiterGetObjectId", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
 			} finally {
@@ -404,7 +398,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add((long?)force, false);
 				RunMethodS("PlanLeistungMitarbeiterGetObjectId", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -424,7 +418,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add((string)value, false);
 				RunClassMethodS(conn, ServerClassName,  "PlanLeistungMitarbeiterIsValid", args);
 			    return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -445,7 +439,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "PlzDisplayToLogical", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -466,7 +460,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "PlzInklZusatzDisplayToLogical", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -483,7 +477,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "PlzInklZusatzIsValid", args);
 			    return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -500,7 +494,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "PlzInklZusatzLogicalToDisplay", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -517,7 +511,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "PlzIsValid", args);
 			    return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -534,7 +528,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add((string)_argument1, false);
 				RunClassMethodS(conn, ServerClassName,  "PlzLogicalToDisplay", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -555,7 +549,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.Stream);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("ProjektMitarbeiterGetObject", args);
 			    return ((CacheBinaryReturnValue)args.ReturnValue).Value;
 			} finally {
@@ -572,7 +566,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.Stream);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				args.Add((long?)force, false);
 				RunMethodS("ProjektMitarbeiterGetObject", args);
 			    return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -590,7 +584,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("ProjektMitarbeiterGetObjectId", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
 			} finally {
@@ -607,7 +601,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add((long?)force, false);
 				RunMethodS("ProjektMitarbeiterGetObjectId", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -624,7 +618,7 @@ public partial class Mitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try {
-				args.SetReturnType(conn, CacheDataType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add((string)value, false);
 				RunClassMethodS(conn, ServerClassName,  "ProjektMitarbeiterIsValid", args);
 			    return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -646,7 +640,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.Stream);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("ProjektProjektleiterInternGetObject", args);
 			    return ((CacheBinaryReturnValue)args.ReturnValue).Value;
 			} finally {
@@ -667,7 +661,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.Stream);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				args.Add((long?)force, false);
 				RunMethodS("ProjektProjektleiterInternGetObject", args);
 			    return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -685,7 +679,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("ProjektProjektleiterInternGetObjectId", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;
 			} finally {
@@ -702,7 +696,7 @@ public partial class Mitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try {
-				args.SetReturnType(Connection, CacheDataType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add((long?)force, false);
 				RunMethodS("ProjektProjektleiterInternGetObjectId", args);
 			    return ((CacheStringReturnValue)args.ReturnValue).Value;

@@ -13,13 +13,6 @@ namespace DBCore
 public partial class Mitarbeiter : CachePersistent
 {
 
-	/// <summary>
-	/// Hides the base constant with new, so the static IsValid methods below send this class's name
-	/// to RunClassMethodS. The string has to match the server class name exactly, package prefix
-	/// included.
-	/// </summary>
-	new public const string ServerClassName = "DBCore.Mitarbeiter";
-
 	// ***** Other methods *****
 
 	/// <summary>

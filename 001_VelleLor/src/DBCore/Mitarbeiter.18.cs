@@ -6,12 +6,6 @@ namespace DBCore
 
     public partial class Mitarbeiter : CachePersistent
     {
-        /// <summary>
-        /// Name of the server class that every static call in this part of Mitarbeiter runs
-        /// against. It must match the server class exactly, or each class-method call below fails
-        /// on the server, not at compile time.
-        /// </summary>
-        public const string ServerClassName = "DBCore.Mitarbeiter";
 
         /// <summary>
         /// Runs the server instance method QMeldVisumKostenGetObject for this object and returns

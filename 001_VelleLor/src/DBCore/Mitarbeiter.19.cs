@@ -6,27 +6,6 @@ namespace DBCore
 {
   public partial class Mitarbeiter : InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// This name must equal the server class name exactly. The static methods send it with every
-    /// class method call, so a mismatch makes every one of them fail on the server.
-    /// </summary>
-    public const string ServerClassName = "DBCore.Mitarbeiter";
-    /// <summary>Reference Property Sollzeittabelle</summary>
-    public virtual DrasaRex.SD.Sollzeittabelle Sollzeittabelle 
-    {
-      get
-      {
-        // The reference property is read through the base proxy and cast to the target proxy type.
-        // The cast only holds while the server property refers to that class.
-        return (DrasaRex.SD.Sollzeittabelle) base._GetRefPropertyValue("Sollzeittabelle");
-      }
-      set
-      {
-        // Setting the reference goes through the base proxy. The new link is only kept on the
-        // server once the object itself is saved.
-        base._SetRefPropertyValue("Sollzeittabelle", value);
-      }
-    }
     /// <summary>Calls QOP<br>ClassMethod ReparaturAuftragSachbeGetObject()</summary>
     public virtual byte[] ReparaturAuftragSachbeGetObject() 
     {
@@ -53,7 +32,7 @@ namespace DBCore
           // Stream maps to CacheBinaryReturnValue, String to CacheStringReturnValue, Status to
           // CacheStatusReturnValue and Boolean to CacheBooleanReturnValue. A mismatch fails with
           // an InvalidCastException at run time.
-          _sig.SetReturnType(Connection, (int) CacheProperties.Stream);	// Method returns a Stream
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);	// Method returns a Stream
           // RunMethodS runs the method on this object's server instance, so the call acts on the
           // record this proxy is bound to.
           RunMethodS("ReparaturAuftragSachbeGetObject", _sig);
@@ -81,7 +60,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Stream);	// Method returns a Stream
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);	// Method returns a Stream
           // force is sent as a nullable long. A null value is passed on as it is, and no default
           // is filled in on the client side.
           _sig.Add( force, false);
@@ -105,7 +84,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tString);	// Method returns a string
           RunMethodS("ReparaturAuftragSachbeGetObjectId", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
         }
@@ -126,7 +105,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( force, false);
           RunMethodS("ReparaturAuftragSachbeGetObjectId", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -149,7 +128,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(conn, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           _sig.Add( value, false);
           // This runs a class method by server class name, so no instance of this proxy is needed.
           // The conn argument alone decides which server and namespace receive the call.
@@ -175,7 +154,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Stream);	// Method returns a Stream
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);	// Method returns a Stream
           RunMethodS("SollzeittabelleGetObject", _sig);
           return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
         }
@@ -196,7 +175,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Stream);	// Method returns a Stream
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);	// Method returns a Stream
           _sig.Add( force, false);
           RunMethodS("SollzeittabelleGetObject", _sig);
           return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -218,7 +197,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tString);	// Method returns a string
           RunMethodS("SollzeittabelleGetObjectId", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
         }
@@ -239,7 +218,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( force, false);
           RunMethodS("SollzeittabelleGetObjectId", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -261,7 +240,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.Boolean);	// Method returns either true or false
+          _sig.SetReturnType(conn, (int) ClientTypeId.tBool);	// Method returns either true or false
           // K1 is added as an object reference of the given proxy type, not as a plain value. The
           // connection is passed so the provider can map the client proxy to its server object.
           _sig.Add( K1, conn, typeof(DrasaRex.SD.Sollzeittabelle), false);
@@ -288,7 +267,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.Boolean);	// Method returns either true or false
+          _sig.SetReturnType(conn, (int) ClientTypeId.tBool);	// Method returns either true or false
           _sig.Add( K1, conn, typeof(DrasaRex.SD.Sollzeittabelle), false);
           // The true flag passes id by reference, so the server may write a value into it. Only
           // arguments added this way are meant to be read back from _sig.Arguments after the call.
@@ -318,7 +297,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(conn, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           _sig.Add( value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollzeittabelleIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -342,7 +321,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           // newvalue is added as a plain value argument. A null array is passed on unchanged.
           _sig.Add( newvalue, false);
           RunMethodS("SollzeittabelleSetObject", _sig);
@@ -366,7 +345,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           _sig.Add( newid, false);
           RunMethodS("SollzeittabelleSetObjectId", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -387,7 +366,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(conn, (int) ClientTypeId.tString);	// Method returns a string
           // The conversion is done on the server, so this helper cannot work offline. It returns
           // whatever string the server produces, which may be empty.
           _sig.Add( _argument1, false);
@@ -412,7 +391,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(conn, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           _sig.Add( _argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SprachcodeIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -435,7 +414,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(conn, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( _argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SprachcodeLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -459,7 +438,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Stream);	// Method returns a Stream
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);	// Method returns a Stream
           RunMethodS("StatistikGetObject", _sig);
           return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
         }
@@ -480,7 +459,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Stream);	// Method returns a Stream
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);	// Method returns a Stream
           _sig.Add( force, false);
           RunMethodS("StatistikGetObject", _sig);
           return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -502,7 +481,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tString);	// Method returns a string
           // A string id is returned. An unset link may come back as an empty string or null,
           // depending on what the server sends.
           RunMethodS("StatistikGetObjectId", _sig);
@@ -525,7 +504,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( force, false);
           RunMethodS("StatistikGetObjectId", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -546,7 +525,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(conn, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           _sig.Add( value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatistikIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -569,7 +548,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(conn, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( _argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StrasseDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -590,7 +569,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(conn, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           _sig.Add( _argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StrasseIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -611,7 +590,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(conn, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( _argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StrasseLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -635,7 +614,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Stream);	// Method returns a Stream
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);	// Method returns a Stream
           RunMethodS("TarifgruppeGetObject", _sig);
           return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
         }
@@ -656,7 +635,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Stream);	// Method returns a Stream
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);	// Method returns a Stream
           _sig.Add( force, false);
           RunMethodS("TarifgruppeGetObject", _sig);
           return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -678,7 +657,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tString);	// Method returns a string
           RunMethodS("TarifgruppeGetObjectId", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
         }
@@ -699,7 +678,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( force, false);
           RunMethodS("TarifgruppeGetObjectId", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -720,7 +699,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(conn, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           _sig.Add( value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TarifgruppeIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -742,7 +721,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           // The stream content replaces the current link data on the server for this record only.
           _sig.Add( newvalue, false);
           RunMethodS("TarifgruppeSetObject", _sig);
@@ -765,7 +744,7 @@ namespace DBCore
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           _sig.Add( newid, false);
           RunMethodS("TarifgruppeSetObjectId", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -788,7 +767,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(conn, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( _argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TelInternDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -809,7 +788,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.Status);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
+          _sig.SetReturnType(conn, (int) ClientTypeId.tStatus);	// Method returns an InterSystems.Data.CacheTypes.CacheStatus
           _sig.Add( _argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TelInternIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -830,7 +809,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(conn, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( _argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TelInternLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -852,7 +831,7 @@ namespace DBCore
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) CacheProperties.String);	// Method returns a string
+          _sig.SetReturnType(conn, (int) ClientTypeId.tString);	// Method returns a string
           _sig.Add( _argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon1DisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;

@@ -12,10 +12,6 @@ namespace DBCore
 	public partial class Mitarbeiter : CachePersistent
 	{
 		/// <summary>
-		/// The name of the corresponding class on the server.
-		/// </summary>
-		public const string ServerClassName = "DBCore.Mitarbeiter";
-		/// <summary>
 		/// This is a generated proxy method for the server class method
 		/// <method>DBCore.Mitarbeiter.Telefon1IsValid</method> 
 		/// </summary>	
@@ -40,7 +36,7 @@ namespace DBCore
 					// The return type must be set before the call runs, and it decides the cast
 					// below: CacheStatus pairs with CacheStatusReturnValue. If one is changed
 					// without the other, the cast throws InvalidCastException.
-					_signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Arguments are matched to the server method by position, so the Add calls
 					// must follow the server's parameter order.
 					_signature.Add(_argument1, false);
@@ -87,7 +83,7 @@ CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
 				try
 				{
 					// A String return type pairs with CacheStringReturnValue in the cast below.
-					_signature.SetReturnType(conn, CacheReturnType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					// The only argument is the logical value to be converted for display.
 					_signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon1LogicalToDisplay", _signature);
@@ -121,7 +117,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				{
 					// This method converts in the opposite direction from the LogicalToDisplay
 					// methods, taking the displayed form as its single argument.
-					_signature.SetReturnType(conn, CacheReturnType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon2DisplayToLogical", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
@@ -154,7 +150,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				{
 					// The Telefon2 check uses the same status-returning pattern as Telefon1, and
 					// the caller reads the outcome from the returned status.
-					_signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon2IsValid", _signature);
 CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
@@ -185,7 +181,7 @@ CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheReturnType.String);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 					_signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon2LogicalToDisplay", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
@@ -224,7 +220,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				{
 					// Binary pairs with CacheBinaryReturnValue, and the result is handed back as a
 					// raw byte array.
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// RunMethodS targets this object on the server, so no class name is passed,
 					// unlike the static methods.
 					RunMethodS("TelefonatBearbeiterGetObject", _signature);
@@ -256,7 +252,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// The parameterless overload sends no argument at all, which leaves force to
 					// the server's own default. This overload always sends force, including when
 					// it is null.
@@ -293,7 +289,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 					// The GetObjectId methods return the identifier as a string, while the
 					// GetObject methods return binary data. The two families must not share a
 					// return type.
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TelefonatBearbeiterGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -323,7 +319,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force, false);
 					RunMethodS("TelefonatBearbeiterGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
@@ -355,7 +351,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				{
 					// The parameter is named value here but is passed the same way as in the
 					// Telefon checks.
-					_signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TelefonatBearbeiterIsValid", _signature);
 CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
@@ -389,7 +385,7 @@ CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
 				{
 					// The same rules apply as for the other GetObject methods: set the return type
 					// first, and read the value before the signature is cleared.
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TelefonatErfasserGetObject", _signature);
 CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -419,7 +415,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force, false);
 					RunMethodS("TelefonatErfasserGetObject", _signature);
 CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
@@ -452,7 +448,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				{
 					// String is the return type, so the cast below must remain
 					// CacheStringReturnValue.
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TelefonatErfasserGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -482,7 +478,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force, false);
 					RunMethodS("TelefonatErfasserGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
@@ -512,7 +508,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// This static check needs only the connection and the value, and no proxy
 					// instance.
 					_signature.Add(value, false);
@@ -546,7 +542,7 @@ CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TourDatumChauffeurGetObject", _signature);
 CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -578,7 +574,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				{
 					// The force argument is the only one added, so it occupies the first position
 					// on the server side.
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force, false);
 					RunMethodS("TourDatumChauffeurGetObject", _signature);
 CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
@@ -611,7 +607,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				{
 					// The signature is reused, so the earlier Clear is what guarantees that this
 					// call carries no leftover arguments.
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TourDatumChauffeurGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -641,7 +637,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force, false);
 					RunMethodS("TourDatumChauffeurGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
@@ -671,7 +667,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(value, false);
 					// A failed check is reported through the returned CacheStatus rather than
 					// through the return type of this method.
@@ -705,7 +701,7 @@ CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TourDatumGetObject", _signature);
 CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -737,7 +733,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				{
 					// The same pairing rule applies: a Binary return type requires a
 					// CacheBinaryReturnValue cast.
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force, false);
 					RunMethodS("TourDatumGetObject", _signature);
 CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
@@ -768,7 +764,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TourDatumGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -798,7 +794,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force, false);
 					RunMethodS("TourDatumGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
@@ -828,7 +824,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// The value is forwarded unchanged, and any validation happens on the server.
 					_signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TourDatumIsValid", _signature);
@@ -861,7 +857,7 @@ CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TourNrGetObject", _signature);
 CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -891,7 +887,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force, false);
 					// The method name must match the server method exactly, because it is resolved
 					// only at run time.
@@ -924,7 +920,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TourNrGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -954,7 +950,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force, false);
 					// This overload differs from the one above only by the force argument, so both
 					// must be kept in step when the server signature changes.
@@ -986,7 +982,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TourNrIsValid", _signature);
 CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
@@ -1021,7 +1017,7 @@ CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
 				{
 					// Boolean pairs with CacheBooleanReturnValue, and the result is a bool?, so
 					// callers must handle null as well as true and false.
-					_signature.SetReturnType(conn, CacheReturnType.Boolean);
+					_signature.SetReturnType(conn, ClientTypeId.tBool);
 					// BenutzerOid is passed as a string, exactly as the caller supplies it.
 					_signature.Add(BenutzerOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "UpdateByBenutzer", _signature);
@@ -1056,7 +1052,7 @@ CacheBooleanReturnValue _retval = (CacheBooleanReturnValue)_signature.ReturnValu
 				{
 					// Binary data comes back as a byte array; the caller decides how to interpret
 					// it.
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("UpdateKontrolleGetObject", _signature);
 CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 					return _retval.Value;
@@ -1086,7 +1082,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					_signature.Add(force, false);
 					RunMethodS("UpdateKontrolleGetObject", _signature);
 CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
@@ -1117,7 +1113,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					// There is no argument in this overload, so the signature holds only the
 					// return type when the call runs.
 					RunMethodS("UpdateKontrolleGetObjectId", _signature);
@@ -1149,7 +1145,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.String);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 					_signature.Add(force, false);
 					RunMethodS("UpdateKontrolleGetObjectId", _signature);
 CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
@@ -1179,7 +1175,7 @@ CacheStringReturnValue _retval = (CacheStringReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = conn.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					_signature.Add(value, false);
 					// This is a class method like the other validity checks, so it may be called
 					// without loading an employee object.
@@ -1215,7 +1211,7 @@ CacheStatusReturnValue _retval = (CacheStatusReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// The server method runs on this particular object, so the result belongs to
 					// the employee this proxy represents.
 					RunMethodS("VersicherungsdokumentGetObject", _signature);
@@ -1247,7 +1243,7 @@ CacheBinaryReturnValue _retval = (CacheBinaryReturnValue)_signature.ReturnValue;
 				CacheMethodSignature _signature = Connection.GetMtdSignature();
 				try
 				{
-					_signature.SetReturnType(Connection, CacheReturnType.Binary);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// A null force is still added as an argument, which differs from calling the
 					// parameterless overload.
 					_signature.Add(force, false);

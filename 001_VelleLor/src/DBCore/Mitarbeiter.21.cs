@@ -5,11 +5,6 @@ using InterSystems.Data.CacheTypes;
  namespace DBCore {
 public partial class Mitarbeiter : CachePersistent {
 /// <summary>
-/// Name of the server class that every static call below targets. Renaming the server class without
-/// changing this string makes every RunClassMethodS call fail.
-/// </summary>
-public const string ServerClassName = "DBCore.Mitarbeiter";
-/// <summary>
 /// Returns the ID of the linked Versicherungsdokument record as a string, without loading the
 /// record itself.
 /// </summary>

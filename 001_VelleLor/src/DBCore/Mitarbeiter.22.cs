@@ -8,12 +8,10 @@ namespace DBCore
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using Typhon = InterSystems.Data.CacheClient.ObjBind;
-    using Soap = InterSystems.Data.CacheClient.ObjBind.SoapSupport;
     using Cache = InterSystems.Data.CacheTypes;
     
     public partial class Mitarbeiter : CachePersistent
     {
-        public const string ServerClassName = "DBCore.Mitarbeiter";
         //This checksum is used by the marshaling layer to verify that the current class structure is as expected.
         
         public const long ClassCheckSum = 20841L; 

@@ -44,7 +44,7 @@ namespace DBCore
 						// The return type must be declared before the call. The cast on the
 						// next-but-one line relies on it being tBoolean; with another type the
 						// cast to CacheBooleanReturnValue fails.
-						sig.SetReturnType(Connection, ClientTypeId.tBoolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("QsNotifications", sig);
 						// The property is typed bool?, so a server value with no boolean content
 						// can come back as null. Callers must handle null as well as true and
@@ -117,7 +117,7 @@ namespace DBCore
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, ClientTypeId.tBoolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("QsNotificationsActive", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}

@@ -14,10 +14,6 @@ namespace DBCore
   public partial class Mitarbeiter : CachePersistent
   {
     /// <summary>
-    /// The name of the server class.
-    /// </summary>
-    public const string ServerClassName = "DBCore.Mitarbeiter";
-    /// <summary>
     /// This method is a parameter validation routine. It tests the input for the property <var class="DBCore.Mitarbeiter">Aktiv</var>.
     /// </summary><param name="conn">An open CacheConnection.</param>
     /// <returns>

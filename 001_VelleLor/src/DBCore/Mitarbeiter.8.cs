@@ -10,10 +10,6 @@ namespace DBCore
     /// </summary>
     public partial class Mitarbeiter : CachePersistent
     {
-        // Class Variables
-
-        /** Server-side class name **/
-        public new const string ServerClassName = @"DBCore.Mitarbeiter"; 
 
         // Prototypes of class methods used for convenient access to class methods.
         // All has been named by the same name like the ones defined serverside.

@@ -7,11 +7,6 @@ namespace DBCore
   
   public partial class Mitarbeiter : CachePersistent
   {
-    /// <summary>
-    /// Every static call names this server class, so it must match the server class exactly or each
-    /// call fails at run time.
-    /// </summary>
-    public const String ServerClassName = "DBCore.Mitarbeiter";
 
     /// <summary>
     /// Class method run by name on the server class; no instance is needed, only an open
@@ -29,7 +24,7 @@ namespace DBCore
         // order, so the order of the Add calls must match the server method's parameter list.
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BenachrichtungGenPendenzIsValid", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
         } 
@@ -46,7 +41,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(conn, ClientTypeId.tStatus);
           _s.Add(_argument1, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BenachrichtungGenPendenzIsValid", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
@@ -64,7 +59,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(conn, ClientTypeId.tString);
           _s.Add(_argument1, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BenachrichtungGenPendenzLogicalToDisplay", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
@@ -83,7 +78,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           // RunMethodS runs on the server object this proxy stands for, unlike the static methods,
           // which name ServerClassName explicitly.
           RunMethodS("BenutzerGetObject", _s);
@@ -105,7 +100,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           _s.Add(force, /*is output*/ false);
           RunMethodS("BenutzerGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
@@ -124,7 +119,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BenutzerGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
         } 
@@ -138,7 +133,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           _s.Add(force, /*is output*/ false);
           RunMethodS("BenutzerGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
@@ -156,7 +151,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheBoolean);
+          _s.SetReturnType(conn, ClientTypeId.tBool);
           // The typed overload of Add marshals K1 as a reference to a server object of type
           // Benutzer rather than as a plain value.
           _s.Add(K1, conn, typeof(Benutzer), /*is output*/ false);
@@ -176,7 +171,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheBoolean);
+          _s.SetReturnType(conn, ClientTypeId.tBool);
           _s.Add(K1, conn, typeof(Benutzer), /*is output*/ false);
           // Marked as output so the server can fill it in; the incoming value of id is sent but
           // only the value read back afterwards matters to the caller.
@@ -201,7 +196,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(conn, ClientTypeId.tStatus);
           _s.Add(value, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BenutzerIsValid", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
@@ -220,7 +215,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(Connection, ClientTypeId.tStatus);
           _s.Add(newvalue, /*is output*/ false);
           RunMethodS("BenutzerSetObject", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
@@ -239,7 +234,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(Connection, ClientTypeId.tStatus);
           _s.Add(newid, /*is output*/ false);
           RunMethodS("BenutzerSetObjectId", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
@@ -257,7 +252,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(conn, ClientTypeId.tString);
           _s.Add(_argument1, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BerufDisplayToLogical", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
@@ -275,7 +270,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(conn, ClientTypeId.tStatus);
           _s.Add(_argument1, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BerufIsValid", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
@@ -289,7 +284,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(conn, ClientTypeId.tString);
           _s.Add(_argument1, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BerufLogicalToDisplay", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
@@ -308,7 +303,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BestKopfSachbearbeiterGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
         } 
@@ -322,7 +317,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           _s.Add(force, /*is output*/ false);
           RunMethodS("BestKopfSachbearbeiterGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
@@ -337,7 +332,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BestKopfSachbearbeiterGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
         } 
@@ -351,7 +346,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           _s.Add(force, /*is output*/ false);
           RunMethodS("BestKopfSachbearbeiterGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
@@ -365,7 +360,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(conn, ClientTypeId.tStatus);
           _s.Add(value, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestKopfSachbearbeiterIsValid", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
@@ -383,7 +378,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BestKopfWarenannehmerGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
         } 
@@ -397,7 +392,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           _s.Add(force, /*is output*/ false);
           RunMethodS("BestKopfWarenannehmerGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
@@ -412,7 +407,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BestKopfWarenannehmerGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
         } 
@@ -426,7 +421,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           _s.Add(force, /*is output*/ false);
           RunMethodS("BestKopfWarenannehmerGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
@@ -440,7 +435,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(conn, ClientTypeId.tStatus);
           _s.Add(value, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestKopfWarenannehmerIsValid", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
@@ -458,7 +453,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BewohnerBezugspersonGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
         } 
@@ -472,7 +467,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           _s.Add(force, /*is output*/ false);
           RunMethodS("BewohnerBezugspersonGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
@@ -487,7 +482,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BewohnerBezugspersonGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
         } 
@@ -501,7 +496,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           _s.Add(force, /*is output*/ false);
           RunMethodS("BewohnerBezugspersonGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
@@ -515,7 +510,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(conn, ClientTypeId.tStatus);
           _s.Add(value, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewohnerBezugspersonIsValid", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
@@ -533,7 +528,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("DatumRuesterGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
         } 
@@ -547,7 +542,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           _s.Add(force, /*is output*/ false);
           RunMethodS("DatumRuesterGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
@@ -562,7 +557,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("DatumRuesterGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
         } 
@@ -576,7 +571,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheString);
+          _s.SetReturnType(Connection, ClientTypeId.tString);
           _s.Add(force, /*is output*/ false);
           RunMethodS("DatumRuesterGetObjectId", _s);
           return ((CacheStringReturnValue)_s.ReturnValue).Value;
@@ -590,7 +585,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = conn.GetMtdSignature();
         try {
-          _s.SetReturnType(conn, CacheMarshalTypes.CacheStatus);
+          _s.SetReturnType(conn, ClientTypeId.tStatus);
           _s.Add(value, /*is output*/ false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumRuesterIsValid", _s);
           return ((CacheStatusReturnValue)_s.ReturnValue).Value;
@@ -609,7 +604,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("DossierGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;
         } 
@@ -623,7 +618,7 @@ namespace DBCore
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _s = Connection.GetMtdSignature();
         try {
-          _s.SetReturnType(Connection, CacheMarshalTypes.CacheStream);
+          _s.SetReturnType(Connection, ClientTypeId.tBinary);
           _s.Add(force, /*is output*/ false);
           RunMethodS("DossierGetObject", _s);
           return ((CacheBinaryReturnValue)_s.ReturnValue).Value;

@@ -9,10 +9,6 @@ namespace DBCore
 	/// </summary>
 	public partial class Mitarbeiter : CachePersistent
 	{
-		/// <summary>
-		/// The full server name of this class
-		/// </summary>
-		public new const string ServerClassName = "DBCore.Mitarbeiter";
 
 		/// <summary>
 		/// @method DossierGetObjectId

@@ -101,7 +101,7 @@ public class MitarbeiterBereich : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature __args = Connection.GetMtdSignature();
             try
             {
-                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheClassificationType.CacheInt);
+                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 GetPropertyS("BereichsCode",  __args);
 
                 CacheIntReturnValue __mtdRetVal = (CacheIntReturnValue)__args.ReturnValue;
@@ -218,7 +218,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheRoutineRetIsVoid;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tVoid;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(id, false);
             // Class methods run against the class name, not an instance, so no AssertIsConnected
@@ -244,7 +244,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(concurrency, false);
             // The second Add argument is true for values the server writes back; those are read
@@ -282,7 +282,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(concurrency, false);
             __args.Add(deletecount, true);
@@ -328,7 +328,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheInt;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tInt;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(isclass, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", __args);
@@ -354,7 +354,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __args);
             
@@ -382,7 +382,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(pStartId, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __args);
@@ -407,7 +407,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(pStartId, false);
             __args.Add(pEndId, false);
@@ -433,7 +433,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(pStartId, false);
             __args.Add(pEndId, false);
@@ -464,7 +464,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheInt;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tInt;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BereichsCodeDisplayToLogical", __args);
@@ -490,7 +490,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BereichsCodeIsValid", __args);
@@ -520,7 +520,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheString;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tString;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BereichsCodeLogicalToDisplay", __args);
@@ -550,7 +550,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(K1, false);
             __args.Add(K2, false);
@@ -576,7 +576,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(K1, false);
             __args.Add(K2, false);
@@ -604,7 +604,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheBoolean;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tBool;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(K1, false);
             __args.Add(K2, false);
@@ -630,7 +630,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheBoolean;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tBool;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(K1, false);
             __args.Add(K2, false);
@@ -746,7 +746,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheRoutineRetIsVoid;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tVoid;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(Mitarbeiter, false);
             __args.Add(BereichsCode, false);
@@ -771,7 +771,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(K1, false);
             __args.Add(K2, false);
@@ -797,7 +797,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(K1, false);
             __args.Add(K2, false);
@@ -825,7 +825,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheBoolean;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tBool;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(K1, false);
             __args.Add(K2, false);
@@ -851,7 +851,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheBoolean;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tBool;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(K1, false);
             __args.Add(K2, false);
@@ -965,7 +965,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheBoolean;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tBool;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(Mitarbeiter, false);
             __args.Add(BereichsCode, false);
@@ -1000,7 +1000,7 @@ public class MitarbeiterBereich : CachePersistent
             try
             {
                 // The referenced object is returned as a binary stream, read as a byte array.
-                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheClassificationType.CacheBinaryStream);
+                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                 RunMethodS("MitarbeiterGetObject",  __args);
 
                 CacheBinaryReturnValue __mtdRetVal = (CacheBinaryReturnValue)__args.ReturnValue;
@@ -1031,7 +1031,7 @@ public class MitarbeiterBereich : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature __args = Connection.GetMtdSignature();
             try
             {
-                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheClassificationType.CacheBinaryStream);
+                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                 __args.Add(force, false);
                 RunMethodS("MitarbeiterGetObject",  __args);
 
@@ -1062,7 +1062,7 @@ public class MitarbeiterBereich : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature __args = Connection.GetMtdSignature();
             try
             {
-                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheClassificationType.CacheString);
+                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 RunMethodS("MitarbeiterGetObjectId",  __args);
 
                 CacheStringReturnValue __mtdRetVal = (CacheStringReturnValue)__args.ReturnValue;
@@ -1093,7 +1093,7 @@ public class MitarbeiterBereich : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature __args = Connection.GetMtdSignature();
             try
             {
-                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheClassificationType.CacheString);
+                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 __args.Add(force, false);
                 RunMethodS("MitarbeiterGetObjectId",  __args);
 
@@ -1121,7 +1121,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheBoolean;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tBool;
             __args.SetReturnType(conn, __pRetType);
             // The object is passed with its proxy type so the server receives a reference to the
             // matching server object.
@@ -1148,7 +1148,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheBoolean;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tBool;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(K1, conn, typeof (Mitarbeiter), false);
             __args.Add(id, true);
@@ -1178,7 +1178,7 @@ public class MitarbeiterBereich : CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature __args = conn.GetMtdSignature();
         try
         {
-            InterSystems.Data.CacheTypes.CacheClassificationType __pRetType = InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus;
+            InterSystems.Data.CacheTypes.ClientTypeId __pRetType = InterSystems.Data.CacheTypes.ClientTypeId.tStatus;
             __args.SetReturnType(conn, __pRetType);
             __args.Add(value, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", __args);
@@ -1210,7 +1210,7 @@ public class MitarbeiterBereich : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature __args = Connection.GetMtdSignature();
             try
             {
-                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus);
+                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 __args.Add(newvalue, false);
                 RunMethodS("MitarbeiterSetObject",  __args);
 
@@ -1244,7 +1244,7 @@ public class MitarbeiterBereich : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature __args = Connection.GetMtdSignature();
             try
             {
-                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheClassificationType.CacheStatus);
+                __args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 __args.Add(newid, false);
                 RunMethodS("MitarbeiterSetObjectId",  __args);
 

@@ -7,11 +7,6 @@ namespace DBCore
 {
 public partial class Mitarbeiter : CachePersistent
 {
-	/// <summary>
-	/// Every class method in this file calls this server class by name, so it must match the class
-	/// on the server exactly.
-	/// </summary>
-	public const string ServerClassName = "DBCore.Mitarbeiter";
 
 	public static long? GetMitarbeiterExcelVersion(CacheConnection conn, String MandantOid, String BenutzerOid)
 	{

@@ -70,7 +70,7 @@ namespace DBCore
 				// the call throws.
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(Connection, CacheTypeCodes.CO_INTEGER);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("RechtId", mtdSignature);
 					// The value is read before the finally clears the signature. Reading it after
 					// Clear would lose it. The nullable return lets a server value with no content
@@ -109,7 +109,7 @@ namespace DBCore
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(Connection, CacheTypeCodes.CO_BOOLEAN);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Schreiben", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
 				}finally {
@@ -145,7 +145,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_NONE);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSignature.Add(id, false);
 					RunClassMethodS(conn, ServerClassName,
 					"%ComposeOid", mtdSignature);
@@ -160,7 +160,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(concurrency, false);
 					// These are passed by reference (true), so the server can fill them. They are
 					// copied back from Arguments[1] and [2]. Those indexes are positions in the
@@ -184,7 +184,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(concurrency, false);
 					mtdSignature.Add(deletecount, true);
 					mtdSignature.Add(instancecount, true);
@@ -207,7 +207,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_INTEGER);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSignature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName,
 					"%IsA", mtdSignature);
@@ -228,7 +228,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName,
 					"%SaveIndices", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -243,7 +243,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(pStartId, false);
 					RunClassMethodS(conn, ServerClassName,
 					"%SaveIndices", mtdSignature);
@@ -259,7 +259,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(pStartId, false);
 					mtdSignature.Add(pEndId, false);
 					RunClassMethodS(conn, ServerClassName,
@@ -276,7 +276,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(pStartId, false);
 					mtdSignature.Add(pEndId, false);
 					mtdSignature.Add(lockExtent, false);
@@ -298,7 +298,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					RunClassMethodS(conn, ServerClassName,
 					"IDKEYDelete", mtdSignature);
@@ -314,7 +314,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(concurrency, false);
 					RunClassMethodS(conn, ServerClassName,
@@ -331,7 +331,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_BOOLEAN);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					RunClassMethodS(conn, ServerClassName,
 					"IDKEYExists", mtdSignature);
@@ -347,7 +347,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_BOOLEAN);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					// id is by reference and read back from Arguments[1], where the server places
 					// the found object id. K1 is at index 0.
@@ -432,7 +432,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_INTEGER);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSignature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName,
 					"RechtIdDisplayToLogical", mtdSignature);
@@ -449,7 +449,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName,
 					"RechtIdIsValid", mtdSignature);
@@ -466,7 +466,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName,
 					"RechtIdLogicalToDisplay", mtdSignature);
@@ -483,7 +483,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_BOOLEAN);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName,
 					"SchreibenDisplayToLogical", mtdSignature);
@@ -504,7 +504,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName,
 					"SchreibenIsValid", mtdSignature);
 					return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -519,7 +519,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName,
 					"SchreibenIsValid", mtdSignature);
@@ -536,7 +536,7 @@ namespace DBCore
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheTypeCodes.CO_STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName,
 					"SchreibenLogicalToDisplay", mtdSignature);

@@ -52,25 +52,25 @@ public class Report : CachePersistent
       // This registers Report as the client type for DBCore.Report on CacheConnection. It runs
       // once, when the type is first used.
       CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Report));
-      PropertyInfoColn.Add(new PropertyInfo("DruckDatumAlsPerDatum", CacheRuntimeType.cstBoolean, 0, 56241L));
-      PropertyInfoColn.Add(new PropertyInfo("Drucker1", CacheRuntimeType.cstString, 0, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Drucker2", CacheRuntimeType.cstString, 0, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo("DuplexDruck", CacheRuntimeType.cstBoolean, 0, 56241L));
-      PropertyInfoColn.Add(new PropertyInfo("Einstellung", CacheRuntimeType.cstInt, 0, 30524L));
-      PropertyInfoColn.Add(new PropertyInfo("ExportCsvPfad", CacheRuntimeType.cstString, 0, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo("ExportExcelKopfFussZeile", CacheRuntimeType.cstBoolean, 0, 56241L));
-      PropertyInfoColn.Add(new PropertyInfo("ExportExcelOhneSeitenuebertrag", CacheRuntimeType.cstBoolean, 0, 56241L));
-      PropertyInfoColn.Add(new PropertyInfo("ExportExcelPfad", CacheRuntimeType.cstString, 0, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Fuss", CacheRuntimeType.cstObject, 0, 41491L));
-      PropertyInfoColn.Add(new PropertyInfo("Kopf", CacheRuntimeType.cstObject, 0, 18728L));
-      PropertyInfoColn.Add(new PropertyInfo("LabelValues", CacheRuntimeType.cstString, 0, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo("NextPageSamePrinter", CacheRuntimeType.cstBoolean, 0, 56241L));
-      PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheRuntimeType.cstInt, 0, 30524L));
-      PropertyInfoColn.Add(new PropertyInfo("Schacht1", CacheRuntimeType.cstString, 0, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Schacht2", CacheRuntimeType.cstString, 0, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Titelblatt", CacheRuntimeType.cstObject, 0, 55715L));
-      PropertyInfoColn.Add(new PropertyInfo("Zebrafarbe", CacheRuntimeType.cstInt, 0, 30524L));
-      PropertyInfoColn.Add(new PropertyInfo("Zebramuster", CacheRuntimeType.cstBoolean, 0, 56241L));
+      PropertyInfoColn.Add(new PropertyInfo("DruckDatumAlsPerDatum", ClientTypeId.tBool, 0, 56241L));
+      PropertyInfoColn.Add(new PropertyInfo("Drucker1", ClientTypeId.tString, 0, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Drucker2", ClientTypeId.tString, 0, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo("DuplexDruck", ClientTypeId.tBool, 0, 56241L));
+      PropertyInfoColn.Add(new PropertyInfo("Einstellung", ClientTypeId.tInt, 0, 30524L));
+      PropertyInfoColn.Add(new PropertyInfo("ExportCsvPfad", ClientTypeId.tString, 0, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo("ExportExcelKopfFussZeile", ClientTypeId.tBool, 0, 56241L));
+      PropertyInfoColn.Add(new PropertyInfo("ExportExcelOhneSeitenuebertrag", ClientTypeId.tBool, 0, 56241L));
+      PropertyInfoColn.Add(new PropertyInfo("ExportExcelPfad", ClientTypeId.tString, 0, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Fuss", ClientTypeId.tObject, 0, 41491L));
+      PropertyInfoColn.Add(new PropertyInfo("Kopf", ClientTypeId.tObject, 0, 18728L));
+      PropertyInfoColn.Add(new PropertyInfo("LabelValues", ClientTypeId.tString, 0, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo("NextPageSamePrinter", ClientTypeId.tBool, 0, 56241L));
+      PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524L));
+      PropertyInfoColn.Add(new PropertyInfo("Schacht1", ClientTypeId.tString, 0, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Schacht2", ClientTypeId.tString, 0, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Titelblatt", ClientTypeId.tObject, 0, 55715L));
+      PropertyInfoColn.Add(new PropertyInfo("Zebrafarbe", ClientTypeId.tInt, 0, 30524L));
+      PropertyInfoColn.Add(new PropertyInfo("Zebramuster", ClientTypeId.tBool, 0, 56241L));
       CheckSumMethodDict.Add("%ComposeOid", 25785);
       CheckSumMethodDict.Add("%DeleteExtent", 56782);
       CheckSumMethodDict.Add("%IsA", 40977);
@@ -207,7 +207,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstBoolean);
+               call.SetReturnType(Connection, ClientTypeId.tBool);
                base.GetPropertyS("DruckDatumAlsPerDatum", call);
                propvalue = ((CacheBooleanReturnValue)call.ReturnValue).Value;
             }
@@ -277,7 +277,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstString);
+               call.SetReturnType(Connection, ClientTypeId.tString);
                base.GetPropertyS("Drucker1", call);
                propvalue = ((CacheStringReturnValue)call.ReturnValue).Value;
             }
@@ -338,7 +338,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstString);
+               call.SetReturnType(Connection, ClientTypeId.tString);
                base.GetPropertyS("Drucker2", call);
                propvalue = ((CacheStringReturnValue)call.ReturnValue).Value;
             }
@@ -398,7 +398,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstBoolean);
+               call.SetReturnType(Connection, ClientTypeId.tBool);
                base.GetPropertyS("DuplexDruck", call);
                propvalue = ((CacheBooleanReturnValue)call.ReturnValue).Value;
             }
@@ -459,7 +459,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstInt);
+               call.SetReturnType(Connection, ClientTypeId.tInt);
                base.GetPropertyS("Einstellung", call);
                propvalue = ((CacheIntReturnValue)call.ReturnValue).Value;
             }
@@ -519,7 +519,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstString);
+               call.SetReturnType(Connection, ClientTypeId.tString);
                base.GetPropertyS("ExportCsvPfad", call);
                propvalue = ((CacheStringReturnValue)call.ReturnValue).Value;
             }
@@ -579,7 +579,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstBoolean);
+               call.SetReturnType(Connection, ClientTypeId.tBool);
                base.GetPropertyS("ExportExcelKopfFussZeile", call);
                propvalue = ((CacheBooleanReturnValue)call.ReturnValue).Value;
             }
@@ -639,7 +639,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstBoolean);
+               call.SetReturnType(Connection, ClientTypeId.tBool);
                base.GetPropertyS("ExportExcelOhneSeitenuebertrag", call);
                propvalue = ((CacheBooleanReturnValue)call.ReturnValue).Value;
             }
@@ -699,7 +699,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstString);
+               call.SetReturnType(Connection, ClientTypeId.tString);
                base.GetPropertyS("ExportExcelPfad", call);
                propvalue = ((CacheStringReturnValue)call.ReturnValue).Value;
             }
@@ -885,7 +885,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstString);
+               call.SetReturnType(Connection, ClientTypeId.tString);
                base.GetPropertyS("LabelValues", call);
                propvalue = ((CacheStringReturnValue)call.ReturnValue).Value;
             }
@@ -945,7 +945,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstBoolean);
+               call.SetReturnType(Connection, ClientTypeId.tBool);
                base.GetPropertyS("NextPageSamePrinter", call);
                propvalue = ((CacheBooleanReturnValue)call.ReturnValue).Value;
             }
@@ -1006,7 +1006,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstInt);
+               call.SetReturnType(Connection, ClientTypeId.tInt);
                base.GetPropertyS("Nummer", call);
                propvalue = ((CacheIntReturnValue)call.ReturnValue).Value;
             }
@@ -1066,7 +1066,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstString);
+               call.SetReturnType(Connection, ClientTypeId.tString);
                base.GetPropertyS("Schacht1", call);
                propvalue = ((CacheStringReturnValue)call.ReturnValue).Value;
             }
@@ -1126,7 +1126,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstString);
+               call.SetReturnType(Connection, ClientTypeId.tString);
                base.GetPropertyS("Schacht2", call);
                propvalue = ((CacheStringReturnValue)call.ReturnValue).Value;
             }
@@ -1246,7 +1246,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstInt);
+               call.SetReturnType(Connection, ClientTypeId.tInt);
                base.GetPropertyS("Zebrafarbe", call);
                propvalue = ((CacheIntReturnValue)call.ReturnValue).Value;
             }
@@ -1306,7 +1306,7 @@ public class Report : CachePersistent
             CacheMethodSignature call = Connection.GetMtdSignature();
             try
             {
-               call.SetReturnType(Connection, CacheRuntimeType.cstBoolean);
+               call.SetReturnType(Connection, ClientTypeId.tBool);
                base.GetPropertyS("Zebramuster", call);
                propvalue = ((CacheBooleanReturnValue)call.ReturnValue).Value;
             }
@@ -1363,7 +1363,7 @@ public class Report : CachePersistent
          try
          {
             // The server method is called with cstNone, so nothing is read back.
-            call.SetReturnType(conn, CacheRuntimeType.cstNone);
+            call.SetReturnType(conn, ClientTypeId.tVoid);
             call.Add(id, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", call);
          }
@@ -1393,7 +1393,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(concurrency, false);
             // The true flag passes deletecount by reference, so the server can write it. It is
             // only copied back into the caller's variable by the read-back after the call.
@@ -1434,7 +1434,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(concurrency, false);
             call.Add(deletecount, true);
             call.Add(instancecount, true);
@@ -1473,7 +1473,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstInt);
+            call.SetReturnType(conn, ClientTypeId.tInt);
             call.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", call);
             ret = ((CacheIntReturnValue)call.ReturnValue).Value;
@@ -1505,7 +1505,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
          }
@@ -1535,7 +1535,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(pStartId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -1566,7 +1566,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(pStartId, false);
             call.Add(pEndId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", call);
@@ -1598,7 +1598,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(pStartId, false);
             call.Add(pEndId, false);
             call.Add(lockExtent, false);
@@ -1631,7 +1631,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(ListId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DelReportEinstByListId", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -1663,7 +1663,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DruckDatumAlsPerDatumDisplayToLogical", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -1695,7 +1695,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DruckDatumAlsPerDatumIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
          }
@@ -1725,7 +1725,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DruckDatumAlsPerDatumIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DruckDatumAlsPerDatumLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -1787,7 +1787,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Drucker1DisplayToLogical", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -1818,7 +1818,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Drucker1IsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -1846,7 +1846,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Drucker1LogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -1874,7 +1874,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Drucker2DisplayToLogical", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -1902,7 +1902,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Drucker2IsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -1930,7 +1930,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Drucker2LogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -1958,7 +1958,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DuplexDruckDisplayToLogical", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -1989,7 +1989,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DuplexDruckIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
          }
@@ -2016,7 +2016,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DuplexDruckIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -2044,7 +2044,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DuplexDruckLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -2075,7 +2075,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstInt);
+            call.SetReturnType(conn, ClientTypeId.tInt);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "EinstellungDisplayToLogical", call);
             ret = ((CacheIntReturnValue)call.ReturnValue).Value;
@@ -2103,7 +2103,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "EinstellungIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -2134,7 +2134,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "EinstellungLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -2162,7 +2162,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportCsvPfadDisplayToLogical", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -2190,7 +2190,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportCsvPfadIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -2218,7 +2218,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportCsvPfadLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -2246,7 +2246,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelKopfFussZeileDisplayToLogical", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -2277,7 +2277,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelKopfFussZeileIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
          }
@@ -2304,7 +2304,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelKopfFussZeileIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -2332,7 +2332,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelKopfFussZeileLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -2360,7 +2360,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelOhneSeitenuebertragDisplayToLogical", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -2391,7 +2391,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelOhneSeitenuebertragIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
          }
@@ -2418,7 +2418,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelOhneSeitenuebertragIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -2446,7 +2446,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelOhneSeitenuebertragLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -2474,7 +2474,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelPfadDisplayToLogical", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -2502,7 +2502,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelPfadIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -2530,7 +2530,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ExportExcelPfadLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -2563,7 +2563,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstBinary);
+            call.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("FussGetObject", call);
             ret = ((CacheBinaryReturnValue)call.ReturnValue).Value;
          }
@@ -2594,7 +2594,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstBinary);
+            call.SetReturnType(Connection, ClientTypeId.tBinary);
             call.Add(force, false);
             RunMethodS("FussGetObject", call);
             ret = ((CacheBinaryReturnValue)call.ReturnValue).Value;
@@ -2626,7 +2626,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstString);
+            call.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("FussGetObjectId", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
          }
@@ -2654,7 +2654,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstString);
+            call.SetReturnType(Connection, ClientTypeId.tString);
             call.Add(force, false);
             RunMethodS("FussGetObjectId", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -2685,7 +2685,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "FussIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -2718,7 +2718,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstStatus);
+            call.SetReturnType(Connection, ClientTypeId.tStatus);
             call.Add(newvalue, false);
             RunMethodS("FussSetObject", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -2751,7 +2751,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstStatus);
+            call.SetReturnType(Connection, ClientTypeId.tStatus);
             call.Add(newid, false);
             RunMethodS("FussSetObjectId", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -2784,7 +2784,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(Connection, ClientTypeId.tBool);
             call.Add(index, false);
             RunMethodS("GetBoolEinstByIndex", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -2816,7 +2816,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(oId, false);
             call.Add(index, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetBoolEinstByIndexClass", call);
@@ -2849,7 +2849,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstDate);
+            call.SetReturnType(Connection, ClientTypeId.tDate);
             call.Add(index, false);
             RunMethodS("GetDateEinstByIndex", call);
             ret = ((CacheDateReturnValue)call.ReturnValue).Value;
@@ -2880,7 +2880,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstDate);
+            call.SetReturnType(conn, ClientTypeId.tDate);
             call.Add(oId, false);
             call.Add(index, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetDateEinstByIndexClass", call);
@@ -2912,7 +2912,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(ListId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetDatumAlsPerDatumByListId", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -2943,7 +2943,7 @@ public class Report : CachePersistent
          {
             // The value crosses as cstDecimal and surfaces as Nullable<decimal>, not as a
             // floating-point type.
-            call.SetReturnType(Connection, CacheRuntimeType.cstDecimal);
+            call.SetReturnType(Connection, ClientTypeId.tDecimal);
             call.Add(index, false);
             RunMethodS("GetDoubleEinstByIndex", call);
             ret = ((CacheDecimalReturnValue)call.ReturnValue).Value;
@@ -2975,7 +2975,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstInt);
+            call.SetReturnType(Connection, ClientTypeId.tInt);
             call.Add(index, false);
             RunMethodS("GetIntEinstByIndex", call);
             ret = ((CacheIntReturnValue)call.ReturnValue).Value;
@@ -3006,7 +3006,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstInt);
+            call.SetReturnType(conn, ClientTypeId.tInt);
             call.Add(oId, false);
             call.Add(index, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetIntEinstByIndexClass", call);
@@ -3038,7 +3038,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(ListId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByValues", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -3103,7 +3103,7 @@ public class Report : CachePersistent
          {
             // The return is declared as an array whose elements are strings. The value arrives as
             // an object return and is cast to CacheArrayOfStrings.
-            call.SetReturnType(conn, CacheRuntimeType.cstArrayOfCHARS, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetSettingsArray", call);
             ret = (CacheArrayOfStrings)((CacheObjReturnValue)call.ReturnValue).Value;
          }
@@ -3134,7 +3134,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstString);
+            call.SetReturnType(Connection, ClientTypeId.tString);
             call.Add(index, false);
             RunMethodS("GetStringEinstByIndex", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -3165,7 +3165,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(oId, false);
             call.Add(index, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetStringEinstByIndexClass", call);
@@ -3198,7 +3198,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -3229,7 +3229,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(K1, false);
             call.Add(concurrency, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", call);
@@ -3261,7 +3261,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -3292,7 +3292,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(K1, false);
             call.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", call);
@@ -3430,7 +3430,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstBinary);
+            call.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("KopfGetObject", call);
             ret = ((CacheBinaryReturnValue)call.ReturnValue).Value;
          }
@@ -3461,7 +3461,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstBinary);
+            call.SetReturnType(Connection, ClientTypeId.tBinary);
             call.Add(force, false);
             RunMethodS("KopfGetObject", call);
             ret = ((CacheBinaryReturnValue)call.ReturnValue).Value;
@@ -3493,7 +3493,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstString);
+            call.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("KopfGetObjectId", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
          }
@@ -3521,7 +3521,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstString);
+            call.SetReturnType(Connection, ClientTypeId.tString);
             call.Add(force, false);
             RunMethodS("KopfGetObjectId", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -3552,7 +3552,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "KopfIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -3584,7 +3584,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstStatus);
+            call.SetReturnType(Connection, ClientTypeId.tStatus);
             call.Add(newvalue, false);
             RunMethodS("KopfSetObject", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -3616,7 +3616,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstStatus);
+            call.SetReturnType(Connection, ClientTypeId.tStatus);
             call.Add(newid, false);
             RunMethodS("KopfSetObjectId", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -3644,7 +3644,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "LabelValuesDisplayToLogical", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -3672,7 +3672,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "LabelValuesIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -3700,7 +3700,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "LabelValuesLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -3728,7 +3728,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "NextPageSamePrinterDisplayToLogical", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -3759,7 +3759,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "NextPageSamePrinterIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
          }
@@ -3786,7 +3786,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "NextPageSamePrinterIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -3814,7 +3814,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "NextPageSamePrinterLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -3845,7 +3845,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstInt);
+            call.SetReturnType(conn, ClientTypeId.tInt);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", call);
             ret = ((CacheIntReturnValue)call.ReturnValue).Value;
@@ -3876,7 +3876,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -3907,7 +3907,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(K1, false);
             call.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", call);
@@ -3939,7 +3939,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -3967,7 +3967,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -3995,7 +3995,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Schacht1DisplayToLogical", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -4023,7 +4023,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Schacht1IsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -4051,7 +4051,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Schacht1LogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -4079,7 +4079,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Schacht2DisplayToLogical", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -4107,7 +4107,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Schacht2IsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -4135,7 +4135,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Schacht2LogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -4167,7 +4167,7 @@ public class Report : CachePersistent
          {
             // This sets no return value, so the caller cannot see the outcome. Any failure
             // surfaces only as an exception from the call.
-            call.SetReturnType(conn, CacheRuntimeType.cstNone);
+            call.SetReturnType(conn, ClientTypeId.tVoid);
             // The array argument is added with its connection and explicit type, unlike the scalar
             // arguments. ReportOid follows it as the second server parameter.
             call.Add(Lists, conn, typeof(CacheArrayOfStrings), false);
@@ -4199,7 +4199,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstNone);
+            call.SetReturnType(Connection, ClientTypeId.tVoid);
             call.Add(einstBool, false);
             call.Add(index, false);
             RunMethodS("SetBoolEinstByIndex", call);
@@ -4229,10 +4229,10 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstNone);
+            call.SetReturnType(Connection, ClientTypeId.tVoid);
             // The date is added with an explicit cstDate type, so it is marshalled as a date
             // rather than being inferred.
-            call.Add(einstDate, CacheRuntimeType.cstDate, false);
+            call.Add(einstDate, ClientTypeId.tDate, false);
             call.Add(index, false);
             RunMethodS("SetDateEinstByIndex", call);
          }
@@ -4261,7 +4261,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(ListId, false);
             call.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "SetDatumAlsPerDatumByListId", call);
@@ -4293,7 +4293,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstNone);
+            call.SetReturnType(Connection, ClientTypeId.tVoid);
             // The decimal is added as is. The server method receives it as its first parameter and
             // the index as its second.
             call.Add(einstInt, false);
@@ -4326,7 +4326,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(oId, false);
             call.Add(einst, false);
             call.Add(index, false);
@@ -4359,7 +4359,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstNone);
+            call.SetReturnType(Connection, ClientTypeId.tVoid);
             call.Add(einstString, false);
             call.Add(index, false);
             RunMethodS("SetStringEinstByIndex", call);
@@ -4390,7 +4390,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstBinary);
+            call.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("TitelblattGetObject", call);
             ret = ((CacheBinaryReturnValue)call.ReturnValue).Value;
          }
@@ -4421,7 +4421,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstBinary);
+            call.SetReturnType(Connection, ClientTypeId.tBinary);
             call.Add(force, false);
             RunMethodS("TitelblattGetObject", call);
             ret = ((CacheBinaryReturnValue)call.ReturnValue).Value;
@@ -4453,7 +4453,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstString);
+            call.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("TitelblattGetObjectId", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
          }
@@ -4484,7 +4484,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstString);
+            call.SetReturnType(Connection, ClientTypeId.tString);
             call.Add(force, false);
             RunMethodS("TitelblattGetObjectId", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -4515,7 +4515,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "TitelblattIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -4547,7 +4547,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstStatus);
+            call.SetReturnType(Connection, ClientTypeId.tStatus);
             call.Add(newvalue, false);
             RunMethodS("TitelblattSetObject", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -4579,7 +4579,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = Connection.GetMtdSignature();
          try
          {
-            call.SetReturnType(Connection, CacheRuntimeType.cstStatus);
+            call.SetReturnType(Connection, ClientTypeId.tStatus);
             call.Add(newid, false);
             RunMethodS("TitelblattSetObjectId", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -4610,7 +4610,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstInt);
+            call.SetReturnType(conn, ClientTypeId.tInt);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZebrafarbeDisplayToLogical", call);
             ret = ((CacheIntReturnValue)call.ReturnValue).Value;
@@ -4638,7 +4638,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZebrafarbeIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -4666,7 +4666,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZebrafarbeLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;
@@ -4694,7 +4694,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstBoolean);
+            call.SetReturnType(conn, ClientTypeId.tBool);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZebramusterDisplayToLogical", call);
             ret = ((CacheBooleanReturnValue)call.ReturnValue).Value;
@@ -4725,7 +4725,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZebramusterIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
          }
@@ -4752,7 +4752,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstStatus);
+            call.SetReturnType(conn, ClientTypeId.tStatus);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZebramusterIsValid", call);
             ret = ((CacheStatusReturnValue)call.ReturnValue).Value;
@@ -4780,7 +4780,7 @@ public class Report : CachePersistent
          CacheMethodSignature call = conn.GetMtdSignature();
          try
          {
-            call.SetReturnType(conn, CacheRuntimeType.cstString);
+            call.SetReturnType(conn, ClientTypeId.tString);
             call.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZebramusterLogicalToDisplay", call);
             ret = ((CacheStringReturnValue)call.ReturnValue).Value;

@@ -48,7 +48,7 @@ namespace DBCore
         CacheConnection.AddClientTypeDescr(ServerClassName, typeof(ReportBenutzer));
         // "Benutzer" is the one property this class adds on top of Report. The number at the end
         // is its checksum.
-        PropertyInfoColn.Add(new PropertyInfo("Benutzer", 0, RelationshipCardinality.One, 7349L));
+        PropertyInfoColn.Add(new PropertyInfo("Benutzer", 0, ClientObjTypeId.tUnknown, 7349L));
         CheckSumMethodDict.Add("%ComposeOid", 42104);
         CheckSumMethodDict.Add("%DeleteExtent", 7439);
         CheckSumMethodDict.Add("%IsA", 24784);
@@ -751,7 +751,7 @@ namespace DBCore
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, ClientTypeId.tList, ClientTypeId.tString);
+          msig.SetReturnType(conn, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           RunClassMethodS(conn, ReportBenutzer.ServerClassName, "GetSettingsArray", msig);
           return (CacheArrayOfStrings)((CacheObjReturnValue)msig.ReturnValue).Value;
         }

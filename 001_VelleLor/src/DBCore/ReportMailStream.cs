@@ -2,6 +2,7 @@ namespace DBCore {
 using System;
 using System.Reflection;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
@@ -32,11 +33,11 @@ public class ReportMailStream : CachePersistent {
 		// runtime validation will not agree with it. Dateiname and Sprache share checksum 1518,
 		// and both get the same pair of conversion checksums below, so a change to one string
 		// property's type on the server shows up only through its own entry.
-		PropertyInfoColn.Add(new PropertyInfo("DataStream", CTypeCode.OrefOrOid, NullableCode.BinaryStream, 35621));
-		PropertyInfoColn.Add(new PropertyInfo("Dateiname", CTypeCode.String, NullableCode.NotNullable, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("HtmlBild", CTypeCode.Bool, NullableCode.NotNullable, 56241));
-		PropertyInfoColn.Add(new PropertyInfo("ReportMail", CTypeCode.OrefOrOid, NullableCode.NotNullable, 60527));
-		PropertyInfoColn.Add(new PropertyInfo("Sprache", CTypeCode.String, NullableCode.NotNullable, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("DataStream", ClientTypeId.tBinary, ClientObjTypeId.tBinStream, 35621));
+		PropertyInfoColn.Add(new PropertyInfo("Dateiname", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("HtmlBild", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+		PropertyInfoColn.Add(new PropertyInfo("ReportMail", ClientTypeId.tBinary, ClientObjTypeId.tUnknown, 60527));
+		PropertyInfoColn.Add(new PropertyInfo("Sprache", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
 
 		// One entry per server method this proxy calls. If a method name here differs from the
 		// string passed to RunMethodS or RunClassMethodS, validation and the call no longer refer
@@ -142,7 +143,7 @@ public class ReportMailStream : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature MethArg = Connection.GetMtdSignature();
 				try {
-					MethArg.SetReturnType(Connection, CacheReturnType.String);
+					MethArg.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Dateiname", MethArg);
 					return ((CacheStringReturnValue)MethArg.ReturnValue).Value;
 				} finally {
@@ -178,7 +179,7 @@ public class ReportMailStream : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature MethArg = Connection.GetMtdSignature();
 				try {
-					MethArg.SetReturnType(Connection, CacheReturnType.Bool);
+					MethArg.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("HtmlBild", MethArg);
 					return ((CacheBooleanReturnValue)MethArg.ReturnValue).Value;
 				} finally {
@@ -246,7 +247,7 @@ public class ReportMailStream : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature MethArg = Connection.GetMtdSignature();
 				try {
-					MethArg.SetReturnType(Connection, CacheReturnType.String);
+					MethArg.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Sprache", MethArg);
 					return ((CacheStringReturnValue)MethArg.ReturnValue).Value;
 				} finally {
@@ -278,7 +279,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Void);
+				MethArg.SetReturnType(conn, ClientTypeId.tVoid);
 				MethArg.Add(id);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "%ComposeOid", MethArg); 
 			} finally {
@@ -298,7 +299,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(concurrency);
 				MethArg.Add(deletecount, true);
 				MethArg.Add(instancecount, true);
@@ -323,7 +324,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(concurrency);
 				MethArg.Add(deletecount, true);
 				MethArg.Add(instancecount, true);
@@ -349,7 +350,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Int);
+				MethArg.SetReturnType(conn, ClientTypeId.tInt);
 				MethArg.Add(isclass);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "%IsA", MethArg); 
 
@@ -370,7 +371,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "%SaveIndices", MethArg); 
 
 				return ((CacheStatusReturnValue)MethArg.ReturnValue).Value;				
@@ -386,7 +387,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(pStartId);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "%SaveIndices", MethArg); 
 
@@ -403,7 +404,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(pStartId);
 				MethArg.Add(pEndId);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "%SaveIndices", MethArg); 
@@ -421,7 +422,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(pStartId);
 				MethArg.Add(pEndId);
 				MethArg.Add(lockExtent);
@@ -445,7 +446,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.String);
+				MethArg.SetReturnType(Connection, ClientTypeId.tString);
 
 				RunMethodS("DataStreamGetObjectId", MethArg);
 				return ((CacheStringReturnValue)MethArg.ReturnValue).Value;
@@ -464,7 +465,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.String);
+				MethArg.SetReturnType(Connection, ClientTypeId.tString);
 				MethArg.Add(force);
 				RunMethodS("DataStreamGetObjectId", MethArg);
 				return ((CacheStringReturnValue)MethArg.ReturnValue).Value;
@@ -482,7 +483,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(value);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "DataStreamIsValid", MethArg); 
 
@@ -500,7 +501,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.Status);
+				MethArg.SetReturnType(Connection, ClientTypeId.tStatus);
 				MethArg.Add(newvalue);
 				RunMethodS("DataStreamSet", MethArg);
 				return ((CacheStatusReturnValue)MethArg.ReturnValue).Value;
@@ -523,7 +524,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.Status);
+				MethArg.SetReturnType(Connection, ClientTypeId.tStatus);
 				MethArg.Add(newvalue);
 				RunMethodS("DataStreamSetObject", MethArg);
 				return ((CacheStatusReturnValue)MethArg.ReturnValue).Value;
@@ -542,7 +543,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.Status);
+				MethArg.SetReturnType(Connection, ClientTypeId.tStatus);
 				MethArg.Add(newid);
 				RunMethodS("DataStreamSetObjectId", MethArg);
 				return ((CacheStatusReturnValue)MethArg.ReturnValue).Value;
@@ -560,7 +561,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.String);
+				MethArg.SetReturnType(conn, ClientTypeId.tString);
 				MethArg.Add(_argument1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "DateinameDisplayToLogical", MethArg); 
 
@@ -577,7 +578,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(_argument1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "DateinameIsValid", MethArg); 
 
@@ -594,7 +595,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.String);
+				MethArg.SetReturnType(conn, ClientTypeId.tString);
 				MethArg.Add(_argument1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "DateinameLogicalToDisplay", MethArg); 
 
@@ -616,7 +617,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.String);
+				MethArg.SetReturnType(conn, ClientTypeId.tString);
 				MethArg.Add(ReportMailOid);
 				MethArg.Add(Sprache);
 				MethArg.Add(HtmlBild);
@@ -635,7 +636,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.String);
+				MethArg.SetReturnType(conn, ClientTypeId.tString);
 				MethArg.Add(ReportMailOid);
 				MethArg.Add(Sprache);
 				MethArg.Add(HtmlBild);
@@ -655,7 +656,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Bool);
+				MethArg.SetReturnType(conn, ClientTypeId.tBool);
 				MethArg.Add(_argument1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "HtmlBildDisplayToLogical", MethArg); 
 
@@ -675,7 +676,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "HtmlBildIsValid", MethArg); 
 
 				return ((CacheStatusReturnValue)MethArg.ReturnValue).Value;				
@@ -691,7 +692,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(_argument1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "HtmlBildIsValid", MethArg); 
 
@@ -708,7 +709,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.String);
+				MethArg.SetReturnType(conn, ClientTypeId.tString);
 				MethArg.Add(_argument1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "HtmlBildLogicalToDisplay", MethArg); 
 
@@ -729,7 +730,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(K1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "IDKEYDelete", MethArg); 
 
@@ -746,7 +747,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(K1);
 				MethArg.Add(concurrency);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "IDKEYDelete", MethArg); 
@@ -764,7 +765,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Bool);
+				MethArg.SetReturnType(conn, ClientTypeId.tBool);
 				MethArg.Add(K1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "IDKEYExists", MethArg); 
 
@@ -785,7 +786,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Bool);
+				MethArg.SetReturnType(conn, ClientTypeId.tBool);
 				MethArg.Add(K1);
 				MethArg.Add(id, true);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "IDKEYExists", MethArg); 
@@ -868,7 +869,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.List);
+				MethArg.SetReturnType(Connection, ClientTypeId.tBinary);
 
 				RunMethodS("ReportMailGetObject", MethArg);
 				return ((CacheBinaryReturnValue)MethArg.ReturnValue).Value;
@@ -887,7 +888,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.List);
+				MethArg.SetReturnType(Connection, ClientTypeId.tBinary);
 				MethArg.Add(force);
 				RunMethodS("ReportMailGetObject", MethArg);
 				return ((CacheBinaryReturnValue)MethArg.ReturnValue).Value;
@@ -906,7 +907,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.String);
+				MethArg.SetReturnType(Connection, ClientTypeId.tString);
 
 				RunMethodS("ReportMailGetObjectId", MethArg);
 				return ((CacheStringReturnValue)MethArg.ReturnValue).Value;
@@ -925,7 +926,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.String);
+				MethArg.SetReturnType(Connection, ClientTypeId.tString);
 				MethArg.Add(force);
 				RunMethodS("ReportMailGetObjectId", MethArg);
 				return ((CacheStringReturnValue)MethArg.ReturnValue).Value;
@@ -947,7 +948,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Bool);
+				MethArg.SetReturnType(conn, ClientTypeId.tBool);
 				MethArg.Add(K1);
 				MethArg.Add(K2);
 				MethArg.Add(K3);
@@ -966,7 +967,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Bool);
+				MethArg.SetReturnType(conn, ClientTypeId.tBool);
 				MethArg.Add(K1);
 				MethArg.Add(K2);
 				MethArg.Add(K3);
@@ -987,7 +988,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(value);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "ReportMailIsValid", MethArg); 
 
@@ -1005,7 +1006,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.Status);
+				MethArg.SetReturnType(Connection, ClientTypeId.tStatus);
 				MethArg.Add(newvalue);
 				RunMethodS("ReportMailSetObject", MethArg);
 				return ((CacheStatusReturnValue)MethArg.ReturnValue).Value;
@@ -1024,7 +1025,7 @@ public class ReportMailStream : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = Connection.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(Connection, CacheReturnType.Status);
+				MethArg.SetReturnType(Connection, ClientTypeId.tStatus);
 				MethArg.Add(newid);
 				RunMethodS("ReportMailSetObjectId", MethArg);
 				return ((CacheStatusReturnValue)MethArg.ReturnValue).Value;
@@ -1042,7 +1043,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.String);
+				MethArg.SetReturnType(conn, ClientTypeId.tString);
 				MethArg.Add(_argument1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "SpracheDisplayToLogical", MethArg); 
 
@@ -1059,7 +1060,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.Status);
+				MethArg.SetReturnType(conn, ClientTypeId.tStatus);
 				MethArg.Add(_argument1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "SpracheIsValid", MethArg); 
 
@@ -1076,7 +1077,7 @@ public class ReportMailStream : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature MethArg = conn.GetMtdSignature();
 			try {
-				MethArg.SetReturnType(conn, CacheReturnType.String);
+				MethArg.SetReturnType(conn, ClientTypeId.tString);
 				MethArg.Add(_argument1);
 				CacheObject.RunClassMethodS(conn,  ServerClassName, "SpracheLogicalToDisplay", MethArg); 
 

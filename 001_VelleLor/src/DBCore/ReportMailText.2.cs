@@ -367,7 +367,7 @@ namespace DBCore
        // The first type code names a collection and the second its element type. Both must agree
        // with the CacheArrayOfStrings cast two lines below, or the read throws
        // InvalidCastException.
-       sig.SetReturnType( Connection, CacheDataType.DT_ArrayOfDataTypes , CacheDataType.DT_CacheString  );
+       sig.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT , ClientTypeId.tString  );
        GetPropertyS("Betreff",sig);
        return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
      }
@@ -602,7 +602,7 @@ namespace DBCore
      try{
        // DT_Boolean must stay paired with the CacheBooleanReturnValue cast two lines below.
        // Changing one alone throws InvalidCastException on read.
-       sig.SetReturnType( Connection, CacheDataType.DT_Boolean );
+       sig.SetReturnType( Connection, ClientTypeId.tBool );
        GetPropertyS("IsHtml",sig);
        return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
      }
@@ -836,7 +836,7 @@ namespace DBCore
      CacheMethodSignature sig=Connection.GetMtdSignature();
      try{
        // DT_CacheString must stay paired with the CacheStringReturnValue cast two lines below.
-       sig.SetReturnType( Connection, CacheDataType.DT_CacheString );
+       sig.SetReturnType( Connection, ClientTypeId.tString );
        GetPropertyS("Mandant",sig);
        return ((CacheStringReturnValue)sig.ReturnValue).Value;
      }

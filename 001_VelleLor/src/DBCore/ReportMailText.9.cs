@@ -36,7 +36,7 @@ namespace DBCore
 				{
 					// The declared return type must match the cast below. If CACHE_OREF is
 					// changed, the cast to CacheBinaryReturnValue throws InvalidCastException.
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("RuestscheinAuftrStrgGetObject", __mtdctrl);
 					// The value is read before the finally block clears the signature. After Clear
 					// the return value can no longer be relied on.
@@ -75,7 +75,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					// Argument order must match the server method's parameter order, because the
 					// arguments are positional.
 					__mtdctrl.Add(force, false);
@@ -111,7 +111,7 @@ namespace DBCore
 				{
 					// CACHE_STRING pairs with the CacheStringReturnValue cast below. The two must
 					// change together.
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("RuestscheinAuftrStrgGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -142,7 +142,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					__mtdctrl.Add(force, false);
 					RunMethodS("RuestscheinAuftrStrgGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
@@ -180,7 +180,7 @@ namespace DBCore
 				try
 				{
 					// The status return type pairs with the CacheStatusReturnValue cast below.
-					__mtdctrl.SetReturnType(conn, (int) CacheReturnType.CACHE_ERROR_StatusType);
+					__mtdctrl.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					__mtdctrl.Add(value, false);
 					// Runs as a class method on ServerClassName, so no object needs to be opened
 					// on the server.
@@ -214,7 +214,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("SammelabrechnungBestStrgGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -245,7 +245,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					__mtdctrl.Add(force, false);
 					RunMethodS("SammelabrechnungBestStrgGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
@@ -277,7 +277,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("SammelabrechnungBestStrgGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -307,7 +307,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					__mtdctrl.Add(force, false);
 					RunMethodS("SammelabrechnungBestStrgGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
@@ -338,7 +338,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = conn.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(conn, (int) CacheReturnType.CACHE_ERROR_StatusType);
+					__mtdctrl.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					__mtdctrl.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SammelabrechnungBestStrgIsValid", __mtdctrl);
 					return ((CacheStatusReturnValue) __mtdctrl.ReturnValue).Value;
@@ -371,7 +371,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("SammelrechnungAuftrStrgFKGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -401,7 +401,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					__mtdctrl.Add(force, false);
 					RunMethodS("SammelrechnungAuftrStrgFKGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
@@ -432,7 +432,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("SammelrechnungAuftrStrgFKGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -462,7 +462,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					__mtdctrl.Add(force, false);
 					RunMethodS("SammelrechnungAuftrStrgFKGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
@@ -493,7 +493,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = conn.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(conn, (int) CacheReturnType.CACHE_ERROR_StatusType);
+					__mtdctrl.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					__mtdctrl.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SammelrechnungAuftrStrgFKIsValid", __mtdctrl);
 					return ((CacheStatusReturnValue) __mtdctrl.ReturnValue).Value;
@@ -525,7 +525,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("SammelrechnungAuftrStrgGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -555,7 +555,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					__mtdctrl.Add(force, false);
 					RunMethodS("SammelrechnungAuftrStrgGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
@@ -586,7 +586,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("SammelrechnungAuftrStrgGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -616,7 +616,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					__mtdctrl.Add(force, false);
 					RunMethodS("SammelrechnungAuftrStrgGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
@@ -646,7 +646,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = conn.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(conn, (int) CacheReturnType.CACHE_ERROR_StatusType);
+					__mtdctrl.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					__mtdctrl.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SammelrechnungAuftrStrgIsValid", __mtdctrl);
 					return ((CacheStatusReturnValue) __mtdctrl.ReturnValue).Value;
@@ -680,7 +680,7 @@ namespace DBCore
 				{
 					// With a CACHE_VOID return, no return value is read. Adding a cast after the
 					// call would fail.
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_VOID);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 					// The three arguments are positional and must stay in the order MandOid, Lang,
 					// Value. Swapping any two would store the text under the wrong client or
 					// language without an error on this side.
@@ -716,7 +716,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_VOID);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 					// The order MandOid, Lang, Value must match the server method's parameters.
 					__mtdctrl.Add(MandOid, false);
 					__mtdctrl.Add(Lang, false);
@@ -749,7 +749,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("StreamsGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -779,7 +779,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					__mtdctrl.Add(force, false);
 					RunMethodS("StreamsGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
@@ -810,7 +810,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("StreamsGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -840,7 +840,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					__mtdctrl.Add(force, false);
 					RunMethodS("StreamsGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
@@ -871,7 +871,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = conn.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(conn, (int) CacheReturnType.CACHE_ERROR_StatusType);
+					__mtdctrl.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					__mtdctrl.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StreamsIsValid", __mtdctrl);
 					return ((CacheStatusReturnValue) __mtdctrl.ReturnValue).Value;
@@ -902,7 +902,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("TeilAnnahmescheinBestStrgGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -932,7 +932,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					__mtdctrl.Add(force, false);
 					RunMethodS("TeilAnnahmescheinBestStrgGetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
@@ -963,7 +963,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("TeilAnnahmescheinBestStrgGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -993,7 +993,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					__mtdctrl.Add(force, false);
 					RunMethodS("TeilAnnahmescheinBestStrgGetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
@@ -1023,7 +1023,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = conn.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(conn, (int) CacheReturnType.CACHE_ERROR_StatusType);
+					__mtdctrl.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					__mtdctrl.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TeilAnnahmescheinBestStrgIsValid", __mtdctrl);
 					return ((CacheStatusReturnValue) __mtdctrl.ReturnValue).Value;
@@ -1055,7 +1055,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = conn.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(conn, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(conn, (int) ClientTypeId.tString);
 					// Passes the display value as the only argument. The converted string comes
 					// back as the return value, and the input is left as it was.
 					__mtdctrl.Add(_argument1, false);
@@ -1088,7 +1088,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("Text1GetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -1118,7 +1118,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_OREF);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					__mtdctrl.Add(force, false);
 					RunMethodS("Text1GetObject", __mtdctrl);
 					return ((CacheBinaryReturnValue) __mtdctrl.ReturnValue).Value;
@@ -1149,7 +1149,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("Text1GetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;
 				}
@@ -1179,7 +1179,7 @@ namespace DBCore
 				CacheMethodSignature __mtdctrl = Connection.GetMtdSignature();
 				try
 				{
-					__mtdctrl.SetReturnType(Connection, (int) CacheReturnType.CACHE_STRING);
+					__mtdctrl.SetReturnType(Connection, (int) ClientTypeId.tString);
 					__mtdctrl.Add(force, false);
 					RunMethodS("Text1GetObjectId", __mtdctrl);
 					return ((CacheStringReturnValue) __mtdctrl.ReturnValue).Value;

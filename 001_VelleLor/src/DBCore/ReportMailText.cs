@@ -5,7 +5,7 @@ namespace DBCore
 	/// <summary>
 	///<p>Describes class DBCore.ReportMailText. Check sum of this class is 20841.
 	/// </summary>
-	public class ReportMailText : InterSystems.Data.CacheTypes.CachePersistent
+	public partial class ReportMailText : InterSystems.Data.CacheTypes.CachePersistent
 	{
 		/// <summary>
 		///<p>Name of associated ObjectScript class

@@ -3,11 +3,9 @@ using System.Reflection;
 using System.Threading;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.Direct;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBCore
 {
@@ -58,7 +56,7 @@ namespace DBCore
 
 			// Mandant is the only property declared on this class, at index 0. Inherited
 			// properties are added later by GetAllPropertiesInfoColn.
-			PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheType.String, 0, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518));
 
 
 			// Keys must match the server method names exactly, including the % prefix. The numbers
@@ -163,7 +161,7 @@ namespace DBCore
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheType.String);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", methodSignature);
 						// The value is read before the finally block runs, because Clear discards
 						// the return value.
@@ -229,7 +227,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Void);
+					methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					// The server declares this parameter ByRef, but it is added here as a plain
 					// input and the updated value is never read back. Callers receive nothing
 					// through id.
@@ -259,7 +257,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// A null concurrency is sent as is. The server default of -1 applies only when
 					// the argument is omitted, not when it is null.
 					methodSignature.Add(concurrency);
@@ -300,7 +298,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(concurrency);
 					methodSignature.Add(deletecount, true);
 					methodSignature.Add(instancecount, true);
@@ -337,7 +335,7 @@ namespace DBCore
 				{
 					// The server returns %Boolean, but it is read as an Int. Callers get 1 or 0 as
 					// a long? rather than a bool.
-					methodSignature.SetReturnType(conn, CacheType.Int);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -365,7 +363,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// No arguments are added, so the server uses all its defaults: an empty
 					// pStartId and pEndId, and lockExtent of 1.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -394,7 +392,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Only pStartId is sent. pEndId and lockExtent fall back to the server
 					// defaults.
 					methodSignature.Add(pStartId);
@@ -424,7 +422,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Arguments bind by position, so pStartId must be added before pEndId.
 					methodSignature.Add(pStartId);
 					methodSignature.Add(pEndId);
@@ -454,7 +452,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(pStartId);
 					methodSignature.Add(pEndId);
 					// A null lockExtent is sent explicitly as null, which is not the same as
@@ -486,7 +484,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(ListId);
 					// Both the list id and the tenant string are sent. The server decides what is
 					// deleted for that pair and reports the outcome as a boolean.
@@ -517,7 +515,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					// Unlike DelMandantEinstByListId, this call sends no tenant, so the operation
 					// is keyed by list id alone.
 					methodSignature.Add(ListId);
@@ -547,7 +545,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					// oId is passed before index, matching the server's parameter order. The same
 					// order applies to all the *EinstByIndexClass getters.
 					methodSignature.Add(oId);
@@ -580,7 +578,7 @@ namespace DBCore
 				{
 					// The return type must match the server's %Date, or the cast to
 					// CacheDateReturnValue below fails.
-					methodSignature.SetReturnType(conn, CacheType.Date);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDate);
 					methodSignature.Add(oId);
 					methodSignature.Add(index);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetDateEinstByIndexClass", methodSignature);
@@ -609,7 +607,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					// The server parameter is declared %String, but a long? is sent here.
 					methodSignature.Add(ListId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetDatumAlsPerDatumByListId", methodSignature);
@@ -639,7 +637,7 @@ namespace DBCore
 				try
 				{
 					// long? allows a null result when the server returns an empty value.
-					methodSignature.SetReturnType(conn, CacheType.Int);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(oId);
 					methodSignature.Add(index);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIntEinstByIndexClass", methodSignature);
@@ -668,7 +666,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					// All the GetMand* methods take a tenant object id string and return a single
 					// string field. They differ only in the server method name.
 					methodSignature.Add(MandantOid);
@@ -698,7 +696,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -726,7 +724,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -754,7 +752,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -782,7 +780,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -810,7 +808,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -838,7 +836,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -866,7 +864,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -958,7 +956,7 @@ namespace DBCore
 				{
 					// This returns only the object id string rather than an opened object, which
 					// avoids creating a proxy.
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(ListId);
 					methodSignature.Add(CurrMandant);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantReportOidByListId", methodSignature);
@@ -989,7 +987,7 @@ namespace DBCore
 				{
 					// The server declares %String, but the value is requested as an Int. A
 					// non-numeric value therefore cannot be returned as a number.
-					methodSignature.SetReturnType(conn, CacheType.Int);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1017,7 +1015,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					// Only ListId is sent. The server maps it to an object id string.
 					methodSignature.Add(ListId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByValues", methodSignature);
@@ -1077,7 +1075,7 @@ namespace DBCore
 					// The server returns a one-dimensional string array, so the return type is an
 					// object reference with String as the element type. That makes the provider
 					// hand back a CacheArrayOfStrings.
-					methodSignature.SetReturnType(conn, CacheServerSide.OreflObject, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetSettingsArray", methodSignature);
 					// The array proxy stays bound to this connection after the lock is released.
 					return (CacheArrayOfStrings)((CacheObjReturnValue)methodSignature.ReturnValue).Value;
@@ -1105,7 +1103,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(oId);
 					methodSignature.Add(index);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetStringEinstByIndexClass", methodSignature);
@@ -1134,7 +1132,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// K1 is the value of the IDKEY index, not necessarily the same as the object
 					// id.
 					methodSignature.Add(K1);
@@ -1164,7 +1162,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(K1);
 					// This overload appends concurrency after K1. Omitting it, as the other
 					// overload does, uses the server's default concurrency.
@@ -1195,7 +1193,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1);
 					// The server's ByRef id parameter is omitted here, so only the boolean comes
 					// back.
@@ -1225,7 +1223,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1);
 					methodSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
@@ -1349,7 +1347,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					// The server argument has no name, so the proxy uses a positional placeholder
 					// name.
 					methodSignature.Add(_argument1);
@@ -1379,7 +1377,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// This checks the value against the Mandant property's server-side rules
 					// without assigning it.
 					methodSignature.Add(_argument1);
@@ -1409,7 +1407,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1437,7 +1435,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1);
 					methodSignature.Add(K2);
 					// K1 and K2 must be sent in index-key order. Swapping them looks up a
@@ -1468,7 +1466,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1);
 					methodSignature.Add(K2);
 					methodSignature.Add(id, true);
@@ -1500,7 +1498,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					// This checks a different index from MandantNummerIdxExists and takes a single
 					// key.
 					methodSignature.Add(K1);
@@ -1530,7 +1528,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1);
 					methodSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", methodSignature);
@@ -1561,7 +1559,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Void);
+					methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					// The array is added with its connection and CLR type so the provider sends it
 					// as a server array object, not as a scalar.
 					methodSignature.Add(Lists, conn, typeof(CacheArrayOfStrings));
@@ -1593,7 +1591,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(ListId);
 					// A null value is sent as null, not as false.
 					methodSignature.Add(value);
@@ -1623,7 +1621,7 @@ namespace DBCore
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(oId);
 					// The server order is oId, then einst, then index. Reordering these calls
 					// would swap the setting value and the index.

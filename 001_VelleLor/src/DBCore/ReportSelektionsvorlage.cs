@@ -1175,7 +1175,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, nameof(IDKEYExists), Mtd);
           return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
@@ -1201,7 +1201,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           // The id is passed by reference at position 1, after K1. Line 1145 copies the server's
           // value back into the caller's variable from that index.
@@ -1342,7 +1342,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, nameof(ListenNummerIndexExists), Mtd);
           return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
@@ -1368,7 +1368,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           // The id is passed by reference at position 1, after K1. Line 1305 reads it back from
           // that index.
@@ -1503,7 +1503,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           Mtd.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, nameof(ListenVorlageIndexExists), Mtd);
@@ -1531,7 +1531,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           Mtd.Add(K2, false);
           // The id is passed by reference at position 2, after K1 and K2. Line 1466 reads the
@@ -1679,7 +1679,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, nameof(MandantIdxExists), Mtd);
           return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
@@ -1705,7 +1705,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           // The id is passed by reference at position 1, after K1. Line 1632 reads it back from
           // that index.
@@ -1809,7 +1809,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, nameof(VorlageNummerIndexExists), Mtd);
           return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
@@ -1835,7 +1835,7 @@ namespace DBCore
         CacheMethodSignature Mtd = conn.GetMtdSignature();
         try
         {
-          Mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          Mtd.SetReturnType(conn, ClientTypeId.tBool);
           Mtd.Add(K1, false);
           // The id is passed by reference at position 1, after K1. Line 1760 reads it back from
           // that index.

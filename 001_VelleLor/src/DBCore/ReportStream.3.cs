@@ -29,7 +29,7 @@ namespace DBCore
         // Clear and PostProcessing run even when the server call throws, so the next call on this
         // connection starts with an empty signature.
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(conn, ClientTypeId.tStatus);
 
             __ms.Add(value, false);
 
@@ -67,7 +67,7 @@ namespace DBCore
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(Connection, ClientTypeId.tStatus);
 
             __ms.Add(newvalue, false);
 
@@ -100,7 +100,7 @@ namespace DBCore
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(Connection, ClientTypeId.tStatus);
 
             __ms.Add(newvalue, false);
 
@@ -132,7 +132,7 @@ namespace DBCore
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(Connection, ClientTypeId.tStatus);
 
             __ms.Add(newid, false);
 
@@ -164,7 +164,7 @@ namespace DBCore
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_BINARY);
+            __ms.SetReturnType(Connection, ClientTypeId.tBinary);
 
 
             RunMethodS("EtiketteGetObject", __ms);
@@ -196,7 +196,7 @@ namespace DBCore
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_BINARY);
+            __ms.SetReturnType(Connection, ClientTypeId.tBinary);
 
             __ms.Add(force, false);
 
@@ -228,7 +228,7 @@ namespace DBCore
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STRING);
+            __ms.SetReturnType(Connection, ClientTypeId.tString);
 
 
             RunMethodS("EtiketteGetObjectId", __ms);
@@ -256,7 +256,7 @@ namespace DBCore
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STRING);
+            __ms.SetReturnType(Connection, ClientTypeId.tString);
 
             __ms.Add(force, false);
 
@@ -288,7 +288,7 @@ namespace DBCore
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_BOOLEAN);
+            __ms.SetReturnType(conn, ClientTypeId.tBool);
 
             // K1 is marshalled as a proxy of type DBPrint.Etikette through conn, so it must belong
             // to the same connection.
@@ -322,7 +322,7 @@ namespace DBCore
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_BOOLEAN);
+            __ms.SetReturnType(conn, ClientTypeId.tBool);
 
             __ms.Add(K1, conn, typeof(DBPrint.Etikette), false);
 
@@ -360,7 +360,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(conn, ClientTypeId.tStatus);
 
             __ms.Add(value, false);
 
@@ -392,7 +392,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(Connection, ClientTypeId.tStatus);
 
             __ms.Add(newvalue, false);
 
@@ -424,7 +424,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(Connection, ClientTypeId.tStatus);
 
             __ms.Add(newid, false);
 
@@ -456,7 +456,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_BINARY);
+            __ms.SetReturnType(Connection, ClientTypeId.tBinary);
 
 
             RunMethodS("FaktEKFormularGetObject", __ms);
@@ -487,7 +487,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_BINARY);
+            __ms.SetReturnType(Connection, ClientTypeId.tBinary);
 
             __ms.Add(force, false);
 
@@ -519,7 +519,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STRING);
+            __ms.SetReturnType(Connection, ClientTypeId.tString);
 
 
             RunMethodS("FaktEKFormularGetObjectId", __ms);
@@ -547,7 +547,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STRING);
+            __ms.SetReturnType(Connection, ClientTypeId.tString);
 
             __ms.Add(force, false);
 
@@ -579,7 +579,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_BOOLEAN);
+            __ms.SetReturnType(conn, ClientTypeId.tBool);
 
             __ms.Add(K1, conn, typeof(GarlaRio.SD.Formular), false);
 
@@ -610,7 +610,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_BOOLEAN);
+            __ms.SetReturnType(conn, ClientTypeId.tBool);
 
             __ms.Add(K1, conn, typeof(GarlaRio.SD.Formular), false);
 
@@ -648,7 +648,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(conn, ClientTypeId.tStatus);
 
             __ms.Add(value, false);
 
@@ -680,7 +680,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(Connection, ClientTypeId.tStatus);
 
             __ms.Add(newvalue, false);
 
@@ -712,7 +712,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(Connection, ClientTypeId.tStatus);
 
             __ms.Add(newid, false);
 
@@ -744,7 +744,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_BINARY);
+            __ms.SetReturnType(Connection, ClientTypeId.tBinary);
 
 
             RunMethodS("FakturierungFormularGetObject", __ms);
@@ -775,7 +775,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_BINARY);
+            __ms.SetReturnType(Connection, ClientTypeId.tBinary);
 
             __ms.Add(force, false);
 
@@ -807,7 +807,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STRING);
+            __ms.SetReturnType(Connection, ClientTypeId.tString);
 
 
             RunMethodS("FakturierungFormularGetObjectId", __ms);
@@ -835,7 +835,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STRING);
+            __ms.SetReturnType(Connection, ClientTypeId.tString);
 
             __ms.Add(force, false);
 
@@ -866,7 +866,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_BOOLEAN);
+            __ms.SetReturnType(conn, ClientTypeId.tBool);
 
             __ms.Add(K1, conn, typeof(DBFakturierung.SD.Formular), false);
 
@@ -897,7 +897,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_BOOLEAN);
+            __ms.SetReturnType(conn, ClientTypeId.tBool);
 
             __ms.Add(K1, conn, typeof(DBFakturierung.SD.Formular), false);
 
@@ -934,7 +934,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(conn, ClientTypeId.tStatus);
 
             __ms.Add(value, false);
 
@@ -966,7 +966,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(Connection, ClientTypeId.tStatus);
 
             __ms.Add(newvalue, false);
 
@@ -998,7 +998,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STATUS);
+            __ms.SetReturnType(Connection, ClientTypeId.tStatus);
 
             __ms.Add(newid, false);
 
@@ -1030,7 +1030,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_BINARY);
+            __ms.SetReturnType(Connection, ClientTypeId.tBinary);
 
 
             RunMethodS("FooterGetObject", __ms);
@@ -1061,7 +1061,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_BINARY);
+            __ms.SetReturnType(Connection, ClientTypeId.tBinary);
 
             __ms.Add(force, false);
 
@@ -1093,7 +1093,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STRING);
+            __ms.SetReturnType(Connection, ClientTypeId.tString);
 
 
             RunMethodS("FooterGetObjectId", __ms);
@@ -1124,7 +1124,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = Connection.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(Connection, CacheDataType.CACHE_STRING);
+            __ms.SetReturnType(Connection, ClientTypeId.tString);
 
             __ms.Add(force, false);
 
@@ -1156,7 +1156,7 @@ id = ((CacheStringArgument)__ms.Arguments[1]).Value;
 				CacheMethodSignature __ms = conn.GetMtdSignature();
 
         try {
-            __ms.SetReturnType(conn, CacheDataType.CACHE_BOOLEAN);
+            __ms.SetReturnType(conn, ClientTypeId.tBool);
 
             __ms.Add(K1, conn, typeof(DBCore.ReportFooter), false);
 

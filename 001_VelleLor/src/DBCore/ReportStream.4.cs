@@ -25,7 +25,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig_.Add(K1, conn, typeof(DBCore.ReportFooter), false);
 				// The true flag makes id a by-ref argument. The server's value for it is read back
 				// after the call.
@@ -66,7 +66,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FooterIsValid", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -101,7 +101,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(newvalue, false);
 				RunMethodS("FooterSetObject", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -132,7 +132,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(newid, false);
 				RunMethodS("FooterSetObjectId", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -162,7 +162,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Binary);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("HeaderGetObject", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig_.ReturnValue).Value;
 			}
@@ -192,7 +192,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Binary);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				sig_.Add(force, false);
 				RunMethodS("HeaderGetObject", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig_.ReturnValue).Value;
@@ -222,7 +222,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("HeaderGetObjectId", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig_.ReturnValue).Value;
 			}
@@ -248,7 +248,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig_.Add(force, false);
 				RunMethodS("HeaderGetObjectId", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig_.ReturnValue).Value;
@@ -278,7 +278,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig_.Add(K1, conn, typeof(DBCore.ReportHeader), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HeaderIndexExists", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig_.ReturnValue).Value;
@@ -304,7 +304,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig_.Add(K1, conn, typeof(DBCore.ReportHeader), false);
 				sig_.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HeaderIndexExists", sig_);
@@ -337,7 +337,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HeaderIsValid", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -368,7 +368,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(newvalue, false);
 				RunMethodS("HeaderSetObject", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -395,7 +395,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(newid, false);
 				RunMethodS("HeaderSetObjectId", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -424,7 +424,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(K1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -453,7 +453,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(K1, false);
 				sig_.Add(concurrency, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig_);
@@ -483,7 +483,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig_.Add(K1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig_.ReturnValue).Value;
@@ -509,7 +509,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig_.Add(K1, false);
 				sig_.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig_);
@@ -639,7 +639,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Binary);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("IndexGetObject", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig_.ReturnValue).Value;
 			}
@@ -665,7 +665,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Binary);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				sig_.Add(force, false);
 				RunMethodS("IndexGetObject", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig_.ReturnValue).Value;
@@ -692,7 +692,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("IndexGetObjectId", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig_.ReturnValue).Value;
 			}
@@ -718,7 +718,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig_.Add(force, false);
 				RunMethodS("IndexGetObjectId", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig_.ReturnValue).Value;
@@ -747,7 +747,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig_.Add(K1, conn, typeof(DBCore.ReportIndex), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIndexExists", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig_.ReturnValue).Value;
@@ -773,7 +773,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig_.Add(K1, conn, typeof(DBCore.ReportIndex), false);
 				sig_.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIndexExists", sig_);
@@ -806,7 +806,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -836,7 +836,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(newvalue, false);
 				RunMethodS("IndexSetObject", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -863,7 +863,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig_.Add(newid, false);
 				RunMethodS("IndexSetObjectId", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig_.ReturnValue).Value;
@@ -895,7 +895,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig_.Add(PathFileName, false);
 				RunMethodS("InputFile", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig_.ReturnValue).Value;
@@ -925,7 +925,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Binary);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("LohnFormularGetObject", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig_.ReturnValue).Value;
 			}
@@ -951,7 +951,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Binary);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				sig_.Add(force, false);
 				RunMethodS("LohnFormularGetObject", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig_.ReturnValue).Value;
@@ -981,7 +981,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("LohnFormularGetObjectId", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig_.ReturnValue).Value;
 			}
@@ -1007,7 +1007,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = Connection.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig_.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig_.Add(force, false);
 				RunMethodS("LohnFormularGetObjectId", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig_.ReturnValue).Value;
@@ -1037,7 +1037,7 @@ public partial class ReportStream : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig_ = conn.GetMtdSignature();
 			try
 			{
-				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig_.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig_.Add(K1, conn, typeof(ZaldeRia.SD.Formular), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LohnFormularIndexExists", sig_);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig_.ReturnValue).Value;

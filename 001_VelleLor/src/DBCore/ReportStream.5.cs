@@ -3,7 +3,6 @@ namespace DBCore
 	using System;
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
-	using InterSystems.Data.CacheClient.CacheGlobals;
 	using System.Reflection;
 
 	public partial class ReportStream : CachePersistent
@@ -33,7 +32,7 @@ namespace DBCore
   
 					// The return type must be set before any argument is added, and the arguments
 					// must be added in the order the server method declares them.
-					mtdsig.SetReturnType(conn, CacheTypeCode.String);
+					mtdsig.SetReturnType(conn, ClientTypeId.tString);
 					mtdsig.Add(_argument1);
 					// Any exception from the server call still runs the finally block, so Clear
 					// and PostProcessing happen on every path.
@@ -67,7 +66,7 @@ namespace DBCore
 				{
 
   
-					mtdsig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "SpracheIsValid", mtdsig);
 
@@ -97,7 +96,7 @@ namespace DBCore
 				{
 
   
-					mtdsig.SetReturnType(conn, CacheTypeCode.String);
+					mtdsig.SetReturnType(conn, ClientTypeId.tString);
 					mtdsig.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "SpracheLogicalToDisplay", mtdsig);
 
@@ -136,7 +135,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("PLFormularFakturierungGetObject", mtdsig);
 
 					return (mtdsig.ReturnValue as CacheBinaryReturnValue).Value;
@@ -166,7 +165,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdsig.Add(force);
 					RunMethodS("PLFormularFakturierungGetObject", mtdsig);
 
@@ -195,7 +194,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("PLFormularFakturierungGetObjectId", mtdsig);
 
 					return (mtdsig.ReturnValue as CacheStringReturnValue).Value;
@@ -220,7 +219,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdsig.Add(force);
 					RunMethodS("PLFormularFakturierungGetObjectId", mtdsig);
 
@@ -250,7 +249,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Status);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdsig.Add(newvalue);
 					RunMethodS("PLFormularFakturierungSetObject", mtdsig);
 
@@ -279,7 +278,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Status);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdsig.Add(newid);
 					RunMethodS("PLFormularFakturierungSetObjectId", mtdsig);
 
@@ -312,7 +311,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsig.Add(K1, conn, typeof(DBFakturierung.SD.PLFormular));
 					RunClassMethodS(conn, ServerClassName, "PLFormularFakturierungIndexExists", mtdsig);
 
@@ -341,7 +340,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsig.Add(K1, conn, typeof(DBFakturierung.SD.PLFormular));
 					// The true flag passes id by reference, so the server can write the found id
 					// back into it.
@@ -377,7 +376,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(value);
 					RunClassMethodS(conn, ServerClassName, "PLFormularFakturierungIsValid", mtdsig);
 
@@ -418,7 +417,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Status);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdsig.Add(newvalue);
 					RunMethodS("LohnFormularSetObject", mtdsig);
 
@@ -447,7 +446,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Status);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdsig.Add(newid);
 					RunMethodS("LohnFormularSetObjectId", mtdsig);
 
@@ -480,7 +479,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					// The key is marshalled as a ZaldeRia.SD.Formular, which is a different type
 					// from the invoicing and packing-list keys.
 					mtdsig.Add(K1, conn, typeof(ZaldeRia.SD.Formular));
@@ -514,7 +513,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(value);
 					RunClassMethodS(conn, ServerClassName, "LohnFormularIsValid", mtdsig);
 
@@ -555,7 +554,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("PLFormularGetObject", mtdsig);
 
 					return (mtdsig.ReturnValue as CacheBinaryReturnValue).Value;
@@ -584,7 +583,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdsig.Add(force);
 					RunMethodS("PLFormularGetObject", mtdsig);
 
@@ -610,7 +609,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("PLFormularGetObjectId", mtdsig);
 
 					return (mtdsig.ReturnValue as CacheStringReturnValue).Value;
@@ -635,7 +634,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdsig.Add(force);
 					RunMethodS("PLFormularGetObjectId", mtdsig);
 
@@ -661,7 +660,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Status);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdsig.Add(newvalue);
 					RunMethodS("PLFormularSetObject", mtdsig);
 
@@ -687,7 +686,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Status);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdsig.Add(newid);
 					RunMethodS("PLFormularSetObjectId", mtdsig);
 
@@ -719,7 +718,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsig.Add(K1, conn, typeof(VelleLor.SD.PLFormular));
 					RunClassMethodS(conn, ServerClassName, "PLFormularIndexExists", mtdsig);
 
@@ -748,7 +747,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsig.Add(K1, conn, typeof(VelleLor.SD.PLFormular));
 					mtdsig.Add(id, true);
 					RunClassMethodS(conn, ServerClassName, "PLFormularIndexExists", mtdsig);
@@ -780,7 +779,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(value);
 					RunClassMethodS(conn, ServerClassName, "PLFormularIsValid", mtdsig);
 
@@ -820,7 +819,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SSCCGetObject", mtdsig);
 
 					return (mtdsig.ReturnValue as CacheBinaryReturnValue).Value;
@@ -848,7 +847,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdsig.Add(force);
 					RunMethodS("SSCCGetObject", mtdsig);
 
@@ -874,7 +873,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("SSCCGetObjectId", mtdsig);
 
 					return (mtdsig.ReturnValue as CacheStringReturnValue).Value;
@@ -899,7 +898,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdsig.Add(force);
 					RunMethodS("SSCCGetObjectId", mtdsig);
 
@@ -925,7 +924,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Status);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdsig.Add(newvalue);
 					RunMethodS("SSCCSetObject", mtdsig);
 
@@ -954,7 +953,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Status);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdsig.Add(newid);
 					RunMethodS("SSCCSetObjectId", mtdsig);
 
@@ -985,7 +984,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsig.Add(K1, conn, typeof(VelleLor.SD.SSCC));
 					RunClassMethodS(conn, ServerClassName, "SSCCIndexExists", mtdsig);
 
@@ -1014,7 +1013,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsig.Add(K1, conn, typeof(VelleLor.SD.SSCC));
 					mtdsig.Add(id, true);
 					RunClassMethodS(conn, ServerClassName, "SSCCIndexExists", mtdsig);
@@ -1046,7 +1045,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(conn, CacheTypeCode.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(value);
 					RunClassMethodS(conn, ServerClassName, "SSCCIsValid", mtdsig);
 
@@ -1087,7 +1086,7 @@ namespace DBCore
 				try
 				{
 
-					mtdsig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SprachtypEtiketteGetObject", mtdsig);
 
 					return (mtdsig.ReturnValue as CacheBinaryReturnValue).Value;

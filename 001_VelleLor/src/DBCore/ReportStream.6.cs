@@ -6,7 +6,6 @@ namespace DBCore {
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheTypes;
 
-	using InterSystems.Data.CacheClient.ObjBind.COSTypeBinding; 
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo; 
 
 	public partial class ReportStream : CachePersistent

@@ -23,7 +23,7 @@ namespace DBCore {
 			try {
 				// The return type is declared before any argument is added. The cast on the return
 				// value further down must match this type code.
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Bool);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// K1 is passed with its proxy type, so the server receives the object reference
 				// rather than a plain value.
 				msig.Add(K1, conn, typeof(TalleBex.SD.Formular), false);
@@ -62,7 +62,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Bool);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				msig.Add(K1, conn, typeof(TalleBex.SD.Formular), false);
 				// The true flag passes id by reference, so the server's value can be copied back
 				// into the caller's ref variable after the call.
@@ -94,7 +94,7 @@ namespace DBCore {
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
 				// The Status type code must match the CacheStatusReturnValue cast below.
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "VellaviaEKFormularIsValid", msig);
 				var refValueVellaviaEKFormularIsValid = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -122,7 +122,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(newvalue, false);
 				// RunMethodS runs against this instance on the server, unlike the static
 				// class-method calls, which is why AssertIsConnected is needed here.
@@ -150,7 +150,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(newid, false);
 				RunMethodS("VellaviaEKFormularSetObjectId", msig);
 				var refValueVellaviaEKFormularSetObjectId = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -176,7 +176,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.BinaryStream);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("VellaviaFormularGetObject", msig);
 				var refValueVellaviaFormularGetObject = (InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue;
 				return refValueVellaviaFormularGetObject.Value;
@@ -201,7 +201,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.BinaryStream);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				// This is the only argument, so the server sees it as its first parameter.
 				msig.Add(force, false);
 				RunMethodS("VellaviaFormularGetObject", msig);
@@ -228,7 +228,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("VellaviaFormularGetObjectId", msig);
 				var refValueVellaviaFormularGetObjectId = (InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue;
 				return refValueVellaviaFormularGetObjectId.Value;
@@ -253,7 +253,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				msig.Add(force, false);
 				RunMethodS("VellaviaFormularGetObjectId", msig);
 				var refValueVellaviaFormularGetObjectId = (InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue;
@@ -279,7 +279,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Bool);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// The typeof argument must name the same class as K1, or the provider marshals it
 				// under the wrong type.
 				msig.Add(K1, conn, typeof(VelleLor.SD.Formular), false);
@@ -307,7 +307,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Bool);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				msig.Add(K1, conn, typeof(VelleLor.SD.Formular), false);
 				// By-reference flag set, so the server's write to id comes back in the signature.
 				msig.Add(id, true);
@@ -337,7 +337,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "VellaviaFormularIsValid", msig);
 				var refValueVellaviaFormularIsValid = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -363,7 +363,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(newvalue, false);
 				RunMethodS("VellaviaFormularSetObject", msig);
 				var refValueVellaviaFormularSetObject = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -389,7 +389,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(newid, false);
 				RunMethodS("VellaviaFormularSetObjectId", msig);
 				var refValueVellaviaFormularSetObjectId = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -415,7 +415,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.BinaryStream);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("AuftrTitelblattGetObject", msig);
 				var refValueAuftrTitelblattGetObject = (InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue;
 				return refValueAuftrTitelblattGetObject.Value;
@@ -440,7 +440,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.BinaryStream);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				msig.Add(force, false);
 				RunMethodS("AuftrTitelblattGetObject", msig);
 				var refValueAuftrTitelblattGetObject = (InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue;
@@ -466,7 +466,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("AuftrTitelblattGetObjectId", msig);
 				var refValueAuftrTitelblattGetObjectId = (InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue;
 				return refValueAuftrTitelblattGetObjectId.Value;
@@ -491,7 +491,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				msig.Add(force, false);
 				RunMethodS("AuftrTitelblattGetObjectId", msig);
 				var refValueAuftrTitelblattGetObjectId = (InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue;
@@ -517,7 +517,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Bool);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// The type passed here must match K1's declared type.
 				msig.Add(K1, conn, typeof(DBFakturierung.SD.AuftrTitelblatt), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftrTitelblattIndexExists", msig);
@@ -544,7 +544,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Bool);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				msig.Add(K1, conn, typeof(DBFakturierung.SD.AuftrTitelblatt), false);
 				msig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftrTitelblattIndexExists", msig);
@@ -573,7 +573,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftrTitelblattIsValid", msig);
 				var refValueAuftrTitelblattIsValid = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -599,7 +599,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(newvalue, false);
 				RunMethodS("AuftrTitelblattSetObject", msig);
 				var refValueAuftrTitelblattSetObject = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -625,7 +625,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(newid, false);
 				RunMethodS("AuftrTitelblattSetObjectId", msig);
 				var refValueAuftrTitelblattSetObjectId = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -651,7 +651,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.BinaryStream);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("BestTitelblattGetObject", msig);
 				var refValueBestTitelblattGetObject = (InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue;
 				return refValueBestTitelblattGetObject.Value;
@@ -676,7 +676,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.BinaryStream);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				msig.Add(force, false);
 				RunMethodS("BestTitelblattGetObject", msig);
 				var refValueBestTitelblattGetObject = (InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue;
@@ -702,7 +702,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("BestTitelblattGetObjectId", msig);
 				var refValueBestTitelblattGetObjectId = (InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue;
 				return refValueBestTitelblattGetObjectId.Value;
@@ -727,7 +727,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				msig.Add(force, false);
 				RunMethodS("BestTitelblattGetObjectId", msig);
 				var refValueBestTitelblattGetObjectId = (InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue;
@@ -752,7 +752,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Bool);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// typeof must stay in step with K1's parameter type.
 				msig.Add(K1, conn, typeof(GarlaRio.SD.BestTitelblatt), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestTitelblattIndexExists", msig);
@@ -778,7 +778,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Bool);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				msig.Add(K1, conn, typeof(GarlaRio.SD.BestTitelblatt), false);
 				msig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestTitelblattIndexExists", msig);
@@ -806,7 +806,7 @@ namespace DBCore {
 			conn.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestTitelblattIsValid", msig);
 				var refValueBestTitelblattIsValid = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -832,7 +832,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(newvalue, false);
 				RunMethodS("BestTitelblattSetObject", msig);
 				var refValueBestTitelblattSetObject = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -858,7 +858,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				msig.Add(newid, false);
 				RunMethodS("BestTitelblattSetObjectId", msig);
 				var refValueBestTitelblattSetObjectId = (InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue;
@@ -884,7 +884,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("DataStreamGetObjectId", msig);
 				var refValueDataStreamGetObjectId = (InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue;
 				return refValueDataStreamGetObjectId.Value;
@@ -909,7 +909,7 @@ namespace DBCore {
 			Connection.GeneratedAssembly =  System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				msig.Add(force, false);
 				// Same server method name as the parameterless overload. Only the argument count
 				// differs.

@@ -195,7 +195,7 @@ public virtual InterSystems.Data.CacheTypes.CacheArrayOfStrings Bezeichnung {
 		  try {
 			// Bezeichnung comes back as a string array keyed by subscript. GetBezeichnung and
 			// SetBezeichnung give access to single entries by MandOid and Lang.
-			mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STRING, InterSystems.Data.CacheTypes.CacheSysTypes.DATA_SUBSCRIPT);
+			mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 			((CachePersistent)this).GetPropertyS("Bezeichnung", mtdSign);
 			return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)(((InterSystems.Data.CacheTypes.CacheObjReturnValue)mtdSign.ReturnValue).Value);
 		  } finally {
@@ -295,7 +295,7 @@ public virtual System.Nullable<long> Format {
 		  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 		  try {
 			// Integer properties come back as a nullable long; callers must handle null.
-			mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_INT);
+			mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 			((CachePersistent)this).GetPropertyS("Format", mtdSign);
 			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSign.ReturnValue).Value;
 		  } finally {
@@ -330,7 +330,7 @@ public virtual System.Nullable<long> Nummer {
 		  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 		  try {
-			mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_INT);
+			mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 			((CachePersistent)this).GetPropertyS("Nummer", mtdSign);
 			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSign.ReturnValue).Value;
 		  } finally {
@@ -427,7 +427,7 @@ public static void SysComposeOid(CacheConnection conn, string id) {
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_NONE);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 	  mtdSign.Add(id);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSign);
 	} finally {
@@ -444,7 +444,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(CacheConn
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(concurrency);
 	  // The true flag marks a by-reference argument. Its value is read back after the call from
 	  // Arguments at the index given by its position in Add order.
@@ -469,7 +469,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(CacheConn
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(concurrency);
 	  mtdSign.Add(deletecount, true);
 	  mtdSign.Add(instancecount, true);
@@ -491,7 +491,7 @@ public static System.Nullable<long> SysIsA(CacheConnection conn, string isclass)
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_INT);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 	  mtdSign.Add(isclass);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSign);
 	  return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSign.ReturnValue).Value;
@@ -508,7 +508,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(CacheConne
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
 	} finally {
@@ -524,7 +524,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(CacheConne
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(pStartId);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -541,7 +541,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(CacheConne
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(pStartId);
 	  mtdSign.Add(pEndId);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSign);
@@ -559,7 +559,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(CacheConne
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(pStartId);
 	  mtdSign.Add(pEndId);
 	  mtdSign.Add(lockExtent);
@@ -579,7 +579,7 @@ public virtual byte[] BestellHeftDetailGetObject() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		((CachePersistent)this).RunMethodS("BestellHeftDetailGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -596,7 +596,7 @@ public virtual byte[] BestellHeftDetailGetObject(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("BestellHeftDetailGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
@@ -614,7 +614,7 @@ public virtual string BestellHeftDetailGetObjectId() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		((CachePersistent)this).RunMethodS("BestellHeftDetailGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -631,7 +631,7 @@ public virtual string BestellHeftDetailGetObjectId(System.Nullable<long> force) 
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("BestellHeftDetailGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -648,7 +648,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus BestellHeftDetailIsValid(
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(value);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellHeftDetailIsValid", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -665,7 +665,7 @@ public static string BezeichnungDisplayToLogical(CacheConnection conn, string _a
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  mtdSign.Add(_argument1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSign);
 	  return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -683,7 +683,7 @@ public virtual byte[] BezeichnungGetObject() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		((CachePersistent)this).RunMethodS("BezeichnungGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -700,7 +700,7 @@ public virtual byte[] BezeichnungGetObject(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("BezeichnungGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
@@ -718,7 +718,7 @@ public virtual string BezeichnungGetObjectId() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		((CachePersistent)this).RunMethodS("BezeichnungGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -735,7 +735,7 @@ public virtual string BezeichnungGetObjectId(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("BezeichnungGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -752,7 +752,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus BezeichnungIsValid(CacheC
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(_argument1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -769,7 +769,7 @@ public static string BezeichnungLogicalToDisplay(CacheConnection conn, string _a
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  mtdSign.Add(_argument1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSign);
 	  return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -786,7 +786,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus CopyReportTitlepage(Cache
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(oid);
 	  mtdSign.Add(dstNr);
 	  mtdSign.Add(dstBez);
@@ -805,7 +805,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus CopyReportTitlepageOnExis
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(srcOid);
 	  mtdSign.Add(dstOid);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CopyReportTitlepageOnExisting", mtdSign);
@@ -824,7 +824,7 @@ public virtual byte[] DrucktypTitelblattGetObject() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		((CachePersistent)this).RunMethodS("DrucktypTitelblattGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -841,7 +841,7 @@ public virtual byte[] DrucktypTitelblattGetObject(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("DrucktypTitelblattGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
@@ -859,7 +859,7 @@ public virtual string DrucktypTitelblattGetObjectId() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		((CachePersistent)this).RunMethodS("DrucktypTitelblattGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -876,7 +876,7 @@ public virtual string DrucktypTitelblattGetObjectId(System.Nullable<long> force)
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("DrucktypTitelblattGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -893,7 +893,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DrucktypTitelblattIsValid
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(value);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DrucktypTitelblattIsValid", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -911,7 +911,7 @@ public virtual byte[] FaxTextGetObject() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		((CachePersistent)this).RunMethodS("FaxTextGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -928,7 +928,7 @@ public virtual byte[] FaxTextGetObject(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("FaxTextGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
@@ -946,7 +946,7 @@ public virtual string FaxTextGetObjectId() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		((CachePersistent)this).RunMethodS("FaxTextGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -963,7 +963,7 @@ public virtual string FaxTextGetObjectId(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("FaxTextGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -980,7 +980,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus FaxTextIsValid(CacheConne
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(value);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FaxTextIsValid", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -997,7 +997,7 @@ public static string FirstTitel(CacheConnection conn) {
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FirstTitel", mtdSign);
 	  return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
 	} finally {
@@ -1013,7 +1013,7 @@ public static System.Nullable<long> FormatDisplayToLogical(CacheConnection conn,
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_INT);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 	  mtdSign.Add(_argument1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormatDisplayToLogical", mtdSign);
 	  return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSign.ReturnValue).Value;
@@ -1030,7 +1030,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus FormatIsValid(CacheConnec
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(_argument1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -1047,7 +1047,7 @@ public static string FormatLogicalToDisplay(CacheConnection conn, System.Nullabl
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  mtdSign.Add(_argument1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormatLogicalToDisplay", mtdSign);
 	  return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -1065,7 +1065,7 @@ public virtual string GetBezeichnung(string MandOid, string Lang) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		mtdSign.Add(MandOid);
 		mtdSign.Add(Lang);
 		((CachePersistent)this).RunMethodS("GetBezeichnung", mtdSign);
@@ -1083,7 +1083,7 @@ public static string GetBezeichnungClass(CacheConnection conn, string myID, stri
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  mtdSign.Add(myID);
 	  mtdSign.Add(MandOid);
 	  mtdSign.Add(Lang);
@@ -1102,7 +1102,7 @@ public static System.Nullable<long> GetNextFreeNumber(CacheConnection conn) {
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_INT);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", mtdSign);
 	  return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSign.ReturnValue).Value;
 	} finally {
@@ -1118,7 +1118,7 @@ public static string GetReportTitlepageOidByCode(CacheConnection conn, System.Nu
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  mtdSign.Add(ReportTitlepageNr);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetReportTitlepageOidByCode", mtdSign);
 	  return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1135,7 +1135,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(CacheConnecti
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(K1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -1152,7 +1152,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(CacheConnecti
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(K1);
 	  mtdSign.Add(concurrency);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSign);
@@ -1170,7 +1170,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1)
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BOOLEAN);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	  mtdSign.Add(K1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSign);
 	  return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSign.ReturnValue).Value;
@@ -1187,7 +1187,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1,
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BOOLEAN);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	  mtdSign.Add(K1);
 	  mtdSign.Add(id, true);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSign);
@@ -1262,7 +1262,7 @@ public virtual System.Nullable<bool> InputFile(string PathFileName, string Sprac
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BOOLEAN);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 		mtdSign.Add(PathFileName);
 		mtdSign.Add(Sprache);
 		((CachePersistent)this).RunMethodS("InputFile", mtdSign);
@@ -1281,7 +1281,7 @@ public virtual System.Nullable<bool> InputStream(InterSystems.Data.CacheTypes.Ca
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BOOLEAN);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 		mtdSign.Add(Stream, Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), false);
 		mtdSign.Add(Sprache);
 		((CachePersistent)this).RunMethodS("InputStream", mtdSign);
@@ -1299,7 +1299,7 @@ public static string LastTitel(CacheConnection conn) {
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LastTitel", mtdSign);
 	  return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
 	} finally {
@@ -1315,7 +1315,7 @@ public static string NextTitel(CacheConnection conn, System.Nullable<long> Titel
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  mtdSign.Add(Titelnr);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NextTitel", mtdSign);
 	  return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -1332,7 +1332,7 @@ public static System.Nullable<long> NummerDisplayToLogical(CacheConnection conn,
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_INT);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 	  mtdSign.Add(_argument1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSign);
 	  return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSign.ReturnValue).Value;
@@ -1349,7 +1349,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus NummerIndexDelete(CacheCo
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(K1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -1366,7 +1366,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus NummerIndexDelete(CacheCo
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(K1);
 	  mtdSign.Add(concurrency);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", mtdSign);
@@ -1384,7 +1384,7 @@ public static System.Nullable<bool> NummerIndexExists(CacheConnection conn, Syst
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BOOLEAN);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	  mtdSign.Add(K1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSign);
 	  return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSign.ReturnValue).Value;
@@ -1401,7 +1401,7 @@ public static System.Nullable<bool> NummerIndexExists(CacheConnection conn, Syst
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BOOLEAN);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	  mtdSign.Add(K1);
 	  mtdSign.Add(id, true);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSign);
@@ -1475,7 +1475,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus NummerIsValid(CacheConnec
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(_argument1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -1492,7 +1492,7 @@ public static string NummerLogicalToDisplay(CacheConnection conn, System.Nullabl
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  mtdSign.Add(_argument1);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSign);
 	  return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -1510,7 +1510,7 @@ public virtual System.Nullable<bool> OutputFile(string PathFileName, string Spra
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BOOLEAN);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 		mtdSign.Add(PathFileName);
 		mtdSign.Add(Sprache);
 		((CachePersistent)this).RunMethodS("OutputFile", mtdSign);
@@ -1546,7 +1546,7 @@ public static string PrevTitel(CacheConnection conn, System.Nullable<long> Titel
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	  mtdSign.Add(Titelnr);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PrevTitel", mtdSign);
 	  return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -1564,7 +1564,7 @@ public virtual byte[] ReportTitelblattGetObject() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		((CachePersistent)this).RunMethodS("ReportTitelblattGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -1581,7 +1581,7 @@ public virtual byte[] ReportTitelblattGetObject(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("ReportTitelblattGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
@@ -1599,7 +1599,7 @@ public virtual string ReportTitelblattGetObjectId() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		((CachePersistent)this).RunMethodS("ReportTitelblattGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -1616,7 +1616,7 @@ public virtual string ReportTitelblattGetObjectId(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("ReportTitelblattGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -1633,7 +1633,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ReportTitelblattIsValid(C
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(value);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ReportTitelblattIsValid", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);
@@ -1651,7 +1651,7 @@ public virtual void SetBezeichnung(string MandOid, string Lang, string Value) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_NONE);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 		mtdSign.Add(MandOid);
 		mtdSign.Add(Lang);
 		mtdSign.Add(Value);
@@ -1670,7 +1670,7 @@ public virtual byte[] TitlepageFileGetObject() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		((CachePersistent)this).RunMethodS("TitlepageFileGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -1687,7 +1687,7 @@ public virtual byte[] TitlepageFileGetObject(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_BINARYSTREAM);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("TitlepageFileGetObject", mtdSign);
 		return (byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSign.ReturnValue).Value);
@@ -1705,7 +1705,7 @@ public virtual string TitlepageFileGetObjectId() {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		((CachePersistent)this).RunMethodS("TitlepageFileGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
 	  } finally {
@@ -1722,7 +1722,7 @@ public virtual string TitlepageFileGetObjectId(System.Nullable<long> force) {
 	  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	  InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = Connection.GetMtdSignature();
 	  try {
-		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_OREF);
+		mtdSign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		mtdSign.Add(force);
 		((CachePersistent)this).RunMethodS("TitlepageFileGetObjectId", mtdSign);
 		return (string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSign.ReturnValue).Value);
@@ -1739,7 +1739,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus TitlepageFileIsValid(Cach
 	conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 	InterSystems.Data.CacheTypes.CacheMethodSignature mtdSign = conn.GetMtdSignature();
 	try {
-	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheSysTypes.SYSTEM_STATUS);
+	  mtdSign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	  mtdSign.Add(value);
 	  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TitlepageFileIsValid", mtdSign);
 	  return (InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSign.ReturnValue).Value);

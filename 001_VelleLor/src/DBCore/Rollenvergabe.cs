@@ -492,7 +492,7 @@ public static bool? BenutzerIndexExists(CacheConnection conn, Benutzer K1)
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-            mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1, conn, typeof(Benutzer), false);
             RunClassMethodS(conn, ServerClassName, "BenutzerIndexExists", mtdSig);
             return (bool?)((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -516,7 +516,7 @@ public static bool? BenutzerIndexExists(CacheConnection conn, Benutzer K1, ref s
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-            mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1, conn, typeof(Benutzer), false);
             mtdSig.Add(id, true);
             RunClassMethodS(conn, ServerClassName, "BenutzerIndexExists", mtdSig);
@@ -698,7 +698,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1)
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-            mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1, false);
             RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
             return (bool?)((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -721,7 +721,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1, ref string id)
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-            mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1, false);
             mtdSig.Add(id, true);
             RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -862,7 +862,7 @@ public static bool? IdxCombExists(CacheConnection conn, Benutzer K1, Benutzer K2
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-            mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1, conn, typeof(Benutzer), false);
             mtdSig.Add(K2, conn, typeof(Benutzer), false);
             RunClassMethodS(conn, ServerClassName, "IdxCombExists", mtdSig);
@@ -886,7 +886,7 @@ public static bool? IdxCombExists(CacheConnection conn, Benutzer K1, Benutzer K2
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-            mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1, conn, typeof(Benutzer), false);
             mtdSig.Add(K2, conn, typeof(Benutzer), false);
             mtdSig.Add(id, true);
@@ -1062,7 +1062,7 @@ public static bool? RolleIndexExists(CacheConnection conn, Rolle K1)
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-            mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1, conn, typeof(Rolle), false);
             RunClassMethodS(conn, ServerClassName, "RolleIndexExists", mtdSig);
             return (bool?)((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1082,7 +1082,7 @@ public static bool? RolleIndexExists(CacheConnection conn, Rolle K1, ref string 
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-            mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1, conn, typeof(Rolle), false);
             mtdSig.Add(id, true);
             RunClassMethodS(conn, ServerClassName, "RolleIndexExists", mtdSig);

@@ -10,11 +10,6 @@ namespace DBCore
   /// </summary>
   public partial class Mitarbeiter : CachePersistent
   {
-    /// <summary>
-    /// This must equal the class name passed to every RunClassMethodS call below. Renaming one
-    /// without the others sends calls to a different server class.
-    /// </summary>
-    public const string ServerClassName = "DBCore.Mitarbeiter";
 
     /// <summary>
     /// Each accessor below locks Connection for the whole round trip. The signature from

@@ -5,8 +5,8 @@ namespace DBCore
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
-    using InterSystems.Data.Objects;
 
     // ------------------------------------- TriggerBase ---------------------------------
     public class TriggerBase : CacheObject
@@ -68,7 +68,7 @@ namespace DBCore
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature methSig = conn.GetMtdSignature();
                 try {
-                        methSig.SetReturnType(conn, CacheCSPType.STRING);
+                        methSig.SetReturnType(conn, ClientTypeId.tString);
                         // Arguments are added in the order the server method declares them; a null
                         // fullname is passed as a nullable value rather than skipped.
                         methSig.Add(fullname, false);
@@ -92,7 +92,7 @@ namespace DBCore
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature methSig = conn.GetMtdSignature();
                 try {
-                        methSig.SetReturnType(conn, CacheCSPType.INT);
+                        methSig.SetReturnType(conn, ClientTypeId.tInt);
                         methSig.Add(isclass, false);
                         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methSig);
                         // The cast matches the INT return type set above, and the result stays
@@ -114,7 +114,7 @@ namespace DBCore
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature methSig = conn.GetMtdSignature();
                 try {
-                        methSig.SetReturnType(conn, CacheCSPType.VOID);
+                        methSig.SetReturnType(conn, ClientTypeId.tVoid);
                         // The class name must be added before the record id, since the server
                         // binds these arguments by position.
                         methSig.Add(tClass, false);

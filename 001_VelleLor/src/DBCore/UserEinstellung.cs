@@ -3,10 +3,8 @@ using System.Reflection;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.CacheClasses;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo=InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace DBCore
 {
  public partial class UserEinstellung:CachePersistent

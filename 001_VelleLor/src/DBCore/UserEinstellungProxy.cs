@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.CacheClasses;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 namespace DBCore

@@ -71,7 +71,7 @@ namespace DBCore
             {
                // The return type must be declared before the call so the reply is read as a
                // string. The cast on the next lines depends on this declared type.
-               CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_VARCHAR);
+               CacheMthdSign.SetReturnType(Connection,ClientTypeId.tString);
                GetPropertyS("Benutzer", CacheMthdSign);
                return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
             }
@@ -118,7 +118,7 @@ namespace DBCore
             CacheMethodSignature CacheMthdSign = Connection.GetMtdSignature();
             try
             {
-               CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_VARCHAR);
+               CacheMthdSign.SetReturnType(Connection,ClientTypeId.tString);
                GetPropertyS("Bezeichnung", CacheMthdSign);
                return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
             }
@@ -163,7 +163,7 @@ namespace DBCore
             CacheMethodSignature CacheMthdSign = Connection.GetMtdSignature();
             try
             {
-               CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_VARCHAR);
+               CacheMthdSign.SetReturnType(Connection,ClientTypeId.tString);
                GetPropertyS("Empfaenger", CacheMthdSign);
                return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
             }
@@ -257,7 +257,7 @@ namespace DBCore
             CacheMethodSignature CacheMthdSign = Connection.GetMtdSignature();
             try
             {
-               CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_VARCHAR);
+               CacheMthdSign.SetReturnType(Connection,ClientTypeId.tString);
                GetPropertyS("Fehler", CacheMthdSign);
                return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
             }
@@ -302,7 +302,7 @@ namespace DBCore
             CacheMethodSignature CacheMthdSign = Connection.GetMtdSignature();
             try
             {
-               CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_VARCHAR);
+               CacheMthdSign.SetReturnType(Connection,ClientTypeId.tString);
                GetPropertyS("Mandant", CacheMthdSign);
                return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
             }
@@ -348,7 +348,7 @@ namespace DBCore
             try
             {
                // The server INTEGER comes back as long?, so a missing value shows up here as null.
-               CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_INTEGER);
+               CacheMthdSign.SetReturnType(Connection,ClientTypeId.tInt);
                GetPropertyS("Typ", CacheMthdSign);
                return ((CacheIntReturnValue) CacheMthdSign.ReturnValue).Value;
             }
@@ -395,7 +395,7 @@ namespace DBCore
             {
                // The BIT property is read as bool?, so a missing value shows up here as null
                // rather than false.
-               CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_BOOLEAN);
+               CacheMthdSign.SetReturnType(Connection,ClientTypeId.tBool);
                GetPropertyS("Verrechnet", CacheMthdSign);
                return ((CacheBooleanReturnValue) CacheMthdSign.ReturnValue).Value;
             }
@@ -440,7 +440,7 @@ namespace DBCore
             CacheMethodSignature CacheMthdSign = Connection.GetMtdSignature();
             try
             {
-               CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_BOOLEAN);
+               CacheMthdSign.SetReturnType(Connection,ClientTypeId.tBool);
                GetPropertyS("Versendet", CacheMthdSign);
                return ((CacheBooleanReturnValue) CacheMthdSign.ReturnValue).Value;
             }
@@ -486,7 +486,7 @@ namespace DBCore
             try
             {
                // Read as a nullable DateTime taken from the server TIMESTAMP.
-               CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_TIMESTAMP);
+               CacheMthdSign.SetReturnType(Connection,ClientTypeId.tTimeStamp);
                GetPropertyS("Zeitpunkt", CacheMthdSign);
                return ((CacheTimestampReturnValue) CacheMthdSign.ReturnValue).Value;
             }
@@ -529,7 +529,7 @@ namespace DBCore
          try
          {
             // No return type is declared, so nothing is read back after the call.
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_NOTYPE);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tVoid);
             CacheMthdSign.Add(id,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"%ComposeOid",CacheMthdSign);
             
@@ -552,7 +552,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(concurrency,false);
             // The order of the Add calls fixes the argument positions. Here concurrency is 0,
             // deletecount is 1 and instancecount is 2, which are the indices read back below.
@@ -584,7 +584,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(concurrency,false);
             CacheMthdSign.Add(deletecount,true);
             CacheMthdSign.Add(instancecount,true);
@@ -613,7 +613,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_INTEGER);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tInt);
             CacheMthdSign.Add(isclass,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",CacheMthdSign);
             return ((CacheIntReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -637,7 +637,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
             
@@ -660,7 +660,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(pStartId,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -684,7 +684,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(pStartId,false);
             CacheMthdSign.Add(pEndId,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",CacheMthdSign);
@@ -709,7 +709,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(pStartId,false);
             CacheMthdSign.Add(pEndId,false);
             CacheMthdSign.Add(lockExtent,false);
@@ -735,7 +735,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"BenutzerDisplayToLogical",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -759,7 +759,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"BenutzerIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -783,7 +783,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"BenutzerLogicalToDisplay",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -807,7 +807,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungDisplayToLogical",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -831,7 +831,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -855,7 +855,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungLogicalToDisplay",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -879,7 +879,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"EmpfaengerDisplayToLogical",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -903,7 +903,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"EmpfaengerIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -927,7 +927,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"EmpfaengerLogicalToDisplay",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -953,7 +953,7 @@ namespace DBCore
          try
          {
             // Declared as LONGVARBINARY, so the reply is read as a byte array.
-            CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_LONGVARBINARY);
+            CacheMthdSign.SetReturnType(Connection,ClientTypeId.tBinary);
             RunMethodS("FaxGetObject",CacheMthdSign);
             return ((CacheBinaryReturnValue) CacheMthdSign.ReturnValue).Value;
             
@@ -977,7 +977,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = Connection.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_LONGVARBINARY);
+            CacheMthdSign.SetReturnType(Connection,ClientTypeId.tBinary);
             CacheMthdSign.Add(force,false);
             RunMethodS("FaxGetObject",CacheMthdSign);
             return ((CacheBinaryReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1002,7 +1002,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = Connection.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(Connection,ClientTypeId.tString);
             RunMethodS("FaxGetObjectId",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
             
@@ -1026,7 +1026,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = Connection.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(Connection,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(Connection,ClientTypeId.tString);
             CacheMthdSign.Add(force,false);
             RunMethodS("FaxGetObjectId",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1050,7 +1050,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(value,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"FaxIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1074,7 +1074,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"FehlerDisplayToLogical",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1098,7 +1098,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"FehlerIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1122,7 +1122,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"FehlerLogicalToDisplay",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1146,7 +1146,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(MandantOid,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandEMail",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1170,7 +1170,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(MandantOid,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandKurzname",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1194,7 +1194,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(MandantOid,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandName",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1218,7 +1218,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(MandantOid,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandOrt",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1242,7 +1242,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(MandantOid,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandPlz",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1266,7 +1266,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(MandantOid,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandStrasse",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1290,7 +1290,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(MandantOid,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1314,7 +1314,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(MandantOid,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon2",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1362,7 +1362,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_INTEGER);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tInt);
             CacheMthdSign.Add(MandantOid,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandantnr",CacheMthdSign);
             return ((CacheIntReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1386,7 +1386,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(K1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1410,7 +1410,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(K1,false);
             CacheMthdSign.Add(concurrency,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",CacheMthdSign);
@@ -1435,7 +1435,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_BOOLEAN);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tBool);
             CacheMthdSign.Add(K1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",CacheMthdSign);
             return ((CacheBooleanReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1459,7 +1459,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_BOOLEAN);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tBool);
             CacheMthdSign.Add(K1,false);
             CacheMthdSign.Add(id,true);
             CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",CacheMthdSign);
@@ -1562,7 +1562,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"MandantDisplayToLogical",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1586,7 +1586,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_BOOLEAN);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tBool);
             CacheMthdSign.Add(K1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIdxExists",CacheMthdSign);
             return ((CacheBooleanReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1610,7 +1610,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_BOOLEAN);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tBool);
             CacheMthdSign.Add(K1,false);
             CacheMthdSign.Add(id,true);
             CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIdxExists",CacheMthdSign);
@@ -1636,7 +1636,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1660,7 +1660,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"MandantLogicalToDisplay",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1684,7 +1684,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_INTEGER);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tInt);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"TypDisplayToLogical",CacheMthdSign);
             return ((CacheIntReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1708,7 +1708,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"TypIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1732,7 +1732,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"TypLogicalToDisplay",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_BOOLEAN);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tBool);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"VerrechnetDisplayToLogical",CacheMthdSign);
             return ((CacheBooleanReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1780,7 +1780,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn,ServerClassName,"VerrechnetIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
             
@@ -1803,7 +1803,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"VerrechnetIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1827,7 +1827,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"VerrechnetLogicalToDisplay",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1851,7 +1851,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_BOOLEAN);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tBool);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"VersendetDisplayToLogical",CacheMthdSign);
             return ((CacheBooleanReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1875,7 +1875,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn,ServerClassName,"VersendetIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
             
@@ -1898,7 +1898,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"VersendetIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1922,7 +1922,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"VersendetLogicalToDisplay",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1946,7 +1946,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_TIMESTAMP);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tTimeStamp);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"ZeitpunktDisplayToLogical",CacheMthdSign);
             return ((CacheTimestampReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1970,7 +1970,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_STATUS);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tStatus);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"ZeitpunktIsValid",CacheMthdSign);
             return ((CacheStatusReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -1994,7 +1994,7 @@ namespace DBCore
          CacheMethodSignature CacheMthdSign = conn.GetMtdSignature();
          try
          {
-            CacheMthdSign.SetReturnType(conn,CacheMetaDataType.CACHE_VARCHAR);
+            CacheMthdSign.SetReturnType(conn,ClientTypeId.tString);
             CacheMthdSign.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,ServerClassName,"ZeitpunktLogicalToDisplay",CacheMthdSign);
             return ((CacheStringReturnValue) CacheMthdSign.ReturnValue).Value;
@@ -2224,18 +2224,18 @@ namespace DBCore
       CacheConnection.AddClientTypeDescr(ServerClassName, typeof(VersandItem));
       // Each entry gives the name, metadata type, a kind flag and a checksum. Properties of the
       // same type share the same checksum, for example 1518 for every VARCHAR.
-      PropertyInfoColn.Add(new PropertyInfo("Benutzer",CacheMetaDataType.CACHE_VARCHAR,0,1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Bezeichnung",CacheMetaDataType.CACHE_VARCHAR,0,1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Empfaenger",CacheMetaDataType.CACHE_VARCHAR,0,1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Benutzer",ClientTypeId.tString,0,1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Bezeichnung",ClientTypeId.tString,0,1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Empfaenger",ClientTypeId.tString,0,1518L));
       // The relationship property has no scalar type, so it is registered with type 0 and kind 5,
       // unlike the others, which have kind 0.
       PropertyInfoColn.Add(new PropertyInfo("Fax",0,5,36657L));
-      PropertyInfoColn.Add(new PropertyInfo("Fehler",CacheMetaDataType.CACHE_VARCHAR,0,1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Mandant",CacheMetaDataType.CACHE_VARCHAR,0,1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Typ",CacheMetaDataType.CACHE_INTEGER,0,30524L));
-      PropertyInfoColn.Add(new PropertyInfo("Verrechnet",CacheMetaDataType.CACHE_BOOLEAN,0,56241L));
-      PropertyInfoColn.Add(new PropertyInfo("Versendet",CacheMetaDataType.CACHE_BOOLEAN,0,56241L));
-      PropertyInfoColn.Add(new PropertyInfo("Zeitpunkt",CacheMetaDataType.CACHE_TIMESTAMP,0,11140L));
+      PropertyInfoColn.Add(new PropertyInfo("Fehler",ClientTypeId.tString,0,1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Mandant",ClientTypeId.tString,0,1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Typ",ClientTypeId.tInt,0,30524L));
+      PropertyInfoColn.Add(new PropertyInfo("Verrechnet",ClientTypeId.tBool,0,56241L));
+      PropertyInfoColn.Add(new PropertyInfo("Versendet",ClientTypeId.tBool,0,56241L));
+      PropertyInfoColn.Add(new PropertyInfo("Zeitpunkt",ClientTypeId.tTimeStamp,0,11140L));
 
       // Names must match the server method names exactly, including the percent prefix. Adding a
       // name twice throws in the static constructor, which would make the type unusable.

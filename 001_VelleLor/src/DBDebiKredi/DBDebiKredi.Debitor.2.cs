@@ -5,11 +5,6 @@ namespace DBDebiKredi
 {
 	public partial class Debitor : CachePersistent
 	{
-		/// <summary>
-		/// The new modifier hides the base class constant. Code that reads ServerClassName through
-		/// the base type gets the base value, not this class name.
-		/// </summary>
-		public new const string ServerClassName = "DBDebiKredi.Debitor";
 
 		/// <summary>
 		/// Class-level validation runs on the server and needs no open instance, only a connection.

@@ -7,11 +7,6 @@ namespace DBDebiKredi
 {
 	public partial class Debitor : CachePersistent
 	{
-		/// <summary>
-		/// Every static proxy passes this name to RunClassMethodS, so it must match the server
-		/// class exactly or each class-method call fails at run time.
-		/// </summary>
-		public const string ServerClassName = "DBDebiKredi.Debitor";
 
 		public static string GebindeAktivLogicalToDisplay(global::InterSystems.Data.CacheClient.CacheConnection conn, bool? _argument1)
 		{

@@ -319,7 +319,7 @@ public virtual decimal? SaldovortragEw {
 			{
 				// VarDecimal maps to decimal?, so an unset opening balance comes back as null, not
 				// zero.
-				sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 				GetPropertyS("SaldovortragEw", sig );
 				return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -364,7 +364,7 @@ public virtual decimal? SaldovortragFw {
 
 			try
 			{
-				sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 				GetPropertyS("SaldovortragFw", sig );
 				return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -410,7 +410,7 @@ public virtual CacheArrayOfDecimals UmsatzHabenEw {
 			{
 				// The array property comes back as a live CacheArrayOfDecimals proxy bound to the
 				// server array. It is not a snapshot taken at the time of the call.
-				sig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 				GetPropertyS("UmsatzHabenEw", sig );
 				return ((CacheArrayOfDecimals)((CacheObjReturnValue)(sig.ReturnValue)).Value);
 
@@ -456,7 +456,7 @@ public virtual CacheArrayOfDecimals UmsatzHabenFw {
 
 			try
 			{
-				sig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 				GetPropertyS("UmsatzHabenFw", sig );
 				return ((CacheArrayOfDecimals)((CacheObjReturnValue)(sig.ReturnValue)).Value);
 
@@ -500,7 +500,7 @@ public virtual CacheArrayOfDecimals UmsatzHabenVjEw {
 
 			try
 			{
-				sig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 				GetPropertyS("UmsatzHabenVjEw", sig );
 				return ((CacheArrayOfDecimals)((CacheObjReturnValue)(sig.ReturnValue)).Value);
 
@@ -544,7 +544,7 @@ public virtual CacheArrayOfDecimals UmsatzHabenVjFw {
 
 			try
 			{
-				sig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 				GetPropertyS("UmsatzHabenVjFw", sig );
 				return ((CacheArrayOfDecimals)((CacheObjReturnValue)(sig.ReturnValue)).Value);
 
@@ -588,7 +588,7 @@ public virtual CacheArrayOfDecimals UmsatzSollEw {
 
 			try
 			{
-				sig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 				GetPropertyS("UmsatzSollEw", sig );
 				return ((CacheArrayOfDecimals)((CacheObjReturnValue)(sig.ReturnValue)).Value);
 
@@ -632,7 +632,7 @@ public virtual CacheArrayOfDecimals UmsatzSollFw {
 
 			try
 			{
-				sig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 				GetPropertyS("UmsatzSollFw", sig );
 				return ((CacheArrayOfDecimals)((CacheObjReturnValue)(sig.ReturnValue)).Value);
 
@@ -676,7 +676,7 @@ public virtual CacheArrayOfDecimals UmsatzSollVjEw {
 
 			try
 			{
-				sig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 				GetPropertyS("UmsatzSollVjEw", sig );
 				return ((CacheArrayOfDecimals)((CacheObjReturnValue)(sig.ReturnValue)).Value);
 
@@ -720,7 +720,7 @@ public virtual CacheArrayOfDecimals UmsatzSollVjFw {
 
 			try
 			{
-				sig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.VarDecimal);
+				sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 				GetPropertyS("UmsatzSollVjFw", sig );
 				return ((CacheArrayOfDecimals)((CacheObjReturnValue)(sig.ReturnValue)).Value);
 
@@ -815,7 +815,7 @@ public static void SysComposeOid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Void);
+			sig.SetReturnType(conn, ClientTypeId.tVoid);
 			sig.Add(id);
 			// Class methods go through RunClassMethodS with the server class name, because no
 			// instance is involved.
@@ -849,7 +849,7 @@ public static CacheStatus SysDeleteExtent(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(concurrency);
 			// The true flag passes the argument by reference. After the call, the server's values
 			// are read back from Arguments[1] and Arguments[2], counted from zero among the added
@@ -890,7 +890,7 @@ public static CacheStatus SysDeleteExtent(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(concurrency);
 			sig.Add(deletecount, true);
 			sig.Add(instancecount, true);
@@ -928,7 +928,7 @@ public static long? SysIsA(
 		try
 		{
 			// Reported as an integer; the server returns 1 for a subclass and 0 otherwise.
-			sig.SetReturnType(conn, CacheTypeCode.Int);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(isclass);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 			return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -958,7 +958,7 @@ public static CacheStatus SysSaveIndices(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
 
@@ -986,7 +986,7 @@ public static CacheStatus SysSaveIndices(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(pStartId);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1016,7 +1016,7 @@ public static CacheStatus SysSaveIndices(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(pStartId);
 			sig.Add(pEndId);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -1047,7 +1047,7 @@ public static CacheStatus SysSaveIndices(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(pStartId);
 			sig.Add(pEndId);
 			sig.Add(lockExtent);
@@ -1078,7 +1078,7 @@ public virtual byte[] DebitorGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("DebitorGetObject", sig );
 			// The binary reply is the server's list-encoded form of the reference, returned as raw
 			// bytes and not decoded here.
@@ -1108,7 +1108,7 @@ public virtual byte[] DebitorGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			// The force flag is sent as the only argument; null sends an empty value.
 			sig.Add(force);
 			RunMethodS("DebitorGetObject", sig );
@@ -1139,7 +1139,7 @@ public virtual string DebitorGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("DebitorGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -1167,7 +1167,7 @@ public virtual string DebitorGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("DebitorGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1197,7 +1197,7 @@ public static CacheStatus DebitorIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1227,7 +1227,7 @@ public virtual CacheStatus DebitorSetObject(byte[] newvalue)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(newvalue);
 			RunMethodS("DebitorSetObject", sig );
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1257,7 +1257,7 @@ public virtual CacheStatus DebitorSetObjectId(string newid)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(newid);
 			RunMethodS("DebitorSetObjectId", sig );
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1324,7 +1324,7 @@ public virtual decimal? GetSaldoEw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetSaldoEw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -1353,7 +1353,7 @@ public static decimal? GetSaldoEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			// Class variant: works on a record given by OID without opening it on the client. The
 			// result is the same kind of balance as from the instance method.
@@ -1385,7 +1385,7 @@ public virtual decimal? GetSaldoFw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetSaldoFw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -1413,7 +1413,7 @@ public virtual decimal? GetUmsatzHabenEw(long? KeyMonat)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			// KeyMonat selects the month within the monthly array. Its valid range is set by the
 			// server method.
 			sig.Add(KeyMonat);
@@ -1445,7 +1445,7 @@ public static decimal? GetUmsatzHabenEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			sig.Add(KeyMonat);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetUmsatzHabenEwClass", sig);
@@ -1475,7 +1475,7 @@ public virtual decimal? GetUmsatzHabenFw(long? KeyMonat)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			sig.Add(KeyMonat);
 			RunMethodS("GetUmsatzHabenFw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -1505,7 +1505,7 @@ public virtual decimal? GetUmsatzHabenTotalEw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetUmsatzHabenTotalEw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -1534,7 +1534,7 @@ public static decimal? GetUmsatzHabenTotalEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetUmsatzHabenTotalEwClass", sig);
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -1564,7 +1564,7 @@ public virtual decimal? GetUmsatzHabenTotalFw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetUmsatzHabenTotalFw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -1592,7 +1592,7 @@ public virtual decimal? GetUmsatzHabenVjEw(long? KeyMonat)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			sig.Add(KeyMonat);
 			RunMethodS("GetUmsatzHabenVjEw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -1622,7 +1622,7 @@ public static decimal? GetUmsatzHabenVjEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			sig.Add(KeyMonat);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetUmsatzHabenVjEwClass", sig);
@@ -1652,7 +1652,7 @@ public virtual decimal? GetUmsatzHabenVjFw(long? KeyMonat)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			sig.Add(KeyMonat);
 			RunMethodS("GetUmsatzHabenVjFw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -1682,7 +1682,7 @@ public virtual decimal? GetUmsatzHabenVjTotalEw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetUmsatzHabenVjTotalEw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -1711,7 +1711,7 @@ public static decimal? GetUmsatzHabenVjTotalEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetUmsatzHabenVjTotalEwClass", sig);
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -1741,7 +1741,7 @@ public virtual decimal? GetUmsatzHabenVjTotalFw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetUmsatzHabenVjTotalFw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -1769,7 +1769,7 @@ public virtual decimal? GetUmsatzSollEw(long? KeyMonat)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			sig.Add(KeyMonat);
 			RunMethodS("GetUmsatzSollEw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -1799,7 +1799,7 @@ public static decimal? GetUmsatzSollEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			sig.Add(KeyMonat);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetUmsatzSollEwClass", sig);
@@ -1829,7 +1829,7 @@ public virtual decimal? GetUmsatzSollFw(long? KeyMonat)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			sig.Add(KeyMonat);
 			RunMethodS("GetUmsatzSollFw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -1859,7 +1859,7 @@ public virtual decimal? GetUmsatzSollPeriodeEw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			// Arguments go in the order vonPeriode, then bisPeriode, matching the server method's
 			// parameter list. Swapping them changes which range is summed.
 			sig.Add(vonPeriode);
@@ -1892,7 +1892,7 @@ public static decimal? GetUmsatzSollPeriodeEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			sig.Add(vonPeriode);
 			sig.Add(bisPeriode);
@@ -1924,7 +1924,7 @@ public virtual decimal? GetUmsatzSollPeriodeVjEw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			sig.Add(vonPeriode);
 			sig.Add(bisPeriode);
 			RunMethodS("GetUmsatzSollPeriodeVjEw", sig );
@@ -1955,7 +1955,7 @@ public static decimal? GetUmsatzSollPeriodeVjEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			sig.Add(vonPeriode);
 			sig.Add(bisPeriode);
@@ -1987,7 +1987,7 @@ public virtual decimal? GetUmsatzSollTotalEw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetUmsatzSollTotalEw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -2016,7 +2016,7 @@ public static decimal? GetUmsatzSollTotalEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetUmsatzSollTotalEwClass", sig);
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -2046,7 +2046,7 @@ public virtual decimal? GetUmsatzSollTotalFw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetUmsatzSollTotalFw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -2074,7 +2074,7 @@ public virtual decimal? GetUmsatzSollVjEw(long? KeyMonat)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			sig.Add(KeyMonat);
 			RunMethodS("GetUmsatzSollVjEw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -2104,7 +2104,7 @@ public static decimal? GetUmsatzSollVjEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			sig.Add(KeyMonat);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetUmsatzSollVjEwClass", sig);
@@ -2134,7 +2134,7 @@ public virtual decimal? GetUmsatzSollVjFw(long? KeyMonat)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			sig.Add(KeyMonat);
 			RunMethodS("GetUmsatzSollVjFw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -2164,7 +2164,7 @@ public virtual decimal? GetUmsatzSollVjTotalEw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetUmsatzSollVjTotalEw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -2193,7 +2193,7 @@ public static decimal? GetUmsatzSollVjTotalEwClass(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(conn, ClientTypeId.tDecimal);
 			sig.Add(oid);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetUmsatzSollVjTotalEwClass", sig);
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
@@ -2223,7 +2223,7 @@ public virtual decimal? GetUmsatzSollVjTotalFw()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.VarDecimal);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			RunMethodS("GetUmsatzSollVjTotalFw", sig );
 			return ((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
 
@@ -2253,7 +2253,7 @@ public static CacheStatus IDKEYDelete(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			// The record's identity key has two parts, K1 then K2, sent in this order.
 			sig.Add(K1);
 			sig.Add(K2);
@@ -2285,7 +2285,7 @@ public static CacheStatus IDKEYDelete(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(K1);
 			sig.Add(K2);
 			sig.Add(concurrency);
@@ -2318,7 +2318,7 @@ public static bool? IDKEYExists(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Boolean);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add(K1);
 			sig.Add(K2);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -2350,7 +2350,7 @@ public static bool? IDKEYExists(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Boolean);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add(K1);
 			sig.Add(K2);
 			// The id is passed by reference; it is the third argument, so it is read back from
@@ -2486,7 +2486,7 @@ public virtual byte[] MandantJahrGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("MandantJahrGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -2514,7 +2514,7 @@ public virtual byte[] MandantJahrGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("MandantJahrGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -2544,7 +2544,7 @@ public virtual string MandantJahrGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("MandantJahrGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -2572,7 +2572,7 @@ public virtual string MandantJahrGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("MandantJahrGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -2602,7 +2602,7 @@ public static bool? MandantJahrIndexExists(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Boolean);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			// The object reference is sent with its declared type, so a null K1 is still typed for
 			// the server.
 			sig.Add((ICacheObject)(K1),conn,typeof(DBCore.MandantJahr));
@@ -2634,7 +2634,7 @@ public static bool? MandantJahrIndexExists(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Boolean);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add((ICacheObject)(K1),conn,typeof(DBCore.MandantJahr));
 			sig.Add(id, true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJahrIndexExists", sig);
@@ -2667,7 +2667,7 @@ public static CacheStatus MandantJahrIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJahrIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2697,7 +2697,7 @@ public virtual CacheStatus MandantJahrSetObject(byte[] newvalue)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(newvalue);
 			RunMethodS("MandantJahrSetObject", sig );
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2727,7 +2727,7 @@ public virtual CacheStatus MandantJahrSetObjectId(string newid)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(newid);
 			RunMethodS("MandantJahrSetObjectId", sig );
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2759,7 +2759,7 @@ public static double? SaldovortragEwDisplayToLogical(
 		{
 			// The conversion returns double, not decimal, so large or many-decimal amounts can
 			// lose precision compared with the decimal? properties.
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SaldovortragEwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -2789,7 +2789,7 @@ public static CacheStatus SaldovortragEwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SaldovortragEwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2819,7 +2819,7 @@ public static string SaldovortragEwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SaldovortragEwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -2849,7 +2849,7 @@ public static double? SaldovortragFwDisplayToLogical(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SaldovortragFwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -2879,7 +2879,7 @@ public static CacheStatus SaldovortragFwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SaldovortragFwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2909,7 +2909,7 @@ public static string SaldovortragFwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SaldovortragFwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -2938,7 +2938,7 @@ public virtual CacheStatus SetUmsatzHabenEw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			// The month key goes first and then the amount; the order must match the server
 			// parameters. The returned status reports failure instead of throwing.
 			sig.Add(KeyMonat);
@@ -2971,7 +2971,7 @@ public virtual CacheStatus SetUmsatzHabenFw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(KeyMonat);
 			sig.Add(Value);
 			RunMethodS("SetUmsatzHabenFw", sig );
@@ -3002,7 +3002,7 @@ public virtual CacheStatus SetUmsatzHabenVjEw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(KeyMonat);
 			sig.Add(Value);
 			RunMethodS("SetUmsatzHabenVjEw", sig );
@@ -3033,7 +3033,7 @@ public virtual CacheStatus SetUmsatzHabenVjFw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(KeyMonat);
 			sig.Add(Value);
 			RunMethodS("SetUmsatzHabenVjFw", sig );
@@ -3064,7 +3064,7 @@ public virtual CacheStatus SetUmsatzSollEw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(KeyMonat);
 			sig.Add(Value);
 			RunMethodS("SetUmsatzSollEw", sig );
@@ -3095,7 +3095,7 @@ public virtual CacheStatus SetUmsatzSollFw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(KeyMonat);
 			sig.Add(Value);
 			RunMethodS("SetUmsatzSollFw", sig );
@@ -3126,7 +3126,7 @@ public virtual CacheStatus SetUmsatzSollVjEw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(KeyMonat);
 			sig.Add(Value);
 			RunMethodS("SetUmsatzSollVjEw", sig );
@@ -3157,7 +3157,7 @@ public virtual CacheStatus SetUmsatzSollVjFw(
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(KeyMonat);
 			sig.Add(Value);
 			RunMethodS("SetUmsatzSollVjFw", sig );
@@ -3188,7 +3188,7 @@ public static double? UmsatzHabenEwDisplayToLogical(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenEwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -3218,7 +3218,7 @@ public virtual byte[] UmsatzHabenEwGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("UmsatzHabenEwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -3246,7 +3246,7 @@ public virtual byte[] UmsatzHabenEwGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("UmsatzHabenEwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -3276,7 +3276,7 @@ public virtual string UmsatzHabenEwGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("UmsatzHabenEwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -3304,7 +3304,7 @@ public virtual string UmsatzHabenEwGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("UmsatzHabenEwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -3334,7 +3334,7 @@ public static CacheStatus UmsatzHabenEwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenEwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -3364,7 +3364,7 @@ public static string UmsatzHabenEwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenEwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -3394,7 +3394,7 @@ public static double? UmsatzHabenFwDisplayToLogical(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenFwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -3424,7 +3424,7 @@ public virtual byte[] UmsatzHabenFwGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("UmsatzHabenFwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -3452,7 +3452,7 @@ public virtual byte[] UmsatzHabenFwGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("UmsatzHabenFwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -3482,7 +3482,7 @@ public virtual string UmsatzHabenFwGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("UmsatzHabenFwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -3510,7 +3510,7 @@ public virtual string UmsatzHabenFwGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("UmsatzHabenFwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -3540,7 +3540,7 @@ public static CacheStatus UmsatzHabenFwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenFwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -3570,7 +3570,7 @@ public static string UmsatzHabenFwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenFwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -3600,7 +3600,7 @@ public static double? UmsatzHabenVjEwDisplayToLogical(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenVjEwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -3630,7 +3630,7 @@ public virtual byte[] UmsatzHabenVjEwGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("UmsatzHabenVjEwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -3658,7 +3658,7 @@ public virtual byte[] UmsatzHabenVjEwGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("UmsatzHabenVjEwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -3688,7 +3688,7 @@ public virtual string UmsatzHabenVjEwGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("UmsatzHabenVjEwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -3716,7 +3716,7 @@ public virtual string UmsatzHabenVjEwGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("UmsatzHabenVjEwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -3746,7 +3746,7 @@ public static CacheStatus UmsatzHabenVjEwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenVjEwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -3776,7 +3776,7 @@ public static string UmsatzHabenVjEwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenVjEwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -3806,7 +3806,7 @@ public static double? UmsatzHabenVjFwDisplayToLogical(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenVjFwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -3836,7 +3836,7 @@ public virtual byte[] UmsatzHabenVjFwGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("UmsatzHabenVjFwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -3864,7 +3864,7 @@ public virtual byte[] UmsatzHabenVjFwGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("UmsatzHabenVjFwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -3894,7 +3894,7 @@ public virtual string UmsatzHabenVjFwGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("UmsatzHabenVjFwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -3922,7 +3922,7 @@ public virtual string UmsatzHabenVjFwGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("UmsatzHabenVjFwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -3952,7 +3952,7 @@ public static CacheStatus UmsatzHabenVjFwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenVjFwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -3982,7 +3982,7 @@ public static string UmsatzHabenVjFwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzHabenVjFwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -4012,7 +4012,7 @@ public static double? UmsatzSollEwDisplayToLogical(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollEwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -4042,7 +4042,7 @@ public virtual byte[] UmsatzSollEwGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("UmsatzSollEwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -4070,7 +4070,7 @@ public virtual byte[] UmsatzSollEwGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("UmsatzSollEwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -4100,7 +4100,7 @@ public virtual string UmsatzSollEwGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("UmsatzSollEwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -4128,7 +4128,7 @@ public virtual string UmsatzSollEwGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("UmsatzSollEwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -4158,7 +4158,7 @@ public static CacheStatus UmsatzSollEwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollEwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -4188,7 +4188,7 @@ public static string UmsatzSollEwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollEwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -4218,7 +4218,7 @@ public static double? UmsatzSollFwDisplayToLogical(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollFwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -4248,7 +4248,7 @@ public virtual byte[] UmsatzSollFwGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("UmsatzSollFwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -4276,7 +4276,7 @@ public virtual byte[] UmsatzSollFwGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("UmsatzSollFwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -4306,7 +4306,7 @@ public virtual string UmsatzSollFwGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("UmsatzSollFwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -4334,7 +4334,7 @@ public virtual string UmsatzSollFwGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("UmsatzSollFwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -4364,7 +4364,7 @@ public static CacheStatus UmsatzSollFwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollFwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -4394,7 +4394,7 @@ public static string UmsatzSollFwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollFwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -4424,7 +4424,7 @@ public static double? UmsatzSollVjEwDisplayToLogical(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollVjEwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -4454,7 +4454,7 @@ public virtual byte[] UmsatzSollVjEwGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("UmsatzSollVjEwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -4482,7 +4482,7 @@ public virtual byte[] UmsatzSollVjEwGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("UmsatzSollVjEwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -4512,7 +4512,7 @@ public virtual string UmsatzSollVjEwGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("UmsatzSollVjEwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -4540,7 +4540,7 @@ public virtual string UmsatzSollVjEwGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("UmsatzSollVjEwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -4570,7 +4570,7 @@ public static CacheStatus UmsatzSollVjEwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollVjEwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -4600,7 +4600,7 @@ public static string UmsatzSollVjEwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollVjEwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -4630,7 +4630,7 @@ public static double? UmsatzSollVjFwDisplayToLogical(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Double);
+			sig.SetReturnType(conn, ClientTypeId.tDouble);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollVjFwDisplayToLogical", sig);
 			return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -4660,7 +4660,7 @@ public virtual byte[] UmsatzSollVjFwGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("UmsatzSollVjFwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -4688,7 +4688,7 @@ public virtual byte[] UmsatzSollVjFwGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("UmsatzSollVjFwGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -4718,7 +4718,7 @@ public virtual string UmsatzSollVjFwGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("UmsatzSollVjFwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -4746,7 +4746,7 @@ public virtual string UmsatzSollVjFwGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("UmsatzSollVjFwGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -4776,7 +4776,7 @@ public static CacheStatus UmsatzSollVjFwIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollVjFwIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -4806,7 +4806,7 @@ public static string UmsatzSollVjFwLogicalToDisplay(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.String);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzSollVjFwLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -4837,7 +4837,7 @@ public static CacheStatus UniqueIndexDelete(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			// The unique index takes three keys, all typed as DBCore.MandantJahr, in the order K1,
 			// K2, K3.
 			sig.Add((ICacheObject)(K1),conn,typeof(DBCore.MandantJahr));
@@ -4872,7 +4872,7 @@ public static CacheStatus UniqueIndexDelete(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add((ICacheObject)(K1),conn,typeof(DBCore.MandantJahr));
 			sig.Add((ICacheObject)(K2),conn,typeof(DBCore.MandantJahr));
 			sig.Add((ICacheObject)(K3),conn,typeof(DBCore.MandantJahr));
@@ -4906,7 +4906,7 @@ public static bool? UniqueIndexExists(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Boolean);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add((ICacheObject)(K1),conn,typeof(DBCore.MandantJahr));
 			sig.Add((ICacheObject)(K2),conn,typeof(DBCore.MandantJahr));
 			sig.Add((ICacheObject)(K3),conn,typeof(DBCore.MandantJahr));
@@ -4939,7 +4939,7 @@ public static bool? UniqueIndexExists(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Boolean);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add((ICacheObject)(K1),conn,typeof(DBCore.MandantJahr));
 			sig.Add((ICacheObject)(K2),conn,typeof(DBCore.MandantJahr));
 			sig.Add((ICacheObject)(K3),conn,typeof(DBCore.MandantJahr));
@@ -5077,7 +5077,7 @@ public virtual byte[] WaehrungGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("WaehrungGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 
@@ -5105,7 +5105,7 @@ public virtual byte[] WaehrungGetObject(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Stream);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force);
 			RunMethodS("WaehrungGetObject", sig );
 			return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -5135,7 +5135,7 @@ public virtual string WaehrungGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("WaehrungGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 
@@ -5163,7 +5163,7 @@ public virtual string WaehrungGetObjectId(long? force)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.String);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force);
 			RunMethodS("WaehrungGetObjectId", sig );
 			return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -5193,7 +5193,7 @@ public static bool? WaehrungIndexExists(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Boolean);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add((ICacheObject)(K1),conn,typeof(FenreRa.SD.Fremdwaehrung));
 			CacheObject.RunClassMethodS(conn, ServerClassName, "WaehrungIndexExists", sig);
 			return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -5223,7 +5223,7 @@ public static bool? WaehrungIndexExists(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Boolean);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add((ICacheObject)(K1),conn,typeof(FenreRa.SD.Fremdwaehrung));
 			sig.Add(id, true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "WaehrungIndexExists", sig);
@@ -5255,7 +5255,7 @@ public static CacheStatus WaehrungIsValid(
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "WaehrungIsValid", sig);
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -5285,7 +5285,7 @@ public virtual CacheStatus WaehrungSetObject(byte[] newvalue)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(newvalue);
 			RunMethodS("WaehrungSetObject", sig );
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -5315,7 +5315,7 @@ public virtual CacheStatus WaehrungSetObjectId(string newid)
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, CacheTypeCode.Status);
+			sig.SetReturnType(Connection, ClientTypeId.tStatus);
 			sig.Add(newid);
 			RunMethodS("WaehrungSetObjectId", sig );
 			return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;

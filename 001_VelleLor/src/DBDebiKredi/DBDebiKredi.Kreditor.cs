@@ -6,11 +6,6 @@ namespace DBDebiKredi
 {
  public partial class Kreditor : CachePersistent
  {
- /// <summary>
- /// Static class methods address the server class by this name; it has to match the server-side
- /// class exactly or every static call fails.
- /// </summary>
- public const string ServerClassName = "DBDebiKredi.Kreditor";
 
  public virtual string LieferantenPreisLieferantGetObjectId(long? force)
  {
@@ -30,7 +25,7 @@ namespace DBDebiKredi
   {
    // The cast of ReturnValue below must match this declared type, CacheStringReturnValue for
    // STRING. Changing one without the other throws an InvalidCastException.
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tString);
    // The nullable force is passed even when it holds no value, so the server always receives one
    // argument.
    MtdSig.Add(force,false);
@@ -59,7 +54,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
    MtdSig.Add(value,false);
    // Runs as a class method on ServerClassName; no instance of Kreditor is needed.
    CacheObject.RunClassMethodS(conn,ServerClassName,"LieferantenPreisLieferantIsValid",MtdSig);
@@ -87,7 +82,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.BINARY);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
    RunMethodS("LieferartGetObject",MtdSig);
    byte[] _rtnValue=((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
    return _rtnValue;
@@ -113,7 +108,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.BINARY);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
    MtdSig.Add(force,false);
    RunMethodS("LieferartGetObject",MtdSig);
    byte[] _rtnValue=((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
@@ -136,7 +131,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tString);
    RunMethodS("LieferartGetObjectId",MtdSig);
    string _rtnValue=((CacheStringReturnValue)MtdSig.ReturnValue).Value;
    return _rtnValue;
@@ -158,7 +153,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tString);
    MtdSig.Add(force,false);
    RunMethodS("LieferartGetObjectId",MtdSig);
    string _rtnValue=((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -184,7 +179,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+   MtdSig.SetReturnType(conn,ClientTypeId.tBool);
    // K1 is marshalled as a TalleBex.SD.Lieferart proxy on this connection; the explicit type
    // tells the provider how to send it.
    MtdSig.Add(K1,conn, typeof(TalleBex.SD.Lieferart),false);
@@ -212,7 +207,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+   MtdSig.SetReturnType(conn,ClientTypeId.tBool);
    MtdSig.Add(K1,conn, typeof(TalleBex.SD.Lieferart),false);
 	 // Passing true marks this argument as by-reference so the server can write into it; the
 	 // caller's incoming id is sent as well.
@@ -240,7 +235,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
    MtdSig.Add(value,false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"LieferartIsValid",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -267,7 +262,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
    MtdSig.Add(newvalue,false);
    RunMethodS("LieferartSetObject",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -293,7 +288,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
    MtdSig.Add(newid,false);
    RunMethodS("LieferartSetObjectId",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -319,7 +314,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+   MtdSig.SetReturnType(conn,ClientTypeId.tBool);
    MtdSig.Add(KreditorOid,false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"LockByKreditorOid",MtdSig);
    bool? _rtnValue=((CacheBooleanReturnValue)MtdSig.ReturnValue).Value;
@@ -345,7 +340,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(conn,ClientTypeId.tString);
    MtdSig.Add(_argument1,false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MWSTNrDisplayToLogical",MtdSig);
    string _rtnValue=((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -370,7 +365,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
    MtdSig.Add(_argument1,false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MWSTNrIsValid",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -395,7 +390,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(conn,ClientTypeId.tString);
    MtdSig.Add(_argument1,false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MWSTNrLogicalToDisplay",MtdSig);
    string _rtnValue=((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -418,7 +413,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.BINARY);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
    RunMethodS("MailVersandEditBestGetObject",MtdSig);
    byte[] _rtnValue=((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
    return _rtnValue;
@@ -440,7 +435,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.BINARY);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
    MtdSig.Add(force,false);
    RunMethodS("MailVersandEditBestGetObject",MtdSig);
    byte[] _rtnValue=((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
@@ -463,7 +458,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tString);
    RunMethodS("MailVersandEditBestGetObjectId",MtdSig);
    string _rtnValue=((CacheStringReturnValue)MtdSig.ReturnValue).Value;
    return _rtnValue;
@@ -485,7 +480,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tString);
    MtdSig.Add(force,false);
    RunMethodS("MailVersandEditBestGetObjectId",MtdSig);
    string _rtnValue=((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -511,7 +506,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+   MtdSig.SetReturnType(conn,ClientTypeId.tBool);
    // The explicit type tells the provider how to send K1 across this connection.
    MtdSig.Add(K1,conn, typeof(TalleBex.MailVersand),false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MailVersandEditBestIndexExists",MtdSig);
@@ -537,7 +532,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+   MtdSig.SetReturnType(conn,ClientTypeId.tBool);
    MtdSig.Add(K1,conn, typeof(TalleBex.MailVersand),false);
 	 MtdSig.Add(id, true);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MailVersandEditBestIndexExists",MtdSig);
@@ -563,7 +558,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
    MtdSig.Add(value,false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MailVersandEditBestIsValid",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -589,7 +584,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
    MtdSig.Add(newvalue,false);
    RunMethodS("MailVersandEditBestSetObject",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -612,7 +607,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
    MtdSig.Add(newid,false);
    RunMethodS("MailVersandEditBestSetObjectId",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -635,7 +630,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.BINARY);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
    RunMethodS("MailVersandNewBestGetObject",MtdSig);
    byte[] _rtnValue=((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
    return _rtnValue;
@@ -657,7 +652,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.BINARY);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
    MtdSig.Add(force,false);
    RunMethodS("MailVersandNewBestGetObject",MtdSig);
    byte[] _rtnValue=((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
@@ -680,7 +675,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tString);
    RunMethodS("MailVersandNewBestGetObjectId",MtdSig);
    string _rtnValue=((CacheStringReturnValue)MtdSig.ReturnValue).Value;
    return _rtnValue;
@@ -702,7 +697,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tString);
    MtdSig.Add(force,false);
    RunMethodS("MailVersandNewBestGetObjectId",MtdSig);
    string _rtnValue=((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -724,7 +719,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+   MtdSig.SetReturnType(conn,ClientTypeId.tBool);
    MtdSig.Add(K1,conn, typeof(TalleBex.MailVersand),false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MailVersandNewBestIndexExists",MtdSig);
    bool? _rtnValue=((CacheBooleanReturnValue)MtdSig.ReturnValue).Value;
@@ -748,7 +743,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+   MtdSig.SetReturnType(conn,ClientTypeId.tBool);
    MtdSig.Add(K1,conn, typeof(TalleBex.MailVersand),false);
 	 MtdSig.Add(id, true);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MailVersandNewBestIndexExists",MtdSig);
@@ -773,7 +768,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(conn,ClientTypeId.tStatus);
    MtdSig.Add(value,false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MailVersandNewBestIsValid",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -796,7 +791,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
    MtdSig.Add(newvalue,false);
    RunMethodS("MailVersandNewBestSetObject",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -819,7 +814,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=Connection.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(Connection,CacheDataTypes.STATUS);
+   MtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
    MtdSig.Add(newid,false);
    RunMethodS("MailVersandNewBestSetObjectId",MtdSig);
    CacheStatus _rtnValue=((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -844,7 +839,7 @@ namespace DBDebiKredi
   CacheMethodSignature MtdSig=conn.GetMtdSignature();
   try 
   {
-   MtdSig.SetReturnType(conn,CacheDataTypes.STRING);
+   MtdSig.SetReturnType(conn,ClientTypeId.tString);
    MtdSig.Add(_argument1,false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MandantDisplayToLogical",MtdSig);
    string _rtnValue=((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -870,7 +865,7 @@ namespace DBDebiKredi
   try 
   {
    // The cast to CacheBooleanReturnValue below depends on this BOOLEAN return type.
-   MtdSig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+   MtdSig.SetReturnType(conn,ClientTypeId.tBool);
    MtdSig.Add(K1,false);
    CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIdxExists",MtdSig);
    bool? _rtnValue=((CacheBooleanReturnValue)MtdSig.ReturnValue).Value;

@@ -15,7 +15,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.String);
+					_sig.SetReturnType(conn,ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWBetragLogicalToDisplay",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -35,7 +35,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Double);
+					_sig.SetReturnType(conn,ClientTypeId.tDouble);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWFaktorDisplayToLogical",_sig);
 					return ((CacheDoubleReturnValue)_sig.ReturnValue).Value;
@@ -55,7 +55,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Status);
+					_sig.SetReturnType(conn,ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWFaktorIsValid",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -75,7 +75,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.String);
+					_sig.SetReturnType(conn,ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWFaktorLogicalToDisplay",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -95,7 +95,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Double);
+					_sig.SetReturnType(conn,ClientTypeId.tDouble);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWKursDisplayToLogical",_sig);
 					return ((CacheDoubleReturnValue)_sig.ReturnValue).Value;
@@ -115,7 +115,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Status);
+					_sig.SetReturnType(conn,ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWKursIsValid",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -135,7 +135,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.String);
+					_sig.SetReturnType(conn,ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWKursLogicalToDisplay",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -155,7 +155,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Double);
+					_sig.SetReturnType(conn,ClientTypeId.tDouble);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWSaldoDisplayToLogical",_sig);
 					return ((CacheDoubleReturnValue)_sig.ReturnValue).Value;
@@ -175,7 +175,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Status);
+					_sig.SetReturnType(conn,ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWSaldoIsValid",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -195,7 +195,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.String);
+					_sig.SetReturnType(conn,ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FWSaldoLogicalToDisplay",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -216,7 +216,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.Binary);
+					_sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					RunMethodS("FibuBuchungGetObject",_sig);
 					return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
 				}
@@ -236,7 +236,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.Binary);
+					_sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					_sig.Add(force, false);
 					RunMethodS("FibuBuchungGetObject",_sig);
 					return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -257,7 +257,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.String);
+					_sig.SetReturnType(Connection,ClientTypeId.tString);
 					RunMethodS("FibuBuchungGetObjectId",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
 				}
@@ -277,7 +277,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.String);
+					_sig.SetReturnType(Connection,ClientTypeId.tString);
 					_sig.Add(force, false);
 					RunMethodS("FibuBuchungGetObjectId",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -297,7 +297,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Boolean);
+					_sig.SetReturnType(conn,ClientTypeId.tBool);
 					_sig.Add(K1,conn,typeof(FenreRa.Buchung), false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FibuBuchungIndexExists",_sig);
 					return ((CacheBooleanReturnValue)_sig.ReturnValue).Value;
@@ -317,7 +317,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Boolean);
+					_sig.SetReturnType(conn,ClientTypeId.tBool);
 					_sig.Add(K1,conn,typeof(FenreRa.Buchung), false);
 					_sig.Add(id,true);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FibuBuchungIndexExists",_sig);
@@ -339,7 +339,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Status);
+					_sig.SetReturnType(conn,ClientTypeId.tStatus);
 					_sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FibuBuchungIsValid",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -360,7 +360,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.Status);
+					_sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					_sig.Add(newvalue, false);
 					RunMethodS("FibuBuchungSetObject",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -381,7 +381,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.Status);
+					_sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					_sig.Add(newid, false);
 					RunMethodS("FibuBuchungSetObjectId",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -401,7 +401,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Int64);
+					_sig.SetReturnType(conn,ClientTypeId.tInt);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FibuBuchungsartDisplayToLogical",_sig);
 					return ((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -421,7 +421,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Status);
+					_sig.SetReturnType(conn,ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FibuBuchungsartIsValid",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -441,7 +441,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.String);
+					_sig.SetReturnType(conn,ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FibuBuchungsartLogicalToDisplay",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -462,7 +462,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.Binary);
+					_sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					RunMethodS("FibuKontoGetObject",_sig);
 					return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
 				}
@@ -482,7 +482,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.Binary);
+					_sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					_sig.Add(force, false);
 					RunMethodS("FibuKontoGetObject",_sig);
 					return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -503,7 +503,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.String);
+					_sig.SetReturnType(Connection,ClientTypeId.tString);
 					RunMethodS("FibuKontoGetObjectId",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
 				}
@@ -523,7 +523,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.String);
+					_sig.SetReturnType(Connection,ClientTypeId.tString);
 					_sig.Add(force, false);
 					RunMethodS("FibuKontoGetObjectId",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -543,7 +543,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Boolean);
+					_sig.SetReturnType(conn,ClientTypeId.tBool);
 					_sig.Add(K1,conn,typeof(FenreRa.Konto), false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FibuKontoIndexExists",_sig);
 					return ((CacheBooleanReturnValue)_sig.ReturnValue).Value;
@@ -563,7 +563,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Boolean);
+					_sig.SetReturnType(conn,ClientTypeId.tBool);
 					_sig.Add(K1,conn,typeof(FenreRa.Konto), false);
 					_sig.Add(id,true);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FibuKontoIndexExists",_sig);
@@ -585,7 +585,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Status);
+					_sig.SetReturnType(conn,ClientTypeId.tStatus);
 					_sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"FibuKontoIsValid",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -606,7 +606,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.Status);
+					_sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					_sig.Add(newvalue, false);
 					RunMethodS("FibuKontoSetObject",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -627,7 +627,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection,CacheType.Status);
+					_sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					_sig.Add(newid, false);
 					RunMethodS("FibuKontoSetObjectId",_sig);
 					return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -647,7 +647,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Int64);
+					_sig.SetReturnType(conn,ClientTypeId.tInt);
 					_sig.Add(opOid, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"GetAnzahlZahlungen",_sig);
 					return ((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -667,7 +667,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Decimal);
+					_sig.SetReturnType(conn,ClientTypeId.tDecimal);
 					_sig.Add(opOid, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"GetBetragBezahlt",_sig);
 					return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
@@ -687,7 +687,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.String);
+					_sig.SetReturnType(conn,ClientTypeId.tString);
 					_sig.Add(buchungOid, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"GetFirstOpOidbyFibubuchung",_sig);
 					return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -707,7 +707,7 @@ namespace DBDebiKredi
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn,CacheType.Boolean);
+					_sig.SetReturnType(conn,ClientTypeId.tBool);
 					_sig.Add(opOid, false);
 					CacheObject.RunClassMethodS(conn,OP.ServerClassName,"HasZahlungenClass",_sig);
 					return ((CacheBooleanReturnValue)_sig.ReturnValue).Value;

@@ -57,7 +57,7 @@ public class Zahlung:
     // Each entry gives the server property name, a client type id, a further number and a
     // checksum. The names have to match the server spelling exactly, and the list is kept in
     // alphabetical order.
-    PropertyInfoColn.Add(new PropertyInfo("Bank", ClientTypeId.tObj, 0, 11071L));
+    PropertyInfoColn.Add(new PropertyInfo("Bank", ClientTypeId.tObject, 0, 11071L));
     PropertyInfoColn.Add(new PropertyInfo("BelegNr", ClientTypeId.tString, 0, 1518L));
     PropertyInfoColn.Add(new PropertyInfo("Belegdatum", ClientTypeId.tDate, 0, 49942L));
     PropertyInfoColn.Add(new PropertyInfo("Buchungstext1", ClientTypeId.tString, 0, 1518L));
@@ -68,20 +68,20 @@ public class Zahlung:
     PropertyInfoColn.Add(new PropertyInfo("FWKurs", ClientTypeId.tDecimal, 0, 50725L));
     PropertyInfoColn.Add(new PropertyInfo("FWSkontoabzug", ClientTypeId.tDecimal, 0, 14884L));
     PropertyInfoColn.Add(new PropertyInfo("FWZahlbetrag", ClientTypeId.tDecimal, 0, 14884L));
-    PropertyInfoColn.Add(new PropertyInfo("FibuBuchung", ClientTypeId.tObj, 0, 43595L));
-    PropertyInfoColn.Add(new PropertyInfo("FibuKonto", ClientTypeId.tObj, 0, 60028L));
+    PropertyInfoColn.Add(new PropertyInfo("FibuBuchung", ClientTypeId.tObject, 0, 43595L));
+    PropertyInfoColn.Add(new PropertyInfo("FibuKonto", ClientTypeId.tObject, 0, 60028L));
     PropertyInfoColn.Add(new PropertyInfo("Kursdifferenz", ClientTypeId.tDecimal, 0, 14884L));
     PropertyInfoColn.Add(new PropertyInfo("ManuelleErfassung", ClientTypeId.tBool, 0, 56241L));
     // OPZahlung is the only entry with a non-zero third value. It is also the only property
     // exposed as a CacheRelationshipObject.
-    PropertyInfoColn.Add(new PropertyInfo("OPZahlung", ClientTypeId.tObj, 5, 23955L));
+    PropertyInfoColn.Add(new PropertyInfo("OPZahlung", ClientTypeId.tObject, 5, 23955L));
     PropertyInfoColn.Add(new PropertyInfo("Skontoabzug", ClientTypeId.tDecimal, 0, 14884L));
     PropertyInfoColn.Add(new PropertyInfo("Typ", ClientTypeId.tInt, 0, 30524L));
     PropertyInfoColn.Add(new PropertyInfo("Valutadatum", ClientTypeId.tDate, 0, 49942L));
     PropertyInfoColn.Add(new PropertyInfo("Verbuchungsjnr", ClientTypeId.tInt, 0, 30524L));
     PropertyInfoColn.Add(new PropertyInfo("VerbuchungsjnrManuell", ClientTypeId.tInt, 0, 30524L));
     PropertyInfoColn.Add(new PropertyInfo("VerrechnungsNr", ClientTypeId.tInt, 0, 30524L));
-    PropertyInfoColn.Add(new PropertyInfo("Waehrung", ClientTypeId.tObj, 0, 19858L));
+    PropertyInfoColn.Add(new PropertyInfo("Waehrung", ClientTypeId.tObject, 0, 19858L));
     PropertyInfoColn.Add(new PropertyInfo("Zahlbetrag", ClientTypeId.tDecimal, 0, 14884L));
     // Method checksums are keyed by server method name only. Overloads share one entry: both
     // BankGetObject overloads, for example, map to "BankGetObject".

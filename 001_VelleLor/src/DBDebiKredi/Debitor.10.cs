@@ -11,11 +11,6 @@ namespace DBDebiKredi
 {
 	public partial class Debitor : CachePersistent
 	{
-	    /// <summary>
-	    /// Server-side class every static call targets by name; it must match the class defined on
-	    /// the database server exactly, or each RunClassMethodS call fails at run time.
-	    /// </summary>
-	    public const string ServerClassName = "DBDebiKredi.Debitor";
 
 
 

@@ -8,12 +8,6 @@ namespace DBDebiKredi
 {
   public partial class Debitor : CachePersistent
   {
-    /// <summary>
-    /// Name of the server-side class; every static call in this class goes through RunClassMethodS
-    /// with this name, so it must match the class defined in the database or those calls will not
-    /// resolve.
-    /// </summary>
-    public const string ServerClassName = "DBDebiKredi.Debitor";
 
 
 
@@ -36,7 +30,7 @@ namespace DBDebiKredi
         try {
           // The return type must be set before any arguments are added and before the call runs;
           // the cast below expects the binary return value this line asks for.
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("ChargenAbgangKundeGetObject", signature);
           // The cast matches the Binary return type set above; changing one without the other
           // throws InvalidCastException here.
@@ -69,7 +63,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           // Arguments are sent by position in the order they are added, so force has to follow the
           // return type and be the only argument.
           signature.Add (force);
@@ -100,7 +94,7 @@ namespace DBDebiKredi
 
         try {
           // The String return type has to match the CacheStringReturnValue cast below.
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("ChargenAbgangKundeGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
         }
@@ -126,7 +120,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add (force);
           this.RunMethodS("ChargenAbgangKundeGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -156,7 +150,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add (value);
           // Runs on the server class named by ServerClassName, not on a loaded object, so it works
           // without an open Debitor instance.
@@ -188,7 +182,7 @@ namespace DBDebiKredi
 
         try {
           // Date return type; it must match the CacheDateReturnValue cast below.
-          signature.SetReturnType(conn, CacheMethodReturnType.Date);
+          signature.SetReturnType(conn, ClientTypeId.tDate);
           signature.Add (_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLetzteBewegungDisplayToLogical", signature);
           return ((CacheDateReturnValue) signature.ReturnValue).Value;
@@ -215,7 +209,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add (_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLetzteBewegungIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -242,10 +236,10 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           // The value type is given explicitly so the argument is sent as a date and not as a
           // generic object.
-          signature.Add (_argument1, CacheValueType.Date);
+          signature.Add (_argument1, ClientTypeId.tDate);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLetzteBewegungLogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
         }
@@ -272,7 +266,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("DauerauftraegeGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
         }
@@ -295,7 +289,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add (force);
           this.RunMethodS("DauerauftraegeGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -319,7 +313,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("DauerauftraegeGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
         }
@@ -342,7 +336,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add (force);
           this.RunMethodS("DauerauftraegeGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -369,7 +363,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add (value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DauerauftraegeIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -396,7 +390,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("DebitorZahladresseGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
         }
@@ -419,7 +413,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add (force);
           this.RunMethodS("DebitorZahladresseGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -443,7 +437,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("DebitorZahladresseGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
         }
@@ -466,7 +460,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add (force);
           this.RunMethodS("DebitorZahladresseGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -492,7 +486,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add (value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorZahladresseIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -521,7 +515,7 @@ namespace DBDebiKredi
         try {
           // The Void return type means no ReturnValue is read, so nothing needs to be cast
           // afterwards.
-          signature.SetReturnType(conn, CacheMethodReturnType.Void);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           // debOid is the only positional argument; the server method gets it exactly as passed,
           // with no check on the client side.
           signature.Add (debOid);
@@ -550,7 +544,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("DetKommAuftragsKopfGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
         }
@@ -573,7 +567,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add (force);
           this.RunMethodS("DetKommAuftragsKopfGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -597,7 +591,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("DetKommAuftragsKopfGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
         }
@@ -620,7 +614,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add (force);
           this.RunMethodS("DetKommAuftragsKopfGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -643,7 +637,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add (value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetKommAuftragsKopfIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -670,7 +664,7 @@ namespace DBDebiKredi
 
         try {
           // The Boolean return type must match the CacheBooleanReturnValue cast below.
-          signature.SetReturnType(conn, CacheMethodReturnType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add (_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetPreisAktivDisplayToLogical", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -697,7 +691,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetPreisAktivIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
         }
@@ -722,7 +716,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add (_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetPreisAktivIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -749,7 +743,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add (_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetPreisAktivLogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -776,7 +770,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add (_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "EUUstNrDisplayToLogical", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -802,7 +796,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add (_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "EUUstNrIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -828,7 +822,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add (_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "EUUstNrLogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -855,7 +849,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("FaktAKAdresseGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
         }
@@ -878,7 +872,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add (force);
           this.RunMethodS("FaktAKAdresseGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -902,7 +896,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("FaktAKAdresseGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
         }
@@ -925,7 +919,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add (force);
           this.RunMethodS("FaktAKAdresseGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -951,7 +945,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = conn.GetMtdSignature();
 
         try {
-          signature.SetReturnType(conn, CacheMethodReturnType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add (value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FaktAKAdresseIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -979,7 +973,7 @@ namespace DBDebiKredi
         CacheMethodSignature signature = Connection.GetMtdSignature();
 
         try {
-          signature.SetReturnType(Connection, CacheMethodReturnType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("FaktAKZahlAdresseGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
         }

@@ -8,10 +8,6 @@ namespace DBDebiKredi {
 
 public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 {
-    /// <summary>
-    /// The name of this class on the server
-    /// </summary>
-    public const string ServerClassName = "DBDebiKredi.Debitor";
 
 #pragma warning restore 1591
 
@@ -32,7 +28,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtd.Add(force);
 					this.RunMethodS("FaktAKZahlAdresseGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -57,7 +53,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("FaktAKZahlAdresseGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -84,7 +80,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtd.Add(force);
 					this.RunMethodS("FaktAKZahlAdresseGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -110,7 +106,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 				try {
-					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FaktAKZahlAdresseIsValid", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -135,7 +131,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("FaktAKZusatzAdresseGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -162,7 +158,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtd.Add(force);
 					this.RunMethodS("FaktAKZusatzAdresseGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -187,7 +183,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("FaktAKZusatzAdresseGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -214,7 +210,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtd.Add(force);
 					this.RunMethodS("FaktAKZusatzAdresseGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -240,7 +236,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 				try {
-					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FaktAKZusatzAdresseIsValid", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -265,7 +261,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("FaktAuftrStrgGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -292,7 +288,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtd.Add(force);
 					this.RunMethodS("FaktAuftrStrgGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -317,7 +313,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("FaktAuftrStrgGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -344,7 +340,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtd.Add(force);
 					this.RunMethodS("FaktAuftrStrgGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -370,7 +366,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 				try {
-					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FaktAuftrStrgIsValid", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -397,7 +393,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(newvalue);
 					this.RunMethodS("FaktAuftrStrgSetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -424,7 +420,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(newid);
 					this.RunMethodS("FaktAuftrStrgSetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -449,7 +445,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("FaktBestellartGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -476,7 +472,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtd.Add(force);
 					this.RunMethodS("FaktBestellartGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -501,7 +497,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("FaktBestellartGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -528,7 +524,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtd.Add(force);
 					this.RunMethodS("FaktBestellartGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -555,7 +551,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 				try {
-					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.CacheCommandType.Boolean);
+					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtd.Add(K1, conn, typeof(DBFakturierung.SD.Bestellart));
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FaktBestellartIndexExists", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtd.ReturnValue).Value;
@@ -585,7 +581,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 				try {
-					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.CacheCommandType.Boolean);
+					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtd.Add(K1, conn, typeof(DBFakturierung.SD.Bestellart));
 					mtd.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FaktBestellartIndexExists", mtd);
@@ -613,7 +609,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 				try {
-					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FaktBestellartIsValid", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -640,7 +636,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(newvalue);
 					this.RunMethodS("FaktBestellartSetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -667,7 +663,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(newid);
 					this.RunMethodS("FaktBestellartSetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -692,7 +688,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("FaktKundenPreisGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -719,7 +715,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtd.Add(force);
 					this.RunMethodS("FaktKundenPreisGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -744,7 +740,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("FaktKundenPreisGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -771,7 +767,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtd.Add(force);
 					this.RunMethodS("FaktKundenPreisGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -797,7 +793,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 				try {
-					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FaktKundenPreisIsValid", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -822,7 +818,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("FaktKundenStrgGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -849,7 +845,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtd.Add(force);
 					this.RunMethodS("FaktKundenStrgGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -874,7 +870,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("FaktKundenStrgGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -901,7 +897,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.Id);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtd.Add(force);
 					this.RunMethodS("FaktKundenStrgGetObjectId", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -927,7 +923,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 				try {
-					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.CacheCommandType.StatusOnly);
+					mtd.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtd.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FaktKundenStrgIsValid", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -952,7 +948,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("FaktLieferartGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				} finally {
@@ -979,7 +975,7 @@ public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try {
-					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.CacheCommandType.ValueObject);
+					mtd.SetReturnType(this.Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtd.Add(force);
 					this.RunMethodS("FaktLieferartGetObject", mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;

@@ -7,11 +7,6 @@ namespace DBDebiKredi
 {
   public partial class Debitor : CachePersistent
   {
-    /// <summary>
-    /// Every static call sends this name to the server, so it must match the server class exactly,
-    /// including case and package.
-    /// </summary>
-    public const string ServerClassName = "DBDebiKredi.Debitor";
     
     //---- Additional Code
     
@@ -38,7 +33,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STRING);
+          argumentList.SetReturnType(Connection, ClientTypeId.tString);
           // Runs the method on this object's server instance, unlike the static methods, which
           // call the class by ServerClassName.
           RunMethodS("FaktLieferartGetObjectId", argumentList);        
@@ -71,7 +66,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STRING);
+          argumentList.SetReturnType(Connection, ClientTypeId.tString);
           // Passed by value. The server cannot change the caller's force.
           argumentList.Add(force, false);
           RunMethodS("FaktLieferartGetObjectId", argumentList);        
@@ -96,7 +91,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_BOOLEAN);
+          argumentList.SetReturnType(conn, ClientTypeId.tBool);
           argumentList.Add(K1, conn, typeof(DBFakturierung.SD.Lieferart), false);
           // Class method call: it runs on the server class named by ServerClassName, not on an
           // instance, so no open Debitor is involved.
@@ -124,7 +119,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_BOOLEAN);
+          argumentList.SetReturnType(conn, ClientTypeId.tBool);
           // The proxy object goes in together with its declared type and is passed by value
           // (false). Only the id that follows travels by reference.
           argumentList.Add(K1, conn, typeof(DBFakturierung.SD.Lieferart), false);
@@ -157,7 +152,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(conn, ClientTypeId.tStatus);
           argumentList.Add(value, false);
           // Only the status comes back. value is not modified.
           CacheObject.RunClassMethodS(conn, ServerClassName, "FaktLieferartIsValid", argumentList);        
@@ -183,7 +178,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(Connection, ClientTypeId.tStatus);
           argumentList.Add(newvalue, false);
           RunMethodS("FaktLieferartSetObject", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -208,7 +203,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(Connection, ClientTypeId.tStatus);
           argumentList.Add(newid, false);
           RunMethodS("FaktLieferartSetObjectId", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -236,7 +231,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STRING);
+          argumentList.SetReturnType(conn, ClientTypeId.tString);
           // The single argument is passed by value. The converted text comes back only as the
           // return value.
           argumentList.Add(_argument1, false);
@@ -265,7 +260,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(conn, ClientTypeId.tStatus);
           argumentList.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FaxIsValid", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -290,7 +285,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STRING);
+          argumentList.SetReturnType(conn, ClientTypeId.tString);
           argumentList.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FaxLogicalToDisplay", argumentList);        
           return ((CacheStringReturnValue) argumentList.ReturnValue).Value;
@@ -320,7 +315,7 @@ namespace DBDebiKredi
         {
           // Binary return type, so the value is cast to CacheBinaryReturnValue. Changing one
           // without the other makes the cast throw.
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_BINARY);
+          argumentList.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("FibuKontoGetObject", argumentList);        
           return ((CacheBinaryReturnValue) argumentList.ReturnValue).Value;
         }
@@ -343,7 +338,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_BINARY);
+          argumentList.SetReturnType(Connection, ClientTypeId.tBinary);
           argumentList.Add(force, false);
           RunMethodS("FibuKontoGetObject", argumentList);        
           return ((CacheBinaryReturnValue) argumentList.ReturnValue).Value;
@@ -367,7 +362,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STRING);
+          argumentList.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("FibuKontoGetObjectId", argumentList);        
           return ((CacheStringReturnValue) argumentList.ReturnValue).Value;
         }
@@ -387,7 +382,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STRING);
+          argumentList.SetReturnType(Connection, ClientTypeId.tString);
           argumentList.Add(force, false);
           RunMethodS("FibuKontoGetObjectId", argumentList);        
           return ((CacheStringReturnValue) argumentList.ReturnValue).Value;
@@ -411,7 +406,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_BOOLEAN);
+          argumentList.SetReturnType(conn, ClientTypeId.tBool);
           argumentList.Add(K1, conn, typeof(FenreRa.Konto), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FibuKontoIndexExists", argumentList);        
           return ((CacheBooleanReturnValue) argumentList.ReturnValue).Value;
@@ -435,7 +430,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_BOOLEAN);
+          argumentList.SetReturnType(conn, ClientTypeId.tBool);
           argumentList.Add(K1, conn, typeof(FenreRa.Konto), false);
           // Passed by reference (true) so the server can return the index hit's object id through
           // this slot.
@@ -461,7 +456,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(conn, ClientTypeId.tStatus);
           argumentList.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FibuKontoIsValid", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -485,7 +480,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(Connection, ClientTypeId.tStatus);
           argumentList.Add(newvalue, false);
           RunMethodS("FibuKontoSetObject", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -506,7 +501,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(Connection, ClientTypeId.tStatus);
           argumentList.Add(newid, false);
           RunMethodS("FibuKontoSetObjectId", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -534,7 +529,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_BINARY);
+          argumentList.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("FremdwaehrungGetObject", argumentList);        
           return ((CacheBinaryReturnValue) argumentList.ReturnValue).Value;
         }
@@ -554,7 +549,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_BINARY);
+          argumentList.SetReturnType(Connection, ClientTypeId.tBinary);
           argumentList.Add(force, false);
           RunMethodS("FremdwaehrungGetObject", argumentList);        
           return ((CacheBinaryReturnValue) argumentList.ReturnValue).Value;
@@ -578,7 +573,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STRING);
+          argumentList.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("FremdwaehrungGetObjectId", argumentList);        
           return ((CacheStringReturnValue) argumentList.ReturnValue).Value;
         }
@@ -598,7 +593,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STRING);
+          argumentList.SetReturnType(Connection, ClientTypeId.tString);
           argumentList.Add(force, false);
           RunMethodS("FremdwaehrungGetObjectId", argumentList);        
           return ((CacheStringReturnValue) argumentList.ReturnValue).Value;
@@ -621,7 +616,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_BOOLEAN);
+          argumentList.SetReturnType(conn, ClientTypeId.tBool);
           // The declared type comes from the FenreRa.SD namespace, not DBFakturierung.SD, and it
           // must match K1.
           argumentList.Add(K1, conn, typeof(FenreRa.SD.Fremdwaehrung), false);
@@ -643,7 +638,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_BOOLEAN);
+          argumentList.SetReturnType(conn, ClientTypeId.tBool);
           argumentList.Add(K1, conn, typeof(FenreRa.SD.Fremdwaehrung), false);
           // Second argument, by reference. Its position must match the Arguments[1] read below.
           argumentList.Add(id, true);
@@ -672,7 +667,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(conn, ClientTypeId.tStatus);
           argumentList.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FremdwaehrungIsValid", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -693,7 +688,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(Connection, ClientTypeId.tStatus);
           argumentList.Add(newvalue, false);
           RunMethodS("FremdwaehrungSetObject", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -718,7 +713,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = Connection.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(Connection, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(Connection, ClientTypeId.tStatus);
           argumentList.Add(newid, false);
           RunMethodS("FremdwaehrungSetObjectId", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -744,7 +739,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_BOOLEAN);
+          argumentList.SetReturnType(conn, ClientTypeId.tBool);
           argumentList.Add(_argument1, false);
           // Inside try, so an exception from the server still reaches the finally block for Clear
           // and PostProcessing.
@@ -769,7 +764,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(conn, ClientTypeId.tStatus);
           // No arguments are added. The signature carries only the return type.
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebietWriteBackIsValid", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -792,7 +787,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(conn, ClientTypeId.tStatus);
           argumentList.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebietWriteBackIsValid", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;
@@ -815,7 +810,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STRING);
+          argumentList.SetReturnType(conn, ClientTypeId.tString);
           // Passed by value. The display string comes back only as the return value.
           argumentList.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebietWriteBackLogicalToDisplay", argumentList);        
@@ -844,7 +839,7 @@ namespace DBDebiKredi
         {
           // Boolean return type, so the value is cast to CacheBooleanReturnValue. The two must
           // change together.
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_BOOLEAN);
+          argumentList.SetReturnType(conn, ClientTypeId.tBool);
           argumentList.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeAktivDisplayToLogical", argumentList);        
           return ((CacheBooleanReturnValue) argumentList.ReturnValue).Value;
@@ -867,7 +862,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(conn, ClientTypeId.tStatus);
           // The argument list is empty apart from the return type, which selects the no-argument
           // form on the server.
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeAktivIsValid", argumentList);        
@@ -891,7 +886,7 @@ namespace DBDebiKredi
         CacheMethodSignature argumentList = conn.GetMtdSignature();
         try
         {
-          argumentList.SetReturnType(conn, CacheMethodSignature.CacheMethodTypes.TYPE_STATUS);
+          argumentList.SetReturnType(conn, ClientTypeId.tStatus);
           argumentList.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeAktivIsValid", argumentList);        
           return ((CacheStatusReturnValue) argumentList.ReturnValue).Value;

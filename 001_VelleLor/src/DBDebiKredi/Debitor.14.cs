@@ -7,12 +7,6 @@ namespace DBDebiKredi
 {
   public partial class Debitor : CachePersistent
   {
-    /// <summary>
-    /// Every static method passes this name to RunClassMethodS, so it must match the server class
-    /// exactly. A rename on either side breaks all the Class methods at run time, not at compile
-    /// time.
-    /// </summary>
-    public const string ServerClassName = "DBDebiKredi.Debitor";
 
     public virtual Nullable<decimal> GetUmsatzHabenEw(string mandJahr, Nullable<long> KeyMonat, string waehrungOid)
     {

@@ -9,7 +9,6 @@ namespace DBDebiKredi
 	/// </summary>
 	public partial class Debitor : CachePersistent
 	{
-		public const string ServerClassName = "DBDebiKredi.Debitor";
 
 		// Class methods
 
@@ -31,7 +30,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Numeric);
+					__sc.SetReturnType(conn, ClientTypeId.tDecimal);
 					// Arguments are matched by position, so the order of the Add calls must follow
 					// the server signature: debiOid, mandJahr, waehrungOid.
 					__sc.Add(debiOid);
@@ -73,7 +72,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = Connection.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(Connection, CacheDbType.Numeric);
+					__sc.SetReturnType(Connection, ClientTypeId.tDecimal);
 					__sc.Add(mandJahr);
 					// In the instance overloads KeyMonat comes right after mandJahr. In
 					// GetUmsatzSollVjEwClass it comes last, after waehrungOid, so do not copy the
@@ -107,7 +106,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = Connection.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(Connection, CacheDbType.Numeric);
+					__sc.SetReturnType(Connection, ClientTypeId.tDecimal);
 					__sc.Add(mandJahr);
 					__sc.Add(KeyMonat);
 					__sc.Add(waehrungOid);
@@ -138,7 +137,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Numeric);
+					__sc.SetReturnType(conn, ClientTypeId.tDecimal);
 					__sc.Add(debiOid);
 					__sc.Add(mandJahr);
 					__sc.Add(waehrungOid);
@@ -170,7 +169,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = Connection.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(Connection, CacheDbType.Numeric);
+					__sc.SetReturnType(Connection, ClientTypeId.tDecimal);
 					__sc.Add(mandJahr);
 					__sc.Add(KeyMonat);
 					__sc.Add(waehrungOid);
@@ -198,7 +197,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Numeric);
+					__sc.SetReturnType(conn, ClientTypeId.tDecimal);
 					__sc.Add(debiOid);
 					__sc.Add(mandJahr);
 					__sc.Add(waehrungOid);
@@ -228,7 +227,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = Connection.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(Connection, CacheDbType.Numeric);
+					__sc.SetReturnType(Connection, ClientTypeId.tDecimal);
 					__sc.Add(mandJahr);
 					RunMethodS("GetUmsatzSollVjTotalEw", __sc);
 					return ((CacheDecimalReturnValue)__sc.ReturnValue).Value;
@@ -255,7 +254,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = Connection.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(Connection, CacheDbType.Numeric);
+					__sc.SetReturnType(Connection, ClientTypeId.tDecimal);
 					__sc.Add(mandJahr);
 					__sc.Add(waehrungOid);
 					// This has the same server name as the single-argument overload. Leaving out
@@ -284,7 +283,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Numeric);
+					__sc.SetReturnType(conn, ClientTypeId.tDecimal);
 					__sc.Add(debiOid);
 					__sc.Add(mandJahr);
 					__sc.Add(waehrungOid);
@@ -313,7 +312,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = Connection.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(Connection, CacheDbType.Numeric);
+					__sc.SetReturnType(Connection, ClientTypeId.tDecimal);
 					__sc.Add(mandJahr);
 					__sc.Add(waehrungOid);
 					RunMethodS("GetUmsatzSollVjTotalFw", __sc);
@@ -340,7 +339,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Numeric);
+					__sc.SetReturnType(conn, ClientTypeId.tDecimal);
 					__sc.Add(debiOid);
 					__sc.Add(mandJahr);
 					__sc.Add(waehrungOid);
@@ -368,7 +367,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.String);
+					__sc.SetReturnType(conn, ClientTypeId.tString);
 					// The server declares a string of up to 17 characters. Any check on the length
 					// is made on the server, not here.
 					__sc.Add(_argument1);
@@ -396,7 +395,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Status);
+					__sc.SetReturnType(conn, ClientTypeId.tStatus);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GlobalCompanyPrefixIsValid", __sc);
 					// The result comes back as a status rather than an exception. Callers must
@@ -424,7 +423,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.String);
+					__sc.SetReturnType(conn, ClientTypeId.tString);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GlobalCompanyPrefixLogicalToDisplay", __sc);
 					return ((CacheStringReturnValue)__sc.ReturnValue).Value;
@@ -450,7 +449,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Boolean);
+					__sc.SetReturnType(conn, ClientTypeId.tBool);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftAktivDisplayToLogical", __sc);
 					// The argument is a display string of up to 5 characters. The result is a
@@ -478,7 +477,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Status);
+					__sc.SetReturnType(conn, ClientTypeId.tStatus);
 					// This overload sends no argument at all. Which value the server then checks
 					// is decided on the server.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftAktivIsValid", __sc);
@@ -505,7 +504,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Status);
+					__sc.SetReturnType(conn, ClientTypeId.tStatus);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftAktivIsValid", __sc);
 					return ((CacheStatusReturnValue)__sc.ReturnValue).Value;
@@ -531,7 +530,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.String);
+					__sc.SetReturnType(conn, ClientTypeId.tString);
 					// A null bool? is still added as an argument. How it shows up is up to the
 					// server's conversion.
 					__sc.Add(_argument1);
@@ -559,7 +558,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Boolean);
+					__sc.SetReturnType(conn, ClientTypeId.tBool);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HogaShop2AktivDisplayToLogical", __sc);
 					return ((CacheBooleanReturnValue)__sc.ReturnValue).Value;
@@ -585,7 +584,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Status);
+					__sc.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HogaShop2AktivIsValid", __sc);
 					return ((CacheStatusReturnValue)__sc.ReturnValue).Value;
 				}
@@ -610,7 +609,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Status);
+					__sc.SetReturnType(conn, ClientTypeId.tStatus);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HogaShop2AktivIsValid", __sc);
 					return ((CacheStatusReturnValue)__sc.ReturnValue).Value;
@@ -636,7 +635,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.String);
+					__sc.SetReturnType(conn, ClientTypeId.tString);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HogaShop2AktivLogicalToDisplay", __sc);
 					return ((CacheStringReturnValue)__sc.ReturnValue).Value;
@@ -662,7 +661,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Boolean);
+					__sc.SetReturnType(conn, ClientTypeId.tBool);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HogaShopAktivDisplayToLogical", __sc);
 					return ((CacheBooleanReturnValue)__sc.ReturnValue).Value;
@@ -688,7 +687,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Status);
+					__sc.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HogaShopAktivIsValid", __sc);
 					return ((CacheStatusReturnValue)__sc.ReturnValue).Value;
 				}
@@ -713,7 +712,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Status);
+					__sc.SetReturnType(conn, ClientTypeId.tStatus);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HogaShopAktivIsValid", __sc);
 					return ((CacheStatusReturnValue)__sc.ReturnValue).Value;
@@ -739,7 +738,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.String);
+					__sc.SetReturnType(conn, ClientTypeId.tString);
 					__sc.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HogaShopAktivLogicalToDisplay", __sc);
 					return ((CacheStringReturnValue)__sc.ReturnValue).Value;
@@ -768,7 +767,7 @@ namespace DBDebiKredi
 					// Deletion is reported through the returned status, not an exception. A delete
 					// that fails, for example because the key does not exist, only shows in that
 					// status.
-					__sc.SetReturnType(conn, CacheDbType.Status);
+					__sc.SetReturnType(conn, ClientTypeId.tStatus);
 					__sc.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __sc);
 					return ((CacheStatusReturnValue)__sc.ReturnValue).Value;
@@ -794,7 +793,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Status);
+					__sc.SetReturnType(conn, ClientTypeId.tStatus);
 					__sc.Add(K1);
 					// The server defaults concurrency to -1. The shorter overload leaves it out so
 					// that the server default applies.
@@ -823,7 +822,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Boolean);
+					__sc.SetReturnType(conn, ClientTypeId.tBool);
 					__sc.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __sc);
 					// This returns a nullable bool. Callers that test it should treat null
@@ -851,7 +850,7 @@ namespace DBDebiKredi
 				CacheMethodSignature __sc = conn.GetMtdSignature();
 				try
 				{
-					__sc.SetReturnType(conn, CacheDbType.Boolean);
+					__sc.SetReturnType(conn, ClientTypeId.tBool);
 					__sc.Add(K1);
 					// Passing true marks id as by-reference, so the server can write back into it.
 					// The value is read back from the signature after the call, not from the local

@@ -6,12 +6,6 @@ namespace DBDebiKredi
 	//----- Debitor -----------------------------------------------
 	public partial class Debitor : CachePersistent
 	{
-		/// <summary>
-		/// Server class that every static call in this file names. RunClassMethodS sends it with
-		/// the method name, so it has to match the server's class name exactly, or every static
-		/// helper here fails on the server.
-		/// </summary>
-		public new const string ServerClassName = "DBDebiKredi.Debitor";
 
 		// belongs to KontingentAbtretungDisplayToLogical
 		public static bool? KontingentAbtretungDisplayToLogical(CacheConnection conn, string _argument1)
@@ -35,7 +29,7 @@ namespace DBDebiKredi
 					// CacheStatusReturnValue, tString with CacheStringReturnValue, tDouble with
 					// CacheDoubleReturnValue and tBinary with CacheBinaryReturnValue. If the two
 					// don't match, the cast throws InvalidCastException.
-					mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					// Arguments go in the server method's parameter order. The second argument,
 					// false, passes the value by value and not by reference, so nothing is written
 					// back into the local.

@@ -9,11 +9,6 @@ namespace DBDebiKredi
 
     public partial class Debitor : CachePersistent
     {
-        /// <summary>
-        /// Server class these proxy calls are sent to. RunClassMethodS dispatches by this name, so
-        /// it must match the server class exactly.
-        /// </summary>
-        public const string ServerClassName = "DBDebiKredi.Debitor";
 
 
 

@@ -12,10 +12,6 @@ namespace DBDebiKredi
 
 		#region C# extensions for CacheDB .NET classic implementation
 
-		///<summary>The server name of this class.</summary>
-		[NonSerialized]
-		public new const string ServerClassName = "DBDebiKredi.Debitor";
-
 
 		#endregion
 
@@ -136,7 +132,7 @@ namespace DBDebiKredi
 				{ 
 					// A tBoolean return comes back as Boolean?, so callers have to handle null as
 					// well as true and false.
-					___method.SetReturnType(conn, ClientTypeId.tBoolean);
+					___method.SetReturnType(conn, ClientTypeId.tBool);
 					___method.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrintDefCheckZeroBetragDisplayToLogical", ___method );
 					// The result is read before the finally block clears the signature.
@@ -415,7 +411,7 @@ namespace DBDebiKredi
 				CacheMethodSignature ___method = conn.GetMtdSignature();
 				try
 				{ 
-					___method.SetReturnType(conn, ClientTypeId.tBoolean);
+					___method.SetReturnType(conn, ClientTypeId.tBool);
 					// The display text is sent without trimming or case changes. Any parsing
 					// happens on the server.
 					___method.Add(_argument1, false);
@@ -678,7 +674,7 @@ namespace DBDebiKredi
 				CacheMethodSignature ___method = conn.GetMtdSignature();
 				try
 				{ 
-					___method.SetReturnType(conn, ClientTypeId.tBoolean);
+					___method.SetReturnType(conn, ClientTypeId.tBool);
 					// The result can be null when the server returns no value.
 					___method.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrintDefFaxAktivDisplayToLogical", ___method );
@@ -811,7 +807,7 @@ namespace DBDebiKredi
 				CacheMethodSignature ___method = conn.GetMtdSignature();
 				try
 				{ 
-					___method.SetReturnType(conn, ClientTypeId.tBoolean);
+					___method.SetReturnType(conn, ClientTypeId.tBool);
 					___method.Add(_argument1, false);
 					// The display value is turned into Boolean? on the server. The client does no
 					// conversion.
@@ -1072,7 +1068,7 @@ namespace DBDebiKredi
 				CacheMethodSignature ___method = conn.GetMtdSignature();
 				try
 				{ 
-					___method.SetReturnType(conn, ClientTypeId.tBoolean);
+					___method.SetReturnType(conn, ClientTypeId.tBool);
 					___method.Add(_argument1, false);
 					// A bool result from the display string. Null is possible.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrintDefKopienDisplayToLogical", ___method );

@@ -6,12 +6,6 @@ namespace DBDebiKredi
 {
     public partial class Debitor : CachePersistent
     {
-        /// <summary>
-        /// Server class every static call in this file is dispatched to; renaming it breaks all of
-        /// them together, because the name is passed as a plain string and never checked at compile
-        /// time.
-        /// </summary>
-        public const string ServerClassName = "DBDebiKredi.Debitor";
 
         public static CacheStatus PrintDefOutlookIsValid(CacheConnection conn, string value)
         {

@@ -5,12 +5,6 @@ namespace DBDebiKredi {
   using InterSystems.Data.CacheClient;
   public partial class Debitor : CachePersistent {
 
-    /// <summary>
-    /// All class methods below are run by this name on the server, so it must match the server
-    /// class exactly, including the package prefix.
-    /// </summary>
-    public const string ServerClassName = "DBDebiKredi.Debitor";
-
     public static string RabattAktivLogicalToDisplay(CacheConnection conn, Nullable<bool> _argument1)
     {
       // Every call locks the connection because the method signature object is taken from the
@@ -22,7 +16,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STRING);
+          mtdsig.SetReturnType(conn,ClientTypeId.tString);
           // The flag false passes the value by value; a null bool is sent as an empty value and
           // the server decides what text that maps to.
           mtdsig.Add(_argument1, false);
@@ -49,7 +43,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.DOUBLE);
+          mtdsig.SetReturnType(conn,ClientTypeId.tDouble);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RabattDisplayToLogical",mtdsig);
           // The cast must match the return type set above; changing SetReturnType to another type
@@ -74,7 +68,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RabattIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -97,7 +91,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STRING);
+          mtdsig.SetReturnType(conn,ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RabattLogicalToDisplay",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -125,7 +119,7 @@ namespace DBDebiKredi {
         try {
           // VOID means there is no return value to read, so failures show only as exceptions from
           // the run call.
-          mtdsig.SetReturnType(conn,CacheProperty.VOID);
+          mtdsig.SetReturnType(conn,ClientTypeId.tVoid);
           // Passing null here is the documented way to recalculate all companies, not an error.
           mtdsig.Add(mandantOid, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RecalcUmsatz",mtdsig);
@@ -148,7 +142,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.BOOLEAN);
+          mtdsig.SetReturnType(conn,ClientTypeId.tBool);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "ReferenzWriteBackDisplayToLogical",mtdsig);
           return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -171,7 +165,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName, "ReferenzWriteBackIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
         }
@@ -192,7 +186,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "ReferenzWriteBackIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -211,7 +205,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STRING);
+          mtdsig.SetReturnType(conn,ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "ReferenzWriteBackLogicalToDisplay",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -236,7 +230,7 @@ namespace DBDebiKredi {
         try {
           // The linked payment address comes back as a serialized stream, so callers get raw bytes
           // and must deserialize them themselves.
-          mtdsig.SetReturnType(Connection,CacheProperty.STREAM);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tBinary);
           RunMethodS("RgKopfZahladresseGetObject",mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
         }
@@ -256,7 +250,7 @@ namespace DBDebiKredi {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection,CacheProperty.STREAM);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tBinary);
           // The force value is passed through unchanged to the server; its meaning is defined
           // there.
           mtdsig.Add(force, false);
@@ -281,7 +275,7 @@ namespace DBDebiKredi {
         try {
           // Returns only the id of the linked object, which avoids transferring the whole
           // serialized object when just the reference is needed.
-          mtdsig.SetReturnType(Connection,CacheProperty.STRING);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tString);
           RunMethodS("RgKopfZahladresseGetObjectId",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
         }
@@ -301,7 +295,7 @@ namespace DBDebiKredi {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection,CacheProperty.STRING);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tString);
           mtdsig.Add(force, false);
           RunMethodS("RgKopfZahladresseGetObjectId",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -324,7 +318,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           mtdsig.Add(value, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RgKopfZahladresseIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -347,7 +341,7 @@ namespace DBDebiKredi {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection,CacheProperty.STREAM);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tBinary);
           RunMethodS("RuechverguetungsEinstGetObject",mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
         }
@@ -366,7 +360,7 @@ namespace DBDebiKredi {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection,CacheProperty.STREAM);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tBinary);
           mtdsig.Add(force, false);
           RunMethodS("RuechverguetungsEinstGetObject",mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -390,7 +384,7 @@ namespace DBDebiKredi {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection,CacheProperty.STRING);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tString);
           RunMethodS("RuechverguetungsEinstGetObjectId",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
         }
@@ -409,7 +403,7 @@ namespace DBDebiKredi {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection,CacheProperty.STRING);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tString);
           mtdsig.Add(force, false);
           RunMethodS("RuechverguetungsEinstGetObjectId",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -432,7 +426,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           mtdsig.Add(value, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RuechverguetungsEinstIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -456,7 +450,7 @@ namespace DBDebiKredi {
         try {
           // INT maps to a long on this side, so the return cast must be the integer return value
           // type.
-          mtdsig.SetReturnType(conn,CacheProperty.INT);
+          mtdsig.SetReturnType(conn,ClientTypeId.tInt);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RuestdatumArtDisplayToLogical",mtdsig);
           return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -478,7 +472,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RuestdatumArtIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -498,7 +492,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STRING);
+          mtdsig.SetReturnType(conn,ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RuestdatumArtLogicalToDisplay",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -520,7 +514,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.INT);
+          mtdsig.SetReturnType(conn,ClientTypeId.tInt);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RuestdatumArtNBDisplayToLogical",mtdsig);
           return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -540,7 +534,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RuestdatumArtNBIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -560,7 +554,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STRING);
+          mtdsig.SetReturnType(conn,ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RuestdatumArtNBLogicalToDisplay",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -583,7 +577,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.INT);
+          mtdsig.SetReturnType(conn,ClientTypeId.tInt);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RundungFakturierungDisplayToLogical",mtdsig);
           return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -606,7 +600,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RundungFakturierungIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -625,7 +619,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STRING);
+          mtdsig.SetReturnType(conn,ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "RundungFakturierungLogicalToDisplay",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -646,7 +640,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.INT);
+          mtdsig.SetReturnType(conn,ClientTypeId.tInt);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "SSCCEinstellungDisplayToLogical",mtdsig);
           return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -666,7 +660,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "SSCCEinstellungIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -686,7 +680,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STRING);
+          mtdsig.SetReturnType(conn,ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "SSCCEinstellungLogicalToDisplay",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -708,7 +702,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.INT);
+          mtdsig.SetReturnType(conn,ClientTypeId.tInt);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "SSCCGenerierungDisplayToLogical",mtdsig);
           return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -728,7 +722,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STATUS);
+          mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "SSCCGenerierungIsValid",mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -748,7 +742,7 @@ namespace DBDebiKredi {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn,CacheProperty.STRING);
+          mtdsig.SetReturnType(conn,ClientTypeId.tString);
           mtdsig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn,ServerClassName, "SSCCGenerierungLogicalToDisplay",mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -771,7 +765,7 @@ namespace DBDebiKredi {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection,CacheProperty.VOID);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tVoid);
           mtdsig.Add(typ, false);
           mtdsig.Add(value, false);
           // The change is made on the server copy of this object; whether it is saved depends on a
@@ -796,7 +790,7 @@ namespace DBDebiKredi {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection,CacheProperty.VOID);
+          mtdsig.SetReturnType(Connection,ClientTypeId.tVoid);
           mtdsig.Add(typ, false);
           mtdsig.Add(value, false);
           RunMethodS("SetPrintDefCheckZeroBetrag",mtdsig);

@@ -8,11 +8,6 @@ namespace DBDebiKredi
 {
 public partial class Debitor: InterSystems.Data.CacheTypes.CachePersistent
 {
-/// <summary>
-/// Server class whose methods every call below runs. It must match the server-side class name
-/// exactly, or the class-method calls cannot find their target.
-/// </summary>
-public const string ServerClassName = "DBDebiKredi.Debitor";
 
 /// <summary>
 /// Sets the label-printing default for the document type typ on this debtor. It returns nothing, so

@@ -4,12 +4,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 
     public partial class Debitor : CachePersistent {
-        /// <summary>
-        /// Name of the server class that the static methods below address. Instance methods reach
-        /// the server object bound to this proxy instead, so renaming the server class only affects
-        /// the static calls.
-        /// </summary>
-        public const string ServerClassName = "DBDebiKredi.Debitor";
 
     /// <summary>
     /// Asks the server object for the linked order-processing record and returns it as raw bytes.

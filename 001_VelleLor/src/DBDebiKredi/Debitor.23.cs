@@ -4,11 +4,6 @@ namespace DBDebiKredi
 {
 	public partial class Debitor : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Every class method below is resolved on the server by this exact name, so it has to
-		/// match the server class or all static calls fail.
-		/// </summary>
-		public const string ServerClassName = "DBDebiKredi.Debitor";
 
 		/// <summary>
 		/// Returns the ID of the linked suggested-region record without loading that record.

@@ -8,7 +8,6 @@ namespace DBDebiKredi
 {
 public partial class Debitor : CachePersistent	
 {
-	public const string ServerClassName = "DBDebiKredi.Debitor";
 	public const long ClassCheckSum = 20841;
 	static private Dictionary<string, int> CheckSumMethodDict;
 	static private Dictionary<string, int> CheckSumQueryDict;
@@ -35,7 +34,7 @@ public partial class Debitor : CachePersistent
 			// call must take and release its own signature while the connection lock is held.
 			try
 			{
-				signature.SetReturnType(conn, ClientTypeId.tBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, conn, typeof(DZahlungskond), false);
 				// The id is added as a by-reference argument, so the server can write it back;
 				// argument index 1 is read after the call and must match this position.

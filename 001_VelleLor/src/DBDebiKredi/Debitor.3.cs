@@ -113,7 +113,7 @@ namespace DBDebiKredi
 					{
 						// A Boolean property is read as a nullable bool, so an unset value reaches
 						// the caller as null rather than false.
-						mtdSig.SetReturnType(Connection, CacheDbType.Boolean);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("ChargeAktiv", mtdSig);
 						// The cast to bool? keeps null. Callers must handle null separately from
 						// false.
@@ -175,7 +175,7 @@ namespace DBDebiKredi
 					{
 						// The Integer type maps to a 64-bit long here. Callers narrowing to int
 						// must handle values outside the int range.
-						mtdSig.SetReturnType(Connection, CacheDbType.Integer);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("ChargeAltNrArt", mtdSig);
 						// The result is nullable, so an unset number arrives as null, not 0.
 						return (long?)((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -234,7 +234,7 @@ namespace DBDebiKredi
 					{
 						// NVarChar returns a .NET string. Prefix and postfix values are returned
 						// as stored, with no trimming or padding done here.
-						mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("ChargeAltNrPostFix", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -292,7 +292,7 @@ namespace DBDebiKredi
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("ChargeAltNrPreFix", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -406,7 +406,7 @@ namespace DBDebiKredi
 					{
 						// The Date type must be declared for both reading and writing. Without it
 						// the value would not come back as a CacheDate.
-						mtdSig.SetReturnType(Connection, CacheDbType.Date);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("DatumLetzteBewegung", mtdSig);
 						return (InterSystems.Data.CacheTypes.CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -434,7 +434,7 @@ namespace DBDebiKredi
 					{
 						// The setter passes the Date type explicitly, so the value is sent as a
 						// date and not inferred from the runtime type of the argument.
-						mtdSig.Add(value, CacheDbType.Date, false);
+						mtdSig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("DatumLetzteBewegung", mtdSig);
 					}
 					finally
@@ -632,7 +632,7 @@ namespace DBDebiKredi
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDbType.Boolean);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("DetPreisAktiv", mtdSig);
 						// This is handled the same way as the other Boolean flags: null means
 						// unset, and it is kept apart from false.
@@ -692,7 +692,7 @@ namespace DBDebiKredi
 					{
 						// The VAT ID is returned as stored. This accessor does not validate its
 						// format.
-						mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("EUUstNr", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}

@@ -734,7 +734,7 @@ namespace DBDebiKredi
           {
             // Both the container kind and the element type are given here. Declaring only tBool
             // would describe a single boolean, and the array cast below would then fail.
-            signature.SetReturnType(Connection, CacheDataTypes.ARRAY, ClientTypeId.tBool);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             base.GetPropertyS("PrintDefAuftragsetiketten", signature);
             // Arrays come back wrapped in a CacheObjReturnValue, like relationships, and are
             // unwrapped inside the lock.
@@ -797,7 +797,7 @@ namespace DBDebiKredi
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataTypes.ARRAY, ClientTypeId.tBool);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             base.GetPropertyS("PrintDefCheckZeroBetrag", signature);
             value = (CacheArrayOfBooleans)((CacheObjReturnValue)signature.ReturnValue).Value;
           }
@@ -856,7 +856,7 @@ namespace DBDebiKredi
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataTypes.ARRAY, ClientTypeId.tBool);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             base.GetPropertyS("PrintDefEtiketten", signature);
             value = (CacheArrayOfBooleans)((CacheObjReturnValue)signature.ReturnValue).Value;
           }
@@ -916,7 +916,7 @@ namespace DBDebiKredi
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataTypes.ARRAY, ClientTypeId.tBool);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             base.GetPropertyS("PrintDefFax", signature);
             value = (CacheArrayOfBooleans)((CacheObjReturnValue)signature.ReturnValue).Value;
           }
@@ -1035,7 +1035,7 @@ namespace DBDebiKredi
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataTypes.ARRAY, ClientTypeId.tBool);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             base.GetPropertyS("PrintDefKopien", signature);
             value = (CacheArrayOfBooleans)((CacheObjReturnValue)signature.ReturnValue).Value;
           }
@@ -1094,7 +1094,7 @@ namespace DBDebiKredi
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataTypes.ARRAY, ClientTypeId.tBool);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             base.GetPropertyS("PrintDefKostenvoranschlag", signature);
             value = (CacheArrayOfBooleans)((CacheObjReturnValue)signature.ReturnValue).Value;
           }
@@ -1154,7 +1154,7 @@ namespace DBDebiKredi
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataTypes.ARRAY, ClientTypeId.tBool);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             base.GetPropertyS("PrintDefMail", signature);
             value = (CacheArrayOfBooleans)((CacheObjReturnValue)signature.ReturnValue).Value;
           }

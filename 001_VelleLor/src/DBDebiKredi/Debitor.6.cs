@@ -32,7 +32,7 @@ public virtual CacheArrayOfBooleans PrintDefOriginal {
                 // The pair tObject and tBool declares a collection of booleans. The cast below to
                 // CacheArrayOfBooleans only holds for this exact pair, and changing either id
                 // makes the cast throw InvalidCastException.
-                sig.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tBool);
+                sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
                 GetPropertyS("PrintDefOriginal", sig);
                 // The return expression is evaluated before the finally block runs. The array is
                 // therefore already taken out of sig.ReturnValue when sig.Clear() empties the
@@ -77,7 +77,7 @@ public virtual CacheArrayOfBooleans PrintDefOutlook {
             try {
                 // This uses the same collection-of-booleans pairing as PrintDefOriginal, and the
                 // cast below depends on it.
-                sig.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tBool);
+                sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
                 GetPropertyS("PrintDefOutlook", sig);
                 return (CacheArrayOfBooleans)((CacheObjReturnValue)sig.ReturnValue).Value;
             } finally {
@@ -111,7 +111,7 @@ public virtual CacheArrayOfBooleans PrintDefTitelblatt {
             try {
                 // This uses the same collection-of-booleans pairing as PrintDefOriginal, and the
                 // cast below depends on it.
-                sig.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tBool);
+                sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
                 GetPropertyS("PrintDefTitelblatt", sig);
                 return (CacheArrayOfBooleans)((CacheObjReturnValue)sig.ReturnValue).Value;
             } finally {

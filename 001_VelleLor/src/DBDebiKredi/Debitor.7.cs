@@ -510,7 +510,7 @@ public virtual bool? VorbestellungAnzJeGebindeAktiv
 			{
 				// tBoolean goes with the CacheBooleanReturnValue cast two lines down, so change
 				// both together.
-				signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+				signature.SetReturnType(Connection, ClientTypeId.tBool);
 				GetPropertyS("VorbestellungAnzJeGebindeAktiv", signature);
 				return (bool?)((CacheBooleanReturnValue)signature.ReturnValue).Value;
 			}
@@ -569,7 +569,7 @@ public virtual bool? VorbestellungAnzahlGebindeAktiv
 			CacheMethodSignature signature = Connection.GetMtdSignature ();
 			try
 			{
-				signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+				signature.SetReturnType(Connection, ClientTypeId.tBool);
 				GetPropertyS("VorbestellungAnzahlGebindeAktiv", signature);
 				return (bool?)((CacheBooleanReturnValue)signature.ReturnValue).Value;
 			}
@@ -627,7 +627,7 @@ public virtual bool? VorbestellungGebindeAktiv
 			CacheMethodSignature signature = Connection.GetMtdSignature ();
 			try
 			{
-				signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+				signature.SetReturnType(Connection, ClientTypeId.tBool);
 				GetPropertyS("VorbestellungGebindeAktiv", signature);
 				return (bool?)((CacheBooleanReturnValue)signature.ReturnValue).Value;
 			}

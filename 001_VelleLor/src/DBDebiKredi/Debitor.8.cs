@@ -6,11 +6,6 @@ namespace DBDebiKredi
 {
 	public partial class Debitor : CachePersistent
 	{
-		/// <summary>
-		/// Server-side class name. The methods below pass the same name as a literal string, so a
-		/// rename must change every call as well as this constant.
-		/// </summary>
-		public const string ServerClassName = "DBDebiKredi.Debitor";
 
 		/// <summary>
 		/// Get/Set the value of Zahlungskondition

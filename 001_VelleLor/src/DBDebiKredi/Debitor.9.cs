@@ -3,8 +3,6 @@ using System;
 namespace DBDebiKredi {
 public partial class Debitor: InterSystems.Data.CacheTypes.CachePersistent {
 
-	public const string ServerClassName = "DBDebiKredi.Debitor";
-
 	/// <summary>
 	/// Class method for the AdresseIndexOpen method
 	/// </summary>
@@ -755,7 +753,7 @@ public partial class Debitor: InterSystems.Data.CacheTypes.CachePersistent {
 			try {
 				// tBoolean matches the CacheBooleanReturnValue cast below; changing one without
 				// the other makes that cast fail at runtime.
-				callsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+				callsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				callsig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzJeGebindeAktivDisplayToLogical", callsig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(callsig.ReturnValue)).Value;
@@ -839,7 +837,7 @@ public partial class Debitor: InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature callsig = conn.GetMtdSignature();
 			try {
-				callsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+				callsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				callsig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlAktivDisplayToLogical", callsig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(callsig.ReturnValue)).Value;

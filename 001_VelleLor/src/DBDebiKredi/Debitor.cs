@@ -1,12 +1,8 @@
 using System.Collections.Generic;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheTypes;
-using BaseNamespace;
-using InterSystems.Data.SQLTypes;
-using sysvar;
 
 
 

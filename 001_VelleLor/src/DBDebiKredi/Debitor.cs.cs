@@ -6,16 +6,9 @@ namespace DBDebiKredi
    using System.Reflection; // for Get/SetType
    using InterSystems.Data.CacheClient;
    using InterSystems.Data.CacheTypes;
-   using DBDatei;
-   using DBDatei.Adressen;
 
    public partial class Debitor : CachePersistent
    {
-      /// <summary>
-      /// Name of the server class that every static call here targets. It must match the server
-      /// exactly or each class method call fails.
-      /// </summary>
-      public const string ServerClassName = "DBDebiKredi.Debitor";
 
       /// <summary>
       /// Converts the display form of the order-entry sort value to its stored integer form on the

@@ -1089,7 +1089,7 @@ namespace DBDebiKredi
 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1117,7 +1117,7 @@ namespace DBDebiKredi
 
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     // Passing true marks id as by-reference, so the server fills it in. The

@@ -373,7 +373,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_VOID);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tVoid);
 					cacheMethodSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cacheMethodSig);
 				}
@@ -398,7 +398,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(concurrency, false);
 					cacheMethodSig.Add(deletecount, true);
 					cacheMethodSig.Add(instancecount, true);
@@ -430,7 +430,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(concurrency, false);
 					cacheMethodSig.Add(deletecount, true);
 					cacheMethodSig.Add(instancecount, true);
@@ -462,7 +462,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_VALUE);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 					cacheMethodSig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheMethodSig);
 					return ((CacheIntReturnValue)cacheMethodSig.ReturnValue).Value;
@@ -488,7 +488,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMethodSig);
 					return ((CacheStatusReturnValue)cacheMethodSig.ReturnValue).Value;
 				}
@@ -508,7 +508,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMethodSig);
 					return ((CacheStatusReturnValue)cacheMethodSig.ReturnValue).Value;
@@ -529,7 +529,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(pStartId, false);
 					cacheMethodSig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMethodSig);
@@ -551,7 +551,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(pStartId, false);
 					cacheMethodSig.Add(pEndId, false);
 					cacheMethodSig.Add(lockExtent, false);
@@ -579,7 +579,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_LIST );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tBinary );
 					base.RunMethodS("BisHauptgruppeGetObject",cacheMethodSig);
 					return ((CacheBinaryReturnValue) cacheMethodSig.ReturnValue).Value;
 				}
@@ -600,7 +600,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_LIST );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tBinary );
 					cacheMethodSig.Add(force, false);
 					base.RunMethodS("BisHauptgruppeGetObject",cacheMethodSig);
 					return ((CacheBinaryReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -625,7 +625,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STRING );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tString );
 					base.RunMethodS("BisHauptgruppeGetObjectId",cacheMethodSig);
 					return ((CacheStringReturnValue) cacheMethodSig.ReturnValue).Value;
 				}
@@ -646,7 +646,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STRING );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tString );
 					cacheMethodSig.Add(force, false);
 					base.RunMethodS("BisHauptgruppeGetObjectId",cacheMethodSig);
 					return ((CacheStringReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -671,7 +671,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BisHauptgruppeIsValid", cacheMethodSig);
 					return ((CacheStatusReturnValue)cacheMethodSig.ReturnValue).Value;
@@ -697,7 +697,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSig.Add(newvalue, false);
 					base.RunMethodS("BisHauptgruppeSetObject",cacheMethodSig);
 					return ((CacheStatusReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -723,7 +723,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSig.Add(newid, false);
 					base.RunMethodS("BisHauptgruppeSetObjectId",cacheMethodSig);
 					return ((CacheStatusReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -745,7 +745,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_LIST );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tBinary );
 					base.RunMethodS("DebitorRVGetObject",cacheMethodSig);
 					return ((CacheBinaryReturnValue) cacheMethodSig.ReturnValue).Value;
 				}
@@ -766,7 +766,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_LIST );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tBinary );
 					cacheMethodSig.Add(force, false);
 					base.RunMethodS("DebitorRVGetObject",cacheMethodSig);
 					return ((CacheBinaryReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -788,7 +788,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STRING );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tString );
 					base.RunMethodS("DebitorRVGetObjectId",cacheMethodSig);
 					return ((CacheStringReturnValue) cacheMethodSig.ReturnValue).Value;
 				}
@@ -809,7 +809,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STRING );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tString );
 					cacheMethodSig.Add(force, false);
 					base.RunMethodS("DebitorRVGetObjectId",cacheMethodSig);
 					return ((CacheStringReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -830,7 +830,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorRVIsValid", cacheMethodSig);
 					return ((CacheStatusReturnValue)cacheMethodSig.ReturnValue).Value;
@@ -852,7 +852,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSig.Add(newvalue, false);
 					base.RunMethodS("DebitorRVSetObject",cacheMethodSig);
 					return ((CacheStatusReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -874,7 +874,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSig.Add(newid, false);
 					base.RunMethodS("DebitorRVSetObjectId",cacheMethodSig);
 					return ((CacheStatusReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -899,7 +899,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(K1, false);
 					cacheMethodSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMethodSig);
@@ -921,7 +921,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(K1, false);
 					cacheMethodSig.Add(K2, false);
 					cacheMethodSig.Add(concurrency, false);
@@ -948,7 +948,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_BOOLEAN);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tBool);
 					cacheMethodSig.Add(K1, false);
 					cacheMethodSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMethodSig);
@@ -970,7 +970,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_BOOLEAN);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tBool);
 					cacheMethodSig.Add(K1, false);
 					cacheMethodSig.Add(K2, false);
 					cacheMethodSig.Add(id, true);
@@ -1079,7 +1079,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_LIST );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tBinary );
 					base.RunMethodS("KonditionssystemGetObject",cacheMethodSig);
 					return ((CacheBinaryReturnValue) cacheMethodSig.ReturnValue).Value;
 				}
@@ -1100,7 +1100,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_LIST );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tBinary );
 					cacheMethodSig.Add(force, false);
 					base.RunMethodS("KonditionssystemGetObject",cacheMethodSig);
 					return ((CacheBinaryReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -1122,7 +1122,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STRING );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tString );
 					base.RunMethodS("KonditionssystemGetObjectId",cacheMethodSig);
 					return ((CacheStringReturnValue) cacheMethodSig.ReturnValue).Value;
 				}
@@ -1143,7 +1143,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STRING );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tString );
 					cacheMethodSig.Add(force, false);
 					base.RunMethodS("KonditionssystemGetObjectId",cacheMethodSig);
 					return ((CacheStringReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -1164,7 +1164,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KonditionssystemIsValid", cacheMethodSig);
 					return ((CacheStatusReturnValue)cacheMethodSig.ReturnValue).Value;
@@ -1186,7 +1186,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSig.Add(newvalue, false);
 					base.RunMethodS("KonditionssystemSetObject",cacheMethodSig);
 					return ((CacheStatusReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -1208,7 +1208,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSig.Add(newid, false);
 					base.RunMethodS("KonditionssystemSetObjectId",cacheMethodSig);
 					return ((CacheStatusReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -1230,7 +1230,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_LIST );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tBinary );
 					base.RunMethodS("VonHauptgruppeGetObject",cacheMethodSig);
 					return ((CacheBinaryReturnValue) cacheMethodSig.ReturnValue).Value;
 				}
@@ -1251,7 +1251,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_LIST );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tBinary );
 					cacheMethodSig.Add(force, false);
 					base.RunMethodS("VonHauptgruppeGetObject",cacheMethodSig);
 					return ((CacheBinaryReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -1273,7 +1273,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STRING );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tString );
 					base.RunMethodS("VonHauptgruppeGetObjectId",cacheMethodSig);
 					return ((CacheStringReturnValue) cacheMethodSig.ReturnValue).Value;
 				}
@@ -1294,7 +1294,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STRING );
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tString );
 					cacheMethodSig.Add(force, false);
 					base.RunMethodS("VonHauptgruppeGetObjectId",cacheMethodSig);
 					return ((CacheStringReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -1315,7 +1315,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VonHauptgruppeIsValid", cacheMethodSig);
 					return ((CacheStatusReturnValue)cacheMethodSig.ReturnValue).Value;
@@ -1337,7 +1337,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSig.Add(newvalue, false);
 					base.RunMethodS("VonHauptgruppeSetObject",cacheMethodSig);
 					return ((CacheStatusReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -1359,7 +1359,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(Connection, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSig.Add(newid, false);
 					base.RunMethodS("VonHauptgruppeSetObjectId",cacheMethodSig);
 					return ((CacheStatusReturnValue) cacheMethodSig.ReturnValue).Value;
@@ -1385,7 +1385,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_DOUBLE );
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tDouble );
 					cacheMethodSig.Add(_argument1, false );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzabzugProzentDisplayToLogical", cacheMethodSig);
 					return ((CacheDoubleReturnValue)cacheMethodSig.ReturnValue).Value;
@@ -1410,7 +1410,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STATUS);
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSig.Add(_argument1, false );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzabzugProzentIsValid", cacheMethodSig);
 					return ((CacheStatusReturnValue)cacheMethodSig.ReturnValue).Value;
@@ -1435,7 +1435,7 @@ namespace DBDebiKredi
 				CacheMethodSignature cacheMethodSig=conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSig.SetReturnType(conn, CacheMethodSignature.RETTYPE_STRING );
+					cacheMethodSig.SetReturnType(conn, ClientTypeId.tString );
 					cacheMethodSig.Add(_argument1, false );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzabzugProzentLogicalToDisplay", cacheMethodSig);
 					return ((CacheStringReturnValue)cacheMethodSig.ReturnValue).Value;

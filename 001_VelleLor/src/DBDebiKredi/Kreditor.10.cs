@@ -13,35 +13,11 @@ namespace DBDebiKredi
 	{
 		#region Private and protected support members
 
-		/// <summary>
-		/// Every static call sends this name to the server, so it must match the server class
-		/// exactly.
-		/// </summary>
-		public const string ServerClassName = "DBDebiKredi.Kreditor";
-
 
 		#endregion Private and protected support members
 
 
 		#region Properties
-
-		/// <summary>
-		/// The value from GetObject is cast directly to Bestellart. A null result passes through as
-		/// null, but an object of another type raises InvalidCastException here.
-		/// </summary>
-		public virtual Bestellart Bestellart
-		{
-			get
-			{
-				return (Bestellart) GetObject("Bestellart");
-			}
-			set
-			{
-				// The assigned object is handed to the base SetObject under the server property
-				// name. That name must match the server's "Bestellart" exactly.
-				SetObject("Bestellart", value);
-			}
-		}
 
 		#endregion Properties
 
@@ -63,7 +39,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STRING );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tString );
 
 					RunMethodS("BestellartGetObjectId", _cmthsig);
 
@@ -89,7 +65,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STRING );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tString );
 					_cmthsig.Add(force, false);
 
 					RunMethodS("BestellartGetObjectId", _cmthsig);
@@ -114,7 +90,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.BOOLEAN );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tBool );
 					// The declared type lets the library marshal K1 as a Bestellart reference.
 					// Passing false marks it as an input only.
 					_cmthsig.Add(K1, conn, typeof( Bestellart ), false);
@@ -141,7 +117,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.BOOLEAN );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tBool );
 					_cmthsig.Add(K1, conn, typeof( Bestellart ), false);
 					// The second argument to Add is true only here, which marks id as passed by
 					// reference so the server can write the matching id back into it.
@@ -173,7 +149,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tStatus );
 					_cmthsig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BestellartIsValid", _cmthsig);
@@ -198,7 +174,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tStatus );
 					_cmthsig.Add(newvalue, false);
 
 					RunMethodS("BestellartSetObject", _cmthsig);
@@ -223,7 +199,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tStatus );
 					_cmthsig.Add(newid, false);
 
 					RunMethodS("BestellartSetObjectId", _cmthsig);
@@ -247,7 +223,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.INT );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tInt );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungErfassungArtDisplayToLogical", _cmthsig);
@@ -267,7 +243,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tStatus );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungErfassungArtIsValid", _cmthsig);
@@ -291,7 +267,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STRING );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tString );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungErfassungArtLogicalToDisplay", _cmthsig);
@@ -316,7 +292,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.BINARY );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tBinary );
 
 					RunMethodS("BkAdresseGetObject", _cmthsig);
 
@@ -336,7 +312,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.BINARY );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tBinary );
 					_cmthsig.Add(force, false);
 
 					RunMethodS("BkAdresseGetObject", _cmthsig);
@@ -357,7 +333,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STRING );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tString );
 
 					RunMethodS("BkAdresseGetObjectId", _cmthsig);
 
@@ -377,7 +353,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STRING );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tString );
 					_cmthsig.Add(force, false);
 
 					RunMethodS("BkAdresseGetObjectId", _cmthsig);
@@ -397,7 +373,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tStatus );
 					_cmthsig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BkAdresseIsValid", _cmthsig);
@@ -418,7 +394,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.BINARY );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tBinary );
 
 					RunMethodS("ChargenLieferantGetObject", _cmthsig);
 
@@ -438,7 +414,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.BINARY );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tBinary );
 					_cmthsig.Add(force, false);
 
 					RunMethodS("ChargenLieferantGetObject", _cmthsig);
@@ -459,7 +435,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STRING );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tString );
 
 					RunMethodS("ChargenLieferantGetObjectId", _cmthsig);
 
@@ -479,7 +455,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STRING );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tString );
 					_cmthsig.Add(force, false);
 
 					RunMethodS("ChargenLieferantGetObjectId", _cmthsig);
@@ -499,7 +475,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tStatus );
 					_cmthsig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ChargenLieferantIsValid", _cmthsig);
@@ -520,7 +496,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.BINARY );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tBinary );
 
 					RunMethodS("CookieGetObject", _cmthsig);
 
@@ -540,7 +516,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.BINARY );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tBinary );
 					_cmthsig.Add(force, false);
 
 					RunMethodS("CookieGetObject", _cmthsig);
@@ -561,7 +537,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STRING );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tString );
 
 					RunMethodS("CookieGetObjectId", _cmthsig);
 
@@ -581,7 +557,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = Connection.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( Connection, CacheDataType.STRING );
+					_cmthsig.SetReturnType( Connection, ClientTypeId.tString );
 					_cmthsig.Add(force, false);
 
 					RunMethodS("CookieGetObjectId", _cmthsig);
@@ -601,7 +577,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tStatus );
 					_cmthsig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CookieIsValid", _cmthsig);
@@ -624,7 +600,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.DATE );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tDate );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLetzteBewegungDisplayToLogical", _cmthsig);
@@ -644,7 +620,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tStatus );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLetzteBewegungIsValid", _cmthsig);
@@ -664,10 +640,10 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STRING );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tString );
 					// The date is added with an explicit DATE type so it is marshalled as a date
 					// value rather than inferred from the CacheDate object.
-					_cmthsig.Add(_argument1, CacheDataType.DATE, false);
+					_cmthsig.Add(_argument1, ClientTypeId.tDate, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLetzteBewegungLogicalToDisplay", _cmthsig);
 
@@ -692,7 +668,7 @@ namespace DBDebiKredi
 				try {
 					// Because the call is declared VOID, no ReturnValue is available to read
 					// afterwards.
-					_cmthsig.SetReturnType( conn, CacheDataType.VOID );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tVoid );
 					_cmthsig.Add(kredOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteRelations", _cmthsig);
@@ -710,7 +686,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.BOOLEAN );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tBool );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EMailVersandBeiFreigabeDisplayToLogical", _cmthsig);
@@ -734,7 +710,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tStatus );
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EMailVersandBeiFreigabeIsValid", _cmthsig);
 
@@ -753,7 +729,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tStatus );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EMailVersandBeiFreigabeIsValid", _cmthsig);
@@ -776,7 +752,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STRING );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tString );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EMailVersandBeiFreigabeLogicalToDisplay", _cmthsig);
@@ -800,7 +776,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STRING );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tString );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EmailAdresseZahlungsavisDisplayToLogical", _cmthsig);
@@ -820,7 +796,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STATUS );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tStatus );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EmailAdresseZahlungsavisIsValid", _cmthsig);
@@ -840,7 +816,7 @@ namespace DBDebiKredi
 
 				CacheMethodSignature _cmthsig = conn.GetMtdSignature();
 				try {
-					_cmthsig.SetReturnType( conn, CacheDataType.STRING );
+					_cmthsig.SetReturnType( conn, ClientTypeId.tString );
 					_cmthsig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EmailAdresseZahlungsavisLogicalToDisplay", _cmthsig);

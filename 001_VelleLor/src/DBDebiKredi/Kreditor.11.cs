@@ -6,11 +6,6 @@ namespace DBDebiKredi
   public partial class Kreditor : CachePersistent
   {
     /// <summary>
-    /// Hides the base constant with new, so Kreditor.ServerClassName yields this class's server
-    /// name.
-    /// </summary>
-    public new const string ServerClassName = "DBDebiKredi.Kreditor";
-    /// <summary>
     /// Sets the FaktEKBestStrg link from a binary object value, the same type
     /// FaktEKBestStrgGetObject returns. The caller must inspect the returned status to learn
     /// whether the server accepted it.

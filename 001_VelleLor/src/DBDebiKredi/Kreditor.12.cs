@@ -1,11 +1,7 @@
-using DBDebiKredi.EP;
-using DBDebiKredi.ST;
 using DBDebiKredi.SD;
 using DBDebiKredi;
 using System;
-using DBDebiKredi.LoV;
 using System.Reflection;
-using InterSystems.Data.SQLCommon;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 
@@ -14,11 +10,6 @@ namespace DBDebiKredi
 
 public partial class Kreditor : CachePersistent
 {
-	/// <summary>
-	/// Name of the server class that every static method below passes to RunClassMethodS; it must
-	/// match the server class exactly, or the class calls resolve to no method.
-	/// </summary>
-	public const string ServerClassName = "DBDebiKredi.Kreditor";
 
 	public virtual InterSystems.Data.CacheTypes.CacheStatus
 		FibuKontoSetObject(byte[]

@@ -6,11 +6,6 @@ namespace DBDebiKredi
 {
 	public partial class Kreditor : CachePersistent
 	{
-	/// <summary>
-	/// Must match the server class name exactly. Every static call below passes it to
-	/// RunClassMethodS, so a mismatch breaks all of them at once.
-	/// </summary>
-	public const string ServerClassName = "DBDebiKredi.Kreditor";
 	/// Return the saldo E/W for a given financial year after adding up all transactions.
 	public virtual decimal? GetSaldoEw(string mandJahr, string waehrungOid)
 	{

@@ -8,11 +8,6 @@ namespace DBDebiKredi {
 public partial class Kreditor : global::InterSystems.Data.CacheTypes.CachePersistent {
 
   #region constant
-  /// <summary>
-  /// Must match the server class name exactly, because every static method below passes it to
-  /// RunClassMethodS to pick the class to run on.
-  /// </summary>
-  public const string ServerClassName = "DBDebiKredi.Kreditor";
   #endregion
 
   #region serverside method  

@@ -7,11 +7,6 @@ namespace DBDebiKredi
 public partial class Kreditor : CachePersistent
 {
   /// <summary>
-  /// All static members send this name to the server as the class to run on, so it must match the
-  /// server class exactly; a mismatch fails only at call time.
-  /// </summary>
-  public const string ServerClassName = "DBDebiKredi.Kreditor";
-  /// <summary>
   /// Opens the record whose key is K1, with the given concurrency, and returns it as a Kreditor.
   /// The cast assumes the server returns an object of this class or null.
   /// </summary>

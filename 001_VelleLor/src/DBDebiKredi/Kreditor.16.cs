@@ -7,8 +7,6 @@ namespace DBDebiKredi
 	/// ''' <i>Codegenerated persistent class</i> <p>
 	public partial class Kreditor : global::InterSystems.Data.CacheTypes.CachePersistent
 	{	
-		/// <summary>ServerClassName constant (replaces System.Type.FullName)</summary>
-		public new const System.String ServerClassName="DBDebiKredi.Kreditor";
 	    /// <summary>
 	    /// Checks the client index for key K1 on the server; on return, id holds the value the
 	    /// server wrote back into the by-reference argument.
@@ -27,7 +25,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	          // The order of the Add calls sets the server argument positions. K1 is position 0
 	          // and is passed by value (false).
 	          methodSig.Add(K1,false);
@@ -74,7 +72,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          // The single value argument goes to server position 0.
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIsValid",methodSig);
@@ -104,7 +102,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MandantLogicalToDisplay",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -135,7 +133,7 @@ namespace DBDebiKredi
 	        try
 	        {
 	          // The Double return type must match the CacheDoubleReturnValue cast below.
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Double);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MindestbestellgewichtDisplayToLogical",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)methodSig.ReturnValue).Value;
@@ -164,7 +162,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MindestbestellgewichtIsValid",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -194,7 +192,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MindestbestellgewichtLogicalToDisplay",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -223,7 +221,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Double);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MindestbestellwertDisplayToLogical",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)methodSig.ReturnValue).Value;
@@ -252,7 +250,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MindestbestellwertIsValid",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -281,7 +279,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MindestbestellwertLogicalToDisplay",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -312,7 +310,7 @@ namespace DBDebiKredi
 	        {
 	          // The Integer return type is read back as a 64-bit value through
 	          // CacheIntReturnValue.
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Integer);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MwstSteuerungInklExklDisplayToLogical",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -341,7 +339,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MwstSteuerungInklExklIsValid",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -370,7 +368,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MwstSteuerungInklExklLogicalToDisplay",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -400,7 +398,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NpNummerDisplayToLogical",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -429,7 +427,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NpNummerIsValid",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -458,7 +456,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NpNummerLogicalToDisplay",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -490,7 +488,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 	          // RunMethodS targets this instance, unlike the static RunClassMethodS used by the
 	          // class methods.
 	          RunMethodS("OPKrediKreditorGetObject",methodSig);
@@ -522,7 +520,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 	          methodSig.Add(force,false);
 	          RunMethodS("OPKrediKreditorGetObject",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSig.ReturnValue).Value;
@@ -550,7 +548,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          RunMethodS("OPKrediKreditorGetObjectId",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
 	        }
@@ -577,7 +575,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(force,false);
 	          RunMethodS("OPKrediKreditorGetObjectId",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -606,7 +604,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          methodSig.Add(value,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"OPKrediKreditorIsValid",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -637,7 +635,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 	          RunMethodS("PlattformBestKopfGetObject",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSig.ReturnValue).Value;
 	        }
@@ -666,7 +664,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 	          methodSig.Add(force,false);
 	          RunMethodS("PlattformBestKopfGetObject",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSig.ReturnValue).Value;
@@ -694,7 +692,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          RunMethodS("PlattformBestKopfGetObjectId",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
 	        }
@@ -721,7 +719,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(force,false);
 	          RunMethodS("PlattformBestKopfGetObjectId",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -750,7 +748,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          methodSig.Add(value,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"PlattformBestKopfIsValid",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -779,7 +777,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"PrintDefBestellungsetikettenDisplayToLogical",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -809,7 +807,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 	          RunMethodS("PrintDefBestellungsetikettenGetObject",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSig.ReturnValue).Value;
 	        }
@@ -838,7 +836,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 	          methodSig.Add(force,false);
 	          RunMethodS("PrintDefBestellungsetikettenGetObject",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSig.ReturnValue).Value;
@@ -866,7 +864,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          RunMethodS("PrintDefBestellungsetikettenGetObjectId",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
 	        }
@@ -893,7 +891,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = Connection.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(Connection,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(force,false);
 	          RunMethodS("PrintDefBestellungsetikettenGetObjectId",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -923,7 +921,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"PrintDefBestellungsetikettenIsValid",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSig.ReturnValue).Value;
 	        }
@@ -951,7 +949,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"PrintDefBestellungsetikettenIsValid",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -980,7 +978,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.String);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"PrintDefBestellungsetikettenLogicalToDisplay",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1009,7 +1007,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	          methodSig.Add(_argument1,false);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"PrintDefEinzelSelSARDisplayToLogical",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -1038,7 +1036,7 @@ namespace DBDebiKredi
 	        global::InterSystems.Data.CacheTypes.CacheMethodSignature methodSig = conn.GetMtdSignature();
 	        try
 	        {
-	          methodSig.SetReturnType(conn,global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+	          methodSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 	          global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"PrintDefEinzelSelSARIsValid",methodSig);
 	          return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSig.ReturnValue).Value;
 	        }

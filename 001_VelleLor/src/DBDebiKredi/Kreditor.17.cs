@@ -8,12 +8,6 @@ namespace DBDebiKredi
 {
   public partial class Kreditor : CachePersistent
   {
-    /// <summary>
-    /// Server class whose methods all calls here dispatch to, and it must match that class's name
-    /// exactly. It is declared new because the base type has its own ServerClassName, and the
-    /// static methods here pass this one to RunClassMethodS explicitly.
-    /// </summary>
-    public new const string ServerClassName = "DBDebiKredi.Kreditor";
 
     /// <summary>
     /// Static class methods act on the explicit conn and never check a connection state first. The

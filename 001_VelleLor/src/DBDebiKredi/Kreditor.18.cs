@@ -8,11 +8,6 @@ namespace DBDebiKredi
 	public partial class Kreditor : CachePersistent
 	{
 		/// <summary>
-		/// This name must match the class on the server exactly, because the static methods send it
-		/// with every class-method call.
-		/// </summary>
-		public const string ServerClassName = "DBDebiKredi.Kreditor";
-		/// <summary>
 		/// This runs the server instance method for the mail print setting on the object this proxy
 		/// is bound to. The result is the raw bytes from the server, with no conversion on this
 		/// side.

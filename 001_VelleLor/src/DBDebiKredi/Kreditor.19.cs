@@ -7,12 +7,6 @@ namespace DBDebiKredi
     public partial class Kreditor : CachePersistent
     {
         /// <summary>
-        /// Every static call below sends this name as the target class on the server. It must match
-        /// the server class exactly, because it is only resolved at run time and a wrong name
-        /// compiles without complaint.
-        /// </summary>
-        public const string ServerClassName = "DBDebiKredi.Kreditor";
-        /// <summary>
         /// Checks a title page setting given as a string and returns the server status instead of
         /// throwing.
         /// </summary>

@@ -6,7 +6,7 @@ using InterSystems.Data.CacheClient;
 namespace DBDebiKredi 
 {
 	// Persistent class DBDebiKredi.Kreditor
-	public class Kreditor : CachePersistent
+	public partial class Kreditor : CachePersistent
 	{
 		/// <summary>
 		/// Must match the server class name exactly; every constructor passes it to Init, so a

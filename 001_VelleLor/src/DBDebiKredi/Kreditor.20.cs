@@ -7,9 +7,6 @@ namespace DBDebiKredi {
 	#region Kreditor
 	public partial class Kreditor:CachePersistent {
 
-	// Internal Declaration 
-		public const string ServerClassName = "DBDebiKredi.Kreditor";
-
 	#region Methods 
 
 	/// <summary>

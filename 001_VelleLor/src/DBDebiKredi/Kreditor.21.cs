@@ -7,14 +7,8 @@ namespace DBDebiKredi
   /// <summary>
   /// This is the custom proxy class for remote persistent class DBDebiKredi.Kreditor.
   /// </summary>
-  public class Kreditor : CachePersistent
+  public partial class Kreditor : CachePersistent
   {
-    /// <summary>
-    /// The remote class name that every class method call in this proxy is sent to. It must match
-    /// the server class exactly, because the name is passed as a plain string with no compile-time
-    /// check.
-    /// </summary>
-    public const string ServerClassName = "DBDebiKredi.Kreditor";
 
     /// <summary>
     /// Call the classmethod <var>SetUmsatzSollVjFwClass</var> in the remote persistent class.

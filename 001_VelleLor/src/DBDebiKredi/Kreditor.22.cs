@@ -4,10 +4,6 @@ using InterSystems.Data.CacheTypes;
 namespace DBDebiKredi {
 public partial class Kreditor : CachePersistent {
 #region Public class constants
-/// <remarks>
-/// Class name of server side persistent class associated with this client object
-/// </remarks>
-public const string ServerClassName = "DBDebiKredi.Kreditor";
 #endregion
 
 #region Class methods
@@ -34,7 +30,7 @@ public static string VorschlagBestellerLogicalToDisplay(CacheConnection conn, st
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.String);
+    sig.SetReturnType(conn, ClientTypeId.tString);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -65,7 +61,7 @@ public static string VorschlagReferenzDisplayToLogical(CacheConnection conn, str
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.String);
+    sig.SetReturnType(conn, ClientTypeId.tString);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -96,7 +92,7 @@ public static CacheStatus VorschlagReferenzIsValid(CacheConnection conn, string 
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Status);
+    sig.SetReturnType(conn, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -123,7 +119,7 @@ public static string VorschlagReferenzLogicalToDisplay(CacheConnection conn, str
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.String);
+    sig.SetReturnType(conn, ClientTypeId.tString);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -154,7 +150,7 @@ public static System.Boolean? WarenEingangFieldsInaktivDisplayToLogical(CacheCon
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Boolean);
+    sig.SetReturnType(conn, ClientTypeId.tBool);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -189,7 +185,7 @@ public virtual byte[] WarenEingangFieldsInaktivGetObject()
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Binary);
+    sig.SetReturnType(Connection, ClientTypeId.tBinary);
   
   RunMethodS("WarenEingangFieldsInaktivGetObject", sig);
   
@@ -218,7 +214,7 @@ public virtual byte[] WarenEingangFieldsInaktivGetObject(System.Int64? force)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Binary);
+    sig.SetReturnType(Connection, ClientTypeId.tBinary);
     // Argument(s)
     sig.Add(force, false);
   
@@ -249,7 +245,7 @@ public virtual string WarenEingangFieldsInaktivGetObjectId()
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.String);
+    sig.SetReturnType(Connection, ClientTypeId.tString);
   
   RunMethodS("WarenEingangFieldsInaktivGetObjectId", sig);
   
@@ -278,7 +274,7 @@ public virtual string WarenEingangFieldsInaktivGetObjectId(System.Int64? force)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.String);
+    sig.SetReturnType(Connection, ClientTypeId.tString);
     // Argument(s)
     sig.Add(force, false);
   
@@ -308,7 +304,7 @@ public static CacheStatus WarenEingangFieldsInaktivIsValid(CacheConnection conn)
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Status);
+    sig.SetReturnType(conn, ClientTypeId.tStatus);
   
   CacheObject.RunClassMethodS(conn, ServerClassName, "WarenEingangFieldsInaktivIsValid", sig);
   
@@ -333,7 +329,7 @@ public static CacheStatus WarenEingangFieldsInaktivIsValid(CacheConnection conn,
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Status);
+    sig.SetReturnType(conn, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -360,7 +356,7 @@ public static string WarenEingangFieldsInaktivLogicalToDisplay(CacheConnection c
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.String);
+    sig.SetReturnType(conn, ClientTypeId.tString);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -391,7 +387,7 @@ public virtual byte[] ZahladresseGetObject()
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Binary);
+    sig.SetReturnType(Connection, ClientTypeId.tBinary);
   
   RunMethodS("ZahladresseGetObject", sig);
   
@@ -420,7 +416,7 @@ public virtual byte[] ZahladresseGetObject(System.Int64? force)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Binary);
+    sig.SetReturnType(Connection, ClientTypeId.tBinary);
     // Argument(s)
     sig.Add(force, false);
   
@@ -451,7 +447,7 @@ public virtual string ZahladresseGetObjectId()
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.String);
+    sig.SetReturnType(Connection, ClientTypeId.tString);
   
   RunMethodS("ZahladresseGetObjectId", sig);
   
@@ -480,7 +476,7 @@ public virtual string ZahladresseGetObjectId(System.Int64? force)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.String);
+    sig.SetReturnType(Connection, ClientTypeId.tString);
     // Argument(s)
     sig.Add(force, false);
   
@@ -507,7 +503,7 @@ public static CacheStatus ZahladresseIsValid(CacheConnection conn, string value)
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Status);
+    sig.SetReturnType(conn, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(value, false);
   
@@ -539,7 +535,7 @@ public virtual CacheStatus ZahladresseSetObject(byte[] newvalue)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Status);
+    sig.SetReturnType(Connection, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(newvalue, false);
   
@@ -570,7 +566,7 @@ public virtual CacheStatus ZahladresseSetObjectId(string newid)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Status);
+    sig.SetReturnType(Connection, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(newid, false);
   
@@ -601,7 +597,7 @@ public static System.Boolean? ZahlungenKumulierenDisplayToLogical(CacheConnectio
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Boolean);
+    sig.SetReturnType(conn, ClientTypeId.tBool);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -628,7 +624,7 @@ public static CacheStatus ZahlungenKumulierenIsValid(CacheConnection conn)
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Status);
+    sig.SetReturnType(conn, ClientTypeId.tStatus);
   
   CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlungenKumulierenIsValid", sig);
   
@@ -653,7 +649,7 @@ public static CacheStatus ZahlungenKumulierenIsValid(CacheConnection conn, strin
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Status);
+    sig.SetReturnType(conn, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -680,7 +676,7 @@ public static string ZahlungenKumulierenLogicalToDisplay(CacheConnection conn, S
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.String);
+    sig.SetReturnType(conn, ClientTypeId.tString);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -711,7 +707,7 @@ public virtual byte[] ZahlungskonditionGetObject()
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Binary);
+    sig.SetReturnType(Connection, ClientTypeId.tBinary);
   
   RunMethodS("ZahlungskonditionGetObject", sig);
   
@@ -740,7 +736,7 @@ public virtual byte[] ZahlungskonditionGetObject(System.Int64? force)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Binary);
+    sig.SetReturnType(Connection, ClientTypeId.tBinary);
     // Argument(s)
     sig.Add(force, false);
   
@@ -771,7 +767,7 @@ public virtual string ZahlungskonditionGetObjectId()
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.String);
+    sig.SetReturnType(Connection, ClientTypeId.tString);
   
   RunMethodS("ZahlungskonditionGetObjectId", sig);
   
@@ -800,7 +796,7 @@ public virtual string ZahlungskonditionGetObjectId(System.Int64? force)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.String);
+    sig.SetReturnType(Connection, ClientTypeId.tString);
     // Argument(s)
     sig.Add(force, false);
   
@@ -831,7 +827,7 @@ public static System.Boolean? ZahlungskonditionIndexExists(CacheConnection conn,
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Boolean);
+    sig.SetReturnType(conn, ClientTypeId.tBool);
     // Argument(s)
     sig.Add(K1, conn, typeof(DBDebiKredi.SD.KZahlungskond), false);
   
@@ -861,7 +857,7 @@ public static System.Boolean? ZahlungskonditionIndexExists(CacheConnection conn,
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Boolean);
+    sig.SetReturnType(conn, ClientTypeId.tBool);
     // Argument(s)
     sig.Add(K1, conn, typeof(DBDebiKredi.SD.KZahlungskond), false);
     // The second parameter true marks id as by-reference, so the server can write it back into the
@@ -895,7 +891,7 @@ public static CacheStatus ZahlungskonditionIsValid(CacheConnection conn, string 
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Status);
+    sig.SetReturnType(conn, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(value, false);
   
@@ -923,7 +919,7 @@ public virtual CacheStatus ZahlungskonditionSetObject(byte[] newvalue)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Status);
+    sig.SetReturnType(Connection, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(newvalue, false);
   
@@ -951,7 +947,7 @@ public virtual CacheStatus ZahlungskonditionSetObjectId(string newid)
   try
   {
     // Return type
-    sig.SetReturnType(Connection, CacheDataType.Status);
+    sig.SetReturnType(Connection, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(newid, false);
   
@@ -982,7 +978,7 @@ public static System.Double? ZusatzkostenDisplayToLogical(CacheConnection conn, 
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Double);
+    sig.SetReturnType(conn, ClientTypeId.tDouble);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -1009,7 +1005,7 @@ public static CacheStatus ZusatzkostenIsValid(CacheConnection conn, string _argu
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.Status);
+    sig.SetReturnType(conn, ClientTypeId.tStatus);
     // Argument(s)
     sig.Add(_argument1, false);
   
@@ -1040,7 +1036,7 @@ public static string ZusatzkostenLogicalToDisplay(CacheConnection conn, System.D
   try
   {
     // Return type
-    sig.SetReturnType(conn, CacheDataType.String);
+    sig.SetReturnType(conn, ClientTypeId.tString);
     // Argument(s)
     sig.Add(_argument1, false);
   

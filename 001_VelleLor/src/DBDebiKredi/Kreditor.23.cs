@@ -5,32 +5,17 @@ using InterSystems.Data.CacheClient;
 using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBDebiKredi
 {
   // generated class Kreditor
-  public class Kreditor : CachePersistent
+  public partial class Kreditor : CachePersistent
   {
-    /// <summary>
-    /// Every open, exists, delete and extent call addresses the server class by this name, so it
-    /// must match the server class exactly.
-    /// </summary>
-    public const string ServerClassName = "DBDebiKredi.Kreditor";
     /// <summary>
     /// This is checked against the server class definition in ValidateRuntimeMetaInfo, so it has to
     /// match whatever the server reports for DBDebiKredi.Kreditor.
     /// </summary>
     public const long ClassCheckSum = 20841L;
-
-    // Method CheckSum Dictionary
-      private static Dictionary<string, int> CheckSumMethodDict = null;
-
-    // Query CheckSum Dictionary
-      private static Dictionary<string, int> CheckSumQueryDict = null;
-
-    // Property metadata
-      private static List<PropertyInfo> PropertyInfoColn = null;
       private static List<PropertyInfo> AllPropertiesInfoColn = null;
 
     public static Kreditor Open(CacheConnection conn,

@@ -29,7 +29,7 @@ namespace DBDebiKredi
 					try {
 						// An array of booleans is declared as a byte-array return with a Boolean
 						// element type. Changing either part makes the cast below fail.
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefBestellungsetiketten",_sm);
 						// The cast chain assumes the return value is an object wrapper holding a
 						// CacheArrayOfBooleans. A different declared return type raises
@@ -76,7 +76,7 @@ namespace DBDebiKredi
 					try {
 						// A scalar return needs only the Boolean type, unlike the array
 						// properties, which also give an element type.
-						_sm.SetReturnType( Connection, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientTypeId.tBool );
 						GetPropertyS("PrintDefEinzelSelSAR",_sm);
 						// Returns the wrapper's Value, which is typed as Nullable<bool> to match
 						// the property.
@@ -114,7 +114,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefEtiketten",_sm);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfBooleans)((InterSystems.Data.CacheTypes.CacheObjReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -149,7 +149,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefFax",_sm);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfBooleans)((InterSystems.Data.CacheTypes.CacheObjReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -180,7 +180,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefKopien",_sm);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfBooleans)((InterSystems.Data.CacheTypes.CacheObjReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -211,7 +211,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefMail",_sm);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfBooleans)((InterSystems.Data.CacheTypes.CacheObjReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -242,7 +242,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefMailDialog",_sm);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfBooleans)((InterSystems.Data.CacheTypes.CacheObjReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -273,7 +273,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefMailMitExcel",_sm);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfBooleans)((InterSystems.Data.CacheTypes.CacheObjReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -304,7 +304,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefOriginal",_sm);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfBooleans)((InterSystems.Data.CacheTypes.CacheObjReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -335,7 +335,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefPDF",_sm);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfBooleans)((InterSystems.Data.CacheTypes.CacheObjReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -366,7 +366,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.cByteArray, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool );
 						GetPropertyS("PrintDefTitelblatt",_sm);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfBooleans)((InterSystems.Data.CacheTypes.CacheObjReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -401,7 +401,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.String );
+						_sm.SetReturnType( Connection, ClientTypeId.tString );
 						GetPropertyS("PrintMailAdr",_sm);
 						// The cast assumes a string wrapper. This holds only while the return type
 						// above stays String.
@@ -436,7 +436,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.String );
+						_sm.SetReturnType( Connection, ClientTypeId.tString );
 						GetPropertyS("PrintMailAdrCC",_sm);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -467,7 +467,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.String );
+						_sm.SetReturnType( Connection, ClientTypeId.tString );
 						GetPropertyS("PrintMailSubject",_sm);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -545,7 +545,7 @@ namespace DBDebiKredi
 					try {
 						// Decimal keeps the stored value exact, with no conversion through
 						// floating point.
-						_sm.SetReturnType( Connection, CacheReturnType.Decimal );
+						_sm.SetReturnType( Connection, ClientTypeId.tDecimal );
 						GetPropertyS("Rabatt",_sm);
 						// The cast assumes a decimal wrapper that matches the Decimal return type
 						// above.
@@ -581,7 +581,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.Boolean );
+						_sm.SetReturnType( Connection, ClientTypeId.tBool );
 						GetPropertyS("RabattAktiv",_sm);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -616,7 +616,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.Number );
+						_sm.SetReturnType( Connection, ClientTypeId.tInt );
 						GetPropertyS("RundungEinkauf",_sm);
 						// The cast to CacheIntReturnValue assumes the server returns a whole
 						// number for this field. Only null or an integer value is expected.
@@ -654,7 +654,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.Number );
+						_sm.SetReturnType( Connection, ClientTypeId.tInt );
 						GetPropertyS("SSCCEinstellung",_sm);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _sm.ReturnValue).Value;
 					}	finally {
@@ -689,7 +689,7 @@ namespace DBDebiKredi
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _sm = Connection.GetMtdSignature();
 					try {
-						_sm.SetReturnType( Connection, CacheReturnType.Number );
+						_sm.SetReturnType( Connection, ClientTypeId.tInt );
 						GetPropertyS("SortBestellungsErfassung",_sm);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _sm.ReturnValue).Value;
 					}	finally {

@@ -6,11 +6,6 @@ namespace DBDebiKredi
 {
 public partial class Kreditor : CachePersistent
 {
-	/// <summary>
-	/// Every static class method below sends this name to the server, so it must match the server
-	/// class exactly.
-	/// </summary>
-	public const string ServerClassName = "DBDebiKredi.Kreditor";
 
 	public virtual System.Nullable<bool> SpezArtikelAnsicht { 
 		 get {

@@ -9,12 +9,6 @@ using DBDebiKredi;
 namespace DBDebiKredi{
 public partial class Kreditor : CachePersistent {
 
-	/// <summary>
-	/// Server-side class name that every static call below is sent to; it must match the class name
-	/// on the database side exactly, or each RunClassMethodS call fails to resolve.
-	/// </summary>
-	public const string ServerClassName = "DBDebiKredi.Kreditor";
-
 	public static string AbrechnungPDFSpeichernLogicalToDisplay(CacheConnection conn, Nullable<Boolean> _argument1)
 	{
 		try{

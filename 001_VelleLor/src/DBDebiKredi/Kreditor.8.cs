@@ -7,11 +7,6 @@ namespace DBDebiKredi
 {
 public partial class Kreditor : CachePersistent
 {
-    /// <summary>
-    /// The name of the server class that the static class methods below are sent to. Renaming the
-    /// server class requires changing this string, because nothing here checks it at compile time.
-    /// </summary>
-    public const string ServerClassName = "DBDebiKredi.Kreditor";
 
     /// <summary>
     /// Asks the server for the object id of the linked AnbauvereinbarungKopf of this record. The
@@ -34,7 +29,7 @@ public partial class Kreditor : CachePersistent
             // The return type set here must match the cast below. If the server method's return
             // type changes, both lines must change together or the cast throws
             // InvalidCastException.
-            _mtdSig9.SetReturnType(Connection, CacheMetaType._T_STRING);
+            _mtdSig9.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("AnbauvereinbarungKopfGetObjectId",_mtdSig9);
             return ((CacheStringReturnValue) _mtdSig9.ReturnValue).Value;
             }
@@ -62,7 +57,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig23 = Connection.GetMtdSignature();
             try
             {
-            _mtdSig23.SetReturnType(Connection, CacheMetaType._T_STRING);
+            _mtdSig23.SetReturnType(Connection, ClientTypeId.tString);
             // Arguments are added in the order of the server method's parameters. Adding more or
             // reordering them changes what the server receives.
             _mtdSig23.Add(force, false);
@@ -90,7 +85,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig26 = conn.GetMtdSignature();
             try
             {
-            _mtdSig26.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig26.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig26.Add(value, false);
             // The method is looked up by its name string at run time on ServerClassName. A
             // misspelt name fails only when the call is made.
@@ -117,7 +112,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig29 = conn.GetMtdSignature();
             try
             {
-            _mtdSig29.SetReturnType(conn, CacheMetaType._T_BOOLEAN);
+            _mtdSig29.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig29.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenDiDisplayToLogical", _mtdSig29);
             return ((CacheBooleanReturnValue) _mtdSig29.ReturnValue).Value;
@@ -142,7 +137,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig30 = conn.GetMtdSignature();
             try
             {
-            _mtdSig30.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig30.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenDiIsValid", _mtdSig30);
             return ((CacheStatusReturnValue) _mtdSig30.ReturnValue).Value;
             }
@@ -162,7 +157,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig32 = conn.GetMtdSignature();
             try
             {
-            _mtdSig32.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig32.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig32.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenDiIsValid", _mtdSig32);
             return ((CacheStatusReturnValue) _mtdSig32.ReturnValue).Value;
@@ -187,7 +182,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig35 = conn.GetMtdSignature();
             try
             {
-            _mtdSig35.SetReturnType(conn, CacheMetaType._T_STRING);
+            _mtdSig35.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig35.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenDiLogicalToDisplay", _mtdSig35);
             return ((CacheStringReturnValue) _mtdSig35.ReturnValue).Value;
@@ -214,7 +209,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig37 = conn.GetMtdSignature();
             try
             {
-            _mtdSig37.SetReturnType(conn, CacheMetaType._T_BOOLEAN);
+            _mtdSig37.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig37.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenDoDisplayToLogical", _mtdSig37);
             return ((CacheBooleanReturnValue) _mtdSig37.ReturnValue).Value;
@@ -238,7 +233,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig38 = conn.GetMtdSignature();
             try
             {
-            _mtdSig38.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig38.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenDoIsValid", _mtdSig38);
             return ((CacheStatusReturnValue) _mtdSig38.ReturnValue).Value;
             }
@@ -258,7 +253,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig40 = conn.GetMtdSignature();
             try
             {
-            _mtdSig40.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig40.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig40.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenDoIsValid", _mtdSig40);
             return ((CacheStatusReturnValue) _mtdSig40.ReturnValue).Value;
@@ -279,7 +274,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig43 = conn.GetMtdSignature();
             try
             {
-            _mtdSig43.SetReturnType(conn, CacheMetaType._T_STRING);
+            _mtdSig43.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig43.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenDoLogicalToDisplay", _mtdSig43);
             return ((CacheStringReturnValue) _mtdSig43.ReturnValue).Value;
@@ -304,7 +299,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig45 = conn.GetMtdSignature();
             try
             {
-            _mtdSig45.SetReturnType(conn, CacheMetaType._T_BOOLEAN);
+            _mtdSig45.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig45.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenFrDisplayToLogical", _mtdSig45);
             return ((CacheBooleanReturnValue) _mtdSig45.ReturnValue).Value;
@@ -325,7 +320,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig46 = conn.GetMtdSignature();
             try
             {
-            _mtdSig46.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig46.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenFrIsValid", _mtdSig46);
             return ((CacheStatusReturnValue) _mtdSig46.ReturnValue).Value;
             }
@@ -345,7 +340,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig48 = conn.GetMtdSignature();
             try
             {
-            _mtdSig48.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig48.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig48.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenFrIsValid", _mtdSig48);
             return ((CacheStatusReturnValue) _mtdSig48.ReturnValue).Value;
@@ -366,7 +361,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig51 = conn.GetMtdSignature();
             try
             {
-            _mtdSig51.SetReturnType(conn, CacheMetaType._T_STRING);
+            _mtdSig51.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig51.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenFrLogicalToDisplay", _mtdSig51);
             return ((CacheStringReturnValue) _mtdSig51.ReturnValue).Value;
@@ -390,7 +385,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig53 = conn.GetMtdSignature();
             try
             {
-            _mtdSig53.SetReturnType(conn, CacheMetaType._T_BOOLEAN);
+            _mtdSig53.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig53.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenMiDisplayToLogical", _mtdSig53);
             return ((CacheBooleanReturnValue) _mtdSig53.ReturnValue).Value;
@@ -411,7 +406,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig54 = conn.GetMtdSignature();
             try
             {
-            _mtdSig54.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig54.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenMiIsValid", _mtdSig54);
             return ((CacheStatusReturnValue) _mtdSig54.ReturnValue).Value;
             }
@@ -431,7 +426,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig56 = conn.GetMtdSignature();
             try
             {
-            _mtdSig56.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig56.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig56.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenMiIsValid", _mtdSig56);
             return ((CacheStatusReturnValue) _mtdSig56.ReturnValue).Value;
@@ -452,7 +447,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig59 = conn.GetMtdSignature();
             try
             {
-            _mtdSig59.SetReturnType(conn, CacheMetaType._T_STRING);
+            _mtdSig59.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig59.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenMiLogicalToDisplay", _mtdSig59);
             return ((CacheStringReturnValue) _mtdSig59.ReturnValue).Value;
@@ -476,7 +471,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig61 = conn.GetMtdSignature();
             try
             {
-            _mtdSig61.SetReturnType(conn, CacheMetaType._T_BOOLEAN);
+            _mtdSig61.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig61.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenMoDisplayToLogical", _mtdSig61);
             return ((CacheBooleanReturnValue) _mtdSig61.ReturnValue).Value;
@@ -497,7 +492,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig62 = conn.GetMtdSignature();
             try
             {
-            _mtdSig62.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig62.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenMoIsValid", _mtdSig62);
             return ((CacheStatusReturnValue) _mtdSig62.ReturnValue).Value;
             }
@@ -517,7 +512,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig64 = conn.GetMtdSignature();
             try
             {
-            _mtdSig64.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig64.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig64.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenMoIsValid", _mtdSig64);
             return ((CacheStatusReturnValue) _mtdSig64.ReturnValue).Value;
@@ -538,7 +533,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig67 = conn.GetMtdSignature();
             try
             {
-            _mtdSig67.SetReturnType(conn, CacheMetaType._T_STRING);
+            _mtdSig67.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig67.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenMoLogicalToDisplay", _mtdSig67);
             return ((CacheStringReturnValue) _mtdSig67.ReturnValue).Value;
@@ -562,7 +557,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig69 = conn.GetMtdSignature();
             try
             {
-            _mtdSig69.SetReturnType(conn, CacheMetaType._T_BOOLEAN);
+            _mtdSig69.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig69.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenSaDisplayToLogical", _mtdSig69);
             return ((CacheBooleanReturnValue) _mtdSig69.ReturnValue).Value;
@@ -583,7 +578,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig70 = conn.GetMtdSignature();
             try
             {
-            _mtdSig70.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig70.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenSaIsValid", _mtdSig70);
             return ((CacheStatusReturnValue) _mtdSig70.ReturnValue).Value;
             }
@@ -603,7 +598,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig72 = conn.GetMtdSignature();
             try
             {
-            _mtdSig72.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig72.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig72.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenSaIsValid", _mtdSig72);
             return ((CacheStatusReturnValue) _mtdSig72.ReturnValue).Value;
@@ -624,7 +619,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig75 = conn.GetMtdSignature();
             try
             {
-            _mtdSig75.SetReturnType(conn, CacheMetaType._T_STRING);
+            _mtdSig75.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig75.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassenSaLogicalToDisplay", _mtdSig75);
             return ((CacheStringReturnValue) _mtdSig75.ReturnValue).Value;
@@ -650,7 +645,7 @@ public partial class Kreditor : CachePersistent
             try
             {
             // This must stay _T_INTEGER to match the CacheIntReturnValue cast below.
-            _mtdSig77.SetReturnType(conn, CacheMetaType._T_INTEGER);
+            _mtdSig77.SetReturnType(conn, ClientTypeId.tInt);
             _mtdSig77.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassungArtDisplayToLogical", _mtdSig77);
             return ((CacheIntReturnValue) _mtdSig77.ReturnValue).Value;
@@ -674,7 +669,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig80 = conn.GetMtdSignature();
             try
             {
-            _mtdSig80.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig80.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig80.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassungArtIsValid", _mtdSig80);
             return ((CacheStatusReturnValue) _mtdSig80.ReturnValue).Value;
@@ -699,7 +694,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig82 = conn.GetMtdSignature();
             try
             {
-            _mtdSig82.SetReturnType(conn, CacheMetaType._T_STRING);
+            _mtdSig82.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig82.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotErfassungArtLogicalToDisplay", _mtdSig82);
             return ((CacheStringReturnValue) _mtdSig82.ReturnValue).Value;
@@ -725,7 +720,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig1 = Connection.GetMtdSignature();
             try
             {
-            _mtdSig1.SetReturnType(Connection, CacheMetaType._T_BINARY);
+            _mtdSig1.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("AngebotGetObject",_mtdSig1);
             // The cast must match the _T_BINARY return type set above.
             return ((CacheBinaryReturnValue) _mtdSig1.ReturnValue).Value;
@@ -751,7 +746,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig17 = Connection.GetMtdSignature();
             try
             {
-            _mtdSig17.SetReturnType(Connection, CacheMetaType._T_BINARY);
+            _mtdSig17.SetReturnType(Connection, ClientTypeId.tBinary);
             _mtdSig17.Add(force, false);
             RunMethodS("AngebotGetObject",_mtdSig17);
             return ((CacheBinaryReturnValue) _mtdSig17.ReturnValue).Value;
@@ -776,7 +771,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig6 = Connection.GetMtdSignature();
             try
             {
-            _mtdSig6.SetReturnType(Connection, CacheMetaType._T_STRING);
+            _mtdSig6.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("AngebotGetObjectId",_mtdSig6);
             return ((CacheStringReturnValue) _mtdSig6.ReturnValue).Value;
             }
@@ -800,7 +795,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig20 = Connection.GetMtdSignature();
             try
             {
-            _mtdSig20.SetReturnType(Connection, CacheMetaType._T_STRING);
+            _mtdSig20.SetReturnType(Connection, ClientTypeId.tString);
             _mtdSig20.Add(force, false);
             RunMethodS("AngebotGetObjectId",_mtdSig20);
             return ((CacheStringReturnValue) _mtdSig20.ReturnValue).Value;
@@ -825,7 +820,7 @@ public partial class Kreditor : CachePersistent
             InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig83 = conn.GetMtdSignature();
             try
             {
-            _mtdSig83.SetReturnType(conn, CacheMetaType._T_STATUS);
+            _mtdSig83.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig83.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotIsValid", _mtdSig83);
             return ((CacheStatusReturnValue) _mtdSig83.ReturnValue).Value;

@@ -6,11 +6,6 @@ namespace DBDebiKredi
 {
     public partial class Kreditor : CachePersistent
     {
-		/// <summary>
-		/// This must match the server class name exactly. Every class-method call below repeats the
-		/// same literal, so a rename has to change all of them together.
-		/// </summary>
-		public const string ServerClassName = "DBDebiKredi.Kreditor";
 		public static bool? AngebotNachmittagErfassenDisplayToLogical(CacheConnection conn, string _argument1)
 		{
 			// The lock serializes use of this connection. The method signature object is taken
@@ -557,7 +552,7 @@ namespace DBDebiKredi
 				{
 					// The linked object comes back as a binary stream, so the caller gets raw
 					// bytes and not a Kreditor-side proxy.
-					_sm.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					_sm.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BKZahlAdresseGetObject", _sm);
 					// The cast must stay CacheBinaryReturnValue because the return type declared
 					// above is tBinaryStream.
@@ -587,7 +582,7 @@ namespace DBDebiKredi
 
 				try
 				{
-					_sm.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					_sm.SetReturnType(Connection, ClientTypeId.tBinary);
 					_sm.Add(force, false);
 					RunMethodS("BKZahlAdresseGetObject", _sm);
 					return ((CacheBinaryReturnValue)_sm.ReturnValue).Value;
@@ -904,7 +899,7 @@ namespace DBDebiKredi
 
 				try
 				{
-					_sm.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					_sm.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BestellartGetObject", _sm);
 					return ((CacheBinaryReturnValue)_sm.ReturnValue).Value;
 
@@ -931,7 +926,7 @@ namespace DBDebiKredi
 
 				try
 				{
-					_sm.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					_sm.SetReturnType(Connection, ClientTypeId.tBinary);
 					// Force is the only argument and must be added after the return type is set
 					// and before the method runs.
 					_sm.Add(force, false);

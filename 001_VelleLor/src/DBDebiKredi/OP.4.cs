@@ -26,7 +26,7 @@ namespace DBDebiKredi
                     // The declared return type decides which return value class is cast below.
                     // VarString pairs with CacheStatusReturnValue, and changing one without the
                     // other fails the cast at run time.
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.VarString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mSig.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mSig);
                     // The return value is read inside the try, so the expression is evaluated
@@ -56,7 +56,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.VarString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mSig.Add(K1, false);
                     // The argument order must follow the server method's parameters: key first,
                     // then concurrency.
@@ -85,7 +85,7 @@ namespace DBDebiKredi
                 try
                 {    
                     // BooleanInt must pair with the CacheBooleanReturnValue cast below.
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.BooleanInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mSig.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -110,7 +110,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.BooleanInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mSig.Add(K1, false);
                     // Passing true marks id as a by-reference argument so the server can write to
                     // it. The value sent in is only a placeholder the server may overwrite.
@@ -224,7 +224,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.BooleanInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mSig.Add(opOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsOPgeschlossenClass", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -248,7 +248,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.BooleanInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsOPgeschlossenDisplayToLogical", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -272,7 +272,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.BooleanInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mSig.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsOPgeschlossenIndexExists", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -296,7 +296,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.BooleanInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mSig.Add(K1, false);
                     mSig.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsOPgeschlossenIndexExists", mSig);
@@ -324,7 +324,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.VarString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsOPgeschlossenIsValid", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mSig.ReturnValue).Value;
                 }
@@ -347,7 +347,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.VarString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsOPgeschlossenIsValid", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -372,7 +372,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.String);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsOPgeschlossenLogicalToDisplay", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -398,7 +398,7 @@ namespace DBDebiKredi
                 {    
                     // Number is read back as CacheIntReturnValue. Changing either one breaks the
                     // cast.
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.Number);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MahnstufeDisplayToLogical", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -422,7 +422,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.VarString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MahnstufeIsValid", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -446,7 +446,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.String);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MahnstufeLogicalToDisplay", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -470,7 +470,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.BooleanInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ManuelleErfassungDisplayToLogical", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -494,7 +494,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.VarString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ManuelleErfassungIsValid", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mSig.ReturnValue).Value;
                 }
@@ -517,7 +517,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.VarString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ManuelleErfassungIsValid", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -541,7 +541,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.String);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ManuelleErfassungLogicalToDisplay", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -569,7 +569,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.VarBinary);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // RunMethodS calls the method on this object's server instance, not on the
                     // class.
                     RunMethodS("OPMwstGetObject", mSig);
@@ -597,7 +597,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.VarBinary);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mSig.Add(force, false);
                     RunMethodS("OPMwstGetObject", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mSig.ReturnValue).Value;
@@ -622,7 +622,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.String);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("OPMwstGetObjectId", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mSig.ReturnValue).Value;
                 }
@@ -646,7 +646,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.String);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mSig.Add(force, false);
                     RunMethodS("OPMwstGetObjectId", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -670,7 +670,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.VarString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mSig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OPMwstIsValid", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -695,7 +695,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.VarBinary);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("OPZahlungGetObject", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mSig.ReturnValue).Value;
                 }
@@ -719,7 +719,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.VarBinary);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mSig.Add(force, false);
                     RunMethodS("OPZahlungGetObject", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mSig.ReturnValue).Value;
@@ -744,7 +744,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.String);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("OPZahlungGetObjectId", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mSig.ReturnValue).Value;
                 }
@@ -768,7 +768,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.String);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mSig.Add(force, false);
                     RunMethodS("OPZahlungGetObjectId", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -792,7 +792,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = conn.GetMtdSignature();
                 try
                 {    
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.VarString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mSig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OPZahlungIsValid", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -818,7 +818,7 @@ namespace DBDebiKredi
                 try
                 {    
                     // A Null return type is declared, so no return value is read after the call.
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheObjectType.Null);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ResetIsOpGeschlossen", mSig);
                 }
                 finally
@@ -841,7 +841,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.VarBinary);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("SachbearbeiterGetObject", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mSig.ReturnValue).Value;
                 }
@@ -865,7 +865,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.VarBinary);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mSig.Add(force, false);
                     RunMethodS("SachbearbeiterGetObject", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mSig.ReturnValue).Value;
@@ -890,7 +890,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.String);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("SachbearbeiterGetObjectId", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mSig.ReturnValue).Value;
                 }
@@ -914,7 +914,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mSig = Connection.GetMtdSignature();
                 try
                 {
-                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.String);
+                    mSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mSig.Add(force, false);
                     RunMethodS("SachbearbeiterGetObjectId", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mSig.ReturnValue).Value;

@@ -6,6 +6,7 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using DBAdressen;
 using DrasaRex.SD;
 using DBCore;
+using Mitarbeiter = DBCore.Mitarbeiter;
 
 namespace DBDebiKredi {
     /// <summary>

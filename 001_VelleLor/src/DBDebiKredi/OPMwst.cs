@@ -47,14 +47,14 @@ namespace DBDebiKredi
             // Each entry gives the server property name, its data type and a checksum. The names
             // and checksums must match the server class, or runtime validation of this proxy will
             // not agree with the server.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BetragExklMwst", InterSystems.Data.CacheTypes.CacheDataType.CURRENCY, 0, 50725));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BetragInklMwst", InterSystems.Data.CacheTypes.CacheDataType.CURRENCY, 0, 14884));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BetragExklMwst", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BetragInklMwst", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 14884));
             // Mwst and OP are object references, not scalar values. Their accessors below return
             // and accept proxy objects rather than ids.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mwst", InterSystems.Data.CacheTypes.CacheDataType.OBJECT, 0, 43322));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstBetrag", InterSystems.Data.CacheTypes.CacheDataType.CURRENCY, 0, 50725));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstSatz", InterSystems.Data.CacheTypes.CacheDataType.CURRENCY, 0, 50725));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("OP", InterSystems.Data.CacheTypes.CacheDataType.OBJECT, 0, 13063));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mwst", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 43322));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstBetrag", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstSatz", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("OP", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 13063));
             // Keys are exact server method names, including the leading percent sign. Both the
             // names and the checksums are compared against the server class, so neither may be
             // edited on its own.
@@ -138,7 +138,7 @@ namespace DBDebiKredi
                     {
                         // The return type must be declared before the call. A null server value
                         // comes back as a null decimal, not zero.
-                        mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.CURRENCY);
+                        mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         base.GetPropertyS("BetragExklMwst", mtdSig);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -199,7 +199,7 @@ namespace DBDebiKredi
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.CURRENCY);
+                        mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         base.GetPropertyS("BetragInklMwst", mtdSig);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -289,7 +289,7 @@ namespace DBDebiKredi
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.CURRENCY);
+                        mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         base.GetPropertyS("MwstBetrag", mtdSig);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -345,7 +345,7 @@ namespace DBDebiKredi
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.CURRENCY);
+                        mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         base.GetPropertyS("MwstSatz", mtdSig);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -456,7 +456,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.VOID);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     mtdSig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
                 }
@@ -488,7 +488,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -529,7 +529,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -567,7 +567,7 @@ namespace DBDebiKredi
                 {
                     // The result is an integer flag, not a bool, and it is null when the server
                     // returns no value.
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mtdSig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -596,7 +596,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -626,7 +626,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -658,7 +658,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -692,7 +692,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     mtdSig.Add(lockExtent, false);
@@ -723,7 +723,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragExklMwstDisplayToLogical", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value;
@@ -752,7 +752,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragExklMwstIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -781,7 +781,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragExklMwstLogicalToDisplay", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -810,7 +810,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CURRENCY);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                     mtdSig.Add(betragExkl, false);
                     mtdSig.Add(mwstBetrag, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragInklMwstClass", mtdSig);
@@ -840,7 +840,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragInklMwstDisplayToLogical", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value;
@@ -869,7 +869,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragInklMwstIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -898,7 +898,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragInklMwstLogicalToDisplay", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -927,7 +927,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(opOid, false);
                     mtdSig.Add(mwstOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOid", mtdSig);
@@ -960,7 +960,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -994,7 +994,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(concurrency, false);
@@ -1028,7 +1028,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1062,7 +1062,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(id, true);
@@ -1206,7 +1206,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MwstBetragDisplayToLogical", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1235,7 +1235,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MwstBetragIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1264,7 +1264,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MwstBetragLogicalToDisplay", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1294,7 +1294,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.OID);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     base.RunMethodS("MwstGetObject", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -1323,7 +1323,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.OID);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     base.RunMethodS("MwstGetObject", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1353,7 +1353,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     base.RunMethodS("MwstGetObjectId", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -1382,7 +1382,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     base.RunMethodS("MwstGetObjectId", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1411,7 +1411,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // The index key is a VAT rate object, sent with its declared type so the
                     // server treats it as that class.
                     mtdSig.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(FenreRa.SD.Mwst), false);
@@ -1442,7 +1442,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdSig.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(FenreRa.SD.Mwst), false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MwstIndexExists", mtdSig);
@@ -1476,7 +1476,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MwstIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1505,7 +1505,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MwstSatzDisplayToLogical", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1534,7 +1534,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MwstSatzIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1563,7 +1563,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MwstSatzLogicalToDisplay", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1593,7 +1593,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     base.RunMethodS("MwstSetObject", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1623,7 +1623,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     base.RunMethodS("MwstSetObjectId", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1653,7 +1653,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.OID);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     base.RunMethodS("OPGetObject", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -1682,7 +1682,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.OID);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     base.RunMethodS("OPGetObject", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1712,7 +1712,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     base.RunMethodS("OPGetObjectId", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -1741,7 +1741,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     base.RunMethodS("OPGetObjectId", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1770,7 +1770,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdSig.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(global::DBDebiKredi.OP), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OPIndexExists", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1799,7 +1799,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdSig.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(global::DBDebiKredi.OP), false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OPIndexExists", mtdSig);
@@ -1832,7 +1832,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OPIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1862,7 +1862,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     base.RunMethodS("OPSetObject", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1892,7 +1892,7 @@ namespace DBDebiKredi
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = base.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     base.RunMethodS("OPSetObjectId", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;

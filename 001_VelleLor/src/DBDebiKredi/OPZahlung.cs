@@ -50,25 +50,25 @@ public class OPZahlung : CachePersistent
 		// Create a collection of PropertyInfo of the local properties
 		PropertyInfoColn.Add(
 			new PropertyInfo("FWSkontoAbzug", 
-							(int)CacheDataType.CDTDECIMAL, 0, 50725));
+							(int)ClientTypeId.tDecimal, 0, 50725));
 		PropertyInfoColn.Add(
 			new PropertyInfo("FWZahlbetrag", 
-							(int)CacheDataType.CDTDECIMAL, 0, 50725));
+							(int)ClientTypeId.tDecimal, 0, 50725));
 		PropertyInfoColn.Add(
 			new PropertyInfo("Kursdifferenz", 
-							(int)CacheDataType.CDTDECIMAL, 0, 50725));
+							(int)ClientTypeId.tDecimal, 0, 50725));
 		PropertyInfoColn.Add(
 			new PropertyInfo("OP", 
-							(int)CacheDataType.CDTOBJECT, 0, 13063));
+							(int)ClientTypeId.tObject, 0, 13063));
 		PropertyInfoColn.Add(
 			new PropertyInfo("SkontoAbzug", 
-							(int)CacheDataType.CDTDECIMAL, 0, 50725));
+							(int)ClientTypeId.tDecimal, 0, 50725));
 		PropertyInfoColn.Add(
 			new PropertyInfo("Zahlbetrag", 
-							(int)CacheDataType.CDTDECIMAL, 0, 50725));
+							(int)ClientTypeId.tDecimal, 0, 50725));
 		PropertyInfoColn.Add(
 			new PropertyInfo("Zahlung", 
-							(int)CacheDataType.CDTOBJECT, 0, 29627));
+							(int)ClientTypeId.tObject, 0, 29627));
 		// Add methods to CheckSumMethodDict
 		CheckSumMethodDict.Add("%ComposeOid", 25785);
 		CheckSumMethodDict.Add("%DeleteExtent", 56782);
@@ -172,7 +172,7 @@ public class OPZahlung : CachePersistent
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, (int)CacheDataType.CDTDECIMAL);
+					sign.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 					base.GetPropertyS("FWSkontoAbzug", sign);
 					// Reading Value of the decimal result gives a decimal?, so an unset property
 					// on the server can come back as null. Callers must not assume a number.
@@ -220,7 +220,7 @@ public class OPZahlung : CachePersistent
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, (int)CacheDataType.CDTDECIMAL);
+					sign.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 					base.GetPropertyS("FWZahlbetrag", sign);
 					return ((CacheDecimalReturnValue)sign.ReturnValue).Value;
 				}
@@ -266,7 +266,7 @@ public class OPZahlung : CachePersistent
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, (int)CacheDataType.CDTDECIMAL);
+					sign.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 					base.GetPropertyS("Kursdifferenz", sign);
 					return ((CacheDecimalReturnValue)sign.ReturnValue).Value;
 				}
@@ -363,7 +363,7 @@ public class OPZahlung : CachePersistent
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, (int)CacheDataType.CDTDECIMAL);
+					sign.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 					base.GetPropertyS("SkontoAbzug", sign);
 					return ((CacheDecimalReturnValue)sign.ReturnValue).Value;
 				}
@@ -409,7 +409,7 @@ public class OPZahlung : CachePersistent
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, (int)CacheDataType.CDTDECIMAL);
+					sign.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 					base.GetPropertyS("Zahlbetrag", sign);
 					return ((CacheDecimalReturnValue)sign.ReturnValue).Value;
 				}
@@ -506,7 +506,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(concurrency, false);
 				// The true flag makes deletecount and instancecount by-reference arguments. Their
 				// values after the call are read back from positions 1 and 2 of the argument list.
@@ -535,7 +535,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(concurrency, false);
 				sign.Add(deletecount, true);
 				sign.Add(instancecount, true);
@@ -565,7 +565,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTINT);
+				sign.SetReturnType(conn, (int)ClientTypeId.tInt);
 				sign.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sign);
 				return ((CacheIntReturnValue)sign.ReturnValue).Value;
@@ -588,7 +588,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
 			}
@@ -607,7 +607,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -627,7 +627,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(pStartId, false);
 				sign.Add(pEndId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sign);
@@ -649,7 +649,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(pStartId, false);
 				sign.Add(pEndId, false);
 				sign.Add(lockExtent, false);
@@ -677,7 +677,7 @@ public class OPZahlung : CachePersistent
 				// Display-to-logical conversions return a double here, even though the property
 				// itself is read and written as a decimal. Values that pass through these helpers
 				// can lose decimal precision.
-				sign.SetReturnType(conn, (int)CacheDataType.CDTDOUBLE);
+				sign.SetReturnType(conn, (int)ClientTypeId.tDouble);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FWSkontoAbzugDisplayToLogical", sign);
 				return ((CacheDoubleReturnValue)sign.ReturnValue).Value;
@@ -700,7 +700,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FWSkontoAbzugIsValid", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -723,7 +723,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(conn, (int)ClientTypeId.tString);
 				// The logical value goes in as a double and comes back as the server's display
 				// string. Formatting is decided on the server, not locally.
 				sign.Add(_argument1, false);
@@ -748,7 +748,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTDOUBLE);
+				sign.SetReturnType(conn, (int)ClientTypeId.tDouble);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FWZahlbetragDisplayToLogical", sign);
 				return ((CacheDoubleReturnValue)sign.ReturnValue).Value;
@@ -771,7 +771,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FWZahlbetragIsValid", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -794,7 +794,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(conn, (int)ClientTypeId.tString);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FWZahlbetragLogicalToDisplay", sign);
 				return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -819,7 +819,7 @@ public class OPZahlung : CachePersistent
 			{
 				// The server works out the link record's id from the two given ids. A null result
 				// means the server returned no value.
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(conn, (int)ClientTypeId.tString);
 				sign.Add(opOid, false);
 				sign.Add(zahlungOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetOpZahlungOid", sign);
@@ -843,7 +843,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -863,7 +863,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(K1, false);
 				sign.Add(concurrency, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sign);
@@ -887,7 +887,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTBOOLEAN);
+				sign.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sign.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sign);
 				return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -907,7 +907,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTBOOLEAN);
+				sign.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sign.Add(K1, false);
 				// id is sent by reference and overwritten from argument position 1 after the call,
 				// whatever value it had before.
@@ -1006,7 +1006,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTDOUBLE);
+				sign.SetReturnType(conn, (int)ClientTypeId.tDouble);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KursdifferenzDisplayToLogical", sign);
 				return ((CacheDoubleReturnValue)sign.ReturnValue).Value;
@@ -1029,7 +1029,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KursdifferenzIsValid", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1052,7 +1052,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(conn, (int)ClientTypeId.tString);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KursdifferenzLogicalToDisplay", sign);
 				return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1078,7 +1078,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTBINARY);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				// RunMethodS calls the method on this server instance, unlike RunClassMethodS,
 				// which needs the class name.
 				RunMethodS("OPGetObject", sign);
@@ -1100,7 +1100,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTBINARY);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				// force is passed by value, and a null long? is sent unchanged.
 				sign.Add(force, false);
 				RunMethodS("OPGetObject", sign);
@@ -1125,7 +1125,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tString);
 				RunMethodS("OPGetObjectId", sign);
 				return ((CacheStringReturnValue)sign.ReturnValue).Value;
 			}
@@ -1145,7 +1145,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tString);
 				sign.Add(force, false);
 				RunMethodS("OPGetObjectId", sign);
 				return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1168,7 +1168,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTBOOLEAN);
+				sign.SetReturnType(conn, (int)ClientTypeId.tBool);
 				// Passing typeof(OP) lets the proxy be sent even when K1 is null.
 				sign.Add(K1, conn, typeof(OP), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "OPIndexExists", sign);
@@ -1189,7 +1189,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTBOOLEAN);
+				sign.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sign.Add(K1, conn, typeof(OP), false);
 				sign.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "OPIndexExists", sign);
@@ -1215,7 +1215,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "OPIsValid", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1239,7 +1239,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				sign.Add(newvalue, false);
 				RunMethodS("OPSetObject", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1263,7 +1263,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				sign.Add(newid, false);
 				RunMethodS("OPSetObjectId", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1286,7 +1286,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTDOUBLE);
+				sign.SetReturnType(conn, (int)ClientTypeId.tDouble);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SkontoAbzugDisplayToLogical", sign);
 				return ((CacheDoubleReturnValue)sign.ReturnValue).Value;
@@ -1309,7 +1309,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SkontoAbzugIsValid", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1332,7 +1332,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(conn, (int)ClientTypeId.tString);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SkontoAbzugLogicalToDisplay", sign);
 				return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1355,7 +1355,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTDOUBLE);
+				sign.SetReturnType(conn, (int)ClientTypeId.tDouble);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlbetragDisplayToLogical", sign);
 				return ((CacheDoubleReturnValue)sign.ReturnValue).Value;
@@ -1378,7 +1378,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlbetragIsValid", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1401,7 +1401,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(conn, (int)ClientTypeId.tString);
 				sign.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlbetragLogicalToDisplay", sign);
 				return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1425,7 +1425,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTBINARY);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				RunMethodS("ZahlungGetObject", sign);
 				return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
 			}
@@ -1445,7 +1445,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTBINARY);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				sign.Add(force, false);
 				RunMethodS("ZahlungGetObject", sign);
 				return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -1469,7 +1469,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tString);
 				RunMethodS("ZahlungGetObjectId", sign);
 				return ((CacheStringReturnValue)sign.ReturnValue).Value;
 			}
@@ -1489,7 +1489,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTSTRING);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tString);
 				sign.Add(force, false);
 				RunMethodS("ZahlungGetObjectId", sign);
 				return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1512,7 +1512,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTBOOLEAN);
+				sign.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sign.Add(K1, conn, typeof(Zahlung), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlungIndexExists", sign);
 				return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -1532,7 +1532,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTBOOLEAN);
+				sign.SetReturnType(conn, (int)ClientTypeId.tBool);
 				sign.Add(K1, conn, typeof(Zahlung), false);
 				sign.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlungIndexExists", sign);
@@ -1557,7 +1557,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = conn.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(conn, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(conn, (int)ClientTypeId.tStatus);
 				sign.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlungIsValid", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1581,7 +1581,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				sign.Add(newvalue, false);
 				RunMethodS("ZahlungSetObject", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1605,7 +1605,7 @@ public class OPZahlung : CachePersistent
 			CacheMethodSignature sign = Connection.GetMtdSignature();
 			try
 			{
-				sign.SetReturnType(Connection, (int)CacheDataType.CDTSTATUS);
+				sign.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 				sign.Add(newid, false);
 				RunMethodS("ZahlungSetObjectId", sign);
 				return ((CacheStatusReturnValue)sign.ReturnValue).Value;

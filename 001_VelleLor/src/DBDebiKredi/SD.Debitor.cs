@@ -7,7 +7,6 @@ namespace DBDebiKredi
 {
 	public partial class Debitor : CachePersistent
 	{
-		public const string ServerClassName = "DBDebiKredi.Debitor";
 
 		#region Methods
 		/// <summary>
@@ -33,7 +32,7 @@ namespace DBDebiKredi
 				{
 					// The return type given here must match the cast on the result below, or the
 					// cast throws.
-					mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					// Arguments are sent in the order they are added. false means K1 is passed by
 					// value, so nothing is read back for it.
 					mtdSignature.Add(K1, conn, typeof(VelleLor.SD.Bestellart), false);
@@ -70,7 +69,7 @@ namespace DBDebiKredi
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(K1, conn, typeof(VelleLor.SD.Bestellart), false);
 					// true passes id by reference, so the server can overwrite it. Its current
 					// value is sent as well.
@@ -140,7 +139,7 @@ namespace DBDebiKredi
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BestellartWriteBackDisplayToLogical", mtdSignature);
 					return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -261,7 +260,7 @@ namespace DBDebiKredi
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BestellerWriteBackDisplayToLogical", mtdSignature);
 					return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -543,7 +542,7 @@ namespace DBDebiKredi
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ChargeAktivDisplayToLogical", mtdSignature);
 					return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;

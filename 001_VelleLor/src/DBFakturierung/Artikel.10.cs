@@ -5,8 +5,6 @@ namespace DBFakturierung {
   
   public partial class Artikel : CachePersistent {
     
-    public const string ServerClassName = "DBFakturierung.Artikel";
-    
     public virtual byte[] BestellungspositionArtikelGetObject() {
       // Every call locks the shared connection object, so only one thread at a time can fill its
       // single method signature and read the result; instance calls here and the static calls

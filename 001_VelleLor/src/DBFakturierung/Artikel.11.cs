@@ -5,11 +5,6 @@ namespace DBFakturierung {
   using InterSystems.Data.CacheTypes;
   public partial class Artikel:CachePersistent {
     /// <summary>
-    /// Server-side class name that every static method here calls into. It must stay equal to the
-    /// class name on the server, because RunClassMethodS looks the class up by this string.
-    /// </summary>
-    public const string ServerClassName = "DBFakturierung.Artikel";
-    /// <summary>
     /// Validity check for a width value given as a string, returned as a CacheStatus.
     /// </summary>
     public static CacheStatus BreiteIsValid(CacheConnection conn, string @_argument1) {
@@ -24,7 +19,7 @@ namespace DBFakturierung {
         try {
           // The return type is set before any argument is added. It must match the cast on the
           // return value below: STATUS here goes with CacheStatusReturnValue.
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STATUS);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           // Arguments are positional. The order of the Add calls must match the order of the
           // parameters of the server method.
           _classMethodSignature.Add(@_argument1, false);
@@ -59,7 +54,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -85,7 +80,7 @@ namespace DBFakturierung {
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
           // NONE means the server method returns nothing, so no return value is read.
-          _classMethodSignature.SetReturnType(conn, CacheVarType.NONE);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
           _classMethodSignature.Add(MandantOid, false);
           _classMethodSignature.Add(Change, false);
           _classMethodSignature.Add(ArtVon, false);
@@ -111,7 +106,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.NONE);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
           _classMethodSignature.Add(MandantOid, false);
           _classMethodSignature.Add(Change, false);
           _classMethodSignature.Add(GrpVon, false);
@@ -138,7 +133,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.NONE);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
           _classMethodSignature.Add(MandantOid, false);
           _classMethodSignature.Add(Prozent, false);
           _classMethodSignature.Add(Rundung, false);
@@ -165,7 +160,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.NONE);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
           _classMethodSignature.Add(MandantOid, false);
           _classMethodSignature.Add(Prozent, false);
           _classMethodSignature.Add(Rundung, false);
@@ -192,7 +187,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(oid, false);
           _classMethodSignature.Add(dstNr, false);
           _classMethodSignature.Add(dstBez, false);
@@ -218,7 +213,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.INT);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
           _classMethodSignature.Add(vonMandantOid, false);
           _classMethodSignature.Add(nachMandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CopyArtikelToMandant", _classMethodSignature);
@@ -243,7 +238,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.INT);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
           _classMethodSignature.Add(MandantOid, false);
           _classMethodSignature.Add(ArtikelNr, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CountArtikelIdsByArtikelNr", _classMethodSignature);
@@ -268,7 +263,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.DATE);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tDate);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLetzteBewegungDisplayToLogical", _classMethodSignature);
           return ((CacheDateReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -292,7 +287,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STATUS);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLetzteBewegungIsValid", _classMethodSignature);
           return ((CacheStatusReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -315,11 +310,11 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           // This is the only argument here added with an explicit CacheVarType.DATE. It passes the
           // CacheDate as a date, so the server receives the logical date value that this
           // conversion expects.
-          _classMethodSignature.Add(@_argument1, CacheVarType.DATE, false);
+          _classMethodSignature.Add(@_argument1, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLetzteBewegungLogicalToDisplay", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
         }
@@ -342,7 +337,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.NONE);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
           _classMethodSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAlleArtikel", _classMethodSignature);
         }
@@ -365,7 +360,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.NONE);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
           _classMethodSignature.Add(ArtikelOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteOldLager", _classMethodSignature);
         }
@@ -387,7 +382,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.BOOLEAN);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
           _classMethodSignature.Add(ObjectId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteRelations", _classMethodSignature);
           return ((CacheBooleanReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -411,7 +406,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezFormatMengeDisplayToLogical", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -431,7 +426,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STATUS);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezFormatMengeIsValid", _classMethodSignature);
           return ((CacheStatusReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -451,7 +446,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezFormatMengeLogicalToDisplay", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -471,7 +466,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezFormatPreisDisplayToLogical", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -491,7 +486,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezFormatPreisEKDisplayToLogical", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -511,7 +506,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STATUS);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezFormatPreisEKIsValid", _classMethodSignature);
           return ((CacheStatusReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -531,7 +526,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezFormatPreisEKLogicalToDisplay", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -551,7 +546,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STATUS);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezFormatPreisIsValid", _classMethodSignature);
           return ((CacheStatusReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -571,7 +566,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezFormatPreisLogicalToDisplay", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -595,7 +590,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.INT);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezStellenMengeDisplayToLogical", _classMethodSignature);
           return ((CacheIntReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -615,7 +610,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STATUS);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezStellenMengeIsValid", _classMethodSignature);
           return ((CacheStatusReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -639,7 +634,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezStellenMengeLogicalToDisplay", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -662,7 +657,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.INT);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezStellenPreisDisplayToLogical", _classMethodSignature);
           return ((CacheIntReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -685,7 +680,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.INT);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezStellenPreisEKDisplayToLogical", _classMethodSignature);
           return ((CacheIntReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -705,7 +700,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STATUS);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezStellenPreisEKIsValid", _classMethodSignature);
           return ((CacheStatusReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -725,7 +720,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezStellenPreisEKLogicalToDisplay", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -745,7 +740,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STATUS);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezStellenPreisIsValid", _classMethodSignature);
           return ((CacheStatusReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -765,7 +760,7 @@ namespace DBFakturierung {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _classMethodSignature = conn.GetMtdSignature();
         try {
-          _classMethodSignature.SetReturnType(conn, CacheVarType.STRING);
+          _classMethodSignature.SetReturnType(conn, ClientTypeId.tString);
           _classMethodSignature.Add(@_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DezStellenPreisLogicalToDisplay", _classMethodSignature);
           return ((CacheStringReturnValue) _classMethodSignature.ReturnValue).Value;
@@ -795,7 +790,7 @@ namespace DBFakturierung {
         try {
           // The return type is BINARY, so the value comes back as a byte array through
           // CacheBinaryReturnValue.
-          _classMethodSignature.SetReturnType(Connection, CacheVarType.BINARY);
+          _classMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("DokumenteGetObject", _classMethodSignature);
           return ((CacheBinaryReturnValue) _classMethodSignature.ReturnValue).Value;
         }

@@ -7,7 +7,6 @@ namespace DBFakturierung
 {
 public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersistent
 {
-  public const string ServerClassName = "DBFakturierung.Artikel";
 
   /// <summary>
   /// Every instance wrapper follows the same order. It locks the connection, checks it is open,
@@ -36,7 +35,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
           // The return type is set before the arguments are added. The cast on the result must
           // match it: Binary here needs CacheBinaryReturnValue, or the cast throws
           // InvalidCastException.
-          mtd.SetReturnType(Connection, CacheType.Binary);
+          mtd.SetReturnType(Connection, ClientTypeId.tBinary);
           // A null force is still added as one argument, so the server method is always called
           // with one parameter from this overload.
           mtd.Add(force, false);
@@ -63,7 +62,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.String);
+          mtd.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("DokumenteGetObjectId", mtd);
 
           // The cast matches the String return type set above.
@@ -81,7 +80,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.String);
+          mtd.SetReturnType(Connection, ClientTypeId.tString);
           mtd.Add(force, false);
           RunMethodS("DokumenteGetObjectId", mtd);
 
@@ -104,7 +103,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Status);
+          mtd.SetReturnType(conn, ClientTypeId.tStatus);
           mtd.Add(value, false);
           // A status result reports whether the value is valid. A rejected value comes back as a
           // status, not as an exception.
@@ -127,7 +126,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Double);
+          mtd.SetReturnType(conn, ClientTypeId.tDouble);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "DurchschnittlicherEKPDisplayToLogical", mtd);
 
@@ -145,7 +144,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Status);
+          mtd.SetReturnType(conn, ClientTypeId.tStatus);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "DurchschnittlicherEKPIsValid", mtd);
 
@@ -166,7 +165,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.String);
+          mtd.SetReturnType(conn, ClientTypeId.tString);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "DurchschnittlicherEKPLogicalToDisplay", mtd);
 
@@ -186,7 +185,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.String);
+          mtd.SetReturnType(conn, ClientTypeId.tString);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "EANCode1DisplayToLogical", mtd);
 
@@ -203,7 +202,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Status);
+          mtd.SetReturnType(conn, ClientTypeId.tStatus);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "EANCode1IsValid", mtd);
 
@@ -220,7 +219,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.String);
+          mtd.SetReturnType(conn, ClientTypeId.tString);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "EANCode1LogicalToDisplay", mtd);
 
@@ -237,7 +236,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.String);
+          mtd.SetReturnType(conn, ClientTypeId.tString);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "EANCode2DisplayToLogical", mtd);
 
@@ -254,7 +253,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Status);
+          mtd.SetReturnType(conn, ClientTypeId.tStatus);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "EANCode2IsValid", mtd);
 
@@ -271,7 +270,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.String);
+          mtd.SetReturnType(conn, ClientTypeId.tString);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "EANCode2LogicalToDisplay", mtd);
 
@@ -293,7 +292,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.Binary);
+          mtd.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("EierDispoPosArtikelGetObject", mtd);
 
           // The linked object comes back as raw binary, not as a typed proxy. Callers decode the
@@ -312,7 +311,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.Binary);
+          mtd.SetReturnType(Connection, ClientTypeId.tBinary);
           mtd.Add(force, false);
           RunMethodS("EierDispoPosArtikelGetObject", mtd);
 
@@ -334,7 +333,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.String);
+          mtd.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("EierDispoPosArtikelGetObjectId", mtd);
 
           return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -351,7 +350,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.String);
+          mtd.SetReturnType(Connection, ClientTypeId.tString);
           mtd.Add(force, false);
           RunMethodS("EierDispoPosArtikelGetObjectId", mtd);
 
@@ -371,7 +370,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Status);
+          mtd.SetReturnType(conn, ClientTypeId.tStatus);
           mtd.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "EierDispoPosArtikelIsValid", mtd);
 
@@ -389,7 +388,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.Binary);
+          mtd.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("EinsatzArtikelGetObject", mtd);
 
           return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -406,7 +405,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.Binary);
+          mtd.SetReturnType(Connection, ClientTypeId.tBinary);
           mtd.Add(force, false);
           RunMethodS("EinsatzArtikelGetObject", mtd);
 
@@ -424,7 +423,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.String);
+          mtd.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("EinsatzArtikelGetObjectId", mtd);
 
           return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -441,7 +440,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.String);
+          mtd.SetReturnType(Connection, ClientTypeId.tString);
           mtd.Add(force, false);
           RunMethodS("EinsatzArtikelGetObjectId", mtd);
 
@@ -458,7 +457,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Status);
+          mtd.SetReturnType(conn, ClientTypeId.tStatus);
           mtd.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "EinsatzArtikelIsValid", mtd);
 
@@ -478,7 +477,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Double);
+          mtd.SetReturnType(conn, ClientTypeId.tDouble);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "EinzelgewichtDisplayToLogical", mtd);
 
@@ -495,7 +494,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Status);
+          mtd.SetReturnType(conn, ClientTypeId.tStatus);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "EinzelgewichtIsValid", mtd);
 
@@ -512,7 +511,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.String);
+          mtd.SetReturnType(conn, ClientTypeId.tString);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "EinzelgewichtLogicalToDisplay", mtd);
 
@@ -533,7 +532,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Date);
+          mtd.SetReturnType(conn, ClientTypeId.tDate);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "ErfassungsdatumDisplayToLogical", mtd);
 
@@ -550,7 +549,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Status);
+          mtd.SetReturnType(conn, ClientTypeId.tStatus);
           mtd.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "ErfassungsdatumIsValid", mtd);
 
@@ -570,10 +569,10 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.String);
+          mtd.SetReturnType(conn, ClientTypeId.tString);
           // The Date type is given explicitly so the argument is sent as a server date rather than
           // as a generic object.
-          mtd.Add(_argument1, CacheType.Date, false);
+          mtd.Add(_argument1, ClientTypeId.tDate, false);
           RunClassMethodS(conn, ServerClassName, "ErfassungsdatumLogicalToDisplay", mtd);
 
           return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -590,7 +589,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.Binary);
+          mtd.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("EtikettenTypGetObject", mtd);
 
           return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -607,7 +606,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.Binary);
+          mtd.SetReturnType(Connection, ClientTypeId.tBinary);
           mtd.Add(force, false);
           RunMethodS("EtikettenTypGetObject", mtd);
 
@@ -625,7 +624,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.String);
+          mtd.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("EtikettenTypGetObjectId", mtd);
 
           return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -642,7 +641,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.String);
+          mtd.SetReturnType(Connection, ClientTypeId.tString);
           mtd.Add(force, false);
           RunMethodS("EtikettenTypGetObjectId", mtd);
 
@@ -659,7 +658,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType(conn, CacheType.Status);
+          mtd.SetReturnType(conn, ClientTypeId.tStatus);
           mtd.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "EtikettenTypIsValid", mtd);
 
@@ -681,7 +680,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.Status);
+          mtd.SetReturnType(Connection, ClientTypeId.tStatus);
           // The byte array is added as it is. Its contents must already be in the form the server
           // expects.
           mtd.Add(newvalue, false);
@@ -705,7 +704,7 @@ public partial class Artikel : global::InterSystems.Data.CacheTypes.CachePersist
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType(Connection, CacheType.Status);
+          mtd.SetReturnType(Connection, ClientTypeId.tStatus);
           mtd.Add(newid, false);
           RunMethodS("EtikettenTypSetObjectId", mtd);
 

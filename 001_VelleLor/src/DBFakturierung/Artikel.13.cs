@@ -13,12 +13,6 @@ public partial class Artikel : CachePersistent
 
 {
 
-    /// <summary>
-    /// Every static call below is sent to this name. It must match the class name on the server
-    /// exactly, or those calls reach no method.
-    /// </summary>
-    public const String ServerClassName = "DBFakturierung.Artikel";
-
 
 
   /// <summary>
@@ -42,7 +36,7 @@ public partial class Artikel : CachePersistent
       {
         // The declared return type must match the cast on the return line. A binary stream here
         // pairs with CacheBinaryReturnValue; changing one without the other makes the cast fail.
-        mtdSig.SetReturnType(Connection, CacheBaseType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("FibuKontoEKGetObject", mtdSig);
 
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -68,7 +62,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         // force is positional and is the only argument. The doc comment says a null here means the
         // parameter is ignored.
         mtdSig.Add(force, false);
@@ -97,7 +91,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("FibuKontoEKGetObjectId", mtdSig);
 
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -119,7 +113,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         RunMethodS("FibuKontoEKGetObjectId", mtdSig);
 
@@ -145,7 +139,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheBaseType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         // The Konto proxy is added with its connection and declared type, so the server receives
         // an object reference rather than text. Its position must match the server method's first
         // parameter.
@@ -173,7 +167,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheBaseType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, conn, typeof(FenreRa.Konto), false);
         // Passing true sends id by reference. The caller's value goes to the server, and after the
         // call it is replaced by whatever the server wrote back.
@@ -202,7 +196,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheBaseType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FibuKontoEKIsValid", mtdSig);
 
@@ -226,7 +220,7 @@ public partial class Artikel : CachePersistent
       try
       {
 
-        mtdSig.SetReturnType(Connection, CacheBaseType.STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(newvalue, false);
         RunMethodS("FibuKontoEKSetObject", mtdSig);
 
@@ -250,7 +244,7 @@ public partial class Artikel : CachePersistent
       try
       {
 
-        mtdSig.SetReturnType(Connection, CacheBaseType.STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(newid, false);
         RunMethodS("FibuKontoEKSetObjectId", mtdSig);
 
@@ -277,7 +271,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("FibuKontoVKGetObject", mtdSig);
 
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -299,7 +293,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         RunMethodS("FibuKontoVKGetObject", mtdSig);
 
@@ -323,7 +317,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("FibuKontoVKGetObjectId", mtdSig);
 
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -345,7 +339,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         RunMethodS("FibuKontoVKGetObjectId", mtdSig);
 
@@ -370,7 +364,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheBaseType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, conn, typeof(FenreRa.Konto), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FibuKontoVKIndexExists", mtdSig);
 
@@ -392,7 +386,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheBaseType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, conn, typeof(FenreRa.Konto), false);
         // The by-reference flag lets the server write its result back into this slot, which is
         // read after the call.
@@ -420,7 +414,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheBaseType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FibuKontoVKIsValid", mtdSig);
 
@@ -444,7 +438,7 @@ public partial class Artikel : CachePersistent
       try
       {
 
-        mtdSig.SetReturnType(Connection, CacheBaseType.STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(newvalue, false);
         RunMethodS("FibuKontoVKSetObject", mtdSig);
 
@@ -468,7 +462,7 @@ public partial class Artikel : CachePersistent
       try
       {
 
-        mtdSig.SetReturnType(Connection, CacheBaseType.STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(newid, false);
         RunMethodS("FibuKontoVKSetObjectId", mtdSig);
 
@@ -686,7 +680,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("GebaeudetypGetObject", mtdSig);
 
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -708,7 +702,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         RunMethodS("GebaeudetypGetObject", mtdSig);
 
@@ -732,7 +726,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("GebaeudetypGetObjectId", mtdSig);
 
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -754,7 +748,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         RunMethodS("GebaeudetypGetObjectId", mtdSig);
 
@@ -776,7 +770,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheBaseType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GebaeudetypIsValid", mtdSig);
 
@@ -804,7 +798,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("GeraeteGetObject", mtdSig);
 
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -826,7 +820,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         RunMethodS("GeraeteGetObject", mtdSig);
 
@@ -853,7 +847,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("GeraeteGetObjectId", mtdSig);
 
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -875,7 +869,7 @@ public partial class Artikel : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheBaseType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         RunMethodS("GeraeteGetObjectId", mtdSig);
 

@@ -6,11 +6,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 
 public partial class Artikel : CachePersistent {
-	/// <summary>
-	/// Every static call below sends this name as the server class, so it must match the class name
-	/// on the database server exactly, or the class-method calls will not find their target.
-	/// </summary>
-	public const string ServerClassName = "DBFakturierung.Artikel";
 
 	/// <summary>
 	/// Asks the server to check a value for the Geraete property and returns the server's status

@@ -7,11 +7,6 @@ namespace DBFakturierung
 
     public partial class Artikel : CachePersistent
     {
-        /// <summary>
-        /// Server class name used by every static call below; it must match the class name on the
-        /// server or every RunClassMethodS call fails.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Artikel";
         
         /// <summary>
         /// Asks the server for the street of the company record whose object id is MandantOid. The

@@ -6,11 +6,6 @@ namespace DBFakturierung
 {
   public partial class Artikel : CachePersistent
   {
-    /// <summary>
-    /// Every static call below sends this name to the server as the class to run on, so it must
-    /// match the server class exactly; renaming the C# class does not change it.
-    /// </summary>
-    public const String ServerClassName = "DBFakturierung.Artikel";
     public static CacheStatus IndSelArtikelIsValid(CacheConnection conn, String value)
     {
       // The lock covers getting, filling, running, reading and clearing the signature. Without it,

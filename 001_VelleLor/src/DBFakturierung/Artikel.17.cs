@@ -6,11 +6,6 @@ namespace DBFakturierung
 {
 public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
 {
- /// <summary>
- /// Name of the server class that the static methods below call, so it must match the server class
- /// exactly. A mismatch only shows up at run time, when the server call fails.
- /// </summary>
- public const string ServerClassName = "DBFakturierung.Artikel";
 
 
  /// <summary>

@@ -9,13 +9,8 @@ namespace DBFakturierung
   /// Client proxy for the server class DBFakturierung.Artikel; every member forwards one server
   /// method by name, so renaming a member here does not rename the server method.
   /// </summary>
-  public class Artikel : CachePersistent
+  public partial class Artikel : CachePersistent
   {
-    /// <summary>
-    /// Static members pass this name to select the server class; it must match the server class
-    /// exactly.
-    /// </summary>
-    public const string ServerClassName = "DBFakturierung.Artikel";
 
     // Method LetzterEKPLogicalToDisplay
 
@@ -533,7 +528,7 @@ namespace DBFakturierung
         try
         {
           // A nullable bool is returned, so callers should treat null separately from false.
-          mtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           // The address is passed with its proxy type so the provider can send it as an object
           // reference rather than as plain data.
           mtdsig.Add(K1, conn, typeof(subnsDBAdressen.Adresse), false);
@@ -560,7 +555,7 @@ namespace DBFakturierung
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add(K1, conn, typeof(subnsDBAdressen.Adresse), false);
           // Passing true marks id as by-reference, so the server can write the matching object id
           // back into this slot.

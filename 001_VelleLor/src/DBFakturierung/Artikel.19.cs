@@ -8,10 +8,6 @@ namespace DBFakturierung
 {
 public partial class Artikel : CachePersistent
 {
-///<summary>
-///Reference to the server class.
-///</summary>
-public const string ServerClassName = "DBFakturierung.Artikel";
 
 public virtual byte[] Lieferant2GetObject()
 {

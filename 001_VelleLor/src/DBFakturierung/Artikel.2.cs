@@ -117,7 +117,7 @@ namespace DBFakturierung
 		/// Abzugstyp and AbzugstypArtikelbez have the same proxy type but are distinct server
 		/// properties. Setting one does not change the other here.
 		/// </summary>
-		public virtual DBFakturierung.SD.Abzugstyp Abzugstyp
+		public virtual VelleLor.SD.Abzugstyp Abzugstyp
 		{
 			get
 			{
@@ -128,9 +128,9 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, typeof(DBFakturierung.SD.Abzugstyp));
+						methodSignature.SetReturnType(Connection, typeof(VelleLor.SD.Abzugstyp));
 						GetPropertyS("Abzugstyp", methodSignature);
-						return (DBFakturierung.SD.Abzugstyp) ((CacheObjReturnValue) methodSignature.ReturnValue).Value;
+						return (VelleLor.SD.Abzugstyp) ((CacheObjReturnValue) methodSignature.ReturnValue).Value;
 					}
 					finally
 					{
@@ -165,7 +165,7 @@ namespace DBFakturierung
 
 
 
-		public virtual DBFakturierung.SD.Abzugstyp AbzugstypArtikelbez
+		public virtual VelleLor.SD.Abzugstyp AbzugstypArtikelbez
 		{
 			get
 			{
@@ -176,9 +176,9 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, typeof(DBFakturierung.SD.Abzugstyp));
+						methodSignature.SetReturnType(Connection, typeof(VelleLor.SD.Abzugstyp));
 						GetPropertyS("AbzugstypArtikelbez", methodSignature);
-						return (DBFakturierung.SD.Abzugstyp) ((CacheObjReturnValue) methodSignature.ReturnValue).Value;
+						return (VelleLor.SD.Abzugstyp) ((CacheObjReturnValue) methodSignature.ReturnValue).Value;
 					}
 					finally
 					{
@@ -228,7 +228,7 @@ namespace DBFakturierung
 						// CacheBooleanReturnValue as bool?. Callers must handle null as well as
 						// true and false. The same holds for ArtikelAktiv, ArtikelGrAlsText and
 						// ArtikelImmerAufBestelliste.
-						methodSignature.SetReturnType(Connection, CacheDataType.INTEGER);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Aktion", methodSignature);
 						return ((CacheBooleanReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -280,7 +280,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheDataType.DATE);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("AktionBisDatum", methodSignature);
 						return ((CacheDateReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -302,7 +302,7 @@ namespace DBFakturierung
 					{
 						// The date is added with an explicit DATE type, matching the DATE return
 						// type used by the getter.
-						methodSignature.Add( value, CacheDataType.DATE); 
+						methodSignature.Add( value, ClientTypeId.tDate); 
 
 						SetPropertyS("AktionBisDatum", methodSignature);
 					}
@@ -330,7 +330,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheDataType.DATE);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("AktionVonDatum", methodSignature);
 						return ((CacheDateReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -350,7 +350,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.Add( value, CacheDataType.DATE); 
+						methodSignature.Add( value, ClientTypeId.tDate); 
 
 						SetPropertyS("AktionVonDatum", methodSignature);
 					}
@@ -382,7 +382,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Aktionspreis", methodSignature);
 						return ((CacheDecimalReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -434,7 +434,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheDataType.BIGINT);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("ArtGrpNrCalc", methodSignature);
 						return ((CacheIntReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -607,7 +607,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheDataType.INTEGER);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("ArtikelAktiv", methodSignature);
 						return ((CacheBooleanReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -655,7 +655,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheDataType.INTEGER);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("ArtikelGrAlsText", methodSignature);
 						return ((CacheBooleanReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -703,7 +703,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheDataType.INTEGER);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("ArtikelImmerAufBestelliste", methodSignature);
 						return ((CacheBooleanReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -850,7 +850,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheDataType.STRING);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("ArtikelNr", methodSignature);
 						return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -902,7 +902,7 @@ namespace DBFakturierung
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection, CacheDataType.BIGINT);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Artikelcode", methodSignature);
 						return ((CacheIntReturnValue) methodSignature.ReturnValue).Value;
 					}
@@ -1004,7 +1004,7 @@ namespace DBFakturierung
 					{
 						// The property is requested as CACHEARRAY with STRING elements. This must
 						// stay in step with the CacheArrayOfStrings cast below.
-						methodSignature.SetReturnType(Connection, CacheDataType.CACHEARRAY, CacheDataType.STRING);
+						methodSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Artikeltext", methodSignature);
 						return (CacheArrayOfStrings) ((CacheObjReturnValue) methodSignature.ReturnValue).Value;
 					}

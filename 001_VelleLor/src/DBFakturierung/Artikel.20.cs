@@ -9,15 +9,8 @@ namespace DBFakturierung
  /// into a method signature, runs the server method of the same name and unpacks the typed return
  /// value.
  /// </summary>
- public class Artikel
+ public partial class Artikel
  : CachePersistent {
-
-
-  /// <summary>
-  /// Every static method sends this name to the server, so it must match the server class exactly
-  /// or the class-method calls cannot be resolved.
-  /// </summary>
-  public const string ServerClassName = "DBFakturierung.Artikel"; 
 
 
 

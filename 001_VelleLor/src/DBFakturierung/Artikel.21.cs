@@ -7,12 +7,6 @@ namespace DBFakturierung
     
     public partial class Artikel : CachePersistent
     {
-        /// <summary>
-        /// Every static method below passes this name to RunClassMethodS, so it must match the
-        /// server class exactly; a mismatch makes each class-method call fail on the server, not at
-        /// compile time.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Artikel";
 
         /// <summary>This method gets a pointer to the Mengeneinheit object.</summary>
         public virtual string MengeneinheitGetObjectId(Nullable<long> force)

@@ -9,20 +9,8 @@ using InterSystems.Data.CacheClient;
                 /// and unwraps the typed result. The two properties are filled only after the
                 /// object is loaded, and stay null after construction.
                 /// </summary>
-                public class Artikel : CachePersistent
+                public partial class Artikel : CachePersistent
                 {
-                /// <summary>
-                /// Server class name used by every class-method call in this file. It has to match
-                /// the server class exactly, or RunClassMethodS cannot find the methods.
-                /// </summary>
-                public const string ServerClassName = "DBFakturierung.Artikel";
-
-
-                /// The property is null when the object is created via constructor.
-                public virtual System.Nullable<Int64> Herkunftsart {get; set;}
-
-                /// The property is null when the object is created via constructor.
-                public virtual DBFakturierung.SD.Qualitaetsklasse Qualitaetsklasse {get; set;}
 
                 /// Generated Method for class <STRONG>DBFakturierung.Artikel</STRONG><br/>
                 public virtual CacheStatus ProduktgruppeSetObject(byte[] newvalue)
@@ -49,7 +37,7 @@ using InterSystems.Data.CacheClient;
                   // The return type is declared before any argument is added. Every wrapper here
                   // keeps that order: return type, then arguments in server parameter order, then
                   // the call.
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Status);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                   methodSignature.Add(newvalue);
             RunMethodS( "ProduktgruppeSetObject", methodSignature);
 
@@ -82,7 +70,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Status);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                   methodSignature.Add(newid);
             RunMethodS( "ProduktgruppeSetObjectId", methodSignature);
 
@@ -111,7 +99,7 @@ using InterSystems.Data.CacheClient;
                   // Binary return: the related object comes back as a byte array. The same form is
                   // what ProduktgruppeSetObject, QualitaetsklasseSetObject and
                   // RabattstaffelSetObject accept.
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Binary);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS( "ProjektMaterialGetObject", methodSignature);
 
             CacheBinaryReturnValue result = ((CacheBinaryReturnValue)methodSignature.ReturnValue);
@@ -136,7 +124,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Binary);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                   // The overload with force adds one nullable Int64 argument. The overload without
                   // it sends no argument at all, so whatever default applies is settled by the
                   // server and not here.
@@ -167,7 +155,7 @@ using InterSystems.Data.CacheClient;
                   {
                   // Returns the related object's id as a string. QualitaetsklasseSetObjectId and
                   // the other SetObjectId methods take an id in the same string form.
-                  methodSignature.SetReturnType(Connection, CacheObjectType.String);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS( "ProjektMaterialGetObjectId", methodSignature);
 
             CacheStringReturnValue result = ((CacheStringReturnValue)methodSignature.ReturnValue);
@@ -192,7 +180,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.String);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                   methodSignature.Add(force);
             RunMethodS( "ProjektMaterialGetObjectId", methodSignature);
 
@@ -224,7 +212,7 @@ using InterSystems.Data.CacheClient;
                   // The bad status comes back as the return value rather than as an exception, as
                   // the doc comment above states. Callers must inspect the returned CacheStatus
                   // themselves.
-                  methodSignature.SetReturnType(conn, CacheObjectType.Status);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                   methodSignature.Add(value);
             // Runs as a class method on ServerClassName, so no server object is involved. The
             // value is checked as a string, whatever the type of the related property.
@@ -252,7 +240,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Binary);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS( "QualitaetsklasseGetObject", methodSignature);
 
             CacheBinaryReturnValue result = ((CacheBinaryReturnValue)methodSignature.ReturnValue);
@@ -277,7 +265,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Binary);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                   methodSignature.Add(force);
             RunMethodS( "QualitaetsklasseGetObject", methodSignature);
 
@@ -303,7 +291,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.String);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS( "QualitaetsklasseGetObjectId", methodSignature);
 
             CacheStringReturnValue result = ((CacheStringReturnValue)methodSignature.ReturnValue);
@@ -328,7 +316,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.String);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                   methodSignature.Add(force);
             RunMethodS( "QualitaetsklasseGetObjectId", methodSignature);
 
@@ -344,7 +332,7 @@ using InterSystems.Data.CacheClient;
                 }
 
                 /// Generated Method for class <STRONG>DBFakturierung.Artikel</STRONG><br/>
-                public static System.Nullable<bool> QualitaetsklasseIndexExists(CacheConnection conn, DBFakturierung.SD.Qualitaetsklasse K1)
+                public static System.Nullable<bool> QualitaetsklasseIndexExists(CacheConnection conn, VelleLor.SD.Qualitaetsklasse K1)
                 {
                   lock (conn)
                   {
@@ -355,11 +343,11 @@ using InterSystems.Data.CacheClient;
                   {
                   // Boolean return is nullable, so a missing server value arrives as null. Callers
                   // should not treat null as false without checking.
-                  methodSignature.SetReturnType(conn, CacheObjectType.Boolean);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tBool);
                   // Same marshalling as the overload with the id out-parameter: the connection and
                   // the declared type go with the object reference, so the server receives a
                   // Qualitaetsklasse and not a bare value.
-                  methodSignature.Add(K1,conn, typeof(DBFakturierung.SD.Qualitaetsklasse));
+                  methodSignature.Add(K1,conn, typeof(VelleLor.SD.Qualitaetsklasse));
             CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetsklasseIndexExists", methodSignature);
 
             CacheBooleanReturnValue result = ((CacheBooleanReturnValue)methodSignature.ReturnValue);
@@ -374,7 +362,7 @@ using InterSystems.Data.CacheClient;
                 }
 
                 /// Generated Method for class <STRONG>DBFakturierung.Artikel</STRONG><br/>
-                public static System.Nullable<bool> QualitaetsklasseIndexExists(CacheConnection conn, DBFakturierung.SD.Qualitaetsklasse K1, ref string id)
+                public static System.Nullable<bool> QualitaetsklasseIndexExists(CacheConnection conn, VelleLor.SD.Qualitaetsklasse K1, ref string id)
                 {
                   lock (conn)
                   {
@@ -383,11 +371,11 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = conn.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(conn, CacheObjectType.Boolean);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tBool);
                   // The reference argument is passed with the connection and its declared type,
                   // unlike the plain string and number arguments elsewhere in the class. The
                   // connection lets the object be marshalled to its server-side counterpart.
-                  methodSignature.Add(K1,conn, typeof(DBFakturierung.SD.Qualitaetsklasse));
+                  methodSignature.Add(K1,conn, typeof(VelleLor.SD.Qualitaetsklasse));
                   // The true flag marks id as a by-reference argument, so the server can write the
                   // matching object id back into the slot. Without it, the caller's id would come
                   // back unchanged.
@@ -420,7 +408,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = conn.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(conn, CacheObjectType.Status);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                   methodSignature.Add(value);
             CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetsklasseIsValid", methodSignature);
 
@@ -446,7 +434,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Status);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                   methodSignature.Add(newvalue);
             RunMethodS( "QualitaetsklasseSetObject", methodSignature);
 
@@ -472,7 +460,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Status);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                   methodSignature.Add(newid);
             RunMethodS( "QualitaetsklasseSetObjectId", methodSignature);
 
@@ -498,7 +486,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Binary);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS( "RabattstaffelGetObject", methodSignature);
 
             CacheBinaryReturnValue result = ((CacheBinaryReturnValue)methodSignature.ReturnValue);
@@ -523,7 +511,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Binary);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                   methodSignature.Add(force);
             RunMethodS( "RabattstaffelGetObject", methodSignature);
 
@@ -549,7 +537,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.String);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS( "RabattstaffelGetObjectId", methodSignature);
 
             CacheStringReturnValue result = ((CacheStringReturnValue)methodSignature.ReturnValue);
@@ -574,7 +562,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.String);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                   methodSignature.Add(force);
             RunMethodS( "RabattstaffelGetObjectId", methodSignature);
 
@@ -600,7 +588,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = conn.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(conn, CacheObjectType.Status);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                   methodSignature.Add(value);
             CacheObject.RunClassMethodS(conn, ServerClassName, "RabattstaffelIsValid", methodSignature);
 
@@ -626,7 +614,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Status);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                   methodSignature.Add(newvalue);
             RunMethodS( "RabattstaffelSetObject", methodSignature);
 
@@ -652,7 +640,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Status);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                   methodSignature.Add(newid);
             RunMethodS( "RabattstaffelSetObjectId", methodSignature);
 
@@ -679,7 +667,7 @@ using InterSystems.Data.CacheClient;
                   {
                   // Void return: no result is read after the call, so the try block ends at
                   // RunClassMethodS and only cleanup follows.
-                  methodSignature.SetReturnType(conn, CacheObjectType.Void);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
                   // Resets the date of the last movement for all articles of the given MandantOid
                   // in one server call. Nothing is returned, so the caller cannot see how many
                   // records changed.
@@ -705,7 +693,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Binary);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS( "ServiceTypGetObject", methodSignature);
 
             CacheBinaryReturnValue result = ((CacheBinaryReturnValue)methodSignature.ReturnValue);
@@ -730,7 +718,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Binary);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                   methodSignature.Add(force);
             RunMethodS( "ServiceTypGetObject", methodSignature);
 
@@ -756,7 +744,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.String);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS( "ServiceTypGetObjectId", methodSignature);
 
             CacheStringReturnValue result = ((CacheStringReturnValue)methodSignature.ReturnValue);
@@ -781,7 +769,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.String);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                   methodSignature.Add(force);
             RunMethodS( "ServiceTypGetObjectId", methodSignature);
 
@@ -807,7 +795,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = conn.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(conn, CacheObjectType.Status);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                   methodSignature.Add(value);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ServiceTypIsValid", methodSignature);
 
@@ -836,7 +824,7 @@ using InterSystems.Data.CacheClient;
                   // Void instance call. The arguments go in MandOid, Lang, Value order, and
                   // swapping two strings would not be caught at compile time because all three are
                   // strings.
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Void);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tVoid);
                   methodSignature.Add(MandOid);
                   methodSignature.Add(Lang);
                   methodSignature.Add(Value);
@@ -863,7 +851,7 @@ using InterSystems.Data.CacheClient;
                   {
                   // Same argument order and types as SetArtikeltext. Only the server method name
                   // differs, so the two are easy to mix up at a call site.
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Void);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tVoid);
                   methodSignature.Add(MandOid);
                   methodSignature.Add(Lang);
                   methodSignature.Add(Value);
@@ -887,7 +875,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = conn.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(conn, CacheObjectType.Void);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
                   // Argument order must match the server signature: MandantOid, Herkunftsart,
                   // ArtVon, ArtBis. ArtVon and ArtBis are strings, so they bound a range by string
                   // value.
@@ -915,7 +903,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = conn.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(conn, CacheObjectType.Void);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
                   // Same form as SetHerkunftsartByArt, but GrpVon and GrpBis are nullable Int64
                   // bounds instead of strings. Mixing up the two overloads changes the range type.
                   methodSignature.Add(MandantOid);
@@ -942,7 +930,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = conn.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(conn, CacheObjectType.Void);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
                   // Both object ids and ArtNr are strings, and Preis is a nullable decimal. The
                   // four are positional, so ArtikelOid and LieferantOid must not be swapped.
                   methodSignature.Add(ArtikelOid);
@@ -970,7 +958,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Void);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tVoid);
                   // The key is a nullable Int64 and the value a nullable decimal, so a null for
                   // either is passed to the server as is.
                   methodSignature.Add(KeyMengenstaffel);
@@ -996,7 +984,7 @@ using InterSystems.Data.CacheClient;
                   CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                   try
                   {
-                  methodSignature.SetReturnType(Connection, CacheObjectType.Void);
+                  methodSignature.SetReturnType(Connection, ClientTypeId.tVoid);
                   // Same key and value form as SetMengenstaffel, but it names a different server
                   // method. Price and quantity tiers are stored separately.
                   methodSignature.Add(KeyPreisstaffel);
@@ -1023,7 +1011,7 @@ using InterSystems.Data.CacheClient;
                   {
                   // A static conversion that returns a nullable bool for a display string. When
                   // the server yields no value, the result is null rather than false.
-                  methodSignature.SetReturnType(conn, CacheObjectType.Boolean);
+                  methodSignature.SetReturnType(conn, ClientTypeId.tBool);
                   methodSignature.Add(_argument1);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ShopDisplayToLogical", methodSignature);
 

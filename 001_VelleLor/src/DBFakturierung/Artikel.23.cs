@@ -12,12 +12,6 @@ namespace DBFakturierung
 
 	public partial class Artikel :CachePersistent
 	{
-		/// <summary>
-		/// The server class every static call below targets. Renaming the client class does not
-		/// change this string, and each class method call depends on it matching the server's class
-		/// name.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.Artikel";
 
 		/// <summary>
 		/// Calls the server class method ShopIsValid with no arguments and returns its status. The

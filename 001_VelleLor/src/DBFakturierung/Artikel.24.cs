@@ -3,11 +3,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 namespace DBFakturierung {
   public partial class Artikel : CachePersistent {
-    /// <summary>
-    /// Server-side class name used by the static validators. It must match the server class
-    /// exactly, because RunClassMethodS resolves the class by this string.
-    /// </summary>
-    public const string ServerClassName = "DBFakturierung.Artikel";
 
     public virtual Byte[] StandardmenueProTypHalbGetObject(Nullable<Int64> force) {
       // Every call locks the shared connection. The signature object taken from it, and the

@@ -10,11 +10,6 @@ namespace DBFakturierung
     public partial class Artikel : CachePersistent
     {
         /// <summary>
-        /// Server class name that every static class method below is run against. It must match the
-        /// server class exactly, because the provider finds the class by this string.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Artikel";
-        /// <summary>
         /// Method declaration
         /// <p>
         /// 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBFakturierung
 {
@@ -12,9 +11,6 @@ namespace DBFakturierung
 	public partial class
 	Artikel : CachePersistent
 	{
-
-	private static Dictionary<String, int> CheckSumMethodDict;
-	private static Dictionary<String, int> CheckSumQueryDict;
 
       public static String
       WaageneinstellungenLogicalToDisplay
@@ -33,7 +29,7 @@ namespace DBFakturierung
 	        CacheMethodSignature sig = conn.GetMtdSignature();
 	        try {
 	          // The string return needs the STRING return type; the cast below depends on it.
-	          sig.SetReturnType(conn, SignatureType.STRING); 
+	          sig.SetReturnType(conn, ClientTypeId.tString); 
             // The nullable long is passed as given, so a null is sent as an argument and not left
             // out.
             sig.Add(_argument1, false);
@@ -64,7 +60,7 @@ namespace DBFakturierung
 	        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = Connection.GetMtdSignature();
 	        try {
-	          sig.SetReturnType (Connection, SignatureType.BINARY);
+	          sig.SetReturnType (Connection, ClientTypeId.tBinary);
 	          // RunMethodS runs the server method on this object. The return type set above must
 	          // match what the server returns, or the cast below fails.
 	          RunMethodS("WartungArtikelGetObject", sig);
@@ -89,7 +85,7 @@ namespace DBFakturierung
 	        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = Connection.GetMtdSignature();
 	        try {
-	          sig.SetReturnType (Connection, SignatureType.BINARY);
+	          sig.SetReturnType (Connection, ClientTypeId.tBinary);
             // The overload adds force as the only argument, while the parameterless overload sends
             // none. A null force is still passed as an argument.
             sig.Add(force, false);
@@ -111,7 +107,7 @@ namespace DBFakturierung
 	        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = Connection.GetMtdSignature();
 	        try {
-	          sig.SetReturnType (Connection, SignatureType.STRING);
+	          sig.SetReturnType (Connection, ClientTypeId.tString);
 	          RunMethodS("WartungArtikelGetObjectId", sig);
 	          return ((CacheStringReturnValue)sig.ReturnValue).Value;
 	        } finally {
@@ -132,7 +128,7 @@ namespace DBFakturierung
 	        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = Connection.GetMtdSignature();
 	        try {
-	          sig.SetReturnType (Connection, SignatureType.STRING);
+	          sig.SetReturnType (Connection, ClientTypeId.tString);
             sig.Add(force, false);
 	          RunMethodS("WartungArtikelGetObjectId", sig);
 	          return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -158,7 +154,7 @@ namespace DBFakturierung
 	        try {
 	          // A STATUSCODE return yields a CacheStatus. It is handed back for the caller to
 	          // inspect and is not thrown here.
-	          sig.SetReturnType(conn, SignatureType.STATUSCODE); 
+	          sig.SetReturnType(conn, ClientTypeId.tStatus); 
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "WartungArtikelIsValid", sig);
 	          return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -181,7 +177,7 @@ namespace DBFakturierung
 	        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = conn.GetMtdSignature();
 	        try {
-	          sig.SetReturnType(conn, SignatureType.STRING); 
+	          sig.SetReturnType(conn, ClientTypeId.tString); 
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZolltarifNrDisplayToLogical", sig);
 	          return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -205,7 +201,7 @@ namespace DBFakturierung
 	        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = conn.GetMtdSignature();
 	        try {
-	          sig.SetReturnType(conn, SignatureType.STATUSCODE); 
+	          sig.SetReturnType(conn, ClientTypeId.tStatus); 
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZolltarifNrIsValid", sig);
 	          return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -228,7 +224,7 @@ namespace DBFakturierung
 	        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = conn.GetMtdSignature();
 	        try {
-	          sig.SetReturnType(conn, SignatureType.STRING); 
+	          sig.SetReturnType(conn, ClientTypeId.tString); 
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZolltarifNrLogicalToDisplay", sig);
 	          return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -248,7 +244,7 @@ namespace DBFakturierung
 	        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = Connection.GetMtdSignature();
 	        try {
-	          sig.SetReturnType (Connection, SignatureType.BINARY);
+	          sig.SetReturnType (Connection, ClientTypeId.tBinary);
 	          RunMethodS("ZusatztextArtikelGetObject", sig);
 	          return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 	        } finally {
@@ -269,7 +265,7 @@ namespace DBFakturierung
 	        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = Connection.GetMtdSignature();
 	        try {
-	          sig.SetReturnType (Connection, SignatureType.BINARY);
+	          sig.SetReturnType (Connection, ClientTypeId.tBinary);
             sig.Add(force, false);
 	          RunMethodS("ZusatztextArtikelGetObject", sig);
 	          return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -289,7 +285,7 @@ namespace DBFakturierung
 	        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = Connection.GetMtdSignature();
 	        try {
-	          sig.SetReturnType (Connection, SignatureType.STRING);
+	          sig.SetReturnType (Connection, ClientTypeId.tString);
 	          RunMethodS("ZusatztextArtikelGetObjectId", sig);
 	          return ((CacheStringReturnValue)sig.ReturnValue).Value;
 	        } finally {
@@ -310,7 +306,7 @@ namespace DBFakturierung
 	        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = Connection.GetMtdSignature();
 	        try {
-	          sig.SetReturnType (Connection, SignatureType.STRING);
+	          sig.SetReturnType (Connection, ClientTypeId.tString);
             sig.Add(force, false);
 	          RunMethodS("ZusatztextArtikelGetObjectId", sig);
 	          return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -334,7 +330,7 @@ namespace DBFakturierung
 	        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = conn.GetMtdSignature();
 	        try {
-	          sig.SetReturnType(conn, SignatureType.STATUSCODE); 
+	          sig.SetReturnType(conn, ClientTypeId.tStatus); 
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatztextArtikelIsValid", sig);
 	          return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -359,7 +355,7 @@ namespace DBFakturierung
 	        try {
 	          // The result is Nullable<bool>, so callers must handle a null return as well as true
 	          // and false.
-	          sig.SetReturnType(conn, SignatureType.BOOLEAN); 
+	          sig.SetReturnType(conn, ClientTypeId.tBool); 
             sig.Add(ObjectId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "checkDelete", sig);
 	          // A null value means the server gave no boolean. Treat it as neither allowed nor
@@ -384,7 +380,7 @@ namespace DBFakturierung
 	        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	        CacheMethodSignature sig = conn.GetMtdSignature();
 	        try {
-	          sig.SetReturnType(conn, SignatureType.BOOLEAN); 
+	          sig.SetReturnType(conn, ClientTypeId.tBool); 
             sig.Add(ObjectId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "checkUpdate", sig);
 	          return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -647,8 +643,6 @@ namespace DBFakturierung
         // Instance wrapper for the static validation so base code can call it virtually.
         ValidateRuntimeMetaInfo(conn);
       }
-
-      private static List<PropertyInfo> PropertyInfoColn;
       private static List<PropertyInfo> AllPropertiesInfoColn;
       protected static List<PropertyInfo> GetAllPropertiesInfoColn()
       {
@@ -662,10 +656,6 @@ namespace DBFakturierung
         AllPropertiesInfoColn = new List<PropertyInfo>(PropertyInfoColn);
         return AllPropertiesInfoColn;
       }
-
-
-      // The class server name.
-      public const String ServerClassName = "DBFakturierung.Artikel";
       // The checksum on the class definition.
       public const long ClassCheckSum = 20841;
       /// <summary>

@@ -33,7 +33,7 @@ namespace DBFakturierung{
 					{
 						// The declared return type must agree with the cast two lines down. If one
 						// changes without the other, the cast throws InvalidCastException.
-						methodsignature.SetReturnType(Connection, CacheDbType.Boolean);
+						methodsignature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS( "Preisliste", methodsignature);
 						// The return expression is evaluated before the finally block runs, so the
 						// value is read out before Clear resets the signature.
@@ -102,7 +102,7 @@ namespace DBFakturierung{
 						// The subtype ArrayOfDecimals must agree with the CacheArrayOfDecimals
 						// cast below. Both are needed because the base type alone is only
 						// CacheDbType.Object.
-						methodsignature.SetReturnType(Connection, CacheDbType.Object, InterSystems.Data.CacheTypes.CacheDbObjSubType.ArrayOfDecimals);
+						methodsignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS( "Preisstaffel", methodsignature);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfDecimals)((InterSystems.Data.CacheTypes.CacheObjReturnValue)methodsignature.ReturnValue).Value; 
 					}
@@ -268,7 +268,7 @@ namespace DBFakturierung{
 		/// The quality class is a typed proxy of DBFakturierung.SD.Qualitaetsklasse and is read and
 		/// written as a single object.
 		/// </summary>
-		public virtual DBFakturierung.SD.Qualitaetsklasse Qualitaetsklasse
+		public virtual VelleLor.SD.Qualitaetsklasse Qualitaetsklasse
 		{
 			get
 			{
@@ -281,9 +281,9 @@ namespace DBFakturierung{
 					try
 					{
 						// This must name the same type as the cast two lines down.
-						methodsignature.SetReturnType(Connection, typeof(DBFakturierung.SD.Qualitaetsklasse));
+						methodsignature.SetReturnType(Connection, typeof(VelleLor.SD.Qualitaetsklasse));
 						GetPropertyS( "Qualitaetsklasse", methodsignature);
-						return (DBFakturierung.SD.Qualitaetsklasse)((InterSystems.Data.CacheTypes.CacheObjReturnValue)methodsignature.ReturnValue).Value; 
+						return (VelleLor.SD.Qualitaetsklasse)((InterSystems.Data.CacheTypes.CacheObjReturnValue)methodsignature.ReturnValue).Value; 
 					}
 					finally
 					{
@@ -452,7 +452,7 @@ namespace DBFakturierung{
 					{
 						// This must stay CacheDbType.Boolean while the next-but-one line casts to
 						// CacheBooleanReturnValue.
-						methodsignature.SetReturnType(Connection, CacheDbType.Boolean);
+						methodsignature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS( "Shop", methodsignature);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)methodsignature.ReturnValue).Value; 
 					}

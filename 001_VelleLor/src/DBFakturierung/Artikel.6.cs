@@ -3,15 +3,8 @@ using InterSystems.Data.CacheTypes;
 
 namespace DBFakturierung
 {
-  public class Artikel : CachePersistent
+  public partial class Artikel : CachePersistent
   {
-    public const string ServerClassName = "DBFakturierung.Artikel";
-
-    public virtual DBFakturierung.SD.Abzugstyp Abzugstyp
-    {
-      get;
-      set;
-    }
 
     public virtual CacheRelationshipObject ZusatztextArtikel
     {
@@ -769,7 +762,7 @@ namespace DBFakturierung
     /// K1 is sent with its declared proxy type so the server gets it as an object reference rather
     /// than a plain value.
     /// </summary>
-    public static bool? AbzugstypIndexExists(CacheConnection conn, DBFakturierung.SD.Abzugstyp K1)
+    public static bool? AbzugstypIndexExists(CacheConnection conn, VelleLor.SD.Abzugstyp K1)
     {
       try
       {
@@ -779,7 +772,7 @@ namespace DBFakturierung
         try
         {
           signature.SetReturnType(conn, ClientTypeId.tBool);
-          signature.Add(K1, conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+          signature.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
           RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", signature);
           // The result is a nullable bool, so callers must handle null apart from false.
           return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -800,7 +793,7 @@ namespace DBFakturierung
     /// On a hit the server writes the matching record's id into the by-reference slot at index 1;
     /// K1 sits at index 0.
     /// </summary>
-    public static bool? AbzugstypIndexExists(CacheConnection conn, DBFakturierung.SD.Abzugstyp K1, ref string id)
+    public static bool? AbzugstypIndexExists(CacheConnection conn, VelleLor.SD.Abzugstyp K1, ref string id)
     {
       try
       {
@@ -810,7 +803,7 @@ namespace DBFakturierung
         try
         {
           signature.SetReturnType(conn, ClientTypeId.tBool);
-          signature.Add(K1, conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+          signature.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
           signature.Add(id, true);
           RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", signature);
           id = ((CacheStringArgument)signature.Arguments[1]).Value;

@@ -5,11 +5,6 @@ using InterSystems.Data.CacheTypes;
 namespace DBFakturierung{
 public partial class Artikel : CachePersistent
 {
-	/// <summary>
-	/// Every call below names this server class, so it must match the class name on the server
-	/// exactly. A mismatch only shows up as a failure when a method runs.
-	/// </summary>
-	public const string ServerClassName = "DBFakturierung.Artikel";
 
 
 	[global::System.Diagnostics.DebuggerStepThrough()]//+DL-dotnet
@@ -29,7 +24,7 @@ public partial class Artikel : CachePersistent
 				// The return type is set before any argument is added, and the reply is cast to
 				// the matching return value class. If one of these changes without the other, the
 				// cast fails at run time.
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				// This overload sends no argument, so the server method is run with its own
 				// defaults.
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionIsValid", mtdSig);
@@ -54,7 +49,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionIsValid", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -74,7 +69,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionLogicalToDisplay", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -96,7 +91,7 @@ public partial class Artikel : CachePersistent
 			{
 				// The reply is read as a CacheDate. If the server format changes, both this and
 				// the cast below must change together.
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Date);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonDatumDisplayToLogical", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheDateReturnValue) mtdSig.ReturnValue).Value;
@@ -116,7 +111,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonDatumIsValid", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -136,10 +131,10 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// The date is added with an explicit Date type. Without it, the value might not be
 				// marshalled as a date.
-				mtdSig.Add(_argument1, InterSystems.Data.CacheTypes.CacheType.Date);
+				mtdSig.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonDatumLogicalToDisplay", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
 			} finally {
@@ -160,7 +155,7 @@ public partial class Artikel : CachePersistent
 			{
 				// The server value is read as Double, so the price comes back as binary floating
 				// point, not as a decimal.
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionspreisDisplayToLogical", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) mtdSig.ReturnValue).Value;
@@ -180,7 +175,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionspreisIsValid", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -200,7 +195,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionspreisLogicalToDisplay", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -220,7 +215,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// K1 is added before K2. Swapping them asks a different question of the server.
 				mtdSig.Add(K1);
 				mtdSig.Add(K2);
@@ -242,7 +237,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				mtdSig.Add(K1);
 				mtdSig.Add(K2);
 				// The true flag passes id by reference, so the server can write back to it. This
@@ -271,7 +266,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				mtdSig.Add(K1);
 				mtdSig.Add(K2);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtGrpKurztextIndexExists", mtdSig);
@@ -292,7 +287,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				mtdSig.Add(K1);
 				mtdSig.Add(K2);
 				// This must remain the third argument added, to match the Arguments[2] readback
@@ -318,7 +313,7 @@ public partial class Artikel : CachePersistent
 			try
 			{
 				// Int is read back through CacheIntReturnValue, whose Value is a nullable long.
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Int);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtGrpNrCalcDisplayToLogical", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -338,7 +333,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtGrpNrCalcIsValid", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -358,7 +353,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtGrpNrCalcLogicalToDisplay", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -382,7 +377,7 @@ public partial class Artikel : CachePersistent
 			try
 			{
 				// The reply is binary, so callers receive a byte array rather than a typed proxy.
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("ArtPreisDatumGetObject", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 			} finally {
@@ -402,7 +397,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				// force is nullable, and a null is sent as is.
 				mtdSig.Add(force);
 				RunMethodS("ArtPreisDatumGetObject", mtdSig);
@@ -424,7 +419,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("ArtPreisDatumGetObjectId", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
 			} finally {
@@ -444,7 +439,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSig.Add(force);
 				RunMethodS("ArtPreisDatumGetObjectId", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -464,7 +459,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSig.Add(value);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtPreisDatumIsValid", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -485,7 +480,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("ArtVerarbGetObject", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 			} finally {
@@ -505,7 +500,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				mtdSig.Add(force);
 				RunMethodS("ArtVerarbGetObject", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -526,7 +521,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("ArtVerarbGetObjectId", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
 			} finally {
@@ -546,7 +541,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSig.Add(force);
 				RunMethodS("ArtVerarbGetObjectId", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -566,7 +561,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSig.Add(value);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtVerarbIsValid", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -587,7 +582,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("ArtWaehrungGetObject", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 			} finally {
@@ -607,7 +602,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				mtdSig.Add(force);
 				RunMethodS("ArtWaehrungGetObject", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -628,7 +623,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("ArtWaehrungGetObjectId", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
 			} finally {
@@ -648,7 +643,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSig.Add(force);
 				RunMethodS("ArtWaehrungGetObjectId", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -668,7 +663,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSig.Add(value);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtWaehrungIsValid", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -688,7 +683,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelAktivDisplayToLogical", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -708,7 +703,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelAktivIsValid", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
 			} finally {
@@ -727,7 +722,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelAktivIsValid", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -747,7 +742,7 @@ public partial class Artikel : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+				mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSig.Add(_argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelAktivLogicalToDisplay", mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;

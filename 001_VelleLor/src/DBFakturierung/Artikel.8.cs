@@ -6,7 +6,6 @@ namespace DBFakturierung
     
     public partial class Artikel : CachePersistent
     {
-        public const string ServerClassName = "DBFakturierung.Artikel";
         
         
         /// <summary>

@@ -1089,11 +1089,5 @@ namespace DBFakturierung
         System.Threading.Monitor.Exit( conn );
       }
     }
-
-    /// <summary>
-    /// Every class-method call above is dispatched by this name, so it must equal the server class
-    /// name exactly. A mismatch makes all static calls fail on the server.
-    /// </summary>
-    public const string ServerClassName = "DBFakturierung.Artikel";
   }
 } // end namespace DBFakturierung

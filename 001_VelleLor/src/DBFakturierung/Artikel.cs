@@ -1,6 +1,5 @@
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheServer.Implementation;
 using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System.Data.Common;

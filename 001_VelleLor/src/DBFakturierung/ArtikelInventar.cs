@@ -1,11 +1,9 @@
 using System;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.RunTime;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 

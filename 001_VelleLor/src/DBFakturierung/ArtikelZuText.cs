@@ -6,6 +6,7 @@ namespace DBFakturierung
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     /// <summary>
     /// Client proxy for the server class named in ServerClassName. Every member forwards to the
     /// server through the connection and holds no field state of its own, so each read or write is

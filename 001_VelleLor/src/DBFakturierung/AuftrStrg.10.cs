@@ -4,12 +4,6 @@ using System.Reflection;
 
 namespace DBFakturierung {
 public partial class AuftrStrg : CachePersistent {
-  /// <summary>
-  /// This is the client proxy for the server class named here. It hides the base constant, and
-  /// every static method passes it to RunClassMethodS. It must therefore match the server class
-  /// name exactly, or each call targets another class.
-  /// </summary>
-  new public const string ServerClassName = "DBFakturierung.AuftrStrg";
 /// <summary>
 /// Sets the stored object id of the Garantieauftrag footer text on this instance through the
 /// server. The outcome comes back as a CacheStatus rather than as an exception raised here.

@@ -5,7 +5,6 @@ namespace DBFakturierung
 {
 public partial class AuftrStrg : CachePersistent
 {
-public const string ServerClassName = "DBFakturierung.AuftrStrg";
 
 /// <summary>
 /// Every method in this class follows one pattern: lock the connection, bind this assembly, build a

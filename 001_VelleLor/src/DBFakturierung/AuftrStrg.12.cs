@@ -7,10 +7,8 @@ namespace DBFakturierung
   /// set the return type, add arguments, run, read the result, then Clear and PostProcessing in
   /// finally.
   /// </summary>
-  public class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent
+  public partial class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// Name of the Server-Side Class
-    public const string ServerClassName = "DBFakturierung.AuftrStrg";
 
     /// <summary>
     /// Turns a stored delivery-type inactive flag into its display string. It takes bool?, so a
@@ -61,7 +59,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsLieferzeitInaktivDisplayToLogical", mtdSig);
           return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -144,7 +142,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsMwstInaktivDisplayToLogical", mtdSig);
           return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -223,7 +221,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsRabattInaktivDisplayToLogical", mtdSig);
           return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -302,7 +300,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsReferenzInaktivDisplayToLogical", mtdSig);
           return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -381,7 +379,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsSkontoInaktivDisplayToLogical", mtdSig);
           return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -460,7 +458,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsVertreterInaktivDisplayToLogical", mtdSig);
           return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -542,7 +540,7 @@ namespace DBFakturierung
         try {
           // If this is changed to another ClientTypeId, the cast and the declared return type must
           // change with it.
-          mtdSig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferZeitDisplayToLogical", mtdSig);
           return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;

@@ -7,7 +7,6 @@ namespace DBFakturierung
  public partial class AuftrStrg : CachePersistent
  {
   #region fields
-  public const string ServerClassName = "DBFakturierung.AuftrStrg";
   #endregion        // fields
 
 
@@ -31,7 +30,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      // RunMethodS calls the named method on this object's server instance; the name must match the
      // server method exactly, including case.
      RunMethodS("LieferscheinDrucktypGetObjectId", _methodSignature);
@@ -62,7 +61,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      _methodSignature.Add(force, false);
      RunMethodS("LieferscheinDrucktypGetObjectId", _methodSignature);
      return ((CacheStringReturnValue)_methodSignature.ReturnValue).Value;
@@ -86,7 +85,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Boolean);   // [ ( in  2  )  => out 9  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tBool);   // [ ( in  2  )  => out 9  ]
      // The key is a proxy object, so it is added with the connection and its type to let the
      // client convert it to its server form.
      _methodSignature.Add(K1, conn, typeof(SD.Drucktyp), false);
@@ -113,7 +112,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Boolean);   // [ ( in  2 out 3  =2 )  => out 9  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tBool);   // [ ( in  2 out 3  =2 )  => out 9  ]
      _methodSignature.Add(K1, conn, typeof(SD.Drucktyp), false);
      // Added as a by-reference argument (true) so the server can fill it; the value passed in is
      // sent as well, and the caller's variable is overwritten with whatever the server returns,
@@ -145,7 +144,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(value, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinDrucktypIsValid", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -170,7 +169,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(newvalue, false);
      RunMethodS("LieferscheinDrucktypSetObject", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -195,7 +194,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(newid, false);
      RunMethodS("LieferscheinDrucktypSetObjectId", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -222,7 +221,7 @@ namespace DBFakturierung
     {
      // Stream return type pairs with the CacheBinaryReturnValue cast below; changing one without
      // the other throws InvalidCastException.
-     _methodSignature.SetReturnType(Connection, CacheType.Stream);   // [ ( in  2  )  => out 3  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);   // [ ( in  2  )  => out 3  ]
      RunMethodS("LieferscheinEMailTextGetObject", _methodSignature);
      return ((CacheBinaryReturnValue)_methodSignature.ReturnValue).Value;
     }
@@ -245,7 +244,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.Stream);   // [ ( in  2  )  => out 3  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);   // [ ( in  2  )  => out 3  ]
      _methodSignature.Add(force, false);
      RunMethodS("LieferscheinEMailTextGetObject", _methodSignature);
      return ((CacheBinaryReturnValue)_methodSignature.ReturnValue).Value;
@@ -266,7 +265,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      RunMethodS("LieferscheinEMailTextGetObjectId", _methodSignature);
      return ((CacheStringReturnValue)_methodSignature.ReturnValue).Value;
     }
@@ -286,7 +285,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      _methodSignature.Add(force, false);
      RunMethodS("LieferscheinEMailTextGetObjectId", _methodSignature);
      return ((CacheStringReturnValue)_methodSignature.ReturnValue).Value;
@@ -306,7 +305,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(value, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinEMailTextIsValid", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -331,7 +330,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(newvalue, false);
      RunMethodS("LieferscheinEMailTextSetObject", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -352,7 +351,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(newid, false);
      RunMethodS("LieferscheinEMailTextSetObjectId", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -378,7 +377,7 @@ namespace DBFakturierung
     {
      // Integer return type pairs with the CacheIntReturnValue cast; the value is a 64-bit
      // nullable.
-     _methodSignature.SetReturnType(conn, CacheType.Integer);   // [ ( in  2  )  => out 1  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tInt);   // [ ( in  2  )  => out 1  ]
      _methodSignature.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinExportFussDisplayToLogical", _methodSignature);
      return ((CacheIntReturnValue)_methodSignature.ReturnValue).Value;
@@ -398,7 +397,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinExportFussIsValid", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -421,7 +420,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      _methodSignature.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinExportFussLogicalToDisplay", _methodSignature);
      return ((CacheStringReturnValue)_methodSignature.ReturnValue).Value;
@@ -445,7 +444,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.Stream);   // [ ( in  2  )  => out 3  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);   // [ ( in  2  )  => out 3  ]
      RunMethodS("LieferscheinFusstextGetObject", _methodSignature);
      return ((CacheBinaryReturnValue)_methodSignature.ReturnValue).Value;
     }
@@ -465,7 +464,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.Stream);   // [ ( in  2  )  => out 3  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);   // [ ( in  2  )  => out 3  ]
      _methodSignature.Add(force, false);
      RunMethodS("LieferscheinFusstextGetObject", _methodSignature);
      return ((CacheBinaryReturnValue)_methodSignature.ReturnValue).Value;
@@ -486,7 +485,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      RunMethodS("LieferscheinFusstextGetObjectId", _methodSignature);
      return ((CacheStringReturnValue)_methodSignature.ReturnValue).Value;
     }
@@ -506,7 +505,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      _methodSignature.Add(force, false);
      RunMethodS("LieferscheinFusstextGetObjectId", _methodSignature);
      return ((CacheStringReturnValue)_methodSignature.ReturnValue).Value;
@@ -529,7 +528,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Boolean);   // [ ( in  2  )  => out 9  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tBool);   // [ ( in  2  )  => out 9  ]
      // The footer key is a proxy object and needs the connection and its type to be marshalled.
      _methodSignature.Add(K1, conn, typeof(SD.Fusstext), false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinFusstextIndexExists", _methodSignature);
@@ -550,7 +549,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Boolean);   // [ ( in  2 out 3  =2 )  => out 9  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tBool);   // [ ( in  2 out 3  =2 )  => out 9  ]
      _methodSignature.Add(K1, conn, typeof(SD.Fusstext), false);
      // By-reference slot for the returned id; the caller's variable is replaced by the server's
      // value.
@@ -576,7 +575,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(value, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinFusstextIsValid", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -597,7 +596,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(newvalue, false);
      RunMethodS("LieferscheinFusstextSetObject", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -618,7 +617,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = Connection.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(Connection, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(newid, false);
      RunMethodS("LieferscheinFusstextSetObjectId", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -641,7 +640,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Integer);   // [ ( in  2  )  => out 1  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tInt);   // [ ( in  2  )  => out 1  ]
      _methodSignature.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinSpezEinstDisplayToLogical", _methodSignature);
      return ((CacheIntReturnValue)_methodSignature.ReturnValue).Value;
@@ -661,7 +660,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinSpezEinstIsValid", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -684,7 +683,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      _methodSignature.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinSpezEinstLogicalToDisplay", _methodSignature);
      return ((CacheStringReturnValue)_methodSignature.ReturnValue).Value;
@@ -707,7 +706,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      _methodSignature.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _methodSignature);
      return ((CacheStringReturnValue)_methodSignature.ReturnValue).Value;
@@ -730,7 +729,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Boolean);   // [ ( in  2  )  => out 9  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tBool);   // [ ( in  2  )  => out 9  ]
      _methodSignature.Add(K1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _methodSignature);
      return ((CacheBooleanReturnValue)_methodSignature.ReturnValue).Value;
@@ -753,7 +752,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Boolean);   // [ ( in  2 out 3  =2 )  => out 9  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tBool);   // [ ( in  2 out 3  =2 )  => out 9  ]
      _methodSignature.Add(K1, false);
      // Passed by reference so the server can return the matching id through it.
      _methodSignature.Add(id, true);
@@ -781,7 +780,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.Status);   // [ ( in  2  )  => out 5  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tStatus);   // [ ( in  2  )  => out 5  ]
      _methodSignature.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", _methodSignature);
      return ((CacheStatusReturnValue)_methodSignature.ReturnValue).Value;
@@ -804,7 +803,7 @@ namespace DBFakturierung
     CacheMethodSignature _methodSignature  = conn.GetMtdSignature();
     try
     {
-     _methodSignature.SetReturnType(conn, CacheType.String);   // [ ( in  2  )  => out 4  ]
+     _methodSignature.SetReturnType(conn, ClientTypeId.tString);   // [ ( in  2  )  => out 4  ]
      _methodSignature.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _methodSignature);
      return ((CacheStringReturnValue)_methodSignature.ReturnValue).Value;

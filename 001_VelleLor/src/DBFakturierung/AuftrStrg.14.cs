@@ -5,7 +5,6 @@ namespace DBFakturierung
 {
     public partial class AuftrStrg: CachePersistent
     {
-        public const string ServerClassName = "DBFakturierung.AuftrStrg";
         /// <summary>
         /// Converts the display form of the offer copy count into its stored integer form on the
         /// server; no object instance is needed, only an open connection.

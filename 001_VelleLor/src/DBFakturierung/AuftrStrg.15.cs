@@ -3,10 +3,6 @@ using System;
 namespace DBFakturierung { 
 	/// <summary> <i>Intersystems Datenbank</i> class reference for <class>DBFakturierung.AuftrStrg</class> </summary>
 	public partial class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent {
-
-		/// <summary> The full name of this class.
-		/// <p>Value : {@value #ServerClassName}.</p></summary>
-		public const string ServerClassName = "DBFakturierung.AuftrStrg";
 	
 		//====================[ Instance Methods ]====================
 
@@ -28,7 +24,7 @@ namespace DBFakturierung {
 				// next call on the same connection.
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("RechnungFusstextGetObjectId",mtdSig);
 					// The cast matches the STRING return type set above. If the return type is
 					// changed, this cast must change with it, or it throws InvalidCastException.
@@ -49,7 +45,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The force value is passed by value, so the server cannot change it. A null
 					// force is passed on as a nullable argument without being checked here.
 					mtdSig.Add(force, false);
@@ -72,7 +68,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.BOOLEAN);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// The proxy object is marshalled with its declared type so the server receives
 					// a reference to a Fusstext object. Passing a different proxy type here would
 					// not match the server method's signature.
@@ -96,7 +92,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.BOOLEAN);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSig.Add(K1,conn,typeof(DBFakturierung.SD.Fusstext), false);
 					// The true flag marks id as passed by reference, so the server can write to
 					// it. Argument positions matter because the value is later read back by index
@@ -126,7 +122,7 @@ namespace DBFakturierung {
 					// The method returns a server status object rather than throwing on invalid
 					// input. Callers must inspect that status to see whether the value was
 					// accepted.
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RechnungFusstextIsValid",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -144,7 +140,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// The new value is sent as raw bytes exactly as given; no conversion or check
 					// happens on this side before the server call.
 					mtdSig.Add(newvalue, false);
@@ -164,7 +160,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// This sets the link by id string. The server returns a status instead of an
 					// exception, so callers must check it.
 					mtdSig.Add(newid, false);
@@ -186,7 +182,7 @@ namespace DBFakturierung {
 					// The INT return type matches the CacheIntReturnValue cast below; the result
 					// is nullable, so a display string the server cannot convert may come back as
 					// null rather than a number.
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.INT);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RechnungSpezEinstDisplayToLogical",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -203,7 +199,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RechnungSpezEinstIsValid",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -220,7 +216,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// A null argument is allowed by the nullable type and is forwarded to the
 					// server unchanged.
 					mtdSig.Add(_argument1, false);
@@ -241,7 +237,7 @@ namespace DBFakturierung {
 				try {
 					// Converts a display string for the copy count into its stored integer form.
 					// The caller gets Nullable<long> and must handle a null result.
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.INT);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RuestscheinAnzKopienDisplayToLogical",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -258,7 +254,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RuestscheinAnzKopienIsValid",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -275,7 +271,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The reverse of the display-to-logical conversion above: the stored integer
 					// goes in, and its display string comes back.
 					mtdSig.Add(_argument1, false);
@@ -297,7 +293,7 @@ namespace DBFakturierung {
 				try {
 					// The BINARY return type must match the CacheBinaryReturnValue cast below; the
 					// result is the byte array as the server returns it.
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.BINARY);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("RuestscheinDrucktypGetObject",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				} finally {
@@ -314,7 +310,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.BINARY);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// This overload forwards force as the single argument; the overload without
 					// force sends no arguments at all.
 					mtdSig.Add(force, false);
@@ -334,7 +330,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("RuestscheinDrucktypGetObjectId",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				} finally {
@@ -351,7 +347,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("RuestscheinDrucktypGetObjectId",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -368,7 +364,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.BOOLEAN);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// As with the footer-text index check, the Drucktyp proxy is marshalled with
 					// its declared type so the server gets an object reference.
 					mtdSig.Add(K1,conn,typeof(DBFakturierung.SD.Drucktyp), false);
@@ -387,7 +383,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.BOOLEAN);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSig.Add(K1,conn,typeof(DBFakturierung.SD.Drucktyp), false);
 					// Added second and marked by reference, so it sits at index 1 where the
 					// read-back below expects it. Adding another argument before it would shift
@@ -412,7 +408,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RuestscheinDrucktypIsValid",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -430,7 +426,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// Same byte-array setter pattern as for the footer text. The returned status
 					// is the only signal of failure.
 					mtdSig.Add(newvalue, false);
@@ -450,7 +446,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					RunMethodS("RuestscheinDrucktypSetObjectId",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -468,7 +464,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.BINARY);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// No arguments are added, so the server runs the method with its own defaults
 					// for any optional parameters.
 					RunMethodS("RuestscheinEMailTextGetObject",mtdSig);
@@ -487,7 +483,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.BINARY);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("RuestscheinEMailTextGetObject",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -505,7 +501,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("RuestscheinEMailTextGetObjectId",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				} finally {
@@ -522,7 +518,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("RuestscheinEMailTextGetObjectId",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -539,7 +535,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// The check runs on the server; the string is passed through without any
 					// change on the client side.
 					mtdSig.Add(value, false);
@@ -559,7 +555,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					RunMethodS("RuestscheinEMailTextSetObject",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -577,7 +573,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STATUS);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					RunMethodS("RuestscheinEMailTextSetObjectId",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -595,7 +591,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.BINARY);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("RuestscheinFusstextGetObject",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				} finally {
@@ -612,7 +608,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.BINARY);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("RuestscheinFusstextGetObject",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -630,7 +626,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("RuestscheinFusstextGetObjectId",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				} finally {
@@ -647,7 +643,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum.STRING);
+					mtdSig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("RuestscheinFusstextGetObjectId",mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -664,7 +660,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ReturnTypeEnum.BOOLEAN);
+					mtdSig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSig.Add(K1,conn,typeof(DBFakturierung.SD.Fusstext), false);
 					// This checks the footer-text index for picking slips. It is a separate server
 					// method from the invoice footer-text check, even though both take a Fusstext.

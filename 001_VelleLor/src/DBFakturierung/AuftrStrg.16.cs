@@ -4,11 +4,6 @@ using InterSystems.Data.CacheTypes;
 using DBFakturierung;
 namespace DBFakturierung {
     public partial class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent {
-        /// <summary>
-        /// Server-side class every static call below is dispatched to; renaming it here without
-        /// renaming the server class makes every class-method call fail to resolve.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.AuftrStrg";
         public static bool? RuestscheinFusstextIndexExists(CacheConnection conn, DBFakturierung.SD.Fusstext K1, ref string id) {
             // Locking the connection serializes use of its shared method-signature buffer; two
             // threads building signatures on one connection at once would mix their arguments.

@@ -5,13 +5,6 @@ namespace DBFakturierung {
     using InterSystems.Data.CacheTypes;
     public partial class AuftrStrg : CachePersistent {
         
-        /// <summary>
-        /// Every class-method proxy below passes this name to RunClassMethodS, so it must match the
-        /// server class name exactly; a mismatch makes every static call fail on the server rather
-        /// than at compile time.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.AuftrStrg";
-        
         public static string SammelrechnungSpezEinstLogicalToDisplay(CacheConnection conn, System.Nullable<long> _argument1) {
             try {
                 // Monitor.Enter sits inside the try, so if Enter throws before taking the lock,
@@ -27,7 +20,7 @@ namespace DBFakturierung {
                     // The return type must be declared before any argument is added. The cast
                     // further down must name the same type, or it throws InvalidCastException
                     // after the server call has already run.
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(conn, ClientTypeId.tString);
                     // A null long is passed as a missing argument rather than zero. The server
                     // then converts an absent logical value, not the value 0.
                     signature1.Add(_argument1, false);
@@ -62,7 +55,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(conn, ClientTypeId.tStatus);
                     // The object argument needs the connection and its proxy type so the provider
                     // can marshal it as a server object reference. The order of the three Add
                     // calls must match the server method's parameter order.
@@ -94,7 +87,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheInt);
+                    signature1.SetReturnType(conn, ClientTypeId.tInt);
                     signature1.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextOPDisplayToLogical", signature1);
                     return ((CacheIntReturnValue)(signature1.ReturnValue)).Value;
@@ -119,7 +112,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(conn, ClientTypeId.tStatus);
                     signature1.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextOPIsValid", signature1);
                     return ((CacheStatusReturnValue)(signature1.ReturnValue)).Value;
@@ -140,7 +133,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(conn, ClientTypeId.tString);
                     signature1.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextOPLogicalToDisplay", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
@@ -165,7 +158,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(conn, ClientTypeId.tString);
                     signature1.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellNrDisplayToLogical", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
@@ -190,7 +183,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(conn, ClientTypeId.tStatus);
                     signature1.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellNrIsValid", signature1);
                     return ((CacheStatusReturnValue)(signature1.ReturnValue)).Value;
@@ -211,7 +204,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(conn, ClientTypeId.tString);
                     signature1.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellNrLogicalToDisplay", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
@@ -239,7 +232,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheBinary);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     // RunMethodS runs on this instance's server object, so no class name is passed
                     // as it is with the static calls.
                     this.RunMethodS("VorschlagBestellartGetObject", signature1);
@@ -268,7 +261,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheBinary);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     signature1.Add(force, false);
                     this.RunMethodS("VorschlagBestellartGetObject", signature1);
                     return ((CacheBinaryReturnValue)(signature1.ReturnValue)).Value;
@@ -294,7 +287,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tString);
                     this.RunMethodS("VorschlagBestellartGetObjectId", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
                 }
@@ -315,7 +308,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tString);
                     signature1.Add(force, false);
                     this.RunMethodS("VorschlagBestellartGetObjectId", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
@@ -340,7 +333,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheBoolean);
+                    signature1.SetReturnType(conn, ClientTypeId.tBool);
                     signature1.Add(K1, conn, typeof(DBFakturierung.SD.Bestellart), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellartIndexExists", signature1);
                     return ((CacheBooleanReturnValue)(signature1.ReturnValue)).Value;
@@ -364,7 +357,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheBoolean);
+                    signature1.SetReturnType(conn, ClientTypeId.tBool);
                     signature1.Add(K1, conn, typeof(DBFakturierung.SD.Bestellart), false);
                     // The true flag marks id as a by-reference argument. Without it the server's
                     // value would never reach the caller.
@@ -394,7 +387,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(conn, ClientTypeId.tStatus);
                     signature1.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellartIsValid", signature1);
                     return ((CacheStatusReturnValue)(signature1.ReturnValue)).Value;
@@ -420,7 +413,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     signature1.Add(newvalue, false);
                     this.RunMethodS("VorschlagBestellartSetObject", signature1);
                     return ((CacheStatusReturnValue)(signature1.ReturnValue)).Value;
@@ -445,7 +438,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     signature1.Add(newid, false);
                     this.RunMethodS("VorschlagBestellartSetObjectId", signature1);
                     return ((CacheStatusReturnValue)(signature1.ReturnValue)).Value;
@@ -470,7 +463,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(conn, ClientTypeId.tString);
                     signature1.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellerDisplayToLogical", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
@@ -491,7 +484,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(conn, ClientTypeId.tStatus);
                     signature1.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellerIsValid", signature1);
                     return ((CacheStatusReturnValue)(signature1.ReturnValue)).Value;
@@ -512,7 +505,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(conn, ClientTypeId.tString);
                     signature1.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellerLogicalToDisplay", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
@@ -538,7 +531,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheBinary);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("VorschlagGebietGetObject", signature1);
                     return ((CacheBinaryReturnValue)(signature1.ReturnValue)).Value;
                 }
@@ -559,7 +552,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheBinary);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     signature1.Add(force, false);
                     this.RunMethodS("VorschlagGebietGetObject", signature1);
                     return ((CacheBinaryReturnValue)(signature1.ReturnValue)).Value;
@@ -581,7 +574,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tString);
                     this.RunMethodS("VorschlagGebietGetObjectId", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
                 }
@@ -602,7 +595,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tString);
                     signature1.Add(force, false);
                     this.RunMethodS("VorschlagGebietGetObjectId", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
@@ -627,7 +620,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheBoolean);
+                    signature1.SetReturnType(conn, ClientTypeId.tBool);
                     signature1.Add(K1, conn, typeof(DBAdressen.SD.Gebiet), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagGebietIndexExists", signature1);
                     return ((CacheBooleanReturnValue)(signature1.ReturnValue)).Value;
@@ -648,7 +641,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheBoolean);
+                    signature1.SetReturnType(conn, ClientTypeId.tBool);
                     signature1.Add(K1, conn, typeof(DBAdressen.SD.Gebiet), false);
                     signature1.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagGebietIndexExists", signature1);
@@ -673,7 +666,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(conn, ClientTypeId.tStatus);
                     signature1.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagGebietIsValid", signature1);
                     return ((CacheStatusReturnValue)(signature1.ReturnValue)).Value;
@@ -698,7 +691,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     signature1.Add(newvalue, false);
                     this.RunMethodS("VorschlagGebietSetObject", signature1);
                     return ((CacheStatusReturnValue)(signature1.ReturnValue)).Value;
@@ -720,7 +713,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheStatus);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     signature1.Add(newid, false);
                     this.RunMethodS("VorschlagGebietSetObjectId", signature1);
                     return ((CacheStatusReturnValue)(signature1.ReturnValue)).Value;
@@ -746,7 +739,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheBinary);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("VorschlagLieferartGetObject", signature1);
                     return ((CacheBinaryReturnValue)(signature1.ReturnValue)).Value;
                 }
@@ -767,7 +760,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheBinary);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     signature1.Add(force, false);
                     this.RunMethodS("VorschlagLieferartGetObject", signature1);
                     return ((CacheBinaryReturnValue)(signature1.ReturnValue)).Value;
@@ -789,7 +782,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tString);
                     this.RunMethodS("VorschlagLieferartGetObjectId", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
                 }
@@ -810,7 +803,7 @@ namespace DBFakturierung {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = base.Connection.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(base.Connection, enumExternalTypes.CacheString);
+                    signature1.SetReturnType(base.Connection, ClientTypeId.tString);
                     signature1.Add(force, false);
                     this.RunMethodS("VorschlagLieferartGetObjectId", signature1);
                     return ((CacheStringReturnValue)(signature1.ReturnValue)).Value;
@@ -835,7 +828,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature1 = conn.GetMtdSignature();
                 try {
-                    signature1.SetReturnType(conn, enumExternalTypes.CacheBoolean);
+                    signature1.SetReturnType(conn, ClientTypeId.tBool);
                     signature1.Add(K1, conn, typeof(DBFakturierung.SD.Lieferart), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferartIndexExists", signature1);
                     return ((CacheBooleanReturnValue)(signature1.ReturnValue)).Value;

@@ -15,7 +15,6 @@ namespace DBFakturierung
 {
   public partial class AuftrStrg : CachePersistent
   {
-    public const string ServerClassName = "DBFakturierung.AuftrStrg";
     /// <summary>
     /// This checksum is compared with the server class definition in ValidateRuntimeMetaInfo. It
     /// must match the server class for validation to succeed.
@@ -41,7 +40,7 @@ namespace DBFakturierung
             var mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1, conn, typeof(DBFakturierung.SD.Lieferart), false);
                 mtdSig.Add(id, true);
 
@@ -67,7 +66,7 @@ namespace DBFakturierung
             {
                 // The server answers with a status, so a failed check comes back as a CacheStatus
                 // value rather than as an exception from this method.
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(value, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferartIsValid", mtdSig);
@@ -90,7 +89,7 @@ namespace DBFakturierung
             var mtdSig = Connection.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(Connection, CacheDataType.STATUS);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                 mtdSig.Add(newvalue, false);
 
                 RunMethodS("VorschlagLieferartSetObject", mtdSig);
@@ -108,7 +107,7 @@ namespace DBFakturierung
             var mtdSig = Connection.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(Connection, CacheDataType.STATUS);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                 mtdSig.Add(newid, false);
 
                 RunMethodS("VorschlagLieferartSetObjectId", mtdSig);
@@ -129,7 +128,7 @@ namespace DBFakturierung
             var mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.DOUBLE);
+                mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                 mtdSig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferzeitDisplayToLogical", mtdSig);
@@ -146,7 +145,7 @@ namespace DBFakturierung
             var mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferzeitIsValid", mtdSig);
@@ -167,7 +166,7 @@ namespace DBFakturierung
             var mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferzeitLogicalToDisplay", mtdSig);
@@ -184,7 +183,7 @@ namespace DBFakturierung
             var mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagReferenzDisplayToLogical", mtdSig);
@@ -201,7 +200,7 @@ namespace DBFakturierung
             var mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagReferenzIsValid", mtdSig);
@@ -218,7 +217,7 @@ namespace DBFakturierung
             var mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagReferenzLogicalToDisplay", mtdSig);

@@ -4,11 +4,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 namespace DBFakturierung {
 	public partial class AuftrStrg : CachePersistent {
-		/// <summary>
-		/// This must equal the server class name exactly, because every static call below addresses
-		/// the server class by this string.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.AuftrStrg";
 		public virtual string VorschlagBestellNr {
 			get {
 				// Locking the connection serializes all server calls made through it. The
@@ -527,7 +522,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, ClientTypeId.tBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, conn, typeof(FenreRa.Konto));
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1FibuKontoIndexExists", msig);
 					return ((CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -543,7 +538,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, ClientTypeId.tBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, conn, typeof(FenreRa.Konto));
 					// id is by-reference at index 1, after K1 at index 0. On return it holds
 					// whatever id the server wrote.

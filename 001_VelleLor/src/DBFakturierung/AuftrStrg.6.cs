@@ -7,8 +7,6 @@ namespace DBFakturierung
 
     public partial class AuftrStrg : CachePersistent
     {
-        /// Get the name of the corresponding Cache class.
-        public new const string ServerClassName = "DBFakturierung.AuftrStrg";
 
         /// <summary>
         /// Generated method invocation stub.
@@ -278,7 +276,7 @@ namespace DBFakturierung
                 CacheMethodSignature c = conn.GetMtdSignature();
                 try
                 {
-                    c.SetReturnType(conn, ClientTypeId.tBoolean);
+                    c.SetReturnType(conn, ClientTypeId.tBool);
                     // K1 is added together with conn and its type, so it is sent as a FenreRa.Konto
                     // object reference rather than a plain value.
                     c.Add(K1, conn, typeof(FenreRa.Konto), false);
@@ -308,7 +306,7 @@ namespace DBFakturierung
                 CacheMethodSignature c = conn.GetMtdSignature();
                 try
                 {
-                    c.SetReturnType(conn, ClientTypeId.tBoolean);
+                    c.SetReturnType(conn, ClientTypeId.tBool);
                     c.Add(K1, conn, typeof(FenreRa.Konto), false);
                     // The true flag passes id by reference, so the value the server leaves in it
                     // is copied back into the signature after the call.
@@ -752,7 +750,7 @@ namespace DBFakturierung
                 CacheMethodSignature c = conn.GetMtdSignature();
                 try
                 {
-                    c.SetReturnType(conn, ClientTypeId.tBoolean);
+                    c.SetReturnType(conn, ClientTypeId.tBool);
                     c.Add(K1, conn, typeof(FenreRa.Konto), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3FibuKontoIndexExists", c);
                     return ((CacheBooleanReturnValue) c.ReturnValue).Value;
@@ -776,7 +774,7 @@ namespace DBFakturierung
                 CacheMethodSignature c = conn.GetMtdSignature();
                 try
                 {
-                    c.SetReturnType(conn, ClientTypeId.tBoolean);
+                    c.SetReturnType(conn, ClientTypeId.tBool);
                     c.Add(K1, conn, typeof(FenreRa.Konto), false);
                     // Passed by reference so the server can hand a value for id back to the
                     // caller.

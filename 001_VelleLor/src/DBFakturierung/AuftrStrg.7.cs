@@ -8,11 +8,6 @@ namespace DBFakturierung
 	/// Persistent/structured datatype class
 	public partial class AuftrStrg : CachePersistent 
 	{
-		/// <summary>
-		/// The static class methods pass this name to RunClassMethodS, so it must match the server
-		/// class name exactly or every static call below fails.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.AuftrStrg";
 		
 		
 		/// <summary>

@@ -10,17 +10,6 @@ namespace DBFakturierung
   /// </summary>
   public partial class AuftrStrg : CachePersistent
   {
-    /// <summary>
-    /// Identifiziert diese .NET-Binding-Klasse eindeutig für
-    /// InterSystems Caché.
-    /// </summary>
-    public new const string ServerClassName = "DBFakturierung.AuftrStrg";
-    /// <summary>
-    /// Plain auto-property. Reading or writing it only holds a value on this client object and
-    /// makes no server call. The stored reference on the server is read and changed through
-    /// FormSpezTextGetObject, FormSpezTextGetObjectId and the matching setters.
-    /// </summary>
-    public virtual DBFakturierung.SD.FormSpezText FormSpezText { get; set; }
 
     /// <summary>
     /// Validierungs-Methode für Klasseneigenschaft

@@ -13,7 +13,7 @@ namespace DBFakturierung
 	/// this file is static, so the property and method tables are shared by every instance and are
 	/// built once per application domain.
 	/// </summary>
-	public class AuftrStrg : CachePersistent
+	public partial class AuftrStrg : CachePersistent
 	{
 		/// <summary>
 		/// The static constructor runs once, before the first instance is created or any static

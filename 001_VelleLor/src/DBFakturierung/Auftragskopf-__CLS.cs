@@ -9,12 +9,6 @@ namespace DBFakturierung
 
     public partial class Auftragskopf : CachePersistent
     {
-        /// <summary>
-        /// This must match the server class name exactly, since every method in this class sends it
-        /// with each call. All members are static, and each one makes a single round-trip to the
-        /// server on the connection it is given.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Auftragskopf";
 
         /// <summary>
         /// The order's OID string goes in, and the server's integer comes back as a nullable long

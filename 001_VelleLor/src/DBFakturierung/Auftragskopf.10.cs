@@ -9,12 +9,6 @@ namespace DBFakturierung
 public partial class Auftragskopf : CachePersistent
 {
 
-/// <summary>
-/// Every static call in this class is dispatched by this name; it must match the server class
-/// exactly or each call fails at run time.
-/// </summary>
-public const string ServerClassName = "DBFakturierung.Auftragskopf";
-
 public static String GetMandTelefon2(CacheConnection conn, String MandantOid)
 {
 	// The signature object comes from the connection and is reused between calls, so the lock

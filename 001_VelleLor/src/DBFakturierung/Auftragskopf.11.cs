@@ -9,11 +9,6 @@ namespace DBFakturierung
     public partial class Auftragskopf : CachePersistent
     {
         #region constants
-        /// <summary>
-        /// Every static call below passes this name to RunClassMethodS to pick the server class, so
-        /// it must match the server class name exactly, dots included.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Auftragskopf";
         #endregion
 
         #region methods
@@ -43,7 +38,7 @@ namespace DBFakturierung
                     // The return type must be set before the call and must match the cast on the
                     // return line. A string return is read as CacheStringReturnValue, so changing
                     // one without the other fails with an invalid cast at run time.
-                    sig.SetReturnType(conn,CacheReturnType.String );
+                    sig.SetReturnType(conn,ClientTypeId.tString );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -85,7 +80,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.String );
+                    sig.SetReturnType(conn,ClientTypeId.tString );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -120,7 +115,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Boolean );
+                    sig.SetReturnType(conn,ClientTypeId.tBool );
                     // Add params
                     sig.Add(K1, false);
 
@@ -155,7 +150,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Boolean );
+                    sig.SetReturnType(conn,ClientTypeId.tBool );
                     // Add params
                     sig.Add(K1, false);
                     // True marks this argument as by reference, so the server's value is copied
@@ -193,7 +188,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Status );
+                    sig.SetReturnType(conn,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -227,7 +222,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.String );
+                    sig.SetReturnType(conn,ClientTypeId.tString );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -261,7 +256,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Boolean );
+                    sig.SetReturnType(conn,ClientTypeId.tBool );
                     // Add params
                     sig.Add(K1, false);
                     sig.Add(K2, false);
@@ -297,7 +292,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Boolean );
+                    sig.SetReturnType(conn,ClientTypeId.tBool );
                     // Add params
                     sig.Add(K1, false);
                     sig.Add(K2, false);
@@ -342,7 +337,7 @@ namespace DBFakturierung
                 {
                     // The server result is read as an int return value and handed back as a
                     // nullable long, so the value must fit the provider's int return type.
-                    sig.SetReturnType(conn,CacheReturnType.Int );
+                    sig.SetReturnType(conn,ClientTypeId.tInt );
                     // Add params
                     sig.Add(MandantOid, false);
                     // The order of arguments must match the server method: client id first, order
@@ -378,7 +373,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.String );
+                    sig.SetReturnType(conn,ClientTypeId.tString );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -411,7 +406,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Status );
+                    sig.SetReturnType(conn,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -444,7 +439,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.String );
+                    sig.SetReturnType(conn,ClientTypeId.tString );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -483,7 +478,7 @@ namespace DBFakturierung
                 {
                     // The linked open item comes back as a binary stream of the object's
                     // serialised reference and not as a loaded proxy.
-                    sig.SetReturnType(Connection,CacheReturnType.BinaryStream );
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary );
 
                     // Invoke it
                     this.RunMethodS("OPGetObject", sig);
@@ -517,7 +512,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.BinaryStream );
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary );
                     // Add params
                     sig.Add(force, false);
 
@@ -551,7 +546,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.String );
+                    sig.SetReturnType(Connection,ClientTypeId.tString );
 
                     // Invoke it
                     this.RunMethodS("OPGetObjectId", sig);
@@ -584,7 +579,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.String );
+                    sig.SetReturnType(Connection,ClientTypeId.tString );
                     // Add params
                     sig.Add(force, false);
 
@@ -618,7 +613,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Boolean );
+                    sig.SetReturnType(conn,ClientTypeId.tBool );
                     // Add params
                     sig.Add(K1, conn, typeof(DBDebiKredi.OP), false);
 
@@ -653,7 +648,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Boolean );
+                    sig.SetReturnType(conn,ClientTypeId.tBool );
                     // Add params
                     sig.Add(K1, conn, typeof(DBDebiKredi.OP), false);
                     // Added after K1, so the id comes back in Arguments[1].
@@ -690,7 +685,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Status );
+                    sig.SetReturnType(conn,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(value, false);
 
@@ -725,7 +720,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.Status );
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(newvalue, false);
 
@@ -760,7 +755,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.Status );
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(newid, false);
 
@@ -793,7 +788,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.String );
+                    sig.SetReturnType(conn,ClientTypeId.tString );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -826,7 +821,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Status );
+                    sig.SetReturnType(conn,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -859,7 +854,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.String );
+                    sig.SetReturnType(conn,ClientTypeId.tString );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -894,7 +889,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.BinaryStream );
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary );
 
                     // Invoke it
                     this.RunMethodS("OblevexVerfuegungGetObject", sig);
@@ -927,7 +922,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.BinaryStream );
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary );
                     // Add params
                     sig.Add(force, false);
 
@@ -961,7 +956,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.String );
+                    sig.SetReturnType(Connection,ClientTypeId.tString );
 
                     // Invoke it
                     this.RunMethodS("OblevexVerfuegungGetObjectId", sig);
@@ -994,7 +989,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.String );
+                    sig.SetReturnType(Connection,ClientTypeId.tString );
                     // Add params
                     sig.Add(force, false);
 
@@ -1028,7 +1023,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Boolean );
+                    sig.SetReturnType(conn,ClientTypeId.tBool );
                     // Add params
                     sig.Add(K1, conn, typeof(GalleVex.Oblevex.Verfuegung), false);
 
@@ -1062,7 +1057,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Boolean );
+                    sig.SetReturnType(conn,ClientTypeId.tBool );
                     // Add params
                     sig.Add(K1, conn, typeof(GalleVex.Oblevex.Verfuegung), false);
                     sig.Add(id, true);
@@ -1097,7 +1092,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Status );
+                    sig.SetReturnType(conn,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(value, false);
 
@@ -1131,7 +1126,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.Status );
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(newvalue, false);
 
@@ -1165,7 +1160,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheReturnType.Status );
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(newid, false);
 
@@ -1198,7 +1193,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.String );
+                    sig.SetReturnType(conn,ClientTypeId.tString );
                     // Add params
                     sig.Add(_argument1, false);
 
@@ -1232,7 +1227,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheReturnType.Status );
+                    sig.SetReturnType(conn,ClientTypeId.tStatus );
                     // Add params
                     sig.Add(_argument1, false);
 

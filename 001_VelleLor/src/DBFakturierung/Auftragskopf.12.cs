@@ -14,11 +14,6 @@ namespace DBFakturierung
 
     public partial class Auftragskopf :  InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// Server class these static methods invoke by name. It must match the server-side class
-        /// exactly, or every RunClassMethodS call targets the wrong class.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Auftragskopf";
 
         /// <summary>
         /// Asks the server for its PopulateSerial value as a string. All static methods here share

@@ -11,12 +11,6 @@ public partial class Auftragskopf : CachePersistent
 {
 
 	/// <summary>
-	/// Server-side class name that every static call below passes to RunClassMethodS. It must match
-	/// the server class exactly, or each class-method call fails on the server.
-	/// </summary>
-	public const string ServerClassName = "DBFakturierung.Auftragskopf";
-
-	/// <summary>
 	/// Instance calls such as this one lock the object's own Connection. Static calls lock the conn
 	/// they are given. Both serialize use of the one shared connection and its signature object.
 	/// </summary>

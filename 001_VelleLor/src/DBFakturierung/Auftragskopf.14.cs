@@ -7,7 +7,6 @@ namespace DBFakturierung
 {
 	public partial class Auftragskopf : CachePersistent
 	{
-		public const string ServerClassName = "DBFakturierung.Auftragskopf";
 		/// <summary>
 		/// Runs the server-side free search for one Mandant between vonDatum and bisDatum and
 		/// returns its result as a single string. Each nullable flag is passed as it stands, so a

@@ -1,7 +1,6 @@
 using System;using System.Reflection;using InterSystems.Data.CacheTypes;using InterSystems.Data.CacheClient;
 using DBFakturierung;
-namespace DBFakturierung{public partial class Auftragskopf: CachePersistent {public const string ServerClassName = "DBFakturierung.Auftragskopf";
-/// <summary>
+namespace DBFakturierung{public partial class Auftragskopf: CachePersistent {/// <summary>
 /// Every static method here follows one pattern. It locks the connection, fills the shared
 /// signature, runs the server class method by name and casts the return value. The lock is held
 /// across all of these steps because the signature comes from the connection, so two threads on one

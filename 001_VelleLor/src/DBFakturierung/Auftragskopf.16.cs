@@ -3,12 +3,6 @@ namespace DBFakturierung
 public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 {
 
-	/// <summary>
-	/// Every static method passes this name to RunClassMethodS, so it must stay equal to the class
-	/// name on the server.
-	/// </summary>
-	public const string ServerClassName = "DBFakturierung.Auftragskopf";
-
 	public virtual string ZahlAdresseGetObjectId(long?force)
 	{
 		// The lock on the connection serializes every call that shares this connection.
@@ -25,7 +19,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// force is sent as a nullable long. The overloads without it add no argument at
 				// all, so the server applies its own default.
 				sig.Add(force, false);
@@ -55,7 +49,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BOOLEAN);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// K1 is marshalled as a Debitor object on this connection, not as an id string.
 				sig.Add(K1, conn, typeof(DBDebiKredi.Debitor), false);
 
@@ -84,7 +78,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BOOLEAN);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(DBDebiKredi.Debitor), false);
 				// The true flag marks id as a by-reference argument, so the server can write the
 				// found object id back into the signature.
@@ -119,7 +113,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(value, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlAdresseIsValid", sig);
@@ -146,7 +140,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newvalue, false);
 
 				RunMethodS("ZahlAdresseSetObject", sig);
@@ -173,7 +167,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newid, false);
 
 				RunMethodS("ZahlAdresseSetObjectId", sig);
@@ -199,7 +193,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BINARY);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 				RunMethodS("ZahlungskonditionGetObject", sig);
 
@@ -225,7 +219,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BINARY);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				sig.Add(force, false);
 
 				RunMethodS("ZahlungskonditionGetObject", sig);
@@ -248,7 +242,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				RunMethodS("ZahlungskonditionGetObjectId", sig);
 
@@ -270,7 +264,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(force, false);
 
 				RunMethodS("ZahlungskonditionGetObjectId", sig);
@@ -295,7 +289,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BOOLEAN);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(DBDebiKredi.SD.DZahlungskond), false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlungskonditionIndexExists", sig);
@@ -317,7 +311,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BOOLEAN);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(DBDebiKredi.SD.DZahlungskond), false);
 				sig.Add(id, true);
 
@@ -347,7 +341,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(value, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlungskonditionIsValid", sig);
@@ -374,7 +368,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newvalue, false);
 
 				RunMethodS("ZahlungskonditionSetObject", sig);
@@ -397,7 +391,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newid, false);
 
 				RunMethodS("ZahlungskonditionSetObjectId", sig);
@@ -423,7 +417,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BINARY);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 				RunMethodS("ZusatzAdresseGetObject", sig);
 
@@ -445,7 +439,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BINARY);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				sig.Add(force, false);
 
 				RunMethodS("ZusatzAdresseGetObject", sig);
@@ -468,7 +462,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				RunMethodS("ZusatzAdresseGetObjectId", sig);
 
@@ -490,7 +484,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(force, false);
 
 				RunMethodS("ZusatzAdresseGetObjectId", sig);
@@ -515,7 +509,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BOOLEAN);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(DBDebiKredi.Debitor), false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzAdresseIndexExists", sig);
@@ -537,7 +531,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_BOOLEAN);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(DBDebiKredi.Debitor), false);
 				sig.Add(id, true);
 
@@ -567,7 +561,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(value, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzAdresseIsValid", sig);
@@ -590,7 +584,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newvalue, false);
 
 				RunMethodS("ZusatzAdresseSetObject", sig);
@@ -616,7 +610,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newid, false);
 
 				RunMethodS("ZusatzAdresseSetObjectId", sig);
@@ -643,7 +637,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld1DisplayToLogical", sig);
@@ -669,7 +663,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld1IsValid", sig);
@@ -695,7 +689,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld1LogicalToDisplay", sig);
@@ -721,7 +715,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld2DisplayToLogical", sig);
@@ -747,7 +741,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld2IsValid", sig);
@@ -773,7 +767,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld2LogicalToDisplay", sig);
@@ -799,7 +793,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld3DisplayToLogical", sig);
@@ -825,7 +819,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STATUS);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld3IsValid", sig);
@@ -851,7 +845,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld3LogicalToDisplay", sig);
@@ -877,7 +871,7 @@ public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRuntimeType.TYP_STRING);
+				sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzFeld4DisplayToLogical", sig);

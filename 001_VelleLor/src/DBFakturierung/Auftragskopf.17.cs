@@ -12,11 +12,6 @@ namespace DBFakturierung
 	public partial class Auftragskopf : CachePersistent
 	{
 		/// <summary>
-		/// Used as the key for every server call, open and extent operation in this class. It must
-		/// equal the server's package-qualified class name.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.Auftragskopf";
-		/// <summary>
 		/// Compared against the server's class definition in ValidateRuntimeMetaInfo. A server
 		/// class recompiled with different members yields a different sum.
 		/// </summary>
@@ -43,7 +38,7 @@ namespace DBFakturierung
 		      // The return type must match the cast on the result line. STATUS pairs with
 		      // CacheStatusReturnValue; changing one without the other fails at runtime with
 		      // InvalidCastException.
-		      sig.SetReturnType(conn, CacheDataType.STATUS);
+		      sig.SetReturnType(conn, ClientTypeId.tStatus);
 		      
 			  // A single by-value argument. False means it is not by-reference, so PostProcessing
 			  // has nothing to copy back for it.
@@ -79,7 +74,7 @@ namespace DBFakturierung
 		    {
 		      // STRING pairs with the CacheStringReturnValue cast below. The server returns the
 		      // display form of the logical value passed in.
-		      sig.SetReturnType(conn, CacheDataType.STRING);
+		      sig.SetReturnType(conn, ClientTypeId.tString);
 		      
 			  sig.Add(_argument1, false);
 		      
@@ -110,7 +105,7 @@ namespace DBFakturierung
 		    {
 		      // STRING pairs with the CacheStringReturnValue cast below. This is the inverse
 		      // direction, turning display text into the stored logical form.
-		      sig.SetReturnType(conn, CacheDataType.STRING);
+		      sig.SetReturnType(conn, ClientTypeId.tString);
 		      
 			  sig.Add(_argument1, false);
 		      
@@ -139,7 +134,7 @@ namespace DBFakturierung
 		    
 		    try
 		    {
-		      sig.SetReturnType(conn, CacheDataType.STATUS);
+		      sig.SetReturnType(conn, ClientTypeId.tStatus);
 		      
 			  sig.Add(_argument1, false);
 		      
@@ -168,7 +163,7 @@ namespace DBFakturierung
 		    
 		    try
 		    {
-		      sig.SetReturnType(conn, CacheDataType.STRING);
+		      sig.SetReturnType(conn, ClientTypeId.tString);
 		      
 			  sig.Add(_argument1, false);
 		      

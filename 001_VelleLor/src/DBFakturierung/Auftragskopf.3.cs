@@ -126,7 +126,7 @@ namespace DBFakturierung {
           try {
             // NUMERIC is read into a decimal, so a rate keeps its decimal places without
             // floating-point rounding; an unset value reads as null through decimal?.
-            sig.SetReturnType(Connection, CacheVarType.NUMERIC);
+            sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
             GetPropertyS("Kurs", sig);
             return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -174,7 +174,7 @@ namespace DBFakturierung {
           try {
             // INTEGER maps to long?, so values outside the 32-bit range are carried without
             // overflow and an empty field reads as null.
-            sig.SetReturnType(Connection, CacheVarType.INTEGER);
+            sig.SetReturnType(Connection, ClientTypeId.tInt);
 
             GetPropertyS("Kurseinheit", sig);
             return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -308,7 +308,7 @@ namespace DBFakturierung {
           try {
             // Dates travel as CacheDate rather than DateTime; the setter names CDATE explicitly so
             // the value is sent as a date and not as its string or numeric form.
-            sig.SetReturnType(Connection, CacheVarType.CDATE);
+            sig.SetReturnType(Connection, ClientTypeId.tDate);
 
             GetPropertyS("Lieferdatum", sig);
             return ((CacheDateReturnValue)sig.ReturnValue).Value;
@@ -332,7 +332,7 @@ namespace DBFakturierung {
           try {
             // The explicit CDATE type must stay in step with the getter's CDATE return type, or
             // the stored form and the read form diverge.
-            sig.Add(value, CacheVarType.CDATE);
+            sig.Add(value, ClientTypeId.tDate);
 
             SetPropertyS("Lieferdatum", sig);
           }
@@ -354,7 +354,7 @@ namespace DBFakturierung {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheVarType.INTEGER);
+            sig.SetReturnType(Connection, ClientTypeId.tInt);
 
             GetPropertyS("LieferscheinNr", sig);
             return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -398,7 +398,7 @@ namespace DBFakturierung {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheVarType.NUMERIC);
+            sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
             GetPropertyS("Lieferzeit", sig);
             return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -444,7 +444,7 @@ namespace DBFakturierung {
           try {
             // STRING properties return a .NET string; an empty server value and an unset one are
             // both handled by the binding, so callers should not rely on telling them apart.
-            sig.SetReturnType(Connection, CacheVarType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
 
             GetPropertyS("Mandant", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -488,7 +488,7 @@ namespace DBFakturierung {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheVarType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
 
             GetPropertyS("Name", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -580,7 +580,7 @@ namespace DBFakturierung {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheVarType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
 
             GetPropertyS("Ort", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -668,7 +668,7 @@ namespace DBFakturierung {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheVarType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
 
             GetPropertyS("Plz", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -712,7 +712,7 @@ namespace DBFakturierung {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheVarType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
 
             GetPropertyS("PlzZusatz", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -854,7 +854,7 @@ namespace DBFakturierung {
           try {
             // BOOLEAN maps to bool?, so three states come back: true, false, and null for an unset
             // flag.
-            sig.SetReturnType(Connection, CacheVarType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
 
             GetPropertyS("ProjektVerbucht", sig);
             return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -900,7 +900,7 @@ namespace DBFakturierung {
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
             // Read as INTEGER into long?; null means no number is stored.
-            sig.SetReturnType(Connection, CacheVarType.INTEGER);
+            sig.SetReturnType(Connection, ClientTypeId.tInt);
 
             GetPropertyS("ProjektVerbuchungsjnr", sig);
             return ((CacheIntReturnValue)sig.ReturnValue).Value;

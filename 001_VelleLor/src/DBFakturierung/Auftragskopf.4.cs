@@ -35,7 +35,7 @@ namespace DBFakturierung
 						// Declare the return type before the call. The cast below must match it:
 						// Decimal here pairs with CacheDecimalReturnValue, and a mismatch fails
 						// with an InvalidCastException.
-						sig.SetReturnType(this.Connection, System.Data.DbType.Decimal);
+						sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 						GetPropertyS("RabattProzent", sig);
 						result = ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -105,7 +105,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Int64);
+						sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 						GetPropertyS("RechnungsNr", sig);
 						result = ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -164,11 +164,11 @@ namespace DBFakturierung
 				{
 					AssertIsConnected();
 					this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheDate result = null;
+					InterSystems.Data.CacheTypes.CacheDate result = default(InterSystems.Data.CacheTypes.CacheDate);
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Date);
+						sig.SetReturnType(this.Connection, ClientTypeId.tDate);
 						GetPropertyS("Rechnungsdatum", sig);
 						result = ((CacheDateReturnValue)sig.ReturnValue).Value;
 					}
@@ -197,7 +197,7 @@ namespace DBFakturierung
 					{
 						// The explicit DbType.Date makes the value cross as a date, matching the
 						// Date return type the getter declares.
-						sig.Add(value, System.Data.DbType.Date, false);
+						sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Rechnungsdatum", sig);
 					}
 					finally
@@ -232,7 +232,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.String);
+						sig.SetReturnType(this.Connection, ClientTypeId.tString);
 						GetPropertyS("Referenz", sig);
 						result = ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -294,7 +294,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Boolean);
+						sig.SetReturnType(this.Connection, ClientTypeId.tBool);
 						GetPropertyS("RetourenErfasst", sig);
 						result = ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -426,7 +426,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Int64);
+						sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 						GetPropertyS("SachbearbeiterNr", sig);
 						result = ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -485,7 +485,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Decimal);
+						sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Skonto", sig);
 						result = ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -548,7 +548,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Decimal);
+						sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 						GetPropertyS("SkontoFW", sig);
 						result = ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -610,7 +610,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Int64);
+						sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 						GetPropertyS("StatusAutoVerarbeitung", sig);
 						result = ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -736,7 +736,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Decimal);
+						sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 						GetPropertyS("TotalMitGebinde", sig);
 						result = ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -773,7 +773,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Decimal);
+						sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 						GetPropertyS("TotalMitGebindeFW", sig);
 						result = ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -874,7 +874,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Boolean);
+						sig.SetReturnType(this.Connection, ClientTypeId.tBool);
 						GetPropertyS("Verbucht", sig);
 						result = ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -936,7 +936,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Int64);
+						sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 						GetPropertyS("VerbuchungsjournalNr", sig);
 						result = ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -995,7 +995,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Int64);
+						sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 						GetPropertyS("VerteillisteNr", sig);
 						result = ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -1183,7 +1183,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Decimal);
+						sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Warenaufwand", sig);
 						result = ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -1220,7 +1220,7 @@ namespace DBFakturierung
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, System.Data.DbType.Int64);
+						sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 						GetPropertyS("WasserTyp", sig);
 						result = ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}

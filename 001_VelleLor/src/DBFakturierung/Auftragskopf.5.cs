@@ -7,11 +7,6 @@ namespace DBFakturierung
   public partial class Auftragskopf : CachePersistent
   {
     /// <summary>
-    /// The server class name that every static call below passes to RunClassMethodS. It must match
-    /// the class name on the server, or each class method call goes to a different class.
-    /// </summary>
-    public const string ServerClassName = "DBFakturierung.Auftragskopf";
-    /// <summary>
     /// Reference to the payment terms record. Each get and each set is its own server round trip
     /// under the connection lock, so two reads may see different values if the record changes in
     /// between.

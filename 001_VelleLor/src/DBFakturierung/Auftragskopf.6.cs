@@ -4,11 +4,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 namespace DBFakturierung {
 public partial class Auftragskopf : CachePersistent {
-	/// <summary>
-	/// All class method calls below are routed by this name, so it must match the server class
-	/// exactly.
-	/// </summary>
-	public const string ServerClassName = "DBFakturierung.Auftragskopf";
 	public static string Adresszeile1DisplayToLogical(CacheConnection conn, string _argument1) {
 		// Every call locks the connection because the method signature it borrows comes from that
 		// connection and is shared; two threads building arguments on it at once would mix their
@@ -216,7 +211,7 @@ public partial class Auftragskopf : CachePersistent {
 			try {
 				// A boolean return type gives a nullable bool, so callers must handle null as well
 				// as true and false.
-				signature.SetReturnType(conn, ClientTypeId.tBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(AuftragOid, false);
 				signature.Add(Lang, false);
 				signature.Add(IsOblevex, false);
@@ -234,7 +229,7 @@ public partial class Auftragskopf : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, ClientTypeId.tBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragValidiertDisplayToLogical", signature);
 				return ((CacheBooleanReturnValue)(signature.ReturnValue)).Value;
@@ -366,7 +361,7 @@ public partial class Auftragskopf : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, ClientTypeId.tBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(K3, false);
@@ -383,7 +378,7 @@ public partial class Auftragskopf : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, ClientTypeId.tBoolean);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(K3, false);

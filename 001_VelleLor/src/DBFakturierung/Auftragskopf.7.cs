@@ -6,11 +6,6 @@ namespace DBFakturierung
 {
 public partial class Auftragskopf : CachePersistent
 {
-/// <summary>
-/// Name of the server class that all static calls are sent to. If it does not match the server
-/// class, every class method call here fails.
-/// </summary>
-public const string ServerClassName = "DBFakturierung.Auftragskopf";
 
 public static CacheStatus BearbeitungsstatusBZIsValid(CacheConnection conn, string _argument1)
 {

@@ -6,11 +6,6 @@ namespace DBFakturierung
 {
 	public partial class Auftragskopf : CachePersistent
 	{
-		/// <summary>
-		/// The server class every class method in this file runs against. It must stay equal to the
-		/// server-side class name, or each RunClassMethodS call fails.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.Auftragskopf";
 		#region Method BetragEWInklMwstLogicalToDisplay
 
 		/// <summary>

@@ -7,7 +7,6 @@ namespace DBFakturierung
 {
 	public partial class Auftragskopf : CachePersistent
 	{
-		public const string ServerClassName = "DBFakturierung.Auftragskopf";
 
 		/// <summary>
 		/// Every call here follows one sequence under a lock on the connection: check the

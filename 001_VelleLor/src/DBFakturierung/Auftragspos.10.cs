@@ -1,10 +1,5 @@
 namespace DBFakturierung {
     public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent {
-        /// <summary>
-        /// Every static method below sends this name to the server, so it must stay identical to
-        /// the server class name or each class-method call will target a different class.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Auftragspos";
 
         /// <summary>
         /// Method AuftragsposStreamGetObjectId

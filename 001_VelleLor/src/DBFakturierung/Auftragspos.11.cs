@@ -6,11 +6,6 @@ namespace DBFakturierung
   public partial class Auftragspos : CachePersistent
   {
     /// <summary>
-    /// Every class-level call below sends this name, so it must equal the server class name
-    /// exactly.
-    /// </summary>
-    public const System.String ServerClassName = "DBFakturierung.Auftragspos";
-    /// <summary>
     /// Converts a stored amount into its display string on the server. No connection check is made
     /// here, so conn must already be open. A null amount is passed through to the server unchanged.
     /// </summary>

@@ -9,12 +9,6 @@ using InterSystems.Data.CacheTypes;
 public partial class Auftragspos : CachePersistent
 {
 
-   /// <summary>
-   /// Every static helper below finds its server method by this class name and a method name string
-   /// at run time. A mismatch only shows up when the call is made.
-   /// </summary>
-   public const string ServerClassName = "DBFakturierung.Auftragspos";
-
 
    /// <summary>
    /// This turns a stored value into its display string on the server. The nullable argument is

@@ -3,14 +3,9 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 namespace DBFakturierung { 
 public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent {
-  /// <summary>
-  /// Server class name that every static call in this proxy resolves against. It must stay in step
-  /// with the class name on the database side, or every RunClassMethodS call here fails.
-  /// </summary>
-  public const string ServerClassName = @"DBFakturierung.Auftragspos";
 
   /// <summary>This method invokes the server-side ClassMethod DBFakturierung.Auftragspos::QualitaetIndexExists.</summary>
-  public static bool? QualitaetIndexExists( InterSystems.Data.CacheClient.CacheConnection conn, DBFakturierung.SD.Qualitaetsklasse K1 )
+  public static bool? QualitaetIndexExists( InterSystems.Data.CacheClient.CacheConnection conn, VelleLor.SD.Qualitaetsklasse K1 )
   {
     try {
       // Every call locks the connection because the method signature object comes from the
@@ -27,7 +22,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
         // This return type code must match the cast of ReturnValue below. A mismatch compiles
         // cleanly but throws an InvalidCastException at run time.
         method_signature.SetReturnType( conn, 9 );
-        method_signature.Add( K1, conn, typeof( DBFakturierung.SD.Qualitaetsklasse ), false );
+        method_signature.Add( K1, conn, typeof( VelleLor.SD.Qualitaetsklasse ), false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "QualitaetIndexExists", method_signature );
         // The result is read inside the try, before the finally block calls Clear. Reading
         // ReturnValue after Clear would no longer see this call's result.
@@ -46,7 +41,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
   }
 
   /// <summary>This method invokes the server-side ClassMethod DBFakturierung.Auftragspos::QualitaetIndexExists.</summary>
-  public static bool? QualitaetIndexExists( InterSystems.Data.CacheClient.CacheConnection conn, DBFakturierung.SD.Qualitaetsklasse K1, ref string id )
+  public static bool? QualitaetIndexExists( InterSystems.Data.CacheClient.CacheConnection conn, VelleLor.SD.Qualitaetsklasse K1, ref string id )
   {
     try {
       System.Threading.Monitor.Enter(conn);
@@ -55,7 +50,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
       try
       {
         method_signature.SetReturnType( conn, 9 );
-        method_signature.Add( K1, conn, typeof( DBFakturierung.SD.Qualitaetsklasse ), false );
+        method_signature.Add( K1, conn, typeof( VelleLor.SD.Qualitaetsklasse ), false );
         // The true flag passes id by reference, so the server can write the found object's id
         // back. It is read back from the signature after the call, not from the local variable.
         method_signature.Add( id, true );

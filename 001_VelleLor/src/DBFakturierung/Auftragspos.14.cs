@@ -7,12 +7,6 @@ namespace DBFakturierung
     {
         
         /// <summary>
-        /// Name of the server class that every class method below is run against. It must match the
-        /// server side exactly, because each call resolves the method by this name at run time.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Auftragspos";
-        
-        /// <summary>
         /// Asks the server whether the given text is a valid value for StandNeu. The answer comes
         /// back as a status, not an exception, so the caller must inspect it.
         /// </summary>

@@ -1,7 +1,5 @@
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.RunTime;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Util;
 using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System;
@@ -11,11 +9,6 @@ namespace DBFakturierung
 {
     public partial class Auftragspos : CachePersistent
     {
-        /// <summary>
-        /// This must match the class name on the server exactly. Every open, exists and delete
-        /// call, and the checksum validation, look up the class by this string.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Auftragspos";
         /// <summary>
         /// Validate compares this checksum with the server's class definition. It must be
         /// regenerated whenever the server class changes.

@@ -142,13 +142,13 @@ System.Threading.Monitor.Enter(Connection);AssertIsConnected(); Connection.Gener
 argtypes.Add(value, Connection,null, false);
 		SetPropertyS( "ProdDetail", argtypes );}finally{argtypes.Clear();Connection.PostProcessing();}} finally { System.Threading.Monitor.Exit(Connection); }}
 }
-public virtual DBFakturierung.SD.Qualitaetsklasse Qualitaet{
+public virtual VelleLor.SD.Qualitaetsklasse Qualitaet{
 get {	try {
 System.Threading.Monitor.Enter(Connection);AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature argtypes = Connection.GetMtdSignature();
 		try {
-argtypes.SetReturnType(Connection, typeof(DBFakturierung.SD.Qualitaetsklasse));
-		GetPropertyS("Qualitaet", argtypes );return (DBFakturierung.SD.Qualitaetsklasse)((InterSystems.Data.CacheTypes.CacheObjReturnValue)argtypes.ReturnValue).Value;}finally{argtypes.Clear();Connection.PostProcessing();}} finally { System.Threading.Monitor.Exit(Connection); }}
+argtypes.SetReturnType(Connection, typeof(VelleLor.SD.Qualitaetsklasse));
+		GetPropertyS("Qualitaet", argtypes );return (VelleLor.SD.Qualitaetsklasse)((InterSystems.Data.CacheTypes.CacheObjReturnValue)argtypes.ReturnValue).Value;}finally{argtypes.Clear();Connection.PostProcessing();}} finally { System.Threading.Monitor.Exit(Connection); }}
 set {	try {
 System.Threading.Monitor.Enter(Connection);AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature argtypes = Connection.GetMtdSignature();

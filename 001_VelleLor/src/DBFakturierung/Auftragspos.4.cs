@@ -9,8 +9,6 @@ namespace DBFakturierung
 /// A Cache persistent class named DBFakturierung.Auftragspos
 public partial class Auftragspos : CachePersistent
 {
-	/// The server-side classname for this generated class
-	public const string ServerClassName = "DBFakturierung.Auftragspos";
 
 	/// A property named ZaehlerNr
 	public virtual string ZaehlerNr
@@ -970,7 +968,7 @@ public partial class Auftragspos : CachePersistent
 	}
 
 	/// Method AbzugstypIndexExists publicly exposes the private class method
-	public static System.Boolean? AbzugstypIndexExists(CacheConnection conn, DBFakturierung.SD.Abzugstyp K1)
+	public static System.Boolean? AbzugstypIndexExists(CacheConnection conn, VelleLor.SD.Abzugstyp K1)
 	{
 		System.Boolean? retVal_ = default(System.Boolean?);
 
@@ -983,7 +981,7 @@ public partial class Auftragspos : CachePersistent
 				signature1_.SetReturnType(conn, ClientTypeId.tBool);
 				// The Abzugstyp proxy is passed by value with its declared type, so the server
 				// receives the object reference, not a copy of its fields.
-				signature1_.Add(K1, conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+				signature1_.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", signature1_);
 				retVal_ = ((CacheBooleanReturnValue)signature1_.ReturnValue).Value;
 			}
@@ -1000,7 +998,7 @@ public partial class Auftragspos : CachePersistent
 	}
 
 	/// Method AbzugstypIndexExists publicly exposes the private class method
-	public static System.Boolean? AbzugstypIndexExists(CacheConnection conn, DBFakturierung.SD.Abzugstyp K1, ref System.String id)
+	public static System.Boolean? AbzugstypIndexExists(CacheConnection conn, VelleLor.SD.Abzugstyp K1, ref System.String id)
 	{
 		System.Boolean? retVal_ = default(System.Boolean?);
 
@@ -1011,7 +1009,7 @@ public partial class Auftragspos : CachePersistent
 			CacheMethodSignature signature1_ = conn.GetMtdSignature();
 			try {
 				signature1_.SetReturnType(conn, ClientTypeId.tBool);
-				signature1_.Add(K1, conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+				signature1_.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
 				signature1_.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", signature1_);
 				// As with the product detail lookup, K1 is index 0 and the written-back id is

@@ -9,11 +9,6 @@ namespace DBFakturierung
 
     public partial class Auftragspos : CachePersistent
     {
-        /// <summary>
-        /// Every static method below passes this name to RunClassMethodS. It has to match the class
-        /// name on the database server exactly, or class-method calls fail to resolve at run time.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.Auftragspos";
 
         /// <summary>
         /// Sets the linked deduction type from its serialized object form. The server's status is
@@ -43,8 +38,7 @@ namespace DBFakturierung
                     // The return type declared here fixes which return-value class the result can
                     // be cast to below: Status pairs with CacheStatusReturnValue. Changing one
                     // without the other raises an InvalidCastException at the cast.
-                    mtd.SetReturnType(Connection, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(newvalue);
                     // The server method is found by its name as a string. Renaming it on either
                     // side breaks the call only at run time, not at compile time.
@@ -88,8 +82,7 @@ namespace DBFakturierung
                     Connection.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(Connection, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The id is sent as a plain string argument, with no check on the client side.
                     mtd.Add(newid);
                     RunMethodS("AbzugstypSetObjectId", mtd);
@@ -130,8 +123,7 @@ namespace DBFakturierung
                 {
                     // Void means no return value is read after the call, and the caller gets no
                     // status back.
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Void);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     mtd.Add(AuftragOid);
                     mtd.Add(PosNr);
                     mtd.Add(SerienNr);
@@ -167,8 +159,7 @@ namespace DBFakturierung
                     Connection.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(Connection, global::
-                        InterSystems.Data.CacheTypes.CacheType.Object);
+                    mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)
                         mtd.ReturnValue).Value;
@@ -201,8 +192,7 @@ namespace DBFakturierung
                     Connection.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(Connection, global::
-                        InterSystems.Data.CacheTypes.CacheType.Object);
+                    mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // force is long? and is added as the only argument.
                     mtd.Add(force);
                     RunMethodS("ArtikelGetObject", mtd);
@@ -237,8 +227,7 @@ namespace DBFakturierung
                     Connection.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(Connection, global::
-                        InterSystems.Data.CacheTypes.CacheType.VarString);
+                    mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)
                         mtd.ReturnValue).Value;
@@ -270,8 +259,7 @@ namespace DBFakturierung
                     Connection.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(Connection, global::
-                        InterSystems.Data.CacheTypes.CacheType.VarString);
+                    mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtd.Add(force);
                     RunMethodS("ArtikelGetObjectId", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)
@@ -305,8 +293,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // K1 is added together with the connection and its proxy type, unlike the
                     // plain values passed elsewhere in this file.
                     mtd.Add(K1,
@@ -347,8 +334,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtd.Add(K1,
                                                  conn,
                                                 typeof(global::DBFakturierung.Artikel));
@@ -392,8 +378,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -427,8 +412,7 @@ namespace DBFakturierung
                     Connection.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(Connection, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(newvalue);
                     RunMethodS("ArtikelSetObject", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -462,8 +446,7 @@ namespace DBFakturierung
                     Connection.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(Connection, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(newid);
                     RunMethodS("ArtikelSetObjectId", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -497,8 +480,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Int64);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     // The display text is sent exactly as given. Any parsing or rejection of it is
                     // left to the server.
                     mtd.Add(_argument1);
@@ -535,8 +517,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelcodeIsValid", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -570,8 +551,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.VarString);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelcodeLogicalToDisplay", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)
@@ -605,8 +585,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Double);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstEWDisplayToLogical", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)
@@ -641,8 +620,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstEWIsValid", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -676,8 +654,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.VarString);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstEWLogicalToDisplay", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)
@@ -711,8 +688,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Double);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstFWDisplayToLogical", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)
@@ -747,8 +723,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstFWIsValid", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -781,8 +756,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.VarString);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstFWLogicalToDisplay", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)
@@ -816,8 +790,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Double);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InProzentDisplayToLogical", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)
@@ -852,8 +825,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InProzentIsValid", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -886,8 +858,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.VarString);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InProzentLogicalToDisplay", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)
@@ -921,8 +892,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Double);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstEWDisplayToLogical", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)
@@ -957,8 +927,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstEWIsValid", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -991,8 +960,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.VarString);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstEWLogicalToDisplay", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)
@@ -1026,8 +994,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Double);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstFWDisplayToLogical", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)
@@ -1062,8 +1029,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstFWIsValid", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -1096,8 +1062,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.VarString);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstFWLogicalToDisplay", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)
@@ -1131,8 +1096,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Double);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1MwstbetragEWDisplayToLogical", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)
@@ -1167,8 +1131,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1MwstbetragEWIsValid", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -1201,8 +1164,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.VarString);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1MwstbetragEWLogicalToDisplay", mtd);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)
@@ -1236,8 +1198,7 @@ namespace DBFakturierung
                     conn.GetMtdSignature();
                 try
                 {
-                    mtd.SetReturnType(conn, global::
-                        InterSystems.Data.CacheTypes.CacheType.Double);
+                    mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtd.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1MwstbetragFWDisplayToLogical", mtd);
                     // The cast matches the Double return type declared above. Declaring another

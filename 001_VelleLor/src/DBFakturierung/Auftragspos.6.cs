@@ -13,12 +13,6 @@ namespace DBFakturierung
 	{
 		#region preassigned class name
 
-		/// <summary>
-		/// This must match the server class name exactly, because every class method call below
-		/// looks up its target through this constant.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.Auftragspos";
-
 		#endregion /* preassigned class name */
 
 		#region methods
@@ -752,7 +746,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _param = conn.GetMtdSignature();
 				try {
-					_param.SetReturnType(conn, ClientTypeId.tBoolean);
+					_param.SetReturnType(conn, ClientTypeId.tBool);
 					// The order id is sent as a string exactly as given. No format check is made
 					// on the client.
 					_param.Add(AuftragOid, false);

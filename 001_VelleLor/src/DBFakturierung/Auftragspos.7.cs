@@ -7,11 +7,6 @@ using InterSystems.Data.CacheTypes;
 
 public partial class Auftragspos : CachePersistent
 {
-/// <summary>
-/// This name must match the server class exactly, because every class-method wrapper below sends it
-/// to select which server class runs the call.
-/// </summary>
-public const string ServerClassName = "DBFakturierung.Auftragspos" ;
 
 
 #region Method and Classmethod Wrappers
@@ -40,7 +35,7 @@ public static string GetOidByPosAndZusatzId(CacheConnection conn,
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.String);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             // Arguments are matched by position, not by name, so this order must follow the server
             // method's formal list: AuftragOid, then PosNr, then ZusatzTextId.
             mtdsig.Add(AuftragOid, false);
@@ -78,7 +73,7 @@ public static System.Nullable<double> GewichtBruttoDisplayToLogical(CacheConnect
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Double);
+            mtdsig.SetReturnType(conn, ClientTypeId.tDouble);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtBruttoDisplayToLogical", mtdsig);
@@ -105,7 +100,7 @@ public static CacheStatus GewichtBruttoIsValid(CacheConnection conn, string _arg
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtBruttoIsValid", mtdsig);
@@ -132,7 +127,7 @@ public static string GewichtBruttoLogicalToDisplay(CacheConnection conn, System.
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.String);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtBruttoLogicalToDisplay", mtdsig);
@@ -158,7 +153,7 @@ public static System.Nullable<double> GewichtNettoDisplayToLogical(CacheConnecti
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Double);
+            mtdsig.SetReturnType(conn, ClientTypeId.tDouble);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoDisplayToLogical", mtdsig);
@@ -181,7 +176,7 @@ public static CacheStatus GewichtNettoIsValid(CacheConnection conn, string _argu
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoIsValid", mtdsig);
@@ -204,7 +199,7 @@ public static string GewichtNettoLogicalToDisplay(CacheConnection conn, System.N
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.String);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoLogicalToDisplay", mtdsig);
@@ -230,7 +225,7 @@ public static System.Nullable<double> GewichtTaraDisplayToLogical(CacheConnectio
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Double);
+            mtdsig.SetReturnType(conn, ClientTypeId.tDouble);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraDisplayToLogical", mtdsig);
@@ -253,7 +248,7 @@ public static CacheStatus GewichtTaraIsValid(CacheConnection conn, string _argum
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraIsValid", mtdsig);
@@ -276,7 +271,7 @@ public static string GewichtTaraLogicalToDisplay(CacheConnection conn, System.Nu
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.String);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraLogicalToDisplay", mtdsig);
@@ -303,7 +298,7 @@ public static System.Nullable<bool> HasGeraet(CacheConnection conn, string Auftr
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Boolean);
+            mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             mtdsig.Add(AuftragsPosOid, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "HasGeraet", mtdsig);
@@ -332,7 +327,7 @@ public virtual byte[] HerkunftGetObject()
         CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(base.Connection, CacheReturnTypes.Binary);
+            mtdsig.SetReturnType(base.Connection, ClientTypeId.tBinary);
             
             // RunMethodS runs the method on this object's server instance, not on the class. Its
             // result therefore depends on this line's state on the server, not on any client-side
@@ -362,7 +357,7 @@ public virtual byte[] HerkunftGetObject(System.Nullable <long> force)
         CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(base.Connection, CacheReturnTypes.Binary);
+            mtdsig.SetReturnType(base.Connection, ClientTypeId.tBinary);
             // force is the first and only argument, so position 0 in the signature.
             mtdsig.Add(force, false);
                 
@@ -387,7 +382,7 @@ public virtual string HerkunftGetObjectId()
         CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(base.Connection, CacheReturnTypes.String);
+            mtdsig.SetReturnType(base.Connection, ClientTypeId.tString);
             
             base.RunMethodS("HerkunftGetObjectId", mtdsig);
             return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -410,7 +405,7 @@ public virtual string HerkunftGetObjectId(System.Nullable <long> force)
         CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(base.Connection, CacheReturnTypes.String);
+            mtdsig.SetReturnType(base.Connection, ClientTypeId.tString);
             mtdsig.Add(force, false);
                 
             base.RunMethodS("HerkunftGetObjectId", mtdsig);
@@ -433,7 +428,7 @@ public static System.Nullable<bool> HerkunftIndexExists(CacheConnection conn, DB
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Boolean);
+            mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             // The typed Add passes the Herkunft value together with its proxy type, so the
             // provider can marshal it as a server object rather than as a plain string.
             mtdsig.Add(K1, conn, typeof(DBFakturierung.SD.Herkunft), false);
@@ -462,7 +457,7 @@ public static System.Nullable<bool> HerkunftIndexExists(CacheConnection conn, DB
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Boolean);
+            mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             mtdsig.Add(K1, conn, typeof(DBFakturierung.SD.Herkunft), false);
             // true marks id as by-reference, so the server's value is carried back in the
             // signature's argument list.
@@ -491,7 +486,7 @@ public static CacheStatus HerkunftIsValid(CacheConnection conn, string value)
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(value, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIsValid", mtdsig);
@@ -518,7 +513,7 @@ public virtual CacheStatus HerkunftSetObject(byte[] newvalue)
         CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(base.Connection, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(base.Connection, ClientTypeId.tStatus);
             mtdsig.Add(newvalue, false);
                 
             base.RunMethodS("HerkunftSetObject", mtdsig);
@@ -542,7 +537,7 @@ public virtual CacheStatus HerkunftSetObjectId(string newid)
         CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(base.Connection, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(base.Connection, ClientTypeId.tStatus);
             mtdsig.Add(newid, false);
                 
             base.RunMethodS("HerkunftSetObjectId", mtdsig);
@@ -569,7 +564,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, string K2
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(K1, false);
             mtdsig.Add(K2, false);
                 
@@ -597,7 +592,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, string K2
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(K1, false);
             mtdsig.Add(K2, false);
             mtdsig.Add(concurrency, false);
@@ -622,7 +617,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1,
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Boolean);
+            mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             mtdsig.Add(K1, false);
             mtdsig.Add(K2, false);
                 
@@ -646,7 +641,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1,
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Boolean);
+            mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             mtdsig.Add(K1, false);
             mtdsig.Add(K2, false);
             // id is by-reference and is read back from index 2, after K1 and K2.
@@ -762,7 +757,7 @@ public static System.Nullable<bool> IsVEGDisplayToLogical(CacheConnection conn, 
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Boolean);
+            mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "IsVEGDisplayToLogical", mtdsig);
@@ -789,7 +784,7 @@ public static CacheStatus IsVEGIsValid(CacheConnection conn)
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "IsVEGIsValid", mtdsig);
             return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -811,7 +806,7 @@ public static CacheStatus IsVEGIsValid(CacheConnection conn, string _argument1)
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "IsVEGIsValid", mtdsig);
@@ -834,7 +829,7 @@ public static string IsVEGLogicalToDisplay(CacheConnection conn, System.Nullable
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.String);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "IsVEGLogicalToDisplay", mtdsig);
@@ -861,7 +856,7 @@ public static System.Nullable<double> KombiRabattProzentDisplayToLogical(CacheCo
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Double);
+            mtdsig.SetReturnType(conn, ClientTypeId.tDouble);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "KombiRabattProzentDisplayToLogical", mtdsig);
@@ -887,7 +882,7 @@ public static CacheStatus KombiRabattProzentIsValid(CacheConnection conn, string
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.Status);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "KombiRabattProzentIsValid", mtdsig);
@@ -910,7 +905,7 @@ public static string KombiRabattProzentLogicalToDisplay(CacheConnection conn, Sy
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-            mtdsig.SetReturnType(conn, CacheReturnTypes.String);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(_argument1, false);
                 
             CacheObject.RunClassMethodS(conn, ServerClassName, "KombiRabattProzentLogicalToDisplay", mtdsig);

@@ -8,7 +8,6 @@ namespace DBFakturierung
 {
 	public partial class Auftragspos : CachePersistent
 	{
-		 public const string ServerClassName = "DBFakturierung.Auftragspos";
 
 		/// KontraktMengeEingetragDisplayToLogical - method
 		public static System.Nullable<bool> KontraktMengeEingetragDisplayToLogical(CacheConnection conn, string _argument1)

@@ -9,12 +9,6 @@ namespace DBFakturierung
   public partial class Auftragspos : CachePersistent
   {
     /// <summary>
-    /// Server-side class name used for every class method call below. It must match the server
-    /// class exactly, because the static calls find the server method by this name plus the method
-    /// name string.
-    /// </summary>
-    public const String ServerClassName = "DBFakturierung.Auftragspos";
-    /// <summary>
     /// Looks up the Lagerort index for K1 on the server. Returns the server's answer as a nullable
     /// Boolean, and on return id holds whatever the server wrote into the by-reference argument.
     /// </summary>

@@ -79,15 +79,15 @@ namespace DBFakturierung
 			new List<PropertyInfo>(9)
 			{
 				// {property name, property type, isCollection, checksum}
-new PropertyInfo("Auftragspos", CacheType.Object, false, 5773), /* [ index = 0 ]*/
-new PropertyInfo("FormularIdCalc", CacheType.Int, false, 35645), /* [ index = 1 ]*/
-new PropertyInfo("PrintAU", CacheType.Boolean, false, 56241), /* [ index = 2 ]*/
-new PropertyInfo("PrintBZ", CacheType.Boolean, false, 56241), /* [ index = 3 ]*/
-new PropertyInfo("PrintLS", CacheType.Boolean, false, 56241), /* [ index = 4 ]*/
-new PropertyInfo("PrintOF", CacheType.Boolean, false, 56241), /* [ index = 5 ]*/
-new PropertyInfo("PrintRG", CacheType.Boolean, false, 56241), /* [ index = 6 ]*/
-new PropertyInfo("PrintRZ", CacheType.Boolean, false, 56241), /* [ index = 7 ]*/
-new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/			
+new PropertyInfo("Auftragspos", ClientTypeId.tObject, false, 5773), /* [ index = 0 ]*/
+new PropertyInfo("FormularIdCalc", ClientTypeId.tInt, false, 35645), /* [ index = 1 ]*/
+new PropertyInfo("PrintAU", ClientTypeId.tBool, false, 56241), /* [ index = 2 ]*/
+new PropertyInfo("PrintBZ", ClientTypeId.tBool, false, 56241), /* [ index = 3 ]*/
+new PropertyInfo("PrintLS", ClientTypeId.tBool, false, 56241), /* [ index = 4 ]*/
+new PropertyInfo("PrintOF", ClientTypeId.tBool, false, 56241), /* [ index = 5 ]*/
+new PropertyInfo("PrintRG", ClientTypeId.tBool, false, 56241), /* [ index = 6 ]*/
+new PropertyInfo("PrintRZ", ClientTypeId.tBool, false, 56241), /* [ index = 7 ]*/
+new PropertyInfo("Text", ClientTypeId.tString, false, 1518) /* [ index = 8 ]*/			
 			};
 		/// <summary>
 		/// This is filled lazily by GetAllPropertiesInfoColn and stays null until the first
@@ -192,7 +192,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Int);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tInt);
 						base.GetPropertyS("FormularIdCalc",methodSignature);
 						// The result is nullable, so a caller must handle null as well as a
 						// number.
@@ -218,7 +218,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Boolean);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tBool);
 						base.GetPropertyS("PrintAU",methodSignature);
 						// The flag is a nullable bool; null means the server holds no value, and
 						// it is not the same as false.
@@ -265,7 +265,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Boolean);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tBool);
 						base.GetPropertyS("PrintBZ",methodSignature);
 						return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
 					}
@@ -308,7 +308,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Boolean);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tBool);
 						base.GetPropertyS("PrintLS",methodSignature);
 						return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
 					}
@@ -351,7 +351,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Boolean);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tBool);
 						base.GetPropertyS("PrintOF",methodSignature);
 						return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
 					}
@@ -394,7 +394,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Boolean);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tBool);
 						base.GetPropertyS("PrintRG",methodSignature);
 						return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
 					}
@@ -437,7 +437,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Boolean);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tBool);
 						base.GetPropertyS("PrintRZ",methodSignature);
 						return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
 					}
@@ -481,7 +481,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.String);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 						base.GetPropertyS("Text",methodSignature);
 						return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 					}
@@ -526,7 +526,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				try
 				{
 					// The return type is set to Void, so nothing is read back after the call.
-					methodSignature.SetReturnType(conn,CacheType.Void);
+					methodSignature.SetReturnType(conn,ClientTypeId.tVoid);
 					methodSignature.Add(id,false);
 					RunClassMethodS(conn,ServerClassName,"%ComposeOid",methodSignature);
 				}
@@ -547,7 +547,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(concurrency,false);
 					methodSignature.Add(deletecount,true);
 					methodSignature.Add(instancecount,true);
@@ -575,7 +575,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(concurrency,false);
 					methodSignature.Add(deletecount,true);
 					methodSignature.Add(instancecount,true);
@@ -604,7 +604,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Int);
+					methodSignature.SetReturnType(conn,ClientTypeId.tInt);
 					methodSignature.Add(isclass,false);
 					RunClassMethodS(conn,ServerClassName,"%IsA",methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -626,7 +626,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					RunClassMethodS(conn,ServerClassName,"%SaveIndices",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -647,7 +647,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(pStartId,false);
 					RunClassMethodS(conn,ServerClassName,"%SaveIndices",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -669,7 +669,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(pStartId,false);
 					methodSignature.Add(pEndId,false);
 					RunClassMethodS(conn,ServerClassName,"%SaveIndices",methodSignature);
@@ -692,7 +692,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(pStartId,false);
 					methodSignature.Add(pEndId,false);
 					methodSignature.Add(lockExtent,false);
@@ -719,7 +719,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.Binary);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 					RunMethodS("AuftragsposGetObject",methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -742,7 +742,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.Binary);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 					methodSignature.Add(force,false);
 					RunMethodS("AuftragsposGetObject",methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -766,7 +766,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.String);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 					RunMethodS("AuftragsposGetObjectId",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -789,7 +789,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.String);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 					methodSignature.Add(force,false);
 					RunMethodS("AuftragsposGetObjectId",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -811,7 +811,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(value,false);
 					RunClassMethodS(conn,ServerClassName,"AuftragsposIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -834,7 +834,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.Status);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tStatus);
 					methodSignature.Add(newvalue,false);
 					RunMethodS("AuftragsposSetObject",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -857,7 +857,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.Status);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tStatus);
 					methodSignature.Add(newid,false);
 					RunMethodS("AuftragsposSetObjectId",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -880,7 +880,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Int);
+					methodSignature.SetReturnType(conn,ClientTypeId.tInt);
 					methodSignature.Add(Oid,false);
 					RunClassMethodS(conn,ServerClassName,"CalcFormularId",methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -902,7 +902,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Int);
+					methodSignature.SetReturnType(conn,ClientTypeId.tInt);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"FormularIdCalcDisplayToLogical",methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -924,7 +924,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"FormularIdCalcIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -946,7 +946,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"FormularIdCalcLogicalToDisplay",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -968,7 +968,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(K1,false);
 					methodSignature.Add(K2,false);
 					RunClassMethodS(conn,ServerClassName,"IDKEYDelete",methodSignature);
@@ -991,7 +991,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(K1,false);
 					methodSignature.Add(K2,false);
 					methodSignature.Add(concurrency,false);
@@ -1015,7 +1015,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Boolean);
+					methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 					methodSignature.Add(K1,false);
 					methodSignature.Add(K2,false);
 					RunClassMethodS(conn,ServerClassName,"IDKEYExists",methodSignature);
@@ -1038,7 +1038,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Boolean);
+					methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 					methodSignature.Add(K1,false);
 					methodSignature.Add(K2,false);
 					methodSignature.Add(id,true);
@@ -1147,7 +1147,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Int);
+					methodSignature.SetReturnType(conn,ClientTypeId.tInt);
 					RunClassMethodS(conn,ServerClassName,"Populate",methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1168,7 +1168,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Int);
+					methodSignature.SetReturnType(conn,ClientTypeId.tInt);
 					methodSignature.Add(count,false);
 					RunClassMethodS(conn,ServerClassName,"Populate",methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1190,7 +1190,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Int);
+					methodSignature.SetReturnType(conn,ClientTypeId.tInt);
 					methodSignature.Add(count,false);
 					methodSignature.Add(verbose,false);
 					RunClassMethodS(conn,ServerClassName,"Populate",methodSignature);
@@ -1213,7 +1213,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Int);
+					methodSignature.SetReturnType(conn,ClientTypeId.tInt);
 					methodSignature.Add(count,false);
 					methodSignature.Add(verbose,false);
 					methodSignature.Add(DeferIndices,false);
@@ -1237,7 +1237,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Int);
+					methodSignature.SetReturnType(conn,ClientTypeId.tInt);
 					methodSignature.Add(count,false);
 					methodSignature.Add(verbose,false);
 					methodSignature.Add(DeferIndices,false);
@@ -1265,7 +1265,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Int);
+					methodSignature.SetReturnType(conn,ClientTypeId.tInt);
 					methodSignature.Add(count,false);
 					methodSignature.Add(verbose,false);
 					methodSignature.Add(DeferIndices,false);
@@ -1294,7 +1294,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					RunClassMethodS(conn,ServerClassName,"PopulateSerial",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1315,7 +1315,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Boolean);
+					methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintAUDisplayToLogical",methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1337,7 +1337,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					RunClassMethodS(conn,ServerClassName,"PrintAUIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1358,7 +1358,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintAUIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1380,7 +1380,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintAULogicalToDisplay",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1402,7 +1402,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Boolean);
+					methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintBZDisplayToLogical",methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1424,7 +1424,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					RunClassMethodS(conn,ServerClassName,"PrintBZIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1445,7 +1445,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintBZIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1467,7 +1467,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintBZLogicalToDisplay",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1489,7 +1489,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Boolean);
+					methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintLSDisplayToLogical",methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1511,7 +1511,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					RunClassMethodS(conn,ServerClassName,"PrintLSIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1532,7 +1532,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintLSIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1554,7 +1554,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintLSLogicalToDisplay",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1576,7 +1576,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Boolean);
+					methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintOFDisplayToLogical",methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1598,7 +1598,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					RunClassMethodS(conn,ServerClassName,"PrintOFIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1619,7 +1619,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintOFIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1641,7 +1641,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintOFLogicalToDisplay",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1663,7 +1663,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Boolean);
+					methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintRGDisplayToLogical",methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1685,7 +1685,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					RunClassMethodS(conn,ServerClassName,"PrintRGIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1706,7 +1706,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintRGIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1728,7 +1728,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintRGLogicalToDisplay",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1750,7 +1750,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Boolean);
+					methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintRZDisplayToLogical",methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1772,7 +1772,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					RunClassMethodS(conn,ServerClassName,"PrintRZIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1793,7 +1793,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintRZIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1815,7 +1815,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"PrintRZLogicalToDisplay",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1837,7 +1837,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"TextDisplayToLogical",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1859,7 +1859,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.Status);
+					methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"TextIsValid",methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1881,7 +1881,7 @@ new PropertyInfo("Text", CacheType.String, false, 1518) /* [ index = 8 ]*/
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn,CacheType.String);
+					methodSignature.SetReturnType(conn,ClientTypeId.tString);
 					methodSignature.Add(_argument1,false);
 					RunClassMethodS(conn,ServerClassName,"TextLogicalToDisplay",methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;

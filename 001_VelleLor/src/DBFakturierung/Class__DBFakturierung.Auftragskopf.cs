@@ -943,7 +943,7 @@ namespace DBFakturierung {
                     InterSystems.Data.CacheTypes.CacheMethodSignature InterSystemsDataCacheTypesInternalMethodSignature = this.Connection.GetMtdSignature();
                     try {
                         // tBoolean pairs with the CacheBooleanReturnValue cast on the return line.
-                        InterSystemsDataCacheTypesInternalMethodSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                        InterSystemsDataCacheTypesInternalMethodSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("IsGarantieAuftrag", InterSystemsDataCacheTypesInternalMethodSignature);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(InterSystemsDataCacheTypesInternalMethodSignature.ReturnValue)).Value;
                     }
@@ -991,7 +991,7 @@ namespace DBFakturierung {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature InterSystemsDataCacheTypesInternalMethodSignature = this.Connection.GetMtdSignature();
                     try {
-                        InterSystemsDataCacheTypesInternalMethodSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                        InterSystemsDataCacheTypesInternalMethodSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("IsStorniert", InterSystemsDataCacheTypesInternalMethodSignature);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(InterSystemsDataCacheTypesInternalMethodSignature.ReturnValue)).Value;
                     }
@@ -1038,7 +1038,7 @@ namespace DBFakturierung {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature InterSystemsDataCacheTypesInternalMethodSignature = this.Connection.GetMtdSignature();
                     try {
-                        InterSystemsDataCacheTypesInternalMethodSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                        InterSystemsDataCacheTypesInternalMethodSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("IsStorno", InterSystemsDataCacheTypesInternalMethodSignature);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(InterSystemsDataCacheTypesInternalMethodSignature.ReturnValue)).Value;
                     }

@@ -6,7 +6,6 @@ namespace DBFakturierung {
     /// subject to change.
     /// </remarks>
     public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent {
-        public const string ServerClassName = "DBFakturierung.Artikel";
 
         /// <remarks>
         /// subject to change.

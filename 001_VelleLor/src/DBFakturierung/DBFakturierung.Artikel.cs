@@ -23,7 +23,7 @@ namespace DBFakturierung {
 					try {
 						// The return type is declared before the property read so the provider
 						// knows to build a decimal return value.
-						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBasicType.Decimal);
+						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("Lieferant2LetzterEKP", _sig);
 						// The cast reads the value out of the signature here, before the finally
 						// block clears it; moving the read after Clear would lose the result.
@@ -129,7 +129,7 @@ namespace DBFakturierung {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try {
-						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBasicType.String);
+						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Lieferant3ArtNr", _sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -174,7 +174,7 @@ namespace DBFakturierung {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try {
-						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBasicType.String);
+						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Lieferant3ArtikelNr", _sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -220,7 +220,7 @@ namespace DBFakturierung {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try {
-						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBasicType.Decimal);
+						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("Lieferant3LetzterEKP", _sig);
 						return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -405,7 +405,7 @@ namespace DBFakturierung {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try {
-						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBasicType.String);
+						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Mandant", _sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -451,7 +451,7 @@ namespace DBFakturierung {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try {
-						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBasicType.Decimal);
+						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("MargeProzent", _sig);
 						return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -680,7 +680,7 @@ namespace DBFakturierung {
 					try {
 						// Both the collection kind and the element type must be given, otherwise
 						// the provider cannot build the decimal array proxy.
-						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheCollectionType.ArrayOfDataTypes, InterSystems.Data.CacheTypes.CacheBasicType.Decimal);
+						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("Mengenstaffel", _sig);
 						return ((InterSystems.Data.CacheTypes.CacheArrayOfDecimals)(((InterSystems.Data.CacheTypes.CacheObjReturnValue)(_sig.ReturnValue)).Value));
 					}
@@ -909,7 +909,7 @@ namespace DBFakturierung {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try {
-						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBasicType.Decimal);
+						_sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("Preiseinheit", _sig);
 						return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(_sig.ReturnValue)).Value;
 					}

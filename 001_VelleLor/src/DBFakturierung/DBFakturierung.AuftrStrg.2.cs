@@ -6,12 +6,6 @@ namespace DBFakturierung
    public partial class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent {
       
       /// <summary>
-      /// Server class that every static call names; RunClassMethodS calls pass the same literal, so
-      /// a rename on the server means changing the literal in each call as well as this constant.
-      /// </summary>
-      public const string ServerClassName = "DBFakturierung.AuftrStrg";
-      
-      /// <summary>
       /// Assigns the linked footer object for order confirmations from its serialized form; the
       /// server's status is returned to the caller rather than thrown, so callers must check it.
       /// </summary>

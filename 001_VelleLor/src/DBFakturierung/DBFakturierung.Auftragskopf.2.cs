@@ -6,11 +6,6 @@ namespace DBFakturierung
 {
   public partial class Auftragskopf : CachePersistent
   {
-    /// <summary>
-    /// This name has to match the server class exactly, because every class method call below is
-    /// routed by it.
-    /// </summary>
-    public const string ServerClassName = "DBFakturierung.Auftragskopf";
 
     /// <summary>
     /// This overload passes no value, so the server checks with its own default. The overload below
@@ -32,7 +27,7 @@ namespace DBFakturierung
         try {
           // The return type has to be set before the call so the provider knows how to read the
           // result; the cast below must match it, or the cast throws.
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsGarantieAuftragIsValid",_mtdsignature);
           return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
         } finally { _mtdsignature.Clear(); conn.PostProcessing(); }
@@ -45,7 +40,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tStatus);
           _mtdsignature.Add(_argument1,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsGarantieAuftragIsValid",_mtdsignature);
           return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
@@ -63,7 +58,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccBoolean);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tBool);
           _mtdsignature.Add(_argument1,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsGarantieAuftragDisplayToLogical",_mtdsignature);
           return ((CacheBooleanReturnValue)_mtdsignature.ReturnValue).Value;
@@ -81,7 +76,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccString);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tString);
           _mtdsignature.Add(_argument1,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsGarantieAuftragLogicalToDisplay",_mtdsignature);
           return ((CacheStringReturnValue)_mtdsignature.ReturnValue).Value;
@@ -98,7 +93,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccBoolean);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tBool);
           _mtdsignature.Add(status,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStatusGedruckt",_mtdsignature);
           return ((CacheBooleanReturnValue)_mtdsignature.ReturnValue).Value;
@@ -115,7 +110,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccBoolean);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tBool);
           _mtdsignature.Add(status,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStatusMutiert",_mtdsignature);
           return ((CacheBooleanReturnValue)_mtdsignature.ReturnValue).Value;
@@ -133,7 +128,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStornoIsValid",_mtdsignature);
           return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
         } finally { _mtdsignature.Clear(); conn.PostProcessing(); }
@@ -146,7 +141,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tStatus);
           _mtdsignature.Add(_argument1,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStornoIsValid",_mtdsignature);
           return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
@@ -160,7 +155,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccBoolean);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tBool);
           _mtdsignature.Add(_argument1,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStornoDisplayToLogical",_mtdsignature);
           return ((CacheBooleanReturnValue)_mtdsignature.ReturnValue).Value;
@@ -174,7 +169,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccString);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tString);
           _mtdsignature.Add(_argument1,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStornoLogicalToDisplay",_mtdsignature);
           return ((CacheStringReturnValue)_mtdsignature.ReturnValue).Value;
@@ -188,7 +183,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStorniertIsValid",_mtdsignature);
           return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
         } finally { _mtdsignature.Clear(); conn.PostProcessing(); }
@@ -201,7 +196,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tStatus);
           _mtdsignature.Add(_argument1,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStorniertIsValid",_mtdsignature);
           return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
@@ -215,7 +210,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccBoolean);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tBool);
           _mtdsignature.Add(_argument1,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStorniertDisplayToLogical",_mtdsignature);
           return ((CacheBooleanReturnValue)_mtdsignature.ReturnValue).Value;
@@ -229,19 +224,13 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccString);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tString);
           _mtdsignature.Add(_argument1,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"IsStorniertLogicalToDisplay",_mtdsignature);
           return ((CacheStringReturnValue)_mtdsignature.ReturnValue).Value;
         } finally { _mtdsignature.Clear(); conn.PostProcessing(); }
       }
     }
-
-    /// <summary>
-    /// This property holds a reference only. The methods below read and write the stored link
-    /// through the server.
-    /// </summary>
-    public virtual DBKasse.KassenBon KassenBon { get; set; }
 
     public virtual byte[] KassenBonGetObject()
     {
@@ -253,7 +242,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccBinary);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tBinary);
           RunMethodS("KassenBonGetObject",_mtdsignature);
         // The reference comes back as raw bytes and is not turned into a KassenBon object here.
         return ((CacheBinaryReturnValue)_mtdsignature.ReturnValue).Value;
@@ -271,7 +260,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccBinary);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tBinary);
           _mtdsignature.Add(force,false);
           RunMethodS("KassenBonGetObject",_mtdsignature);
         return ((CacheBinaryReturnValue)_mtdsignature.ReturnValue).Value;
@@ -290,7 +279,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tStatus);
           _mtdsignature.Add(newvalue,false);
           RunMethodS("KassenBonSetObject",_mtdsignature);
         return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
@@ -309,7 +298,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccString);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tString);
           RunMethodS("KassenBonGetObjectId",_mtdsignature);
         return ((CacheStringReturnValue)_mtdsignature.ReturnValue).Value;
         } finally { _mtdsignature.Clear(); Connection.PostProcessing(); }
@@ -323,7 +312,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccString);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tString);
           _mtdsignature.Add(force,false);
           RunMethodS("KassenBonGetObjectId",_mtdsignature);
         return ((CacheStringReturnValue)_mtdsignature.ReturnValue).Value;
@@ -341,7 +330,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tStatus);
           _mtdsignature.Add(newid,false);
           RunMethodS("KassenBonSetObjectId",_mtdsignature);
         return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
@@ -359,7 +348,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tStatus);
           _mtdsignature.Add(value,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"KassenBonIsValid",_mtdsignature);
           return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
@@ -377,7 +366,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccBoolean);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tBool);
           _mtdsignature.Add(K1,conn,typeof(DBKasse.KassenBon),false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"KassenBonIndexExists",_mtdsignature);
           return ((CacheBooleanReturnValue)_mtdsignature.ReturnValue).Value;
@@ -395,7 +384,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccBoolean);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tBool);
           _mtdsignature.Add(K1,conn,typeof(DBKasse.KassenBon),false);
           // The true flag passes id by reference, so the server can write an id back; the read
           // after the call copies it into the caller's variable.
@@ -480,7 +469,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tStatus);
           _mtdsignature.Add(K1,conn,typeof(DBKasse.KassenBon),false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"KassenBonIndexDelete",_mtdsignature);
           return ((CacheStatusReturnValue)_mtdsignature.ReturnValue).Value;
@@ -498,7 +487,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccStatus);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tStatus);
           _mtdsignature.Add(K1,conn,typeof(DBKasse.KassenBon),false);
           _mtdsignature.Add(concurrency,false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"KassenBonIndexDelete",_mtdsignature);
@@ -507,12 +496,6 @@ namespace DBFakturierung
       }
     }
 
-    /// <summary>
-    /// The receipt link and the voucher link are separate. Kassenbeleg offers getters and index
-    /// lookups, but no setter, open or delete.
-    /// </summary>
-    public virtual Kassenbeleg Kassenbeleg { get; set; }
-
     public virtual byte[] KassenbelegGetObject()
     {
       lock (Connection) {
@@ -520,7 +503,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccBinary);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tBinary);
           RunMethodS("KassenbelegGetObject",_mtdsignature);
         return ((CacheBinaryReturnValue)_mtdsignature.ReturnValue).Value;
         } finally { _mtdsignature.Clear(); Connection.PostProcessing(); }
@@ -534,7 +517,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccBinary);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tBinary);
           _mtdsignature.Add(force,false);
           RunMethodS("KassenbelegGetObject",_mtdsignature);
         return ((CacheBinaryReturnValue)_mtdsignature.ReturnValue).Value;
@@ -549,7 +532,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccString);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tString);
           RunMethodS("KassenbelegGetObjectId",_mtdsignature);
         return ((CacheStringReturnValue)_mtdsignature.ReturnValue).Value;
         } finally { _mtdsignature.Clear(); Connection.PostProcessing(); }
@@ -563,7 +546,7 @@ namespace DBFakturierung
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=Connection.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(Connection,CacheTypeCode.ccString);
+          _mtdsignature.SetReturnType(Connection,ClientTypeId.tString);
           _mtdsignature.Add(force,false);
           RunMethodS("KassenbelegGetObjectId",_mtdsignature);
         return ((CacheStringReturnValue)_mtdsignature.ReturnValue).Value;
@@ -580,7 +563,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccBoolean);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tBool);
           _mtdsignature.Add(K1,conn,typeof(DBFakturierung.Kassenbeleg),false);
           CacheObject.RunClassMethodS(conn,ServerClassName,"KassenbelegIndexExists",_mtdsignature);
           return ((CacheBooleanReturnValue)_mtdsignature.ReturnValue).Value;
@@ -598,7 +581,7 @@ namespace DBFakturierung
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdsignature=conn.GetMtdSignature();
         try {
-          _mtdsignature.SetReturnType(conn,CacheTypeCode.ccBoolean);
+          _mtdsignature.SetReturnType(conn,ClientTypeId.tBool);
           _mtdsignature.Add(K1,conn,typeof(DBFakturierung.Kassenbeleg),false);
           _mtdsignature.Add(id,true);
           CacheObject.RunClassMethodS(conn,ServerClassName,"KassenbelegIndexExists",_mtdsignature);

@@ -10,11 +10,6 @@ namespace DBFakturierung
 	/// </summary>
 	public partial class Auftragskopf : CachePersistent
 	{
-		/// <summary>
-		/// Full name of the matching server class.
-		/// </summary>
-
-		public const string ServerClassName = "DBFakturierung.Auftragskopf";
 
 		/// <summary>
 		/// Method KassenbelegIsValid

@@ -5,30 +5,6 @@ using InterSystems.Data.CacheClient;
 
 public partial class Auftragskopf : CachePersistent {
 
-	/// <summary>
-	/// Server-side class name passed to every class-method call in this file; it must match the
-	/// class on the server exactly, or each static call here fails on the server.
-	/// </summary>
-	public const string ServerClassName = "DBFakturierung.Auftragskopf";
-
-	// Property accessors
-
-	public virtual DBFakturierung.SD.Auftragstyp Auftragstyp {
-		get {
-			// Properties are looked up by their position in the server class metadata, so index 49
-			// has to match the server class definition; if that class changes, this index must
-			// change with it.
-			CachePropertyInfo pinfo = ParentConnection.ClassMetaData.GetPropertyByPropertyIndex(49);
-			// The cast assumes the property at index 49 comes back as an Auftragstyp proxy; any
-			// other type there throws InvalidCastException here.
-			return (DBFakturierung.SD.Auftragstyp) InterSystems.Data.CacheClient.Client.GetProperty(this, pinfo);
-		}
-		set {
-			CachePropertyInfo pinfo = ParentConnection.ClassMetaData.GetPropertyByPropertyIndex(49);
-			InterSystems.Data.CacheClient.Client.SetProperty(this, pinfo, value);
-		}
-	}
-
 	public static string AuftragsdatumLogicalToDisplay(CacheConnection conn, CacheDate _argument1) {
 
         // Static class methods lock the connection that is passed in, so calls sharing one

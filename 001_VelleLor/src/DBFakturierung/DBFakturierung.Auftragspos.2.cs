@@ -11,9 +11,6 @@ namespace DBFakturierung
 	 * --------------------------------------------- */
 	public partial class Auftragspos : CachePersistent
 	{
-		/* --- Constants -------------------------------------------- */
-
-		public const string ServerClassName = "DBFakturierung.Auftragspos";
 
 		/* --- Static methods ---------------------------------------- */
 

@@ -6,8 +6,6 @@ namespace DBFakturierung
 {
 	public partial class Auftragspos : CachePersistent
 	{
-		/// <summary>Client-side class name (package+name)</summary>
-		public const string ServerClassName = "DBFakturierung.Auftragspos";
 		/// <summary>Gets the ID of the object's ParzArtikel reference.</summary>
 		public virtual string ParzArtikelGetObjectId()
 		{
@@ -24,7 +22,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzArtikel.GetObjectId
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheString);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					/// call ParzArtikelGetObjectId
 					RunMethodS("ParzArtikelGetObjectId", sig);
 					// The return value is read here, before the finally block clears the
@@ -53,7 +51,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzArtikel.GetObjectId
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheString);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					// A null force is passed as a nullable value. The false flag marks it as input
 					// only, so nothing is read back from it.
 					sig.Add(force, false);
@@ -81,7 +79,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzArtikelIndexExists
-					sig.SetReturnType(conn, CacheSequenceType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					// K1 is cast to ICacheObject and sent with its declared type, so the server
 					// receives an object reference rather than a plain value.
 					sig.Add((ICacheObject)K1, conn, typeof(GalleVex.Lohn.ParzArtikel), false);
@@ -110,7 +108,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzArtikelIndexExists
-					sig.SetReturnType(conn, CacheSequenceType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					// K1 must stay the first argument added, because the read-back below takes id
 					// from position 1.
 					sig.Add((ICacheObject)K1, conn, typeof(GalleVex.Lohn.ParzArtikel), false);
@@ -144,7 +142,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzArtikelIsValid
-					sig.SetReturnType(conn, CacheSequenceType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					/// call ParzArtikelIsValid
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ParzArtikelIsValid", sig);
@@ -171,7 +169,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzArtikel.SetObject
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheStatus);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					// The serial form is sent unchanged as binary input. Nothing is read back from
 					// it.
 					sig.Add(newvalue, false);
@@ -199,7 +197,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzArtikel.SetObjectId
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheStatus);
+					sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					// The new id is sent as a string. Success or failure comes back only as the
 					// returned status.
 					sig.Add(newid, false);
@@ -227,7 +225,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzellenNrDisplayToLogical
-					sig.SetReturnType(conn, CacheSequenceType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					/// call ParzellenNrDisplayToLogical
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ParzellenNrDisplayToLogical", sig);
@@ -253,7 +251,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzellenNrIsValid
-					sig.SetReturnType(conn, CacheSequenceType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					/// call ParzellenNrIsValid
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ParzellenNrIsValid", sig);
@@ -280,7 +278,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ParzellenNrLogicalToDisplay
-					sig.SetReturnType(conn, CacheSequenceType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					/// call ParzellenNrLogicalToDisplay
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ParzellenNrLogicalToDisplay", sig);
@@ -307,7 +305,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Populate
-					sig.SetReturnType(conn, CacheSequenceType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					/// call Populate
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
 					/// return the value
@@ -330,7 +328,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Populate
-					sig.SetReturnType(conn, CacheSequenceType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					// A null count is sent as a nullable value. Any default for that case is
 					// applied on the server, not here.
 					sig.Add(count, false);
@@ -356,7 +354,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Populate
-					sig.SetReturnType(conn, CacheSequenceType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(count, false);
 					// The options are positional, so count, verbose and DeferIndices must keep
 					// this order to match the server method.
@@ -383,7 +381,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Populate
-					sig.SetReturnType(conn, CacheSequenceType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(count, false);
 					sig.Add(verbose, false);
 					// DeferIndices is added third, after count and verbose, in every overload that
@@ -413,7 +411,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Populate
-					sig.SetReturnType(conn, CacheSequenceType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(count, false);
 					sig.Add(verbose, false);
 					sig.Add(DeferIndices, false);
@@ -447,7 +445,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Populate
-					sig.SetReturnType(conn, CacheSequenceType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(count, false);
 					sig.Add(verbose, false);
 					sig.Add(DeferIndices, false);
@@ -478,7 +476,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PopulateSerial
-					sig.SetReturnType(conn, CacheSequenceType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					/// call PopulateSerial
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", sig);
 					/// return the value
@@ -504,7 +502,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PositionsNrDisplayToLogical
-					sig.SetReturnType(conn, CacheSequenceType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					/// call PositionsNrDisplayToLogical
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", sig);
@@ -530,7 +528,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PositionsNrIsValid
-					sig.SetReturnType(conn, CacheSequenceType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					/// call PositionsNrIsValid
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", sig);
@@ -557,7 +555,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PositionsNrLogicalToDisplay
-					sig.SetReturnType(conn, CacheSequenceType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					/// call PositionsNrLogicalToDisplay
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", sig);
@@ -583,7 +581,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PreisDisplayToLogical
-					sig.SetReturnType(conn, CacheSequenceType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, false);
 					/// call PreisDisplayToLogical
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDisplayToLogical", sig);
@@ -609,7 +607,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PreisFWDisplayToLogical
-					sig.SetReturnType(conn, CacheSequenceType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, false);
 					/// call PreisFWDisplayToLogical
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisFWDisplayToLogical", sig);
@@ -635,7 +633,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PreisFWIsValid
-					sig.SetReturnType(conn, CacheSequenceType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					/// call PreisFWIsValid
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisFWIsValid", sig);
@@ -661,7 +659,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PreisFWLogicalToDisplay
-					sig.SetReturnType(conn, CacheSequenceType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					/// call PreisFWLogicalToDisplay
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisFWLogicalToDisplay", sig);
@@ -687,7 +685,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PreisIsValid
-					sig.SetReturnType(conn, CacheSequenceType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					/// call PreisIsValid
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsValid", sig);
@@ -713,7 +711,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for PreisLogicalToDisplay
-					sig.SetReturnType(conn, CacheSequenceType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					/// call PreisLogicalToDisplay
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisLogicalToDisplay", sig);
@@ -740,7 +738,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ProdDetail.GetObject
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheBinary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					/// call ProdDetailGetObject
 					RunMethodS("ProdDetailGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -764,7 +762,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ProdDetail.GetObject
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheBinary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// force is added as the only argument. Without it, the overload above lets the
 					// server choose.
 					sig.Add(force, false);
@@ -792,7 +790,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ProdDetail.GetObjectId
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheString);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					/// call ProdDetailGetObjectId
 					RunMethodS("ProdDetailGetObjectId", sig);
 					// The id is returned as a string, as is, from the server.
@@ -818,7 +816,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ProdDetail.GetObjectId
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheString);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					/// call ProdDetailGetObjectId
 					RunMethodS("ProdDetailGetObjectId", sig);
@@ -844,7 +842,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for ProdDetailIsValid
-					sig.SetReturnType(conn, CacheSequenceType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The value is a string and is sent for input only.
 					sig.Add(value, false);
 					/// call ProdDetailIsValid
@@ -870,7 +868,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Qualitaet.GetObject
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheBinary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					/// call QualitaetGetObject
 					RunMethodS("QualitaetGetObject", sig);
 					// The binary return is read before the finally block clears the signature.
@@ -895,7 +893,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Qualitaet.GetObject
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheBinary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// force is an input-only nullable argument, the same as in the ProdDetail
 					// overloads.
 					sig.Add(force, false);
@@ -923,7 +921,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Qualitaet.GetObjectId
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheString);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					/// call QualitaetGetObjectId
 					RunMethodS("QualitaetGetObjectId", sig);
 					// The id is read before Clear, as in every method here.
@@ -949,7 +947,7 @@ namespace DBFakturierung
 				 try
 				 {
 					/// build the method signature for Qualitaet.GetObjectId
-					sig.SetReturnType(this.Connection, CacheSequenceType.CacheString);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					// The force overload otherwise matches QualitaetGetObjectId without arguments.
 					sig.Add(force, false);
 					/// call QualitaetGetObjectId

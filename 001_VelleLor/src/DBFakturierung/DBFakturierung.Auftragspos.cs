@@ -143,7 +143,7 @@ namespace DBFakturierung
 		/// This is a reference property. The typeof in the getter and the cast on its result must
 		/// name the same type.
 		/// </summary>
-		public virtual global::DBFakturierung.SD.Abzugstyp Abzugstyp
+		public virtual global::VelleLor.SD.Abzugstyp Abzugstyp
 		{
 
 			get
@@ -155,9 +155,9 @@ namespace DBFakturierung
 					global::InterSystems.Data.CacheTypes.CacheMethodSignature param_info = Connection.GetMtdSignature();
 					try
 					{
-						param_info.SetReturnType(Connection, typeof(global::DBFakturierung.SD.Abzugstyp));
+						param_info.SetReturnType(Connection, typeof(global::VelleLor.SD.Abzugstyp));
 						this.GetPropertyS("Abzugstyp", param_info);
-						return (global::DBFakturierung.SD.Abzugstyp)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)param_info.ReturnValue).Value;
+						return (global::VelleLor.SD.Abzugstyp)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)param_info.ReturnValue).Value;
 					}
 					finally { param_info.Clear(); Connection.PostProcessing(); }
 				}

@@ -4,11 +4,6 @@ namespace DBFakturierung{
 public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
 {
-	/// <summary>
-	/// Server-side class name passed to class-method calls such as %ComposeOid. It must match the
-	/// server class exactly, or the call fails on the server.
-	/// </summary>
-	public const string ServerClassName="DBFakturierung.Geraet";
 
 
 
@@ -33,7 +28,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
         // The declared return type must match the cast below. Numeric pairs with
         // CacheDecimalReturnValue; a different type here would make the cast throw
         // InvalidCastException.
-        mtd.SetReturnType(Connection, CacheDbType.Numeric);
+        mtd.SetReturnType(Connection, ClientTypeId.tDecimal);
 
         // DoMethodP
         GetPropertyS("EKP", mtd);
@@ -143,7 +138,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Date);
+        mtd.SetReturnType(Connection, ClientTypeId.tDate);
 
         // DoMethodP
         GetPropertyS("GarantieAblauf", mtd);
@@ -166,7 +161,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         try{
         // The explicit Date type tells the server to store a date, not a timestamp or string.
-        mtd.Add( value, CacheDbType.Date, false );
+        mtd.Add( value, ClientTypeId.tDate, false );
 
         SetPropertyS("GarantieAblauf", mtd);
         } finally {
@@ -236,7 +231,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Date);
+        mtd.SetReturnType(Connection, ClientTypeId.tDate);
 
         // DoMethodP
         GetPropertyS("Kaufdatum", mtd);
@@ -258,7 +253,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
         CacheMethodSignature mtd = Connection.GetMtdSignature();
 
         try{
-        mtd.Add( value, CacheDbType.Date, false );
+        mtd.Add( value, ClientTypeId.tDate, false );
 
         SetPropertyS("Kaufdatum", mtd);
         } finally {
@@ -282,7 +277,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Date);
+        mtd.SetReturnType(Connection, ClientTypeId.tDate);
 
         // DoMethodP
         GetPropertyS("Ladedatum", mtd);
@@ -304,7 +299,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
         CacheMethodSignature mtd = Connection.GetMtdSignature();
 
         try{
-        mtd.Add( value, CacheDbType.Date, false );
+        mtd.Add( value, ClientTypeId.tDate, false );
 
         SetPropertyS("Ladedatum", mtd);
         } finally {
@@ -379,7 +374,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
         // NVarChar pairs with CacheStringReturnValue in the cast below.
-        mtd.SetReturnType(Connection, CacheDbType.NVarChar);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
 
         // DoMethodP
         GetPropertyS("LagerortBemerkung", mtd);
@@ -429,7 +424,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Int);
+        mtd.SetReturnType(Connection, ClientTypeId.tInt);
 
         // DoMethodP
         GetPropertyS("Laufnummer", mtd);
@@ -527,7 +522,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Numeric);
+        mtd.SetReturnType(Connection, ClientTypeId.tDecimal);
 
         // DoMethodP
         GetPropertyS("MargeCHF", mtd);
@@ -556,7 +551,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Numeric);
+        mtd.SetReturnType(Connection, ClientTypeId.tDecimal);
 
         // DoMethodP
         GetPropertyS("MargeProzent", mtd);
@@ -586,7 +581,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
         // Bit pairs with CacheBooleanReturnValue in the cast below.
-        mtd.SetReturnType(Connection, CacheDbType.Bit);
+        mtd.SetReturnType(Connection, ClientTypeId.tBool);
 
         // DoMethodP
         GetPropertyS("PreisEditiert", mtd);
@@ -686,7 +681,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.NVarChar);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
 
         // DoMethodP
         GetPropertyS("SerienNr", mtd);
@@ -736,7 +731,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Numeric);
+        mtd.SetReturnType(Connection, ClientTypeId.tDecimal);
 
         // DoMethodP
         GetPropertyS("Swico", mtd);
@@ -828,7 +823,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Numeric);
+        mtd.SetReturnType(Connection, ClientTypeId.tDecimal);
 
         // DoMethodP
         GetPropertyS("Transport", mtd);
@@ -874,7 +869,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Numeric);
+        mtd.SetReturnType(Connection, ClientTypeId.tDecimal);
 
         // DoMethodP
         GetPropertyS("VP", mtd);
@@ -920,7 +915,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.Numeric);
+        mtd.SetReturnType(Connection, ClientTypeId.tDecimal);
 
         // DoMethodP
         GetPropertyS("VPLieferant", mtd);
@@ -1012,7 +1007,7 @@ public partial class Geraet : InterSystems.Data.CacheTypes.CachePersistent
 
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try{
-        mtd.SetReturnType(Connection, CacheDbType.NVarChar);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
 
         // DoMethodP
         GetPropertyS("Zusatztext", mtd);
@@ -1063,7 +1058,7 @@ public static void SysComposeOid(CacheConnection conn, string id){
         try{
 					// The return type is set before the argument is added, in the same order as
 					// the generic calls use elsewhere in this class.
-					mtd.SetReturnType(conn, CacheDbType.Varchar);
+					mtd.SetReturnType(conn, ClientTypeId.tVoid);
 
 					// The id is passed as the single argument to the server's %ComposeOid. A null
 					// id is forwarded unchanged.

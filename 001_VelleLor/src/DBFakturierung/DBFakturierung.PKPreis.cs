@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.Adp;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
@@ -365,7 +364,7 @@ namespace DBFakturierung
 		/// K1 is passed as a server object reference, and the type argument tells the connection
 		/// which class it belongs to.
 		/// </summary>
-		public static Nullable<bool> AbzugstypIndexExists(CacheConnection conn, DBFakturierung.SD.Abzugstyp K1)
+		public static Nullable<bool> AbzugstypIndexExists(CacheConnection conn, VelleLor.SD.Abzugstyp K1)
 		{
 			lock (conn)
 			{
@@ -374,7 +373,7 @@ namespace DBFakturierung
 				try
 				{
 					sig.SetReturnType(conn, 9);
-					sig.Add((ICacheObject)K1, conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+					sig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", sig);
 					return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
 				}
@@ -389,7 +388,7 @@ namespace DBFakturierung
 		/// Same check as above, but also returns the matching id through the ref parameter. It is
 		/// read back from Arguments[1] because K1 is at [0].
 		/// </summary>
-		public static Nullable<bool> AbzugstypIndexExists(CacheConnection conn, DBFakturierung.SD.Abzugstyp K1, ref string id)
+		public static Nullable<bool> AbzugstypIndexExists(CacheConnection conn, VelleLor.SD.Abzugstyp K1, ref string id)
 		{
 			lock (conn)
 			{
@@ -398,7 +397,7 @@ namespace DBFakturierung
 				try
 				{
 					sig.SetReturnType(conn, 9);
-					sig.Add((ICacheObject)K1, conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+					sig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
 					sig.Add((string)id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", sig);
 					// The incoming value of id is sent too, since the parameter is by reference,

@@ -36,7 +36,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 				// line must name the matching return-value class (String to
 				// CacheStringReturnValue), or the cast throws InvalidCastException after the
 				// server call has already run.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// A null long? is passed as a missing value rather than zero, so the server sees
 				// the field as empty.
 				tempMtdSignature.Add(_argument1, false);
@@ -85,7 +85,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				// The byte array goes to the server as the new value of the reference. The caller
 				// learns of failure only through the returned status, not through an exception.
 				tempMtdSignature.Add(newvalue, false);
@@ -121,7 +121,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				// The id string is passed as given. Whether an empty or unknown id is rejected is
 				// shown only by the returned status.
 				tempMtdSignature.Add(newid, false);
@@ -153,7 +153,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// Display-to-logical converters take the text as the user typed it and return the
 				// stored form. They do not check it, so a caller that wants a check calls the
 				// matching IsValid method first.
@@ -188,7 +188,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// Validation results come back as a status, never as an exception, so every
 				// IsValid result has to be tested by the caller.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikeltextEtiketteIsValid", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -218,7 +218,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikeltextEtiketteLogicalToDisplay", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -250,7 +250,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 				// Binary results are cast to CacheBinaryReturnValue to match the declared type.
 				// The overload without force adds no argument, so the server applies its own
 				// default for the omitted parameter.
-				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("AuftragDetailGetObject", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)tempMtdSignature.ReturnValue).Value;
 			}
@@ -279,7 +279,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				// Both overloads call the same server method name and differ only in whether force
 				// is added. A null force sends an empty argument, which is not the same as leaving
 				// the argument out as the overload above does.
@@ -313,7 +313,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// Reading the id of the linked order detail returns a string. An unset link comes
 				// back as whatever the server returns, so callers must not assume it is non-null.
-				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("AuftragDetailGetObjectId", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSignature.ReturnValue).Value;
 			}
@@ -342,7 +342,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				tempMtdSignature.Add(force, false);
 				RunMethodS("AuftragDetailGetObjectId", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -372,7 +372,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				tempMtdSignature.Add(value, false);
 				// This check takes the order-detail reference as a string and reports the outcome
 				// as a status.
@@ -404,7 +404,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BarcodeDisplayToLogical", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -434,7 +434,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BarcodeIsValid", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -464,7 +464,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BarcodeLogicalToDisplay", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -534,7 +534,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// Date results use the Date return type and come back as CacheDate, not as
 				// System.DateTime.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Date);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumPreisaenderungDisplayToLogical", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -564,7 +564,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumPreisaenderungIsValid", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -594,10 +594,10 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// A CacheDate argument is added with an explicit Date data type so the provider
 				// sends it as a server date rather than as a plain value.
-				tempMtdSignature.Add(_argument1, InterSystems.Data.CacheTypes.CacheDataType.Date, false);
+				tempMtdSignature.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumPreisaenderungLogicalToDisplay", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSignature.ReturnValue).Value;
 			}
@@ -628,7 +628,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// Deleting by client company returns a status instead of throwing. A failed or
 				// partial delete is visible only through this value.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				// The company is identified by its OID string. The server decides what an empty or
 				// unknown OID means, and this proxy passes it through unchanged.
 				tempMtdSignature.Add(MandantOid, false);
@@ -662,7 +662,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// These "AbDatum" fields convert to a double, not to a date, so the logical form
 				// is numeric. The cast must stay CacheDoubleReturnValue to match.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DetailPreisAbDatumDisplayToLogical", tempMtdSignature);
 				// Value is a double?, so an empty logical value can reach the caller as null
@@ -694,7 +694,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DetailPreisAbDatumIsValid", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -724,7 +724,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// A null double? is sent as an empty value, and its display form is whatever the
 				// server makes of an empty field.
 				tempMtdSignature.Add(_argument1, false);
@@ -758,7 +758,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// Price fields use a double as their logical type, so amounts are subject to
 				// binary floating-point rounding on the client side.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DetailPreisDisplayToLogical", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -788,7 +788,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DetailPreisIsValid", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -818,7 +818,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// Converting the stored price to display text is done on the server, so formatting
 				// such as decimal separators follows the server's rules, not the client culture.
 				tempMtdSignature.Add(_argument1, false);
@@ -851,7 +851,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			try
 			{
 				// Like the detail price date, the wholesale price date converts to a double.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EngrosPreisAbDatumDisplayToLogical", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -881,7 +881,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EngrosPreisAbDatumIsValid", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -911,7 +911,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EngrosPreisAbDatumLogicalToDisplay", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -943,7 +943,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// The wholesale price uses the same double round trip as the detail price: text
 				// in, double? out, and back to text through LogicalToDisplay.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EngrosPreisDisplayToLogical", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -973,7 +973,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EngrosPreisIsValid", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -1003,7 +1003,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EngrosPreisLogicalToDisplay", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -1035,7 +1035,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// Int return values are read as long?, so the cast must stay CacheIntReturnValue
 				// even though the method returns a 64-bit nullable.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Int);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EtiketteJeGebindeDisplayToLogical", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -1065,7 +1065,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EtiketteJeGebindeIsValid", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSignature.ReturnValue).Value;
@@ -1095,7 +1095,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
 			try
 			{
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// The long? argument is added without a data-type hint, so the provider picks the
 				// wire type from the CLR type.
 				tempMtdSignature.Add(_argument1, false);
@@ -1129,7 +1129,7 @@ public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// The label-print flag converts to an integer in logical form. A caller that
 				// treats it as a boolean must map the integer itself.
-				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Int);
+				tempMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				tempMtdSignature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettendruckDisplayToLogical", tempMtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)tempMtdSignature.ReturnValue).Value;

@@ -8,6 +8,7 @@ namespace DBFakturierung {
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using InterSystems.Data.CacheTypes;
 
 	/// <summary>
@@ -154,7 +155,7 @@ namespace DBFakturierung {
 						// The return type must be declared before the call so the reply is decoded
 						// as an integer. The cast on the following lines depends on this
 						// declaration.
-						sig.SetReturnType(Connection, CacheDataType.INTEGER);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Auftragnummer", sig);
 						// Value is a nullable long, so an empty server value reaches the caller as
 						// null rather than zero.
@@ -307,7 +308,7 @@ namespace DBFakturierung {
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
 						// Declared as DATE so the reply decodes to CacheDate.
-						sig.SetReturnType(Connection, CacheDataType.DATE);
+						sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Verakufsdatum", sig);
 						return ((CacheDateReturnValue) sig.ReturnValue).Value;
 					}
@@ -329,7 +330,7 @@ namespace DBFakturierung {
 					try {
 						// The type is given explicitly as DATE so the value is marshalled as a
 						// date rather than inferred from the .NET type.
-						sig.Add(value, CacheDataType.DATE, false);
+						sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Verakufsdatum", sig);
 					}
 					finally {
@@ -360,7 +361,7 @@ namespace DBFakturierung {
 				try {
 					// The server method returns nothing, so no return value is read after the
 					// call.
-					sig.SetReturnType(conn, CacheDataType.VOID);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "%ComposeOid", sig);
 				}
@@ -391,7 +392,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					// The true flag marks a by-reference argument so the server can write back
 					// into it.
@@ -435,7 +436,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -469,7 +470,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.INTEGER);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "%IsA", sig);
 					return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -500,7 +501,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "%SaveIndices", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
 				}
@@ -529,7 +530,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "%SaveIndices", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -560,7 +561,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "%SaveIndices", sig);
@@ -592,7 +593,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -624,7 +625,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.INTEGER);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "AuftragnummerDisplayToLogical", sig);
 					return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -654,7 +655,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "AuftragnummerIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -684,7 +685,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "AuftragnummerLogicalToDisplay", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -716,7 +717,7 @@ namespace DBFakturierung {
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
 					// The server returns binary data, which reaches the caller as a byte array.
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("GeraetGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 				}
@@ -746,7 +747,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("GeraetGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -775,7 +776,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("GeraetGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
 				}
@@ -804,7 +805,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("GeraetGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -832,7 +833,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "GeraetIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -862,7 +863,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "IDKEYDelete", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -891,7 +892,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "IDKEYDelete", sig);
@@ -923,7 +924,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "IDKEYExists", sig);
 					return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -953,7 +954,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					// Passed by reference so the server can return the matching id alongside the
 					// boolean.
@@ -1087,7 +1088,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("KundeGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 				}
@@ -1116,7 +1117,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("KundeGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1145,7 +1146,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("KundeGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
 				}
@@ -1174,7 +1175,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("KundeGetObjectId", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1202,7 +1203,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "KundeIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1233,7 +1234,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.STATUS);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("KundeSetObject", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1264,7 +1265,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.STATUS);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					RunMethodS("KundeSetObjectId", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1294,7 +1295,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.DATE);
+					sig.SetReturnType(conn, ClientTypeId.tDate);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "VerakufsdatumDisplayToLogical", sig);
 					return ((CacheDateReturnValue) sig.ReturnValue).Value;
@@ -1323,7 +1324,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "VerakufsdatumIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1352,8 +1353,8 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheDataType.STRING);
-					sig.Add(_argument1, CacheDataType.DATE, false);
+					sig.SetReturnType(conn, ClientTypeId.tString);
+					sig.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, "DBFakturierung.TempAusgang", "VerakufsdatumLogicalToDisplay", sig);
 					return ((CacheStringReturnValue) sig.ReturnValue).Value;
 				}

@@ -31,7 +31,7 @@ namespace DBFakturierung
                     // must name the return value class that matches this type, here the binary
                     // one. If the two disagree, the cast throws InvalidCastException after the
                     // server has already run the method.
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // The force value is passed as it stands, null included. The parameterless
                     // overloads of the other Get methods add no argument at all.
                     cachemtdsig.Add(force);
@@ -61,7 +61,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("UmsatzGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -82,7 +82,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     cachemtdsig.Add(force);
                     RunMethodS("UmsatzGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -108,7 +108,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes._STATUS);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tStatus);
                     cachemtdsig.Add(value);
                     // ServerClassName selects the server class that the class method runs on. The
                     // method name string must match the server method exactly, because nothing on
@@ -139,7 +139,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes.DOUBLE);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tDouble);
                     cachemtdsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzLaufendMengeDisplayToLogical", cachemtdsig);
                     return ((CacheDoubleReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -164,7 +164,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes._STATUS);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tStatus);
                     cachemtdsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzLaufendMengeIsValid", cachemtdsig);
                     return ((CacheStatusReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -189,7 +189,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tString);
                     cachemtdsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzLaufendMengeLogicalToDisplay", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -214,7 +214,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes.DOUBLE);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tDouble);
                     cachemtdsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzVorjahrMengeDisplayToLogical", cachemtdsig);
                     return ((CacheDoubleReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -239,7 +239,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes._STATUS);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tStatus);
                     cachemtdsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzVorjahrMengeIsValid", cachemtdsig);
                     return ((CacheStatusReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -264,7 +264,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tString);
                     cachemtdsig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzVorjahrMengeLogicalToDisplay", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -290,7 +290,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("VPreisGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -311,7 +311,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     cachemtdsig.Add(force);
                     RunMethodS("VPreisGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -337,7 +337,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("VPreisGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -358,7 +358,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     cachemtdsig.Add(force);
                     RunMethodS("VPreisGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -382,7 +382,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes._STATUS);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tStatus);
                     cachemtdsig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VPreisIsValid", cachemtdsig);
                     return ((CacheStatusReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -407,7 +407,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("VerarbArtVorschlagGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -428,7 +428,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     cachemtdsig.Add(force);
                     RunMethodS("VerarbArtVorschlagGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -450,7 +450,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("VerarbArtVorschlagGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -471,7 +471,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     cachemtdsig.Add(force);
                     RunMethodS("VerarbArtVorschlagGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -496,7 +496,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes._STATUS);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tStatus);
                     cachemtdsig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VerarbArtVorschlagIsValid", cachemtdsig);
                     return ((CacheStatusReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -522,7 +522,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("VerpackungGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -543,7 +543,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     cachemtdsig.Add(force);
                     RunMethodS("VerpackungGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -565,7 +565,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("VerpackungGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -586,7 +586,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     cachemtdsig.Add(force);
                     RunMethodS("VerpackungGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -611,7 +611,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tBool);
                     // The declared type must be the same as the parameter type, so that the server
                     // receives a reference of the class it expects.
                     cachemtdsig.Add(K1, conn, typeof(DBFakturierung.SD.Verpackung));
@@ -638,7 +638,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tBool);
                     cachemtdsig.Add(K1, conn, typeof(DBFakturierung.SD.Verpackung));
                     // The true flag marks the argument as by-reference. Without it, the server's
                     // output would not be copied back into the signature.
@@ -666,7 +666,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes._STATUS);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tStatus);
                     cachemtdsig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VerpackungIsValid", cachemtdsig);
                     return ((CacheStatusReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -692,7 +692,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes._STATUS);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
                     cachemtdsig.Add(newvalue);
                     RunMethodS("VerpackungSetObject", cachemtdsig);
                     return ((CacheStatusReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -718,7 +718,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes._STATUS);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
                     cachemtdsig.Add(newid);
                     RunMethodS("VerpackungSetObjectId", cachemtdsig);
                     return ((CacheStatusReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -743,7 +743,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("VerrechnungDetailGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -764,7 +764,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     cachemtdsig.Add(force);
                     RunMethodS("VerrechnungDetailGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -786,7 +786,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("VerrechnungDetailGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -807,7 +807,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     cachemtdsig.Add(force);
                     RunMethodS("VerrechnungDetailGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -831,7 +831,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = conn.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(conn, CacheDataTypes._STATUS);
+                    cachemtdsig.SetReturnType(conn, ClientTypeId.tStatus);
                     cachemtdsig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungDetailIsValid", cachemtdsig);
                     return ((CacheStatusReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -857,7 +857,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("VerrechnungskontoGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }
@@ -878,7 +878,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARBINARY);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     cachemtdsig.Add(force);
                     RunMethodS("VerrechnungskontoGetObject", cachemtdsig);
                     return ((CacheBinaryReturnValue)(cachemtdsig.ReturnValue)).Value;
@@ -900,7 +900,7 @@ namespace DBFakturierung
                 CacheMethodSignature cachemtdsig = Connection.GetMtdSignature();
                 try
                 {
-                    cachemtdsig.SetReturnType(Connection, CacheDataTypes.LONGVARCHAR);
+                    cachemtdsig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("VerrechnungskontoGetObjectId", cachemtdsig);
                     return ((CacheStringReturnValue)(cachemtdsig.ReturnValue)).Value;
                 }

@@ -18,6 +18,7 @@ namespace DBFakturierung {
     
     #line 7 "C:\InterSystems\Cache\Common\XDBC\Proxy\csbind.xsl"
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     #line 8 "C:\InterSystems\Cache\Common\XDBC\Proxy\csbind.xsl"
     
@@ -165,7 +166,7 @@ namespace DBFakturierung {
                 
                 try {
                     
-                    mtdSig.SetReturnType(Connection, CacheDataType.cSTRING);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     
 
                     GetPropertyS("Lang", mtdSig);
@@ -257,7 +258,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cNONE);  // VOID
+            mtdSig.SetReturnType(conn, ClientTypeId.tVoid);  // VOID
             mtdSig.Add(id);
             
             #line 68 "C:\InterSystems\Cache\Common\XDBC\Proxy\csobj.stg"
@@ -281,7 +282,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(concurrency);
             mtdSig.Add(deletecount, true);
             mtdSig.Add(instancecount, true);
@@ -314,7 +315,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(concurrency);
             mtdSig.Add(deletecount, true);
             mtdSig.Add(instancecount, true);
@@ -346,7 +347,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cINT);
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt);
             mtdSig.Add(isclass);
             
             #line 97 "C:\InterSystems\Cache\Common\XDBC\Proxy\csobj.stg"
@@ -372,7 +373,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             
             #line 102 "C:\InterSystems\Cache\Common\XDBC\Proxy\csobj.stg"
             CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtdSig);
@@ -393,7 +394,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(pStartId);
             
             #line 107 "C:\InterSystems\Cache\Common\XDBC\Proxy\csobj.stg"
@@ -415,7 +416,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(pStartId);
             mtdSig.Add(pEndId);
             
@@ -438,7 +439,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(pStartId);
             mtdSig.Add(pEndId);
             mtdSig.Add(lockExtent);
@@ -470,7 +471,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTREAM);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
             
             
             
@@ -497,7 +498,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTREAM);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
             mtdSig.Add(force);
             
             
@@ -521,7 +522,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTRING);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             
             
             
@@ -545,7 +546,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTRING);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             mtdSig.Add(force);
             
             
@@ -574,7 +575,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cBOOLEAN);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1);
             mtdSig.Add(K2);
             
@@ -601,7 +602,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cBOOLEAN);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1);
             mtdSig.Add(K2);
             mtdSig.Add(id, true);
@@ -627,7 +628,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(value);
             
             #line 137 "C:\InterSystems\Cache\Common\XDBC\Proxy\csobj.stg"
@@ -654,7 +655,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdSig.Add(newvalue);
             
             
@@ -678,7 +679,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdSig.Add(newid);
             
             
@@ -705,7 +706,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(K1);
             mtdSig.Add(K2);
             
@@ -728,7 +729,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(K1);
             mtdSig.Add(K2);
             mtdSig.Add(concurrency);
@@ -755,7 +756,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cBOOLEAN);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1);
             mtdSig.Add(K2);
             
@@ -778,7 +779,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cBOOLEAN);
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             mtdSig.Add(K1);
             mtdSig.Add(K2);
             mtdSig.Add(id, true);
@@ -892,7 +893,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTRING);
+            mtdSig.SetReturnType(conn, ClientTypeId.tString);
             mtdSig.Add(_argument1);
             
             #line 166 "C:\InterSystems\Cache\Common\XDBC\Proxy\csobj.stg"
@@ -914,7 +915,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(_argument1);
             
             #line 168 "C:\InterSystems\Cache\Common\XDBC\Proxy\csobj.stg"
@@ -936,7 +937,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTRING);
+            mtdSig.SetReturnType(conn, ClientTypeId.tString);
             mtdSig.Add(_argument1);
             
             #line 170 "C:\InterSystems\Cache\Common\XDBC\Proxy\csobj.stg"
@@ -959,7 +960,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTRING);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             
             
             
@@ -983,7 +984,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTRING);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString);
             mtdSig.Add(force);
             
             
@@ -1006,7 +1007,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = conn.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(conn, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSig.Add(value);
             
             #line 177 "C:\InterSystems\Cache\Common\XDBC\Proxy\csobj.stg"
@@ -1032,7 +1033,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdSig.Add(newvalue);
             
             
@@ -1056,7 +1057,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdSig.Add(newvalue);
             
             
@@ -1080,7 +1081,7 @@ namespace DBFakturierung {
         					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         
         try {
-            mtdSig.SetReturnType(Connection, CacheDataType.cSTATUS);
+            mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdSig.Add(newid);
             
             

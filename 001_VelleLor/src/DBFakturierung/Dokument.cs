@@ -64,18 +64,18 @@ namespace DBFakturierung
             // Property entries are listed alphabetically and must match the server's property
             // names exactly. The name, type and checksum of each entry are compared during
             // validation.
-            PropertyInfoColn.Add(new CCM.PropertyInfo("ArtikelBild", CacheType.Object, 0, 45038L));
-            PropertyInfoColn.Add(new CCM.PropertyInfo("ArtikelDokument", CacheType.Object, 0, 45038L));
-            PropertyInfoColn.Add(new CCM.PropertyInfo("Auftrag", CacheType.Object, 0, 5586L));
-            PropertyInfoColn.Add(new CCM.PropertyInfo("Bezeichnung", CacheType.String, 0, 1518L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("ArtikelBild", ClientTypeId.tObject, 0, 45038L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("ArtikelDokument", ClientTypeId.tObject, 0, 45038L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("Auftrag", ClientTypeId.tObject, 0, 5586L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("Bezeichnung", ClientTypeId.tString, 0, 1518L));
             // Only DataStream carries a nonzero third argument. The other ten entries all pass 0.
-            PropertyInfoColn.Add(new CCM.PropertyInfo("DataStream", CacheType.Object, 6, 35621L));
-            PropertyInfoColn.Add(new CCM.PropertyInfo("DateiEndung", CacheType.String, 0, 1518L));
-            PropertyInfoColn.Add(new CCM.PropertyInfo("Datum", CacheType.Date, 0, 49942L));
-            PropertyInfoColn.Add(new CCM.PropertyInfo("DokumentTyp", CacheType.Integer, 0, 30524L));
-            PropertyInfoColn.Add(new CCM.PropertyInfo("EditSachbearbeiterNr", CacheType.Integer, 0, 30524L));
-            PropertyInfoColn.Add(new CCM.PropertyInfo("EditStart", CacheType.TimeStamp, 0, 11140L));
-            PropertyInfoColn.Add(new CCM.PropertyInfo("InEdit", CacheType.Boolean, 0, 56241L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("DataStream", ClientTypeId.tObject, 6, 35621L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("DateiEndung", ClientTypeId.tString, 0, 1518L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("Datum", ClientTypeId.tDate, 0, 49942L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("DokumentTyp", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("EditSachbearbeiterNr", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("EditStart", ClientTypeId.tTimeStamp, 0, 11140L));
+            PropertyInfoColn.Add(new CCM.PropertyInfo("InEdit", ClientTypeId.tBool, 0, 56241L));
             // Method entries are keyed by their exact server name, including the leading % on
             // system methods. A name that differs from the server method will not match during
             // validation.
@@ -340,7 +340,7 @@ namespace DBFakturierung
                     myms = Connection.GetMtdSignature();
                     try
                     {
-                        myms.SetReturnType(Connection, CacheType.String);
+                        myms.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Bezeichnung", myms);
                         return ((CacheStringReturnValue)myms.ReturnValue).Value;
                     }
@@ -437,7 +437,7 @@ namespace DBFakturierung
                     myms = Connection.GetMtdSignature();
                     try
                     {
-                        myms.SetReturnType(Connection, CacheType.String);
+                        myms.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("DateiEndung", myms);
                         return ((CacheStringReturnValue)myms.ReturnValue).Value;
                     }
@@ -484,7 +484,7 @@ namespace DBFakturierung
                     myms = Connection.GetMtdSignature();
                     try
                     {
-                        myms.SetReturnType(Connection, CacheType.Date);
+                        myms.SetReturnType(Connection, ClientTypeId.tDate);
                         GetPropertyS("Datum", myms);
                         return ((CacheDateReturnValue)myms.ReturnValue).Value;
                     }
@@ -506,7 +506,7 @@ namespace DBFakturierung
                     {
                         // CacheType.Date is passed explicitly because CacheDate is not one of the
                         // overloads that infer the type from the argument.
-                        myms.Add(value, CacheType.Date, false);
+                        myms.Add(value, ClientTypeId.tDate, false);
                         SetPropertyS("Datum", myms);
                     }
                     finally
@@ -533,7 +533,7 @@ namespace DBFakturierung
                     myms = Connection.GetMtdSignature();
                     try
                     {
-                        myms.SetReturnType(Connection, CacheType.Integer);
+                        myms.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("DokumentTyp", myms);
                         // The CacheIntReturnValue value is returned without conversion into the
                         // nullable long.
@@ -583,7 +583,7 @@ namespace DBFakturierung
                     myms = Connection.GetMtdSignature();
                     try
                     {
-                        myms.SetReturnType(Connection, CacheType.Integer);
+                        myms.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("EditSachbearbeiterNr", myms);
                         return ((CacheIntReturnValue)myms.ReturnValue).Value;
                     }
@@ -630,7 +630,7 @@ namespace DBFakturierung
                     myms = Connection.GetMtdSignature();
                     try
                     {
-                        myms.SetReturnType(Connection, CacheType.TimeStamp);
+                        myms.SetReturnType(Connection, ClientTypeId.tTimeStamp);
                         GetPropertyS("EditStart", myms);
                         return ((CacheTimestampReturnValue)myms.ReturnValue).Value;
                     }
@@ -677,7 +677,7 @@ namespace DBFakturierung
                     myms = Connection.GetMtdSignature();
                     try
                     {
-                        myms.SetReturnType(Connection, CacheType.Boolean);
+                        myms.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("InEdit", myms);
                         return ((CacheBooleanReturnValue)myms.ReturnValue).Value;
                     }
@@ -722,7 +722,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.None);
+                    myms.SetReturnType(conn, ClientTypeId.tVoid);
                     myms.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", myms);
                 }
@@ -747,7 +747,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(concurrency, false);
                     // The true flag marks the argument as by-reference, so the server's value can
                     // be read back from Arguments after the call.
@@ -782,7 +782,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(concurrency, false);
                     myms.Add(deletecount, true);
                     myms.Add(instancecount, true);
@@ -812,7 +812,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Integer);
+                    myms.SetReturnType(conn, ClientTypeId.tInt);
                     myms.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", myms);
                     return ((CacheIntReturnValue)myms.ReturnValue).Value;
@@ -837,7 +837,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
                 }
@@ -861,7 +861,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -886,7 +886,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(pStartId, false);
                     myms.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", myms);
@@ -913,7 +913,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(pStartId, false);
                     myms.Add(pEndId, false);
                     myms.Add(lockExtent, false);
@@ -942,7 +942,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Binary);
+                    myms.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ArtikelBildGetObject", myms);
                     return ((CacheBinaryReturnValue)myms.ReturnValue).Value;
                 }
@@ -967,7 +967,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Binary);
+                    myms.SetReturnType(Connection, ClientTypeId.tBinary);
                     myms.Add(force, false);
                     RunMethodS("ArtikelBildGetObject", myms);
                     return ((CacheBinaryReturnValue)myms.ReturnValue).Value;
@@ -994,7 +994,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.String);
+                    myms.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ArtikelBildGetObjectId", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
                 }
@@ -1016,7 +1016,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.String);
+                    myms.SetReturnType(Connection, ClientTypeId.tString);
                     myms.Add(force, false);
                     RunMethodS("ArtikelBildGetObjectId", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -1042,7 +1042,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelBildIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1069,7 +1069,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add(newvalue, false);
                     RunMethodS("ArtikelBildSetObject", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1095,7 +1095,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add(newid, false);
                     RunMethodS("ArtikelBildSetObjectId", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1121,7 +1121,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Binary);
+                    myms.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ArtikelDokumentGetObject", myms);
                     return ((CacheBinaryReturnValue)myms.ReturnValue).Value;
                 }
@@ -1146,7 +1146,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Binary);
+                    myms.SetReturnType(Connection, ClientTypeId.tBinary);
                     myms.Add(force, false);
                     RunMethodS("ArtikelDokumentGetObject", myms);
                     return ((CacheBinaryReturnValue)myms.ReturnValue).Value;
@@ -1169,7 +1169,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.String);
+                    myms.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ArtikelDokumentGetObjectId", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
                 }
@@ -1191,7 +1191,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.String);
+                    myms.SetReturnType(Connection, ClientTypeId.tString);
                     myms.Add(force, false);
                     RunMethodS("ArtikelDokumentGetObjectId", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -1216,7 +1216,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelDokumentIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1242,7 +1242,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add(newvalue, false);
                     RunMethodS("ArtikelDokumentSetObject", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1265,7 +1265,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add(newid, false);
                     RunMethodS("ArtikelDokumentSetObjectId", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1291,7 +1291,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Binary);
+                    myms.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("AuftragGetObject", myms);
                     return ((CacheBinaryReturnValue)myms.ReturnValue).Value;
                 }
@@ -1313,7 +1313,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Binary);
+                    myms.SetReturnType(Connection, ClientTypeId.tBinary);
                     myms.Add(force, false);
                     RunMethodS("AuftragGetObject", myms);
                     return ((CacheBinaryReturnValue)myms.ReturnValue).Value;
@@ -1336,7 +1336,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.String);
+                    myms.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("AuftragGetObjectId", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
                 }
@@ -1358,7 +1358,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.String);
+                    myms.SetReturnType(Connection, ClientTypeId.tString);
                     myms.Add(force, false);
                     RunMethodS("AuftragGetObjectId", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -1384,7 +1384,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Boolean);
+                    myms.SetReturnType(conn, ClientTypeId.tBool);
                     // The typeof argument tells the provider which server type to marshal K1 as.
                     myms.Add((ICacheObject)K1, conn, typeof(DBFakturierung.Auftragskopf), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragIndexExists", myms);
@@ -1410,7 +1410,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Boolean);
+                    myms.SetReturnType(conn, ClientTypeId.tBool);
                     myms.Add((ICacheObject)K1, conn, typeof(DBFakturierung.Auftragskopf), false);
                     myms.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragIndexExists", myms);
@@ -1435,7 +1435,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add(newvalue, false);
                     RunMethodS("AuftragSetObject", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1481,7 +1481,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add(newid, false);
                     RunMethodS("AuftragSetObjectId", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1507,7 +1507,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.String);
+                    myms.SetReturnType(conn, ClientTypeId.tString);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -1533,7 +1533,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1555,7 +1555,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.String);
+                    myms.SetReturnType(conn, ClientTypeId.tString);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -1581,7 +1581,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.String);
+                    myms.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("DataStreamGetObjectId", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
                 }
@@ -1603,7 +1603,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.String);
+                    myms.SetReturnType(Connection, ClientTypeId.tString);
                     myms.Add(force, false);
                     RunMethodS("DataStreamGetObjectId", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -1625,7 +1625,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DataStreamIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1652,7 +1652,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add(newvalue, false);
                     RunMethodS("DataStreamSet", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1678,7 +1678,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add(newvalue, false);
                     RunMethodS("DataStreamSetObject", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1701,7 +1701,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add(newid, false);
                     RunMethodS("DataStreamSetObjectId", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1723,7 +1723,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.String);
+                    myms.SetReturnType(conn, ClientTypeId.tString);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungDisplayToLogical", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -1745,7 +1745,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1767,7 +1767,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.String);
+                    myms.SetReturnType(conn, ClientTypeId.tString);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungLogicalToDisplay", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -1792,7 +1792,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Date);
+                    myms.SetReturnType(conn, ClientTypeId.tDate);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", myms);
                     return ((CacheDateReturnValue)myms.ReturnValue).Value;
@@ -1814,7 +1814,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1839,8 +1839,8 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.String);
-                    myms.Add(_argument1, CacheType.Date, false);
+                    myms.SetReturnType(conn, ClientTypeId.tString);
+                    myms.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
                 }
@@ -1864,7 +1864,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Integer);
+                    myms.SetReturnType(conn, ClientTypeId.tInt);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypDisplayToLogical", myms);
                     return ((CacheIntReturnValue)myms.ReturnValue).Value;
@@ -1886,7 +1886,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1912,7 +1912,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.String);
+                    myms.SetReturnType(conn, ClientTypeId.tString);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypLogicalToDisplay", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -1934,7 +1934,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Integer);
+                    myms.SetReturnType(conn, ClientTypeId.tInt);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EditSachbearbeiterNrDisplayToLogical", myms);
                     return ((CacheIntReturnValue)myms.ReturnValue).Value;
@@ -1956,7 +1956,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EditSachbearbeiterNrIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -1978,7 +1978,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.String);
+                    myms.SetReturnType(conn, ClientTypeId.tString);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EditSachbearbeiterNrLogicalToDisplay", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -2003,7 +2003,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.TimeStamp);
+                    myms.SetReturnType(conn, ClientTypeId.tTimeStamp);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EditStartDisplayToLogical", myms);
                     return ((CacheTimestampReturnValue)myms.ReturnValue).Value;
@@ -2025,7 +2025,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EditStartIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -2047,7 +2047,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.String);
+                    myms.SetReturnType(conn, ClientTypeId.tString);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EditStartLogicalToDisplay", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -2073,7 +2073,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -2098,7 +2098,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(K1, false);
                     myms.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", myms);
@@ -2124,7 +2124,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Boolean);
+                    myms.SetReturnType(conn, ClientTypeId.tBool);
                     myms.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", myms);
                     return ((CacheBooleanReturnValue)myms.ReturnValue).Value;
@@ -2149,7 +2149,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Boolean);
+                    myms.SetReturnType(conn, ClientTypeId.tBool);
                     myms.Add(K1, false);
                     myms.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", myms);
@@ -2256,7 +2256,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Boolean);
+                    myms.SetReturnType(conn, ClientTypeId.tBool);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "InEditDisplayToLogical", myms);
                     return ((CacheBooleanReturnValue)myms.ReturnValue).Value;
@@ -2281,7 +2281,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
                 }
@@ -2305,7 +2305,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Status);
+                    myms.SetReturnType(conn, ClientTypeId.tStatus);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -2327,7 +2327,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.String);
+                    myms.SetReturnType(conn, ClientTypeId.tString);
                     myms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "InEditLogicalToDisplay", myms);
                     return ((CacheStringReturnValue)myms.ReturnValue).Value;
@@ -2354,7 +2354,7 @@ namespace DBFakturierung
                 myms = Connection.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(Connection, CacheType.Status);
+                    myms.SetReturnType(Connection, ClientTypeId.tStatus);
                     myms.Add((ICacheObject)Stream, Connection, typeof(CacheBinaryStream), false);
                     RunMethodS("InputStream", myms);
                     return ((CacheStatusReturnValue)myms.ReturnValue).Value;
@@ -2379,7 +2379,7 @@ namespace DBFakturierung
                 myms = conn.GetMtdSignature();
                 try
                 {
-                    myms.SetReturnType(conn, CacheType.Boolean);
+                    myms.SetReturnType(conn, ClientTypeId.tBool);
                     myms.Add(myID, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsInEditClass", myms);
                     return ((CacheBooleanReturnValue)myms.ReturnValue).Value;

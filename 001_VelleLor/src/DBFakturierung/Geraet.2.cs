@@ -27,7 +27,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     // The true flag marks deletecount as passed by reference, so the server can
                     // write into it. The written value is only copied back into the caller's
@@ -67,7 +67,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -98,7 +98,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.INTEGER);
+                    sig.SetReturnType(conn,ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",sig);
                     return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -122,7 +122,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -146,7 +146,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -170,7 +170,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sig);
@@ -196,7 +196,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
@@ -223,7 +223,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STRING);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
                     sig.Add(eanCode, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AddPZifferToEan",sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -248,7 +248,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.DOUBLE);
+                    sig.SetReturnType(conn,ClientTypeId.tDouble);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlDisplayToLogical",sig);
                     return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -272,7 +272,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.INTEGER);
+                    sig.SetReturnType(conn,ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlEtikettenDisplayToLogical",sig);
                     return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -297,7 +297,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlEtikettenIsValid",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -321,7 +321,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STRING);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlEtikettenLogicalToDisplay",sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -346,7 +346,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlIsValid",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -370,7 +370,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STRING);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlLogicalToDisplay",sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -397,7 +397,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.BINARY);
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject",sig);
                     return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -421,7 +421,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.BINARY);
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary);
                     sig.Add(force, false);
                     RunMethodS("ArtikelGetObject",sig);
                     return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -446,7 +446,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.STRING);
+                    sig.SetReturnType(Connection,ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId",sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -467,7 +467,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.STRING);
+                    sig.SetReturnType(Connection,ClientTypeId.tString);
                     sig.Add(force, false);
                     RunMethodS("ArtikelGetObjectId",sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -492,7 +492,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+                    sig.SetReturnType(conn,ClientTypeId.tBool);
                     sig.Add(K1, conn,typeof(Artikel), false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelIndexExists",sig);
                     return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -517,7 +517,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+                    sig.SetReturnType(conn,ClientTypeId.tBool);
                     sig.Add(K1, conn,typeof(Artikel), false);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelIndexExists",sig);
@@ -543,7 +543,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelIsValid",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -568,7 +568,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STRING);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelNrLieferantDisplayToLogical",sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -589,7 +589,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelNrLieferantIsValid",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -610,7 +610,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STRING);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelNrLieferantLogicalToDisplay",sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -636,7 +636,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.STATUS);
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     RunMethodS("ArtikelSetObject",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -662,7 +662,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.STATUS);
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     RunMethodS("ArtikelSetObjectId",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -687,7 +687,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.BINARY);
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary);
                     RunMethodS("BestellungsposGetObject",sig);
                     return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -708,7 +708,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.BINARY);
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary);
                     sig.Add(force, false);
                     RunMethodS("BestellungsposGetObject",sig);
                     return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -733,7 +733,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.STRING);
+                    sig.SetReturnType(Connection,ClientTypeId.tString);
                     RunMethodS("BestellungsposGetObjectId",sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -754,7 +754,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.STRING);
+                    sig.SetReturnType(Connection,ClientTypeId.tString);
                     sig.Add(force, false);
                     RunMethodS("BestellungsposGetObjectId",sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -779,7 +779,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+                    sig.SetReturnType(conn,ClientTypeId.tBool);
                     sig.Add(K1, conn,typeof(GarlaRio.Bestellungspos), false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"BestellungsposIndexExists",sig);
                     return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -804,7 +804,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.BOOLEAN);
+                    sig.SetReturnType(conn,ClientTypeId.tBool);
                     sig.Add(K1, conn,typeof(GarlaRio.Bestellungspos), false);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"BestellungsposIndexExists",sig);
@@ -830,7 +830,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn,CacheDataTypes.STATUS);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"BestellungsposIsValid",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -856,7 +856,7 @@ namespace DBFakturierung
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection,CacheDataTypes.STATUS);
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     RunMethodS("BestellungsposSetObject",sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;

@@ -8,12 +8,8 @@ namespace DBFakturierung
 	/// This class represents a persistent class DBFakturierung.Geraet together with its
 	/// server-side methods, ObjectScript class methods and ObjectScript class queries.
 	/// </summary>
-	public class Geraet : CachePersistent
+	public partial class Geraet : CachePersistent
 	{
-		/// <summary>
-		/// Name of the corresponding server class.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.Geraet";
 
 		/// <summary>
 		/// This method represents the instance method BestellungsposSetObjectId

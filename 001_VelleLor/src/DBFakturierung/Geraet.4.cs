@@ -26,7 +26,7 @@ namespace DBFakturierung
       { 
         // The return type declared here must match the cast of ReturnValue below. A mismatch
         // throws an InvalidCastException after the server call has already run.
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         // Arguments are positional. The order of the Add calls must match the parameter order of
         // the server method.
         sig.Add(value, false);
@@ -62,7 +62,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.Status);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newvalue, false);
         // Runs against this object's server instance, so unsaved changes made on the server side
         // stay with that instance.
@@ -89,7 +89,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.Status);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newid, false);
         this.RunMethodS("EtikettenTypSetObjectId", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -115,7 +115,7 @@ namespace DBFakturierung
       try 
       { 
         // Declared as Date so the result is read back through CacheDateReturnValue below.
-        sig.SetReturnType(conn, CacheReturnType.Date);
+        sig.SetReturnType(conn, ClientTypeId.tDate);
         sig.Add(_argument1, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GarantieAblaufDisplayToLogical", sig);
         return ((CacheDateReturnValue) sig.ReturnValue).Value;
@@ -140,7 +140,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GarantieAblaufIsValid", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -165,9 +165,9 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         // The type is given explicitly so the value is sent as a date and not as a generic object.
-        sig.Add(_argument1, CacheType.Date, false);
+        sig.Add(_argument1, ClientTypeId.tDate, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GarantieAblaufLogicalToDisplay", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
       }
@@ -192,7 +192,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.Binary);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         this.RunMethodS("GeraeteArtGetObject", sig);
         return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
       }
@@ -217,7 +217,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.Binary);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force, false);
         this.RunMethodS("GeraeteArtGetObject", sig);
         return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -242,7 +242,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         this.RunMethodS("GeraeteArtGetObjectId", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
       }
@@ -263,7 +263,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force, false);
         this.RunMethodS("GeraeteArtGetObjectId", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -289,7 +289,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GeraeteArtIsValid", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -311,7 +311,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.Status);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newvalue, false);
         this.RunMethodS("GeraeteArtSetObject", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -333,7 +333,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.Status);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newid, false);
         this.RunMethodS("GeraeteArtSetObjectId", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -358,7 +358,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(GeraetOid, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetAnzAuftraege", sig);
         return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -384,7 +384,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         this.RunMethodS("GetAuftragItemOid", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
       }
@@ -407,7 +407,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_Id, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetAuftragItemOidClass", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -433,7 +433,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.Int);
+        sig.SetReturnType(Connection, ClientTypeId.tInt);
         this.RunMethodS("GetAuftragNr", sig);
         return ((CacheIntReturnValue) sig.ReturnValue).Value;
       }
@@ -453,7 +453,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(_Id, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetAuftragNrClass", sig);
         return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -478,7 +478,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_Id, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetAuftragOidClass", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -504,7 +504,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(MandOid, false);
         sig.Add(Lang, false);
         this.RunMethodS("GetBezeichnung", sig);
@@ -530,7 +530,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(MandOid, false);
         sig.Add(Lang, false);
         this.RunMethodS("GetBezeichnung2", sig);
@@ -556,7 +556,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(myID, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetBezeichnung2Class", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -580,7 +580,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(myID, false);
         sig.Add(MandOid, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetBezeichnung2Class", sig);
@@ -605,7 +605,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(myID, false);
         sig.Add(MandOid, false);
         sig.Add(Lang, false);
@@ -631,7 +631,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(myID, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetBezeichnungClass", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -655,7 +655,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(myID, false);
         sig.Add(MandOid, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetBezeichnungClass", sig);
@@ -680,7 +680,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(myID, false);
         sig.Add(MandOid, false);
         sig.Add(Lang, false);
@@ -706,7 +706,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandOid, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetEANCode", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -731,7 +731,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(EANCode, false);
         sig.Add(MandOid, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetIdByEANCode", sig);
@@ -757,7 +757,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(SerienNr, false);
         sig.Add(MandOid, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetIdBySerienNr", sig);
@@ -782,7 +782,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(myId, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetKundeListView", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -807,7 +807,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(Connection, CacheReturnType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         this.RunMethodS("GetKundeOid", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
       }
@@ -827,7 +827,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_Id, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetKundeOidClass", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -852,7 +852,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(ArtGrNr, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetLaufNr", sig);
         return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -878,7 +878,7 @@ namespace DBFakturierung
       try 
       { 
         // Decimal is used so money values do not pass through floating point on the way back.
-        sig.SetReturnType(conn, CacheReturnType.Decimal);
+        sig.SetReturnType(conn, ClientTypeId.tDecimal);
         sig.Add(EKP, false);
         sig.Add(VP, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetMargeCHF", sig);
@@ -904,7 +904,7 @@ namespace DBFakturierung
       CacheMethodSignature sig = conn.GetMtdSignature();
       try 
       { 
-        sig.SetReturnType(conn, CacheReturnType.Decimal);
+        sig.SetReturnType(conn, ClientTypeId.tDecimal);
         sig.Add(EKP, false);
         sig.Add(VP, false);
         RunClassMethodS(conn, "DBFakturierung.Geraet", "GetMargeProzent", sig);

@@ -215,7 +215,7 @@
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             global::InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
             try {
-                cacheMtdSignature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 cacheMtdSignature.Add(K1, false);
                 cacheMtdSignature.Add(K2, false);
 
@@ -242,7 +242,7 @@
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             global::InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
             try {
-                cacheMtdSignature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 cacheMtdSignature.Add(K1, false);
                 cacheMtdSignature.Add(K2, false);
                 // The true flag passes id by reference. That is why its new value can be read back
@@ -678,7 +678,7 @@
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             global::InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
             try {
-                cacheMtdSignature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 // The Lagerort object is passed with its .NET type and the connection, so the call
                 // carries a reference to that object rather than a plain value.
                 cacheMtdSignature.Add(K1, conn, typeof(DBFakturierung.SD.Lagerort), false);
@@ -704,7 +704,7 @@
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             global::InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
             try {
-                cacheMtdSignature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 cacheMtdSignature.Add(K1, conn, typeof(DBFakturierung.SD.Lagerort), false);
                 // id is passed by reference, so the server can hand back an id next to the boolean
                 // result.

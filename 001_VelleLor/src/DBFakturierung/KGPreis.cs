@@ -311,7 +311,7 @@ namespace DBFakturierung
     /// and false.
     /// </summary>
     public static bool? AbzugstypIndexExists(CacheConnection            conn,
-                                             DBFakturierung.SD.Abzugstyp K1)
+                                             VelleLor.SD.Abzugstyp K1)
     {
       lock (conn)
         {
@@ -320,7 +320,7 @@ namespace DBFakturierung
           try
             {
               arglist.SetReturnType(conn, ClientTypeId.tBool);
-              arglist.Add((ICacheObject)K1, conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+              arglist.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", arglist);
               return ((CacheBooleanReturnValue)arglist.ReturnValue).Value;
             }
@@ -337,7 +337,7 @@ namespace DBFakturierung
     /// server returns at that position.
     /// </summary>
     public static bool? AbzugstypIndexExists(CacheConnection            conn,
-                                             DBFakturierung.SD.Abzugstyp K1,
+                                             VelleLor.SD.Abzugstyp K1,
                                              ref String                  id)
     {
       lock (conn)
@@ -347,7 +347,7 @@ namespace DBFakturierung
           try
             {
               arglist.SetReturnType(conn, ClientTypeId.tBool);
-              arglist.Add((ICacheObject)K1, conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+              arglist.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
               arglist.Add(id, true);
               CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", arglist);
               // Index 1 is id because K1 occupies position 0.

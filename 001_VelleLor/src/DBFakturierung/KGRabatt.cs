@@ -7,7 +7,6 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Reflection;
 using DBAdressen.SD;
 using DBFakturierung.SD;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBFakturierung
 {

@@ -2,7 +2,6 @@ namespace DBFakturierung {
     using System;
     using System.Collections.Generic;
     using InterSystems.Data.CacheClient;
-    using InterSystems.Data.CacheClient.CacheFinder;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
     using InterSystems.Data.CacheTypes;
     

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ClassGenerators;
 
 namespace DBFakturierung
 {
@@ -185,7 +184,7 @@ namespace DBFakturierung
 				try {
 					// NONE marks a server method with no return value; there is nothing to read
 					// back after the call.
-					signature.SetReturnType(conn, (int)CacheDataTypes.NONE);
+					signature.SetReturnType(conn, (int)ClientTypeId.tVoid);
 					// Add argument type info (after signature is created):
 					signature.Add(id,  false);
 					// now run method:
@@ -211,7 +210,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(concurrency,  false);
 					// The true flag sends this argument by reference, so the server's value can be
@@ -246,7 +245,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(concurrency,  false);
 					signature.Add(deletecount,  true);
@@ -275,7 +274,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.INT);
+					signature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					// Add argument type info (after signature is created):
 					signature.Add(isclass,  false);
 					// now run method:
@@ -296,7 +295,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// now run method:
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices" , signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -315,7 +314,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(pStartId,  false);
 					// now run method:
@@ -337,7 +336,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(pStartId,  false);
 					// The end id is sent after the start id, in the server's parameter order.
@@ -362,7 +361,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(pStartId,  false);
 					signature.Add(pEndId,  false);
@@ -377,7 +376,7 @@ namespace DBFakturierung
 		  
 		// Calling Class method: DBFakturierung/KundenPreis:AbzugstypIndexExists
 		public static Nullable<bool> AbzugstypIndexExists(CacheConnection conn, 
-			DBFakturierung.SD.Abzugstyp K1) 
+			VelleLor.SD.Abzugstyp K1) 
 		{
 			// Checks whether the Abzugstyp index has an entry for K1. The key is sent as an object
 			// reference of the stated type.
@@ -386,9 +385,9 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
-					signature.Add(K1, conn, typeof(DBFakturierung.SD.Abzugstyp),  false);
+					signature.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp),  false);
 					// now run method:
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists" , signature);
 					return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -399,7 +398,7 @@ namespace DBFakturierung
 		  
 		// Calling Class method: DBFakturierung/KundenPreis:AbzugstypIndexExists
 		public static Nullable<bool> AbzugstypIndexExists(CacheConnection conn, 
-			DBFakturierung.SD.Abzugstyp K1, 
+			VelleLor.SD.Abzugstyp K1, 
 			ref System.String id) 
 		{
 			// Same check, but also returns in id the id that the server reports for the entry.
@@ -408,9 +407,9 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
-					signature.Add(K1, conn, typeof(DBFakturierung.SD.Abzugstyp),  false);
+					signature.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp),  false);
 					// Sent by reference so the server can fill it in.
 					signature.Add(id,  true);
 					// now run method:
@@ -433,7 +432,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(Artikel),  false);
 					// now run method:
@@ -455,7 +454,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(Artikel),  false);
 					signature.Add(id,  true);
@@ -501,7 +500,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(MandantOid,  false);
 					// now run method:
@@ -522,7 +521,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBPrint.Etikette),  false);
 					// now run method:
@@ -544,7 +543,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBPrint.Etikette),  false);
 					signature.Add(id,  true);
@@ -568,7 +567,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBPrint.Etikette),  false);
 					// now run method:
@@ -590,7 +589,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBPrint.Etikette),  false);
 					signature.Add(id,  true);
@@ -615,7 +614,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STRING);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					// Add argument type info (after signature is created):
 					signature.Add(MandantOid,  false);
 					// now run method:
@@ -639,12 +638,12 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STRING);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					// Add argument type info (after signature is created):
 					signature.Add(PreisId,  false);
 					// The date is tagged explicitly as DATE so that the provider converts it to
 					// the server's date format.
-					signature.Add(PerDatum, (int)CacheDataTypes.DATE,  false);
+					signature.Add(PerDatum, (int)ClientTypeId.tDate,  false);
 					signature.Add(DebiOid,  false);
 					// now run method:
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetKundenSpezArtNr" , signature);
@@ -666,7 +665,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STRING);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					// Add argument type info (after signature is created):
 					signature.Add(AdressOid,  false);
 					signature.Add(ArtikelOid,  false);
@@ -690,7 +689,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STRING);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					// Add argument type info (after signature is created):
 					signature.Add(DebitorOid,  false);
 					signature.Add(kundGrpOid,  false);
@@ -835,7 +834,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBFakturierung.SD.Herkunft),  false);
 					// now run method:
@@ -857,7 +856,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBFakturierung.SD.Herkunft),  false);
 					signature.Add(id,  true);
@@ -881,7 +880,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(K1,  false);
 					// now run method:
@@ -903,7 +902,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(K1,  false);
 					signature.Add(concurrency,  false);
@@ -925,7 +924,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1,  false);
 					// now run method:
@@ -947,7 +946,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1,  false);
 					signature.Add(id,  true);
@@ -1035,7 +1034,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBDebiKredi.Debitor),  false);
 					signature.Add(K2, conn, typeof(DBDebiKredi.Debitor),  false);
@@ -1059,7 +1058,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBDebiKredi.Debitor),  false);
 					signature.Add(K2, conn, typeof(DBDebiKredi.Debitor),  false);
@@ -1083,7 +1082,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBDebiKredi.Debitor),  false);
 					signature.Add(K2, conn, typeof(DBDebiKredi.Debitor),  false);
@@ -1107,7 +1106,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBDebiKredi.Debitor),  false);
 					signature.Add(K2, conn, typeof(DBDebiKredi.Debitor),  false);
@@ -1201,7 +1200,7 @@ namespace DBFakturierung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
 					// The Kunde reference comes back as raw bytes, not as a proxy.
-					signature.SetReturnType(Connection, (int)CacheDataTypes.BINARY);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					// now run method:
 					RunMethodS("KundeGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -1218,7 +1217,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, (int)CacheDataTypes.BINARY);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					// Add argument type info (after signature is created):
 					signature.Add(force, false);
 					// now run method:
@@ -1237,7 +1236,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, (int)CacheDataTypes.STRING);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 					// now run method:
 					RunMethodS("KundeGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1254,7 +1253,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, (int)CacheDataTypes.STRING);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 					// Add argument type info (after signature is created):
 					signature.Add(force, false);
 					// now run method:
@@ -1275,7 +1274,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBDebiKredi.Debitor),  false);
 					// now run method:
@@ -1297,7 +1296,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBDebiKredi.Debitor),  false);
 					signature.Add(id,  true);
@@ -1322,7 +1321,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(value,  false);
 					// now run method:
@@ -1342,7 +1341,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(newvalue, false);
 					// now run method:
@@ -1361,7 +1360,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, (int)CacheDataTypes.STATUS);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					// Add argument type info (after signature is created):
 					signature.Add(newid,  false);
 					// now run method:
@@ -1382,7 +1381,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBAdressen.Adresse),  false);
 					// now run method:
@@ -1404,7 +1403,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBAdressen.Adresse),  false);
 					signature.Add(id,  true);
@@ -1427,7 +1426,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBFakturierung.SD.Mengencode),  false);
 					// now run method:
@@ -1449,7 +1448,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBFakturierung.SD.Mengencode),  false);
 					signature.Add(id,  true);
@@ -1473,7 +1472,7 @@ namespace DBFakturierung
 				try {
 					// LIST return type, so the reply arrives as a CacheSysList and not as a
 					// string.
-					signature.SetReturnType(conn, (int)CacheDataTypes.LIST);
+					signature.SetReturnType(conn, (int)ClientTypeId.tList);
 					// Add argument type info (after signature is created):
 					signature.Add(MandantOid,  false);
 					signature.Add(Lang,  false);
@@ -1493,7 +1492,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.LIST);
+					signature.SetReturnType(conn, (int)ClientTypeId.tList);
 					// Add argument type info (after signature is created):
 					signature.Add(MandantOid,  false);
 					signature.Add(Lang,  false);
@@ -1515,7 +1514,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.LIST);
+					signature.SetReturnType(conn, (int)ClientTypeId.tList);
 					// Add argument type info (after signature is created):
 					signature.Add(MandantOid,  false);
 					signature.Add(Lang,  false);
@@ -1537,7 +1536,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.LIST);
+					signature.SetReturnType(conn, (int)ClientTypeId.tList);
 					// Add argument type info (after signature is created):
 					signature.Add(MandantOid,  false);
 					signature.Add(Lang,  false);
@@ -1560,7 +1559,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBAdressen.Adresse),  false);
 					// now run method:
@@ -1582,7 +1581,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBAdressen.Adresse),  false);
 					signature.Add(id,  true);
@@ -1608,7 +1607,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.INT);
+					signature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					// Add argument type info (after signature is created):
 					signature.Add(MandantOid,  false);
 					signature.Add(GruppenNrVon,  false);
@@ -1631,7 +1630,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBAdressen.Adresse),  false);
 					// now run method:
@@ -1653,7 +1652,7 @@ namespace DBFakturierung
 
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, (int)CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// Add argument type info (after signature is created):
 					signature.Add(K1, conn, typeof(DBAdressen.Adresse),  false);
 					signature.Add(id,  true);

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 public class KundenRabatt : DBFakturierung.Rabatt
 {
@@ -202,7 +203,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(conn, ClientTypeId.tStatus);
             sigobj.Add(concurrency, false);
             sigobj.Add(deletecount, true);
             sigobj.Add(instancecount, true);
@@ -232,7 +233,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(conn, ClientTypeId.tStatus);
             sigobj.Add(concurrency, false);
             sigobj.Add(deletecount, true);
             sigobj.Add(instancecount, true);
@@ -265,7 +266,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.Int);
+            sigobj.SetReturnType(conn, ClientTypeId.tInt);
             sigobj.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sigobj);
             return ((CacheIntReturnValue) sigobj.ReturnValue).Value;
@@ -292,7 +293,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sigobj);
             return ((CacheStatusReturnValue) sigobj.ReturnValue).Value;
          }
@@ -311,7 +312,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(conn, ClientTypeId.tStatus);
             sigobj.Add(pStartId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sigobj);
             return ((CacheStatusReturnValue) sigobj.ReturnValue).Value;
@@ -331,7 +332,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(conn, ClientTypeId.tStatus);
             sigobj.Add(pStartId, false);
             sigobj.Add(pEndId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sigobj);
@@ -352,7 +353,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(conn, ClientTypeId.tStatus);
             sigobj.Add(pStartId, false);
             sigobj.Add(pEndId, false);
             sigobj.Add(lockExtent, false);
@@ -380,7 +381,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.Boolean);
+            sigobj.SetReturnType(conn, ClientTypeId.tBool);
             // K1 is passed as an object of the given proxy type, not as a string key.
             sigobj.Add(K1, conn, typeof(DBFakturierung.SD.Artikelgrp), false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", sigobj);
@@ -404,7 +405,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.Boolean);
+            sigobj.SetReturnType(conn, ClientTypeId.tBool);
             sigobj.Add(K1, conn, typeof(DBFakturierung.SD.Artikelgrp), false);
             sigobj.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", sigobj);
@@ -434,7 +435,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.String);
+            sigobj.SetReturnType(conn, ClientTypeId.tString);
             sigobj.Add(AdresseOid, false);
             sigobj.Add(ArtikelgruppeOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByKunde", sigobj);
@@ -462,7 +463,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(conn, ClientTypeId.tStatus);
             sigobj.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sigobj);
             return ((CacheStatusReturnValue) sigobj.ReturnValue).Value;
@@ -482,7 +483,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(conn, ClientTypeId.tStatus);
             sigobj.Add(K1, false);
             sigobj.Add(concurrency, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sigobj);
@@ -509,7 +510,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.Boolean);
+            sigobj.SetReturnType(conn, ClientTypeId.tBool);
             sigobj.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sigobj);
             return ((CacheBooleanReturnValue) sigobj.ReturnValue).Value;
@@ -529,7 +530,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.Boolean);
+            sigobj.SetReturnType(conn, ClientTypeId.tBool);
             sigobj.Add(K1, false);
             sigobj.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sigobj);
@@ -638,7 +639,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = Connection.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(Connection, CacheReturnType.Binary);
+            sigobj.SetReturnType(Connection, ClientTypeId.tBinary);
             // RunMethodS runs on this instance, so AssertIsConnected guards that it is bound to a
             // live connection.
             RunMethodS("KundeGetObject", sigobj);
@@ -663,7 +664,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = Connection.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(Connection, CacheReturnType.Binary);
+            sigobj.SetReturnType(Connection, ClientTypeId.tBinary);
             sigobj.Add(force, false);
             RunMethodS("KundeGetObject", sigobj);
             return ((CacheBinaryReturnValue) sigobj.ReturnValue).Value;
@@ -690,7 +691,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = Connection.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(Connection, CacheReturnType.String);
+            sigobj.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("KundeGetObjectId", sigobj);
             return ((CacheStringReturnValue) sigobj.ReturnValue).Value;
          }
@@ -710,7 +711,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = Connection.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(Connection, CacheReturnType.String);
+            sigobj.SetReturnType(Connection, ClientTypeId.tString);
             sigobj.Add(force, false);
             RunMethodS("KundeGetObjectId", sigobj);
             return ((CacheStringReturnValue) sigobj.ReturnValue).Value;
@@ -736,7 +737,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.Boolean);
+            sigobj.SetReturnType(conn, ClientTypeId.tBool);
             sigobj.Add(K1, conn, typeof(DBAdressen.Adresse), false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIndexExists", sigobj);
             return ((CacheBooleanReturnValue) sigobj.ReturnValue).Value;
@@ -756,7 +757,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.Boolean);
+            sigobj.SetReturnType(conn, ClientTypeId.tBool);
             sigobj.Add(K1, conn, typeof(DBAdressen.Adresse), false);
             sigobj.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIndexExists", sigobj);
@@ -785,7 +786,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = conn.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(conn, ClientTypeId.tStatus);
             sigobj.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIsValid", sigobj);
             return ((CacheStatusReturnValue) sigobj.ReturnValue).Value;
@@ -812,7 +813,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = Connection.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(Connection, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(Connection, ClientTypeId.tStatus);
             sigobj.Add(newvalue, false);
             RunMethodS("KundeSetObject", sigobj);
             return ((CacheStatusReturnValue) sigobj.ReturnValue).Value;
@@ -839,7 +840,7 @@ public class KundenRabatt : DBFakturierung.Rabatt
          CacheMethodSignature sigobj = Connection.GetMtdSignature();
          try
          {
-            sigobj.SetReturnType(Connection, CacheReturnType.CacheStatus);
+            sigobj.SetReturnType(Connection, ClientTypeId.tStatus);
             sigobj.Add(newid, false);
             RunMethodS("KundeSetObjectId", sigobj);
             return ((CacheStatusReturnValue) sigobj.ReturnValue).Value;

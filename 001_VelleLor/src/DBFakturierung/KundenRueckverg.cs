@@ -173,7 +173,7 @@ namespace DBFakturierung {
 
           // The return type is set to Undefined, so nothing is read back and the method returns
           // void.
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Undefined);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);    
           mtdSig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 
@@ -203,7 +203,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);    
           // concurrency is passed as a nullable value, so null goes to the server as an unset
           // argument.
           mtdSig.Add(concurrency, false);
@@ -243,7 +243,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);    
           mtdSig.Add(concurrency, false);
           mtdSig.Add(deletecount, true);
           mtdSig.Add(instancecount, true);
@@ -279,7 +279,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Integer);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);    
           mtdSig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 
@@ -310,7 +310,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);    
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 
           
@@ -340,7 +340,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);    
           mtdSig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 
@@ -371,7 +371,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);    
           mtdSig.Add(pStartId, false);
           mtdSig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -403,7 +403,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);    
           mtdSig.Add(pStartId, false);
           mtdSig.Add(pEndId, false);
           mtdSig.Add(lockExtent, false);
@@ -440,10 +440,10 @@ namespace DBFakturierung {
 
           // The return type is Var and is read as a string. What the server returns when no record
           // matches is decided on the server.
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Var);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);    
           mtdSig.Add(KundeOid, false);
           // Datum is sent tagged explicitly as a Cache Date, not left to type inference.
-          mtdSig.Add(Datum, (int)CacheBasicTypes.Date, false);
+          mtdSig.Add(Datum, (int)ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByExaktKundeDatum", mtdSig);
 
           
@@ -477,9 +477,9 @@ namespace DBFakturierung {
 
           // This method has the same argument layout as GetOidByExaktKundeDatum and differs only
           // in the server method it calls.
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Var);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);    
           mtdSig.Add(KundeOid, false);
-          mtdSig.Add(Datum, (int)CacheBasicTypes.Date, false);
+          mtdSig.Add(Datum, (int)ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByKundeDatum", mtdSig);
 
           
@@ -517,7 +517,7 @@ namespace DBFakturierung {
           // class registered for a subclass, including KundenRueckverg.
           mtdSig.SetReturnType(conn, typeof(Rueckverg));    
           mtdSig.Add(AdressOid, false);
-          mtdSig.Add(Datum, (int)CacheBasicTypes.Date, false);
+          mtdSig.Add(Datum, (int)ClientTypeId.tDate, false);
           mtdSig.Add(onlyGroup, false);
           mtdSig.Add(onlyKunde, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetRueckverg", mtdSig);
@@ -555,7 +555,7 @@ namespace DBFakturierung {
 
           mtdSig.SetReturnType(conn, typeof(Rueckverg));    
           mtdSig.Add(AdressOid, false);
-          mtdSig.Add(Datum, (int)CacheBasicTypes.Date, false);
+          mtdSig.Add(Datum, (int)ClientTypeId.tDate, false);
           mtdSig.Add(onlyGroup, false);
           mtdSig.Add(onlyKunde, false);
           // exactDate is appended after onlyKunde. The server matches arguments by position, so
@@ -590,7 +590,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);    
           mtdSig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
 
@@ -622,7 +622,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);    
           mtdSig.Add(K1, false);
           mtdSig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -655,7 +655,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Boolean);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);    
           mtdSig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
 
@@ -687,7 +687,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Boolean);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);    
           mtdSig.Add(K1, false);
           mtdSig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -829,7 +829,7 @@ namespace DBFakturierung {
 
           // The value is returned as raw binary from the server. It is the serialized reference
           // form, not an Adresse proxy.
-          mtdSig.SetReturnType(Connection, (int)CacheBasicTypes.Binary);    
+          mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);    
           RunMethodS("KundeGetObject", mtdSig);
 
           
@@ -860,7 +860,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  Connection.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(Connection, (int)CacheBasicTypes.Binary);    
+          mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);    
           mtdSig.Add(force, false);
           RunMethodS("KundeGetObject", mtdSig);
 
@@ -892,7 +892,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  Connection.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(Connection, (int)CacheBasicTypes.Var);    
+          mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);    
           RunMethodS("KundeGetObjectId", mtdSig);
 
           
@@ -923,7 +923,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  Connection.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(Connection, (int)CacheBasicTypes.Var);    
+          mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);    
           mtdSig.Add(force, false);
           RunMethodS("KundeGetObjectId", mtdSig);
 
@@ -955,7 +955,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Boolean);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);    
           // The Adresse is passed typed as DBAdressen.Adresse, so the server receives an object
           // reference for the index lookup.
           mtdSig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);
@@ -989,7 +989,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Boolean);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);    
           mtdSig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);
           mtdSig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIndexExists", mtdSig);
@@ -1024,7 +1024,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  conn.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(conn, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);    
           mtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIsValid", mtdSig);
 
@@ -1056,7 +1056,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  Connection.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(Connection, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);    
           mtdSig.Add(newvalue, false);
           RunMethodS("KundeSetObject", mtdSig);
 
@@ -1088,7 +1088,7 @@ namespace DBFakturierung {
         CacheMethodSignature  mtdSig =  Connection.GetMtdSignature();
         try {
 
-          mtdSig.SetReturnType(Connection, (int)CacheBasicTypes.Status);    
+          mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);    
           mtdSig.Add(newid, false);
           RunMethodS("KundeSetObjectId", mtdSig);
 

@@ -135,7 +135,7 @@ namespace DBFakturierung
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _mtdSig.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdSig);
 
@@ -165,7 +165,7 @@ namespace DBFakturierung
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _mtdSig.Add(K1, false);
                     // The true flag passes id by reference so the server can write the found id
                     // back into it.
@@ -529,7 +529,7 @@ namespace DBFakturierung
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // The address is added together with its proxy type and the connection, so it
                     // is sent as an object reference rather than as a value.
                     _mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
@@ -561,7 +561,7 @@ namespace DBFakturierung
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     _mtdSig.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KundeLieferantIndexExists", _mtdSig);
@@ -994,7 +994,7 @@ namespace DBFakturierung
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // The location is sent as an object reference, so its type and the connection
                     // are given together with it.
                     _mtdSig.Add(K1, conn, typeof(DBFakturierung.SD.Lagerort), false);
@@ -1026,7 +1026,7 @@ namespace DBFakturierung
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                    _mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _mtdSig.Add(K1, conn, typeof(DBFakturierung.SD.Lagerort), false);
                     _mtdSig.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LagerortIndexExists", _mtdSig);

@@ -227,7 +227,7 @@ CheckSumQueryDict.Add("Extent", 8978);
           try {
             // The return type must be declared before GetPropertyS, so the reply is read as an
             // integer. A server null comes back as a null long?.
-            m.SetReturnType(Connection, CacheDbType.Int);
+            m.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("AnzEtiketten", m);
             // This cast holds only because the return type was set to Int just above. Changing one
             // without the other breaks the cast at run time.
@@ -314,7 +314,7 @@ CheckSumQueryDict.Add("Extent", 8978);
           try {
             // The string properties all read as NVarChar. A missing value comes back as null, not
             // as an empty string.
-            m.SetReturnType(Connection, CacheDbType.NVarChar);
+            m.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("ArtikelNrLieferant", m);
             return ((CacheStringReturnValue) m.ReturnValue).Value;
           } 
@@ -427,7 +427,7 @@ CheckSumQueryDict.Add("Extent", 8978);
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature m = Connection.GetMtdSignature();
           try {
-            m.SetReturnType(Connection, CacheDbType.NVarChar);
+            m.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("BearbeiterKurzel", m);
             return ((CacheStringReturnValue) m.ReturnValue).Value;
           } 
@@ -467,7 +467,7 @@ CheckSumQueryDict.Add("Extent", 8978);
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature m = Connection.GetMtdSignature();
           try {
-            m.SetReturnType(Connection, CacheDbType.NVarChar);
+            m.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("BelegNr", m);
             return ((CacheStringReturnValue) m.ReturnValue).Value;
           } 
@@ -505,7 +505,7 @@ CheckSumQueryDict.Add("Extent", 8978);
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature m = Connection.GetMtdSignature();
           try {
-            m.SetReturnType(Connection, CacheDbType.NVarChar);
+            m.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Belegtext", m);
             return ((CacheStringReturnValue) m.ReturnValue).Value;
           } 
@@ -585,7 +585,7 @@ CheckSumQueryDict.Add("Extent", 8978);
           try {
             // Declaring Decimal here is what makes the CacheDecimalReturnValue cast below valid. A
             // server null gives a null decimal?.
-            m.SetReturnType(Connection, CacheDbType.Decimal);
+            m.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("BetragEW", m);
             return ((CacheDecimalReturnValue) m.ReturnValue).Value;
           } 
@@ -626,7 +626,7 @@ CheckSumQueryDict.Add("Extent", 8978);
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature m = Connection.GetMtdSignature();
           try {
-            m.SetReturnType(Connection, CacheDbType.Decimal);
+            m.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("BetragFW", m);
             return ((CacheDecimalReturnValue) m.ReturnValue).Value;
           } 

@@ -95,16 +95,16 @@ namespace DBFakturierung
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(LieferplanPosition));
 			// The property names here must be the same strings the accessors below pass to
 			// GetPropertyS and SetPropertyS.
-			PropertyInfoColn.Add(new PropertyInfo("Artikel", (short) (CacheArgType.Object), 0, 45038L));
-			PropertyInfoColn.Add(new PropertyInfo("Erledigt", (short) (CacheArgType.Boolean), 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("LaufzeitBeginn", (short) (CacheArgType.Date), 0, 49942L));
-			PropertyInfoColn.Add(new PropertyInfo("LaufzeitEnde", (short) (CacheArgType.Date), 0, 49942L));
-			PropertyInfoColn.Add(new PropertyInfo("Lieferplan", (short) (CacheArgType.Object), 0, 50623L));
-			PropertyInfoColn.Add(new PropertyInfo("Menge", (short) (CacheArgType.Decimal), 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("MengeHergestellt", (short) (CacheArgType.Decimal), 0, 14884L));
-			PropertyInfoColn.Add(new PropertyInfo("ProdDetail", (short) (CacheArgType.Object), 5, 207L));
-			PropertyInfoColn.Add(new PropertyInfo("Saldo", (short) (CacheArgType.Decimal), 0, 14884L));
-			PropertyInfoColn.Add(new PropertyInfo("Stueckpreis", (short) (CacheArgType.Decimal), 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("Artikel", (short) (ClientTypeId.tObject), 0, 45038L));
+			PropertyInfoColn.Add(new PropertyInfo("Erledigt", (short) (ClientTypeId.tBool), 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("LaufzeitBeginn", (short) (ClientTypeId.tDate), 0, 49942L));
+			PropertyInfoColn.Add(new PropertyInfo("LaufzeitEnde", (short) (ClientTypeId.tDate), 0, 49942L));
+			PropertyInfoColn.Add(new PropertyInfo("Lieferplan", (short) (ClientTypeId.tObject), 0, 50623L));
+			PropertyInfoColn.Add(new PropertyInfo("Menge", (short) (ClientTypeId.tDecimal), 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("MengeHergestellt", (short) (ClientTypeId.tDecimal), 0, 14884L));
+			PropertyInfoColn.Add(new PropertyInfo("ProdDetail", (short) (ClientTypeId.tObject), 5, 207L));
+			PropertyInfoColn.Add(new PropertyInfo("Saldo", (short) (ClientTypeId.tDecimal), 0, 14884L));
+			PropertyInfoColn.Add(new PropertyInfo("Stueckpreis", (short) (ClientTypeId.tDecimal), 0, 50725L));
 		}
 		
 		/// <summary>
@@ -195,7 +195,7 @@ namespace DBFakturierung
 					this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 					try {
-						mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Boolean)));
+						mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tBool)));
 						this.GetPropertyS("Erledigt", mtdsig);
 						return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
 					}
@@ -241,7 +241,7 @@ namespace DBFakturierung
 					this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 					try {
-						mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Date)));
+						mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tDate)));
 						this.GetPropertyS("LaufzeitBeginn", mtdsig);
 						return ((CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
 					}
@@ -262,7 +262,7 @@ namespace DBFakturierung
 					CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 					try {
 						// The date type is passed explicitly rather than inferred from the value.
-						mtdsig.Add(((InterSystems.Data.CacheTypes.CacheDate)(value)), ((int)(CacheArgType.Date)), false);
+						mtdsig.Add(((InterSystems.Data.CacheTypes.CacheDate)(value)), ((int)(ClientTypeId.tDate)), false);
 						this.SetPropertyS("LaufzeitBeginn", mtdsig);
 					}
 					finally {
@@ -284,7 +284,7 @@ namespace DBFakturierung
 					this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 					try {
-						mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Date)));
+						mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tDate)));
 						this.GetPropertyS("LaufzeitEnde", mtdsig);
 						return ((CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
 					}
@@ -304,7 +304,7 @@ namespace DBFakturierung
 					this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 					try {
-						mtdsig.Add(((InterSystems.Data.CacheTypes.CacheDate)(value)), ((int)(CacheArgType.Date)), false);
+						mtdsig.Add(((InterSystems.Data.CacheTypes.CacheDate)(value)), ((int)(ClientTypeId.tDate)), false);
 						this.SetPropertyS("LaufzeitEnde", mtdsig);
 					}
 					finally {
@@ -371,7 +371,7 @@ namespace DBFakturierung
 					this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 					try {
-						mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Decimal)));
+						mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tDecimal)));
 						this.GetPropertyS("Menge", mtdsig);
 						return ((CacheDecimalReturnValue)(mtdsig.ReturnValue)).Value;
 					}
@@ -416,7 +416,7 @@ namespace DBFakturierung
 					this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 					try {
-						mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Decimal)));
+						mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tDecimal)));
 						this.GetPropertyS("MengeHergestellt", mtdsig);
 						return ((CacheDecimalReturnValue)(mtdsig.ReturnValue)).Value;
 					}
@@ -490,7 +490,7 @@ namespace DBFakturierung
 					this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 					try {
-						mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Decimal)));
+						mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tDecimal)));
 						this.GetPropertyS("Saldo", mtdsig);
 						return ((CacheDecimalReturnValue)(mtdsig.ReturnValue)).Value;
 					}
@@ -516,7 +516,7 @@ namespace DBFakturierung
 					this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 					try {
-						mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Decimal)));
+						mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tDecimal)));
 						this.GetPropertyS("Stueckpreis", mtdsig);
 						return ((CacheDecimalReturnValue)(mtdsig.ReturnValue)).Value;
 					}
@@ -559,7 +559,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Void)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tVoid)));
 					mtdsig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdsig);
 				}
@@ -584,7 +584,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(concurrency, false);
 					CacheStringArgument deletecountMtdSig = new CacheStringArgument(deletecount, true);
 					mtdsig.Add(deletecountMtdSig);
@@ -615,7 +615,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(concurrency, false);
 					CacheStringArgument deletecountMtdSig = new CacheStringArgument(deletecount, true);
 					mtdsig.Add(deletecountMtdSig);
@@ -648,7 +648,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Integer)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
 					mtdsig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
 					return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -673,7 +673,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -693,7 +693,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -714,7 +714,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(pStartId, false);
 					mtdsig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
@@ -740,7 +740,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(pStartId, false);
 					mtdsig.Add(pEndId, false);
 					mtdsig.Add(lockExtent, false);
@@ -767,7 +767,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Binary)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tBinary)));
 					this.RunMethodS("ArtikelGetObject", mtdsig);
 					return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -792,7 +792,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Binary)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tBinary)));
 					mtdsig.Add(force, false);
 					this.RunMethodS("ArtikelGetObject", mtdsig);
 					return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
@@ -817,7 +817,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tString)));
 					this.RunMethodS("ArtikelGetObjectId", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -838,7 +838,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tString)));
 					mtdsig.Add(force, false);
 					this.RunMethodS("ArtikelGetObjectId", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -863,7 +863,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Boolean)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
 					mtdsig.Add(((DBFakturierung.Artikel)(K1)), conn, typeof(DBFakturierung.Artikel), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", mtdsig);
 					return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -884,7 +884,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Boolean)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
 					mtdsig.Add(((DBFakturierung.Artikel)(K1)), conn, typeof(DBFakturierung.Artikel), false);
 					CacheStringArgument idMtdSig = new CacheStringArgument(id, true);
 					mtdsig.Add(idMtdSig);
@@ -913,7 +913,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -939,7 +939,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(newvalue, false);
 					this.RunMethodS("ArtikelSetObject", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -965,7 +965,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(newid, false);
 					this.RunMethodS("ArtikelSetObjectId", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -991,7 +991,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Decimal)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDecimal)));
 					mtdsig.Add(ID, false);
 					mtdsig.Add(ProdKopfOid, false);
 					mtdsig.Add(Inkl, false);
@@ -1018,7 +1018,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Decimal)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDecimal)));
 					mtdsig.Add(ID, false);
 					mtdsig.Add(ProdKopfOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CalcMengeGeliefert", mtdsig);
@@ -1044,7 +1044,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Decimal)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDecimal)));
 					mtdsig.Add(ID, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CalcMengeHergestellt", mtdsig);
 					return ((CacheDecimalReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1069,7 +1069,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Decimal)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDecimal)));
 					mtdsig.Add(ID, false);
 					mtdsig.Add(Menge, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CalcSaldo", mtdsig);
@@ -1095,7 +1095,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Boolean)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErledigtDisplayToLogical", mtdsig);
 					return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1119,7 +1119,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErledigtIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -1139,7 +1139,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErledigtIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1160,7 +1160,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tString)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErledigtLogicalToDisplay", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1185,7 +1185,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tString)));
 					mtdsig.Add(LieferplanOid, false);
 					mtdsig.Add(ArtikelOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetLieferplanPosOid", mtdsig);
@@ -1211,7 +1211,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(K1, false);
 					mtdsig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
@@ -1233,7 +1233,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(K1, false);
 					mtdsig.Add(K2, false);
 					mtdsig.Add(concurrency, false);
@@ -1256,7 +1256,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Boolean)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
 					mtdsig.Add(K1, false);
 					mtdsig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
@@ -1278,7 +1278,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Boolean)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
 					mtdsig.Add(K1, false);
 					mtdsig.Add(K2, false);
 					CacheStringArgument idMtdSig = new CacheStringArgument(id, true);
@@ -1383,7 +1383,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Date)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDate)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LaufzeitBeginnDisplayToLogical", mtdsig);
 					return ((CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1404,7 +1404,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LaufzeitBeginnIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1425,9 +1425,9 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tString)));
 					// The CacheDate is sent with its type given explicitly.
-					mtdsig.Add(_argument1, ((int)(CacheArgType.Date)), false);
+					mtdsig.Add(_argument1, ((int)(ClientTypeId.tDate)), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LaufzeitBeginnLogicalToDisplay", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -1447,7 +1447,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Date)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDate)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LaufzeitEndeDisplayToLogical", mtdsig);
 					return ((CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1468,7 +1468,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LaufzeitEndeIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1489,8 +1489,8 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.String)));
-					mtdsig.Add(_argument1, ((int)(CacheArgType.Date)), false);
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tString)));
+					mtdsig.Add(_argument1, ((int)(ClientTypeId.tDate)), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LaufzeitEndeLogicalToDisplay", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -1514,7 +1514,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Binary)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tBinary)));
 					this.RunMethodS("LieferplanGetObject", mtdsig);
 					return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -1535,7 +1535,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Binary)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tBinary)));
 					mtdsig.Add(force, false);
 					this.RunMethodS("LieferplanGetObject", mtdsig);
 					return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1557,7 +1557,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tString)));
 					this.RunMethodS("LieferplanGetObjectId", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -1578,7 +1578,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tString)));
 					mtdsig.Add(force, false);
 					this.RunMethodS("LieferplanGetObjectId", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1599,7 +1599,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferplanIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1624,7 +1624,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(newvalue, false);
 					this.RunMethodS("LieferplanSetObject", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1646,7 +1646,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(newid, false);
 					this.RunMethodS("LieferplanSetObjectId", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1667,7 +1667,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Double)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDouble)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", mtdsig);
 					return ((CacheDoubleReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1688,7 +1688,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Double)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDouble)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeHergestelltDisplayToLogical", mtdsig);
 					return ((CacheDoubleReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1709,7 +1709,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeHergestelltIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1730,7 +1730,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tString)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeHergestelltLogicalToDisplay", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1751,7 +1751,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1772,7 +1772,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tString)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1797,7 +1797,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Integer)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", mtdsig);
 					return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -1817,7 +1817,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Integer)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
 					mtdsig.Add(count, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", mtdsig);
 					return ((CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -1838,7 +1838,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Integer)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
 					mtdsig.Add(count, false);
 					mtdsig.Add(verbose, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", mtdsig);
@@ -1860,7 +1860,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Integer)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
 					mtdsig.Add(count, false);
 					mtdsig.Add(verbose, false);
 					mtdsig.Add(DeferIndices, false);
@@ -1883,7 +1883,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Integer)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
 					mtdsig.Add(count, false);
 					mtdsig.Add(verbose, false);
 					mtdsig.Add(DeferIndices, false);
@@ -1911,7 +1911,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Integer)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
 					mtdsig.Add(count, false);
 					mtdsig.Add(verbose, false);
 					mtdsig.Add(DeferIndices, false);
@@ -1943,7 +1943,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tString)));
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -1968,7 +1968,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Binary)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tBinary)));
 					this.RunMethodS("ProdDetailGetObject", mtdsig);
 					return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -1989,7 +1989,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.Binary)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tBinary)));
 					mtdsig.Add(force, false);
 					this.RunMethodS("ProdDetailGetObject", mtdsig);
 					return ((CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2011,7 +2011,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tString)));
 					this.RunMethodS("ProdDetailGetObjectId", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -2032,7 +2032,7 @@ namespace DBFakturierung
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(this.Connection, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(this.Connection, ((int)(ClientTypeId.tString)));
 					mtdsig.Add(force, false);
 					this.RunMethodS("ProdDetailGetObjectId", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2053,7 +2053,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProdDetailIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2074,7 +2074,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Double)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDouble)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SaldoDisplayToLogical", mtdsig);
 					return ((CacheDoubleReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2095,7 +2095,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SaldoIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2116,7 +2116,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tString)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SaldoLogicalToDisplay", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2137,7 +2137,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Double)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tDouble)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StueckpreisDisplayToLogical", mtdsig);
 					return ((CacheDoubleReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2158,7 +2158,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.Status)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StueckpreisIsValid", mtdsig);
 					return ((CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -2179,7 +2179,7 @@ namespace DBFakturierung
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try {
-					mtdsig.SetReturnType(conn, ((int)(CacheArgType.String)));
+					mtdsig.SetReturnType(conn, ((int)(ClientTypeId.tString)));
 					mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StueckpreisLogicalToDisplay", mtdsig);
 					return ((CacheStringReturnValue)(mtdsig.ReturnValue)).Value;

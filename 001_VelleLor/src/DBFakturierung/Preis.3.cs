@@ -106,7 +106,7 @@ namespace DBFakturierung
                     {
                         // The declared return type and the cast on the next line must match.
                         // Changing one without the other makes that cast throw at runtime.
-                        ret.SetReturnType(this.Connection, CacheReturnType.Double);
+                        ret.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("MinMarge", ret);
                         decimal? value = ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(ret.ReturnValue)).Value;
                         return value;
@@ -166,7 +166,7 @@ namespace DBFakturierung
                     CacheMethodSignature ret = this.Connection.GetMtdSignature();
                     try
                     {
-                        ret.SetReturnType(this.Connection, CacheReturnType.Integer);
+                        ret.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("PreislisteSortierung", ret);
                         long? value = ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(ret.ReturnValue)).Value;
                         return value;
@@ -224,7 +224,7 @@ namespace DBFakturierung
                     CacheMethodSignature ret = this.Connection.GetMtdSignature();
                     try
                     {
-                        ret.SetReturnType(this.Connection, CacheReturnType.Boolean);
+                        ret.SetReturnType(this.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("Preislisten", ret);
                         bool? value = ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(ret.ReturnValue)).Value;
                         return value;
@@ -396,7 +396,7 @@ namespace DBFakturierung
                     CacheMethodSignature ret = this.Connection.GetMtdSignature();
                     try
                     {
-                        ret.SetReturnType(this.Connection, CacheReturnType.Double);
+                        ret.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("RabattProzent", ret);
                         decimal? value = ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(ret.ReturnValue)).Value;
                         return value;
@@ -453,7 +453,7 @@ namespace DBFakturierung
                     CacheMethodSignature ret = this.Connection.GetMtdSignature();
                     try
                     {
-                        ret.SetReturnType(this.Connection, CacheReturnType.Integer);
+                        ret.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("VerfalldatumTage", ret);
                         long? value = ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(ret.ReturnValue)).Value;
                         return value;
@@ -560,7 +560,7 @@ namespace DBFakturierung
                     CacheMethodSignature ret = this.Connection.GetMtdSignature();
                     try
                     {
-                        ret.SetReturnType(this.Connection, CacheReturnType.Integer);
+                        ret.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Zusatzsortierung", ret);
                         long? value = ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(ret.ReturnValue)).Value;
                         return value;
@@ -617,7 +617,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.Void);
+                    ret.SetReturnType(conn, ClientTypeId.tVoid);
                     ret.Add(id, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", ret);
                 }
@@ -647,7 +647,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    ret.SetReturnType(conn, ClientTypeId.tStatus);
                     ret.Add(concurrency, false);
                     // The argument is passed by reference (true), so it gets slot 1. The read-back
                     // below relies on this order, so keep the Add calls in sequence.
@@ -686,7 +686,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    ret.SetReturnType(conn, ClientTypeId.tStatus);
                     ret.Add(concurrency, false);
                     ret.Add(deletecount, true);
                     ret.Add(instancecount, true);
@@ -721,7 +721,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.Integer);
+                    ret.SetReturnType(conn, ClientTypeId.tInt);
                     ret.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", ret);
                     long? value = ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(ret.ReturnValue)).Value;
@@ -752,7 +752,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    ret.SetReturnType(conn, ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ret);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ret.ReturnValue)).Value;
                 }
@@ -780,7 +780,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    ret.SetReturnType(conn, ClientTypeId.tStatus);
                     ret.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ret);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ret.ReturnValue)).Value;
@@ -810,7 +810,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    ret.SetReturnType(conn, ClientTypeId.tStatus);
                     ret.Add(pStartId, false);
                     ret.Add(pEndId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ret);
@@ -841,7 +841,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    ret.SetReturnType(conn, ClientTypeId.tStatus);
                     ret.Add(pStartId, false);
                     ret.Add(pEndId, false);
                     ret.Add(lockExtent, false);
@@ -873,7 +873,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.Integer);
+                    ret.SetReturnType(conn, ClientTypeId.tInt);
                     ret.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbpackdatumTageDisplayToLogical", ret);
                     long? value = ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(ret.ReturnValue)).Value;
@@ -904,7 +904,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    ret.SetReturnType(conn, ClientTypeId.tStatus);
                     ret.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbpackdatumTageIsValid", ret);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ret.ReturnValue)).Value;
@@ -934,7 +934,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.CacheString);
+                    ret.SetReturnType(conn, ClientTypeId.tString);
                     ret.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbpackdatumTageLogicalToDisplay", ret);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(ret.ReturnValue)).Value;
@@ -965,7 +965,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = this.Connection.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(this.Connection, CacheReturnType.Binary);
+                    ret.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("AbzugstypGetObject", ret);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(ret.ReturnValue)).Value;
                 }
@@ -995,7 +995,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = this.Connection.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(this.Connection, CacheReturnType.Binary);
+                    ret.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     ret.Add(force, false);
                     this.RunMethodS("AbzugstypGetObject", ret);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(ret.ReturnValue)).Value;
@@ -1026,7 +1026,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = this.Connection.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(this.Connection, CacheReturnType.CacheString);
+                    ret.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("AbzugstypGetObjectId", ret);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(ret.ReturnValue)).Value;
                 }
@@ -1052,7 +1052,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = this.Connection.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(this.Connection, CacheReturnType.CacheString);
+                    ret.SetReturnType(this.Connection, ClientTypeId.tString);
                     ret.Add(force, false);
                     this.RunMethodS("AbzugstypGetObjectId", ret);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(ret.ReturnValue)).Value;
@@ -1073,7 +1073,7 @@ namespace DBFakturierung
         /// The key object is added with an explicit type of Abzugstyp, so the provider marshals it
         /// as that class whatever its runtime type is.
         /// </summary>
-        public static bool? AbzugstypIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, DBFakturierung.SD.Abzugstyp K1)
+        public static bool? AbzugstypIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, VelleLor.SD.Abzugstyp K1)
         {
             try
             {
@@ -1082,8 +1082,8 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.Boolean);
-                    ret.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+                    ret.SetReturnType(conn, ClientTypeId.tBool);
+                    ret.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(VelleLor.SD.Abzugstyp), false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", ret);
                     bool? value = ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(ret.ReturnValue)).Value;
                     return value;
@@ -1105,7 +1105,7 @@ namespace DBFakturierung
         /// Arguments[1]. The boolean result and the id are separate: check the result before using
         /// the id.
         /// </summary>
-        public static bool? AbzugstypIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, DBFakturierung.SD.Abzugstyp K1, ref string id)
+        public static bool? AbzugstypIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, VelleLor.SD.Abzugstyp K1, ref string id)
         {
             try
             {
@@ -1114,8 +1114,8 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.Boolean);
-                    ret.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(DBFakturierung.SD.Abzugstyp), false);
+                    ret.SetReturnType(conn, ClientTypeId.tBool);
+                    ret.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(VelleLor.SD.Abzugstyp), false);
                     // This must stay directly after K1 so that it lands at index 1 for the
                     // read-back below.
                     ret.Add(id, true);
@@ -1149,7 +1149,7 @@ namespace DBFakturierung
                 CacheMethodSignature ret = conn.GetMtdSignature();
                 try
                 {
-                    ret.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    ret.SetReturnType(conn, ClientTypeId.tStatus);
                     ret.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIsValid", ret);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ret.ReturnValue)).Value;

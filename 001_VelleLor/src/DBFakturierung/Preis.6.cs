@@ -25,7 +25,7 @@ namespace DBFakturierung {
                 try {
                     // The return type has to be declared before arguments are added. The cast of
                     // ReturnValue below must match it: Status here gives a CacheStatusReturnValue.
-                    mtdSig.SetReturnType(conn, CacheType.Status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value);
                     // Runs as a class method on the server class, so no open instance is needed.
                     // The value is checked by the server, not in .NET.
@@ -56,7 +56,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.Status);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     // The linked origin is passed as the binary form the server expects, the same
                     // form the matching Get methods return.
                     mtdSig.Add(newvalue);
@@ -81,7 +81,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.Status);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newid);
                     this.RunMethodS("HerkunftSetObjectId", mtdSig);
                     return (((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
@@ -103,7 +103,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
                     return (((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
@@ -125,7 +125,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1);
                     mtdSig.Add(concurrency);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -148,7 +148,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Boolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
                     return (((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
@@ -169,7 +169,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Boolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1);
                     // The second argument to Add marks id as by-reference, so the server can write
                     // into it.
@@ -271,7 +271,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.String);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KundenSpezArtNrDisplayToLogical", mtdSig);
                     return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -293,7 +293,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KundenSpezArtNrIsValid", mtdSig);
                     return (((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
@@ -311,7 +311,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.String);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KundenSpezArtNrLogicalToDisplay", mtdSig);
                     return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -334,7 +334,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.Binary);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("LieferantGetObject", mtdSig);
                     return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
                 } finally {
@@ -355,7 +355,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.Binary);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force);
                     this.RunMethodS("LieferantGetObject", mtdSig);
                     return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
@@ -378,7 +378,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.String);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("LieferantGetObjectId", mtdSig);
                     return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
                 } finally {
@@ -396,7 +396,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.String);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdSig.Add(force);
                     this.RunMethodS("LieferantGetObjectId", mtdSig);
                     return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -418,7 +418,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Boolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     // The type argument tells the provider how to marshal the address proxy. It
                     // must match the proxy class of K1.
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse));
@@ -442,7 +442,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Boolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse));
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIndexExists", mtdSig);
@@ -463,7 +463,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", mtdSig);
                     return (((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
@@ -485,7 +485,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.Status);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newvalue);
                     this.RunMethodS("LieferantSetObject", mtdSig);
                     return (((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
@@ -504,7 +504,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.Status);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newid);
                     this.RunMethodS("LieferantSetObjectId", mtdSig);
                     return (((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
@@ -526,7 +526,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Double);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MargeInProzentDisplayToLogical", mtdSig);
                     return (((CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value);
@@ -544,7 +544,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MargeInProzentIsValid", mtdSig);
                     return (((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
@@ -565,7 +565,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.String);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MargeInProzentLogicalToDisplay", mtdSig);
                     return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -587,7 +587,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Double);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MaxMargeDisplayToLogical", mtdSig);
                     return (((CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value);
@@ -605,7 +605,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MaxMargeIsValid", mtdSig);
                     return (((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
@@ -623,7 +623,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.String);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MaxMargeLogicalToDisplay", mtdSig);
                     return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -645,7 +645,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.Binary);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("MengeGetObject", mtdSig);
                     return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
                 } finally {
@@ -663,7 +663,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.Binary);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force);
                     this.RunMethodS("MengeGetObject", mtdSig);
                     return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
@@ -682,7 +682,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.String);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("MengeGetObjectId", mtdSig);
                     return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
                 } finally {
@@ -700,7 +700,7 @@ namespace DBFakturierung {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheType.String);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdSig.Add(force);
                     this.RunMethodS("MengeGetObjectId", mtdSig);
                     return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -721,7 +721,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Boolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBFakturierung.SD.Mengencode));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIndexExists", mtdSig);
                     return (((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
@@ -743,7 +743,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Boolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBFakturierung.SD.Mengencode));
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIndexExists", mtdSig);
@@ -766,7 +766,7 @@ namespace DBFakturierung {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheType.Status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", mtdSig);
                     return (((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);

@@ -26,7 +26,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Status);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     this.RunMethodS("MengeSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -48,7 +48,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Status);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     this.RunMethodS("MengeSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -69,7 +69,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Double);
+                    msig.SetReturnType(conn, ClientTypeId.tDouble);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "MinMargeDisplayToLogical", msig);
                     return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -90,7 +90,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "MinMargeIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -110,7 +110,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "MinMargeLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -132,7 +132,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.SysList);
+                    msig.SetReturnType(conn, ClientTypeId.tList);
                     msig.Add(MandantOid, false);
                     msig.Add(Lang, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "MoveFirstOnZusatzNr", msig);
@@ -150,7 +150,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.SysList);
+                    msig.SetReturnType(conn, ClientTypeId.tList);
                     msig.Add(MandantOid, false);
                     msig.Add(Lang, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "MoveLastOnZusatzNr", msig);
@@ -172,7 +172,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.SysList);
+                    msig.SetReturnType(conn, ClientTypeId.tList);
                     msig.Add(MandantOid, false);
                     msig.Add(Lang, false);
                     msig.Add(aktArtikelNr, false);
@@ -194,7 +194,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.SysList);
+                    msig.SetReturnType(conn, ClientTypeId.tList);
                     msig.Add(MandantOid, false);
                     msig.Add(Lang, false);
                     msig.Add(aktArtikelNr, false);
@@ -216,7 +216,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Int);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "PreislisteSortierungDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -233,7 +233,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "PreislisteSortierungIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -250,7 +250,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "PreislisteSortierungLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -270,7 +270,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "PreislistenDisplayToLogical", msig);
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -291,7 +291,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "PreislistenIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
                 }
@@ -307,7 +307,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "PreislistenIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -324,7 +324,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "PreislistenLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -346,7 +346,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Binary);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("PreisstaffelGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -367,7 +367,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Binary);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("PreisstaffelGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -388,7 +388,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("PreisstaffelGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -405,7 +405,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("PreisstaffelGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -425,7 +425,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "PreisstaffelIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -446,7 +446,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Binary);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("ProduzentGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -463,7 +463,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Binary);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("ProduzentGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -481,7 +481,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("ProduzentGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -498,7 +498,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("ProduzentGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -519,7 +519,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     // The Adresse object is passed with its connection and type so it can be sent
                     // as an object reference rather than as a plain string.
                     msig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
@@ -538,7 +538,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     // Passing true marks this argument as by-reference, so the server's value can
                     // be copied back into id once the call returns.
@@ -563,7 +563,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "ProduzentIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -584,7 +584,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Status);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     this.RunMethodS("ProduzentSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -605,7 +605,7 @@ public partial class Preis : CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Status);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     this.RunMethodS("ProduzentSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -625,7 +625,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Double);
+                    msig.SetReturnType(conn, ClientTypeId.tDouble);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "RabattProzentDisplayToLogical", msig);
                     return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -642,7 +642,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "RabattProzentIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -659,7 +659,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "RabattProzentLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -681,7 +681,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Int);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(MandantOid, false);
                     msig.Add(GruppenNrVon, false);
                     msig.Add(GruppenNrBis, false);
@@ -703,7 +703,7 @@ public partial class Preis : CachePersistent {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature(); 
                 try {
-                    msig.SetReturnType(conn, CacheDbType.Int);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBFakturierung.Preis", "VerfalldatumTageDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;

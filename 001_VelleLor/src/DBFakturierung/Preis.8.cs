@@ -7,7 +7,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using CacheClient_CacheConnection = InterSystems.Data.CacheClient.CacheConnection;
-using InterSystems.Data.CacheClient.ObjBind.DbAccess;
 
 /// 
 /// Preis is a Price entry containing both a pricing 
@@ -36,7 +35,7 @@ public static CacheStatus VerfalldatumTageIsValid(CacheConnection conn, string _
           // call throws, so the connection is left ready for the next call.
           try
           {
-            sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
 
             // load arguments
             sig.Add(_argument1, false);
@@ -65,7 +64,7 @@ public static CacheStatus VerfalldatumTageIsValid(CacheConnection conn, string _
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, CacheReturnType.String);
+            sig.SetReturnType(conn, ClientTypeId.tString);
 
             // load arguments
             sig.Add(_argument1, false);
@@ -98,7 +97,7 @@ public virtual byte[] ZulieferantGetObject()
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, CacheReturnType.Binary);
+            sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
             RunMethodS("ZulieferantGetObject", sig);
 
@@ -126,7 +125,7 @@ public virtual byte[] ZulieferantGetObject(Nullable<long> force)
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, CacheReturnType.Binary);
+            sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
             // load arguments
             sig.Add(force, false);
@@ -157,7 +156,7 @@ public virtual string ZulieferantGetObjectId()
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, CacheReturnType.String);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
 
             RunMethodS("ZulieferantGetObjectId", sig);
 
@@ -182,7 +181,7 @@ public virtual string ZulieferantGetObjectId(Nullable<long> force)
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, CacheReturnType.String);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
 
             // load arguments
             sig.Add(force, false);
@@ -209,7 +208,7 @@ public virtual string ZulieferantGetObjectId(Nullable<long> force)
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, CacheReturnType.Boolean);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
 
             // load arguments
             sig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
@@ -238,7 +237,7 @@ public virtual string ZulieferantGetObjectId(Nullable<long> force)
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, CacheReturnType.Boolean);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
 
             // load arguments
             sig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
@@ -269,7 +268,7 @@ public static CacheStatus ZulieferantIsValid(CacheConnection conn, string value)
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
 
             // load arguments
             sig.Add(value, false);
@@ -302,7 +301,7 @@ public virtual CacheStatus ZulieferantSetObject(byte[] newvalue)
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
 
             // load arguments
             sig.Add(newvalue, false);
@@ -332,7 +331,7 @@ public virtual CacheStatus ZulieferantSetObjectId(string newid)
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
 
             // load arguments
             sig.Add(newid, false);
@@ -359,7 +358,7 @@ public static Nullable<long> ZusatzsortierungDisplayToLogical(CacheConnection co
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, CacheReturnType.Integer);
+            sig.SetReturnType(conn, ClientTypeId.tInt);
 
             // load arguments
             sig.Add(_argument1, false);
@@ -388,7 +387,7 @@ public static CacheStatus ZusatzsortierungIsValid(CacheConnection conn, string _
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
 
             // load arguments
             sig.Add(_argument1, false);
@@ -417,7 +416,7 @@ public static string ZusatzsortierungLogicalToDisplay(CacheConnection conn, Null
           CacheMethodSignature sig = conn.GetMtdSignature();
           try
           {
-            sig.SetReturnType(conn, CacheReturnType.String);
+            sig.SetReturnType(conn, ClientTypeId.tString);
 
             // load arguments
             sig.Add(_argument1, false);

@@ -11,13 +11,7 @@ namespace DBFakturierung
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 
-	using CSharp_Server_Applikation.ServerFehler;
-	using CSharp_RahmenApplikation.SQLStringErstellung;
-	using CSharp_RahmenApplikation.Druck;
-	using ApplikationConstants;
-	using CSharp_RahmenApplikation.TextTools;
 	using System.Collections.Generic;
-	using CSharp_RahmenApplikation.Excel;
 
 		
 		
@@ -416,7 +410,7 @@ namespace DBFakturierung
 	     /// SD.Abzugstyp. The cast holds only while the type registered for the server class of
 	     /// that reference is SD.Abzugstyp or derives from it.
 	     /// </summary>
-	     public virtual SD.Abzugstyp Abzugstyp
+	     public virtual VelleLor.SD.Abzugstyp Abzugstyp
 	     {
 			get
 			{
@@ -432,9 +426,9 @@ namespace DBFakturierung
 	                        // The return type is given as a .NET type instead of a ClientTypeId.
 	                        // The reply is decoded as an object reference and read through
 	                        // CacheObjReturnValue below.
-	                        ar.SetReturnType(Connection, typeof(DBFakturierung.SD.Abzugstyp));
+	                        ar.SetReturnType(Connection, typeof(VelleLor.SD.Abzugstyp));
 	                        GetPropertyS("Abzugstyp",ar);
-	                        return (DBFakturierung.SD.Abzugstyp)((CacheObjReturnValue)ar.ReturnValue).Value;    	                        
+	                        return (VelleLor.SD.Abzugstyp)((CacheObjReturnValue)ar.ReturnValue).Value;    	                        
                         }
                         finally
                         {

@@ -5,7 +5,6 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBFakturierung
 {
@@ -166,7 +165,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.None);
+          methodsign.SetReturnType(conn, ClientTypeId.tVoid);
           methodsign.Add(id);
 
 
@@ -197,7 +196,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           // The second argument of Add marks by-reference arguments. Here false keeps concurrency
           // input-only, while true on the two counts lets their values be read back afterwards.
           methodsign.Add(concurrency, false);
@@ -238,7 +237,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(concurrency, false);
           methodsign.Add(deletecount, true);
           methodsign.Add(instancecount, true);
@@ -277,7 +276,7 @@ namespace DBFakturierung
 
           // The server declares %Boolean but the value comes back as an integer, so callers get a
           // nullable long and must compare it with 1 themselves.
-          methodsign.SetReturnType(conn, CacheType.Int);
+          methodsign.SetReturnType(conn, ClientTypeId.tInt);
           methodsign.Add(isclass);
 
 
@@ -307,7 +306,7 @@ namespace DBFakturierung
 
           // Rebuilds indices for the whole extent. The overloads below limit the range with start
           // and end ids.
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
 
 
 
@@ -336,7 +335,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(pStartId);
 
 
@@ -366,7 +365,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(pStartId);
           methodsign.Add(pEndId);
 
@@ -398,7 +397,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(pStartId);
           methodsign.Add(pEndId);
           // lockExtent travels as a nullable bool, even though the server parameter is an Integer.
@@ -432,7 +431,7 @@ namespace DBFakturierung
 
           // Converts a display string to a CacheDate on the server. The display format is whatever
           // the server property defines.
-          methodsign.SetReturnType(conn, CacheType.CacheDate);
+          methodsign.SetReturnType(conn, ClientTypeId.tDate);
           methodsign.Add(_argument1);
 
 
@@ -461,7 +460,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(_argument1);
 
 
@@ -490,10 +489,10 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CString);
+          methodsign.SetReturnType(conn, ClientTypeId.tString);
           // The type is given explicitly so that a CacheDate is sent as a server date and not as a
           // generic object.
-          methodsign.Add(_argument1, CacheType.CacheDate);
+          methodsign.Add(_argument1, ClientTypeId.tDate);
 
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktionBisLogicalToDisplay", methodsign);
@@ -521,7 +520,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CacheDate);
+          methodsign.SetReturnType(conn, ClientTypeId.tDate);
           methodsign.Add(_argument1);
 
 
@@ -550,7 +549,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(_argument1);
 
 
@@ -579,8 +578,8 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CString);
-          methodsign.Add(_argument1, CacheType.CacheDate);
+          methodsign.SetReturnType(conn, ClientTypeId.tString);
+          methodsign.Add(_argument1, ClientTypeId.tDate);
 
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonLogicalToDisplay", methodsign);
@@ -611,7 +610,7 @@ namespace DBFakturierung
           // The conversions return double? for the price properties, while the properties
           // themselves and the GetXByPreisDatum methods use decimal?. Mixing the two needs an
           // explicit cast.
-          methodsign.SetReturnType(conn, CacheType.Double);
+          methodsign.SetReturnType(conn, ClientTypeId.tDouble);
           methodsign.Add(_argument1);
 
 
@@ -640,7 +639,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(_argument1);
 
 
@@ -669,7 +668,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CString);
+          methodsign.SetReturnType(conn, ClientTypeId.tString);
           methodsign.Add(_argument1);
 
 
@@ -698,7 +697,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Double);
+          methodsign.SetReturnType(conn, ClientTypeId.tDouble);
           methodsign.Add(_argument1);
 
 
@@ -727,7 +726,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(_argument1);
 
 
@@ -756,7 +755,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CString);
+          methodsign.SetReturnType(conn, ClientTypeId.tString);
           methodsign.Add(_argument1);
 
 
@@ -788,9 +787,9 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Decimal);
+          methodsign.SetReturnType(conn, ClientTypeId.tDecimal);
           methodsign.Add(PreisOid);
-          methodsign.Add(Datum, CacheType.CacheDate);
+          methodsign.Add(Datum, ClientTypeId.tDate);
 
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnbruchsPreisByPreisDatum", methodsign);
@@ -819,9 +818,9 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Decimal);
+          methodsign.SetReturnType(conn, ClientTypeId.tDecimal);
           methodsign.Add(PreisOid);
-          methodsign.Add(Datum, CacheType.CacheDate);
+          methodsign.Add(Datum, ClientTypeId.tDate);
 
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetDetailPreisByPreisDatum", methodsign);
@@ -853,10 +852,10 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CString);
+          methodsign.SetReturnType(conn, ClientTypeId.tString);
           methodsign.Add(PreisOid);
-          methodsign.Add(AktionVon, CacheType.CacheDate);
-          methodsign.Add(AktionBis, CacheType.CacheDate);
+          methodsign.Add(AktionVon, ClientTypeId.tDate);
+          methodsign.Add(AktionBis, ClientTypeId.tDate);
 
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByIdDatumVonBis", methodsign);
@@ -886,7 +885,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CString);
+          methodsign.SetReturnType(conn, ClientTypeId.tString);
           methodsign.Add(PreisOid);
 
 
@@ -916,9 +915,9 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CString);
+          methodsign.SetReturnType(conn, ClientTypeId.tString);
           methodsign.Add(PreisOid);
-          methodsign.Add(Datum, CacheType.CacheDate);
+          methodsign.Add(Datum, ClientTypeId.tDate);
 
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPreisDatum", methodsign);
@@ -947,9 +946,9 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Decimal);
+          methodsign.SetReturnType(conn, ClientTypeId.tDecimal);
           methodsign.Add(PreisOid);
-          methodsign.Add(Datum, CacheType.CacheDate);
+          methodsign.Add(Datum, ClientTypeId.tDate);
 
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetPreisByPreisDatum", methodsign);
@@ -980,7 +979,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(K1);
           methodsign.Add(K2);
 
@@ -1012,7 +1011,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(K1);
           methodsign.Add(K2);
           methodsign.Add(concurrency, false);
@@ -1044,7 +1043,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Boolean);
+          methodsign.SetReturnType(conn, ClientTypeId.tBool);
           methodsign.Add(K1);
           methodsign.Add(K2);
 
@@ -1076,7 +1075,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Boolean);
+          methodsign.SetReturnType(conn, ClientTypeId.tBool);
           methodsign.Add(K1);
           methodsign.Add(K2);
           // id is an output argument. It is passed by reference and read back from index 2, after
@@ -1221,9 +1220,9 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Boolean);
+          methodsign.SetReturnType(conn, ClientTypeId.tBool);
           methodsign.Add(PreisOid);
-          methodsign.Add(PerDatum, CacheType.CacheDate);
+          methodsign.Add(PerDatum, ClientTypeId.tDate);
 
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsArtikelAktion", methodsign);
@@ -1251,7 +1250,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Boolean);
+          methodsign.SetReturnType(conn, ClientTypeId.tBool);
           methodsign.Add(_argument1);
 
 
@@ -1280,7 +1279,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
 
 
 
@@ -1309,7 +1308,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(_argument1);
 
 
@@ -1338,7 +1337,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CString);
+          methodsign.SetReturnType(conn, ClientTypeId.tString);
           methodsign.Add(_argument1);
 
 
@@ -1370,10 +1369,10 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Boolean);
-          methodsign.Add(K1, CacheType.CacheDate);
-          methodsign.Add(K2, CacheType.CacheDate);
-          methodsign.Add(K3, CacheType.CacheDate);
+          methodsign.SetReturnType(conn, ClientTypeId.tBool);
+          methodsign.Add(K1, ClientTypeId.tDate);
+          methodsign.Add(K2, ClientTypeId.tDate);
+          methodsign.Add(K3, ClientTypeId.tDate);
 
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDatumIdxExists", methodsign);
@@ -1404,10 +1403,10 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Boolean);
-          methodsign.Add(K1, CacheType.CacheDate);
-          methodsign.Add(K2, CacheType.CacheDate);
-          methodsign.Add(K3, CacheType.CacheDate);
+          methodsign.SetReturnType(conn, ClientTypeId.tBool);
+          methodsign.Add(K1, ClientTypeId.tDate);
+          methodsign.Add(K2, ClientTypeId.tDate);
+          methodsign.Add(K3, ClientTypeId.tDate);
           methodsign.Add(id, true);
 
 
@@ -1439,7 +1438,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Double);
+          methodsign.SetReturnType(conn, ClientTypeId.tDouble);
           methodsign.Add(_argument1);
 
 
@@ -1468,7 +1467,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(_argument1);
 
 
@@ -1497,7 +1496,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.CString);
+          methodsign.SetReturnType(conn, ClientTypeId.tString);
           methodsign.Add(_argument1);
 
 
@@ -1530,7 +1529,7 @@ namespace DBFakturierung
 
           // Comes back as raw bytes, which is the serialized reference form of SpezPreis, and not
           // a Preis proxy.
-          methodsign.SetReturnType(Connection, CacheType.RawString );
+          methodsign.SetReturnType(Connection, ClientTypeId.tBinary );
 
 
           RunMethodS("SpezPreisGetObject", methodsign);
@@ -1559,7 +1558,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(Connection, CacheType.RawString );
+          methodsign.SetReturnType(Connection, ClientTypeId.tBinary );
           // force is input-only, as the false flag shows.
           methodsign.Add(force, false);
 
@@ -1589,7 +1588,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(Connection, CacheType.CString);
+          methodsign.SetReturnType(Connection, ClientTypeId.tString);
 
 
           RunMethodS("SpezPreisGetObjectId", methodsign);
@@ -1618,7 +1617,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(Connection, CacheType.CString);
+          methodsign.SetReturnType(Connection, ClientTypeId.tString);
           methodsign.Add(force, false);
 
 
@@ -1647,7 +1646,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(conn, CacheType.Status);
+          methodsign.SetReturnType(conn, ClientTypeId.tStatus);
           methodsign.Add(value);
 
 
@@ -1677,7 +1676,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(Connection, CacheType.Status);
+          methodsign.SetReturnType(Connection, ClientTypeId.tStatus);
           // newvalue is the raw reference bytes in the same form SpezPreisGetObject returns. It is
           // input-only.
           methodsign.Add(newvalue, false);
@@ -1709,7 +1708,7 @@ namespace DBFakturierung
         try
         {
 
-          methodsign.SetReturnType(Connection, CacheType.Status);
+          methodsign.SetReturnType(Connection, ClientTypeId.tStatus);
           // Sets SpezPreis by the id of a Preis, without opening that Preis object.
           methodsign.Add(newid);
 
@@ -1761,7 +1760,7 @@ namespace DBFakturierung
           CacheMethodSignature methodsign = Connection.GetMtdSignature();
           try
           {
-            methodsign.SetReturnType(Connection, CacheType.CacheDate);
+            methodsign.SetReturnType(Connection, ClientTypeId.tDate);
 
             GetPropertyS("AktionBis", methodsign);
 
@@ -1786,7 +1785,7 @@ namespace DBFakturierung
           {
             // Sent as a server date. The setter changes only the open object on the server;
             // nothing is stored until the object is saved.
-            methodsign.Add(value, CacheType.CacheDate);
+            methodsign.Add(value, ClientTypeId.tDate);
 
             SetPropertyS("AktionBis", methodsign);
           }
@@ -1810,7 +1809,7 @@ namespace DBFakturierung
           CacheMethodSignature methodsign = Connection.GetMtdSignature();
           try
           {
-            methodsign.SetReturnType(Connection, CacheType.CacheDate);
+            methodsign.SetReturnType(Connection, ClientTypeId.tDate);
 
             GetPropertyS("AktionVon", methodsign);
 
@@ -1833,7 +1832,7 @@ namespace DBFakturierung
           CacheMethodSignature methodsign = Connection.GetMtdSignature();
           try
           {
-            methodsign.Add(value, CacheType.CacheDate);
+            methodsign.Add(value, ClientTypeId.tDate);
 
             SetPropertyS("AktionVon", methodsign);
           }
@@ -1857,7 +1856,7 @@ namespace DBFakturierung
           CacheMethodSignature methodsign = Connection.GetMtdSignature();
           try
           {
-            methodsign.SetReturnType(Connection, CacheType.Decimal);
+            methodsign.SetReturnType(Connection, ClientTypeId.tDecimal);
 
             GetPropertyS("AnbruchsPreis", methodsign);
 
@@ -1905,7 +1904,7 @@ namespace DBFakturierung
           CacheMethodSignature methodsign = Connection.GetMtdSignature();
           try
           {
-            methodsign.SetReturnType(Connection, CacheType.Decimal);
+            methodsign.SetReturnType(Connection, ClientTypeId.tDecimal);
 
             GetPropertyS("DetailPreis", methodsign);
 
@@ -1952,7 +1951,7 @@ namespace DBFakturierung
           CacheMethodSignature methodsign = Connection.GetMtdSignature();
           try
           {
-            methodsign.SetReturnType(Connection, CacheType.Boolean);
+            methodsign.SetReturnType(Connection, ClientTypeId.tBool);
 
             GetPropertyS("IsSpezialpreis", methodsign);
 
@@ -1999,7 +1998,7 @@ namespace DBFakturierung
           CacheMethodSignature methodsign = Connection.GetMtdSignature();
           try
           {
-            methodsign.SetReturnType(Connection, CacheType.Decimal);
+            methodsign.SetReturnType(Connection, ClientTypeId.tDecimal);
 
             GetPropertyS("Preis", methodsign);
 

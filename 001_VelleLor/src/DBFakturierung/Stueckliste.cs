@@ -119,7 +119,7 @@ namespace DBFakturierung {
 					// call on the same connection.
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try {
-						methodSignature.SetReturnType(Connection, Types.Decimal);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS(@"Anzahl", methodSignature);
 						// The server value arrives as a nullable decimal, so an unset Anzahl reads
 						// as null rather than zero.
@@ -193,7 +193,7 @@ namespace DBFakturierung {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try {
-						methodSignature.SetReturnType(Connection, Types.Integer);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS(@"PosNr", methodSignature);
 						// PosNr travels as a server Integer and arrives as a nullable long.
 						return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -263,7 +263,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Void);
+					methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					methodSignature.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%ComposeOid", methodSignature);
 				} finally {
@@ -283,7 +283,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(concurrency);
 					methodSignature.Add(deletecount, true);
 					methodSignature.Add(instancecount, true);
@@ -311,7 +311,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(concurrency);
 					methodSignature.Add(deletecount, true);
 					methodSignature.Add(instancecount, true);
@@ -333,7 +333,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Integer);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -354,7 +354,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				} finally {
@@ -370,7 +370,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(pStartId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -387,7 +387,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(pStartId);
 					methodSignature.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", methodSignature);
@@ -405,7 +405,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(pStartId);
 					methodSignature.Add(pEndId);
 					methodSignature.Add(lockExtent);
@@ -428,7 +428,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Double);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlDisplayToLogical", methodSignature);
 					return ((CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -445,7 +445,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -462,7 +462,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -484,7 +484,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Integer);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(ArtikelOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetNextPosNrByArtikel", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -508,7 +508,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.Binary);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"HauptArtikelGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				} finally {
@@ -524,7 +524,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.Binary);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					methodSignature.Add(force);
 					RunMethodS(@"HauptArtikelGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -542,7 +542,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"HauptArtikelGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				} finally {
@@ -558,7 +558,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					methodSignature.Add(force);
 					RunMethodS(@"HauptArtikelGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -578,7 +578,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(HauptArtikelOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"HauptArtikelHasUnterArtikel", methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -595,7 +595,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					// The trailing false flag goes to the library's Add overload for object
 					// arguments. The same flag is used for every index lookup in this class.
 					methodSignature.Add(K1, conn, typeof(global::DBFakturierung.Artikel), false);
@@ -614,7 +614,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1, conn, typeof(global::DBFakturierung.Artikel), false);
 					methodSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"HauptArtikelIndexExists", methodSignature);
@@ -634,7 +634,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"HauptArtikelIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -656,7 +656,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.CacheStatus);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					methodSignature.Add(newvalue);
 					RunMethodS(@"HauptArtikelSetObject", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -674,7 +674,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.CacheStatus);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					methodSignature.Add(newid);
 					RunMethodS(@"HauptArtikelSetObjectId", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -695,7 +695,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -712,7 +712,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(K1);
 					methodSignature.Add(concurrency);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", methodSignature);
@@ -730,7 +730,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -747,7 +747,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1);
 					methodSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", methodSignature);
@@ -827,7 +827,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Integer);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"PosNrDisplayToLogical", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -844,7 +844,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"PosNrIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -861,7 +861,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"PosNrLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -879,7 +879,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.Binary);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"UnterArtikelGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				} finally {
@@ -895,7 +895,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.Binary);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					methodSignature.Add(force);
 					RunMethodS(@"UnterArtikelGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -913,7 +913,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"UnterArtikelGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				} finally {
@@ -929,7 +929,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					methodSignature.Add(force);
 					RunMethodS(@"UnterArtikelGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -946,7 +946,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1, conn, typeof(global::DBFakturierung.Artikel), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"UnterArtikelIndexExists", methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -963,7 +963,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1, conn, typeof(global::DBFakturierung.Artikel), false);
 					methodSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"UnterArtikelIndexExists", methodSignature);
@@ -982,7 +982,7 @@ namespace DBFakturierung {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, Types.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"UnterArtikelIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1000,7 +1000,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.CacheStatus);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					methodSignature.Add(newvalue);
 					RunMethodS(@"UnterArtikelSetObject", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1018,7 +1018,7 @@ namespace DBFakturierung {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, Types.CacheStatus);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					methodSignature.Add(newid);
 					RunMethodS(@"UnterArtikelSetObjectId", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;

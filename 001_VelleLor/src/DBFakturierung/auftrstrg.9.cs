@@ -12,12 +12,6 @@ namespace DBFakturierung
 public partial class AuftrStrg : CachePersistent {
 
   /// <summary>
-  /// This name must match the server class exactly. Every static call below passes it to
-  /// RunClassMethodS, so a mismatch makes all of them fail at the server.
-  /// </summary>
-  public const String ServerClassName = "DBFakturierung.AuftrStrg";
-
-  /// <summary>
   /// Checks a text position number string against the server's rules without storing anything. The
   /// outcome is returned as a status, not thrown.
   /// </summary>

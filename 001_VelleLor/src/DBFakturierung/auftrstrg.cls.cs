@@ -9,8 +9,6 @@ namespace DBFakturierung
 	public partial class AuftrStrg : CachePersistent
 	{
 
-	public new const string ServerClassName = "DBFakturierung.AuftrStrg";
-
 /// <summary>
 /// Sets the linked price-list object from the serialized bytes; the returned CacheStatus reports
 /// failure rather than throwing, so callers must check it.
@@ -37,7 +35,7 @@ virtual public CacheStatus PreislisteSetObject(byte[] newvalue)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					// The argument order must match the server method's parameter list, since
 					// arguments are matched by position.
@@ -79,7 +77,7 @@ virtual public CacheStatus PreislisteSetObjectId(string newid)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					msig.Add(newid,false);
 					
@@ -117,7 +115,7 @@ virtual public byte[] PreislistenTypGetObject()
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBinaryStream);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					
 					//Invoke method
 					RunMethodS("PreislistenTypGetObject",msig);
@@ -153,7 +151,7 @@ virtual public byte[] PreislistenTypGetObject(long? force)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBinaryStream);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				
 					msig.Add(force,false);
 					
@@ -190,7 +188,7 @@ virtual public string PreislistenTypGetObjectId()
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheString);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 					//Invoke method
 					RunMethodS("PreislistenTypGetObjectId",msig);
@@ -225,7 +223,7 @@ virtual public string PreislistenTypGetObjectId(long? force)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheString);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				
 					msig.Add(force,false);
 					
@@ -263,7 +261,7 @@ public static bool? PreislistenTypIndexExists(InterSystems.Data.CacheClient.Cach
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBoolean);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// K1 goes in with the connection and its type so the proxy is passed as an
 					// object reference.
 					msig.Add(K1,conn,typeof(DBFakturierung.SD.PLPreislistenTyp),false);
@@ -299,7 +297,7 @@ public static bool? PreislistenTypIndexExists(InterSystems.Data.CacheClient.Cach
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBoolean);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// K1 is added with the connection and its declared type so the proxy object is
 					// sent as a server-side reference, not as a plain value.
 					msig.Add(K1,conn,typeof(DBFakturierung.SD.PLPreislistenTyp),false);
@@ -343,7 +341,7 @@ public static CacheStatus PreislistenTypIsValid(InterSystems.Data.CacheClient.Ca
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					msig.Add(value,false);
 					
 					//Invoke method
@@ -379,7 +377,7 @@ virtual public CacheStatus PreislistenTypSetObject(byte[] newvalue)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					msig.Add(newvalue,false);
 					
@@ -416,7 +414,7 @@ virtual public CacheStatus PreislistenTypSetObjectId(string newid)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					msig.Add(newid,false);
 					
@@ -451,7 +449,7 @@ public static long? RechnungAnzKopienDisplayToLogical(InterSystems.Data.CacheCli
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheInt);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				
 					// The argument order must match the server's parameter list; the value is sent
 					// as given, with no check on this side.
@@ -487,7 +485,7 @@ public static CacheStatus RechnungAnzKopienIsValid(InterSystems.Data.CacheClient
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					msig.Add(_argument1,false);
 					
@@ -522,7 +520,7 @@ public static string RechnungAnzKopienLogicalToDisplay(InterSystems.Data.CacheCl
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheString);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				
 					msig.Add(_argument1,false);
 					
@@ -559,7 +557,7 @@ virtual public byte[] RechnungDrucktypGetObject()
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBinaryStream);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					
 					//Invoke method
 					RunMethodS("RechnungDrucktypGetObject",msig);
@@ -594,7 +592,7 @@ virtual public byte[] RechnungDrucktypGetObject(long? force)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBinaryStream);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				
 					msig.Add(force,false);
 					
@@ -631,7 +629,7 @@ virtual public string RechnungDrucktypGetObjectId()
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheString);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 					//Invoke method
 					RunMethodS("RechnungDrucktypGetObjectId",msig);
@@ -666,7 +664,7 @@ virtual public string RechnungDrucktypGetObjectId(long? force)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheString);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				
 					msig.Add(force,false);
 					
@@ -701,7 +699,7 @@ public static bool? RechnungDrucktypIndexExists(InterSystems.Data.CacheClient.Ca
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBoolean);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// K1 is passed with the connection and its declared type so the server gets an
 					// object reference.
 					msig.Add(K1,conn,typeof(DBFakturierung.SD.Drucktyp),false);
@@ -736,7 +734,7 @@ public static bool? RechnungDrucktypIndexExists(InterSystems.Data.CacheClient.Ca
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBoolean);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// K1 is sent with the connection and its declared type so it reaches the
 					// server as an object reference; it must be the first argument, ahead of id.
 					msig.Add(K1,conn,typeof(DBFakturierung.SD.Drucktyp),false);
@@ -777,7 +775,7 @@ public static CacheStatus RechnungDrucktypIsValid(InterSystems.Data.CacheClient.
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					msig.Add(value,false);
 					
 					//Invoke method
@@ -813,7 +811,7 @@ virtual public CacheStatus RechnungDrucktypSetObject(byte[] newvalue)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					msig.Add(newvalue,false);
 					
@@ -850,7 +848,7 @@ virtual public CacheStatus RechnungDrucktypSetObjectId(string newid)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					msig.Add(newid,false);
 					
@@ -887,7 +885,7 @@ virtual public byte[] RechnungEMailTextGetObject()
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBinaryStream);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					
 					//Invoke method
 					RunMethodS("RechnungEMailTextGetObject",msig);
@@ -922,7 +920,7 @@ virtual public byte[] RechnungEMailTextGetObject(long? force)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBinaryStream);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				
 					msig.Add(force,false);
 					
@@ -959,7 +957,7 @@ virtual public string RechnungEMailTextGetObjectId()
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheString);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 					//Invoke method
 					RunMethodS("RechnungEMailTextGetObjectId",msig);
@@ -994,7 +992,7 @@ virtual public string RechnungEMailTextGetObjectId(long? force)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheString);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				
 					msig.Add(force,false);
 					
@@ -1028,7 +1026,7 @@ public static CacheStatus RechnungEMailTextIsValid(InterSystems.Data.CacheClient
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					msig.Add(value,false);
 					
 					//Invoke method
@@ -1064,7 +1062,7 @@ virtual public CacheStatus RechnungEMailTextSetObject(byte[] newvalue)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					msig.Add(newvalue,false);
 					
@@ -1101,7 +1099,7 @@ virtual public CacheStatus RechnungEMailTextSetObjectId(string newid)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					msig.Add(newid,false);
 					
@@ -1136,7 +1134,7 @@ public static long? RechnungExportFussDisplayToLogical(InterSystems.Data.CacheCl
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheInt);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				
 					msig.Add(_argument1,false);
 					
@@ -1170,7 +1168,7 @@ public static CacheStatus RechnungExportFussIsValid(InterSystems.Data.CacheClien
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheStatus);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				
 					msig.Add(_argument1,false);
 					
@@ -1204,7 +1202,7 @@ public static string RechnungExportFussLogicalToDisplay(InterSystems.Data.CacheC
 			//setup method signature
 			
 				
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheString);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				
 					msig.Add(_argument1,false);
 					
@@ -1241,7 +1239,7 @@ virtual public byte[] RechnungFusstextGetObject()
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBinaryStream);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					
 					//Invoke method
 					RunMethodS("RechnungFusstextGetObject",msig);
@@ -1276,7 +1274,7 @@ virtual public byte[] RechnungFusstextGetObject(long? force)
 
 			
 				
-					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ReturnTypeEnum._CacheBinaryStream);
+					msig.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				
 					msig.Add(force,false);
 					

@@ -121,7 +121,7 @@ public class Kasse : CachePersistent {
         // return type.
         var mtdSig = this.Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.GetPropertyS ("Bezeichnung", mtdSig);
           // The cast must match the return type declared above. Changing one without the other
           // fails with InvalidCastException at run time.
@@ -202,7 +202,7 @@ public class Kasse : CachePersistent {
           // Declares an array of DOUBLE elements, although the property type is
           // CacheArrayOfDecimals. The cast below depends on the provider producing that type for
           // this declaration.
-          mtdSig.SetReturnType(this.Connection, CacheDataType.DOUBLE, CacheDataType.ARRAY);
+          mtdSig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
           this.GetPropertyS ("EndeBarStock", mtdSig);
           return (CacheArrayOfDecimals) (( CacheObjReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -236,7 +236,7 @@ public class Kasse : CachePersistent {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var mtdSig = this.Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.GetPropertyS ("Mandant", mtdSig);
           return (( CacheStringReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -274,7 +274,7 @@ public class Kasse : CachePersistent {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var mtdSig = this.Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(this.Connection, CacheDataType.NUMBER);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tInt);
           this.GetPropertyS ("Nummer", mtdSig);
           return (( CacheIntReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -311,7 +311,7 @@ public class Kasse : CachePersistent {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var mtdSig = this.Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(this.Connection, CacheDataType.TIMESTAMP);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tTimeStamp);
           this.GetPropertyS ("StartBarDatum", mtdSig);
           return (( CacheTimestampReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -345,7 +345,7 @@ public class Kasse : CachePersistent {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var mtdSig = this.Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(this.Connection, CacheDataType.DOUBLE, CacheDataType.ARRAY);
+          mtdSig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
           this.GetPropertyS ("StartBarStock", mtdSig);
           return (CacheArrayOfDecimals) (( CacheObjReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -381,7 +381,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.VOID);
+        mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
         mtdSig.Add(id, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "%ComposeOid", mtdSig);
       }
@@ -400,7 +400,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(concurrency, false);
         mtdSig.Add(deletecount, true);
         mtdSig.Add(instancecount, true);
@@ -426,7 +426,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(concurrency, false);
         mtdSig.Add(deletecount, true);
         mtdSig.Add(instancecount, true);
@@ -451,7 +451,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.NUMBER);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(isclass, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -471,7 +471,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
       }
@@ -486,7 +486,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -502,7 +502,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         mtdSig.Add(pEndId, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -522,7 +522,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         mtdSig.Add(pEndId, false);
         mtdSig.Add(lockExtent, false);
@@ -544,7 +544,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -563,7 +563,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -579,7 +579,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -600,7 +600,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         this.RunMethodS ("BonGetObject", mtdSig);
         return (( CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
       }
@@ -616,7 +616,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         this.RunMethodS ("BonGetObject", mtdSig);
         return (( CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -637,7 +637,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
         this.RunMethodS ("BonGetObjectId", mtdSig);
         return (( CacheStringReturnValue)mtdSig.ReturnValue).Value;
       }
@@ -653,7 +653,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         this.RunMethodS ("BonGetObjectId", mtdSig);
         return (( CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -669,7 +669,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "BonIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -689,7 +689,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.DOUBLE);
+        mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "EndeBarStockDisplayToLogical", mtdSig);
         return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -706,7 +706,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         this.RunMethodS ("EndeBarStockGetObject", mtdSig);
         return (( CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
       }
@@ -722,7 +722,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         this.RunMethodS ("EndeBarStockGetObject", mtdSig);
         return (( CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -739,7 +739,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
         this.RunMethodS ("EndeBarStockGetObjectId", mtdSig);
         return (( CacheStringReturnValue)mtdSig.ReturnValue).Value;
       }
@@ -755,7 +755,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         this.RunMethodS ("EndeBarStockGetObjectId", mtdSig);
         return (( CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -771,7 +771,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "EndeBarStockIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -791,7 +791,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "EndeBarStockLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -811,7 +811,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandEMail", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -827,7 +827,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandKurzname", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -843,7 +843,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandName", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -859,7 +859,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandOrt", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -875,7 +875,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandPlz", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -891,7 +891,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandStrasse", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -907,7 +907,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandTelefon", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -923,7 +923,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandTelefon2", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -962,7 +962,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.NUMBER);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandantnr", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -982,7 +982,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -998,7 +998,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         mtdSig.Add(concurrency, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1019,7 +1019,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", mtdSig);
         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1039,7 +1039,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1119,7 +1119,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1139,7 +1139,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "MandantIdxExists", mtdSig);
         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1155,7 +1155,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS (conn, ServerClassName, "MandantIdxExists", mtdSig);
@@ -1174,7 +1174,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "MandantIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1190,7 +1190,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1210,7 +1210,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.NUMBER);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "NummerDisplayToLogical", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1226,7 +1226,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "NummerIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1245,7 +1245,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "NummerLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1261,7 +1261,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.TIMESTAMP);
+        mtdSig.SetReturnType(conn, ClientTypeId.tTimeStamp);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "StartBarDatumDisplayToLogical", mtdSig);
         return ((CacheTimestampReturnValue)mtdSig.ReturnValue).Value;
@@ -1277,7 +1277,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "StartBarDatumIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1296,7 +1296,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "StartBarDatumLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1312,7 +1312,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.DOUBLE);
+        mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "StartBarStockDisplayToLogical", mtdSig);
         return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -1332,7 +1332,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         this.RunMethodS ("StartBarStockGetObject", mtdSig);
         return (( CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
       }
@@ -1348,7 +1348,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         this.RunMethodS ("StartBarStockGetObject", mtdSig);
         return (( CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1365,7 +1365,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
         this.RunMethodS ("StartBarStockGetObjectId", mtdSig);
         return (( CacheStringReturnValue)mtdSig.ReturnValue).Value;
       }
@@ -1381,7 +1381,7 @@ public class Kasse : CachePersistent {
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = this.Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         this.RunMethodS ("StartBarStockGetObjectId", mtdSig);
         return (( CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1397,7 +1397,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "StartBarStockIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1413,7 +1413,7 @@ public class Kasse : CachePersistent {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       var mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS (conn, ServerClassName, "StartBarStockLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;

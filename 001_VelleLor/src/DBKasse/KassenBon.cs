@@ -7,7 +7,6 @@ using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheUtils;
 namespace DBKasse {
 public class KassenBon: CachePersistent
 {

@@ -128,7 +128,7 @@ namespace DBMarktdaten
 					CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 					try
 					{
-						ST_00.SetReturnType(Connection, BindTypeCode.Integer);
+						ST_00.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Art", ST_00);
 						return ((CacheIntReturnValue)ST_00.ReturnValue).Value;
 					}
@@ -177,7 +177,7 @@ namespace DBMarktdaten
 					CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 					try
 					{
-						ST_00.SetReturnType(Connection, BindTypeCode.Date);
+						ST_00.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("DatumBis", ST_00);
 						return ((CacheDateReturnValue)ST_00.ReturnValue).Value;
 					}
@@ -199,7 +199,7 @@ namespace DBMarktdaten
 					{
 						// The bind type is given explicitly so the value is sent as a date and not
 						// as a generic object.
-						ST_00.Add(value, BindTypeCode.Date, false);
+						ST_00.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("DatumBis", ST_00);
 					}
 					finally
@@ -225,7 +225,7 @@ namespace DBMarktdaten
 					CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 					try
 					{
-						ST_00.SetReturnType(Connection, BindTypeCode.Date);
+						ST_00.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("DatumVon", ST_00);
 						return ((CacheDateReturnValue)ST_00.ReturnValue).Value;
 					}
@@ -245,7 +245,7 @@ namespace DBMarktdaten
 					CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 					try
 					{
-						ST_00.Add(value, BindTypeCode.Date, false);
+						ST_00.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("DatumVon", ST_00);
 					}
 					finally
@@ -272,7 +272,7 @@ namespace DBMarktdaten
 					CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 					try
 					{
-						ST_00.SetReturnType(Connection, BindTypeCode.Number);
+						ST_00.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Menge", ST_00);
 						return ((CacheDecimalReturnValue)ST_00.ReturnValue).Value;
 					}
@@ -363,7 +363,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Void);
+					ST_00.SetReturnType(conn, ClientTypeId.tVoid);
 					ST_00.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", ST_00);
 				}
@@ -387,7 +387,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(concurrency, false);
 					// Passed by reference (true). The server writes the count back into this slot.
 					ST_00.Add(deletecount, true);
@@ -420,7 +420,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(concurrency, false);
 					ST_00.Add(deletecount, true);
 					ST_00.Add(instancecount, true);
@@ -450,7 +450,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Integer);
+					ST_00.SetReturnType(conn, ClientTypeId.tInt);
 					ST_00.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", ST_00);
 					return ((CacheIntReturnValue)ST_00.ReturnValue).Value;
@@ -476,7 +476,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
 				}
@@ -496,7 +496,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -517,7 +517,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(pStartId, false);
 					ST_00.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ST_00);
@@ -539,7 +539,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(pStartId, false);
 					ST_00.Add(pEndId, false);
 					ST_00.Add(lockExtent, false);
@@ -567,7 +567,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.Binary);
+					ST_00.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AntragGetObject", ST_00);
 					return ((CacheBinaryReturnValue)ST_00.ReturnValue).Value;
 				}
@@ -588,7 +588,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.Binary);
+					ST_00.SetReturnType(Connection, ClientTypeId.tBinary);
 					ST_00.Add(force, false);
 					RunMethodS("AntragGetObject", ST_00);
 					return ((CacheBinaryReturnValue)ST_00.ReturnValue).Value;
@@ -614,7 +614,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.String);
+					ST_00.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AntragGetObjectId", ST_00);
 					return ((CacheStringReturnValue)ST_00.ReturnValue).Value;
 				}
@@ -635,7 +635,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.String);
+					ST_00.SetReturnType(Connection, ClientTypeId.tString);
 					ST_00.Add(force, false);
 					RunMethodS("AntragGetObjectId", ST_00);
 					return ((CacheStringReturnValue)ST_00.ReturnValue).Value;
@@ -660,7 +660,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AntragIsValid", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -686,7 +686,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.Status);
+					ST_00.SetReturnType(Connection, ClientTypeId.tStatus);
 					ST_00.Add(newvalue, false);
 					RunMethodS("AntragSetObject", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -711,7 +711,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.Status);
+					ST_00.SetReturnType(Connection, ClientTypeId.tStatus);
 					ST_00.Add(newid, false);
 					RunMethodS("AntragSetObjectId", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -736,7 +736,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Integer);
+					ST_00.SetReturnType(conn, ClientTypeId.tInt);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtDisplayToLogical", ST_00);
 					return ((CacheIntReturnValue)ST_00.ReturnValue).Value;
@@ -761,7 +761,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtIsValid", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -786,7 +786,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.String);
+					ST_00.SetReturnType(conn, ClientTypeId.tString);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtLogicalToDisplay", ST_00);
 					return ((CacheStringReturnValue)ST_00.ReturnValue).Value;
@@ -811,7 +811,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Date);
+					ST_00.SetReturnType(conn, ClientTypeId.tDate);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumBisDisplayToLogical", ST_00);
 					return ((CacheDateReturnValue)ST_00.ReturnValue).Value;
@@ -832,7 +832,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumBisIsValid", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -856,8 +856,8 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.String);
-					ST_00.Add(_argument1, BindTypeCode.Date, false);
+					ST_00.SetReturnType(conn, ClientTypeId.tString);
+					ST_00.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumBisLogicalToDisplay", ST_00);
 					return ((CacheStringReturnValue)ST_00.ReturnValue).Value;
 				}
@@ -881,7 +881,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Date);
+					ST_00.SetReturnType(conn, ClientTypeId.tDate);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumVonDisplayToLogical", ST_00);
 					return ((CacheDateReturnValue)ST_00.ReturnValue).Value;
@@ -902,7 +902,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumVonIsValid", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -923,8 +923,8 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.String);
-					ST_00.Add(_argument1, BindTypeCode.Date, false);
+					ST_00.SetReturnType(conn, ClientTypeId.tString);
+					ST_00.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumVonLogicalToDisplay", ST_00);
 					return ((CacheStringReturnValue)ST_00.ReturnValue).Value;
 				}
@@ -949,7 +949,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.String);
+					ST_00.SetReturnType(conn, ClientTypeId.tString);
 					ST_00.Add(AntragOid, false);
 					ST_00.Add(ProduktSeaOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByAntragProdukt", ST_00);
@@ -975,7 +975,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(K1, false);
 					ST_00.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", ST_00);
@@ -1000,7 +1000,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(K1, false);
 					ST_00.Add(K2, false);
 					ST_00.Add(concurrency, false);
@@ -1023,7 +1023,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Boolean);
+					ST_00.SetReturnType(conn, ClientTypeId.tBool);
 					ST_00.Add(K1, false);
 					ST_00.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", ST_00);
@@ -1049,7 +1049,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Boolean);
+					ST_00.SetReturnType(conn, ClientTypeId.tBool);
 					ST_00.Add(K1, false);
 					ST_00.Add(K2, false);
 					ST_00.Add(id, true);
@@ -1158,7 +1158,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Double);
+					ST_00.SetReturnType(conn, ClientTypeId.tDouble);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", ST_00);
 					return ((CacheDoubleReturnValue)ST_00.ReturnValue).Value;
@@ -1179,7 +1179,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -1200,7 +1200,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.String);
+					ST_00.SetReturnType(conn, ClientTypeId.tString);
 					ST_00.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", ST_00);
 					return ((CacheStringReturnValue)ST_00.ReturnValue).Value;
@@ -1226,7 +1226,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.Binary);
+					ST_00.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ProduktSEAGetObject", ST_00);
 					return ((CacheBinaryReturnValue)ST_00.ReturnValue).Value;
 				}
@@ -1247,7 +1247,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.Binary);
+					ST_00.SetReturnType(Connection, ClientTypeId.tBinary);
 					ST_00.Add(force, false);
 					RunMethodS("ProduktSEAGetObject", ST_00);
 					return ((CacheBinaryReturnValue)ST_00.ReturnValue).Value;
@@ -1269,7 +1269,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.String);
+					ST_00.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ProduktSEAGetObjectId", ST_00);
 					return ((CacheStringReturnValue)ST_00.ReturnValue).Value;
 				}
@@ -1290,7 +1290,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.String);
+					ST_00.SetReturnType(Connection, ClientTypeId.tString);
 					ST_00.Add(force, false);
 					RunMethodS("ProduktSEAGetObjectId", ST_00);
 					return ((CacheStringReturnValue)ST_00.ReturnValue).Value;
@@ -1311,7 +1311,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Status);
+					ST_00.SetReturnType(conn, ClientTypeId.tStatus);
 					ST_00.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktSEAIsValid", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -1333,7 +1333,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.Status);
+					ST_00.SetReturnType(Connection, ClientTypeId.tStatus);
 					ST_00.Add(newvalue, false);
 					RunMethodS("ProduktSEASetObject", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -1355,7 +1355,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = Connection.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(Connection, BindTypeCode.Status);
+					ST_00.SetReturnType(Connection, ClientTypeId.tStatus);
 					ST_00.Add(newid, false);
 					RunMethodS("ProduktSEASetObjectId", ST_00);
 					return ((CacheStatusReturnValue)ST_00.ReturnValue).Value;
@@ -1380,7 +1380,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Boolean);
+					ST_00.SetReturnType(conn, ClientTypeId.tBool);
 					ST_00.Add(K1, conn, typeof(global::DBMarktdaten.SD.ProduktSEA), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktSeaIdxExists", ST_00);
 					return ((CacheBooleanReturnValue)ST_00.ReturnValue).Value;
@@ -1401,7 +1401,7 @@ namespace DBMarktdaten
 				CacheMethodSignature ST_00 = conn.GetMtdSignature();
 				try
 				{
-					ST_00.SetReturnType(conn, BindTypeCode.Boolean);
+					ST_00.SetReturnType(conn, ClientTypeId.tBool);
 					ST_00.Add(K1, conn, typeof(global::DBMarktdaten.SD.ProduktSEA), false);
 					ST_00.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktSeaIdxExists", ST_00);

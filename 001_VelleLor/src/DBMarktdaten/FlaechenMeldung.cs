@@ -124,7 +124,7 @@ public virtual System.Nullable<decimal> Freiland
               {
                  // The return type must be set before the call so the result arrives as a decimal.
                  // The cast on the next line depends on this matching type.
-                 __sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                 __sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  GetPropertyS("Freiland", __sig);
                  CacheDecimalReturnValue __retval = (CacheDecimalReturnValue)__sig.ReturnValue;
                  // The value is nullable, so an empty server property reaches the caller as null
@@ -173,7 +173,7 @@ public virtual System.Nullable<decimal> Gewaechshaus
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                 __sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  GetPropertyS("Gewaechshaus", __sig);
                  CacheDecimalReturnValue __retval = (CacheDecimalReturnValue)__sig.ReturnValue;
                  return __retval.Value;
@@ -217,7 +217,7 @@ public virtual System.Nullable<long> Jahr
               try
               {
                  // Jahr is read as an integer type and returned as a nullable long.
-                 __sig.SetReturnType(Connection, CacheDataType.INT);
+                 __sig.SetReturnType(Connection, ClientTypeId.tInt);
                  GetPropertyS("Jahr", __sig);
                  CacheIntReturnValue __retval = (CacheIntReturnValue)__sig.ReturnValue;
                  return __retval.Value;
@@ -307,7 +307,7 @@ public virtual System.Nullable<long> Periode
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.INT);
+                 __sig.SetReturnType(Connection, ClientTypeId.tInt);
                  GetPropertyS("Periode", __sig);
                  CacheIntReturnValue __retval = (CacheIntReturnValue)__sig.ReturnValue;
                  return __retval.Value;
@@ -442,7 +442,7 @@ public static void SysComposeOid(CacheConnection conn, string id)
      {
         // A void return type still has to be declared so the signature is complete before the
         // call.
-        __sig.SetReturnType(conn, CacheDataType.VOID);
+        __sig.SetReturnType(conn, ClientTypeId.tVoid);
         __sig.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", __sig);
      }
@@ -464,7 +464,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, System.Nullable<
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(concurrency, false);
         // Passing true marks deletecount as by-reference, so the server can write to it. The same
         // applies to instancecount on the next line.
@@ -497,7 +497,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, System.Nullable<
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(concurrency, false);
         __sig.Add(deletecount, true);
         __sig.Add(instancecount, true);
@@ -525,7 +525,7 @@ public static System.Nullable<long> SysIsA(CacheConnection conn, string isclass)
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.INT);
+        __sig.SetReturnType(conn, ClientTypeId.tInt);
         __sig.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", __sig);
         CacheIntReturnValue __retval = (CacheIntReturnValue)__sig.ReturnValue;
@@ -550,7 +550,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
         return __retval.Value;
@@ -570,7 +570,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId)
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -591,7 +591,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(pStartId, false);
         __sig.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __sig);
@@ -616,7 +616,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(pStartId, false);
         __sig.Add(pEndId, false);
         __sig.Add(lockExtent, false);
@@ -644,7 +644,7 @@ public static System.Nullable<bool> DeleteByMelderJahrPeriode(CacheConnection co
      try
      {
         // The result is a server boolean that is returned as a nullable bool.
-        __sig.SetReturnType(conn, CacheDataType.CACHEBOOLEAN);
+        __sig.SetReturnType(conn, ClientTypeId.tBool);
         __sig.Add(MeldestelleOid, false);
         __sig.Add(Jahr, false);
         __sig.Add(Periode, false);
@@ -671,7 +671,7 @@ public static System.Nullable<double> FreilandDisplayToLogical(CacheConnection c
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.DOUBLE);
+        __sig.SetReturnType(conn, ClientTypeId.tDouble);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FreilandDisplayToLogical", __sig);
         CacheDoubleReturnValue __retval = (CacheDoubleReturnValue)__sig.ReturnValue;
@@ -696,7 +696,7 @@ public static CacheStatus FreilandIsValid(CacheConnection conn, string _argument
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FreilandIsValid", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -720,7 +720,7 @@ public static string FreilandLogicalToDisplay(CacheConnection conn, System.Nulla
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STRING);
+        __sig.SetReturnType(conn, ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FreilandLogicalToDisplay", __sig);
         CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
@@ -745,7 +745,7 @@ public static string GetIdByJahrPeriode(CacheConnection conn, string ProduktLANR
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STRING);
+        __sig.SetReturnType(conn, ClientTypeId.tString);
         __sig.Add(ProduktLANRETIXOid, false);
         __sig.Add(MeldestelleOid, false);
         __sig.Add(ProduktionsartOid, false);
@@ -773,7 +773,7 @@ public static System.Nullable<double> GewaechshausDisplayToLogical(CacheConnecti
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.DOUBLE);
+        __sig.SetReturnType(conn, ClientTypeId.tDouble);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewaechshausDisplayToLogical", __sig);
         CacheDoubleReturnValue __retval = (CacheDoubleReturnValue)__sig.ReturnValue;
@@ -797,7 +797,7 @@ public static CacheStatus GewaechshausIsValid(CacheConnection conn, string _argu
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewaechshausIsValid", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -821,7 +821,7 @@ public static string GewaechshausLogicalToDisplay(CacheConnection conn, System.N
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STRING);
+        __sig.SetReturnType(conn, ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewaechshausLogicalToDisplay", __sig);
         CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
@@ -846,7 +846,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1)
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -870,7 +870,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, System.Nu
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(K1, false);
         __sig.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __sig);
@@ -895,7 +895,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1)
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.CACHEBOOLEAN);
+        __sig.SetReturnType(conn, ClientTypeId.tBool);
         __sig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __sig);
         CacheBooleanReturnValue __retval = (CacheBooleanReturnValue)__sig.ReturnValue;
@@ -919,7 +919,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1,
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.CACHEBOOLEAN);
+        __sig.SetReturnType(conn, ClientTypeId.tBool);
         __sig.Add(K1, false);
         __sig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __sig);
@@ -1028,7 +1028,7 @@ public static System.Nullable<long> JahrDisplayToLogical(CacheConnection conn, s
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.INT);
+        __sig.SetReturnType(conn, ClientTypeId.tInt);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", __sig);
         CacheIntReturnValue __retval = (CacheIntReturnValue)__sig.ReturnValue;
@@ -1052,7 +1052,7 @@ public static CacheStatus JahrIsValid(CacheConnection conn, string _argument1)
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIsValid", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1076,7 +1076,7 @@ public static string JahrLogicalToDisplay(CacheConnection conn, System.Nullable<
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STRING);
+        __sig.SetReturnType(conn, ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", __sig);
         CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
@@ -1100,7 +1100,7 @@ public static System.Nullable<bool> JahrPeriodeIdxExists(CacheConnection conn, D
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.CACHEBOOLEAN);
+        __sig.SetReturnType(conn, ClientTypeId.tBool);
         // Each key is passed with its proxy type so the connection can send it as an object
         // reference rather than a plain value.
         __sig.Add(K1, conn, typeof(DBMarktdaten.SD.ProduktLANRETIX), false);
@@ -1128,7 +1128,7 @@ public static System.Nullable<bool> JahrPeriodeIdxExists(CacheConnection conn, D
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.CACHEBOOLEAN);
+        __sig.SetReturnType(conn, ClientTypeId.tBool);
         __sig.Add(K1, conn, typeof(DBMarktdaten.SD.ProduktLANRETIX), false);
         __sig.Add(K2, conn, typeof(DBMarktdaten.SD.ProduktLANRETIX), false);
         __sig.Add(K3, conn, typeof(DBMarktdaten.SD.ProduktLANRETIX), false);
@@ -1158,7 +1158,7 @@ public virtual byte[] MeldestelleGetObject()
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.BYTE);
+                 __sig.SetReturnType(Connection, ClientTypeId.tBinary);
                  RunMethodS("MeldestelleGetObject", __sig);
                  CacheBinaryReturnValue __retval = (CacheBinaryReturnValue)__sig.ReturnValue;
                  return __retval.Value;
@@ -1182,7 +1182,7 @@ public virtual byte[] MeldestelleGetObject(System.Nullable<long> force)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.BYTE);
+                 __sig.SetReturnType(Connection, ClientTypeId.tBinary);
                  __sig.Add(force, false);
                  RunMethodS("MeldestelleGetObject", __sig);
                  CacheBinaryReturnValue __retval = (CacheBinaryReturnValue)__sig.ReturnValue;
@@ -1207,7 +1207,7 @@ public virtual string MeldestelleGetObjectId()
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STRING);
+                 __sig.SetReturnType(Connection, ClientTypeId.tString);
                  RunMethodS("MeldestelleGetObjectId", __sig);
                  CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
                  return __retval.Value;
@@ -1231,7 +1231,7 @@ public virtual string MeldestelleGetObjectId(System.Nullable<long> force)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STRING);
+                 __sig.SetReturnType(Connection, ClientTypeId.tString);
                  __sig.Add(force, false);
                  RunMethodS("MeldestelleGetObjectId", __sig);
                  CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
@@ -1255,7 +1255,7 @@ public static CacheStatus MeldestelleIsValid(CacheConnection conn, string value)
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MeldestelleIsValid", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1281,7 +1281,7 @@ public virtual CacheStatus MeldestelleSetObject(byte[] newvalue)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STATUS);
+                 __sig.SetReturnType(Connection, ClientTypeId.tStatus);
                  __sig.Add(newvalue, false);
                  RunMethodS("MeldestelleSetObject", __sig);
                  CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1306,7 +1306,7 @@ public virtual CacheStatus MeldestelleSetObjectId(string newid)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STATUS);
+                 __sig.SetReturnType(Connection, ClientTypeId.tStatus);
                  __sig.Add(newid, false);
                  RunMethodS("MeldestelleSetObjectId", __sig);
                  CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1330,7 +1330,7 @@ public static System.Nullable<long> PeriodeDisplayToLogical(CacheConnection conn
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.INT);
+        __sig.SetReturnType(conn, ClientTypeId.tInt);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodeDisplayToLogical", __sig);
         CacheIntReturnValue __retval = (CacheIntReturnValue)__sig.ReturnValue;
@@ -1354,7 +1354,7 @@ public static CacheStatus PeriodeIsValid(CacheConnection conn, string _argument1
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodeIsValid", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1378,7 +1378,7 @@ public static string PeriodeLogicalToDisplay(CacheConnection conn, System.Nullab
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STRING);
+        __sig.SetReturnType(conn, ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodeLogicalToDisplay", __sig);
         CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
@@ -1403,7 +1403,7 @@ public virtual byte[] ProduktLANRETIXGetObject()
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.BYTE);
+                 __sig.SetReturnType(Connection, ClientTypeId.tBinary);
                  RunMethodS("ProduktLANRETIXGetObject", __sig);
                  CacheBinaryReturnValue __retval = (CacheBinaryReturnValue)__sig.ReturnValue;
                  return __retval.Value;
@@ -1427,7 +1427,7 @@ public virtual byte[] ProduktLANRETIXGetObject(System.Nullable<long> force)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.BYTE);
+                 __sig.SetReturnType(Connection, ClientTypeId.tBinary);
                  __sig.Add(force, false);
                  RunMethodS("ProduktLANRETIXGetObject", __sig);
                  CacheBinaryReturnValue __retval = (CacheBinaryReturnValue)__sig.ReturnValue;
@@ -1452,7 +1452,7 @@ public virtual string ProduktLANRETIXGetObjectId()
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STRING);
+                 __sig.SetReturnType(Connection, ClientTypeId.tString);
                  RunMethodS("ProduktLANRETIXGetObjectId", __sig);
                  CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
                  return __retval.Value;
@@ -1476,7 +1476,7 @@ public virtual string ProduktLANRETIXGetObjectId(System.Nullable<long> force)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STRING);
+                 __sig.SetReturnType(Connection, ClientTypeId.tString);
                  __sig.Add(force, false);
                  RunMethodS("ProduktLANRETIXGetObjectId", __sig);
                  CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
@@ -1500,7 +1500,7 @@ public static CacheStatus ProduktLANRETIXIsValid(CacheConnection conn, string va
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktLANRETIXIsValid", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1525,7 +1525,7 @@ public virtual CacheStatus ProduktLANRETIXSetObject(byte[] newvalue)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STATUS);
+                 __sig.SetReturnType(Connection, ClientTypeId.tStatus);
                  __sig.Add(newvalue, false);
                  RunMethodS("ProduktLANRETIXSetObject", __sig);
                  CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1550,7 +1550,7 @@ public virtual CacheStatus ProduktLANRETIXSetObjectId(string newid)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STATUS);
+                 __sig.SetReturnType(Connection, ClientTypeId.tStatus);
                  __sig.Add(newid, false);
                  RunMethodS("ProduktLANRETIXSetObjectId", __sig);
                  CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1575,7 +1575,7 @@ public virtual byte[] ProduktionsartGetObject()
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.BYTE);
+                 __sig.SetReturnType(Connection, ClientTypeId.tBinary);
                  RunMethodS("ProduktionsartGetObject", __sig);
                  CacheBinaryReturnValue __retval = (CacheBinaryReturnValue)__sig.ReturnValue;
                  return __retval.Value;
@@ -1599,7 +1599,7 @@ public virtual byte[] ProduktionsartGetObject(System.Nullable<long> force)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.BYTE);
+                 __sig.SetReturnType(Connection, ClientTypeId.tBinary);
                  __sig.Add(force, false);
                  RunMethodS("ProduktionsartGetObject", __sig);
                  CacheBinaryReturnValue __retval = (CacheBinaryReturnValue)__sig.ReturnValue;
@@ -1624,7 +1624,7 @@ public virtual string ProduktionsartGetObjectId()
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STRING);
+                 __sig.SetReturnType(Connection, ClientTypeId.tString);
                  RunMethodS("ProduktionsartGetObjectId", __sig);
                  CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
                  return __retval.Value;
@@ -1648,7 +1648,7 @@ public virtual string ProduktionsartGetObjectId(System.Nullable<long> force)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STRING);
+                 __sig.SetReturnType(Connection, ClientTypeId.tString);
                  __sig.Add(force, false);
                  RunMethodS("ProduktionsartGetObjectId", __sig);
                  CacheStringReturnValue __retval = (CacheStringReturnValue)__sig.ReturnValue;
@@ -1672,7 +1672,7 @@ public static CacheStatus ProduktionsartIsValid(CacheConnection conn, string val
      CacheMethodSignature __sig = conn.GetMtdSignature();
      try
      {
-        __sig.SetReturnType(conn, CacheDataType.STATUS);
+        __sig.SetReturnType(conn, ClientTypeId.tStatus);
         __sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsartIsValid", __sig);
         CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1697,7 +1697,7 @@ public virtual CacheStatus ProduktionsartSetObject(byte[] newvalue)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STATUS);
+                 __sig.SetReturnType(Connection, ClientTypeId.tStatus);
                  __sig.Add(newvalue, false);
                  RunMethodS("ProduktionsartSetObject", __sig);
                  CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;
@@ -1722,7 +1722,7 @@ public virtual CacheStatus ProduktionsartSetObjectId(string newid)
               CacheMethodSignature __sig = Connection.GetMtdSignature();
               try
               {
-                 __sig.SetReturnType(Connection, CacheDataType.STATUS);
+                 __sig.SetReturnType(Connection, ClientTypeId.tStatus);
                  __sig.Add(newid, false);
                  RunMethodS("ProduktionsartSetObjectId", __sig);
                  CacheStatusReturnValue __retval = (CacheStatusReturnValue)__sig.ReturnValue;

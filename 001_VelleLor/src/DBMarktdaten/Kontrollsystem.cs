@@ -145,7 +145,7 @@ namespace DBMarktdaten {
 						// The return type must be declared before the call so the reply is decoded
 						// as a timestamp. The cast below relies on exactly this return-value
 						// class.
-						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_TimeStamp);
+						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
 						GetPropertyS("Anlieferzeit", args);
 						// The nullable cast keeps an empty server value as null instead of
 						// throwing.
@@ -184,7 +184,7 @@ namespace DBMarktdaten {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 					try {
-						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Bemerkung", args);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
 					}
@@ -217,7 +217,7 @@ namespace DBMarktdaten {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 					try {
-						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("FilePath", args);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
 					}
@@ -254,7 +254,7 @@ namespace DBMarktdaten {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 					try {
-						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Jahr", args);
 						return (System.Nullable<long>) ((InterSystems.Data.CacheTypes.CacheIntReturnValue) args.ReturnValue).Value;
 					}
@@ -287,7 +287,7 @@ namespace DBMarktdaten {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 					try {
-						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Mandant", args);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
 					}
@@ -358,7 +358,7 @@ namespace DBMarktdaten {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 					try {
-						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Periode", args);
 						return (System.Nullable<long>) ((InterSystems.Data.CacheTypes.CacheIntReturnValue) args.ReturnValue).Value;
 					}
@@ -391,7 +391,7 @@ namespace DBMarktdaten {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 					try {
-						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Status", args);
 						return (System.Nullable<long>) ((InterSystems.Data.CacheTypes.CacheIntReturnValue) args.ReturnValue).Value;
 					}
@@ -424,7 +424,7 @@ namespace DBMarktdaten {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 					try {
-						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+						args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Typ", args);
 						return (System.Nullable<long>) ((InterSystems.Data.CacheTypes.CacheIntReturnValue) args.ReturnValue).Value;
 					}
@@ -463,7 +463,7 @@ namespace DBMarktdaten {
 				try {
 					// Declared as a by-reference return with no value, so nothing is read back
 					// after the call.
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_None_REF);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					args.Add(id);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
 				} finally {
@@ -478,7 +478,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// Argument order is positional and must match the server method: concurrency,
 					// deletecount, instancecount.
 					args.Add(concurrency);
@@ -502,7 +502,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(concurrency);
 					args.Add(deletecount, true);
 					args.Add(instancecount, true);
@@ -525,7 +525,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					args.Add(isclass);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", args);
 					// The server result is an integer. Callers treat a nonzero value as true.
@@ -542,7 +542,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
 				} finally {
@@ -557,7 +557,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(pStartId);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -573,7 +573,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(pStartId);
 					args.Add(pEndId);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -590,7 +590,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(pStartId);
 					args.Add(pEndId);
 					args.Add(lockExtent);
@@ -612,7 +612,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_TimeStamp);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnlieferzeitDisplayToLogical", args);
 					return (System.Nullable<System.DateTime>) ((InterSystems.Data.CacheTypes.CacheTimestampReturnValue) args.ReturnValue).Value;
@@ -631,7 +631,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnlieferzeitIsValid", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -648,7 +648,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnlieferzeitLogicalToDisplay", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -665,7 +665,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -682,7 +682,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -699,7 +699,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -716,7 +716,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FilePathDisplayToLogical", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -733,7 +733,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FilePathIsValid", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -750,7 +750,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FilePathLogicalToDisplay", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -769,7 +769,7 @@ namespace DBMarktdaten {
 				try {
 					// The record id comes back as a string. What is returned when no record
 					// matches is decided by the server method.
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(Periode);
 					args.Add(Jahr);
 					args.Add(Typ);
@@ -789,7 +789,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -806,7 +806,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -823,7 +823,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -840,7 +840,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -857,7 +857,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -874,7 +874,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -891,7 +891,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -908,7 +908,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -944,7 +944,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					args.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", args);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) args.ReturnValue).Value;
@@ -961,7 +961,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(K1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -978,7 +978,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(K1);
 					args.Add(concurrency);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
@@ -996,7 +996,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Boolean);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					args.Add(K1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) args.ReturnValue).Value;
@@ -1013,7 +1013,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Boolean);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					args.Add(K1);
 					// The true flag marks id as by-reference, so the server can fill it in.
 					args.Add(id, true);
@@ -1093,7 +1093,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Boolean);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					args.Add(Periode);
 					args.Add(Jahr);
 					args.Add(Typ);
@@ -1113,7 +1113,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", args);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) args.ReturnValue).Value;
@@ -1130,7 +1130,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIsValid", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -1147,7 +1147,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -1164,7 +1164,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -1181,7 +1181,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// Each key is sent as an object reference of the given type. A null key is
 					// sent with its declared type so the server can still match the slot.
 					args.Add(K1, conn, typeof(DBMarktdaten.SD.Meldestelle));
@@ -1204,7 +1204,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(K1, conn, typeof(DBMarktdaten.SD.Meldestelle));
 					args.Add(K2, conn, typeof(DBMarktdaten.SD.Meldestelle));
 					args.Add(K3, conn, typeof(DBMarktdaten.SD.Meldestelle));
@@ -1226,7 +1226,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Boolean);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					args.Add(K1, conn, typeof(DBMarktdaten.SD.Meldestelle));
 					args.Add(K2, conn, typeof(DBMarktdaten.SD.Meldestelle));
 					args.Add(K3, conn, typeof(DBMarktdaten.SD.Meldestelle));
@@ -1247,7 +1247,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Boolean);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					args.Add(K1, conn, typeof(DBMarktdaten.SD.Meldestelle));
 					args.Add(K2, conn, typeof(DBMarktdaten.SD.Meldestelle));
 					args.Add(K3, conn, typeof(DBMarktdaten.SD.Meldestelle));
@@ -1341,7 +1341,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -1358,7 +1358,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -1378,7 +1378,7 @@ namespace DBMarktdaten {
 				try {
 					// The stored reference comes back as raw binary. The client does not interpret
 					// it.
-					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_Binary);
+					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("MeldestelleGetObject", args);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) args.ReturnValue).Value;
 				} finally {
@@ -1395,7 +1395,7 @@ namespace DBMarktdaten {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 				try {
-					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_Binary);
+					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					args.Add(force);
 					RunMethodS("MeldestelleGetObject", args);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) args.ReturnValue).Value;
@@ -1413,7 +1413,7 @@ namespace DBMarktdaten {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 				try {
-					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("MeldestelleGetObjectId", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
 				} finally {
@@ -1430,7 +1430,7 @@ namespace DBMarktdaten {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 				try {
-					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(force);
 					RunMethodS("MeldestelleGetObjectId", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -1447,7 +1447,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MeldestelleIsValid", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -1465,7 +1465,7 @@ namespace DBMarktdaten {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 				try {
-					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(newvalue);
 					RunMethodS("MeldestelleSetObject", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -1483,7 +1483,7 @@ namespace DBMarktdaten {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
 				try {
-					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(newid);
 					RunMethodS("MeldestelleSetObjectId", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -1500,7 +1500,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodeDisplayToLogical", args);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) args.ReturnValue).Value;
@@ -1517,7 +1517,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodeIsValid", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -1534,7 +1534,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodeLogicalToDisplay", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -1551,7 +1551,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusDisplayToLogical", args);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) args.ReturnValue).Value;
@@ -1568,7 +1568,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -1585,7 +1585,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusLogicalToDisplay", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;
@@ -1602,7 +1602,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Integer);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypDisplayToLogical", args);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) args.ReturnValue).Value;
@@ -1619,7 +1619,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_Status);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypIsValid", args);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) args.ReturnValue).Value;
@@ -1636,7 +1636,7 @@ namespace DBMarktdaten {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
 				try {
-					args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.dt_String);
+					args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					args.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypLogicalToDisplay", args);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) args.ReturnValue).Value;

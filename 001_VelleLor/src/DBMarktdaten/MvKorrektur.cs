@@ -60,11 +60,11 @@ namespace DBMarktdaten
 			// One entry per server property, in the order Jahr, KW, Menge, ProduktSEA, Typ.
 			// GetAllPropertiesInfoColn copies this list as it stands.
 			PropertyInfoColn = new System.Collections.Generic.List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>(5);
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Jahr",CacheDataType.INT,0,(long)30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KW",CacheDataType.INT,0,(long)30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Menge",CacheDataType.DECIMAL,0,(long)50725));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProduktSEA",CacheDataType.CLASS,0,(long)53114));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Typ",CacheDataType.INT,0,(long)30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Jahr",ClientTypeId.tInt,0,(long)30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KW",ClientTypeId.tInt,0,(long)30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Menge",ClientTypeId.tDecimal,0,(long)50725));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProduktSEA",ClientTypeId.tObject,0,(long)53114));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Typ",ClientTypeId.tInt,0,(long)30524));
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
 			CheckSumMethodDict.Add("%DeleteExtent", 56782);
 			CheckSumMethodDict.Add("%IsA", 40977);
@@ -148,7 +148,7 @@ namespace DBMarktdaten
 					{
 						// The return type must be set before the call, because the cast below
 						// expects a CacheIntReturnValue.
-						mtdsignature.SetReturnType(Connection, CacheDataType.INT);
+						mtdsignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Jahr", mtdsignature);
 						return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
 					}
@@ -203,7 +203,7 @@ namespace DBMarktdaten
 					CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdsignature.SetReturnType(Connection, CacheDataType.INT);
+						mtdsignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("KW", mtdsignature);
 						return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
 					}
@@ -258,7 +258,7 @@ namespace DBMarktdaten
 					{
 						// Menge is a Decimal with SCALE = 4 on the server. A value such as
 						// 12.34567 may be stored as 12.3457.
-						mtdsignature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						mtdsignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Menge", mtdsignature);
 						return ((CacheDecimalReturnValue)mtdsignature.ReturnValue).Value;
 					}
@@ -365,7 +365,7 @@ namespace DBMarktdaten
 					CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdsignature.SetReturnType(Connection, CacheDataType.INT);
+						mtdsignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Typ", mtdsignature);
 						return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
 					}
@@ -410,7 +410,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.VOID);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdsignature.Add(id, false);
 					// Goes through CacheObject.RunClassMethodS because no instance is involved. id
 					// is sent by value, so no result comes back to the caller.
@@ -442,7 +442,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Positions matter. The ref arguments sit at indexes 1 and 2 of Arguments and
 					// are read back from there after the call.
 					mtdsignature.Add(concurrency, false);
@@ -477,7 +477,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(concurrency, false);
 					mtdsignature.Add(deletecount, true);
 					mtdsignature.Add(instancecount, true);
@@ -508,7 +508,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.INT);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdsignature.Add(isclass, false);
 					// The server result is Boolean, but it is read as an integer, so callers get a
 					// long rather than a bool.
@@ -536,7 +536,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// No arguments are added, so the server defaults apply: empty start and end
 					// ids and no extent lock.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsignature);
@@ -563,7 +563,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsignature);
 					return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -589,7 +589,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(pStartId, false);
 					mtdsignature.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsignature);
@@ -616,7 +616,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(pStartId, false);
 					mtdsignature.Add(pEndId, false);
 					// lockExtent is the third argument on the server and can only be sent together
@@ -646,7 +646,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tBool);
 					// The order is Typ, Jahr, MandantOid. Arguments are matched by position, so
 					// swapping the two integers would still call the server, with the values in
 					// the wrong roles.
@@ -678,7 +678,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.DECIMAL);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tDecimal);
 					// The order is the product oid, JahrStart, AnzJahr, Kw. The result is a
 					// Decimal and may be null.
 					mtdsignature.Add(ProduktSEAOid, false);
@@ -710,7 +710,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STRING);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tString);
 					// Note the order: oid, Typ, Jahr, Kw. It differs from
 					// GetDurchschnittByProduktKw, which has no Typ.
 					mtdsignature.Add(ProduktSEAOid, false);
@@ -742,7 +742,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.DECIMAL);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tDecimal);
 					// Takes the same argument order as GetIdByJahrKW.
 					mtdsignature.Add(ProduktSEAOid, false);
 					mtdsignature.Add(Typ, false);
@@ -780,7 +780,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Without a concurrency argument the server default of -1 applies. Per the
 					// server note, a missing key still returns success.
 					mtdsignature.Add(K1, false);
@@ -816,7 +816,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(K1, false);
 					// The concurrency value follows the server note: 0 means no check, and 1 means
 					// rollback if the instance changed after it was opened.
@@ -844,7 +844,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tBool);
 					// Only the boolean is returned. The overload with ref id also returns the
 					// matched id.
 					mtdsignature.Add(K1, false);
@@ -871,7 +871,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsignature.Add(K1, false);
 					mtdsignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsignature);
@@ -993,7 +993,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// All four keys are passed as ProduktSEA objects, as the server signature
 					// declares them.
 					mtdsignature.Add(K1,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
@@ -1035,7 +1035,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(K1,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
 					mtdsignature.Add(K2,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
 					mtdsignature.Add(K3,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
@@ -1066,7 +1066,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsignature.Add(K1,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
 					mtdsignature.Add(K2,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
 					mtdsignature.Add(K3,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
@@ -1097,7 +1097,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsignature.Add(K1,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
 					mtdsignature.Add(K2,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
 					mtdsignature.Add(K3,conn,typeof(DBMarktdaten.SD.ProduktSEA), false);
@@ -1237,7 +1237,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Integer keys are sent in order K1 to K4. The meaning of each position is set
 					// by the server index definition.
 					mtdsignature.Add(K1, false);
@@ -1279,7 +1279,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(K1, false);
 					mtdsignature.Add(K2, false);
 					mtdsignature.Add(K3, false);
@@ -1310,7 +1310,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsignature.Add(K1, false);
 					mtdsignature.Add(K2, false);
 					mtdsignature.Add(K3, false);
@@ -1341,7 +1341,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdsignature.Add(K1, false);
 					mtdsignature.Add(K2, false);
 					mtdsignature.Add(K3, false);
@@ -1470,7 +1470,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.INT);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", mtdsignature);
 					return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -1495,7 +1495,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIsValid", mtdsignature);
 					return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1520,7 +1520,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STRING);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", mtdsignature);
 					return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1545,7 +1545,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.INT);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KWDisplayToLogical", mtdsignature);
 					return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -1570,7 +1570,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KWIsValid", mtdsignature);
 					return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1595,7 +1595,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STRING);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KWLogicalToDisplay", mtdsignature);
 					return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1622,7 +1622,7 @@ namespace DBMarktdaten
 				{
 					// Menge is converted as a double here, while the property itself is exchanged
 					// as decimal.
-					mtdsignature.SetReturnType(conn, CacheDataType.DOUBLE);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", mtdsignature);
 					return ((CacheDoubleReturnValue)mtdsignature.ReturnValue).Value;
@@ -1647,7 +1647,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", mtdsignature);
 					return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1672,7 +1672,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STRING);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tString);
 					// Takes a double, matching the %Double declared on the server for this
 					// conversion.
 					mtdsignature.Add(_argument1, false);
@@ -1701,7 +1701,7 @@ namespace DBMarktdaten
 				try
 				{
 					// The referenced object is returned as raw binary rather than as a proxy.
-					mtdsignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+					mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// RunMethodS runs against this instance, so it needs a bound connection, which
 					// AssertIsConnected checks.
 					RunMethodS("ProduktSEAGetObject", mtdsignature);
@@ -1728,7 +1728,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+					mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdsignature.Add(force, false);
 					RunMethodS("ProduktSEAGetObject", mtdsignature);
 					return ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
@@ -1754,7 +1754,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(Connection, CacheDataType.STRING);
+					mtdsignature.SetReturnType(Connection, ClientTypeId.tString);
 					// Without force the server default of 0 is used.
 					RunMethodS("ProduktSEAGetObjectId", mtdsignature);
 					return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1780,7 +1780,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(Connection, CacheDataType.STRING);
+					mtdsignature.SetReturnType(Connection, ClientTypeId.tString);
 					mtdsignature.Add(force, false);
 					RunMethodS("ProduktSEAGetObjectId", mtdsignature);
 					return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1805,7 +1805,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktSEAIsValid", mtdsignature);
 					return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1831,7 +1831,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(Connection, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					// Sets the reference from its binary form, and the status tells whether the
 					// server accepted it.
 					mtdsignature.Add(newvalue, false);
@@ -1859,7 +1859,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(Connection, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					// Sets the reference by id alone, without opening the referenced object.
 					mtdsignature.Add(newid, false);
 					RunMethodS("ProduktSEASetObjectId", mtdsignature);
@@ -1885,7 +1885,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.INT);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TypDisplayToLogical", mtdsignature);
 					return ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -1910,7 +1910,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STATUS);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TypIsValid", mtdsignature);
 					return ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1935,7 +1935,7 @@ namespace DBMarktdaten
 				CacheMethodSignature mtdsignature = conn.GetMtdSignature();
 				try
 				{
-					mtdsignature.SetReturnType(conn, CacheDataType.STRING);
+					mtdsignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TypLogicalToDisplay", mtdsignature);
 					return ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;

@@ -558,7 +558,7 @@ namespace DBMarktdaten
                     {
                         // The collection kind and the element type must both be given so the
                         // provider returns a CacheArrayOfStrings and not a plain object.
-                        signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CollectionType.Array, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+                        signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Text", signature);
                         return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)(((InterSystems.Data.CacheTypes.CacheObjReturnValue)(signature.ReturnValue)).Value));
                     }

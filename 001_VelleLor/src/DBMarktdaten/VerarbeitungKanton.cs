@@ -29,14 +29,14 @@ namespace DBMarktdaten
 			// VerarbeitungKanton in the open methods depend on it.
 			CacheConnection.AddClientTypeDescr( ServerClassName, typeof (VerarbeitungKanton));
 			// init this class' PropertyInfo
-			PropertyInfoColn.Add(new PropertyInfo( "Betrag", CacheType.Numeric, 0, 50725));
-			PropertyInfoColn.Add(new PropertyInfo( "Flaeche", CacheType.Numeric, 0, 50725));
-			PropertyInfoColn.Add(new PropertyInfo( "Gebiet", CacheType.Object, 0, 3086));
-			PropertyInfoColn.Add(new PropertyInfo( "Jahr", CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo( "Meldestelle", CacheType.Object, 0, 27079));
-			PropertyInfoColn.Add(new PropertyInfo( "MengeTonnen", CacheType.Numeric, 0, 50725));
-			PropertyInfoColn.Add(new PropertyInfo( "ProduktLANRETIX", CacheType.Object, 0, 54646));
-			PropertyInfoColn.Add(new PropertyInfo( "Produktionsart", CacheType.Object, 0, 14077));
+			PropertyInfoColn.Add(new PropertyInfo( "Betrag", ClientTypeId.tDecimal, 0, 50725));
+			PropertyInfoColn.Add(new PropertyInfo( "Flaeche", ClientTypeId.tDecimal, 0, 50725));
+			PropertyInfoColn.Add(new PropertyInfo( "Gebiet", ClientTypeId.tObject, 0, 3086));
+			PropertyInfoColn.Add(new PropertyInfo( "Jahr", ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo( "Meldestelle", ClientTypeId.tObject, 0, 27079));
+			PropertyInfoColn.Add(new PropertyInfo( "MengeTonnen", ClientTypeId.tDecimal, 0, 50725));
+			PropertyInfoColn.Add(new PropertyInfo( "ProduktLANRETIX", ClientTypeId.tObject, 0, 54646));
+			PropertyInfoColn.Add(new PropertyInfo( "Produktionsart", ClientTypeId.tObject, 0, 14077));
 		
 
 			// Keys are the server method names used by the calls below, including the % prefix of
@@ -179,7 +179,7 @@ namespace DBMarktdaten
 				
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Numeric);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
 						// The string must equal the server property name and the matching
 						// PropertyInfoColn entry.
 						GetPropertyS("Betrag", methodSignature);
@@ -236,7 +236,7 @@ namespace DBMarktdaten
 				
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Numeric);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
 						GetPropertyS("Flaeche", methodSignature);
 						return ((CacheDecimalReturnValue)methodSignature.ReturnValue).Value;
 					}
@@ -336,7 +336,7 @@ namespace DBMarktdaten
 				
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Integer);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tInt);
 						GetPropertyS("Jahr", methodSignature);
 						return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
 					}
@@ -430,7 +430,7 @@ namespace DBMarktdaten
 				
 					try
 					{
-						methodSignature.SetReturnType(Connection,CacheType.Numeric);
+						methodSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
 						GetPropertyS("MengeTonnen", methodSignature);
 						return ((CacheDecimalReturnValue)methodSignature.ReturnValue).Value;
 					}
@@ -569,7 +569,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.NullString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					methodSignature.Add( id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature );
 				}
@@ -594,7 +594,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( concurrency, false);
 					methodSignature.Add( deletecount, true);
 					methodSignature.Add( instancecount, true);
@@ -627,7 +627,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( concurrency, false);
 					methodSignature.Add( deletecount, true);
 					methodSignature.Add( instancecount, true);
@@ -660,7 +660,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Integer);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add( isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature );
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -686,7 +686,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -710,7 +710,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -735,7 +735,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( pStartId, false);
 					methodSignature.Add( pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature );
@@ -761,7 +761,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( pStartId, false);
 					methodSignature.Add( pEndId, false);
 					methodSignature.Add( lockExtent, false);
@@ -789,7 +789,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Double);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", methodSignature );
 					return ((CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -815,7 +815,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragIsValid", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -841,7 +841,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -868,7 +868,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add( MeldestelleOid, false);
 					methodSignature.Add( Jahr, false);
 					methodSignature.Add( ProdArtOid, false);
@@ -895,7 +895,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Double);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FlaecheDisplayToLogical", methodSignature );
 					return ((CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -920,7 +920,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FlaecheIsValid", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -945,7 +945,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FlaecheLogicalToDisplay", methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -971,7 +971,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Stream);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("GebietGetObject",  methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -996,7 +996,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Stream);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					methodSignature.Add( force, false);
 					RunMethodS("GebietGetObject",  methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("GebietGetObjectId",  methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1044,7 +1044,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					methodSignature.Add( force, false);
 					RunMethodS("GebietGetObjectId",  methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1070,7 +1070,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebietIsValid", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1097,7 +1097,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Status);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					methodSignature.Add( newvalue, false);
 					RunMethodS("GebietSetObject",  methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1123,7 +1123,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.Status);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tStatus);
 					methodSignature.Add( newid, false);
 					RunMethodS("GebietSetObjectId",  methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1150,7 +1150,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add( ProduktLANRETIXOid, false);
 					methodSignature.Add( MeldestelleOid, false);
 					methodSignature.Add( ProduktionsartOid, false);
@@ -1179,7 +1179,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( K1, false);
 					methodSignature.Add( concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature );
@@ -1230,7 +1230,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add( K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature );
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1255,7 +1255,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add( K1, false);
 					methodSignature.Add( id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature );
@@ -1367,7 +1367,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( K1, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K2, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K3, conn, typeof (DBAdressen.SD.Gebiet), false);
@@ -1396,7 +1396,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( K1, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K2, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K3, conn, typeof (DBAdressen.SD.Gebiet), false);
@@ -1426,7 +1426,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add( K1, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K2, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K3, conn, typeof (DBAdressen.SD.Gebiet), false);
@@ -1455,7 +1455,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add( K1, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K2, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K3, conn, typeof (DBAdressen.SD.Gebiet), false);
@@ -1583,7 +1583,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add( K1, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K2, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K3, conn, typeof (DBAdressen.SD.Gebiet), false);
@@ -1611,7 +1611,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add( K1, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K2, conn, typeof (DBAdressen.SD.Gebiet), false);
 					methodSignature.Add( K3, conn, typeof (DBAdressen.SD.Gebiet), false);
@@ -1642,7 +1642,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Integer);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", methodSignature );
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1667,7 +1667,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIsValid", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1692,7 +1692,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1718,7 +1718,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Stream);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("MeldestelleGetObject",  methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1743,7 +1743,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Stream);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					methodSignature.Add( force, false);
 					RunMethodS("MeldestelleGetObject",  methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1769,7 +1769,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("MeldestelleGetObjectId",  methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1794,7 +1794,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					methodSignature.Add( force, false);
 					RunMethodS("MeldestelleGetObjectId",  methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1819,7 +1819,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MeldestelleIsValid", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1845,7 +1845,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Status);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					methodSignature.Add( newvalue, false);
 					RunMethodS("MeldestelleSetObject",  methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1871,7 +1871,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.Status);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tStatus);
 					methodSignature.Add( newid, false);
 					RunMethodS("MeldestelleSetObjectId",  methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1896,7 +1896,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Double);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeTonnenDisplayToLogical", methodSignature );
 					return ((CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -1921,7 +1921,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeTonnenIsValid", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1946,7 +1946,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add( _argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeTonnenLogicalToDisplay", methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1972,7 +1972,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Stream);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ProduktLANRETIXGetObject",  methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -1997,7 +1997,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Stream);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					methodSignature.Add( force, false);
 					RunMethodS("ProduktLANRETIXGetObject",  methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -2023,7 +2023,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ProduktLANRETIXGetObjectId",  methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -2048,7 +2048,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					methodSignature.Add( force, false);
 					RunMethodS("ProduktLANRETIXGetObjectId",  methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2073,7 +2073,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktLANRETIXIsValid", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2099,7 +2099,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Status);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					methodSignature.Add( newvalue, false);
 					RunMethodS("ProduktLANRETIXSetObject",  methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2125,7 +2125,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.Status);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tStatus);
 					methodSignature.Add( newid, false);
 					RunMethodS("ProduktLANRETIXSetObjectId",  methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2151,7 +2151,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Stream);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ProduktionsartGetObject",  methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -2176,7 +2176,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Stream);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					methodSignature.Add( force, false);
 					RunMethodS("ProduktionsartGetObject",  methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -2202,7 +2202,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ProduktionsartGetObjectId",  methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -2227,7 +2227,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					methodSignature.Add( force, false);
 					RunMethodS("ProduktionsartGetObjectId",  methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2252,7 +2252,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add( value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsartIsValid", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2278,7 +2278,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection, CacheType.Status);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					methodSignature.Add( newvalue, false);
 					RunMethodS("ProduktionsartSetObject",  methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2304,7 +2304,7 @@ namespace DBMarktdaten
 			
 				try
 				{
-					methodSignature.SetReturnType(Connection,CacheType.Status);
+					methodSignature.SetReturnType(Connection,ClientTypeId.tStatus);
 					methodSignature.Add( newid, false);
 					RunMethodS("ProduktionsartSetObjectId",  methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;

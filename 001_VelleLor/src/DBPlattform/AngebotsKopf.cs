@@ -5,6 +5,7 @@ namespace DBPlattform {
     using InterSystems.Data.CacheClient;
     using System.Collections.Generic;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
     /// <summary>
     /// Client proxy for the server class named in ServerClassName. Every member forwards to the

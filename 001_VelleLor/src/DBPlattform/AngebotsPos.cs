@@ -60,20 +60,20 @@ namespace DBPlattform
          // while scalar properties name their CacheTypeCode. Entries are in name order. The last
          // value is the checksum checked by ValidateRuntimeMetaInfo.
          PropertyInfoColn.Add(new PropertyInfo("AngebotsKopf",0,0,63176));
-         PropertyInfoColn.Add(new PropertyInfo("AnzJeGeb",CacheTypeCode.Decimal,0,50725));
+         PropertyInfoColn.Add(new PropertyInfo("AnzJeGeb",ClientTypeId.tDecimal,0,50725));
          PropertyInfoColn.Add(new PropertyInfo("Artikel",0,0,46620));
-         PropertyInfoColn.Add(new PropertyInfo("Bemerkung",CacheTypeCode.String,0,1518));
-         PropertyInfoColn.Add(new PropertyInfo("IsZusatzangebot",CacheTypeCode.Boolean,0,56241));
-         PropertyInfoColn.Add(new PropertyInfo("Menge",CacheTypeCode.Decimal,0,50725));
-         PropertyInfoColn.Add(new PropertyInfo("MengeEinheitNachmittag",CacheTypeCode.Decimal,0,50725));
-         PropertyInfoColn.Add(new PropertyInfo("MengeMengeneinheit",CacheTypeCode.Decimal,0,50725));
-         PropertyInfoColn.Add(new PropertyInfo("MengeNachmittag",CacheTypeCode.Decimal,0,50725));
+         PropertyInfoColn.Add(new PropertyInfo("Bemerkung",ClientTypeId.tString,0,1518));
+         PropertyInfoColn.Add(new PropertyInfo("IsZusatzangebot",ClientTypeId.tBool,0,56241));
+         PropertyInfoColn.Add(new PropertyInfo("Menge",ClientTypeId.tDecimal,0,50725));
+         PropertyInfoColn.Add(new PropertyInfo("MengeEinheitNachmittag",ClientTypeId.tDecimal,0,50725));
+         PropertyInfoColn.Add(new PropertyInfo("MengeMengeneinheit",ClientTypeId.tDecimal,0,50725));
+         PropertyInfoColn.Add(new PropertyInfo("MengeNachmittag",ClientTypeId.tDecimal,0,50725));
          PropertyInfoColn.Add(new PropertyInfo("Mengeneinheit",0,0,43788));
-         PropertyInfoColn.Add(new PropertyInfo("Preis",CacheTypeCode.Decimal,0,50725));
+         PropertyInfoColn.Add(new PropertyInfo("Preis",ClientTypeId.tDecimal,0,50725));
          // Saldo and ProvSaldo share a checksum that differs from the other decimal properties. In
          // this class both have only a getter.
-         PropertyInfoColn.Add(new PropertyInfo("ProvSaldo",CacheTypeCode.Decimal,0,14884));
-         PropertyInfoColn.Add(new PropertyInfo("Saldo",CacheTypeCode.Decimal,0,14884));
+         PropertyInfoColn.Add(new PropertyInfo("ProvSaldo",ClientTypeId.tDecimal,0,14884));
+         PropertyInfoColn.Add(new PropertyInfo("Saldo",ClientTypeId.tDecimal,0,14884));
          // Keys are the server method names exactly as passed to RunClassMethodS or RunMethodS,
          // including the leading percent sign, as in "%DeleteExtent" for SysDeleteExtent.
          CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -261,7 +261,7 @@ namespace DBPlattform
                {
                   // The return type code and the CacheDecimalReturnValue cast below must agree. A
                   // mismatch compiles but throws InvalidCastException at run time.
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.Decimal);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tDecimal);
                   this.GetPropertyS("AnzJeGeb",methodSign);
                   return ((CacheDecimalReturnValue)methodSign.ReturnValue).Value;
                }
@@ -354,7 +354,7 @@ namespace DBPlattform
                CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
                try
                {
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.String);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tString);
                   this.GetPropertyS("Bemerkung",methodSign);
                   return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
                }
@@ -400,7 +400,7 @@ namespace DBPlattform
                CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
                try
                {
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.Boolean);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tBool);
                   this.GetPropertyS("IsZusatzangebot",methodSign);
                   return ((CacheBooleanReturnValue)methodSign.ReturnValue).Value;
                }
@@ -447,7 +447,7 @@ namespace DBPlattform
                CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
                try
                {
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.Decimal);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tDecimal);
                   this.GetPropertyS("Menge",methodSign);
                   return ((CacheDecimalReturnValue)methodSign.ReturnValue).Value;
                }
@@ -490,7 +490,7 @@ namespace DBPlattform
                CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
                try
                {
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.Decimal);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tDecimal);
                   this.GetPropertyS("MengeEinheitNachmittag",methodSign);
                   return ((CacheDecimalReturnValue)methodSign.ReturnValue).Value;
                }
@@ -533,7 +533,7 @@ namespace DBPlattform
                CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
                try
                {
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.Decimal);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tDecimal);
                   this.GetPropertyS("MengeMengeneinheit",methodSign);
                   return ((CacheDecimalReturnValue)methodSign.ReturnValue).Value;
                }
@@ -576,7 +576,7 @@ namespace DBPlattform
                CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
                try
                {
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.Decimal);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tDecimal);
                   this.GetPropertyS("MengeNachmittag",methodSign);
                   return ((CacheDecimalReturnValue)methodSign.ReturnValue).Value;
                }
@@ -669,7 +669,7 @@ namespace DBPlattform
                CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
                try
                {
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.Decimal);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tDecimal);
                   this.GetPropertyS("Preis",methodSign);
                   return ((CacheDecimalReturnValue)methodSign.ReturnValue).Value;
                }
@@ -715,7 +715,7 @@ namespace DBPlattform
                CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
                try
                {
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.Decimal);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tDecimal);
                   this.GetPropertyS("ProvSaldo",methodSign);
                   return ((CacheDecimalReturnValue)methodSign.ReturnValue).Value;
                }
@@ -742,7 +742,7 @@ namespace DBPlattform
                CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
                try
                {
-                  methodSign.SetReturnType(this.Connection,CacheTypeCode.Decimal);
+                  methodSign.SetReturnType(this.Connection,ClientTypeId.tDecimal);
                   this.GetPropertyS("Saldo",methodSign);
                   return ((CacheDecimalReturnValue)methodSign.ReturnValue).Value;
                }
@@ -791,7 +791,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(concurrency);
                // The true flag makes deletecount a by-reference argument. Positions follow the Add
                // order: concurrency 0, deletecount 1, instancecount 2. The reads below use exactly
@@ -826,7 +826,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(concurrency);
                methodSign.Add(deletecount,true);
                methodSign.Add(instancecount,true);
@@ -857,7 +857,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Int);
+               methodSign.SetReturnType(conn,ClientTypeId.tInt);
                methodSign.Add(isclass);
                CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA", methodSign);
                return ((CacheIntReturnValue)methodSign.ReturnValue).Value;
@@ -882,7 +882,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
             }
@@ -902,7 +902,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(pStartId);
                CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -923,7 +923,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(pStartId);
                methodSign.Add(pEndId);
                CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices", methodSign);
@@ -945,7 +945,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(pStartId);
                methodSign.Add(pEndId);
                methodSign.Add(lockExtent);
@@ -975,7 +975,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Binary);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tBinary);
                this.RunMethodS("AngebotsKopfGetObject",methodSign);
                return (byte[])((CacheBinaryReturnValue)methodSign.ReturnValue).Value;
             }
@@ -1000,7 +1000,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Binary);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tBinary);
                methodSign.Add(force);
                this.RunMethodS("AngebotsKopfGetObject",methodSign);
                return (byte[])((CacheBinaryReturnValue)methodSign.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.String);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tString);
                this.RunMethodS("AngebotsKopfGetObjectId",methodSign);
                return (string)((CacheStringReturnValue)methodSign.ReturnValue).Value;
             }
@@ -1043,7 +1043,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.String);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tString);
                methodSign.Add(force);
                this.RunMethodS("AngebotsKopfGetObjectId",methodSign);
                return (string)((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -1067,7 +1067,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(value);
                CacheObject.RunClassMethodS(conn,ServerClassName,"AngebotsKopfIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -1093,7 +1093,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Status);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tStatus);
                methodSign.Add(newvalue);
                this.RunMethodS("AngebotsKopfSetObject",methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -1119,7 +1119,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Status);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tStatus);
                methodSign.Add(newid);
                this.RunMethodS("AngebotsKopfSetObjectId",methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -1144,7 +1144,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(K1,conn,typeof(VelleLor.Artikel));
                methodSign.Add(K2,conn,typeof(VelleLor.Artikel));
                CacheObject.RunClassMethodS(conn,ServerClassName,"AngebotsPosIndexDelete", methodSign);
@@ -1169,7 +1169,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(K1,conn,typeof(VelleLor.Artikel));
                methodSign.Add(K2,conn,typeof(VelleLor.Artikel));
                methodSign.Add(concurrency);
@@ -1195,7 +1195,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Boolean);
+               methodSign.SetReturnType(conn,ClientTypeId.tBool);
                methodSign.Add(K1,conn,typeof(VelleLor.Artikel));
                methodSign.Add(K2,conn,typeof(VelleLor.Artikel));
                CacheObject.RunClassMethodS(conn,ServerClassName,"AngebotsPosIndexExists", methodSign);
@@ -1217,7 +1217,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Boolean);
+               methodSign.SetReturnType(conn,ClientTypeId.tBool);
                methodSign.Add(K1,conn,typeof(VelleLor.Artikel));
                methodSign.Add(K2,conn,typeof(VelleLor.Artikel));
                // The by-reference id sits at index 2, after K1 (0) and K2 (1).
@@ -1326,7 +1326,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Double);
+               methodSign.SetReturnType(conn,ClientTypeId.tDouble);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"AnzJeGebDisplayToLogical", methodSign);
                return ((CacheDoubleReturnValue)methodSign.ReturnValue).Value;
@@ -1347,7 +1347,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"AnzJeGebIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -1373,7 +1373,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                // Null is a legal argument here and is added as given.
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"AnzJeGebLogicalToDisplay", methodSign);
@@ -1396,7 +1396,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Binary);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tBinary);
                this.RunMethodS("ArtikelGetObject",methodSign);
                return (byte[])((CacheBinaryReturnValue)methodSign.ReturnValue).Value;
             }
@@ -1417,7 +1417,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Binary);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tBinary);
                methodSign.Add(force);
                this.RunMethodS("ArtikelGetObject",methodSign);
                return (byte[])((CacheBinaryReturnValue)methodSign.ReturnValue).Value;
@@ -1439,7 +1439,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.String);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tString);
                this.RunMethodS("ArtikelGetObjectId",methodSign);
                return (string)((CacheStringReturnValue)methodSign.ReturnValue).Value;
             }
@@ -1460,7 +1460,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.String);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tString);
                methodSign.Add(force);
                this.RunMethodS("ArtikelGetObjectId",methodSign);
                return (string)((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -1484,7 +1484,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Boolean);
+               methodSign.SetReturnType(conn,ClientTypeId.tBool);
                methodSign.Add(K1,conn,typeof(VelleLor.Artikel));
                CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelIndexExists", methodSign);
                return ((CacheBooleanReturnValue)methodSign.ReturnValue).Value;
@@ -1505,7 +1505,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Boolean);
+               methodSign.SetReturnType(conn,ClientTypeId.tBool);
                methodSign.Add(K1,conn,typeof(VelleLor.Artikel));
                // The by-reference id sits at index 1, directly after the single key K1.
                methodSign.Add(id,true);
@@ -1529,7 +1529,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(value);
                CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -1551,7 +1551,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Status);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tStatus);
                methodSign.Add(newvalue);
                this.RunMethodS("ArtikelSetObject",methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -1573,7 +1573,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Status);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tStatus);
                methodSign.Add(newid);
                this.RunMethodS("ArtikelSetObjectId",methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -1597,7 +1597,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"BemerkungDisplayToLogical", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -1618,7 +1618,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"BemerkungIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -1639,7 +1639,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"BemerkungLogicalToDisplay", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -1665,10 +1665,10 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Decimal);
+               methodSign.SetReturnType(conn,ClientTypeId.tDecimal);
                // Datum is added with the Date type code rather than left to the argument's own
                // type.
-               methodSign.Add(Datum,CacheTypeCode.Date);
+               methodSign.Add(Datum,ClientTypeId.tDate);
                methodSign.Add(AbnehmerOid);
                methodSign.Add(LieferantOid);
                methodSign.Add(ArtikelOid);
@@ -1697,8 +1697,8 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Decimal);
-               methodSign.Add(Datum,CacheTypeCode.Date);
+               methodSign.SetReturnType(conn,ClientTypeId.tDecimal);
+               methodSign.Add(Datum,ClientTypeId.tDate);
                methodSign.Add(AbnehmerOid);
                methodSign.Add(LieferantOid);
                methodSign.Add(ArtikelOid);
@@ -1725,8 +1725,8 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Decimal);
-               methodSign.Add(Datum,CacheTypeCode.Date);
+               methodSign.SetReturnType(conn,ClientTypeId.tDecimal);
+               methodSign.Add(Datum,ClientTypeId.tDate);
                methodSign.Add(AbnehmerOid);
                methodSign.Add(LieferantOid);
                methodSign.Add(ArtikelOid);
@@ -1753,8 +1753,8 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Decimal);
-               methodSign.Add(Datum,CacheTypeCode.Date);
+               methodSign.SetReturnType(conn,ClientTypeId.tDecimal);
+               methodSign.Add(Datum,ClientTypeId.tDate);
                methodSign.Add(AbnehmerOid);
                methodSign.Add(LieferantOid);
                methodSign.Add(ArtikelOid);
@@ -1782,8 +1782,8 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Decimal);
-               methodSign.Add(Datum,CacheTypeCode.Date);
+               methodSign.SetReturnType(conn,ClientTypeId.tDecimal);
+               methodSign.Add(Datum,ClientTypeId.tDate);
                methodSign.Add(AbnehmerOid);
                methodSign.Add(LieferantOid);
                methodSign.Add(ArtikelOid);
@@ -1810,8 +1810,8 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Decimal);
-               methodSign.Add(Datum,CacheTypeCode.Date);
+               methodSign.SetReturnType(conn,ClientTypeId.tDecimal);
+               methodSign.Add(Datum,ClientTypeId.tDate);
                methodSign.Add(AbnehmerOid);
                methodSign.Add(LieferantOid);
                methodSign.Add(ArtikelOid);
@@ -1840,7 +1840,7 @@ namespace DBPlattform
             try
             {
                methodSign.SetReturnType(conn,typeof(AngebotsPos));
-               methodSign.Add(Datum,CacheTypeCode.Date);
+               methodSign.Add(Datum,ClientTypeId.tDate);
                methodSign.Add(AbnehmerOid);
                methodSign.Add(LieferantOid);
                methodSign.Add(ArtikelOid);
@@ -1870,8 +1870,8 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Decimal);
-               methodSign.Add(Datum,CacheTypeCode.Date);
+               methodSign.SetReturnType(conn,ClientTypeId.tDecimal);
+               methodSign.Add(Datum,ClientTypeId.tDate);
                methodSign.Add(AbnehmerOid);
                methodSign.Add(LieferantOid);
                methodSign.Add(ArtikelOid);
@@ -1899,8 +1899,8 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Decimal);
-               methodSign.Add(Datum,CacheTypeCode.Date);
+               methodSign.SetReturnType(conn,ClientTypeId.tDecimal);
+               methodSign.Add(Datum,ClientTypeId.tDate);
                methodSign.Add(AbnehmerOid);
                methodSign.Add(LieferantOid);
                methodSign.Add(ArtikelOid);
@@ -1954,7 +1954,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(ID);
                methodSign.Add(ArtikelOid);
                CacheObject.RunClassMethodS(conn,ServerClassName,"GetPosIdByKopfIdArtikel", methodSign);
@@ -1979,7 +1979,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Decimal);
+               methodSign.SetReturnType(conn,ClientTypeId.tDecimal);
                methodSign.Add(Oid);
                methodSign.Add(IsProv);
                CacheObject.RunClassMethodS(conn,ServerClassName,"GetSaldo", methodSign);
@@ -2005,7 +2005,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(K1);
                methodSign.Add(K2);
                CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete", methodSign);
@@ -2027,7 +2027,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(K1);
                methodSign.Add(K2);
                methodSign.Add(concurrency);
@@ -2050,7 +2050,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Boolean);
+               methodSign.SetReturnType(conn,ClientTypeId.tBool);
                methodSign.Add(K1);
                methodSign.Add(K2);
                CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists", methodSign);
@@ -2072,7 +2072,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Boolean);
+               methodSign.SetReturnType(conn,ClientTypeId.tBool);
                methodSign.Add(K1);
                methodSign.Add(K2);
                // The by-reference id sits at index 2, after the two string keys K1 and K2.
@@ -2175,7 +2175,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Boolean);
+               methodSign.SetReturnType(conn,ClientTypeId.tBool);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"IsZusatzangebotDisplayToLogical", methodSign);
                return ((CacheBooleanReturnValue)methodSign.ReturnValue).Value;
@@ -2199,7 +2199,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                CacheObject.RunClassMethodS(conn,ServerClassName,"IsZusatzangebotIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
             }
@@ -2219,7 +2219,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"IsZusatzangebotIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2243,7 +2243,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"IsZusatzangebotLogicalToDisplay", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -2267,7 +2267,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Double);
+               methodSign.SetReturnType(conn,ClientTypeId.tDouble);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeDisplayToLogical", methodSign);
                return ((CacheDoubleReturnValue)methodSign.ReturnValue).Value;
@@ -2288,7 +2288,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Double);
+               methodSign.SetReturnType(conn,ClientTypeId.tDouble);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeEinheitNachmittagDisplayToLogical", methodSign);
                return ((CacheDoubleReturnValue)methodSign.ReturnValue).Value;
@@ -2309,7 +2309,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeEinheitNachmittagIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2330,7 +2330,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeEinheitNachmittagLogicalToDisplay", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -2351,7 +2351,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2372,7 +2372,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeLogicalToDisplay", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -2393,7 +2393,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Double);
+               methodSign.SetReturnType(conn,ClientTypeId.tDouble);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeMengeneinheitDisplayToLogical", methodSign);
                return ((CacheDoubleReturnValue)methodSign.ReturnValue).Value;
@@ -2414,7 +2414,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeMengeneinheitIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2435,7 +2435,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeMengeneinheitLogicalToDisplay", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -2456,7 +2456,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Double);
+               methodSign.SetReturnType(conn,ClientTypeId.tDouble);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeNachmittagDisplayToLogical", methodSign);
                return ((CacheDoubleReturnValue)methodSign.ReturnValue).Value;
@@ -2477,7 +2477,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeNachmittagIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2498,7 +2498,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeNachmittagLogicalToDisplay", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -2520,7 +2520,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Binary);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tBinary);
                this.RunMethodS("MengeneinheitGetObject",methodSign);
                return (byte[])((CacheBinaryReturnValue)methodSign.ReturnValue).Value;
             }
@@ -2541,7 +2541,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Binary);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tBinary);
                methodSign.Add(force);
                this.RunMethodS("MengeneinheitGetObject",methodSign);
                return (byte[])((CacheBinaryReturnValue)methodSign.ReturnValue).Value;
@@ -2563,7 +2563,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.String);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tString);
                this.RunMethodS("MengeneinheitGetObjectId",methodSign);
                return (string)((CacheStringReturnValue)methodSign.ReturnValue).Value;
             }
@@ -2584,7 +2584,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.String);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tString);
                methodSign.Add(force);
                this.RunMethodS("MengeneinheitGetObjectId",methodSign);
                return (string)((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -2605,7 +2605,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(value);
                CacheObject.RunClassMethodS(conn,ServerClassName,"MengeneinheitIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2627,7 +2627,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Status);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tStatus);
                methodSign.Add(newvalue);
                this.RunMethodS("MengeneinheitSetObject",methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2649,7 +2649,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = this.Connection.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(this.Connection,CacheTypeCode.Status);
+               methodSign.SetReturnType(this.Connection,ClientTypeId.tStatus);
                methodSign.Add(newid);
                this.RunMethodS("MengeneinheitSetObjectId",methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2674,7 +2674,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Int);
+               methodSign.SetReturnType(conn,ClientTypeId.tInt);
                CacheObject.RunClassMethodS(conn,ServerClassName,"Populate", methodSign);
                return ((CacheIntReturnValue)methodSign.ReturnValue).Value;
             }
@@ -2694,7 +2694,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Int);
+               methodSign.SetReturnType(conn,ClientTypeId.tInt);
                methodSign.Add(count);
                CacheObject.RunClassMethodS(conn,ServerClassName,"Populate", methodSign);
                return ((CacheIntReturnValue)methodSign.ReturnValue).Value;
@@ -2715,7 +2715,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Int);
+               methodSign.SetReturnType(conn,ClientTypeId.tInt);
                methodSign.Add(count);
                methodSign.Add(verbose);
                CacheObject.RunClassMethodS(conn,ServerClassName,"Populate", methodSign);
@@ -2737,7 +2737,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Int);
+               methodSign.SetReturnType(conn,ClientTypeId.tInt);
                methodSign.Add(count);
                methodSign.Add(verbose);
                methodSign.Add(DeferIndices);
@@ -2760,7 +2760,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Int);
+               methodSign.SetReturnType(conn,ClientTypeId.tInt);
                methodSign.Add(count);
                methodSign.Add(verbose);
                methodSign.Add(DeferIndices);
@@ -2791,7 +2791,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Int);
+               methodSign.SetReturnType(conn,ClientTypeId.tInt);
                methodSign.Add(count);
                methodSign.Add(verbose);
                methodSign.Add(DeferIndices);
@@ -2823,7 +2823,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                CacheObject.RunClassMethodS(conn,ServerClassName,"PopulateSerial", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
             }
@@ -2843,7 +2843,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Double);
+               methodSign.SetReturnType(conn,ClientTypeId.tDouble);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"PreisDisplayToLogical", methodSign);
                return ((CacheDoubleReturnValue)methodSign.ReturnValue).Value;
@@ -2864,7 +2864,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"PreisIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2885,7 +2885,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"PreisLogicalToDisplay", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -2906,7 +2906,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Double);
+               methodSign.SetReturnType(conn,ClientTypeId.tDouble);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"ProvSaldoDisplayToLogical", methodSign);
                return ((CacheDoubleReturnValue)methodSign.ReturnValue).Value;
@@ -2927,7 +2927,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"ProvSaldoIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -2948,7 +2948,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"ProvSaldoLogicalToDisplay", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;
@@ -2969,7 +2969,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Double);
+               methodSign.SetReturnType(conn,ClientTypeId.tDouble);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"SaldoDisplayToLogical", methodSign);
                return ((CacheDoubleReturnValue)methodSign.ReturnValue).Value;
@@ -2990,7 +2990,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.Status);
+               methodSign.SetReturnType(conn,ClientTypeId.tStatus);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"SaldoIsValid", methodSign);
                return ((CacheStatusReturnValue)methodSign.ReturnValue).Value;
@@ -3011,7 +3011,7 @@ namespace DBPlattform
             CacheMethodSignature methodSign = conn.GetMtdSignature();
             try
             {
-               methodSign.SetReturnType(conn,CacheTypeCode.String);
+               methodSign.SetReturnType(conn,ClientTypeId.tString);
                methodSign.Add(_argument1);
                CacheObject.RunClassMethodS(conn,ServerClassName,"SaldoLogicalToDisplay", methodSign);
                return ((CacheStringReturnValue)methodSign.ReturnValue).Value;

@@ -67,22 +67,22 @@ namespace DBPlattform {
             // collection kind and checksum. There are 14 entries, matching the list capacity.
             // Adding a property to the server class without adding it here makes the property list
             // differ from the server definition.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abnehmer", ((int)(CacheTypeCode.Object)), ((int)(CollectionTypeCode.Null)), 23359));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Auftragsdatum", ((int)(CacheTypeCode.Date)), ((int)(CollectionTypeCode.Null)), 49942));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestellNr", ((int)(CacheTypeCode.String)), ((int)(CollectionTypeCode.Null)), 1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DefinitiverAuftrag", ((int)(CacheTypeCode.Object)), ((int)(CollectionTypeCode.Null)), 40172));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DesAdvId", ((int)(CacheTypeCode.String)), ((int)(CollectionTypeCode.Null)), 1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EmailGesendet", ((int)(CacheTypeCode.Boolean)), ((int)(CollectionTypeCode.Null)), 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("IsFreigegeben", ((int)(CacheTypeCode.Boolean)), ((int)(CollectionTypeCode.Null)), 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("IsNachbestellung", ((int)(CacheTypeCode.Boolean)), ((int)(CollectionTypeCode.Null)), 10160));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ItemID", ((int)(CacheTypeCode.String)), ((int)(CollectionTypeCode.Null)), 1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Lieferdatum", ((int)(CacheTypeCode.Date)), ((int)(CollectionTypeCode.Null)), 49942));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", ((int)(CacheTypeCode.String)), ((int)(CollectionTypeCode.Null)), 1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MasterID", ((int)(CacheTypeCode.String)), ((int)(CollectionTypeCode.Null)), 1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abnehmer", ((int)(ClientTypeId.tObject)), ((int)(ClientObjTypeId.tUnknown)), 23359));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Auftragsdatum", ((int)(ClientTypeId.tDate)), ((int)(ClientObjTypeId.tUnknown)), 49942));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestellNr", ((int)(ClientTypeId.tString)), ((int)(ClientObjTypeId.tUnknown)), 1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DefinitiverAuftrag", ((int)(ClientTypeId.tObject)), ((int)(ClientObjTypeId.tUnknown)), 40172));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DesAdvId", ((int)(ClientTypeId.tString)), ((int)(ClientObjTypeId.tUnknown)), 1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EmailGesendet", ((int)(ClientTypeId.tBool)), ((int)(ClientObjTypeId.tUnknown)), 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("IsFreigegeben", ((int)(ClientTypeId.tBool)), ((int)(ClientObjTypeId.tUnknown)), 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("IsNachbestellung", ((int)(ClientTypeId.tBool)), ((int)(ClientObjTypeId.tUnknown)), 10160));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ItemID", ((int)(ClientTypeId.tString)), ((int)(ClientObjTypeId.tUnknown)), 1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Lieferdatum", ((int)(ClientTypeId.tDate)), ((int)(ClientObjTypeId.tUnknown)), 49942));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", ((int)(ClientTypeId.tString)), ((int)(ClientObjTypeId.tUnknown)), 1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MasterID", ((int)(ClientTypeId.tString)), ((int)(ClientObjTypeId.tUnknown)), 1518));
             // Positionen is the only relationship-typed property. Its getter therefore returns a
             // CacheRelationshipObject rather than a typed list.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Positionen", ((int)(CacheTypeCode.Object)), ((int)(CollectionTypeCode.Relationship)), 22572));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZeitErstellung", ((int)(CacheTypeCode.TimeStamp)), ((int)(CollectionTypeCode.Null)), 11140));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Positionen", ((int)(ClientTypeId.tObject)), ((int)(ClientObjTypeId.tRelationship)), 22572));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZeitErstellung", ((int)(ClientTypeId.tTimeStamp)), ((int)(ClientObjTypeId.tUnknown)), 11140));
             // One checksum per server method this proxy can call: 77 entries, which matches the
             // capacity passed above. The names must match the server method names exactly,
             // including the leading percent sign on system methods.
@@ -272,7 +272,7 @@ namespace DBPlattform {
                     try {
                         // Declaring the date return type lets the result be read as a
                         // CacheDateReturnValue below.
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Date);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tDate);
                         GetPropertyS("Auftragsdatum", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheDateReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -294,7 +294,7 @@ namespace DBPlattform {
                     try {
                         // The type code is given explicitly so the CacheDate travels as a date
                         // value on the server side, not as a string.
-                        msig.Add(value, CacheTypeCode.Date, false);
+                        msig.Add(value, ClientTypeId.tDate, false);
                         SetPropertyS("Auftragsdatum", msig);
                     }
                     finally {
@@ -319,7 +319,7 @@ namespace DBPlattform {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                         GetPropertyS("BestellNr", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -412,7 +412,7 @@ namespace DBPlattform {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                         GetPropertyS("DesAdvId", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -459,7 +459,7 @@ namespace DBPlattform {
                     try {
                         // With the Boolean return type the result is read as a
                         // CacheBooleanReturnValue, which yields a nullable bool.
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Boolean);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tBool);
                         GetPropertyS("EmailGesendet", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -505,7 +505,7 @@ namespace DBPlattform {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Boolean);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tBool);
                         GetPropertyS("IsFreigegeben", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -551,7 +551,7 @@ namespace DBPlattform {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Boolean);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tBool);
                         GetPropertyS("IsNachbestellung", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -577,7 +577,7 @@ namespace DBPlattform {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                         GetPropertyS("ItemID", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -623,7 +623,7 @@ namespace DBPlattform {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Date);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tDate);
                         GetPropertyS("Lieferdatum", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheDateReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -645,7 +645,7 @@ namespace DBPlattform {
                     try {
                         // The date type code must match the getter's return type, otherwise the
                         // value would be sent with a different type.
-                        msig.Add(value, CacheTypeCode.Date, false);
+                        msig.Add(value, ClientTypeId.tDate, false);
                         SetPropertyS("Lieferdatum", msig);
                     }
                     finally {
@@ -671,7 +671,7 @@ namespace DBPlattform {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                         GetPropertyS("Mandant", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -716,7 +716,7 @@ namespace DBPlattform {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                         GetPropertyS("MasterID", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -811,7 +811,7 @@ namespace DBPlattform {
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
                         // TimeStamp, not Date, so the time of day is kept.
-                        msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.TimeStamp);
+                        msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tTimeStamp);
                         GetPropertyS("ZeitErstellung", msig);
                         return ((global::InterSystems.Data.CacheTypes.CacheTimestampReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -858,7 +858,7 @@ namespace DBPlattform {
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
                     // Declared as Void, so nothing is read back from the signature after the call.
-                    msig.SetReturnType(conn, CacheTypeCode.Void);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
                 }
@@ -882,7 +882,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     // concurrency is nullable. A null value is passed to the server as is.
                     msig.Add(concurrency, false);
                     // Passed with the by-reference flag set, so the server can write to it. The
@@ -917,7 +917,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -949,7 +949,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Integer);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)(msig.ReturnValue)).Value;
@@ -974,7 +974,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -997,7 +997,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1021,7 +1021,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -1046,7 +1046,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     msig.Add(lockExtent, false);
@@ -1074,7 +1074,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Binary);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tBinary);
                     RunMethodS("AbnehmerGetObject", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -1098,7 +1098,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Binary);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("AbnehmerGetObject", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
@@ -1123,7 +1123,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                     RunMethodS("AbnehmerGetObjectId", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -1147,7 +1147,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("AbnehmerGetObjectId", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1172,7 +1172,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     // The Debitor type is given explicitly, so even a null K1 is sent with the
                     // right type.
                     msig.Add(K1, conn, typeof(global::DBDebiKredi.Debitor), false);
@@ -1198,7 +1198,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, conn, typeof(global::DBDebiKredi.Debitor), false);
                     // Added with the by-reference flag, so the server can return the matching id
                     // through it. The value passed in is only a starting value.
@@ -1228,7 +1228,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbnehmerIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1254,7 +1254,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Status);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("AbnehmerSetObject", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1280,7 +1280,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Status);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("AbnehmerSetObjectId", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1305,7 +1305,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Date);
+                    msig.SetReturnType(conn, ClientTypeId.tDate);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdatumDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheDateReturnValue)(msig.ReturnValue)).Value;
@@ -1329,7 +1329,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdatumIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1354,9 +1354,9 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     // The type code keeps the CacheDate from being sent as a generic value.
-                    msig.Add(_argument1, CacheTypeCode.Date, false);
+                    msig.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdatumLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -1380,7 +1380,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BestellNrDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1404,7 +1404,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BestellNrIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1428,7 +1428,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BestellNrLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1453,11 +1453,11 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(OidKopf, false);
                     msig.Add(MandantOid, false);
                     // The delivery date needs the date type code, like the property setters.
-                    msig.Add(Lieferdatum, CacheTypeCode.Date, false);
+                    msig.Add(Lieferdatum, ClientTypeId.tDate, false);
                     msig.Add(Abnehmer, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CheckNachbestellung", msig);
                     // The result is nullable, so callers must handle null as well as true and
@@ -1485,7 +1485,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Binary);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tBinary);
                     RunMethodS("DefinitiverAuftragGetObject", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -1509,7 +1509,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Binary);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("DefinitiverAuftragGetObject", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
@@ -1534,7 +1534,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                     RunMethodS("DefinitiverAuftragGetObjectId", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -1558,7 +1558,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("DefinitiverAuftragGetObjectId", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1583,7 +1583,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, conn, typeof(global::VelleLor.Auftragskopf), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DefinitiverAuftragIndexExists", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -1607,7 +1607,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, conn, typeof(global::VelleLor.Auftragskopf), false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DefinitiverAuftragIndexExists", msig);
@@ -1633,7 +1633,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DefinitiverAuftragIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1659,7 +1659,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Status);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("DefinitiverAuftragSetObject", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1684,7 +1684,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Status);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("DefinitiverAuftragSetObjectId", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1709,7 +1709,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(DesAdvOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteDesAdv", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1733,7 +1733,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DesAdvIdDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1757,7 +1757,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DesAdvIdIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1781,7 +1781,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DesAdvIdLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1806,7 +1806,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EmailGesendetDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -1830,7 +1830,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EmailGesendetIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -1853,7 +1853,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EmailGesendetIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1877,7 +1877,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EmailGesendetLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1902,7 +1902,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(OrderOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GenerateAuftragByOid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -1927,7 +1927,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(PlattformAkOid, false);
                     msig.Add(HeaderSenderId, false);
                     msig.Add(HeaderRecipientId, false);
@@ -1956,7 +1956,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(vkAuftragOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetAuftragByVerkaufAuftrag", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1982,7 +1982,7 @@ namespace DBPlattform {
                 try {
                     // Declares a list of strings as the return shape. The result arrives as an
                     // object return value and is then cast to CacheListOfStrings.
-                    msig.SetReturnType(conn, CollectionTypeCode.List, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientObjTypeId.tListOfDT, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetCurrentOrders", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheListOfStrings)(((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)(msig.ReturnValue)).Value));
                 }
@@ -2006,7 +2006,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(BestNr, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByBestellNr", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2030,7 +2030,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2054,7 +2054,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2078,7 +2078,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2102,7 +2102,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2126,7 +2126,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2150,7 +2150,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2174,7 +2174,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2198,7 +2198,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2248,7 +2248,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Integer);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)(msig.ReturnValue)).Value;
@@ -2273,7 +2273,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CollectionTypeCode.List, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientObjTypeId.tListOfDT, ClientTypeId.tString);
                     msig.Add(BestellNr, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOrderByBestellNr", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheListOfStrings)(((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)(msig.ReturnValue)).Value));
@@ -2297,7 +2297,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CollectionTypeCode.List, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientObjTypeId.tListOfDT, ClientTypeId.tString);
                     msig.Add(BestellNr, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOrderLinesByBestellNr", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheListOfStrings)(((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)(msig.ReturnValue)).Value));
@@ -2322,9 +2322,9 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CollectionTypeCode.List, CacheTypeCode.String);
-                    msig.Add(FromDate, CacheTypeCode.Date, false);
-                    msig.Add(ToDate, CacheTypeCode.Date, false);
+                    msig.SetReturnType(conn, ClientObjTypeId.tListOfDT, ClientTypeId.tString);
+                    msig.Add(FromDate, ClientTypeId.tDate, false);
+                    msig.Add(ToDate, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOrdersByDate", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheListOfStrings)(((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)(msig.ReturnValue)).Value));
                 }
@@ -2347,7 +2347,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -2371,7 +2371,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -2396,7 +2396,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -2420,7 +2420,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -2526,7 +2526,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsFreigegebenDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -2550,7 +2550,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsFreigegebenIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -2573,7 +2573,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsFreigegebenIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -2597,7 +2597,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsFreigegebenLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2621,7 +2621,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsNachbestellungDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -2645,7 +2645,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsNachbestellungIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -2668,7 +2668,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsNachbestellungIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -2692,7 +2692,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsNachbestellungLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2716,7 +2716,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ItemIDDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2740,7 +2740,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ItemIDIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -2764,7 +2764,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ItemIDLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2788,7 +2788,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Date);
+                    msig.SetReturnType(conn, ClientTypeId.tDate);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheDateReturnValue)(msig.ReturnValue)).Value;
@@ -2812,7 +2812,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -2836,8 +2836,8 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
-                    msig.Add(_argument1, CacheTypeCode.Date, false);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
+                    msig.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -2860,7 +2860,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2884,7 +2884,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -2908,7 +2908,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msig);
@@ -2934,7 +2934,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -2958,7 +2958,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2982,7 +2982,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MasterIDDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -3006,7 +3006,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MasterIDIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -3030,7 +3030,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MasterIDLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -3055,7 +3055,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Binary);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tBinary);
                     RunMethodS("PositionenGetObject", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -3079,7 +3079,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.Binary);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("PositionenGetObject", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
@@ -3104,7 +3104,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                     RunMethodS("PositionenGetObjectId", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -3128,7 +3128,7 @@ namespace DBPlattform {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(((CacheConnection)Connection), CacheTypeCode.String);
+                    msig.SetReturnType(((CacheConnection)Connection), ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("PositionenGetObjectId", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -3152,7 +3152,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionenIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -3177,7 +3177,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Void);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
                     msig.Add(KopfOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ResetDefinitiv", msig);
                 }
@@ -3201,7 +3201,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.TimeStamp);
+                    msig.SetReturnType(conn, ClientTypeId.tTimeStamp);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitErstellungDisplayToLogical", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheTimestampReturnValue)(msig.ReturnValue)).Value;
@@ -3225,7 +3225,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitErstellungIsValid", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -3249,7 +3249,7 @@ namespace DBPlattform {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitErstellungLogicalToDisplay", msig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;

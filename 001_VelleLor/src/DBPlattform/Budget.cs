@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Common;
-using InterSystems.Data.CacheClient.ObjBind.Base;
 using System.Reflection;
 namespace DBPlattform {
   /// <summary>
@@ -225,7 +223,7 @@ namespace DBPlattform {
           try {
             // A Date return type must be set before GetPropertyS, or the return value will not be
             // a CacheDateReturnValue and the cast below fails.
-            sig.SetReturnType(Connection, CacheReturnType.Date);
+            sig.SetReturnType(Connection, ClientTypeId.tDate);
             GetPropertyS("Datum", sig);
             return (CacheDate)  (((CacheDateReturnValue)sig.ReturnValue).Value);
           }
@@ -243,7 +241,7 @@ namespace DBPlattform {
           try {
             // The date is passed with an explicit Date type, so the server receives a date and not
             // a plain value.
-            sig.Add(value, CacheReturnType.Date, false);
+            sig.Add(value, ClientTypeId.tDate, false);
             SetPropertyS("Datum", sig);
           }
           finally {
@@ -295,7 +293,7 @@ namespace DBPlattform {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheReturnType.String);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Mandant", sig);
             return (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
           }
@@ -335,7 +333,7 @@ namespace DBPlattform {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheReturnType.Decimal);
+            sig.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Menge", sig);
             // A missing server value comes back as null and not as zero, which is why the type is
             // nullable.
@@ -376,7 +374,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Void);
+          sig.SetReturnType(conn, ClientTypeId.tVoid);
           sig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
         }
@@ -395,7 +393,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           // The flag true marks this argument as by-reference. Without it, the server's value
           // would not come back in sig.Arguments.
@@ -425,7 +423,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -450,7 +448,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Integer);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           long? ret = (long?)  (((CacheIntReturnValue)sig.ReturnValue).Value);
@@ -471,7 +469,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
           return ret;
@@ -487,7 +485,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -504,7 +502,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -526,7 +524,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           sig.Add(lockExtent, false);
@@ -550,7 +548,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.BinaryStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("ArtikelGetObject", sig);
           byte[] ret = (byte[])  (((CacheBinaryReturnValue)sig.ReturnValue).Value);
           return  ret;
@@ -570,7 +568,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.BinaryStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           RunMethodS("ArtikelGetObject", sig);
           byte[] ret = (byte[])  (((CacheBinaryReturnValue)sig.ReturnValue).Value);
@@ -591,7 +589,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("ArtikelGetObjectId", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
           return  ret;
@@ -608,7 +606,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
           RunMethodS("ArtikelGetObjectId", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -629,7 +627,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add((ICacheObject) K1, conn, typeof(VelleLor.Artikel), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", sig);
           bool? ret = (bool?)  (((CacheBooleanReturnValue)sig.ReturnValue).Value);
@@ -650,7 +648,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add((ICacheObject) K1, conn, typeof(VelleLor.Artikel), false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", sig);
@@ -673,7 +671,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -695,7 +693,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newvalue, false);
           RunMethodS("ArtikelSetObject", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -717,7 +715,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid, false);
           RunMethodS("ArtikelSetObjectId", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -738,7 +736,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Date);
+          sig.SetReturnType(conn, ClientTypeId.tDate);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", sig);
           CacheDate ret = (CacheDate)  (((CacheDateReturnValue)sig.ReturnValue).Value);
@@ -758,7 +756,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -778,8 +776,8 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
-          sig.Add(_argument1, CacheReturnType.Date, false);
+          sig.SetReturnType(conn, ClientTypeId.tString);
+          sig.Add(_argument1, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
           return ret;
@@ -799,7 +797,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -816,7 +814,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -833,7 +831,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -850,7 +848,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -867,7 +865,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -884,7 +882,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -901,7 +899,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -918,7 +916,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -959,7 +957,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Integer);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
           long? ret = (long?)  (((CacheIntReturnValue)sig.ReturnValue).Value);
@@ -980,10 +978,10 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(Artikel, false);
           sig.Add(Kunde, false);
-          sig.Add(Datum, CacheReturnType.Date, false);
+          sig.Add(Datum, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByVZArtikelDatum", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
           return ret;
@@ -1003,7 +1001,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -1020,7 +1018,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           sig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1038,7 +1036,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
           bool? ret = (bool?)  (((CacheBooleanReturnValue)sig.ReturnValue).Value);
@@ -1058,7 +1056,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1145,11 +1143,11 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
-          sig.Add(K1, CacheReturnType.Date, false);
-          sig.Add(K2, CacheReturnType.Date, false);
-          sig.Add(K3, CacheReturnType.Date, false);
-          sig.Add(K4, CacheReturnType.Date, false);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
+          sig.Add(K1, ClientTypeId.tDate, false);
+          sig.Add(K2, ClientTypeId.tDate, false);
+          sig.Add(K3, ClientTypeId.tDate, false);
+          sig.Add(K4, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdentIdxDelete", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
           return ret;
@@ -1165,11 +1163,11 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
-          sig.Add(K1, CacheReturnType.Date, false);
-          sig.Add(K2, CacheReturnType.Date, false);
-          sig.Add(K3, CacheReturnType.Date, false);
-          sig.Add(K4, CacheReturnType.Date, false);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
+          sig.Add(K1, ClientTypeId.tDate, false);
+          sig.Add(K2, ClientTypeId.tDate, false);
+          sig.Add(K3, ClientTypeId.tDate, false);
+          sig.Add(K4, ClientTypeId.tDate, false);
           sig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdentIdxDelete", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -1186,11 +1184,11 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
-          sig.Add(K1, CacheReturnType.Date, false);
-          sig.Add(K2, CacheReturnType.Date, false);
-          sig.Add(K3, CacheReturnType.Date, false);
-          sig.Add(K4, CacheReturnType.Date, false);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
+          sig.Add(K1, ClientTypeId.tDate, false);
+          sig.Add(K2, ClientTypeId.tDate, false);
+          sig.Add(K3, ClientTypeId.tDate, false);
+          sig.Add(K4, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdentIdxExists", sig);
           bool? ret = (bool?)  (((CacheBooleanReturnValue)sig.ReturnValue).Value);
           return ret;
@@ -1209,11 +1207,11 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
-          sig.Add(K1, CacheReturnType.Date, false);
-          sig.Add(K2, CacheReturnType.Date, false);
-          sig.Add(K3, CacheReturnType.Date, false);
-          sig.Add(K4, CacheReturnType.Date, false);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
+          sig.Add(K1, ClientTypeId.tDate, false);
+          sig.Add(K2, ClientTypeId.tDate, false);
+          sig.Add(K3, ClientTypeId.tDate, false);
+          sig.Add(K4, ClientTypeId.tDate, false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdentIdxExists", sig);
           id = ((CacheStringArgument)sig.Arguments[4]).Value;
@@ -1232,10 +1230,10 @@ namespace DBPlattform {
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
           sig.SetReturnType(conn, typeof(DBPlattform.Budget) );
-          sig.Add(K1, CacheReturnType.Date, false);
-          sig.Add(K2, CacheReturnType.Date, false);
-          sig.Add(K3, CacheReturnType.Date, false);
-          sig.Add(K4, CacheReturnType.Date, false);
+          sig.Add(K1, ClientTypeId.tDate, false);
+          sig.Add(K2, ClientTypeId.tDate, false);
+          sig.Add(K3, ClientTypeId.tDate, false);
+          sig.Add(K4, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdentIdxOpen", sig);
           DBPlattform.Budget ret = (DBPlattform.Budget)  (((CacheObjReturnValue)sig.ReturnValue).Value);
           return ret;
@@ -1252,10 +1250,10 @@ namespace DBPlattform {
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
           sig.SetReturnType(conn, typeof(DBPlattform.Budget) );
-          sig.Add(K1, CacheReturnType.Date, false);
-          sig.Add(K2, CacheReturnType.Date, false);
-          sig.Add(K3, CacheReturnType.Date, false);
-          sig.Add(K4, CacheReturnType.Date, false);
+          sig.Add(K1, ClientTypeId.tDate, false);
+          sig.Add(K2, ClientTypeId.tDate, false);
+          sig.Add(K3, ClientTypeId.tDate, false);
+          sig.Add(K4, ClientTypeId.tDate, false);
           sig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdentIdxOpen", sig);
           DBPlattform.Budget ret = (DBPlattform.Budget)  (((CacheObjReturnValue)sig.ReturnValue).Value);
@@ -1277,10 +1275,10 @@ namespace DBPlattform {
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
           sig.SetReturnType(conn, typeof(DBPlattform.Budget) );
-          sig.Add(K1, CacheReturnType.Date, false);
-          sig.Add(K2, CacheReturnType.Date, false);
-          sig.Add(K3, CacheReturnType.Date, false);
-          sig.Add(K4, CacheReturnType.Date, false);
+          sig.Add(K1, ClientTypeId.tDate, false);
+          sig.Add(K2, ClientTypeId.tDate, false);
+          sig.Add(K3, ClientTypeId.tDate, false);
+          sig.Add(K4, ClientTypeId.tDate, false);
           sig.Add(concurrency, false);
           sig.Add(sc, conn, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdentIdxOpen", sig);
@@ -1303,7 +1301,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.BinaryStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("KundeGetObject", sig);
           byte[] ret = (byte[])  (((CacheBinaryReturnValue)sig.ReturnValue).Value);
           return  ret;
@@ -1320,7 +1318,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.BinaryStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           RunMethodS("KundeGetObject", sig);
           byte[] ret = (byte[])  (((CacheBinaryReturnValue)sig.ReturnValue).Value);
@@ -1338,7 +1336,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("KundeGetObjectId", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
           return  ret;
@@ -1355,7 +1353,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
           RunMethodS("KundeGetObjectId", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -1375,7 +1373,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add((ICacheObject) K1, conn, typeof(DBAdressen.Adresse), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIndexExists", sig);
           bool? ret = (bool?)  (((CacheBooleanReturnValue)sig.ReturnValue).Value);
@@ -1395,7 +1393,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add((ICacheObject) K1, conn, typeof(DBAdressen.Adresse), false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIndexExists", sig);
@@ -1414,7 +1412,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIsValid", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -1432,7 +1430,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newvalue, false);
           RunMethodS("KundeSetObject", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -1450,7 +1448,7 @@ namespace DBPlattform {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheReturnType.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid, false);
           RunMethodS("KundeSetObjectId", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -1470,7 +1468,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -1490,7 +1488,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
           bool? ret = (bool?)  (((CacheBooleanReturnValue)sig.ReturnValue).Value);
@@ -1507,7 +1505,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1526,7 +1524,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -1543,7 +1541,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);
@@ -1564,7 +1562,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Number);
+          sig.SetReturnType(conn, ClientTypeId.tDouble);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", sig);
           double? ret = (double?)  (((CacheDoubleReturnValue)sig.ReturnValue).Value);
@@ -1581,7 +1579,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", sig);
           CacheStatus ret = (CacheStatus)  (((CacheStatusReturnValue)sig.ReturnValue).Value);
@@ -1601,7 +1599,7 @@ namespace DBPlattform {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheReturnType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", sig);
           string ret = (string)  (((CacheStringReturnValue)sig.ReturnValue).Value);

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.QueryResult;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using DBPlattform;
 /// <summary>

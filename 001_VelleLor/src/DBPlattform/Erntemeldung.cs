@@ -4,8 +4,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Interfaces;
-using InterSystems.Data.CacheClient.ObjBind.Impl;
 
 namespace DBPlattform
 {

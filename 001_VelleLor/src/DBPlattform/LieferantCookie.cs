@@ -7,7 +7,7 @@ namespace DBPlattform
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheClient.ObjBind.MetaInfo.Depends;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     /// <summary>
     /// Proxy for the server class named by ServerClassName. Each property access and method call is

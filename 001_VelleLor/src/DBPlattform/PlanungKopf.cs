@@ -68,29 +68,29 @@ namespace DBPlattform {
       // PlanungKopf.
       CacheConnection.AddClientTypeDescr(ServerClassName, typeof(PlanungKopf));
       // A single reference, unlike the three child collections further down.
-      PropertyInfoColn.Add(new PropertyInfo("Artikel", ClientTypeId.tObject, PropertyInfo.COLLECTIONTYPE_NONE, 46620));
-      PropertyInfoColn.Add(new PropertyInfo("BedarfBisJahr", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("BedarfBisMonat", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("BedarfVonJahr", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("BedarfVonMonat", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("BisJahr", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("BisMonat", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("Artikel", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 46620));
+      PropertyInfoColn.Add(new PropertyInfo("BedarfBisJahr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("BedarfBisMonat", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("BedarfVonJahr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("BedarfVonMonat", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("BisJahr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("BisMonat", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
       // Timestamp type, matching the Nullable<DateTime> property.
-      PropertyInfoColn.Add(new PropertyInfo("DatumAktVkIst", ClientTypeId.tTimeStamp, PropertyInfo.COLLECTIONTYPE_NONE, 11140));
-      PropertyInfoColn.Add(new PropertyInfo("Definitiv", ClientTypeId.tBool, PropertyInfo.COLLECTIONTYPE_NONE, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("DatumAktVkIst", ClientTypeId.tTimeStamp, ClientObjTypeId.tUnknown, 11140));
+      PropertyInfoColn.Add(new PropertyInfo("Definitiv", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
       // Child collection, like EnthalteneArtikel and Monate.
-      PropertyInfoColn.Add(new PropertyInfo("Dokumente", ClientTypeId.tObject, PropertyInfo.COLLECTIONTYPE_CHILDREN, 40901));
-      PropertyInfoColn.Add(new PropertyInfo("EnthalteneArtikel", ClientTypeId.tObject, PropertyInfo.COLLECTIONTYPE_CHILDREN, 49931));
+      PropertyInfoColn.Add(new PropertyInfo("Dokumente", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 40901));
+      PropertyInfoColn.Add(new PropertyInfo("EnthalteneArtikel", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 49931));
       // Plain string, not an object reference.
-      PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, PropertyInfo.COLLECTIONTYPE_NONE, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("Monate", ClientTypeId.tObject, PropertyInfo.COLLECTIONTYPE_CHILDREN, 56795));
-      PropertyInfoColn.Add(new PropertyInfo("Planungsnamen", ClientTypeId.tString, PropertyInfo.COLLECTIONTYPE_NONE, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("VerkaufBisJahr", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("VerkaufBisMonat", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("VerkaufVonJahr", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("VerkaufVonMonat", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("VonJahr", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("VonMonat", ClientTypeId.tInt, PropertyInfo.COLLECTIONTYPE_NONE, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("Monate", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 56795));
+      PropertyInfoColn.Add(new PropertyInfo("Planungsnamen", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("VerkaufBisJahr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("VerkaufBisMonat", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("VerkaufVonJahr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("VerkaufVonMonat", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("VonJahr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("VonMonat", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
       // Names starting with % are called by the Sys* wrappers under these exact names.
       CheckSumMethodDict.Add("%ComposeOid", 25785);
       CheckSumMethodDict.Add("%DeleteExtent", 56782);

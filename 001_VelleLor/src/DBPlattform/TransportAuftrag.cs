@@ -193,7 +193,7 @@ namespace DBPlattform
 					{
 						// The declared return type must match the cast two lines down. Changing
 						// one without the other throws InvalidCastException when the cast runs.
-						_sig.SetReturnType(Connection, CacheType.String);
+						_sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Bemerkung", _sig);
 						return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -339,7 +339,7 @@ namespace DBPlattform
 					{
 						// Read as CacheType.Date into a CacheDate, unlike Transportzeitpunkt,
 						// which uses TimeStamp and System.DateTime.
-						_sig.SetReturnType(Connection, CacheType.Date);
+						_sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Erfassungsdatum", _sig);
 						return ((CacheDateReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -362,7 +362,7 @@ namespace DBPlattform
 					{
 						// The date type is given explicitly because the value is a CacheDate and
 						// not a plain .NET type.
-						_sig.Add(value, CacheType.Date, false);
+						_sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Erfassungsdatum", _sig);
 					}
 					finally
@@ -386,7 +386,7 @@ namespace DBPlattform
 					CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try
 					{
-						_sig.SetReturnType(Connection, CacheType.String);
+						_sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", _sig);
 						return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -482,7 +482,7 @@ namespace DBPlattform
 					{
 						// Read as CacheType.Boolean into Nullable<bool>, so a caller must handle a
 						// value without true or false.
-						_sig.SetReturnType(Connection, CacheType.Boolean);
+						_sig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Provisorisch", _sig);
 						return ((CacheBooleanReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -527,7 +527,7 @@ namespace DBPlattform
 					CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try
 					{
-						_sig.SetReturnType(Connection, CacheType.Boolean);
+						_sig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("ScheinGedruckt", _sig);
 						return ((CacheBooleanReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -664,7 +664,7 @@ namespace DBPlattform
 					{
 						// Read as CacheType.Integer into Nullable<long>. A number beyond the long
 						// range cannot be represented here.
-						_sig.SetReturnType(Connection, CacheType.Integer);
+						_sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("TransportNr", _sig);
 						return ((CacheIntReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -711,7 +711,7 @@ namespace DBPlattform
 					{
 						// Read as TimeStamp into Nullable<DateTime>. Date and time travel
 						// together, unlike the date-only Erfassungsdatum.
-						_sig.SetReturnType(Connection, CacheType.TimeStamp);
+						_sig.SetReturnType(Connection, ClientTypeId.tTimeStamp);
 						GetPropertyS("Transportzeitpunkt", _sig);
 						return ((CacheTimestampReturnValue)(_sig.ReturnValue)).Value;
 					}
@@ -753,7 +753,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Unknown);
+					_sig.SetReturnType(conn, ClientTypeId.tVoid);
 					_sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _sig);
 				}
@@ -778,7 +778,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Argument order is concurrency, deletecount, instancecount. It must match the
 					// server method's parameter order.
 					_sig.Add(concurrency, false);
@@ -816,7 +816,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(concurrency, false);
 					_sig.Add(deletecount, true);
 					_sig.Add(instancecount, true);
@@ -850,7 +850,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _sig);
 					return ((CacheIntReturnValue)(_sig.ReturnValue)).Value;
@@ -877,7 +877,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -898,7 +898,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// pStartId is the first positional argument in every overload that has it.
 					_sig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
@@ -921,7 +921,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(pStartId, false);
 					_sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
@@ -944,7 +944,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(pStartId, false);
 					_sig.Add(pEndId, false);
 					// lockExtent is the last argument, third after pStartId and pEndId.
@@ -973,7 +973,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -999,7 +999,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1021,7 +1021,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1048,7 +1048,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ChauffeurGetObject", _sig);
 					return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -1070,7 +1070,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// force is added only in this overload. The parameterless one sends no
 					// arguments at all.
 					_sig.Add(force, false);
@@ -1099,7 +1099,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ChauffeurGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -1121,7 +1121,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					_sig.Add(force, false);
 					RunMethodS("ChauffeurGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1147,7 +1147,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ChauffeurIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1174,7 +1174,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newvalue, false);
 					RunMethodS("ChauffeurSetObject", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1200,7 +1200,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newid, false);
 					RunMethodS("ChauffeurSetObjectId", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1226,7 +1226,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Lagerort), false);
 					_sig.Add((ICacheObject)K2, conn, typeof(VelleLor.SD.Lagerort), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DestLagerortExists", _sig);
@@ -1249,7 +1249,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Lagerort), false);
 					_sig.Add((ICacheObject)K2, conn, typeof(VelleLor.SD.Lagerort), false);
 					_sig.Add(id, true);
@@ -1281,7 +1281,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("DestLagerortGetObject", _sig);
 					return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -1303,7 +1303,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_sig.Add(force, false);
 					RunMethodS("DestLagerortGetObject", _sig);
 					return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
@@ -1326,7 +1326,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("DestLagerortGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -1348,7 +1348,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					_sig.Add(force, false);
 					RunMethodS("DestLagerortGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1370,7 +1370,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DestLagerortIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1396,7 +1396,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newvalue, false);
 					RunMethodS("DestLagerortSetObject", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1419,7 +1419,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newid, false);
 					RunMethodS("DestLagerortSetObjectId", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1444,7 +1444,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Date);
+					_sig.SetReturnType(conn, ClientTypeId.tDate);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumDisplayToLogical", _sig);
 					return ((CacheDateReturnValue)(_sig.ReturnValue)).Value;
@@ -1466,7 +1466,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1491,8 +1491,8 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
-					_sig.Add(_argument1, CacheType.Date, false);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
+					_sig.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumLogicalToDisplay", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -1517,7 +1517,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(TransportOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzPosById", _sig);
 					return ((CacheIntReturnValue)(_sig.ReturnValue)).Value;
@@ -1543,7 +1543,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(TransportNr, false);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByTransportNr", _sig);
@@ -1570,7 +1570,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1592,7 +1592,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1614,7 +1614,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1636,7 +1636,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1658,7 +1658,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1680,7 +1680,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1702,7 +1702,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1724,7 +1724,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1775,7 +1775,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _sig);
 					return ((CacheIntReturnValue)(_sig.ReturnValue)).Value;
@@ -1800,7 +1800,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNewestId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -1825,7 +1825,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(TransportOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextPosNr", _sig);
 					return ((CacheIntReturnValue)(_sig.ReturnValue)).Value;
@@ -1851,7 +1851,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextTransportscheinNr", _sig);
 					return ((CacheIntReturnValue)(_sig.ReturnValue)).Value;
@@ -1877,7 +1877,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(TransportOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetSrcLagerortNrByOid", _sig);
 					return ((CacheIntReturnValue)(_sig.ReturnValue)).Value;
@@ -1902,7 +1902,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1927,7 +1927,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(K1, false);
 					_sig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sig);
@@ -1953,7 +1953,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sig);
 					return ((CacheBooleanReturnValue)(_sig.ReturnValue)).Value;
@@ -1975,7 +1975,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1, false);
 					_sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sig);
@@ -2080,7 +2080,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1, false);
 					_sig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDatumIndexExists", _sig);
@@ -2103,7 +2103,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1, false);
 					_sig.Add(K2, false);
 					_sig.Add(id, true);
@@ -2132,7 +2132,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -2157,7 +2157,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _sig);
 					return ((CacheBooleanReturnValue)(_sig.ReturnValue)).Value;
@@ -2179,7 +2179,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1, false);
 					_sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _sig);
@@ -2207,7 +2207,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -2229,7 +2229,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -2255,7 +2255,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(K1, false);
 					_sig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantTransportNrIndexDelete", _sig);
@@ -2278,7 +2278,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(K1, false);
 					_sig.Add(K2, false);
 					_sig.Add(concurrency, false);
@@ -2305,7 +2305,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1, false);
 					_sig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantTransportNrIndexExists", _sig);
@@ -2328,7 +2328,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1, false);
 					_sig.Add(K2, false);
 					_sig.Add(id, true);
@@ -2436,7 +2436,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("PositionenGetObject", _sig);
 					return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -2458,7 +2458,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_sig.Add(force, false);
 					RunMethodS("PositionenGetObject", _sig);
 					return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
@@ -2481,7 +2481,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("PositionenGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -2503,7 +2503,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					_sig.Add(force, false);
 					RunMethodS("PositionenGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -2528,7 +2528,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionenIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -2553,7 +2553,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProvisorischDisplayToLogical", _sig);
 					return ((CacheBooleanReturnValue)(_sig.ReturnValue)).Value;
@@ -2578,7 +2578,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProvisorischIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -2599,7 +2599,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProvisorischIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -2624,7 +2624,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProvisorischLogicalToDisplay", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -2649,7 +2649,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ScheinGedrucktDisplayToLogical", _sig);
 					return ((CacheBooleanReturnValue)(_sig.ReturnValue)).Value;
@@ -2674,7 +2674,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ScheinGedrucktIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -2695,7 +2695,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ScheinGedrucktIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -2717,7 +2717,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ScheinGedrucktLogicalToDisplay", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -2743,7 +2743,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Lagerort), false);
 					_sig.Add((ICacheObject)K2, conn, typeof(VelleLor.SD.Lagerort), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SrcLagerortExists", _sig);
@@ -2766,7 +2766,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Lagerort), false);
 					_sig.Add((ICacheObject)K2, conn, typeof(VelleLor.SD.Lagerort), false);
 					_sig.Add(id, true);
@@ -2796,7 +2796,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SrcLagerortGetObject", _sig);
 					return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -2818,7 +2818,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_sig.Add(force, false);
 					RunMethodS("SrcLagerortGetObject", _sig);
 					return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
@@ -2841,7 +2841,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("SrcLagerortGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -2863,7 +2863,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					_sig.Add(force, false);
 					RunMethodS("SrcLagerortGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -2885,7 +2885,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SrcLagerortIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -2911,7 +2911,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newvalue, false);
 					RunMethodS("SrcLagerortSetObject", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -2934,7 +2934,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newid, false);
 					RunMethodS("SrcLagerortSetObjectId", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -2960,7 +2960,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TourGetObject", _sig);
 					return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -2982,7 +2982,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_sig.Add(force, false);
 					RunMethodS("TourGetObject", _sig);
 					return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
@@ -3005,7 +3005,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TourGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
 				}
@@ -3027,7 +3027,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					_sig.Add(force, false);
 					RunMethodS("TourGetObjectId", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -3049,7 +3049,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TourIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -3075,7 +3075,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newvalue, false);
 					RunMethodS("TourSetObject", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -3098,7 +3098,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newid, false);
 					RunMethodS("TourSetObjectId", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -3123,7 +3123,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportNrDisplayToLogical", _sig);
 					return ((CacheIntReturnValue)(_sig.ReturnValue)).Value;
@@ -3145,7 +3145,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportNrIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -3167,7 +3167,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportNrLogicalToDisplay", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -3192,7 +3192,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.TimeStamp);
+					_sig.SetReturnType(conn, ClientTypeId.tTimeStamp);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportzeitpunktDisplayToLogical", _sig);
 					return ((CacheTimestampReturnValue)(_sig.ReturnValue)).Value;
@@ -3214,7 +3214,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportzeitpunktIsValid", _sig);
 					return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -3240,7 +3240,7 @@ namespace DBPlattform
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TransportzeitpunktLogicalToDisplay", _sig);
 					return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using System.Reflection;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.CacheClient.ObjScale;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBPlattform
 {
@@ -89,28 +87,28 @@ namespace DBPlattform
       // that class to VerteilungEntryV2.
       CacheConnection.AddClientTypeDescr(ServerClassName, typeof(VerteilungEntryV2));
       // END User code
-      PropertyInfoColn.Add(new PropertyInfo("Angebotsmenge", CacheConst.CDECIMAL, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("Angebotsmenge", ClientTypeId.tDecimal, 0, 50725L));
       // The integer properties (this one, AnzPaletten and Nachlieferung) are declared CINT. They
       // surface as Nullable<long> in the accessors below, not as int.
-      PropertyInfoColn.Add(new PropertyInfo("AnteilInAnzGebinde", CacheConst.CINT, 0, 30524L));
-      PropertyInfoColn.Add(new PropertyInfo("AnteilProzent", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("AnteilProzentAlt", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("AnteilProzentTmp", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("AnteileBerechnet", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("AnteileBerechnetAlt", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("AnteileBerechnetAltUngerundet", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("AnteileBerechnetUngerundet", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("AnzPaletten", CacheConst.CINT, 0, 30524L));
+      PropertyInfoColn.Add(new PropertyInfo("AnteilInAnzGebinde", ClientTypeId.tInt, 0, 30524L));
+      PropertyInfoColn.Add(new PropertyInfo("AnteilProzent", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("AnteilProzentAlt", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("AnteilProzentTmp", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("AnteileBerechnet", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("AnteileBerechnetAlt", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("AnteileBerechnetAltUngerundet", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("AnteileBerechnetUngerundet", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("AnzPaletten", ClientTypeId.tInt, 0, 30524L));
       // This is the only string property, and its accessor returns string rather than a Nullable
       // value type.
-      PropertyInfoColn.Add(new PropertyInfo("LieferantID", CacheConst.CSTRING, 0, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Lieferdifferenz", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("LieferdifferenzNeu", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("MindestmengeNachlief", CacheConst.CDECIMAL, 0, 50725L));
-      PropertyInfoColn.Add(new PropertyInfo("Nachlieferung", CacheConst.CINT, 0, 30524L));
+      PropertyInfoColn.Add(new PropertyInfo("LieferantID", ClientTypeId.tString, 0, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Lieferdifferenz", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("LieferdifferenzNeu", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("MindestmengeNachlief", ClientTypeId.tDecimal, 0, 50725L));
+      PropertyInfoColn.Add(new PropertyInfo("Nachlieferung", ClientTypeId.tInt, 0, 30524L));
       // The two boolean flags surface as Nullable<bool>.
-      PropertyInfoColn.Add(new PropertyInfo("ProzenteAbgeschlagen", CacheConst.CBOOLEAN, 0, 56241L));
-      PropertyInfoColn.Add(new PropertyInfo("ReduziertAufgrundAngebot", CacheConst.CBOOLEAN, 0, 56241L));
+      PropertyInfoColn.Add(new PropertyInfo("ProzenteAbgeschlagen", ClientTypeId.tBool, 0, 56241L));
+      PropertyInfoColn.Add(new PropertyInfo("ReduziertAufgrundAngebot", ClientTypeId.tBool, 0, 56241L));
       // Keys are server method names and must match them exactly. There is a DisplayToLogical,
       // IsValid and LogicalToDisplay triple for each property, plus %ClassName and %IsA.
       CheckSumMethodDict.Add("%ClassName", 4853);
@@ -201,7 +199,7 @@ namespace DBPlattform
             // The return type set here must agree with the CacheDecimalReturnValue cast on the
             // return line below. A cast to a class the value is not throws InvalidCastException at
             // run time, and the compiler does not catch it.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             // The compiler does not check the property name string, so a misspelling only shows at
             // run time.
             GetPropertyS("Angebotsmenge",mtdSignature);
@@ -256,7 +254,7 @@ namespace DBPlattform
           {
             // CINT pairs with the CacheIntReturnValue cast below, and the value comes back as
             // Nullable<long>.
-            mtdSignature.SetReturnType(Connection,CacheConst.CINT);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tInt);
             GetPropertyS("AnteilInAnzGebinde",mtdSignature);
             return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -304,7 +302,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("AnteilProzent",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -351,7 +349,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("AnteilProzentAlt",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -398,7 +396,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("AnteilProzentTmp",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -445,7 +443,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("AnteileBerechnet",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -492,7 +490,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("AnteileBerechnetAlt",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -539,7 +537,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("AnteileBerechnetAltUngerundet",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -586,7 +584,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("AnteileBerechnetUngerundet",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -634,7 +632,7 @@ namespace DBPlattform
           {
             // CINT pairs with the CacheIntReturnValue cast below, and the value comes back as
             // Nullable<long>.
-            mtdSignature.SetReturnType(Connection,CacheConst.CINT);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tInt);
             GetPropertyS("AnzPaletten",mtdSignature);
             return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -681,7 +679,7 @@ namespace DBPlattform
           try
           {
             // CSTRING pairs with the CacheStringReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CSTRING);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tString);
             GetPropertyS("LieferantID",mtdSignature);
             return ((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -729,7 +727,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("Lieferdifferenz",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -776,7 +774,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("LieferdifferenzNeu",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -823,7 +821,7 @@ namespace DBPlattform
           try
           {
             // CDECIMAL pairs with the CacheDecimalReturnValue cast below.
-            mtdSignature.SetReturnType(Connection,CacheConst.CDECIMAL);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
             GetPropertyS("MindestmengeNachlief",mtdSignature);
             return ((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -871,7 +869,7 @@ namespace DBPlattform
           {
             // CINT pairs with the CacheIntReturnValue cast below, and the value comes back as
             // Nullable<long>.
-            mtdSignature.SetReturnType(Connection,CacheConst.CINT);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tInt);
             GetPropertyS("Nachlieferung",mtdSignature);
             return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -919,7 +917,7 @@ namespace DBPlattform
           {
             // CBOOLEAN pairs with the CacheBooleanReturnValue cast below. The result is
             // Nullable<bool>, so callers must treat null apart from false.
-            mtdSignature.SetReturnType(Connection,CacheConst.CBOOLEAN);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tBool);
             GetPropertyS("ProzenteAbgeschlagen",mtdSignature);
             return ((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -967,7 +965,7 @@ namespace DBPlattform
           {
             // CBOOLEAN pairs with the CacheBooleanReturnValue cast below. The result is
             // Nullable<bool>, so callers must treat null apart from false.
-            mtdSignature.SetReturnType(Connection,CacheConst.CBOOLEAN);
+            mtdSignature.SetReturnType(Connection,ClientTypeId.tBool);
             GetPropertyS("ReduziertAufgrundAngebot",mtdSignature);
             return ((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
           }
@@ -1035,7 +1033,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // fullname is sent as given, null included.
           mtdSignature.Add(fullname, false);
           // The server method name here is also the key in CheckSumMethodDict that validation
@@ -1086,7 +1084,7 @@ namespace DBPlattform
         try
         {
           // The %IsA result is read as an integer and returned as Nullable<long>, not bool.
-          mtdSignature.SetReturnType(conn, CacheConst.CINT); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt); // Classref, String or Stream
           mtdSignature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1139,7 +1137,7 @@ namespace DBPlattform
           // The result is a double, while the Angebotsmenge property is decimal. A value such as
           // 0.1 has no exact double form, so converting the result to decimal need not give back
           // the typed digits exactly.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotsmengeDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1190,7 +1188,7 @@ namespace DBPlattform
         try
         {
           // Validity comes back only in the returned status, which the caller has to inspect.
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AngebotsmengeIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1240,7 +1238,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted to double before it is
           // passed, and that conversion can round.
           mtdSignature.Add(_argument1, false);
@@ -1294,7 +1292,7 @@ namespace DBPlattform
         {
           // The result is read as an integer and comes back as Nullable<long>, the same type as
           // the AnteilInAnzGebinde property.
-          mtdSignature.SetReturnType(conn, CacheConst.CINT); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilInAnzGebindeDisplayToLogical", mtdSignature);
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1344,7 +1342,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilInAnzGebindeIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1394,7 +1392,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes Nullable<long>, the type the AnteilInAnzGebinde accessor returns, so its value
           // passes without conversion.
           mtdSignature.Add(_argument1, false);
@@ -1448,7 +1446,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the AnteilProzentAlt property, so a round
           // trip need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilProzentAltDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1498,7 +1496,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilProzentAltIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1548,7 +1546,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilProzentAltLogicalToDisplay", mtdSignature);
@@ -1601,7 +1599,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the AnteilProzent property, so a round trip
           // need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilProzentDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1651,7 +1649,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilProzentIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1701,7 +1699,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilProzentLogicalToDisplay", mtdSignature);
@@ -1754,7 +1752,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the AnteilProzentTmp property, so a round
           // trip need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilProzentTmpDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1804,7 +1802,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilProzentTmpIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1854,7 +1852,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilProzentTmpLogicalToDisplay", mtdSignature);
@@ -1907,7 +1905,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the AnteileBerechnetAlt property, so a round
           // trip need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetAltDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -1957,7 +1955,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetAltIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2007,7 +2005,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetAltLogicalToDisplay", mtdSignature);
@@ -2060,7 +2058,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the AnteileBerechnetAltUngerundet property,
           // so a round trip need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetAltUngerundetDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2110,7 +2108,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetAltUngerundetIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2160,7 +2158,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetAltUngerundetLogicalToDisplay", mtdSignature);
@@ -2213,7 +2211,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the AnteileBerechnet property, so a round
           // trip need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2263,7 +2261,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2313,7 +2311,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetLogicalToDisplay", mtdSignature);
@@ -2366,7 +2364,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the AnteileBerechnetUngerundet property, so a
           // round trip need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetUngerundetDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2416,7 +2414,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetUngerundetIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2466,7 +2464,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteileBerechnetUngerundetLogicalToDisplay", mtdSignature);
@@ -2519,7 +2517,7 @@ namespace DBPlattform
         {
           // The result is read as an integer and comes back as Nullable<long>, the same type as
           // the AnzPaletten property.
-          mtdSignature.SetReturnType(conn, CacheConst.CINT); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzPalettenDisplayToLogical", mtdSignature);
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2569,7 +2567,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzPalettenIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2619,7 +2617,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes Nullable<long>, the type the AnzPaletten accessor returns.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzPalettenLogicalToDisplay", mtdSignature);
@@ -2672,7 +2670,7 @@ namespace DBPlattform
         {
           // The result is read as a string, so LieferantID stays a string in both conversion
           // directions.
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIDDisplayToLogical", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2723,7 +2721,7 @@ namespace DBPlattform
         try
         {
           // Validity comes back only in the returned status, which the caller has to inspect.
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIDIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2773,7 +2771,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIDLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2825,7 +2823,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the Lieferdifferenz property, so a round trip
           // need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdifferenzDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2875,7 +2873,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdifferenzIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -2925,7 +2923,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdifferenzLogicalToDisplay", mtdSignature);
@@ -2978,7 +2976,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the LieferdifferenzNeu property, so a round
           // trip need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdifferenzNeuDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -3028,7 +3026,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdifferenzNeuIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -3078,7 +3076,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdifferenzNeuLogicalToDisplay", mtdSignature);
@@ -3131,7 +3129,7 @@ namespace DBPlattform
         {
           // The result is a double, not decimal like the MindestmengeNachlief property, so a round
           // trip need not be exact.
-          mtdSignature.SetReturnType(conn, CacheConst.CDOUBLE); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tDouble); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MindestmengeNachliefDisplayToLogical", mtdSignature);
           return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -3181,7 +3179,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MindestmengeNachliefIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -3231,7 +3229,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes a double, so a decimal property value has to be converted first.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MindestmengeNachliefLogicalToDisplay", mtdSignature);
@@ -3284,7 +3282,7 @@ namespace DBPlattform
         {
           // The result is read as an integer and comes back as Nullable<long>, the same type as
           // the Nachlieferung property.
-          mtdSignature.SetReturnType(conn, CacheConst.CINT); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NachlieferungDisplayToLogical", mtdSignature);
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -3334,7 +3332,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NachlieferungIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -3384,7 +3382,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes Nullable<long>, the type the Nachlieferung accessor returns.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NachlieferungLogicalToDisplay", mtdSignature);
@@ -3437,7 +3435,7 @@ namespace DBPlattform
         {
           // The result is read as a boolean and comes back as Nullable<bool>, the same type as the
           // ProzenteAbgeschlagen property.
-          mtdSignature.SetReturnType(conn, CacheConst.CBOOLEAN); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzenteAbgeschlagenDisplayToLogical", mtdSignature);
           return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -3489,7 +3487,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzenteAbgeschlagenIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
         }
@@ -3538,7 +3536,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           // The value is sent as a string, as in the other IsValid methods, not as a bool.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzenteAbgeschlagenIsValid", mtdSignature);
@@ -3589,7 +3587,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes Nullable<bool>, the type the ProzenteAbgeschlagen accessor returns.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzenteAbgeschlagenLogicalToDisplay", mtdSignature);
@@ -3642,7 +3640,7 @@ namespace DBPlattform
         {
           // The result is read as a boolean and comes back as Nullable<bool>, the same type as the
           // ReduziertAufgrundAngebot property.
-          mtdSignature.SetReturnType(conn, CacheConst.CBOOLEAN); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool); // Classref, String or Stream
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ReduziertAufgrundAngebotDisplayToLogical", mtdSignature);
           return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value; //return 
@@ -3694,7 +3692,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           CacheObject.RunClassMethodS(conn, ServerClassName, "ReduziertAufgrundAngebotIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value; //return 
         }
@@ -3743,7 +3741,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTATUS); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); // Classref, String or Stream
           // The value is sent as a string, as in the other IsValid methods, not as a bool.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ReduziertAufgrundAngebotIsValid", mtdSignature);
@@ -3794,7 +3792,7 @@ namespace DBPlattform
         CacheMethodSignature mtdSignature=conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheConst.CSTRING); // Classref, String or Stream
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString); // Classref, String or Stream
           // Takes Nullable<bool>, the type the ReduziertAufgrundAngebot accessor returns.
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ReduziertAufgrundAngebotLogicalToDisplay", mtdSignature);

@@ -87,7 +87,7 @@ public virtual System.Nullable<Int64> AnzahlGebinde {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 			try {
-			invoC.SetReturnType(Connection, (int) CacheDbType.BigInt);
+			invoC.SetReturnType(Connection, (int) ClientTypeId.tInt);
 			GetPropertyS("AnzahlGebinde", invoC);
 			// A null server value comes back as a null Nullable, not zero.
 			return ((CacheIntReturnValue) invoC.ReturnValue).Value;    // cast from output arg literal
@@ -126,7 +126,7 @@ public virtual System.Nullable<Int64> AnzahlJePalette {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 			try {
-			invoC.SetReturnType(Connection, (int) CacheDbType.BigInt);
+			invoC.SetReturnType(Connection, (int) ClientTypeId.tInt);
 			GetPropertyS("AnzahlJePalette", invoC);
 			return ((CacheIntReturnValue) invoC.ReturnValue).Value;    // cast from output arg literal
 			} finally {
@@ -213,7 +213,7 @@ public static String SysClassName(InterSystems.Data.CacheClient.CacheConnection 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = conn.GetMtdSignature();
 		try {
-		invoC.SetReturnType(conn, (int) CacheDbType.VarChar);
+		invoC.SetReturnType(conn, (int) ClientTypeId.tString);
 		invoC.Add(fullname);
 		InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", invoC);
 		return ((CacheStringReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -232,7 +232,7 @@ public static System.Nullable<Int64> SysIsA(InterSystems.Data.CacheClient.CacheC
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = conn.GetMtdSignature();
 		try {
-		invoC.SetReturnType(conn, (int) CacheDbType.BigInt);
+		invoC.SetReturnType(conn, (int) ClientTypeId.tInt);
 		invoC.Add(isclass);
 		InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", invoC);
 		return ((CacheIntReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -258,12 +258,12 @@ public virtual void AddLieferanteil(String FibuMandOid, String LieferanteilID, C
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.Void);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 		invoC.Add(FibuMandOid);
 		invoC.Add(LieferanteilID);
 		// The date is sent with an explicit Date type so the server receives a date value rather
 		// than a generic one.
-		invoC.Add(Lieferdatum, (int) CacheDbType.Date);
+		invoC.Add(Lieferdatum, (int) ClientTypeId.tDate);
 		RunMethodS("AddLieferanteil", invoC);
 		} finally {
 		invoC.Clear();
@@ -281,10 +281,10 @@ public virtual void AddLieferanteil(String FibuMandOid, String LieferanteilID, C
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.Void);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 		invoC.Add(FibuMandOid);
 		invoC.Add(LieferanteilID);
-		invoC.Add(Lieferdatum, (int) CacheDbType.Date);
+		invoC.Add(Lieferdatum, (int) ClientTypeId.tDate);
 		invoC.Add(ManuellEingelesen);
 		RunMethodS("AddLieferanteil", invoC);
 		} finally {
@@ -303,10 +303,10 @@ public virtual void AddLieferanteil(String FibuMandOid, String LieferanteilID, C
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.Void);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 		invoC.Add(FibuMandOid);
 		invoC.Add(LieferanteilID);
-		invoC.Add(Lieferdatum, (int) CacheDbType.Date);
+		invoC.Add(Lieferdatum, (int) ClientTypeId.tDate);
 		invoC.Add(ManuellEingelesen);
 		invoC.Add(CheckAngebot);
 		RunMethodS("AddLieferanteil", invoC);
@@ -330,7 +330,7 @@ public virtual void AdjustAnteile() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.Void);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 		RunMethodS("AdjustAnteile", invoC);
 		} finally {
 		invoC.Clear();
@@ -351,7 +351,7 @@ public static System.Nullable<Int64> AnzahlGebindeDisplayToLogical(InterSystems.
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = conn.GetMtdSignature();
 		try {
-		invoC.SetReturnType(conn, (int) CacheDbType.BigInt);
+		invoC.SetReturnType(conn, (int) ClientTypeId.tInt);
 		invoC.Add(_argument1);
 		InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeDisplayToLogical", invoC);
 		return ((CacheIntReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -370,7 +370,7 @@ public static CacheStatus AnzahlGebindeIsValid(InterSystems.Data.CacheClient.Cac
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = conn.GetMtdSignature();
 		try {
-		invoC.SetReturnType(conn, (int) CacheDbType.Status);
+		invoC.SetReturnType(conn, (int) ClientTypeId.tStatus);
 		invoC.Add(_argument1);
 		InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeIsValid", invoC);
 		return ((CacheStatusReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -389,7 +389,7 @@ public static String AnzahlGebindeLogicalToDisplay(InterSystems.Data.CacheClient
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = conn.GetMtdSignature();
 		try {
-		invoC.SetReturnType(conn, (int) CacheDbType.VarChar);
+		invoC.SetReturnType(conn, (int) ClientTypeId.tString);
 		invoC.Add(_argument1);
 		InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeLogicalToDisplay", invoC);
 		return ((CacheStringReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -408,7 +408,7 @@ public static System.Nullable<Int64> AnzahlJePaletteDisplayToLogical(InterSystem
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = conn.GetMtdSignature();
 		try {
-		invoC.SetReturnType(conn, (int) CacheDbType.BigInt);
+		invoC.SetReturnType(conn, (int) ClientTypeId.tInt);
 		invoC.Add(_argument1);
 		InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJePaletteDisplayToLogical", invoC);
 		return ((CacheIntReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -427,7 +427,7 @@ public static CacheStatus AnzahlJePaletteIsValid(InterSystems.Data.CacheClient.C
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = conn.GetMtdSignature();
 		try {
-		invoC.SetReturnType(conn, (int) CacheDbType.Status);
+		invoC.SetReturnType(conn, (int) ClientTypeId.tStatus);
 		invoC.Add(_argument1);
 		InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJePaletteIsValid", invoC);
 		return ((CacheStatusReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -446,7 +446,7 @@ public static String AnzahlJePaletteLogicalToDisplay(InterSystems.Data.CacheClie
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = conn.GetMtdSignature();
 		try {
-		invoC.SetReturnType(conn, (int) CacheDbType.VarChar);
+		invoC.SetReturnType(conn, (int) ClientTypeId.tString);
 		invoC.Add(_argument1);
 		InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJePaletteLogicalToDisplay", invoC);
 		return ((CacheStringReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -470,7 +470,7 @@ public virtual void CalcVerteilung(System.Nullable<bool> IsNachBestellung) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.Void);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 		invoC.Add(IsNachBestellung);
 		RunMethodS("CalcVerteilung", invoC);
 		} finally {
@@ -493,7 +493,7 @@ public virtual byte[] LieferantenGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.LongVarBinary);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 		RunMethodS("LieferantenGetObject", invoC);
 		return ((CacheBinaryReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
 		} finally {
@@ -512,7 +512,7 @@ public virtual byte[] LieferantenGetObject(System.Nullable<Int64> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.LongVarBinary);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 		invoC.Add(force);
 		RunMethodS("LieferantenGetObject", invoC);
 		return ((CacheBinaryReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -532,7 +532,7 @@ public virtual String LieferantenGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.VarChar);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tString);
 		RunMethodS("LieferantenGetObjectId", invoC);
 		return ((CacheStringReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
 		} finally {
@@ -551,7 +551,7 @@ public virtual String LieferantenGetObjectId(System.Nullable<Int64> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.VarChar);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tString);
 		invoC.Add(force);
 		RunMethodS("LieferantenGetObjectId", invoC);
 		return ((CacheStringReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -570,7 +570,7 @@ public static CacheStatus LieferantenIsValid(InterSystems.Data.CacheClient.Cache
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = conn.GetMtdSignature();
 		try {
-		invoC.SetReturnType(conn, (int) CacheDbType.Status);
+		invoC.SetReturnType(conn, (int) ClientTypeId.tStatus);
 		invoC.Add(value);
 		InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantenIsValid", invoC);
 		return ((CacheStatusReturnValue)invoC.ReturnValue).Value;    // cast from output arg literal
@@ -595,7 +595,7 @@ public virtual void ReduziereAufAngebot(System.Nullable<Boolean> IsNachBestellun
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.Void);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 		invoC.Add(IsNachBestellung);
 		// The true flag marks this argument as by-reference, so the server's new value is copied
 		// back into the signature after the call; without it the read-back below sees the value
@@ -632,7 +632,7 @@ public virtual void RestGutschrift(System.Nullable<bool> IsNachBestellung, Syste
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.Void);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 		invoC.Add(IsNachBestellung);
 		invoC.Add(Rest);
 		invoC.Add(RestProzente);
@@ -656,7 +656,7 @@ public virtual void RoundAnteileBerechnet(System.Nullable<bool> IsNachbestellung
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature invoC = Connection.GetMtdSignature();
 		try {
-		invoC.SetReturnType(Connection, (int) CacheDbType.Void);
+		invoC.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 		invoC.Add(IsNachbestellung);
 		RunMethodS("RoundAnteileBerechnet", invoC);
 		} finally {

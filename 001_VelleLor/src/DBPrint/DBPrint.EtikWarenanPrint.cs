@@ -290,7 +290,7 @@ namespace DBPrint
           CacheMethodSignature ms = Connection.GetMtdSignature();
           try
           {
-            ms.SetReturnType(Connection, ClientTypeId.tBoolean);
+            ms.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("OffsetAktiv", ms);
             return ((CacheBooleanReturnValue)ms.ReturnValue).Value; 
           }
@@ -1031,7 +1031,7 @@ namespace DBPrint
         CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn, ClientTypeId.tBoolean);
+          ms.SetReturnType(conn, ClientTypeId.tBool);
           ms.Add(K1, conn, typeof(DBPrint.Etikette), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "EtiketteIndexExists", ms);  // %%CLASSNAME
           return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -1059,7 +1059,7 @@ namespace DBPrint
         CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn, ClientTypeId.tBoolean);
+          ms.SetReturnType(conn, ClientTypeId.tBool);
           ms.Add(K1, conn, typeof(DBPrint.Etikette), false);
           ms.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "EtiketteIndexExists", ms);  // %%CLASSNAME
@@ -1175,7 +1175,7 @@ namespace DBPrint
         CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn, ClientTypeId.tBoolean);
+          ms.SetReturnType(conn, ClientTypeId.tBool);
           ms.Add(Etikette, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ExistsEinstByEtikette", ms);  // %%CLASSNAME
           return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -1344,7 +1344,7 @@ namespace DBPrint
         CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn, ClientTypeId.tBoolean);
+          ms.SetReturnType(conn, ClientTypeId.tBool);
           ms.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", ms);  // %%CLASSNAME
           return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -1369,7 +1369,7 @@ namespace DBPrint
         CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn, ClientTypeId.tBoolean);
+          ms.SetReturnType(conn, ClientTypeId.tBool);
           ms.Add(K1, false);
           ms.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", ms);  // %%CLASSNAME
@@ -1485,7 +1485,7 @@ namespace DBPrint
         CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn, ClientTypeId.tBoolean);
+          ms.SetReturnType(conn, ClientTypeId.tBool);
           ms.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "OffsetAktivDisplayToLogical", ms);  // %%CLASSNAME
           return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -1953,7 +1953,7 @@ namespace DBPrint
         CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn, ClientTypeId.tBoolean);
+          ms.SetReturnType(conn, ClientTypeId.tBool);
           ms.Add(K1, conn, typeof(VelleLor.SD.Warenannahme2), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "WarenannahmeIndexExists", ms);  // %%CLASSNAME
           return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -1981,7 +1981,7 @@ namespace DBPrint
         CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn, ClientTypeId.tBoolean);
+          ms.SetReturnType(conn, ClientTypeId.tBool);
           ms.Add(K1, conn, typeof(VelleLor.SD.Warenannahme2), false);
           ms.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "WarenannahmeIndexExists", ms);  // %%CLASSNAME

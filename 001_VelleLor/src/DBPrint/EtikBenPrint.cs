@@ -7,6 +7,7 @@ namespace DBPrint
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
   public class EtikBenPrint : CachePersistent
   {

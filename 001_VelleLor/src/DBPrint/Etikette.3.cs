@@ -586,7 +586,7 @@ public  virtual decimal? OffsetLinks {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();          
             CacheMethodSignature _Method = Connection.GetMtdSignature();
             try {
-                _Method.SetReturnType(Connection,ClientTypeId.tNumeric);
+                _Method.SetReturnType(Connection,ClientTypeId.tDecimal);
                 GetPropertyS("OffsetLinks",_Method);
                 return ((CacheDecimalReturnValue)_Method.ReturnValue).Value;
            }
@@ -622,7 +622,7 @@ public  virtual decimal? OffsetOben {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();          
             CacheMethodSignature _Method = Connection.GetMtdSignature();
             try {
-                _Method.SetReturnType(Connection,ClientTypeId.tNumeric);
+                _Method.SetReturnType(Connection,ClientTypeId.tDecimal);
                 GetPropertyS("OffsetOben",_Method);
                 return ((CacheDecimalReturnValue)_Method.ReturnValue).Value;
            }

@@ -640,7 +640,7 @@ public static System.Nullable<System.Boolean> EtikettenNrIndexExists(InterSystem
 		InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+			sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			sig.Add(K1, /* Not Out */ false);
 			sig.Add(K2, /* Not Out */ false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettenNrIndexExists", sig);
@@ -668,7 +668,7 @@ public static System.Nullable<System.Boolean> EtikettenNrIndexExists(InterSystem
 		InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+			sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			sig.Add(K1, /* Not Out */ false);
 			sig.Add(K2, /* Not Out */ false);
 			// The true flag marks this argument as output. Without it the server's value would not

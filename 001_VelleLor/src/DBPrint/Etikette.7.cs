@@ -23,7 +23,7 @@ public partial class Etikette : CachePersistent {
       try {
           // The return type must be declared before any argument is added; the cast after the run
           // must match it (CacheInt read as CacheIntReturnValue).
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheInt );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tInt );
           // Arguments are added in the server method's parameter order; the false flag passes
           // MandantOid by value.
           _mtdSig.Add( MandantOid, false );
@@ -50,7 +50,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheInt );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tInt );
           _mtdSig.Add( MandantOid, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "GetNextEtiketteNrProjekt", _mtdSig );
         return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value;
@@ -71,7 +71,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheInt );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tInt );
           _mtdSig.Add( MandantOid, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "GetNextEtiketteNrViehAnkauf", _mtdSig );
         return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value;
@@ -92,7 +92,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheStatus );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
           _mtdSig.Add( K1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", _mtdSig );
         return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -113,7 +113,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheStatus );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
           _mtdSig.Add( K1, false );
           _mtdSig.Add( concurrency, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", _mtdSig );
@@ -131,7 +131,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheBoolean );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tBool );
           _mtdSig.Add( K1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", _mtdSig );
         return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -151,7 +151,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheBoolean );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tBool );
           _mtdSig.Add( K1, false );
           // The true flag marks id as passed by reference, so the server can write a value back
           // into it.
@@ -246,7 +246,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheBoolean );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tBool );
           _mtdSig.Add( PathFileName, false );
         RunMethodS( "InputFile", _mtdSig );
         // A null or false result means the load did not happen; no status is returned with it.
@@ -268,7 +268,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheBoolean );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tBool );
           _mtdSig.Add( Stream, Connection, typeof(CacheBinaryStream), false );
         RunMethodS( "InputStream", _mtdSig );
         return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -289,7 +289,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheDouble );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tDouble );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "KostenJeEtiketteDisplayToLogical", _mtdSig );
         return ((CacheDoubleReturnValue)_mtdSig.ReturnValue).Value;
@@ -310,7 +310,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheStatus );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "KostenJeEtiketteIsValid", _mtdSig );
         return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -331,7 +331,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheString );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tString );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "KostenJeEtiketteLogicalToDisplay", _mtdSig );
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -351,7 +351,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheDouble );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tDouble );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "LaengeDisplayToLogical", _mtdSig );
         return ((CacheDoubleReturnValue)_mtdSig.ReturnValue).Value;
@@ -368,7 +368,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheStatus );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "LaengeIsValid", _mtdSig );
         return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -385,7 +385,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheString );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tString );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "LaengeLogicalToDisplay", _mtdSig );
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -407,7 +407,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheBinaryStream );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
         RunMethodS( "LagerPrintGetObject", _mtdSig );
         return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
       }
@@ -427,7 +427,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheBinaryStream );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
           _mtdSig.Add( force, false );
         RunMethodS( "LagerPrintGetObject", _mtdSig );
         return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -448,7 +448,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheString );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tString );
         RunMethodS( "LagerPrintGetObjectId", _mtdSig );
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
       }
@@ -465,7 +465,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheString );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tString );
           _mtdSig.Add( force, false );
         RunMethodS( "LagerPrintGetObjectId", _mtdSig );
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -485,7 +485,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheStatus );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
           _mtdSig.Add( value, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "LagerPrintIsValid", _mtdSig );
         return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -506,7 +506,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheBinaryStream );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
         RunMethodS( "LagerortEtikettentypGetObject", _mtdSig );
         return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
       }
@@ -523,7 +523,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheBinaryStream );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
           _mtdSig.Add( force, false );
         RunMethodS( "LagerortEtikettentypGetObject", _mtdSig );
         return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -544,7 +544,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheString );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tString );
         RunMethodS( "LagerortEtikettentypGetObjectId", _mtdSig );
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
       }
@@ -561,7 +561,7 @@ public partial class Etikette : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( Connection, CacheReturnType.CacheString );
+          _mtdSig.SetReturnType( Connection, ClientTypeId.tString );
           _mtdSig.Add( force, false );
         RunMethodS( "LagerortEtikettentypGetObjectId", _mtdSig );
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -578,7 +578,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheStatus );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
           _mtdSig.Add( value, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "LagerortEtikettentypIsValid", _mtdSig );
         return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -598,7 +598,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheString );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tString );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "MandantDisplayToLogical", _mtdSig );
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -615,7 +615,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheBoolean );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tBool );
           _mtdSig.Add( K1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIdxExists", _mtdSig );
         return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -636,7 +636,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheBoolean );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tBool );
           _mtdSig.Add( K1, false );
           _mtdSig.Add( id, true );
         CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIdxExists", _mtdSig );
@@ -655,7 +655,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheStatus );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIsValid", _mtdSig );
         return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -672,7 +672,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheString );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tString );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "MandantLogicalToDisplay", _mtdSig );
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -693,7 +693,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheInt );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tInt );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "MaterialtypDisplayToLogical", _mtdSig );
         return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value;
@@ -710,7 +710,7 @@ public partial class Etikette : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try {
-          _mtdSig.SetReturnType( conn, CacheReturnType.CacheStatus );
+          _mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
           _mtdSig.Add( _argument1, false );
         CacheObject.RunClassMethodS( conn, ServerClassName, "MaterialtypIsValid", _mtdSig );
         return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;

@@ -42,7 +42,7 @@ public partial class Etikette : CachePersistent
 	//////////////////////////////////
 	// Interface properties
 
-	public virtual long? AnzBahnen { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, CacheIntReturnValue.CacheType);GetPropertyS("AnzBahnen", mtdInfo);return ((CacheIntReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
+	public virtual long? AnzBahnen { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, ClientTypeId.tInt);GetPropertyS("AnzBahnen", mtdInfo);return ((CacheIntReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
 		// Every accessor follows the same sequence under lock(Connection): assert the connection,
 		// set the generated assembly, take the method signature object, do the call, then clear it
 		// and post-process in finally. The lock serializes all calls that share one connection
@@ -57,7 +57,7 @@ public partial class Etikette : CachePersistent
 	/// Same call sequence as AnzBahnen, with a nullable long value under the server name
 	/// "AnzKolonen"; the string literal must match the server property name exactly.
 	/// </summary>
-	public virtual long? AnzKolonen { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, CacheIntReturnValue.CacheType);GetPropertyS("AnzKolonen", mtdInfo);return ((CacheIntReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
+	public virtual long? AnzKolonen { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, ClientTypeId.tInt);GetPropertyS("AnzKolonen", mtdInfo);return ((CacheIntReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
 		set { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.Add(value, false);SetPropertyS("AnzKolonen", mtdInfo);}finally{mtdInfo.Clear();Connection.PostProcessing();}} }
 	}
 
@@ -76,7 +76,7 @@ public partial class Etikette : CachePersistent
 	/// Bearbeitung is stored on the server as an integer and is read and written here as a nullable
 	/// long.
 	/// </summary>
-	public virtual long? Bearbeitung { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, CacheIntReturnValue.CacheType);GetPropertyS("Bearbeitung", mtdInfo);return ((CacheIntReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
+	public virtual long? Bearbeitung { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, ClientTypeId.tInt);GetPropertyS("Bearbeitung", mtdInfo);return ((CacheIntReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
 		set { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.Add(value, false);SetPropertyS("Bearbeitung", mtdInfo);}finally{mtdInfo.Clear();Connection.PostProcessing();}} }
 	}
 
@@ -91,7 +91,7 @@ public partial class Etikette : CachePersistent
 	/// Bezeichnung is read as a string through CacheStringReturnValue; the requested return type
 	/// and the cast must stay the same type, or the cast fails at run time.
 	/// </summary>
-	public virtual string Bezeichnung { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, CacheStringReturnValue.CacheType);GetPropertyS("Bezeichnung", mtdInfo);return ((CacheStringReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
+	public virtual string Bezeichnung { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, ClientTypeId.tString);GetPropertyS("Bezeichnung", mtdInfo);return ((CacheStringReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
 		set { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.Add(value, false);SetPropertyS("Bezeichnung", mtdInfo);}finally{mtdInfo.Clear();Connection.PostProcessing();}} }
 	}
 
@@ -100,7 +100,7 @@ public partial class Etikette : CachePersistent
 	/// long, so the getter's cast must match the CacheDecimalReturnValue type requested just before
 	/// the call.
 	/// </summary>
-	public virtual decimal? Breite { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, CacheDecimalReturnValue.CacheType);GetPropertyS("Breite", mtdInfo);return ((CacheDecimalReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
+	public virtual decimal? Breite { get { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.SetReturnType(Connection, ClientTypeId.tDecimal);GetPropertyS("Breite", mtdInfo);return ((CacheDecimalReturnValue)mtdInfo.ReturnValue).Value;}finally{mtdInfo.Clear();Connection.PostProcessing();}}}
 		set { lock(Connection) {AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();var mtdInfo = Connection.GetMtdSignature(); try { mtdInfo.Add(value, false);SetPropertyS("Breite", mtdInfo);}finally{mtdInfo.Clear();Connection.PostProcessing();}} }
 	}
 	#endregion

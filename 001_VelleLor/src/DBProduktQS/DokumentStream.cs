@@ -46,7 +46,7 @@ CacheMethodSignature ms = conn.GetMtdSignature();
 try{
 // The return type set here decides which ReturnValue class a cast would need. With void,
 // ms.ReturnValue is never read.
-ms.SetReturnType( conn, CacheType.ReturnTypeVoid );
+ms.SetReturnType( conn, ClientTypeId.tVoid );
 // id is sent by value; nothing is read back from ms.Arguments in this method.
 ms.Add( id );
 CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", ms );
@@ -66,7 +66,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 // Arguments are matched by position, and the reads below depend on that order. concurrency is
 // index 0, deletecount is 1 and instancecount is 2. Adding an argument in front would shift both
 // read-back indexes.
@@ -99,7 +99,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( concurrency );
 ms.Add( deletecount, true );
 ms.Add( instancecount, true );
@@ -124,7 +124,7 @@ CacheMethodSignature ms = conn.GetMtdSignature();
 try{
 // BigInt here pairs with CacheIntReturnValue in the cast below. Changing one without the other
 // fails at run time.
-ms.SetReturnType( conn, CacheType.BigInt );
+ms.SetReturnType( conn, ClientTypeId.tInt );
 ms.Add( isclass );
 CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", ms );
 return ((CacheIntReturnValue)ms.ReturnValue).Value;
@@ -142,7 +142,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -158,7 +158,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( pStartId );
 CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -176,7 +176,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( pStartId );
 ms.Add( pEndId );
 CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", ms );
@@ -196,7 +196,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( pStartId );
 ms.Add( pEndId );
 ms.Add( lockExtent );
@@ -259,7 +259,7 @@ CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
 // CacheType.String pairs with CacheStringReturnValue in the cast below. Changing one without the
 // other fails with InvalidCastException at run time.
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 GetPropertyS( "DateiEndung", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -291,7 +291,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 GetPropertyS( "DateiName", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -323,7 +323,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.BigInt );
+ms.SetReturnType( Connection, ClientTypeId.tInt );
 GetPropertyS( "DokumentTyp", ms );
 return ((CacheIntReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -717,7 +717,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 GetPropertyS( "Sprache", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -745,7 +745,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DataStreamIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -764,7 +764,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "DataStreamGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -778,7 +778,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "DataStreamGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -797,7 +797,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "DataStreamSet", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -812,7 +812,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "DataStreamSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -827,7 +827,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "DataStreamSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -845,7 +845,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.String );
+ms.SetReturnType( conn, ClientTypeId.tString );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DateiEndungDisplayToLogical", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -863,7 +863,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DateiEndungIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -877,7 +877,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.String );
+ms.SetReturnType( conn, ClientTypeId.tString );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DateiEndungLogicalToDisplay", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -891,7 +891,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.String );
+ms.SetReturnType( conn, ClientTypeId.tString );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DateiNameDisplayToLogical", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -905,7 +905,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DateiNameIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -919,7 +919,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.String );
+ms.SetReturnType( conn, ClientTypeId.tString );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DateiNameLogicalToDisplay", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -937,7 +937,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.BigInt );
+ms.SetReturnType( conn, ClientTypeId.tInt );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DokumentTypDisplayToLogical", ms );
 return ((CacheIntReturnValue)ms.ReturnValue).Value;
@@ -955,7 +955,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DokumentTypIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -973,7 +973,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.String );
+ms.SetReturnType( conn, ClientTypeId.tString );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "DokumentTypLogicalToDisplay", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -992,7 +992,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "FehlerReportFileGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1006,7 +1006,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "FehlerReportFileGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1024,7 +1024,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "FehlerReportFileGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1038,7 +1038,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "FehlerReportFileGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1056,7 +1056,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "FehlerReportFileIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1074,7 +1074,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "FehlerReportFileSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1089,7 +1089,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "FehlerReportFileSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1108,7 +1108,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "FunktionBeschriebGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1122,7 +1122,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "FunktionBeschriebGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1137,7 +1137,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "FunktionBeschriebGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1151,7 +1151,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "FunktionBeschriebGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1165,7 +1165,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "FunktionBeschriebIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "FunktionBeschriebSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1195,7 +1195,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "FunktionBeschriebSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1210,7 +1210,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "FunktionIconGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1224,7 +1224,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "FunktionIconGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1239,7 +1239,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "FunktionIconGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1253,7 +1253,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "FunktionIconGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1267,7 +1267,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "FunktionIconIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1282,7 +1282,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "FunktionIconSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1297,7 +1297,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "FunktionIconSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1316,7 +1316,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "FunktionSDBeschriebGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1330,7 +1330,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "FunktionSDBeschriebGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1345,7 +1345,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "FunktionSDBeschriebGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1359,7 +1359,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "FunktionSDBeschriebGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1373,7 +1373,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "FunktionSDBeschriebIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1388,7 +1388,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "FunktionSDBeschriebSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1403,7 +1403,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "FunktionSDBeschriebSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1418,7 +1418,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "FunktionSDIconGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1432,7 +1432,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "FunktionSDIconGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1447,7 +1447,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "FunktionSDIconGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1461,7 +1461,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "FunktionSDIconGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1475,7 +1475,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "FunktionSDIconIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1490,7 +1490,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "FunktionSDIconSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1505,7 +1505,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "FunktionSDIconSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1523,7 +1523,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( K1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1537,7 +1537,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( K1 );
 ms.Add( concurrency );
 CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", ms );
@@ -1556,7 +1556,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.Boolean );
+ms.SetReturnType( conn, ClientTypeId.tBool );
 ms.Add( K1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", ms );
 return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -1570,7 +1570,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.Boolean );
+ms.SetReturnType( conn, ClientTypeId.tBool );
 ms.Add( K1 );
 ms.Add( id, true );
 CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", ms );
@@ -1782,7 +1782,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Boolean );
+ms.SetReturnType( Connection, ClientTypeId.tBool );
 ms.Add( PathFileName );
 RunMethodS( "InputFile", ms );
 return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -1801,7 +1801,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "SPBeschriebFileGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1815,7 +1815,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "SPBeschriebFileGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1830,7 +1830,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "SPBeschriebFileGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1844,7 +1844,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "SPBeschriebFileGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1858,7 +1858,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SPBeschriebFileIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1873,7 +1873,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "SPBeschriebFileSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1888,7 +1888,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "SPBeschriebFileSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1907,7 +1907,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "SPBeschriebGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1921,7 +1921,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "SPBeschriebGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1936,7 +1936,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "SPBeschriebGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -1950,7 +1950,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "SPBeschriebGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1964,7 +1964,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SPBeschriebIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1979,7 +1979,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "SPBeschriebSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1994,7 +1994,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "SPBeschriebSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2013,7 +2013,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "SPListeBildGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2027,7 +2027,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "SPListeBildGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -2042,7 +2042,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "SPListeBildGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2056,7 +2056,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "SPListeBildGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2070,7 +2070,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SPListeBildIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2085,7 +2085,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "SPListeBildSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2100,7 +2100,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "SPListeBildSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2115,7 +2115,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "SPListeFileGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2129,7 +2129,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "SPListeFileGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -2144,7 +2144,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "SPListeFileGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2158,7 +2158,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "SPListeFileGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2172,7 +2172,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SPListeFileIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2187,7 +2187,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "SPListeFileSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2202,7 +2202,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "SPListeFileSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2217,7 +2217,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "SPListePDFGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2231,7 +2231,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "SPListePDFGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -2246,7 +2246,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "SPListePDFGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2260,7 +2260,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "SPListePDFGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2274,7 +2274,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SPListePDFIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2289,7 +2289,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "SPListePDFSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2304,7 +2304,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "SPListePDFSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2319,7 +2319,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "SPMaskeBildGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2333,7 +2333,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "SPMaskeBildGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -2348,7 +2348,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "SPMaskeBildGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2362,7 +2362,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "SPMaskeBildGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2376,7 +2376,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SPMaskeBildIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2391,7 +2391,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "SPMaskeBildSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2406,7 +2406,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "SPMaskeBildSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2421,7 +2421,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 RunMethodS( "SPMaskeGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2435,7 +2435,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.Binary );
+ms.SetReturnType( Connection, ClientTypeId.tBinary );
 ms.Add( force );
 RunMethodS( "SPMaskeGetObject", ms );
 return ((CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -2450,7 +2450,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 RunMethodS( "SPMaskeGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
 }finally{ ms.Clear();
@@ -2464,7 +2464,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.String );
+ms.SetReturnType( Connection, ClientTypeId.tString );
 ms.Add( force );
 RunMethodS( "SPMaskeGetObjectId", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2478,7 +2478,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( value );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SPMaskeIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2493,7 +2493,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newvalue );
 RunMethodS( "SPMaskeSetObject", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2508,7 +2508,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = Connection.GetMtdSignature();
 try{
-ms.SetReturnType( Connection, CacheType.ReturnTypeStatus );
+ms.SetReturnType( Connection, ClientTypeId.tStatus );
 ms.Add( newid );
 RunMethodS( "SPMaskeSetObjectId", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2522,7 +2522,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.String );
+ms.SetReturnType( conn, ClientTypeId.tString );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SpracheDisplayToLogical", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2536,7 +2536,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.ReturnTypeStatus );
+ms.SetReturnType( conn, ClientTypeId.tStatus );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SpracheIsValid", ms );
 return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2550,7 +2550,7 @@ try{ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature ms = conn.GetMtdSignature();
 try{
-ms.SetReturnType( conn, CacheType.String );
+ms.SetReturnType( conn, ClientTypeId.tString );
 ms.Add( _argument1 );
 CacheObject.RunClassMethodS( conn, ServerClassName, "SpracheLogicalToDisplay", ms );
 return ((CacheStringReturnValue)ms.ReturnValue).Value;

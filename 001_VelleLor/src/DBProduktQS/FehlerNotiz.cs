@@ -177,7 +177,7 @@ namespace DBProduktQS
 					{
 						// The timestamp comes back as DateTime?, so a missing value reads as null
 						// rather than as a default date.
-						_cms.SetReturnType(this.Connection, ClientTypeId.tTimestamp);
+						_cms.SetReturnType(this.Connection, ClientTypeId.tTimeStamp);
 						GetPropertyS("Erfassungsdatum", _cms);
 						_retval = ((CacheTimestampReturnValue)(_cms.ReturnValue)).Value;
 						return _retval;
@@ -783,7 +783,7 @@ namespace DBProduktQS
 				_cms = conn.GetMtdSignature();
 				try
 				{
-					_cms.SetReturnType(conn, ClientTypeId.tTimestamp);
+					_cms.SetReturnType(conn, ClientTypeId.tTimeStamp);
 					_cms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumDisplayToLogical", _cms);
 					_retval = ((CacheTimestampReturnValue)(_cms.ReturnValue)).Value;

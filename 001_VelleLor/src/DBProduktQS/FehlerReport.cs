@@ -227,7 +227,7 @@ namespace DBProduktQS {
         			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         			InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         			try {
-        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cTIMESTAMP);
+        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
         				GetPropertyS("Erfassungsdatum", _ms);
         				return ((InterSystems.Data.CacheTypes.CacheTimestampReturnValue)_ms.ReturnValue).Value;
         			} finally {
@@ -293,7 +293,7 @@ namespace DBProduktQS {
         			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         			InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         			try {
-        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cTIMESTAMP);
+        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
         				GetPropertyS("Erledigtdatum", _ms);
         				return ((InterSystems.Data.CacheTypes.CacheTimestampReturnValue)_ms.ReturnValue).Value;
         			} finally {
@@ -359,7 +359,7 @@ namespace DBProduktQS {
         			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         			InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         			try {
-        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cTIMESTAMP);
+        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
         				GetPropertyS("GeprueftDatum", _ms);
         				return ((InterSystems.Data.CacheTypes.CacheTimestampReturnValue)_ms.ReturnValue).Value;
         			} finally {
@@ -458,7 +458,7 @@ namespace DBProduktQS {
         			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         			InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         			try {
-        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         				GetPropertyS("LoesungBeschrieb", _ms);
         				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         			} finally {
@@ -557,7 +557,7 @@ namespace DBProduktQS {
         			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         			InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         			try {
-        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         				GetPropertyS("ProblemBeschrieb", _ms);
         				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         			} finally {
@@ -590,7 +590,7 @@ namespace DBProduktQS {
         			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         			InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         			try {
-        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         				GetPropertyS("ProblemKurzBeschrieb", _ms);
         				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         			} finally {
@@ -722,7 +722,7 @@ namespace DBProduktQS {
         			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         			InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         			try {
-        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBOOLEAN);
+        				_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         				GetPropertyS("UpdateGemacht", _ms);
         				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_ms.ReturnValue).Value;
         			} finally {
@@ -806,7 +806,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(concurrency);
         			_ms.Add(deletecount, true);
         			_ms.Add(instancecount, true);
@@ -826,7 +826,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(concurrency);
         			_ms.Add(deletecount, true);
         			_ms.Add(instancecount, true);
@@ -849,7 +849,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cINT);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
         			_ms.Add(isclass);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "%IsA", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_ms.ReturnValue).Value;
@@ -867,7 +867,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "%SaveIndices", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -882,7 +882,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(pStartId);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "%SaveIndices", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -898,7 +898,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(pStartId);
         			_ms.Add(pEndId);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "%SaveIndices", _ms);
@@ -915,7 +915,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(pStartId);
         			_ms.Add(pEndId);
         			_ms.Add(lockExtent);
@@ -936,7 +936,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("BetriebsystemGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -952,7 +952,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("BetriebsystemGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -971,7 +971,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("BetriebsystemGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -987,7 +987,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("BetriebsystemGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -1005,7 +1005,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "BetriebsystemIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1024,7 +1024,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("BetriebsystemSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("BetriebsystemSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1062,7 +1062,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("ErfasserGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1078,7 +1078,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("ErfasserGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -1097,7 +1097,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("ErfasserGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1113,7 +1113,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("ErfasserGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -1131,7 +1131,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ErfasserIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1150,7 +1150,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("ErfasserSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1169,7 +1169,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("ErfasserSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1187,7 +1187,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cTIMESTAMP);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ErfassungsdatumDisplayToLogical", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheTimestampReturnValue)_ms.ReturnValue).Value;
@@ -1205,7 +1205,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ErfassungsdatumIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1223,7 +1223,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ErfassungsdatumLogicalToDisplay", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -1242,7 +1242,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("ErledigerGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1258,7 +1258,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("ErledigerGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -1277,7 +1277,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("ErledigerGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1293,7 +1293,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("ErledigerGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -1311,7 +1311,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ErledigerIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1330,7 +1330,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("ErledigerSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1349,7 +1349,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("ErledigerSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1367,7 +1367,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cTIMESTAMP);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ErledigtdatumDisplayToLogical", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheTimestampReturnValue)_ms.ReturnValue).Value;
@@ -1385,7 +1385,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ErledigtdatumIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1403,7 +1403,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ErledigtdatumLogicalToDisplay", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -1422,7 +1422,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("FileGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1438,7 +1438,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("FileGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -1457,7 +1457,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("FileGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1473,7 +1473,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("FileGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -1491,7 +1491,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "FileIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1509,7 +1509,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cTIMESTAMP);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "GeprueftDatumDisplayToLogical", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheTimestampReturnValue)_ms.ReturnValue).Value;
@@ -1527,7 +1527,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "GeprueftDatumIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1545,7 +1545,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "GeprueftDatumLogicalToDisplay", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -1564,7 +1564,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("GeprueftVisumGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1580,7 +1580,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("GeprueftVisumGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -1599,7 +1599,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("GeprueftVisumGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1615,7 +1615,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("GeprueftVisumGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -1633,7 +1633,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBOOLEAN);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         			_ms.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "GeprueftVisumIndexExists", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_ms.ReturnValue).Value;
@@ -1649,7 +1649,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBOOLEAN);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         			_ms.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         			_ms.Add(id, true);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "GeprueftVisumIndexExists", _ms);
@@ -1669,7 +1669,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "GeprueftVisumIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1688,7 +1688,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("GeprueftVisumSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1707,7 +1707,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("GeprueftVisumSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1725,7 +1725,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(K1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "IDKEYDelete", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1741,7 +1741,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(K1);
         			_ms.Add(concurrency);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "IDKEYDelete", _ms);
@@ -1760,7 +1760,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBOOLEAN);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         			_ms.Add(K1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "IDKEYExists", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_ms.ReturnValue).Value;
@@ -1776,7 +1776,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBOOLEAN);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         			_ms.Add(K1);
         			_ms.Add(id, true);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "IDKEYExists", _ms);
@@ -1851,7 +1851,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBOOLEAN);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         			_ms.Add(Stream, Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream));
         			_ms.Add(ID);
         			RunMethodS("InputStream", _ms);
@@ -1871,7 +1871,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("KundeGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1887,7 +1887,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("KundeGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -1906,7 +1906,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("KundeGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -1922,7 +1922,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("KundeGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -1940,7 +1940,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "KundeIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1959,7 +1959,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("KundeSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1978,7 +1978,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("KundeSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1996,7 +1996,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "LoesungBeschriebDisplayToLogical", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2014,7 +2014,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "LoesungBeschriebIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2032,7 +2032,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "LoesungBeschriebLogicalToDisplay", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2051,7 +2051,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("NotizGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2067,7 +2067,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("NotizGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -2086,7 +2086,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("NotizGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2102,7 +2102,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("NotizGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2120,7 +2120,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "NotizIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2158,7 +2158,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("PrioritaetGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2174,7 +2174,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("PrioritaetGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -2193,7 +2193,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("PrioritaetGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2209,7 +2209,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("PrioritaetGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2227,7 +2227,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "PrioritaetIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2246,7 +2246,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("PrioritaetSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2265,7 +2265,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("PrioritaetSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2283,7 +2283,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ProblemBeschriebDisplayToLogical", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2301,7 +2301,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ProblemBeschriebIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2319,7 +2319,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ProblemBeschriebLogicalToDisplay", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2337,7 +2337,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ProblemKurzBeschriebDisplayToLogical", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2355,7 +2355,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ProblemKurzBeschriebIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2373,7 +2373,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ProblemKurzBeschriebLogicalToDisplay", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2392,7 +2392,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("ProgVersionGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2408,7 +2408,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("ProgVersionGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -2427,7 +2427,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("ProgVersionGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2443,7 +2443,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("ProgVersionGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2461,7 +2461,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ProgVersionIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2480,7 +2480,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("ProgVersionSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2499,7 +2499,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("ProgVersionSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2518,7 +2518,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("StatusGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2534,7 +2534,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("StatusGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -2553,7 +2553,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("StatusGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2569,7 +2569,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("StatusGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2587,7 +2587,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBOOLEAN);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         			_ms.Add(K1, conn, typeof(DBProduktQS.SD.BearbStatus));
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "StatusIndexExists", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_ms.ReturnValue).Value;
@@ -2603,7 +2603,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBOOLEAN);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         			_ms.Add(K1, conn, typeof(DBProduktQS.SD.BearbStatus));
         			_ms.Add(id, true);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "StatusIndexExists", _ms);
@@ -2623,7 +2623,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "StatusIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2642,7 +2642,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("StatusSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2661,7 +2661,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("StatusSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2680,7 +2680,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("SubProgrammGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2696,7 +2696,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("SubProgrammGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -2715,7 +2715,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("SubProgrammGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2731,7 +2731,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("SubProgrammGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2749,7 +2749,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "SubProgrammIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2768,7 +2768,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("SubProgrammSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2787,7 +2787,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("SubProgrammSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2805,7 +2805,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBOOLEAN);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "UpdateGemachtDisplayToLogical", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_ms.ReturnValue).Value;
@@ -2823,7 +2823,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "UpdateGemachtIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2838,7 +2838,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "UpdateGemachtIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2856,7 +2856,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(_argument1);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "UpdateGemachtLogicalToDisplay", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2875,7 +2875,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			RunMethodS("ZustaendigerGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2891,7 +2891,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBINARY);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         			_ms.Add(force);
         			RunMethodS("ZustaendigerGetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_ms.ReturnValue).Value;
@@ -2910,7 +2910,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			RunMethodS("ZustaendigerGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
         		} finally {
@@ -2926,7 +2926,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTRING);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         			_ms.Add(force);
         			RunMethodS("ZustaendigerGetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_ms.ReturnValue).Value;
@@ -2944,7 +2944,7 @@ namespace DBProduktQS {
         		conn.GeneratedAssembly = MethodBase.GetCurrentMethod().DeclaringType.Assembly;
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = conn.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(value);
         			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, MethodBase.GetCurrentMethod().DeclaringType.FullName, "ZustaendigerIsValid", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2963,7 +2963,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newvalue);
         			RunMethodS("ZustaendigerSetObject", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -2982,7 +2982,7 @@ namespace DBProduktQS {
         		Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         		InterSystems.Data.CacheTypes.CacheMethodSignature _ms = Connection.GetMtdSignature();
         		try {
-        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cSTATUS);
+        			_ms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         			_ms.Add(newid);
         			RunMethodS("ZustaendigerSetObjectId", _ms);
         			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;

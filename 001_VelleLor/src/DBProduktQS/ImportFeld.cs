@@ -1,4 +1,5 @@
 using System;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
@@ -687,7 +688,7 @@ namespace DBProduktQS
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature _sig_ = conn.GetMtdSignature();
 				try {
-					_sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+					_sig_.SetReturnType(conn, ClientTypeId.tBool);
 					_sig_.Add(K1, conn, typeof(CacheFeld), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CacheFeldIndexExists", _sig_);
 					return ((CacheBooleanReturnValue)_sig_.ReturnValue).Value;
@@ -709,7 +710,7 @@ namespace DBProduktQS
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature _sig_ = conn.GetMtdSignature();
 				try {
-					_sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+					_sig_.SetReturnType(conn, ClientTypeId.tBool);
 					_sig_.Add(K1, conn, typeof(CacheFeld), false);
 					// The id is a by-reference output at index 1 and is copied back into the
 					// caller's variable after the call.
@@ -1108,7 +1109,7 @@ namespace DBProduktQS
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature _sig_ = conn.GetMtdSignature();
 				try {
-					_sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+					_sig_.SetReturnType(conn, ClientTypeId.tBool);
 					_sig_.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sig_);
 					return ((CacheBooleanReturnValue)_sig_.ReturnValue).Value;
@@ -1130,7 +1131,7 @@ namespace DBProduktQS
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature _sig_ = conn.GetMtdSignature();
 				try {
-					_sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+					_sig_.SetReturnType(conn, ClientTypeId.tBool);
 					_sig_.Add(K1, false);
 					// Only this overload asks for the id back; it is read from index 1 after the
 					// call.
@@ -1312,7 +1313,7 @@ namespace DBProduktQS
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature _sig_ = conn.GetMtdSignature();
 				try {
-					_sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+					_sig_.SetReturnType(conn, ClientTypeId.tBool);
 					// The key here is an ImportQuelle proxy from the SD namespace, declared with
 					// its type.
 					_sig_.Add(K1, conn, typeof(ImportQuelle), false);
@@ -1336,7 +1337,7 @@ namespace DBProduktQS
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature _sig_ = conn.GetMtdSignature();
 				try {
-					_sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+					_sig_.SetReturnType(conn, ClientTypeId.tBool);
 					_sig_.Add(K1, conn, typeof(ImportQuelle), false);
 					_sig_.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ImportQuelleIndexExists", _sig_);

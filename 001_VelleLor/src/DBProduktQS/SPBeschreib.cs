@@ -188,7 +188,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
 				// No value is read back after the call, so a primitive return type is enough here.
-				sig.SetReturnType (conn, CacheObject.RET_PRIM);
+				sig.SetReturnType (conn, ClientTypeId.tVoid);
 				sig.Add (id, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"%ComposeOid", sig);
 			}
@@ -208,7 +208,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STATUS);
+				sig.SetReturnType (conn, ClientTypeId.tStatus);
 				sig.Add (concurrency, false);
 				// The true flag makes this a by-reference argument. The server value is read back
 				// from position 1, in Add order: concurrency 0, deletecount 1, instancecount 2.
@@ -236,7 +236,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STATUS);
+				sig.SetReturnType (conn, ClientTypeId.tStatus);
 				sig.Add (concurrency, false);
 				sig.Add (deletecount, true);
 				sig.Add (instancecount, true);
@@ -264,7 +264,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_LONG);
+				sig.SetReturnType (conn, ClientTypeId.tInt);
 				sig.Add (isclass, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"%IsA", sig);
 				// The nullable return passes an absent server value through as null instead of
@@ -297,7 +297,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STATUS);
+				sig.SetReturnType (conn, ClientTypeId.tStatus);
 				// With no arguments, the range and extent locking are left to the server defaults.
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"%SaveIndices", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -328,7 +328,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STATUS);
+				sig.SetReturnType (conn, ClientTypeId.tStatus);
 				sig.Add (pStartId, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"%SaveIndices", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -359,7 +359,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STATUS);
+				sig.SetReturnType (conn, ClientTypeId.tStatus);
 				sig.Add (pStartId, false);
 				sig.Add (pEndId, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"%SaveIndices", sig);
@@ -391,7 +391,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STATUS);
+				sig.SetReturnType (conn, ClientTypeId.tStatus);
 				sig.Add (pStartId, false);
 				sig.Add (pEndId, false);
 				sig.Add (lockExtent, false);
@@ -414,7 +414,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (K1, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"AktMandantIdxExists", sig);
 				// Returns bool?, so callers must treat null as distinct from false.
@@ -436,7 +436,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (K1, false);
 				// The id is by reference and sits at position 1, after K1, so it is read back from
 				// sig.Arguments[1].
@@ -463,7 +463,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				// Object arguments are passed with the connection and their declared type so the
 				// library can send them as references to server objects.
 				sig.Add (K1, conn, typeof (DBProduktQS.SD.Applikation), false);
@@ -486,7 +486,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (K1, conn, typeof (DBProduktQS.SD.Applikation), false);
 				sig.Add (id, true);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"ApplikationIndexExists", sig);
@@ -509,7 +509,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_PRIM);
+				sig.SetReturnType (conn, ClientTypeId.tVoid);
 				// The oid bytes are passed unchanged. The server decides which object's relations
 				// are removed.
 				sig.Add (oid, false);
@@ -577,7 +577,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, CacheObject.RET_STRING);
+				sig.SetReturnType (Connection, ClientTypeId.tString);
 				RunMethodS (@"FileGetObjectId", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -597,7 +597,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, CacheObject.RET_STRING);
+				sig.SetReturnType (Connection, ClientTypeId.tString);
 				sig.Add (force, false);
 				RunMethodS (@"FileGetObjectId", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -618,7 +618,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STATUS);
+				sig.SetReturnType (conn, ClientTypeId.tStatus);
 				// Passes a plain string, so this checks a candidate value without needing an open
 				// object.
 				sig.Add (value, false);
@@ -664,7 +664,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (myID, false);
 				sig.Add (MandOid, false);
 				sig.Add (Lang, false);
@@ -687,7 +687,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetFirstId", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -708,7 +708,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetMandEMail", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -729,7 +729,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetMandKurzname", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -750,7 +750,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetMandName", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -771,7 +771,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetMandOrt", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -792,7 +792,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetMandPlz", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -813,7 +813,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetMandStrasse", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -834,7 +834,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetMandTelefon", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -855,7 +855,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetMandTelefon2", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -897,7 +897,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_LONG);
+				sig.SetReturnType (conn, ClientTypeId.tInt);
 				sig.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetMandantnr", sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -918,7 +918,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_LONG);
+				sig.SetReturnType (conn, ClientTypeId.tInt);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"GetNextFreeNumber", sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
 			}
@@ -961,7 +961,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STRING);
+				sig.SetReturnType (conn, ClientTypeId.tString);
 				sig.Add (myID, false);
 				sig.Add (MandOid, false);
 				sig.Add (Lang, false);
@@ -984,7 +984,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STATUS);
+				sig.SetReturnType (conn, ClientTypeId.tStatus);
 				sig.Add (K1, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"IDKEYDelete", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1005,7 +1005,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_STATUS);
+				sig.SetReturnType (conn, ClientTypeId.tStatus);
 				sig.Add (K1, false);
 				sig.Add (concurrency, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"IDKEYDelete", sig);
@@ -1027,7 +1027,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (K1, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"IDKEYExists", sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1048,7 +1048,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (K1, false);
 				sig.Add (id, true);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"IDKEYExists", sig);
@@ -1142,7 +1142,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (Connection, ClientTypeId.tBool);
 				// The stream is sent as an object reference together with its declared type. The
 				// call returns the server's bool? unchanged.
 				sig.Add (Stream, Connection, typeof (CacheBinaryStream), false);
@@ -1166,7 +1166,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (ViewTypen, false);
 				sig.Add (AktTyp, false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"IsAllowedTyp", sig);
@@ -1211,7 +1211,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (K1, conn, typeof (DBProduktQS.SD.ProgTyp), false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"ProgTypIndexExists", sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1232,7 +1232,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (K1, conn, typeof (DBProduktQS.SD.ProgTyp), false);
 				sig.Add (id, true);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"ProgTypIndexExists", sig);
@@ -1255,7 +1255,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (K1, conn, typeof (DBProduktQS.SD.BearbStatus), false);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"StatusIndexExists", sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1276,7 +1276,7 @@ public class SPBeschrieb : DBProduktQS.SubProgramm {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType (conn, CacheObject.RET_BOOLEAN);
+				sig.SetReturnType (conn, ClientTypeId.tBool);
 				sig.Add (K1, conn, typeof (DBProduktQS.SD.BearbStatus), false);
 				sig.Add (id, true);
 				CacheObject.RunClassMethodS (conn, DBProduktQS.SPBeschrieb.ServerClassName, @"StatusIndexExists", sig);

@@ -138,7 +138,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Void);
+				mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 				mtdSig.Add(id);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 			} finally {
@@ -158,7 +158,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(concurrency);
 				// The true flag marks the argument as passed by reference, so the server's output
 				// comes back in Arguments. Indices follow the order of Add, which is why
@@ -188,7 +188,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(concurrency);
 				mtdSig.Add(deletecount, true);
 				mtdSig.Add(instancecount, true);
@@ -214,7 +214,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Int);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSig.Add(isclass);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 				return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -232,7 +232,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 			} finally {
@@ -250,7 +250,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(pStartId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -270,7 +270,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(pStartId);
 				mtdSig.Add(pEndId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -292,7 +292,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(pStartId);
 				mtdSig.Add(pEndId);
 				mtdSig.Add(lockExtent);
@@ -313,7 +313,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", mtdSig);
 				return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -333,7 +333,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(K1);
 				// The id argument is by reference. After the call it holds whatever the server
 				// wrote, read from index 1 because K1 is index 0.
@@ -356,7 +356,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				// Index key objects are marshalled as object references typed to their server
 				// class, not as strings.
 				mtdSig.Add((ICacheObject)K1, conn, typeof(DBProduktQS.SD.Applikation), false);
@@ -378,7 +378,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add((ICacheObject)K1, conn, typeof(DBProduktQS.SD.Applikation), false);
 				mtdSig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ApplikationIndexExists", mtdSig);
@@ -399,7 +399,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Void);
+				mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 				mtdSig.Add(oid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteRelations", mtdSig);
 			} finally {
@@ -415,7 +415,7 @@ public class SPFunktionen : SubProgramm {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(Connection, CacheTypeCode.Bytes);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("FunktionenGetObject", mtdSig);
 				return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 			} finally {
@@ -435,7 +435,7 @@ public class SPFunktionen : SubProgramm {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(Connection, CacheTypeCode.Bytes);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSig.Add(force);
 				RunMethodS("FunktionenGetObject", mtdSig);
 				return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -452,7 +452,7 @@ public class SPFunktionen : SubProgramm {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("FunktionenGetObjectId", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 			} finally {
@@ -469,7 +469,7 @@ public class SPFunktionen : SubProgramm {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSig.Add(force);
 				RunMethodS("FunktionenGetObjectId", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -488,7 +488,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FunktionenIsValid", mtdSig);
 				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -530,7 +530,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(myID);
 				mtdSig.Add(MandOid);
 				mtdSig.Add(Lang);
@@ -551,7 +551,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstId", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -570,7 +570,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -589,7 +589,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -608,7 +608,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -627,7 +627,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -646,7 +646,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -665,7 +665,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -684,7 +684,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -703,7 +703,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
 				return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -741,7 +741,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Int);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSig.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
 				return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -759,7 +759,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Int);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", mtdSig);
 				return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 			} finally {
@@ -779,7 +779,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.String);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(myID);
 				mtdSig.Add(MandOid);
 				mtdSig.Add(Lang);
@@ -800,7 +800,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
 				return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -820,7 +820,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(K1);
 				mtdSig.Add(concurrency);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -840,7 +840,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
 				return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -860,7 +860,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(K1);
 				mtdSig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -949,7 +949,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(ViewTypen);
 				mtdSig.Add(AktTyp);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IsAllowedTyp", mtdSig);
@@ -969,7 +969,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add((ICacheObject)K1, conn, typeof(DBProduktQS.SD.ProgTyp), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ProgTypIndexExists", mtdSig);
 				return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -989,7 +989,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add((ICacheObject)K1, conn, typeof(DBProduktQS.SD.ProgTyp), false);
 				mtdSig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ProgTypIndexExists", mtdSig);
@@ -1010,7 +1010,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add((ICacheObject)K1, conn, typeof(DBProduktQS.SD.BearbStatus), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIndexExists", mtdSig);
 				return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1030,7 +1030,7 @@ public class SPFunktionen : SubProgramm {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try {
-				mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add((ICacheObject)K1, conn, typeof(DBProduktQS.SD.BearbStatus), false);
 				mtdSig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIndexExists", mtdSig);

@@ -1,4 +1,5 @@
 using System;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
@@ -65,7 +66,7 @@ namespace DBProduktQS
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, CacheDataTypes.STRING);
+            msig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("AktMandant", msig);
             // The return value is read inside the try, before the finally block clears the
             // signature; reading it after Clear would lose it.
@@ -239,7 +240,7 @@ namespace DBProduktQS
           {
             // Fetched as a string array collection. Per-language access goes through
             // GetBezeichnung and SetBezeichnung, which take a tenant oid and a language.
-            msig.SetReturnType(Connection, CacheCollectionTypes.ARRAY, CacheDataTypes.STRING);
+            msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Bezeichnung", msig);
             CacheObjReturnValue result = (CacheObjReturnValue)msig.ReturnValue;
             return (CacheArrayOfStrings)result.Value;
@@ -292,7 +293,7 @@ namespace DBProduktQS
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, CacheDataTypes.STRING);
+            msig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("ClassName", msig);
             CacheStringReturnValue result = (CacheStringReturnValue)msig.ReturnValue;
             return result.Value;
@@ -399,7 +400,7 @@ namespace DBProduktQS
           {
             // Boolean array collection. Single language flags are read and written through
             // GetStatusHelpLang and SetStatusHelpLang.
-            msig.SetReturnType(Connection, CacheCollectionTypes.ARRAY, CacheDataTypes.BOOLEAN);
+            msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             GetPropertyS("HelpLang", msig);
             CacheObjReturnValue result = (CacheObjReturnValue)msig.ReturnValue;
             return (CacheArrayOfBooleans)result.Value;
@@ -506,7 +507,7 @@ namespace DBProduktQS
           try
           {
             // Callers must handle null, since the result type is nullable.
-            msig.SetReturnType(Connection, CacheDataTypes.TIMESTAMP);
+            msig.SetReturnType(Connection, ClientTypeId.tTimeStamp);
             GetPropertyS("LetzteAenderung", msig);
             CacheTimestampReturnValue result = (CacheTimestampReturnValue)msig.ReturnValue;
             return result.Value;
@@ -559,7 +560,7 @@ namespace DBProduktQS
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, CacheDataTypes.STRING);
+            msig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("LetzterBenutzer", msig);
             CacheStringReturnValue result = (CacheStringReturnValue)msig.ReturnValue;
             return result.Value;
@@ -613,7 +614,7 @@ namespace DBProduktQS
           try
           {
             // INTEGER on the server maps to a nullable 64-bit value here.
-            msig.SetReturnType(Connection, CacheDataTypes.INTEGER);
+            msig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nummer", msig);
             CacheIntReturnValue result = (CacheIntReturnValue)msig.ReturnValue;
             return result.Value;
@@ -771,7 +772,7 @@ namespace DBProduktQS
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, CacheDataTypes.STRING);
+            msig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("TabAdresse", msig);
             CacheStringReturnValue result = (CacheStringReturnValue)msig.ReturnValue;
             return result.Value;
@@ -826,7 +827,7 @@ namespace DBProduktQS
           {
             // Per-language access goes through GetTechnik and SetTechnik, with the same argument
             // order as for Bezeichnung.
-            msig.SetReturnType(Connection, CacheCollectionTypes.ARRAY, CacheDataTypes.STRING);
+            msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Technik", msig);
             CacheObjReturnValue result = (CacheObjReturnValue)msig.ReturnValue;
             return (CacheArrayOfStrings)result.Value;
@@ -880,7 +881,7 @@ namespace DBProduktQS
           {
             // Single language flags are read and written through GetStatusTransLang and
             // SetStatusTransLang.
-            msig.SetReturnType(Connection, CacheCollectionTypes.ARRAY, CacheDataTypes.BOOLEAN);
+            msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             GetPropertyS("TransLang", msig);
             CacheObjReturnValue result = (CacheObjReturnValue)msig.ReturnValue;
             return (CacheArrayOfBooleans)result.Value;
@@ -941,7 +942,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.NONE);
+          msig.SetReturnType(conn, ClientTypeId.tVoid);
           //  The following is a list of this method's parameters:
           //    id
           msig.Add(id);
@@ -969,7 +970,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    concurrency,deletecount,instancecount
           msig.Add(concurrency);
@@ -1008,7 +1009,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    concurrency,deletecount,instancecount,pInitializeExtent
           msig.Add(concurrency);
@@ -1040,7 +1041,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.INTEGER);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           //  The following is a list of this method's parameters:
           //    isclass
           msig.Add(isclass);
@@ -1072,7 +1073,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
         }
@@ -1095,7 +1096,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    pStartId
           msig.Add(pStartId);
@@ -1121,7 +1122,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    pStartId,pEndId
           msig.Add(pStartId);
@@ -1148,7 +1149,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    pStartId,pEndId,lockExtent
           msig.Add(pStartId);
@@ -1176,7 +1177,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -1202,7 +1203,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1
           msig.Add(K1);
@@ -1231,7 +1232,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1,id
           msig.Add(K1);
@@ -1261,7 +1262,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -1287,7 +1288,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -1320,7 +1321,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("ApplikationGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -1344,7 +1345,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -1371,7 +1372,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("ApplikationGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1395,7 +1396,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -1425,7 +1426,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1
           msig.Add(K1,conn, typeof(DBProduktQS.SD.Applikation), false);
@@ -1451,7 +1452,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1,id
           msig.Add(K1,conn, typeof(DBProduktQS.SD.Applikation), false);
@@ -1479,7 +1480,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ApplikationIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1508,7 +1509,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.__STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    newvalue
           msig.Add(newvalue);
@@ -1538,7 +1539,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.__STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    newid
           msig.Add(newid);
@@ -1565,7 +1566,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BeschriebGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -1589,7 +1590,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -1616,7 +1617,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BeschriebGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1640,7 +1641,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -1666,7 +1667,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BeschriebIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1694,7 +1695,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -1721,7 +1722,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BezeichnungGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -1745,7 +1746,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -1772,7 +1773,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BezeichnungGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1796,7 +1797,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -1823,7 +1824,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -1849,7 +1850,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -1875,7 +1876,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -1902,7 +1903,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -1928,7 +1929,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -1958,7 +1959,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.NONE);
+          msig.SetReturnType(conn, ClientTypeId.tVoid);
           //  The following is a list of this method's parameters:
           //    oid
           msig.Add(oid);
@@ -1984,7 +1985,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("FehlerReportGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -2008,7 +2009,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -2035,7 +2036,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("FehlerReportGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -2059,7 +2060,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -2085,7 +2086,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FehlerReportIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2145,7 +2146,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandOid,Lang
           msig.Add(MandOid);
@@ -2173,7 +2174,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    myID,MandOid,Lang
           msig.Add(myID);
@@ -2204,7 +2205,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2234,7 +2235,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2260,7 +2261,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2286,7 +2287,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2312,7 +2313,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2338,7 +2339,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2364,7 +2365,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2390,7 +2391,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2416,7 +2417,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2469,7 +2470,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.INTEGER);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           //  The following is a list of this method's parameters:
           //    MandantOid
           msig.Add(MandantOid);
@@ -2498,7 +2499,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.INTEGER);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
         }
@@ -2525,7 +2526,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(Connection, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    Lang
           msig.Add(Lang);
@@ -2552,7 +2553,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(Connection, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    Lang
           msig.Add(Lang);
@@ -2582,7 +2583,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(Connection, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    Lang
           msig.Add(Lang);
@@ -2612,7 +2613,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    MandOid,Lang
           msig.Add(MandOid);
@@ -2640,7 +2641,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    myID,MandOid,Lang
           msig.Add(myID);
@@ -2668,7 +2669,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -2695,7 +2696,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("HelpLangGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -2719,7 +2720,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -2746,7 +2747,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("HelpLangGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -2770,7 +2771,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -2798,7 +2799,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HelpLangIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
         }
@@ -2822,7 +2823,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -2848,7 +2849,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -2877,7 +2878,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    K1
           msig.Add(K1);
@@ -2905,7 +2906,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    K1,concurrency
           msig.Add(K1);
@@ -2934,7 +2935,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1
           msig.Add(K1);
@@ -2962,7 +2963,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1,id
           msig.Add(K1);
@@ -3087,7 +3088,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(Connection, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    Stream,Sprache
           msig.Add(Stream,Connection, typeof(CacheBinaryStream),false);
@@ -3114,7 +3115,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    ViewTypen,AktTyp
           msig.Add(ViewTypen);
@@ -3142,7 +3143,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("KundeGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -3166,7 +3167,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -3193,7 +3194,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("KundeGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -3217,7 +3218,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -3243,7 +3244,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -3268,7 +3269,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.__STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    newvalue
           msig.Add(newvalue);
@@ -3295,7 +3296,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.__STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    newid
           msig.Add(newid);
@@ -3321,7 +3322,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.TIMESTAMP);
+          msig.SetReturnType(conn, ClientTypeId.tTimeStamp);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -3348,7 +3349,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -3374,7 +3375,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -3400,7 +3401,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -3427,7 +3428,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -3453,7 +3454,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -3479,7 +3480,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.INTEGER);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -3506,7 +3507,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -3532,7 +3533,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -3589,7 +3590,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("ProgTypGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -3613,7 +3614,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -3640,7 +3641,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("ProgTypGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -3664,7 +3665,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -3690,7 +3691,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1
           msig.Add(K1,conn, typeof(DBProduktQS.SD.ProgTyp), false);
@@ -3716,7 +3717,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1,id
           msig.Add(K1,conn, typeof(DBProduktQS.SD.ProgTyp), false);
@@ -3744,7 +3745,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProgTypIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -3769,7 +3770,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.__STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    newvalue
           msig.Add(newvalue);
@@ -3796,7 +3797,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.__STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    newid
           msig.Add(newid);
@@ -3827,7 +3828,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.NONE);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           //  The following is a list of this method's parameters:
           //    MandOid,Lang,Value
           msig.Add(MandOid);
@@ -3858,7 +3859,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.NONE);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           //  The following is a list of this method's parameters:
           //    Lang,OK
           msig.Add(Lang);
@@ -3888,7 +3889,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.NONE);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           //  The following is a list of this method's parameters:
           //    Lang,OK
           msig.Add(Lang);
@@ -3919,7 +3920,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.NONE);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           //  The following is a list of this method's parameters:
           //    MandOid,Lang,Value
           msig.Add(MandOid);
@@ -3947,7 +3948,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("StatusGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -3971,7 +3972,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -3998,7 +3999,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("StatusGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -4022,7 +4023,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -4048,7 +4049,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1
           msig.Add(K1,conn, typeof(DBProduktQS.SD.BearbStatus), false);
@@ -4074,7 +4075,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    K1,id
           msig.Add(K1,conn, typeof(DBProduktQS.SD.BearbStatus), false);
@@ -4102,7 +4103,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4127,7 +4128,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.__STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    newvalue
           msig.Add(newvalue);
@@ -4154,7 +4155,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.__STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    newid
           msig.Add(newid);
@@ -4180,7 +4181,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -4207,7 +4208,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -4233,7 +4234,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -4259,7 +4260,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -4286,7 +4287,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TechnikGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -4310,7 +4311,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -4337,7 +4338,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TechnikGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -4361,7 +4362,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -4388,7 +4389,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -4414,7 +4415,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -4440,7 +4441,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -4467,7 +4468,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TransLangGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -4491,7 +4492,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -4518,7 +4519,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TransLangGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -4542,7 +4543,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataTypes.STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    force
           msig.Add(force);
@@ -4570,7 +4571,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TransLangIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
         }
@@ -4594,7 +4595,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.__STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);
@@ -4620,7 +4621,7 @@ namespace DBProduktQS
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheDataTypes.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           //  The following is a list of this method's parameters:
           //    _argument1
           msig.Add(_argument1);

@@ -119,7 +119,7 @@ using DBProjekt;
                 try {
                     // The return type set here decides which ReturnValue subclass the cast below
                     // must use. If you change one, change the other.
-                    msig.SetReturnType(Connection, CacheDbType.Decimal);
+                    msig.SetReturnType(Connection, ClientTypeId.tDecimal);
                     GetPropertyS("Anzahl", msig);
                     // Nullable, so a property the server reports as empty comes back as null
                     // rather than zero.
@@ -199,7 +199,7 @@ using DBProjekt;
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Date);
+                    msig.SetReturnType(Connection, ClientTypeId.tDate);
                     GetPropertyS("Erfassungsdatum", msig);
                     return ((CacheDateReturnValue)msig.ReturnValue).Value;
                 }
@@ -218,7 +218,7 @@ using DBProjekt;
                 try {
                     // The db type is given explicitly, so the CacheDate is sent as a Date rather
                     // than a type inferred from the value.
-                    msig.Add(value, CacheDbType.Date, false);
+                    msig.Add(value, ClientTypeId.tDate, false);
                     SetPropertyS("Erfassungsdatum", msig);
                 }
                 finally {
@@ -237,7 +237,7 @@ using DBProjekt;
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Int);
+                    msig.SetReturnType(Connection, ClientTypeId.tInt);
                     GetPropertyS("PositionsNr", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
                 }
@@ -309,7 +309,7 @@ using DBProjekt;
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheDbType.Int);
+                    msig.SetReturnType(Connection, ClientTypeId.tInt);
                     GetPropertyS("Status", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
                 }
@@ -342,7 +342,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Unknown);
+                msig.SetReturnType(conn, ClientTypeId.tVoid);
                 msig.Add(id    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
             }
@@ -358,7 +358,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(concurrency     , false);
                 // The true flag marks a by-reference argument. Its value after the call is read
                 // from msig.Arguments.
@@ -383,7 +383,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(concurrency     , false);
                 msig.Add(deletecount    , true);
                 msig.Add(instancecount    , true);
@@ -405,7 +405,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Int);
+                msig.SetReturnType(conn, ClientTypeId.tInt);
                 msig.Add(isclass    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                 return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -422,7 +422,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
             }
@@ -438,7 +438,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(pStartId    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -455,7 +455,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(pStartId    , false);
                 msig.Add(pEndId    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -473,7 +473,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(pStartId    , false);
                 msig.Add(pEndId    , false);
                 msig.Add(lockExtent    , false);
@@ -492,7 +492,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Float);
+                msig.SetReturnType(conn, ClientTypeId.tDouble);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlDisplayToLogical", msig);
                 return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -509,7 +509,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlIsValid", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -526,7 +526,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.String);
+                msig.SetReturnType(conn, ClientTypeId.tString);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlLogicalToDisplay", msig);
                 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -544,7 +544,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.Binary);
+                msig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("ArtikelGetObject", msig);
                 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
             }
@@ -561,7 +561,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.Binary);
+                msig.SetReturnType(Connection, ClientTypeId.tBinary);
                 msig.Add(force    , false);
                 RunMethodS("ArtikelGetObject", msig);
                 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -579,7 +579,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.String);
+                msig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("ArtikelGetObjectId", msig);
                 return ((CacheStringReturnValue)msig.ReturnValue).Value;
             }
@@ -596,7 +596,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.String);
+                msig.SetReturnType(Connection, ClientTypeId.tString);
                 msig.Add(force    , false);
                 RunMethodS("ArtikelGetObjectId", msig);
                 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -613,7 +613,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Boolean);
+                msig.SetReturnType(conn, ClientTypeId.tBool);
                 msig.Add((ICacheObject)K1    , conn, typeof(DBFakturierung.Artikel), false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", msig);
                 return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -630,7 +630,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Boolean);
+                msig.SetReturnType(conn, ClientTypeId.tBool);
                 msig.Add((ICacheObject)K1    , conn, typeof(DBFakturierung.Artikel), false);
                 msig.Add(id    , true);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", msig);
@@ -649,7 +649,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(value    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -667,7 +667,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.Status);
+                msig.SetReturnType(Connection, ClientTypeId.tStatus);
                 msig.Add(newvalue    , false);
                 RunMethodS("ArtikelSetObject", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -685,7 +685,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.Status);
+                msig.SetReturnType(Connection, ClientTypeId.tStatus);
                 msig.Add(newid    , false);
                 RunMethodS("ArtikelSetObjectId", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -702,7 +702,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Date);
+                msig.SetReturnType(conn, ClientTypeId.tDate);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumDisplayToLogical", msig);
                 return ((CacheDateReturnValue)msig.ReturnValue).Value;
@@ -719,7 +719,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumIsValid", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -736,8 +736,8 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.String);
-                msig.Add(_argument1    , CacheDbType.Date, false);
+                msig.SetReturnType(conn, ClientTypeId.tString);
+                msig.Add(_argument1    , ClientTypeId.tDate, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumLogicalToDisplay", msig);
                 return ((CacheStringReturnValue)msig.ReturnValue).Value;
             }
@@ -753,7 +753,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(K1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -770,7 +770,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(K1    , false);
                 msig.Add(concurrency    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -788,7 +788,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Boolean);
+                msig.SetReturnType(conn, ClientTypeId.tBool);
                 msig.Add(K1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
                 return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -805,7 +805,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Boolean);
+                msig.SetReturnType(conn, ClientTypeId.tBool);
                 msig.Add(K1    , false);
                 msig.Add(id    , true);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -881,7 +881,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Int);
+                msig.SetReturnType(conn, ClientTypeId.tInt);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", msig);
                 return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -898,7 +898,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -915,7 +915,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.String);
+                msig.SetReturnType(conn, ClientTypeId.tString);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", msig);
                 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -933,7 +933,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.Binary);
+                msig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("ProjektGetObject", msig);
                 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
             }
@@ -950,7 +950,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.Binary);
+                msig.SetReturnType(Connection, ClientTypeId.tBinary);
                 msig.Add(force    , false);
                 RunMethodS("ProjektGetObject", msig);
                 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -968,7 +968,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.String);
+                msig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("ProjektGetObjectId", msig);
                 return ((CacheStringReturnValue)msig.ReturnValue).Value;
             }
@@ -985,7 +985,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.String);
+                msig.SetReturnType(Connection, ClientTypeId.tString);
                 msig.Add(force    , false);
                 RunMethodS("ProjektGetObjectId", msig);
                 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1002,7 +1002,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Boolean);
+                msig.SetReturnType(conn, ClientTypeId.tBool);
                 msig.Add((ICacheObject)K1    , conn, typeof(DrasaRex.SD.Projekt), false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektIndexExists", msig);
                 return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1019,7 +1019,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Boolean);
+                msig.SetReturnType(conn, ClientTypeId.tBool);
                 msig.Add((ICacheObject)K1    , conn, typeof(DrasaRex.SD.Projekt), false);
                 msig.Add(id    , true);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektIndexExists", msig);
@@ -1038,7 +1038,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(value    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektIsValid", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1056,7 +1056,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.Status);
+                msig.SetReturnType(Connection, ClientTypeId.tStatus);
                 msig.Add(newvalue    , false);
                 RunMethodS("ProjektSetObject", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1074,7 +1074,7 @@ using DBProjekt;
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try {
-                msig.SetReturnType(Connection, CacheDbType.Status);
+                msig.SetReturnType(Connection, ClientTypeId.tStatus);
                 msig.Add(newid    , false);
                 RunMethodS("ProjektSetObjectId", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1091,7 +1091,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Int);
+                msig.SetReturnType(conn, ClientTypeId.tInt);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusDisplayToLogical", msig);
                 return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1108,7 +1108,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.Status);
+                msig.SetReturnType(conn, ClientTypeId.tStatus);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", msig);
                 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1125,7 +1125,7 @@ using DBProjekt;
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature msig = conn.GetMtdSignature();
             try {
-                msig.SetReturnType(conn, CacheDbType.String);
+                msig.SetReturnType(conn, ClientTypeId.tString);
                 msig.Add(_argument1    , false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusLogicalToDisplay", msig);
                 return ((CacheStringReturnValue)msig.ReturnValue).Value;

@@ -8,7 +8,6 @@ using CacheDate = InterSystems.Data.CacheTypes.CacheDate;
 using CacheMethodSignature = InterSystems.Data.CacheTypes.CacheMethodSignature;
 using CachePersistent = InterSystems.Data.CacheTypes.CachePersistent;
 using GenRuntimeClassDef = InterSystems.Data.CacheClient.ObjBind.MetaInfo.GenRuntimeClassDef;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBProjekt {
 
@@ -58,7 +57,7 @@ public class Teilbuchung: CachePersistent {
 				try {
 					// The return type must be declared before the call. The cast below must match
 					// it, or an InvalidCastException is thrown.
-					sig.SetReturnType(Connection, CacheDataType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("BelegNr", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -100,7 +99,7 @@ public class Teilbuchung: CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.Decimal);
+					sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("BetragSH", sig);
 					// The nullable result lets a property the server holds as empty come back as
 					// null rather than zero.
@@ -159,7 +158,7 @@ public class Teilbuchung: CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.Decimal);
+					sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("Buchungsbetrag", sig);
 					return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
 				}
@@ -192,7 +191,7 @@ public class Teilbuchung: CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Buchungstext1", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -225,7 +224,7 @@ public class Teilbuchung: CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Buchungstext2", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -294,7 +293,7 @@ public class Teilbuchung: CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.Boolean);
+					sig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Kopfbuchung", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
 				}
@@ -360,7 +359,7 @@ public class Teilbuchung: CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.Boolean);
+					sig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Soll", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
 				}
@@ -397,7 +396,7 @@ public class Teilbuchung: CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheDataType.TimeStamp);
+					sig.SetReturnType(Connection, ClientTypeId.tDate);
 					GetPropertyS("Valutadatum", sig);
 					return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)sig.ReturnValue).Value;
 				}
@@ -415,7 +414,7 @@ public class Teilbuchung: CachePersistent {
 				try {
 					// The TimeStamp tag must match the one used by the getter and by the index
 					// lookups. A different tag would store or compare the value in another form.
-					sig.Add(value, CacheDataType.TimeStamp, false);
+					sig.Add(value, ClientTypeId.tTimeStamp, false);
 					SetPropertyS("Valutadatum", sig);
 				}
 				finally {
@@ -433,7 +432,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Skip);
+				sig.SetReturnType(conn, ClientTypeId.tVoid);
 				sig.Add(id, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 			}
@@ -452,7 +451,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(concurrency, false);
 				sig.Add(deletecount, true);
 				sig.Add(instancecount, true);
@@ -479,7 +478,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(concurrency, false);
 				sig.Add(deletecount, true);
 				sig.Add(instancecount, true);
@@ -503,7 +502,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Integer);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(isclass, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -523,7 +522,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 			}
@@ -538,7 +537,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -554,7 +553,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 				sig.Add(pEndId, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -571,7 +570,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 				sig.Add(pEndId, false);
 				sig.Add(lockExtent, false);
@@ -595,7 +594,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BelegNrDisplayToLogical", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -616,7 +615,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BelegNrIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -637,7 +636,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BelegNrLogicalToDisplay", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -658,7 +657,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Double);
+				sig.SetReturnType(conn, ClientTypeId.tDouble);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BetragSHDisplayToLogical", sig);
 				return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -679,7 +678,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BetragSHIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -700,7 +699,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BetragSHLogicalToDisplay", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -721,7 +720,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Stream);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("BuchungGetObject", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}
@@ -742,7 +741,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Stream);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				sig.Add(force, false);
 				RunMethodS("BuchungGetObject", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -763,7 +762,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("BuchungGetObjectId", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -784,7 +783,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(force, false);
 				RunMethodS("BuchungGetObjectId", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -805,7 +804,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -826,7 +825,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Status);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				sig.Add(newvalue, false);
 				RunMethodS("BuchungSetObject", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -846,7 +845,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Status);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				sig.Add(newid, false);
 				RunMethodS("BuchungSetObjectId", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -867,7 +866,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Double);
+				sig.SetReturnType(conn, ClientTypeId.tDouble);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsbetragDisplayToLogical", sig);
 				return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -888,7 +887,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsbetragIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -909,7 +908,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsbetragLogicalToDisplay", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -930,7 +929,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Buchungstext1DisplayToLogical", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -951,7 +950,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Buchungstext1IsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -972,7 +971,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Buchungstext1LogicalToDisplay", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -993,7 +992,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Buchungstext2DisplayToLogical", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1014,7 +1013,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Buchungstext2IsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1035,7 +1034,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Buchungstext2LogicalToDisplay", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1052,7 +1051,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Stream);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("GegenkontoGetObject", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}
@@ -1073,7 +1072,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Stream);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				sig.Add(force, false);
 				RunMethodS("GegenkontoGetObject", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1090,7 +1089,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("GegenkontoGetObjectId", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -1111,7 +1110,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(force, false);
 				RunMethodS("GegenkontoGetObjectId", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1132,7 +1131,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GegenkontoIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1149,7 +1148,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Status);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				sig.Add(newvalue, false);
 				RunMethodS("GegenkontoSetObject", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1166,7 +1165,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Status);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				sig.Add(newid, false);
 				RunMethodS("GegenkontoSetObjectId", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1189,7 +1188,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Decimal);
+				sig.SetReturnType(conn, ClientTypeId.tDecimal);
 				sig.Add(buchungSoll, false);
 				sig.Add(betrag, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragBySHCodes", sig);
@@ -1210,7 +1209,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1230,7 +1229,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				sig.Add(concurrency, false);
@@ -1248,7 +1247,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1273,7 +1272,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				sig.Add(id, true);
@@ -1366,7 +1365,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopfbuchungDisplayToLogical", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1386,7 +1385,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopfbuchungIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 			}
@@ -1406,7 +1405,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopfbuchungIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1427,7 +1426,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopfbuchungLogicalToDisplay", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1444,7 +1443,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Stream);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("KostenstelleGetObject", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}
@@ -1465,7 +1464,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Stream);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				sig.Add(force, false);
 				RunMethodS("KostenstelleGetObject", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1482,7 +1481,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("KostenstelleGetObjectId", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -1503,7 +1502,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(force, false);
 				RunMethodS("KostenstelleGetObjectId", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1524,7 +1523,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(DrasaRex.SD.Projekt), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenstelleIndexExists", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1547,7 +1546,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(DrasaRex.SD.Projekt), false);
 				sig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenstelleIndexExists", sig);
@@ -1571,7 +1570,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenstelleIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1588,7 +1587,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Status);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				sig.Add(newvalue, false);
 				RunMethodS("KostenstelleSetObject", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1605,7 +1604,7 @@ public class Teilbuchung: CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheDataType.Status);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				sig.Add(newid, false);
 				RunMethodS("KostenstelleSetObjectId", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1625,9 +1624,9 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
-				sig.Add(K1, CacheDataType.TimeStamp, false);
-				sig.Add(K2, CacheDataType.TimeStamp, false);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
+				sig.Add(K1, ClientTypeId.tTimeStamp, false);
+				sig.Add(K2, ClientTypeId.tTimeStamp, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenstelleValutadatumIndexExists", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
 			}
@@ -1650,9 +1649,9 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
-				sig.Add(K1, CacheDataType.TimeStamp, false);
-				sig.Add(K2, CacheDataType.TimeStamp, false);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
+				sig.Add(K1, ClientTypeId.tTimeStamp, false);
+				sig.Add(K2, ClientTypeId.tTimeStamp, false);
 				sig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenstelleValutadatumIndexExists", sig);
 				// Index 2 follows the two key parts.
@@ -1675,7 +1674,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollDisplayToLogical", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1694,7 +1693,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollIndexExists", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1717,7 +1716,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				sig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollIndexExists", sig);
@@ -1739,7 +1738,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 			}
@@ -1759,7 +1758,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1780,7 +1779,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollLogicalToDisplay", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1801,7 +1800,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.TimeStamp);
+				sig.SetReturnType(conn, ClientTypeId.tDate);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumDisplayToLogical", sig);
 				return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)sig.ReturnValue).Value;
@@ -1823,8 +1822,8 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
-				sig.Add(K1, CacheDataType.TimeStamp, false);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
+				sig.Add(K1, ClientTypeId.tTimeStamp, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumIndexExists", sig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
 			}
@@ -1846,8 +1845,8 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Boolean);
-				sig.Add(K1, CacheDataType.TimeStamp, false);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
+				sig.Add(K1, ClientTypeId.tTimeStamp, false);
 				sig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumIndexExists", sig);
 				id = ((InterSystems.Data.CacheTypes.CacheStringArgument)sig.Arguments[1]).Value;
@@ -1869,7 +1868,7 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumIsValid", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1890,8 +1889,8 @@ public class Teilbuchung: CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, CacheDataType.String);
-				sig.Add(_argument1, CacheDataType.TimeStamp, false);
+				sig.SetReturnType(conn, ClientTypeId.tString);
+				sig.Add(_argument1, ClientTypeId.tTimeStamp, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumLogicalToDisplay", sig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -2114,67 +2113,67 @@ public class Teilbuchung: CachePersistent {
 		// and are compared by Validate, not interpreted here.
 		PropertyInfoColn.Add(new PropertyInfo(
 			"BelegNr", // PropertyName
-			CacheDataType.String, // PropertyType
+			ClientTypeId.tString, // PropertyType
 			0, // PropertyCollection
 			1518 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"BetragSH", // PropertyName
-			CacheDataType.Decimal, // PropertyType
+			ClientTypeId.tDecimal, // PropertyType
 			0, // PropertyCollection
 			14884 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"Buchung", // PropertyName
-			CacheDataType.Object, // PropertyType
+			ClientTypeId.tObject, // PropertyType
 			0, // PropertyCollection
 			12870 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"Buchungsbetrag", // PropertyName
-			CacheDataType.Decimal, // PropertyType
+			ClientTypeId.tDecimal, // PropertyType
 			0, // PropertyCollection
 			50725 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"Buchungstext1", // PropertyName
-			CacheDataType.String, // PropertyType
+			ClientTypeId.tString, // PropertyType
 			0, // PropertyCollection
 			1518 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"Buchungstext2", // PropertyName
-			CacheDataType.String, // PropertyType
+			ClientTypeId.tString, // PropertyType
 			0, // PropertyCollection
 			1518 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"Gegenkonto", // PropertyName
-			CacheDataType.Object, // PropertyType
+			ClientTypeId.tObject, // PropertyType
 			0, // PropertyCollection
 			25792 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"Kopfbuchung", // PropertyName
-			CacheDataType.Boolean, // PropertyType
+			ClientTypeId.tBool, // PropertyType
 			0, // PropertyCollection
 			56241 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"Kostenstelle", // PropertyName
-			CacheDataType.Object, // PropertyType
+			ClientTypeId.tObject, // PropertyType
 			0, // PropertyCollection
 			25792 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"Soll", // PropertyName
-			CacheDataType.Boolean, // PropertyType
+			ClientTypeId.tBool, // PropertyType
 			0, // PropertyCollection
 			56241 // Flags
 			));
 		PropertyInfoColn.Add(new PropertyInfo(
 			"Valutadatum", // PropertyName
-			CacheDataType.TimeStamp, // PropertyType
+			ClientTypeId.tTimeStamp, // PropertyType
 			0, // PropertyCollection
 			49942 // Flags
 			));

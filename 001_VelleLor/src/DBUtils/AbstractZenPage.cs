@@ -136,7 +136,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             // The false flag marks a value-only argument. A null Nullable<bool> is passed as is,
             // with no default chosen on the client.
             sig.Add(fullname, false);
@@ -192,7 +192,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawClassDefinition", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -207,7 +207,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawJSGetSettings", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -222,7 +222,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawJSSerialize", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -237,7 +237,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             // Passed by reference; the updated value is read back from Arguments[0] after the
             // call.
             sig.Add(pVisited, true);
@@ -256,7 +256,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawSVGDef", sig);
             }
             finally { sig.Clear(); conn.PostProcessing(); }
@@ -270,7 +270,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawStyleHTML", sig);
             }
             finally { sig.Clear(); conn.PostProcessing(); }
@@ -288,7 +288,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(pLevel, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawStyleHTML", sig);
             }
@@ -303,7 +303,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawStyleSVG", sig);
             }
             finally { sig.Clear(); conn.PostProcessing(); }
@@ -317,7 +317,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%EndBackgroundMethod", sig);
             }
             finally { sig.Clear(); conn.PostProcessing(); }
@@ -331,7 +331,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%EndScript", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -346,7 +346,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%GetClassCRC", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -361,7 +361,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.INTEGER);
+            sig.SetReturnType(conn, ClientTypeId.tInt);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%GetClassDepth", sig);
             return ((CacheIntReturnValue)sig.ReturnValue).Value;
             }
@@ -376,7 +376,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(pPage, conn, typeof(SysZEN.Component.page), false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%GetDependentComponents", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -392,7 +392,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%GetIncludeFiles", sig);
             }
             finally { sig.Clear(); conn.PostProcessing(); }
@@ -409,7 +409,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(pMode, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%GetIncludeFiles", sig);
             }
@@ -425,7 +425,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             // All four arguments are by-reference. Their indexes 0 to 3 follow this Add order, and
             // the read-back lines below depend on it.
             sig.Add(pModules, true);
@@ -449,7 +449,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%GetLinks", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -464,7 +464,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%GetPageName", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -480,7 +480,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             // Only pPaneExists is by-reference. It is the third argument added, hence Arguments[2]
             // when it is read back.
             sig.Add(pGroup, conn, typeof(SysZEN.Component.group), false);
@@ -501,7 +501,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             // pList is updated from the server, and the separate string return value is read as
             // well.
             sig.Add(pList, true);
@@ -522,7 +522,7 @@ namespace DBUtils
             try
             {
             // INTEGER results come back as Nullable<long>, so a caller must handle a null value.
-            sig.SetReturnType(conn, CacheDataType.INTEGER);
+            sig.SetReturnType(conn, ClientTypeId.tInt);
             // Index 0 is pNamespace and index 1 is pName, in this Add order.
             sig.Add(pNamespace, true);
             sig.Add(pName, true);
@@ -542,7 +542,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.INTEGER);
+            sig.SetReturnType(conn, ClientTypeId.tInt);
             sig.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
             return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -559,7 +559,7 @@ namespace DBUtils
             try
             {
             // The Boolean result is Nullable<bool>; callers must not assume it has a value.
-            sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%IsEmbedded", sig);
             return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
             }
@@ -574,7 +574,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(pFile, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%LinkCSS", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -590,7 +590,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(pFile, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%LinkScript", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -606,7 +606,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%OnBeforeCreatePage", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -643,7 +643,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(pTaskID, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%OnFinishBackgroundTask", sig);
             }
@@ -659,7 +659,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(pTaskID, false);
             sig.Add(pStatus, false);
             // pPercentComplete may be null; it is sent as given.
@@ -677,7 +677,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             // The submit object is passed with its declared type so the provider can marshal the
             // proxy to its server object.
             sig.Add(pSubmit, conn, typeof(SysZEN.Submit), false);
@@ -695,7 +695,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%PostCompile", sig);
             }
             finally { sig.Clear(); conn.PostProcessing(); }
@@ -709,7 +709,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(pValue, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%QuoteValue", sig);
             }
@@ -724,7 +724,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(pValue, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%QuoteValueL10N", sig);
             }
@@ -743,7 +743,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(pMethod, false);
             sig.Add(_argument2, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%RunBackgroundMethod", sig);
@@ -764,7 +764,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SetBackgroundMethodStatus", sig);
             }
             finally { sig.Clear(); conn.PostProcessing(); }
@@ -778,7 +778,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(pStatus, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SetBackgroundMethodStatus", sig);
             }
@@ -794,7 +794,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(pStatus, false);
             sig.Add(pPercentComplete, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SetBackgroundMethodStatus", sig);
@@ -810,7 +810,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%StartScript", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -825,7 +825,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%XMLGenerate", sig);
             }
             finally { sig.Clear(); conn.PostProcessing(); }
@@ -839,7 +839,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%ZENVersion", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -866,7 +866,7 @@ namespace DBUtils
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-            sig.SetReturnType(Connection, CacheDataType.STATUS);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
             // The table pane proxy is passed with its declared type, so the server receives the
             // matching tablePane object.
             sig.Add(pTable, Connection, typeof(SysZEN.Component.tablePane), false);
@@ -899,7 +899,7 @@ namespace DBUtils
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-            sig.SetReturnType(Connection, CacheDataType.STATUS);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
             sig.Add(pTable, Connection, typeof(SysZEN.Component.tablePane), false);
             sig.Add(pName, false);
             sig.Add(pSeed, false);
@@ -927,7 +927,7 @@ namespace DBUtils
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-            sig.SetReturnType(Connection, CacheDataType.STATUS);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
             sig.Add(pTable, Connection, typeof(SysZEN.Component.tablePane), false);
             sig.Add(pName, false);
             sig.Add(pSeed, false);
@@ -954,7 +954,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
             sig.Add(pNamespace, false);
             sig.Add(pName, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "LoadZenComponent", sig);
@@ -979,7 +979,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
             sig.Add(pNamespace, false);
             sig.Add(pName, false);
             sig.Add(pClassName, false);
@@ -1006,7 +1006,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
             sig.Add(pNamespace, false);
             sig.Add(pName, false);
             sig.Add(pClassName, false);
@@ -1030,7 +1030,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.NONE);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(pTaskID, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "MonitorBackgroundTask", sig);
             }
@@ -1049,7 +1049,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "OnPage", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -1073,7 +1073,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(top, false);
             sig.Add(format, false);
             sig.Add(input, false);
@@ -1101,7 +1101,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             // Both arguments are by-reference and are read back from indexes 0 and 1.
             sig.Add(imports, true);
             sig.Add(classes, true);
@@ -1133,7 +1133,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(top, false);
             sig.Add(format, false);
             sig.Add(namespacePrefix, false);
@@ -1162,7 +1162,7 @@ namespace DBUtils
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             // The input string goes to the server unchanged, and the formatted string returned by
             // the server is passed back as is.
             sig.Add(dateOrDateTime, false);

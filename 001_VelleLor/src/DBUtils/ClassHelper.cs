@@ -6,10 +6,9 @@ namespace DBUtils
     using System.Collections.Generic;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
-    using InterSystems.Data.CacheUtils;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using SysSYS = CSPX.SYS;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using DBUtils = global::DBUtils;
     #endregion
 

@@ -97,7 +97,7 @@ namespace DBUtils
           try
           {
             // The new value goes across as-is; any check of its form happens on the server side.
-            signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)value, false);
+            signature.Add((object)value, false);
             this.SetPropertyS("horolog", signature);
           }
           finally {
@@ -126,7 +126,7 @@ namespace DBUtils
           signature.SetReturnType(conn, /*type 4 = T_STRING*/4);
           // A null fullname still takes its place in the signature. Arguments are matched to the
           // server's parameters by position, not by name.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)fullname, false);
+          signature.Add((object)fullname, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -170,7 +170,7 @@ namespace DBUtils
         {
           signature.SetReturnType(conn, /*type 5 = T_STATUS*/5);
           // The oid is sent as raw bytes, unchanged.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)oid, false);
+          signature.Add((object)oid, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
         }
@@ -191,10 +191,10 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 5 = T_STATUS*/5);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)oid, false);
+          signature.Add((object)oid, false);
           // Concurrency must follow oid; swapping the two Add calls would send each value to the
           // other parameter.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)concurrency, false);
+          signature.Add((object)concurrency, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
         }
@@ -215,7 +215,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 5 = T_STATUS*/5);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)id, false);
+          signature.Add((object)id, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteId", signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
         }
@@ -236,8 +236,8 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 5 = T_STATUS*/5);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)id, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)concurrency, false);
+          signature.Add((object)id, false);
+          signature.Add((object)concurrency, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteId", signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
         }
@@ -259,7 +259,7 @@ namespace DBUtils
         {
           // Type code 1 is an integer; the answer arrives as a nullable long, not as a bool.
           signature.SetReturnType(conn, /*type 1 = T_INT*/1);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)isclass, false);
+          signature.Add((object)isclass, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)signature.ReturnValue).Value;
         }
@@ -283,7 +283,7 @@ namespace DBUtils
           // The return type is the general object type, so the result is whatever object the
           // server opened, not necessarily this class.
           signature.SetReturnType(conn, typeof(global::InterSystems.Data.CacheTypes.CacheObject));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)initvalue, false);
+          signature.Add((object)initvalue, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%Open", signature);
           return (global::InterSystems.Data.CacheTypes.CacheObject)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -305,7 +305,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(global::InterSystems.Data.CacheTypes.CacheObject));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)initvalue, false);
+          signature.Add((object)initvalue, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%OpenId", signature);
           return (global::InterSystems.Data.CacheTypes.CacheObject)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -327,8 +327,8 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(global::InterSystems.Data.CacheTypes.CacheObject));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)initvalue, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)concurrency, false);
+          signature.Add((object)initvalue, false);
+          signature.Add((object)concurrency, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%OpenId", signature);
           return (global::InterSystems.Data.CacheTypes.CacheObject)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -352,8 +352,8 @@ namespace DBUtils
           // The server method fills in the status as its third argument. The Add order below fixes
           // that position.
           signature.SetReturnType(conn, typeof(global::InterSystems.Data.CacheTypes.CacheObject));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)initvalue, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)concurrency, false);
+          signature.Add((object)initvalue, false);
+          signature.Add((object)concurrency, false);
           // Added as an in/out argument (last flag true) so the server's status is copied back
           // after the call.
           signature.Add(sc, conn, true);
@@ -404,7 +404,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)val, false);
+          signature.Add((object)val, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -445,7 +445,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)val, false);
+          signature.Add((object)val, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OdbcToLogical", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -472,7 +472,7 @@ namespace DBUtils
           signature.SetReturnType(this.Connection, typeof(DateTime));
           // Negative counts move the date backwards; a null count is still sent in the same
           // position.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)days, false);
+          signature.Add((object)days, false);
           this.RunMethodS("addDays", signature);
           // The cast goes through object because the provider's return value is typed more
           // generally than DateTime.
@@ -523,7 +523,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)hours, false);
+          signature.Add((object)hours, false);
           this.RunMethodS("addHours", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -546,7 +546,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)mins, false);
+          signature.Add((object)mins, false);
           this.RunMethodS("addMinutes", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -569,7 +569,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)months, false);
+          signature.Add((object)months, false);
           this.RunMethodS("addMonths", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -592,7 +592,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)secs, false);
+          signature.Add((object)secs, false);
           this.RunMethodS("addSeconds", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -615,7 +615,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)weeks, false);
+          signature.Add((object)weeks, false);
           this.RunMethodS("addWeeks", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -638,7 +638,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)years, false);
+          signature.Add((object)years, false);
           this.RunMethodS("addYears", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -662,7 +662,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)before, false);
+          signature.Add((object)before, false);
           // The summary gives three cases: a positive count looks back, a negative one looks
           // forward, and no value means today. Passing null is how the third case is reached from
           // here.
@@ -733,7 +733,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)value, false);
+          signature.Add((object)value, false);
           // With no size sent, the server pads to two digits; for example, 7 becomes "07".
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "fillLeftWithZeros", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -756,8 +756,8 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)value, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)size, false);
+          signature.Add((object)value, false);
+          signature.Add((object)size, false);
           // Size sets the total width; for example, value 5 with size 3 becomes "005".
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "fillLeftWithZeros", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -782,7 +782,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)date, false);
+          signature.Add((object)date, false);
           this.RunMethodS("fromDate", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -804,10 +804,10 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)date, false);
+          signature.Add((object)date, false);
           // dFormat is an integer code interpreted by the server. This wrapper passes it through
           // unchecked.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)dFormat, false);
+          signature.Add((object)dFormat, false);
           this.RunMethodS("fromDate", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -831,7 +831,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)datetime, false);
+          signature.Add((object)datetime, false);
           this.RunMethodS("fromDateTime", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -853,8 +853,8 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)datetime, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)dFormat, false);
+          signature.Add((object)datetime, false);
+          signature.Add((object)dFormat, false);
           this.RunMethodS("fromDateTime", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -876,11 +876,11 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)datetime, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)dFormat, false);
+          signature.Add((object)datetime, false);
+          signature.Add((object)dFormat, false);
           // Date format and time format are separate positional codes; tFormat only has meaning
           // after dFormat.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)tFormat, false);
+          signature.Add((object)tFormat, false);
           this.RunMethodS("fromDateTime", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -905,7 +905,7 @@ namespace DBUtils
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
           // The string is expected in the day-count,seconds form shown in the class summary.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)horolog, false);
+          signature.Add((object)horolog, false);
           this.RunMethodS("fromHorolog", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1077,7 +1077,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 1 = T_INT*/1);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)horolog, false);
+          signature.Add((object)horolog, false);
           // Returns the part of the horolog before the comma, as an integer.
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "horologDatePart", signature);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1099,7 +1099,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)@_argument1, false);
+          signature.Add((object)@_argument1, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "horologDisplayToLogical", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -1120,7 +1120,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 5 = T_STATUS*/5);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)@_argument1, false);
+          signature.Add((object)@_argument1, false);
           // The status describes validity; an invalid horolog gives a failure status rather than
           // an exception from this wrapper.
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "horologIsValid", signature);
@@ -1143,7 +1143,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)@_argument1, false);
+          signature.Add((object)@_argument1, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "horologLogicalToDisplay", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -1164,7 +1164,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, /*type 1 = T_INT*/1);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)horolog, false);
+          signature.Add((object)horolog, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "horologTimePart", signature);
           // Returns the part after the comma: seconds past midnight, so 02:35:35 gives 9335.
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1191,7 +1191,7 @@ namespace DBUtils
           signature.SetReturnType(conn, typeof(DateTime));
           // The parameter is named @in because in is a C# keyword; it is sent as an ordinary
           // argument.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)@in, false);
+          signature.Add((object)@in, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "inDays", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1350,9 +1350,9 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)year, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)month, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)day, false);
+          signature.Add((object)year, false);
+          signature.Add((object)month, false);
+          signature.Add((object)day, false);
           // All four overloads call the same server method "new"; they differ only in how many
           // trailing arguments are sent.
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "new", signature);
@@ -1375,10 +1375,10 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)year, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)month, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)day, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)hour, false);
+          signature.Add((object)year, false);
+          signature.Add((object)month, false);
+          signature.Add((object)day, false);
+          signature.Add((object)hour, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "new", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1399,11 +1399,11 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)year, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)month, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)day, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)hour, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)minute, false);
+          signature.Add((object)year, false);
+          signature.Add((object)month, false);
+          signature.Add((object)day, false);
+          signature.Add((object)hour, false);
+          signature.Add((object)minute, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "new", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1424,14 +1424,14 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)year, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)month, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)day, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)hour, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)minute, false);
+          signature.Add((object)year, false);
+          signature.Add((object)month, false);
+          signature.Add((object)day, false);
+          signature.Add((object)hour, false);
+          signature.Add((object)minute, false);
           // Arguments run from the largest unit to the smallest; the server matches them by
           // position.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)second, false);
+          signature.Add((object)second, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "new", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1452,7 +1452,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)date, false);
+          signature.Add((object)date, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "newFromDate", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1473,8 +1473,8 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)date, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)dFormat, false);
+          signature.Add((object)date, false);
+          signature.Add((object)dFormat, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "newFromDate", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1495,7 +1495,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)datetime, false);
+          signature.Add((object)datetime, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "newFromDateTime", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1516,8 +1516,8 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)datetime, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)dFormat, false);
+          signature.Add((object)datetime, false);
+          signature.Add((object)dFormat, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "newFromDateTime", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1538,9 +1538,9 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)datetime, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)dFormat, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)tFormat, false);
+          signature.Add((object)datetime, false);
+          signature.Add((object)dFormat, false);
+          signature.Add((object)tFormat, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "newFromDateTime", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1561,7 +1561,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(conn, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)horolog, false);
+          signature.Add((object)horolog, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "newFromHorolog", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1625,7 +1625,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)day, false);
+          signature.Add((object)day, false);
           // Set methods change this instance on the server and also return a date time object.
           this.RunMethodS("setDay", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
@@ -1651,7 +1651,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)hour, false);
+          signature.Add((object)hour, false);
           this.RunMethodS("setHour", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1676,7 +1676,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)min, false);
+          signature.Add((object)min, false);
           this.RunMethodS("setMinute", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1701,7 +1701,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)month, false);
+          signature.Add((object)month, false);
           this.RunMethodS("setMonth", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1727,7 +1727,7 @@ namespace DBUtils
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
           // The argument holds the seconds value passed to the server.
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)sex, false);
+          signature.Add((object)sex, false);
           this.RunMethodS("setSecond", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1752,7 +1752,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, typeof(DateTime));
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)year, false);
+          signature.Add((object)year, false);
           this.RunMethodS("setYear", signature);
           return (DateTime)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)signature.ReturnValue).Value;
         }
@@ -1822,7 +1822,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)dFormat, false);
+          signature.Add((object)dFormat, false);
           this.RunMethodS("toDate", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -1866,7 +1866,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)dFormat, false);
+          signature.Add((object)dFormat, false);
           this.RunMethodS("toDateTime", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -1888,8 +1888,8 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)dFormat, false);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)tFormat, false);
+          signature.Add((object)dFormat, false);
+          signature.Add((object)tFormat, false);
           this.RunMethodS("toDateTime", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -1981,7 +1981,7 @@ namespace DBUtils
         try
         {
           signature.SetReturnType(this.Connection, /*type 4 = T_STRING*/4);
-          signature.Add((global::InterSystems.Data.CacheClient.CacheInArg)tFormat, false);
+          signature.Add((object)tFormat, false);
           this.RunMethodS("toTime", signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
         }

@@ -196,7 +196,7 @@ namespace DBUtils
 
                     // The cast type must agree with the return type set above; a mismatch throws
                     // InvalidCastException after the server call has already run.
-                    return ((IntSystems.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
+                    return ((IntSystems.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value is bool b ? (b ? 1L : 0L) : (long?)null;
                 }
                 finally
                 {

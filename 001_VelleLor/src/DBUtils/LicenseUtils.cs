@@ -82,7 +82,7 @@ public static string SysClassName( CacheConnection conn, bool? fullname )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheString );
+				mSig.SetReturnType( conn, ClientTypeId.tString );
 				// A null fullname is added as given; the false flag is passed unchanged for every
 				// argument in this file.
 				mSig.Add( fullname, false );
@@ -112,7 +112,7 @@ public static long? SysIsA( CacheConnection conn, string isclass )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheInt );
+				mSig.SetReturnType( conn, ClientTypeId.tInt );
 				mSig.Add( isclass, false );
 
 				RunClassMethodS( conn, ServerClassName, "%IsA", mSig );
@@ -135,7 +135,7 @@ public static CacheSysList GetConnectionList( CacheConnection conn )
 			try
 			{
 				// The result comes back as a list, not as a single scalar.
-				mSig.SetReturnType( conn, CacheObjectType.ListOfObjects );
+				mSig.SetReturnType( conn, ClientTypeId.tList );
 
 				RunClassMethodS( conn, ServerClassName, "GetConnectionList", mSig );
 				return ((CacheSysListReturnValue)mSig.ReturnValue).Value;
@@ -156,7 +156,7 @@ public static string GetKeyCustomerName( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheString );
+				mSig.SetReturnType( conn, ClientTypeId.tString );
 
 				RunClassMethodS( conn, ServerClassName, "GetKeyCustomerName", mSig );
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -177,7 +177,7 @@ public static CacheDate GetKeyExpirationDate( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.Date );
+				mSig.SetReturnType( conn, ClientTypeId.tDate );
 
 				RunClassMethodS( conn, ServerClassName, "GetKeyExpirationDate", mSig );
 				return ((CacheDateReturnValue)mSig.ReturnValue).Value;
@@ -198,7 +198,7 @@ public static string GetKeyLicenseType( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheString );
+				mSig.SetReturnType( conn, ClientTypeId.tString );
 
 				RunClassMethodS( conn, ServerClassName, "GetKeyLicenseType", mSig );
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -222,7 +222,7 @@ public static long? GetKeyLicenseUnits( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheInt );
+				mSig.SetReturnType( conn, ClientTypeId.tInt );
 
 				RunClassMethodS( conn, ServerClassName, "GetKeyLicenseUnits", mSig );
 				return ((CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -243,7 +243,7 @@ public static string GetKeyMachineID( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheString );
+				mSig.SetReturnType( conn, ClientTypeId.tString );
 
 				RunClassMethodS( conn, ServerClassName, "GetKeyMachineID", mSig );
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -264,7 +264,7 @@ public static string GetKeyOrderNumber( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheString );
+				mSig.SetReturnType( conn, ClientTypeId.tString );
 
 				RunClassMethodS( conn, ServerClassName, "GetKeyOrderNumber", mSig );
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -285,7 +285,7 @@ public static string GetKeyPlatform( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheString );
+				mSig.SetReturnType( conn, ClientTypeId.tString );
 
 				RunClassMethodS( conn, ServerClassName, "GetKeyPlatform", mSig );
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -306,7 +306,7 @@ public static string GetKeyProduct( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheString );
+				mSig.SetReturnType( conn, ClientTypeId.tString );
 
 				RunClassMethodS( conn, ServerClassName, "GetKeyProduct", mSig );
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -327,7 +327,7 @@ public static long? GetLUConsumed( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheInt );
+				mSig.SetReturnType( conn, ClientTypeId.tInt );
 
 				RunClassMethodS( conn, ServerClassName, "GetLUConsumed", mSig );
 				return ((CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -348,7 +348,7 @@ public static string GetVersion( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.CacheString );
+				mSig.SetReturnType( conn, ClientTypeId.tString );
 
 				RunClassMethodS( conn, ServerClassName, "GetVersion", mSig );
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -372,7 +372,7 @@ public static bool? GetVersionIs64Bits( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.Data_Bit );
+				mSig.SetReturnType( conn, ClientTypeId.tBool );
 
 				RunClassMethodS( conn, ServerClassName, "GetVersionIs64Bits", mSig );
 				return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -393,7 +393,7 @@ public static bool? GetVersionIsSingleUser( CacheConnection conn )
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try
 			{
-				mSig.SetReturnType( conn, CacheObjectType.Data_Bit );
+				mSig.SetReturnType( conn, ClientTypeId.tBool );
 
 				RunClassMethodS( conn, ServerClassName, "GetVersionIsSingleUser", mSig );
 				return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;

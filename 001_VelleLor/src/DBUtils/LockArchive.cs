@@ -398,7 +398,7 @@ public class LockArchive : CachePersistent{
     /// The only non-string property: it travels as a timestamp, and a null value comes back as a
     /// DateTime? with no value.
     /// </summary>
-    public virtual DateTime? TimeLockRecorded {
+    public virtual System.DateTime? TimeLockRecorded {
         get { // TimeLockRecorded
             try {
                 Monitor.Enter(this.Connection);
@@ -1210,7 +1210,7 @@ public class LockArchive : CachePersistent{
     /// <summary>
     /// K1 is the TimeIdx key as a timestamp, sent as a DateTime?.
     /// </summary>
-    public static bool? TimeIdxExists(CacheConnection conn, DateTime? K1) {
+    public static bool? TimeIdxExists(CacheConnection conn, System.DateTime? K1) {
         try {
             Monitor.Enter(conn);
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
@@ -1231,7 +1231,7 @@ public class LockArchive : CachePersistent{
         }
     }
 
-    public static bool? TimeIdxExists(CacheConnection conn, DateTime? K1, ref string id) {
+    public static bool? TimeIdxExists(CacheConnection conn, System.DateTime? K1, ref string id) {
         try {
             Monitor.Enter(conn);
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
@@ -1261,7 +1261,7 @@ public class LockArchive : CachePersistent{
     /// TimeLockRecordedLogicalToDisplay. Only the return type differs from the string properties'
     /// converters.
     /// </summary>
-    public static DateTime? TimeLockRecordedDisplayToLogical(CacheConnection conn, string _argument1) {
+    public static System.DateTime? TimeLockRecordedDisplayToLogical(CacheConnection conn, string _argument1) {
         try {
             Monitor.Enter(conn);
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
@@ -1309,7 +1309,7 @@ public class LockArchive : CachePersistent{
     /// <summary>
     /// Takes a DateTime? and returns the server's display string for it.
     /// </summary>
-    public static string TimeLockRecordedLogicalToDisplay(CacheConnection conn, DateTime? _argument1) {
+    public static string TimeLockRecordedLogicalToDisplay(CacheConnection conn, System.DateTime? _argument1) {
         try {
             Monitor.Enter(conn);
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();

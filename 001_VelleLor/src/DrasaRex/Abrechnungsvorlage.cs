@@ -5,6 +5,7 @@ namespace DrasaRex
   using System.Reflection;
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   using InterSystems.Data.CacheTypes;
 
   /// <summary>

@@ -4,6 +4,7 @@ using System.Reflection;
 using DrasaRex.SD;
 using DBCore;
 using System.Collections.Generic;
+using InterSystems.Data.CacheTypes;
 
 namespace DrasaRex
 {
@@ -385,7 +386,7 @@ public class AbrechnungsvorlagePos : InterSystems.Data.CacheTypes.CachePersisten
 			var _msig = conn.GetMtdSignature();
 			try
 			{
-				_msig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tNone);
+				_msig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 				_msig.Add(id, false);
 
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _msig);

@@ -29,7 +29,7 @@ namespace DrasaRex {
 				// why it has to be cleared before the lock is released.
 				CacheMethodSignature mtd = Connection.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (Connection, CacheReturnType.Status);
+					mtd.SetReturnType (Connection, ClientTypeId.tStatus);
 					// The value is sent as an input only. The false flag means the server does not
 					// hand it back, so nothing is read back from the arguments afterwards.
 					mtd.Add (newvalue, false);
@@ -70,7 +70,7 @@ namespace DrasaRex {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = Connection.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (Connection, CacheReturnType.Status);
+					mtd.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtd.Add (newid, false);
 					
 					RunMethodS ("ArbeitspositionSetObjectId", mtd);
@@ -102,7 +102,7 @@ namespace DrasaRex {
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
 					// The Time return type has to agree with the CacheTimeReturnValue cast below.
-					mtd.SetReturnType (conn, CacheReturnType.Time);
+					mtd.SetReturnType (conn, ClientTypeId.tTime);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BeginnDisplayToLogical", mtd);
@@ -132,7 +132,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Status);
+					mtd.SetReturnType (conn, ClientTypeId.tStatus);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BeginnIsValid", mtd);
@@ -162,7 +162,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.String);
+					mtd.SetReturnType (conn, ClientTypeId.tString);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BeginnLogicalToDisplay", mtd);
@@ -192,7 +192,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Int);
+					mtd.SetReturnType (conn, ClientTypeId.tInt);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BerechnungsartDisplayToLogical", mtd);
@@ -220,7 +220,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Status);
+					mtd.SetReturnType (conn, ClientTypeId.tStatus);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BerechnungsartIsValid", mtd);
@@ -250,7 +250,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.String);
+					mtd.SetReturnType (conn, ClientTypeId.tString);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BerechnungsartLogicalToDisplay", mtd);
@@ -280,7 +280,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Double);
+					mtd.SetReturnType (conn, ClientTypeId.tDouble);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BetragExternDisplayToLogical", mtd);
@@ -308,7 +308,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Status);
+					mtd.SetReturnType (conn, ClientTypeId.tStatus);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BetragExternIsValid", mtd);
@@ -336,7 +336,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.String);
+					mtd.SetReturnType (conn, ClientTypeId.tString);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BetragExternLogicalToDisplay", mtd);
@@ -364,7 +364,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Double);
+					mtd.SetReturnType (conn, ClientTypeId.tDouble);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BetragInternDisplayToLogical", mtd);
@@ -392,7 +392,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Status);
+					mtd.SetReturnType (conn, ClientTypeId.tStatus);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BetragInternIsValid", mtd);
@@ -420,7 +420,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.String);
+					mtd.SetReturnType (conn, ClientTypeId.tString);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "BetragInternLogicalToDisplay", mtd);
@@ -453,7 +453,7 @@ namespace DrasaRex {
 				try {
 					// Currency maps to decimal?, so the amount keeps its decimal digits instead of
 					// taking on binary rounding.
-					mtd.SetReturnType (conn, CacheReturnType.Currency);
+					mtd.SetReturnType (conn, ClientTypeId.tDecimal);
 					mtd.Add (kategorie, false);
 					mtd.Add (berechnung, false);
 					mtd.Add (menge, false);
@@ -486,7 +486,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Currency);
+					mtd.SetReturnType (conn, ClientTypeId.tDecimal);
 					mtd.Add (kategorie, false);
 					mtd.Add (berechnung, false);
 					mtd.Add (menge, false);
@@ -517,7 +517,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Date);
+					mtd.SetReturnType (conn, ClientTypeId.tDate);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "DatumDisplayToLogical", mtd);
@@ -547,10 +547,10 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Boolean);
+					mtd.SetReturnType (conn, ClientTypeId.tBool);
 					// The Date type is given explicitly, so K1 is sent as a date and not inferred
 					// from its CLR type.
-					mtd.Add (K1, CacheReturnType.Date, false);
+					mtd.Add (K1, ClientTypeId.tDate, false);
 					
 					RunClassMethodS (conn, ServerClassName, "DatumIndexExists", mtd);
 
@@ -578,8 +578,8 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Boolean);
-					mtd.Add (K1, CacheReturnType.Date, false);
+					mtd.SetReturnType (conn, ClientTypeId.tBool);
+					mtd.Add (K1, ClientTypeId.tDate, false);
 					// True marks id as passed by reference, so the server can write the matching
 					// id into it.
 					mtd.Add (id, true);
@@ -613,7 +613,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Status);
+					mtd.SetReturnType (conn, ClientTypeId.tStatus);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "DatumIsValid", mtd);
@@ -641,9 +641,9 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.String);
+					mtd.SetReturnType (conn, ClientTypeId.tString);
 					// The Date type is declared explicitly here too, like in DatumIndexExists.
-					mtd.Add (_argument1, CacheReturnType.Date, false);
+					mtd.Add (_argument1, ClientTypeId.tDate, false);
 					
 					RunClassMethodS (conn, ServerClassName, "DatumLogicalToDisplay", mtd);
 
@@ -673,7 +673,7 @@ namespace DrasaRex {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = Connection.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (Connection, CacheReturnType.Binary);
+					mtd.SetReturnType (Connection, ClientTypeId.tBinary);
 					
 					RunMethodS ("EinheitGetObject", mtd);
 
@@ -703,7 +703,7 @@ namespace DrasaRex {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = Connection.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (Connection, CacheReturnType.Binary);
+					mtd.SetReturnType (Connection, ClientTypeId.tBinary);
 					mtd.Add (force, false);
 					
 					RunMethodS ("EinheitGetObject", mtd);
@@ -733,7 +733,7 @@ namespace DrasaRex {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = Connection.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (Connection, CacheReturnType.String);
+					mtd.SetReturnType (Connection, ClientTypeId.tString);
 					
 					RunMethodS ("EinheitGetObjectId", mtd);
 
@@ -761,7 +761,7 @@ namespace DrasaRex {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = Connection.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (Connection, CacheReturnType.String);
+					mtd.SetReturnType (Connection, ClientTypeId.tString);
 					mtd.Add (force, false);
 					
 					RunMethodS ("EinheitGetObjectId", mtd);
@@ -791,7 +791,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Status);
+					mtd.SetReturnType (conn, ClientTypeId.tStatus);
 					mtd.Add (value, false);
 					
 					RunClassMethodS (conn, ServerClassName, "EinheitIsValid", mtd);
@@ -822,7 +822,7 @@ namespace DrasaRex {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = Connection.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (Connection, CacheReturnType.Status);
+					mtd.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtd.Add (newvalue, false);
 					
 					RunMethodS ("EinheitSetObject", mtd);
@@ -853,7 +853,7 @@ namespace DrasaRex {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = Connection.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (Connection, CacheReturnType.Status);
+					mtd.SetReturnType (Connection, ClientTypeId.tStatus);
 					mtd.Add (newid, false);
 					
 					RunMethodS ("EinheitSetObjectId", mtd);
@@ -883,7 +883,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Time);
+					mtd.SetReturnType (conn, ClientTypeId.tTime);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "EndeDisplayToLogical", mtd);
@@ -911,7 +911,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Status);
+					mtd.SetReturnType (conn, ClientTypeId.tStatus);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "EndeIsValid", mtd);
@@ -939,7 +939,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.String);
+					mtd.SetReturnType (conn, ClientTypeId.tString);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "EndeLogicalToDisplay", mtd);
@@ -969,7 +969,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.String);
+					mtd.SetReturnType (conn, ClientTypeId.tString);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "ErfasserBenutzernameDisplayToLogical", mtd);
@@ -999,7 +999,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.Status);
+					mtd.SetReturnType (conn, ClientTypeId.tStatus);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "ErfasserBenutzernameIsValid", mtd);
@@ -1027,7 +1027,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.String);
+					mtd.SetReturnType (conn, ClientTypeId.tString);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "ErfasserBenutzernameLogicalToDisplay", mtd);
@@ -1057,7 +1057,7 @@ namespace DrasaRex {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature ();
 				try {
-					mtd.SetReturnType (conn, CacheReturnType.String);
+					mtd.SetReturnType (conn, ClientTypeId.tString);
 					mtd.Add (_argument1, false);
 					
 					RunClassMethodS (conn, ServerClassName, "ErfasserNameDisplayToLogical", mtd);

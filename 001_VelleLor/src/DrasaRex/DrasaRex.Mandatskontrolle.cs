@@ -41,7 +41,7 @@ namespace DrasaRex {
 						// The return type set here must match the cast on the return line; a
 						// mismatch throws InvalidCastException after the server call has already
 						// run.
-						mtd_sig.SetReturnType(Connection, CacheType.STRING);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Ablage", mtd_sig);
 						// The value is read before the finally block runs, because Clear empties
 						// the signature, including its return value.
@@ -121,7 +121,7 @@ namespace DrasaRex {
 					try {
 						// The array element type must be BOOLEAN to match the CacheArrayOfBooleans
 						// cast below.
-						mtd_sig.SetReturnType(Connection, CacheType.ARRAYOFDATATYPES, CacheType.BOOLEAN);
+						mtd_sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
 						GetPropertyS("Aktentyp1", mtd_sig);
 						// The returned array is a proxy of its own; changes to it take effect only
 						// through this setter or through whatever that proxy syncs itself.
@@ -159,7 +159,7 @@ namespace DrasaRex {
 					try {
 						// CDATE pairs with CacheDateReturnValue; every Eingang and Ausgang date
 						// follows this pattern.
-						mtd_sig.SetReturnType(Connection, CacheType.CDATE);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Aktentyp1Ausgang", mtd_sig);
 						return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -177,7 +177,7 @@ namespace DrasaRex {
 					try {
 						// The value is tagged CDATE explicitly so it is sent as a date, not a
 						// string or timestamp.
-						mtd_sig.Add(value, CacheType.CDATE, false);
+						mtd_sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Aktentyp1Ausgang", mtd_sig);
 					}
 					finally {
@@ -194,7 +194,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.CDATE);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Aktentyp1Eingang", mtd_sig);
 						return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -210,7 +210,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.Add(value, CacheType.CDATE, false);
+						mtd_sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Aktentyp1Eingang", mtd_sig);
 					}
 					finally {
@@ -227,7 +227,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.ARRAYOFDATATYPES, CacheType.BOOLEAN);
+						mtd_sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
 						GetPropertyS("Aktentyp2", mtd_sig);
 						return (CacheArrayOfBooleans) ((CacheObjReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -260,7 +260,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.CDATE);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Aktentyp2Ausgang", mtd_sig);
 						return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -276,7 +276,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.Add(value, CacheType.CDATE, false);
+						mtd_sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Aktentyp2Ausgang", mtd_sig);
 					}
 					finally {
@@ -293,7 +293,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.CDATE);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Aktentyp2Eingang", mtd_sig);
 						return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -309,7 +309,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.Add(value, CacheType.CDATE, false);
+						mtd_sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Aktentyp2Eingang", mtd_sig);
 					}
 					finally {
@@ -326,7 +326,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.ARRAYOFDATATYPES, CacheType.BOOLEAN);
+						mtd_sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
 						GetPropertyS("Aktentyp3", mtd_sig);
 						return (CacheArrayOfBooleans) ((CacheObjReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -359,7 +359,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.CDATE);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Aktentyp3Ausgang", mtd_sig);
 						return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -375,7 +375,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.Add(value, CacheType.CDATE, false);
+						mtd_sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Aktentyp3Ausgang", mtd_sig);
 					}
 					finally {
@@ -392,7 +392,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.CDATE);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Aktentyp3Eingang", mtd_sig);
 						return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -408,7 +408,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.Add(value, CacheType.CDATE, false);
+						mtd_sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Aktentyp3Eingang", mtd_sig);
 					}
 					finally {
@@ -425,7 +425,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.ARRAYOFDATATYPES, CacheType.BOOLEAN);
+						mtd_sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
 						GetPropertyS("Aktentyp4", mtd_sig);
 						return (CacheArrayOfBooleans) ((CacheObjReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -458,7 +458,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.CDATE);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Aktentyp4Ausgang", mtd_sig);
 						return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -474,7 +474,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.Add(value, CacheType.CDATE, false);
+						mtd_sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Aktentyp4Ausgang", mtd_sig);
 					}
 					finally {
@@ -491,7 +491,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.CDATE);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Aktentyp4Eingang", mtd_sig);
 						return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -507,7 +507,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.Add(value, CacheType.CDATE, false);
+						mtd_sig.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Aktentyp4Eingang", mtd_sig);
 					}
 					finally {
@@ -530,7 +530,7 @@ namespace DrasaRex {
 					try {
 						// INTEGER pairs with CacheIntReturnValue, whose Value feeds the long?
 						// result.
-						mtd_sig.SetReturnType(Connection, CacheType.INTEGER);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("BHNr", mtd_sig);
 						return ((CacheIntReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -568,7 +568,7 @@ namespace DrasaRex {
 					try {
 						// NUMERIC pairs with CacheDecimalReturnValue; using another return type
 						// here makes the cast throw.
-						mtd_sig.SetReturnType(Connection, CacheType.NUMERIC);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("BetriebBetrag1", mtd_sig);
 						return ((CacheDecimalReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -605,7 +605,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.NUMERIC);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("BetriebBetrag10", mtd_sig);
 						return ((CacheDecimalReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -638,7 +638,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.NUMERIC);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("BetriebBetrag2", mtd_sig);
 						return ((CacheDecimalReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -671,7 +671,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.NUMERIC);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("BetriebBetrag3", mtd_sig);
 						return ((CacheDecimalReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -704,7 +704,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.NUMERIC);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("BetriebBetrag4", mtd_sig);
 						return ((CacheDecimalReturnValue)mtd_sig.ReturnValue).Value;
 					}
@@ -737,7 +737,7 @@ namespace DrasaRex {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 					try {
-						mtd_sig.SetReturnType(Connection, CacheType.NUMERIC);
+						mtd_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("BetriebBetrag5", mtd_sig);
 						return ((CacheDecimalReturnValue)mtd_sig.ReturnValue).Value;
 					}

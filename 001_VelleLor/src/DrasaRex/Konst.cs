@@ -1,7 +1,6 @@
 using System;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.Runtime;
 
 namespace DrasaRex
 {

@@ -29,7 +29,7 @@ namespace DrasaRex {
                 // even when the server call throws.
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // Arguments are positional and must match the server method's parameter order
                     // exactly: concurrency, deletecount, instancecount, pInitializeExtent. The
                     // second parameter of Add marks an argument as passed by reference.
@@ -74,7 +74,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Integer);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -98,7 +98,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -116,7 +116,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // Only the start id is sent here, so the range has no upper bound set from
                     // this side.
                     sig.Add(pStartId, false);
@@ -137,7 +137,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // Start and end id go in this order; swapping them changes which server
                     // parameter receives each value.
                     sig.Add(pStartId, false);
@@ -159,7 +159,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     // lockExtent is sent last because it is the fourth server parameter; a null
@@ -186,7 +186,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Integer);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "AbrechnungnrDisplayToLogical", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -209,7 +209,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "AbrechnungnrIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -231,7 +231,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.String);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "AbrechnungnrLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -253,7 +253,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Integer);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "AbsenzartDisplayToLogical", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -275,7 +275,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "AbsenzartIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -297,7 +297,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.String);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "AbsenzartLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -324,7 +324,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // Runs on the server instance bound to this proxy, unlike the static methods,
                     // which name the server class explicitly.
                     this.RunMethodS("AbteilungGetObject", sig);
@@ -346,7 +346,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is passed through to the server unchanged; leaving it out means the
                     // server's default is used instead.
                     sig.Add(force, false);
@@ -372,7 +372,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("AbteilungGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -390,7 +390,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("AbteilungGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -413,7 +413,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "AbteilungIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -437,7 +437,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Status);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     this.RunMethodS("AbteilungSetObject", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -460,7 +460,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Status);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     this.RunMethodS("AbteilungSetObjectId", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -480,7 +480,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("AdresseGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -498,7 +498,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("AdresseGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -518,7 +518,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("AdresseGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -536,7 +536,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("AdresseGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -560,7 +560,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "AdresseIndexExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -579,7 +579,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     // id is sent by reference so the server can return the matching record's id;
                     // it is read back from argument index 1, right after the key.
@@ -604,7 +604,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "AdresseIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -627,7 +627,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Status);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     this.RunMethodS("AdresseSetObject", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -647,7 +647,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Status);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     this.RunMethodS("AdresseSetObjectId", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -667,7 +667,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("ArbeitspositionGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -685,7 +685,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("ArbeitspositionGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -705,7 +705,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("ArbeitspositionGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -723,7 +723,7 @@ namespace DrasaRex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheReturnType.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("ArbeitspositionGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -745,7 +745,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(DrasaRex.SD.Arbeitsposition), false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "ArbeitspositionIndexExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -764,7 +764,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(DrasaRex.SD.Arbeitsposition), false);
                     // As with the address lookup, index 1 of the arguments must stay the ref id
                     // for the read-back below to work.
@@ -787,7 +787,7 @@ namespace DrasaRex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, DrasaRex.Leistung.ServerClassName, "ArbeitspositionIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;

@@ -26,7 +26,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.String);
+        signature.SetReturnType(conn, ClientTypeId.tString);
         signature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"KategorieLogicalToDisplay", signature);
         // The cast must match the type given to SetReturnType above; changing one without the
@@ -54,7 +54,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Double);
+        signature.SetReturnType(conn, ClientTypeId.tDouble);
         signature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MengeDisplayToLogical", signature);
         return ((CacheDoubleReturnValue)signature.ReturnValue).Value;
@@ -77,7 +77,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Status);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
         signature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MengeIsValid", signature);
         return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -100,7 +100,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.String);
+        signature.SetReturnType(conn, ClientTypeId.tString);
         signature.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MengeLogicalToDisplay", signature);
         return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -123,11 +123,11 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Boolean);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
         // Both keys are sent with an explicit Date type, so they reach the server as dates rather
         // than as strings or numbers.
-        signature.Add(K1, CacheDatatype.Date, false);
-        signature.Add(K2, CacheDatatype.Date, false);
+        signature.Add(K1, ClientTypeId.tDate, false);
+        signature.Add(K2, ClientTypeId.tDate, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MitarbeiterDatumIndexExists", signature);
         return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
       }
@@ -149,9 +149,9 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Boolean);
-        signature.Add(K1, CacheDatatype.Date, false);
-        signature.Add(K2, CacheDatatype.Date, false);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
+        signature.Add(K1, ClientTypeId.tDate, false);
+        signature.Add(K2, ClientTypeId.tDate, false);
         // The true flag marks id as passed by reference, so the server's value is copied back into
         // the signature's argument list after the call.
         signature.Add(id, true);
@@ -182,7 +182,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Binary);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("MitarbeiterGetObject", signature);
         return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
       }
@@ -202,7 +202,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Binary);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
         // The force value is the only argument sent; the overload without it sends no argument at
         // all.
         signature.Add(force, false);
@@ -228,7 +228,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.String);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("MitarbeiterGetObjectId", signature);
         return ((CacheStringReturnValue)signature.ReturnValue).Value;
       }
@@ -248,7 +248,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.String);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
         signature.Add(force, false);
         RunMethodS("MitarbeiterGetObjectId", signature);
         return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -271,7 +271,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Boolean);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
         // K1 is sent as an object reference tied to conn and typed as DBCore.Mitarbeiter, not as a
         // plain value, so it must belong to this same connection.
         signature.Add(K1, conn, typeof(DBCore.Mitarbeiter), false);
@@ -296,7 +296,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Boolean);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
         signature.Add(K1, conn, typeof(DBCore.Mitarbeiter), false);
         signature.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MitarbeiterIndexExists", signature);
@@ -322,7 +322,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Status);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
         signature.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MitarbeiterIsValid", signature);
         return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -347,7 +347,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Status);
+        signature.SetReturnType(Connection, ClientTypeId.tStatus);
         signature.Add(newvalue, false);
         RunMethodS("MitarbeiterSetObject", signature);
         return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -372,7 +372,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Status);
+        signature.SetReturnType(Connection, ClientTypeId.tStatus);
         signature.Add(newid, false);
         RunMethodS("MitarbeiterSetObjectId", signature);
         return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -396,7 +396,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Binary);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("PlanLeistungGetObject", signature);
         return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
       }
@@ -416,7 +416,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Binary);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
         signature.Add(force, false);
         RunMethodS("PlanLeistungGetObject", signature);
         return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -440,7 +440,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.String);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("PlanLeistungGetObjectId", signature);
         return ((CacheStringReturnValue)signature.ReturnValue).Value;
       }
@@ -460,7 +460,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.String);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
         signature.Add(force, false);
         RunMethodS("PlanLeistungGetObjectId", signature);
         return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -483,7 +483,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Status);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
         signature.Add(K1, conn, typeof(PlanLeistung), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"PlanLeistungIndexDelete", signature);
         return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -506,7 +506,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Status);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
         signature.Add(K1, conn, typeof(PlanLeistung), false);
         signature.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"PlanLeistungIndexDelete", signature);
@@ -530,7 +530,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Boolean);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
         signature.Add(K1, conn, typeof(PlanLeistung), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"PlanLeistungIndexExists", signature);
         return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -553,7 +553,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Boolean);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
         signature.Add(K1, conn, typeof(PlanLeistung), false);
         signature.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"PlanLeistungIndexExists", signature);
@@ -659,7 +659,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Status);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
         signature.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"PlanLeistungIsValid", signature);
         return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -683,7 +683,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Status);
+        signature.SetReturnType(Connection, ClientTypeId.tStatus);
         signature.Add(newvalue, false);
         RunMethodS("PlanLeistungSetObject", signature);
         return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -707,7 +707,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Status);
+        signature.SetReturnType(Connection, ClientTypeId.tStatus);
         signature.Add(newid, false);
         RunMethodS("PlanLeistungSetObjectId", signature);
         return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -731,7 +731,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Binary);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("ProjektGetObject", signature);
         return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
       }
@@ -751,7 +751,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.Binary);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
         signature.Add(force, false);
         RunMethodS("ProjektGetObject", signature);
         return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -775,7 +775,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.String);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("ProjektGetObjectId", signature);
         return ((CacheStringReturnValue)signature.ReturnValue).Value;
       }
@@ -795,7 +795,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
       {
-        signature.SetReturnType(Connection, CacheDatatype.String);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
         signature.Add(force, false);
         RunMethodS("ProjektGetObjectId", signature);
         return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -818,7 +818,7 @@ public partial class Leistung : CachePersistent
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheDatatype.Boolean);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
         signature.Add(K1, conn, typeof(DrasaRex.SD.Projekt), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"ProjektIndexExists", signature);
         return ((CacheBooleanReturnValue)signature.ReturnValue).Value;

@@ -26,7 +26,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tBOOLEAN);
+          msig.SetReturnType(conn,ClientTypeId.tBool);
           // K1 goes in first, so it is Arguments[0]. The by-reference id is added second and is
           // read back as Arguments[1]. Reordering these Add calls would read the wrong slot.
           msig.Add(K1,conn,typeof(DrasaRex.SD.Projekt));
@@ -69,7 +69,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tSTATUS);
+          msig.SetReturnType(conn,ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn,ServerClassName,"ProjektIsValid",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -103,7 +103,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTATUS);
+          msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           msig.Add(newvalue);
           this.RunMethodS("ProjektSetObject",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -133,7 +133,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTATUS);
+          msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           msig.Add(newid);
           this.RunMethodS("ProjektSetObjectId",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -167,7 +167,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tVOID);
+          msig.SetReturnType(conn,ClientTypeId.tVoid);
           // Argument order must match the server signature: MandantOid, VonJahr, BisJahr,
           // VonMonat, BisMonat. Years and months are separate values, not combined dates.
           msig.Add(MandantOid);
@@ -201,7 +201,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tVOID);
+          msig.SetReturnType(conn,ClientTypeId.tVoid);
           msig.Add(MandantOid);
           msig.Add(Abrechnungnr);
           CacheObject.RunClassMethodS(conn,ServerClassName,"ResetVerrechnet",msig);
@@ -231,13 +231,13 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tVOID);
+          msig.SetReturnType(conn,ClientTypeId.tVoid);
           msig.Add(MitarbeiterOid);
           msig.Add(AbteilungOid);
           // Dates are passed with an explicit tDATE type so the server receives them as date
           // values and not as another type.
-          msig.Add(DatumVon,CacheMetaType.tDATE);
-          msig.Add(DatumBis,CacheMetaType.tDATE);
+          msig.Add(DatumVon,ClientTypeId.tDate);
+          msig.Add(DatumBis,ClientTypeId.tDate);
           CacheObject.RunClassMethodS(conn,ServerClassName,"SetAbteilung",msig);
         }
         finally
@@ -266,7 +266,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tINT);
+          msig.SetReturnType(conn,ClientTypeId.tInt);
           // The true flag makes Jnr a by-reference argument at index 0. That is why Arguments[0]
           // is read back below. MandantOid must stay after it.
           msig.Add(Jnr,conn,typeof(CacheObject),true);
@@ -301,10 +301,10 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tVOID);
+          msig.SetReturnType(conn,ClientTypeId.tVoid);
           msig.Add(MandantOid);
-          msig.Add(VonDatum,CacheMetaType.tDATE);
-          msig.Add(BisDatum,CacheMetaType.tDATE);
+          msig.Add(VonDatum,ClientTypeId.tDate);
+          msig.Add(BisDatum,ClientTypeId.tDate);
           CacheObject.RunClassMethodS(conn,ServerClassName,"SetVerrechnet",msig);
         }
         finally
@@ -331,10 +331,10 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tVOID);
+          msig.SetReturnType(conn,ClientTypeId.tVoid);
           msig.Add(MandantOid);
-          msig.Add(VonDatum,CacheMetaType.tDATE);
-          msig.Add(BisDatum,CacheMetaType.tDATE);
+          msig.Add(VonDatum,ClientTypeId.tDate);
+          msig.Add(BisDatum,ClientTypeId.tDate);
           msig.Add(AdressOid);
           CacheObject.RunClassMethodS(conn,ServerClassName,"SetVerrechnetAdresse",msig);
         }
@@ -363,7 +363,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tNUMBER);
+          msig.SetReturnType(conn,ClientTypeId.tDouble);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn,ServerClassName,"TarifExternDisplayToLogical",msig);
           return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -393,7 +393,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tSTATUS);
+          msig.SetReturnType(conn,ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn,ServerClassName,"TarifExternIsValid",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -424,7 +424,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tSTRING);
+          msig.SetReturnType(conn,ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn,ServerClassName,"TarifExternLogicalToDisplay",msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -453,7 +453,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tNUMBER);
+          msig.SetReturnType(conn,ClientTypeId.tDouble);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn,ServerClassName,"TarifInternDisplayToLogical",msig);
           return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -479,7 +479,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tSTATUS);
+          msig.SetReturnType(conn,ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn,ServerClassName,"TarifInternIsValid",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -508,7 +508,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tSTRING);
+          msig.SetReturnType(conn,ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn,ServerClassName,"TarifInternLogicalToDisplay",msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -540,7 +540,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tLONGVARBINARY);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("TarifartGetObject",msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -570,7 +570,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tLONGVARBINARY);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           msig.Add(force);
           this.RunMethodS("TarifartGetObject",msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -600,7 +600,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTRING);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("TarifartGetObjectId",msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -626,7 +626,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTRING);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           msig.Add(force);
           this.RunMethodS("TarifartGetObjectId",msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -655,7 +655,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tSTATUS);
+          msig.SetReturnType(conn,ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn,ServerClassName,"TarifartIsValid",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -685,7 +685,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTATUS);
+          msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           msig.Add(newvalue);
           this.RunMethodS("TarifartSetObject",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -715,7 +715,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTATUS);
+          msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           msig.Add(newid);
           this.RunMethodS("TarifartSetObjectId",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -746,7 +746,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tLONGVARBINARY);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("TelefonDetailGetObject",msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -772,7 +772,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tLONGVARBINARY);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           msig.Add(force);
           this.RunMethodS("TelefonDetailGetObject",msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -802,7 +802,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTRING);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("TelefonDetailGetObjectId",msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -828,7 +828,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTRING);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           msig.Add(force);
           this.RunMethodS("TelefonDetailGetObjectId",msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -857,7 +857,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tSTATUS);
+          msig.SetReturnType(conn,ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn,ServerClassName,"TelefonDetailIsValid",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -887,7 +887,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tLONGVARBINARY);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("TelefonDetailSachbearbeiterGetObject",msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -913,7 +913,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tLONGVARBINARY);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           msig.Add(force);
           this.RunMethodS("TelefonDetailSachbearbeiterGetObject",msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -943,7 +943,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTRING);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("TelefonDetailSachbearbeiterGetObjectId",msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -969,7 +969,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTRING);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           msig.Add(force);
           this.RunMethodS("TelefonDetailSachbearbeiterGetObjectId",msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -998,7 +998,7 @@ namespace DrasaRex
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn,CacheMetaType.tSTATUS);
+          msig.SetReturnType(conn,ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn,ServerClassName,"TelefonDetailSachbearbeiterIsValid",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1029,7 +1029,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTATUS);
+          msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           msig.Add(newvalue);
           this.RunMethodS("TelefonDetailSachbearbeiterSetObject",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1059,7 +1059,7 @@ namespace DrasaRex
         CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheMetaType.tSTATUS);
+          msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           msig.Add(newid);
           this.RunMethodS("TelefonDetailSachbearbeiterSetObjectId",msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;

@@ -27,7 +27,7 @@ namespace DrasaRex
         {
           // The return type must be set before arguments are added and must match the cast below,
           // or the cast throws.
-          args.SetReturnType(this.Connection, CacheDataType.STATUS);
+          args.SetReturnType(this.Connection, ClientTypeId.tStatus);
           args.Add(newvalue, false);
           this.RunMethodS("TelefonDetailSetObject", args);
           return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -54,7 +54,7 @@ namespace DrasaRex
         CacheMethodSignature args = this.Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(this.Connection, CacheDataType.STATUS);
+          args.SetReturnType(this.Connection, ClientTypeId.tStatus);
           args.Add(newid, false);
           this.RunMethodS("TelefonDetailSetObjectId", args);
           return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -78,7 +78,7 @@ namespace DrasaRex
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheDataType.CONTENTSTRING);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "DrasaRex.Leistung", "Text1DisplayToLogical", args);
           return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -102,7 +102,7 @@ namespace DrasaRex
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheDataType.STATUS);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "DrasaRex.Leistung", "Text1IsValid", args);
           return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -122,7 +122,7 @@ namespace DrasaRex
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheDataType.CONTENTSTRING);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "DrasaRex.Leistung", "Text1LogicalToDisplay", args);
           return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -146,7 +146,7 @@ namespace DrasaRex
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheDataType.BOOLEAN);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "DrasaRex.Leistung", "VerrechnetDisplayToLogical", args);
           return ((CacheBooleanReturnValue) args.ReturnValue).Value;
@@ -170,7 +170,7 @@ namespace DrasaRex
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheDataType.STATUS);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, "DrasaRex.Leistung", "VerrechnetIsValid", args);
           return ((CacheStatusReturnValue) args.ReturnValue).Value;
         }
@@ -189,7 +189,7 @@ namespace DrasaRex
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheDataType.STATUS);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "DrasaRex.Leistung", "VerrechnetIsValid", args);
           return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -212,7 +212,7 @@ namespace DrasaRex
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheDataType.CONTENTSTRING);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "DrasaRex.Leistung", "VerrechnetLogicalToDisplay", args);
           return ((CacheStringReturnValue) args.ReturnValue).Value;

@@ -7,11 +7,6 @@ namespace DrasaRex
 {
 public partial class Mandatskontrolle: InterSystems.Data.CacheTypes.CachePersistent
 {
-/// <summary>
-/// Server-side class name passed to every static class-method call below; it must match the server
-/// class exactly or those calls cannot be resolved.
-/// </summary>
-public const string ServerClassName = "DrasaRex.Mandatskontrolle";
 public virtual InterSystems.Data.CacheTypes.CacheStatus Sachbearbeiter2SetObject(byte[] newvalue)
 {
 try

@@ -6,8 +6,6 @@ namespace DrasaRex
 {
 	public partial class Mandatskontrolle : CachePersistent
 	{
-		/* Name of server class */
-		public const string ServerClassName = "DrasaRex.Mandatskontrolle";
 		/// <summary>
 		/// Asks the server to turn a stored receipt date for the business assessment into its
 		/// display text. Every method below follows the same steps: lock, set the assembly, fetch
@@ -431,7 +429,7 @@ namespace DrasaRex
 
 				try
 				{
-					sig.SetReturnType(conn, ClientTypeId.tBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerdekPrivatDisplayToLogical", sig);
 

@@ -7,7 +7,6 @@ using InterSystems.Data.CacheTypes;
 
 public partial class Mandatskontrolle : CachePersistent
 {
-	public const string ServerClassName = "DrasaRex.Mandatskontrolle";
 	/// <summary>
 	/// Checksum of the server class as this proxy knows it. ValidateRuntimeMetaInfo passes it on to
 	/// compare against the live definition.
@@ -15,7 +14,6 @@ public partial class Mandatskontrolle : CachePersistent
 	public const long ClassCheckSum = (long)0x0000000000005169L;
 	private static Dictionary<string, int> CheckSumMethodDict;
 	private static Dictionary<string, int> CheckSumQueryDict;
-	private static List<PropertyInfo> PropertyInfoColn;
 	/// <summary>
 	/// Every wrapper holds the connection's monitor for the whole call because the signature from
 	/// GetMtdSignature belongs to the connection. Two threads sharing one connection would

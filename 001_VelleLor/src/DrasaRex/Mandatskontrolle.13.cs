@@ -1,9 +1,5 @@
 namespace DrasaRex {
     public partial class Mandatskontrolle : InterSystems.Data.CacheTypes.CachePersistent {
-        /// <summary>
-        /// ClassServerName returns this value, so it must match the class name on the Caché server.
-        /// </summary>
-        public const string ServerClassName = "DrasaRex.Mandatskontrolle";
 
         private static System.Collections.Generic.List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> PropertyInfoColn = null;
         private static System.Collections.Generic.List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo> AllPropertiesInfoColn = null;

@@ -756,7 +756,7 @@ namespace DrasaRex {
                         // The first type id marks the return as an object reference, and the
                         // second gives its element type. Together they must match the
                         // CacheArrayOfBooleans cast below.
-                        __o_.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.ClientTypeId.tOREF, global::InterSystems.Data.CacheTypes.ClientTypeId.tBool);
+                        __o_.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, global::InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("Kassenrapporte", __o_);
                         // The result is unwrapped twice, first as an object return value and then
                         // as the boolean array type. A change in the declared types breaks either

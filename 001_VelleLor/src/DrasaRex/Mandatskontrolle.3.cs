@@ -386,7 +386,7 @@ public partial class Mandatskontrolle : CachePersistent
 				try
 				{
 					// The return type tBoolean must match the CacheBooleanReturnValue cast below.
-					msig.SetReturnType(Connection, ClientTypeId.tBoolean);
+					msig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("SteuerdekGeschaeft", msig);
 					return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
 				}
@@ -721,7 +721,7 @@ public partial class Mandatskontrolle : CachePersistent
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, ClientTypeId.tBoolean);
+					msig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("SteuerdekPrivat", msig);
 					return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
 				}

@@ -6,11 +6,6 @@ namespace DrasaRex
 
 	public partial class Mandatskontrolle : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Every server call below names this class by this string, so it must match the server
-		/// class exactly or each call fails on the server.
-		/// </summary>
-		public const string ServerClassName = "DrasaRex.Mandatskontrolle";
 		public virtual InterSystems.Data.CacheTypes.CacheDate SteuerdekRekursStellungnahme
 		{
 			get

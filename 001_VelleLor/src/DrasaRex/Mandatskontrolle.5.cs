@@ -5,11 +5,6 @@ namespace DrasaRex
 {
     public partial class Mandatskontrolle : CachePersistent
     {
-		/// <summary>
-		/// Server class every static call here targets; the call sites repeat this name as a
-		/// literal, so a rename on the server must change it and every literal together.
-		/// </summary>
-		public const string ServerClassName="DrasaRex.Mandatskontrolle";
 		public static CacheStatus Aktentyp1AusgangIsValid(CacheConnection conn,string _argument1)
 		{
 			// Locking the connection serializes use of its single reusable method signature; two

@@ -9,13 +9,6 @@ namespace DrasaRex
 	 public partial class Mandatskontrolle : CachePersistent
 	 {
 		/// <summary>
-		/// The server resolves every class method in this file by this exact name. It must match
-		/// the server class, or each static call dispatches to the wrong class or fails. "new"
-		/// hides the base member of the same name, so code that reaches it through the base type
-		/// sees the base value, not this one.
-		/// </summary>
-		public new const string ServerClassName="DrasaRex.Mandatskontrolle";
-		/// <summary>
 		///  Aktentyp3GetObject()<br>
 		///  Aktentyp3 Display for Dispatch
 		/// </summary>
@@ -44,7 +37,7 @@ namespace DrasaRex
 				{
 					// A reference to a binary stream is returned as bytes. The cast below must
 					// match this declared type, or it throws InvalidCastException.
-					_mtdSig.SetReturnType(Connection,(long)CacheReturnType.BINARYSREF);
+					_mtdSig.SetReturnType(Connection,(long)ClientTypeId.tBinary);
 					// Arguments are positional and are sent in the order they are added. Here
 					// "force" is the only argument.
 					_mtdSig.Add(force, false);
@@ -77,7 +70,7 @@ namespace DrasaRex
 					// The two Aktentyp3GetObjectId overloads call the same server method. One
 					// sends no arguments, the other sends "force", so the server's default for
 					// that argument applies when it is left out.
-					_mtdSig.SetReturnType(Connection,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(Connection,(long)ClientTypeId.tString);
 					RunMethodS("Aktentyp3GetObjectId",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
 				}
@@ -103,7 +96,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=Connection.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(Connection,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(Connection,(long)ClientTypeId.tString);
 					_mtdSig.Add(force, false);
 					RunMethodS("Aktentyp3GetObjectId",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -133,7 +126,7 @@ namespace DrasaRex
 				{
 					// A status is returned instead of an exception. Callers have to inspect it to
 					// learn whether validation failed.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					// This is dispatched by class name, so no open object is needed.
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp3IsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -158,7 +151,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					// The value to validate is passed as a display string. A null string is still
 					// added as an argument and is left to the server to judge.
 					_mtdSig.Add(_argument1, false);
@@ -186,7 +179,7 @@ namespace DrasaRex
 				{
 					// The flag arrives as a nullable bool and goes back as its display string. The
 					// conversion rules live on the server, not here.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tString);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp3LogicalToDisplay",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -212,7 +205,7 @@ namespace DrasaRex
 				{
 					// The date comes back as a CacheDate. Parsing of the display string is done on
 					// the server, so client culture settings play no part.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.DATE);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tDate);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4AusgangDisplayToLogical",_mtdSig);
 					return((CacheDateReturnValue)_mtdSig.ReturnValue).Value;
@@ -236,7 +229,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4AusgangIsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -260,11 +253,11 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tString);
 					// The CacheDate is tagged explicitly as DATE so the server receives a date and
 					// not a plain value. Without the tag the type would be inferred from the
 					// object.
-					_mtdSig.Add(_argument1, (long)CacheReturnType.DATE, false);
+					_mtdSig.Add(_argument1, (long)ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4AusgangLogicalToDisplay",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
 				}
@@ -289,7 +282,7 @@ namespace DrasaRex
 				{
 					// The display form is converted on the server to a nullable bool. Null comes
 					// back through the cast without throwing.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.BOOLEAN);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4DisplayToLogical",_mtdSig);
 					return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -313,7 +306,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.DATE);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tDate);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4EingangDisplayToLogical",_mtdSig);
 					return((CacheDateReturnValue)_mtdSig.ReturnValue).Value;
@@ -337,7 +330,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4EingangIsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -361,9 +354,9 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tString);
 					// As with the outgoing date, the incoming date must carry the DATE tag.
-					_mtdSig.Add(_argument1, (long)CacheReturnType.DATE, false);
+					_mtdSig.Add(_argument1, (long)ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4EingangLogicalToDisplay",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
 				}
@@ -391,7 +384,7 @@ namespace DrasaRex
 				{
 					// The overload without "force" sends no arguments at all. The server default
 					// then decides how the linked object is reported.
-					_mtdSig.SetReturnType(Connection,(long)CacheReturnType.BINARYSREF);
+					_mtdSig.SetReturnType(Connection,(long)ClientTypeId.tBinary);
 					RunMethodS("Aktentyp4GetObject",_mtdSig);
 					return((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
 				}
@@ -417,7 +410,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=Connection.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(Connection,(long)CacheReturnType.BINARYSREF);
+					_mtdSig.SetReturnType(Connection,(long)ClientTypeId.tBinary);
 					// "force" is nullable. Passing null still sends a positional argument, which
 					// is not the same as using the overload that omits it.
 					_mtdSig.Add(force, false);
@@ -446,7 +439,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=Connection.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(Connection,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(Connection,(long)ClientTypeId.tString);
 					RunMethodS("Aktentyp4GetObjectId",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
 				}
@@ -472,7 +465,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=Connection.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(Connection,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(Connection,(long)ClientTypeId.tString);
 					_mtdSig.Add(force, false);
 					RunMethodS("Aktentyp4GetObjectId",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -499,7 +492,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4IsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
 				}
@@ -523,7 +516,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4IsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -547,7 +540,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tString);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"Aktentyp4LogicalToDisplay",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -573,7 +566,7 @@ namespace DrasaRex
 				{
 					// The number comes back as a nullable long. A display string the server cannot
 					// convert is reported through BHNrIsValid, not here.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.INTEGER);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tInt);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BHNrDisplayToLogical",_mtdSig);
 					return((CacheIntReturnValue)_mtdSig.ReturnValue).Value;
@@ -599,7 +592,7 @@ namespace DrasaRex
 				{
 					// Call this before BHNrDisplayToLogical when input comes from a user, since
 					// the conversion itself returns no status.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BHNrIsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -623,7 +616,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tString);
 					// A null long is still sent positionally. The display text produced for it is
 					// decided by the server.
 					_mtdSig.Add(_argument1, false);
@@ -651,7 +644,7 @@ namespace DrasaRex
 				{
 					// Amounts are carried as double, so decimal fractions may not round-trip
 					// exactly between display and stored form.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.DOUBLE);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tDouble);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag10DisplayToLogical",_mtdSig);
 					return((CacheDoubleReturnValue)_mtdSig.ReturnValue).Value;
@@ -677,7 +670,7 @@ namespace DrasaRex
 				{
 					// Validation takes the display string, the same input that
 					// BetriebBetrag10DisplayToLogical would convert.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag10IsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -703,7 +696,7 @@ namespace DrasaRex
 				{
 					// The display formatting of amounts, such as decimals and separators, is
 					// produced on the server.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tString);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag10LogicalToDisplay",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -729,7 +722,7 @@ namespace DrasaRex
 				{
 					// This follows the same pattern as BetriebBetrag10. The amount is a double,
 					// and null passes through the nullable cast.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.DOUBLE);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tDouble);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag1DisplayToLogical",_mtdSig);
 					return((CacheDoubleReturnValue)_mtdSig.ReturnValue).Value;
@@ -755,7 +748,7 @@ namespace DrasaRex
 				{
 					// The status must be checked by the caller, because no exception is raised for
 					// an invalid amount.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag1IsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -779,7 +772,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tString);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag1LogicalToDisplay",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -804,7 +797,7 @@ namespace DrasaRex
 				try  
 				{
 					// Converting BetriebBetrag2 from display form returns a nullable double.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.DOUBLE);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tDouble);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag2DisplayToLogical",_mtdSig);
 					return((CacheDoubleReturnValue)_mtdSig.ReturnValue).Value;
@@ -829,7 +822,7 @@ namespace DrasaRex
 				try  
 				{
 					// Validation is again done on the display string, before conversion.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag2IsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -853,7 +846,7 @@ namespace DrasaRex
 				CacheMethodSignature _mtdSig=conn.GetMtdSignature();
 				try  
 				{
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tString);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag2LogicalToDisplay",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -878,7 +871,7 @@ namespace DrasaRex
 				try  
 				{
 					// Converting BetriebBetrag3 from display form returns a nullable double.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.DOUBLE);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tDouble);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag3DisplayToLogical",_mtdSig);
 					return((CacheDoubleReturnValue)_mtdSig.ReturnValue).Value;
@@ -904,7 +897,7 @@ namespace DrasaRex
 				{
 					// Validation is done on the display string. Failure comes back only as the
 					// status.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STATUS);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tStatus);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag3IsValid",_mtdSig);
 					return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -929,7 +922,7 @@ namespace DrasaRex
 				try  
 				{
 					// Display formatting for BetriebBetrag3 is decided on the server.
-					_mtdSig.SetReturnType(conn,(long)CacheReturnType.STRING);
+					_mtdSig.SetReturnType(conn,(long)ClientTypeId.tString);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS (conn,ServerClassName,"BetriebBetrag3LogicalToDisplay",_mtdSig);
 					return((CacheStringReturnValue)_mtdSig.ReturnValue).Value;

@@ -1021,11 +1021,5 @@ namespace DrasaRex
 				System.Threading.Monitor.Exit(conn);
 			}
 		}
-
-		/// <summary>
-		/// Every call in this class targets this server class name, so it must match the class name
-		/// stored in the database.
-		/// </summary>
-		public const String ServerClassName = "DrasaRex.Mandatskontrolle";
 	}
 }

@@ -9,9 +9,6 @@ using global::DBCore;
 public partial class Mandatskontrolle : CachePersistent
 {
 
-/// <summary>This Server Class name.</summary>
-public const string ServerClassName = "DrasaRex.Mandatskontrolle";
-
 /// <param name="conn"> Active Connection</param>
 public static CacheStatus BuchhaltungsjahrIsValid(global::InterSystems.Data.CacheClient.CacheConnection conn, string _argument1)
 {
@@ -30,7 +27,7 @@ public static CacheStatus BuchhaltungsjahrIsValid(global::InterSystems.Data.Cach
 			// This is set before the call so that objects returned by the server can be resolved
 			// to proxy types defined in this assembly.
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			// The second argument false passes the value in only; the server cannot write it back.
 			mtdSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "BuchhaltungsjahrIsValid", mtdSignature);
@@ -64,7 +61,7 @@ public static string BuchhaltungsjahrLogicalToDisplay(global::InterSystems.Data.
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			// A null year is passed as is; the result for null depends on the server method.
 			mtdSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "BuchhaltungsjahrLogicalToDisplay", mtdSignature);
@@ -96,7 +93,7 @@ public virtual bool? GetAktentyp1(long? Nummer)
 
 		try
 		{
-			mtdSignature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
 			mtdSignature.Add(Nummer, false);
 
 			// RunMethodS invokes the method on the server object behind this proxy, so the answer
@@ -127,7 +124,7 @@ public virtual bool? GetAktentyp2(long? Nummer)
 
 		try
 		{
-			mtdSignature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
 			mtdSignature.Add(Nummer, false);
 
 			RunMethodS("GetAktentyp2", mtdSignature);
@@ -154,7 +151,7 @@ public virtual bool? GetAktentyp3(long? Nummer)
 
 		try
 		{
-			mtdSignature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
 			mtdSignature.Add(Nummer, false);
 
 			RunMethodS("GetAktentyp3", mtdSignature);
@@ -181,7 +178,7 @@ public virtual bool? GetAktentyp4(long? Nummer)
 
 		try
 		{
-			mtdSignature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
 			mtdSignature.Add(Nummer, false);
 
 			RunMethodS("GetAktentyp4", mtdSignature);
@@ -206,7 +203,7 @@ public static string GetIdByAdressOidAndJahr(global::InterSystems.Data.CacheClie
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			// Arguments are positional and must be added in the order the server method declares
 			// them: address OID first, then accounting year.
 			mtdSignature.Add(AdressOid, false);
@@ -237,7 +234,7 @@ public virtual bool? GetKassenrapporte(long? Nummer)
 
 		try
 		{
-			mtdSignature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
 			mtdSignature.Add(Nummer, false);
 
 			RunMethodS("GetKassenrapporte", mtdSignature);
@@ -264,7 +261,7 @@ public static string GetMandEMail(global::InterSystems.Data.CacheClient.CacheCon
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(MandantOid, false);
 			RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSignature);
 			result = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -290,7 +287,7 @@ public static string GetMandKurzname(global::InterSystems.Data.CacheClient.Cache
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(MandantOid, false);
 			RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSignature);
 			result = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -316,7 +313,7 @@ public static string GetMandName(global::InterSystems.Data.CacheClient.CacheConn
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(MandantOid, false);
 			RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSignature);
 			result = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -342,7 +339,7 @@ public static string GetMandOrt(global::InterSystems.Data.CacheClient.CacheConne
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(MandantOid, false);
 			RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSignature);
 			result = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -368,7 +365,7 @@ public static string GetMandPlz(global::InterSystems.Data.CacheClient.CacheConne
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(MandantOid, false);
 			RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSignature);
 			result = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -394,7 +391,7 @@ public static string GetMandStrasse(global::InterSystems.Data.CacheClient.CacheC
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(MandantOid, false);
 			RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSignature);
 			result = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -420,7 +417,7 @@ public static string GetMandTelefon(global::InterSystems.Data.CacheClient.CacheC
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(MandantOid, false);
 			RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSignature);
 			result = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -446,7 +443,7 @@ public static string GetMandTelefon2(global::InterSystems.Data.CacheClient.Cache
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(MandantOid, false);
 			RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSignature);
 			result = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -501,7 +498,7 @@ public static long? GetMandantnr(global::InterSystems.Data.CacheClient.CacheConn
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			// The server INT comes back through CacheIntReturnValue as a nullable long.
-			mtdSignature.SetReturnType(conn, CacheDataType.INT);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 			mtdSignature.Add(MandantOid, false);
 			RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSignature);
 			result = ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -529,7 +526,7 @@ public static CacheStatus IDKEYDelete(global::InterSystems.Data.CacheClient.Cach
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(K1, false);
 			RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
 			result = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -555,7 +552,7 @@ public static CacheStatus IDKEYDelete(global::InterSystems.Data.CacheClient.Cach
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(K1, false);
 			// Concurrency goes after the key; a null value is still sent as an argument, so the
 			// server sees two arguments, not one.
@@ -586,7 +583,7 @@ public static bool? IDKEYExists(global::InterSystems.Data.CacheClient.CacheConne
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			mtdSignature.Add(K1, false);
 			RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
 			result = ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -612,7 +609,7 @@ public static bool? IDKEYExists(global::InterSystems.Data.CacheClient.CacheConne
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			mtdSignature.Add(K1, false);
 			// true marks id as by-reference, so the server can write the id it finds into this
 			// argument slot.
@@ -732,7 +729,7 @@ public static bool? Individuell1DisplayToLogical(global::InterSystems.Data.Cache
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			mtdSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "Individuell1DisplayToLogical", mtdSignature);
 			result = ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -760,7 +757,7 @@ public static CacheStatus Individuell1IsValid(global::InterSystems.Data.CacheCli
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			RunClassMethodS(conn, ServerClassName, "Individuell1IsValid", mtdSignature);
 			result = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 		}
@@ -785,7 +782,7 @@ public static CacheStatus Individuell1IsValid(global::InterSystems.Data.CacheCli
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "Individuell1IsValid", mtdSignature);
 			result = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -811,7 +808,7 @@ public static string Individuell1LogicalToDisplay(global::InterSystems.Data.Cach
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			// A null bool is passed as is; the display text for null comes from the server.
 			mtdSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "Individuell1LogicalToDisplay", mtdSignature);
@@ -838,7 +835,7 @@ public static bool? Individuell2DisplayToLogical(global::InterSystems.Data.Cache
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			mtdSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "Individuell2DisplayToLogical", mtdSignature);
 			result = ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -865,7 +862,7 @@ public static CacheStatus Individuell2IsValid(global::InterSystems.Data.CacheCli
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			RunClassMethodS(conn, ServerClassName, "Individuell2IsValid", mtdSignature);
 			result = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 		}
@@ -890,7 +887,7 @@ public static CacheStatus Individuell2IsValid(global::InterSystems.Data.CacheCli
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "Individuell2IsValid", mtdSignature);
 			result = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -916,7 +913,7 @@ public static string Individuell2LogicalToDisplay(global::InterSystems.Data.Cach
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "Individuell2LogicalToDisplay", mtdSignature);
 			result = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -942,7 +939,7 @@ public static bool? Individuell3DisplayToLogical(global::InterSystems.Data.Cache
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			mtdSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "Individuell3DisplayToLogical", mtdSignature);
 			result = ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -969,7 +966,7 @@ public static CacheStatus Individuell3IsValid(global::InterSystems.Data.CacheCli
 		try
 		{
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			RunClassMethodS(conn, ServerClassName, "Individuell3IsValid", mtdSignature);
 			result = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 		}

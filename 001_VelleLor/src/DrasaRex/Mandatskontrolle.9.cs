@@ -9,13 +9,6 @@ namespace DrasaRex
    public partial class Mandatskontrolle : CachePersistent
    {
       
-      /// <summary>
-      /// Every static call below sends this exact name to the server, so it must match the server
-      /// class name character for character. A mismatch only shows up at run time, when the class
-      /// method cannot be found.
-      /// </summary>
-      public const string ServerClassName = "DrasaRex.Mandatskontrolle";
-      
       public static CacheStatus Individuell3IsValid(CacheConnection conn, string _argument1)
       {
          try {
@@ -36,7 +29,7 @@ namespace DrasaRex
                // The return type declared here and the cast on the return line must agree.
                // Changing one without the other throws InvalidCastException when the result is
                // read, after the server call has already run.
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell3IsValid", sig);
                // A failed check comes back as a status value, not as an exception. Callers must
@@ -66,7 +59,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.VarChar);
+               sig.SetReturnType(conn, ClientTypeId.tString);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell3LogicalToDisplay", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -92,7 +85,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Boolean);
+               sig.SetReturnType(conn, ClientTypeId.tBool);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell4DisplayToLogical", sig);
                return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -119,7 +112,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell4IsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
             }
@@ -140,7 +133,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell4IsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -162,7 +155,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.VarChar);
+               sig.SetReturnType(conn, ClientTypeId.tString);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell4LogicalToDisplay", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -184,7 +177,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Boolean);
+               sig.SetReturnType(conn, ClientTypeId.tBool);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell5DisplayToLogical", sig);
                return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -206,7 +199,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell5IsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
             }
@@ -227,7 +220,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell5IsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -249,7 +242,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.VarChar);
+               sig.SetReturnType(conn, ClientTypeId.tString);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Individuell5LogicalToDisplay", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -275,7 +268,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Date);
+               sig.SetReturnType(conn, ClientTypeId.tDate);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteAusgangDisplayToLogical", sig);
                return ((CacheDateReturnValue) sig.ReturnValue).Value;
@@ -297,7 +290,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteAusgangIsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -324,11 +317,11 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.VarChar);
+               sig.SetReturnType(conn, ClientTypeId.tString);
                // The type is given explicitly here, unlike the plain string and bool arguments
                // elsewhere, so the value is sent as a date, not converted by the provider's
                // default handling for the object.
-               sig.Add(_argument1, CacheDbType.Date, false);
+               sig.Add(_argument1, ClientTypeId.tDate, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteAusgangLogicalToDisplay", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
             }
@@ -353,7 +346,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Boolean);
+               sig.SetReturnType(conn, ClientTypeId.tBool);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteDisplayToLogical", sig);
                return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -375,7 +368,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Date);
+               sig.SetReturnType(conn, ClientTypeId.tDate);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteEingangDisplayToLogical", sig);
                return ((CacheDateReturnValue) sig.ReturnValue).Value;
@@ -397,7 +390,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteEingangIsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -423,8 +416,8 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.VarChar);
-               sig.Add(_argument1, CacheDbType.Date, false);
+               sig.SetReturnType(conn, ClientTypeId.tString);
+               sig.Add(_argument1, ClientTypeId.tDate, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteEingangLogicalToDisplay", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
             }
@@ -452,7 +445,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.Binary);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
                // RunMethodS targets this object's server instance. No class name is passed, unlike
                // the static calls above.
                RunMethodS("KassenrapporteGetObject", sig);
@@ -482,7 +475,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.Binary);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
                sig.Add(force, false);
                RunMethodS("KassenrapporteGetObject", sig);
                return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -509,7 +502,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.VarChar);
+               sig.SetReturnType(Connection, ClientTypeId.tString);
                RunMethodS("KassenrapporteGetObjectId", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
             }
@@ -534,7 +527,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.VarChar);
+               sig.SetReturnType(Connection, ClientTypeId.tString);
                sig.Add(force, false);
                RunMethodS("KassenrapporteGetObjectId", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -560,7 +553,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteIsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
             }
@@ -581,7 +574,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteIsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -603,7 +596,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.VarChar);
+               sig.SetReturnType(conn, ClientTypeId.tString);
                sig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "KassenrapporteLogicalToDisplay", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -631,7 +624,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.Binary);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
                RunMethodS("Sachbearbeiter1GetObject", sig);
                return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
             }
@@ -653,7 +646,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.Binary);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
                sig.Add(force, false);
                RunMethodS("Sachbearbeiter1GetObject", sig);
                return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -676,7 +669,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.VarChar);
+               sig.SetReturnType(Connection, ClientTypeId.tString);
                RunMethodS("Sachbearbeiter1GetObjectId", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
             }
@@ -698,7 +691,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.VarChar);
+               sig.SetReturnType(Connection, ClientTypeId.tString);
                sig.Add(force, false);
                RunMethodS("Sachbearbeiter1GetObjectId", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -724,7 +717,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                sig.Add(value, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Sachbearbeiter1IsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -751,7 +744,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.Status);
+               sig.SetReturnType(Connection, ClientTypeId.tStatus);
                sig.Add(newvalue, false);
                RunMethodS("Sachbearbeiter1SetObject", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -778,7 +771,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.Status);
+               sig.SetReturnType(Connection, ClientTypeId.tStatus);
                sig.Add(newid, false);
                RunMethodS("Sachbearbeiter1SetObjectId", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -804,7 +797,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.Binary);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
                RunMethodS("Sachbearbeiter2GetObject", sig);
                return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
             }
@@ -826,7 +819,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.Binary);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
                sig.Add(force, false);
                RunMethodS("Sachbearbeiter2GetObject", sig);
                return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -849,7 +842,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.VarChar);
+               sig.SetReturnType(Connection, ClientTypeId.tString);
                RunMethodS("Sachbearbeiter2GetObjectId", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
             }
@@ -871,7 +864,7 @@ namespace DrasaRex
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDbType.VarChar);
+               sig.SetReturnType(Connection, ClientTypeId.tString);
                sig.Add(force, false);
                RunMethodS("Sachbearbeiter2GetObjectId", sig);
                return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -897,7 +890,7 @@ namespace DrasaRex
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDbType.Status);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                sig.Add(value, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "Sachbearbeiter2IsValid", sig);
                return ((CacheStatusReturnValue) sig.ReturnValue).Value;

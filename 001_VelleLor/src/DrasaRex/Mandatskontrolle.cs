@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.Naming;
-using InterSystems.Data.CacheClient.ObjBind.Caching;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 namespace DrasaRex

@@ -6,12 +6,6 @@ namespace SD {
 public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 
 /// <summary>
-/// Target of every static class-method call in this class. It must match the server class name
-/// exactly, or those calls cannot reach their method.
-/// </summary>
-public const string ServerClassName = "DrasaRex.SD.Projekt";
-
-/// <summary>
 /// Returns the pending-items reference as bytes, with force forwarded to the server method.
 /// </summary>
 public virtual byte[] ProjektPendenzGetObject(long? force)

@@ -3,11 +3,6 @@ using InterSystems.Data.CacheTypes;
 namespace DrasaRex {
 	namespace SD {
 		public partial class Projekt : CachePersistent {
-			/// <summary>
-			/// Every static call below names this server class as a literal string. Changing this
-			/// constant does not change the classes those calls reach.
-			/// </summary>
-			public const string ServerClassName = "DrasaRex.SD.Projekt";
 			public static string MaterialBudgetLogicalToDisplay(InterSystems.Data.CacheClient.CacheConnection conn, System.Nullable<double> _argument1){
 				try{
 					// The lock on the connection stays held while the signature is built, run and

@@ -5,6 +5,7 @@ namespace DrasaRex
 	using System.Collections.Generic;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using InterSystems.Data.CacheTypes;
 
 	/// <summary>
@@ -52,7 +53,7 @@ namespace DrasaRex
 					// next call on the same connection.
 					CacheMethodSignature msig = Connection.GetMtdSignature();
 					try {
-						msig.SetReturnType(Connection, CacheDataTypes.fCurrency);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Betrag", msig);
 						return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
 					}
@@ -101,7 +102,7 @@ namespace DrasaRex
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature msig = Connection.GetMtdSignature();
 					try {
-						msig.SetReturnType(Connection, CacheDataTypes.fInt);
+						msig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Jahr", msig);
 						return ((CacheIntReturnValue)msig.ReturnValue).Value;
 					}
@@ -147,7 +148,7 @@ namespace DrasaRex
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature msig = Connection.GetMtdSignature();
 					try {
-						msig.SetReturnType(Connection, CacheDataTypes.fCurrency);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Menge", msig);
 						return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
 					}
@@ -193,7 +194,7 @@ namespace DrasaRex
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature msig = Connection.GetMtdSignature();
 					try {
-						msig.SetReturnType(Connection, CacheDataTypes.fInt);
+						msig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Monat", msig);
 						return ((CacheIntReturnValue)msig.ReturnValue).Value;
 					}
@@ -286,7 +287,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fVoid);
+					msig.SetReturnType(conn, ClientTypeId.tVoid);
 					msig.Add(id, false);
 					RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
 				}
@@ -311,7 +312,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(concurrency, false);
 					msig.Add(deletecount, true);
 					msig.Add(instancecount, true);
@@ -343,7 +344,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(concurrency, false);
 					msig.Add(deletecount, true);
 					msig.Add(instancecount, true);
@@ -373,7 +374,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fInt);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", msig);
 					return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -398,7 +399,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
 				}
@@ -418,7 +419,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(pStartId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -439,7 +440,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(pStartId, false);
 					msig.Add(pEndId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -461,7 +462,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(pStartId, false);
 					msig.Add(pEndId, false);
 					msig.Add(lockExtent, false);
@@ -489,7 +490,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fFloat);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", msig);
 					return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -515,7 +516,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "BetragIsValid", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -540,7 +541,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -566,7 +567,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fCurrency);
+					msig.SetReturnType(conn, ClientTypeId.tDecimal);
 					msig.Add(ProjektOid, false);
 					msig.Add(Jahr, false);
 					msig.Add(Monat, false);
@@ -590,7 +591,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fCurrency);
+					msig.SetReturnType(conn, ClientTypeId.tDecimal);
 					msig.Add(ProjektOid, false);
 					msig.Add(Jahr, false);
 					msig.Add(Monat, false);
@@ -618,7 +619,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(ProjektOid, false);
 					msig.Add(Jahr, false);
 					msig.Add(Monat, false);
@@ -646,7 +647,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fCurrency);
+					msig.SetReturnType(conn, ClientTypeId.tDecimal);
 					msig.Add(ProjektOid, false);
 					msig.Add(BisJahr, false);
 					RunClassMethodS(conn, ServerClassName, "GetVortragBetragClass", msig);
@@ -669,7 +670,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fCurrency);
+					msig.SetReturnType(conn, ClientTypeId.tDecimal);
 					msig.Add(ProjektOid, false);
 					msig.Add(BisJahr, false);
 					RunClassMethodS(conn, ServerClassName, "GetVortragMengeClass", msig);
@@ -694,7 +695,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(K1, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -715,7 +716,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(K1, false);
 					msig.Add(concurrency, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -738,7 +739,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fBool);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
 					return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -763,7 +764,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fBool);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					msig.Add(id, true);
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -865,7 +866,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fInt);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", msig);
 					return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -887,7 +888,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "JahrIsValid", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -908,7 +909,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -930,7 +931,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fFloat);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", msig);
 					return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -952,7 +953,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "MengeIsValid", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -973,7 +974,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -995,7 +996,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fInt);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "MonatDisplayToLogical", msig);
 					return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1017,7 +1018,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "MonatIsValid", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1038,7 +1039,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "MonatLogicalToDisplay", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1064,7 +1065,7 @@ namespace DrasaRex
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataTypes.fBinary);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ProjektGetObject", msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 				}
@@ -1085,7 +1086,7 @@ namespace DrasaRex
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataTypes.fBinary);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					msig.Add(force, false);
 					RunMethodS("ProjektGetObject", msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1111,7 +1112,7 @@ namespace DrasaRex
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataTypes.fString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ProjektGetObjectId", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
 				}
@@ -1132,7 +1133,7 @@ namespace DrasaRex
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataTypes.fString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force, false);
 					RunMethodS("ProjektGetObjectId", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1154,7 +1155,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "ProjektIsValid", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1180,7 +1181,7 @@ namespace DrasaRex
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataTypes.fStatus);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newvalue, false);
 					RunMethodS("ProjektSetObject", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1202,7 +1203,7 @@ namespace DrasaRex
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataTypes.fStatus);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newid, false);
 					RunMethodS("ProjektSetObjectId", msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1228,7 +1229,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fVoid);
+					msig.SetReturnType(conn, ClientTypeId.tVoid);
 					msig.Add(ProjektOid, false);
 					msig.Add(Jahr, false);
 					msig.Add(Monat, false);
@@ -1256,7 +1257,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fVoid);
+					msig.SetReturnType(conn, ClientTypeId.tVoid);
 					msig.Add(ProjektOid, false);
 					msig.Add(Jahr, false);
 					msig.Add(Monat, false);
@@ -1281,7 +1282,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fVoid);
+					msig.SetReturnType(conn, ClientTypeId.tVoid);
 					msig.Add(ProjektOid, false);
 					msig.Add(Jahr, false);
 					msig.Add(Monat, false);
@@ -1309,7 +1310,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(K1, false);
 					msig.Add(K2, false);
 					msig.Add(K3, false);
@@ -1333,7 +1334,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fStatus);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(K1, false);
 					msig.Add(K2, false);
 					msig.Add(K3, false);
@@ -1358,7 +1359,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fBool);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					msig.Add(K2, false);
 					msig.Add(K3, false);
@@ -1386,7 +1387,7 @@ namespace DrasaRex
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataTypes.fBool);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					msig.Add(K2, false);
 					msig.Add(K3, false);
@@ -1703,11 +1704,11 @@ namespace DrasaRex
 			// Each PropertyInfo records the server data type and a checksum.
 			// ValidateRuntimeMetaInfo compares them with the server definition, so a property
 			// changed on the server must be changed here as well.
-			PropertyInfoColn.Add(new PropertyInfo("Betrag", CacheDataTypes.fCurrency, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("Jahr", CacheDataTypes.fInt, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("Menge", CacheDataTypes.fCurrency, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("Monat", CacheDataTypes.fInt, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("Projekt", CacheDataTypes.fObj, 0, 25792L));
+			PropertyInfoColn.Add(new PropertyInfo("Betrag", ClientTypeId.tCurrency, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("Jahr", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("Menge", ClientTypeId.tCurrency, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("Monat", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("Projekt", ClientTypeId.tObject, 0, 25792L));
 			// Checksums are keyed by the exact server method name string passed to RunClassMethodS
 			// or RunMethodS. A renamed method needs both the key here and the call-site string
 			// changed.

@@ -6,7 +6,6 @@ namespace FENROLIX
     using System.Collections.Generic;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
-    using InterSystems.Data.CacheClient.Direct;
 
     public class Wochentag : CachePersistent
     {

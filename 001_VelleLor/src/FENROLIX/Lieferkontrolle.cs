@@ -51,7 +51,7 @@ namespace FENROLIX
             PropertyInfoColn.Add(new PropertyInfo("Artikel", 0, 0, 45038L));
             PropertyInfoColn.Add(new PropertyInfo("Auftrag", ClientTypeId.tString, 0, 1518L));
             PropertyInfoColn.Add(new PropertyInfo("Datum", ClientTypeId.tDate, 0, 49942L));
-            PropertyInfoColn.Add(new PropertyInfo("IsHalb", ClientTypeId.tBoolean, 0, 56241L));
+            PropertyInfoColn.Add(new PropertyInfo("IsHalb", ClientTypeId.tBool, 0, 56241L));
             PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518L));
             PropertyInfoColn.Add(new PropertyInfo("Status", ClientTypeId.tInt, 0, 30524L));
             // Method checksums keyed by the exact server method name, including the leading % on
@@ -369,7 +369,7 @@ namespace FENROLIX
                     methodSig = Connection.GetMtdSignature();
                     try
                     {
-                        methodSig.SetReturnType(Connection, ClientTypeId.tBoolean);
+                        methodSig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("IsHalb", methodSig);
                         return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
                     }
@@ -851,7 +851,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1, conn, typeof(DBAdressen.Adresse));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", methodSig);
                     return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -878,7 +878,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1, conn, typeof(DBAdressen.Adresse));
                     methodSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", methodSig);
@@ -1086,7 +1086,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1, conn, typeof(DBFakturierung.Artikel));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", methodSig);
                     return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -1112,7 +1112,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1, conn, typeof(DBFakturierung.Artikel));
                     methodSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", methodSig);
@@ -1792,7 +1792,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSig);
                     return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -1818,7 +1818,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1);
                     methodSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSig);
@@ -1926,7 +1926,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsHalbDisplayToLogical", methodSig);
                     return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -2024,7 +2024,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(Adresse);
                     methodSig.Add(Datum, ClientTypeId.tDate);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsVerbucht", methodSig);
@@ -2048,7 +2048,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1);
                     methodSig.Add(K2);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantAuftragExists", methodSig);
@@ -2075,7 +2075,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1);
                     methodSig.Add(K2);
                     methodSig.Add(id, true);
@@ -2125,7 +2125,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", methodSig);
                     return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -2148,7 +2148,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1);
                     methodSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", methodSig);
@@ -2343,7 +2343,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1);
                     methodSig.Add(K2);
                     methodSig.Add(K3);
@@ -2371,7 +2371,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(K1);
                     methodSig.Add(K2);
                     methodSig.Add(K3);
@@ -2484,7 +2484,7 @@ namespace FENROLIX
                 methodSig = conn.GetMtdSignature();
                 try
                 {
-                    methodSig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    methodSig.SetReturnType(conn, ClientTypeId.tBool);
                     methodSig.Add(Adresse);
                     methodSig.Add(Monat);
                     methodSig.Add(Jahr);

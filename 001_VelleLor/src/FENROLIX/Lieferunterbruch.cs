@@ -6,6 +6,7 @@ namespace FENROLIX {
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using System.Collections.Generic;
     
     
@@ -141,7 +142,7 @@ namespace FENROLIX {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, (int)CacheType.CDATE);
+                        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tDate);
                         GetPropertyS("BisDatum", mtdSig);
                         return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -162,7 +163,7 @@ namespace FENROLIX {
                     try {
                         // The value is sent with an explicit CDATE type, so the server receives it
                         // as a date rather than a string.
-                        mtdSig.Add(value, (int)CacheType.CDATE, false);
+                        mtdSig.Add(value, (int)ClientTypeId.tDate, false);
                         SetPropertyS("BisDatum", mtdSig);
                     } finally {
                         mtdSig.Clear();
@@ -183,7 +184,7 @@ namespace FENROLIX {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, (int)CacheType.OBJ, (int)CacheType.STRING);
+                        mtdSig.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
                         GetPropertyS("Grund", mtdSig);
                         return (CacheArrayOfStrings)(CacheArrayOfStrings)(((CacheObjReturnValue)mtdSig.ReturnValue).Value);
                     } finally {
@@ -221,7 +222,7 @@ namespace FENROLIX {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, (int)CacheType.STRING);
+                        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                         GetPropertyS("Mandant", mtdSig);
                         return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -289,7 +290,7 @@ namespace FENROLIX {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, (int)CacheType.CDATE);
+                        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tDate);
                         GetPropertyS("VonDatum", mtdSig);
                         return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -304,7 +305,7 @@ namespace FENROLIX {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.Add(value, (int)CacheType.CDATE, false);
+                        mtdSig.Add(value, (int)ClientTypeId.tDate, false);
                         SetPropertyS("VonDatum", mtdSig);
                     } finally {
                         mtdSig.Clear();
@@ -322,7 +323,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.VOID);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
                     mtdSig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
                 } finally {
@@ -342,7 +343,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -368,7 +369,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -393,7 +394,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.INT);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
                     mtdSig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
                     return (System.Nullable<long>)((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -413,7 +414,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                     return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -428,7 +429,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                     return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -444,7 +445,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -461,7 +462,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     mtdSig.Add(lockExtent, false);
@@ -483,7 +484,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.CDATE);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tDate);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumDisplayToLogical", mtdSig);
                     return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
@@ -503,7 +504,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumIsValid", mtdSig);
                     return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -519,8 +520,8 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
-                    mtdSig.Add(_argument1, (int)CacheType.CDATE, false);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
+                    mtdSig.Add(_argument1, (int)ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumLogicalToDisplay", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -540,7 +541,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     mtdSig.Add(MandOid, false);
                     mtdSig.Add(Lang, false);
                     RunMethodS("GetGrund", mtdSig);
@@ -561,7 +562,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(myID, false);
                     mtdSig.Add(MandOid, false);
                     mtdSig.Add(Lang, false);
@@ -583,7 +584,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -599,7 +600,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -615,7 +616,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -631,7 +632,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -647,7 +648,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -663,7 +664,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -679,7 +680,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -695,7 +696,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -734,7 +735,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.INT);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
                     return (System.Nullable<long>)((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -750,7 +751,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GrundDisplayToLogical", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -771,7 +772,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.BINARY);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     RunMethodS("GrundGetObject", mtdSig);
                     return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -787,7 +788,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.BINARY);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS("GrundGetObject", mtdSig);
                     return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -804,7 +805,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     RunMethodS("GrundGetObjectId", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -820,7 +821,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS("GrundGetObjectId", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -836,7 +837,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GrundIsValid", mtdSig);
                     return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -852,7 +853,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GrundLogicalToDisplay", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -872,7 +873,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -889,7 +890,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(concurrency, false);
@@ -907,7 +908,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -928,7 +929,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(id, true);
@@ -1012,7 +1013,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1032,7 +1033,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", mtdSig);
                     return (System.Nullable<bool>)((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1048,7 +1049,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", mtdSig);
@@ -1066,7 +1067,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSig);
                     return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1082,7 +1083,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1103,7 +1104,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.VOID);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
                     mtdSig.Add(MandOid, false);
                     mtdSig.Add(Lang, false);
                     mtdSig.Add(Value, false);
@@ -1121,7 +1122,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.BINARY);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     RunMethodS("StammblattGetObject", mtdSig);
                     return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1137,7 +1138,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.BINARY);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS("StammblattGetObject", mtdSig);
                     return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1154,7 +1155,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     RunMethodS("StammblattGetObjectId", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1170,7 +1171,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.STRING);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS("StammblattGetObjectId", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1186,7 +1187,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "StammblattIsValid", mtdSig);
                     return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1207,7 +1208,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     RunMethodS("StammblattSetObject", mtdSig);
                     return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1228,7 +1229,7 @@ namespace FENROLIX {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     RunMethodS("StammblattSetObjectId", mtdSig);
                     return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1244,7 +1245,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.CDATE);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tDate);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VonDatumDisplayToLogical", mtdSig);
                     return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
@@ -1260,7 +1261,7 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VonDatumIsValid", mtdSig);
                     return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1276,8 +1277,8 @@ namespace FENROLIX {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, (int)CacheType.STRING);
-                    mtdSig.Add(_argument1, (int)CacheType.CDATE, false);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
+                    mtdSig.Add(_argument1, (int)ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VonDatumLogicalToDisplay", mtdSig);
                     return (string)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {

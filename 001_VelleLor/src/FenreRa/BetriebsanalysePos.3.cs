@@ -195,7 +195,7 @@ public partial class BetriebsanalysePos: CachePersistent
 
             try
             {
-                sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 // K1 is added with its connection and declared type so the provider can marshal
                 // the proxy object as its server counterpart.
                 sig.Add(K1, conn, typeof(FenreRa.SD.Auswertung), false);
@@ -227,7 +227,7 @@ public partial class BetriebsanalysePos: CachePersistent
 
             try
             {
-                sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(FenreRa.SD.Auswertung), false);
                 // The true flag marks id as passed by reference, so the server's value for it
                 // comes back in the signature's argument list rather than through the return
@@ -442,7 +442,7 @@ public partial class BetriebsanalysePos: CachePersistent
 
             try
             {
-                sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BetragBerechnungInvertierenDisplayToLogical", sig);
@@ -558,7 +558,7 @@ public partial class BetriebsanalysePos: CachePersistent
 
             try
             {
-                sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BetragDarstellungInvertierenDisplayToLogical", sig);
@@ -673,7 +673,7 @@ public partial class BetriebsanalysePos: CachePersistent
 
             try
             {
-                sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BetragTotalisierenDisplayToLogical", sig);

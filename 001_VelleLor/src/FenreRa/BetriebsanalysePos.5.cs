@@ -130,7 +130,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STRING);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tString);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "IndividuelleBerechnungDisplayToLogical", _MethodSignature);
 		 return ((CacheStringReturnValue)_MethodSignature.ReturnValue).Value;
@@ -159,7 +159,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "IndividuelleBerechnungIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
@@ -184,7 +184,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STRING);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tString);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "IndividuelleBerechnungLogicalToDisplay", _MethodSignature);
 		 return ((CacheStringReturnValue)_MethodSignature.ReturnValue).Value;
@@ -213,7 +213,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.INT);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", _MethodSignature);
 		 return ((CacheIntReturnValue)_MethodSignature.ReturnValue).Value;
@@ -242,7 +242,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 		 _MethodSignature.Add(K1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIndexExists", _MethodSignature);
 		 return ((CacheBooleanReturnValue)_MethodSignature.ReturnValue).Value;
@@ -270,7 +270,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 		 _MethodSignature.Add(K1, false);
 		 _MethodSignature.Add(id, true);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIndexExists", _MethodSignature);
@@ -303,7 +303,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
@@ -331,7 +331,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STRING);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tString);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", _MethodSignature);
 		 return ((CacheStringReturnValue)_MethodSignature.ReturnValue).Value;
@@ -360,7 +360,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STRING);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tString);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "KonstanteDisplayToLogical", _MethodSignature);
 		 return ((CacheStringReturnValue)_MethodSignature.ReturnValue).Value;
@@ -385,7 +385,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "KonstanteIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
@@ -410,7 +410,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STRING);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tString);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "KonstanteLogicalToDisplay", _MethodSignature);
 		 return ((CacheStringReturnValue)_MethodSignature.ReturnValue).Value;
@@ -438,7 +438,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "KursivDisplayToLogical", _MethodSignature);
 		 return ((CacheBooleanReturnValue)_MethodSignature.ReturnValue).Value;
@@ -467,7 +467,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "KursivIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
 	  }
@@ -494,7 +494,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "KursivIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
@@ -522,7 +522,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STRING);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tString);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "KursivLogicalToDisplay", _MethodSignature);
 		 return ((CacheStringReturnValue)_MethodSignature.ReturnValue).Value;
@@ -555,7 +555,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  {
 		 // Returns the referenced client fiscal year as a binary object identity, not as a loaded
 		 // object.
-		 _MethodSignature.SetReturnType(Connection, CacheDataType.BINARY);
+		 _MethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 		 RunMethodS("MandantJahrGetObject", _MethodSignature);
 		 return ((CacheBinaryReturnValue)_MethodSignature.ReturnValue).Value;
 	  }
@@ -583,7 +583,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = Connection.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(Connection, CacheDataType.BINARY);
+		 _MethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 		 _MethodSignature.Add(force, false);
 		 RunMethodS("MandantJahrGetObject", _MethodSignature);
 		 return ((CacheBinaryReturnValue)_MethodSignature.ReturnValue).Value;
@@ -612,7 +612,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = Connection.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(Connection, CacheDataType.STRING);
+		 _MethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 		 RunMethodS("MandantJahrGetObjectId", _MethodSignature);
 		 return ((CacheStringReturnValue)_MethodSignature.ReturnValue).Value;
 	  }
@@ -637,7 +637,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = Connection.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(Connection, CacheDataType.STRING);
+		 _MethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 		 _MethodSignature.Add(force, false);
 		 RunMethodS("MandantJahrGetObjectId", _MethodSignature);
 		 return ((CacheStringReturnValue)_MethodSignature.ReturnValue).Value;
@@ -666,7 +666,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 		 _MethodSignature.Add(K1, conn, typeof(DBCore.MandantJahr), false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJahrIndexExists", _MethodSignature);
 		 return ((CacheBooleanReturnValue)_MethodSignature.ReturnValue).Value;
@@ -695,7 +695,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 		 _MethodSignature.Add(K1, conn, typeof(DBCore.MandantJahr), false);
 		 _MethodSignature.Add(id, true);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJahrIndexExists", _MethodSignature);
@@ -726,7 +726,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 _MethodSignature.Add(value, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJahrIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
@@ -756,7 +756,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = Connection.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(Connection, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 		 _MethodSignature.Add(newvalue, false);
 		 RunMethodS("MandantJahrSetObject", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
@@ -786,7 +786,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = Connection.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(Connection, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 		 _MethodSignature.Add(newid, false);
 		 RunMethodS("MandantJahrSetObjectId", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
@@ -815,7 +815,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "NichtDruckenFallsBetragNullDisplayToLogical", _MethodSignature);
 		 return ((CacheBooleanReturnValue)_MethodSignature.ReturnValue).Value;
@@ -843,7 +843,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "NichtDruckenFallsBetragNullIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
 	  }
@@ -870,7 +870,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "NichtDruckenFallsBetragNullIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
@@ -898,7 +898,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STRING);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tString);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "NichtDruckenFallsBetragNullLogicalToDisplay", _MethodSignature);
 		 return ((CacheStringReturnValue)_MethodSignature.ReturnValue).Value;
@@ -926,7 +926,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "NichtKumulierenFallsBetragNegativDisplayToLogical", _MethodSignature);
 		 return ((CacheBooleanReturnValue)_MethodSignature.ReturnValue).Value;
@@ -954,7 +954,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "NichtKumulierenFallsBetragNegativIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;
 	  }
@@ -981,7 +981,7 @@ public partial class BetriebsanalysePos : CachePersistent
 	  CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
 	  try
 	  {
-		 _MethodSignature.SetReturnType(conn, CacheDataType.STATUS);
+		 _MethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 		 _MethodSignature.Add(_argument1, false);
 		 CacheObject.RunClassMethodS(conn, ServerClassName, "NichtKumulierenFallsBetragNegativIsValid", _MethodSignature);
 		 return ((CacheStatusReturnValue)_MethodSignature.ReturnValue).Value;

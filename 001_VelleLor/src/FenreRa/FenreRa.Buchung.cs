@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace FenreRa
 {
@@ -59,21 +58,21 @@ namespace FenreRa
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Buchung));
 
 			//PropertyInfo entries
-			PropertyInfoColn.Add(new PropertyInfo("Buchungsart", CacheDataType.eCacheDataTypeLongInt, CacheCollectionType.eCacheCollectionTypeNone, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("Buchungsstatus", CacheDataType.eCacheDataTypeLongInt, CacheCollectionType.eCacheCollectionTypeNone, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("ErfasserBenutzername", CacheDataType.eCacheDataTypeString, CacheCollectionType.eCacheCollectionTypeNone, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo("ErfasserName", CacheDataType.eCacheDataTypeString, CacheCollectionType.eCacheCollectionTypeNone, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo("ErfasserNr", CacheDataType.eCacheDataTypeLongInt, CacheCollectionType.eCacheCollectionTypeNone, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("ErfasserVorname", CacheDataType.eCacheDataTypeString, CacheCollectionType.eCacheCollectionTypeNone, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo("Erfassungsdatum", CacheDataType.eCacheDataTypeDate, CacheCollectionType.eCacheCollectionTypeNone, 49942L));
-			PropertyInfoColn.Add(new PropertyInfo("IsEinzelbuchung", CacheDataType.eCacheDataTypeBoolean, CacheCollectionType.eCacheCollectionTypeNone, 10160L));
-			PropertyInfoColn.Add(new PropertyInfo("Journalnr", CacheDataType.eCacheDataTypeLongInt, CacheCollectionType.eCacheCollectionTypeNone, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("LohnabrechnungKopf", CacheDataType.eCacheDataTypeObject, CacheCollectionType.eCacheCollectionTypeRelationship, 21730L));
-			PropertyInfoColn.Add(new PropertyInfo("MandantJahr", CacheDataType.eCacheDataTypeObject, CacheCollectionType.eCacheCollectionTypeNone, 54117L));
-			PropertyInfoColn.Add(new PropertyInfo("MwstAbrechnung", CacheDataType.eCacheDataTypeObject, CacheCollectionType.eCacheCollectionTypeNone, 24396L));
-			PropertyInfoColn.Add(new PropertyInfo("OP", CacheDataType.eCacheDataTypeObject, CacheCollectionType.eCacheCollectionTypeRelationship, 23403L));
-			PropertyInfoColn.Add(new PropertyInfo("TeilbuchungBuchung", CacheDataType.eCacheDataTypeObject, CacheCollectionType.eCacheCollectionTypeRelationship, 49128L));
-			PropertyInfoColn.Add(new PropertyInfo("Zahlung", CacheDataType.eCacheDataTypeObject, CacheCollectionType.eCacheCollectionTypeRelationship, 54626L));
+			PropertyInfoColn.Add(new PropertyInfo("Buchungsart", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("Buchungsstatus", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("ErfasserBenutzername", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("ErfasserName", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("ErfasserNr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("ErfasserVorname", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("Erfassungsdatum", ClientTypeId.tDate, ClientObjTypeId.tUnknown, 49942L));
+			PropertyInfoColn.Add(new PropertyInfo("IsEinzelbuchung", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 10160L));
+			PropertyInfoColn.Add(new PropertyInfo("Journalnr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("LohnabrechnungKopf", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 21730L));
+			PropertyInfoColn.Add(new PropertyInfo("MandantJahr", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 54117L));
+			PropertyInfoColn.Add(new PropertyInfo("MwstAbrechnung", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 24396L));
+			PropertyInfoColn.Add(new PropertyInfo("OP", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 23403L));
+			PropertyInfoColn.Add(new PropertyInfo("TeilbuchungBuchung", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 49128L));
+			PropertyInfoColn.Add(new PropertyInfo("Zahlung", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 54626L));
 
 			//CheckSumMethodDict entries
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -238,7 +237,7 @@ namespace FenreRa
 						// must match it: LongInt pairs with CacheIntReturnValue, String with
 						// CacheStringReturnValue, and so on. A mismatch fails with
 						// InvalidCastException.
-						sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeLongInt);
+						sigMtd.SetReturnType(Connection, ClientTypeId.tInt);
 						this.GetPropertyS("Buchungsart", sigMtd);
 						// The return expression is evaluated before the finally block runs, so the
 						// value is taken before sigMtd.Clear() discards it.
@@ -306,7 +305,7 @@ namespace FenreRa
 					try
 					{
 
-						sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeLongInt);
+						sigMtd.SetReturnType(Connection, ClientTypeId.tInt);
 						this.GetPropertyS("Buchungsstatus", sigMtd);
 						return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
 					}
@@ -367,7 +366,7 @@ namespace FenreRa
 					try
 					{
 
-						sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+						sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 						this.GetPropertyS("ErfasserBenutzername", sigMtd);
 						return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 					}
@@ -428,7 +427,7 @@ namespace FenreRa
 					try
 					{
 
-						sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+						sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 						this.GetPropertyS("ErfasserName", sigMtd);
 						return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 					}
@@ -489,7 +488,7 @@ namespace FenreRa
 					try
 					{
 
-						sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeLongInt);
+						sigMtd.SetReturnType(Connection, ClientTypeId.tInt);
 						this.GetPropertyS("ErfasserNr", sigMtd);
 						return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
 					}
@@ -550,7 +549,7 @@ namespace FenreRa
 					try
 					{
 
-						sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+						sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 						this.GetPropertyS("ErfasserVorname", sigMtd);
 						return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 					}
@@ -611,7 +610,7 @@ namespace FenreRa
 					try
 					{
 
-						sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeDate);
+						sigMtd.SetReturnType(Connection, ClientTypeId.tDate);
 						this.GetPropertyS("Erfassungsdatum", sigMtd);
 						return ((CacheDateReturnValue)sigMtd.ReturnValue).Value;
 					}
@@ -642,7 +641,7 @@ namespace FenreRa
 
 						// The date argument is passed with an explicit date type, unlike the
 						// nullable and string setters, so the server receives it as a date.
-						sigMtd.Add(value, CacheDataType.eCacheDataTypeDate, false);
+						sigMtd.Add(value, ClientTypeId.tDate, false);
 						this.SetPropertyS("Erfassungsdatum", sigMtd);
 					}
 					finally
@@ -678,7 +677,7 @@ namespace FenreRa
 					try
 					{
 
-						sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeBoolean);
+						sigMtd.SetReturnType(Connection, ClientTypeId.tBool);
 						this.GetPropertyS("IsEinzelbuchung", sigMtd);
 						return ((CacheBooleanReturnValue)sigMtd.ReturnValue).Value;
 					}
@@ -711,7 +710,7 @@ namespace FenreRa
 					try
 					{
 
-						sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeLongInt);
+						sigMtd.SetReturnType(Connection, ClientTypeId.tInt);
 						this.GetPropertyS("Journalnr", sigMtd);
 						return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
 					}
@@ -1157,7 +1156,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeVoid);
+					sigMtd.SetReturnType(conn, ClientTypeId.tVoid);
 					sigMtd.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sigMtd);
 				}
@@ -1189,7 +1188,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(concurrency, false);
 					// The true flag marks a by-reference argument. Its updated value is read back
 					// by position after the call.
@@ -1232,7 +1231,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(concurrency, false);
 					sigMtd.Add(deletecount, true);
 					sigMtd.Add(instancecount, true);
@@ -1269,7 +1268,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -1302,7 +1301,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -1330,7 +1329,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -1359,7 +1358,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(pStartId, false);
 					sigMtd.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sigMtd);
@@ -1389,7 +1388,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(pStartId, false);
 					sigMtd.Add(pEndId, false);
 					sigMtd.Add(lockExtent, false);
@@ -1425,7 +1424,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					// Arguments are positional. Five of the six are strings, so swapping two of
 					// them still compiles but sends the values to the wrong server parameters.
 					// Keep this order exactly as the server signature has it.
@@ -1467,7 +1466,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsartDisplayToLogical", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -1499,7 +1498,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsartIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -1531,7 +1530,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsartLogicalToDisplay", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -1560,7 +1559,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsstatusDisplayToLogical", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -1589,7 +1588,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsstatusIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -1618,7 +1617,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsstatusLogicalToDisplay", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -1650,7 +1649,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					sigMtd.Add(oid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CheckEinzelbuchung", sigMtd);
 					return ((CacheBooleanReturnValue)sigMtd.ReturnValue).Value;
@@ -1679,7 +1678,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserBenutzernameDisplayToLogical", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -1708,7 +1707,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserBenutzernameIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -1737,7 +1736,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserBenutzernameLogicalToDisplay", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -1766,7 +1765,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserNameDisplayToLogical", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -1795,7 +1794,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserNameIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -1824,7 +1823,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserNameLogicalToDisplay", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -1853,7 +1852,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserNrDisplayToLogical", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -1882,7 +1881,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserNrIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -1911,7 +1910,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserNrLogicalToDisplay", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -1940,7 +1939,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserVornameDisplayToLogical", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -1969,7 +1968,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserVornameIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -1998,7 +1997,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfasserVornameLogicalToDisplay", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -2031,7 +2030,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeDate);
+					sigMtd.SetReturnType(conn, ClientTypeId.tDate);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumDisplayToLogical", sigMtd);
 					return ((CacheDateReturnValue)sigMtd.ReturnValue).Value;
@@ -2060,7 +2059,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -2089,10 +2088,10 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					// The date is added with its type given explicitly, as in the Erfassungsdatum
 					// setter.
-					sigMtd.Add(_argument1, CacheDataType.eCacheDataTypeDate, false);
+					sigMtd.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungsdatumLogicalToDisplay", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -2124,7 +2123,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(MandantJahrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzahlBuchungen", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -2161,7 +2160,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tInt);
 					this.RunMethodS("GetAnzahlDebiOP", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -2193,7 +2192,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(buchungOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzahlDebiOPClass", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -2226,7 +2225,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(oid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzahlKopfbuchungen", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -2256,7 +2255,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tInt);
 					this.RunMethodS("GetAnzahlKrediOP", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -2287,7 +2286,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(buchungOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzahlKrediOPClass", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -2320,7 +2319,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(oid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzahlTeilbuchungen", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -2350,7 +2349,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tInt);
 					this.RunMethodS("GetAnzahlZahlungen", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -2381,7 +2380,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(buchungOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzahlZahlungenClass", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -2410,7 +2409,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(oid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetBelegNr", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -2476,7 +2475,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("GetFirstDebiOpAdressOid", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -2505,7 +2504,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("GetFirstDebiZahlungAdressOid", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -2537,7 +2536,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(BuchungOid, false);
 					sigMtd.Add(Kopfbuchung, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstGegenkontoNr", sigMtd);
@@ -2601,7 +2600,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("GetFirstKrediOpAdressOid", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -2630,7 +2629,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("GetFirstKrediZahlungAdressOid", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -2728,7 +2727,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(MandJahrOid, false);
 					sigMtd.Add(AnzahlBuchungen, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetJnrJahr", sigMtd);
@@ -2763,7 +2762,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -2792,7 +2791,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -2821,7 +2820,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -2850,7 +2849,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -2879,7 +2878,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -2908,7 +2907,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -2937,7 +2936,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -2966,7 +2965,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -3032,7 +3031,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -3065,7 +3064,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(MandantJahrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextJournalnrJahr", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -3098,7 +3097,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(MandantJahrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextVerbuchungsjournalnr", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -3131,12 +3130,12 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					// VonDatum is sent first and BisDatum second, both with the date type set
 					// explicitly. Swapping them compiles without complaint because both are
 					// CacheDate.
-					sigMtd.Add(VonDatum, CacheDataType.eCacheDataTypeDate, false);
-					sigMtd.Add(BisDatum, CacheDataType.eCacheDataTypeDate, false);
+					sigMtd.Add(VonDatum, ClientTypeId.tDate, false);
+					sigMtd.Add(BisDatum, ClientTypeId.tDate, false);
 					sigMtd.Add(MandantJahr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HasBuchungJahr", sigMtd);
 					return ((CacheBooleanReturnValue)sigMtd.ReturnValue).Value;
@@ -3169,7 +3168,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -3198,7 +3197,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(K1, false);
 					sigMtd.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sigMtd);
@@ -3228,7 +3227,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					sigMtd.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sigMtd);
 					return ((CacheBooleanReturnValue)sigMtd.ReturnValue).Value;
@@ -3261,7 +3260,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					sigMtd.Add(K1, false);
 					sigMtd.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sigMtd);
@@ -3396,7 +3395,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsEinzelbuchungDisplayToLogical", sigMtd);
 					return ((CacheBooleanReturnValue)sigMtd.ReturnValue).Value;
@@ -3428,7 +3427,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsEinzelbuchungIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -3456,7 +3455,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsEinzelbuchungIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -3485,7 +3484,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsEinzelbuchungLogicalToDisplay", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -3514,7 +3513,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					sigMtd.Add(K1, false);
 					sigMtd.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JournalNrMandantJahrIndexExists", sigMtd);
@@ -3548,7 +3547,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					sigMtd.Add(K1, false);
 					sigMtd.Add(K2, false);
 					sigMtd.Add(id, true);
@@ -3581,7 +3580,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JournalnrDisplayToLogical", sigMtd);
 					return ((CacheIntReturnValue)sigMtd.ReturnValue).Value;
@@ -3610,7 +3609,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JournalnrIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -3639,7 +3638,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(conn, ClientTypeId.tString);
 					sigMtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JournalnrLogicalToDisplay", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -3673,7 +3672,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("LohnabrechnungKopfGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -3706,7 +3705,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					sigMtd.Add(force, false);
 					this.RunMethodS("LohnabrechnungKopfGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
@@ -3736,7 +3735,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("LohnabrechnungKopfGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -3765,7 +3764,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					sigMtd.Add(force, false);
 					this.RunMethodS("LohnabrechnungKopfGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -3798,7 +3797,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LohnabrechnungKopfIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -3828,7 +3827,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("MandantJahrGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -3857,7 +3856,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					sigMtd.Add(force, false);
 					this.RunMethodS("MandantJahrGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
@@ -3887,7 +3886,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("MandantJahrGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -3916,7 +3915,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					sigMtd.Add(force, false);
 					this.RunMethodS("MandantJahrGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -3945,7 +3944,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJahrIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -3979,7 +3978,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tStatus);
 					sigMtd.Add(newvalue, false);
 					this.RunMethodS("MandantJahrSetObject", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -4013,7 +4012,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tStatus);
 					sigMtd.Add(newid, false);
 					this.RunMethodS("MandantJahrSetObjectId", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -4043,7 +4042,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("MwstAbrechnungGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -4072,7 +4071,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					sigMtd.Add(force, false);
 					this.RunMethodS("MwstAbrechnungGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
@@ -4102,7 +4101,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("MwstAbrechnungGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -4131,7 +4130,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					sigMtd.Add(force, false);
 					this.RunMethodS("MwstAbrechnungGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -4163,7 +4162,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					sigMtd.Add(K1, conn, typeof(MwstAbrechnungKopf), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MwstAbrechnungIndexExists", sigMtd);
 					return ((CacheBooleanReturnValue)sigMtd.ReturnValue).Value;
@@ -4196,7 +4195,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					// The key is an object argument with its type given explicitly as
 					// MwstAbrechnungKopf.
 					sigMtd.Add(K1, conn, typeof(MwstAbrechnungKopf), false);
@@ -4230,7 +4229,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MwstAbrechnungIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -4260,7 +4259,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tStatus);
 					sigMtd.Add(newvalue, false);
 					this.RunMethodS("MwstAbrechnungSetObject", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -4290,7 +4289,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tStatus);
 					sigMtd.Add(newid, false);
 					this.RunMethodS("MwstAbrechnungSetObjectId", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -4320,7 +4319,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("OPGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -4349,7 +4348,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					sigMtd.Add(force, false);
 					this.RunMethodS("OPGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
@@ -4379,7 +4378,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("OPGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -4408,7 +4407,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					sigMtd.Add(force, false);
 					this.RunMethodS("OPGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -4437,7 +4436,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OPIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -4471,7 +4470,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(mandantJahrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ResetBuchungenJahr", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -4503,7 +4502,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(MandantJahrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ResetBuchungsstatus", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -4536,7 +4535,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeLongInt);
+					sigMtd.SetReturnType(conn, ClientTypeId.tInt);
 					// Jnr is sent by reference as a generic CacheObject and is the first argument,
 					// so its result is at index 0.
 					sigMtd.Add(Jnr, conn, typeof(CacheObject), true);
@@ -4575,7 +4574,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeBoolean);
+					sigMtd.SetReturnType(conn, ClientTypeId.tBool);
 					sigMtd.Add(stopp, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SetStopTrigger", sigMtd);
 					return ((CacheBooleanReturnValue)sigMtd.ReturnValue).Value;
@@ -4605,7 +4604,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("TeilbuchungBuchungGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -4634,7 +4633,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					sigMtd.Add(force, false);
 					this.RunMethodS("TeilbuchungBuchungGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
@@ -4664,7 +4663,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("TeilbuchungBuchungGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -4693,7 +4692,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					sigMtd.Add(force, false);
 					this.RunMethodS("TeilbuchungBuchungGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -4722,7 +4721,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TeilbuchungBuchungIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;
@@ -4752,7 +4751,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("ZahlungGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -4781,7 +4780,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeList);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tBinary);
 					sigMtd.Add(force, false);
 					this.RunMethodS("ZahlungGetObject", sigMtd);
 					return ((CacheBinaryReturnValue)sigMtd.ReturnValue).Value;
@@ -4811,7 +4810,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("ZahlungGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
 				}
@@ -4840,7 +4839,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(Connection, CacheDataType.eCacheDataTypeString);
+					sigMtd.SetReturnType(Connection, ClientTypeId.tString);
 					sigMtd.Add(force, false);
 					this.RunMethodS("ZahlungGetObjectId", sigMtd);
 					return ((CacheStringReturnValue)sigMtd.ReturnValue).Value;
@@ -4869,7 +4868,7 @@ namespace FenreRa
 				try
 				{
 
-					sigMtd.SetReturnType(conn, CacheDataType.eCacheDataTypeStatus);
+					sigMtd.SetReturnType(conn, ClientTypeId.tStatus);
 					sigMtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlungIsValid", sigMtd);
 					return ((CacheStatusReturnValue)sigMtd.ReturnValue).Value;

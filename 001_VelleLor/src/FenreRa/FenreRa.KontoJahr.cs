@@ -40,7 +40,7 @@ public  virtual string Abschlusscodierung {
 			// The return type has to be declared before GetPropertyS, since it decides which
 			// return value class the cast on the next line expects; a mismatch between the two
 			// throws an InvalidCastException.
-			_signature.SetReturnType(Connection, CacheTypeCode.String);
+			_signature.SetReturnType(Connection, ClientTypeId.tString);
 			GetPropertyS("Abschlusscodierung", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -85,7 +85,7 @@ public  virtual long? AutoBelegnr {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Int64);
+			_signature.SetReturnType(Connection, ClientTypeId.tInt);
 			GetPropertyS("AutoBelegnr", _signature);
 			// The Int64 result comes back through CacheIntReturnValue, matching the return type
 			// declared two lines above; changing one without the other breaks the cast.
@@ -125,7 +125,7 @@ public  virtual decimal? BebuEB {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Decimal);
+			_signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("BebuEB", _signature);
 			return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -243,7 +243,7 @@ public  virtual decimal? BebuSaldo {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Decimal);
+			_signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("BebuSaldo", _signature);
 			return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -277,7 +277,7 @@ public  virtual decimal? BebuUmsatzH {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Decimal);
+			_signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("BebuUmsatzH", _signature);
 			return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -311,7 +311,7 @@ public  virtual decimal? BebuUmsatzS {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Decimal);
+			_signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("BebuUmsatzS", _signature);
 			return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -345,7 +345,7 @@ public  virtual string Benutzernamen {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.String);
+			_signature.SetReturnType(Connection, ClientTypeId.tString);
 			GetPropertyS("Benutzernamen", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -383,7 +383,7 @@ public  virtual string BereichInklKontoCalc {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.String);
+			_signature.SetReturnType(Connection, ClientTypeId.tString);
 			GetPropertyS("BereichInklKontoCalc", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -405,7 +405,7 @@ public  virtual string BereichTypNrCalc {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.String);
+			_signature.SetReturnType(Connection, ClientTypeId.tString);
 			GetPropertyS("BereichTypNrCalc", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -427,7 +427,7 @@ public  virtual long? Buchungsstatus {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Int64);
+			_signature.SetReturnType(Connection, ClientTypeId.tInt);
 			GetPropertyS("Buchungsstatus", _signature);
 			return ((CacheIntReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -464,7 +464,7 @@ public  virtual string CalcSteuerungscodeChar {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.String);
+			_signature.SetReturnType(Connection, ClientTypeId.tString);
 			GetPropertyS("CalcSteuerungscodeChar", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -487,7 +487,7 @@ public  virtual bool? DruckFett {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Boolean);
+			_signature.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("DruckFett", _signature);
 			return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -521,7 +521,7 @@ public  virtual long? DruckGroesse {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Int64);
+			_signature.SetReturnType(Connection, ClientTypeId.tInt);
 			GetPropertyS("DruckGroesse", _signature);
 			return ((CacheIntReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -555,7 +555,7 @@ public  virtual bool? DruckKursiv {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Boolean);
+			_signature.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("DruckKursiv", _signature);
 			return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -589,7 +589,7 @@ public  virtual bool? DruckNullstellen {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Boolean);
+			_signature.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("DruckNullstellen", _signature);
 			return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -623,7 +623,7 @@ public  virtual bool? DruckRaster {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Boolean);
+			_signature.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("DruckRaster", _signature);
 			return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -657,7 +657,7 @@ public  virtual bool? DruckUnterstrichen {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Boolean);
+			_signature.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("DruckUnterstrichen", _signature);
 			return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -691,7 +691,7 @@ public  virtual long? Drucktyp {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Int64);
+			_signature.SetReturnType(Connection, ClientTypeId.tInt);
 			GetPropertyS("Drucktyp", _signature);
 			return ((CacheIntReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -725,7 +725,7 @@ public  virtual bool? EBGesperrt {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Boolean);
+			_signature.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("EBGesperrt", _signature);
 			return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -762,7 +762,7 @@ public  virtual CacheDate Erfassungsdatum {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Date);
+			_signature.SetReturnType(Connection, ClientTypeId.tDate);
 			GetPropertyS("Erfassungsdatum", _signature);
 			return ((CacheDateReturnValue)_signature.ReturnValue).Value;
 		} finally {
@@ -780,7 +780,7 @@ public  virtual CacheDate Erfassungsdatum {
 		try {
 			// The setter names the Date type code explicitly so the value is sent as a date and
 			// not as a general object.
-			_signature.Add(value, CacheTypeCode.Date, false);
+			_signature.Add(value, ClientTypeId.tDate, false);
 			SetPropertyS("Erfassungsdatum", _signature);
 		} finally {
 			_signature.Clear();
@@ -802,7 +802,7 @@ public  virtual decimal? FibuBudgetAkt {
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 
 		try {
-			_signature.SetReturnType(Connection, CacheTypeCode.Decimal);
+			_signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("FibuBudgetAkt", _signature);
 			return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 		} finally {

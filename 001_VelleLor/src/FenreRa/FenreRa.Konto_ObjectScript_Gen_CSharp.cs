@@ -3,22 +3,12 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.DBAccess;
 
 namespace FenreRa
 {
     
     public partial class Konto : CachePersistent
     {
-
-	/// <summary>
-	/// Client proxy for the server class FenreRa.Konto. Each linked reference has GetObject calls
-	/// returning bytes and GetObjectId calls returning a string, each with and without force, plus
-	/// a static IsValid check. Instance methods call through this object's Connection; static ones
-	/// take a connection as a parameter. This constant is the class name the static methods send to
-	/// RunClassMethodS, so it must match the server class name exactly.
-	/// </summary>
-	public const string ServerClassName = "FenreRa.Konto";
 
 	/// <summary>
 	/// Fetches the linked AuftragstypFibuKontoSpenden object as bytes and passes force to the
@@ -45,7 +35,7 @@ namespace FenreRa
 		    // CacheBinaryReturnValue, String with CacheStringReturnValue, and Status with
 		    // CacheStatusReturnValue. Changing one side without the other makes the cast throw
 		    // InvalidCastException.
-		    signature_of_M_AuftragstypFibuKontoSpendenGetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_AuftragstypFibuKontoSpendenGetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 		    // Arguments are positional, so Add calls must follow the server method's parameter
 		    // order. Here force is the only argument, and it is passed as the nullable Int64 the
 		    // caller gave.
@@ -88,7 +78,7 @@ namespace FenreRa
                 {
 
 		    // No Add follows, so the server method is called with an empty argument list.
-		    signature_of_M_AuftragstypFibuKontoSpendenGetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_AuftragstypFibuKontoSpendenGetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("AuftragstypFibuKontoSpendenGetObjectId", signature_of_M_AuftragstypFibuKontoSpendenGetObjectId);
 		    return ((CacheStringReturnValue)signature_of_M_AuftragstypFibuKontoSpendenGetObjectId.ReturnValue).Value;
@@ -115,7 +105,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_AuftragstypFibuKontoSpendenGetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_AuftragstypFibuKontoSpendenGetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 		    signature_of_M_AuftragstypFibuKontoSpendenGetObjectId.Add(force);
 
                     RunMethodS("AuftragstypFibuKontoSpendenGetObjectId", signature_of_M_AuftragstypFibuKontoSpendenGetObjectId);
@@ -148,7 +138,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_CM_AuftragstypFibuKontoSpendenIsValid.SetReturnType(conn, CacheReturnTypeCode.Status);
+		    signature_of_CM_AuftragstypFibuKontoSpendenIsValid.SetReturnType(conn, ClientTypeId.tStatus);
 		    // The client does no checking of its own. Whether value is acceptable is decided only
 		    // by the server method.
 		    signature_of_CM_AuftragstypFibuKontoSpendenIsValid.Add(value);
@@ -183,7 +173,7 @@ namespace FenreRa
                 {
 
 		    // With no Add call, the server method receives no arguments.
-		    signature_of_M_BankDTAFibuKontoGetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BankDTAFibuKontoGetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("BankDTAFibuKontoGetObject", signature_of_M_BankDTAFibuKontoGetObject);
 		    return ((CacheBinaryReturnValue)signature_of_M_BankDTAFibuKontoGetObject.ReturnValue).Value;
@@ -210,7 +200,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BankDTAFibuKontoGetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BankDTAFibuKontoGetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 		    signature_of_M_BankDTAFibuKontoGetObject.Add(force);
 
                     RunMethodS("BankDTAFibuKontoGetObject", signature_of_M_BankDTAFibuKontoGetObject);
@@ -239,7 +229,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BankDTAFibuKontoGetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BankDTAFibuKontoGetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("BankDTAFibuKontoGetObjectId", signature_of_M_BankDTAFibuKontoGetObjectId);
 		    return ((CacheStringReturnValue)signature_of_M_BankDTAFibuKontoGetObjectId.ReturnValue).Value;
@@ -266,7 +256,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BankDTAFibuKontoGetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BankDTAFibuKontoGetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 		    signature_of_M_BankDTAFibuKontoGetObjectId.Add(force);
 
                     RunMethodS("BankDTAFibuKontoGetObjectId", signature_of_M_BankDTAFibuKontoGetObjectId);
@@ -295,7 +285,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_CM_BankDTAFibuKontoIsValid.SetReturnType(conn, CacheReturnTypeCode.Status);
+		    signature_of_CM_BankDTAFibuKontoIsValid.SetReturnType(conn, ClientTypeId.tStatus);
 		    signature_of_CM_BankDTAFibuKontoIsValid.Add(value);
 
                     CacheObject.RunClassMethodS(conn, Konto.ServerClassName, "BankDTAFibuKontoIsValid", signature_of_CM_BankDTAFibuKontoIsValid);
@@ -324,7 +314,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BankFibuKontoLohnGetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BankFibuKontoLohnGetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("BankFibuKontoLohnGetObject", signature_of_M_BankFibuKontoLohnGetObject);
 		    return ((CacheBinaryReturnValue)signature_of_M_BankFibuKontoLohnGetObject.ReturnValue).Value;
@@ -351,7 +341,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BankFibuKontoLohnGetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BankFibuKontoLohnGetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 		    signature_of_M_BankFibuKontoLohnGetObject.Add(force);
 
                     RunMethodS("BankFibuKontoLohnGetObject", signature_of_M_BankFibuKontoLohnGetObject);
@@ -380,7 +370,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BankFibuKontoLohnGetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BankFibuKontoLohnGetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("BankFibuKontoLohnGetObjectId", signature_of_M_BankFibuKontoLohnGetObjectId);
 		    return ((CacheStringReturnValue)signature_of_M_BankFibuKontoLohnGetObjectId.ReturnValue).Value;
@@ -407,7 +397,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BankFibuKontoLohnGetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BankFibuKontoLohnGetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 		    signature_of_M_BankFibuKontoLohnGetObjectId.Add(force);
 
                     RunMethodS("BankFibuKontoLohnGetObjectId", signature_of_M_BankFibuKontoLohnGetObjectId);
@@ -435,7 +425,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_CM_BankFibuKontoLohnIsValid.SetReturnType(conn, CacheReturnTypeCode.Status);
+		    signature_of_CM_BankFibuKontoLohnIsValid.SetReturnType(conn, ClientTypeId.tStatus);
 		    signature_of_CM_BankFibuKontoLohnIsValid.Add(value);
 
                     CacheObject.RunClassMethodS(conn, Konto.ServerClassName, "BankFibuKontoLohnIsValid", signature_of_CM_BankFibuKontoLohnIsValid);
@@ -464,7 +454,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BankVESRFibuKontoGetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BankVESRFibuKontoGetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("BankVESRFibuKontoGetObject", signature_of_M_BankVESRFibuKontoGetObject);
 		    return ((CacheBinaryReturnValue)signature_of_M_BankVESRFibuKontoGetObject.ReturnValue).Value;
@@ -491,7 +481,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BankVESRFibuKontoGetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BankVESRFibuKontoGetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 		    signature_of_M_BankVESRFibuKontoGetObject.Add(force);
 
                     RunMethodS("BankVESRFibuKontoGetObject", signature_of_M_BankVESRFibuKontoGetObject);
@@ -520,7 +510,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BankVESRFibuKontoGetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BankVESRFibuKontoGetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("BankVESRFibuKontoGetObjectId", signature_of_M_BankVESRFibuKontoGetObjectId);
 		    return ((CacheStringReturnValue)signature_of_M_BankVESRFibuKontoGetObjectId.ReturnValue).Value;
@@ -547,7 +537,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BankVESRFibuKontoGetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BankVESRFibuKontoGetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 		    signature_of_M_BankVESRFibuKontoGetObjectId.Add(force);
 
                     RunMethodS("BankVESRFibuKontoGetObjectId", signature_of_M_BankVESRFibuKontoGetObjectId);
@@ -575,7 +565,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_CM_BankVESRFibuKontoIsValid.SetReturnType(conn, CacheReturnTypeCode.Status);
+		    signature_of_CM_BankVESRFibuKontoIsValid.SetReturnType(conn, ClientTypeId.tStatus);
 		    signature_of_CM_BankVESRFibuKontoIsValid.Add(value);
 
                     CacheObject.RunClassMethodS(conn, Konto.ServerClassName, "BankVESRFibuKontoIsValid", signature_of_CM_BankVESRFibuKontoIsValid);
@@ -606,7 +596,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BestStrgAbzug1GetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BestStrgAbzug1GetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("BestStrgAbzug1GetObject", signature_of_M_BestStrgAbzug1GetObject);
 		    return ((CacheBinaryReturnValue)signature_of_M_BestStrgAbzug1GetObject.ReturnValue).Value;
@@ -633,7 +623,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BestStrgAbzug1GetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BestStrgAbzug1GetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 		    signature_of_M_BestStrgAbzug1GetObject.Add(force);
 
                     RunMethodS("BestStrgAbzug1GetObject", signature_of_M_BestStrgAbzug1GetObject);
@@ -662,7 +652,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BestStrgAbzug1GetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BestStrgAbzug1GetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("BestStrgAbzug1GetObjectId", signature_of_M_BestStrgAbzug1GetObjectId);
 		    return ((CacheStringReturnValue)signature_of_M_BestStrgAbzug1GetObjectId.ReturnValue).Value;
@@ -689,7 +679,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BestStrgAbzug1GetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BestStrgAbzug1GetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 		    signature_of_M_BestStrgAbzug1GetObjectId.Add(force);
 
                     RunMethodS("BestStrgAbzug1GetObjectId", signature_of_M_BestStrgAbzug1GetObjectId);
@@ -717,7 +707,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_CM_BestStrgAbzug1IsValid.SetReturnType(conn, CacheReturnTypeCode.Status);
+		    signature_of_CM_BestStrgAbzug1IsValid.SetReturnType(conn, ClientTypeId.tStatus);
 		    signature_of_CM_BestStrgAbzug1IsValid.Add(value);
 
                     CacheObject.RunClassMethodS(conn, Konto.ServerClassName, "BestStrgAbzug1IsValid", signature_of_CM_BestStrgAbzug1IsValid);
@@ -746,7 +736,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BestStrgAbzug2GetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BestStrgAbzug2GetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("BestStrgAbzug2GetObject", signature_of_M_BestStrgAbzug2GetObject);
 		    return ((CacheBinaryReturnValue)signature_of_M_BestStrgAbzug2GetObject.ReturnValue).Value;
@@ -773,7 +763,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BestStrgAbzug2GetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BestStrgAbzug2GetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 		    signature_of_M_BestStrgAbzug2GetObject.Add(force);
 
                     RunMethodS("BestStrgAbzug2GetObject", signature_of_M_BestStrgAbzug2GetObject);
@@ -802,7 +792,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BestStrgAbzug2GetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BestStrgAbzug2GetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("BestStrgAbzug2GetObjectId", signature_of_M_BestStrgAbzug2GetObjectId);
 		    return ((CacheStringReturnValue)signature_of_M_BestStrgAbzug2GetObjectId.ReturnValue).Value;
@@ -829,7 +819,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BestStrgAbzug2GetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BestStrgAbzug2GetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 		    signature_of_M_BestStrgAbzug2GetObjectId.Add(force);
 
                     RunMethodS("BestStrgAbzug2GetObjectId", signature_of_M_BestStrgAbzug2GetObjectId);
@@ -857,7 +847,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_CM_BestStrgAbzug2IsValid.SetReturnType(conn, CacheReturnTypeCode.Status);
+		    signature_of_CM_BestStrgAbzug2IsValid.SetReturnType(conn, ClientTypeId.tStatus);
 		    signature_of_CM_BestStrgAbzug2IsValid.Add(value);
 
                     CacheObject.RunClassMethodS(conn, Konto.ServerClassName, "BestStrgAbzug2IsValid", signature_of_CM_BestStrgAbzug2IsValid);
@@ -886,7 +876,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BestStrgAbzug3GetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BestStrgAbzug3GetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("BestStrgAbzug3GetObject", signature_of_M_BestStrgAbzug3GetObject);
 		    return ((CacheBinaryReturnValue)signature_of_M_BestStrgAbzug3GetObject.ReturnValue).Value;
@@ -913,7 +903,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BestStrgAbzug3GetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BestStrgAbzug3GetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 		    signature_of_M_BestStrgAbzug3GetObject.Add(force);
 
                     RunMethodS("BestStrgAbzug3GetObject", signature_of_M_BestStrgAbzug3GetObject);
@@ -942,7 +932,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BestStrgAbzug3GetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BestStrgAbzug3GetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("BestStrgAbzug3GetObjectId", signature_of_M_BestStrgAbzug3GetObjectId);
 		    return ((CacheStringReturnValue)signature_of_M_BestStrgAbzug3GetObjectId.ReturnValue).Value;
@@ -969,7 +959,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BestStrgAbzug3GetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BestStrgAbzug3GetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 		    signature_of_M_BestStrgAbzug3GetObjectId.Add(force);
 
                     RunMethodS("BestStrgAbzug3GetObjectId", signature_of_M_BestStrgAbzug3GetObjectId);
@@ -997,7 +987,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_CM_BestStrgAbzug3IsValid.SetReturnType(conn, CacheReturnTypeCode.Status);
+		    signature_of_CM_BestStrgAbzug3IsValid.SetReturnType(conn, ClientTypeId.tStatus);
 		    signature_of_CM_BestStrgAbzug3IsValid.Add(value);
 
                     CacheObject.RunClassMethodS(conn, Konto.ServerClassName, "BestStrgAbzug3IsValid", signature_of_CM_BestStrgAbzug3IsValid);
@@ -1026,7 +1016,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BestellungskopfAbzug1GetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BestellungskopfAbzug1GetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("BestellungskopfAbzug1GetObject", signature_of_M_BestellungskopfAbzug1GetObject);
 		    return ((CacheBinaryReturnValue)signature_of_M_BestellungskopfAbzug1GetObject.ReturnValue).Value;
@@ -1053,7 +1043,7 @@ namespace FenreRa
 
                 try
                 {
-		    signature_of_M_BestellungskopfAbzug1GetObject.SetReturnType(Connection, CacheReturnTypeCode.ArrayOfBytes);
+		    signature_of_M_BestellungskopfAbzug1GetObject.SetReturnType(Connection, ClientTypeId.tBinary);
 		    signature_of_M_BestellungskopfAbzug1GetObject.Add(force);
 
                     RunMethodS("BestellungskopfAbzug1GetObject", signature_of_M_BestellungskopfAbzug1GetObject);
@@ -1082,7 +1072,7 @@ namespace FenreRa
                 try
                 {
 
-		    signature_of_M_BestellungskopfAbzug1GetObjectId.SetReturnType(Connection, CacheReturnTypeCode.String);
+		    signature_of_M_BestellungskopfAbzug1GetObjectId.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("BestellungskopfAbzug1GetObjectId", signature_of_M_BestellungskopfAbzug1GetObjectId);
 		    return ((CacheStringReturnValue)signature_of_M_BestellungskopfAbzug1GetObjectId.ReturnValue).Value;

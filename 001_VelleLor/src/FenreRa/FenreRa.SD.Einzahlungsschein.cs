@@ -11,12 +11,6 @@ namespace SD
 public partial class Einzahlungsschein : InterSystems.Data.CacheTypes.CachePersistent 
 {
 
-/// <summary>
-/// Name of the server class every call here is dispatched to. Each method passes it to
-/// RunClassMethodS together with its own method name, so it must match the server class exactly.
-/// </summary>
-public new const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
-
 
 
 

@@ -7,11 +7,6 @@ namespace FenreRa
 {
 	public partial class Konto : CachePersistent
 	{
-		/// <summary>
-		/// Name of the server-side class that the static IsValid methods call; it must match that
-		/// class name exactly, or every class-method call fails on the server.
-		/// </summary>
-		public const string ServerClassName = "FenreRa.Konto";
 
 		/// <summary>
 		/// Returns the id of the linked AbteilungBarkonto object as the server reports it, without

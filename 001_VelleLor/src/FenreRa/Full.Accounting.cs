@@ -7,11 +7,6 @@ namespace FenreRa
     /// </summary>
     public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// Server class on which every static method below is run; a rename on the server must
-        /// change this string too.
-        /// </summary>
-        public const string ServerClassName = @"FenreRa.KontoJahr";
 
         public static string FibuVorjahr2LogicalToDisplay(InterSystems.Data.CacheClient.CacheConnection conn, Nullable<double> _argument1)
         {

@@ -6,7 +6,6 @@ namespace FenreRa
 {
    public partial class Konto : CachePersistent
    {
-      public const string ServerClassName = "FenreRa.Konto";
 
       /// <summary>
       /// Deletes the stored account whose key is K1 by running the server class method directly. No
@@ -28,7 +27,7 @@ namespace FenreRa
             // position of each Add is what binds it, not its name.
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Object);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
                mtdSig.Add(K1);
 
@@ -59,7 +58,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Object);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
                mtdSig.Add(K1);
 
@@ -87,7 +86,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+               mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
                mtdSig.Add(K1);
 
@@ -113,7 +112,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+               mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
                mtdSig.Add(K1);
 
@@ -233,7 +232,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+               mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
                mtdSig.Add(_argument1);
 
@@ -259,7 +258,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Object);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
                CacheObject.RunClassMethodS(conn, ServerClassName, "IsBilanzKontoIsValid", mtdSig);
                return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -283,7 +282,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Object);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
                mtdSig.Add(_argument1);
 
@@ -309,7 +308,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
                mtdSig.Add(_argument1);
 
@@ -338,7 +337,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                RunMethodS("JahrGetObject", mtdSig);
                return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -362,7 +361,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                mtdSig.Add(force);
 
@@ -387,7 +386,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                RunMethodS("JahrGetObjectId", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -407,7 +406,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                mtdSig.Add(force);
 
@@ -433,7 +432,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Object);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
                mtdSig.Add(value);
 
@@ -460,7 +459,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                RunMethodS("KBankBuchKontoGetObject", mtdSig);
                return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -480,7 +479,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                mtdSig.Add(force);
 
@@ -502,7 +501,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                RunMethodS("KBankBuchKontoGetObjectId", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -522,7 +521,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                mtdSig.Add(force);
 
@@ -547,7 +546,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Object);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
                mtdSig.Add(value);
 
@@ -574,7 +573,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                RunMethodS("KalkGruppeFibuKontoVKGetObject", mtdSig);
                return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -594,7 +593,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                mtdSig.Add(force);
 
@@ -616,7 +615,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                RunMethodS("KalkGruppeFibuKontoVKGetObjectId", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -636,7 +635,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                mtdSig.Add(force);
 
@@ -661,7 +660,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Object);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
                mtdSig.Add(value);
 
@@ -688,7 +687,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                RunMethodS("KassenbelegFibukontoGetObject", mtdSig);
                return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -708,7 +707,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                mtdSig.Add(force);
 
@@ -730,7 +729,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                RunMethodS("KassenbelegFibukontoGetObjectId", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -750,7 +749,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                mtdSig.Add(force);
 
@@ -775,7 +774,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Object);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
                mtdSig.Add(value);
 
@@ -801,7 +800,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                RunMethodS("KontoFWKursdifferenzGetObject", mtdSig);
                return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -821,7 +820,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.Stream);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                mtdSig.Add(force);
 
@@ -843,7 +842,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                RunMethodS("KontoFWKursdifferenzGetObjectId", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -863,7 +862,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
                mtdSig.Add(force);
 
@@ -888,7 +887,7 @@ namespace FenreRa
 
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(conn, CacheTypeCode.Object);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
                mtdSig.Add(value);
 

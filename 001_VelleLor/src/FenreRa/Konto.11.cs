@@ -6,10 +6,6 @@ namespace FenreRa
 public partial class Konto : CachePersistent
 {
 
-	// The name of the Caché class that this C# class was generated from
-
-	public const string ServerClassName = "FenreRa.Konto";
-
 	///<summary>
 	/// This method runs the Caché class method "FenreRa.Konto.KontoIndexDelete()"
 	/// </summary>
@@ -42,7 +38,7 @@ public partial class Konto : CachePersistent
 				// The declared return type must match the cast on the result. STATUS here pairs
 				// with CacheStatusReturnValue below, and a mismatch fails only at run time on the
 				// cast.
-				methodSignature.SetReturnType(conn,CacheDataType.STATUS);
+				methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 				// Arguments are positional and must follow the server method's parameter order:
 				// first key, then second key. Swapping K1 and K2 addresses a different index entry
 				// without any error.
@@ -103,7 +99,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(conn,CacheDataType.STATUS);
+				methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 				methodSignature.Add(K1,false);
 				methodSignature.Add(K2,false);
 				// A null concurrency is still added, so the server receives an explicit third
@@ -151,7 +147,7 @@ public partial class Konto : CachePersistent
 			{
 				// BOOLEAN pairs with CacheBooleanReturnValue below. The result is a nullable bool,
 				// so callers must handle null as well as true and false.
-				methodSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+				methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 				methodSignature.Add(K1,false);
 				methodSignature.Add(K2,false);
 
@@ -203,7 +199,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+				methodSignature.SetReturnType(conn,ClientTypeId.tBool);
 				methodSignature.Add(K1,false);
 				methodSignature.Add(K2,false);
 				// The second argument to Add is true, which marks id as by-reference, so the
@@ -426,7 +422,7 @@ public partial class Konto : CachePersistent
 			{
 				// A display-form account number is turned into its stored form by the server. The
 				// client neither transforms nor checks the text.
-				methodSignature.SetReturnType(conn,CacheDataType.STRING);
+				methodSignature.SetReturnType(conn,ClientTypeId.tString);
 				methodSignature.Add(_argument1,false);
 
 				CacheObject.RunClassMethodS(conn,
@@ -472,7 +468,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(conn,CacheDataType.STATUS);
+				methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 				methodSignature.Add(_argument1,false);
 
 				CacheObject.RunClassMethodS(conn,
@@ -516,7 +512,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(conn,CacheDataType.STRING);
+				methodSignature.SetReturnType(conn,ClientTypeId.tString);
 				methodSignature.Add(_argument1,false);
 
 				CacheObject.RunClassMethodS(conn,
@@ -566,7 +562,7 @@ public partial class Konto : CachePersistent
 			{
 				// The reference comes back as a binary stream, delivered as a byte array rather
 				// than as a proxy object.
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 
 				// RunMethodS runs the method on the server copy of this object, so no class name
 				// is passed, unlike RunClassMethodS in the static calls.
@@ -615,7 +611,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 				// A null force is sent explicitly as the first argument, not left out.
 				methodSignature.Add(force,false);
 
@@ -661,7 +657,7 @@ public partial class Konto : CachePersistent
 			{
 				// STRING pairs with CacheStringReturnValue below, and the value is read before
 				// Clear in the finally block.
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 
 				RunMethodS(
 					"KrediZahlungskondFibuKontoGetObjectId",
@@ -706,7 +702,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 				methodSignature.Add(force,false);
 
 				RunMethodS(
@@ -749,7 +745,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(conn,CacheDataType.STATUS);
+				methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 				// The value is sent as is, and empty or null input is judged by the server.
 				methodSignature.Add(value,false);
 
@@ -794,7 +790,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 
 				RunMethodS(
 					"KreditorFibuKontoGetObject",
@@ -840,7 +836,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 				methodSignature.Add(force,false);
 
 				RunMethodS(
@@ -883,7 +879,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 
 				RunMethodS(
 					"KreditorFibuKontoGetObjectId",
@@ -929,7 +925,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 				methodSignature.Add(force,false);
 
 				RunMethodS(
@@ -971,7 +967,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(conn,CacheDataType.STATUS);
+				methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 				methodSignature.Add(value,false);
 
 				CacheObject.RunClassMethodS(conn,
@@ -1015,7 +1011,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 
 				RunMethodS(
 					"KundenkategorieEKGetObject",
@@ -1061,7 +1057,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 				methodSignature.Add(force,false);
 
 				RunMethodS(
@@ -1103,7 +1099,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 
 				RunMethodS(
 					"KundenkategorieEKGetObjectId",
@@ -1149,7 +1145,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 				methodSignature.Add(force,false);
 
 				RunMethodS(
@@ -1191,7 +1187,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(conn,CacheDataType.STATUS);
+				methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 				methodSignature.Add(value,false);
 
 				CacheObject.RunClassMethodS(conn,
@@ -1234,7 +1230,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 
 				RunMethodS(
 					"KundenkategorieVKGetObject",
@@ -1280,7 +1276,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 				methodSignature.Add(force,false);
 
 				RunMethodS(
@@ -1322,7 +1318,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 
 				RunMethodS(
 					"KundenkategorieVKGetObjectId",
@@ -1368,7 +1364,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 				methodSignature.Add(force,false);
 
 				RunMethodS(
@@ -1411,7 +1407,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(conn,CacheDataType.STATUS);
+				methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 				methodSignature.Add(value,false);
 
 				CacheObject.RunClassMethodS(conn,
@@ -1454,7 +1450,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 
 				RunMethodS(
 					"LagerortGetObject",
@@ -1500,7 +1496,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 				methodSignature.Add(force,false);
 
 				RunMethodS(
@@ -1542,7 +1538,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 
 				RunMethodS(
 					"LagerortGetObjectId",
@@ -1588,7 +1584,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.STRING);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tString);
 				methodSignature.Add(force,false);
 
 				RunMethodS(
@@ -1630,7 +1626,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(conn,CacheDataType.STATUS);
+				methodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 				methodSignature.Add(value,false);
 
 				CacheObject.RunClassMethodS(conn,
@@ -1674,7 +1670,7 @@ public partial class Konto : CachePersistent
                         
 			try
 			{
-				methodSignature.SetReturnType(Connection,CacheDataType.BINARYSTREAM);
+				methodSignature.SetReturnType(Connection,ClientTypeId.tBinary);
 
 				RunMethodS(
 					"LohnabrechnungPosFibukontoGetObject",

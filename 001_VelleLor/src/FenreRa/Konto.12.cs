@@ -7,11 +7,6 @@ namespace FenreRa
 
 	public partial class Konto : CachePersistent
 	{
-		/// <summary>
-		/// Class methods are dispatched by this string. It has to match the server-side class name
-		/// exactly, or every static call below is addressed to the wrong class.
-		/// </summary>
-		public const string ServerClassName = "FenreRa.Konto";
 
 		//
 		// public byte[] LohnabrechnungPosFibukontoGetObject(long force)
@@ -42,7 +37,7 @@ namespace FenreRa
 					// The declared return type decides which ReturnValue subclass the provider
 					// fills. The cast below must name the matching one, BINARY with
 					// CacheBinaryReturnValue, or it throws InvalidCastException.
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// force is added even when it is null, so this overload always sends exactly
 					// one argument, unlike the parameterless one.
 					methSig.Add(force, false);
@@ -90,7 +85,7 @@ namespace FenreRa
 				{
 					// The reply is declared as STRING, so the cast below must be
 					// CacheStringReturnValue.
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 
 					this.RunMethodS("LohnabrechnungPosFibukontoGetObjectId", methSig);
@@ -125,7 +120,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					// A null force is still sent as an argument, so the server always receives one
 					// parameter from this overload.
 					methSig.Add(force, false);
@@ -165,7 +160,7 @@ namespace FenreRa
 				{
 					// The reply is declared as STATUS, so the cast below must be
 					// CacheStatusReturnValue.
-					methSig.SetReturnType(conn, CacheServerMethodType.STATUS);
+					methSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methSig.Add(value, false);
 
 					// This runs as a class method on ServerClassName, so no loaded instance is
@@ -204,7 +199,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
 
 					// No arguments are added, so the server method is called with none supplied.
@@ -241,7 +236,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methSig.Add(force, false);
 
 					this.RunMethodS("LohnartAGBeitraegeGetObject", methSig);
@@ -276,7 +271,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 
 					this.RunMethodS("LohnartAGBeitraegeGetObjectId", methSig);
@@ -311,7 +306,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					methSig.Add(force, false);
 
 					this.RunMethodS("LohnartAGBeitraegeGetObjectId", methSig);
@@ -345,7 +340,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(conn, CacheServerMethodType.STATUS);
+					methSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartAGBeitraegeIsValid", methSig);
@@ -380,7 +375,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
 
 					this.RunMethodS("LohnartFibukontoAGJeAbteilungGetObject", methSig);
@@ -415,7 +410,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methSig.Add(force, false);
 
 					this.RunMethodS("LohnartFibukontoAGJeAbteilungGetObject", methSig);
@@ -450,7 +445,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 
 					this.RunMethodS("LohnartFibukontoAGJeAbteilungGetObjectId", methSig);
@@ -485,7 +480,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					methSig.Add(force, false);
 
 					this.RunMethodS("LohnartFibukontoAGJeAbteilungGetObjectId", methSig);
@@ -519,7 +514,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(conn, CacheServerMethodType.STATUS);
+					methSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartFibukontoAGJeAbteilungIsValid", methSig);
@@ -554,7 +549,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
 
 					this.RunMethodS("LohnartFibukontoJeAbteilungGetObject", methSig);
@@ -589,7 +584,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methSig.Add(force, false);
 
 					this.RunMethodS("LohnartFibukontoJeAbteilungGetObject", methSig);
@@ -624,7 +619,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 
 					this.RunMethodS("LohnartFibukontoJeAbteilungGetObjectId", methSig);
@@ -659,7 +654,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					methSig.Add(force, false);
 
 					this.RunMethodS("LohnartFibukontoJeAbteilungGetObjectId", methSig);
@@ -693,7 +688,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(conn, CacheServerMethodType.STATUS);
+					methSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartFibukontoJeAbteilungIsValid", methSig);
@@ -728,7 +723,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
 
 					this.RunMethodS("LohnartGetObject", methSig);
@@ -763,7 +758,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methSig.Add(force, false);
 
 					this.RunMethodS("LohnartGetObject", methSig);
@@ -798,7 +793,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 
 					this.RunMethodS("LohnartGetObjectId", methSig);
@@ -833,7 +828,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					methSig.Add(force, false);
 
 					this.RunMethodS("LohnartGetObjectId", methSig);
@@ -867,7 +862,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(conn, CacheServerMethodType.STATUS);
+					methSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartIsValid", methSig);
@@ -901,7 +896,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(conn, CacheServerMethodType.STRING);
+					methSig.SetReturnType(conn, ClientTypeId.tString);
 					// The argument is passed to the server unchanged, and any conversion between
 					// display and logical form happens there.
 					methSig.Add(_argument1, false);
@@ -937,7 +932,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(conn, CacheServerMethodType.BOOLEAN);
+					methSig.SetReturnType(conn, ClientTypeId.tBool);
 					// This overload sends only K1. The overload below also passes id by reference
 					// to receive a value back.
 					methSig.Add(K1, false);
@@ -977,7 +972,7 @@ namespace FenreRa
 				{
 					// The reply is declared as BOOLEAN, and it is independent of the by-reference
 					// argument read back after the call.
-					methSig.SetReturnType(conn, CacheServerMethodType.BOOLEAN);
+					methSig.SetReturnType(conn, ClientTypeId.tBool);
 					methSig.Add(K1, false);
 					// The true flag passes id by reference, so the server's value replaces the
 					// caller's after the call. The incoming value is sent as it is, null included.
@@ -1020,7 +1015,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(conn, CacheServerMethodType.STATUS);
+					methSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The argument is passed through unchanged, and the check itself is done on
 					// the server.
 					methSig.Add(_argument1, false);
@@ -1056,7 +1051,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(conn, CacheServerMethodType.STRING);
+					methSig.SetReturnType(conn, ClientTypeId.tString);
 					// The argument is passed through unchanged, as in MandantDisplayToLogical. The
 					// two methods convert in opposite directions.
 					methSig.Add(_argument1, false);
@@ -1093,7 +1088,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
 
 					this.RunMethodS("MargeAbtKtoMarge2GetObject", methSig);
@@ -1128,7 +1123,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methSig.Add(force, false);
 
 					this.RunMethodS("MargeAbtKtoMarge2GetObject", methSig);
@@ -1163,7 +1158,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 
 					this.RunMethodS("MargeAbtKtoMarge2GetObjectId", methSig);
@@ -1198,7 +1193,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					methSig.Add(force, false);
 
 					this.RunMethodS("MargeAbtKtoMarge2GetObjectId", methSig);
@@ -1232,7 +1227,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(conn, CacheServerMethodType.STATUS);
+					methSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MargeAbtKtoMarge2IsValid", methSig);
@@ -1267,7 +1262,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
 
 					this.RunMethodS("OPFibuKontoGetObject", methSig);
@@ -1302,7 +1297,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.BINARY);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methSig.Add(force, false);
 
 					this.RunMethodS("OPFibuKontoGetObject", methSig);
@@ -1337,7 +1332,7 @@ namespace FenreRa
 
 				try
 				{
-					methSig.SetReturnType(this.Connection, CacheServerMethodType.STRING);
+					methSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 
 					// This follows the same lock, signature and cleanup order as the other

@@ -4,11 +4,6 @@ using System.Threading;
 namespace FenreRa {
 public partial class Konto: InterSystems.Data.CacheTypes.CachePersistent{
 /// <summary>
-/// This must match the server class. It is used to run class methods, open objects and validate the
-/// class definition.
-/// </summary>
-public const string ServerClassName = "FenreRa.Konto";
-/// <summary>
 /// Compared against the server's class checksum when the runtime class definition is validated.
 /// </summary>
 public const Int64 ClassCheckSum = 20841L;

@@ -8,12 +8,6 @@ namespace FenreRa
 public partial class Konto : CachePersistent
 {
 
-	/// <summary>
-	/// Every static call below addresses the server class by this name, so it must match the
-	/// server-side class exactly.
-	/// </summary>
-	public const string ServerClassName = "FenreRa.Konto";
-
 	public virtual CacheRelationshipObject KundenkategorieEK
 	{
 		get

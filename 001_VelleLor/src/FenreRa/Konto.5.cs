@@ -4,14 +4,6 @@ namespace FenreRa {
     public partial class Konto : global::InterSystems.Data.CacheTypes.CachePersistent {
         
         /// <summary>
-        /// Name of the server class this proxy maps to. The static validators pass the literal
-        /// "FenreRa.Konto" instead of this constant, so changing the constant alone does not
-        /// redirect them. Every method in this part runs one server call while holding a lock on
-        /// the connection.
-        /// </summary>
-        public const string ServerClassName = "FenreRa.Konto";
-        
-        /// <summary>
         /// Checks a candidate value for ArtikelFibuKontoVK on the server through a class method, so
         /// it needs only a connection and no open instance. The outcome comes back as a CacheStatus
         /// for the caller to inspect.

@@ -8,12 +8,6 @@ using InterSystems.Data.CacheTypes;
 namespace FenreRa {
 public partial class Konto : InterSystems.Data.CacheTypes.CachePersistent
 {
-/// <summary>
-/// Name of the server-side class that the static wrappers call through RunClassMethodS. Calls are
-/// resolved by this string at run time, so it must match the server class exactly; a mismatch
-/// compiles and fails only when called.
-/// </summary>
-public const string ServerClassName = "FenreRa.Konto";
 
 /// <summary>
 /// Instance wrapper that asks the server object behind this proxy for the id of its

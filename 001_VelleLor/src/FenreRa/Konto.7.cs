@@ -6,11 +6,6 @@ using InterSystems.Data.CacheTypes;
 namespace FenreRa {
 	public partial class Konto : InterSystems.Data.CacheTypes.CachePersistent {
 		/// <summary>
-		/// Used as the server class name by the static IsValid class-method calls. It must match
-		/// the server class exactly, or those calls address a different or missing class.
-		/// </summary>
-		public const string ServerClassName = "FenreRa.Konto";
-		/// <summary>
 		/// Method FaktAuftragsSteuerungAbzug1GetObjectId wraps the following Cache method:<br>
 		/// <br>
 		///    Method FaktAuftragsSteuerungAbzug1GetObjectId(ByRef force As %Library.Integer, ByRef result As %Library.String) As %Library.Status<br>
@@ -35,7 +30,7 @@ namespace FenreRa {
 				try {
 					// The return type is set before any argument is added. The cast on the result
 					// below must match CACHE_STRING, or it throws InvalidCastException.
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// force is sent as given, null included, so this overload always sends one
 					// argument.
 					sign.Add(force);
@@ -79,7 +74,7 @@ namespace FenreRa {
 				try {
 					// CACHE_STATUS must match the CacheStatusReturnValue cast below, or that cast
 					// throws.
-					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STATUS);
+					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// value is sent as given. The server method decides what counts as valid.
 					sign.Add(value);
 					// This is a class method, addressed through ServerClassName rather than an
@@ -115,7 +110,7 @@ namespace FenreRa {
 				try {
 					// A CACHE_STREAM result arrives as raw bytes: the serialized linked Konto, not
 					// a live proxy. The caller has to rebuild an object from it.
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FaktAuftragsSteuerungAbzug2GetObject", sign);
 					// The cast must match the CACHE_STREAM type set above.
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -144,7 +139,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// force is the only argument, in the position of force in the server method.
 					sign.Add(force);
 					RunMethodS("FaktAuftragsSteuerungAbzug2GetObject", sign);
@@ -173,7 +168,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The method name string must match the server exactly.
 					RunMethodS("FaktAuftragsSteuerungAbzug2GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -199,7 +194,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sign.Add(force);
 					RunMethodS("FaktAuftragsSteuerungAbzug2GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -229,7 +224,7 @@ namespace FenreRa {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = conn.GetMtdSignature();
 				try {
-					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STATUS);
+					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// The value is sent unchanged. Empty or null input is judged by the server,
 					// not here.
 					sign.Add(value);
@@ -257,7 +252,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FaktAuftragsSteuerungAbzug3GetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
 				}
@@ -283,7 +278,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sign.Add(force);
 					RunMethodS("FaktAuftragsSteuerungAbzug3GetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -309,7 +304,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FaktAuftragsSteuerungAbzug3GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
 				}
@@ -334,7 +329,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sign.Add(force);
 					RunMethodS("FaktAuftragsSteuerungAbzug3GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -364,7 +359,7 @@ namespace FenreRa {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = conn.GetMtdSignature();
 				try {
-					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STATUS);
+					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sign.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FaktAuftragsSteuerungAbzug3IsValid", sign);
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -391,7 +386,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FaktBestellungsSteuerungAbzug1GetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
 				}
@@ -417,7 +412,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sign.Add(force);
 					RunMethodS("FaktBestellungsSteuerungAbzug1GetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -443,7 +438,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FaktBestellungsSteuerungAbzug1GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
 				}
@@ -468,7 +463,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sign.Add(force);
 					RunMethodS("FaktBestellungsSteuerungAbzug1GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -498,7 +493,7 @@ namespace FenreRa {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = conn.GetMtdSignature();
 				try {
-					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STATUS);
+					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sign.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FaktBestellungsSteuerungAbzug1IsValid", sign);
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -524,7 +519,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FaktBestellungsSteuerungAbzug2GetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
 				}
@@ -550,7 +545,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sign.Add(force);
 					RunMethodS("FaktBestellungsSteuerungAbzug2GetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -576,7 +571,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FaktBestellungsSteuerungAbzug2GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
 				}
@@ -601,7 +596,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sign.Add(force);
 					RunMethodS("FaktBestellungsSteuerungAbzug2GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -630,7 +625,7 @@ namespace FenreRa {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = conn.GetMtdSignature();
 				try {
-					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STATUS);
+					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sign.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FaktBestellungsSteuerungAbzug2IsValid", sign);
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -656,7 +651,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FaktBestellungsSteuerungAbzug3GetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
 				}
@@ -682,7 +677,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sign.Add(force);
 					RunMethodS("FaktBestellungsSteuerungAbzug3GetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -708,7 +703,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FaktBestellungsSteuerungAbzug3GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
 				}
@@ -733,7 +728,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sign.Add(force);
 					RunMethodS("FaktBestellungsSteuerungAbzug3GetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -762,7 +757,7 @@ namespace FenreRa {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = conn.GetMtdSignature();
 				try {
-					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STATUS);
+					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sign.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FaktBestellungsSteuerungAbzug3IsValid", sign);
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -788,7 +783,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FaktEKBestBarkontoGetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
 				}
@@ -815,7 +810,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sign.Add(force);
 					RunMethodS("FaktEKBestBarkontoGetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -841,7 +836,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FaktEKBestBarkontoGetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
 				}
@@ -866,7 +861,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sign.Add(force);
 					RunMethodS("FaktEKBestBarkontoGetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -896,7 +891,7 @@ namespace FenreRa {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = conn.GetMtdSignature();
 				try {
-					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STATUS);
+					sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sign.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FaktEKBestBarkontoIsValid", sign);
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -922,7 +917,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FaktKopfBarkontoGetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
 				}
@@ -948,7 +943,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STREAM);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sign.Add(force);
 					RunMethodS("FaktKopfBarkontoGetObject", sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -974,7 +969,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FaktKopfBarkontoGetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
 				}
@@ -1000,7 +995,7 @@ namespace FenreRa {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sign = Connection.GetMtdSignature();
 				try {
-					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeLib.CACHE_STRING);
+					sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sign.Add(force);
 					RunMethodS("FaktKopfBarkontoGetObjectId", sign);
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;

@@ -3,11 +3,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 namespace FenreRa {
 public partial class Konto : InterSystems.Data.CacheTypes.CachePersistent {
-/// <summary>
-/// Must match the server class name exactly, because the class methods pass it to RunClassMethodS
-/// to pick the server class; "new" hides the base class constant of the same name.
-/// </summary>
-public new const String ServerClassName = "FenreRa.Konto";
 #region Class methods
 /// <summary>
 /// Asks the server whether value is acceptable for the cash account link and returns the server's

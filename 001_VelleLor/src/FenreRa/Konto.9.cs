@@ -51,12 +51,6 @@ namespace FenreRa
 	public partial class Konto: InterSystems.Data.CacheTypes.CachePersistent {
 
 		/// <summary>
-		/// Name of the server class that every ClassMethod call in this file addresses. It has to
-		/// match the server class exactly, or each static call below fails on the server.
-		/// </summary>
-		public const string ServerClassName = "FenreRa.Konto";
-
-		/// <summary>
 		///	Run ObjectScript ClassMethod <code>GetBuchungsstatusClass</code> within the
 		/// <code>FenreRa.Konto</code> class. 
 		/// </summary>

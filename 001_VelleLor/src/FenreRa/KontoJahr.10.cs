@@ -6,11 +6,6 @@ namespace FenreRa
 {
   public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
   {
-     /// <summary>
-     /// Server-side class on which every static call below runs its class method. It must match the
-     /// server's class name exactly, because calls are resolved by this string at run time.
-     /// </summary>
-     public const string ServerClassName = "FenreRa.KontoJahr";
     /// <summary>
     /// Looks up an account for a client by short name or description. The server decides which
     /// match is returned and what comes back when nothing matches. This wrapper passes that result

@@ -5,10 +5,8 @@ using InterSystems.Data.CacheTypes;
 using System.Diagnostics.CodeAnalysis;
 namespace FenreRa
 {
-public partial class KontoJahr : CachePersistent, ICachePersistent
+public partial class KontoJahr : CachePersistent, ICacheObject
 {
-	///<summary>Server class name associated with this client class KontoJahr </summary>
-	public new const string ServerClassName = "FenreRa.KontoJahr";
 	///<summary>Calls the FenreRa.KontoJahr.GetTotalBudget instance method</summary>
 	///<remarks>Generator information
 	///<p>FormalSpec is ""</p>

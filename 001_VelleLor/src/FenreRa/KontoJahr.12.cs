@@ -6,11 +6,6 @@ namespace FenreRa
 
   public partial class KontoJahr : CachePersistent
   {
-    /// <summary>
-    /// Every static call below is sent to the server class with this exact name. If it does not
-    /// match the server class, each call fails at run time, not at compile time.
-    /// </summary>
-    public const string ServerClassName = "FenreRa.KontoJahr";
 
     /// <summary>
     /// The check is done on the server. A non-success status is returned to the caller and is not
@@ -31,7 +26,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontoIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -64,7 +59,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           // Both keys are passed as Konto objects bound to this connection, not as id strings.
           // Objects opened on a different connection should not be passed.
           sig.Add(K1, conn, typeof(Konto));
@@ -98,7 +93,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, conn, typeof(Konto));
           sig.Add(K2, conn, typeof(Konto));
           sig.Add(concurrency);
@@ -130,7 +125,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(Konto));
           sig.Add(K2, conn, typeof(Konto));
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontoMandantJahrIndexExists", sig);
@@ -161,7 +156,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(Konto));
           sig.Add(K2, conn, typeof(Konto));
           // The true flag passes id by reference, so the server can write the found object id into
@@ -292,7 +287,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontoNrDisplayToLogical", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -322,7 +317,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(K2);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontoNrIndexExists", sig);
@@ -349,7 +344,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(K2);
           sig.Add(id, true);
@@ -382,7 +377,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontoNrIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -408,7 +403,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontoNrLogicalToDisplay", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -441,7 +436,7 @@ namespace FenreRa
         CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(this.Connection, CacheDataType.STATUS);
+          sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           sig.Add(newvalue);
           this.RunMethodS("KontoSetObject", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -472,7 +467,7 @@ namespace FenreRa
         CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(this.Connection, CacheDataType.STATUS);
+          sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           sig.Add(newid);
           this.RunMethodS("KontoSetObjectId", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -502,7 +497,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.BIGINT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontotypDisplayToLogical", sig);
           return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -528,7 +523,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontotypIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -558,7 +553,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontotypLogicalToDisplay", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -584,7 +579,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KonvertierungskontoDisplayToLogical", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -614,7 +609,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KonvertierungskontoIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -640,7 +635,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KonvertierungskontoLogicalToDisplay", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -669,7 +664,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KurznameDisplayToLogical", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -695,7 +690,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KurznameIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -721,7 +716,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KurznameLogicalToDisplay", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -751,7 +746,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.BIGINT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteBelegnrDisplayToLogical", sig);
           return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -781,7 +776,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteBelegnrIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -807,7 +802,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteBelegnrLogicalToDisplay", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -838,7 +833,7 @@ namespace FenreRa
         CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARY);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("MandantJahrGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -868,7 +863,7 @@ namespace FenreRa
         CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARY);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           sig.Add(force);
           this.RunMethodS("MandantJahrGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -899,7 +894,7 @@ namespace FenreRa
         CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("MandantJahrGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -925,7 +920,7 @@ namespace FenreRa
         CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           sig.Add(force);
           this.RunMethodS("MandantJahrGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -955,7 +950,7 @@ namespace FenreRa
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJahrIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -986,7 +981,7 @@ namespace FenreRa
         CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(this.Connection, CacheDataType.STATUS);
+          sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           sig.Add(newvalue);
           this.RunMethodS("MandantJahrSetObject", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;

@@ -12,12 +12,6 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 
 #region public
 
-    /// <summary>
-    /// Name the server class that every static wrapper passes to RunClassMethodS, so it must match
-    /// the server-side class name exactly or each class-method call fails to resolve.
-    /// </summary>
-    public const string ServerClassName = "FenreRa.KontoJahr";
-
 #region methods
     public virtual CacheStatus MandantJahrSetObjectId(String newid) {
     try {
@@ -34,7 +28,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(Connection, CacheReturnType.cacheStatus);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdsig.Add(newid, false);
             RunMethodS("MandantJahrSetObjectId", mtdsig);
             // The return value is read before the finally block clears the signature; reading it
@@ -69,7 +63,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheInt);
+            mtdsig.SetReturnType(conn, ClientTypeId.tInt);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MengencodeDisplayToLogical", mtdsig);
             return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -95,7 +89,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheStatus);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MengencodeIsValid", mtdsig);
             return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -121,7 +115,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheString);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MengencodeLogicalToDisplay", mtdsig);
             return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -147,7 +141,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheString);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MengentextDisplayToLogical", mtdsig);
             return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -172,7 +166,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheStatus);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MengentextIsValid", mtdsig);
             return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -194,7 +188,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheString);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MengentextLogicalToDisplay", mtdsig);
             return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -220,7 +214,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             RunClassMethodS(conn, ServerClassName, "MoveFirstOnBuchungskontoNr", mtdsig);
             return ((CacheSysListReturnValue)mtdsig.ReturnValue).Value;
@@ -246,7 +240,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             mtdsig.Add(Steuerungscode, false);
             RunClassMethodS(conn, ServerClassName, "MoveFirstOnBuchungskontoNrBySteuerungscode", mtdsig);
@@ -272,7 +266,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             RunClassMethodS(conn, ServerClassName, "MoveFirstOnKontoNr", mtdsig);
             return ((CacheSysListReturnValue)mtdsig.ReturnValue).Value;
@@ -298,7 +292,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheString);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             // Arguments are positional, so their order here must stay in step with the server
             // method's parameter list.
             mtdsig.Add(srcOid, false);
@@ -331,7 +325,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheString);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(srcOid, false);
             mtdsig.Add(dstOid, false);
             RunClassMethodS(conn, ServerClassName, "MoveKontoToKontoOid", mtdsig);
@@ -357,7 +351,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             RunClassMethodS(conn, ServerClassName, "MoveLastOnBuchungskontoNr", mtdsig);
             return ((CacheSysListReturnValue)mtdsig.ReturnValue).Value;
@@ -382,7 +376,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             mtdsig.Add(Steuerungscode, false);
             RunClassMethodS(conn, ServerClassName, "MoveLastOnBuchungskontoNrBySteuerungscode", mtdsig);
@@ -408,7 +402,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             RunClassMethodS(conn, ServerClassName, "MoveLastOnKontoNr", mtdsig);
             return ((CacheSysListReturnValue)mtdsig.ReturnValue).Value;
@@ -434,7 +428,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             mtdsig.Add(BereichtypNr, false);
             mtdsig.Add(KontoNr, false);
@@ -462,7 +456,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             mtdsig.Add(BereichtypNr, false);
             mtdsig.Add(KontoNr, false);
@@ -490,7 +484,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             mtdsig.Add(BereichtypNr, false);
             mtdsig.Add(KontoNr, false);
@@ -517,7 +511,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             mtdsig.Add(BereichtypNr, false);
             mtdsig.Add(KontoNr, false);
@@ -544,7 +538,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             mtdsig.Add(BereichtypNr, false);
             mtdsig.Add(KontoNr, false);
@@ -572,7 +566,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheSysList);
+            mtdsig.SetReturnType(conn, ClientTypeId.tList);
             mtdsig.Add(MandJahrOid, false);
             mtdsig.Add(BereichtypNr, false);
             mtdsig.Add(KontoNr, false);
@@ -601,7 +595,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(Connection, CacheReturnType.cacheBinary);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("MwstAlternativGetObject", mtdsig);
             return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
 
@@ -627,7 +621,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(Connection, CacheReturnType.cacheBinary);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
             mtdsig.Add(force, false);
             RunMethodS("MwstAlternativGetObject", mtdsig);
             return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -653,7 +647,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(Connection, CacheReturnType.cacheString);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("MwstAlternativGetObjectId", mtdsig);
             return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 
@@ -678,7 +672,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(Connection, CacheReturnType.cacheString);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tString);
             mtdsig.Add(force, false);
             RunMethodS("MwstAlternativGetObjectId", mtdsig);
             return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -704,7 +698,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheStatus);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(value, false);
             RunClassMethodS(conn, ServerClassName, "MwstAlternativIsValid", mtdsig);
             return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -731,7 +725,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(Connection, CacheReturnType.cacheStatus);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdsig.Add(newvalue, false);
             RunMethodS("MwstAlternativSetObject", mtdsig);
             return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -757,7 +751,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(Connection, CacheReturnType.cacheStatus);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdsig.Add(newid, false);
             RunMethodS("MwstAlternativSetObjectId", mtdsig);
             return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -783,7 +777,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheStatus);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(mandantOid, false);
             mtdsig.Add(vonKontoNr, false);
             mtdsig.Add(bisKontoNr, false);
@@ -813,7 +807,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheDouble);
+            mtdsig.SetReturnType(conn, ClientTypeId.tDouble);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MwstFaktorAlternativDisplayToLogical", mtdsig);
             return ((CacheDoubleReturnValue)mtdsig.ReturnValue).Value;
@@ -838,7 +832,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheStatus);
+            mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MwstFaktorAlternativIsValid", mtdsig);
             return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -864,7 +858,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheString);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MwstFaktorAlternativLogicalToDisplay", mtdsig);
             return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -890,7 +884,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-            mtdsig.SetReturnType(conn, CacheReturnType.cacheDouble);
+            mtdsig.SetReturnType(conn, ClientTypeId.tDouble);
             mtdsig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "MwstFaktorDisplayToLogical", mtdsig);
             return ((CacheDoubleReturnValue)mtdsig.ReturnValue).Value;

@@ -1,17 +1,12 @@
 using System;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.Direct;
 using InterSystems.Data.CacheTypes;
 
 namespace FenreRa
 {
    public partial class KontoJahr : CachePersistent
    {
-		/// <summary>
-		/// Name of corresponding ObjectScript class on server
-		/// </summary>
-		public const string ServerClassName = "FenreRa.KontoJahr";
 
  		/// <summary>
 		/// This method invokes the classmethod <CODE>MwstFaktorIsValid</CODE> belonging to the corresponding ObjectScript caché class.<BR>
@@ -30,7 +25,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturn.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 
 					// The call runs on the server as a class method, so no object has to be open
@@ -78,7 +73,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturn.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					// A null factor is passed as a nullable double, so the server receives an
 					// empty value instead of zero. What it returns for empty is decided on the
 					// server.
@@ -124,7 +119,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// As an instance method this runs against this object's server-side
 					// counterpart, so it needs an open object and fails the connection check above
@@ -163,7 +158,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// The force flag is sent as a nullable 64-bit integer, so passing null sends
 					// an empty argument. That is not the same as calling the overload without any
 					// argument.
@@ -200,7 +195,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					this.RunMethodS("MwstGetObjectId", mtdSig);
 
@@ -236,7 +231,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					// How the force flag affects the returned identifier is decided on the server.
 					// This overload differs from the one without arguments only in that it sends
 					// the flag.
@@ -271,7 +266,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturn.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The candidate value is checked before it is assigned, through a class
 					// method, so nothing on the current object changes whether the check succeeds
 					// or fails.
@@ -308,7 +303,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// The new link is sent as a binary value, and the returned status reports
 					// whether the server accepted it. A rejected value does not throw, so the
 					// status must be checked.
@@ -345,7 +340,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// Setting the link by identifier avoids transferring the whole object. The
 					// server resolves the identifier, and an unknown identifier is reported only
 					// through the returned status.
@@ -382,7 +377,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// This reads the credit-side account linked for benefits in kind, using the
 					// same pattern as the VAT link. Only the account property named in the call
@@ -418,7 +413,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 
 					// Each linked account has its own pair of getters, one with and one without
@@ -455,7 +450,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					this.RunMethodS("NaturalbezugHabenKontoGetObjectId", mtdSig);
 
@@ -488,7 +483,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturalbezugHabenKontoGetObjectId", mtdSig);
@@ -520,7 +515,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturn.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 
 					// Validation for each linked account is a separate class method on the server,
@@ -557,7 +552,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// This reads the debit-side account linked for benefits in kind, while the
 					// matching method above reads the credit side. The two sides are stored and
@@ -593,7 +588,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturalbezugSollKontoGetObject", mtdSig);
@@ -627,7 +622,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					this.RunMethodS("NaturalbezugSollKontoGetObjectId", mtdSig);
 
@@ -660,7 +655,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturalbezugSollKontoGetObjectId", mtdSig);
@@ -692,7 +687,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturn.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NaturalbezugSollKontoIsValid", mtdSig);
@@ -726,7 +721,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// The wage-related links, both credit and debit, follow the same call pattern.
 					// Any change to the locking or cleanup order must be repeated in every copy,
@@ -762,7 +757,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturallohnHabenKontoGetObject", mtdSig);
@@ -796,7 +791,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					this.RunMethodS("NaturallohnHabenKontoGetObjectId", mtdSig);
 
@@ -829,7 +824,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturallohnHabenKontoGetObjectId", mtdSig);
@@ -861,7 +856,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturn.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NaturallohnHabenKontoIsValid", mtdSig);
@@ -895,7 +890,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					this.RunMethodS("NaturallohnSollKontoGetObject", mtdSig);
 
@@ -928,7 +923,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturallohnSollKontoGetObject", mtdSig);
@@ -962,7 +957,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					this.RunMethodS("NaturallohnSollKontoGetObjectId", mtdSig);
 
@@ -995,7 +990,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturallohnSollKontoGetObjectId", mtdSig);
@@ -1027,7 +1022,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturn.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NaturallohnSollKontoIsValid", mtdSig);
@@ -1061,7 +1056,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// The deduction-related links form the third pair of debit and credit
 					// accounts. Their methods follow the same order: lock, check the connection,
@@ -1097,7 +1092,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturallohnabzugHabenKontoGetObject", mtdSig);
@@ -1131,7 +1126,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					this.RunMethodS("NaturallohnabzugHabenKontoGetObjectId", mtdSig);
 
@@ -1164,7 +1159,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturallohnabzugHabenKontoGetObjectId", mtdSig);
@@ -1196,7 +1191,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturn.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NaturallohnabzugHabenKontoIsValid", mtdSig);
@@ -1230,7 +1225,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// This getter for the debit-side deduction account works like the others. Its
 					// returned binary value is owned by the caller once the signature has been
@@ -1266,7 +1261,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 
 					this.RunMethodS("NaturallohnabzugSollKontoGetObject", mtdSig);
@@ -1300,7 +1295,7 @@ namespace FenreRa
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheReturn.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 					this.RunMethodS("NaturallohnabzugSollKontoGetObjectId", mtdSig);
 

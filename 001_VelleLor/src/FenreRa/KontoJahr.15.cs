@@ -2,17 +2,11 @@ using System.Runtime.CompilerServices;
 using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Utility;
-using InterSystems.Data.IKnow;
 
 namespace FenreRa
 {
     public partial class KontoJahr : CachePersistent
     {
-        /// <summary>
-        /// SQLName for Class FenreRa.KontoJahr
-        /// </summary>
-        public const string ServerClassName = "FenreRa.KontoJahr";
 
         /// <summary>
         /// SQLMethod NaturallohnabzugSollKontoGetObjectId
@@ -35,7 +29,7 @@ namespace FenreRa
                     // The return type must be set before the call and must match the cast below.
                     // If cachestring were changed here but not there, the cast would throw an
                     // InvalidCastException once the server had already run.
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                     // The nullable force value is passed as given, so null reaches the server as
                     // an empty argument rather than as zero. The second parameter is false in
                     // every call in this class.
@@ -63,7 +57,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestatus);
+                    _signature.SetReturnType( conn, ClientTypeId.tStatus);
                     _signature.Add(value, false);
                     // A class method is called by the server class name. If ServerClassName
                     // disagreed with the server, every static call in this class would fail with
@@ -85,7 +79,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachedouble);
+                    _signature.SetReturnType( conn, ClientTypeId.tDouble);
                     // The display string is sent unchanged. Empty or badly formed input is left to
                     // the server, and the result is a nullable double, so callers must handle a
                     // null result.
@@ -111,7 +105,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                    RunMethodS("PeriodenAktuellGetObject", _signature);
                     // The linked object comes back as raw bytes. This proxy does not interpret
                     // them, and the array is handed to the caller as received.
@@ -132,7 +126,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenAktuellGetObject", _signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -152,7 +146,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                    RunMethodS("PeriodenAktuellGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
                 } finally { _signature.Clear(); Connection.PostProcessing(); }
@@ -169,7 +163,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenAktuellGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -187,7 +181,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestatus);
+                    _signature.SetReturnType( conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenAktuellIsValid", _signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -205,7 +199,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestring);
+                    _signature.SetReturnType( conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenAktuellLogicalToDisplay", _signature);
                     // The display form always comes back as a string, whatever number was sent.
@@ -225,7 +219,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachedouble);
+                    _signature.SetReturnType( conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenBudgetAktDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -245,7 +239,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                    // The method name string must match the server exactly, because a typo shows up
                    // only at run time.
                    RunMethodS("PeriodenBudgetAktGetObject", _signature);
@@ -266,7 +260,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenBudgetAktGetObject", _signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -285,7 +279,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                    RunMethodS("PeriodenBudgetAktGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
                 } finally { _signature.Clear(); Connection.PostProcessing(); }
@@ -302,7 +296,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenBudgetAktGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -320,7 +314,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestatus);
+                    _signature.SetReturnType( conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenBudgetAktIsValid", _signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -338,7 +332,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestring);
+                    _signature.SetReturnType( conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenBudgetAktLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -356,7 +350,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachedouble);
+                    _signature.SetReturnType( conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenBudgetGewDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -375,7 +369,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                    RunMethodS("PeriodenBudgetGewGetObject", _signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
                 } finally { _signature.Clear(); Connection.PostProcessing(); }
@@ -393,7 +387,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenBudgetGewGetObject", _signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -412,7 +406,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                    RunMethodS("PeriodenBudgetGewGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
                 } finally { _signature.Clear(); Connection.PostProcessing(); }
@@ -431,7 +425,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenBudgetGewGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -449,7 +443,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestatus);
+                    _signature.SetReturnType( conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenBudgetGewIsValid", _signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -466,7 +460,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestring);
+                    _signature.SetReturnType( conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenBudgetGewLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -484,7 +478,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachedouble);
+                    _signature.SetReturnType( conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenBudgetNeuDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -503,7 +497,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                    RunMethodS("PeriodenBudgetNeuGetObject", _signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
                 } finally { _signature.Clear(); Connection.PostProcessing(); }
@@ -521,7 +515,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenBudgetNeuGetObject", _signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -540,7 +534,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                    RunMethodS("PeriodenBudgetNeuGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
                 } finally { _signature.Clear(); Connection.PostProcessing(); }
@@ -559,7 +553,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenBudgetNeuGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -577,7 +571,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestatus);
+                    _signature.SetReturnType( conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenBudgetNeuIsValid", _signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -594,7 +588,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestring);
+                    _signature.SetReturnType( conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenBudgetNeuLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -612,7 +606,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachedouble);
+                    _signature.SetReturnType( conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenVorjahrDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -631,7 +625,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                    RunMethodS("PeriodenVorjahrGetObject", _signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
                 } finally { _signature.Clear(); Connection.PostProcessing(); }
@@ -650,7 +644,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachebinary);
+                    _signature.SetReturnType( Connection, ClientTypeId.tBinary);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenVorjahrGetObject", _signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -669,7 +663,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                    RunMethodS("PeriodenVorjahrGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
                 } finally { _signature.Clear(); Connection.PostProcessing(); }
@@ -688,7 +682,7 @@ namespace FenreRa
 
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( Connection, CacheReturnType.cachestring);
+                    _signature.SetReturnType( Connection, ClientTypeId.tString);
                     _signature.Add(force, false);
                    RunMethodS("PeriodenVorjahrGetObjectId", _signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -706,7 +700,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType( conn, CacheReturnType.cachestatus);
+                    _signature.SetReturnType( conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PeriodenVorjahrIsValid", _signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;

@@ -5,11 +5,6 @@ namespace FenreRa
 {
 	public partial class KontoJahr : CachePersistent
 	{
-		/// <summary>
-		/// Every class-method call below sends this exact name to the server, so it must match the
-		/// server class name character for character.
-		/// </summary>
-		public const string ServerClassName = "FenreRa.KontoJahr";
 
 		public static string PeriodenVorjahrLogicalToDisplay(CacheConnection conn, double? _argument1)
 		{

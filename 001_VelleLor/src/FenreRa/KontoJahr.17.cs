@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient;
 
 namespace FenreRa {
 public partial class KontoJahr : CachePersistent {
-public const string ServerClassName = "FenreRa.KontoJahr";
 public static CacheStatus SollIsValid(CacheConnection conn)
 {
 // Locking the connection serialises use of its shared method signature; two threads building

@@ -1,9 +1,9 @@
 namespace FenreRa{using System;using System.Collections.Generic;using System.Text;using System.Reflection;using System.Threading;using System.Data;using InterSystems.Data.CacheTypes;using InterSystems.Data.CacheClient;using InterSystems.Data.CacheClient.ObjBind;using InterSystems.Data.CacheClient.ObjBind.MetaInfo;/// <summary>
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 /// Class generated to support Object encapsulation of data in the class FenreRa.KontoJahr.
 /// </summary>
 public partial class KontoJahr:  CachePersistent
 {
-public const string ServerClassName = "FenreRa.KontoJahr";
 public const long ClassCheckSum = 20841;
 private static Dictionary<string, int> CheckSumMethodDict;
 private static Dictionary<string, int> CheckSumQueryDict;
@@ -33,7 +33,7 @@ try
 		{
 			// The return type must be set before RunMethodS, and the cast below must match it; if
 			// one is changed without the other, the cast throws InvalidCastException.
-			sig.SetReturnType(Connection, BinarySignatureNode.TYPE);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("VorratBestandeskontoGetObject", sig);
 			return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 		}
@@ -64,7 +64,7 @@ try
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, BinarySignatureNode.TYPE);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			// The overloads with force send a second argument; a null force is still sent, as a
 			// null argument, and is not the same as calling the overload without it.
 			sig.Add(force, false);
@@ -93,7 +93,7 @@ try
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, StringSignatureNode.TYPE);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("VorratBestandeskontoGetObjectId", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
 		}
@@ -119,7 +119,7 @@ try
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, StringSignatureNode.TYPE);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force, false);
 			RunMethodS("VorratBestandeskontoGetObjectId", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -146,7 +146,7 @@ try
 	CacheMethodSignature sig = conn.GetMtdSignature();
 	try
 	{
-		sig.SetReturnType(conn, StatusSignatureNode.TYPE);
+		sig.SetReturnType(conn, ClientTypeId.tStatus);
 		sig.Add(value, false);
 		// This validates a value on the server class, not on a loaded instance, so it needs no
 		// open object and no AssertIsConnected.
@@ -174,7 +174,7 @@ try
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, BinarySignatureNode.TYPE);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("VorratGegenkontoGetObject", sig);
 			return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 		}
@@ -200,7 +200,7 @@ try
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, BinarySignatureNode.TYPE);
+			sig.SetReturnType(Connection, ClientTypeId.tBinary);
 			sig.Add(force, false);
 			RunMethodS("VorratGegenkontoGetObject", sig);
 			return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -227,7 +227,7 @@ try
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, StringSignatureNode.TYPE);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("VorratGegenkontoGetObjectId", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
 		}
@@ -253,7 +253,7 @@ try
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		try
 		{
-			sig.SetReturnType(Connection, StringSignatureNode.TYPE);
+			sig.SetReturnType(Connection, ClientTypeId.tString);
 			sig.Add(force, false);
 			RunMethodS("VorratGegenkontoGetObjectId", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -278,7 +278,7 @@ try
 	CacheMethodSignature sig = conn.GetMtdSignature();
 	try
 	{
-		sig.SetReturnType(conn, StatusSignatureNode.TYPE);
+		sig.SetReturnType(conn, ClientTypeId.tStatus);
 		sig.Add(value, false);
 		RunClassMethodS(conn, ServerClassName, "VorratGegenkontoIsValid", sig);
 		return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -302,7 +302,7 @@ try
 	CacheMethodSignature sig = conn.GetMtdSignature();
 	try
 	{
-		sig.SetReturnType(conn, IntSignatureNode.TYPE);
+		sig.SetReturnType(conn, ClientTypeId.tInt);
 		sig.Add(_argument1, false);
 		RunClassMethodS(conn, ServerClassName, "ZeilenvorschubDisplayToLogical", sig);
 		return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -326,7 +326,7 @@ try
 	CacheMethodSignature sig = conn.GetMtdSignature();
 	try
 	{
-		sig.SetReturnType(conn, StatusSignatureNode.TYPE);
+		sig.SetReturnType(conn, ClientTypeId.tStatus);
 		sig.Add(_argument1, false);
 		RunClassMethodS(conn, ServerClassName, "ZeilenvorschubIsValid", sig);
 		return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -350,7 +350,7 @@ try
 	CacheMethodSignature sig = conn.GetMtdSignature();
 	try
 	{
-		sig.SetReturnType(conn, StringSignatureNode.TYPE);
+		sig.SetReturnType(conn, ClientTypeId.tString);
 		sig.Add(_argument1, false);
 		RunClassMethodS(conn, ServerClassName, "ZeilenvorschubLogicalToDisplay", sig);
 		return ((CacheStringReturnValue)sig.ReturnValue).Value;

@@ -34,7 +34,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 			// The server value is requested as a double yet read back below as
 			// CacheDecimalReturnValue. Any change to the requested type has to agree with that
 			// cast.
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuBudgetAktFW", sig);
 			
 			// A null Value comes back as null and is not turned into zero, so callers must handle
@@ -84,7 +84,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuBudgetAktMenge", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -131,7 +131,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuBudgetNext", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -156,7 +156,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuBudgetNextFW", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -200,7 +200,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuBudgetNextMenge", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -244,7 +244,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuEB", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -288,7 +288,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuEBFW", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -332,7 +332,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuEBMenge", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -380,7 +380,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuSaldo", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -405,7 +405,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuSaldoFW", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -430,7 +430,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuSaldoMenge", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -459,7 +459,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuUmsatzH", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -503,7 +503,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuUmsatzHFW", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -547,7 +547,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuUmsatzHMenge", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -591,7 +591,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuUmsatzS", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -635,7 +635,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuUmsatzSFW", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -679,7 +679,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuUmsatzSMenge", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -727,7 +727,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuVorjahr1", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -752,7 +752,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuVorjahr1FW", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -796,7 +796,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuVorjahr1Menge", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -844,7 +844,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuVorjahr2", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -869,7 +869,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuVorjahr2FW", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -913,7 +913,7 @@ public partial class KontoJahr : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature sig = Connection.GetMtdSignature();
 		
 		try {
-			sig.SetReturnType(Connection, ECacheDataType.C_DOUBLE);
+			sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			base.GetPropertyS("FibuVorjahr2Menge", sig);
 			
 			return ((CacheDecimalReturnValue)sig.ReturnValue).Value;

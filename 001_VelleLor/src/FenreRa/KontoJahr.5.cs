@@ -8,8 +8,6 @@ namespace FenreRa
 public partial class KontoJahr : CachePersistent
 {
 
-public const string ServerClassName = "FenreRa.KontoJahr";
-
 public virtual CacheRelationshipObject TierGegenkonto
 {
 get
@@ -93,7 +91,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.String); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tString); 
       GetPropertyS("Totalisierungskey", mtdsig); 
       return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;  
     }
@@ -253,7 +251,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.Int); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tInt); 
       GetPropertyS("Zeilenvorschub", mtdsig); 
       // Nullable return: a property that has no value on the server comes back as null rather than
       // zero.
@@ -310,7 +308,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.VoidProc); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tVoid); 
       mtdsig.Add(id); 
       // This is a class method, so it needs no open instance and skips the connection check that
       // instance members make.
@@ -341,7 +339,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       mtdsig.Add(concurrency); 
       // The second argument true marks this as a by-reference argument, so the server can write it
       // back.
@@ -379,7 +377,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       mtdsig.Add(concurrency); 
       mtdsig.Add(deletecount, true); 
       mtdsig.Add(instancecount, true); 
@@ -414,7 +412,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Int); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tInt); 
       mtdsig.Add(isclass); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig); 
       return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;  
@@ -444,7 +442,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig); 
       return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;  
     }
@@ -469,7 +467,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       mtdsig.Add(pStartId); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig); 
       return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;  
@@ -495,7 +493,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       mtdsig.Add(pStartId); 
       mtdsig.Add(pEndId); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig); 
@@ -525,7 +523,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       mtdsig.Add(pStartId); 
       mtdsig.Add(pEndId); 
       mtdsig.Add(lockExtent); 
@@ -557,7 +555,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.String); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tString); 
       mtdsig.Add(_argument1); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "AbschlusscodierungDisplayToLogical", mtdsig); 
       return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;  
@@ -587,7 +585,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       mtdsig.Add(_argument1); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "AbschlusscodierungIsValid", mtdsig); 
       return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;  
@@ -613,7 +611,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.String); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tString); 
       mtdsig.Add(_argument1); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "AbschlusscodierungLogicalToDisplay", mtdsig); 
       return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;  
@@ -643,7 +641,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Int); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tInt); 
       mtdsig.Add(_argument1); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "AutoBelegnrDisplayToLogical", mtdsig); 
       return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;  
@@ -669,7 +667,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       mtdsig.Add(_argument1); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "AutoBelegnrIsValid", mtdsig); 
       return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;  
@@ -695,7 +693,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.String); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tString); 
       mtdsig.Add(_argument1); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "AutoBelegnrLogicalToDisplay", mtdsig); 
       return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;  
@@ -725,7 +723,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Double); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tDouble); 
       mtdsig.Add(_argument1); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "BebuEBDisplayToLogical", mtdsig); 
       return ((CacheDoubleReturnValue)mtdsig.ReturnValue).Value;  
@@ -751,7 +749,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       mtdsig.Add(_argument1); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "BebuEBIsValid", mtdsig); 
       return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;  
@@ -777,7 +775,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.String); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tString); 
       mtdsig.Add(_argument1); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "BebuEBLogicalToDisplay", mtdsig); 
       return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;  
@@ -807,7 +805,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.Binary); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tBinary); 
       RunMethodS("BebuErtragsartGetObject", mtdsig); 
       return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;  
     }
@@ -836,7 +834,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.Binary); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tBinary); 
       mtdsig.Add(force); 
       RunMethodS("BebuErtragsartGetObject", mtdsig); 
       return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;  
@@ -867,7 +865,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.String); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tString); 
       RunMethodS("BebuErtragsartGetObjectId", mtdsig); 
       return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;  
     }
@@ -893,7 +891,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.String); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tString); 
       mtdsig.Add(force); 
       RunMethodS("BebuErtragsartGetObjectId", mtdsig); 
       return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;  
@@ -922,7 +920,7 @@ try
    CacheMethodSignature mtdsig = conn.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(conn, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(conn, ClientTypeId.tStatus); 
       mtdsig.Add(value); 
       CacheObject.RunClassMethodS(conn, ServerClassName, "BebuErtragsartIsValid", mtdsig); 
       return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;  
@@ -952,7 +950,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tStatus); 
       mtdsig.Add(newvalue); 
       RunMethodS("BebuErtragsartSetObject", mtdsig); 
       return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;  
@@ -982,7 +980,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.Status); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tStatus); 
       mtdsig.Add(newid); 
       RunMethodS("BebuErtragsartSetObjectId", mtdsig); 
       return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;  
@@ -1012,7 +1010,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.Binary); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tBinary); 
       RunMethodS("BebuKostenstelleGetObject", mtdsig); 
       return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;  
     }
@@ -1038,7 +1036,7 @@ try
    CacheMethodSignature mtdsig = Connection.GetMtdSignature();
    try
    {
-      mtdsig.SetReturnType(Connection, CacheTypeCode.Binary); 
+      mtdsig.SetReturnType(Connection, ClientTypeId.tBinary); 
       mtdsig.Add(force); 
       RunMethodS("BebuKostenstelleGetObject", mtdsig); 
       return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;  

@@ -8,11 +8,6 @@ namespace FenreRa
 public partial class KontoJahr : CachePersistent
 {
   /// <summary>
-  /// The server class name is passed on every static call. If the class is renamed or moved on the
-  /// server and this is not updated, every static method here fails.
-  /// </summary>
-  public const string ServerClassName = "FenreRa.KontoJahr";
-  /// <summary>
   /// Wenn die Kostenstelle für das Jahr des Kontos nicht existiert, wird es mit dieser ID angelegt.
   /// Wird force auf NULL gesetzt, dann wird die aktuelle Jahreskostenstellen-Oid auf diese
   /// gesetzt.

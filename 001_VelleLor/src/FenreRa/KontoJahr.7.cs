@@ -4,10 +4,6 @@ namespace FenreRa {
 
   /// generated
   public partial class KontoJahr : CachePersistent {
-    /// <summary>
-    ///Server class name FenreRa.KontoJahr
-    /// </summary>
-    new public const string ServerClassName = "FenreRa.KontoJahr";
     //
     //mod DeleteAllKonti method
     //
@@ -32,7 +28,7 @@ namespace FenreRa {
            try {
             // The return type has to be set before the arguments are added. It must match the
             // server's %Status, because the cast below expects a CacheStatusReturnValue.
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             // The company oid is passed as a plain string and the server resolves it. A null or
             // unknown oid is not checked on the client side, so the outcome shows only in the
             // returned status.
@@ -72,7 +68,7 @@ namespace FenreRa {
            try {
             // CACHE_VOID matches the server signature, which declares no return type. Reading
             // ReturnValue here would have no value to cast.
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_VOID);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
             _mtdsig.Add(MandantOid, false);
             // The caller gets no status back. A failure reaches the caller only as an exception
             // thrown out of RunClassMethodS, and the finally block still clears the signature when
@@ -102,7 +98,7 @@ namespace FenreRa {
             // The type set here must match the server's %Boolean, because the result is read back
             // as a CacheBooleanReturnValue. A null display string may come back as null, which is
             // why the result is bool?.
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_BOOLEAN);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckFettDisplayToLogical", _mtdsig);
             // The nullable bool keeps a server-side empty value apart from false.
@@ -129,7 +125,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             // No Add call is made, so the server receives zero arguments for this call.
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckFettIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -148,7 +144,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckFettIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -171,7 +167,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STRING);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tString);
             // A null bool? is passed through to the server as an empty value, not as false.
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckFettLogicalToDisplay", _mtdsig);
@@ -197,7 +193,7 @@ namespace FenreRa {
            try {
             // CACHE_INT must stay paired with the CacheIntReturnValue cast below. If only one of
             // them is changed, the cast throws an InvalidCastException.
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_INT);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tInt);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckGroesseDisplayToLogical", _mtdsig);
             return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -220,7 +216,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckGroesseIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -243,7 +239,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STRING);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckGroesseLogicalToDisplay", _mtdsig);
             return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -266,7 +262,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_BOOLEAN);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckKursivDisplayToLogical", _mtdsig);
             return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -289,7 +285,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckKursivIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
              } finally {
@@ -307,7 +303,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckKursivIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -330,7 +326,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STRING);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckKursivLogicalToDisplay", _mtdsig);
             return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -353,7 +349,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_BOOLEAN);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckNullstellenDisplayToLogical", _mtdsig);
             return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -377,7 +373,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckNullstellenIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
              } finally {
@@ -395,7 +391,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckNullstellenIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -418,7 +414,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STRING);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckNullstellenLogicalToDisplay", _mtdsig);
             return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -441,7 +437,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_BOOLEAN);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckRasterDisplayToLogical", _mtdsig);
             return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -464,7 +460,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckRasterIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
              } finally {
@@ -482,7 +478,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckRasterIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -505,7 +501,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STRING);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckRasterLogicalToDisplay", _mtdsig);
             return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -528,7 +524,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_BOOLEAN);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckUnterstrichenDisplayToLogical", _mtdsig);
             return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -551,7 +547,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckUnterstrichenIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
              } finally {
@@ -569,7 +565,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckUnterstrichenIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -592,7 +588,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STRING);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DruckUnterstrichenLogicalToDisplay", _mtdsig);
             return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -616,7 +612,7 @@ namespace FenreRa {
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
             // The requested type must match the cast to CacheIntReturnValue below.
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_INT);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tInt);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DrucktypDisplayToLogical", _mtdsig);
             return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -639,7 +635,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DrucktypIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -662,7 +658,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STRING);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "DrucktypLogicalToDisplay", _mtdsig);
             return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -685,7 +681,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_BOOLEAN);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "EBGesperrtDisplayToLogical", _mtdsig);
             return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -708,7 +704,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "EBGesperrtIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
              } finally {
@@ -726,7 +722,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "EBGesperrtIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -749,7 +745,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STRING);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "EBGesperrtLogicalToDisplay", _mtdsig);
             return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -773,7 +769,7 @@ namespace FenreRa {
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
             // CACHE_DATE has to match the CacheDateReturnValue cast on the return line.
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_DATE);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tDate);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "ErfassungsdatumDisplayToLogical", _mtdsig);
             return ((CacheDateReturnValue)_mtdsig.ReturnValue).Value;
@@ -796,7 +792,7 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STATUS);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "ErfassungsdatumIsValid", _mtdsig);
             return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -819,11 +815,11 @@ namespace FenreRa {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature _mtdsig = conn.GetMtdSignature();
            try {
-            _mtdsig.SetReturnType(conn, CacheConstants.CACHE_STRING);
+            _mtdsig.SetReturnType(conn, ClientTypeId.tString);
             // The date argument is the only one added with an explicit type. The provider cannot
             // infer the server type from a CacheDate value the way it does for strings, bools and
             // longs, so dropping CACHE_DATE would change how the date is marshalled.
-            _mtdsig.Add(_argument1, CacheConstants.CACHE_DATE, false);
+            _mtdsig.Add(_argument1, ClientTypeId.tDate, false);
             CacheObject.RunClassMethodS(conn, FenreRa.KontoJahr.ServerClassName, "ErfassungsdatumLogicalToDisplay", _mtdsig);
             return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
              } finally {

@@ -14,7 +14,7 @@ namespace FenreRa
 ///  KontoJahr.Next im öffentlichen Sinn Budget.Next  <BR>
 ///  KontoJahr.Akt im öffentlichen Sinn Budget.Akt zugeordnet.
 /// </summary>
-public class KontoJahr : CachePersistent
+public partial class KontoJahr : CachePersistent
 {
   /// <summary>
   /// Sends a display-form current-budget amount to the server and returns its stored form; the
@@ -896,10 +896,5 @@ public class KontoJahr : CachePersistent
       }
     }
   }
-  /// <summary>
-  /// Every method in this class passes this name to RunClassMethodS, so it must match the server
-  /// class exactly, or every call fails on the server.
-  /// </summary>
-  public const string ServerClassName = "FenreRa.KontoJahr";
 }
 }

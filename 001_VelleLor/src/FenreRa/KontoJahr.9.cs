@@ -7,12 +7,6 @@ namespace FenreRa {
 
 public partial class KontoJahr : CachePersistent {
 
-	/// <summary>
-	/// The server class name is used by every method below. It hides the base constant with new, so
-	/// calls from this class go to FenreRa.KontoJahr on the server.
-	/// </summary>
-	public new const string ServerClassName = "FenreRa.KontoJahr";
-
 /// <summary>
 /// Validity is decided on the server. A rejected value comes back as a CacheStatus, not as an
 /// exception, so callers must check the status. Exceptions still come from connection or call

@@ -44,127 +44,127 @@ namespace FenreRa
 // that order when inserting new properties, because the list is positional and code that indexes
 // into it relies on the sequence. Plain string properties share the checksum 1518. Computed
 // strings (the ...Calc and CalcSteuerungscodeChar fields) share 63983.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abschlusscodierung", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abschlusscodierung", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
 // TinyInt properties share the checksum 30524. These are AutoBelegnr, Buchungsstatus,
 // DruckGroesse, Drucktyp, Kontotyp, LetzteBelegnr, Mengencode and Zeilenvorschub. The shared value
 // groups fields declared with the same server type.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AutoBelegnr", InterSystems.Data.CacheClient.CacheDbType.TinyInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AutoBelegnr", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
 // Currency amounts mostly use 50725. The base-currency FibuBudget, FibuSaldo and FibuVorjahr
 // figures use 14884 instead. That split follows the server declaration of each property, so a
 // field moved between the groups needs its checksum changed too.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuEB", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuEB", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
 // Int properties with kind 0 are single references to other persistent objects. Each one has
 // GetObject, GetObjectId, SetObject and SetObjectId method checksums further down. The checksum
 // differs by target, for example 30858 here and 22878 for BebuKostenstelle.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuErtragsart", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 30858));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuKostenstelle", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 22878));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuSaldo", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuUmsatzH", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuUmsatzS", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Benutzernamen", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BereichInklKontoCalc", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 63983));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BereichTypNrCalc", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 63983));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Buchungsstatus", InterSystems.Data.CacheClient.CacheDbType.TinyInt, 0, 30524));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("CalcSteuerungscodeChar", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 63983));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuErtragsart", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30858));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuKostenstelle", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 22878));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuSaldo", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuUmsatzH", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BebuUmsatzS", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Benutzernamen", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BereichInklKontoCalc", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 63983));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BereichTypNrCalc", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 63983));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Buchungsstatus", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("CalcSteuerungscodeChar", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 63983));
 // Bit flags share the checksum 56241, except IsMwstKonto, which uses 10160. Their IsValid,
 // DisplayToLogical and LogicalToDisplay checksums (11187, 28298, 20405) also differ from the other
 // scalar types.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckFett", InterSystems.Data.CacheClient.CacheDbType.Bit, 0, 56241));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckGroesse", InterSystems.Data.CacheClient.CacheDbType.TinyInt, 0, 30524));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckKursiv", InterSystems.Data.CacheClient.CacheDbType.Bit, 0, 56241));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckNullstellen", InterSystems.Data.CacheClient.CacheDbType.Bit, 0, 56241));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckRaster", InterSystems.Data.CacheClient.CacheDbType.Bit, 0, 56241));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckUnterstrichen", InterSystems.Data.CacheClient.CacheDbType.Bit, 0, 56241));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Drucktyp", InterSystems.Data.CacheClient.CacheDbType.TinyInt, 0, 30524));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EBGesperrt", InterSystems.Data.CacheClient.CacheDbType.Bit, 0, 56241));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckFett", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckGroesse", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckKursiv", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckNullstellen", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckRaster", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DruckUnterstrichen", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Drucktyp", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EBGesperrt", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
 // This is the only DateTime property. Its conversion checksums (15751 and 21196) are unique in the
 // method table.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erfassungsdatum", InterSystems.Data.CacheClient.CacheDbType.DateTime, 0, 49942));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetAkt", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 14884));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetAktFW", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetAktMenge", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetNext", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 14884));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetNextFW", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetNextMenge", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuEB", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuEBFW", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuEBMenge", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuSaldo", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 14884));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuSaldoFW", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 14884));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuSaldoMenge", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 14884));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzH", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzHFW", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzHMenge", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzS", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzSFW", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzSMenge", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr1", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 14884));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr1FW", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr1Menge", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr2", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 14884));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr2FW", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr2Menge", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Fremdwaehrung", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 19858));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Gegenkonto", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 22726));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erfassungsdatum", InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp, 0, 49942));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetAkt", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 14884));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetAktFW", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetAktMenge", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetNext", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 14884));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetNextFW", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuBudgetNextMenge", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuEB", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuEBFW", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuEBMenge", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuSaldo", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 14884));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuSaldoFW", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 14884));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuSaldoMenge", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 14884));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzH", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzHFW", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzHMenge", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzS", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzSFW", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuUmsatzSMenge", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr1", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 14884));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr1FW", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr1Menge", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr2", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 14884));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr2FW", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FibuVorjahr2Menge", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Fremdwaehrung", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 19858));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Gegenkonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 22726));
 // IsMwstKonto has its own property checksum even though its method checksums match the other Bit
 // flags.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("IsMwstKonto", InterSystems.Data.CacheClient.CacheDbType.Bit, 0, 10160));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("IsMwstKonto", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 10160));
 // Konto and MandantJahr are the references that the KontoMandantJahr index is built on. See the
 // IDKEY and KontoMandantJahrIndex method entries.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Konto", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 60028));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KontoBezeichnung", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KontoBezeichnung2", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Konto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 60028));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KontoBezeichnung", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KontoBezeichnung2", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
 // Kind 5 marks the linked-account properties. Unlike the kind 0 references, the method table lists
 // only GetObject, GetObjectId and IsValid for them, with no SetObject or SetObjectId. So on the
 // client they are exposed for reading and validation only.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KontoGegenkonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 38675));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KontoNr", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kontotyp", InterSystems.Data.CacheClient.CacheDbType.TinyInt, 0, 30524));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Konvertierungskonto", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kurzname", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LetzteBelegnr", InterSystems.Data.CacheClient.CacheDbType.TinyInt, 0, 30524));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MandantJahr", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 54117));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mengencode", InterSystems.Data.CacheClient.CacheDbType.TinyInt, 0, 30524));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mengentext", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mwst", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 43322));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstAlternativ", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 43322));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstFaktor", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstFaktorAlternativ", InterSystems.Data.CacheClient.CacheDbType.Currency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KontoGegenkonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 38675));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KontoNr", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kontotyp", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Konvertierungskonto", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kurzname", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LetzteBelegnr", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MandantJahr", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 54117));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mengencode", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mengentext", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mwst", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 43322));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstAlternativ", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 43322));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstFaktor", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MwstFaktorAlternativ", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
 // The Haben and Soll accounts of each pair share one checksum, here 56742. Each pair has its own
 // value: 30025, 51794, 41506, 49128, 39540 and 61867.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturalbezugHabenKonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 56742));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturalbezugSollKonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 56742));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturallohnHabenKonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 30025));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturallohnSollKonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 30025));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturallohnabzugHabenKonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 51794));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturallohnabzugSollKonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 51794));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturalbezugHabenKonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 56742));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturalbezugSollKonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 56742));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturallohnHabenKonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 30025));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturallohnSollKonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 30025));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturallohnabzugHabenKonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 51794));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NaturallohnabzugSollKonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 51794));
 // Kind 2 marks the five Perioden... properties, which share the checksum 18428. Their method
 // entries combine GetObject and GetObjectId with the scalar DisplayToLogical and LogicalToDisplay
 // conversions. They are read and written through the GetPeriode... and SetPeriode... server
 // methods rather than a SetObject accessor.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenAktuell", InterSystems.Data.CacheClient.CacheDbType.Int, 2, 18428));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenBudgetAkt", InterSystems.Data.CacheClient.CacheDbType.Int, 2, 18428));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenBudgetGew", InterSystems.Data.CacheClient.CacheDbType.Int, 2, 18428));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenBudgetNeu", InterSystems.Data.CacheClient.CacheDbType.Int, 2, 18428));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenVorjahr", InterSystems.Data.CacheClient.CacheDbType.Int, 2, 18428));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PrefixBelegnr", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PrivatanteilHabenKonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 41506));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PrivatanteilSollKonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 41506));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenAktuell", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 2, 18428));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenBudgetAkt", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 2, 18428));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenBudgetGew", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 2, 18428));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenBudgetNeu", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 2, 18428));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PeriodenVorjahr", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 2, 18428));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PrefixBelegnr", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PrivatanteilHabenKonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 41506));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PrivatanteilSollKonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 41506));
 // The Projekt references use kind 0 and, unlike the kind 5 links, do have SetObject and
 // SetObjectId entries.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProjektGegenkonto", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 25792));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProjektKostenstelle", InterSystems.Data.CacheClient.CacheDbType.Int, 0, 25792));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Soll", InterSystems.Data.CacheClient.CacheDbType.Bit, 0, 56241));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Steuerungscode", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TeilbuchungGegenkonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 49128));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TeilbuchungHauptkonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 49128));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TeilbuchungMwstKonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 49128));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TierBestandeskonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 39540));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TierGegenkonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 39540));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Totalisierungskey", InterSystems.Data.CacheClient.CacheDbType.NVarChar, 0, 1518));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VorratBestandeskonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 61867));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VorratGegenkonto", InterSystems.Data.CacheClient.CacheDbType.Int, 5, 61867));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Zeilenvorschub", InterSystems.Data.CacheClient.CacheDbType.TinyInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProjektGegenkonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 25792));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProjektKostenstelle", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 25792));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Soll", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Steuerungscode", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TeilbuchungGegenkonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 49128));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TeilbuchungHauptkonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 49128));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TeilbuchungMwstKonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 49128));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TierBestandeskonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 39540));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TierGegenkonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 39540));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Totalisierungskey", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VorratBestandeskonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 61867));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VorratGegenkonto", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 5, 61867));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Zeilenvorschub", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
 			// Method checksums start here, in ordinal name order, with the % system methods first.
 			// The binding compares each value against the server's checksum for the method of the
 			// same name. A mismatch or a missing name means the client was generated against a

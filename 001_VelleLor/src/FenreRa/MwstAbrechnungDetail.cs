@@ -187,7 +187,7 @@ public class MwstAbrechnungDetail : CachePersistent
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = Connection.GetMtdSignature();
 				try 
 				{
-					cacheArgs.SetReturnType(this.Connection, CacheDataTypes.CACHE_DECIMAL);
+					cacheArgs.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 					GetPropertyS("Steuer", cacheArgs);
 					// The Value is decimal?, so a property the server has not set can come back as
 					// null. Callers should check for null before doing arithmetic.
@@ -245,7 +245,7 @@ public class MwstAbrechnungDetail : CachePersistent
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = Connection.GetMtdSignature();
 				try 
 				{
-					cacheArgs.SetReturnType(this.Connection, CacheDataTypes.CACHE_DECIMAL);
+					cacheArgs.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 					GetPropertyS("Umsatz", cacheArgs);
 					return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue) cacheArgs.ReturnValue).Value;
 				}
@@ -302,7 +302,7 @@ public class MwstAbrechnungDetail : CachePersistent
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = Connection.GetMtdSignature();
 				try 
 				{
-					cacheArgs.SetReturnType(this.Connection, CacheDataTypes.CACHE_INT);
+					cacheArgs.SetReturnType(this.Connection, ClientTypeId.tInt);
 					GetPropertyS("Ziffer", cacheArgs);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) cacheArgs.ReturnValue).Value;
 				}
@@ -351,7 +351,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_VOID);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tVoid);
 				cacheArgs.Add( id, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "%ComposeOid", cacheArgs);
 			}
@@ -382,7 +382,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( concurrency, false);
 				cacheArgs.Add(deletecount, true);
 				cacheArgs.Add(instancecount, true);
@@ -419,7 +419,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( concurrency, false);
 				cacheArgs.Add(deletecount, true);
 				cacheArgs.Add(instancecount, true);
@@ -454,7 +454,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_INT);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tInt);
 				cacheArgs.Add( isclass, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "%IsA", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) cacheArgs.ReturnValue).Value;
@@ -481,7 +481,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "%SaveIndices", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) cacheArgs.ReturnValue).Value;
 			}
@@ -511,7 +511,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( pStartId, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "%SaveIndices", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) cacheArgs.ReturnValue).Value;
@@ -538,7 +538,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( pStartId, false);
 				cacheArgs.Add( pEndId, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "%SaveIndices", cacheArgs);
@@ -566,7 +566,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( pStartId, false);
 				cacheArgs.Add( pEndId, false);
 				cacheArgs.Add( lockExtent, false);
@@ -599,7 +599,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = Connection.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(this.Connection, CacheDataTypes.CACHE_BINARY);
+				cacheArgs.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				RunMethodS("AbrechnungGetObject", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) cacheArgs.ReturnValue).Value;
 			}
@@ -628,7 +628,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = Connection.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(this.Connection, CacheDataTypes.CACHE_BINARY);
+				cacheArgs.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				cacheArgs.Add( force, false);
 				RunMethodS("AbrechnungGetObject", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) cacheArgs.ReturnValue).Value;
@@ -655,7 +655,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = Connection.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(this.Connection, CacheDataTypes.CACHE_STRING);
+				cacheArgs.SetReturnType(this.Connection, ClientTypeId.tString);
 				RunMethodS("AbrechnungGetObjectId", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) cacheArgs.ReturnValue).Value;
 			}
@@ -681,7 +681,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = Connection.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(this.Connection, CacheDataTypes.CACHE_STRING);
+				cacheArgs.SetReturnType(this.Connection, ClientTypeId.tString);
 				cacheArgs.Add( force, false);
 				RunMethodS("AbrechnungGetObjectId", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) cacheArgs.ReturnValue).Value;
@@ -711,7 +711,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tBool);
 				cacheArgs.Add((InterSystems.Data.CacheTypes.ICacheObject) K1, conn, typeof ( FenreRa.MwstAbrechnungKopf ), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "AbrechnungIndexExists", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) cacheArgs.ReturnValue).Value;
@@ -742,7 +742,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tBool);
 				cacheArgs.Add((InterSystems.Data.CacheTypes.ICacheObject) K1, conn, typeof ( FenreRa.MwstAbrechnungKopf ), false);
 				cacheArgs.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "AbrechnungIndexExists", cacheArgs);
@@ -775,7 +775,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "AbrechnungIsValid", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) cacheArgs.ReturnValue).Value;
@@ -807,7 +807,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = Connection.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(this.Connection, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(this.Connection, ClientTypeId.tStatus);
 				cacheArgs.Add( newvalue, false);
 				RunMethodS("AbrechnungSetObject", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) cacheArgs.ReturnValue).Value;
@@ -838,7 +838,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = Connection.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(this.Connection, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(this.Connection, ClientTypeId.tStatus);
 				cacheArgs.Add( newid, false);
 				RunMethodS("AbrechnungSetObjectId", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) cacheArgs.ReturnValue).Value;
@@ -869,7 +869,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tString);
 				cacheArgs.Add( AbrechnungOid, false);
 				cacheArgs.Add( Ziffer, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "GetOidByZifferAbrechnung", cacheArgs);
@@ -901,7 +901,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DECIMAL);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDecimal);
 				cacheArgs.Add( AbrechnungOid, false);
 				cacheArgs.Add( Ziffer, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "GetSteuerByZifferAbrechnung", cacheArgs);
@@ -934,7 +934,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DECIMAL);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDecimal);
 				cacheArgs.Add( MandantOid, false);
 				cacheArgs.Add( Jahr, false);
 				cacheArgs.Add( BisQuartal, false);
@@ -967,7 +967,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DECIMAL);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDecimal);
 				cacheArgs.Add( MandantOid, false);
 				cacheArgs.Add( Jahr, false);
 				cacheArgs.Add( Ziffer, false);
@@ -1000,7 +1000,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DECIMAL);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDecimal);
 				cacheArgs.Add( MandantOid, false);
 				cacheArgs.Add( Jahr, false);
 				cacheArgs.Add( Quartal, false);
@@ -1033,7 +1033,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DECIMAL);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDecimal);
 				cacheArgs.Add( AbrechnungOid, false);
 				cacheArgs.Add( Ziffer, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "GetUmsatzByZifferAbrechnung", cacheArgs);
@@ -1065,7 +1065,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DECIMAL);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDecimal);
 				cacheArgs.Add( MandantOid, false);
 				cacheArgs.Add( Jahr, false);
 				cacheArgs.Add( BisQuartal, false);
@@ -1095,7 +1095,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DECIMAL);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDecimal);
 				cacheArgs.Add( MandantOid, false);
 				cacheArgs.Add( Jahr, false);
 				cacheArgs.Add( Ziffer, false);
@@ -1124,7 +1124,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DECIMAL);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDecimal);
 				cacheArgs.Add( MandantOid, false);
 				cacheArgs.Add( Jahr, false);
 				cacheArgs.Add( Quartal, false);
@@ -1158,7 +1158,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( K1, false);
 				cacheArgs.Add( K2, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "IDKEYDelete", cacheArgs);
@@ -1186,7 +1186,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( K1, false);
 				cacheArgs.Add( K2, false);
 				cacheArgs.Add( concurrency, false);
@@ -1215,7 +1215,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tBool);
 				cacheArgs.Add( K1, false);
 				cacheArgs.Add( K2, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "IDKEYExists", cacheArgs);
@@ -1246,7 +1246,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tBool);
 				cacheArgs.Add( K1, false);
 				cacheArgs.Add( K2, false);
 				cacheArgs.Add(id, true);
@@ -1373,7 +1373,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DOUBLE);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDouble);
 				cacheArgs.Add( _argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "SteuerDisplayToLogical", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) cacheArgs.ReturnValue).Value;
@@ -1399,7 +1399,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( _argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "SteuerIsValid", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) cacheArgs.ReturnValue).Value;
@@ -1430,7 +1430,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tString);
 				cacheArgs.Add( _argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "SteuerLogicalToDisplay", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) cacheArgs.ReturnValue).Value;
@@ -1460,7 +1460,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_DOUBLE);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tDouble);
 				cacheArgs.Add( _argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "UmsatzDisplayToLogical", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) cacheArgs.ReturnValue).Value;
@@ -1486,7 +1486,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( _argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "UmsatzIsValid", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) cacheArgs.ReturnValue).Value;
@@ -1513,7 +1513,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tString);
 				cacheArgs.Add( _argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "UmsatzLogicalToDisplay", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) cacheArgs.ReturnValue).Value;
@@ -1540,7 +1540,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_INT);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tInt);
 				cacheArgs.Add( _argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "ZifferDisplayToLogical", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) cacheArgs.ReturnValue).Value;
@@ -1566,7 +1566,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheArgs.Add( _argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "ZifferIsValid", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) cacheArgs.ReturnValue).Value;
@@ -1593,7 +1593,7 @@ public class MwstAbrechnungDetail : CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature cacheArgs = conn.GetMtdSignature();
 			try 
 			{
-				cacheArgs.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+				cacheArgs.SetReturnType(conn, ClientTypeId.tString);
 				cacheArgs.Add( _argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "FenreRa.MwstAbrechnungDetail", "ZifferLogicalToDisplay", cacheArgs);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) cacheArgs.ReturnValue).Value;

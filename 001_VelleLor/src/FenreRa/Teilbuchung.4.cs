@@ -33,7 +33,7 @@ namespace FenreRa
 					// The return type must be declared before the call so the client knows how to
 					// read the reply. The cast below must match it: CacheStatus here goes with
 					// CacheStatusReturnValue.
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWBuchungsbetragIsValid", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) argspec.ReturnValue).Value;
@@ -68,7 +68,7 @@ namespace FenreRa
 				{
 					// LogicalToDisplay sends the nullable double as given and returns the server's
 					// display string.
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWBuchungsbetragLogicalToDisplay", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) argspec.ReturnValue).Value;
@@ -98,7 +98,7 @@ namespace FenreRa
 				{
 					// DisplayToLogical returns a nullable double. Input the server cannot convert
 					// may come back as null, so callers should check before use.
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWFaktorDisplayToLogical", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) argspec.ReturnValue).Value;
@@ -128,7 +128,7 @@ namespace FenreRa
 				{
 					// IsValid returns a status for the display string. It does not convert or
 					// store the value.
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWFaktorIsValid", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) argspec.ReturnValue).Value;
@@ -156,7 +156,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWFaktorLogicalToDisplay", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) argspec.ReturnValue).Value;
@@ -184,7 +184,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWKursDisplayToLogical", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) argspec.ReturnValue).Value;
@@ -212,7 +212,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWKursIsValid", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) argspec.ReturnValue).Value;
@@ -240,7 +240,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWKursLogicalToDisplay", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) argspec.ReturnValue).Value;
@@ -268,7 +268,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWMwstBetragDisplayToLogical", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) argspec.ReturnValue).Value;
@@ -296,7 +296,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWMwstBetragIsValid", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) argspec.ReturnValue).Value;
@@ -324,7 +324,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					argspec.Add(_argument1   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FWMwstBetragLogicalToDisplay", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) argspec.ReturnValue).Value;
@@ -360,7 +360,7 @@ namespace FenreRa
 				{
 					// The reply is declared as a read stream and read out as a byte array. The
 					// caller gets the serialized object, not a proxy.
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.CacheReadStreamGvn);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// RunMethodS calls the method on this object's server instance, so unsaved
 					// server-side state of this instance is what gets read.
 					RunMethodS("GegenkontoGetObject", argspec);
@@ -392,7 +392,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.CacheReadStreamGvn);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// force is passed as a nullable long. Its meaning is decided on the server. A
 					// null value is sent as given, and the server may treat it differently from
 					// the overload without the argument.
@@ -424,7 +424,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("GegenkontoGetObjectId", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) argspec.ReturnValue).Value;
 				}
@@ -454,7 +454,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					argspec.Add(force   );
 					RunMethodS("GegenkontoGetObjectId", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) argspec.ReturnValue).Value;
@@ -488,7 +488,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// K1 is sent as an object reference of type KontoJahr, not as a string. The
 					// connection and type are passed so the client can turn the proxy into a
 					// server reference.
@@ -528,7 +528,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					argspec.Add(K1, conn, typeof(FenreRa.KontoJahr)   );
 					// The true flag passes id by reference, so the server can write back the ID of
 					// the row it found. The value the caller passes in is sent as well.
@@ -563,7 +563,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					argspec.Add(value   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GegenkontoIsValid", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) argspec.ReturnValue).Value;
@@ -591,7 +591,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// newvalue is the serialized form, matching what GegenkontoGetObject returns.
 					// The returned status reports failure; no exception is thrown for a failed
 					// status.
@@ -622,7 +622,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// newid sets the reference by ID only. The status should be checked by the
 					// caller.
 					argspec.Add(newid   );
@@ -656,7 +656,7 @@ namespace FenreRa
 				{
 					// The amount comes back as decimal, not double, unlike the FW conversion
 					// methods. Amounts keep exact decimal digits through this call.
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Decimal);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 					// This is the order buchungSoll, kontoSoll, betrag. Swapping the two bool
 					// flags compiles but gives a different sign from the server.
 					argspec.Add(buchungSoll   );
@@ -691,7 +691,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Decimal);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 					// Here the account is passed as an OID string and the VAT reference as
 					// mwstOid. The order is kontoOid, buchungSoll, betrag, mwstOid and must match
 					// the server.
@@ -726,7 +726,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// buchungOid is an OID string. The result is the OID of the head booking as a
 					// string and may be empty or null if the server finds none.
 					argspec.Add(buchungOid   );
@@ -759,7 +759,7 @@ namespace FenreRa
 				{
 					// This is the main-account counterpart of GegenkontoGetObject, with the same
 					// stream-to-bytes reply.
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.CacheReadStreamGvn);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("HauptkontoGetObject", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) argspec.ReturnValue).Value;
 				}
@@ -789,7 +789,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.CacheReadStreamGvn);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					argspec.Add(force   );
 					RunMethodS("HauptkontoGetObject", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) argspec.ReturnValue).Value;
@@ -818,7 +818,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("HauptkontoGetObjectId", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) argspec.ReturnValue).Value;
 				}
@@ -848,7 +848,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					argspec.Add(force   );
 					RunMethodS("HauptkontoGetObjectId", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) argspec.ReturnValue).Value;
@@ -882,7 +882,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					argspec.Add(K1, conn, typeof(FenreRa.KontoJahr)   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HauptkontoIndexExists", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) argspec.ReturnValue).Value;
@@ -917,7 +917,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					argspec.Add(K1, conn, typeof(FenreRa.KontoJahr)   );
 					argspec.Add(id   , true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HauptkontoIndexExists", argspec);
@@ -949,7 +949,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					argspec.Add(value   );
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HauptkontoIsValid", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) argspec.ReturnValue).Value;
@@ -977,7 +977,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					argspec.Add(newvalue   );
 					// The new value is applied to this instance on the server. It is not persisted
 					// here.
@@ -1007,7 +1007,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= Connection.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					argspec.Add(newid   );
 					RunMethodS("HauptkontoSetObjectId", argspec);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) argspec.ReturnValue).Value;
@@ -1036,7 +1036,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// K1 and K2 together form the ID key, in this order. Swapping them addresses a
 					// different entry.
 					argspec.Add(K1   );
@@ -1071,7 +1071,7 @@ namespace FenreRa
 				InterSystems.Data.CacheTypes.CacheMethodSignature argspec= conn.GetMtdSignature();
 				try
 				{
-					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.CacheStatus);
+					argspec.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					argspec.Add(K1   );
 					argspec.Add(K2   );
 					// concurrency is passed through to the server delete. The overload without it

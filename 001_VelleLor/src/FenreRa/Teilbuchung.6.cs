@@ -25,7 +25,7 @@ namespace FenreRa
         {
           // The return type is set before any argument is added. The cast on the return line must
           // match it: _STRING goes with CacheStringReturnValue.
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._STRING);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // The amount is nullable. A null argument goes to the server as it is and is not
           // replaced with zero here.
           _sig.Add(_argument1, false);
@@ -62,7 +62,7 @@ namespace FenreRa
         {
           // _NUMERIC is paired with CacheDoubleReturnValue on the return line. Change both
           // together or the cast fails at runtime.
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._NUMERIC);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
           // The display string goes to the server unchanged. Parsing the text into an amount
           // happens on the server, not in this proxy.
           _sig.Add(_argument1, false);
@@ -93,7 +93,7 @@ namespace FenreRa
         {
           // _SYSTEMSTATUS makes the server's status come back as a CacheStatus value. A failed
           // check therefore comes back as a status rather than as an exception from this method.
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._SYSTEMSTATUS);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The value is sent in display form, the same form
           // MwstbetragSHnachHauptkontoDisplayToLogical accepts.
           _sig.Add(_argument1, false);
@@ -122,7 +122,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._STRING);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // The nullable amount is passed by value. The server's result comes back only through
           // the return value.
           _sig.Add(_argument1, false);
@@ -157,7 +157,7 @@ namespace FenreRa
         {
           // _STREAM is paired with CacheBinaryReturnValue, so the linked object comes back as a
           // byte array.
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._STREAM);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           
           // No arguments are added, so the server method runs without the force flag. The overload
           // below sends one.
@@ -187,7 +187,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._STREAM);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           
           // force is the only argument. Passing null still sends an argument slot, which is not
           // the same as calling the overload without it.
@@ -218,7 +218,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._STRING);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           
           // This returns only the id of the linked tax account as a string, not the object itself.
           RunMethodS("MwstkontoGetObjectId", _sig);
@@ -247,7 +247,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._STRING);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           
           // This has the same argument layout as MwstkontoGetObject(force), but asks for the id
           // instead of the object.
@@ -277,7 +277,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // The KontoJahr key is added with its type and the connection, so the library can
           // marshal it as a proxy object rather than as a plain value.
           _sig.Add(K1, conn, typeof(KontoJahr), false);
@@ -306,7 +306,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // Argument order matters: the key comes first at index 0, then id at index 1.
           _sig.Add(K1, conn, typeof(KontoJahr), false);
           // true marks id as passed by reference, so the server can write the found row id back
@@ -342,7 +342,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._SYSTEMSTATUS);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The candidate id is sent as a string and is checked only by the server. The result is
           // a status, and nothing on this object is changed.
           _sig.Add(value, false);
@@ -374,7 +374,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._SYSTEMSTATUS);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The new value is passed as a byte array, in the same form MwstkontoGetObject returns
           // it.
           _sig.Add(newvalue, false);
@@ -406,7 +406,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._SYSTEMSTATUS);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // This sets the link by id only. Whether the id exists is decided on the server and
           // reported in the returned status.
           _sig.Add(newid, false);
@@ -438,7 +438,7 @@ namespace FenreRa
         {
           // This follows the same pattern as MwstkontoGetObject, but for the linked project
           // booking.
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._STREAM);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           
           RunMethodS("ProjektBuchungGetObject", _sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -466,7 +466,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._STREAM);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           
           // This is the force overload: one extra argument, with the same server method name as
           // the call without arguments.
@@ -497,7 +497,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._STRING);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           
           // This returns the project booking's id as a string, with no arguments sent.
           RunMethodS("ProjektBuchungGetObjectId", _sig);
@@ -526,7 +526,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._STRING);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           
           _sig.Add(force, false);
           RunMethodS("ProjektBuchungGetObjectId", _sig);
@@ -554,7 +554,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._SYSTEMSTATUS);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The value is checked on the server, and only a status comes back.
           _sig.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektBuchungIsValid", _sig);
@@ -582,7 +582,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // The MandJahr oid is the only argument. The Boolean result is nullable, so a null from
           // the server reaches the caller as null, not as false.
           _sig.Add(MandJahrOid, false);
@@ -611,7 +611,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // The order must match the server method: oid first, then the stopp flag.
           _sig.Add(oid, false);
           // stopp is nullable and is sent as given. A null is not turned into false here.
@@ -643,7 +643,7 @@ namespace FenreRa
         {
           // The display text is turned into a nullable Boolean debit/credit flag. This is the
           // reverse of SollLogicalToDisplay.
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           _sig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollDisplayToLogical", _sig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
@@ -670,7 +670,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._SYSTEMSTATUS);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // No arguments are added in this overload, so the server method runs with its own
           // default input.
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollIsValid", _sig);
@@ -698,7 +698,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._SYSTEMSTATUS);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // This overload sends one string in display form, so it checks a given value instead of
           // the server's default.
           _sig.Add(_argument1, false);
@@ -727,7 +727,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._STRING);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // The nullable flag is sent as is. The server decides how null is shown.
           _sig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SollLogicalToDisplay", _sig);
@@ -755,11 +755,11 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // Each date is tagged explicitly as _DATE, so it is marshalled as a date and not as a
           // plain object. K1 comes first, then K2.
-          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
-          _sig.Add(K2, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
+          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
+          _sig.Add(K2, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
           // This only tests whether an index entry exists for the pair of dates. Use the overload
           // with ref id to get the matching row.
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutaKontoIndexExists", _sig);
@@ -787,9 +787,9 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
-          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
-          _sig.Add(K2, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
+          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
+          _sig.Add(K2, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
           // id is added last and by reference, which puts it at index 2 after the two dates.
           _sig.Add(id, true);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutaKontoIndexExists", _sig);
@@ -820,11 +820,11 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // This uses the same key layout as ValutaKontoIndexExists, but looks in the index that
           // also includes the tax account.
-          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
-          _sig.Add(K2, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
+          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
+          _sig.Add(K2, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutaMwstKontoIndexExists", _sig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
         }
@@ -850,9 +850,9 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
-          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
-          _sig.Add(K2, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
+          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
+          _sig.Add(K2, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
           _sig.Add(id, true);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutaMwstKontoIndexExists", _sig);
           // This reads back the ref id at index 2, the same position as in ValutaKontoIndexExists.
@@ -883,7 +883,7 @@ namespace FenreRa
         {
           // _DATE is paired with CacheDateReturnValue. The parsed value date comes back as a
           // CacheDate.
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate);
           _sig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumDisplayToLogical", _sig);
           return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)_sig.ReturnValue).Value;
@@ -910,9 +910,9 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // There is a single date key. It is tagged as _DATE like the two-key lookups above.
-          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
+          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumIndexExists", _sig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
         }
@@ -938,8 +938,8 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._BOOLEAN);
-          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
+          _sig.Add(K1, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
           _sig.Add(id, true);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumIndexExists", _sig);
           // With one key, id sits at index 1.
@@ -968,7 +968,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._SYSTEMSTATUS);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The value date is checked in display form, the same text ValutadatumDisplayToLogical
           // accepts.
           _sig.Add(_argument1, false);
@@ -997,9 +997,9 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheDataType._STRING);
+          _sig.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // The date must be tagged as _DATE here too, or it would not be marshalled as a date.
-          _sig.Add(_argument1, (int) InterSystems.Data.CacheTypes.CacheDataType._DATE, false);
+          _sig.Add(_argument1, (int) InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumLogicalToDisplay", _sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_sig.ReturnValue).Value;
         }
@@ -1028,7 +1028,7 @@ namespace FenreRa
         InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheDataType._STREAM);
+          _sig.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           
           // No force argument is sent. Unlike the tax account and project links, this class has no
           // force overload for the currency link.

@@ -24,7 +24,7 @@ namespace FenreRa
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheClient.ObjBind.CacheVarType.Stream);
+                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // Argument order must match the server method's formal list; force is passed
                     // as the only argument, and a null value is sent as an empty argument.
                     mtdSignature.Add(force, false);
@@ -55,7 +55,7 @@ namespace FenreRa
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheClient.ObjBind.CacheVarType.String);
+                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("WaehrungGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                 }
@@ -80,7 +80,7 @@ namespace FenreRa
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheClient.ObjBind.CacheVarType.String);
+                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     RunMethodS("WaehrungGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -106,7 +106,7 @@ namespace FenreRa
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)InterSystems.Data.CacheClient.ObjBind.CacheVarType.Status);
+                    mtdSignature.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     RunClassMethodS(conn, ServerClassName, "WaehrungIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -132,7 +132,7 @@ namespace FenreRa
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheClient.ObjBind.CacheVarType.Status);
+                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSignature.Add(newvalue, false);
                     RunMethodS("WaehrungSetObject", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -158,7 +158,7 @@ namespace FenreRa
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheClient.ObjBind.CacheVarType.Status);
+                    mtdSignature.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSignature.Add(newid, false);
                     RunMethodS("WaehrungSetObjectId", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;

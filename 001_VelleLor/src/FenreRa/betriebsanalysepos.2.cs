@@ -37,7 +37,7 @@ namespace FenreRa
 						// The declared return type must match the cast below. A String return is
 						// read as CacheStringReturnValue; changing one without the other throws an
 						// InvalidCastException at run time.
-						mtdsig.SetReturnType(Connection, CacheReturnType.String);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("IndividuelleBerechnung", mtdsig);
 						return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -101,7 +101,7 @@ namespace FenreRa
 					{
 						// An Integer return pairs with CacheIntReturnValue. The long? type carries
 						// the value and the absence of a value.
-						mtdsig.SetReturnType(Connection, CacheReturnType.Integer);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Jahr", mtdsig);
 						return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -154,7 +154,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.String);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Konstante", mtdsig);
 						return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -211,7 +211,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Boolean);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Kursiv", mtdsig);
 						return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -325,7 +325,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Boolean);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("NichtDruckenFallsBetragNull", mtdsig);
 						return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -378,7 +378,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Boolean);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("NichtKumulierenFallsBetragNegativ", mtdsig);
 						return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -431,7 +431,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Integer);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Nr", mtdsig);
 						return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -484,7 +484,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Integer);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("OffsetBetrag", mtdsig);
 						return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -537,7 +537,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Integer);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("PosNrBerechnung", mtdsig);
 						return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -590,7 +590,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Integer);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("PositionLinks", mtdsig);
 						return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -643,7 +643,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Integer);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Rechnenoperation", mtdsig);
 						return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -696,7 +696,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Integer);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Schriftgroesse", mtdsig);
 						return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -749,7 +749,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Boolean);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Unterstrichen", mtdsig);
 						return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -802,7 +802,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.String);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("VonKontoNr", mtdsig);
 						return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -855,7 +855,7 @@ namespace FenreRa
 					CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						mtdsig.SetReturnType(Connection, CacheReturnType.Integer);
+						mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("VorschubDruck", mtdsig);
 						return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -914,7 +914,7 @@ namespace FenreRa
 					{
 						// The first type names the collection and the second its element type;
 						// both are needed for the result to arrive as CacheArrayOfBooleans.
-						mtdsig.SetReturnType(Connection, CacheReturnType.Array, CacheReturnType.Boolean);
+						mtdsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
 						GetPropertyS("ZaehlerReset", mtdsig);
 						return (CacheArrayOfBooleans)((CacheObjReturnValue)mtdsig.ReturnValue).Value;
 					}
@@ -972,7 +972,7 @@ namespace FenreRa
 				{
 					// None means no return value is read back; only the call's side effects
 					// matter.
-					mtdsig.SetReturnType(conn, CacheReturnType.None);
+					mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdsig.Add(id, false);
 					// The call is run on the server class named by ServerClassName, so it
 					// addresses this class's server counterpart whatever proxy instance exists.
@@ -1007,7 +1007,7 @@ namespace FenreRa
 				{
 					// A Status return yields a CacheStatus for the caller to inspect. A failing
 					// server status is returned here, not thrown by this method.
-					mtdsig.SetReturnType(conn, CacheReturnType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(concurrency, false);
 					mtdsig.Add(deletecount, true);
 					mtdsig.Add(instancecount, true);
@@ -1043,7 +1043,7 @@ namespace FenreRa
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, CacheReturnType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(concurrency, false);
 					mtdsig.Add(deletecount, true);
 					mtdsig.Add(instancecount, true);
@@ -1079,7 +1079,7 @@ namespace FenreRa
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, CacheReturnType.Integer);
+					mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdsig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
 					return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1111,7 +1111,7 @@ namespace FenreRa
 				{
 					// The failure of the rebuild comes back as the returned status, not as an
 					// exception from this method.
-					mtdsig.SetReturnType(conn, CacheReturnType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
 					return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
 				}
@@ -1139,7 +1139,7 @@ namespace FenreRa
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, CacheReturnType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(pStartId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
 					return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1169,7 +1169,7 @@ namespace FenreRa
 				CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, CacheReturnType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(pStartId, false);
 					mtdsig.Add(pEndId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);

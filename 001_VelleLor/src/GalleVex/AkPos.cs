@@ -206,7 +206,7 @@ namespace GalleVex
 						try {
 							// Dates are requested as Type_DATE and come back as CacheDate, not
 							// DateTime.
-							_fnobj_fMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_DATE);
+							_fnobj_fMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					
 							GetPropertyS ("AnnahmeDatum", _fnobj_fMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)(_fnobj_fMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -230,7 +230,7 @@ namespace GalleVex
 						try {
 							// The date type is given explicitly on write so the value is sent in
 							// the server's date format.
-							_fnobj_r3bFpBWJpQ62HBuk6MtCVQ.Add (value, InterSystems.Data.CacheTypes.CacheDataType.Type_DATE, false);
+							_fnobj_r3bFpBWJpQ62HBuk6MtCVQ.Add (value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					
 							SetPropertyS ("AnnahmeDatum", _fnobj_r3bFpBWJpQ62HBuk6MtCVQ);
 						} finally {
@@ -256,7 +256,7 @@ namespace GalleVex
 						try {
 							// Type_INT maps to long?. A null result means the property is empty on
 							// the server.
-							_fnobj_gMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_INT);
+							_fnobj_gMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					
 							GetPropertyS ("AnzahlTiere", _fnobj_gMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(_fnobj_gMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -302,7 +302,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_hMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_hMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+							_fnobj_hMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 							GetPropertyS ("Bemerkung", _fnobj_hMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_hMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -351,7 +351,7 @@ namespace GalleVex
 							// Type_CURRENCY is read as decimal?, while the matching
 							// DisplayToLogical and LogicalToDisplay methods use double?. A value
 							// that goes through those conversions loses decimal precision.
-							_fnobj_iMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY);
+							_fnobj_iMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 					
 							GetPropertyS ("Betrag", _fnobj_iMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(_fnobj_iMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -397,7 +397,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_jMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_jMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY);
+							_fnobj_jMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 					
 							GetPropertyS ("EingewichtProzent", _fnobj_jMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(_fnobj_jMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -489,7 +489,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_lMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_lMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+							_fnobj_lMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 							GetPropertyS ("Fleischfarbe", _fnobj_lMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_lMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -535,7 +535,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_mMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_mMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY);
+							_fnobj_mMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 					
 							GetPropertyS ("GewichtBrutto", _fnobj_mMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(_fnobj_mMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -581,7 +581,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_nMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_nMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY);
+							_fnobj_nMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 					
 							GetPropertyS ("GewichtNetto", _fnobj_nMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(_fnobj_nMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -628,7 +628,7 @@ namespace GalleVex
 					
 						try {
 							// Three states: true, false, or null when unset on the server.
-							_fnobj_oMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BOOLEAN);
+							_fnobj_oMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					
 							GetPropertyS ("KeineViehhandelskontrolle", _fnobj_oMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(_fnobj_oMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -722,7 +722,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_qMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_qMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+							_fnobj_qMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 							GetPropertyS ("Ohrmarke", _fnobj_qMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_qMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -768,7 +768,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_rMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_rMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY);
+							_fnobj_rMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 					
 							GetPropertyS ("Preis", _fnobj_rMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(_fnobj_rMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -814,7 +814,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_sMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_sMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+							_fnobj_sMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 							GetPropertyS ("Taxation", _fnobj_sMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_sMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -906,7 +906,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_uMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_uMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_DATE);
+							_fnobj_uMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					
 							GetPropertyS ("TierdetailGeburtsdatum", _fnobj_uMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)(_fnobj_uMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -928,7 +928,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_63bFpBWJpQ62HBuk6MtCVQ = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_63bFpBWJpQ62HBuk6MtCVQ.Add (value, InterSystems.Data.CacheTypes.CacheDataType.Type_DATE, false);
+							_fnobj_63bFpBWJpQ62HBuk6MtCVQ.Add (value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					
 							SetPropertyS ("TierdetailGeburtsdatum", _fnobj_63bFpBWJpQ62HBuk6MtCVQ);
 						} finally {
@@ -952,7 +952,7 @@ namespace GalleVex
 						InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_vMVA7IxsPuR6xmdGuCZHVw = Connection.GetMtdSignature();
 					
 						try {
-							_fnobj_vMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+							_fnobj_vMVA7IxsPuR6xmdGuCZHVw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 							GetPropertyS ("TierdetailName", _fnobj_vMVA7IxsPuR6xmdGuCZHVw);
 							return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_vMVA7IxsPuR6xmdGuCZHVw.ReturnValue)).Value;
@@ -1047,7 +1047,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_QB_bpoVaSCy__zH79Bz9wA = conn.GetMtdSignature();
 					try {
-						_fnobj_QB_bpoVaSCy__zH79Bz9wA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_Void);
+						_fnobj_QB_bpoVaSCy__zH79Bz9wA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 						_fnobj_QB_bpoVaSCy__zH79Bz9wA.Add (id, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "%ComposeOid", _fnobj_QB_bpoVaSCy__zH79Bz9wA);
 					} finally {
@@ -1066,7 +1066,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_BEWjeDL6zSCK_l3eVdYbJQ = conn.GetMtdSignature();
 					try {
-						_fnobj_BEWjeDL6zSCK_l3eVdYbJQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_BEWjeDL6zSCK_l3eVdYbJQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_BEWjeDL6zSCK_l3eVdYbJQ.Add (concurrency, false);
 						// The true flag marks the argument as by-reference, so the server can
 						// write back into it.
@@ -1097,7 +1097,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_VgamTjVLQRCD44i_azxv5g = conn.GetMtdSignature();
 					try {
-						_fnobj_VgamTjVLQRCD44i_azxv5g.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_VgamTjVLQRCD44i_azxv5g.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_VgamTjVLQRCD44i_azxv5g.Add (concurrency, false);
 						_fnobj_VgamTjVLQRCD44i_azxv5g.Add (deletecount, true);
 						_fnobj_VgamTjVLQRCD44i_azxv5g.Add (instancecount, true);
@@ -1125,7 +1125,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_8qbjQNwAzRmmUAmGEaqRMw = conn.GetMtdSignature();
 					try {
-						_fnobj_8qbjQNwAzRmmUAmGEaqRMw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_INT);
+						_fnobj_8qbjQNwAzRmmUAmGEaqRMw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						_fnobj_8qbjQNwAzRmmUAmGEaqRMw.Add (isclass, false);
 						// The result is an integer flag from the server, not a bool.
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", _fnobj_8qbjQNwAzRmmUAmGEaqRMw);
@@ -1147,7 +1147,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_YS8rusrgSKG1KJ_Yq4m1xw = conn.GetMtdSignature();
 					try {
-						_fnobj_YS8rusrgSKG1KJ_Yq4m1xw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_YS8rusrgSKG1KJ_Yq4m1xw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", _fnobj_YS8rusrgSKG1KJ_Yq4m1xw);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_fnobj_YS8rusrgSKG1KJ_Yq4m1xw.ReturnValue)).Value;
@@ -1171,7 +1171,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_NoCgZPYqQZeEMhqXi321ZA = conn.GetMtdSignature();
 					try {
-						_fnobj_NoCgZPYqQZeEMhqXi321ZA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_NoCgZPYqQZeEMhqXi321ZA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_NoCgZPYqQZeEMhqXi321ZA.Add (pStartId, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", _fnobj_NoCgZPYqQZeEMhqXi321ZA);
 					
@@ -1192,7 +1192,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_BkHQcFAn2Q6eEcKqkbpVPw = conn.GetMtdSignature();
 					try {
-						_fnobj_BkHQcFAn2Q6eEcKqkbpVPw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_BkHQcFAn2Q6eEcKqkbpVPw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_BkHQcFAn2Q6eEcKqkbpVPw.Add (pStartId, false);
 						_fnobj_BkHQcFAn2Q6eEcKqkbpVPw.Add (pEndId, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", _fnobj_BkHQcFAn2Q6eEcKqkbpVPw);
@@ -1214,7 +1214,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_7Rw6ThcPHRuJ4mg34iPDfw = conn.GetMtdSignature();
 					try {
-						_fnobj_7Rw6ThcPHRuJ4mg34iPDfw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_7Rw6ThcPHRuJ4mg34iPDfw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_7Rw6ThcPHRuJ4mg34iPDfw.Add (pStartId, false);
 						_fnobj_7Rw6ThcPHRuJ4mg34iPDfw.Add (pEndId, false);
 						_fnobj_7Rw6ThcPHRuJ4mg34iPDfw.Add (lockExtent, false);
@@ -1242,7 +1242,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_cODORd72RSOevVRqeYs8yw = Connection.GetMtdSignature();
 					try {
-						_fnobj_cODORd72RSOevVRqeYs8yw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_cODORd72RSOevVRqeYs8yw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						RunMethodS ("AbzugZuschlagGetObject", _fnobj_cODORd72RSOevVRqeYs8yw);
 					
 						return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_fnobj_cODORd72RSOevVRqeYs8yw.ReturnValue)).Value;
@@ -1267,7 +1267,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_xCmqFvjFRUONuf05C3ovMQ = Connection.GetMtdSignature();
 					try {
-						_fnobj_xCmqFvjFRUONuf05C3ovMQ.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_xCmqFvjFRUONuf05C3ovMQ.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						_fnobj_xCmqFvjFRUONuf05C3ovMQ.Add (force, false);
 						RunMethodS ("AbzugZuschlagGetObject", _fnobj_xCmqFvjFRUONuf05C3ovMQ);
 					
@@ -1289,7 +1289,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_CEVBAmGsRySDYMLYWCYo_g = Connection.GetMtdSignature();
 					try {
-						_fnobj_CEVBAmGsRySDYMLYWCYo_g.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_CEVBAmGsRySDYMLYWCYo_g.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						RunMethodS ("AbzugZuschlagGetObjectId", _fnobj_CEVBAmGsRySDYMLYWCYo_g);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_CEVBAmGsRySDYMLYWCYo_g.ReturnValue)).Value;
@@ -1310,7 +1310,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_exV1ocphSdCYpf1k62Z2bg = Connection.GetMtdSignature();
 					try {
-						_fnobj_exV1ocphSdCYpf1k62Z2bg.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_exV1ocphSdCYpf1k62Z2bg.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_exV1ocphSdCYpf1k62Z2bg.Add (force, false);
 						RunMethodS ("AbzugZuschlagGetObjectId", _fnobj_exV1ocphSdCYpf1k62Z2bg);
 					
@@ -1334,7 +1334,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_CAjB1TBISCKyu84rgqmMSw = conn.GetMtdSignature();
 					try {
-						_fnobj_CAjB1TBISCKyu84rgqmMSw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_CAjB1TBISCKyu84rgqmMSw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_CAjB1TBISCKyu84rgqmMSw.Add (value, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "AbzugZuschlagIsValid", _fnobj_CAjB1TBISCKyu84rgqmMSw);
 					
@@ -1356,7 +1356,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_rrN94U3FQXy38yVepF9zyQ = Connection.GetMtdSignature();
 					try {
-						_fnobj_rrN94U3FQXy38yVepF9zyQ.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_rrN94U3FQXy38yVepF9zyQ.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						RunMethodS ("AkKopfFaktAuftragsposGetObject", _fnobj_rrN94U3FQXy38yVepF9zyQ);
 					
 						return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_fnobj_rrN94U3FQXy38yVepF9zyQ.ReturnValue)).Value;
@@ -1377,7 +1377,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_5NDUVjVdTryWS3xSX_xLvA = Connection.GetMtdSignature();
 					try {
-						_fnobj_5NDUVjVdTryWS3xSX_xLvA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_5NDUVjVdTryWS3xSX_xLvA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						_fnobj_5NDUVjVdTryWS3xSX_xLvA.Add (force, false);
 						RunMethodS ("AkKopfFaktAuftragsposGetObject", _fnobj_5NDUVjVdTryWS3xSX_xLvA);
 					
@@ -1399,7 +1399,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_0v2FJbSmT1mgaqGZ_Ntp6g = Connection.GetMtdSignature();
 					try {
-						_fnobj_0v2FJbSmT1mgaqGZ_Ntp6g.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_0v2FJbSmT1mgaqGZ_Ntp6g.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						RunMethodS ("AkKopfFaktAuftragsposGetObjectId", _fnobj_0v2FJbSmT1mgaqGZ_Ntp6g);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_0v2FJbSmT1mgaqGZ_Ntp6g.ReturnValue)).Value;
@@ -1420,7 +1420,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_qSG2LoQoT1GW9yY7EFfrnw = Connection.GetMtdSignature();
 					try {
-						_fnobj_qSG2LoQoT1GW9yY7EFfrnw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_qSG2LoQoT1GW9yY7EFfrnw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_qSG2LoQoT1GW9yY7EFfrnw.Add (force, false);
 						RunMethodS ("AkKopfFaktAuftragsposGetObjectId", _fnobj_qSG2LoQoT1GW9yY7EFfrnw);
 					
@@ -1441,7 +1441,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_GEpZxx4SH0qiHFiyE4UToQ = conn.GetMtdSignature();
 					try {
-						_fnobj_GEpZxx4SH0qiHFiyE4UToQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_GEpZxx4SH0qiHFiyE4UToQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_GEpZxx4SH0qiHFiyE4UToQ.Add (value, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "AkKopfFaktAuftragsposIsValid", _fnobj_GEpZxx4SH0qiHFiyE4UToQ);
 					
@@ -1463,7 +1463,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_8RNqzYdbQP64zU__hcHSgA = Connection.GetMtdSignature();
 					try {
-						_fnobj_8RNqzYdbQP64zU__hcHSgA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_8RNqzYdbQP64zU__hcHSgA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						RunMethodS ("AkPosVkPosGetObject", _fnobj_8RNqzYdbQP64zU__hcHSgA);
 					
 						return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_fnobj_8RNqzYdbQP64zU__hcHSgA.ReturnValue)).Value;
@@ -1484,7 +1484,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_iJxaaIzGR1u1T7_k42hVJw = Connection.GetMtdSignature();
 					try {
-						_fnobj_iJxaaIzGR1u1T7_k42hVJw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_iJxaaIzGR1u1T7_k42hVJw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						_fnobj_iJxaaIzGR1u1T7_k42hVJw.Add (force, false);
 						RunMethodS ("AkPosVkPosGetObject", _fnobj_iJxaaIzGR1u1T7_k42hVJw);
 					
@@ -1506,7 +1506,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_YDdBOB3MRqqQPkWGlKSRsw = Connection.GetMtdSignature();
 					try {
-						_fnobj_YDdBOB3MRqqQPkWGlKSRsw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_YDdBOB3MRqqQPkWGlKSRsw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						RunMethodS ("AkPosVkPosGetObjectId", _fnobj_YDdBOB3MRqqQPkWGlKSRsw);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_YDdBOB3MRqqQPkWGlKSRsw.ReturnValue)).Value;
@@ -1527,7 +1527,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_V8x_J1JJQE2SxX8YHhdlGQ = Connection.GetMtdSignature();
 					try {
-						_fnobj_V8x_J1JJQE2SxX8YHhdlGQ.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_V8x_J1JJQE2SxX8YHhdlGQ.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_V8x_J1JJQE2SxX8YHhdlGQ.Add (force, false);
 						RunMethodS ("AkPosVkPosGetObjectId", _fnobj_V8x_J1JJQE2SxX8YHhdlGQ);
 					
@@ -1548,7 +1548,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_uj5DyKZeSTWLBH5HcbkcsQ = conn.GetMtdSignature();
 					try {
-						_fnobj_uj5DyKZeSTWLBH5HcbkcsQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_uj5DyKZeSTWLBH5HcbkcsQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_uj5DyKZeSTWLBH5HcbkcsQ.Add (value, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "AkPosVkPosIsValid", _fnobj_uj5DyKZeSTWLBH5HcbkcsQ);
 					
@@ -1573,7 +1573,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_AwWVuoNYRVGJaxZk98DEcg = conn.GetMtdSignature();
 					try {
-						_fnobj_AwWVuoNYRVGJaxZk98DEcg.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_DATE);
+						_fnobj_AwWVuoNYRVGJaxZk98DEcg.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 						_fnobj_AwWVuoNYRVGJaxZk98DEcg.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "AnnahmeDatumDisplayToLogical", _fnobj_AwWVuoNYRVGJaxZk98DEcg);
 					
@@ -1594,7 +1594,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_8KARWLbjQISZKUmyDl7DKw = conn.GetMtdSignature();
 					try {
-						_fnobj_8KARWLbjQISZKUmyDl7DKw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_8KARWLbjQISZKUmyDl7DKw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_8KARWLbjQISZKUmyDl7DKw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "AnnahmeDatumIsValid", _fnobj_8KARWLbjQISZKUmyDl7DKw);
 					
@@ -1615,10 +1615,10 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_6wwZDIoi3GWEQCanExEHRA = conn.GetMtdSignature();
 					try {
-						_fnobj_6wwZDIoi3GWEQCanExEHRA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_6wwZDIoi3GWEQCanExEHRA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The date is passed with an explicit type so the server receives a
 						// logical date, not text.
-						_fnobj_6wwZDIoi3GWEQCanExEHRA.Add (_argument1, InterSystems.Data.CacheTypes.CacheDataType.Type_DATE, false);
+						_fnobj_6wwZDIoi3GWEQCanExEHRA.Add (_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "AnnahmeDatumLogicalToDisplay", _fnobj_6wwZDIoi3GWEQCanExEHRA);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_6wwZDIoi3GWEQCanExEHRA.ReturnValue)).Value;
@@ -1638,7 +1638,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_pYfkdtIwQw2PYuccqsphAg = conn.GetMtdSignature();
 					try {
-						_fnobj_pYfkdtIwQw2PYuccqsphAg.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_INT);
+						_fnobj_pYfkdtIwQw2PYuccqsphAg.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						_fnobj_pYfkdtIwQw2PYuccqsphAg.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "AnzahlTiereDisplayToLogical", _fnobj_pYfkdtIwQw2PYuccqsphAg);
 					
@@ -1659,7 +1659,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_a30aJ57bRmi73NIZKY7orA = conn.GetMtdSignature();
 					try {
-						_fnobj_a30aJ57bRmi73NIZKY7orA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_a30aJ57bRmi73NIZKY7orA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_a30aJ57bRmi73NIZKY7orA.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "AnzahlTiereIsValid", _fnobj_a30aJ57bRmi73NIZKY7orA);
 					
@@ -1680,7 +1680,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_fth2yuij_0euadSuLBAbUw = conn.GetMtdSignature();
 					try {
-						_fnobj_fth2yuij_0euadSuLBAbUw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_fth2yuij_0euadSuLBAbUw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_fth2yuij_0euadSuLBAbUw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "AnzahlTiereLogicalToDisplay", _fnobj_fth2yuij_0euadSuLBAbUw);
 					
@@ -1701,7 +1701,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_qW5JUVdgQxCbxhdKFYYhRA = conn.GetMtdSignature();
 					try {
-						_fnobj_qW5JUVdgQxCbxhdKFYYhRA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_qW5JUVdgQxCbxhdKFYYhRA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_qW5JUVdgQxCbxhdKFYYhRA.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "BemerkungDisplayToLogical", _fnobj_qW5JUVdgQxCbxhdKFYYhRA);
 					
@@ -1722,7 +1722,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_9I4FH5cQQni4lFz2EJXtcw = conn.GetMtdSignature();
 					try {
-						_fnobj_9I4FH5cQQni4lFz2EJXtcw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_9I4FH5cQQni4lFz2EJXtcw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_9I4FH5cQQni4lFz2EJXtcw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "BemerkungIsValid", _fnobj_9I4FH5cQQni4lFz2EJXtcw);
 					
@@ -1743,7 +1743,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_tb7TDq4Pq0y_ns5OgjFLow = conn.GetMtdSignature();
 					try {
-						_fnobj_tb7TDq4Pq0y_ns5OgjFLow.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_tb7TDq4Pq0y_ns5OgjFLow.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_tb7TDq4Pq0y_ns5OgjFLow.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "BemerkungLogicalToDisplay", _fnobj_tb7TDq4Pq0y_ns5OgjFLow);
 					
@@ -1767,7 +1767,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_js8T6YxY_06dJtofGrym7w = conn.GetMtdSignature();
 					try {
-						_fnobj_js8T6YxY_06dJtofGrym7w.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_DOUBLE);
+						_fnobj_js8T6YxY_06dJtofGrym7w.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 						_fnobj_js8T6YxY_06dJtofGrym7w.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "BetragDisplayToLogical", _fnobj_js8T6YxY_06dJtofGrym7w);
 					
@@ -1788,7 +1788,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_D4e0YaOOSRyg3mGrNPWouQ = conn.GetMtdSignature();
 					try {
-						_fnobj_D4e0YaOOSRyg3mGrNPWouQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_D4e0YaOOSRyg3mGrNPWouQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_D4e0YaOOSRyg3mGrNPWouQ.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "BetragIsValid", _fnobj_D4e0YaOOSRyg3mGrNPWouQ);
 					
@@ -1809,7 +1809,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_IkAF0_zsRVuGTgs6Z0D9lg = conn.GetMtdSignature();
 					try {
-						_fnobj_IkAF0_zsRVuGTgs6Z0D9lg.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_IkAF0_zsRVuGTgs6Z0D9lg.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_IkAF0_zsRVuGTgs6Z0D9lg.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "BetragLogicalToDisplay", _fnobj_IkAF0_zsRVuGTgs6Z0D9lg);
 					
@@ -1830,7 +1830,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_M_CCskpBTgC1DrnM8oKQEQ = conn.GetMtdSignature();
 					try {
-						_fnobj_M_CCskpBTgC1DrnM8oKQEQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_DOUBLE);
+						_fnobj_M_CCskpBTgC1DrnM8oKQEQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 						_fnobj_M_CCskpBTgC1DrnM8oKQEQ.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "EingewichtProzentDisplayToLogical", _fnobj_M_CCskpBTgC1DrnM8oKQEQ);
 					
@@ -1851,7 +1851,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_t1_c2Y2xQdy2IebCHsZlma5Q = conn.GetMtdSignature();
 					try {
-						_fnobj_t1_c2Y2xQdy2IebCHsZlma5Q.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_t1_c2Y2xQdy2IebCHsZlma5Q.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_t1_c2Y2xQdy2IebCHsZlma5Q.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "EingewichtProzentIsValid", _fnobj_t1_c2Y2xQdy2IebCHsZlma5Q);
 					
@@ -1872,7 +1872,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_iJ7EBgs9S8ieIyN8gLvOdw = conn.GetMtdSignature();
 					try {
-						_fnobj_iJ7EBgs9S8ieIyN8gLvOdw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_iJ7EBgs9S8ieIyN8gLvOdw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_iJ7EBgs9S8ieIyN8gLvOdw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "EingewichtProzentLogicalToDisplay", _fnobj_iJ7EBgs9S8ieIyN8gLvOdw);
 					
@@ -1894,7 +1894,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_qKABGvwMQrqSOuXuRqPLRA = Connection.GetMtdSignature();
 					try {
-						_fnobj_qKABGvwMQrqSOuXuRqPLRA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_qKABGvwMQrqSOuXuRqPLRA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						RunMethodS ("EinheitGetObject", _fnobj_qKABGvwMQrqSOuXuRqPLRA);
 					
 						return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_fnobj_qKABGvwMQrqSOuXuRqPLRA.ReturnValue)).Value;
@@ -1915,7 +1915,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_XPd5T9hYSzOyZgdJCaaDVg = Connection.GetMtdSignature();
 					try {
-						_fnobj_XPd5T9hYSzOyZgdJCaaDVg.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_XPd5T9hYSzOyZgdJCaaDVg.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						_fnobj_XPd5T9hYSzOyZgdJCaaDVg.Add (force, false);
 						RunMethodS ("EinheitGetObject", _fnobj_XPd5T9hYSzOyZgdJCaaDVg);
 					
@@ -1937,7 +1937,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_wz9RHpONQvmwm_eqU8NlzA = Connection.GetMtdSignature();
 					try {
-						_fnobj_wz9RHpONQvmwm_eqU8NlzA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_wz9RHpONQvmwm_eqU8NlzA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						RunMethodS ("EinheitGetObjectId", _fnobj_wz9RHpONQvmwm_eqU8NlzA);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_wz9RHpONQvmwm_eqU8NlzA.ReturnValue)).Value;
@@ -1958,7 +1958,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_IddLZMX5TF6bxSyKidtNsw = Connection.GetMtdSignature();
 					try {
-						_fnobj_IddLZMX5TF6bxSyKidtNsw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_IddLZMX5TF6bxSyKidtNsw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_IddLZMX5TF6bxSyKidtNsw.Add (force, false);
 						RunMethodS ("EinheitGetObjectId", _fnobj_IddLZMX5TF6bxSyKidtNsw);
 					
@@ -1979,7 +1979,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_R5N90kYUt0e4sCMW58KuCQ = conn.GetMtdSignature();
 					try {
-						_fnobj_R5N90kYUt0e4sCMW58KuCQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_R5N90kYUt0e4sCMW58KuCQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_R5N90kYUt0e4sCMW58KuCQ.Add (value, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "EinheitIsValid", _fnobj_R5N90kYUt0e4sCMW58KuCQ);
 					
@@ -2005,7 +2005,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_54HJ4xlOQsO9r8pgNKXS3Q = Connection.GetMtdSignature();
 					try {
-						_fnobj_54HJ4xlOQsO9r8pgNKXS3Q.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_54HJ4xlOQsO9r8pgNKXS3Q.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_54HJ4xlOQsO9r8pgNKXS3Q.Add (newvalue, false);
 						RunMethodS ("EinheitSetObject", _fnobj_54HJ4xlOQsO9r8pgNKXS3Q);
 					
@@ -2030,7 +2030,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_BmASruLAQ0GUYRJ_D_34NA = Connection.GetMtdSignature();
 					try {
-						_fnobj_BmASruLAQ0GUYRJ_D_34NA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_BmASruLAQ0GUYRJ_D_34NA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_BmASruLAQ0GUYRJ_D_34NA.Add (newid, false);
 						RunMethodS ("EinheitSetObjectId", _fnobj_BmASruLAQ0GUYRJ_D_34NA);
 					
@@ -2051,7 +2051,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_QGueFw__ThqhsN2mf17saA = conn.GetMtdSignature();
 					try {
-						_fnobj_QGueFw__ThqhsN2mf17saA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_QGueFw__ThqhsN2mf17saA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_QGueFw__ThqhsN2mf17saA.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "FleischfarbeDisplayToLogical", _fnobj_QGueFw__ThqhsN2mf17saA);
 					
@@ -2072,7 +2072,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_MiVTDttpRE6JsmzrAEUwQA = conn.GetMtdSignature();
 					try {
-						_fnobj_MiVTDttpRE6JsmzrAEUwQA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_MiVTDttpRE6JsmzrAEUwQA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_MiVTDttpRE6JsmzrAEUwQA.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "FleischfarbeIsValid", _fnobj_MiVTDttpRE6JsmzrAEUwQA);
 					
@@ -2093,7 +2093,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_yGSOm5SoQ4eQWGQo7N61Ow = conn.GetMtdSignature();
 					try {
-						_fnobj_yGSOm5SoQ4eQWGQo7N61Ow.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_yGSOm5SoQ4eQWGQo7N61Ow.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_yGSOm5SoQ4eQWGQo7N61Ow.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "FleischfarbeLogicalToDisplay", _fnobj_yGSOm5SoQ4eQWGQo7N61Ow);
 					
@@ -2118,7 +2118,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_tgcx18r__U6b7o5x6ZBN5A = conn.GetMtdSignature();
 					try {
-						_fnobj_tgcx18r__U6b7o5x6ZBN5A.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_tgcx18r__U6b7o5x6ZBN5A.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_tgcx18r__U6b7o5x6ZBN5A.Add (PosOid, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "GetFirstAkPosByVkPos", _fnobj_tgcx18r__U6b7o5x6ZBN5A);
 					
@@ -2139,7 +2139,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_7YzPnaSW1026VOEJl8mDyw = conn.GetMtdSignature();
 					try {
-						_fnobj_7YzPnaSW1026VOEJl8mDyw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_7YzPnaSW1026VOEJl8mDyw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_7YzPnaSW1026VOEJl8mDyw.Add (KopfOid, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "GetFirstPos", _fnobj_7YzPnaSW1026VOEJl8mDyw);
 					
@@ -2163,7 +2163,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_KfnmUOagT9_pppNcmf_6_w = conn.GetMtdSignature();
 					try {
-						_fnobj_KfnmUOagT9_pppNcmf_6_w.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY);
+						_fnobj_KfnmUOagT9_pppNcmf_6_w.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						_fnobj_KfnmUOagT9_pppNcmf_6_w.Add (PosOid, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "GetTotalAbzugZuschlag", _fnobj_KfnmUOagT9_pppNcmf_6_w);
 					
@@ -2184,7 +2184,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_QCw41OVixUeUGr5xcZ8IDw = conn.GetMtdSignature();
 					try {
-						_fnobj_QCw41OVixUeUGr5xcZ8IDw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_DOUBLE);
+						_fnobj_QCw41OVixUeUGr5xcZ8IDw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 						_fnobj_QCw41OVixUeUGr5xcZ8IDw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "GewichtBruttoDisplayToLogical", _fnobj_QCw41OVixUeUGr5xcZ8IDw);
 					
@@ -2205,7 +2205,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_MjSws2DaS_6VWb8j27U_Jw = conn.GetMtdSignature();
 					try {
-						_fnobj_MjSws2DaS_6VWb8j27U_Jw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_MjSws2DaS_6VWb8j27U_Jw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_MjSws2DaS_6VWb8j27U_Jw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "GewichtBruttoIsValid", _fnobj_MjSws2DaS_6VWb8j27U_Jw);
 					
@@ -2226,7 +2226,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj__EJLpnQmSj2jZeTBJZkq2g = conn.GetMtdSignature();
 					try {
-						_fnobj__EJLpnQmSj2jZeTBJZkq2g.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj__EJLpnQmSj2jZeTBJZkq2g.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj__EJLpnQmSj2jZeTBJZkq2g.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "GewichtBruttoLogicalToDisplay", _fnobj__EJLpnQmSj2jZeTBJZkq2g);
 					
@@ -2247,7 +2247,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_V2__12nUSLqN62mVFLDDzA = conn.GetMtdSignature();
 					try {
-						_fnobj_V2__12nUSLqN62mVFLDDzA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_DOUBLE);
+						_fnobj_V2__12nUSLqN62mVFLDDzA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 						_fnobj_V2__12nUSLqN62mVFLDDzA.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "GewichtNettoDisplayToLogical", _fnobj_V2__12nUSLqN62mVFLDDzA);
 					
@@ -2268,7 +2268,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_Q_TugE3GQ_KyWNMm__krBQ = conn.GetMtdSignature();
 					try {
-						_fnobj_Q_TugE3GQ_KyWNMm__krBQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_Q_TugE3GQ_KyWNMm__krBQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_Q_TugE3GQ_KyWNMm__krBQ.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "GewichtNettoIsValid", _fnobj_Q_TugE3GQ_KyWNMm__krBQ);
 					
@@ -2289,7 +2289,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_IBu4zwC_SmaOs8VkFhulUg = conn.GetMtdSignature();
 					try {
-						_fnobj_IBu4zwC_SmaOs8VkFhulUg.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_IBu4zwC_SmaOs8VkFhulUg.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_IBu4zwC_SmaOs8VkFhulUg.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "GewichtNettoLogicalToDisplay", _fnobj_IBu4zwC_SmaOs8VkFhulUg);
 					
@@ -2313,7 +2313,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_o_8z5Q8fT8Sm5uQCPDHw0g = conn.GetMtdSignature();
 					try {
-						_fnobj_o_8z5Q8fT8Sm5uQCPDHw0g.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_o_8z5Q8fT8Sm5uQCPDHw0g.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_o_8z5Q8fT8Sm5uQCPDHw0g.Add (K1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", _fnobj_o_8z5Q8fT8Sm5uQCPDHw0g);
 					
@@ -2334,7 +2334,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_SpUF2onCSCeksrq1_GAUrg = conn.GetMtdSignature();
 					try {
-						_fnobj_SpUF2onCSCeksrq1_GAUrg.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_SpUF2onCSCeksrq1_GAUrg.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_SpUF2onCSCeksrq1_GAUrg.Add (K1, false);
 						_fnobj_SpUF2onCSCeksrq1_GAUrg.Add (concurrency, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", _fnobj_SpUF2onCSCeksrq1_GAUrg);
@@ -2356,7 +2356,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_3ZvogwDo0k6bXbjVcsBEww = conn.GetMtdSignature();
 					try {
-						_fnobj_3ZvogwDo0k6bXbjVcsBEww.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_BOOLEAN);
+						_fnobj_3ZvogwDo0k6bXbjVcsBEww.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						_fnobj_3ZvogwDo0k6bXbjVcsBEww.Add (K1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", _fnobj_3ZvogwDo0k6bXbjVcsBEww);
 					
@@ -2381,7 +2381,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_h_1v81YGQCaO2Bz7cJ6dTg = conn.GetMtdSignature();
 					try {
-						_fnobj_h_1v81YGQCaO2Bz7cJ6dTg.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_BOOLEAN);
+						_fnobj_h_1v81YGQCaO2Bz7cJ6dTg.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						_fnobj_h_1v81YGQCaO2Bz7cJ6dTg.Add (K1, false);
 						_fnobj_h_1v81YGQCaO2Bz7cJ6dTg.Add (id, true);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", _fnobj_h_1v81YGQCaO2Bz7cJ6dTg);
@@ -2480,7 +2480,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_eLjpVLQZT02OhhDcx1MCuw = conn.GetMtdSignature();
 					try {
-						_fnobj_eLjpVLQZT02OhhDcx1MCuw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_BOOLEAN);
+						_fnobj_eLjpVLQZT02OhhDcx1MCuw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						_fnobj_eLjpVLQZT02OhhDcx1MCuw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "KeineViehhandelskontrolleDisplayToLogical", _fnobj_eLjpVLQZT02OhhDcx1MCuw);
 					
@@ -2505,7 +2505,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_1jUUkvJswkmybJAak34lBA = conn.GetMtdSignature();
 					try {
-						_fnobj_1jUUkvJswkmybJAak34lBA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_1jUUkvJswkmybJAak34lBA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "KeineViehhandelskontrolleIsValid", _fnobj_1jUUkvJswkmybJAak34lBA);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_fnobj_1jUUkvJswkmybJAak34lBA.ReturnValue)).Value;
@@ -2525,7 +2525,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_OGEcilYMQ_mOAO4GVfSkFw = conn.GetMtdSignature();
 					try {
-						_fnobj_OGEcilYMQ_mOAO4GVfSkFw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_OGEcilYMQ_mOAO4GVfSkFw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_OGEcilYMQ_mOAO4GVfSkFw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "KeineViehhandelskontrolleIsValid", _fnobj_OGEcilYMQ_mOAO4GVfSkFw);
 					
@@ -2546,7 +2546,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_6Vf_d5q1Q9WM0GXD91rcHg = conn.GetMtdSignature();
 					try {
-						_fnobj_6Vf_d5q1Q9WM0GXD91rcHg.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_6Vf_d5q1Q9WM0GXD91rcHg.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_6Vf_d5q1Q9WM0GXD91rcHg.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "KeineViehhandelskontrolleLogicalToDisplay", _fnobj_6Vf_d5q1Q9WM0GXD91rcHg);
 					
@@ -2568,7 +2568,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_hgqYTIQ5T1ykyAolAB85LA = Connection.GetMtdSignature();
 					try {
-						_fnobj_hgqYTIQ5T1ykyAolAB85LA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_hgqYTIQ5T1ykyAolAB85LA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						RunMethodS ("KopfGetObject", _fnobj_hgqYTIQ5T1ykyAolAB85LA);
 					
 						return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_fnobj_hgqYTIQ5T1ykyAolAB85LA.ReturnValue)).Value;
@@ -2589,7 +2589,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_nd5EfNbNRBS3X5z5ZvKFtA = Connection.GetMtdSignature();
 					try {
-						_fnobj_nd5EfNbNRBS3X5z5ZvKFtA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_nd5EfNbNRBS3X5z5ZvKFtA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						_fnobj_nd5EfNbNRBS3X5z5ZvKFtA.Add (force, false);
 						RunMethodS ("KopfGetObject", _fnobj_nd5EfNbNRBS3X5z5ZvKFtA);
 					
@@ -2611,7 +2611,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_faZgNI4FS8KjBU_T3vSvJg = Connection.GetMtdSignature();
 					try {
-						_fnobj_faZgNI4FS8KjBU_T3vSvJg.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_faZgNI4FS8KjBU_T3vSvJg.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						RunMethodS ("KopfGetObjectId", _fnobj_faZgNI4FS8KjBU_T3vSvJg);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_faZgNI4FS8KjBU_T3vSvJg.ReturnValue)).Value;
@@ -2632,7 +2632,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_NZ7mxiZ6TbegxkIkkN__ZA = Connection.GetMtdSignature();
 					try {
-						_fnobj_NZ7mxiZ6TbegxkIkkN__ZA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_NZ7mxiZ6TbegxkIkkN__ZA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_NZ7mxiZ6TbegxkIkkN__ZA.Add (force, false);
 						RunMethodS ("KopfGetObjectId", _fnobj_NZ7mxiZ6TbegxkIkkN__ZA);
 					
@@ -2653,7 +2653,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_PEwbUnK__UWOpg0nVB6Olg = conn.GetMtdSignature();
 					try {
-						_fnobj_PEwbUnK__UWOpg0nVB6Olg.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_BOOLEAN);
+						_fnobj_PEwbUnK__UWOpg0nVB6Olg.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The AkKopf proxy is passed as an object with its declared type so the
 						// server receives a reference to it.
 						_fnobj_PEwbUnK__UWOpg0nVB6Olg.Add (K1, conn, typeof (GalleVex.Vieh.AkKopf), false);
@@ -2676,7 +2676,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_FLTheVm3SCuZJbvoGaEsuQ = conn.GetMtdSignature();
 					try {
-						_fnobj_FLTheVm3SCuZJbvoGaEsuQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_BOOLEAN);
+						_fnobj_FLTheVm3SCuZJbvoGaEsuQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						_fnobj_FLTheVm3SCuZJbvoGaEsuQ.Add (K1, conn, typeof (GalleVex.Vieh.AkKopf), false);
 						_fnobj_FLTheVm3SCuZJbvoGaEsuQ.Add (id, true);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "KopfIdxExists", _fnobj_FLTheVm3SCuZJbvoGaEsuQ);
@@ -2700,7 +2700,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_PJRLAfJUTHGHTH3t0TVTWw = conn.GetMtdSignature();
 					try {
-						_fnobj_PJRLAfJUTHGHTH3t0TVTWw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_PJRLAfJUTHGHTH3t0TVTWw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_PJRLAfJUTHGHTH3t0TVTWw.Add (value, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "KopfIsValid", _fnobj_PJRLAfJUTHGHTH3t0TVTWw);
 					
@@ -2722,7 +2722,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_Dpes6si1QN2_KjCq3y2Z8g = Connection.GetMtdSignature();
 					try {
-						_fnobj_Dpes6si1QN2_KjCq3y2Z8g.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_Dpes6si1QN2_KjCq3y2Z8g.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_Dpes6si1QN2_KjCq3y2Z8g.Add (newvalue, false);
 						RunMethodS ("KopfSetObject", _fnobj_Dpes6si1QN2_KjCq3y2Z8g);
 					
@@ -2744,7 +2744,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_RmdSvcOdTRKox_jmZ2nSug = Connection.GetMtdSignature();
 					try {
-						_fnobj_RmdSvcOdTRKox_jmZ2nSug.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_RmdSvcOdTRKox_jmZ2nSug.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_RmdSvcOdTRKox_jmZ2nSug.Add (newid, false);
 						RunMethodS ("KopfSetObjectId", _fnobj_RmdSvcOdTRKox_jmZ2nSug);
 					
@@ -2765,7 +2765,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_cD_HWsBQTj2dQNGS6gRQ3Q = conn.GetMtdSignature();
 					try {
-						_fnobj_cD_HWsBQTj2dQNGS6gRQ3Q.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_cD_HWsBQTj2dQNGS6gRQ3Q.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_cD_HWsBQTj2dQNGS6gRQ3Q.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "OhrmarkeDisplayToLogical", _fnobj_cD_HWsBQTj2dQNGS6gRQ3Q);
 					
@@ -2786,7 +2786,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_D1s0kp1qQue_mISglWFygw = conn.GetMtdSignature();
 					try {
-						_fnobj_D1s0kp1qQue_mISglWFygw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_D1s0kp1qQue_mISglWFygw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_D1s0kp1qQue_mISglWFygw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "OhrmarkeIsValid", _fnobj_D1s0kp1qQue_mISglWFygw);
 					
@@ -2807,7 +2807,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_ZobUZ6i1QgedyFpv_ZZFbw = conn.GetMtdSignature();
 					try {
-						_fnobj_ZobUZ6i1QgedyFpv_ZZFbw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_ZobUZ6i1QgedyFpv_ZZFbw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_ZobUZ6i1QgedyFpv_ZZFbw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "OhrmarkeLogicalToDisplay", _fnobj_ZobUZ6i1QgedyFpv_ZZFbw);
 					
@@ -2828,7 +2828,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_nupv_v_2RZicSJ2h3mQiHQ = conn.GetMtdSignature();
 					try {
-						_fnobj_nupv_v_2RZicSJ2h3mQiHQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_DOUBLE);
+						_fnobj_nupv_v_2RZicSJ2h3mQiHQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 						_fnobj_nupv_v_2RZicSJ2h3mQiHQ.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "PreisDisplayToLogical", _fnobj_nupv_v_2RZicSJ2h3mQiHQ);
 					
@@ -2849,7 +2849,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_fRlZKSc_hReBby__wrKXJQ = conn.GetMtdSignature();
 					try {
-						_fnobj_fRlZKSc_hReBby__wrKXJQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_fRlZKSc_hReBby__wrKXJQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_fRlZKSc_hReBby__wrKXJQ.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "PreisIsValid", _fnobj_fRlZKSc_hReBby__wrKXJQ);
 					
@@ -2870,7 +2870,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_frEDCFVjS2iAyWnPJNx_TA = conn.GetMtdSignature();
 					try {
-						_fnobj_frEDCFVjS2iAyWnPJNx_TA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_frEDCFVjS2iAyWnPJNx_TA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_frEDCFVjS2iAyWnPJNx_TA.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "PreisLogicalToDisplay", _fnobj_frEDCFVjS2iAyWnPJNx_TA);
 					
@@ -2891,7 +2891,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_Y0HJd_EcR_SQvZ6LVJMmXQ = conn.GetMtdSignature();
 					try {
-						_fnobj_Y0HJd_EcR_SQvZ6LVJMmXQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_Y0HJd_EcR_SQvZ6LVJMmXQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_Y0HJd_EcR_SQvZ6LVJMmXQ.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TaxationDisplayToLogical", _fnobj_Y0HJd_EcR_SQvZ6LVJMmXQ);
 					
@@ -2912,7 +2912,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_2uteRX9lTTqXt_mdp_aN7A = conn.GetMtdSignature();
 					try {
-						_fnobj_2uteRX9lTTqXt_mdp_aN7A.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_2uteRX9lTTqXt_mdp_aN7A.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_2uteRX9lTTqXt_mdp_aN7A.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TaxationIsValid", _fnobj_2uteRX9lTTqXt_mdp_aN7A);
 					
@@ -2933,7 +2933,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_t_hREu6jSSS9xFsHgYfBqw = conn.GetMtdSignature();
 					try {
-						_fnobj_t_hREu6jSSS9xFsHgYfBqw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_t_hREu6jSSS9xFsHgYfBqw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_t_hREu6jSSS9xFsHgYfBqw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TaxationLogicalToDisplay", _fnobj_t_hREu6jSSS9xFsHgYfBqw);
 					
@@ -2955,7 +2955,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_3isqORgaTnaeyyoET4sq9Q = Connection.GetMtdSignature();
 					try {
-						_fnobj_3isqORgaTnaeyyoET4sq9Q.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_3isqORgaTnaeyyoET4sq9Q.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						RunMethodS ("TierartGetObject", _fnobj_3isqORgaTnaeyyoET4sq9Q);
 					
 						return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_fnobj_3isqORgaTnaeyyoET4sq9Q.ReturnValue)).Value;
@@ -2976,7 +2976,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_ysVZJ7OhSS2YmL6QMIxXqw = Connection.GetMtdSignature();
 					try {
-						_fnobj_ysVZJ7OhSS2YmL6QMIxXqw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_ysVZJ7OhSS2YmL6QMIxXqw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						_fnobj_ysVZJ7OhSS2YmL6QMIxXqw.Add (force, false);
 						RunMethodS ("TierartGetObject", _fnobj_ysVZJ7OhSS2YmL6QMIxXqw);
 					
@@ -2998,7 +2998,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_4pgYl5F5QLWEjk3pTjJldw = Connection.GetMtdSignature();
 					try {
-						_fnobj_4pgYl5F5QLWEjk3pTjJldw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_4pgYl5F5QLWEjk3pTjJldw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						RunMethodS ("TierartGetObjectId", _fnobj_4pgYl5F5QLWEjk3pTjJldw);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_4pgYl5F5QLWEjk3pTjJldw.ReturnValue)).Value;
@@ -3019,7 +3019,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_hpVocv6ZQ3eafuuEKmPesg = Connection.GetMtdSignature();
 					try {
-						_fnobj_hpVocv6ZQ3eafuuEKmPesg.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_hpVocv6ZQ3eafuuEKmPesg.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_hpVocv6ZQ3eafuuEKmPesg.Add (force, false);
 						RunMethodS ("TierartGetObjectId", _fnobj_hpVocv6ZQ3eafuuEKmPesg);
 					
@@ -3040,7 +3040,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_mns7ZmRCR7qo2q1h4NB5jA = conn.GetMtdSignature();
 					try {
-						_fnobj_mns7ZmRCR7qo2q1h4NB5jA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_mns7ZmRCR7qo2q1h4NB5jA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_mns7ZmRCR7qo2q1h4NB5jA.Add (value, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TierartIsValid", _fnobj_mns7ZmRCR7qo2q1h4NB5jA);
 					
@@ -3062,7 +3062,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_bonT59QgS4iFvP8Ny87eFw = Connection.GetMtdSignature();
 					try {
-						_fnobj_bonT59QgS4iFvP8Ny87eFw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_bonT59QgS4iFvP8Ny87eFw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_bonT59QgS4iFvP8Ny87eFw.Add (newvalue, false);
 						RunMethodS ("TierartSetObject", _fnobj_bonT59QgS4iFvP8Ny87eFw);
 					
@@ -3084,7 +3084,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_YeI8MaBJR0iBfundBcudFw = Connection.GetMtdSignature();
 					try {
-						_fnobj_YeI8MaBJR0iBfundBcudFw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_YeI8MaBJR0iBfundBcudFw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_YeI8MaBJR0iBfundBcudFw.Add (newid, false);
 						RunMethodS ("TierartSetObjectId", _fnobj_YeI8MaBJR0iBfundBcudFw);
 					
@@ -3105,7 +3105,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_wuQ8WTokQ6_2qM8zmBCELA = conn.GetMtdSignature();
 					try {
-						_fnobj_wuQ8WTokQ6_2qM8zmBCELA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_DATE);
+						_fnobj_wuQ8WTokQ6_2qM8zmBCELA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 						_fnobj_wuQ8WTokQ6_2qM8zmBCELA.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TierdetailGeburtsdatumDisplayToLogical", _fnobj_wuQ8WTokQ6_2qM8zmBCELA);
 					
@@ -3126,7 +3126,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_8dkt_BUrQ0G6tHLMhKmejQ = conn.GetMtdSignature();
 					try {
-						_fnobj_8dkt_BUrQ0G6tHLMhKmejQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_8dkt_BUrQ0G6tHLMhKmejQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_8dkt_BUrQ0G6tHLMhKmejQ.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TierdetailGeburtsdatumIsValid", _fnobj_8dkt_BUrQ0G6tHLMhKmejQ);
 					
@@ -3147,8 +3147,8 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_mHHokxt2SEmLsGEj6t18pw = conn.GetMtdSignature();
 					try {
-						_fnobj_mHHokxt2SEmLsGEj6t18pw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
-						_fnobj_mHHokxt2SEmLsGEj6t18pw.Add (_argument1, InterSystems.Data.CacheTypes.CacheDataType.Type_DATE, false);
+						_fnobj_mHHokxt2SEmLsGEj6t18pw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+						_fnobj_mHHokxt2SEmLsGEj6t18pw.Add (_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TierdetailGeburtsdatumLogicalToDisplay", _fnobj_mHHokxt2SEmLsGEj6t18pw);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_mHHokxt2SEmLsGEj6t18pw.ReturnValue)).Value;
@@ -3168,7 +3168,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_GvtnEo2BTJWVEciAWNHCXQ = conn.GetMtdSignature();
 					try {
-						_fnobj_GvtnEo2BTJWVEciAWNHCXQ.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_GvtnEo2BTJWVEciAWNHCXQ.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_GvtnEo2BTJWVEciAWNHCXQ.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TierdetailNameDisplayToLogical", _fnobj_GvtnEo2BTJWVEciAWNHCXQ);
 					
@@ -3189,7 +3189,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_jo0LLKu1QD2BcPrmQefXkA = conn.GetMtdSignature();
 					try {
-						_fnobj_jo0LLKu1QD2BcPrmQefXkA.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_jo0LLKu1QD2BcPrmQefXkA.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_jo0LLKu1QD2BcPrmQefXkA.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TierdetailNameIsValid", _fnobj_jo0LLKu1QD2BcPrmQefXkA);
 					
@@ -3210,7 +3210,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_yvquQqZmShKCUcui___Qcw = conn.GetMtdSignature();
 					try {
-						_fnobj_yvquQqZmShKCUcui___Qcw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_yvquQqZmShKCUcui___Qcw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_yvquQqZmShKCUcui___Qcw.Add (_argument1, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TierdetailNameLogicalToDisplay", _fnobj_yvquQqZmShKCUcui___Qcw);
 					
@@ -3232,7 +3232,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_2nX7x8ufS86y6Pwf3ofKbg = Connection.GetMtdSignature();
 					try {
-						_fnobj_2nX7x8ufS86y6Pwf3ofKbg.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_2nX7x8ufS86y6Pwf3ofKbg.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						RunMethodS ("TierdetailRasseGetObject", _fnobj_2nX7x8ufS86y6Pwf3ofKbg);
 					
 						return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_fnobj_2nX7x8ufS86y6Pwf3ofKbg.ReturnValue)).Value;
@@ -3253,7 +3253,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_AZlZWWTrSsiSTSnDN5ZWZQ = Connection.GetMtdSignature();
 					try {
-						_fnobj_AZlZWWTrSsiSTSnDN5ZWZQ.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_BINARYSTREAM);
+						_fnobj_AZlZWWTrSsiSTSnDN5ZWZQ.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						_fnobj_AZlZWWTrSsiSTSnDN5ZWZQ.Add (force, false);
 						RunMethodS ("TierdetailRasseGetObject", _fnobj_AZlZWWTrSsiSTSnDN5ZWZQ);
 					
@@ -3275,7 +3275,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_qaGJV2VFT8K2Y0Dyc5CNHw = Connection.GetMtdSignature();
 					try {
-						_fnobj_qaGJV2VFT8K2Y0Dyc5CNHw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_qaGJV2VFT8K2Y0Dyc5CNHw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						RunMethodS ("TierdetailRasseGetObjectId", _fnobj_qaGJV2VFT8K2Y0Dyc5CNHw);
 					
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_fnobj_qaGJV2VFT8K2Y0Dyc5CNHw.ReturnValue)).Value;
@@ -3296,7 +3296,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_80bH73opQZ2kPZ_2OBIqzA = Connection.GetMtdSignature();
 					try {
-						_fnobj_80bH73opQZ2kPZ_2OBIqzA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STRING);
+						_fnobj_80bH73opQZ2kPZ_2OBIqzA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						_fnobj_80bH73opQZ2kPZ_2OBIqzA.Add (force, false);
 						RunMethodS ("TierdetailRasseGetObjectId", _fnobj_80bH73opQZ2kPZ_2OBIqzA);
 					
@@ -3317,7 +3317,7 @@ namespace GalleVex
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_E4RIltLsSsmxFGRgv_bdrw = conn.GetMtdSignature();
 					try {
-						_fnobj_E4RIltLsSsmxFGRgv_bdrw.SetReturnType (conn, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_E4RIltLsSsmxFGRgv_bdrw.SetReturnType (conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_E4RIltLsSsmxFGRgv_bdrw.Add (value, false);
 						InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "TierdetailRasseIsValid", _fnobj_E4RIltLsSsmxFGRgv_bdrw);
 					
@@ -3339,7 +3339,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_1ivCmaOiRfCSMbqK2z6pIw = Connection.GetMtdSignature();
 					try {
-						_fnobj_1ivCmaOiRfCSMbqK2z6pIw.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_1ivCmaOiRfCSMbqK2z6pIw.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_1ivCmaOiRfCSMbqK2z6pIw.Add (newvalue, false);
 						RunMethodS ("TierdetailRasseSetObject", _fnobj_1ivCmaOiRfCSMbqK2z6pIw);
 					
@@ -3361,7 +3361,7 @@ namespace GalleVex
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _fnobj_KCgLrYg8T1OFU2ETuYuLLA = Connection.GetMtdSignature();
 					try {
-						_fnobj_KCgLrYg8T1OFU2ETuYuLLA.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.Type_STATUS);
+						_fnobj_KCgLrYg8T1OFU2ETuYuLLA.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 						_fnobj_KCgLrYg8T1OFU2ETuYuLLA.Add (newid, false);
 						RunMethodS ("TierdetailRasseSetObjectId", _fnobj_KCgLrYg8T1OFU2ETuYuLLA);
 					
@@ -3630,26 +3630,26 @@ namespace GalleVex
 				// Entries follow the property order above. Relationship, object and literal
 				// properties are told apart by the type code passed in the second or third
 				// argument.
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AbzugZuschlag", 0, InterSystems.Data.CacheTypes.CacheDataType.Type_RELATIONSHIP, 12393L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AkKopfFaktAuftragspos", 0, InterSystems.Data.CacheTypes.CacheDataType.Type_RELATIONSHIP, 31947L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AkPosVkPos", 0, InterSystems.Data.CacheTypes.CacheDataType.Type_RELATIONSHIP, 47567L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnnahmeDatum", InterSystems.Data.CacheTypes.CacheDataType.Type_DATE, 0, 49942L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnzahlTiere", InterSystems.Data.CacheTypes.CacheDataType.Type_INT, 0, 30524L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", InterSystems.Data.CacheTypes.CacheDataType.Type_STRING, 0, 1518L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY, 0, 50725L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EingewichtProzent", InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY, 0, 50725L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AbzugZuschlag", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 12393L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AkKopfFaktAuftragspos", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 31947L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AkPosVkPos", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 47567L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnnahmeDatum", InterSystems.Data.CacheTypes.ClientTypeId.tDate, 0, 49942L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnzahlTiere", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EingewichtProzent", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725L));
 				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Einheit", 0, 0, 31492L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Fleischfarbe", InterSystems.Data.CacheTypes.CacheDataType.Type_STRING, 0, 1518L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GewichtBrutto", InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY, 0, 50725L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GewichtNetto", InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY, 0, 50725L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeineViehhandelskontrolle", InterSystems.Data.CacheTypes.CacheDataType.Type_BOOLEAN, 0, 56241L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Fleischfarbe", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GewichtBrutto", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GewichtNetto", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeineViehhandelskontrolle", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241L));
 				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kopf", 0, 0, 25308L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ohrmarke", InterSystems.Data.CacheTypes.CacheDataType.Type_STRING, 0, 1518L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Preis", InterSystems.Data.CacheTypes.CacheDataType.Type_CURRENCY, 0, 50725L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Taxation", InterSystems.Data.CacheTypes.CacheDataType.Type_STRING, 0, 1518L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ohrmarke", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Preis", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Taxation", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
 				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Tierart", 0, 0, 23754L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TierdetailGeburtsdatum", InterSystems.Data.CacheTypes.CacheDataType.Type_DATE, 0, 49942L));
-				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TierdetailName", InterSystems.Data.CacheTypes.CacheDataType.Type_STRING, 0, 1518L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TierdetailGeburtsdatum", InterSystems.Data.CacheTypes.ClientTypeId.tDate, 0, 49942L));
+				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TierdetailName", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
 				PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TierdetailRasse", 0, 0, 35470L));
 		
 				// MethodInfo Table

@@ -451,7 +451,7 @@ public static global::InterSystems.Data.CacheTypes.CacheObject SysOpen(global::I
    methsig_.SetReturnType(conn, typeof(global::InterSystems.Data.CacheTypes.CacheObject));
    methsig_.Add(initvalue, false);
    global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%Open", methsig_);
-   return ((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)methsig_.ReturnValue).Value;
+   return (global::InterSystems.Data.CacheTypes.CacheObject)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)methsig_.ReturnValue).Value;
   }
   finally
   {
@@ -480,7 +480,7 @@ public static global::InterSystems.Data.CacheTypes.CacheObject SysOpenId(global:
    methsig_.SetReturnType(conn, typeof(global::InterSystems.Data.CacheTypes.CacheObject));
    methsig_.Add(initvalue, false);
    global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%OpenId", methsig_);
-   return ((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)methsig_.ReturnValue).Value;
+   return (global::InterSystems.Data.CacheTypes.CacheObject)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)methsig_.ReturnValue).Value;
   }
   finally
   {
@@ -506,7 +506,7 @@ public static global::InterSystems.Data.CacheTypes.CacheObject SysOpenId(global:
    methsig_.Add(initvalue, false);
    methsig_.Add(concurrency, false);
    global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%OpenId", methsig_);
-   return ((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)methsig_.ReturnValue).Value;
+   return (global::InterSystems.Data.CacheTypes.CacheObject)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)methsig_.ReturnValue).Value;
   }
   finally
   {
@@ -540,7 +540,7 @@ public static global::InterSystems.Data.CacheTypes.CacheObject SysOpenId(global:
    sc = ((global::InterSystems.Data.CacheTypes.CacheStatusArgument)methsig_.Arguments[2]).Value;
    // The caller's sc is already overwritten at this point. It happens before the object is
    // returned, in the same locked section.
-   return ((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)methsig_.ReturnValue).Value;
+   return (global::InterSystems.Data.CacheTypes.CacheObject)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)methsig_.ReturnValue).Value;
   }
   finally
   {

@@ -12,6 +12,7 @@ namespace GalleVex
             using InterSystems.Data.CacheTypes;
             using InterSystems.Data.CacheClient.ObjBind;
             using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+            using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
             
             
             /// <summary>

@@ -274,7 +274,7 @@ static Rueckerst()
         {
           // The declared return type has to match the cast below, because a CacheStringReturnValue
           // is read back.
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           this.GetPropertyS("ArtSelektionBisNr", sig);
 
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -321,7 +321,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           this.GetPropertyS("ArtSelektionVonNr", sig);
 
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -370,7 +370,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(Connection, ClientTypeId.tInt);
           this.GetPropertyS("ArtikelSelektion", sig);
 
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -420,7 +420,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_DOUBLE, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           this.GetPropertyS("Bezeichnung", sig);
 
           return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
@@ -469,7 +469,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(Connection, ClientTypeId.tInt);
           this.GetPropertyS("ListenTyp", sig);
 
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -518,7 +518,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           this.GetPropertyS("Mandant", sig);
 
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -569,7 +569,7 @@ static Rueckerst()
         {
           // TYPE_DECIMAL keeps the server's decimal value without going through a binary
           // floating-point type.
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_DECIMAL);
+          sig.SetReturnType(Connection, ClientTypeId.tDecimal);
           this.GetPropertyS("MaximalbetragCHF", sig);
 
           return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -618,7 +618,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_DECIMAL);
+          sig.SetReturnType(Connection, ClientTypeId.tDecimal);
           this.GetPropertyS("MinimalbetragCHF", sig);
 
           return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -667,7 +667,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(Connection, ClientTypeId.tInt);
           this.GetPropertyS("Nr", sig);
 
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -716,7 +716,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_DECIMAL);
+          sig.SetReturnType(Connection, ClientTypeId.tDecimal);
           this.GetPropertyS("Prozent", sig);
 
           return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -764,7 +764,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(Connection, ClientTypeId.tInt);
           this.GetPropertyS("Selektion", sig);
 
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -812,7 +812,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(Connection, ClientTypeId.tInt);
           this.GetPropertyS("SelektionBisNr", sig);
 
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -860,7 +860,7 @@ static Rueckerst()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(Connection, ClientTypeId.tInt);
           this.GetPropertyS("SelektionVonNr", sig);
 
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -911,7 +911,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_NONE);
+          sig.SetReturnType(conn, ClientTypeId.tVoid);
           sig.Add(id, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
@@ -939,7 +939,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           // The true flag makes this argument by-reference, so the server can write a value back
           // into it.
@@ -974,7 +974,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -1007,7 +1007,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
@@ -1035,7 +1035,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1056,7 +1056,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -1078,7 +1078,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
 
@@ -1101,7 +1101,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           sig.Add(lockExtent, false);
@@ -1131,7 +1131,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_BINARY);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
           this.RunMethodS("AdresseGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1156,7 +1156,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_BINARY);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
 
           this.RunMethodS("AdresseGetObject", sig);
@@ -1182,7 +1182,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
 
           this.RunMethodS("AdresseGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
 
           this.RunMethodS("AdresseGetObjectId", sig);
@@ -1232,7 +1232,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1257,7 +1257,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", sig);
@@ -1286,7 +1286,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1314,7 +1314,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newvalue, false);
 
           this.RunMethodS("AdresseSetObject", sig);
@@ -1343,7 +1343,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid, false);
 
           this.RunMethodS("AdresseSetObjectId", sig);
@@ -1371,7 +1371,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtSelektionBisNrDisplayToLogical", sig);
@@ -1396,7 +1396,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtSelektionBisNrIsValid", sig);
@@ -1421,7 +1421,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtSelektionBisNrLogicalToDisplay", sig);
@@ -1446,7 +1446,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtSelektionVonNrDisplayToLogical", sig);
@@ -1471,7 +1471,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtSelektionVonNrIsValid", sig);
@@ -1496,7 +1496,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtSelektionVonNrLogicalToDisplay", sig);
@@ -1525,7 +1525,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelSelektionDisplayToLogical", sig);
@@ -1550,7 +1550,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelSelektionIsValid", sig);
@@ -1578,7 +1578,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelSelektionLogicalToDisplay", sig);
@@ -1603,7 +1603,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
@@ -1632,7 +1632,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_BINARY);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
           this.RunMethodS("BezeichnungGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1654,7 +1654,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_BINARY);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
 
           this.RunMethodS("BezeichnungGetObject", sig);
@@ -1677,7 +1677,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
 
           this.RunMethodS("BezeichnungGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1699,7 +1699,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
 
           this.RunMethodS("BezeichnungGetObjectId", sig);
@@ -1723,7 +1723,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
@@ -1748,7 +1748,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
@@ -1778,7 +1778,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(MandOid, false);
           sig.Add(Lang, false);
 
@@ -1807,7 +1807,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(myID, false);
           sig.Add(MandOid, false);
           sig.Add(Lang, false);
@@ -1837,7 +1837,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           sig.Add(Nr, false);
 
@@ -1866,7 +1866,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
@@ -1890,7 +1890,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
@@ -1914,7 +1914,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
@@ -1938,7 +1938,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
@@ -1962,7 +1962,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
@@ -1986,7 +1986,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
@@ -2010,7 +2010,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
@@ -2034,7 +2034,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
@@ -2089,7 +2089,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(MandantOid, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
@@ -2116,7 +2116,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2140,7 +2140,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           sig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -2164,7 +2164,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -2188,7 +2188,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -2292,7 +2292,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ListenTypDisplayToLogical", sig);
@@ -2317,7 +2317,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ListenTypIsValid", sig);
@@ -2342,7 +2342,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ListenTypLogicalToDisplay", sig);
@@ -2367,7 +2367,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
@@ -2392,7 +2392,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -2413,7 +2413,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -2438,7 +2438,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
@@ -2463,7 +2463,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
@@ -2492,7 +2492,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_DOUBLE);
+          sig.SetReturnType(conn, ClientTypeId.tDouble);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MaximalbetragCHFDisplayToLogical", sig);
@@ -2517,7 +2517,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MaximalbetragCHFIsValid", sig);
@@ -2546,7 +2546,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MaximalbetragCHFLogicalToDisplay", sig);
@@ -2574,7 +2574,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_DOUBLE);
+          sig.SetReturnType(conn, ClientTypeId.tDouble);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MinimalbetragCHFDisplayToLogical", sig);
@@ -2599,7 +2599,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MinimalbetragCHFIsValid", sig);
@@ -2624,7 +2624,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MinimalbetragCHFLogicalToDisplay", sig);
@@ -2649,7 +2649,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", sig);
@@ -2674,7 +2674,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", sig);
@@ -2699,7 +2699,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", sig);
@@ -2727,7 +2727,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_DOUBLE);
+          sig.SetReturnType(conn, ClientTypeId.tDouble);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentDisplayToLogical", sig);
@@ -2752,7 +2752,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentIsValid", sig);
@@ -2777,7 +2777,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentLogicalToDisplay", sig);
@@ -2802,7 +2802,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionBisNrDisplayToLogical", sig);
@@ -2827,7 +2827,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionBisNrIsValid", sig);
@@ -2852,7 +2852,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionBisNrLogicalToDisplay", sig);
@@ -2877,7 +2877,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionDisplayToLogical", sig);
@@ -2902,7 +2902,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionIsValid", sig);
@@ -2927,7 +2927,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionLogicalToDisplay", sig);
@@ -2952,7 +2952,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionVonNrDisplayToLogical", sig);
@@ -2977,7 +2977,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionVonNrIsValid", sig);
@@ -3002,7 +3002,7 @@ static Rueckerst()
         var sig = conn.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(conn, CacheMethodReturnType.TYPE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionVonNrLogicalToDisplay", sig);
@@ -3032,7 +3032,7 @@ static Rueckerst()
         var sig = Connection.GetMtdSignature();
         try 
         {
-          sig.SetReturnType(Connection, CacheMethodReturnType.TYPE_NONE);
+          sig.SetReturnType(Connection, ClientTypeId.tVoid);
           sig.Add(MandOid, false);
           sig.Add(Lang, false);
           sig.Add(Value, false);

@@ -6,11 +6,6 @@ using InterSystems.Data.CacheClient;
 namespace GarlaRio {
   ///  The <class>BestStrg</class> class is a persistent class for the Cache' database.
   public partial class BestStrg : CachePersistent {
-    /// <summary>
-    /// Every static call below addresses the server class by this exact name. If it does not match
-    /// the server class, every class-method call fails.
-    /// </summary>
-    public const string ServerClassName = "GarlaRio.BestStrg";
 
     /// Object Id Methods for "FormSpezText" index
     public virtual string FormSpezTextGetObjectId() {

@@ -7,11 +7,6 @@ namespace GarlaRio
 public partial class BestStrg : CachePersistent
 {
 	/// <summary>
-	/// Every call in this class names this server class; it must match the class name on the server
-	/// exactly or every method here fails at call time.
-	/// </summary>
-	public const string ServerClassName = "GarlaRio.BestStrg";
-	/// <summary>
 	/// Opens the record whose key is K1 on the server; the connection is locked for the whole round
 	/// trip so it may be shared between threads.
 	/// </summary>

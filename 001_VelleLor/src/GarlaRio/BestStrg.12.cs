@@ -4,13 +4,6 @@ namespace GarlaRio {
     using InterSystems.Data.CacheClient;
     
     public partial class BestStrg : CachePersistent {
-        
-        /// <summary>
-        /// Every call in this class goes to this server class by name. The method names are passed
-        /// as strings, so the compiler does not check them, and a name that differs from the server
-        /// fails only at run time.
-        /// </summary>
-        public const string ServerClassName = "GarlaRio.BestStrg";
 
         /// <summary>
         /// Each of these codes is passed to SetReturnType and pairs with one return value class in

@@ -11,10 +11,8 @@ namespace GarlaRio
     /// it uses for the whole round trip. Calls that share one CacheConnection therefore run one at
     /// a time and never interleave on its signature object.
     /// </summary>
-    public class BestStrg : CachePersistent
+    public partial class BestStrg : CachePersistent
     {
-        /// <summary>Name of server-side class that contains this client-side class definition.</summary>
-        public const string ServerClassName = "GarlaRio.BestStrg";
 
         #region ClassMethods
 

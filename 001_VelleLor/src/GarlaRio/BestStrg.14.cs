@@ -2,12 +2,6 @@ namespace GarlaRio
 {
     public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// Static class methods are dispatched by this string, so it must match the server class
-        /// name exactly. Renaming the server class without changing it breaks every static call
-        /// below.
-        /// </summary>
-        public const string ServerClassName = "GarlaRio.BestStrg";
 
 
 

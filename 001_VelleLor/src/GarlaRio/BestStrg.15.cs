@@ -12,7 +12,6 @@ namespace GarlaRio
   {
     #region runtime_meta_info
     #region runtime_header_and_class_data
-    public const string ServerClassName = "GarlaRio.BestStrg";
     public const Int64 ClassCheckSum = 20841;
     #endregion
     #region method_checksums
@@ -50,7 +49,7 @@ namespace GarlaRio
               // The return type must be declared before arguments are added. The cast below
               // depends on it: a STATUS return comes back as CacheStatusReturnValue, and a
               // mismatch throws InvalidCastException.
-              mtd_sig.SetReturnType(this.Connection, CacheDataType.STATUS);
+              mtd_sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
               mtd_sig.Add(newid, false);
               RunMethodS("VorschlagLieferartSetObjectId", mtd_sig);
               return ((CacheStatusReturnValue) (mtd_sig.ReturnValue)).Value;
@@ -74,7 +73,7 @@ namespace GarlaRio
             CacheMethodSignature mtd_sig = conn.GetMtdSignature();
             try
             {
-              mtd_sig.SetReturnType(conn, CacheDataType.NUMBER);
+              mtd_sig.SetReturnType(conn, ClientTypeId.tDouble);
               mtd_sig.Add(_argument1, false);
               CachePersistent.RunClassMethodS(conn, ServerClassName, "VorschlagLieferzeitDisplayToLogical", mtd_sig);
               return ((CacheDoubleReturnValue) (mtd_sig.ReturnValue)).Value;
@@ -98,7 +97,7 @@ namespace GarlaRio
             CacheMethodSignature mtd_sig = conn.GetMtdSignature();
             try
             {
-              mtd_sig.SetReturnType(conn, CacheDataType.STATUS);
+              mtd_sig.SetReturnType(conn, ClientTypeId.tStatus);
               mtd_sig.Add(_argument1, false);
               CachePersistent.RunClassMethodS(conn, ServerClassName, "VorschlagLieferzeitIsValid", mtd_sig);
               return ((CacheStatusReturnValue) (mtd_sig.ReturnValue)).Value;
@@ -122,7 +121,7 @@ namespace GarlaRio
             CacheMethodSignature mtd_sig = conn.GetMtdSignature();
             try
             {
-              mtd_sig.SetReturnType(conn, CacheDataType.STRING);
+              mtd_sig.SetReturnType(conn, ClientTypeId.tString);
               mtd_sig.Add(_argument1, false);
               CachePersistent.RunClassMethodS(conn, ServerClassName, "VorschlagLieferzeitLogicalToDisplay", mtd_sig);
               return ((CacheStringReturnValue) (mtd_sig.ReturnValue)).Value;
@@ -147,7 +146,7 @@ namespace GarlaRio
             CacheMethodSignature mtd_sig = conn.GetMtdSignature();
             try
             {
-              mtd_sig.SetReturnType(conn, CacheDataType.STRING);
+              mtd_sig.SetReturnType(conn, ClientTypeId.tString);
               mtd_sig.Add(_argument1, false);
               CachePersistent.RunClassMethodS(conn, ServerClassName, "VorschlagReferenzDisplayToLogical", mtd_sig);
               return ((CacheStringReturnValue) (mtd_sig.ReturnValue)).Value;
@@ -167,7 +166,7 @@ namespace GarlaRio
             CacheMethodSignature mtd_sig = conn.GetMtdSignature();
             try
             {
-              mtd_sig.SetReturnType(conn, CacheDataType.STATUS);
+              mtd_sig.SetReturnType(conn, ClientTypeId.tStatus);
               mtd_sig.Add(_argument1, false);
               CachePersistent.RunClassMethodS(conn, ServerClassName, "VorschlagReferenzIsValid", mtd_sig);
               return ((CacheStatusReturnValue) (mtd_sig.ReturnValue)).Value;
@@ -187,7 +186,7 @@ namespace GarlaRio
             CacheMethodSignature mtd_sig = conn.GetMtdSignature();
             try
             {
-              mtd_sig.SetReturnType(conn, CacheDataType.STRING);
+              mtd_sig.SetReturnType(conn, ClientTypeId.tString);
               mtd_sig.Add(_argument1, false);
               CachePersistent.RunClassMethodS(conn, ServerClassName, "VorschlagReferenzLogicalToDisplay", mtd_sig);
               return ((CacheStringReturnValue) (mtd_sig.ReturnValue)).Value;

@@ -49,7 +49,7 @@ namespace GarlaRio
 					// The return type must be declared before GetPropertyS; the cast on the next
 					// line expects exactly the value class that matches DataType.Int, and a
 					// mismatch throws InvalidCastException.
-					mtdSig.SetReturnType(Connection, DataType.Int);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("AbrechnungAnzKopien", mtdSig);
 					// Nullable, so an unset property on the server can arrive as null instead of
 					// zero; callers must handle null before using it as a copy count.
@@ -220,7 +220,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.Int);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Abzug1", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -298,7 +298,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.Decimal);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("Abzug1Prozent", mtdSig);
 					// Null when no percentage is stored; treat it as no deduction, not as zero,
 					// only if the calling code also makes that rule.
@@ -338,7 +338,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Abzug1Text", mtdSig);
 					// Null when the server holds no text; an empty string and null can both come
 					// back, so callers should check for both.
@@ -379,7 +379,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.Int);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Abzug2", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -450,7 +450,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.Decimal);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("Abzug2Prozent", mtdSig);
 					return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -486,7 +486,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Abzug2Text", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -526,7 +526,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.Int);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Abzug3", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -597,7 +597,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.Decimal);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("Abzug3Prozent", mtdSig);
 					return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -633,7 +633,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Abzug3Text", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -673,7 +673,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.Int);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("AnnahmeAnzKopien", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -822,7 +822,7 @@ namespace GarlaRio
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(Connection, DataType.Int);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("BarzahlungAnzKopien", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 				}

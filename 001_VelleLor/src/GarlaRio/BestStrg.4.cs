@@ -10,7 +10,7 @@ namespace GarlaRio {
     /// properties follow one pattern: lock the connection, check it, take the connection's method
     /// signature, make the call, then clear and post-process before the lock is released.
     /// </summary>
-    public class BestStrg : CachePersistent {
+    public partial class BestStrg : CachePersistent {
         /// <summary>
         /// Reads and writes the server property "IsKonditionenInaktiv" as a nullable boolean. The
         /// other boolean properties below work the same way and differ only in the property name

@@ -7,7 +7,6 @@ namespace GarlaRio {
   /// </p>
   /// </summary>
   public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent {
-    public const string ServerClassName = "GarlaRio.BestStrg";
     /// <summary>
     /// <p>Definitions for class <class online="true">GarlaRio.BestStrg</class><br>
     /// </summary>
@@ -126,7 +125,7 @@ namespace GarlaRio {
             // The server is asked for a Double, but the result is read as a decimal return value
             // and handed back as a nullable decimal. A null result comes through as null rather
             // than zero.
-            tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Double)));
+            tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tDecimal)));
             this.GetPropertyS("VorschlagLieferzeit", tempMtdSig);
             // The cast target must stay in step with the Double return type set above. Changing
             // one without the other makes this cast fail at run time.
@@ -174,7 +173,7 @@ namespace GarlaRio {
           this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
           try {
-            tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.VarChar)));
+            tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tString)));
             this.GetPropertyS("VorschlagReferenz", tempMtdSig);
             // A missing reference can come back as null, so callers should check for null before
             // using the string.
@@ -222,7 +221,7 @@ namespace GarlaRio {
         try {
           // The return type is set, but the result is never read and the method returns void, so
           // the composed value cannot be seen by the caller.
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Longvarchar)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tVoid)));
           tempMtdSig.Add(id, false);
           // This is a class method, so no instance or AssertIsConnected is needed. The caller must
           // supply an open connection.
@@ -251,7 +250,7 @@ namespace GarlaRio {
         try {
           // The status return type has to be set before the call so the cast at the end finds a
           // status return value.
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           tempMtdSig.Add(concurrency, false);
           // The true flag marks deletecount as passed by reference, so the server's value can be
           // copied back into the caller's ref parameter after the call.
@@ -293,7 +292,7 @@ namespace GarlaRio {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = conn.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           tempMtdSig.Add(concurrency, false);
           tempMtdSig.Add(deletecount, true);
           tempMtdSig.Add(instancecount, true);
@@ -327,7 +326,7 @@ namespace GarlaRio {
         try {
           // A TinyInt result is read back as a nullable long. The server's true or false arrives
           // as a number, not as a bool.
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.TinyInt)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tInt)));
           tempMtdSig.Add(isclass, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", tempMtdSig);
           return ((System.Nullable<long>)(((InterSystems.Data.CacheTypes.CacheIntReturnValue)tempMtdSig.ReturnValue).Value));
@@ -350,7 +349,7 @@ namespace GarlaRio {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = conn.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           // With no arguments, the index rebuild applies to the server's default range. The
           // overloads below narrow it with start and end ids.
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", tempMtdSig);
@@ -375,7 +374,7 @@ namespace GarlaRio {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = conn.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           // Only the start id is passed, so the end of the range is left to the server's default.
           tempMtdSig.Add(pStartId, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", tempMtdSig);
@@ -402,7 +401,7 @@ namespace GarlaRio {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = conn.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           // The start id and end id are added in this order. The server matches arguments by
           // position, so swapping them changes the range.
           tempMtdSig.Add(pStartId, false);
@@ -432,7 +431,7 @@ namespace GarlaRio {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = conn.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           tempMtdSig.Add(pStartId, false);
           tempMtdSig.Add(pEndId, false);
           // lockExtent is added last, after the ids. Passing null leaves the locking choice to the
@@ -462,7 +461,7 @@ namespace GarlaRio {
         try {
           // The display text is converted on the server, not on the client. Text that does not
           // convert can yield null, so it is worth checking first with AbrechnungAnzKopienIsValid.
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.TinyInt)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tInt)));
           tempMtdSig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungAnzKopienDisplayToLogical", tempMtdSig);
           return ((System.Nullable<long>)(((InterSystems.Data.CacheTypes.CacheIntReturnValue)tempMtdSig.ReturnValue).Value));
@@ -486,7 +485,7 @@ namespace GarlaRio {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = conn.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           // Validation produces a status rather than throwing, so invalid input is reported
           // through the returned value.
           tempMtdSig.Add(_argument1, false);
@@ -512,7 +511,7 @@ namespace GarlaRio {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = conn.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.VarChar)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tString)));
           // This is the inverse of the display-to-logical conversion. A null count is sent as
           // null, and its display text is decided by the server.
           tempMtdSig.Add(_argument1, false);
@@ -541,7 +540,7 @@ namespace GarlaRio {
         try {
           // Binary return type: the stored text object comes back as raw bytes, so turning it into
           // a string is left to the caller.
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.LongvarBinary)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tBinary)));
           this.RunMethodS("AbrechnungDrucktypGetObject", tempMtdSig);
           return ((byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)tempMtdSig.ReturnValue).Value));
         }
@@ -565,7 +564,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.LongvarBinary)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tBinary)));
           // force is passed through as a nullable number. Leaving it null lets the server apply
           // its default.
           tempMtdSig.Add(force, false);
@@ -593,7 +592,7 @@ namespace GarlaRio {
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
           // The id comes back as a string. It can be null or empty when no object is linked.
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.VarChar)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tString)));
           this.RunMethodS("AbrechnungDrucktypGetObjectId", tempMtdSig);
           return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSig.ReturnValue).Value));
         }
@@ -617,7 +616,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.VarChar)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tString)));
           tempMtdSig.Add(force, false);
           this.RunMethodS("AbrechnungDrucktypGetObjectId", tempMtdSig);
           return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSig.ReturnValue).Value));
@@ -641,7 +640,7 @@ namespace GarlaRio {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = conn.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           // This is a static check on a candidate value. It does not change any record.
           tempMtdSig.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungDrucktypIsValid", tempMtdSig);
@@ -668,7 +667,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           // Both the set-object and set-id methods change the stored reference only on the server
           // side of this instance. Persisting it depends on a later save of the record.
           tempMtdSig.Add(newvalue, false);
@@ -696,7 +695,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           // Setting by id links an existing server object. The status shows whether the id was
           // accepted.
           tempMtdSig.Add(newid, false);
@@ -725,7 +724,7 @@ namespace GarlaRio {
         // server method.
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.LongvarBinary)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tBinary)));
           this.RunMethodS("AbrechnungEMailTextGetObject", tempMtdSig);
           return ((byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)tempMtdSig.ReturnValue).Value));
         }
@@ -749,7 +748,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.LongvarBinary)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tBinary)));
           tempMtdSig.Add(force, false);
           this.RunMethodS("AbrechnungEMailTextGetObject", tempMtdSig);
           return ((byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)tempMtdSig.ReturnValue).Value));
@@ -774,7 +773,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.VarChar)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tString)));
           this.RunMethodS("AbrechnungEMailTextGetObjectId", tempMtdSig);
           return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSig.ReturnValue).Value));
         }
@@ -798,7 +797,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.VarChar)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tString)));
           tempMtdSig.Add(force, false);
           this.RunMethodS("AbrechnungEMailTextGetObjectId", tempMtdSig);
           return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSig.ReturnValue).Value));
@@ -822,7 +821,7 @@ namespace GarlaRio {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = conn.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(conn, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           tempMtdSig.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungEMailTextIsValid", tempMtdSig);
           return ((InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSig.ReturnValue).Value));
@@ -848,7 +847,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           tempMtdSig.Add(newvalue, false);
           this.RunMethodS("AbrechnungEMailTextSetObject", tempMtdSig);
           return ((InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSig.ReturnValue).Value));
@@ -874,7 +873,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.Status)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tStatus)));
           tempMtdSig.Add(newid, false);
           this.RunMethodS("AbrechnungEMailTextSetObjectId", tempMtdSig);
           return ((InterSystems.Data.CacheTypes.CacheStatus)(((InterSystems.Data.CacheTypes.CacheStatusReturnValue)tempMtdSig.ReturnValue).Value));
@@ -900,7 +899,7 @@ namespace GarlaRio {
         // The footer text follows the same byte-array contract as the print-type and e-mail texts.
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.LongvarBinary)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tBinary)));
           this.RunMethodS("AbrechnungFusstextGetObject", tempMtdSig);
           return ((byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)tempMtdSig.ReturnValue).Value));
         }
@@ -924,7 +923,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.LongvarBinary)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tBinary)));
           tempMtdSig.Add(force, false);
           this.RunMethodS("AbrechnungFusstextGetObject", tempMtdSig);
           return ((byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)tempMtdSig.ReturnValue).Value));
@@ -949,7 +948,7 @@ namespace GarlaRio {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature tempMtdSig = this.Connection.GetMtdSignature();
         try {
-          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.CacheDBType.VarChar)));
+          tempMtdSig.SetReturnType(this.Connection, ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tString)));
           this.RunMethodS("AbrechnungFusstextGetObjectId", tempMtdSig);
           return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)tempMtdSig.ReturnValue).Value));
         }

@@ -19,11 +19,6 @@ namespace GarlaRio
 /// </summary>
 public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent
 {
-
-/// <summary>
-/// This is the name of the KEEClass that represents this data type.
-/// </summary>
-public new const string ServerClassName = "GarlaRio.BestStrg";
   /// <summary>
   /// force goes to the server as a nullable integer, and a null is still added as an argument. The
   /// result is the id of the linked footer-text object as a string.
@@ -45,7 +40,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       try
       {
         // The return type is set before RunMethodS, so the reply has a typed slot to land in.
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tString);
         mtd_sig.Add(force, false);
         RunMethodS("AbrechnungFusstextGetObjectId", mtd_sig);
         // This cast must match the type code set with SetReturnType above. If one is changed
@@ -75,7 +70,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tStatus);
         mtd_sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungFusstextIsValid", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -100,7 +95,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tStatus);
         mtd_sig.Add(newvalue, false);
         RunMethodS("AbrechnungFusstextSetObject", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -125,7 +120,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tStatus);
         mtd_sig.Add(newid, false);
         RunMethodS("AbrechnungFusstextSetObjectId", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -149,7 +144,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.INTEGER);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tInt);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1DisplayToLogical", mtd_sig);
         return ((CacheIntReturnValue)mtd_sig.ReturnValue).Value;
@@ -174,7 +169,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.BINARY);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tBinary);
         RunMethodS("Abzug1FibuKontoGetObject", mtd_sig);
         return ((CacheBinaryReturnValue)mtd_sig.ReturnValue).Value;
       }
@@ -198,7 +193,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.BINARY);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tBinary);
         mtd_sig.Add(force, false);
         RunMethodS("Abzug1FibuKontoGetObject", mtd_sig);
         return ((CacheBinaryReturnValue)mtd_sig.ReturnValue).Value;
@@ -222,7 +217,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tString);
         RunMethodS("Abzug1FibuKontoGetObjectId", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
       }
@@ -242,7 +237,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tString);
         mtd_sig.Add(force, false);
         RunMethodS("Abzug1FibuKontoGetObjectId", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -265,7 +260,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tStatus);
         mtd_sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1FibuKontoIsValid", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -290,7 +285,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tStatus);
         mtd_sig.Add(newvalue, false);
         RunMethodS("Abzug1FibuKontoSetObject", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -314,7 +309,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tStatus);
         mtd_sig.Add(newid, false);
         RunMethodS("Abzug1FibuKontoSetObjectId", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -338,7 +333,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tStatus);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1IsValid", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -361,7 +356,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tString);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1LogicalToDisplay", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -385,7 +380,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.DOUBLE);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tDouble);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1ProzentDisplayToLogical", mtd_sig);
         return ((CacheDoubleReturnValue)mtd_sig.ReturnValue).Value;
@@ -408,7 +403,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tStatus);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1ProzentIsValid", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -432,7 +427,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tString);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1ProzentLogicalToDisplay", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -456,7 +451,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tString);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1TextDisplayToLogical", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -476,7 +471,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tStatus);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1TextIsValid", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -496,7 +491,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tString);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1TextLogicalToDisplay", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -520,7 +515,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.INTEGER);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tInt);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2DisplayToLogical", mtd_sig);
         return ((CacheIntReturnValue)mtd_sig.ReturnValue).Value;
@@ -544,7 +539,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.BINARY);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tBinary);
         RunMethodS("Abzug2FibuKontoGetObject", mtd_sig);
         return ((CacheBinaryReturnValue)mtd_sig.ReturnValue).Value;
       }
@@ -564,7 +559,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.BINARY);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tBinary);
         mtd_sig.Add(force, false);
         RunMethodS("Abzug2FibuKontoGetObject", mtd_sig);
         return ((CacheBinaryReturnValue)mtd_sig.ReturnValue).Value;
@@ -585,7 +580,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tString);
         RunMethodS("Abzug2FibuKontoGetObjectId", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
       }
@@ -605,7 +600,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tString);
         mtd_sig.Add(force, false);
         RunMethodS("Abzug2FibuKontoGetObjectId", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -625,7 +620,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tStatus);
         mtd_sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2FibuKontoIsValid", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -646,7 +641,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tStatus);
         mtd_sig.Add(newvalue, false);
         RunMethodS("Abzug2FibuKontoSetObject", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -667,7 +662,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(Connection,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(Connection,ClientTypeId.tStatus);
         mtd_sig.Add(newid, false);
         RunMethodS("Abzug2FibuKontoSetObjectId", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -690,7 +685,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tStatus);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2IsValid", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -710,7 +705,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tString);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2LogicalToDisplay", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -733,7 +728,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.DOUBLE);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tDouble);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2ProzentDisplayToLogical", mtd_sig);
         return ((CacheDoubleReturnValue)mtd_sig.ReturnValue).Value;
@@ -753,7 +748,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tStatus);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2ProzentIsValid", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -773,7 +768,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tString);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2ProzentLogicalToDisplay", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -796,7 +791,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STRING);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tString);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2TextDisplayToLogical", mtd_sig);
         return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -816,7 +811,7 @@ public new const string ServerClassName = "GarlaRio.BestStrg";
       CacheMethodSignature mtd_sig = conn.GetMtdSignature();
       try
       {
-        mtd_sig.SetReturnType(conn,CacheTypeCode.STATUS);
+        mtd_sig.SetReturnType(conn,ClientTypeId.tStatus);
         mtd_sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2TextIsValid", mtd_sig);
         return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;

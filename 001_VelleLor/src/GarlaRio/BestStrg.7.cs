@@ -5,12 +5,6 @@ namespace GarlaRio
 	public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent
 	{
 		/// <summary>
-		/// Every static method sends its call to this server class by name. If the server class is
-		/// renamed and this string is not, every static call fails, while the instance methods,
-		/// which run on the loaded object, are unaffected.
-		/// </summary>
-		public const string ServerClassName = "GarlaRio.BestStrg";
-		/// <summary>
 		/// Static converter: it needs only an open connection, not a loaded record. It makes no
 		/// AssertIsConnected check, so the caller must pass a usable connection.
 		/// </summary>
@@ -33,7 +27,7 @@ namespace GarlaRio
 					// The return type set here must match the cast below. CacheString pairs with
 					// CacheStringReturnValue. Any other pairing fails at run time with an
 					// InvalidCastException, not at compile time.
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					// The server method name is a plain string and is not checked at compile time.
 					// It must match the server routine exactly, and the argument count and types
@@ -70,7 +64,7 @@ namespace GarlaRio
 				{
 					// CacheInteger pairs with CacheIntReturnValue below. Changing one without the
 					// other breaks the cast.
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheInteger);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3DisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -103,7 +97,7 @@ namespace GarlaRio
 					// The linked object comes back as a binary stream and is returned as a byte
 					// array. Callers get bytes, not a typed proxy, and must interpret them
 					// themselves.
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("Abzug3FibuKontoGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -128,7 +122,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("Abzug3FibuKontoGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -154,7 +148,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("Abzug3FibuKontoGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -175,7 +169,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("Abzug3FibuKontoGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -200,7 +194,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3FibuKontoIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -226,7 +220,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					RunMethodS("Abzug3FibuKontoSetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -252,7 +246,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					RunMethodS("Abzug3FibuKontoSetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -277,7 +271,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3IsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -302,7 +296,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3LogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -327,7 +321,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheDouble);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3ProzentDisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -348,7 +342,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3ProzentIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -372,7 +366,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3ProzentLogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -397,7 +391,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3TextDisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -418,7 +412,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3TextIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -439,7 +433,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3TextLogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -464,7 +458,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheInteger);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmeAnzKopienDisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -488,7 +482,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmeAnzKopienIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -512,7 +506,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmeAnzKopienLogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -538,7 +532,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("AnnahmeDrucktypGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -559,7 +553,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("AnnahmeDrucktypGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -581,7 +575,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("AnnahmeDrucktypGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -602,7 +596,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("AnnahmeDrucktypGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -626,7 +620,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmeDrucktypIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -648,7 +642,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					RunMethodS("AnnahmeDrucktypSetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -670,7 +664,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					RunMethodS("AnnahmeDrucktypSetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -696,7 +690,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("AnnahmeFusstextGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -717,7 +711,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("AnnahmeFusstextGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -739,7 +733,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("AnnahmeFusstextGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -760,7 +754,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheString);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("AnnahmeFusstextGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -781,7 +775,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmeFusstextIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -803,7 +797,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					RunMethodS("AnnahmeFusstextSetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -825,7 +819,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					RunMethodS("AnnahmeFusstextSetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -851,7 +845,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("AnnahmescheinEMailTextGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -875,7 +869,7 @@ namespace GarlaRio
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("AnnahmescheinEMailTextGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;

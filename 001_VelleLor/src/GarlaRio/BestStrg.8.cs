@@ -12,13 +12,8 @@ namespace GarlaRio
   /// the server and unwraps its typed return value. Instance members act on the object this proxy
   /// is bound to, static members need only a connection.
   /// </summary>
-  public class BestStrg : InterSystems.Data.CacheTypes.CachePersistent 
+  public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent 
   {
-    /// <summary>
-    /// Every static class-method call passes this name, so it must match the server class exactly;
-    /// a mismatch fails at call time, not at compile time.
-    /// </summary>
-    public const string ServerClassName = "GarlaRio.BestStrg";
 
     public virtual string AnnahmescheinEMailTextGetObjectId()
     {

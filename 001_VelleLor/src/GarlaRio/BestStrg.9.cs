@@ -7,11 +7,6 @@ namespace GarlaRio
 
   public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// Static class methods pass this name to the server to pick the class to run, so it must match
-    /// the server-side class name exactly.
-    /// </summary>
-    public const string ServerClassName = "GarlaRio.BestStrg";
 
     /// <summary>
     ///  Method BestellungDrucktypGetObject for Stream<br>

@@ -195,7 +195,7 @@ namespace GarlaRio
                     {
 				        // Declared as INTEGER, which comes back as a nullable value. An unset
 				        // FormularTyp reads as null.
-				        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.INTEGER);
+				        mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 				        this.GetPropertyS("FormularTyp", mtdSignature);
 				        return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
 			        }
@@ -244,7 +244,7 @@ namespace GarlaRio
                     {
 				        // String properties come back through a string return value. Fusstext,
 				        // Kopftext and Sprachcode all follow this pattern.
-				        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+				        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				        this.GetPropertyS("Fusstext", mtdSignature);
 				        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 			        }
@@ -292,7 +292,7 @@ namespace GarlaRio
                     {
 				        // Declared as an array of strings, so Konditionen comes back as a keyed
 				        // string collection rather than a single value.
-				        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.ARRAY, CacheMethodSignatureArgType.STRING);
+				        mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 				        this.GetPropertyS("Konditionen", mtdSignature);
 				        // The returned collection is a proxy object, read through an object return
 				        // value like the references above.
@@ -341,7 +341,7 @@ namespace GarlaRio
 			        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			        try
                     {
-				        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+				        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				        this.GetPropertyS("Kopftext", mtdSignature);
 				        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 			        }
@@ -388,7 +388,7 @@ namespace GarlaRio
 			        try
                     {
 				        // Same array-of-strings shape as Konditionen.
-				        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.ARRAY, CacheMethodSignatureArgType.STRING);
+				        mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 				        this.GetPropertyS("Spezifikationen", mtdSignature);
 				        return (CacheArrayOfStrings) ((CacheObjReturnValue) mtdSignature.ReturnValue).Value;
 			        }
@@ -434,7 +434,7 @@ namespace GarlaRio
 			        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			        try
                     {
-				        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+				        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				        this.GetPropertyS("Sprachcode", mtdSignature);
 				        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 			        }
@@ -527,7 +527,7 @@ namespace GarlaRio
 		        try
 		        {
 			        // VOID: only the server-side effect matters, and nothing is read back.
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.VOID);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
 			        mtdSignature.Add(id);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
 		        }
@@ -549,7 +549,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(concurrency);
 			        // The true flag passes the value by reference, so the server's value can be
 			        // copied back after the call. The plain argument before it gets no such
@@ -582,7 +582,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(concurrency);
 			        mtdSignature.Add(deletecount, true);
 			        mtdSignature.Add(instancecount, true);
@@ -613,7 +613,7 @@ namespace GarlaRio
 		        try
 		        {
 			        // Returned as a nullable integer from the server, not as a bool.
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.INTEGER);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 			        mtdSignature.Add(isclass);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 			        return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -636,7 +636,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
 		        }
@@ -658,7 +658,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(pStartId);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -681,7 +681,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(pStartId);
 			        mtdSignature.Add(pEndId);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -705,7 +705,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(pStartId);
 			        mtdSignature.Add(pEndId);
 			        mtdSignature.Add(lockExtent);
@@ -731,7 +731,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.BINARY);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 			        this.RunMethodS("BestellungskopfGetObject", mtdSignature);
 			        return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 		        }
@@ -754,7 +754,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.BINARY);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 			        mtdSignature.Add(force);
 			        this.RunMethodS("BestellungskopfGetObject", mtdSignature);
 			        return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -778,7 +778,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        this.RunMethodS("BestellungskopfGetObjectId", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 		        }
@@ -801,7 +801,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        mtdSignature.Add(force);
 			        this.RunMethodS("BestellungskopfGetObjectId", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -824,7 +824,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(K1);
 			        mtdSignature.Add(K2);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungskopfIndexDelete", mtdSignature);
@@ -848,7 +848,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(K1);
 			        mtdSignature.Add(K2);
 			        mtdSignature.Add(concurrency);
@@ -873,7 +873,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.BOOLEAN);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			        mtdSignature.Add(K1);
 			        mtdSignature.Add(K2);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungskopfIndexExists", mtdSignature);
@@ -897,7 +897,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.BOOLEAN);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			        mtdSignature.Add(K1);
 			        mtdSignature.Add(K2);
 			        // Passed by reference so the server's id can be read back into the caller's
@@ -1006,7 +1006,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(value);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungskopfIsValid", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1030,7 +1030,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 			        mtdSignature.Add(newvalue, false);
 			        this.RunMethodS("BestellungskopfSetObject", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1054,7 +1054,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 			        mtdSignature.Add(newid, false);
 			        this.RunMethodS("BestellungskopfSetObjectId", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1077,7 +1077,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.INTEGER);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "FormularTypDisplayToLogical", mtdSignature);
 			        return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -1100,7 +1100,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "FormularTypIsValid", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1123,7 +1123,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "FormularTypLogicalToDisplay", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1146,7 +1146,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "FusstextDisplayToLogical", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1169,7 +1169,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "FusstextIsValid", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1192,7 +1192,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "FusstextLogicalToDisplay", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1216,7 +1216,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        mtdSignature.Add(Key);
 			        this.RunMethodS("GetKondition", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1239,7 +1239,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(Oid);
 			        mtdSignature.Add(Key);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "GetKonditionClass", mtdSignature);
@@ -1264,7 +1264,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        mtdSignature.Add(Key);
 			        this.RunMethodS("GetSpezifikation", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1287,7 +1287,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(Oid);
 			        mtdSignature.Add(Key);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "GetSpezifikationClass", mtdSignature);
@@ -1311,7 +1311,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(K1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1334,7 +1334,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(K1);
 			        mtdSignature.Add(concurrency);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1358,7 +1358,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.BOOLEAN);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			        mtdSignature.Add(K1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
 			        return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -1381,7 +1381,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.BOOLEAN);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			        mtdSignature.Add(K1);
 			        mtdSignature.Add(id, true);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1483,7 +1483,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "KonditionenDisplayToLogical", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1507,7 +1507,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.BINARY);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 			        this.RunMethodS("KonditionenGetObject", mtdSignature);
 			        return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 		        }
@@ -1530,7 +1530,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.BINARY);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 			        mtdSignature.Add(force);
 			        this.RunMethodS("KonditionenGetObject", mtdSignature);
 			        return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -1554,7 +1554,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        this.RunMethodS("KonditionenGetObjectId", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 		        }
@@ -1577,7 +1577,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        mtdSignature.Add(force);
 			        this.RunMethodS("KonditionenGetObjectId", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1600,7 +1600,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "KonditionenIsValid", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1623,7 +1623,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "KonditionenLogicalToDisplay", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1646,7 +1646,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "KopftextDisplayToLogical", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1669,7 +1669,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "KopftextIsValid", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1692,7 +1692,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "KopftextLogicalToDisplay", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1716,7 +1716,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.VOID);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
 			        mtdSignature.Add(Key);
 			        mtdSignature.Add(Value);
 			        this.RunMethodS("SetKondition", mtdSignature);
@@ -1740,7 +1740,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.VOID);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
 			        mtdSignature.Add(Key);
 			        mtdSignature.Add(Value);
 			        this.RunMethodS("SetSpezifikation", mtdSignature);
@@ -1763,7 +1763,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "SpezifikationenDisplayToLogical", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1787,7 +1787,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.BINARY);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 			        this.RunMethodS("SpezifikationenGetObject", mtdSignature);
 			        return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 		        }
@@ -1810,7 +1810,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.BINARY);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 			        mtdSignature.Add(force);
 			        this.RunMethodS("SpezifikationenGetObject", mtdSignature);
 			        return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -1834,7 +1834,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        this.RunMethodS("SpezifikationenGetObjectId", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 		        }
@@ -1857,7 +1857,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        mtdSignature.Add(force);
 			        this.RunMethodS("SpezifikationenGetObjectId", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1880,7 +1880,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "SpezifikationenIsValid", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1903,7 +1903,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "SpezifikationenLogicalToDisplay", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1926,7 +1926,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "SprachcodeDisplayToLogical", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1949,7 +1949,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "SprachcodeIsValid", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1972,7 +1972,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			        mtdSignature.Add(_argument1);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "SprachcodeLogicalToDisplay", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1996,7 +1996,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.BINARY);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 			        this.RunMethodS("TitelblattGetObject", mtdSignature);
 			        return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
 		        }
@@ -2019,7 +2019,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.BINARY);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 			        mtdSignature.Add(force);
 			        this.RunMethodS("TitelblattGetObject", mtdSignature);
 			        return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -2043,7 +2043,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        this.RunMethodS("TitelblattGetObjectId", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 		        }
@@ -2066,7 +2066,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STRING);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 			        mtdSignature.Add(force);
 			        this.RunMethodS("TitelblattGetObjectId", mtdSignature);
 			        return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2089,7 +2089,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(conn, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			        mtdSignature.Add(value);
 			        CacheObject.RunClassMethodS(conn, ServerClassName, "TitelblattIsValid", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2113,7 +2113,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 			        mtdSignature.Add(newvalue, false);
 			        this.RunMethodS("TitelblattSetObject", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2137,7 +2137,7 @@ namespace GarlaRio
 		        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		        try
 		        {
-			        mtdSignature.SetReturnType(Connection, CacheMethodSignatureArgType.STATUS);
+			        mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 			        mtdSignature.Add(newid, false);
 			        this.RunMethodS("TitelblattSetObjectId", mtdSignature);
 			        return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;

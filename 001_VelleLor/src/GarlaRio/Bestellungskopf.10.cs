@@ -9,12 +9,6 @@ namespace GarlaRio
     
     public partial class Bestellungskopf : CachePersistent
     {
-        /// <summary>
-        /// Server-side class name that every static wrapper passes to RunClassMethodS; renaming the
-        /// server class without changing this string makes every static call here target a class
-        /// that no longer matches.
-        /// </summary>
-        public const string ServerClassName = "GarlaRio.Bestellungskopf";
         
         /// <summary>
         /// Return a byte array for the instance value of property "Sachbearbeiter" 
@@ -426,7 +420,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
                 try {
-                    _MethodSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _MethodSignature.Add(kopfId, false);
                     // The arguments go in the server's order: first kopfId, then the flag value.
                     _MethodSignature.Add(notAutoMutiert, false);
@@ -998,7 +992,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _MethodSignature = conn.GetMtdSignature();
                 try {
-                    _MethodSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _MethodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _MethodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VerbuchtDisplayToLogical", _MethodSignature);
                     // The cast must match the tBoolean return type set above, or an

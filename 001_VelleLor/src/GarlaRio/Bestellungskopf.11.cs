@@ -8,11 +8,6 @@ namespace GarlaRio
 
    public partial class Bestellungskopf : InterSystems.Data.CacheTypes.CachePersistent
    {
-      /// <summary>
-      /// Name of the server class that all static class-method calls below are sent to. It must
-      /// match the server-side class exactly.
-      /// </summary>
-      public const string ServerClassName =  "GarlaRio.Bestellungskopf";
 
       /// <summary>Method <b>VerbuchtIsValid</b> validates the value of VerbuchtIsValid for Flag "Verbucht".</summary>
       /// <param name="conn"> <br> Type: <see cref="InterSystems.Data.CacheClient.CacheConnection">InterSystems.Data.CacheClient.CacheConnection</see></param>

@@ -10,11 +10,6 @@ namespace GarlaRio
 
    public partial class Bestellungskopf : CachePersistent
 {
-	/// <summary>
-	/// These two constants must match the server class name and checksum, or
-	/// ValidateRuntimeMetaInfo compares against the wrong definition.
-	/// </summary>
-	public new const string ServerClassName = "GarlaRio.Bestellungskopf";
 	public new const long ClassCheckSum = 20841;
 	private static Dictionary<string, int> CheckSumMethodDict = null;
 	private static Dictionary<string, int> CheckSumQueryDict = null;
@@ -32,7 +27,7 @@ namespace GarlaRio
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(conn, CacheProxyDataType.Status);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				RunClassMethodS(conn, ServerClassName, "ZahlungskonditionIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -57,7 +52,7 @@ namespace GarlaRio
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(Connection, CacheProxyDataType.Status);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue);
 				 RunMethodS("ZahlungskonditionSetObject", mtdSignature);
 				 return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -78,7 +73,7 @@ namespace GarlaRio
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(Connection, CacheProxyDataType.Status);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid);
 				 RunMethodS("ZahlungskonditionSetObjectId", mtdSignature);
 				 return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;

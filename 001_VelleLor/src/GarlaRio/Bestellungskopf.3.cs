@@ -11,13 +11,6 @@ namespace GarlaRio
 public partial class Bestellungskopf : CachePersistent
 {
 
-
-    /// <summary>
-    /// The server class name is sent with every class-method call, as in SysComposeOid. It must
-    /// match the class name on the server exactly or those calls fail.
-    /// </summary>
-    public const string ServerClassName = "GarlaRio.Bestellungskopf";
-
     #region Property Definitions
 
 
@@ -388,7 +381,7 @@ public partial class Bestellungskopf : CachePersistent
         AssertIsConnected(); Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature tSignature = Connection.GetMtdSignature();
         try {
-          tSignature.SetReturnType(Connection, ClientTypeId.tBoolean);
+          tSignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Verbucht", tSignature);
           return ((CacheBooleanReturnValue)tSignature.ReturnValue).Value;
         } finally { tSignature.Clear(); Connection.PostProcessing(); } } }

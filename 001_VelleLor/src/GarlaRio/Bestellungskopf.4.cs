@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 
 public partial class Bestellungskopf : CachePersistent {
-	public const string ServerClassName = "GarlaRio.Bestellungskopf";
 
 	/// <summary>
 	/// Deletes every stored record of the server class through %DeleteExtent and reports the counts
@@ -427,7 +426,7 @@ public partial class Bestellungskopf : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature classmtdsig = conn.GetMtdSignature();
 			try {
-				classmtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+				classmtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				classmtdsig.Add(K1, conn, typeof(DBDebiKredi.Kreditor), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", classmtdsig);
 
@@ -451,7 +450,7 @@ public partial class Bestellungskopf : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature classmtdsig = conn.GetMtdSignature();
 			try {
-				classmtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+				classmtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				classmtdsig.Add(K1, conn, typeof (DBDebiKredi.Kreditor), false);
 				classmtdsig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", classmtdsig);

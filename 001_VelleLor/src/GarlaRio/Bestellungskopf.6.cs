@@ -6,11 +6,6 @@ namespace GarlaRio
 {
   public partial class Bestellungskopf : CachePersistent
   {
-    /// <summary>
-    /// Static calls are dispatched by this name, so it must match the server class exactly; a
-    /// mismatch fails only when a class method is run, not at compile time.
-    /// </summary>
-    public const string ServerClassName = "GarlaRio.Bestellungskopf";
     #region INSTANCE METHODS
     /// <summary>Returns the object id value for the property "Bestellart".
     /// Generated from Method 'BestellartGetObjectId'.<br></br>

@@ -6,11 +6,6 @@ namespace GarlaRio
 {
   public partial class Bestellungskopf : CachePersistent
   {
-  /// <summary>
-  /// Server class name that every static method passes to RunClassMethodS. It must match the
-  /// server-side class exactly, or the class-method calls will not resolve.
-  /// </summary>
-  public const string ServerClassName = "GarlaRio.Bestellungskopf";
 
   /// <summary>
   /// Sets the Fusstext reference by object id through the instance method of the same name. The

@@ -6,12 +6,6 @@ namespace GarlaRio
 
 	public partial class Bestellungskopf : CachePersistent
         {
-                /// <summary>
-                /// Every call below passes this string as the server class to run against, so it
-                /// must match the server class name exactly; a mismatch makes every method fail on
-                /// the server rather than at compile time.
-                /// </summary>
-                public const string ServerClassName = "GarlaRio.Bestellungskopf";
 
 	/// ClassMethod GetMandPlz(MandantOid As %String)
         public static string GetMandPlz(CacheConnection conn, string MandantOid)

@@ -10,8 +10,6 @@ namespace GarlaRio
 /// </summary>
 	public partial class Bestellungskopf : InterSystems.Data.CacheTypes.CachePersistent
 	{
-	/// <value>GarlaRio.Bestellungskopf</value>
-		public const string ServerClassName = "GarlaRio.Bestellungskopf";
 
 		/// <summary>
 		/// <p>Function ClassLevel API</p>

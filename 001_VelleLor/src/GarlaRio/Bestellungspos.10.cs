@@ -2,12 +2,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 namespace GarlaRio {
 	public partial class Bestellungspos : CachePersistent {
-		/// <summary>
-		/// Name of the server-side class every call below is dispatched to. Renaming the class on
-		/// the server without changing this string makes every call here fail at run time, because
-		/// the method names are resolved by string, not at compile time.
-		/// </summary>
-		public const string ServerClassName = "GarlaRio.Bestellungspos";
 		public static CacheStatus Nettobetrag1MwstbetragEWIsValid(CacheConnection conn, string _argument1) {
 			try {
 				// The connection is locked for the whole call because the method signature object

@@ -10,12 +10,6 @@ namespace GarlaRio
     /// </summary>
     public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// Every static call below sends this name as the server class, so it must match the
-        /// persistent class on the server exactly. Changing it redirects all class methods and the
-        /// Extent query together.
-        /// </summary>
-        public const string ServerClassName = "GarlaRio.Bestellungspos";
 
         /// <summary>
         ///  This method converts 'val' from the display format to the logical

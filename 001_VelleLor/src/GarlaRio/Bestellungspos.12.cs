@@ -7,8 +7,6 @@ namespace GarlaRio {
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheClient.Gen;
-    using InterSystems.Data.CacheClient.Gen.IO;
     using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     
@@ -17,12 +15,6 @@ namespace GarlaRio {
     /// GarlaRio.Bestellungspos</EM></B><br/>
     /// </summary>
     public partial class Bestellungspos : CachePersistent {
-        
-        /// <summary>
-        /// This must match the server class name exactly. It is used for opening, deleting,
-        /// existence checks and metadata validation.
-        /// </summary>
-        public const string ServerClassName = "GarlaRio.Bestellungspos";
         
         /// <summary>
         /// Compared with the server during ValidateRuntimeMetaInfo. It has to be regenerated

@@ -8,11 +8,6 @@ namespace GarlaRio
 {
 	public partial class Bestellungspos : CachePersistent
 	{
-		/// <summary>
-		/// Name of the server-side class that every class-method call below targets; it must match
-		/// the class on the server exactly, or RunClassMethodS reaches the wrong class or fails.
-		/// </summary>
-		public const string ServerClassName = "GarlaRio.Bestellungspos";
 		public virtual System.Nullable<decimal> MwstSatz
 		{ 
 			get
@@ -37,7 +32,7 @@ namespace GarlaRio
 						// The return type has to be declared before GetPropertyS runs, because the
 						// reply is decoded by it. NUMERIC comes back as CacheDecimalReturnValue,
 						// so the cast on the next line must keep matching this type code.
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("MwstSatz", sig);
 						// The result is nullable, so a property left empty on the server can come
 						// back as null, not zero.
@@ -104,7 +99,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("MwstSatzExport", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -166,7 +161,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag1ExklMwstEW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -196,7 +191,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag1ExklMwstFW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -226,7 +221,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag1InklMwstEW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -256,7 +251,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag1InklMwstFW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -286,7 +281,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag1MwstbetragEW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -316,7 +311,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag1MwstbetragFW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -350,7 +345,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag2ExklMwstEW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -380,7 +375,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag2ExklMwstFW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -410,7 +405,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag2InklMwstEW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -440,7 +435,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag2InklMwstFW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -470,7 +465,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag2MwstbetragEW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -500,7 +495,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Nettobetrag2MwstbetragFW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -532,7 +527,7 @@ namespace GarlaRio
 					{
 						// STRING must line up with the CacheStringReturnValue cast; if the type
 						// code changes, the cast throws InvalidCastException.
-						sig.SetReturnType(Connection, CacheTypeCode.STRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("ParzellenNr", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -591,7 +586,7 @@ namespace GarlaRio
 					{
 						// INTEGER is read as CacheIntReturnValue and exposed as long?. Server
 						// values outside the long range do not fit this type.
-						sig.SetReturnType(Connection, CacheTypeCode.INTEGER);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("PositionsNr", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -652,7 +647,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Preis", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -709,7 +704,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("PreisFW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -770,7 +765,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("RabattBetrag", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -827,7 +822,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("RabattBetragFW", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -884,7 +879,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("RabattProzent", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -1003,7 +998,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.NUMERIC);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Warenaufwand", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -1064,7 +1059,7 @@ namespace GarlaRio
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.INTEGER);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("ZusatztextID", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -1126,7 +1121,7 @@ namespace GarlaRio
 				{
 					// VOID return: the server call is made, but no value is read back and nothing
 					// is returned to the caller.
-					sig.SetReturnType(conn, CacheTypeCode.VOID);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -1158,7 +1153,7 @@ namespace GarlaRio
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					// true marks the argument as by reference, so after the call the server's
 					// value can be read from sig.Arguments.
@@ -1201,7 +1196,7 @@ namespace GarlaRio
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -1238,7 +1233,7 @@ namespace GarlaRio
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.INTEGER);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;

@@ -30,7 +30,7 @@ namespace GarlaRio
                     // The return type must be declared before the call runs. The cast when reading
                     // ReturnValue must match it, or an InvalidCastException is thrown after the
                     // server call has already happened.
-                    _mtdSignature.SetReturnType(Connection, CacheType.Status);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _mtdSignature.Add(newvalue);
                     // RunMethodS runs the server method on this object's server instance. The
                     // arguments reach it in the order they were added.
@@ -60,7 +60,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(Connection, CacheType.Status);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _mtdSignature.Add(newid);
                     RunMethodS("ArtikelSetObjectId", _mtdSignature);
 
@@ -87,7 +87,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(Connection, CacheType.Binary);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject", _mtdSignature);
 
                     return ((CacheBinaryReturnValue)_mtdSignature.ReturnValue).Value;
@@ -116,7 +116,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(Connection, CacheType.Binary);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     _mtdSignature.Add(force);
                     RunMethodS("ArtikelGetObject", _mtdSignature);
 
@@ -144,7 +144,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(Connection, CacheType.String);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId", _mtdSignature);
 
                     return ((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -171,7 +171,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(Connection, CacheType.String);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     _mtdSignature.Add(force);
                     RunMethodS("ArtikelGetObjectId", _mtdSignature);
 
@@ -184,21 +184,6 @@ namespace GarlaRio
                 }
             }
         }
-
-
-
-
-        /// <summary>
-        /// All static calls address the server class by this name. It must match the server class
-        /// exactly, or every class method call fails on the server.
-        /// </summary>
-        public const string ServerClassName = "GarlaRio.Bestellungspos";
-
-        /// <summary>
-        /// This is a plain auto-property. Reading or setting it never calls the server and is not
-        /// kept in step with ArtikelGetObject or ArtikelSetObject.
-        /// </summary>
-        public virtual DBFakturierung.Artikel Artikel  {get;set;}
 
     }
 }       // EOC
@@ -227,7 +212,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     // Class method call: it needs no object instance, only the connection and the
                     // class name.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSignature);
@@ -256,7 +241,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(pStartId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSignature);
 
@@ -285,7 +270,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(pStartId);
                     _mtdSignature.Add(pEndId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSignature);
@@ -315,7 +300,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(pStartId);
                     _mtdSignature.Add(pEndId);
                     _mtdSignature.Add(lockExtent);
@@ -343,7 +328,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Date);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDate);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmedatumDisplayToLogical", _mtdSignature);
                     return ((CacheDateReturnValue)_mtdSignature.ReturnValue).Value;
@@ -367,7 +352,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmedatumIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -392,8 +377,8 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.String);
-                    _mtdSignature.Add(_argument1, CacheType.Date);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
+                    _mtdSignature.Add(_argument1, ClientTypeId.tDate);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmedatumLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
                 }
@@ -417,7 +402,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Boolean);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _mtdSignature.Add(K1, conn, typeof ( DBFakturierung.Artikel )  );          
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", _mtdSignature);
 
@@ -444,7 +429,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Boolean);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _mtdSignature.Add(K1, conn, typeof ( DBFakturierung.Artikel )  );
                     // The true flag sends id by reference, so the server's value can be read back
                     // after the call.
@@ -478,7 +463,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -503,7 +488,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Int);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelcodeDisplayToLogical", _mtdSignature);
                     return ((CacheIntReturnValue)_mtdSignature.ReturnValue).Value;
@@ -527,7 +512,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelcodeIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -551,7 +536,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.String);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelcodeLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -577,7 +562,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Double);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstEWDisplayToLogical", _mtdSignature);
                     return ((CacheDoubleReturnValue)_mtdSignature.ReturnValue).Value;
@@ -602,7 +587,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstEWIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -626,7 +611,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.String);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstEWLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -651,7 +636,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Double);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstFWDisplayToLogical", _mtdSignature);
                     return ((CacheDoubleReturnValue)_mtdSignature.ReturnValue).Value;
@@ -675,7 +660,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstFWIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -699,7 +684,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.String);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstFWLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -724,7 +709,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Double);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InProzentDisplayToLogical", _mtdSignature);
                     return ((CacheDoubleReturnValue)_mtdSignature.ReturnValue).Value;
@@ -748,7 +733,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InProzentIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -772,7 +757,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.String);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InProzentLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -796,7 +781,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Double);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstEWDisplayToLogical", _mtdSignature);
                     return ((CacheDoubleReturnValue)_mtdSignature.ReturnValue).Value;
@@ -820,7 +805,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstEWIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -844,7 +829,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.String);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstEWLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -868,7 +853,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Double);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstFWDisplayToLogical", _mtdSignature);
                     return ((CacheDoubleReturnValue)_mtdSignature.ReturnValue).Value;
@@ -892,7 +877,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.Status);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstFWIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -916,7 +901,7 @@ namespace GarlaRio
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    _mtdSignature.SetReturnType(conn, CacheType.String);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     _mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1InklMwstFWLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;

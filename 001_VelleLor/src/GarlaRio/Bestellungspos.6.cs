@@ -7,11 +7,6 @@ namespace GarlaRio
 {
   public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// Every static call names the server class with this string. It has to match the server-side
-    /// class name exactly, or the class method cannot be found.
-    /// </summary>
-    public const string ServerClassName = "GarlaRio.Bestellungspos";
 
     #region Class Methods
 
@@ -32,7 +27,7 @@ namespace GarlaRio
         {
           // The return type has to be set before any argument is added and before the call is run,
           // because the cast after the call relies on the matching return-value class.
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Boolean);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
           // Arguments are sent by position. Adding them in a different order would shift every
           // value the server routine receives.
@@ -78,7 +73,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.Stream);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
           RunMethodS("BestellungskopfGetObject", tmpMtdSig);
 
@@ -106,7 +101,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.Stream);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
           // A nullable long is passed as it stands. Whether null is sent as an empty value is
           // decided by the provider.
@@ -138,7 +133,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.String);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
           RunMethodS("BestellungskopfGetObjectId", tmpMtdSig);
 
@@ -162,7 +157,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.String);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
           tmpMtdSig.Add(force, false);
 
@@ -189,7 +184,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(value, false);
 
@@ -220,7 +215,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(newvalue, false);
 
@@ -250,7 +245,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(newid, false);
 
@@ -279,7 +274,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.Stream);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
           RunMethodS("BestellungsposZusatzGetObject", tmpMtdSig);
 
@@ -303,7 +298,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.Stream);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
           tmpMtdSig.Add(force, false);
 
@@ -329,7 +324,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.String);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
           RunMethodS("BestellungsposZusatzGetObjectId", tmpMtdSig);
 
@@ -353,7 +348,7 @@ namespace GarlaRio
         try
         {
 
-          tmpMtdSig.SetReturnType(Connection, CacheDataType.String);
+          tmpMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
           tmpMtdSig.Add(force, false);
 
@@ -376,7 +371,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(value, false);
 
@@ -403,7 +398,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Double);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -430,7 +425,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Double);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -457,7 +452,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -484,7 +479,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.String);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tString);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -507,7 +502,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -530,7 +525,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.String);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tString);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -553,7 +548,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Double);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -576,7 +571,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Double);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -599,7 +594,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -622,7 +617,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.String);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tString);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -645,7 +640,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -668,7 +663,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.String);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tString);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -697,7 +692,7 @@ namespace GarlaRio
         {
           // Currency is mapped to CacheDecimalReturnValue, so the result is decimal rather than
           // the double the amount conversions use.
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Currency);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tDecimal);
 
           tmpMtdSig.Add(mandOid, false);
           tmpMtdSig.Add(betrag, false);
@@ -726,7 +721,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Currency);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tDecimal);
 
           tmpMtdSig.Add(betrag, false);
           tmpMtdSig.Add(prozentsatz, false);
@@ -755,7 +750,7 @@ namespace GarlaRio
         try
         {
           // With None no return value is cast. Adding a cast here would fail.
-          tmpMtdSig.SetReturnType(conn, CacheDataType.None);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 
           tmpMtdSig.Add(BestellungOid, false);
           tmpMtdSig.Add(AltPosNr, false);
@@ -781,7 +776,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(myId, false);
 
@@ -809,7 +804,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.String);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tString);
 
           tmpMtdSig.Add(BestellungOid, false);
           tmpMtdSig.Add(PosNr, false);
@@ -837,7 +832,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Boolean);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
           tmpMtdSig.Add(BestellungOid, false);
           tmpMtdSig.Add(PosNr, false);
@@ -865,7 +860,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Boolean);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
           tmpMtdSig.Add(BestellungOid, false);
 
@@ -892,7 +887,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Double);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -918,7 +913,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.Status);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
           tmpMtdSig.Add(_argument1, false);
 
@@ -944,7 +939,7 @@ namespace GarlaRio
         CacheMethodSignature tmpMtdSig = conn.GetMtdSignature();
         try
         {
-          tmpMtdSig.SetReturnType(conn, CacheDataType.String);
+          tmpMtdSig.SetReturnType(conn, ClientTypeId.tString);
 
           tmpMtdSig.Add(_argument1, false);
 

@@ -10,10 +10,6 @@ namespace GarlaRio
   /// <class>GarlaRio.Bestellungspos</class> from the database.</summary>
   public partial class Bestellungspos : CachePersistent
   {
-    /// <summary>
-    /// The name of the persistent class for the object <code>Bestellungspos</code>.
-    /// </summary>
-    public const string ServerClassName = "GarlaRio.Bestellungspos";
 
 
     /// <summary>

@@ -8,11 +8,6 @@ using InterSystems.Data.CacheClient;
 public partial class Bestellungspos : CachePersistent
 {
 	/// <summary>
-	/// The server class name that every static call below is routed to. It must match the server
-	/// class exactly, or each RunClassMethodS call fails.
-	/// </summary>
-	public new const string ServerClassName = "GarlaRio.Bestellungspos";
-	/// <summary>
 	/// Deletes the line with the two-part key K1, K2. Failure comes back in the returned
 	/// CacheStatus rather than as an exception, so callers must check it. The arguments are added
 	/// in the server's parameter order: K1, K2, then concurrency.
@@ -30,7 +25,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(K1);
 				msig.Add(K2);
 				msig.Add(concurrency);
@@ -59,7 +54,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Boolean);
+				msig.SetReturnType(conn, ClientTypeId.tBool);
 				msig.Add(K1);
 				msig.Add(K2);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -84,7 +79,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Boolean);
+				msig.SetReturnType(conn, ClientTypeId.tBool);
 				msig.Add(K1);
 				msig.Add(K2);
 				// The true flag marks this argument as by-reference, so the server's output can be
@@ -193,7 +188,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Double);
+				msig.SetReturnType(conn, ClientTypeId.tDouble);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KorrekturMwstDisplayToLogical", msig);
 				return ((CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -217,7 +212,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KorrekturMwstIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -241,7 +236,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.String);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KorrekturMwstLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -268,7 +263,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Binary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				// RunMethodS calls the method on this server object. The static methods instead
 				// name ServerClassName explicitly.
 				RunMethodS("LagerbewegungGetObject", msig);
@@ -294,7 +289,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Binary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				msig.Add(force);
 				RunMethodS("LagerbewegungGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -318,7 +313,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.String);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("LagerbewegungGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
 			}
@@ -338,7 +333,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.String);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				msig.Add(force);
 				RunMethodS("LagerbewegungGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -361,7 +356,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "LagerbewegungIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -385,7 +380,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Binary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("LagerortGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
 			}
@@ -405,7 +400,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Binary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				msig.Add(force);
 				RunMethodS("LagerortGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -426,7 +421,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.String);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("LagerortGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
 			}
@@ -446,7 +441,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.String);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				msig.Add(force);
 				RunMethodS("LagerortGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -466,7 +461,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "LagerortIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -491,7 +486,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Status);
+				msig.SetReturnType(Connection, ClientTypeId.tStatus);
 				msig.Add(newvalue);
 				RunMethodS("LagerortSetObject", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -515,7 +510,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Status);
+				msig.SetReturnType(Connection, ClientTypeId.tStatus);
 				msig.Add(newid);
 				RunMethodS("LagerortSetObjectId", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -539,7 +534,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.BigInt);
+				msig.SetReturnType(conn, ClientTypeId.tInt);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "LagerstatusDisplayToLogical", msig);
 				return ((CacheIntReturnValue) msig.ReturnValue).Value;
@@ -559,7 +554,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "LagerstatusIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -583,7 +578,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.String);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "LagerstatusLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -606,7 +601,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Double);
+				msig.SetReturnType(conn, ClientTypeId.tDouble);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MargeProzentDisplayToLogical", msig);
 				return ((CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -629,7 +624,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MargeProzentIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -649,7 +644,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.String);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MargeProzentLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -672,7 +667,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Double);
+				msig.SetReturnType(conn, ClientTypeId.tDouble);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", msig);
 				return ((CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -696,7 +691,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -719,7 +714,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.String);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -743,7 +738,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Binary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("MengeneinheitGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
 			}
@@ -763,7 +758,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Binary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				msig.Add(force);
 				RunMethodS("MengeneinheitGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -787,7 +782,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.String);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("MengeneinheitGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
 			}
@@ -807,7 +802,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.String);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				msig.Add(force);
 				RunMethodS("MengeneinheitGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -830,7 +825,7 @@ public partial class Bestellungspos : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MengeneinheitIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;

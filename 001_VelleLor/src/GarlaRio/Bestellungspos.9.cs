@@ -8,12 +8,6 @@ using InterSystems.Data.CacheTypes;
 
 public partial class Bestellungspos : CachePersistent {
 
-  /// <summary>
-  /// Server class every static call below is dispatched to by name; it must match the class
-  /// compiled on the Caché server, or each RunClassMethodS call fails to resolve.
-  /// </summary>
-  public const string ServerClassName = "GarlaRio.Bestellungspos";
-
   public virtual CacheStatus MengeneinheitSetObject(System.Byte[] newvalue) {
     try {
       // The connection is the lock because the method signature object and the connection's

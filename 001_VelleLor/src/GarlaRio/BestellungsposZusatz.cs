@@ -71,15 +71,15 @@ namespace GarlaRio
             
             // Each entry holds a property name, its Caché type and a checksum. Names are
             // case-sensitive and must match the server property names.
-            PropertyInfoColn.Add(new PropertyInfo(@"Bestellungspos", (ushort)CacheDataType.OREF, 0, 52627));
+            PropertyInfoColn.Add(new PropertyInfo(@"Bestellungspos", (ushort)ClientTypeId.tObject, 0, 52627));
             // FormularIdCalc has no setter in this class; the server computes it.
-            PropertyInfoColn.Add(new PropertyInfo(@"FormularIdCalc", (ushort)CacheDataType.INTEGER, 0, 35645));
-            PropertyInfoColn.Add(new PropertyInfo(@"PrintAB", (ushort)CacheDataType.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new PropertyInfo(@"PrintAN", (ushort)CacheDataType.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new PropertyInfo(@"PrintBE", (ushort)CacheDataType.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new PropertyInfo(@"PrintBZ", (ushort)CacheDataType.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new PropertyInfo(@"PrintOA", (ushort)CacheDataType.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new PropertyInfo(@"Text", (ushort)CacheDataType.@STRING, 0, 1518));
+            PropertyInfoColn.Add(new PropertyInfo(@"FormularIdCalc", (ushort)ClientTypeId.tInt, 0, 35645));
+            PropertyInfoColn.Add(new PropertyInfo(@"PrintAB", (ushort)ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new PropertyInfo(@"PrintAN", (ushort)ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new PropertyInfo(@"PrintBE", (ushort)ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new PropertyInfo(@"PrintBZ", (ushort)ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new PropertyInfo(@"PrintOA", (ushort)ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new PropertyInfo(@"Text", (ushort)ClientTypeId.tString, 0, 1518));
             // Method names include the server's % prefix where it has one. A name missing from
             // this table would fail checksum validation against the server.
             CheckSumMethodDict.Add(@"%ComposeOid", 25785);
@@ -189,7 +189,7 @@ namespace GarlaRio
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature(); 
                     try {                         
-                        sig.SetReturnType(Connection, CacheDataType.INTEGER);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("FormularIdCalc", sig);
                         // The server value is cast to an integer return value, which matches the
                         // INTEGER type set just above.
@@ -217,7 +217,7 @@ namespace GarlaRio
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature(); 
                     try {                         
-                        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("PrintAB", sig);
                         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     }
@@ -262,7 +262,7 @@ namespace GarlaRio
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature(); 
                     try {                         
-                        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("PrintAN", sig);
                         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     }
@@ -305,7 +305,7 @@ namespace GarlaRio
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature(); 
                     try {                         
-                        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("PrintBE", sig);
                         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     }
@@ -348,7 +348,7 @@ namespace GarlaRio
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature(); 
                     try {                         
-                        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("PrintBZ", sig);
                         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     }
@@ -391,7 +391,7 @@ namespace GarlaRio
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature(); 
                     try {                         
-                        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("PrintOA", sig);
                         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     }
@@ -434,7 +434,7 @@ namespace GarlaRio
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature(); 
                     try {                         
-                        sig.SetReturnType(Connection, CacheDataType.@STRING);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Text", sig);
                         return ((CacheStringReturnValue)sig.ReturnValue).Value;
                     }
@@ -477,7 +477,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.VOID);
+                    sig.SetReturnType(conn, ClientTypeId.tVoid);
                     sig.Add(id);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
                 }
@@ -499,7 +499,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // The order of Add calls is the server argument order. The by-ref values are
                     // read back by position: concurrency is 0, deletecount 1 and instancecount 2.
                     sig.Add(concurrency);
@@ -530,7 +530,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -557,7 +557,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.INTEGER);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -580,7 +580,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }
@@ -601,7 +601,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -623,7 +623,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId);
                     sig.Add(pEndId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -646,7 +646,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId);
                     sig.Add(pEndId);
                     sig.Add(lockExtent);
@@ -672,7 +672,7 @@ namespace GarlaRio
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(Connection, CacheDataType.LIST);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("BestellungsposGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 }
@@ -694,7 +694,7 @@ namespace GarlaRio
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(Connection, CacheDataType.LIST);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig.Add(force);
                     RunMethodS("BestellungsposGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -717,7 +717,7 @@ namespace GarlaRio
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(Connection, CacheDataType.@STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("BestellungsposGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -736,7 +736,7 @@ namespace GarlaRio
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(Connection, CacheDataType.@STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force);
                     RunMethodS("BestellungsposGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -759,7 +759,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsposIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -783,7 +783,7 @@ namespace GarlaRio
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(Connection, CacheDataType.STATUS);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue);
                     RunMethodS("BestellungsposSetObject", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -806,7 +806,7 @@ namespace GarlaRio
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(Connection, CacheDataType.STATUS);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newid);
                     RunMethodS("BestellungsposSetObjectId", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -829,7 +829,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.INTEGER);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(Oid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CalcFormularId", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -851,7 +851,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.INTEGER);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FormularIdCalcDisplayToLogical", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -873,7 +873,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FormularIdCalcIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -895,7 +895,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.@STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FormularIdCalcLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -918,7 +918,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1);
                     sig.Add(K2);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -941,7 +941,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1);
                     sig.Add(K2);
                     sig.Add(concurrency);
@@ -965,7 +965,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1);
                     sig.Add(K2);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -988,7 +988,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1);
                     sig.Add(K2);
                     sig.Add(id, true);
@@ -1091,7 +1091,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.INTEGER);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
                 }
@@ -1109,7 +1109,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.INTEGER);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(count);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1128,7 +1128,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.INTEGER);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(count);
                     sig.Add(verbose);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
@@ -1148,7 +1148,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.INTEGER);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(count);
                     sig.Add(verbose);
                     sig.Add(DeferIndices);
@@ -1172,7 +1172,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.INTEGER);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(count);
                     sig.Add(verbose);
                     sig.Add(DeferIndices);
@@ -1198,7 +1198,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.INTEGER);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(count);
                     sig.Add(verbose);
                     sig.Add(DeferIndices);
@@ -1225,7 +1225,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.@STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -1247,7 +1247,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintABDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1269,7 +1269,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintABIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }
@@ -1290,7 +1290,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintABIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1312,7 +1312,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.@STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintABLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1334,7 +1334,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintANDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1353,7 +1353,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintANIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }
@@ -1371,7 +1371,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintANIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1390,7 +1390,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.@STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintANLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1412,7 +1412,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBEDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1431,7 +1431,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBEIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }
@@ -1449,7 +1449,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBEIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1468,7 +1468,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.@STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBELogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1490,7 +1490,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBZDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1509,7 +1509,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBZIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }
@@ -1527,7 +1527,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBZIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1546,7 +1546,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.@STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBZLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1568,7 +1568,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintOADisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1587,7 +1587,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintOAIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }
@@ -1605,7 +1605,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintOAIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1624,7 +1624,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.@STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PrintOALogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1646,7 +1646,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.@STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1668,7 +1668,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1687,7 +1687,7 @@ namespace GarlaRio
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try {                     
-                    sig.SetReturnType(conn, CacheDataType.@STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;

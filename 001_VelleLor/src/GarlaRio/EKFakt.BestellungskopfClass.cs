@@ -8,11 +8,6 @@ namespace GarlaRio
 
     public partial class Bestellungskopf : CachePersistent
     {
-        /// <summary>
-        /// The same class name also appears as a literal in every static call below. Renaming the
-        /// server class means changing those literals as well as this constant.
-        /// </summary>
-        public const string ServerClassName = "GarlaRio.Bestellungskopf";
 
         /// <summary>
         /// Asks the server whether the OP index holds K1. The ref id goes out and comes back from

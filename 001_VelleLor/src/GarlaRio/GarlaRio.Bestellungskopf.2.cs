@@ -4,7 +4,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 
 public partial class Bestellungskopf:CachePersistent {
-public const string ServerClassName = "GarlaRio.Bestellungskopf";
 
 public static Nullable<double> BetragMwstFWDisplayToLogical(CacheConnection conn, string _argument1){
 // Every call locks the shared connection object, so calls from several threads on one connection

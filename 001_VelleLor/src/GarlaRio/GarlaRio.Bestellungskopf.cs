@@ -38,7 +38,7 @@ namespace GarlaRio
                         // goes with CacheIntReturnValue, CURRENCY with CacheDecimalReturnValue,
                         // STRING with CacheStringReturnValue. If one is changed without the other,
                         // the cast throws InvalidCastException.
-                        _sig_.SetReturnType(this.Connection, CacheDataType.INT);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Bestellungsstatus", _sig_);
                         // The property is Nullable<long>, so callers must handle a null status.
                         return  ((CacheIntReturnValue)_sig_.ReturnValue).Value;
@@ -103,7 +103,7 @@ namespace GarlaRio
                     {
                         // Amounts are requested as CURRENCY and come back as decimal, so no
                         // floating-point rounding happens on the client.
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("BetragEWExklMwst", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -130,7 +130,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("BetragEWInklMwst", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -158,7 +158,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("BetragFWExklMwst", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -187,7 +187,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("BetragFWInklMwst", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -214,7 +214,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("BetragMwst", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -241,7 +241,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("BetragMwstFW", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -269,7 +269,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("BruttoGewinn", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -297,7 +297,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.INT);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("CodeMwst", _sig_);
                         return  ((CacheIntReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -397,7 +397,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.STRING);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Fusstext1", _sig_);
                         return  ((CacheStringReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -440,7 +440,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.STRING);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Fusstext2", _sig_);
                         return  ((CacheStringReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -483,7 +483,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.STRING);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Fusstext3", _sig_);
                         return  ((CacheStringReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -526,7 +526,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.STRING);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Fusstext4", _sig_);
                         return  ((CacheStringReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -620,7 +620,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("GewichtBrutto", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -644,7 +644,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("GewichtNetto", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -671,7 +671,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("GewichtTara", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -699,7 +699,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("Kurs", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -746,7 +746,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.INT);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Kurseinheit", _sig_);
                         return  ((CacheIntReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -887,7 +887,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("Lieferzeit", _sig_);
                         return  ((CacheDecimalReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -934,7 +934,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.STRING);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Mandant", _sig_);
                         return  ((CacheStringReturnValue)_sig_.ReturnValue).Value;
                     }
@@ -981,7 +981,7 @@ namespace GarlaRio
                     CacheMethodSignature _sig_ = this.Connection.GetMtdSignature();
                     try
                     {
-                        _sig_.SetReturnType(this.Connection, CacheDataType.STRING);
+                        _sig_.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Name", _sig_);
                         return  ((CacheStringReturnValue)_sig_.ReturnValue).Value;
                     }

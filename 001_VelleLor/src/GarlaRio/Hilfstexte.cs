@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Collections;
 using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 /// <summary>
@@ -52,9 +51,9 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
 
     // The property order and types here are what the runtime check compares. Text is the only
     // collection-typed entry.
-    PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheType.String, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("PositionsNr", CacheType.Int, 0, 30524));
-    PropertyInfoColn.Add(new PropertyInfo("Text", CacheType.Unknown, 2, 54996));
+    PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("PositionsNr", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tObject, 2, 54996));
 
     // Keys are server method names, not the C# wrapper names (for example "%ComposeOid" for
     // SysComposeOid). Several methods share a value, so a value cannot be used to tell methods
@@ -134,7 +133,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try
         {
-          cms.SetReturnType(Connection, CacheType.String);
+          cms.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", cms);
           // The return type must be set before GetPropertyS so the server value is decoded as a
           // string. The cast has to match that type.
@@ -195,7 +194,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try
         {
-          cms.SetReturnType(Connection, CacheType.Int);
+          cms.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("PositionsNr", cms);
           return ((CacheIntReturnValue)cms.ReturnValue).Value;
         }
@@ -254,7 +253,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
         {
           // Object plus String declares a collection whose elements are strings. Without the
           // element type the collection could not be cast to CacheArrayOfStrings.
-          cms.SetReturnType(Connection, CacheType.Object, CacheType.String);
+          cms.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Text", cms);
           return (CacheArrayOfStrings)((CacheObjReturnValue)cms.ReturnValue).Value;
         }
@@ -310,7 +309,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Void);
+        cms.SetReturnType(conn, ClientTypeId.tVoid);
         cms.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cms);
       }
@@ -338,7 +337,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(concurrency, false);
         // Arguments added with true are by reference. Their positions (1 and 2) are the indexes
         // read back after the call, so the order of the Add calls must not change.
@@ -376,7 +375,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(concurrency, false);
         cms.Add(deletecount, true);
         cms.Add(instancecount, true);
@@ -410,7 +409,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Int);
+        cms.SetReturnType(conn, ClientTypeId.tInt);
         cms.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cms);
         return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -438,7 +437,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
       }
@@ -463,7 +462,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -489,7 +488,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(pStartId, false);
         cms.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
@@ -516,7 +515,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(pStartId, false);
         cms.Add(pEndId, false);
         cms.Add(lockExtent, false);
@@ -548,7 +547,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Void);
+        cms.SetReturnType(conn, ClientTypeId.tVoid);
         cms.Add(HilfstextOid, false);
         cms.Add(Lang, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", cms);
@@ -578,7 +577,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(MandantOid, false);
         cms.Add(PosNr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", cms);
@@ -609,7 +608,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -635,7 +634,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -661,7 +660,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -687,7 +686,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -713,7 +712,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -739,7 +738,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -765,7 +764,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -791,7 +790,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -850,7 +849,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Int);
+        cms.SetReturnType(conn, ClientTypeId.tInt);
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", cms);
         return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -880,7 +879,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try
       {
-        cms.SetReturnType(Connection, CacheType.String);
+        cms.SetReturnType(Connection, ClientTypeId.tString);
         cms.Add(MandOid, false);
         cms.Add(Lang, false);
         RunMethodS("GetText", cms);
@@ -911,7 +910,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(myID, false);
         cms.Add(MandOid, false);
         cms.Add(Lang, false);
@@ -943,7 +942,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -969,7 +968,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(K1, false);
         cms.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cms);
@@ -996,7 +995,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Boolean);
+        cms.SetReturnType(conn, ClientTypeId.tBool);
         cms.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cms);
         return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1025,7 +1024,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Boolean);
+        cms.SetReturnType(conn, ClientTypeId.tBool);
         cms.Add(K1, false);
         cms.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cms);
@@ -1148,7 +1147,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1178,7 +1177,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Boolean);
+        cms.SetReturnType(conn, ClientTypeId.tBool);
         cms.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", cms);
         return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1204,7 +1203,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Boolean);
+        cms.SetReturnType(conn, ClientTypeId.tBool);
         cms.Add(K1, false);
         cms.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", cms);
@@ -1232,7 +1231,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1258,7 +1257,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1284,7 +1283,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Int);
+        cms.SetReturnType(conn, ClientTypeId.tInt);
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", cms);
         return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -1310,7 +1309,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1336,7 +1335,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1367,7 +1366,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try
       {
-        cms.SetReturnType(Connection, CacheType.Void);
+        cms.SetReturnType(Connection, ClientTypeId.tVoid);
         cms.Add(MandOid, false);
         cms.Add(Lang, false);
         cms.Add(Value, false);
@@ -1394,7 +1393,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1425,7 +1424,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try
       {
-        cms.SetReturnType(Connection, CacheType.Stream);
+        cms.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("TextGetObject", cms);
         return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
       }
@@ -1451,7 +1450,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try
       {
-        cms.SetReturnType(Connection, CacheType.Stream);
+        cms.SetReturnType(Connection, ClientTypeId.tBinary);
         cms.Add(force, false);
         RunMethodS("TextGetObject", cms);
         return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -1481,7 +1480,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try
       {
-        cms.SetReturnType(Connection, CacheType.String);
+        cms.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("TextGetObjectId", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
       }
@@ -1507,7 +1506,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try
       {
-        cms.SetReturnType(Connection, CacheType.String);
+        cms.SetReturnType(Connection, ClientTypeId.tString);
         cms.Add(force, false);
         RunMethodS("TextGetObjectId", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1533,7 +1532,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.Status);
+        cms.SetReturnType(conn, ClientTypeId.tStatus);
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1559,7 +1558,7 @@ public class Hilfstexte : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature cms = conn.GetMtdSignature();
       try
       {
-        cms.SetReturnType(conn, CacheType.String);
+        cms.SetReturnType(conn, ClientTypeId.tString);
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;

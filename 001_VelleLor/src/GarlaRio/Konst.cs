@@ -140,7 +140,7 @@ namespace GarlaRio {
                 // sent with the next call.
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useString);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // The nullable flag is passed as is, so null is sent as an argument rather
                     // than replaced with a default; the second argument marks it as not passed by
                     // reference.
@@ -170,7 +170,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mSig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", mSig);
                     // The cast must match useInt set above. Value is long?, so a null reaches the
@@ -195,7 +195,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     // The method name is a string literal, so renaming the C# method leaves this
                     // call unchanged, while renaming the server method needs this literal and the
                     // checksum key changed together.
@@ -217,7 +217,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "AcFormularSpezText", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -234,7 +234,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "AcGesamttotal", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -251,7 +251,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "AcRabattGesamttotal", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -268,7 +268,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "AcRabattZwischentotal", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -285,7 +285,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "AcSeitenumbruch", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -302,7 +302,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "AcTotalisierungTitel", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -319,7 +319,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "AcZwischentotal", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -336,7 +336,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "AcZwischentotalVorRabatt", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -353,7 +353,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "BearbeitungsstatusGedruckt", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -370,7 +370,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "BearbeitungsstatusMutiert", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -387,7 +387,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "BearbeitungsstatusNichtGedruckt", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -408,7 +408,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "BestPosNrIgnore", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -425,7 +425,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "BestellungsstatusAB", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -442,7 +442,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "BestellungsstatusAN", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -459,7 +459,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "BestellungsstatusBE", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -476,7 +476,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "BestellungsstatusEF", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -493,7 +493,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "BestellungsstatusOA", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -510,7 +510,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "FormularTypAR", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -527,7 +527,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "FormularTypAS", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -544,7 +544,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "FormularTypBE", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -561,7 +561,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "FormularTypBZ", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -578,7 +578,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "FormularTypFM", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -595,7 +595,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "FormularTypOA", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -612,7 +612,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "LagerstatusBestellt", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -629,7 +629,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "LagerstatusKeinLager", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -646,7 +646,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "LagerstatusNachgefuehrt", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -663,7 +663,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "LagerstatusReserviert", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -684,7 +684,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "SeitenTyp1Seite", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -701,7 +701,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "SeitenTyp1SeiteKopie", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -718,7 +718,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "SeitenTypFolgeSeite", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }
@@ -735,7 +735,7 @@ namespace GarlaRio {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 mSig = conn.GetMtdSignature();
                 try {
-                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnTypes.useInt);
+                    mSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     RunClassMethodS(conn, ServerClassName, "SeitenTypFolgeSeiteKopie", mSig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mSig.ReturnValue)).Value;
                 }

@@ -63,20 +63,20 @@ public class TblSREntry : CachePersistent
 		// Each entry is the property name, its server datatype, its collection kind and its
 		// checksum. Properties of the same type share a checksum (for example, every CacheInt gets
 		// 30524), so the checksum follows the type and not the name.
-		PropertyInfoColn.Add(new PropertyInfo("Aktiv", CacheDatatypes.CacheBoolean, CacheCollection.none, 56241)); 
-		PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", CacheDatatypes.CacheInt, CacheCollection.none, 30524)); 
-		PropertyInfoColn.Add(new PropertyInfo("Breite", CacheDatatypes.CacheInt, CacheCollection.none, 30524)); 
-		PropertyInfoColn.Add(new PropertyInfo("DetailFont", CacheDatatypes.CacheObject, CacheCollection.none, 35799)); 
-		PropertyInfoColn.Add(new PropertyInfo("DetailRahmen", CacheDatatypes.CacheObject, CacheCollection.none, 48308)); 
-		PropertyInfoColn.Add(new PropertyInfo("Font", CacheDatatypes.CacheObject, CacheCollection.none, 35799)); 
-		PropertyInfoColn.Add(new PropertyInfo("Format", CacheDatatypes.CacheObject, CacheCollection.none, 54443)); 
-		PropertyInfoColn.Add(new PropertyInfo("Index", CacheDatatypes.CacheInt, CacheCollection.none, 30524)); 
-		PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheDatatypes.CacheInt, CacheCollection.none, 30524)); 
-		PropertyInfoColn.Add(new PropertyInfo("Rahmen", CacheDatatypes.CacheObject, CacheCollection.none, 48308)); 
-		PropertyInfoColn.Add(new PropertyInfo("Tabellenkopf", CacheDatatypes.CacheObject, CacheCollection.none, 37993)); 
+		PropertyInfoColn.Add(new PropertyInfo("Aktiv", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241)); 
+		PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524)); 
+		PropertyInfoColn.Add(new PropertyInfo("Breite", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524)); 
+		PropertyInfoColn.Add(new PropertyInfo("DetailFont", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799)); 
+		PropertyInfoColn.Add(new PropertyInfo("DetailRahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308)); 
+		PropertyInfoColn.Add(new PropertyInfo("Font", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799)); 
+		PropertyInfoColn.Add(new PropertyInfo("Format", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 54443)); 
+		PropertyInfoColn.Add(new PropertyInfo("Index", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524)); 
+		PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524)); 
+		PropertyInfoColn.Add(new PropertyInfo("Rahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308)); 
+		PropertyInfoColn.Add(new PropertyInfo("Tabellenkopf", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 37993)); 
 		// Text is the only collection here: an array of strings keyed by subscript. It goes with
 		// GetText and SetText, which select an entry by MandOid and Lang.
-		PropertyInfoColn.Add(new PropertyInfo("Text", CacheDatatypes.CacheObject, CacheCollection.Array, 54996)); 
+		PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996)); 
 		CheckSumMethodDict.Add("%ComposeOid", 25785); 
 		CheckSumMethodDict.Add("%DeleteExtent", 56782); 
 		CheckSumMethodDict.Add("%IsA", 40977); 
@@ -185,7 +185,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBoolean);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBool);
 		GetPropertyS("Aktiv", _Signature); 
 		CacheBooleanReturnValue _Ret = (CacheBooleanReturnValue) _Signature.ReturnValue;
 		// The result can be null when the server holds no value for the property.
@@ -237,7 +237,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheInt);
+		_Signature.SetReturnType(Connection, ClientTypeId.tInt);
 		GetPropertyS("Ausrichtung", _Signature); 
 		CacheIntReturnValue _Ret = (CacheIntReturnValue) _Signature.ReturnValue;
 		// Integers arrive as long. Any narrowing to int happens at the caller, which risks
@@ -287,7 +287,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheInt);
+		_Signature.SetReturnType(Connection, ClientTypeId.tInt);
 		GetPropertyS("Breite", _Signature); 
 		CacheIntReturnValue _Ret = (CacheIntReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -533,7 +533,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheInt);
+		_Signature.SetReturnType(Connection, ClientTypeId.tInt);
 		GetPropertyS("Index", _Signature); 
 		CacheIntReturnValue _Ret = (CacheIntReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -581,7 +581,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheInt);
+		_Signature.SetReturnType(Connection, ClientTypeId.tInt);
 		GetPropertyS("Nummer", _Signature); 
 		CacheIntReturnValue _Ret = (CacheIntReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -735,7 +735,7 @@ public class TblSREntry : CachePersistent
 	try {
 		// This is a string array with no element class, which the provider handles as a special
 		// case. Changing it to CacheObject would break how the elements are decoded.
-		_Signature.SetReturnType(Connection, CacheCollection.Array, CacheDatatypes.CacheString); /* special case of cache-options:"i" with no [Classtype] for String */
+		_Signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString); /* special case of cache-options:"i" with no [Classtype] for String */
 		GetPropertyS("Text", _Signature); 
 		CacheObjReturnValue _Ret = (CacheObjReturnValue) _Signature.ReturnValue;
 		return (CacheArrayOfStrings) _Ret.Value;
@@ -788,7 +788,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheVoid);
+		_Signature.SetReturnType(conn, ClientTypeId.tVoid);
 		_Signature.Add(id, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _Signature); 
 	}
@@ -815,7 +815,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(concurrency, false /*isByRef*/);
 		_Signature.Add(deletecount, true /*isByRef*/);
 		_Signature.Add(instancecount, true /*isByRef*/);	
@@ -850,7 +850,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(concurrency, false /*isByRef*/);
 		_Signature.Add(deletecount, true /*isByRef*/);
 		_Signature.Add(instancecount, true /*isByRef*/);
@@ -884,7 +884,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheInt);
+		_Signature.SetReturnType(conn, ClientTypeId.tInt);
 		_Signature.Add(isclass, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _Signature); 
 		CacheIntReturnValue _Ret = (CacheIntReturnValue) _Signature.ReturnValue;
@@ -913,7 +913,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -937,7 +937,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(pStartId, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -962,7 +962,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(pStartId, false /*isByRef*/);
 		_Signature.Add(pEndId, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _Signature); 
@@ -988,7 +988,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(pStartId, false /*isByRef*/);
 		_Signature.Add(pEndId, false /*isByRef*/);
 		_Signature.Add(lockExtent, false /*isByRef*/);
@@ -1019,7 +1019,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheBoolean);
+		_Signature.SetReturnType(conn, ClientTypeId.tBool);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", _Signature); 
 		CacheBooleanReturnValue _Ret = (CacheBooleanReturnValue) _Signature.ReturnValue;
@@ -1047,7 +1047,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -1071,7 +1071,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1096,7 +1096,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -1121,7 +1121,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheInt);
+		_Signature.SetReturnType(conn, ClientTypeId.tInt);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", _Signature); 
 		CacheIntReturnValue _Ret = (CacheIntReturnValue) _Signature.ReturnValue;
@@ -1146,7 +1146,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1171,7 +1171,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -1196,7 +1196,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheInt);
+		_Signature.SetReturnType(conn, ClientTypeId.tInt);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", _Signature); 
 		CacheIntReturnValue _Ret = (CacheIntReturnValue) _Signature.ReturnValue;
@@ -1221,7 +1221,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1246,7 +1246,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -1276,7 +1276,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		RunMethodS("DetailFontGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -1305,7 +1305,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("DetailFontGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
@@ -1335,7 +1335,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS("DetailFontGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -1364,7 +1364,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("DetailFontGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -1392,7 +1392,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(value, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1422,7 +1422,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newvalue, false /*isByRef*/);
 		RunMethodS("DetailFontSetObject", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1452,7 +1452,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newid, false /*isByRef*/);
 		RunMethodS("DetailFontSetObjectId", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1478,7 +1478,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		RunMethodS("DetailRahmenGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -1507,7 +1507,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("DetailRahmenGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
@@ -1533,7 +1533,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS("DetailRahmenGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -1562,7 +1562,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("DetailRahmenGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -1587,7 +1587,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(value, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "DetailRahmenIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1613,7 +1613,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newvalue, false /*isByRef*/);
 		RunMethodS("DetailRahmenSetObject", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1639,7 +1639,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newid, false /*isByRef*/);
 		RunMethodS("DetailRahmenSetObjectId", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1665,7 +1665,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		RunMethodS("FontGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -1694,7 +1694,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("FontGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
@@ -1720,7 +1720,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS("FontGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -1749,7 +1749,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("FontGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -1774,7 +1774,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(value, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1800,7 +1800,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newvalue, false /*isByRef*/);
 		RunMethodS("FontSetObject", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1826,7 +1826,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newid, false /*isByRef*/);
 		RunMethodS("FontSetObjectId", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1852,7 +1852,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		RunMethodS("FormatGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -1881,7 +1881,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("FormatGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
@@ -1907,7 +1907,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS("FormatGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -1936,7 +1936,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("FormatGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -1961,7 +1961,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(value, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -1987,7 +1987,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newvalue, false /*isByRef*/);
 		RunMethodS("FormatSetObject", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -2013,7 +2013,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newid, false /*isByRef*/);
 		RunMethodS("FormatSetObjectId", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -2043,7 +2043,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		_Signature.Add(MandOid, false /*isByRef*/);
 		_Signature.Add(Lang, false /*isByRef*/);
 		RunMethodS("GetFormatTextFallsLeer", _Signature); 
@@ -2073,7 +2073,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(myID, false /*isByRef*/);
 		_Signature.Add(MandOid, false /*isByRef*/);
 		_Signature.Add(Lang, false /*isByRef*/);
@@ -2104,7 +2104,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(TblKopfOid, false /*isByRef*/);
 		_Signature.Add(TblSREntryNr, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblSREntryOidByNr", _Signature); 
@@ -2134,7 +2134,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		_Signature.Add(MandOid, false /*isByRef*/);
 		_Signature.Add(Lang, false /*isByRef*/);
 		RunMethodS("GetText", _Signature); 
@@ -2163,7 +2163,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(myID, false /*isByRef*/);
 		_Signature.Add(MandOid, false /*isByRef*/);
 		_Signature.Add(Lang, false /*isByRef*/);
@@ -2194,7 +2194,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(K1, false /*isByRef*/);
 		_Signature.Add(K2, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _Signature); 
@@ -2220,7 +2220,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(K1, false /*isByRef*/);
 		_Signature.Add(K2, false /*isByRef*/);
 		_Signature.Add(concurrency, false /*isByRef*/);
@@ -2247,7 +2247,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheBoolean);
+		_Signature.SetReturnType(conn, ClientTypeId.tBool);
 		_Signature.Add(K1, false /*isByRef*/);
 		_Signature.Add(K2, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _Signature); 
@@ -2277,7 +2277,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheBoolean);
+		_Signature.SetReturnType(conn, ClientTypeId.tBool);
 		_Signature.Add(K1, false /*isByRef*/);
 		_Signature.Add(K2, false /*isByRef*/);
 		_Signature.Add(id, true /*isByRef*/);	
@@ -2396,7 +2396,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheInt);
+		_Signature.SetReturnType(conn, ClientTypeId.tInt);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", _Signature); 
 		CacheIntReturnValue _Ret = (CacheIntReturnValue) _Signature.ReturnValue;
@@ -2421,7 +2421,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -2446,7 +2446,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -2471,7 +2471,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheInt);
+		_Signature.SetReturnType(conn, ClientTypeId.tInt);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", _Signature); 
 		CacheIntReturnValue _Ret = (CacheIntReturnValue) _Signature.ReturnValue;
@@ -2500,7 +2500,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheBoolean);
+		_Signature.SetReturnType(conn, ClientTypeId.tBool);
 		_Signature.Add(K1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _Signature); 
 		CacheBooleanReturnValue _Ret = (CacheBooleanReturnValue) _Signature.ReturnValue;
@@ -2525,7 +2525,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheBoolean);
+		_Signature.SetReturnType(conn, ClientTypeId.tBool);
 		_Signature.Add(K1, false /*isByRef*/);
 		_Signature.Add(id, true /*isByRef*/);	
 		CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _Signature); 
@@ -2553,7 +2553,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -2578,7 +2578,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -2604,7 +2604,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		RunMethodS("RahmenGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -2633,7 +2633,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("RahmenGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
@@ -2659,7 +2659,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS("RahmenGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -2688,7 +2688,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("RahmenGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -2713,7 +2713,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(value, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -2739,7 +2739,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newvalue, false /*isByRef*/);
 		RunMethodS("RahmenSetObject", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -2765,7 +2765,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newid, false /*isByRef*/);
 		RunMethodS("RahmenSetObjectId", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -2795,7 +2795,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheVoid);
+		_Signature.SetReturnType(Connection, ClientTypeId.tVoid);
 		_Signature.Add(MandOid, false /*isByRef*/);
 		_Signature.Add(Lang, false /*isByRef*/);
 		_Signature.Add(Value, false /*isByRef*/);
@@ -2825,7 +2825,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheVoid);
+		_Signature.SetReturnType(Connection, ClientTypeId.tVoid);
 		_Signature.Add(MandOid, false /*isByRef*/);
 		_Signature.Add(Lang, false /*isByRef*/);
 		_Signature.Add(Value, false /*isByRef*/);
@@ -2851,7 +2851,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		RunMethodS("TabellenkopfGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -2880,7 +2880,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("TabellenkopfGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
@@ -2906,7 +2906,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS("TabellenkopfGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -2935,7 +2935,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("TabellenkopfGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -2960,7 +2960,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(value, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -2986,7 +2986,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newvalue, false /*isByRef*/);
 		RunMethodS("TabellenkopfSetObject", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -3012,7 +3012,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 		_Signature.Add(newid, false /*isByRef*/);
 		RunMethodS("TabellenkopfSetObjectId", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -3037,7 +3037,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -3063,7 +3063,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		RunMethodS("TextGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -3092,7 +3092,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheBinary);
+		_Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("TextGetObject", _Signature); 
 		CacheBinaryReturnValue _Ret = (CacheBinaryReturnValue) _Signature.ReturnValue;
@@ -3118,7 +3118,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS("TextGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
 		return _Ret.Value;
@@ -3147,7 +3147,7 @@ public class TblSREntry : CachePersistent
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = Connection.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(Connection, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(Connection, ClientTypeId.tString);
 		_Signature.Add(force, false /*isByRef*/);
 		RunMethodS("TextGetObjectId", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;
@@ -3172,7 +3172,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheStatus);
+		_Signature.SetReturnType(conn, ClientTypeId.tStatus);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", _Signature); 
 		CacheStatusReturnValue _Ret = (CacheStatusReturnValue) _Signature.ReturnValue;
@@ -3197,7 +3197,7 @@ public class TblSREntry : CachePersistent
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature _Signature = conn.GetMtdSignature();
 	try {
-		_Signature.SetReturnType(conn, CacheDatatypes.CacheString);
+		_Signature.SetReturnType(conn, ClientTypeId.tString);
 		_Signature.Add(_argument1, false /*isByRef*/);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", _Signature); 
 		CacheStringReturnValue _Ret = (CacheStringReturnValue) _Signature.ReturnValue;

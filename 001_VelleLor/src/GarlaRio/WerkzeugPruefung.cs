@@ -43,11 +43,11 @@ namespace GarlaRio {
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(GarlaRio.WerkzeugPruefung));
             // Each entry gives the property name, its server data type and a checksum; the names
             // must match the names used in the property accessors.
-            PropertyInfoColn.Add(new PropertyInfo("FaktArtikel", (int) CacheDataType.OBJECT, 0, 45038));
-            PropertyInfoColn.Add(new PropertyInfo("Freigabedatum", (int) CacheDataType.DATE, 0, 49942));
-            PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", (int) CacheDataType.OBJECT, 0, 52094));
-            PropertyInfoColn.Add(new PropertyInfo("Pruefdatum", (int) CacheDataType.DATE, 0, 49942));
-            PropertyInfoColn.Add(new PropertyInfo("Pruefintervall", (int) CacheDataType.INT, 0, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("FaktArtikel", (int) ClientTypeId.tObject, 0, 45038));
+            PropertyInfoColn.Add(new PropertyInfo("Freigabedatum", (int) ClientTypeId.tDate, 0, 49942));
+            PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", (int) ClientTypeId.tObject, 0, 52094));
+            PropertyInfoColn.Add(new PropertyInfo("Pruefdatum", (int) ClientTypeId.tDate, 0, 49942));
+            PropertyInfoColn.Add(new PropertyInfo("Pruefintervall", (int) ClientTypeId.tInt, 0, 30524));
             // Method names here must match the names passed to RunMethodS and RunClassMethodS,
             // including the leading percent sign on system methods.
             CheckSumMethodDict.Add("%ComposeOid",25785);
@@ -158,7 +158,7 @@ namespace GarlaRio {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheDataType.DATE);
+                        sig.SetReturnType(Connection, ClientTypeId.tDate);
                         GetPropertyS("Freigabedatum", sig);
                         CacheDateReturnValue rvValue = (CacheDateReturnValue) sig.ReturnValue;
                         // The date is read through a DATE return type; changing one side without
@@ -181,7 +181,7 @@ namespace GarlaRio {
                     try {
                         // The value is sent explicitly typed as DATE so the server receives it as
                         // a date rather than a generic value.
-                        sig.Add(value, CacheDataType.DATE, false);
+                        sig.Add(value, ClientTypeId.tDate, false);
                         SetPropertyS("Freigabedatum", sig);
                     } finally {
                         sig.Clear();
@@ -240,7 +240,7 @@ namespace GarlaRio {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheDataType.DATE);
+                        sig.SetReturnType(Connection, ClientTypeId.tDate);
                         GetPropertyS("Pruefdatum", sig);
                         CacheDateReturnValue rvValue = (CacheDateReturnValue) sig.ReturnValue;
                         return rvValue.Value;
@@ -259,7 +259,7 @@ namespace GarlaRio {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.Add(value, CacheDataType.DATE, false);
+                        sig.Add(value, ClientTypeId.tDate, false);
                         SetPropertyS("Pruefdatum", sig);
                     } finally {
                         sig.Clear();
@@ -279,7 +279,7 @@ namespace GarlaRio {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheDataType.INT);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Pruefintervall", sig);
                         CacheIntReturnValue rvValue = (CacheIntReturnValue) sig.ReturnValue;
                         // The interval is nullable, so an unset value on the server reaches the
@@ -325,7 +325,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.VOID);
+                  sig.SetReturnType(conn, ClientTypeId.tVoid);
                   sig.Add(id, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "%ComposeOid", sig);
                } finally {
@@ -351,7 +351,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(concurrency, false);
                   // Both counts are passed by reference so the server can overwrite them; whatever
                   // the caller passes in is replaced with the values read back.
@@ -388,7 +388,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(concurrency, false);
                   sig.Add(deletecount, true);
                   sig.Add(instancecount, true);
@@ -420,7 +420,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.INT);
+                  sig.SetReturnType(conn, ClientTypeId.tInt);
                   sig.Add(isclass, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "%IsA", sig);
                   CacheIntReturnValue rvValue = (CacheIntReturnValue) sig.ReturnValue;
@@ -445,7 +445,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "%SaveIndices", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
                   return rvValue.Value;
@@ -469,7 +469,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(pStartId, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "%SaveIndices", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -492,7 +492,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(pStartId, false);
                   sig.Add(pEndId, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "%SaveIndices", sig);
@@ -521,7 +521,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(pStartId, false);
                   sig.Add(pEndId, false);
                   sig.Add(lockExtent, false);
@@ -549,9 +549,9 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.BOOLEAN);
-                  sig.Add(K1, CacheDataType.DATE, false);
-                  sig.Add(K2, CacheDataType.DATE, false);
+                  sig.SetReturnType(conn, ClientTypeId.tBool);
+                  sig.Add(K1, ClientTypeId.tDate, false);
+                  sig.Add(K2, ClientTypeId.tDate, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "ArtikelFreigabedatumIdxExists", sig);
                   CacheBooleanReturnValue rvValue = (CacheBooleanReturnValue) sig.ReturnValue;
                   return rvValue.Value;
@@ -578,9 +578,9 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.BOOLEAN);
-                  sig.Add(K1, CacheDataType.DATE, false);
-                  sig.Add(K2, CacheDataType.DATE, false);
+                  sig.SetReturnType(conn, ClientTypeId.tBool);
+                  sig.Add(K1, ClientTypeId.tDate, false);
+                  sig.Add(K2, ClientTypeId.tDate, false);
                   sig.Add(id, true);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "ArtikelFreigabedatumIdxExists", sig);
                   // Index 2 is the third argument added (K1, K2, id); only the by-reference id is
@@ -608,7 +608,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.BINARY_JDBC);
+                  sig.SetReturnType(Connection, ClientTypeId.tBinary);
                   RunMethodS("FaktArtikelGetObject", sig);
                   CacheBinaryReturnValue rvValue = (CacheBinaryReturnValue) sig.ReturnValue;
                   return rvValue.Value;
@@ -632,7 +632,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.BINARY_JDBC);
+                  sig.SetReturnType(Connection, ClientTypeId.tBinary);
                   sig.Add(force, false);
                   RunMethodS("FaktArtikelGetObject", sig);
                   CacheBinaryReturnValue rvValue = (CacheBinaryReturnValue) sig.ReturnValue;
@@ -658,7 +658,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.VARCHAR_JDBC);
+                  sig.SetReturnType(Connection, ClientTypeId.tString);
                   RunMethodS("FaktArtikelGetObjectId", sig);
                   CacheStringReturnValue rvValue = (CacheStringReturnValue) sig.ReturnValue;
                   return rvValue.Value;
@@ -679,7 +679,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.VARCHAR_JDBC);
+                  sig.SetReturnType(Connection, ClientTypeId.tString);
                   sig.Add(force, false);
                   RunMethodS("FaktArtikelGetObjectId", sig);
                   CacheStringReturnValue rvValue = (CacheStringReturnValue) sig.ReturnValue;
@@ -704,7 +704,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(value, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "FaktArtikelIsValid", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -730,7 +730,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.STATUS);
+                  sig.SetReturnType(Connection, ClientTypeId.tStatus);
                   sig.Add(newvalue, false);
                   RunMethodS("FaktArtikelSetObject", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -756,7 +756,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.STATUS);
+                  sig.SetReturnType(Connection, ClientTypeId.tStatus);
                   sig.Add(newid, false);
                   RunMethodS("FaktArtikelSetObjectId", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -782,7 +782,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.DATE);
+                  sig.SetReturnType(conn, ClientTypeId.tDate);
                   sig.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "FreigabedatumDisplayToLogical", sig);
                   CacheDateReturnValue rvValue = (CacheDateReturnValue) sig.ReturnValue;
@@ -804,7 +804,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "FreigabedatumIsValid", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -829,8 +829,8 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.VARCHAR_JDBC);
-                  sig.Add(_argument1, CacheDataType.DATE, false);
+                  sig.SetReturnType(conn, ClientTypeId.tString);
+                  sig.Add(_argument1, ClientTypeId.tDate, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "FreigabedatumLogicalToDisplay", sig);
                   CacheStringReturnValue rvValue = (CacheStringReturnValue) sig.ReturnValue;
                   return rvValue.Value;
@@ -855,7 +855,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.VARCHAR_JDBC);
+                  sig.SetReturnType(conn, ClientTypeId.tString);
                   sig.Add(ArtikelOid, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "GetNewestIdByArtOid", sig);
                   CacheStringReturnValue rvValue = (CacheStringReturnValue) sig.ReturnValue;
@@ -881,7 +881,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.VARCHAR_JDBC);
+                  sig.SetReturnType(conn, ClientTypeId.tString);
                   sig.Add(ArtikelOid, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "GetOidByArtOid", sig);
                   CacheStringReturnValue rvValue = (CacheStringReturnValue) sig.ReturnValue;
@@ -907,7 +907,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(K1, false);
                   sig.Add(K2, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "IDKEYDelete", sig);
@@ -936,7 +936,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(K1, false);
                   sig.Add(K2, false);
                   sig.Add(concurrency, false);
@@ -964,7 +964,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                  sig.SetReturnType(conn, ClientTypeId.tBool);
                   sig.Add(K1, false);
                   sig.Add(K2, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "IDKEYExists", sig);
@@ -989,7 +989,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                  sig.SetReturnType(conn, ClientTypeId.tBool);
                   sig.Add(K1, false);
                   sig.Add(K2, false);
                   sig.Add(id, true);
@@ -1112,7 +1112,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.BINARY_JDBC);
+                  sig.SetReturnType(Connection, ClientTypeId.tBinary);
                   RunMethodS("MitarbeiterGetObject", sig);
                   CacheBinaryReturnValue rvValue = (CacheBinaryReturnValue) sig.ReturnValue;
                   return rvValue.Value;
@@ -1133,7 +1133,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.BINARY_JDBC);
+                  sig.SetReturnType(Connection, ClientTypeId.tBinary);
                   sig.Add(force, false);
                   RunMethodS("MitarbeiterGetObject", sig);
                   CacheBinaryReturnValue rvValue = (CacheBinaryReturnValue) sig.ReturnValue;
@@ -1155,7 +1155,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.VARCHAR_JDBC);
+                  sig.SetReturnType(Connection, ClientTypeId.tString);
                   RunMethodS("MitarbeiterGetObjectId", sig);
                   CacheStringReturnValue rvValue = (CacheStringReturnValue) sig.ReturnValue;
                   return rvValue.Value;
@@ -1176,7 +1176,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.VARCHAR_JDBC);
+                  sig.SetReturnType(Connection, ClientTypeId.tString);
                   sig.Add(force, false);
                   RunMethodS("MitarbeiterGetObjectId", sig);
                   CacheStringReturnValue rvValue = (CacheStringReturnValue) sig.ReturnValue;
@@ -1202,7 +1202,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                  sig.SetReturnType(conn, ClientTypeId.tBool);
                   sig.Add(K1, conn, typeof(DBCore.Mitarbeiter), false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "MitarbeiterIndexExists", sig);
                   CacheBooleanReturnValue rvValue = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -1225,7 +1225,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                  sig.SetReturnType(conn, ClientTypeId.tBool);
                   sig.Add(K1, conn, typeof(DBCore.Mitarbeiter), false);
                   sig.Add(id, true);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "MitarbeiterIndexExists", sig);
@@ -1254,7 +1254,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(value, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "MitarbeiterIsValid", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -1279,7 +1279,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.STATUS);
+                  sig.SetReturnType(Connection, ClientTypeId.tStatus);
                   sig.Add(newvalue, false);
                   RunMethodS("MitarbeiterSetObject", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -1301,7 +1301,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.STATUS);
+                  sig.SetReturnType(Connection, ClientTypeId.tStatus);
                   sig.Add(newid, false);
                   RunMethodS("MitarbeiterSetObjectId", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -1327,7 +1327,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.DATE);
+                  sig.SetReturnType(conn, ClientTypeId.tDate);
                   sig.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "PruefdatumDisplayToLogical", sig);
                   CacheDateReturnValue rvValue = (CacheDateReturnValue) sig.ReturnValue;
@@ -1349,7 +1349,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "PruefdatumIsValid", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -1371,8 +1371,8 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.VARCHAR_JDBC);
-                  sig.Add(_argument1, CacheDataType.DATE, false);
+                  sig.SetReturnType(conn, ClientTypeId.tString);
+                  sig.Add(_argument1, ClientTypeId.tDate, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "PruefdatumLogicalToDisplay", sig);
                   CacheStringReturnValue rvValue = (CacheStringReturnValue) sig.ReturnValue;
                   return rvValue.Value;
@@ -1396,7 +1396,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.INT);
+                  sig.SetReturnType(conn, ClientTypeId.tInt);
                   sig.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "PruefintervallDisplayToLogical", sig);
                   CacheIntReturnValue rvValue = (CacheIntReturnValue) sig.ReturnValue;
@@ -1418,7 +1418,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.STATUS);
+                  sig.SetReturnType(conn, ClientTypeId.tStatus);
                   sig.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "PruefintervallIsValid", sig);
                   CacheStatusReturnValue rvValue = (CacheStatusReturnValue) sig.ReturnValue;
@@ -1443,7 +1443,7 @@ namespace GarlaRio {
 
                CacheMethodSignature sig = conn.GetMtdSignature();
                try {
-                  sig.SetReturnType(conn, CacheDataType.VARCHAR_JDBC);
+                  sig.SetReturnType(conn, ClientTypeId.tString);
                   sig.Add(_argument1, false);
                   CacheObject.RunClassMethodS(conn , ServerClassName, "PruefintervallLogicalToDisplay", sig);
                   CacheStringReturnValue rvValue = (CacheStringReturnValue) sig.ReturnValue;

@@ -11,12 +11,6 @@ namespace GarlaRio {
 		#pragma warning disable 0109
 
 		/// <summary>
-		/// Must match the server class name exactly, because every class method below is dispatched
-		/// by this string plus the method name.
-		/// </summary>
-		public const string ServerClassName = "GarlaRio.Bestellungskopf";
-
-		/// <summary>
 		/// Converts a receipt number from its display text to its logical integer form on the
 		/// server. It is static and takes an explicit connection, so no object has to be open.
 		/// </summary>

@@ -3,7 +3,6 @@ namespace RalsaTor
     using System.Reflection;
     using System.Collections.Generic;
     using InterSystems.Data.CacheClient;
-    using InterSystems.Data.CacheClient.Direct;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
     using InterSystems.Data.CacheTypes;

@@ -5,10 +5,6 @@ namespace SysDictionary
 {
     public partial class ClassDefinition : CachePersistent
     {
-        /// <summary>
-        /// Name of the server-side class represented by this Class.
-        /// </summary>
-        public const string ServerClassName = "%Dictionary.ClassDefinition";
 
         /// <summary>
         /// Every server call in this class has one shape. It locks the connection and points it at

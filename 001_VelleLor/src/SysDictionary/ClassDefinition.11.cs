@@ -7,11 +7,6 @@ namespace SysDictionary
 
    public partial class ClassDefinition : CachePersistent
    {
-     // ====================================================================
-     // Public constants 
-     // ====================================================================
-
-     public const string ServerClassName = "%Dictionary.ClassDefinition";
     
      // ====================================================================
      // Wrappers for server class methods 

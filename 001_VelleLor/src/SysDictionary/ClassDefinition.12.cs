@@ -7,12 +7,6 @@ namespace SysDictionary
 {
 public partial class ClassDefinition : CachePersistent 
 {
-
-/// <summary>
-/// Server class name that every proxy call, open, existence check, delete and extent kill is sent
-/// to. Changing it points this whole proxy at a different server class.
-/// </summary>
-public const string ServerClassName = "%Dictionary.ClassDefinition";
 /// <summary>
 /// Passed to the runtime class definition's Validate together with the method, query and property
 /// tables. It has to stay in step with those tables for validation to match.
@@ -51,7 +45,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		{
 		// The return type must be set before the call. The cast below depends on it: a
 		// BinaryStream return is read back as CacheBinaryReturnValue.
-		__mtd.SetReturnType(Connection, CachePrimType.BinaryStream);
+		__mtd.SetReturnType(Connection, ClientTypeId.tBinary);
 		__mtd.Add(force);
 		// Runs on the server against the object this proxy refers to, which is why
 		// AssertIsConnected is checked first.
@@ -85,7 +79,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = this.Connection.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(Connection, CachePrimType.String);
+		__mtd.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS("UDLTextsGetObjectId", __mtd);
 
 		return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
@@ -115,7 +109,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = this.Connection.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(Connection, CachePrimType.String);
+		__mtd.SetReturnType(Connection, ClientTypeId.tString);
 		__mtd.Add(force);
 		RunMethodS("UDLTextsGetObjectId", __mtd);
 
@@ -152,7 +146,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		{
 		// A Status return is read back as CacheStatusReturnValue. The server's validation result
 		// comes back as a status value, not as an exception.
-		__mtd.SetReturnType(conn, CachePrimType.Status);
+		__mtd.SetReturnType(conn, ClientTypeId.tStatus);
 		__mtd.Add(value);
 		CacheObject.RunClassMethodS(conn, "%Dictionary.ClassDefinition", "UDLTextsIsValid", __mtd);
 		return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -177,7 +171,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = this.Connection.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(Connection, CachePrimType.Boolean);
+		__mtd.SetReturnType(Connection, ClientTypeId.tBool);
 		RunMethodS("ViewQueryIsDefined", __mtd);
 
 		return ((CacheBooleanReturnValue)__mtd.ReturnValue).Value;
@@ -209,7 +203,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = conn.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(conn, CachePrimType.Status);
+		__mtd.SetReturnType(conn, ClientTypeId.tStatus);
 		__mtd.Add(value);
 		CacheObject.RunClassMethodS(conn, "%Dictionary.ClassDefinition", "ViewQueryIsValid", __mtd);
 		return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -234,7 +228,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		try
 		{
 		// With no return type, nothing is read from ReturnValue afterwards.
-		__mtd.SetReturnType(Connection, CachePrimType.None);
+		__mtd.SetReturnType(Connection, ClientTypeId.tVoid);
 		RunMethodS("ViewQueryReset", __mtd);
 
 		}
@@ -262,7 +256,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = this.Connection.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(Connection, CachePrimType.Status);
+		__mtd.SetReturnType(Connection, ClientTypeId.tStatus);
 		RunMethodS("ViewQuerySet", __mtd);
 
 		return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -295,7 +289,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = this.Connection.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(Connection, CachePrimType.Status);
+		__mtd.SetReturnType(Connection, ClientTypeId.tStatus);
 		__mtd.Add(value);
 		RunMethodS("ViewQuerySet", __mtd);
 
@@ -325,7 +319,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = this.Connection.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(Connection, CachePrimType.BinaryStream);
+		__mtd.SetReturnType(Connection, ClientTypeId.tBinary);
 		RunMethodS("XDatasGetObject", __mtd);
 
 		return ((CacheBinaryReturnValue)__mtd.ReturnValue).Value;
@@ -355,7 +349,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = this.Connection.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(Connection, CachePrimType.BinaryStream);
+		__mtd.SetReturnType(Connection, ClientTypeId.tBinary);
 		__mtd.Add(force);
 		RunMethodS("XDatasGetObject", __mtd);
 
@@ -385,7 +379,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = this.Connection.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(Connection, CachePrimType.String);
+		__mtd.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS("XDatasGetObjectId", __mtd);
 
 		return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
@@ -415,7 +409,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = this.Connection.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(Connection, CachePrimType.String);
+		__mtd.SetReturnType(Connection, ClientTypeId.tString);
 		__mtd.Add(force);
 		RunMethodS("XDatasGetObjectId", __mtd);
 
@@ -448,7 +442,7 @@ static private System.Collections.Generic.List<PropertyInfo>
 		CacheMethodSignature __mtd = conn.GetMtdSignature();
 		try
 		{
-		__mtd.SetReturnType(conn, CachePrimType.Status);
+		__mtd.SetReturnType(conn, ClientTypeId.tStatus);
 		__mtd.Add(value);
 		CacheObject.RunClassMethodS(conn, "%Dictionary.ClassDefinition", "XDatasIsValid", __mtd);
 		return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;

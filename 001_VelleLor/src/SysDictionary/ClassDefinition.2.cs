@@ -73,7 +73,7 @@ namespace SysDictionary
                 // The string passed to GetPropertyS names the server property and must match it
                 // exactly. Renaming this C# property leaves the string unchanged, and each get
                 // makes a fresh server call with nothing cached.
-                _signature.SetReturnType(Connection, ClientTypeId.tBoolean);this.GetPropertyS("Abstract", _signature);
+                _signature.SetReturnType(Connection, ClientTypeId.tBool);this.GetPropertyS("Abstract", _signature);
                 // The return expression is evaluated before the finally block runs, so the value
                 // is read out of the signature before Clear empties it. The cast has to match the
                 // tBoolean type set on the line above; any other return value type throws
@@ -147,7 +147,7 @@ namespace SysDictionary
                 try {
                 // Same boolean pairing as Abstract: tBoolean with CacheBooleanReturnValue. The
                 // string must match the server property name exactly.
-                _signature.SetReturnType(Connection, ClientTypeId.tBoolean);this.GetPropertyS("ClassDefinitionError", _signature);
+                _signature.SetReturnType(Connection, ClientTypeId.tBool);this.GetPropertyS("ClassDefinitionError", _signature);
                 return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                 }
                 finally {
@@ -515,7 +515,7 @@ namespace SysDictionary
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
                 // Boolean pairing as in Abstract; the cast on the next line depends on tBoolean.
-                _signature.SetReturnType(Connection, ClientTypeId.tBoolean);this.GetPropertyS("DdlAllowed", _signature);
+                _signature.SetReturnType(Connection, ClientTypeId.tBool);this.GetPropertyS("DdlAllowed", _signature);
                 return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                 }
                 finally {
@@ -724,7 +724,7 @@ namespace SysDictionary
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
                 // Boolean pairing as in Abstract; the cast on the next line depends on tBoolean.
-                _signature.SetReturnType(Connection, ClientTypeId.tBoolean);this.GetPropertyS("Dynamic", _signature);
+                _signature.SetReturnType(Connection, ClientTypeId.tBool);this.GetPropertyS("Dynamic", _signature);
                 return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                 }
                 finally {
@@ -776,7 +776,7 @@ namespace SysDictionary
                 try {
                 // Boolean pairing as in Abstract; the name string must match the server property
                 // exactly.
-                _signature.SetReturnType(Connection, ClientTypeId.tBoolean);this.GetPropertyS("Final", _signature);
+                _signature.SetReturnType(Connection, ClientTypeId.tBool);this.GetPropertyS("Final", _signature);
                 return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                 }
                 finally {
@@ -942,7 +942,7 @@ namespace SysDictionary
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
                 // Boolean pairing as in Abstract; the cast on the next line depends on tBoolean.
-                _signature.SetReturnType(Connection, ClientTypeId.tBoolean);this.GetPropertyS("Hidden", _signature);
+                _signature.SetReturnType(Connection, ClientTypeId.tBool);this.GetPropertyS("Hidden", _signature);
                 return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                 }
                 finally {

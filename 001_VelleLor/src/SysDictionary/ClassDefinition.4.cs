@@ -5,11 +5,6 @@ namespace SysDictionary
 {
 	public partial class ClassDefinition : CachePersistent
 	{
-		/// <summary>
-		/// Name of the server class that every static call below is sent to; the instance
-		/// properties are read and written on the server object this proxy stands for.
-		/// </summary>
-		new public const string ServerClassName = "%Dictionary.ClassDefinition";
 
 		public virtual string SoapBindingStyle
 		{

@@ -8,12 +8,6 @@ namespace SysDictionary
   {
     #region Constants
 
-    /// <summary>
-    /// Every server call in this class names this class explicitly, so renaming this constant
-    /// redirects all class-method calls at once.
-    /// </summary>
-    public const string ServerClassName = "%Dictionary.ClassDefinition";
-
     #endregion
 
     #region Class methods

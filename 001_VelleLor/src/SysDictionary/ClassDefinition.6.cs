@@ -10,12 +10,6 @@ namespace SysDictionary {
 	public partial class @ClassDefinition : global::InterSystems.Data.CacheTypes.@CachePersistent {
 
 		/// <summary>
-		/// Server-side class name every static call below is dispatched to; changing it retargets
-		/// all class methods at once.
-		/// </summary>
-		public const string ServerClassName = @"%Dictionary.ClassDefinition";
-
-		/// <summary>
 		/// Fetches one row from a wizard query. QHandle, Row and AtEnd are in/out: the handle
 		/// returned here must be passed back on the next call so the server can continue from where
 		/// it stopped.
@@ -30,7 +24,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// Arguments are positional: the indexes read back below (0, 1, 2) depend on
 					// this exact Add order, so inserting or reordering an Add shifts every read.
 					signature.Add(QHandle, true);
@@ -62,7 +56,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(QHandle, true);
 					// The false flag marks FetchCount as input only, which is why index 1 is
 					// skipped when the outputs are read back.
@@ -97,7 +91,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Boolean);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					base.@RunMethodS(@"GeneratedByIsDefined", signature);
 					// The result is nullable, so a missing boolean from the server comes back as
 					// null rather than false.
@@ -119,7 +113,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"GeneratedByIsValid", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -141,7 +135,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Void);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					base.@RunMethodS(@"GeneratedByReset", signature);
 				}
 				finally {
@@ -161,7 +155,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					base.@RunMethodS(@"GeneratedBySet", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
 				}
@@ -178,7 +172,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					base.@RunMethodS(@"GeneratedBySet", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -199,7 +193,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Boolean);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"HiddenDisplayToLogical", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheBooleanReturnValue)(signature.ReturnValue)).@Value;
@@ -217,7 +211,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Boolean);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					base.@RunMethodS(@"HiddenIsDefined", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheBooleanReturnValue)(signature.ReturnValue)).@Value;
 				}
@@ -237,7 +231,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"HiddenIsValid", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
 				}
@@ -253,7 +247,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"HiddenIsValid", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -274,7 +268,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.String);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"HiddenLogicalToDisplay", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStringReturnValue)(signature.ReturnValue)).@Value;
@@ -292,7 +286,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Void);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					base.@RunMethodS(@"HiddenReset", signature);
 				}
 				finally {
@@ -308,7 +302,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					base.@RunMethodS(@"HiddenSet", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
 				}
@@ -325,7 +319,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					base.@RunMethodS(@"HiddenSet", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -346,7 +340,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -367,7 +361,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					signature.Add(concurrency, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", signature);
@@ -385,7 +379,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Boolean);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature.Add(K1, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheBooleanReturnValue)(signature.ReturnValue)).@Value;
@@ -406,7 +400,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Boolean);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(id, true);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", signature);
@@ -498,7 +492,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Boolean);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					base.@RunMethodS(@"ImportIsDefined", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheBooleanReturnValue)(signature.ReturnValue)).@Value;
 				}
@@ -514,7 +508,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"ImportIsValid", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -532,7 +526,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Void);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					base.@RunMethodS(@"ImportReset", signature);
 				}
 				finally {
@@ -548,7 +542,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					base.@RunMethodS(@"ImportSet", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
 				}
@@ -565,7 +559,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					base.@RunMethodS(@"ImportSet", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -583,7 +577,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Boolean);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					base.@RunMethodS(@"IncludeCodeIsDefined", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheBooleanReturnValue)(signature.ReturnValue)).@Value;
 				}
@@ -603,7 +597,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"IncludeCodeIsValid", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -621,7 +615,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Void);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					base.@RunMethodS(@"IncludeCodeReset", signature);
 				}
 				finally {
@@ -637,7 +631,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					base.@RunMethodS(@"IncludeCodeSet", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
 				}
@@ -654,7 +648,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					base.@RunMethodS(@"IncludeCodeSet", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -676,7 +670,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Boolean);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					base.@RunMethodS(@"IncludeGeneratorIsDefined", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheBooleanReturnValue)(signature.ReturnValue)).@Value;
 				}
@@ -692,7 +686,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					global::InterSystems.Data.CacheTypes.@CacheObject.RunClassMethodS(conn, ServerClassName, @"IncludeGeneratorIsValid", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
@@ -710,7 +704,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Void);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					base.@RunMethodS(@"IncludeGeneratorReset", signature);
 				}
 				finally {
@@ -726,7 +720,7 @@ namespace SysDictionary {
 				base.@Connection.@GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				global::InterSystems.Data.CacheTypes.@CacheMethodSignature signature = base.@Connection.@GetMtdSignature();
 				try {
-					signature.SetReturnType(base.@Connection, global::InterSystems.Data.CacheTypes.@CacheType.Status);
+					signature.SetReturnType(base.@Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					base.@RunMethodS(@"IncludeGeneratorSet", signature);
 					return ((global::InterSystems.Data.CacheTypes.@CacheStatusReturnValue)(signature.ReturnValue)).@Value;
 				}

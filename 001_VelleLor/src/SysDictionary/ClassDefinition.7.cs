@@ -7,7 +7,6 @@ using InterSystems.Data.CacheTypes;
 /// <summary>Stores class definition info.</summary>
 public partial class ClassDefinition : CachePersistent
 {
-  public const string ServerClassName = "%Dictionary.ClassDefinition";
   /// <summary>
   /// Every instance method here follows the same order. It takes the lock on Connection, checks the
   /// connection, prepares the signature, calls the server, then clears the signature and
@@ -30,7 +29,7 @@ public partial class ClassDefinition : CachePersistent
       {
         // The return type must be set before arguments are added. The cast on the return line must
         // match it: STATUS pairs with CacheStatusReturnValue.
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(value);
         // Runs on the server object this proxy is bound to, under the method name given as a
         // string. A misspelled name fails only at run time.
@@ -65,7 +64,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+        sig.SetReturnType(Connection, ClientTypeId.tBool);
         RunMethodS("IndexClassIsDefined",sig);
         // The cast must match the BOOLEAN return type set above.
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -96,7 +95,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "IndexClassIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -127,7 +126,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VOID);
+        sig.SetReturnType(Connection, ClientTypeId.tVoid);
         RunMethodS("IndexClassReset",sig);
       }
       finally
@@ -156,7 +155,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         RunMethodS("IndexClassSet",sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
       }
@@ -182,7 +181,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(value);
         RunMethodS("IndexClassSet",sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -213,7 +212,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("IndicesGetObject",sig);
         // The BINARYSTREAM return type above pairs with the CacheBinaryReturnValue cast.
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -240,7 +239,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force);
         RunMethodS("IndicesGetObject",sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -271,7 +270,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("IndicesGetObjectId",sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -297,7 +296,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force);
         RunMethodS("IndicesGetObjectId",sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -326,7 +325,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "IndicesIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -353,7 +352,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+        sig.SetReturnType(Connection, ClientTypeId.tBool);
         RunMethodS("InheritanceIsDefined",sig);
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
       }
@@ -378,7 +377,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(val);
         RunClassMethodS(conn, ServerClassName, "InheritanceIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -405,7 +404,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VOID);
+        sig.SetReturnType(Connection, ClientTypeId.tVoid);
         RunMethodS("InheritanceReset",sig);
       }
       finally
@@ -430,7 +429,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         RunMethodS("InheritanceSet",sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
       }
@@ -456,7 +455,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(value);
         RunMethodS("InheritanceSet",sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -483,7 +482,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+        sig.SetReturnType(Connection, ClientTypeId.tBool);
         RunMethodS("LanguageIsDefined",sig);
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
       }
@@ -508,7 +507,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(val);
         RunClassMethodS(conn, ServerClassName, "LanguageIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -535,7 +534,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VOID);
+        sig.SetReturnType(Connection, ClientTypeId.tVoid);
         RunMethodS("LanguageReset",sig);
       }
       finally
@@ -560,7 +559,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         RunMethodS("LanguageSet",sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
       }
@@ -586,7 +585,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(value);
         RunMethodS("LanguageSet",sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -615,7 +614,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "LegacyInstanceContextDisplayToLogical", sig);
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -642,7 +641,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+        sig.SetReturnType(Connection, ClientTypeId.tBool);
         RunMethodS("LegacyInstanceContextIsDefined",sig);
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
       }
@@ -670,7 +669,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         RunClassMethodS(conn, ServerClassName, "LegacyInstanceContextIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
       }
@@ -695,7 +694,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "LegacyInstanceContextIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -725,7 +724,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "LegacyInstanceContextLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -752,7 +751,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VOID);
+        sig.SetReturnType(Connection, ClientTypeId.tVoid);
         RunMethodS("LegacyInstanceContextReset",sig);
       }
       finally
@@ -777,7 +776,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         RunMethodS("LegacyInstanceContextSet",sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
       }
@@ -803,7 +802,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(value);
         RunMethodS("LegacyInstanceContextSet",sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -833,7 +832,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(QHandle);
         RunClassMethodS(conn, ServerClassName, "MemberSummaryClose", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -864,7 +863,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         // The true flag sends QHandle by reference, which makes the server's value readable after
         // the call. It must stay the first Add, because the read-back below uses Arguments[0].
         sig.Add(QHandle, true);
@@ -901,7 +900,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(QHandle, true);
         // Row is passed with the connection and by reference so the server can fill the list. It
         // sits at index 1, after the handle.
@@ -938,7 +937,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(QHandle, true);
         sig.Add(Row, conn, true);
         // AtEnd is the third by-reference argument. Its read-back index of 2 depends on this
@@ -977,7 +976,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+        sig.SetReturnType(Connection, ClientTypeId.tBool);
         RunMethodS("MemberSuperIsDefined",sig);
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
       }
@@ -1002,7 +1001,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "MemberSuperIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1029,7 +1028,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VOID);
+        sig.SetReturnType(Connection, ClientTypeId.tVoid);
         RunMethodS("MemberSuperReset",sig);
       }
       finally
@@ -1058,7 +1057,7 @@ public partial class ClassDefinition : CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         RunMethodS("MemberSuperSet",sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
       }

@@ -9,12 +9,6 @@ namespace SysDictionary
 {
 	public partial class ClassDefinition :  CachePersistent 
 	{
-		/// <summary>
-		/// The server class every static call in this file targets through RunClassMethodS;
-		/// instance calls go through RunMethodS on the object this proxy is bound to, so a change
-		/// here redirects only the static members.
-		/// </summary>
-		public const string ServerClassName = "%Dictionary.ClassDefinition";
 		public virtual CacheStatus  MemberSuperSet(string value )
 		{			
 			 CacheStatus ret;

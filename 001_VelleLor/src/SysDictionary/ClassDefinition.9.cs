@@ -10,7 +10,6 @@ using InterSystems.Data.CacheClient;
 #if COM_INTEROP
 using InterSystems.InteropServices.Runtime.InteropServices;
 #endif
-using InterSystems.Data.CacheArrays;
 namespace SysDictionary
 {
 	//
@@ -26,7 +25,6 @@ namespace SysDictionary
 	//
 	public partial class ClassDefinition : CachePersistent
 	{
-		public const String ServerClassName = "%Dictionary.ClassDefinition";
 
 		// <summary>This method supports the internal functionality of Cache and is not intended to be called by user code.</summary>
 		public static new CacheStatus NoExtentIsValid(CacheConnection conn, string _argument1)

@@ -23,7 +23,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 				// in. The cast before the return must match it: STATUS goes with
 				// CacheStatusReturnValue. A mismatch throws InvalidCastException after the server
 				// call has already run.
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%BuildIndices", _mtdSig);
 				// The result is read inside the inner try, before the finally clears the
 				// signature. Reading it after Clear would lose it.
@@ -47,7 +47,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				// Arguments are matched to the server method's parameters by position, so the
 				// order of Add calls must follow the server signature. The connection is passed
 				// along with the list so the provider can encode it for that connection.
@@ -68,7 +68,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( idxlist, conn);
 				// A null bool? is still added, so it takes up its position and keeps lockExtent in
 				// the next slot.
@@ -89,7 +89,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( idxlist, conn);
 				_mtdSig.Add( autoPurge);
 				_mtdSig.Add( lockExtent);
@@ -113,7 +113,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.VOID);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 				_mtdSig.Add( id);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%ComposeOid", _mtdSig);
 			} finally {
@@ -134,7 +134,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( concurrency);
 				// Passing true marks the argument as by-reference, so the server can write a value
 				// back into it. Plain Add calls are input only.
@@ -162,7 +162,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( concurrency);
 				_mtdSig.Add( deletecount, true);
 				_mtdSig.Add( instancecount, true);
@@ -191,7 +191,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				_mtdSig.Add( isclass);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%IsA", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdSig.ReturnValue).Value;
@@ -213,7 +213,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( id);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%LockId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -234,7 +234,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( id);
 				_mtdSig.Add( shared);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%LockId", _mtdSig);
@@ -257,7 +257,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%SaveIndices", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
 			} finally {
@@ -274,7 +274,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( pStartId);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%SaveIndices", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -292,7 +292,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( pStartId);
 				_mtdSig.Add( pEndId);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%SaveIndices", _mtdSig);
@@ -314,7 +314,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( pStartId);
 				_mtdSig.Add( pEndId);
 				_mtdSig.Add( lockExtent);
@@ -338,7 +338,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( id);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%UnlockId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -356,7 +356,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( id);
 				_mtdSig.Add( shared);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"%UnlockId", _mtdSig);
@@ -375,7 +375,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( id);
 				_mtdSig.Add( shared);
 				_mtdSig.Add( immediate);
@@ -399,7 +399,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add( _argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"AbstractDisplayToLogical", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -421,7 +421,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"AbstractIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
 			} finally {
@@ -438,7 +438,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( _argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"AbstractIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -460,7 +460,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add( _argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"AbstractLogicalToDisplay", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -482,7 +482,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( value);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"AncestryIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -500,7 +500,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( value);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"CacheVersionIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -518,7 +518,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add( _argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClassDefinitionErrorDisplayToLogical", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -536,7 +536,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClassDefinitionErrorIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
 			} finally {
@@ -553,7 +553,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( _argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClassDefinitionErrorIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -571,7 +571,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add( _argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClassDefinitionErrorLogicalToDisplay", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -589,7 +589,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( value);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClassTypeIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -607,7 +607,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( value);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClassesIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -629,7 +629,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				_mtdSig.Add( _argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClientDataTypeEnumDisplayToLogical", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdSig.ReturnValue).Value;
@@ -647,7 +647,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( _argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClientDataTypeEnumIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -669,7 +669,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add( _argument1);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClientDataTypeEnumLogicalToDisplay", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -687,7 +687,7 @@ public partial class CompiledClass : InterSystems.Data.CacheTypes.CachePersisten
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add( value);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn,ServerClassName,"ClientDataTypeIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;

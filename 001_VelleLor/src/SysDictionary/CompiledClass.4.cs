@@ -31,7 +31,7 @@ public partial class CompiledClass : CachePersistent
 			// The return type set here must match the cast after the call. STATUS pairs with
 			// CacheStatusReturnValue. A mismatch shows up as InvalidCastException only after the
 			// server method has already run.
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			// Arguments are positional. The order of Add calls must follow the server method's
 			// parameters, and here value is the only one.
 			mtdSignature.Add(value, false);
@@ -64,7 +64,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClientNameIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -87,7 +87,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "CompilationSignatureIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -110,7 +110,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "CompileAfterIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -133,7 +133,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "CompileNamespaceIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -159,7 +159,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ConstraintClassIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -192,7 +192,7 @@ public partial class CompiledClass : CachePersistent
 		{
 			// BINARYSTREAM pairs with CacheBinaryReturnValue. The stream content arrives as a
 			// single byte array, so all of it is held in memory.
-			mtdSignature.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+			mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			RunMethodS("ConstraintsGetObject", mtdSignature);
 			returnValue = ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 		}
@@ -219,7 +219,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+			mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			// The argument is added after the return type is set, matching the order used in every
 			// other member.
 			mtdSignature.Add(force, false);
@@ -250,7 +250,7 @@ public partial class CompiledClass : CachePersistent
 		try
 		{
 			// STRING pairs with CacheStringReturnValue.
-			mtdSignature.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 			RunMethodS("ConstraintsGetObjectId", mtdSignature);
 			returnValue = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 		}
@@ -276,7 +276,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 			mtdSignature.Add(force, false);
 			RunMethodS("ConstraintsGetObjectId", mtdSignature);
 			returnValue = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -299,7 +299,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ConstraintsIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -327,7 +327,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DdlAllowedDisplayToLogical", mtdSignature);
 			returnValue = ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -354,7 +354,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DdlAllowedIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 		}
@@ -380,7 +380,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DdlAllowedIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -406,7 +406,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DdlAllowedLogicalToDisplay", mtdSignature);
 			returnValue = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -429,7 +429,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DependsOnIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -456,7 +456,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DeployedDisplayToLogical", mtdSignature);
 			// CacheIntReturnValue must match the INTEGER return type set above.
@@ -480,7 +480,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DeployedIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -507,7 +507,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DeployedLogicalToDisplay", mtdSignature);
 			returnValue = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -530,7 +530,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -557,7 +557,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DisableIncrementalDisplayToLogical", mtdSignature);
 			returnValue = ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -583,7 +583,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DisableIncrementalIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 		}
@@ -605,7 +605,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DisableIncrementalIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -631,7 +631,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DisableIncrementalLogicalToDisplay", mtdSignature);
 			returnValue = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -657,7 +657,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DynamicDisplayToLogical", mtdSignature);
 			returnValue = ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -683,7 +683,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DynamicIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 		}
@@ -705,7 +705,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DynamicIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -731,7 +731,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DynamicLogicalToDisplay", mtdSignature);
 			returnValue = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -754,7 +754,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ExtentsIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -780,7 +780,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", mtdSignature);
 			returnValue = ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -806,7 +806,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 		}
@@ -828,7 +828,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", mtdSignature);
 			returnValue = ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -854,7 +854,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+			mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 			mtdSignature.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", mtdSignature);
 			returnValue = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -883,7 +883,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+			mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			RunMethodS("ForeignKeysGetObject", mtdSignature);
 			returnValue = ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 		}
@@ -909,7 +909,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+			mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 			mtdSignature.Add(force, false);
 			RunMethodS("ForeignKeysGetObject", mtdSignature);
 			returnValue = ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -936,7 +936,7 @@ public partial class CompiledClass : CachePersistent
 		CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 		try
 		{
-			mtdSignature.SetReturnType(this.Connection, CacheDataType.STRING);
+			mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 			RunMethodS("ForeignKeysGetObjectId", mtdSignature);
 			returnValue = ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 		}

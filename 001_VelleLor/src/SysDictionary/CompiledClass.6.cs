@@ -7,7 +7,6 @@ using InterSystems.Data.CacheTypes;
 
 namespace SysDictionary
 {
-using DataAttribute = InterSystems.Data.CacheTypes.DataAttribute;
 using DescriptionAttribute = System.ComponentModel.DescriptionAttribute;
 
 public partial class @CompiledClass : CachePersistent

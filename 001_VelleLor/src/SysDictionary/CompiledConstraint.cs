@@ -57,25 +57,25 @@ namespace SysDictionary
 			// server class name to this type.
 			InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(CompiledConstraint));
 
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Category", InterSystems.Data.CacheTypes.CacheMethodSignature.String, 0, 59197L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("CompilerGenerated", InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN, 0, 56241L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Deferrable", InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN, 0, 56241L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Final", InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN, 0, 56241L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FormalSpec", InterSystems.Data.CacheTypes.CacheMethodSignature.String, 0, 59197L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FormalSpecParsed", InterSystems.Data.CacheTypes.CacheMethodSignature.String, 0, 59197L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GeneratedFrom", InterSystems.Data.CacheTypes.CacheMethodSignature.String, 0, 59197L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Id", InterSystems.Data.CacheTypes.CacheMethodSignature.Int, 0, 30524L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("InheritedId", InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN, 0, 56241L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Initialmode", InterSystems.Data.CacheTypes.CacheMethodSignature.String, 0, 59197L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeywordError", InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN, 0, 56241L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeywordModified", InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN, 0, 56241L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Category", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("CompilerGenerated", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Deferrable", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Final", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FormalSpec", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FormalSpecParsed", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GeneratedFrom", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Id", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("InheritedId", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Initialmode", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeywordError", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeywordModified", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241L));
 			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Methods", 0, 5, 55247L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name", InterSystems.Data.CacheTypes.CacheMethodSignature.String, 0, 24611L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NotInheritable", InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN, 0, 56241L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Origin", InterSystems.Data.CacheTypes.CacheMethodSignature.String, 0, 59197L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 24611L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NotInheritable", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Origin", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197L));
 			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Parameters", 0, 2, 49925L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlName", InterSystems.Data.CacheTypes.CacheMethodSignature.String, 0, 59197L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Type", InterSystems.Data.CacheTypes.CacheMethodSignature.String, 0, 59197L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlName", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Type", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197L));
 			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("parent", 0, 0, 40671L));
 			CheckSumMethodDict.Add("%BuildIndices", 38732);
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -182,7 +182,7 @@ namespace SysDictionary
 						// The return type must be set before GetPropertyS so the reply is built as
 						// a string value. The cast below to CacheStringReturnValue relies on this,
 						// and a mismatch throws InvalidCastException.
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Category", mtdSignature);
 						// The return expression is evaluated before the finally block runs. The
 						// value is therefore read before Clear empties the signature.
@@ -250,7 +250,7 @@ namespace SysDictionary
 					{
 						// BOOLEAN here pairs with the CacheBooleanReturnValue cast two lines
 						// below. Changing one without the other throws InvalidCastException.
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("CompilerGenerated", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -307,7 +307,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("Deferrable", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -361,7 +361,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("Final", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -416,7 +416,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("FormalSpec", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -471,7 +471,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("FormalSpecParsed", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -525,7 +525,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("GeneratedFrom", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -582,7 +582,7 @@ namespace SysDictionary
 					{
 						// Int pairs with the CacheIntReturnValue cast, which yields Int64?. A null
 						// reply comes back as null, not 0.
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.Int);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Id", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -637,7 +637,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("InheritedId", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -692,7 +692,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Initialmode", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -746,7 +746,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("KeywordError", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -800,7 +800,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("KeywordModified", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -913,7 +913,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Name", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -967,7 +967,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("NotInheritable", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -1021,7 +1021,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Origin", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -1076,7 +1076,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, 2, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, 2, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Parameters", mtdSignature);
 						// The object reply is cast to CacheArrayOfStrings. A null reply gives
 						// null.
@@ -1132,7 +1132,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("SqlName", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -1187,7 +1187,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Type", mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -1298,7 +1298,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -1327,7 +1327,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((InterSystems.Data.CacheTypes.ICacheObject)idxlist, conn, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1357,7 +1357,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((InterSystems.Data.CacheTypes.ICacheObject)idxlist, conn, false);
 					mtdSignature.Add((System.Boolean?)autoPurge, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSignature);
@@ -1387,7 +1387,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((InterSystems.Data.CacheTypes.ICacheObject)idxlist, conn, false);
 					mtdSignature.Add((System.Boolean?)autoPurge, false);
 					mtdSignature.Add((System.Boolean?)lockExtent, false);
@@ -1421,7 +1421,7 @@ namespace SysDictionary
 				{
 					// Void must still be set explicitly. Otherwise the signature would carry
 					// whatever return type it last had, unless Clear reset it.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Void);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					mtdSignature.Add((System.String)id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
 				}
@@ -1451,7 +1451,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.Int64?)concurrency, false);
 					// True marks an in/out argument that is read back after the call. Arguments
 					// are positional: concurrency is 0, deletecount is 1 and instancecount is 2.
@@ -1490,7 +1490,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.Int64?)concurrency, false);
 					mtdSignature.Add((System.String)deletecount, true);
 					mtdSignature.Add((System.String)instancecount, true);
@@ -1525,7 +1525,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Int);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSignature.Add((System.String)isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1555,7 +1555,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1584,7 +1584,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)id, false);
 					mtdSignature.Add((System.Boolean?)shared, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdSignature);
@@ -1614,7 +1614,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -1642,7 +1642,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1671,7 +1671,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)pStartId, false);
 					mtdSignature.Add((System.String)pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -1701,7 +1701,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)pStartId, false);
 					mtdSignature.Add((System.String)pEndId, false);
 					mtdSignature.Add((System.Boolean?)lockExtent, false);
@@ -1732,7 +1732,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1761,7 +1761,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)id, false);
 					mtdSignature.Add((System.Boolean?)shared, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdSignature);
@@ -1791,7 +1791,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)id, false);
 					mtdSignature.Add((System.Boolean?)shared, false);
 					mtdSignature.Add((System.Boolean?)immediate, false);
@@ -1823,7 +1823,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CategoryIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1853,7 +1853,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1883,7 +1883,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -1911,7 +1911,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1941,7 +1941,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Boolean?)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1970,7 +1970,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeferrableDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1999,7 +1999,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeferrableIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -2024,7 +2024,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeferrableIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2053,7 +2053,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Boolean?)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeferrableLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2082,7 +2082,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -2111,7 +2111,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -2136,7 +2136,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2165,7 +2165,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Boolean?)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2194,7 +2194,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormalSpecIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2223,7 +2223,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormalSpecParsedIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2252,7 +2252,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GeneratedFromIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2282,7 +2282,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)K1, false);
 					mtdSignature.Add((System.String)K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -2312,7 +2312,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)K1, false);
 					mtdSignature.Add((System.String)K2, false);
 					mtdSignature.Add((System.Int64?)concurrency, false);
@@ -2344,7 +2344,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add((System.String)K1, false);
 					mtdSignature.Add((System.String)K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -2375,7 +2375,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add((System.String)K1, false);
 					mtdSignature.Add((System.String)K2, false);
 					mtdSignature.Add((System.String)id, true);
@@ -2505,7 +2505,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Int);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IdDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -2534,7 +2534,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IdIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2563,7 +2563,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Int64?)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IdLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2593,7 +2593,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -2622,7 +2622,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -2647,7 +2647,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2676,7 +2676,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Boolean?)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2705,7 +2705,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InitialmodeIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2734,7 +2734,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -2763,7 +2763,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -2788,7 +2788,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2817,7 +2817,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Boolean?)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2846,7 +2846,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -2875,7 +2875,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -2900,7 +2900,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2929,7 +2929,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Boolean?)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2960,7 +2960,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("MethodsGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -2988,7 +2988,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSignature.Add((System.Int64?)force, false);
 					RunMethodS("MethodsGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -3017,7 +3017,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("MethodsGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -3045,7 +3045,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Int64?)force, false);
 					RunMethodS("MethodsGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3074,7 +3074,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MethodsIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3103,7 +3103,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3132,7 +3132,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -3161,7 +3161,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -3186,7 +3186,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3215,7 +3215,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Boolean?)_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3244,7 +3244,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OriginIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3273,7 +3273,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("ParametersGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -3301,7 +3301,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSignature.Add((System.Int64?)force, false);
 					RunMethodS("ParametersGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -3330,7 +3330,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("ParametersGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -3358,7 +3358,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Int64?)force, false);
 					RunMethodS("ParametersGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3387,7 +3387,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ParametersIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3416,7 +3416,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlNameIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3446,7 +3446,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.Byte[])QHandle, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryClose", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3477,7 +3477,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.Byte[])QHandle, true);
 					mtdSignature.Add((System.String)classname, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryExecute", mtdSignature);
@@ -3510,7 +3510,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.Byte[])QHandle, true);
 					// Row travels as an in/out object through the overload that takes the
 					// connection. Its replacement is read from Arguments[1] as a
@@ -3546,7 +3546,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.Byte[])QHandle, true);
 					mtdSignature.Add((InterSystems.Data.CacheTypes.ICacheObject)Row, conn, true);
 					mtdSignature.Add((System.Int64?)AtEnd, true);
@@ -3580,7 +3580,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypeIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3609,7 +3609,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("parentGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -3637,7 +3637,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSignature.Add((System.Int64?)force, false);
 					RunMethodS("parentGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -3666,7 +3666,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("parentGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -3694,7 +3694,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add((System.Int64?)force, false);
 					RunMethodS("parentGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3723,7 +3723,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3753,7 +3753,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.Byte[])newvalue, false);
 					RunMethodS("parentSetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3782,7 +3782,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.Status);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add((System.String)newid, false);
 					RunMethodS("parentSetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;

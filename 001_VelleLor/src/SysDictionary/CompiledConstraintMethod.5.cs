@@ -28,7 +28,7 @@ using InterSystems.Data.CacheClient;
 			// The return type is declared before any argument is added and before the server is
 			// called. The cast on the return line must match the type declared here, String to
 			// CacheStringReturnValue, or the cast throws.
-			ms.SetReturnType(conn, CacheReturnTypes.String);
+			ms.SetReturnType(conn, ClientTypeId.tString);
 			// A null flag is passed through as a nullable value rather than being replaced with
 			// false, so the server decides how a missing value is shown.
 			ms.Add(_argument1, false);
@@ -54,7 +54,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Boolean);
+			ms.SetReturnType(conn, ClientTypeId.tBool);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClassMethodDisplayToLogical", ms);
 			// The declared return type is Boolean, so the cast is to CacheBooleanReturnValue. The
@@ -78,7 +78,7 @@ using InterSystems.Data.CacheClient;
 		try {
 			// A Status return carries success or an error from the server. It is returned to the
 			// caller, not thrown, so callers must inspect it.
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClassMethodIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
 		}
@@ -97,7 +97,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClassMethodIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -117,7 +117,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.String);
+			ms.SetReturnType(conn, ClientTypeId.tString);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClassMethodLogicalToDisplay", ms);
 			return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -137,7 +137,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Boolean);
+			ms.SetReturnType(conn, ClientTypeId.tBool);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClientMethodDisplayToLogical", ms);
 			return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -153,7 +153,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClientMethodIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
 		}
@@ -168,7 +168,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClientMethodIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -184,7 +184,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.String);
+			ms.SetReturnType(conn, ClientTypeId.tString);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClientMethodLogicalToDisplay", ms);
 			return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -204,7 +204,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ClientNameIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -220,7 +220,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "CodeModeIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -239,7 +239,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Boolean);
+			ms.SetReturnType(conn, ClientTypeId.tBool);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedDisplayToLogical", ms);
 			return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -255,7 +255,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
 		}
@@ -270,7 +270,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -286,7 +286,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.String);
+			ms.SetReturnType(conn, ClientTypeId.tString);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedLogicalToDisplay", ms);
 			return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -306,7 +306,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DefaultArgsIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -322,7 +322,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -338,7 +338,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ExternalProcNameIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -357,7 +357,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Boolean);
+			ms.SetReturnType(conn, ClientTypeId.tBool);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", ms);
 			return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -373,7 +373,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
 		}
@@ -388,7 +388,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -404,7 +404,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.String);
+			ms.SetReturnType(conn, ClientTypeId.tString);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", ms);
 			return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -423,7 +423,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Boolean);
+			ms.SetReturnType(conn, ClientTypeId.tBool);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ForceGenerateDisplayToLogical", ms);
 			return ((CacheBooleanReturnValue)ms.ReturnValue).Value;
@@ -439,7 +439,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ForceGenerateIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
 		}
@@ -454,7 +454,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ForceGenerateIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -470,7 +470,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.String);
+			ms.SetReturnType(conn, ClientTypeId.tString);
 			ms.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ForceGenerateLogicalToDisplay", ms);
 			return ((CacheStringReturnValue)ms.ReturnValue).Value;
@@ -486,7 +486,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FormalSpecIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -502,7 +502,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FormalSpecParsedIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -518,7 +518,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FormalTypeIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -534,7 +534,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GenerateAfterIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -550,7 +550,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "HashIsValid", ms);
 			return ((CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -572,7 +572,7 @@ using InterSystems.Data.CacheClient;
 		try {
 			// The outcome of the delete, including a missing entry, comes back in the returned
 			// status. No exception is raised for it.
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(K1, false);
 			ms.Add(K2, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", ms);
@@ -593,7 +593,7 @@ using InterSystems.Data.CacheClient;
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
-			ms.SetReturnType(conn, CacheReturnTypes.Status);
+			ms.SetReturnType(conn, ClientTypeId.tStatus);
 			ms.Add(K1, false);
 			ms.Add(K2, false);
 			// Concurrency must be added after both key parts, to match the order of the server
@@ -618,7 +618,7 @@ using InterSystems.Data.CacheClient;
 		CacheMethodSignature ms = conn.GetMtdSignature();
 		try {
 			// The return type is declared Boolean to match the CacheBooleanReturnValue cast below.
-			ms.SetReturnType(conn, CacheReturnTypes.Boolean);
+			ms.SetReturnType(conn, ClientTypeId.tBool);
 			ms.Add(K1, false);
 			ms.Add(K2, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", ms);

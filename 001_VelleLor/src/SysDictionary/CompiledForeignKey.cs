@@ -189,7 +189,7 @@ namespace SysDictionary
             // Must come before GetPropertyS: the return slot's type is fixed here. The cast on the
             // next line assumes a CacheBooleanReturnValue, so changing one without the other
             // throws InvalidCastException.
-            mtd.SetReturnType(Connection, ClientTypeId.tBoolean);
+            mtd.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("CompilerGenerated", mtd);
             // The property is bool?, so a null server value comes back as null rather than false.
             return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
@@ -280,7 +280,7 @@ namespace SysDictionary
           var mtd = Connection.GetMtdSignature();
           try
           {
-            mtd.SetReturnType(Connection, ClientTypeId.tBoolean);
+            mtd.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Final", mtd);
             return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
           }
@@ -370,7 +370,7 @@ namespace SysDictionary
           var mtd = Connection.GetMtdSignature();
           try
           {
-            mtd.SetReturnType(Connection, ClientTypeId.tBoolean);
+            mtd.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("InheritedId", mtd);
             return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
           }
@@ -412,7 +412,7 @@ namespace SysDictionary
           var mtd = Connection.GetMtdSignature();
           try
           {
-            mtd.SetReturnType(Connection, ClientTypeId.tBoolean);
+            mtd.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Internal", mtd);
             return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
           }
@@ -454,7 +454,7 @@ namespace SysDictionary
           var mtd = Connection.GetMtdSignature();
           try
           {
-            mtd.SetReturnType(Connection, ClientTypeId.tBoolean);
+            mtd.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("KeywordError", mtd);
             return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
           }
@@ -496,7 +496,7 @@ namespace SysDictionary
           var mtd = Connection.GetMtdSignature();
           try
           {
-            mtd.SetReturnType(Connection, ClientTypeId.tBoolean);
+            mtd.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("KeywordModified", mtd);
             return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
           }
@@ -580,7 +580,7 @@ namespace SysDictionary
           var mtd = Connection.GetMtdSignature();
           try
           {
-            mtd.SetReturnType(Connection, ClientTypeId.tBoolean);
+            mtd.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("NoCheck", mtd);
             return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
           }
@@ -622,7 +622,7 @@ namespace SysDictionary
           var mtd = Connection.GetMtdSignature();
           try
           {
-            mtd.SetReturnType(Connection, ClientTypeId.tBoolean);
+            mtd.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("NotInheritable", mtd);
             return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
           }
@@ -1455,7 +1455,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedDisplayToLogical", mtd);
           return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
@@ -1562,7 +1562,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", mtd);
           return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
@@ -1691,7 +1691,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(K1, false);
           mtd.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtd);
@@ -1716,7 +1716,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(K1, false);
           mtd.Add(K2, false);
           mtd.Add(id, true);
@@ -1883,7 +1883,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdDisplayToLogical", mtd);
           return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
@@ -1962,7 +1962,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", mtd);
           return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
@@ -2041,7 +2041,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorDisplayToLogical", mtd);
           return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
@@ -2120,7 +2120,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedDisplayToLogical", mtd);
           return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
@@ -2223,7 +2223,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NoCheckDisplayToLogical", mtd);
           return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;
@@ -2302,7 +2302,7 @@ namespace SysDictionary
         var mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, ClientTypeId.tBool);
           mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableDisplayToLogical", mtd);
           return ((CacheBooleanReturnValue) mtd.ReturnValue).Value;

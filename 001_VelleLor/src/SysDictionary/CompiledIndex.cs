@@ -58,41 +58,41 @@ namespace SysDictionary
 			// back through the connection can be materialised as CompiledIndex. This happens
 			// before any instance can be opened, because the static constructor runs first.
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(CompiledIndex));
-			PropertyInfoColn.Add(new PropertyInfo("BuildPurge", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("CompilationSignature", CacheReturnType.CacheString, ParameterType.None, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("CompilerGenerated", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("Condition", CacheReturnType.CacheString, ParameterType.None, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("Data", CacheReturnType.CacheString, ParameterType.None, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("Description", CacheReturnType.CacheString, ParameterType.None, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("Extent", CacheReturnType.CacheBoolean, ParameterType.None, 48904));
-			PropertyInfoColn.Add(new PropertyInfo("Final", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("Id", CacheReturnType.CacheInt, ParameterType.None, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("IdKey", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("InheritedId", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("Internal", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("KeywordError", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("KeywordModified", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("BuildPurge", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("CompilationSignature", ClientTypeId.tString, ClientObjTypeId.tUnknown, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("CompilerGenerated", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Condition", ClientTypeId.tString, ClientObjTypeId.tUnknown, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Data", ClientTypeId.tString, ClientObjTypeId.tUnknown, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Description", ClientTypeId.tString, ClientObjTypeId.tUnknown, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Extent", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 48904));
+			PropertyInfoColn.Add(new PropertyInfo("Final", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Id", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("IdKey", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("InheritedId", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Internal", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("KeywordError", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("KeywordModified", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
 			// Relationship properties carry ParameterType.Relationship. Their getters return a
 			// CacheRelationshipObject rather than a scalar value.
-			PropertyInfoColn.Add(new PropertyInfo("Methods", CacheReturnType.CacheObject, ParameterType.Relationship, 49546));
-			PropertyInfoColn.Add(new PropertyInfo("Name", CacheReturnType.CacheString, ParameterType.None, 24611));
-			PropertyInfoColn.Add(new PropertyInfo("NotInheritable", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("Origin", CacheReturnType.CacheString, ParameterType.None, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Methods", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 49546));
+			PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tString, ClientObjTypeId.tUnknown, 24611));
+			PropertyInfoColn.Add(new PropertyInfo("NotInheritable", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Origin", ClientTypeId.tString, ClientObjTypeId.tUnknown, 59197));
 			// Registered as an array of strings; the Parameters getter asks for CacheArray with
 			// CacheString elements to match.
-			PropertyInfoColn.Add(new PropertyInfo("Parameters", CacheReturnType.CacheObject, ParameterType.Array, 49925));
-			PropertyInfoColn.Add(new PropertyInfo("PosInt", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("PrimaryKey", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("Properties", CacheReturnType.CacheString, ParameterType.None, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("PropertyCollection", CacheReturnType.CacheObject, ParameterType.Relationship, 46914));
-			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", CacheReturnType.CacheInt, ParameterType.None, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("SqlName", CacheReturnType.CacheString, ParameterType.None, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SystemAssigned", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("Type", CacheReturnType.CacheString, ParameterType.None, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("Unique", CacheReturnType.CacheBoolean, ParameterType.None, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Parameters", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 49925));
+			PropertyInfoColn.Add(new PropertyInfo("PosInt", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("PrimaryKey", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Properties", ClientTypeId.tString, ClientObjTypeId.tUnknown, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("PropertyCollection", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 46914));
+			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("SqlName", ClientTypeId.tString, ClientObjTypeId.tUnknown, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SystemAssigned", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Type", ClientTypeId.tString, ClientObjTypeId.tUnknown, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Unique", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
 			// The lowercase name is the server property name and must stay exactly as it is. It is
 			// looked up by string in GetPropertyS and SetPropertyS.
-			PropertyInfoColn.Add(new PropertyInfo("parent", CacheReturnType.CacheObject, ParameterType.None, 40671));
+			PropertyInfoColn.Add(new PropertyInfo("parent", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 40671));
 			CheckSumMethodDict.Add("%BuildIndices", 38732);
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
 			CheckSumMethodDict.Add("%DeleteExtent", 56782);
@@ -227,7 +227,7 @@ namespace SysDictionary
 							// The return type must be declared before the call so the reply is
 							// decoded as a boolean. The cast on the next-but-one line depends on
 							// it.
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("BuildPurge", _methodSig);
 							// This cast matches the CacheBoolean return type declared above.
 							// Changing one without the other throws InvalidCastException.
@@ -279,7 +279,7 @@ namespace SysDictionary
 						{
 							// Declared as CacheString, so the reply is read through
 							// CacheStringReturnValue.
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("CompilationSignature", _methodSig);
 							return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 						}
@@ -325,7 +325,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("CompilerGenerated", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -371,7 +371,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Condition", _methodSig);
 							return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 						}
@@ -417,7 +417,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Data", _methodSig);
 							return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 						}
@@ -463,7 +463,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Description", _methodSig);
 							return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 						}
@@ -514,7 +514,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							// The server name here has no underscore; only the C# member name
 							// differs.
 							GetPropertyS("Extent", _methodSig);
@@ -562,7 +562,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("Final", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -612,7 +612,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheInt);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tInt);
 							// The server property name is "Id", which is distinct from the C#
 							// member name _Id.
 							GetPropertyS("Id", _methodSig);
@@ -660,7 +660,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("IdKey", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -706,7 +706,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("InheritedId", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -752,7 +752,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("Internal", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -798,7 +798,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("KeywordError", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -844,7 +844,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("KeywordModified", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -944,7 +944,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Name", _methodSig);
 							return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 						}
@@ -990,7 +990,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("NotInheritable", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -1036,7 +1036,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Origin", _methodSig);
 							return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 						}
@@ -1087,7 +1087,7 @@ namespace SysDictionary
 						{
 							// The second CacheReturnType gives the element type of the array. Both
 							// must agree with the CacheArrayOfStrings cast.
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheArray, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 							GetPropertyS("Parameters", _methodSig);
 							return (CacheArrayOfStrings)((CacheObjReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -1135,7 +1135,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("PosInt", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -1181,7 +1181,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("PrimaryKey", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -1227,7 +1227,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Properties", _methodSig);
 							return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 						}
@@ -1319,7 +1319,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheInt);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tInt);
 							GetPropertyS("SequenceNumber", _methodSig);
 							return ((CacheIntReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -1365,7 +1365,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("SqlName", _methodSig);
 							return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 						}
@@ -1411,7 +1411,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("SystemAssigned", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -1457,7 +1457,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Type", _methodSig);
 							return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 						}
@@ -1503,7 +1503,7 @@ namespace SysDictionary
 						CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 						try
 						{
-							_methodSig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+							_methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("Unique", _methodSig);
 							return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
 						}
@@ -1605,7 +1605,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -1630,7 +1630,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						// The list is an object argument, so it is added with the connection.
 						_methodSig.Add(idxlist, conn);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", _methodSig);
@@ -1657,7 +1657,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(idxlist, conn);
 						_methodSig.Add(autoPurge);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", _methodSig);
@@ -1683,7 +1683,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(idxlist, conn);
 						_methodSig.Add(autoPurge);
 						_methodSig.Add(lockExtent);
@@ -1711,7 +1711,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.None);
+						_methodSig.SetReturnType(conn, ClientTypeId.tVoid);
 						_methodSig.Add(id);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _methodSig);
 					}
@@ -1736,7 +1736,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(concurrency);
 						// The true flag marks the argument as by-reference. Without it the
 						// server's value would not be sent back in Arguments.
@@ -1771,7 +1771,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(concurrency);
 						_methodSig.Add(deletecount, true);
 						_methodSig.Add(instancecount, true);
@@ -1802,7 +1802,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheInt);
+						_methodSig.SetReturnType(conn, ClientTypeId.tInt);
 						_methodSig.Add(isclass);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _methodSig);
 						return ((CacheIntReturnValue)_methodSig.ReturnValue).Value;
@@ -1828,7 +1828,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(id);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -1853,7 +1853,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(id);
 						_methodSig.Add(shared);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", _methodSig);
@@ -1879,7 +1879,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -1903,7 +1903,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(pStartId);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -1925,7 +1925,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(pStartId);
 						_methodSig.Add(pEndId);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _methodSig);
@@ -1951,7 +1951,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(pStartId);
 						_methodSig.Add(pEndId);
 						_methodSig.Add(lockExtent);
@@ -1975,7 +1975,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(id);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -1997,7 +1997,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(id);
 						_methodSig.Add(shared);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", _methodSig);
@@ -2023,7 +2023,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(id);
 						_methodSig.Add(shared);
 						_methodSig.Add(immediate);
@@ -2051,7 +2051,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "BuildPurgeDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -2077,7 +2077,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "BuildPurgeIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -2098,7 +2098,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "BuildPurgeIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2120,7 +2120,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "BuildPurgeLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -2142,7 +2142,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CompilationSignatureIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2164,7 +2164,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -2186,7 +2186,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -2207,7 +2207,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2229,7 +2229,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -2251,7 +2251,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "ConditionIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2273,7 +2273,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "DataIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2295,7 +2295,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2317,7 +2317,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "ExtentDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -2339,7 +2339,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "ExtentIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -2360,7 +2360,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "ExtentIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2382,7 +2382,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "ExtentLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -2404,7 +2404,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -2426,7 +2426,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -2447,7 +2447,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2469,7 +2469,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -2495,7 +2495,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(K1);
 						_methodSig.Add(K2);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _methodSig);
@@ -2521,7 +2521,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(K1);
 						_methodSig.Add(K2);
 						_methodSig.Add(concurrency);
@@ -2545,7 +2545,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(K1);
 						_methodSig.Add(K2);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _methodSig);
@@ -2572,7 +2572,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(K1);
 						_methodSig.Add(K2);
 						_methodSig.Add(id, true);
@@ -2682,7 +2682,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheInt);
+						_methodSig.SetReturnType(conn, ClientTypeId.tInt);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdDisplayToLogical", _methodSig);
 						return ((CacheIntReturnValue)_methodSig.ReturnValue).Value;
@@ -2704,7 +2704,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2726,7 +2726,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdKeyDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -2748,7 +2748,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdKeyIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -2769,7 +2769,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdKeyIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2791,7 +2791,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdKeyLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -2813,7 +2813,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -2835,7 +2835,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -2857,7 +2857,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -2878,7 +2878,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2900,7 +2900,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -2922,7 +2922,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -2944,7 +2944,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -2965,7 +2965,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -2987,7 +2987,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3009,7 +3009,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -3031,7 +3031,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -3052,7 +3052,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3074,7 +3074,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3096,7 +3096,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -3118,7 +3118,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -3139,7 +3139,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3161,7 +3161,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3190,7 +3190,7 @@ namespace SysDictionary
 					{
 						// Returned as raw bytes through CacheBinaryReturnValue; the content is
 						// whatever the server sends.
-						_methodSig.SetReturnType(Connection, CacheReturnType.Binary);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						RunMethodS("MethodsGetObject", _methodSig);
 						return ((CacheBinaryReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -3215,7 +3215,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.Binary);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						_methodSig.Add(force);
 						RunMethodS("MethodsGetObject", _methodSig);
 						return ((CacheBinaryReturnValue)_methodSig.ReturnValue).Value;
@@ -3238,7 +3238,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 						RunMethodS("MethodsGetObjectId", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 					}
@@ -3260,7 +3260,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 						_methodSig.Add(force);
 						RunMethodS("MethodsGetObjectId", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3282,7 +3282,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "MethodsIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3304,7 +3304,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3326,7 +3326,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -3348,7 +3348,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -3369,7 +3369,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3391,7 +3391,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3413,7 +3413,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "OriginIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3436,7 +3436,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.Binary);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						RunMethodS("ParametersGetObject", _methodSig);
 						return ((CacheBinaryReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -3458,7 +3458,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.Binary);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						_methodSig.Add(force);
 						RunMethodS("ParametersGetObject", _methodSig);
 						return ((CacheBinaryReturnValue)_methodSig.ReturnValue).Value;
@@ -3481,7 +3481,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 						RunMethodS("ParametersGetObjectId", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 					}
@@ -3503,7 +3503,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 						_methodSig.Add(force);
 						RunMethodS("ParametersGetObjectId", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3525,7 +3525,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "ParametersIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3547,7 +3547,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PosIntDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -3569,7 +3569,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PosIntIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -3590,7 +3590,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PosIntIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3612,7 +3612,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PosIntLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3634,7 +3634,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PrimaryKeyDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -3656,7 +3656,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PrimaryKeyIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -3677,7 +3677,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PrimaryKeyIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3699,7 +3699,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PrimaryKeyLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3721,7 +3721,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PropertiesIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3744,7 +3744,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.Binary);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						RunMethodS("PropertyCollectionGetObject", _methodSig);
 						return ((CacheBinaryReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -3766,7 +3766,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.Binary);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						_methodSig.Add(force);
 						RunMethodS("PropertyCollectionGetObject", _methodSig);
 						return ((CacheBinaryReturnValue)_methodSig.ReturnValue).Value;
@@ -3789,7 +3789,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 						RunMethodS("PropertyCollectionGetObjectId", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 					}
@@ -3811,7 +3811,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 						_methodSig.Add(force);
 						RunMethodS("PropertyCollectionGetObjectId", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3833,7 +3833,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "PropertyCollectionIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3855,7 +3855,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheInt);
+						_methodSig.SetReturnType(conn, ClientTypeId.tInt);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", _methodSig);
 						return ((CacheIntReturnValue)_methodSig.ReturnValue).Value;
@@ -3877,7 +3877,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3899,7 +3899,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -3921,7 +3921,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SqlNameIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3947,7 +3947,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(QHandle);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryClose", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -3973,7 +3973,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						// By-reference, so the server can return a new handle in Arguments[0].
 						_methodSig.Add(QHandle, true);
 						_methodSig.Add(classname);
@@ -4002,7 +4002,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(QHandle, true);
 						_methodSig.Add(Row, conn, true);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryFetch", _methodSig);
@@ -4030,7 +4030,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(QHandle, true);
 						_methodSig.Add(Row, conn, true);
 						_methodSig.Add(AtEnd, true);
@@ -4058,7 +4058,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SystemAssignedDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -4080,7 +4080,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SystemAssignedIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -4101,7 +4101,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SystemAssignedIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -4123,7 +4123,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SystemAssignedLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -4145,7 +4145,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "TypeIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -4167,7 +4167,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+						_methodSig.SetReturnType(conn, ClientTypeId.tBool);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "UniqueDisplayToLogical", _methodSig);
 						return ((CacheBooleanReturnValue)_methodSig.ReturnValue).Value;
@@ -4189,7 +4189,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "UniqueIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -4210,7 +4210,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "UniqueIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -4232,7 +4232,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(conn, ClientTypeId.tString);
 						_methodSig.Add(_argument1);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "UniqueLogicalToDisplay", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -4255,7 +4255,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.Binary);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						RunMethodS("parentGetObject", _methodSig);
 						return ((CacheBinaryReturnValue)_methodSig.ReturnValue).Value;
 					}
@@ -4277,7 +4277,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.Binary);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						_methodSig.Add(force);
 						RunMethodS("parentGetObject", _methodSig);
 						return ((CacheBinaryReturnValue)_methodSig.ReturnValue).Value;
@@ -4300,7 +4300,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 						RunMethodS("parentGetObjectId", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
 					}
@@ -4322,7 +4322,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheString);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tString);
 						_methodSig.Add(force);
 						RunMethodS("parentGetObjectId", _methodSig);
 						return (((CacheStringReturnValue)_methodSig.ReturnValue).Value);
@@ -4344,7 +4344,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = conn.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 						_methodSig.Add(value);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -4371,7 +4371,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 						_methodSig.Add(newvalue);
 						RunMethodS("parentSetObject", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;
@@ -4397,7 +4397,7 @@ namespace SysDictionary
 					CacheMethodSignature _methodSig = Connection.GetMtdSignature();
 					try
 					{
-						_methodSig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+						_methodSig.SetReturnType(Connection, ClientTypeId.tStatus);
 						_methodSig.Add(newid);
 						RunMethodS("parentSetObjectId", _methodSig);
 						return ((CacheStatusReturnValue)_methodSig.ReturnValue).Value;

@@ -357,7 +357,7 @@ public partial class CompiledIndexMethod : CachePersistent
                 {
                     // tBoolean must stay paired with the CacheBooleanReturnValue cast below. A
                     // string type id here would make that cast throw.
-                    sig.SetReturnType(Connection, ClientTypeId.tBoolean);
+                    sig.SetReturnType(Connection, ClientTypeId.tBool);
                     
                     
 
@@ -577,7 +577,7 @@ public partial class CompiledIndexMethod : CachePersistent
                 {
                     // This must stay paired with the CacheBooleanReturnValue cast below, or the
                     // cast throws at run time.
-                    sig.SetReturnType(Connection, ClientTypeId.tBoolean);
+                    sig.SetReturnType(Connection, ClientTypeId.tBool);
                     
                     
 
@@ -866,7 +866,7 @@ public partial class CompiledIndexMethod : CachePersistent
                 try
                 {
                     // tBoolean and the CacheBooleanReturnValue cast below must change together.
-                    sig.SetReturnType(Connection, ClientTypeId.tBoolean);
+                    sig.SetReturnType(Connection, ClientTypeId.tBool);
                     
                     
 
@@ -940,7 +940,7 @@ public partial class CompiledIndexMethod : CachePersistent
                 {
                     // This must stay paired with the CacheBooleanReturnValue cast, or reading the
                     // property throws.
-                    sig.SetReturnType(Connection, ClientTypeId.tBoolean);
+                    sig.SetReturnType(Connection, ClientTypeId.tBool);
                     
                     
 

@@ -26,7 +26,7 @@ public virtual string SoapTypeNameSpace {
 			try {
 				// The return type must be declared before the call, and the cast below must match
 				// it; a different variant type here would make the cast fail at run time.
-				aMtdSig.SetReturnType(Connection, (int)CacheVariantType.String);
+				aMtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				this.GetPropertyS("SoapTypeNameSpace", aMtdSig);
 				return ((CacheStringReturnValue)aMtdSig.ReturnValue).Value;
 			} finally {
@@ -61,7 +61,7 @@ public virtual string SqlName {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature aMtdSig = Connection.GetMtdSignature();
 			try {
-				aMtdSig.SetReturnType(Connection, (int)CacheVariantType.String);
+				aMtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				this.GetPropertyS("SqlName", aMtdSig);
 				return ((CacheStringReturnValue)aMtdSig.ReturnValue).Value;
 			} finally {
@@ -96,7 +96,7 @@ public virtual System.Nullable<bool> SqlProc {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature aMtdSig = Connection.GetMtdSignature();
 			try {
-				aMtdSig.SetReturnType(Connection, (int)CacheVariantType.Boolean);
+				aMtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 				this.GetPropertyS("SqlProc", aMtdSig);
 				return ((CacheBooleanReturnValue)aMtdSig.ReturnValue).Value;
 			} finally {
@@ -127,7 +127,7 @@ public virtual string Stub {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature aMtdSig = Connection.GetMtdSignature();
 			try {
-				aMtdSig.SetReturnType(Connection, (int)CacheVariantType.String);
+				aMtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				this.GetPropertyS("Stub", aMtdSig);
 				return ((CacheStringReturnValue)aMtdSig.ReturnValue).Value;
 			} finally {
@@ -158,7 +158,7 @@ public virtual string TagGenerator {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature aMtdSig = Connection.GetMtdSignature();
 			try {
-				aMtdSig.SetReturnType(Connection, (int)CacheVariantType.String);
+				aMtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				this.GetPropertyS("TagGenerator", aMtdSig);
 				return ((CacheStringReturnValue)aMtdSig.ReturnValue).Value;
 			} finally {
@@ -189,7 +189,7 @@ public virtual string UserActualType {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature aMtdSig = Connection.GetMtdSignature();
 			try {
-				aMtdSig.SetReturnType(Connection, (int)CacheVariantType.String);
+				aMtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				this.GetPropertyS("UserActualType", aMtdSig);
 				return ((CacheStringReturnValue)aMtdSig.ReturnValue).Value;
 			} finally {
@@ -223,7 +223,7 @@ public virtual System.Nullable<bool> WebMethod {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature aMtdSig = Connection.GetMtdSignature();
 			try {
-				aMtdSig.SetReturnType(Connection, (int)CacheVariantType.Boolean);
+				aMtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 				this.GetPropertyS("WebMethod", aMtdSig);
 				return ((CacheBooleanReturnValue)aMtdSig.ReturnValue).Value;
 			} finally {
@@ -257,7 +257,7 @@ public virtual System.Nullable<bool> ZenMethod {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature aMtdSig = Connection.GetMtdSignature();
 			try {
-				aMtdSig.SetReturnType(Connection, (int)CacheVariantType.Boolean);
+				aMtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 				this.GetPropertyS("ZenMethod", aMtdSig);
 				return ((CacheBooleanReturnValue)aMtdSig.ReturnValue).Value;
 			} finally {
@@ -331,7 +331,7 @@ public static CacheStatus SysBuildIndices(CacheConnection conn) {
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			// Each overload calls the same server method and only sends the arguments it names;
 			// arguments left off are not sent at all.
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", aMtdSig);
@@ -350,7 +350,7 @@ public static CacheStatus SysBuildIndices(CacheConnection conn, CacheSysList idx
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			// The list is added with the connection, like object values, rather than as a plain
 			// scalar.
 			aMtdSig.Add(idxlist, conn);
@@ -370,7 +370,7 @@ public static CacheStatus SysBuildIndices(CacheConnection conn, CacheSysList idx
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(idxlist, conn);
 			// Arguments are positional, so autoPurge must follow idxlist; swapping the Add calls
 			// would send each value in the other's place.
@@ -391,7 +391,7 @@ public static CacheStatus SysBuildIndices(CacheConnection conn, CacheSysList idx
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(idxlist, conn);
 			aMtdSig.Add(autoPurge);
 			// lockExtent is the fourth positional argument and is only sent by this overload.
@@ -411,7 +411,7 @@ public static void SysComposeOid(CacheConnection conn, string id) {
 		try {
 			// This call declares no return value, so nothing is read back and the method returns
 			// void.
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.Null);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 			aMtdSig.Add(id);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", aMtdSig);
 		} finally {
@@ -428,7 +428,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, System.Nullable<
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			// The concurrency argument goes first; the two by-reference counts follow it in that
 			// fixed order.
 			aMtdSig.Add(concurrency);
@@ -459,7 +459,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, System.Nullable<
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(concurrency);
 			aMtdSig.Add(deletecount, true);
 			aMtdSig.Add(instancecount, true);
@@ -486,7 +486,7 @@ public static System.Nullable<long> SysIsA(CacheConnection conn, string isclass)
 		try {
 			// The result is read as an integer; the return comment calls it integer and the method
 			// exposes it as a nullable long.
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.Int);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
 			aMtdSig.Add(isclass);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", aMtdSig);
 			return ((CacheIntReturnValue)aMtdSig.ReturnValue).Value;
@@ -507,7 +507,7 @@ public static CacheStatus SysLockId(CacheConnection conn, string id) {
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(id);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", aMtdSig);
 			return ((CacheStatusReturnValue)aMtdSig.ReturnValue).Value;
@@ -528,7 +528,7 @@ public static CacheStatus SysLockId(CacheConnection conn, string id, System.Null
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(id);
 			// shared is only sent by this overload; the one-argument form leaves it out.
 			aMtdSig.Add(shared);
@@ -548,7 +548,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn) {
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", aMtdSig);
 			return ((CacheStatusReturnValue)aMtdSig.ReturnValue).Value;
 		} finally {
@@ -565,7 +565,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId) 
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			// With one argument only the start id is sent; the end id is left out.
 			aMtdSig.Add(pStartId);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", aMtdSig);
@@ -584,7 +584,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(pStartId);
 			// The end id must follow the start id, since the server reads them by position.
 			aMtdSig.Add(pEndId);
@@ -604,7 +604,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(pStartId);
 			aMtdSig.Add(pEndId);
 			// lockExtent goes after both ids in the argument order.
@@ -628,7 +628,7 @@ public static CacheStatus SysUnlockId(CacheConnection conn, string id) {
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(id);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", aMtdSig);
 			return ((CacheStatusReturnValue)aMtdSig.ReturnValue).Value;
@@ -649,7 +649,7 @@ public static CacheStatus SysUnlockId(CacheConnection conn, string id, System.Nu
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(id);
 			// shared is the second argument; it is sent only by this overload and the one below.
 			aMtdSig.Add(shared);
@@ -672,7 +672,7 @@ public static CacheStatus SysUnlockId(CacheConnection conn, string id, System.Nu
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			aMtdSig.Add(id);
 			aMtdSig.Add(shared);
 			// immediate must come third, after id and shared, because arguments are matched by
@@ -697,7 +697,7 @@ public static System.Nullable<bool> AbstractDisplayToLogical(CacheConnection con
 		try {
 			// This returns a boolean from the server rather than a status, unlike the other static
 			// calls here.
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.Boolean);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
 			aMtdSig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractDisplayToLogical", aMtdSig);
 			return ((CacheBooleanReturnValue)aMtdSig.ReturnValue).Value;
@@ -715,7 +715,7 @@ public static CacheStatus AbstractIsValid(CacheConnection conn) {
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			// This overload sends no argument; the one below sends a single string.
 			CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractIsValid", aMtdSig);
 			return ((CacheStatusReturnValue)aMtdSig.ReturnValue).Value;
@@ -733,7 +733,7 @@ public static CacheStatus AbstractIsValid(CacheConnection conn, string _argument
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature aMtdSig = conn.GetMtdSignature();
 		try {
-			aMtdSig.SetReturnType(conn, (int)CacheVariantType.SysStatus);
+			aMtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			// The single string is the only argument sent to the server method.
 			aMtdSig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractIsValid", aMtdSig);

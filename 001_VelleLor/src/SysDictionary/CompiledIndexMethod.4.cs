@@ -30,7 +30,7 @@ namespace SysDictionary{
 					// The return type set here must match the cast on the return line. If one
 					// changes without the other, the cast throws an InvalidCastException after the
 					// server call has already run.
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheString);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tString);
 					// A null bool? is still added as an argument, so the server receives one
 					// parameter either way.
 					CacheClassMethodSignatureobj.Add(_argument1, false);
@@ -64,7 +64,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheBoolean);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tBool);
 					// The string is passed unchanged, so any trimming or case handling is left to
 					// the server method.
 					CacheClassMethodSignatureobj.Add(_argument1, false);
@@ -92,7 +92,7 @@ namespace SysDictionary{
 				try{
 					// A status return means failure normally comes back as a value in CacheStatus
 					// rather than as an exception. Callers must check the status themselves.
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ClassMethodIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
 				}finally{
@@ -115,7 +115,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ClassMethodIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -139,7 +139,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheString);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tString);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ClassMethodLogicalToDisplay",CacheClassMethodSignatureobj);
 					return ((CacheStringReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -164,7 +164,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheBoolean);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tBool);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ClientMethodDisplayToLogical",CacheClassMethodSignatureobj);
 					return ((CacheBooleanReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -188,7 +188,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ClientMethodIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
 				}finally{
@@ -207,7 +207,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ClientMethodIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -230,7 +230,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheString);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tString);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ClientMethodLogicalToDisplay",CacheClassMethodSignatureobj);
 					return ((CacheStringReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -254,7 +254,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ClientNameIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -278,7 +278,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"CodeModeIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -301,7 +301,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheBoolean);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tBool);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"CompilerGeneratedDisplayToLogical",CacheClassMethodSignatureobj);
 					return ((CacheBooleanReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -324,7 +324,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"CompilerGeneratedIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
 				}finally{
@@ -343,7 +343,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"CompilerGeneratedIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -367,7 +367,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheString);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tString);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"CompilerGeneratedLogicalToDisplay",CacheClassMethodSignatureobj);
 					return ((CacheStringReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -390,7 +390,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"DefaultArgsIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -413,7 +413,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"DescriptionIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -436,7 +436,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ExternalProcNameIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -460,7 +460,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheBoolean);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tBool);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"FinalDisplayToLogical",CacheClassMethodSignatureobj);
 					return ((CacheBooleanReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -483,7 +483,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"FinalIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
 				}finally{
@@ -505,7 +505,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"FinalIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -528,7 +528,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheString);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tString);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"FinalLogicalToDisplay",CacheClassMethodSignatureobj);
 					return ((CacheStringReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -552,7 +552,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheBoolean);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tBool);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ForceGenerateDisplayToLogical",CacheClassMethodSignatureobj);
 					return ((CacheBooleanReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -575,7 +575,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ForceGenerateIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
 				}finally{
@@ -597,7 +597,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ForceGenerateIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -620,7 +620,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheString);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tString);
 					CacheClassMethodSignatureobj.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"ForceGenerateLogicalToDisplay",CacheClassMethodSignatureobj);
 					return ((CacheStringReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -643,7 +643,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"FormalSpecIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -666,7 +666,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"FormalSpecParsedIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -689,7 +689,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"FormalTypeIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -712,7 +712,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"GenerateAfterIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -735,7 +735,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"HashIsValid",CacheClassMethodSignatureobj);
 					return ((CacheStatusReturnValue)CacheClassMethodSignatureobj.ReturnValue).Value;
@@ -759,7 +759,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					// The key parts are positional. K1 must be added before K2 to match the server
 					// method's parameter order, and swapping them would address a different entry.
 					CacheClassMethodSignatureobj.Add(K1, false);
@@ -788,7 +788,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheStatus);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheClassMethodSignatureobj.Add(K1, false);
 					CacheClassMethodSignatureobj.Add(K2, false);
 					// The concurrency argument must come after both keys, because the server binds
@@ -816,7 +816,7 @@ namespace SysDictionary{
 				
 				CacheMethodSignature CacheClassMethodSignatureobj = conn.GetMtdSignature(); 
 				try{
-					CacheClassMethodSignatureobj.SetReturnType(conn,CacheProxySystemDataType._CacheBoolean);
+					CacheClassMethodSignatureobj.SetReturnType(conn,ClientTypeId.tBool);
 					CacheClassMethodSignatureobj.Add(K1, false);
 					CacheClassMethodSignatureobj.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,@"IDKEYExists",CacheClassMethodSignatureobj);

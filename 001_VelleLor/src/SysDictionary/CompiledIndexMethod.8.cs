@@ -1,4 +1,5 @@
 namespace SysDictionary {
+using InterSystems.Data.CacheTypes;
 public partial class CompiledIndexMethod : InterSystems.Data.CacheTypes.CachePersistent {
 
 public virtual InterSystems.Data.CacheTypes.CacheStatus parentSetObjectId(string newid) {
@@ -19,7 +20,7 @@ InterSystems.Data.CacheTypes.CacheMethodSignature cms = base.Connection.GetMtdSi
 // releases the lock, so a reused connection never carries arguments or a return value from this
 // call into the next one.
 try {
-cms.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+cms.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 cms.Add(newid,false);
 base.RunMethodS("parentSetObjectId",cms);
 // The return type was set to Status, so the cast assumes the server hands back a status value; a

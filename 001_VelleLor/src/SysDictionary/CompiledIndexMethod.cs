@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.Attributes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 namespace SysDictionary
 {
@@ -159,67 +158,67 @@ namespace SysDictionary
       // type, a size and a checksum. Implementation is the only entry with a nonzero size (7). Bit
       // entries back the Nullable<bool> accessors and NVarChar entries back the string ones.
       PropertyInfoColn = new List<PropertyInfo>(61);
-      PropertyInfoColn.Add(new PropertyInfo("Abstract", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("ClassMethod", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("ClientMethod", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("ClientName", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("CodeMode", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("CompilerGenerated", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("DefaultArgs", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("Description", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("ExternalProcName", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("Final", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("ForceGenerate", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("FormalSpec", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("FormalSpecParsed", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("FormalType", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("GenerateAfter", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("Hash", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("Id", CacheOdbcType.Int,0,30524));
-      PropertyInfoColn.Add(new PropertyInfo("Implementation", CacheOdbcType.VarChar,7,55440));
-      PropertyInfoColn.Add(new PropertyInfo("InheritedId", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("Internal", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("KeywordError", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("KeywordModified", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("Label", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("Language", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("Name", CacheOdbcType.NVarChar,0,24611));
-      PropertyInfoColn.Add(new PropertyInfo("NoContext", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("NotForProperty", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("NotInheritable", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("OptimizedMAC", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("OptimizedRun", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("Origin", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("OriginalName", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("PlaceAfter", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("Private", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("ProcedureBlock", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("PublicList", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("ReturnResultsets", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("ReturnType", CacheOdbcType.NVarChar,0,20868));
-      PropertyInfoColn.Add(new PropertyInfo("ReturnTypeParams", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("RtnLabel", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("Runnable", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("RuntimeClient", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("RuntimeCodeMode", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("RuntimeHash", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("RuntimeLanguage", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", CacheOdbcType.Int,0,30524));
-      PropertyInfoColn.Add(new PropertyInfo("ServerOnly", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("SoapAction", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("SoapBindingStyle", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("SoapBodyUse", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("SoapMessageName", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("SoapNameSpace", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("SoapTypeNameSpace", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("SqlName", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("SqlProc", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("Stub", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("TagGenerator", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("UserActualType", CacheOdbcType.NVarChar,0,59197));
-      PropertyInfoColn.Add(new PropertyInfo("WebMethod", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("ZenMethod", CacheOdbcType.Bit,0,56241));
-      PropertyInfoColn.Add(new PropertyInfo("parent", CacheOdbcType.VarChar,0,64891));
+      PropertyInfoColn.Add(new PropertyInfo("Abstract", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("ClassMethod", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("ClientMethod", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("ClientName", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("CodeMode", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("CompilerGenerated", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("DefaultArgs", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("Description", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("ExternalProcName", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("Final", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("ForceGenerate", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("FormalSpec", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("FormalSpecParsed", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("FormalType", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("GenerateAfter", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("Hash", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("Id", ClientTypeId.tInt,0,30524));
+      PropertyInfoColn.Add(new PropertyInfo("Implementation", ClientTypeId.tString,7,55440));
+      PropertyInfoColn.Add(new PropertyInfo("InheritedId", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("Internal", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("KeywordError", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("KeywordModified", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("Label", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("Language", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tString,0,24611));
+      PropertyInfoColn.Add(new PropertyInfo("NoContext", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("NotForProperty", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("NotInheritable", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("OptimizedMAC", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("OptimizedRun", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("Origin", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("OriginalName", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("PlaceAfter", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("Private", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("ProcedureBlock", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("PublicList", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("ReturnResultsets", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("ReturnType", ClientTypeId.tString,0,20868));
+      PropertyInfoColn.Add(new PropertyInfo("ReturnTypeParams", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("RtnLabel", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("Runnable", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("RuntimeClient", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("RuntimeCodeMode", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("RuntimeHash", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("RuntimeLanguage", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", ClientTypeId.tInt,0,30524));
+      PropertyInfoColn.Add(new PropertyInfo("ServerOnly", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("SoapAction", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("SoapBindingStyle", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("SoapBodyUse", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("SoapMessageName", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("SoapNameSpace", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("SoapTypeNameSpace", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("SqlName", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("SqlProc", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("Stub", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("TagGenerator", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("UserActualType", ClientTypeId.tString,0,59197));
+      PropertyInfoColn.Add(new PropertyInfo("WebMethod", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("ZenMethod", ClientTypeId.tBool,0,56241));
+      PropertyInfoColn.Add(new PropertyInfo("parent", ClientTypeId.tString,0,64891));
     
     }
     /// <summary>
@@ -268,7 +267,7 @@ namespace SysDictionary
             // The return type set here decides the wrapper class of ReturnValue. It must stay Bit
             // for the CacheBooleanReturnValue cast below, or the cast throws InvalidCastException.
             // The same applies to NVarChar with CacheStringReturnValue in the string getters.
-            _mtdSig.SetReturnType(this.Connection, CacheOdbcType.Bit);
+            _mtdSig.SetReturnType(this.Connection, ClientTypeId.tBool);
             this.GetPropertyS("Abstract", _mtdSig );
             // Value is Nullable<bool>, so an unset server property reaches the caller as null
             // rather than false.
@@ -311,7 +310,7 @@ namespace SysDictionary
           this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _mtdSig = this.Connection.GetMtdSignature();
           try {
-            _mtdSig.SetReturnType(this.Connection, CacheOdbcType.Bit);
+            _mtdSig.SetReturnType(this.Connection, ClientTypeId.tBool);
             this.GetPropertyS("ClassMethod", _mtdSig );
             // Same pattern as Abstract. The lock, the Bit return type, the cast to
             // CacheBooleanReturnValue and the Clear-then-PostProcessing order in finally must all
@@ -350,7 +349,7 @@ namespace SysDictionary
           this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _mtdSig = this.Connection.GetMtdSignature();
           try {
-            _mtdSig.SetReturnType(this.Connection, CacheOdbcType.Bit);
+            _mtdSig.SetReturnType(this.Connection, ClientTypeId.tBool);
             this.GetPropertyS("ClientMethod", _mtdSig );
             return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
           }	
@@ -384,7 +383,7 @@ namespace SysDictionary
           this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _mtdSig = this.Connection.GetMtdSignature();
           try {
-            _mtdSig.SetReturnType(this.Connection, CacheOdbcType.NVarChar);
+            _mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
             this.GetPropertyS("ClientName", _mtdSig );
             // String getters use an NVarChar return type and the CacheStringReturnValue cast.
             // Changing one without the other throws at the cast.
@@ -422,7 +421,7 @@ namespace SysDictionary
           this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _mtdSig = this.Connection.GetMtdSignature();
           try {
-            _mtdSig.SetReturnType(this.Connection, CacheOdbcType.NVarChar);
+            _mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
             this.GetPropertyS("CodeMode", _mtdSig );
             // The property name string is the server name and must match its PropertyInfoColn
             // entry. A typo fails only at run time, on the server call.
@@ -458,7 +457,7 @@ namespace SysDictionary
           this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _mtdSig = this.Connection.GetMtdSignature();
           try {
-            _mtdSig.SetReturnType(this.Connection, CacheOdbcType.Bit);
+            _mtdSig.SetReturnType(this.Connection, ClientTypeId.tBool);
             this.GetPropertyS("CompilerGenerated", _mtdSig );
             // Uses the same Bit/CacheBooleanReturnValue pairing as the other flag getters, and
             // returns null when the server value is unset.
@@ -494,7 +493,7 @@ namespace SysDictionary
           this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _mtdSig = this.Connection.GetMtdSignature();
           try {
-            _mtdSig.SetReturnType(this.Connection, CacheOdbcType.NVarChar);
+            _mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
             this.GetPropertyS("DefaultArgs", _mtdSig );
             // DefaultArgs is read back as the raw NVarChar text. No parsing happens on the client.
             return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;

@@ -105,7 +105,7 @@ public class CompiledIndexProperty : CachePersistent {
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(Connection, CacheDataTypes.STRING);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					base.GetPropertyS("Collation", mtdsig);
 					// The value is read before the finally block clears the signature. A null
 					// string from the server passes straight through to the caller.
@@ -157,7 +157,7 @@ public class CompiledIndexProperty : CachePersistent {
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(Connection, CacheDataTypes.STRING);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					base.GetPropertyS("CollationParms", mtdsig);
 					return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 				}
@@ -204,7 +204,7 @@ public class CompiledIndexProperty : CachePersistent {
 				{
 					// Declared as bool? so a server value with no logical boolean can come back as
 					// null rather than being forced to false.
-					mtdsig.SetReturnType(Connection, CacheDataTypes.BOOLEAN);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
 					base.GetPropertyS("KeywordError", mtdsig);
 					return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
 				}
@@ -249,7 +249,7 @@ public class CompiledIndexProperty : CachePersistent {
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(Connection, CacheDataTypes.BOOLEAN);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
 					base.GetPropertyS("KeywordModified", mtdsig);
 					return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
 				}
@@ -294,7 +294,7 @@ public class CompiledIndexProperty : CachePersistent {
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(Connection, CacheDataTypes.STRING);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					base.GetPropertyS("Name", mtdsig);
 					return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 				}
@@ -339,7 +339,7 @@ public class CompiledIndexProperty : CachePersistent {
 				CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(Connection, CacheDataTypes.STRING);
+					mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					base.GetPropertyS("Property", mtdsig);
 					return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 				}
@@ -436,7 +436,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
 			}
@@ -457,7 +457,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				// A CacheSysList is marshalled through the connection, which is why the connection
 				// is passed along with it.
 				mtdsig.Add(idxlist, conn);
@@ -481,7 +481,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(idxlist, conn);
 				mtdsig.Add(autoPurge);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdsig);
@@ -504,7 +504,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(idxlist, conn);
 				mtdsig.Add(autoPurge);
 				mtdsig.Add(lockExtent);
@@ -532,7 +532,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.VOID);
+				mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
 				mtdsig.Add(id);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdsig);
 			}
@@ -553,7 +553,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(concurrency);
 				// The true flag sends these strings as by-reference arguments so the server can
 				// write counts back into them. The incoming values are sent as well.
@@ -585,7 +585,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(concurrency);
 				mtdsig.Add(deletecount, true);
 				mtdsig.Add(instancecount, true);
@@ -618,7 +618,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.INTEGER);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdsig.Add(isclass);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -640,7 +640,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(id);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -666,7 +666,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(id);
 				mtdsig.Add(shared);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdsig);
@@ -689,7 +689,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
 			}
@@ -710,7 +710,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(pStartId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -732,7 +732,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(pStartId);
 				mtdsig.Add(pEndId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig);
@@ -755,7 +755,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(pStartId);
 				mtdsig.Add(pEndId);
 				mtdsig.Add(lockExtent);
@@ -779,7 +779,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(id);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -801,7 +801,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(id);
 				mtdsig.Add(shared);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdsig);
@@ -828,7 +828,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(id);
 				mtdsig.Add(shared);
 				mtdsig.Add(immediate);
@@ -852,7 +852,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CollationIsValid", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -874,7 +874,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CollationParmsIsValid", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -900,7 +900,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(K1);
 				mtdsig.Add(K2);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
@@ -923,7 +923,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(K1);
 				mtdsig.Add(K2);
 				mtdsig.Add(concurrency);
@@ -950,7 +950,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdsig.Add(K1);
 				mtdsig.Add(K2);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
@@ -973,7 +973,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdsig.Add(K1);
 				mtdsig.Add(K2);
 				mtdsig.Add(id, true);
@@ -1080,7 +1080,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorDisplayToLogical", mtdsig);
 				return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -1106,7 +1106,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
 			}
@@ -1127,7 +1127,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1149,7 +1149,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STRING);
+				mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				mtdsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorLogicalToDisplay", mtdsig);
 				return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1171,7 +1171,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedDisplayToLogical", mtdsig);
 				return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -1193,7 +1193,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
 			}
@@ -1214,7 +1214,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1236,7 +1236,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STRING);
+				mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				mtdsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedLogicalToDisplay", mtdsig);
 				return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1258,7 +1258,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1280,7 +1280,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "PropertyIsValid", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1307,7 +1307,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(Connection, CacheDataTypes.BINARY);
+				mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				base.RunMethodS("parentGetObject", mtdsig);
 				return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
 			}
@@ -1332,7 +1332,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(Connection, CacheDataTypes.BINARY);
+				mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdsig.Add(force);
 				base.RunMethodS("parentGetObject", mtdsig);
 				return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1359,7 +1359,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(Connection, CacheDataTypes.STRING);
+				mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 				base.RunMethodS("parentGetObjectId", mtdsig);
 				return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 			}
@@ -1381,7 +1381,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(Connection, CacheDataTypes.STRING);
+				mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 				mtdsig.Add(force);
 				base.RunMethodS("parentGetObjectId", mtdsig);
 				return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1403,7 +1403,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1430,7 +1430,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(Connection, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdsig.Add(newvalue);
 				base.RunMethodS("parentSetObject", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1457,7 +1457,7 @@ public class CompiledIndexProperty : CachePersistent {
 			CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(Connection, CacheDataTypes.STATUS);
+				mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdsig.Add(newid);
 				base.RunMethodS("parentSetObjectId", mtdsig);
 				return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;

@@ -5,8 +5,8 @@ namespace SysDictionary {
 
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
-    using InterSystems.Data.CacheTypes.Stream;
 
 
     public class CompiledInstanceVar : CachePersistent {

@@ -36,7 +36,7 @@ namespace SysDictionary
 				{
 					// The return type is declared before any argument is added and before the
 					// call. The cast after the call relies on this type.
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// The string literal, not the C# method name, selects the server method.
 					// Renaming this method does not change which server method runs, and a
@@ -94,7 +94,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Arguments are positional: the order of Add calls is the order the server
 					// method receives them. Adding a second Add here would change the server
 					// call's arity, not just this overload.
@@ -141,7 +141,7 @@ namespace SysDictionary
 				{
 					// The String return type pairs with the CacheStringReturnValue cast below;
 					// changing one without the other makes that cast throw.
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -186,7 +186,7 @@ namespace SysDictionary
 				{
 					// The Boolean return type pairs with the CacheBooleanReturnValue cast below;
 					// both must change together.
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -228,7 +228,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn,
 												ServerClassName, "NotInheritableIsValid",
@@ -264,7 +264,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -304,7 +304,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -345,7 +345,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -386,7 +386,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -427,7 +427,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -467,7 +467,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -507,7 +507,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -548,7 +548,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -587,7 +587,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn,
 												ServerClassName, "PrivateIsValid",
@@ -623,7 +623,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -663,7 +663,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -704,7 +704,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -745,7 +745,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -785,7 +785,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -824,7 +824,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn,
 												ServerClassName, "ReturnResultsetsIsValid",
@@ -860,7 +860,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -900,7 +900,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -941,7 +941,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -981,7 +981,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -1021,7 +1021,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -1061,7 +1061,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -1100,7 +1100,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn,
 												ServerClassName, "RunnableIsValid",
@@ -1136,7 +1136,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -1176,7 +1176,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -1217,7 +1217,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -1256,7 +1256,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn,
 												ServerClassName, "RuntimeClientIsValid",
@@ -1292,7 +1292,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -1332,7 +1332,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -1372,7 +1372,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,
@@ -1413,7 +1413,7 @@ namespace SysDictionary
 
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypes.VariantType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn,

@@ -4,9 +4,7 @@ using System.Security.Permissions;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.Logger;
 using System.Collections.Generic;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace SysDictionary {
   /// <summary>Compiled method definition</summary>
   public partial class CompiledMethod : CachePersistent {

@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.SQLGateway.ClientBase;
 
 namespace SysDictionary
 {
@@ -49,69 +48,69 @@ namespace SysDictionary
 			// Properties of the same kind share the same checksum value, for example every Boolean
 			// uses 56241L and most Strings use 59197L. Name and ReturnType differ from the other
 			// Strings, so copy values by kind only after checking them.
-			PropertyInfoColn.Add(new PropertyInfo("Abstract", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("ClassMethod", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("ClientMethod", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("ClientName", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("CodeMode", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("CompilerGenerated", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("DefaultArgs", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Description", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("ExternalProcName", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Final", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("ForceGenerate", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("FormalSpec", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("FormalSpecParsed", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("FormalType", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("GenerateAfter", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Hash", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Id", CacheDataType.Int, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("Abstract", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("ClassMethod", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("ClientMethod", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("ClientName", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("CodeMode", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("CompilerGenerated", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("DefaultArgs", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Description", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("ExternalProcName", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Final", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("ForceGenerate", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("FormalSpec", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("FormalSpecParsed", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("FormalType", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("GenerateAfter", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Hash", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Id", ClientTypeId.tInt, 0, 30524L));
 			// Implementation and parent are the only Reference-typed entries. Implementation is
 			// also the only one whose second argument is non-zero.
-			PropertyInfoColn.Add(new PropertyInfo("Implementation", CacheDataType.Reference, 7, 55440L));
-			PropertyInfoColn.Add(new PropertyInfo("InheritedId", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("Internal", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("KeywordError", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("KeywordModified", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("Label", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Language", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Name", CacheDataType.String, 0, 24611L));
-			PropertyInfoColn.Add(new PropertyInfo("NoContext", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("NotForProperty", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("NotInheritable", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("OptimizedMAC", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("OptimizedRun", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Origin", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("OriginalName", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("PlaceAfter", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Private", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("ProcedureBlock", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("PublicList", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("ReturnResultsets", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("ReturnType", CacheDataType.String, 0, 20868L));
-			PropertyInfoColn.Add(new PropertyInfo("ReturnTypeParams", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("RtnLabel", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Runnable", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("RuntimeClient", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("RuntimeCodeMode", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("RuntimeHash", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("RuntimeLanguage", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", CacheDataType.Int, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("ServerOnly", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SoapAction", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SoapBindingStyle", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SoapBodyUse", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SoapMessageName", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SoapNameSpace", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SoapTypeNameSpace", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SqlName", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SqlProc", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("Stub", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("TagGenerator", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("UserActualType", CacheDataType.String, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("WebMethod", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("ZenMethod", CacheDataType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("parent", CacheDataType.Reference, 0, 40671L));
+			PropertyInfoColn.Add(new PropertyInfo("Implementation", ClientTypeId.tObject, 7, 55440L));
+			PropertyInfoColn.Add(new PropertyInfo("InheritedId", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("Internal", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("KeywordError", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("KeywordModified", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("Label", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Language", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tString, 0, 24611L));
+			PropertyInfoColn.Add(new PropertyInfo("NoContext", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("NotForProperty", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("NotInheritable", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("OptimizedMAC", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("OptimizedRun", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Origin", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("OriginalName", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("PlaceAfter", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Private", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("ProcedureBlock", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("PublicList", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("ReturnResultsets", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("ReturnType", ClientTypeId.tString, 0, 20868L));
+			PropertyInfoColn.Add(new PropertyInfo("ReturnTypeParams", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("RtnLabel", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Runnable", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("RuntimeClient", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("RuntimeCodeMode", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("RuntimeHash", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("RuntimeLanguage", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("ServerOnly", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SoapAction", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SoapBindingStyle", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SoapBodyUse", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SoapMessageName", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SoapNameSpace", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SoapTypeNameSpace", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SqlName", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SqlProc", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("Stub", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("TagGenerator", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("UserActualType", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("WebMethod", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("ZenMethod", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("parent", ClientTypeId.tObject, 0, 40671L));
 
 			// Checksums for server methods, keyed by exact, case-sensitive name. Names must be
 			// unique because Dictionary.Add throws on a duplicate key. Equal values under
@@ -304,7 +303,7 @@ namespace SysDictionary
 						// The return type must be set before GetPropertyS so the reply is decoded
 						// as a Boolean. The cast below depends on it and throws
 						// InvalidCastException if the two disagree.
-						oMtdSig.SetReturnType(Connection, CacheDataType.Boolean);
+						oMtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("Abstract", oMtdSig);
 						// Returns bool? so that a property with no value on the server can come
 						// back as null.
@@ -359,7 +358,7 @@ namespace SysDictionary
 					CacheMethodSignature oMtdSig = Connection.GetMtdSignature();
 					try
 					{
-						oMtdSig.SetReturnType(Connection, CacheDataType.Boolean);
+						oMtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("ClassMethod", oMtdSig);
 						return ((CacheBooleanReturnValue)oMtdSig.ReturnValue).Value;
 					}
@@ -405,7 +404,7 @@ namespace SysDictionary
 					CacheMethodSignature oMtdSig = Connection.GetMtdSignature();
 					try
 					{
-						oMtdSig.SetReturnType(Connection, CacheDataType.Boolean);
+						oMtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("ClientMethod", oMtdSig);
 						return ((CacheBooleanReturnValue)oMtdSig.ReturnValue).Value;
 					}
@@ -453,7 +452,7 @@ namespace SysDictionary
 					{
 						// String properties use the same pattern with CacheDataType.String and
 						// CacheStringReturnValue. The two must change together.
-						oMtdSig.SetReturnType(Connection, CacheDataType.String);
+						oMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("ClientName", oMtdSig);
 						return ((CacheStringReturnValue)oMtdSig.ReturnValue).Value;
 					}
@@ -500,7 +499,7 @@ namespace SysDictionary
 					CacheMethodSignature oMtdSig = Connection.GetMtdSignature();
 					try
 					{
-						oMtdSig.SetReturnType(Connection, CacheDataType.String);
+						oMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("CodeMode", oMtdSig);
 						return ((CacheStringReturnValue)oMtdSig.ReturnValue).Value;
 					}
@@ -546,7 +545,7 @@ namespace SysDictionary
 					CacheMethodSignature oMtdSig = Connection.GetMtdSignature();
 					try
 					{
-						oMtdSig.SetReturnType(Connection, CacheDataType.Boolean);
+						oMtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("CompilerGenerated", oMtdSig);
 						return ((CacheBooleanReturnValue)oMtdSig.ReturnValue).Value;
 					}
@@ -592,7 +591,7 @@ namespace SysDictionary
 					CacheMethodSignature oMtdSig = Connection.GetMtdSignature();
 					try
 					{
-						oMtdSig.SetReturnType(Connection, CacheDataType.String);
+						oMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("DefaultArgs", oMtdSig);
 						return ((CacheStringReturnValue)oMtdSig.ReturnValue).Value;
 					}

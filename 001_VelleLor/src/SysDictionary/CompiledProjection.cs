@@ -56,7 +56,7 @@ namespace SysDictionary
           try {
             // The declared return type must match the cast below. If the signature said one type
             // and the cast expected another, the cast would throw an InvalidCastException.
-            MtdSig.SetReturnType(Connection, CacheTypeCode.String);
+            MtdSig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Description", MtdSig);
             return ((CacheStringReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -104,7 +104,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature MtdSig = Connection.GetMtdSignature();
           try {
-            MtdSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+            MtdSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Internal", MtdSig);
             return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -148,7 +148,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature MtdSig = Connection.GetMtdSignature();
           try {
-            MtdSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+            MtdSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("KeywordError", MtdSig);
             return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -190,7 +190,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature MtdSig = Connection.GetMtdSignature();
           try {
-            MtdSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+            MtdSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("KeywordModified", MtdSig);
             return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -232,7 +232,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature MtdSig = Connection.GetMtdSignature();
           try {
-            MtdSig.SetReturnType(Connection, CacheTypeCode.String);
+            MtdSig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Name", MtdSig);
             return ((CacheStringReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -274,7 +274,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature MtdSig = Connection.GetMtdSignature();
           try {
-            MtdSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+            MtdSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("NotInheritable", MtdSig);
             return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -316,7 +316,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature MtdSig = Connection.GetMtdSignature();
           try {
-            MtdSig.SetReturnType(Connection, CacheTypeCode.String);
+            MtdSig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Origin", MtdSig);
             return ((CacheStringReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -363,7 +363,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature MtdSig = Connection.GetMtdSignature();
           try {
-            MtdSig.SetReturnType(Connection, CacheTypeCode.ArrayObj, CacheTypeCode.String);
+            MtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Parameters", MtdSig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -411,7 +411,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature MtdSig = Connection.GetMtdSignature();
           try {
-            MtdSig.SetReturnType(Connection, CacheTypeCode.Int64);
+            MtdSig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("SequenceNumber", MtdSig);
             return ((CacheIntReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -453,7 +453,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature MtdSig = Connection.GetMtdSignature();
           try {
-            MtdSig.SetReturnType(Connection, CacheTypeCode.String);
+            MtdSig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Type", MtdSig);
             return ((CacheStringReturnValue)MtdSig.ReturnValue).Value; 
           }
@@ -546,7 +546,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", MtdSig);
           return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -565,7 +565,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           // The cast only picks the CacheSysList overload of Add. It does not convert the value.
           MtdSig.Add((CacheSysList)idxlist, conn, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", MtdSig);
@@ -590,7 +590,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add((CacheSysList)idxlist, conn, false);
           MtdSig.Add(autoPurge, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", MtdSig);
@@ -611,7 +611,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add((CacheSysList)idxlist, conn, false);
           MtdSig.Add(autoPurge, false);
           MtdSig.Add(lockExtent, false);
@@ -637,7 +637,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Unknown);
+          MtdSig.SetReturnType(conn, ClientTypeId.tVoid);
           MtdSig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", MtdSig);
           return;
@@ -662,7 +662,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(concurrency, false);
           MtdSig.Add(deletecount, true);
           MtdSig.Add(instancecount, true);
@@ -692,7 +692,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(concurrency, false);
           MtdSig.Add(deletecount, true);
           MtdSig.Add(instancecount, true);
@@ -721,7 +721,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Int64);
+          MtdSig.SetReturnType(conn, ClientTypeId.tInt);
           MtdSig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", MtdSig);
           return ((CacheIntReturnValue)MtdSig.ReturnValue).Value;
@@ -745,7 +745,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", MtdSig);
           return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -765,7 +765,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(id, false);
           MtdSig.Add(shared, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", MtdSig);
@@ -786,7 +786,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", MtdSig);
           return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -805,7 +805,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", MtdSig);
           return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -825,7 +825,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(pStartId, false);
           MtdSig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", MtdSig);
@@ -846,7 +846,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(pStartId, false);
           MtdSig.Add(pEndId, false);
           MtdSig.Add(lockExtent, false);
@@ -868,7 +868,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", MtdSig);
           return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -891,7 +891,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(id, false);
           MtdSig.Add(shared, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", MtdSig);
@@ -912,7 +912,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(id, false);
           MtdSig.Add(shared, false);
           MtdSig.Add(immediate, false);
@@ -938,7 +938,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -962,7 +962,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(K1, false);
           MtdSig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", MtdSig);
@@ -983,7 +983,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(K1, false);
           MtdSig.Add(K2, false);
           MtdSig.Add(concurrency, false);
@@ -1005,7 +1005,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSig.SetReturnType(conn, ClientTypeId.tBool);
           MtdSig.Add(K1, false);
           MtdSig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", MtdSig);
@@ -1030,7 +1030,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSig.SetReturnType(conn, ClientTypeId.tBool);
           MtdSig.Add(K1, false);
           MtdSig.Add(K2, false);
           MtdSig.Add(id, true);
@@ -1133,7 +1133,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSig.SetReturnType(conn, ClientTypeId.tBool);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", MtdSig);
           return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value;
@@ -1157,7 +1157,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -1176,7 +1176,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1196,7 +1196,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.String);
+          MtdSig.SetReturnType(conn, ClientTypeId.tString);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", MtdSig);
           return ((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -1216,7 +1216,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSig.SetReturnType(conn, ClientTypeId.tBool);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorDisplayToLogical", MtdSig);
           return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value;
@@ -1236,7 +1236,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -1255,7 +1255,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1275,7 +1275,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.String);
+          MtdSig.SetReturnType(conn, ClientTypeId.tString);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorLogicalToDisplay", MtdSig);
           return ((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -1295,7 +1295,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSig.SetReturnType(conn, ClientTypeId.tBool);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedDisplayToLogical", MtdSig);
           return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value;
@@ -1315,7 +1315,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -1334,7 +1334,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1354,7 +1354,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.String);
+          MtdSig.SetReturnType(conn, ClientTypeId.tString);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedLogicalToDisplay", MtdSig);
           return ((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -1374,7 +1374,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1394,7 +1394,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+          MtdSig.SetReturnType(conn, ClientTypeId.tBool);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableDisplayToLogical", MtdSig);
           return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value;
@@ -1414,7 +1414,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -1433,7 +1433,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1453,7 +1453,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.String);
+          MtdSig.SetReturnType(conn, ClientTypeId.tString);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableLogicalToDisplay", MtdSig);
           return ((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -1473,7 +1473,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "OriginIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1500,7 +1500,7 @@ namespace SysDictionary
         try {
         	// StreamOid comes back as raw bytes. The byte array is an object identity, not the
         	// property's contents.
-        	MtdSig.SetReturnType(Connection, CacheTypeCode.StreamOid);
+        	MtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         	RunMethodS("ParametersGetObject", MtdSig);
         	return ((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -1523,7 +1523,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = Connection.GetMtdSignature();
         try {
-        	MtdSig.SetReturnType(Connection, CacheTypeCode.StreamOid);
+        	MtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           MtdSig.Add(force, false);
         	RunMethodS("ParametersGetObject", MtdSig);
         	return ((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
@@ -1548,7 +1548,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = Connection.GetMtdSignature();
         try {
-        	MtdSig.SetReturnType(Connection, CacheTypeCode.String);
+        	MtdSig.SetReturnType(Connection, ClientTypeId.tString);
         	RunMethodS("ParametersGetObjectId", MtdSig);
         	return ((CacheStringReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -1568,7 +1568,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = Connection.GetMtdSignature();
         try {
-        	MtdSig.SetReturnType(Connection, CacheTypeCode.String);
+        	MtdSig.SetReturnType(Connection, ClientTypeId.tString);
           MtdSig.Add(force, false);
         	RunMethodS("ParametersGetObjectId", MtdSig);
         	return ((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -1591,7 +1591,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ParametersIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1615,7 +1615,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Int64);
+          MtdSig.SetReturnType(conn, ClientTypeId.tInt);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", MtdSig);
           return ((CacheIntReturnValue)MtdSig.ReturnValue).Value;
@@ -1635,7 +1635,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1655,7 +1655,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.String);
+          MtdSig.SetReturnType(conn, ClientTypeId.tString);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", MtdSig);
           return ((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -1679,7 +1679,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(QHandle, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryClose", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1703,7 +1703,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(QHandle, true);
           MtdSig.Add(classname, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryExecute", MtdSig);
@@ -1731,7 +1731,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(QHandle, true);
           MtdSig.Add(Row, conn, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryFetch", MtdSig);
@@ -1757,7 +1757,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(QHandle, true);
           MtdSig.Add(Row, conn, true);
           MtdSig.Add(AtEnd, true);
@@ -1782,7 +1782,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TypeIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1806,7 +1806,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = Connection.GetMtdSignature();
         try {
-        	MtdSig.SetReturnType(Connection, CacheTypeCode.StreamOid);
+        	MtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         	RunMethodS("parentGetObject", MtdSig);
         	return ((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -1826,7 +1826,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = Connection.GetMtdSignature();
         try {
-        	MtdSig.SetReturnType(Connection, CacheTypeCode.StreamOid);
+        	MtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           MtdSig.Add(force, false);
         	RunMethodS("parentGetObject", MtdSig);
         	return ((CacheBinaryReturnValue)MtdSig.ReturnValue).Value;
@@ -1847,7 +1847,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = Connection.GetMtdSignature();
         try {
-        	MtdSig.SetReturnType(Connection, CacheTypeCode.String);
+        	MtdSig.SetReturnType(Connection, ClientTypeId.tString);
         	RunMethodS("parentGetObjectId", MtdSig);
         	return ((CacheStringReturnValue)MtdSig.ReturnValue).Value;
         }
@@ -1867,7 +1867,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = Connection.GetMtdSignature();
         try {
-        	MtdSig.SetReturnType(Connection, CacheTypeCode.String);
+        	MtdSig.SetReturnType(Connection, ClientTypeId.tString);
           MtdSig.Add(force, false);
         	RunMethodS("parentGetObjectId", MtdSig);
         	return ((CacheStringReturnValue)MtdSig.ReturnValue).Value;
@@ -1887,7 +1887,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = conn.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           MtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1911,7 +1911,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = Connection.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(Connection, CacheTypeCode.Status);
+          MtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         	MtdSig.Add(newvalue, false);
           RunMethodS("parentSetObject", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;
@@ -1936,7 +1936,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature MtdSig = Connection.GetMtdSignature();
         try {
-          MtdSig.SetReturnType(Connection, CacheTypeCode.Status);
+          MtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         	MtdSig.Add(newid, false);
           RunMethodS("parentSetObjectId", MtdSig);
         	return ((CacheStatusReturnValue)MtdSig.ReturnValue).Value;

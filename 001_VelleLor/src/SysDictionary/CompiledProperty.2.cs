@@ -33,7 +33,7 @@ namespace SysDictionary
           {
             // The expected type must be declared before the server call, because the cast below
             // reads the result through this declaration.
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             // The string is the server-side property name and must match the server class exactly.
             // A misspelling compiles and fails only when the call runs.
             base.GetPropertyS("Final", signature);
@@ -103,7 +103,7 @@ namespace SysDictionary
           {
             // Requested as INT. The cast to CacheIntReturnValue below depends on this type, and
             // SequenceNumber uses the same pairing.
-            signature.SetReturnType(Connection, CacheDataType.INT);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             // The C# member is named _Id, but the server-side property it reads is "Id". The name
             // passed here must match the server class, not the C# member, so renaming only one
             // side breaks the lookup.
@@ -155,7 +155,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("Identity", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -200,7 +200,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("InheritedId", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -248,7 +248,7 @@ namespace SysDictionary
           {
             // Declared as STRING, and the result is read through CacheStringReturnValue. The
             // pattern is the same for Inverse, Name, Origin and RuntimeType.
-            signature.SetReturnType(Connection, CacheDataType.STRING);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             base.GetPropertyS("InitialExpression", signature);
             CacheStringReturnValue value_lcl = (CacheStringReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -295,7 +295,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("Internal", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -340,7 +340,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.STRING);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             base.GetPropertyS("Inverse", signature);
             CacheStringReturnValue value_lcl = (CacheStringReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -385,7 +385,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("KeywordError", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -430,7 +430,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("KeywordModified", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -531,7 +531,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("MultiDimensional", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -576,7 +576,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.STRING);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             base.GetPropertyS("Name", signature);
             CacheStringReturnValue value_lcl = (CacheStringReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -621,7 +621,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("NoModBit", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -666,7 +666,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("NotInheritable", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -711,7 +711,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.STRING);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             base.GetPropertyS("Origin", signature);
             CacheStringReturnValue value_lcl = (CacheStringReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -762,7 +762,7 @@ namespace SysDictionary
           {
             // Declares a LIST whose elements are STRING. Together the two types make the result
             // arrive as a CacheArrayOfStrings inside a CacheObjReturnValue.
-            signature.SetReturnType(Connection, CacheDataType.LIST, CacheDataType.STRING);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Parameters", signature);
             CacheObjReturnValue value_lcl = (CacheObjReturnValue)signature.ReturnValue;
             // The cast depends on the LIST/STRING declaration above. Changing the element type
@@ -811,7 +811,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("Private", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -856,7 +856,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("ReadOnly", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -902,7 +902,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("Relationship", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -948,7 +948,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             base.GetPropertyS("Required", signature);
             CacheBooleanReturnValue value_lcl = (CacheBooleanReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -993,7 +993,7 @@ namespace SysDictionary
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheDataType.STRING);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             base.GetPropertyS("RuntimeType", signature);
             CacheStringReturnValue value_lcl = (CacheStringReturnValue)signature.ReturnValue;
             return value_lcl.Value;
@@ -1043,7 +1043,7 @@ namespace SysDictionary
           try
           {
             // The cast two lines below relies on this INT declaration.
-            signature.SetReturnType(Connection, CacheDataType.INT);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             base.GetPropertyS("SequenceNumber", signature);
             CacheIntReturnValue value_lcl = (CacheIntReturnValue)signature.ReturnValue;
             return value_lcl.Value;

@@ -32,7 +32,7 @@ namespace SysDictionary
 				{
 					// The return type must be declared before the call runs; the cast below to the
 					// binary return value relies on it matching.
-					_mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+					_mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("MethodsGetObject", _mtdSignature);
 					return((CacheBinaryReturnValue)_mtdSignature.ReturnValue).Value;
 				}
@@ -56,7 +56,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+					_mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// A null force is still added as an argument, so the server sees a second
 					// parameter with no value rather than the one-argument form.
 					_mtdSignature.Add(force, false);
@@ -89,7 +89,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+					_mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("MethodsGetObjectId", _mtdSignature);
 					return((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
 				}
@@ -111,7 +111,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+					_mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					// Same contract as the parameterless overload, with force forwarded as the
 					// only argument.
 					_mtdSignature.Add(force, false);
@@ -143,7 +143,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSignature.Add(K1, false);
 					_mtdSignature.Add(K2, false);
 					// Passed by reference so the server can write the matching row id back; the
@@ -274,7 +274,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Int);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IdDisplayToLogical", _mtdSignature);
 					return((CacheIntReturnValue)_mtdSignature.ReturnValue).Value;
@@ -304,7 +304,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IdIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -333,7 +333,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.String);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IdLogicalToDisplay", _mtdSignature);
 					return((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -363,7 +363,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IdentityDisplayToLogical", _mtdSignature);
 					return((CacheBooleanReturnValue)_mtdSignature.ReturnValue).Value;
@@ -393,7 +393,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IdentityIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
 				}
@@ -414,7 +414,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IdentityIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -444,7 +444,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.String);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IdentityLogicalToDisplay", _mtdSignature);
 					return((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -470,7 +470,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdDisplayToLogical", _mtdSignature);
 					return((CacheBooleanReturnValue)_mtdSignature.ReturnValue).Value;
@@ -500,7 +500,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
 				}
@@ -521,7 +521,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -547,7 +547,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.String);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdLogicalToDisplay", _mtdSignature);
 					return((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -577,7 +577,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSignature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InitialExpressionIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -603,7 +603,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", _mtdSignature);
 					return((CacheBooleanReturnValue)_mtdSignature.ReturnValue).Value;
@@ -632,7 +632,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
 				}
@@ -653,7 +653,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -679,7 +679,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.String);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", _mtdSignature);
 					return((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -709,7 +709,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSignature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InverseIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -735,7 +735,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorDisplayToLogical", _mtdSignature);
 					return((CacheBooleanReturnValue)_mtdSignature.ReturnValue).Value;
@@ -764,7 +764,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
 				}
@@ -785,7 +785,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -811,7 +811,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.String);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorLogicalToDisplay", _mtdSignature);
 					return((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -837,7 +837,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedDisplayToLogical", _mtdSignature);
 					return((CacheBooleanReturnValue)_mtdSignature.ReturnValue).Value;
@@ -863,7 +863,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
 				}
@@ -884,7 +884,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;
@@ -910,7 +910,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.String);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedLogicalToDisplay", _mtdSignature);
 					return((CacheStringReturnValue)_mtdSignature.ReturnValue).Value;
@@ -939,7 +939,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MultiDimensionalDisplayToLogical", _mtdSignature);
 					return((CacheBooleanReturnValue)_mtdSignature.ReturnValue).Value;
@@ -968,7 +968,7 @@ namespace SysDictionary
 				
 				try 
 				{
-					_mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+					_mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdSignature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MethodsIsValid", _mtdSignature);
 					return((CacheStatusReturnValue)_mtdSignature.ReturnValue).Value;

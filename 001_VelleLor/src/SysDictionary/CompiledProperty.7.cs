@@ -5,20 +5,15 @@ using System.Reflection;
 using CacheCommand = InterSystems.Data.CacheClient.CacheCommand;
 using CacheConnection = InterSystems.Data.CacheClient.CacheConnection;
 using CacheDataAdapter = InterSystems.Data.CacheClient.CacheDataAdapter;
-using CacheConvert = InterSystems.Data.CacheTypes.CacheConvert;
 using CacheDate = InterSystems.Data.CacheTypes.CacheDate;
 using CacheMethodSignature = InterSystems.Data.CacheTypes.CacheMethodSignature;
 using CacheObject = InterSystems.Data.CacheTypes.CacheObject;
 using CachePersistent = InterSystems.Data.CacheTypes.CachePersistent;
-using CacheSQLStatus = InterSystems.Data.CacheTypes.CacheSQLStatus;
 using CacheStatus = InterSystems.Data.CacheTypes.CacheStatus;
-using CacheString = InterSystems.Data.CacheTypes.CacheString;
 using CacheTime = InterSystems.Data.CacheTypes.CacheTime;
 using BinaryReturnValue = InterSystems.Data.CacheTypes.CacheBinaryReturnValue;
-using BoolReturnValue = InterSystems.Data.CacheTypes.CacheBoolReturnValue;
 using DoubleReturnValue = InterSystems.Data.CacheTypes.CacheDoubleReturnValue;
 using IntReturnValue = InterSystems.Data.CacheTypes.CacheIntReturnValue;
-using NumberReturnValue = InterSystems.Data.CacheTypes.CacheNumberReturnValue;
 using StatusReturnValue = InterSystems.Data.CacheTypes.CacheStatusReturnValue;
 using StringReturnValue = InterSystems.Data.CacheTypes.CacheStringReturnValue;
 using CacheMetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
@@ -69,7 +64,7 @@ namespace SysDictionary
           // The return type has to be set before any argument is added and before the call runs.
           // The cast after the call expects exactly this return value type, so changing one
           // without the other throws an InvalidCastException.
-          _mtdsignature.SetReturnType(Connection, BinaryReturnValue.SIGNATURE_TYPE);
+          _mtdsignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           // A null force is passed as a real argument value, not left out, so the server still
           // gets the one-argument form of the method.
           _mtdsignature.Add(force);
@@ -102,7 +97,7 @@ namespace SysDictionary
         // string _svrcls, CacheConnection _conn = null
         try
         {
-          _mtdsignature.SetReturnType(Connection, StringReturnValue.SIGNATURE_TYPE);
+          _mtdsignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // No argument is added here, so the server runs the form of the method with no force
           // value. That is the only difference from the overload below.
           RunMethodS("parentGetObjectId", _mtdsignature);
@@ -137,7 +132,7 @@ namespace SysDictionary
         // string _svrcls, long? _force, CacheConnection _conn = null
         try
         {
-          _mtdsignature.SetReturnType(Connection, StringReturnValue.SIGNATURE_TYPE);
+          _mtdsignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsignature.Add(force);
           RunMethodS("parentGetObjectId", _mtdsignature);
           return ((StringReturnValue)_mtdsignature.ReturnValue).Value;
@@ -166,7 +161,7 @@ namespace SysDictionary
         // string _svrcls, string value, CacheConnection _conn = null
         try
         {
-          _mtdsignature.SetReturnType(conn, StatusReturnValue.SIGNATURE_TYPE);
+          _mtdsignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsignature.Add(value);
           // This is a class method call keyed by ServerClassName, because there is no instance
           // whose RunMethodS could be used.
@@ -203,7 +198,7 @@ namespace SysDictionary
         // string _svrcls, byte[] newvalue, CacheConnection _conn = null
         try
         {
-          _mtdsignature.SetReturnType(Connection, StatusReturnValue.SIGNATURE_TYPE);
+          _mtdsignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The byte array goes to the server unchanged and its layout is decided there. The
           // result is a status, not an exception, so callers have to check it for failure.
           _mtdsignature.Add(newvalue);
@@ -236,7 +231,7 @@ namespace SysDictionary
         // string _svrcls, string newid, CacheConnection _conn = null
         try
         {
-          _mtdsignature.SetReturnType(Connection, StatusReturnValue.SIGNATURE_TYPE);
+          _mtdsignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsignature.Add(newid);
           RunMethodS("parentSetObjectId", _mtdsignature);
           return ((StatusReturnValue)_mtdsignature.ReturnValue).Value;

@@ -4,6 +4,7 @@ namespace SysDictionary
 
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
     using System;
     using System.Reflection;

@@ -70,7 +70,7 @@ namespace SysDictionary
 				try
 				{
 					// Must stay tBoolean to match the CacheBooleanReturnValue cast below.
-					arglist.SetReturnType(conn, ClientTypeId.tBoolean);
+					arglist.SetReturnType(conn, ClientTypeId.tBool);
 					arglist.Add(_argument1, false);  //_argument1
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotForPropertyDisplayToLogical", arglist);
 					return ((CacheBooleanReturnValue)arglist.ReturnValue).Value;
@@ -165,7 +165,7 @@ namespace SysDictionary
 				CacheMethodSignature arglist = conn.GetMtdSignature();
 				try
 				{
-					arglist.SetReturnType(conn, ClientTypeId.tBoolean);
+					arglist.SetReturnType(conn, ClientTypeId.tBool);
 					arglist.Add(_argument1, false);  //_argument1
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableDisplayToLogical", arglist);
 					return ((CacheBooleanReturnValue)arglist.ReturnValue).Value;
@@ -354,7 +354,7 @@ namespace SysDictionary
 				CacheMethodSignature arglist = conn.GetMtdSignature();
 				try
 				{
-					arglist.SetReturnType(conn, ClientTypeId.tBoolean);
+					arglist.SetReturnType(conn, ClientTypeId.tBool);
 					arglist.Add(_argument1, false);  //_argument1
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrivateDisplayToLogical", arglist);
 					return ((CacheBooleanReturnValue)arglist.ReturnValue).Value;
@@ -477,7 +477,7 @@ namespace SysDictionary
 				CacheMethodSignature arglist = conn.GetMtdSignature();
 				try
 				{
-					arglist.SetReturnType(conn, ClientTypeId.tBoolean);
+					arglist.SetReturnType(conn, ClientTypeId.tBool);
 					arglist.Add(_argument1, false);  //_argument1
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReturnResultsetsDisplayToLogical", arglist);
 					return ((CacheBooleanReturnValue)arglist.ReturnValue).Value;
@@ -624,7 +624,7 @@ namespace SysDictionary
 				CacheMethodSignature arglist = conn.GetMtdSignature();
 				try
 				{
-					arglist.SetReturnType(conn, ClientTypeId.tBoolean);
+					arglist.SetReturnType(conn, ClientTypeId.tBool);
 					arglist.Add(_argument1, false);  //_argument1
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RunnableDisplayToLogical", arglist);
 					return ((CacheBooleanReturnValue)arglist.ReturnValue).Value;
@@ -711,7 +711,7 @@ namespace SysDictionary
 				CacheMethodSignature arglist = conn.GetMtdSignature();
 				try
 				{
-					arglist.SetReturnType(conn, ClientTypeId.tBoolean);
+					arglist.SetReturnType(conn, ClientTypeId.tBool);
 					arglist.Add(_argument1, false);  //_argument1
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RuntimeClientDisplayToLogical", arglist);
 					return ((CacheBooleanReturnValue)arglist.ReturnValue).Value;

@@ -2,6 +2,7 @@ namespace SysDictionary {
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using System.Collections.Generic;
     using System.Threading;
     using System.Reflection;

@@ -8,6 +8,7 @@ namespace SysDictionary
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
     /// <summary>
     /// Client proxy for the server class named in ServerClassName. The object lives on the server,

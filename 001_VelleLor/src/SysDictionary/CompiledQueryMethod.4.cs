@@ -37,7 +37,7 @@ namespace SysDictionary
 					try
 					{
 						// add your return type
-						msig.SetReturnType(Connection, CacheReturnType.String);
+						msig.SetReturnType(Connection, ClientTypeId.tString);
 
 						// call
 						this.GetPropertyS("SoapTypeNameSpace", msig);
@@ -111,7 +111,7 @@ namespace SysDictionary
 					try
 					{
 						// add your return type
-						msig.SetReturnType(Connection, CacheReturnType.String);
+						msig.SetReturnType(Connection, ClientTypeId.tString);
 
 						// call
 						this.GetPropertyS("SqlName", msig);
@@ -181,7 +181,7 @@ namespace SysDictionary
 					try
 					{
 						// add your return type
-						msig.SetReturnType(Connection, CacheReturnType.Boolean);
+						msig.SetReturnType(Connection, ClientTypeId.tBool);
 
 						// call
 						this.GetPropertyS("SqlProc", msig);
@@ -251,7 +251,7 @@ namespace SysDictionary
 					try
 					{
 						// add your return type
-						msig.SetReturnType(Connection, CacheReturnType.String);
+						msig.SetReturnType(Connection, ClientTypeId.tString);
 
 						// call
 						this.GetPropertyS("Stub", msig);
@@ -319,7 +319,7 @@ namespace SysDictionary
 					try
 					{
 						// add your return type
-						msig.SetReturnType(Connection, CacheReturnType.String);
+						msig.SetReturnType(Connection, ClientTypeId.tString);
 
 						// call
 						this.GetPropertyS("TagGenerator", msig);
@@ -387,7 +387,7 @@ namespace SysDictionary
 					try
 					{
 						// add your return type
-						msig.SetReturnType(Connection, CacheReturnType.String);
+						msig.SetReturnType(Connection, ClientTypeId.tString);
 
 						// call
 						this.GetPropertyS("UserActualType", msig);
@@ -455,7 +455,7 @@ namespace SysDictionary
 					try
 					{
 						// add your return type
-						msig.SetReturnType(Connection, CacheReturnType.Boolean);
+						msig.SetReturnType(Connection, ClientTypeId.tBool);
 
 						// call
 						this.GetPropertyS("WebMethod", msig);
@@ -523,7 +523,7 @@ namespace SysDictionary
 					try
 					{
 						// add your return type
-						msig.SetReturnType(Connection, CacheReturnType.Boolean);
+						msig.SetReturnType(Connection, ClientTypeId.tBool);
 
 						// call
 						this.GetPropertyS("ZenMethod", msig);
@@ -658,7 +658,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// call
 					CacheObject.RunClassMethodS(conn, CompiledQueryMethod.ServerClassName, "%BuildIndices", msig);
@@ -692,7 +692,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(idxlist,conn,false);
@@ -729,7 +729,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(idxlist,conn,false);
@@ -769,7 +769,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(idxlist,conn,false);
@@ -807,7 +807,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.None);
+					msig.SetReturnType(conn, ClientTypeId.tVoid);
 
 					// add each argument
 					msig.Add(id,false);
@@ -844,7 +844,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(concurrency,false);
@@ -893,7 +893,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(concurrency,false);
@@ -940,7 +940,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Int);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 
 					// add each argument
 					msig.Add(isclass,false);
@@ -976,7 +976,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(id,false);
@@ -1013,7 +1013,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(id,false);
@@ -1052,7 +1052,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// call
 					CacheObject.RunClassMethodS(conn, CompiledQueryMethod.ServerClassName, "%SaveIndices", msig);
@@ -1086,7 +1086,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(pStartId,false);
@@ -1123,7 +1123,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(pStartId,false);
@@ -1163,7 +1163,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(pStartId,false);
@@ -1201,7 +1201,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(id,false);
@@ -1238,7 +1238,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(id,false);
@@ -1276,7 +1276,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(id,false);
@@ -1316,7 +1316,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Boolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 
 					// add each argument
 					msig.Add(_argument1,false);
@@ -1353,7 +1353,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// call
 					CacheObject.RunClassMethodS(conn, CompiledQueryMethod.ServerClassName, "AbstractIsValid", msig);
@@ -1387,7 +1387,7 @@ namespace SysDictionary
 				try
 				{
 					// add your return type
-					msig.SetReturnType(conn, CacheReturnType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// add each argument
 					msig.Add(_argument1,false);

@@ -25,7 +25,7 @@ namespace SysDictionary {
 					// The return type set here and the cast below must name the same kind, here
 					// STATUS with CacheStatusReturnValue. If they don't match, the cast throws
 					// InvalidCastException, and only after the server has already run the method.
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RuntimeCodeModeIsValid", signature);
 					// A rejected value is reported in the returned status, which this method never
@@ -51,7 +51,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RuntimeHashIsValid", signature);
 					RuntimeHashIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -69,7 +69,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RuntimeLanguageIsValid", signature);
 					RuntimeLanguageIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -89,7 +89,7 @@ namespace SysDictionary {
 				try	{
 					// INTEGER pairs with the CacheIntReturnValue cast below, so changing one
 					// without the other breaks the cast.
-					signature.SetReturnType(conn, CacheDataTypes.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					// The display text is sent to the server unchanged. This method does no
 					// parsing or range check of its own.
 					signature.Add(_argument1,false);
@@ -109,7 +109,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", signature);
 					SequenceNumberIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -132,7 +132,7 @@ namespace SysDictionary {
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
 					// STRING pairs with the CacheStringReturnValue cast below.
-					signature.SetReturnType(conn, CacheDataTypes.STRING);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					// A null long? is passed along as given, with no default substituted here.
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", signature);
@@ -151,7 +151,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ServerOnlyIsValid", signature);
 					ServerOnlyIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -169,7 +169,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapActionIsValid", signature);
 					SoapActionIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -187,7 +187,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapBindingStyleIsValid", signature);
 					SoapBindingStyleIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -205,7 +205,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapBodyUseIsValid", signature);
 					SoapBodyUseIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -223,7 +223,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapMessageNameIsValid", signature);
 					SoapMessageNameIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -241,7 +241,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapNameSpaceIsValid", signature);
 					SoapNameSpaceIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -259,7 +259,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapTypeNameSpaceIsValid", signature);
 					SoapTypeNameSpaceIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -277,7 +277,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlNameIsValid", signature);
 					SqlNameIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -297,7 +297,7 @@ namespace SysDictionary {
 				try	{
 					// BOOLEAN pairs with CacheBooleanReturnValue. The result type is bool?, so
 					// callers should be ready for null as well as true and false.
-					signature.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcDisplayToLogical", signature);
 					SqlProcDisplayToLogical = ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -319,7 +319,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcIsValid", signature);
 					SqlProcIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				} finally {
@@ -340,7 +340,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcIsValid", signature);
 					SqlProcIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -358,7 +358,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STRING);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					// A null bool? is passed along as given, with no default substituted here.
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcLogicalToDisplay", signature);
@@ -377,7 +377,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StubIsValid", signature);
 					StubIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -395,7 +395,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TagGeneratorIsValid", signature);
 					TagGeneratorIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -413,7 +413,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "UserActualTypeIsValid", signature);
 					UserActualTypeIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -433,7 +433,7 @@ namespace SysDictionary {
 				try	{
 					// BOOLEAN pairs with CacheBooleanReturnValue. The result type is bool?, so
 					// callers should be ready for null.
-					signature.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodDisplayToLogical", signature);
 					WebMethodDisplayToLogical = ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -455,7 +455,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodIsValid", signature);
 					WebMethodIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				} finally {
@@ -472,7 +472,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodIsValid", signature);
 					WebMethodIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -494,7 +494,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STRING);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodLogicalToDisplay", signature);
 					WebMethodLogicalToDisplay = ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -514,7 +514,7 @@ namespace SysDictionary {
 				try	{
 					// BOOLEAN pairs with CacheBooleanReturnValue. The result type is bool?, so
 					// callers should be ready for null.
-					signature.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodDisplayToLogical", signature);
 					ZenMethodDisplayToLogical = ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -536,7 +536,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodIsValid", signature);
 					ZenMethodIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				} finally {
@@ -553,7 +553,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodIsValid", signature);
 					ZenMethodIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -575,7 +575,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STRING);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodLogicalToDisplay", signature);
 					ZenMethodLogicalToDisplay = ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -602,7 +602,7 @@ namespace SysDictionary {
 				try	{
 					// The related object arrives as a binary stream and is returned as a byte
 					// array. This method does not interpret those bytes.
-					signature.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// RunMethodS runs against this object's server instance, whereas the static
 					// methods name ServerClassName and need no instance.
 					RunMethodS("parentGetObject",signature);
@@ -626,7 +626,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) Connection.GetMtdSignature();
 				try	{
-					signature.SetReturnType(Connection, CacheDataTypes.BINARYSTREAM);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// force goes to the server as given, and a null long? is not replaced here.
 					signature.Add(force,false);
 					RunMethodS("parentGetObject",signature);
@@ -649,7 +649,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) Connection.GetMtdSignature();
 				try	{
-					signature.SetReturnType(Connection, CacheDataTypes.STRING);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("parentGetObjectId",signature);
 					parentGetObjectId = ((CacheStringReturnValue) signature.ReturnValue).Value;
 				} finally {
@@ -670,7 +670,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) Connection.GetMtdSignature();
 				try	{
-					signature.SetReturnType(Connection, CacheDataTypes.STRING);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					signature.Add(force,false);
 					RunMethodS("parentGetObjectId",signature);
 					parentGetObjectId = ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -692,7 +692,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) conn.GetMtdSignature();
 				try	{
-					signature.SetReturnType(conn, CacheDataTypes.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", signature);
 					parentIsValid = ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -715,7 +715,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = (CacheMethodSignature) Connection.GetMtdSignature();
 				try	{
-					signature.SetReturnType(Connection, CacheDataTypes.STATUS);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					// The byte array is sent as given, and this method makes no copy or check of
 					// it.
 					signature.Add(newvalue,false);

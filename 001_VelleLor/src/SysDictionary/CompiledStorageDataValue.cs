@@ -3,6 +3,7 @@ namespace SysDictionary {
    using InterSystems.Data.CacheClient;
    using InterSystems.Data.CacheClient.ObjBind;
    using System;
+   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
    /// <summary>
    /// The instances of this class represent the key-value mappings

@@ -53,25 +53,25 @@ namespace SysDictionary {
             // string properties share one type code and checksum, and the two boolean properties
             // share theirs. An entry should change only when the server property it names changes,
             // since the list is checked against the server as it stands.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AccessType", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AccessType", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
             // Accessvars, Invalidconditions and parent carry zero where the value properties carry
             // a type code. The two relationships also differ from parent in the second short.
             PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Accessvars", ((short)(0)), ((short)(5)), 40598));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DataAccess", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Delimiter", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Expression", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DataAccess", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Delimiter", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Expression", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
             PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Invalidconditions", ((short)(0)), ((short)(5)), 30988));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeywordError", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.boolean)), ((short)(0)), 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeywordModified", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.boolean)), ((short)(0)), 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LoopInitValue", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeywordError", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tBool)), ((short)(0)), 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KeywordModified", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tBool)), ((short)(0)), 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LoopInitValue", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
             // Name is registered with the int type code. The Name member reads it back as a
             // nullable long.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@int)), ((short)(0)), 30524));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NextCode", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NullMarker", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("StartValue", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("StopExpression", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("StopValue", ((short)(InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tInt)), ((short)(0)), 30524));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NextCode", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NullMarker", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("StartValue", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("StopExpression", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("StopValue", ((short)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), ((short)(0)), 59197));
             // The lowercase name matches both the server property and the parent member below. It
             // must keep the server's spelling.
             PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("parent", ((short)(0)), ((short)(0)), 42852));
@@ -194,7 +194,7 @@ namespace SysDictionary {
                         // The return kind set here must agree with the cast on the return line.
                         // Changing one without the other makes that cast throw
                         // InvalidCastException.
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("AccessType", sig);
                         // The value is read inside the try, so it is taken before the finally
                         // clears the signature. Moving the read after the finally would read a
@@ -302,7 +302,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("DataAccess", sig);
                         return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -350,7 +350,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Delimiter", sig);
                         return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -396,7 +396,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Expression", sig);
                         return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -490,7 +490,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.boolean);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("KeywordError", sig);
                         return (((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -536,7 +536,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.boolean);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("KeywordModified", sig);
                         return (((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -583,7 +583,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("LoopInitValue", sig);
                         return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -633,7 +633,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@int);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("Name", sig);
                         return (((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -680,7 +680,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("NextCode", sig);
                         return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -727,7 +727,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("NullMarker", sig);
                         return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -773,7 +773,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("StartValue", sig);
                         return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -819,7 +819,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("StopExpression", sig);
                         return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -866,7 +866,7 @@ namespace SysDictionary {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("StopValue", sig);
                         return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                     }
@@ -961,7 +961,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Runs as a class method, so no object needs to be open. The outcome comes
                     // back as a status and is not turned into an exception, so the caller has to
                     // check it.
@@ -988,7 +988,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Arguments travel by position. This overload adds idxlist; the next ones add
                     // autoPurge and then lockExtent. Sending lockExtent therefore means sending
                     // autoPurge as well.
@@ -1016,7 +1016,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(idxlist, conn, false);
                     // autoPurge is the second argument. Omitting it, as the shorter overloads do,
                     // leaves it to the server.
@@ -1044,7 +1044,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(idxlist, conn, false);
                     sig.Add(autoPurge, false);
                     // lockExtent is the third argument, after idxlist and autoPurge.
@@ -1070,7 +1070,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.nonstring);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     sig.Add(id, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "%ComposeOid", sig);
                 }
@@ -1096,7 +1096,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     // True marks deletecount and instancecount as by-reference, so the server's
                     // values can be read back from the signature after the call.
@@ -1129,7 +1129,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -1162,7 +1162,7 @@ namespace SysDictionary {
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
                     // The server's int answer comes back as a nullable long, not a bool.
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@int);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "%IsA", sig);
                     return (((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value);
@@ -1195,7 +1195,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Sends only the ID, leaving shared to the server; the summary gives exclusive
                     // as the result.
                     sig.Add(id, false);
@@ -1230,7 +1230,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(id, false);
                     // shared is the second argument, after id.
                     sig.Add(shared, false);
@@ -1255,7 +1255,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Sends no range, so the server decides which objects are covered.
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "%SaveIndices", sig);
                     return (((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value);
@@ -1278,7 +1278,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // pStartId is sent alone, as the first argument.
                     sig.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "%SaveIndices", sig);
@@ -1302,7 +1302,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     // pStartId and pEndId are sent in this order; swapping them changes the range.
                     sig.Add(pEndId, false);
@@ -1327,7 +1327,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     // lockExtent comes third, so sending it means also sending both range ends.
@@ -1359,7 +1359,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Sends only the ID. Each SysLockId should be matched by an unlock with the
                     // same shared flag, since the summary describes a counter per lock.
                     sig.Add(id, false);
@@ -1390,7 +1390,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(id, false);
                     // shared must match the flag used when the lock was taken.
                     sig.Add(shared, false);
@@ -1421,7 +1421,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(id, false);
                     sig.Add(shared, false);
                     // immediate comes after shared, so sending it means also sending shared.
@@ -1447,7 +1447,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The value goes as a string. A failing check comes back as a status, not as
                     // an exception.
                     sig.Add(value, false);
@@ -1476,7 +1476,7 @@ namespace SysDictionary {
                 try {
                     // The vector return kind maps to byte[] through CacheBinaryReturnValue. Both
                     // must change together.
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.vector);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // Runs on this instance, so AssertIsConnected above applies.
                     this.RunMethodS("AccessvarsGetObject", sig);
                     return (((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value);
@@ -1501,7 +1501,7 @@ namespace SysDictionary {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.vector);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // force travels as a nullable long. The overload without it leaves the choice
                     // to the server.
                     sig.Add(force, false);
@@ -1529,7 +1529,7 @@ namespace SysDictionary {
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
                     // The ObjectId comes back as a string.
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("AccessvarsGetObjectId", sig);
                     return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                 }
@@ -1553,7 +1553,7 @@ namespace SysDictionary {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // force is the only argument.
                     sig.Add(force, false);
                     this.RunMethodS("AccessvarsGetObjectId", sig);
@@ -1580,7 +1580,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The relationship is checked from a string, not an object.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "AccessvarsIsValid", sig);
@@ -1607,7 +1607,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Same check as AccessTypeIsValid, for DataAccess.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "DataAccessIsValid", sig);
@@ -1634,7 +1634,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Same check, for Delimiter.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "DelimiterIsValid", sig);
@@ -1661,7 +1661,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Same check, for Expression.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "ExpressionIsValid", sig);
@@ -1685,7 +1685,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // K1 and K2 form the key, in this order. Swapping them addresses a different
                     // object or none.
                     sig.Add(K1, false);
@@ -1711,7 +1711,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     // concurrency comes third, after both key parts.
@@ -1737,7 +1737,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // Without id, only the yes or no answer comes back.
                     sig.Add(K1, false);
                     sig.Add(K2, false);
@@ -1762,7 +1762,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     // id goes by reference at index 2, after K1 and K2, so the server's value can
@@ -1881,7 +1881,7 @@ namespace SysDictionary {
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
                     // Same as AccessvarsGetObject, for Invalidconditions.
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.vector);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("InvalidconditionsGetObject", sig);
                     return (((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value);
                 }
@@ -1905,7 +1905,7 @@ namespace SysDictionary {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.vector);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // force is the only argument.
                     sig.Add(force, false);
                     this.RunMethodS("InvalidconditionsGetObject", sig);
@@ -1931,7 +1931,7 @@ namespace SysDictionary {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // The ObjectId comes back as a string.
                     this.RunMethodS("InvalidconditionsGetObjectId", sig);
                     return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
@@ -1956,7 +1956,7 @@ namespace SysDictionary {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // force is the only argument.
                     sig.Add(force, false);
                     this.RunMethodS("InvalidconditionsGetObjectId", sig);
@@ -1983,7 +1983,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The relationship is checked from a string.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "InvalidconditionsIsValid", sig);
@@ -2013,7 +2013,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // The conversion happens on the server; no display value is parsed on the
                     // client.
                     sig.Add(_argument1, false);
@@ -2039,7 +2039,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Sends no value for the server to check. The overload below sends one as a
                     // string.
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "KeywordErrorIsValid", sig);
@@ -2067,7 +2067,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The value is sent as a string, not as a bool.
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "KeywordErrorIsValid", sig);
@@ -2097,7 +2097,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // A nullable bool goes in and a string comes out; the server does the
                     // conversion.
                     sig.Add(_argument1, false);
@@ -2128,7 +2128,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // Same conversion as KeywordErrorDisplayToLogical, for KeywordModified.
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "KeywordModifiedDisplayToLogical", sig);
@@ -2153,7 +2153,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Sends no value, like the KeywordErrorIsValid overload without one.
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "KeywordModifiedIsValid", sig);
                     return (((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value);
@@ -2180,7 +2180,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The value is sent as a string.
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "KeywordModifiedIsValid", sig);
@@ -2210,7 +2210,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // The conversion happens on the server.
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "KeywordModifiedLogicalToDisplay", sig);
@@ -2237,7 +2237,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Same check as AccessTypeIsValid, for LoopInitValue.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "LoopInitValueIsValid", sig);
@@ -2269,7 +2269,7 @@ namespace SysDictionary {
                 try {
                     // The int return kind comes back as a nullable long, the same as the Name
                     // property.
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@int);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "NameDisplayToLogical", sig);
                     return (((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value);
@@ -2296,7 +2296,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The value goes as a string, so the caller formats a number first. The 1 to
                     // 99 range is checked by the server.
                     sig.Add(_argument1, false);
@@ -2327,7 +2327,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // A nullable long is sent and the display string comes back.
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "NameLogicalToDisplay", sig);
@@ -2354,7 +2354,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Same check, for NextCode.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "NextCodeIsValid", sig);
@@ -2381,7 +2381,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Same check, for NullMarker.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "NullMarkerIsValid", sig);
@@ -2408,7 +2408,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Same check, for StartValue.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "StartValueIsValid", sig);
@@ -2435,7 +2435,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Same check, for StopExpression.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "StopExpressionIsValid", sig);
@@ -2462,7 +2462,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Same check, for StopValue.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "StopValueIsValid", sig);
@@ -2489,7 +2489,7 @@ namespace SysDictionary {
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
                     // Same as AccessvarsGetObject, for parent.
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.vector);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("parentGetObject", sig);
                     return (((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value);
                 }
@@ -2513,7 +2513,7 @@ namespace SysDictionary {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.vector);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // force is the only argument.
                     sig.Add(force, false);
                     this.RunMethodS("parentGetObject", sig);
@@ -2540,7 +2540,7 @@ namespace SysDictionary {
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
                     // The ObjectId comes back as a string.
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("parentGetObjectId", sig);
                     return (((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value);
                 }
@@ -2564,7 +2564,7 @@ namespace SysDictionary {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.@string);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // force is the only argument.
                     sig.Add(force, false);
                     this.RunMethodS("parentGetObjectId", sig);
@@ -2588,7 +2588,7 @@ namespace SysDictionary {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The reference is checked from a string.
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, CompiledStorageSQLMapSub.ServerClassName, "parentIsValid", sig);
@@ -2613,7 +2613,7 @@ namespace SysDictionary {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Takes a serial copy in the byte[] form that parentGetObject returns. It is
                     // sent as input only, and the outcome is returned as a status.
                     sig.Add(newvalue, false);
@@ -2639,7 +2639,7 @@ namespace SysDictionary {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CacheVarValDataType.CacheStatus);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Sets the reference from an ObjectId string, the form that parentGetObjectId
                     // returns.
                     sig.Add(newid, false);

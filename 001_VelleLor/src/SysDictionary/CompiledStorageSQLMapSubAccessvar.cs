@@ -6,6 +6,7 @@ namespace SysDictionary
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	
 	/// <summary>
@@ -148,7 +149,7 @@ namespace SysDictionary
 
 					try
 					{
-						cacheMtdSig.SetReturnType(Connection, CacheType.CTString);
+						cacheMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Code", cacheMtdSig);
 						// The cast assumes the return type set two lines above. Changing
 						// SetReturnType without changing this cast throws an InvalidCastException.
@@ -204,7 +205,7 @@ namespace SysDictionary
 
 					try
 					{
-						cacheMtdSig.SetReturnType(Connection, CacheType.CTBoolean);
+						cacheMtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("KeywordError", cacheMtdSig);
 						return ((CacheBooleanReturnValue)cacheMtdSig.ReturnValue).Value;
 					}
@@ -250,7 +251,7 @@ namespace SysDictionary
 
 					try
 					{
-						cacheMtdSig.SetReturnType(Connection, CacheType.CTBoolean);
+						cacheMtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("KeywordModified", cacheMtdSig);
 						return ((CacheBooleanReturnValue)cacheMtdSig.ReturnValue).Value;
 					}
@@ -300,7 +301,7 @@ namespace SysDictionary
 
 					try
 					{
-						cacheMtdSig.SetReturnType(Connection, CacheType.CTInteger);
+						cacheMtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Name", cacheMtdSig);
 						return ((CacheIntReturnValue)cacheMtdSig.ReturnValue).Value;
 					}
@@ -346,7 +347,7 @@ namespace SysDictionary
 
 					try
 					{
-						cacheMtdSig.SetReturnType(Connection, CacheType.CTString);
+						cacheMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Variable", cacheMtdSig);
 						return ((CacheStringReturnValue)cacheMtdSig.ReturnValue).Value;
 					}
@@ -447,7 +448,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
 				}
@@ -468,7 +469,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(idxlist, conn, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -490,7 +491,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(idxlist, conn, false);
 					cacheMtdSig.Add(autoPurge, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", cacheMtdSig);
@@ -513,7 +514,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(idxlist, conn, false);
 					cacheMtdSig.Add(autoPurge, false);
 					cacheMtdSig.Add(lockExtent, false);
@@ -537,7 +538,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTVoid);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					cacheMtdSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cacheMtdSig);
 					return;
@@ -563,7 +564,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(concurrency, false);
 					cacheMtdSig.Add(deletecount, true);
 					cacheMtdSig.Add(instancecount, true);
@@ -596,7 +597,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(concurrency, false);
 					cacheMtdSig.Add(deletecount, true);
 					cacheMtdSig.Add(instancecount, true);
@@ -626,7 +627,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTInteger);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					cacheMtdSig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheMtdSig);
 					return ((CacheIntReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -649,7 +650,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -671,7 +672,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(id, false);
 					cacheMtdSig.Add(shared, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", cacheMtdSig);
@@ -695,7 +696,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
 				}
@@ -716,7 +717,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -738,7 +739,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(pStartId, false);
 					cacheMtdSig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSig);
@@ -761,7 +762,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(pStartId, false);
 					cacheMtdSig.Add(pEndId, false);
 					cacheMtdSig.Add(lockExtent, false);
@@ -786,7 +787,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -808,7 +809,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(id, false);
 					cacheMtdSig.Add(shared, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", cacheMtdSig);
@@ -831,7 +832,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(id, false);
 					cacheMtdSig.Add(shared, false);
 					cacheMtdSig.Add(immediate, false);
@@ -856,7 +857,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -883,7 +884,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(K1, false);
 					cacheMtdSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMtdSig);
@@ -906,7 +907,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(K1, false);
 					cacheMtdSig.Add(K2, false);
 					cacheMtdSig.Add(concurrency, false);
@@ -930,7 +931,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTBoolean);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					cacheMtdSig.Add(K1, false);
 					cacheMtdSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMtdSig);
@@ -957,7 +958,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTBoolean);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					cacheMtdSig.Add(K1, false);
 					cacheMtdSig.Add(K2, false);
 					cacheMtdSig.Add(id, true);
@@ -1062,7 +1063,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTBoolean);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					cacheMtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorDisplayToLogical", cacheMtdSig);
 					return ((CacheBooleanReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1087,7 +1088,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
 				}
@@ -1108,7 +1109,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1130,7 +1131,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTString);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tString);
 					cacheMtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorLogicalToDisplay", cacheMtdSig);
 					return ((CacheStringReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1153,7 +1154,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTBoolean);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					cacheMtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedDisplayToLogical", cacheMtdSig);
 					return ((CacheBooleanReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1175,7 +1176,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
 				}
@@ -1196,7 +1197,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1218,7 +1219,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTString);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tString);
 					cacheMtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedLogicalToDisplay", cacheMtdSig);
 					return ((CacheStringReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1241,7 +1242,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTInteger);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					cacheMtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameDisplayToLogical", cacheMtdSig);
 					return ((CacheIntReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1263,7 +1264,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1285,7 +1286,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTString);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tString);
 					cacheMtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameLogicalToDisplay", cacheMtdSig);
 					return ((CacheStringReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1308,7 +1309,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VariableIsValid", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1336,7 +1337,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(Connection, CacheType.CTBinaryStream);
+					cacheMtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("parentGetObject", cacheMtdSig);
 					return ((CacheBinaryReturnValue)cacheMtdSig.ReturnValue).Value;
 				}
@@ -1362,7 +1363,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(Connection, CacheType.CTBinaryStream);
+					cacheMtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					cacheMtdSig.Add(force, false);
 					RunMethodS("parentGetObject", cacheMtdSig);
 					return ((CacheBinaryReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1386,7 +1387,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(Connection, CacheType.CTString);
+					cacheMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("parentGetObjectId", cacheMtdSig);
 					return ((CacheStringReturnValue)cacheMtdSig.ReturnValue).Value;
 				}
@@ -1408,7 +1409,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(Connection, CacheType.CTString);
+					cacheMtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					cacheMtdSig.Add(force, false);
 					RunMethodS("parentGetObjectId", cacheMtdSig);
 					return ((CacheStringReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1431,7 +1432,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(conn, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1459,7 +1460,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(Connection, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMtdSig.Add(newvalue, false);
 					RunMethodS("parentSetObject", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;
@@ -1483,7 +1484,7 @@ namespace SysDictionary
 
 				try
 				{
-					cacheMtdSig.SetReturnType(Connection, CacheType.CTStatus);
+					cacheMtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMtdSig.Add(newid, false);
 					RunMethodS("parentSetObjectId", cacheMtdSig);
 					return ((CacheStatusReturnValue)cacheMtdSig.ReturnValue).Value;

@@ -4,6 +4,7 @@ namespace SysDictionary {
 	using System.Reflection;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using InterSystems.Data.CacheTypes;
 	
 	/// <summary>
@@ -111,7 +112,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature cms = Connection.GetMtdSignature();
 					try {
-						cms.SetReturnType(Connection, CacheTypeCode.String);
+						cms.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Expression", cms);
 						// The cast assumes the return type set just above; changing SetReturnType
 						// without changing this cast would throw InvalidCastException.
@@ -152,7 +153,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature cms = Connection.GetMtdSignature();
 					try {
-						cms.SetReturnType(Connection, CacheTypeCode.Boolean);
+						cms.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("KeywordError", cms);
 						return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
 					}
@@ -187,7 +188,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature cms = Connection.GetMtdSignature();
 					try {
-						cms.SetReturnType(Connection, CacheTypeCode.Boolean);
+						cms.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("KeywordModified", cms);
 						return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
 					}
@@ -226,7 +227,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature cms = Connection.GetMtdSignature();
 					try {
-						cms.SetReturnType(Connection, CacheTypeCode.Int64);
+						cms.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Name", cms);
 						return ((CacheIntReturnValue)cms.ReturnValue).Value;
 					}
@@ -307,7 +308,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
 				}
@@ -323,7 +324,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					// The false flag marks idxlist as an input-only argument, unlike the true used
 					// for by-reference arguments elsewhere.
 					cms.Add(idxlist, conn, false);
@@ -346,7 +347,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(idxlist, conn, false);
 					cms.Add(autoPurge);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", cms);
@@ -364,7 +365,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(idxlist, conn, false);
 					cms.Add(autoPurge);
 					cms.Add(lockExtent);
@@ -383,7 +384,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Void);
+					cms.SetReturnType(conn, ClientTypeId.tVoid);
 					cms.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cms);
 				}
@@ -404,7 +405,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(concurrency);
 					cms.Add(deletecount, true);
 					cms.Add(instancecount, true);
@@ -429,7 +430,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(concurrency);
 					cms.Add(deletecount, true);
 					cms.Add(instancecount, true);
@@ -454,7 +455,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Int64);
+					cms.SetReturnType(conn, ClientTypeId.tInt);
 					cms.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cms);
 					return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -471,7 +472,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -488,7 +489,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(id);
 					cms.Add(shared);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", cms);
@@ -506,7 +507,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
 				}
@@ -522,7 +523,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(pStartId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -539,7 +540,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(pStartId);
 					cms.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
@@ -557,7 +558,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(pStartId);
 					cms.Add(pEndId);
 					cms.Add(lockExtent);
@@ -576,7 +577,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -593,7 +594,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(id);
 					cms.Add(shared);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", cms);
@@ -611,7 +612,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(id);
 					cms.Add(shared);
 					cms.Add(immediate);
@@ -630,7 +631,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ExpressionIsValid", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -650,7 +651,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(K1);
 					cms.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cms);
@@ -668,7 +669,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(K1);
 					cms.Add(K2);
 					cms.Add(concurrency);
@@ -687,7 +688,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Boolean);
+					cms.SetReturnType(conn, ClientTypeId.tBool);
 					cms.Add(K1);
 					cms.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cms);
@@ -709,7 +710,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Boolean);
+					cms.SetReturnType(conn, ClientTypeId.tBool);
 					cms.Add(K1);
 					cms.Add(K2);
 					cms.Add(id, true);
@@ -795,7 +796,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Boolean);
+					cms.SetReturnType(conn, ClientTypeId.tBool);
 					cms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorDisplayToLogical", cms);
 					return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -815,7 +816,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
 				}
@@ -831,7 +832,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -848,7 +849,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.String);
+					cms.SetReturnType(conn, ClientTypeId.tString);
 					cms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorLogicalToDisplay", cms);
 					return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -865,7 +866,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Boolean);
+					cms.SetReturnType(conn, ClientTypeId.tBool);
 					cms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedDisplayToLogical", cms);
 					return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -882,7 +883,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
 				}
@@ -898,7 +899,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -915,7 +916,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.String);
+					cms.SetReturnType(conn, ClientTypeId.tString);
 					cms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedLogicalToDisplay", cms);
 					return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -932,7 +933,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Int64);
+					cms.SetReturnType(conn, ClientTypeId.tInt);
 					cms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameDisplayToLogical", cms);
 					return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -949,7 +950,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -966,7 +967,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.String);
+					cms.SetReturnType(conn, ClientTypeId.tString);
 					cms.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameLogicalToDisplay", cms);
 					return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -990,7 +991,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = Connection.GetMtdSignature();
 				try {
-					cms.SetReturnType(Connection, CacheTypeCode.Stream);
+					cms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("parentGetObject", cms);
 					return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
 				}
@@ -1007,7 +1008,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = Connection.GetMtdSignature();
 				try {
-					cms.SetReturnType(Connection, CacheTypeCode.Stream);
+					cms.SetReturnType(Connection, ClientTypeId.tBinary);
 					cms.Add(force);
 					RunMethodS("parentGetObject", cms);
 					return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -1025,7 +1026,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = Connection.GetMtdSignature();
 				try {
-					cms.SetReturnType(Connection, CacheTypeCode.String);
+					cms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("parentGetObjectId", cms);
 					return ((CacheStringReturnValue)cms.ReturnValue).Value;
 				}
@@ -1042,7 +1043,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = Connection.GetMtdSignature();
 				try {
-					cms.SetReturnType(Connection, CacheTypeCode.String);
+					cms.SetReturnType(Connection, ClientTypeId.tString);
 					cms.Add(force);
 					RunMethodS("parentGetObjectId", cms);
 					return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1063,7 +1064,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = conn.GetMtdSignature();
 				try {
-					cms.SetReturnType(conn, CacheTypeCode.Status);
+					cms.SetReturnType(conn, ClientTypeId.tStatus);
 					cms.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1081,7 +1082,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = Connection.GetMtdSignature();
 				try {
-					cms.SetReturnType(Connection, CacheTypeCode.Status);
+					cms.SetReturnType(Connection, ClientTypeId.tStatus);
 					cms.Add(newvalue);
 					RunMethodS("parentSetObject", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1099,7 +1100,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = Connection.GetMtdSignature();
 				try {
-					cms.SetReturnType(Connection, CacheTypeCode.Status);
+					cms.SetReturnType(Connection, ClientTypeId.tStatus);
 					cms.Add(newid);
 					RunMethodS("parentSetObjectId", cms);
 					return ((CacheStatusReturnValue)cms.ReturnValue).Value;

@@ -72,7 +72,7 @@ namespace SysDictionary
 							// The return type must be set before the property is fetched so the
 							// reply can be read as the matching return-value type. The cast below
 							// depends on that match.
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Code", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -139,7 +139,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.BOOLEAN);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("CompilerGenerated", mtdSig);
 							// The result is nullable, so callers get null when the server sends no
 							// value.
@@ -204,7 +204,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Description", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -267,7 +267,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Event", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -330,7 +330,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.BOOLEAN);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("Final", mtdSig);
 							return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -393,7 +393,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Foreach", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -456,7 +456,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.INT);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 							GetPropertyS("Id", mtdSig);
 							// The server property is named "Id". The C# name carries a leading
 							// underscore instead.
@@ -521,7 +521,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.BOOLEAN);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("InheritedId", mtdSig);
 							return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -584,7 +584,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.BOOLEAN);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("Internal", mtdSig);
 							return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -647,7 +647,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.BOOLEAN);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("KeywordError", mtdSig);
 							return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -710,7 +710,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.BOOLEAN);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("KeywordModified", mtdSig);
 							return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -773,7 +773,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Language", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -836,7 +836,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Name", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -899,7 +899,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("NewTable", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -962,7 +962,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.BOOLEAN);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 							GetPropertyS("NotInheritable", mtdSig);
 							return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -1025,7 +1025,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("OldTable", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -1088,7 +1088,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.INT);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 							GetPropertyS("Order", mtdSig);
 							return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -1151,7 +1151,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Origin", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -1214,7 +1214,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.INT);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 							GetPropertyS("SequenceNumber", mtdSig);
 							return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -1277,7 +1277,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("SqlName", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -1340,7 +1340,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("Time", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -1403,7 +1403,7 @@ namespace SysDictionary
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try
 						{
-							mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 							GetPropertyS("UpdateColumnList", mtdSig);
 							return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 						}
@@ -1531,7 +1531,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -1563,7 +1563,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						// Arguments are positional. Each overload adds them in the server method's
 						// parameter order, and later parameters are left out, not sent as nulls.
 						mtdSig.Add(idxlist, conn, false);
@@ -1598,7 +1598,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(idxlist, conn, false);
 						mtdSig.Add(autoPurge, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSig);
@@ -1632,7 +1632,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(idxlist, conn, false);
 						mtdSig.Add(autoPurge, false);
 						mtdSig.Add(lockExtent, false);
@@ -1669,7 +1669,7 @@ namespace SysDictionary
 					{
 						// VOIDTYPE means no return value is read. This wrapper gives back nothing
 						// from the server call.
-						mtdSig.SetReturnType(conn, CacheTypesConst.VOIDTYPE);
+						mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 						mtdSig.Add(id, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 					}
@@ -1701,7 +1701,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(concurrency, false);
 						// true marks deletecount and instancecount as by-reference, so the server
 						// can write them back.
@@ -1743,7 +1743,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(concurrency, false);
 						mtdSig.Add(deletecount, true);
 						mtdSig.Add(instancecount, true);
@@ -1783,7 +1783,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.INT);
+						mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 						mtdSig.Add(isclass, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 						return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1816,7 +1816,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(id, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1849,7 +1849,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(id, false);
 						mtdSig.Add(shared, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdSig);
@@ -1883,7 +1883,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -1915,7 +1915,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(pStartId, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1948,7 +1948,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(pStartId, false);
 						mtdSig.Add(pEndId, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -1982,7 +1982,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(pStartId, false);
 						mtdSig.Add(pEndId, false);
 						mtdSig.Add(lockExtent, false);
@@ -2017,7 +2017,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(id, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2050,7 +2050,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(id, false);
 						mtdSig.Add(shared, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdSig);
@@ -2084,7 +2084,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(id, false);
 						mtdSig.Add(shared, false);
 						mtdSig.Add(immediate, false);
@@ -2119,7 +2119,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2152,7 +2152,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.BOOLEAN);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedDisplayToLogical", mtdSig);
 						return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2185,7 +2185,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -2217,7 +2217,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2250,7 +2250,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CompilerGeneratedLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2283,7 +2283,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2316,7 +2316,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "EventIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2349,7 +2349,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.BOOLEAN);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", mtdSig);
 						return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2382,7 +2382,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -2414,7 +2414,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2447,7 +2447,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2480,7 +2480,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "ForeachIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2513,7 +2513,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						// K1 and K2 together form the two-part key used by all the IDKEY wrappers.
 						// Their order must match the server's key order.
 						mtdSig.Add(K1, false);
@@ -2549,7 +2549,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(K1, false);
 						mtdSig.Add(K2, false);
 						mtdSig.Add(concurrency, false);
@@ -2584,7 +2584,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.BOOLEAN);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 						mtdSig.Add(K1, false);
 						mtdSig.Add(K2, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -2618,7 +2618,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.BOOLEAN);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 						mtdSig.Add(K1, false);
 						mtdSig.Add(K2, false);
 						// id is the third argument, so the value written back is read from index
@@ -2766,7 +2766,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.INT);
+						mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdDisplayToLogical", mtdSig);
 						return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2799,7 +2799,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2832,7 +2832,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IdLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2865,7 +2865,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.BOOLEAN);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdDisplayToLogical", mtdSig);
 						return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2898,7 +2898,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -2930,7 +2930,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2963,7 +2963,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InheritedIdLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2996,7 +2996,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.BOOLEAN);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", mtdSig);
 						return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3029,7 +3029,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -3061,7 +3061,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3094,7 +3094,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3127,7 +3127,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.BOOLEAN);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorDisplayToLogical", mtdSig);
 						return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3160,7 +3160,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -3192,7 +3192,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3225,7 +3225,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordErrorLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3258,7 +3258,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.BOOLEAN);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedDisplayToLogical", mtdSig);
 						return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3291,7 +3291,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -3323,7 +3323,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3356,7 +3356,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KeywordModifiedLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3389,7 +3389,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "LanguageIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3422,7 +3422,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3455,7 +3455,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NewTableIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3488,7 +3488,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.BOOLEAN);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableDisplayToLogical", mtdSig);
 						return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3521,7 +3521,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -3553,7 +3553,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3586,7 +3586,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3619,7 +3619,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "OldTableIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3652,7 +3652,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.INT);
+						mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "OrderDisplayToLogical", mtdSig);
 						return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3685,7 +3685,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "OrderIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3718,7 +3718,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "OrderLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3751,7 +3751,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "OriginIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3784,7 +3784,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.INT);
+						mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", mtdSig);
 						return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3817,7 +3817,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3850,7 +3850,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 						mtdSig.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3883,7 +3883,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "SqlNameIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3916,7 +3916,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						// QHandle is sent by value here. Close only consumes the handle produced
 						// by Execute and Fetch.
 						mtdSig.Add(QHandle, false);
@@ -3951,7 +3951,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						// The handle is by-reference, so the server fills it. Callers keep the
 						// returned array and pass it to SummaryFetch and SummaryClose.
 						mtdSig.Add(QHandle, true);
@@ -3989,7 +3989,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(QHandle, true);
 						// Row needs the connection in order to be encoded as a list. Both Row and
 						// QHandle are by-reference and copied back after the call.
@@ -4027,7 +4027,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(QHandle, true);
 						mtdSig.Add(Row, conn, true);
 						// AtEnd is a third by-reference argument, read from index 2. Callers can
@@ -4067,7 +4067,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "TimeIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -4100,7 +4100,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "UpdateColumnListIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -4136,7 +4136,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheTypesConst.BINARY);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						// RunMethodS runs the method on this instance. The static wrappers run
 						// class methods by name instead.
 						RunMethodS("parentGetObject", mtdSig);
@@ -4171,7 +4171,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheTypesConst.BINARY);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 						// force is passed by value only in this overload. The shorter overload
 						// sends no argument at all.
 						mtdSig.Add(force, false);
@@ -4207,7 +4207,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						RunMethodS("parentGetObjectId", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 					}
@@ -4240,7 +4240,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheTypesConst.STRING);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						mtdSig.Add(force, false);
 						RunMethodS("parentGetObjectId", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -4273,7 +4273,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(conn, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 						mtdSig.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -4307,7 +4307,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 						mtdSig.Add(newvalue, false);
 						RunMethodS("parentSetObject", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -4341,7 +4341,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheTypesConst.STATUS);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 						mtdSig.Add(newid, false);
 						RunMethodS("parentSetObjectId", mtdSig);
 						return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -4543,29 +4543,29 @@ namespace SysDictionary
             // Each entry holds a name, a type and a checksum. Names must match the server property
             // names, including "Id" without an underscore. Entries of the same type share a
             // checksum: every STRING except Name uses 59197.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Code", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("CompilerGenerated", CacheTypesConst.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Description", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Event", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Final", CacheTypesConst.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Foreach", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Id", CacheTypesConst.INT, 0, 30524));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("InheritedId", CacheTypesConst.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Internal", CacheTypesConst.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("KeywordError", CacheTypesConst.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("KeywordModified", CacheTypesConst.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Language", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Name", CacheTypesConst.STRING, 0, 24611));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("NewTable", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("NotInheritable", CacheTypesConst.BOOLEAN, 0, 56241));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("OldTable", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Order", CacheTypesConst.INT, 0, 30524));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Origin", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("SequenceNumber", CacheTypesConst.INT, 0, 30524));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("SqlName", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Time", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("UpdateColumnList", CacheTypesConst.STRING, 0, 59197));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("parent", CacheTypesConst.OBJECT, 0, 40671));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Code", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("CompilerGenerated", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Description", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Event", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Final", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Foreach", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Id", ClientTypeId.tInt, 0, 30524));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("InheritedId", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Internal", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("KeywordError", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("KeywordModified", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Language", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Name", ClientTypeId.tString, 0, 24611));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("NewTable", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("NotInheritable", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("OldTable", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Order", ClientTypeId.tInt, 0, 30524));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Origin", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("SequenceNumber", ClientTypeId.tInt, 0, 30524));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("SqlName", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("Time", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("UpdateColumnList", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo ("parent", ClientTypeId.tObject, 0, 40671));
             // Method checksums are keyed by server method name. Methods with the same shape share
             // a value; for example, all ten value-taking string IsValid methods and parentIsValid
             // use 30030.

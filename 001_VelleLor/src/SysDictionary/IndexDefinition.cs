@@ -33,22 +33,22 @@ namespace SysDictionary {
 			// as IndexDefinition proxies. It must run before any connection opens or returns one
 			// of them.
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(IndexDefinition));
-			PropertyInfoColn.Add(new PropertyInfo("Condition" , CacheDataTypeName.VARCHAR, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Data" , CacheDataTypeName.VARCHAR, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Description" , CacheDataTypeName.VARCHAR, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Extent" , CacheDataTypeName.INTEGER, 0, 48904L));
-			PropertyInfoColn.Add(new PropertyInfo("IdKey" , CacheDataTypeName.INTEGER, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("Internal" , CacheDataTypeName.INTEGER, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("Name" , CacheDataTypeName.VARCHAR, 0, 24611L));
+			PropertyInfoColn.Add(new PropertyInfo("Condition" , ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Data" , ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Description" , ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Extent" , ClientTypeId.tInt, 0, 48904L));
+			PropertyInfoColn.Add(new PropertyInfo("IdKey" , ClientTypeId.tInt, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("Internal" , ClientTypeId.tInt, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("Name" , ClientTypeId.tString, 0, 24611L));
 			// Parameters is the only collection-valued entry. It is read back through an OREF
 			// return type rather than a plain data type; see the Parameters property.
 			PropertyInfoColn.Add(new PropertyInfo("Parameters" , 0, 2, 49925L));
-			PropertyInfoColn.Add(new PropertyInfo("PrimaryKey" , CacheDataTypeName.INTEGER, 0, 56241L));
-			PropertyInfoColn.Add(new PropertyInfo("Properties" , CacheDataTypeName.VARCHAR, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber" , CacheDataTypeName.NUMERIC, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("SqlName" , CacheDataTypeName.VARCHAR, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Type" , CacheDataTypeName.VARCHAR, 0, 59197L));
-			PropertyInfoColn.Add(new PropertyInfo("Unique" , CacheDataTypeName.INTEGER, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("PrimaryKey" , ClientTypeId.tInt, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("Properties" , ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber" , ClientTypeId.tDecimal, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("SqlName" , ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Type" , ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Unique" , ClientTypeId.tInt, 0, 56241L));
 			// The parent entry carries a type code of zero, like Parameters. It is exposed as a
 			// ClassDefinition proxy rather than a scalar.
 			PropertyInfoColn.Add(new PropertyInfo("parent" , 0, 0, 63708L));
@@ -140,7 +140,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Condition", signature);
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -180,7 +180,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Data", signature);
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -218,7 +218,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Description", signature);
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -264,7 +264,7 @@ namespace SysDictionary {
 						// The value is declared INTEGER on the wire but read back as a boolean
 						// return value. The same pairing is used for IdKey, Internal, PrimaryKey
 						// and Unique.
-						signature.SetReturnType(Connection, CacheDataTypeName.INTEGER);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Extent", signature);
 						return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -302,7 +302,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.INTEGER);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("IdKey", signature);
 						return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -340,7 +340,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.INTEGER);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Internal", signature);
 						return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -378,7 +378,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Name", signature);
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -418,7 +418,7 @@ namespace SysDictionary {
 					try {
 						// The return type is an OREF whose element type is VARCHAR. This is why
 						// the result is cast to CacheArrayOfStrings through CacheObjReturnValue.
-						signature.SetReturnType(Connection, CacheDataTypeName.OREF, CacheDataTypeName.VARCHAR);
+						signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Parameters", signature);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -459,7 +459,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.INTEGER);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("PrimaryKey", signature);
 						return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -497,7 +497,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Properties", signature);
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -537,7 +537,7 @@ namespace SysDictionary {
 					try {
 						// NUMERIC is read back as an integer return value, so SequenceNumber
 						// surfaces as a nullable long.
-						signature.SetReturnType(Connection, CacheDataTypeName.NUMERIC);
+						signature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("SequenceNumber", signature);
 						return ((CacheIntReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -575,7 +575,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("SqlName", signature);
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -613,7 +613,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Type", signature);
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -651,7 +651,7 @@ namespace SysDictionary {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheDataTypeName.INTEGER);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Unique", signature);
 						return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					} finally {
@@ -734,7 +734,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%BuildIndices", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -752,7 +752,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// The list argument takes the connection, the same as other object-valued
 					// arguments.
 					signature.Add(idxlist, conn, false);
@@ -773,7 +773,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(idxlist, conn, false);
 					signature.Add(autoPurge, false);
 					RunClassMethodS(conn, ServerClassName, "%BuildIndices", signature);
@@ -793,7 +793,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(idxlist, conn, false);
 					signature.Add(autoPurge, false);
 					signature.Add(lockExtent, false);
@@ -816,7 +816,7 @@ namespace SysDictionary {
 				try {
 					// The unsupported return type means no result is read. This overload returns
 					// nothing to the caller.
-					signature.SetReturnType(conn, CacheDataTypeName.__UNSUPPORTED__TYPE);
+					signature.SetReturnType(conn, ClientTypeId.tVoid);
 					signature.Add(id, false);
 					RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
 				} finally {
@@ -838,7 +838,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					signature.Add(deletecount, true);
 					signature.Add(instancecount, true);
@@ -864,7 +864,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					signature.Add(deletecount, true);
 					signature.Add(instancecount, true);
@@ -893,7 +893,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.NUMERIC);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", signature);
 					return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -916,7 +916,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					RunClassMethodS(conn, ServerClassName, "%LockId", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -935,7 +935,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					signature.Add(shared, false);
 					RunClassMethodS(conn, ServerClassName, "%LockId", signature);
@@ -955,7 +955,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -973,7 +973,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -992,7 +992,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -1012,7 +1012,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
 					signature.Add(lockExtent, false);
@@ -1033,7 +1033,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					RunClassMethodS(conn, ServerClassName, "%UnlockId", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1052,7 +1052,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					signature.Add(shared, false);
 					RunClassMethodS(conn, ServerClassName, "%UnlockId", signature);
@@ -1072,7 +1072,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					signature.Add(shared, false);
 					signature.Add(immediate, false);
@@ -1093,7 +1093,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "ConditionIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1112,7 +1112,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "DataIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1131,7 +1131,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1150,7 +1150,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "ExtentDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1173,7 +1173,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "ExtentIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -1191,7 +1191,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "ExtentIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1210,7 +1210,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "ExtentLogicalToDisplay", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1233,7 +1233,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -1253,7 +1253,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					signature.Add(concurrency, false);
@@ -1274,7 +1274,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -1298,7 +1298,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					signature.Add(id, true);
@@ -1389,7 +1389,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "IdKeyDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1408,7 +1408,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "IdKeyIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -1426,7 +1426,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "IdKeyIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1445,7 +1445,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "IdKeyLogicalToDisplay", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1464,7 +1464,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1483,7 +1483,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "InternalIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -1501,7 +1501,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "InternalIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1520,7 +1520,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1539,7 +1539,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "NameIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1563,7 +1563,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.LONGVARBINARY);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ParametersGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -1582,7 +1582,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.LONGVARBINARY);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					signature.Add(force, false);
 					RunMethodS("ParametersGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -1605,7 +1605,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ParametersGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -1624,7 +1624,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					signature.Add(force, false);
 					RunMethodS("ParametersGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1643,7 +1643,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "ParametersIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1662,7 +1662,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "PrimaryKeyDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1681,7 +1681,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "PrimaryKeyIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -1699,7 +1699,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "PrimaryKeyIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1718,7 +1718,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "PrimaryKeyLogicalToDisplay", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1737,7 +1737,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "PropertiesIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.NUMERIC);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", signature);
 					return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1775,7 +1775,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1794,7 +1794,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1813,7 +1813,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "SqlNameIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(QHandle, false);
 					RunClassMethodS(conn, ServerClassName, "SummaryClose", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1859,7 +1859,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(QHandle, true);
 					signature.Add(classname, false);
 					RunClassMethodS(conn, ServerClassName, "SummaryExecute", signature);
@@ -1884,7 +1884,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(QHandle, true);
 					signature.Add(Row, conn, true);
 					RunClassMethodS(conn, ServerClassName, "SummaryFetch", signature);
@@ -1909,7 +1909,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(QHandle, true);
 					signature.Add(Row, conn, true);
 					signature.Add(AtEnd, true);
@@ -1934,7 +1934,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(val, false);
 					RunClassMethodS(conn, ServerClassName, "TypeIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1953,7 +1953,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "UniqueDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1972,7 +1972,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "UniqueIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -1990,7 +1990,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "UniqueIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2009,7 +2009,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "UniqueLogicalToDisplay", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2033,7 +2033,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.LONGVARBINARY);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("parentGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -2052,7 +2052,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.LONGVARBINARY);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					signature.Add(force, false);
 					RunMethodS("parentGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -2072,7 +2072,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("parentGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -2091,7 +2091,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.VARCHAR);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					signature.Add(force, false);
 					RunMethodS("parentGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2110,7 +2110,7 @@ namespace SysDictionary {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheDataTypeName.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "parentIsValid", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2134,7 +2134,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.STATUS);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 					RunMethodS("parentSetObject", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2157,7 +2157,7 @@ namespace SysDictionary {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypeName.STATUS);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					RunMethodS("parentSetObjectId", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;

@@ -38,48 +38,48 @@ using System.IO;
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(MethodDefinition));
 			// The last argument of each PropertyInfo is a per-type checksum that the server side
 			// compares; all %Boolean properties share one value, all unbounded strings another.
-			PropertyInfoColn.Add(new PropertyInfo("Abstract", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("ClassMethod", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("ClientMethod", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("ClientName", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("CodeMode", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("Description", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("ExternalProcName", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("Final", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("ForceGenerate", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("FormalSpec", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("GenerateAfter", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("Hash", CacheColumnType.LONGVARCHAR, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Abstract", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("ClassMethod", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("ClientMethod", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("ClientName", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("CodeMode", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Description", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("ExternalProcName", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Final", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("ForceGenerate", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("FormalSpec", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("GenerateAfter", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Hash", ClientTypeId.tString, 0, 59197));
 			// Implementation is a stream, so it carries no column type; the third argument differs
 			// from the scalar entries and is passed through as given.
 			PropertyInfoColn.Add(new PropertyInfo("Implementation", 0, 7, 55440));
-			PropertyInfoColn.Add(new PropertyInfo("Internal", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("Language", CacheColumnType.LONGVARCHAR, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Internal", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Language", ClientTypeId.tString, 0, 59197));
 			// Name carries a checksum distinct from the other strings, since it is the required
 			// key property.
-			PropertyInfoColn.Add(new PropertyInfo("Name", CacheColumnType.LONGVARCHAR, 0, 24611));
-			PropertyInfoColn.Add(new PropertyInfo("NoContext", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("NotForProperty", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("NotInheritable", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("PlaceAfter", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("Private", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("ProcedureBlock", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("PublicList", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("ReturnResultsets", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("ReturnType", CacheColumnType.LONGVARCHAR, 0, 20868));
-			PropertyInfoColn.Add(new PropertyInfo("ReturnTypeParams", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", CacheColumnType.INTEGER, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("ServerOnly", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SoapAction", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SoapBindingStyle", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SoapBodyUse", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SoapMessageName", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SoapNameSpace", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SoapTypeNameSpace", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SqlName", CacheColumnType.LONGVARCHAR, 0, 59197));
-			PropertyInfoColn.Add(new PropertyInfo("SqlProc", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("WebMethod", CacheColumnType.BIT, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("ZenMethod", CacheColumnType.BIT, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tString, 0, 24611));
+			PropertyInfoColn.Add(new PropertyInfo("NoContext", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("NotForProperty", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("NotInheritable", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("PlaceAfter", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("Private", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("ProcedureBlock", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("PublicList", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("ReturnResultsets", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("ReturnType", ClientTypeId.tString, 0, 20868));
+			PropertyInfoColn.Add(new PropertyInfo("ReturnTypeParams", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("ServerOnly", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SoapAction", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SoapBindingStyle", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SoapBodyUse", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SoapMessageName", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SoapNameSpace", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SoapTypeNameSpace", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SqlName", ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new PropertyInfo("SqlProc", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("WebMethod", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("ZenMethod", ClientTypeId.tBool, 0, 56241));
 			// parent is an object reference, so it has neither a column type nor the stream
 			// marker.
 			PropertyInfoColn.Add(new PropertyInfo("parent", 0, 0, 63708));
@@ -229,7 +229,7 @@ using System.IO;
 					try {
 						// The declared return type decides which ReturnValue subclass is created;
 						// the cast below fails if the two disagree.
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("Abstract", signature);
 						// A null server value comes back as a null bool?, not as false.
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -283,7 +283,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("ClassMethod", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -328,7 +328,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("ClientMethod", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -375,7 +375,7 @@ using System.IO;
 					try {
 						// Strings use LONGVARCHAR regardless of declared length, so long values
 						// are not cut on the client side.
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("ClientName", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -420,7 +420,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("CodeMode", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -465,7 +465,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Description", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -510,7 +510,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("ExternalProcName", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -555,7 +555,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("Final", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -600,7 +600,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("ForceGenerate", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -645,7 +645,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("FormalSpec", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -691,7 +691,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("GenerateAfter", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -736,7 +736,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Hash", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -832,7 +832,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("Internal", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -877,7 +877,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Language", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -922,7 +922,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("Name", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -967,7 +967,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("NoContext", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -1012,7 +1012,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("NotForProperty", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -1057,7 +1057,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("NotInheritable", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -1102,7 +1102,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("PlaceAfter", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1147,7 +1147,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("Private", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -1192,7 +1192,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("ProcedureBlock", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1237,7 +1237,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("PublicList", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1282,7 +1282,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("ReturnResultsets", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -1327,7 +1327,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("ReturnType", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1372,7 +1372,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("ReturnTypeParams", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1419,7 +1419,7 @@ using System.IO;
 					try {
 						// The server type is %Numeric but is read as INTEGER, so a fractional
 						// server value does not come back whole.
-						signature.SetReturnType(Connection, CacheColumnType.INTEGER);
+						signature.SetReturnType(Connection, ClientTypeId.tInt);
 						base.GetPropertyS("SequenceNumber", signature);
 						// A null value stays null; an empty server value does not become zero.
 						return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -1465,7 +1465,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("ServerOnly", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1510,7 +1510,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("SoapAction", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1555,7 +1555,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("SoapBindingStyle", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1600,7 +1600,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("SoapBodyUse", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1645,7 +1645,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("SoapMessageName", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1690,7 +1690,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("SoapNameSpace", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1735,7 +1735,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("SoapTypeNameSpace", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1780,7 +1780,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("SqlName", signature);
 						return ((CacheStringReturnValue) signature.ReturnValue).Value;
 					}
@@ -1825,7 +1825,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("SqlProc", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -1870,7 +1870,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("WebMethod", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -1915,7 +1915,7 @@ using System.IO;
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try {
-						signature.SetReturnType(Connection, CacheColumnType.BIT);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("ZenMethod", signature);
 						return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 					}
@@ -2014,7 +2014,7 @@ using System.IO;
 				try {
 					// The call returns a server status, which the caller must test; server failure
 					// does not throw here.
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -2039,7 +2039,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// idxlist is sent as a list; the connection is needed to encode it.
 					signature.Add(idxlist, conn, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", signature);
@@ -2066,7 +2066,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(idxlist, conn, false);
 					// Arguments go in the order of the server signature, so a reorder here changes
 					// meaning on the server even though it compiles.
@@ -2095,7 +2095,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(idxlist, conn, false);
 					signature.Add(autoPurge, false);
 					signature.Add(lockExtent, false);
@@ -2125,7 +2125,7 @@ using System.IO;
 				try {
 					// The OID comes back as BINARY, but it is never read, so callers get no result
 					// from this method.
-					signature.SetReturnType(conn, CacheColumnType.BINARY);
+					signature.SetReturnType(conn, ClientTypeId.tVoid);
 					signature.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
 				}
@@ -2150,7 +2150,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					// The true flag marks by-reference arguments, whose server values are copied
 					// back after the call.
@@ -2184,7 +2184,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					signature.Add(deletecount, true);
 					signature.Add(instancecount, true);
@@ -2219,7 +2219,7 @@ using System.IO;
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
 					// The server returns 1 or 0 as an integer, not as a Boolean.
-					signature.SetReturnType(conn, CacheColumnType.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
 					return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -2245,7 +2245,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2271,7 +2271,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					// A null shared value is sent as an empty argument, which the server treats as
 					// its default.
@@ -2300,7 +2300,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -2325,7 +2325,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2351,7 +2351,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -2378,7 +2378,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// An empty or null start and end leaves the range to the server.
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
@@ -2407,7 +2407,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2433,7 +2433,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					signature.Add(shared, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", signature);
@@ -2460,7 +2460,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(id, false);
 					signature.Add(shared, false);
 					signature.Add(immediate, false);
@@ -2490,7 +2490,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					// The display text is converted by the server; text it cannot convert comes
 					// back as the server's result, not as an exception.
 					signature.Add(_argument1, false);
@@ -2518,7 +2518,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// This overload sends no value, so the server checks its own default argument.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2544,7 +2544,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2572,7 +2572,7 @@ using System.IO;
 				try {
 					// Logical-to-display returns text for a Boolean; a null input is sent as an
 					// empty value.
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -2598,7 +2598,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ClassMethodDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -2624,7 +2624,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ClassMethodIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -2649,7 +2649,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ClassMethodIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2675,7 +2675,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ClassMethodLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -2701,7 +2701,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ClientMethodDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -2727,7 +2727,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ClientMethodIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -2752,7 +2752,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ClientMethodIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2778,7 +2778,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ClientMethodLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -2804,7 +2804,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ClientNameIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2830,7 +2830,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeModeIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2856,7 +2856,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2882,7 +2882,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ExternalProcNameIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2908,7 +2908,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -2934,7 +2934,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -2959,7 +2959,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2985,7 +2985,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -3011,7 +3011,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ForceGenerateDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -3037,7 +3037,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ForceGenerateIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -3062,7 +3062,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ForceGenerateIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3088,7 +3088,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ForceGenerateLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -3114,7 +3114,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FormalSpecIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3140,7 +3140,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GenerateAfterIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3166,7 +3166,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HashIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3193,7 +3193,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -3220,7 +3220,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					// concurrency follows the two key parts, as in the server signature.
@@ -3251,7 +3251,7 @@ using System.IO;
 				try {
 					// The result is only as fresh as the call; another connection can add or
 					// remove the entry afterwards.
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -3278,7 +3278,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					// id is sent by reference and filled by the server with the id found for the
@@ -3403,7 +3403,7 @@ using System.IO;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					// RunMethodS calls the method on this server object, not on the class.
 					base.RunMethodS("ImplementationGetObjectId", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -3430,7 +3430,7 @@ using System.IO;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					// force is sent as a number; null sends an empty argument.
 					signature.Add(force, false);
 					base.RunMethodS("ImplementationGetObjectId", signature);
@@ -3457,7 +3457,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ImplementationIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3484,7 +3484,7 @@ using System.IO;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheColumnType.STATUS);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					// The byte array is sent as a binary value; the server decides whether it is
 					// valid.
 					signature.Add(newvalue, false);
@@ -3513,7 +3513,7 @@ using System.IO;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheColumnType.STATUS);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					base.RunMethodS("ImplementationSetObjectId", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3539,7 +3539,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -3565,7 +3565,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -3590,7 +3590,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3616,7 +3616,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -3642,7 +3642,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LanguageIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3668,7 +3668,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3694,7 +3694,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NoContextDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -3720,7 +3720,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NoContextIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -3745,7 +3745,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NoContextIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3771,7 +3771,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NoContextLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -3797,7 +3797,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotForPropertyDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -3823,7 +3823,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotForPropertyIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -3848,7 +3848,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotForPropertyIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3874,7 +3874,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotForPropertyLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -3900,7 +3900,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -3926,7 +3926,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -3951,7 +3951,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -3977,7 +3977,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -4003,7 +4003,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PlaceAfterIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4029,7 +4029,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrivateDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -4055,7 +4055,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrivateIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -4080,7 +4080,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrivateIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4106,7 +4106,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrivateLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -4132,7 +4132,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProcedureBlockIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4158,7 +4158,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PublicListIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4184,7 +4184,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReturnResultsetsDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -4210,7 +4210,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReturnResultsetsIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -4235,7 +4235,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReturnResultsetsIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4261,7 +4261,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReturnResultsetsLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -4287,7 +4287,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReturnTypeIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4313,7 +4313,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ReturnTypeParamsIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4339,7 +4339,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.INTEGER);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", signature);
 					return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -4365,7 +4365,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4391,7 +4391,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -4417,7 +4417,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ServerOnlyIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4443,7 +4443,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapActionIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4469,7 +4469,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapBindingStyleIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4495,7 +4495,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapBodyUseIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4521,7 +4521,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapMessageNameIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4547,7 +4547,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapNameSpaceIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4573,7 +4573,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SoapTypeNameSpaceIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4599,7 +4599,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlNameIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4625,7 +4625,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -4651,7 +4651,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -4676,7 +4676,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4702,7 +4702,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -4728,7 +4728,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// The handle must be one returned by SummaryExecute on the same connection.
 					signature.Add(QHandle, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryClose", signature);
@@ -4755,7 +4755,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// The handle is by reference: the server creates or updates it, and it is
 					// copied back below.
 					signature.Add(QHandle, true);
@@ -4786,7 +4786,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(QHandle, true);
 					// Row is sent by reference and comes back as a list for the current row.
 					signature.Add(Row, conn, true);
@@ -4818,7 +4818,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(QHandle, true);
 					signature.Add(Row, conn, true);
 					// AtEnd is by reference; the server sets it when no rows remain.
@@ -4851,7 +4851,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -4877,7 +4877,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -4902,7 +4902,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -4928,7 +4928,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -4954,7 +4954,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.BIT);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -4980,7 +4980,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 				}
@@ -5005,7 +5005,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -5031,7 +5031,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodLogicalToDisplay", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -5059,7 +5059,7 @@ using System.IO;
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
 					// The serialised parent comes back as raw bytes, not as a proxy.
-					signature.SetReturnType(Connection, CacheColumnType.VARBINARY);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("parentGetObject", signature);
 					return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
 				}
@@ -5085,7 +5085,7 @@ using System.IO;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheColumnType.VARBINARY);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					signature.Add(force, false);
 					base.RunMethodS("parentGetObject", signature);
 					return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -5112,7 +5112,7 @@ using System.IO;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("parentGetObjectId", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
 				}
@@ -5138,7 +5138,7 @@ using System.IO;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheColumnType.LONGVARCHAR);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					signature.Add(force, false);
 					base.RunMethodS("parentGetObjectId", signature);
 					return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -5164,7 +5164,7 @@ using System.IO;
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, CacheColumnType.STATUS);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -5191,7 +5191,7 @@ using System.IO;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheColumnType.STATUS);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 					base.RunMethodS("parentSetObject", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -5218,7 +5218,7 @@ using System.IO;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheColumnType.STATUS);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					base.RunMethodS("parentSetObjectId", signature);
 					return ((CacheStatusReturnValue) signature.ReturnValue).Value;

@@ -22,17 +22,17 @@ namespace SysDictionary
         static ParameterDefinition()
         {
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(ParameterDefinition));
-            PropertyInfoColn.Add(new PropertyInfo("Abstract", CacheTypeCode.Boolean, 0, 56241));
-            PropertyInfoColn.Add(new PropertyInfo("Constraint", CacheTypeCode.String, 0, 59197));
-            PropertyInfoColn.Add(new PropertyInfo("Default", CacheTypeCode.String, 0, 59197));
-            PropertyInfoColn.Add(new PropertyInfo("Description", CacheTypeCode.String, 0, 59197));
-            PropertyInfoColn.Add(new PropertyInfo("Final", CacheTypeCode.Boolean, 0, 56241));
-            PropertyInfoColn.Add(new PropertyInfo("Flags", CacheTypeCode.String, 0, 59197));
-            PropertyInfoColn.Add(new PropertyInfo("Internal", CacheTypeCode.Boolean, 0, 56241));
-            PropertyInfoColn.Add(new PropertyInfo("Name", CacheTypeCode.String, 0, 24611));
-            PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", CacheTypeCode.Int, 0, 30524));
-            PropertyInfoColn.Add(new PropertyInfo("Type", CacheTypeCode.String, 0, 59197));
-            PropertyInfoColn.Add(new PropertyInfo("parent", CacheTypeCode.Ref, 0, 63708));
+            PropertyInfoColn.Add(new PropertyInfo("Abstract", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new PropertyInfo("Constraint", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new PropertyInfo("Default", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new PropertyInfo("Description", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new PropertyInfo("Final", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new PropertyInfo("Flags", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new PropertyInfo("Internal", ClientTypeId.tBool, 0, 56241));
+            PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tString, 0, 24611));
+            PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", ClientTypeId.tInt, 0, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("Type", ClientTypeId.tString, 0, 59197));
+            PropertyInfoColn.Add(new PropertyInfo("parent", ClientTypeId.tObject, 0, 63708));
             CheckSumMethodDict.Add("%BuildIndices", 38732);
             CheckSumMethodDict.Add("%ComposeOid", 25785);
             CheckSumMethodDict.Add("%DeleteExtent", 56782);
@@ -98,7 +98,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Abstract", methodSignature);
                         return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -152,7 +152,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.String);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Constraint", methodSignature);
                         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -206,7 +206,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.String);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Default", methodSignature);
                         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -260,7 +260,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.String);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Description", methodSignature);
                         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -314,7 +314,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Final", methodSignature);
                         return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -368,7 +368,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.String);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Flags", methodSignature);
                         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -422,7 +422,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Internal", methodSignature);
                         return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -476,7 +476,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.String);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Name", methodSignature);
                         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -530,7 +530,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.Int);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("SequenceNumber", methodSignature);
                         return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -584,7 +584,7 @@ namespace SysDictionary
                     CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                     try
                     {
-                        methodSignature.SetReturnType(Connection, CacheTypeCode.String);
+                        methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Type", methodSignature);
                         return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                     }
@@ -690,7 +690,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -716,7 +716,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(idxlist, conn, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -743,7 +743,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(idxlist, conn, false);
                     methodSignature.Add(autoPurge, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", methodSignature);
@@ -771,7 +771,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(idxlist, conn, false);
                     methodSignature.Add(autoPurge, false);
                     methodSignature.Add(lockExtent, false);
@@ -800,7 +800,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Void);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
                     methodSignature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature);
                 }
@@ -826,7 +826,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(concurrency, false);
                     methodSignature.Add(deletecount, true);
                     methodSignature.Add(instancecount, true);
@@ -857,7 +857,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(concurrency, false);
                     methodSignature.Add(deletecount, true);
                     methodSignature.Add(instancecount, true);
@@ -889,7 +889,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Int);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tInt);
                     methodSignature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
                     return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -916,7 +916,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -943,7 +943,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(id, false);
                     methodSignature.Add(shared, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", methodSignature);
@@ -971,7 +971,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -997,7 +997,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1024,7 +1024,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(pStartId, false);
                     methodSignature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -1052,7 +1052,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(pStartId, false);
                     methodSignature.Add(pEndId, false);
                     methodSignature.Add(lockExtent, false);
@@ -1081,7 +1081,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1108,7 +1108,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(id, false);
                     methodSignature.Add(shared, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", methodSignature);
@@ -1136,7 +1136,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(id, false);
                     methodSignature.Add(shared, false);
                     methodSignature.Add(immediate, false);
@@ -1165,7 +1165,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractDisplayToLogical", methodSignature);
                     return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1192,7 +1192,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -1218,7 +1218,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1245,7 +1245,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.String);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tString);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractLogicalToDisplay", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1272,7 +1272,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ConstraintIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1299,7 +1299,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DefaultIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1326,7 +1326,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1353,7 +1353,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", methodSignature);
                     return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1380,7 +1380,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -1406,7 +1406,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1433,7 +1433,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.String);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tString);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1460,7 +1460,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FlagsIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1487,7 +1487,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
@@ -1515,7 +1515,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(K2, false);
                     methodSignature.Add(concurrency, false);
@@ -1544,7 +1544,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
@@ -1572,7 +1572,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(K2, false);
                     methodSignature.Add(id, true);
@@ -1690,7 +1690,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", methodSignature);
                     return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1717,7 +1717,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -1743,7 +1743,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1770,7 +1770,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.String);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tString);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1797,7 +1797,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1824,7 +1824,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Int);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tInt);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", methodSignature);
                     return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1851,7 +1851,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1878,7 +1878,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.String);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tString);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1905,7 +1905,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(QHandle, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryClose", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1932,7 +1932,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(QHandle, true);
                     methodSignature.Add(classname, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryExecute", methodSignature);
@@ -1961,7 +1961,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(QHandle, true);
                     methodSignature.Add(Row, conn, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryFetch", methodSignature);
@@ -1991,7 +1991,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(QHandle, true);
                     methodSignature.Add(Row, conn, true);
                     methodSignature.Add(AtEnd, true);
@@ -2023,7 +2023,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TypeIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2051,7 +2051,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, CacheTypeCode.SysClass);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("parentGetObject", methodSignature);
                     return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -2078,7 +2078,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, CacheTypeCode.SysClass);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     methodSignature.Add(force, false);
                     RunMethodS("parentGetObject", methodSignature);
                     return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -2106,7 +2106,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, CacheTypeCode.String);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("parentGetObjectId", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -2133,7 +2133,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, CacheTypeCode.String);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tString);
                     methodSignature.Add(force, false);
                     RunMethodS("parentGetObjectId", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2160,7 +2160,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     methodSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2188,7 +2188,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     methodSignature.Add(newvalue, false);
                     RunMethodS("parentSetObject", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2216,7 +2216,7 @@ namespace SysDictionary
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, CacheTypeCode.Status);
+                    methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     methodSignature.Add(newid, false);
                     RunMethodS("parentSetObjectId", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;

@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace SysDictionary
 {
 	/// <summary>
@@ -119,7 +118,7 @@ namespace SysDictionary
 					try {
 						// The return type must be set before GetPropertyS. The cast that follows
 						// has to agree with it: Str gives a CacheStringReturnValue.
-						sig.SetReturnType(Connection, (int)CacheTypeId.Str);
+						sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 						GetPropertyS("Description", sig);
 						// The return expression is evaluated before finally runs sig.Clear().
 						// Moving this read after the finally block would read a cleared signature.
@@ -158,7 +157,7 @@ namespace SysDictionary
 					try {
 						// The property is bool?, so a null from the server reaches the caller as
 						// null rather than false.
-						sig.SetReturnType(Connection, (int)CacheTypeId.boolean);
+						sig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 						GetPropertyS("Internal", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -191,7 +190,7 @@ namespace SysDictionary
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, (int)CacheTypeId.Str);
+						sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 						GetPropertyS("Name", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -224,7 +223,7 @@ namespace SysDictionary
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, (int)CacheTypeId.boolean);
+						sig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 						GetPropertyS("NotInheritable", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -260,7 +259,7 @@ namespace SysDictionary
 						// Declared as an oref holding Str elements, and the result is cast to
 						// CacheArrayOfStrings. The element type must stay Str for that cast to
 						// hold.
-						sig.SetReturnType(Connection, (int)CacheTypeId.oref, (int)CacheTypeId.Str);
+						sig.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
 						GetPropertyS("Parameters", sig);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
 					}
@@ -296,7 +295,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
 						// Int maps to long?, which is why SequenceNumber is long? and not int.
-						sig.SetReturnType(Connection, (int)CacheTypeId.Int);
+						sig.SetReturnType(Connection, (int)ClientTypeId.tInt);
 						GetPropertyS("SequenceNumber", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -329,7 +328,7 @@ namespace SysDictionary
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, (int)CacheTypeId.Str);
+						sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 						GetPropertyS("Type", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -402,7 +401,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%BuildIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -421,7 +420,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(idxlist, conn, false);
 					RunClassMethodS(conn, ServerClassName, "%BuildIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -437,7 +436,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(idxlist, conn, false);
 					sig.Add(autoPurge, false);
 					RunClassMethodS(conn, ServerClassName, "%BuildIndices", sig);
@@ -454,7 +453,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(idxlist, conn, false);
 					sig.Add(autoPurge, false);
 					sig.Add(lockExtent, false);
@@ -472,7 +471,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.Void);
+					sig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 					sig.Add(id, false);
 					RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -492,7 +491,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					// true marks a by-reference argument. The server's value is read back from
 					// Arguments after the call.
@@ -520,7 +519,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -544,7 +543,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.Int);
+					sig.SetReturnType(conn, (int)ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -560,7 +559,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(id, false);
 					RunClassMethodS(conn, ServerClassName, "%LockId", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -576,7 +575,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(id, false);
 					sig.Add(shared, false);
 					RunClassMethodS(conn, ServerClassName, "%LockId", sig);
@@ -593,7 +592,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -608,7 +607,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -624,7 +623,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -641,7 +640,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -659,7 +658,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(id, false);
 					RunClassMethodS(conn, ServerClassName, "%UnlockId", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -675,7 +674,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(id, false);
 					sig.Add(shared, false);
 					RunClassMethodS(conn, ServerClassName, "%UnlockId", sig);
@@ -692,7 +691,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(id, false);
 					sig.Add(shared, false);
 					sig.Add(immediate, false);
@@ -710,7 +709,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -730,7 +729,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -747,7 +746,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(concurrency, false);
@@ -765,7 +764,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.boolean);
+					sig.SetReturnType(conn, (int)ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -786,7 +785,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.boolean);
+					sig.SetReturnType(conn, (int)ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(id, true);
@@ -868,7 +867,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.boolean);
+					sig.SetReturnType(conn, (int)ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -887,7 +886,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "InternalIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -902,7 +901,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "InternalIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -921,7 +920,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.Str);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -937,7 +936,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "NameIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -953,7 +952,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.boolean);
+					sig.SetReturnType(conn, (int)ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "NotInheritableDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -969,7 +968,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -984,7 +983,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1000,7 +999,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.Str);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "NotInheritableLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1021,7 +1020,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.Binary);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("ParametersGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -1041,7 +1040,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.Binary);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("ParametersGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1058,7 +1057,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.Str);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("ParametersGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1074,7 +1073,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.Str);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("ParametersGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1090,7 +1089,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "ParametersIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1106,7 +1105,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.Int);
+					sig.SetReturnType(conn, (int)ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1122,7 +1121,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1138,7 +1137,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.Str);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1158,7 +1157,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(QHandle, false);
 					RunClassMethodS(conn, ServerClassName, "SummaryClose", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1178,7 +1177,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(QHandle, true);
 					sig.Add(classname, false);
 					RunClassMethodS(conn, ServerClassName, "SummaryExecute", sig);
@@ -1200,7 +1199,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(QHandle, true);
 					sig.Add(Row, conn, true);
 					RunClassMethodS(conn, ServerClassName, "SummaryFetch", sig);
@@ -1222,7 +1221,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(QHandle, true);
 					sig.Add(Row, conn, true);
 					sig.Add(AtEnd, true);
@@ -1243,7 +1242,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TypeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1260,7 +1259,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.Binary);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("parentGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -1276,7 +1275,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.Binary);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("parentGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1293,7 +1292,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.Str);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("parentGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1309,7 +1308,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.Str);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("parentGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1325,7 +1324,7 @@ namespace SysDictionary
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheTypeId.status);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "parentIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1346,7 +1345,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.status);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("parentSetObject", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1363,7 +1362,7 @@ namespace SysDictionary
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheTypeId.status);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					RunMethodS("parentSetObjectId", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;

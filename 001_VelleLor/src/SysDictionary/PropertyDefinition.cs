@@ -56,41 +56,41 @@ namespace SysDictionary
 			// Arguments are the property name, its variant type code, a third value and a fourth
 			// value, all handed to Validate as they stand. The name must be spelled exactly as the
 			// server property is, including case.
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Calculated", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Cardinality", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ClientName", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Collection", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Description", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Final", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Identity", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("InitialExpression", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Internal", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Inverse", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MultiDimensional", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 24611));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NoModBit", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NotInheritable", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Calculated", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Cardinality", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ClientName", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Collection", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Description", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Final", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Identity", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("InitialExpression", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Internal", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Inverse", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MultiDimensional", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 24611));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NoModBit", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NotInheritable", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
 			// Parameters is a collection, so it carries 0 as its type code with a different third
 			// value, unlike the scalar entries around it.
 			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Parameters", 0, 2, 49925));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Private", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ReadOnly", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Relationship", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Required", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SequenceNumber", (int)InterSystems.Data.CacheTypes.CacheVariantType.Int, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ServerOnly", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlCollation", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlColumnNumber", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlComputeCode", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlComputeOnChange", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlComputed", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlFieldName", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlListDelimiter", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlListType", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 59197));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Transient", (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Private", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ReadOnly", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Relationship", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Required", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SequenceNumber", (int)InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ServerOnly", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlCollation", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlColumnNumber", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlComputeCode", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlComputeOnChange", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlComputed", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlFieldName", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlListDelimiter", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlListType", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 59197));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Transient", (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
 			// Type keeps its own fourth value, not the one shared by the other String entries.
 			// Copy values line by line from the server class, not from a neighbouring entry.
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Type", (int)InterSystems.Data.CacheTypes.CacheVariantType.String, 0, 20868));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Type", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 20868));
 			// UDLTexts is a relationship, and its entry keeps its own third and fourth values.
 			// Leave them as they stand.
 			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("UDLTexts", 0, 5, 109));
@@ -247,7 +247,7 @@ namespace SysDictionary
 						// The return type declared here decides which ReturnValue class comes
 						// back. The cast two lines down must name the matching class (Boolean goes
 						// with CacheBooleanReturnValue), or it throws InvalidCastException.
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The literal must match the Calculated entry in the static constructor. A
 						// misspelling compiles fine and fails only when the call reaches the
 						// server.
@@ -320,7 +320,7 @@ namespace SysDictionary
 					{
 						// String goes with CacheStringReturnValue, and the two must change
 						// together.
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the Cardinality entry in the static constructor.
 						// Getter and setter use the same literal.
 						this.GetPropertyS("Cardinality", _mtd);
@@ -379,7 +379,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the ClientName entry in the static constructor.
 						this.GetPropertyS("ClientName", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -436,7 +436,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the Collection entry in the static constructor.
 						this.GetPropertyS("Collection", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -493,7 +493,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the Description entry in the static constructor.
 						this.GetPropertyS("Description", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -550,7 +550,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the Final entry in the static constructor.
 						this.GetPropertyS("Final", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -607,7 +607,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the Identity entry in the static constructor.
 						this.GetPropertyS("Identity", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -664,7 +664,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the InitialExpression entry. The value is a string
 						// on both sides, not an evaluated value.
 						this.GetPropertyS("InitialExpression", _mtd);
@@ -722,7 +722,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the Internal entry in the static constructor.
 						this.GetPropertyS("Internal", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -779,7 +779,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the Inverse entry in the static constructor.
 						this.GetPropertyS("Inverse", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -836,7 +836,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the MultiDimensional entry, including the capital D.
 						this.GetPropertyS("MultiDimensional", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -893,7 +893,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the Name entry in the static constructor.
 						this.GetPropertyS("Name", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -950,7 +950,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the NoModBit entry in the static constructor.
 						this.GetPropertyS("NoModBit", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -1007,7 +1007,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the NotInheritable entry in the static constructor.
 						this.GetPropertyS("NotInheritable", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -1067,7 +1067,7 @@ namespace SysDictionary
 						// A collection needs two codes: Object for the container and String for
 						// its elements. With only Object declared, the cast below would not get a
 						// CacheArrayOfStrings.
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Object, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the Parameters entry in the static constructor.
 						this.GetPropertyS("Parameters", _mtd);
 						// Two casts are needed: first to the object return value, then to the
@@ -1129,7 +1129,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the Private entry in the static constructor.
 						this.GetPropertyS("Private", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -1186,7 +1186,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the ReadOnly entry. This is the server property, not
 						// a read-only flag on this proxy.
 						this.GetPropertyS("ReadOnly", _mtd);
@@ -1244,7 +1244,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the Relationship entry in the static constructor.
 						this.GetPropertyS("Relationship", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -1301,7 +1301,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the Required entry in the static constructor.
 						this.GetPropertyS("Required", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -1360,7 +1360,7 @@ namespace SysDictionary
 					{
 						// The server's %Integer travels as Int and surfaces as long?, not int.
 						// Narrowing it is the caller's choice.
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Int);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						// The name must match the SequenceNumber entry in the static constructor.
 						this.GetPropertyS("SequenceNumber", _mtd);
 						// Int goes with CacheIntReturnValue. The result can be null.
@@ -1420,7 +1420,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the ServerOnly entry. The server types it as
 						// %String, so it is a string here, not a bool.
 						this.GetPropertyS("ServerOnly", _mtd);
@@ -1478,7 +1478,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the SqlCollation entry in the static constructor.
 						this.GetPropertyS("SqlCollation", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -1535,7 +1535,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the SqlColumnNumber entry. Despite its name it is
 						// %String on the server, so the value arrives as a string and needs
 						// parsing before use as a number.
@@ -1594,7 +1594,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the SqlComputeCode entry in the static constructor.
 						this.GetPropertyS("SqlComputeCode", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -1651,7 +1651,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the SqlComputeOnChange entry in the static
 						// constructor.
 						this.GetPropertyS("SqlComputeOnChange", _mtd);
@@ -1709,7 +1709,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the SqlComputed entry. It differs from
 						// SqlComputeCode only by its suffix, so check which one is meant.
 						this.GetPropertyS("SqlComputed", _mtd);
@@ -1767,7 +1767,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the SqlFieldName entry in the static constructor.
 						this.GetPropertyS("SqlFieldName", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -1824,7 +1824,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the SqlListDelimiter entry in the static
 						// constructor.
 						this.GetPropertyS("SqlListDelimiter", _mtd);
@@ -1882,7 +1882,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the SqlListType entry in the static constructor.
 						this.GetPropertyS("SqlListType", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -1939,7 +1939,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						// The name must match the Transient entry in the static constructor.
 						this.GetPropertyS("Transient", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -1996,7 +1996,7 @@ namespace SysDictionary
 					InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 					try
 					{
-						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+						_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						// The name must match the Type entry in the static constructor.
 						this.GetPropertyS("Type", _mtd);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -2181,7 +2181,7 @@ namespace SysDictionary
 				{
 					// Each method declares its return type before any Add call. Arguments are then
 					// counted from 0 in the order they are added; the return type takes no slot.
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// RunClassMethodS calls a class method, so no instance is involved and nothing
 					// here checks that conn is open.
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", _mtd);
@@ -2210,7 +2210,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// idxlist is a CacheSysList and goes in with conn. The string and bool
 					// overloads of Add take no connection.
 					_mtd.Add(idxlist, conn, false);
@@ -2240,7 +2240,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(idxlist, conn, false);
 					// Each longer overload appends exactly one more trailing argument. The shorter
 					// overloads leave it out entirely rather than sending null for it.
@@ -2271,7 +2271,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(idxlist, conn, false);
 					_mtd.Add(autoPurge, false);
 					// lockExtent is the fourth and last argument, and its position is what the
@@ -2303,7 +2303,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Variant);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_mtd.Add(id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtd);
 				}
@@ -2332,7 +2332,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(concurrency, false);
 					// true marks deletecount as an in-out slot whose server value is read back
 					// from Arguments after the call.
@@ -2373,7 +2373,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(concurrency, false);
 					_mtd.Add(deletecount, true);
 					_mtd.Add(instancecount, true);
@@ -2411,7 +2411,7 @@ namespace SysDictionary
 				{
 					// The result arrives as Int and is returned as long?, so callers compare it
 					// with 0 rather than treating it as a bool.
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Int);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_mtd.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtd.ReturnValue).Value;
@@ -2442,7 +2442,7 @@ namespace SysDictionary
 					// A lock taken here is held on the server after this method returns. Release
 					// it with SysUnlockId using the same id, and the same shared flag when one was
 					// given.
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -2470,7 +2470,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(id, false);
 					// shared is the second argument. Unlocking must name the same mode as the
 					// lock.
@@ -2501,7 +2501,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -2528,7 +2528,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// pStartId alone sends one bound. The two-argument overload below adds pEndId
 					// as the second.
 					_mtd.Add(pStartId, false);
@@ -2558,7 +2558,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(pStartId, false);
 					// The range is given by id strings, in start-then-end order.
 					_mtd.Add(pEndId, false);
@@ -2588,7 +2588,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(pStartId, false);
 					_mtd.Add(pEndId, false);
 					_mtd.Add(lockExtent, false);
@@ -2618,7 +2618,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// This overload sends only the id. Use the longer ones to match a lock taken
 					// in shared mode.
 					_mtd.Add(id, false);
@@ -2648,7 +2648,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(id, false);
 					_mtd.Add(shared, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", _mtd);
@@ -2677,7 +2677,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(id, false);
 					_mtd.Add(shared, false);
 					// immediate is added last, after shared. Position decides which flag the
@@ -2711,7 +2711,7 @@ namespace SysDictionary
 				{
 					// The display string converts to a bool?. CalculatedLogicalToDisplay below
 					// converts the other way.
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CalculatedDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -2741,7 +2741,7 @@ namespace SysDictionary
 				{
 					// This overload sends no argument at all, not a null one. The server method
 					// decides what a missing value means.
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CalculatedIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -2768,7 +2768,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// This overload sends the candidate value as a string. The status says whether
 					// it is accepted.
 					_mtd.Add(_argument1, false);
@@ -2798,7 +2798,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The bool? goes in and the display string comes back, the inverse of
 					// CalculatedDisplayToLogical.
 					_mtd.Add(_argument1, false);
@@ -2828,7 +2828,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// The candidate value is checked on the server. Nothing is changed, and only
 					// the status is returned.
 					_mtd.Add(val, false);
@@ -2858,7 +2858,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ClientNameIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -2886,7 +2886,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(val, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CollectionIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -2914,7 +2914,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -2942,7 +2942,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -2970,7 +2970,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -2997,7 +2997,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -3025,7 +3025,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -3053,7 +3053,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// K1 and K2 form a two-part key and go in this order. Swapping them names a
 					// different key.
 					_mtd.Add(K1, false);
@@ -3084,7 +3084,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(K1, false);
 					_mtd.Add(K2, false);
 					// concurrency comes third, after both key parts.
@@ -3115,7 +3115,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(K1, false);
 					_mtd.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtd);
@@ -3145,7 +3145,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(K1, false);
 					_mtd.Add(K2, false);
 					// id is an in-out slot. The key parts are slots 0 and 1, so id is slot 2.
@@ -3276,7 +3276,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IdentityDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -3304,7 +3304,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IdentityIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -3331,7 +3331,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IdentityIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -3359,7 +3359,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IdentityLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -3387,7 +3387,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InitialExpressionIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -3415,7 +3415,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -3443,7 +3443,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -3470,7 +3470,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -3498,7 +3498,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -3526,7 +3526,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InverseIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -3554,7 +3554,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MultiDimensionalDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -3582,7 +3582,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MultiDimensionalIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -3609,7 +3609,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MultiDimensionalIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -3637,7 +3637,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MultiDimensionalLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -3665,7 +3665,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -3693,7 +3693,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NoModBitDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -3721,7 +3721,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NoModBitIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -3748,7 +3748,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NoModBitIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -3776,7 +3776,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NoModBitLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -3804,7 +3804,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -3832,7 +3832,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -3859,7 +3859,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -3887,7 +3887,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NotInheritableLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -3918,7 +3918,7 @@ namespace SysDictionary
 				{
 					// The server's binary stream comes back as a byte array, and the cast must
 					// stay CacheBinaryReturnValue.
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.BinaryStream);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// RunMethodS runs against this instance, so the proxy must be bound.
 					// AssertIsConnected above is what checks this.
 					this.RunMethodS("ParametersGetObject", _mtd);
@@ -3948,7 +3948,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.BinaryStream);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// force is the only argument. The no-argument overload above leaves it out
 					// entirely.
 					_mtd.Add(force, false);
@@ -3981,7 +3981,7 @@ namespace SysDictionary
 				{
 					// The id comes back as a string, not as the byte form returned by
 					// ParametersGetObject.
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("ParametersGetObjectId", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -4009,7 +4009,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(force, false);
 					this.RunMethodS("ParametersGetObjectId", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -4037,7 +4037,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ParametersIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4065,7 +4065,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PrivateDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -4093,7 +4093,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PrivateIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -4120,7 +4120,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PrivateIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4148,7 +4148,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PrivateLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -4176,7 +4176,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ReadOnlyDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -4204,7 +4204,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ReadOnlyIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -4231,7 +4231,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ReadOnlyIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4259,7 +4259,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ReadOnlyLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -4287,7 +4287,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RelationshipDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -4315,7 +4315,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RelationshipIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -4342,7 +4342,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RelationshipIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4370,7 +4370,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RelationshipLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -4398,7 +4398,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RequiredDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -4426,7 +4426,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RequiredIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -4453,7 +4453,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RequiredIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4481,7 +4481,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RequiredLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -4510,7 +4510,7 @@ namespace SysDictionary
 				try
 				{
 					// This returns long? through Int, matching the SequenceNumber property type.
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Int);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtd.ReturnValue).Value;
@@ -4538,7 +4538,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4566,7 +4566,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The long? is sent as is, and the display form comes back as a string.
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", _mtd);
@@ -4595,7 +4595,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(val, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ServerOnlyIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4623,7 +4623,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(val, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlCollationIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4651,7 +4651,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlColumnNumberIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4679,7 +4679,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlComputeCodeIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4707,7 +4707,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlComputeOnChangeIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4735,7 +4735,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlComputedDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -4763,7 +4763,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlComputedIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -4790,7 +4790,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlComputedIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4818,7 +4818,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlComputedLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -4846,7 +4846,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlFieldNameIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4874,7 +4874,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlListDelimiterIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4902,7 +4902,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(val, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlListTypeIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4932,7 +4932,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(QHandle, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryClose", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -4962,7 +4962,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// true makes QHandle in-out. The caller's array is sent, then replaced by the
 					// server's.
 					_mtd.Add(QHandle, true);
@@ -4997,7 +4997,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// The handle must be the one returned by the previous SummaryExecute or
 					// SummaryFetch on this connection.
 					_mtd.Add(QHandle, true);
@@ -5033,7 +5033,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(QHandle, true);
 					_mtd.Add(Row, conn, true);
 					// AtEnd is a third in-out slot. Loop on this overload until AtEnd reports the
@@ -5069,7 +5069,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Boolean);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TransientDisplayToLogical", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -5097,7 +5097,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TransientIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -5124,7 +5124,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TransientIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -5152,7 +5152,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TransientLogicalToDisplay", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -5180,7 +5180,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypeIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -5211,7 +5211,7 @@ namespace SysDictionary
 				{
 					// This returns binary, like ParametersGetObject. The bytes are a serialized
 					// value, not text.
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.BinaryStream);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("UDLTextsGetObject", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -5239,7 +5239,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.BinaryStream);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_mtd.Add(force, false);
 					this.RunMethodS("UDLTextsGetObject", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtd.ReturnValue).Value;
@@ -5268,7 +5268,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("UDLTextsGetObjectId", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -5296,7 +5296,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(force, false);
 					this.RunMethodS("UDLTextsGetObjectId", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -5324,7 +5324,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UDLTextsIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -5355,7 +5355,7 @@ namespace SysDictionary
 				{
 					// The result is the bytes for the parent reference. Use the parent property
 					// for the ClassDefinition proxy.
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.BinaryStream);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("parentGetObject", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtd.ReturnValue).Value;
 				}
@@ -5383,7 +5383,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.BinaryStream);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_mtd.Add(force, false);
 					this.RunMethodS("parentGetObject", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtd.ReturnValue).Value;
@@ -5412,7 +5412,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The parent id comes back as a string, and parentSetObjectId takes that same
 					// form.
 					this.RunMethodS("parentGetObjectId", _mtd);
@@ -5442,7 +5442,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.String);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtd.Add(force, false);
 					this.RunMethodS("parentGetObjectId", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -5470,7 +5470,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtd.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", _mtd);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -5499,7 +5499,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// newvalue is sent one way, and only the status comes back. Check it, since
 					// this setter does not throw on a rejected value by itself.
 					_mtd.Add(newvalue, false);
@@ -5530,7 +5530,7 @@ namespace SysDictionary
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
 				try
 				{
-					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheVariantType.Status);
+					_mtd.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// newid is the string form, as returned by parentGetObjectId.
 					_mtd.Add(newid, false);
 					this.RunMethodS("parentSetObjectId", _mtd);

@@ -68,31 +68,31 @@ namespace SysDictionary
 			// Each entry gives the server property name, its CacheType, a third number passed as
 			// is, and a checksum that Validate compares. Many properties share the same checksum,
 			// so a checksum is not unique to one property.
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ClientName", CacheType.String, 0, 59197L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Description", CacheType.String, 0, 59197L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Final", CacheType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FormalSpec", CacheType.String, 0, 59197L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Internal", CacheType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name", CacheType.String, 0, 24611L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NotInheritable", CacheType.Boolean, 0, 56241L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ClientName", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Description", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Final", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FormalSpec", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Internal", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name", ClientTypeId.tString, 0, 24611L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NotInheritable", ClientTypeId.tBool, 0, 56241L));
 			// Parameters is the only entry with CacheType.Undefined and a third value other than
 			// 0, and its getter reads an object rather than a scalar.
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Parameters", CacheType.Undefined, 2, 49925L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Private", CacheType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SequenceNumber", CacheType.Integer, 0, 30524L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SoapBindingStyle", CacheType.String, 0, 59197L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SoapBodyUse", CacheType.String, 0, 59197L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SoapNameSpace", CacheType.String, 0, 59197L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlName", CacheType.String, 0, 59197L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlProc", CacheType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlQuery", CacheType.String, 0, 59197L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlView", CacheType.Boolean, 0, 56241L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlViewName", CacheType.String, 0, 59197L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Type", CacheType.String, 0, 20868L));
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("WebMethod", CacheType.Boolean, 0, 56241L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Parameters", ClientTypeId.tObject, 2, 49925L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Private", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SequenceNumber", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SoapBindingStyle", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SoapBodyUse", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SoapNameSpace", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlName", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlProc", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlQuery", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlView", ClientTypeId.tBool, 0, 56241L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SqlViewName", ClientTypeId.tString, 0, 59197L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Type", ClientTypeId.tString, 0, 20868L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("WebMethod", ClientTypeId.tBool, 0, 56241L));
 			// The lowercase name must match the string used by the parent getter and setter and
 			// the parent* method names. Changing the case here alone would break that match.
-			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("parent", CacheType.Undefined, 0, 63708L));
+			PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("parent", ClientTypeId.tObject, 0, 63708L));
 			#endregion
 			#region Method MetaInfo
 			// Keys are server method names, including the '%' prefix. The C# wrappers are named
@@ -186,7 +186,7 @@ namespace SysDictionary
 						// The CacheType given here and the return-value class cast two lines below
 						// must change together. A String return read as CacheBooleanReturnValue,
 						// for example, throws InvalidCastException.
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("ClientName", sig);
 						// The value is read here because the finally block clears the signature
 						// before the getter returns.
@@ -251,7 +251,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("Description", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -309,7 +309,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);						
+						sig.SetReturnType(Connection, ClientTypeId.tBool);						
 						GetPropertyS("Final", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -363,7 +363,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("FormalSpec", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -417,7 +417,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);						
+						sig.SetReturnType(Connection, ClientTypeId.tBool);						
 						GetPropertyS("Internal", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -475,7 +475,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("Name", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -529,7 +529,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);						
+						sig.SetReturnType(Connection, ClientTypeId.tBool);						
 						GetPropertyS("NotInheritable", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -589,7 +589,7 @@ namespace SysDictionary
 					{
 						// The second CacheType names the element type of the returned collection.
 						// It and the CacheArrayOfStrings cast must change together.
-						sig.SetReturnType(Connection, CacheType.Object, CacheType.String);						
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);						
 						GetPropertyS("Parameters", sig);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
 					}
@@ -645,7 +645,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);						
+						sig.SetReturnType(Connection, ClientTypeId.tBool);						
 						GetPropertyS("Private", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -703,7 +703,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Integer);						
+						sig.SetReturnType(Connection, ClientTypeId.tInt);						
 						GetPropertyS("SequenceNumber", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -757,7 +757,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("SoapBindingStyle", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -811,7 +811,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("SoapBodyUse", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -865,7 +865,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("SoapNameSpace", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -919,7 +919,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("SqlName", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -973,7 +973,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);						
+						sig.SetReturnType(Connection, ClientTypeId.tBool);						
 						GetPropertyS("SqlProc", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -1027,7 +1027,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("SqlQuery", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -1081,7 +1081,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);						
+						sig.SetReturnType(Connection, ClientTypeId.tBool);						
 						GetPropertyS("SqlView", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -1135,7 +1135,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("SqlViewName", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -1192,7 +1192,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);						
+						sig.SetReturnType(Connection, ClientTypeId.tString);						
 						GetPropertyS("Type", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -1246,7 +1246,7 @@ namespace SysDictionary
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);						
+						sig.SetReturnType(Connection, ClientTypeId.tBool);						
 						GetPropertyS("WebMethod", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -1366,7 +1366,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					RunClassMethodS(conn, ServerClassName, "%BuildIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1396,7 +1396,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					// A CacheSysList goes through the overload that takes the connection.
 					sig.Add(idxlist, conn, false);
@@ -1425,7 +1425,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(idxlist, conn, false);
 					sig.Add(autoPurge, false);
@@ -1454,7 +1454,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(idxlist, conn, false);
 					sig.Add(autoPurge, false);
@@ -1488,7 +1488,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Void);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 												
 					sig.Add(id, false);
 					
@@ -1519,7 +1519,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
@@ -1555,7 +1555,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
@@ -1593,7 +1593,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Integer);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 												
 					sig.Add(isclass, false);
 					
@@ -1625,7 +1625,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(id, false);
 					
@@ -1657,7 +1657,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(id, false);
 					sig.Add(shared, false);
@@ -1690,7 +1690,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -1717,7 +1717,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(pStartId, false);
 					
@@ -1745,7 +1745,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
@@ -1774,7 +1774,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
@@ -1804,7 +1804,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(id, false);
 					
@@ -1832,7 +1832,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(id, false);
 					sig.Add(shared, false);
@@ -1861,7 +1861,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(id, false);
 					sig.Add(shared, false);
@@ -1895,7 +1895,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(value, false);
 					
@@ -1923,7 +1923,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(value, false);
 					
@@ -1955,7 +1955,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 												
 					sig.Add(_argument1, false);
 					
@@ -1987,7 +1987,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					
 					RunClassMethodS(conn, ServerClassName, "FinalIsValid", sig);
@@ -2014,7 +2014,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -2042,7 +2042,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 												
 					sig.Add(_argument1, false);
 					
@@ -2070,7 +2070,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(value, false);
 					
@@ -2101,7 +2101,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(K1, false);
 					sig.Add(K2, false);
@@ -2130,7 +2130,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(K1, false);
 					sig.Add(K2, false);
@@ -2162,7 +2162,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 												
 					sig.Add(K1, false);
 					sig.Add(K2, false);
@@ -2194,7 +2194,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 												
 					sig.Add(K1, false);
 					sig.Add(K2, false);
@@ -2323,7 +2323,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 												
 					sig.Add(_argument1, false);
 					
@@ -2351,7 +2351,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					
 					RunClassMethodS(conn, ServerClassName, "InternalIsValid", sig);
@@ -2378,7 +2378,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -2406,7 +2406,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 												
 					sig.Add(_argument1, false);
 					
@@ -2434,7 +2434,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -2462,7 +2462,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 												
 					sig.Add(_argument1, false);
 					
@@ -2490,7 +2490,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					
 					RunClassMethodS(conn, ServerClassName, "NotInheritableIsValid", sig);
@@ -2517,7 +2517,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -2545,7 +2545,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 												
 					sig.Add(_argument1, false);
 					
@@ -2578,7 +2578,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 											
 					RunMethodS("ParametersGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2608,7 +2608,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 												
 					sig.Add(force, false);
 					
@@ -2641,7 +2641,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 											
 					RunMethodS("ParametersGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2668,7 +2668,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 												
 					sig.Add(force, false);
 					
@@ -2696,7 +2696,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(value, false);
 					
@@ -2724,7 +2724,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 												
 					sig.Add(_argument1, false);
 					
@@ -2752,7 +2752,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					
 					RunClassMethodS(conn, ServerClassName, "PrivateIsValid", sig);
@@ -2779,7 +2779,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -2807,7 +2807,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 												
 					sig.Add(_argument1, false);
 					
@@ -2839,7 +2839,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Integer);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 												
 					sig.Add(_argument1, false);
 					
@@ -2867,7 +2867,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -2895,7 +2895,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 												
 					sig.Add(_argument1, false);
 					
@@ -2927,7 +2927,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(val, false);
 					
@@ -2955,7 +2955,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(val, false);
 					
@@ -2983,7 +2983,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(value, false);
 					
@@ -3011,7 +3011,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(value, false);
 					
@@ -3039,7 +3039,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 												
 					sig.Add(_argument1, false);
 					
@@ -3067,7 +3067,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					
 					RunClassMethodS(conn, ServerClassName, "SqlProcIsValid", sig);
@@ -3094,7 +3094,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -3122,7 +3122,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 												
 					sig.Add(_argument1, false);
 					
@@ -3150,7 +3150,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(value, false);
 					
@@ -3178,7 +3178,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 												
 					sig.Add(_argument1, false);
 					
@@ -3206,7 +3206,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					
 					RunClassMethodS(conn, ServerClassName, "SqlViewIsValid", sig);
@@ -3233,7 +3233,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -3261,7 +3261,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 												
 					sig.Add(_argument1, false);
 					
@@ -3289,7 +3289,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(value, false);
 					
@@ -3320,7 +3320,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(QHandle, false);
 					
@@ -3353,7 +3353,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(QHandle, true);
 					sig.Add(classname, false);
@@ -3387,7 +3387,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(QHandle, true);
 					sig.Add(Row, conn, true);
@@ -3418,7 +3418,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(QHandle, true);
 					sig.Add(Row, conn, true);
@@ -3453,7 +3453,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -3481,7 +3481,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 												
 					sig.Add(_argument1, false);
 					
@@ -3509,7 +3509,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					
 					RunClassMethodS(conn, ServerClassName, "WebMethodIsValid", sig);
@@ -3536,7 +3536,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(_argument1, false);
 					
@@ -3564,7 +3564,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 												
 					sig.Add(_argument1, false);
 					
@@ -3597,7 +3597,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 											
 					RunMethodS("parentGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -3624,7 +3624,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 												
 					sig.Add(force, false);
 					
@@ -3653,7 +3653,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 											
 					RunMethodS("parentGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -3680,7 +3680,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 												
 					sig.Add(force, false);
 					
@@ -3708,7 +3708,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 												
 					sig.Add(value, false);
 					
@@ -3741,7 +3741,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.Status);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 												
 					sig.Add(newvalue, false);
 					
@@ -3774,7 +3774,7 @@ namespace SysDictionary
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.Status);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 												
 					sig.Add(newid, false);
 					

@@ -3,6 +3,7 @@ namespace SysDictionary
    using InterSystems.Data.CacheClient;
    using InterSystems.Data.CacheTypes;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
    using System.Reflection;
    using System.Resources;
    using System;
@@ -36,7 +37,7 @@ namespace SysDictionary
                try {
                   // The return type must be set before GetPropertyS so the reply is decoded as a
                   // string, which makes the cast to CacheStringReturnValue valid.
-                  sig.SetReturnType(Connection, CacheDataType.STRING) ;
+                  sig.SetReturnType(Connection, ClientTypeId.tString) ;
                   GetPropertyS("Attribute",  sig);
                   return ((CacheStringReturnValue)sig.ReturnValue).Value;
                } finally {
@@ -81,7 +82,7 @@ namespace SysDictionary
                Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.STRING) ;
+                  sig.SetReturnType(Connection, ClientTypeId.tString) ;
                   GetPropertyS("Name",  sig);
                   return ((CacheStringReturnValue)sig.ReturnValue).Value;
                } finally {
@@ -119,7 +120,7 @@ namespace SysDictionary
                Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.STRING) ;
+                  sig.SetReturnType(Connection, ClientTypeId.tString) ;
                   GetPropertyS("Structure",  sig);
                   return ((CacheStringReturnValue)sig.ReturnValue).Value;
                } finally {
@@ -157,7 +158,7 @@ namespace SysDictionary
                Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, CacheDataType.STRING) ;
+                  sig.SetReturnType(Connection, ClientTypeId.tString) ;
                   GetPropertyS("Subscript",  sig);
                   return ((CacheStringReturnValue)sig.ReturnValue).Value;
                } finally {
@@ -281,7 +282,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "%BuildIndices", sig);
                return ((CacheStatusReturnValue)sig.ReturnValue).Value;
             } finally {
@@ -299,7 +300,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                // Arguments are positional, so the order of Add calls must match the server
                // method's parameter order.
@@ -321,7 +322,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(idxlist, conn, false);
                sig.Add(autoPurge, false);
@@ -342,7 +343,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(idxlist, conn, false);
                sig.Add(autoPurge, false);
@@ -367,7 +368,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.NOVALUE);
+               sig.SetReturnType(conn, ClientTypeId.tVoid);
 
                sig.Add(id, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "%ComposeOid", sig);
@@ -390,7 +391,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(concurrency, false);
                // True marks this argument by reference so the server can write a new value into
@@ -418,7 +419,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(concurrency, false);
                sig.Add(deletecount, true);
@@ -449,7 +450,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.INTEGER);
+               sig.SetReturnType(conn, ClientTypeId.tInt);
 
                sig.Add(isclass, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "%IsA", sig);
@@ -473,7 +474,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(id, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "%LockId", sig);
@@ -493,7 +494,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(id, false);
                sig.Add(shared, false);
@@ -514,7 +515,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "%SaveIndices", sig);
                return ((CacheStatusReturnValue)sig.ReturnValue).Value;
             } finally {
@@ -535,7 +536,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(pStartId, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "%SaveIndices", sig);
@@ -555,7 +556,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(pStartId, false);
                sig.Add(pEndId, false);
@@ -576,7 +577,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(pStartId, false);
                sig.Add(pEndId, false);
@@ -598,7 +599,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(id, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "%UnlockId", sig);
@@ -618,7 +619,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(id, false);
                sig.Add(shared, false);
@@ -639,7 +640,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(id, false);
                sig.Add(shared, false);
@@ -661,7 +662,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(value, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "AttributeIsValid", sig);
@@ -684,7 +685,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(K1, false);
                sig.Add(K2, false);
@@ -705,7 +706,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(K1, false);
                sig.Add(K2, false);
@@ -727,7 +728,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+               sig.SetReturnType(conn, ClientTypeId.tBool);
 
                sig.Add(K1, false);
                sig.Add(K2, false);
@@ -751,7 +752,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+               sig.SetReturnType(conn, ClientTypeId.tBool);
 
                sig.Add(K1, false);
                sig.Add(K2, false);
@@ -847,7 +848,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(value, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "NameIsValid", sig);
@@ -867,7 +868,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(val, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "StructureIsValid", sig);
@@ -887,7 +888,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(value, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "SubscriptIsValid", sig);
@@ -914,7 +915,7 @@ namespace SysDictionary
             try {
                // Binary return: the object reference comes back as a byte array, not as a decoded
                // proxy.
-               sig.SetReturnType(Connection, CacheDataType.BINARY);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
                RunMethodS("ValuesGetObject", sig);
                return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
             } finally {
@@ -933,7 +934,7 @@ namespace SysDictionary
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDataType.BINARY);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                sig.Add(force, false);
                RunMethodS("ValuesGetObject", sig);
@@ -954,7 +955,7 @@ namespace SysDictionary
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDataType.STRING) ;
+               sig.SetReturnType(Connection, ClientTypeId.tString) ;
                RunMethodS("ValuesGetObjectId", sig);
                return ((CacheStringReturnValue)sig.ReturnValue).Value;
             } finally {
@@ -973,7 +974,7 @@ namespace SysDictionary
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDataType.STRING) ;
+               sig.SetReturnType(Connection, ClientTypeId.tString) ;
 
                sig.Add(force, false);
                RunMethodS("ValuesGetObjectId", sig);
@@ -993,7 +994,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(value, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "ValuesIsValid", sig);
@@ -1014,7 +1015,7 @@ namespace SysDictionary
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDataType.BINARY);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
                RunMethodS("parentGetObject", sig);
                return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
             } finally {
@@ -1033,7 +1034,7 @@ namespace SysDictionary
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDataType.BINARY);
+               sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                sig.Add(force, false);
                RunMethodS("parentGetObject", sig);
@@ -1054,7 +1055,7 @@ namespace SysDictionary
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDataType.STRING) ;
+               sig.SetReturnType(Connection, ClientTypeId.tString) ;
                RunMethodS("parentGetObjectId", sig);
                return ((CacheStringReturnValue)sig.ReturnValue).Value;
             } finally {
@@ -1073,7 +1074,7 @@ namespace SysDictionary
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDataType.STRING) ;
+               sig.SetReturnType(Connection, ClientTypeId.tString) ;
 
                sig.Add(force, false);
                RunMethodS("parentGetObjectId", sig);
@@ -1093,7 +1094,7 @@ namespace SysDictionary
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-               sig.SetReturnType(conn, CacheDataType.STATUS);
+               sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                sig.Add(value, false);
                CacheObject.RunClassMethodS(conn, ServerClassName,  "parentIsValid", sig);
@@ -1118,7 +1119,7 @@ namespace SysDictionary
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDataType.STATUS);
+               sig.SetReturnType(Connection, ClientTypeId.tStatus);
 
                sig.Add(newvalue, false);
                RunMethodS("parentSetObject", sig);
@@ -1139,7 +1140,7 @@ namespace SysDictionary
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-               sig.SetReturnType(Connection, CacheDataType.STATUS);
+               sig.SetReturnType(Connection, ClientTypeId.tStatus);
 
                sig.Add(newid, false);
                RunMethodS("parentSetObjectId", sig);
@@ -1326,13 +1327,13 @@ namespace SysDictionary
       /// </summary>
       static StorageDataDefinition() {
          CacheConnection.AddClientTypeDescr(ServerClassName, typeof(StorageDataDefinition));
-         PropertyInfoColn.Add(new PropertyInfo("Attribute", CacheDataType.STRING, 0 /*non-collection*/, 59197L));
-         PropertyInfoColn.Add(new PropertyInfo("Name", CacheDataType.STRING, 0 /*non-collection*/, 59197L));
-         PropertyInfoColn.Add(new PropertyInfo("Structure", CacheDataType.STRING, 0 /*non-collection*/, 59197L));
-         PropertyInfoColn.Add(new PropertyInfo("Subscript", CacheDataType.STRING, 0 /*non-collection*/, 59197L));
+         PropertyInfoColn.Add(new PropertyInfo("Attribute", ClientTypeId.tString, 0 /*non-collection*/, 59197L));
+         PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tString, 0 /*non-collection*/, 59197L));
+         PropertyInfoColn.Add(new PropertyInfo("Structure", ClientTypeId.tString, 0 /*non-collection*/, 59197L));
+         PropertyInfoColn.Add(new PropertyInfo("Subscript", ClientTypeId.tString, 0 /*non-collection*/, 59197L));
          // Values is a collection property of kind 5; the others use 0, meaning not a collection.
-         PropertyInfoColn.Add(new PropertyInfo("Values", CacheDataType.OBJECT, 5, 49448L));
-         PropertyInfoColn.Add(new PropertyInfo("parent", CacheDataType.OBJECT, 0, 42441L));
+         PropertyInfoColn.Add(new PropertyInfo("Values", ClientTypeId.tObject, 5, 49448L));
+         PropertyInfoColn.Add(new PropertyInfo("parent", ClientTypeId.tObject, 0, 42441L));
          CheckSumMethodDict.Add("%BuildIndices", 38732);
          CheckSumMethodDict.Add("%ComposeOid", 25785);
          CheckSumMethodDict.Add("%DeleteExtent", 56782);

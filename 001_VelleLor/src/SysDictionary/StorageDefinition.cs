@@ -4,7 +4,6 @@ using InterSystems.Data.CacheTypes;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace SysDictionary
 {
@@ -44,34 +43,34 @@ public class StorageDefinition : CachePersistent
 		// One entry per server property, 26 in all, which matches the initial capacity of
 		// PropertyInfoColn. The names must match the server property names exactly, because
 		// getters and setters address properties by these same strings.
-		PropertyInfoColn.Add(new PropertyInfo("CounterLocation", CacheSysTypes.CACHE_STRING, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("CounterLocation", ClientTypeId.tString, 0, 59197L));
 		// Relationship properties carry 5 in the third argument, where scalar properties carry 0;
 		// parent also carries 0.
-		PropertyInfoColn.Add(new PropertyInfo("Data", CacheSysTypes.CPTRELATIONSHIP, 5, 30693L));
-		PropertyInfoColn.Add(new PropertyInfo("DataLocation", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("DefaultData", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("Description", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("ExtentSize", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("Final", CacheSysTypes.CACHE_BOOLEAN, 0, 56241L));
-		PropertyInfoColn.Add(new PropertyInfo("IdExpression", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("IdLocation", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("IndexLocation", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("Indices", CacheSysTypes.CPTRELATIONSHIP, 5, 53022L));
-		PropertyInfoColn.Add(new PropertyInfo("Internal", CacheSysTypes.CACHE_BOOLEAN, 0, 56241L));
-		PropertyInfoColn.Add(new PropertyInfo("Name", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("Properties", CacheSysTypes.CPTRELATIONSHIP, 5, 58890L));
-		PropertyInfoColn.Add(new PropertyInfo("SQLMaps", CacheSysTypes.CPTRELATIONSHIP, 5, 12868L));
-		PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", CacheSysTypes.CACHE_INTEGER, 0, 30524L));
-		PropertyInfoColn.Add(new PropertyInfo("SqlChildSub", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("SqlIdExpression", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("SqlRowIdName", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("SqlRowIdProperty", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("SqlTableNumber", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("State", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("StreamLocation", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("Type", CacheSysTypes.CACHE_STRING, 0, 20868L));
-		PropertyInfoColn.Add(new PropertyInfo("VersionLocation", CacheSysTypes.CACHE_STRING, 0, 59197L));
-		PropertyInfoColn.Add(new PropertyInfo("parent", CacheSysTypes.CPTRELATIONSHIP, 0, 63708L));
+		PropertyInfoColn.Add(new PropertyInfo("Data", ClientTypeId.tObject, 5, 30693L));
+		PropertyInfoColn.Add(new PropertyInfo("DataLocation", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("DefaultData", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("Description", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("ExtentSize", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("Final", ClientTypeId.tBool, 0, 56241L));
+		PropertyInfoColn.Add(new PropertyInfo("IdExpression", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("IdLocation", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("IndexLocation", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("Indices", ClientTypeId.tObject, 5, 53022L));
+		PropertyInfoColn.Add(new PropertyInfo("Internal", ClientTypeId.tBool, 0, 56241L));
+		PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("Properties", ClientTypeId.tObject, 5, 58890L));
+		PropertyInfoColn.Add(new PropertyInfo("SQLMaps", ClientTypeId.tObject, 5, 12868L));
+		PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", ClientTypeId.tInt, 0, 30524L));
+		PropertyInfoColn.Add(new PropertyInfo("SqlChildSub", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("SqlIdExpression", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("SqlRowIdName", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("SqlRowIdProperty", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("SqlTableNumber", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("State", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("StreamLocation", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("Type", ClientTypeId.tString, 0, 20868L));
+		PropertyInfoColn.Add(new PropertyInfo("VersionLocation", ClientTypeId.tString, 0, 59197L));
+		PropertyInfoColn.Add(new PropertyInfo("parent", ClientTypeId.tObject, 0, 63708L));
 		// Dictionary.Add throws on a duplicate key, so listing a method twice makes the type
 		// initializer fail and leaves the class unusable for the rest of the process.
 		CheckSumMethodDict.Add("%BuildIndices", 38732);
@@ -177,7 +176,7 @@ public class StorageDefinition : CachePersistent
 				{
 					// The return type must be set before the call so the result arrives as a
 					// string value. The cast on the next lines depends on that.
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("CounterLocation", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -273,7 +272,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("DataLocation", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -316,7 +315,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("DefaultData", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -359,7 +358,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Description", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -402,7 +401,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("ExtentSize", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -449,7 +448,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BOOLEAN);
+					_msig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Final", _msig);
 					return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
 				}
@@ -492,7 +491,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("IdExpression", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -535,7 +534,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("IdLocation", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -578,7 +577,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("IndexLocation", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -664,7 +663,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BOOLEAN);
+					_msig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Internal", _msig);
 					return ((CacheBooleanReturnValue)_msig.ReturnValue).Value;
 				}
@@ -707,7 +706,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Name", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -839,7 +838,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_INTEGER);
+					_msig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("SequenceNumber", _msig);
 					return ((CacheIntReturnValue)_msig.ReturnValue).Value;
 				}
@@ -882,7 +881,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("SqlChildSub", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -925,7 +924,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("SqlIdExpression", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -968,7 +967,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("SqlRowIdName", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -1011,7 +1010,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("SqlRowIdProperty", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -1054,7 +1053,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("SqlTableNumber", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -1097,7 +1096,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("State", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -1140,7 +1139,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("StreamLocation", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -1183,7 +1182,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Type", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -1226,7 +1225,7 @@ public class StorageDefinition : CachePersistent
 				CacheMethodSignature _msig = Connection.GetMtdSignature();
 				try
 				{
-					_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+					_msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("VersionLocation", _msig);
 					return ((CacheStringReturnValue)_msig.ReturnValue).Value;
 				}
@@ -1316,7 +1315,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			// Runs the class method on the server class, not on an instance. The status it returns
 			// is handed back to the caller instead of being thrown.
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", _msig);
@@ -1336,7 +1335,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			// Arguments are positional. Their order here must follow the server method's parameter
 			// order: idxlist, then autoPurge, then lockExtent.
 			_msig.Add(idxlist, conn);
@@ -1357,7 +1356,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(idxlist, conn);
 			_msig.Add(autoPurge);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", _msig);
@@ -1377,7 +1376,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(idxlist, conn);
 			_msig.Add(autoPurge);
 			_msig.Add(lockExtent);
@@ -1401,7 +1400,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_VOID);
+			_msig.SetReturnType(conn, ClientTypeId.tVoid);
 			_msig.Add(id);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _msig);
 			return;
@@ -1420,7 +1419,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(concurrency);
 			// The second argument true marks this as passed by reference, which is what lets the
 			// server's value be read back after the call.
@@ -1448,7 +1447,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(concurrency);
 			_msig.Add(deletecount, true);
 			_msig.Add(instancecount, true);
@@ -1477,7 +1476,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_INTEGER);
+			_msig.SetReturnType(conn, ClientTypeId.tInt);
 			_msig.Add(isclass);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _msig);
 			return ((CacheIntReturnValue)(_msig.ReturnValue)).Value;
@@ -1500,7 +1499,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(id);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1519,7 +1518,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(id);
 			_msig.Add(shared);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", _msig);
@@ -1539,7 +1538,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -1561,7 +1560,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(pStartId);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1580,7 +1579,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(pStartId);
 			_msig.Add(pEndId);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _msig);
@@ -1600,7 +1599,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(pStartId);
 			_msig.Add(pEndId);
 			_msig.Add(lockExtent);
@@ -1621,7 +1620,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(id);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1640,7 +1639,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(id);
 			_msig.Add(shared);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", _msig);
@@ -1660,7 +1659,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(id);
 			_msig.Add(shared);
 			_msig.Add(immediate);
@@ -1681,7 +1680,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "CounterLocationIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1706,7 +1705,7 @@ public class StorageDefinition : CachePersistent
 		try
 		{
 			// The referenced object comes back as raw bytes; decoding them is left to the caller.
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("DataGetObject", _msig);
 			return ((CacheBinaryReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -1725,7 +1724,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			// force is sent only by this overload; the overload without it leaves it to the server
 			// default.
 			_msig.Add(force);
@@ -1747,7 +1746,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("DataGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -1766,7 +1765,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			_msig.Add(force);
 			RunMethodS("DataGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
@@ -1785,7 +1784,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DataIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1804,7 +1803,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DataLocationIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1823,7 +1822,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DefaultDataIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1842,7 +1841,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1861,7 +1860,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ExtentSizeIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1880,7 +1879,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+			_msig.SetReturnType(conn, ClientTypeId.tBool);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", _msig);
 			return ((CacheBooleanReturnValue)(_msig.ReturnValue)).Value;
@@ -1902,7 +1901,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -1920,7 +1919,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -1939,7 +1938,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(conn, ClientTypeId.tString);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
@@ -1961,7 +1960,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(K1);
 			_msig.Add(K2);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _msig);
@@ -1981,7 +1980,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(K1);
 			_msig.Add(K2);
 			_msig.Add(concurrency);
@@ -2002,7 +2001,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+			_msig.SetReturnType(conn, ClientTypeId.tBool);
 			_msig.Add(K1);
 			_msig.Add(K2);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _msig);
@@ -2022,7 +2021,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+			_msig.SetReturnType(conn, ClientTypeId.tBool);
 			_msig.Add(K1);
 			_msig.Add(K2);
 			// id is sent by reference after the two keys, so it is read back from index 2.
@@ -2115,7 +2114,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IdExpressionIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2134,7 +2133,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IdLocationIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2153,7 +2152,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLocationIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2173,7 +2172,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("IndicesGetObject", _msig);
 			return ((CacheBinaryReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -2192,7 +2191,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			_msig.Add(force);
 			RunMethodS("IndicesGetObject", _msig);
 			return ((CacheBinaryReturnValue)(_msig.ReturnValue)).Value;
@@ -2212,7 +2211,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("IndicesGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -2231,7 +2230,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			_msig.Add(force);
 			RunMethodS("IndicesGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
@@ -2250,7 +2249,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IndicesIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2269,7 +2268,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+			_msig.SetReturnType(conn, ClientTypeId.tBool);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", _msig);
 			return ((CacheBooleanReturnValue)(_msig.ReturnValue)).Value;
@@ -2288,7 +2287,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -2306,7 +2305,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2325,7 +2324,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(conn, ClientTypeId.tString);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
@@ -2344,7 +2343,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2364,7 +2363,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("PropertiesGetObject", _msig);
 			return ((CacheBinaryReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -2383,7 +2382,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			_msig.Add(force);
 			RunMethodS("PropertiesGetObject", _msig);
 			return ((CacheBinaryReturnValue)(_msig.ReturnValue)).Value;
@@ -2403,7 +2402,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("PropertiesGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -2422,7 +2421,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			_msig.Add(force);
 			RunMethodS("PropertiesGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
@@ -2441,7 +2440,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "PropertiesIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2461,7 +2460,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("SQLMapsGetObject", _msig);
 			return ((CacheBinaryReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -2480,7 +2479,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			_msig.Add(force);
 			RunMethodS("SQLMapsGetObject", _msig);
 			return ((CacheBinaryReturnValue)(_msig.ReturnValue)).Value;
@@ -2500,7 +2499,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("SQLMapsGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -2519,7 +2518,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			_msig.Add(force);
 			RunMethodS("SQLMapsGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
@@ -2538,7 +2537,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SQLMapsIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2557,7 +2556,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_INTEGER);
+			_msig.SetReturnType(conn, ClientTypeId.tInt);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", _msig);
 			return ((CacheIntReturnValue)(_msig.ReturnValue)).Value;
@@ -2576,7 +2575,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2595,7 +2594,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(conn, ClientTypeId.tString);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
@@ -2614,7 +2613,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SqlChildSubIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2633,7 +2632,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SqlIdExpressionIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2652,7 +2651,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SqlRowIdNameIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2671,7 +2670,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SqlRowIdPropertyIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2690,7 +2689,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SqlTableNumberIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2709,7 +2708,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "StateIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2728,7 +2727,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "StreamLocationIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2751,7 +2750,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(QHandle);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryClose", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2774,7 +2773,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(QHandle, true);
 			_msig.Add(classname);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryExecute", _msig);
@@ -2800,7 +2799,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(QHandle, true);
 			_msig.Add(Row, conn, true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryFetch", _msig);
@@ -2822,7 +2821,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(QHandle, true);
 			_msig.Add(Row, conn, true);
 			// AtEnd is added third and read back from index 2 as an integer argument.
@@ -2847,7 +2846,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "TypeIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2866,7 +2865,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VersionLocationIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2886,7 +2885,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("parentGetObject", _msig);
 			return ((CacheBinaryReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -2905,7 +2904,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+			_msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			_msig.Add(force);
 			RunMethodS("parentGetObject", _msig);
 			return ((CacheBinaryReturnValue)(_msig.ReturnValue)).Value;
@@ -2925,7 +2924,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("parentGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
 		}
@@ -2944,7 +2943,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+			_msig.SetReturnType(Connection, ClientTypeId.tString);
 			_msig.Add(force);
 			RunMethodS("parentGetObjectId", _msig);
 			return ((CacheStringReturnValue)(_msig.ReturnValue)).Value;
@@ -2963,7 +2962,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = conn.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(conn, ClientTypeId.tStatus);
 			_msig.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -2986,7 +2985,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(Connection, ClientTypeId.tStatus);
 			_msig.Add(newvalue);
 			RunMethodS("parentSetObject", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;
@@ -3006,7 +3005,7 @@ public class StorageDefinition : CachePersistent
 		CacheMethodSignature _msig = Connection.GetMtdSignature();
 		try
 		{
-			_msig.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+			_msig.SetReturnType(Connection, ClientTypeId.tStatus);
 			_msig.Add(newid);
 			RunMethodS("parentSetObjectId", _msig);
 			return ((CacheStatusReturnValue)(_msig.ReturnValue)).Value;

@@ -38,14 +38,14 @@ namespace SysDictionary
       CacheConnection.AddClientTypeDescr(ServerClassName, typeof(StorageSQLMapRowIdSpecDefinition));
       // The last number in each PropertyInfo is a per-property checksum that validation compares.
       // Expression and Field share one value because they are declared with the same server type.
-      PropertyInfoColn.Add(new PropertyInfo("Expression", CacheType.String, 0, 59197));
-      PropertyInfoColn.Add(new PropertyInfo("Field", CacheType.String, 0, 59197));
+      PropertyInfoColn.Add(new PropertyInfo("Expression", ClientTypeId.tString, 0, 59197));
+      PropertyInfoColn.Add(new PropertyInfo("Field", ClientTypeId.tString, 0, 59197));
       // The server declares Name as an integer. That is why the Name property below is a nullable
       // long, not a string.
-      PropertyInfoColn.Add(new PropertyInfo("Name", CacheType.Int, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tInt, 0, 30524));
       // parent is the owning object reference. Its getter and setter pass a
       // StorageSQLMapDefinition proxy, not an id.
-      PropertyInfoColn.Add(new PropertyInfo("parent", CacheType.Object, 0, 0x41));
+      PropertyInfoColn.Add(new PropertyInfo("parent", ClientTypeId.tObject, 0, 0x41));
       // Each key must be the exact server method name, including the leading percent sign, because
       // validation looks methods up by that name.
       CheckSumMethodDict.Add("%BuildIndices", 38732);
@@ -110,7 +110,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheType.String);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Expression", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -154,7 +154,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheType.String);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Field", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -196,7 +196,7 @@ namespace SysDictionary
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheType.Int);
+            sig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Name", sig);
             return ((CacheIntReturnValue)sig.ReturnValue).Value;
           }
@@ -283,7 +283,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -301,7 +301,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           // Arguments are positional and must follow the server method's parameter order: idxlist,
           // then autoPurge, then lockExtent.
           sig.Add(idxlist, conn, false);
@@ -322,7 +322,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(idxlist, conn, false);
           sig.Add(autoPurge, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", sig);
@@ -342,7 +342,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(idxlist, conn, false);
           sig.Add(autoPurge, false);
           sig.Add(lockExtent, false);
@@ -366,7 +366,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.None);
+          sig.SetReturnType(conn, ClientTypeId.tVoid);
           sig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
         }
@@ -388,7 +388,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           // true marks this argument as by-reference, so the server's value can be read back from
           // sig.Arguments after the call.
@@ -416,7 +416,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -445,7 +445,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Int);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -468,7 +468,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -487,7 +487,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(id, false);
           sig.Add(shared, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", sig);
@@ -507,7 +507,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -528,7 +528,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -547,7 +547,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -567,7 +567,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           sig.Add(lockExtent, false);
@@ -588,7 +588,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -607,7 +607,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(id, false);
           sig.Add(shared, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", sig);
@@ -627,7 +627,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(id, false);
           sig.Add(shared, false);
           sig.Add(immediate, false);
@@ -648,7 +648,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ExpressionIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -667,7 +667,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FieldIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -690,7 +690,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           sig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -710,7 +710,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           sig.Add(K2, false);
           sig.Add(concurrency, false);
@@ -734,7 +734,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -758,7 +758,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(K2, false);
           sig.Add(id, true);
@@ -853,7 +853,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Int);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NameDisplayToLogical", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -875,7 +875,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -894,7 +894,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NameLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -920,7 +920,7 @@ namespace SysDictionary
         try {
           // The parent reference is returned as raw bytes, which are the binary form of the object
           // reference.
-          sig.SetReturnType(Connection, CacheType.Binary);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("parentGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -942,7 +942,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheType.Binary);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           RunMethodS("parentGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -962,7 +962,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("parentGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -981,7 +981,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
           RunMethodS("parentGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1000,7 +1000,7 @@ namespace SysDictionary
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1023,7 +1023,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheType.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newvalue, false);
           RunMethodS("parentSetObject", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ namespace SysDictionary
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheType.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid, false);
           RunMethodS("parentSetObjectId", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;

@@ -7,6 +7,7 @@ namespace SysDictionary
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     /// <summary>
     /// This class is used to create a pathname for a SQL map subscript that identifies a global<br/>

@@ -94,7 +94,7 @@ namespace SysDictionary
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, CacheDataType.STRING);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     GetPropertyS("Expression", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 }
@@ -145,7 +145,7 @@ namespace SysDictionary
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, CacheDataType.INTEGER);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
                     GetPropertyS("Name", mtdSig);
                     return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
                 }
@@ -238,7 +238,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
             }
@@ -257,7 +257,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(idxlist, conn);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -277,7 +277,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(idxlist, conn);
                 mtdSig.Add(autoPurge);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSig);
@@ -298,7 +298,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(idxlist, conn);
                 mtdSig.Add(autoPurge);
                 mtdSig.Add(lockExtent);
@@ -320,7 +320,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.NONE);
+                mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                 mtdSig.Add(id);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
             }
@@ -343,7 +343,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(concurrency);
                 mtdSig.Add(deletecount, true);
                 mtdSig.Add(instancecount, true);
@@ -370,7 +370,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(concurrency);
                 mtdSig.Add(deletecount, true);
                 mtdSig.Add(instancecount, true);
@@ -401,7 +401,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+                mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSig.Add(isclass);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
                 return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -425,7 +425,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(id);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -445,7 +445,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(id);
                 mtdSig.Add(shared);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdSig);
@@ -466,7 +466,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
             }
@@ -485,7 +485,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(pStartId);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -505,7 +505,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(pStartId);
                 mtdSig.Add(pEndId);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -526,7 +526,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(pStartId);
                 mtdSig.Add(pEndId);
                 mtdSig.Add(lockExtent);
@@ -548,7 +548,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(id);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -568,7 +568,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(id);
                 mtdSig.Add(shared);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdSig);
@@ -589,7 +589,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(id);
                 mtdSig.Add(shared);
                 mtdSig.Add(immediate);
@@ -611,7 +611,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ExpressionIsValid", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -635,7 +635,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(K1);
                 mtdSig.Add(K2);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -656,7 +656,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(K1);
                 mtdSig.Add(K2);
                 mtdSig.Add(concurrency);
@@ -678,7 +678,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 mtdSig.Add(K2);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -703,7 +703,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 mtdSig.Add(K2);
                 mtdSig.Add(id, true);
@@ -801,7 +801,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+                mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NameDisplayToLogical", mtdSig);
                 return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -821,7 +821,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -841,7 +841,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NameLogicalToDisplay", mtdSig);
                 return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -866,7 +866,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(Connection, CacheDataType.BINARY);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("parentGetObject", mtdSig);
                 return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
             }
@@ -886,7 +886,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(Connection, CacheDataType.BINARY);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 mtdSig.Add(force);
                 RunMethodS("parentGetObject", mtdSig);
                 return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -907,7 +907,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(Connection, CacheDataType.STRING);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("parentGetObjectId", mtdSig);
                 return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             }
@@ -927,7 +927,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(Connection, CacheDataType.STRING);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSig.Add(force);
                 RunMethodS("parentGetObjectId", mtdSig);
                 return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -947,7 +947,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -968,7 +968,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(Connection, CacheDataType.STATUS);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                 mtdSig.Add(newvalue);
                 RunMethodS("parentSetObject", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -989,7 +989,7 @@ namespace SysDictionary
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try
             {
-                mtdSig.SetReturnType(Connection, CacheDataType.STATUS);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                 mtdSig.Add(newid);
                 RunMethodS("parentSetObjectId", mtdSig);
                 return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;

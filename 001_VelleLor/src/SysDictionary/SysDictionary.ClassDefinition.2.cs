@@ -9,11 +9,6 @@ namespace SysDictionary {
     /// Generated from Package %Dictionary, class ClassDefinition.
 	/// </summary>
 	public partial class ClassDefinition : CachePersistent {
-        /// <summary>
-        /// Hides the base class's server name. The static IsValid methods pass this constant to
-        /// RunClassMethodS, so they call the dictionary class, not the base persistent class.
-        /// </summary>
-        public new const string ServerClassName = "%Dictionary.ClassDefinition"; 
 		/// <summary>
 		/// Reads the Properties collection through the instance on the server. Return type code 3
 		/// matches the CacheBinaryReturnValue cast below, so the result comes back as raw bytes.

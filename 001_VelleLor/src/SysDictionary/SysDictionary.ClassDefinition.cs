@@ -5,11 +5,6 @@ namespace SysDictionary
 {
 public partial class ClassDefinition: InterSystems.Data.CacheTypes.CachePersistent
 {
-/// <summary>
-/// The name of the server class that the static members call. A typo surfaces only as a runtime
-/// error from the server.
-/// </summary>
-public const string ServerClassName = "%Dictionary.ClassDefinition";
   /// <summary>
   /// This method generated from <property>ClassType</property> 
   /// </summary>

@@ -10,9 +10,6 @@ namespace SysDictionary
 	/// </summary>
 	public partial class ClassDefinition : CachePersistent
 	{
-
-	// Persistent Class generated code.
-	public const string ServerClassName = "%Dictionary.ClassDefinition"; //<SERVERCLASS>
 	/* Class methods */
 	/// <summary>
 	/// %IsA() does an inheritance test on an instance of an object.
@@ -33,7 +30,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.INT);
+				methodtorun.SetReturnType(conn, ClientTypeId.tInt);
 				// False marks an input-only argument, so nothing is read back from it after the
 				// call.
 				methodtorun.Add(isclass, false); //in
@@ -75,7 +72,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(id, false); //in
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", methodtorun); //</SERVERCLASS>
 				// The status is returned, not thrown, so a failed lock reaches the caller only
@@ -108,7 +105,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(id, false); //in
 				// A null shared flag is still added as an argument, so the argument count matches
 				// the three-parameter server signature.
@@ -141,7 +138,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				// With no arguments, the server call works from its own defaults for the range of
 				// IDs.
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodtorun); //</SERVERCLASS>
@@ -172,7 +169,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				// Only the start ID is sent, so the end of the range is left to the server
 				// default.
 				methodtorun.Add(pStartId, false); //in
@@ -204,7 +201,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(pStartId, false); //in
 				methodtorun.Add(pEndId, false); //in
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodtorun); //</SERVERCLASS>
@@ -235,7 +232,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(pStartId, false); //in
 				methodtorun.Add(pEndId, false); //in
 				// Arguments are positional, so the start, end and lock-extent order must match the
@@ -269,7 +266,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(id, false); //in
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", methodtorun); //</SERVERCLASS>
 				return ((CacheStatusReturnValue)methodtorun.ReturnValue).Value;
@@ -299,7 +296,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(id, false); //in
 				// The overloads differ only in how many trailing arguments are added. Omitted ones
 				// are not sent at all, which is not the same as sending null.
@@ -332,7 +329,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(id, false); //in
 				methodtorun.Add(shared, false); //in
 				// The immediate flag is the third positional argument and is sent only by this
@@ -365,7 +362,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.BOOLEAN);
+				methodtorun.SetReturnType(conn, ClientTypeId.tBool);
 				methodtorun.Add(_argument1, false); //in
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractDisplayToLogical", methodtorun); //</SERVERCLASS>
 				// The return type was declared BOOLEAN, so the boolean return value cast matches
@@ -402,7 +399,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = Connection.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.BOOLEAN);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tBool);
 				// RunMethodS targets this instance on the server, unlike the static calls, which
 				// name ServerClassName.
 				RunMethodS("AbstractIsDefined", methodtorun); //</SERVERCLASS>
@@ -432,7 +429,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractIsValid", methodtorun); //</SERVERCLASS>
 				return ((CacheStatusReturnValue)methodtorun.ReturnValue).Value;
 			}
@@ -460,7 +457,7 @@ namespace SysDictionary
 			CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(_argument1, false); //in
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractIsValid", methodtorun); //</SERVERCLASS>
 				return ((CacheStatusReturnValue)methodtorun.ReturnValue).Value;
@@ -489,7 +486,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STRING);
+				methodtorun.SetReturnType(conn, ClientTypeId.tString);
 				methodtorun.Add(_argument1, false); //in
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AbstractLogicalToDisplay", methodtorun); //</SERVERCLASS>
 				// The return type is STRING here, the reverse of the display-to-logical call,
@@ -523,7 +520,7 @@ namespace SysDictionary
 			{
 				// With return type NONE there is no return value to read, so the method returns
 				// nothing.
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.NONE);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tVoid);
 				RunMethodS("AbstractReset", methodtorun); //</SERVERCLASS>
 			}
 			finally
@@ -551,7 +548,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = Connection.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tStatus);
 				// The overload without a value sends no argument, so the server call sees an empty
 				// argument list.
 				RunMethodS("AbstractSet", methodtorun); //</SERVERCLASS>
@@ -582,7 +579,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = Connection.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tStatus);
 				// The value is sent as a string regardless of the property's logical type.
 				// Conversion is left to the server.
 				methodtorun.Add(value, false); //in
@@ -613,7 +610,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.BOOLEAN);
+				methodtorun.SetReturnType(conn, ClientTypeId.tBool);
 				methodtorun.Add(_argument1, false); //in
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ClassDefinitionErrorDisplayToLogical", methodtorun); //</SERVERCLASS>
 				return ((CacheBooleanReturnValue)methodtorun.ReturnValue).Value;
@@ -644,7 +641,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = Connection.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.BOOLEAN);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tBool);
 				RunMethodS("ClassDefinitionErrorIsDefined", methodtorun); //</SERVERCLASS>
 				return ((CacheBooleanReturnValue)methodtorun.ReturnValue).Value;
 			}
@@ -672,7 +669,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ClassDefinitionErrorIsValid", methodtorun); //</SERVERCLASS>
 				return ((CacheStatusReturnValue)methodtorun.ReturnValue).Value;
 			}
@@ -700,7 +697,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(_argument1, false); //in
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ClassDefinitionErrorIsValid", methodtorun); //</SERVERCLASS>
 				return ((CacheStatusReturnValue)methodtorun.ReturnValue).Value;
@@ -729,7 +726,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STRING);
+				methodtorun.SetReturnType(conn, ClientTypeId.tString);
 				methodtorun.Add(_argument1, false); //in
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ClassDefinitionErrorLogicalToDisplay", methodtorun); //</SERVERCLASS>
 				return ((CacheStringReturnValue)methodtorun.ReturnValue).Value;
@@ -759,7 +756,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = Connection.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.NONE);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tVoid);
 				RunMethodS("ClassDefinitionErrorReset", methodtorun); //</SERVERCLASS>
 			}
 			finally
@@ -787,7 +784,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = Connection.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tStatus);
 				RunMethodS("ClassDefinitionErrorSet", methodtorun); //</SERVERCLASS>
 				return ((CacheStatusReturnValue)methodtorun.ReturnValue).Value;
 			}
@@ -816,7 +813,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = Connection.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tStatus);
 				methodtorun.Add(value, false); //in
 				RunMethodS("ClassDefinitionErrorSet", methodtorun); //</SERVERCLASS>
 				return ((CacheStatusReturnValue)methodtorun.ReturnValue).Value;
@@ -847,7 +844,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				// Close takes the handle as input only, so nothing is copied back. After it
 				// returns, the handle should not be passed to Fetch again.
 				methodtorun.Add(QHandle, false);
@@ -880,7 +877,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				// Passing true marks the handle as in/out so the server can fill it. On the first
 				// call it is empty, and the filled value must reach every later Fetch and Close
 				// call on this query.
@@ -918,7 +915,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(QHandle, true);
 				// The row list is bound to this connection and marked in/out, so whatever the
 				// caller passes is replaced by the server's row.
@@ -956,7 +953,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(QHandle, true);
 				methodtorun.Add(Row, conn, true);
 				methodtorun.Add(AtEnd, true);
@@ -994,7 +991,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				methodtorun.Add(QHandle, true);
 				methodtorun.Add(FetchCount, false); //in
 				// The row set is in/out like the handle. Its contents on entry are replaced by up
@@ -1041,7 +1038,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = Connection.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.BOOLEAN);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tBool);
 				RunMethodS("ClassTypeIsDefined", methodtorun); //</SERVERCLASS>
 				return ((CacheBooleanReturnValue)methodtorun.ReturnValue).Value;
 			}
@@ -1069,7 +1066,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = conn.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(conn, CacheMethodSignature.ReturnType.STATUS);
+				methodtorun.SetReturnType(conn, ClientTypeId.tStatus);
 				// The value to check is input-only. Validity is reported through the returned
 				// status, not by an exception.
 				methodtorun.Add(val, false); //in
@@ -1101,7 +1098,7 @@ namespace SysDictionary
 		    CacheMethodSignature methodtorun = Connection.GetMtdSignature();
 			try
 			{
-				methodtorun.SetReturnType(Connection, CacheMethodSignature.ReturnType.NONE);
+				methodtorun.SetReturnType(Connection, ClientTypeId.tVoid);
 				RunMethodS("ClassTypeReset", methodtorun); //</SERVERCLASS>
 			}
 			finally

@@ -7,6 +7,7 @@ namespace SysDictionary
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using System.Threading;
 
 	/// This class is used to define trigger invocations for a class. <br>
@@ -146,39 +147,39 @@ namespace SysDictionary
 			// the server, for example from IDKEYOpen or OpenProxyObj, can come back typed as
 			// TriggerDefinition.
 			CacheConnection.AddClientTypeDescr(TriggerDefinition.ServerClassName, typeof(SysDictionary.TriggerDefinition));
-			PropertyInfoColn.Add(new PropertyInfo("Code", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tBinary, 0, 59197L));
 
-			PropertyInfoColn.Add(new PropertyInfo("Description", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Description", ClientTypeId.tBinary, 0, 59197L));
 
-			PropertyInfoColn.Add(new PropertyInfo("Event", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Event", ClientTypeId.tBinary, 0, 59197L));
 
-			PropertyInfoColn.Add(new PropertyInfo("Final", CacheDataType.BOOLEAN, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("Final", ClientTypeId.tBool, 0, 56241L));
 
-			PropertyInfoColn.Add(new PropertyInfo("Foreach", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Foreach", ClientTypeId.tBinary, 0, 59197L));
 
-			PropertyInfoColn.Add(new PropertyInfo("Internal", CacheDataType.BOOLEAN, 0, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("Internal", ClientTypeId.tBool, 0, 56241L));
 
-			PropertyInfoColn.Add(new PropertyInfo("Language", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Language", ClientTypeId.tBinary, 0, 59197L));
 
-			PropertyInfoColn.Add(new PropertyInfo("Name", CacheDataType.CHARSTREAM, 0, 24611L));
+			PropertyInfoColn.Add(new PropertyInfo("Name", ClientTypeId.tBinary, 0, 24611L));
 
-			PropertyInfoColn.Add(new PropertyInfo("NewTable", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("NewTable", ClientTypeId.tBinary, 0, 59197L));
 
-			PropertyInfoColn.Add(new PropertyInfo("OldTable", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("OldTable", ClientTypeId.tBinary, 0, 59197L));
 
-			PropertyInfoColn.Add(new PropertyInfo("Order", CacheDataType.INT, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("Order", ClientTypeId.tInt, 0, 30524L));
 
-			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", CacheDataType.INT, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("SequenceNumber", ClientTypeId.tInt, 0, 30524L));
 
-			PropertyInfoColn.Add(new PropertyInfo("SqlName", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("SqlName", ClientTypeId.tBinary, 0, 59197L));
 
-			PropertyInfoColn.Add(new PropertyInfo("Time", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("Time", ClientTypeId.tBinary, 0, 59197L));
 
-			PropertyInfoColn.Add(new PropertyInfo("UpdateColumnList", CacheDataType.CHARSTREAM, 0, 59197L));
+			PropertyInfoColn.Add(new PropertyInfo("UpdateColumnList", ClientTypeId.tBinary, 0, 59197L));
 
 			// parent is the only object-valued property. Its accessors pass the object through the
 			// connection instead of as a plain value.
-			PropertyInfoColn.Add(new PropertyInfo("parent", CacheDataType.CLASSNAME, 0, 63708L));
+			PropertyInfoColn.Add(new PropertyInfo("parent", ClientTypeId.tString, 0, 63708L));
 
 			// Keys must be the exact server method names passed to RunClassMethodS and RunMethodS
 			// below. A missing or misspelled key leaves that method out of the checksum
@@ -269,7 +270,7 @@ namespace SysDictionary
 						// The return type must be set before GetPropertyS, because the reply is
 						// read through it. The cast on the next lines has to match: CHARSTREAM
 						// goes with CacheStringReturnValue.
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Code", mtdSig);
 						// The value is read before the finally clears mtdSig. Reading it after
 						// Clear would lose it.
@@ -327,7 +328,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Description", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -387,7 +388,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Event", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -444,7 +445,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Final", mtdSig);
 						// A BOOLEAN return type must be read as CacheBooleanReturnValue. A
 						// mismatch makes the cast throw.
@@ -510,7 +511,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Foreach", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -563,7 +564,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Internal", mtdSig);
 						return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -625,7 +626,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Language", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -680,7 +681,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Name", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -740,7 +741,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("NewTable", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -800,7 +801,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("OldTable", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -857,7 +858,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.INT);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Order", mtdSig);
 						return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -916,7 +917,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.INT);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("SequenceNumber", mtdSig);
 						return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -972,7 +973,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("SqlName", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -1031,7 +1032,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Time", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -1087,7 +1088,7 @@ namespace SysDictionary
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("UpdateColumnList", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -1205,7 +1206,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1235,7 +1236,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// A CacheSysList argument needs the connection in order to be encoded.
 					mtdSig.Add(idxlist, conn, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSig);
@@ -1267,7 +1268,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(idxlist, conn, false);
 					mtdSig.Add(autoPurge, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", mtdSig);
@@ -1299,7 +1300,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(idxlist, conn, false);
 					mtdSig.Add(autoPurge, false);
 					mtdSig.Add(lockExtent, false);
@@ -1329,7 +1330,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.VOID);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 				}
@@ -1358,7 +1359,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(concurrency, false);
 					// true marks this as an output argument, so its value can be read back from
 					// mtdSig.Arguments after the call.
@@ -1393,7 +1394,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(concurrency, false);
 					mtdSig.Add(deletecount, true);
 					mtdSig.Add(instancecount, true);
@@ -1429,7 +1430,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.INT);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1457,7 +1458,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1485,7 +1486,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(id, false);
 					mtdSig.Add(shared, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", mtdSig);
@@ -1513,7 +1514,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1540,7 +1541,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1568,7 +1569,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -1597,7 +1598,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					mtdSig.Add(lockExtent, false);
@@ -1627,7 +1628,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1655,7 +1656,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(id, false);
 					mtdSig.Add(shared, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", mtdSig);
@@ -1684,7 +1685,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(id, false);
 					mtdSig.Add(shared, false);
 					mtdSig.Add(immediate, false);
@@ -1713,7 +1714,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1740,7 +1741,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DescriptionIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1767,7 +1768,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EventIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1794,7 +1795,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FinalDisplayToLogical", mtdSig);
 					return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1821,7 +1822,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1847,7 +1848,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FinalIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1874,7 +1875,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.CHARSTREAM);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FinalLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1901,7 +1902,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ForeachIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1929,7 +1930,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1958,7 +1959,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					mtdSig.Add(concurrency, false);
@@ -1987,7 +1988,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -2015,7 +2016,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					mtdSig.Add(id, true);
@@ -2135,7 +2136,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalDisplayToLogical", mtdSig);
 					return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2162,7 +2163,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -2188,7 +2189,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2215,7 +2216,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.CHARSTREAM);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InternalLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2242,7 +2243,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LanguageIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2269,7 +2270,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2296,7 +2297,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NewTableIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2323,7 +2324,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OldTableIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2350,7 +2351,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.INT);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OrderDisplayToLogical", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -2377,7 +2378,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OrderIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2404,7 +2405,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.CHARSTREAM);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OrderLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2431,7 +2432,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.INT);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -2458,7 +2459,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2485,7 +2486,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.CHARSTREAM);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2512,7 +2513,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SqlNameIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2540,7 +2541,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(QHandle, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryClose", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2568,7 +2569,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(QHandle, true);
 					mtdSig.Add(classname, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryExecute", mtdSig);
@@ -2598,7 +2599,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(QHandle, true);
 					mtdSig.Add(Row, conn, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryFetch", mtdSig);
@@ -2629,7 +2630,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(QHandle, true);
 					mtdSig.Add(Row, conn, true);
 					mtdSig.Add(AtEnd, true);
@@ -2661,7 +2662,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TimeIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2688,7 +2689,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "UpdateColumnListIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2721,7 +2722,7 @@ namespace SysDictionary
 				{
 					// Declared as OBJECT but read as binary, so the caller receives the raw
 					// reference bytes, not a proxy.
-					mtdSig.SetReturnType(Connection, CacheDataType.OBJECT);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("parentGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -2750,7 +2751,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheDataType.OBJECT);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("parentGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -2777,7 +2778,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("parentGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -2803,7 +2804,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheDataType.CHARSTREAM);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("parentGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2830,7 +2831,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2860,7 +2861,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheDataType.STATUS);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					RunMethodS("parentSetObject", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2887,7 +2888,7 @@ namespace SysDictionary
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheDataType.STATUS);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					RunMethodS("parentSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;

@@ -21,7 +21,7 @@ try
 {
 // The return type is declared before any argument is added and before the call, and the cast after
 // the call must name the matching return-value class.
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RuntimeCodeModeIsValid", sig);
 // ReturnValue is read inside try because the finally block clears sig before the method exits, and
@@ -46,7 +46,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RuntimeHashIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -66,7 +66,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RuntimeLanguageIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -90,7 +90,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.INTEGER);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", sig);
  // CacheIntReturnValue pairs with INTEGER above. If you change either one, change the other.
@@ -111,7 +111,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -135,7 +135,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STRING);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", sig);
  return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -155,7 +155,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ServerOnlyIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -175,7 +175,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SoapActionIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -195,7 +195,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SoapBindingStyleIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -215,7 +215,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SoapBodyUseIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -235,7 +235,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SoapMessageNameIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -255,7 +255,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SoapNameSpaceIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -275,7 +275,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SoapTypeNameSpaceIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -295,7 +295,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlNameIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -320,7 +320,7 @@ var sig = conn.GetMtdSignature();
 try
 {
 // BOOLEAN here must stay paired with the CacheBooleanReturnValue cast below.
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.BOOLEAN);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcDisplayToLogical", sig);
  return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -344,7 +344,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  // No Add call precedes this, so the argument list is empty.
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -368,7 +368,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -391,7 +391,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STRING);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SqlProcLogicalToDisplay", sig);
  return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -411,7 +411,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StubIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -431,7 +431,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TagGeneratorIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -451,7 +451,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UserActualTypeIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -471,7 +471,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.BOOLEAN);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodDisplayToLogical", sig);
  return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -494,7 +494,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 }
@@ -513,7 +513,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -533,7 +533,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STRING);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WebMethodLogicalToDisplay", sig);
  return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -553,7 +553,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.BOOLEAN);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodDisplayToLogical", sig);
  return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -577,7 +577,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 }
@@ -596,7 +596,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -616,7 +616,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STRING);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
  sig.Add(_argument1, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZenMethodLogicalToDisplay", sig);
  return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -645,7 +645,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 var sig = Connection.GetMtdSignature();
 try
 {
-sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheRtnType.BINARY);
+sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 // RunMethodS targets this instance, unlike RunClassMethodS in the static methods, which needs only
 // ServerClassName.
 RunMethodS("parentGetObject", sig);
@@ -670,7 +670,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 var sig = Connection.GetMtdSignature();
 try
 {
-sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheRtnType.BINARY);
+sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
  // A null force is still added as an argument, so the server receives one argument, not zero.
  sig.Add(force, false);
 RunMethodS("parentGetObject", sig);
@@ -695,7 +695,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 var sig = Connection.GetMtdSignature();
 try
 {
-sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheRtnType.STRING);
+sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 RunMethodS("parentGetObjectId", sig);
 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 }
@@ -718,7 +718,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 var sig = Connection.GetMtdSignature();
 try
 {
-sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheRtnType.STRING);
+sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
  sig.Add(force, false);
 RunMethodS("parentGetObjectId", sig);
 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -741,7 +741,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 var sig = conn.GetMtdSignature();
 try
 {
-sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  sig.Add(value, false);
  InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", sig);
 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -766,7 +766,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 var sig = Connection.GetMtdSignature();
 try
 {
-sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheRtnType.STATUS);
+sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
  // newvalue is sent as given, and a null array still counts as one argument.
  sig.Add(newvalue, false);
 RunMethodS("parentSetObject", sig);

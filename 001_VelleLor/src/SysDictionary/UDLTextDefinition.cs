@@ -9,6 +9,7 @@ namespace SysDictionary
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheClient.ObjBind;
     #endregion
 
@@ -160,7 +161,7 @@ namespace SysDictionary
                         // The return type must be declared before the call, because the reply is
                         // decoded according to it. The cast two lines down assumes the same type
                         // code.
-                        msig.SetReturnType(Connection, CacheTypeCode.String);
+                        msig.SetReturnType(Connection, ClientTypeId.tString);
 
                         GetPropertyS("Category", msig);
                         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -286,7 +287,7 @@ namespace SysDictionary
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(Connection, CacheTypeCode.String);
+                        msig.SetReturnType(Connection, ClientTypeId.tString);
 
                         GetPropertyS("Name", msig);
                         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -341,7 +342,7 @@ namespace SysDictionary
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(Connection, CacheTypeCode.String);
+                        msig.SetReturnType(Connection, ClientTypeId.tString);
 
                         GetPropertyS("Position", msig);
                         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -402,7 +403,7 @@ namespace SysDictionary
                     {
                         // Integer type code, decoded through CacheIntReturnValue into the nullable
                         // long.
-                        msig.SetReturnType(Connection, CacheTypeCode.Integer);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
 
                         GetPropertyS("SequenceNumber", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -463,7 +464,7 @@ namespace SysDictionary
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(Connection, CacheTypeCode.Integer);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
 
                         GetPropertyS("TextType", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -584,7 +585,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%BuildIndices", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -615,7 +616,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     // CacheSysList arguments need the connection for encoding, like object
                     // arguments.
@@ -645,7 +646,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(idxlist, conn, false);
                     msig.Add(autoPurge, false);
@@ -678,7 +679,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(idxlist, conn, false);
                     msig.Add(autoPurge, false);
@@ -712,7 +713,7 @@ namespace SysDictionary
                 try
                 {
                     // The Null return type tells the provider not to decode any reply value.
-                    msig.SetReturnType(conn, CacheTypeCode.Null);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
 
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
@@ -742,7 +743,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
@@ -780,7 +781,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
@@ -816,7 +817,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Integer);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
 
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
@@ -848,7 +849,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%LockId", msig);
@@ -879,7 +880,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(id, false);
                     msig.Add(shared, false);
@@ -911,7 +912,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -941,7 +942,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -968,7 +969,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
@@ -997,7 +998,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
@@ -1030,7 +1031,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%UnlockId", msig);
@@ -1058,7 +1059,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(id, false);
                     msig.Add(shared, false);
@@ -1090,7 +1091,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(id, false);
                     msig.Add(shared, false);
@@ -1124,7 +1125,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(val, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CategoryIsValid", msig);
@@ -1156,7 +1157,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("ContentGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1186,7 +1187,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
 
                     msig.Add(force, false);
                     RunMethodS("ContentGetObjectId", msig);
@@ -1217,7 +1218,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ContentIsValid", msig);
@@ -1248,7 +1249,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
 
                     msig.Add(newvalue, false);
                     RunMethodS("ContentSetObject", msig);
@@ -1280,7 +1281,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
 
                     msig.Add(newid, false);
                     RunMethodS("ContentSetObjectId", msig);
@@ -1311,7 +1312,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(K1, false);
                     msig.Add(K2, false);
@@ -1342,7 +1343,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(K1, false);
                     msig.Add(K2, false);
@@ -1374,7 +1375,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
 
                     msig.Add(K1, false);
                     msig.Add(K2, false);
@@ -1406,7 +1407,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
 
                     msig.Add(K1, false);
                     msig.Add(K2, false);
@@ -1538,7 +1539,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", msig);
@@ -1565,7 +1566,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(val, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionIsValid", msig);
@@ -1595,7 +1596,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Integer);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
 
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberDisplayToLogical", msig);
@@ -1622,7 +1623,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberIsValid", msig);
@@ -1653,7 +1654,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
 
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SequenceNumberLogicalToDisplay", msig);
@@ -1684,7 +1685,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(QHandle, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SummaryClose", msig);
@@ -1715,7 +1716,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(QHandle, true);
                     msig.Add(classname, false);
@@ -1750,7 +1751,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(QHandle, true);
                     msig.Add(Row, conn, true);
@@ -1784,7 +1785,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(QHandle, true);
                     msig.Add(Row, conn, true);
@@ -1819,7 +1820,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Integer);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
 
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextTypeDisplayToLogical", msig);
@@ -1846,7 +1847,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextTypeIsValid", msig);
@@ -1873,7 +1874,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
 
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextTypeLogicalToDisplay", msig);
@@ -1905,7 +1906,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.Bytes);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("parentGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1935,7 +1936,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.Bytes);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     msig.Add(force, false);
                     RunMethodS("parentGetObject", msig);
@@ -1966,7 +1967,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("parentGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1993,7 +1994,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
 
                     msig.Add(force, false);
                     RunMethodS("parentGetObjectId", msig);
@@ -2023,7 +2024,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "parentIsValid", msig);
@@ -2055,7 +2056,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
 
                     msig.Add(newvalue, false);
                     RunMethodS("parentSetObject", msig);
@@ -2086,7 +2087,7 @@ namespace SysDictionary
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
 
                     msig.Add(newid, false);
                     RunMethodS("parentSetObjectId", msig);

@@ -6,7 +6,6 @@ namespace SysDictionary
 	using global::System.Collections.Specialized;
 	using global::InterSystems.Data.CacheTypes;
 	using global::InterSystems.Data.CacheClient;
-	using CacheSql = global::InterSystems.Data.CacheClient.CacheSql;
 
     /// <summary>
     /// Auto-generated persistent class SysDictionary::CompiledPropertyMethod - For internal use only

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using InterSystems.Data.SQLTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 namespace SysLibrary

@@ -5,6 +5,7 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 
 /// <summary>
@@ -58,20 +59,20 @@ public class ResultSet : CacheObject {
     CacheConnection.AddClientTypeDescr(ServerClassName, typeof(ResultSet));
     // Property names must match the server spelling exactly, including the leading percent sign
     // and letter case, because they are sent as-is to the server.
-    PropertyInfoColn.Add(new PropertyInfo("%LTT", CACHETYPE_STRING, 0, 59197));
-    PropertyInfoColn.Add(new PropertyInfo("%Message", CACHETYPE_STRING, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("%Metadata", CACHETYPE_STRING, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("%Objects", CACHETYPE_STRING, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("%Parameters", CACHETYPE_STRING, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("%LTT", ClientTypeId.tString, 0, 59197));
+    PropertyInfoColn.Add(new PropertyInfo("%Message", ClientTypeId.tString, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("%Metadata", ClientTypeId.tString, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("%Objects", ClientTypeId.tString, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("%Parameters", ClientTypeId.tString, 0, 1518));
     // %PrivateTables is registered with type code 0 and a different third argument from the other
     // entries. That matches its getter, which returns a CacheArrayOfObjects rather than a scalar.
     PropertyInfoColn.Add(new PropertyInfo("%PrivateTables", 0, 4, 21732));
     // %ROWCOUNT, %ResultColumnCount and %SQLCODE are registered as CACHETYPE_INT. Their wrappers
     // therefore read CacheIntReturnValue and expose long?.
-    PropertyInfoColn.Add(new PropertyInfo("%ROWCOUNT", CACHETYPE_INT, 0, 30524));
-    PropertyInfoColn.Add(new PropertyInfo("%ROWID", CACHETYPE_STRING, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("%ResultColumnCount", CACHETYPE_INT, 0, 35645));
-    PropertyInfoColn.Add(new PropertyInfo("%SQLCODE", CACHETYPE_INT, 0, 30524));
+    PropertyInfoColn.Add(new PropertyInfo("%ROWCOUNT", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add(new PropertyInfo("%ROWID", ClientTypeId.tString, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("%ResultColumnCount", ClientTypeId.tInt, 0, 35645));
+    PropertyInfoColn.Add(new PropertyInfo("%SQLCODE", ClientTypeId.tInt, 0, 30524));
     // There are 43 Add calls from here to %SendObjects, which matches the initial capacity of 43.
     // Dictionary.Add throws on a duplicate key, so adding the same method name twice makes the
     // type initializer fail, and every later use of ResultSet fails with it.
@@ -164,7 +165,7 @@ public class ResultSet : CacheObject {
         try {
           // The return type must be set before GetPropertyS runs. The cast on the next lines
           // assumes the CacheStringReturnValue that CACHETYPE_STRING selects.
-          mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("%LTT", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         } finally {
@@ -207,7 +208,7 @@ public class ResultSet : CacheObject {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("%Message", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         } finally {
@@ -244,7 +245,7 @@ public class ResultSet : CacheObject {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("%Metadata", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         } finally {
@@ -281,7 +282,7 @@ public class ResultSet : CacheObject {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("%Objects", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         } finally {
@@ -318,7 +319,7 @@ public class ResultSet : CacheObject {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("%Parameters", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         } finally {
@@ -398,7 +399,7 @@ public class ResultSet : CacheObject {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("%ROWCOUNT", mtdSig);
           return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
         } finally {
@@ -435,7 +436,7 @@ public class ResultSet : CacheObject {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("%ROWID", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         } finally {
@@ -474,7 +475,7 @@ public class ResultSet : CacheObject {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("%ResultColumnCount", mtdSig);
           return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
         } finally {
@@ -496,7 +497,7 @@ public class ResultSet : CacheObject {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("%SQLCODE", mtdSig);
           return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
         } finally {
@@ -535,7 +536,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         // fullname is sent as a nullable bool, so null is passed on rather than turned into false.
         mtdSig.Add(fullname, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ClassName", mtdSig);
@@ -558,7 +559,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(storageOffset, false);
         // lastRow is added with the by-reference flag set to true, so the server's value can be
         // read back after the call.
@@ -582,7 +583,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(storageOffset, false);
         mtdSig.Add(lastRow, true);
         // pRuntimeMode is also by reference and sits at index 2, after storageOffset at 0 and
@@ -605,7 +606,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(storageOffset, false);
         mtdSig.Add(lastRow, true);
         mtdSig.Add(pRuntimeMode, true);
@@ -631,7 +632,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         RunMethodS("%Display", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -650,7 +651,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(pDelimiter, false);
         RunMethodS("%Display", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -672,7 +673,7 @@ public class ResultSet : CacheObject {
       try {
         // %DisplayFormatted returns nothing to the client, so the return type is CACHETYPE_UNKNOWN
         // and no return value is read.
-        mtdSig.SetReturnType(Connection, CACHETYPE_UNKNOWN);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
         RunMethodS("%DisplayFormatted", mtdSig);
       } finally {
         mtdSig.Clear();
@@ -687,7 +688,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_UNKNOWN);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
         mtdSig.Add(pFormat, false);
         RunMethodS("%DisplayFormatted", mtdSig);
       } finally {
@@ -703,7 +704,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_UNKNOWN);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
         mtdSig.Add(pFormat, false);
         // pFileName goes in and comes back out. The server's value replaces the caller's string
         // from Arguments[1].
@@ -723,7 +724,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_UNKNOWN);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
         mtdSig.Add(pFormat, false);
         mtdSig.Add(pFileName, true);
         // pMessages is a by-reference object argument. After the call, the caller's reference is
@@ -746,7 +747,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_UNKNOWN);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
         mtdSig.Add(pFormat, false);
         mtdSig.Add(pFileName, true);
         mtdSig.Add(pMessages, Connection, typeof(global::SysSQL.Manager.Messages), true);
@@ -774,7 +775,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("%Get", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -790,7 +791,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(colname, false);
         RunMethodS("%Get", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -810,7 +811,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("%GetData", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -829,7 +830,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(colnbr, false);
         RunMethodS("%GetData", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -870,7 +871,7 @@ public class ResultSet : CacheObject {
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
         // %IsA returns an integer, not a bool, so the result is exposed as long?.
-        mtdSig.SetReturnType(conn, CACHETYPE_INT);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(isclass, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%IsA", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -889,7 +890,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%LTTIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -910,7 +911,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%MessageDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -929,7 +930,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%MessageIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -948,7 +949,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%MessageLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -967,7 +968,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%MetadataDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -986,7 +987,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%MetadataIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1005,7 +1006,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%MetadataLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1027,7 +1028,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
         RunMethodS("%Next", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1043,7 +1044,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
         // sc is passed by reference using the connection-aware overload. The caller's status is
         // replaced with the server's status from Arguments[0] after the call.
         mtdSig.Add(sc, Connection, true);
@@ -1065,7 +1066,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ObjectsDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1084,7 +1085,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ObjectsIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1103,7 +1104,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ObjectsLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1122,7 +1123,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ParametersDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1141,7 +1142,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ParametersIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1160,7 +1161,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ParametersLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1242,7 +1243,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         RunMethodS("%Print", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1258,7 +1259,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(pDelimiter, false);
         RunMethodS("%Print", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1280,7 +1281,7 @@ public class ResultSet : CacheObject {
       try {
         // The CACHETYPE_BINARY return type matches the CacheBinaryReturnValue cast, and the value
         // reaches the caller as a byte array.
-        mtdSig.SetReturnType(Connection, CACHETYPE_BINARY);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("%PrivateTablesGetObject", mtdSig);
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1300,7 +1301,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_BINARY);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         RunMethodS("%PrivateTablesGetObject", mtdSig);
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1320,7 +1321,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("%PrivateTablesGetObjectId", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1336,7 +1337,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         RunMethodS("%PrivateTablesGetObjectId", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1355,7 +1356,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%PrivateTablesIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1374,7 +1375,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_INT);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ROWCOUNTDisplayToLogical", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1393,7 +1394,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ROWCOUNTIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1414,7 +1415,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ROWCOUNTLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1433,7 +1434,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ROWIDDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1452,7 +1453,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ROWIDIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1471,7 +1472,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ROWIDLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1490,7 +1491,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_INT);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ResultColumnCountDisplayToLogical", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1512,7 +1513,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
         RunMethodS("%ResultColumnCountGet", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1530,7 +1531,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ResultColumnCountIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1549,7 +1550,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%ResultColumnCountLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1568,7 +1569,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_INT);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%SQLCODEDisplayToLogical", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1587,7 +1588,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%SQLCODEIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1606,7 +1607,7 @@ public class ResultSet : CacheObject {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, CACHETYPE_STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         RunClassMethodS(conn, "%Library.IResultSet", "%SQLCODELogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1626,7 +1627,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         RunMethodS("%SendDelimitedRows", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1646,7 +1647,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(pMaxRows, false);
         RunMethodS("%SendDelimitedRows", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1663,7 +1664,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(pMaxRows, false);
         mtdSig.Add(pDelimiter, false);
         RunMethodS("%SendDelimitedRows", mtdSig);
@@ -1681,7 +1682,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_STATUS);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig.Add(pMaxRows, false);
         mtdSig.Add(pDelimiter, false);
         mtdSig.Add(pReturnCount, true);
@@ -1705,7 +1706,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
         RunMethodS("%SendODBC", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1724,7 +1725,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
         RunMethodS("%SendObjects", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1740,7 +1741,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
         mtdSig.Add(pObjectCount, false);
         RunMethodS("%SendObjects", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1760,7 +1761,7 @@ public class ResultSet : CacheObject {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, CACHETYPE_INT);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
         mtdSig.Add(pObjectCount, false);
         mtdSig.Add(pLock, false);
         RunMethodS("%SendObjects", mtdSig);

@@ -123,7 +123,7 @@ public class ResultSetOld : AbstractResultSet
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, CacheReturnType._CacheString);
+                        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("ClassName", mtdSignature);
                         // The cast assumes the reply type that SetReturnType requested. If the
                         // return type set above is changed, this cast must change with it.
@@ -195,7 +195,7 @@ public class ResultSetOld : AbstractResultSet
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, CacheReturnType._CacheString);
+                        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Column", mtdSignature);
                         return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                     }
@@ -261,7 +261,7 @@ public class ResultSetOld : AbstractResultSet
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, CacheReturnType._CacheString);
+                        mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("QueryName", mtdSignature);
                         return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                     }
@@ -327,7 +327,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheReturnType._CacheString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(fullname, false);
                     CacheObject.RunClassMethodS(conn, ResultSetOld.ServerClassName, "%ClassName", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -365,7 +365,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheReturnType._CacheStatus);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(p1, false);
                     mtdSignature.Add(p2, false);
                     mtdSignature.Add(p3, false);
@@ -417,7 +417,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheReturnType._CacheInt);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSignature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ResultSetOld.ServerClassName, "%IsA", mtdSignature);
                     return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -562,7 +562,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheReturnType._CacheStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ResultSetOld.ServerClassName, "ClassNameIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -600,7 +600,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheReturnType._CacheStatus);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(@class, false);
                     RunMethodS("ClassNameSet", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -632,7 +632,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheReturnType._CacheString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ResultSetOld.ServerClassName, "ColumnDisplayToLogical", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -664,7 +664,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheReturnType._CacheStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ResultSetOld.ServerClassName, "ColumnIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -696,7 +696,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheReturnType._CacheString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ResultSetOld.ServerClassName, "ColumnLogicalToDisplay", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -734,7 +734,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheReturnType._CacheString);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSignature.Add(n, false);
                     RunMethodS("GetColumnExtInfo", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -768,7 +768,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheReturnType._CacheInt);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
                     mtdSignature.Add(n, false);
                     RunMethodS("GetColumnType", mtdSignature);
                     return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -806,7 +806,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheReturnType._CacheStatus);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(colinfo, Connection, true);
                     mtdSignature.Add(parminfo, Connection, true);
                     RunMethodS("GetODBCInfo", mtdSignature);
@@ -843,7 +843,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheReturnType._CacheString);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("GetStatementType", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                 }
@@ -874,7 +874,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheReturnType._CacheStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ResultSetOld.ServerClassName, "QueryNameIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -911,7 +911,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheReturnType._CacheVoid);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSignature.Add(ClassName, false);
                     mtdSignature.Add(QueryName, false);
                     mtdSignature.Add(p1, false);
@@ -961,7 +961,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheReturnType._CacheStatus);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(idnumber, false);
                     mtdSignature.Add(extent, false);
                     RunMethodS("SetIdInfo", mtdSignature);
@@ -994,7 +994,7 @@ public class ResultSetOld : AbstractResultSet
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheReturnType._CacheVoid);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSignature.Add(ClassName, false);
                     mtdSignature.Add(QueryName, false);
                     mtdSignature.Add(p1, false);

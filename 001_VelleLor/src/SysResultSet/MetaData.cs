@@ -107,7 +107,7 @@ namespace SysResultSet
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                        mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("columnIndex", mtdSignature);
                         // The cast matches SetReturnType(String) above; if the declared return
                         // type changes, this cast must change with it or it throws
@@ -348,7 +348,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // A null fullname is sent as a null argument, which leaves the choice to the
                     // server method's default.
                     mtdSignature.Add(fullname, false);
@@ -382,7 +382,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     this.RunMethodS("%Display", mtdSignature);
                     return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
                 
@@ -413,7 +413,7 @@ namespace SysResultSet
                 try
                 {
                     // The Int64 return type must match the CacheIntReturnValue cast below.
-                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Int64);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mtdSignature.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
                     return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -444,7 +444,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "columnIndexDisplayToLogical", mtdSignature);
                     return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -475,7 +475,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "columnIndexIsValid", mtdSignature);
                     return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -502,7 +502,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "columnIndexLogicalToDisplay", mtdSignature);
                     return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -536,7 +536,7 @@ namespace SysResultSet
                 {
                     // The Stream return type comes back as binary, so the result is a byte array
                     // holding the object reference, not a parsed object.
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Stream);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("columnsGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
                 
@@ -567,7 +567,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Stream);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("columnsGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -599,7 +599,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("columnsGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
                 
@@ -626,7 +626,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("columnsGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -656,7 +656,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "columnsIsValid", mtdSignature);
                     return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -684,7 +684,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Stream);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("objectsGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
                 
@@ -711,7 +711,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Stream);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("objectsGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -739,7 +739,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("objectsGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
                 
@@ -766,7 +766,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("objectsGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -793,7 +793,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "objectsIsValid", mtdSignature);
                     return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -821,7 +821,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Stream);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("parametersGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
                 
@@ -848,7 +848,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Stream);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("parametersGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -876,7 +876,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("parametersGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
                 
@@ -903,7 +903,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("parametersGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -930,7 +930,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "parametersIsValid", mtdSignature);
                     return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -961,7 +961,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     this.RunMethodS("print", mtdSignature);
                     return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
                 
@@ -991,7 +991,7 @@ namespace SysResultSet
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSignature.Add(pMetadata, false);
                     this.RunMethodS("printMetaData", mtdSignature);
                     return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;

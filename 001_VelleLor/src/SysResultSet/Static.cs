@@ -6,6 +6,7 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 using SysLibrary;
 using SysSYSTEM;
+using CacheObject = InterSystems.Data.CacheTypes.CacheObject;
 
 namespace SysResultSet
 {

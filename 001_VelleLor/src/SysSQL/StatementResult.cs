@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.DataDescr;
 
 
 using InterSystems.Data.CacheTypes;
@@ -38,17 +37,17 @@ static StatementResult() {
 
    // %CurrentResult is recorded with type 0 rather than a CacheType constant, which fits the
    // getter returning a generic CacheObject.
-   PropertyInfoColn.Add(new PropertyInfo("%CurrentResult", 0, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 65001L));
-   PropertyInfoColn.Add(new PropertyInfo("%Message", CacheType.tString, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 1518L));
-   PropertyInfoColn.Add(new PropertyInfo("%OutputColumnCount", CacheType.tInt, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 30524L));
-   PropertyInfoColn.Add(new PropertyInfo("%OutputValues", CacheType.tString, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 59197L));
-   PropertyInfoColn.Add(new PropertyInfo("%ROWCOUNT", CacheType.tInt, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 30524L));
-   PropertyInfoColn.Add(new PropertyInfo("%ROWID", CacheType.tString, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 1518L));
-   PropertyInfoColn.Add(new PropertyInfo("%ResultColumnCount", CacheType.tInt, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 30524L));
-   PropertyInfoColn.Add(new PropertyInfo("%SQLCODE", CacheType.tInt, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 30524L));
-   PropertyInfoColn.Add(new PropertyInfo("%StatementType", CacheType.tInt, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 30524L));
-   PropertyInfoColn.Add(new PropertyInfo("%StatementTypeName", CacheType.tString, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 63983L));
-   PropertyInfoColn.Add(new PropertyInfo("%routine", CacheType.tString, PropertyInfo.PropertyRuntimeFlagMask.PROP_RUNTIMEFLAG_NONE, 1518L));
+   PropertyInfoColn.Add(new PropertyInfo("%CurrentResult", 0, ClientObjTypeId.tUnknown, 65001L));
+   PropertyInfoColn.Add(new PropertyInfo("%Message", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+   PropertyInfoColn.Add(new PropertyInfo("%OutputColumnCount", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+   PropertyInfoColn.Add(new PropertyInfo("%OutputValues", ClientTypeId.tString, ClientObjTypeId.tUnknown, 59197L));
+   PropertyInfoColn.Add(new PropertyInfo("%ROWCOUNT", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+   PropertyInfoColn.Add(new PropertyInfo("%ROWID", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+   PropertyInfoColn.Add(new PropertyInfo("%ResultColumnCount", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+   PropertyInfoColn.Add(new PropertyInfo("%SQLCODE", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+   PropertyInfoColn.Add(new PropertyInfo("%StatementType", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+   PropertyInfoColn.Add(new PropertyInfo("%StatementTypeName", ClientTypeId.tString, ClientObjTypeId.tUnknown, 63983L));
+   PropertyInfoColn.Add(new PropertyInfo("%routine", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
 
    // The keys must match the server member names exactly, including the leading percent sign and
    // case, or the lookup during validation will not find them.
@@ -180,7 +179,7 @@ public virtual string SysMessage {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tString);
+            sig.SetReturnType(this.Connection, ClientTypeId.tString);
             
             GetPropertyS("%Message", sig);
 
@@ -229,7 +228,7 @@ public virtual Nullable<long> SysOutputColumnCount {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tInt);
+            sig.SetReturnType(this.Connection, ClientTypeId.tInt);
             
             GetPropertyS("%OutputColumnCount", sig);
 
@@ -279,7 +278,7 @@ public virtual string SysOutputValues {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tString);
+            sig.SetReturnType(this.Connection, ClientTypeId.tString);
             
             GetPropertyS("%OutputValues", sig);
 
@@ -327,7 +326,7 @@ public virtual Nullable<long> SysROWCOUNT {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tInt);
+            sig.SetReturnType(this.Connection, ClientTypeId.tInt);
             
             GetPropertyS("%ROWCOUNT", sig);
 
@@ -375,7 +374,7 @@ public virtual string SysROWID {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tString);
+            sig.SetReturnType(this.Connection, ClientTypeId.tString);
             
             GetPropertyS("%ROWID", sig);
 
@@ -423,7 +422,7 @@ public virtual Nullable<long> SysResultColumnCount {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tInt);
+            sig.SetReturnType(this.Connection, ClientTypeId.tInt);
             
             GetPropertyS("%ResultColumnCount", sig);
 
@@ -471,7 +470,7 @@ public virtual Nullable<long> SysSQLCODE {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tInt);
+            sig.SetReturnType(this.Connection, ClientTypeId.tInt);
             
             GetPropertyS("%SQLCODE", sig);
 
@@ -519,7 +518,7 @@ public virtual Nullable<long> SysStatementType {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tInt);
+            sig.SetReturnType(this.Connection, ClientTypeId.tInt);
             
             GetPropertyS("%StatementType", sig);
 
@@ -571,7 +570,7 @@ public virtual string SysStatementTypeName {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tString);
+            sig.SetReturnType(this.Connection, ClientTypeId.tString);
             
             GetPropertyS("%StatementTypeName", sig);
 
@@ -601,7 +600,7 @@ public virtual string Sysroutine {
 
          InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
          try {            
-            sig.SetReturnType(this.Connection, CacheType.tString);
+            sig.SetReturnType(this.Connection, ClientTypeId.tString);
             
             GetPropertyS("%routine", sig);
 
@@ -651,7 +650,7 @@ static public string SysClassName(InterSystems.Data.CacheClient.CacheConnection 
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          // A null fullname is sent as a Nullable argument, and how the server treats an absent
          // flag is decided there.
@@ -681,7 +680,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysCurrentResultIsValid(I
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(value, false);
 
@@ -714,7 +713,7 @@ public virtual void SysDisplay() {
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tVoid);
+         sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
 
          RunMethodS("%Display", sig);
                                  
@@ -736,7 +735,7 @@ public virtual void SysDisplay(string pDelimiter) {
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tVoid);
+         sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
          
          sig.Add(pDelimiter, false);
 
@@ -764,7 +763,7 @@ public virtual void SysDisplayFormatted() {
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tVoid);
+         sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
 
          RunMethodS("%DisplayFormatted", sig);
                                  
@@ -786,7 +785,7 @@ public virtual void SysDisplayFormatted(string pFormat) {
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tVoid);
+         sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
          
          sig.Add(pFormat, false);
 
@@ -810,7 +809,7 @@ public virtual void SysDisplayFormatted(string pFormat, string pFileName) {
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tVoid);
+         sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
          
          sig.Add(pFormat, false);
          
@@ -836,7 +835,7 @@ public virtual void SysDisplayFormatted(string pFormat, string pFileName, ref Sy
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tVoid);
+         sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
          
          sig.Add(pFormat, false);
          
@@ -870,7 +869,7 @@ public virtual void SysDisplayFormatted(string pFormat, string pFileName, ref Sy
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tVoid);
+         sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
          
          sig.Add(pFormat, false);
          
@@ -942,7 +941,7 @@ static public Nullable<long> SysIsA(InterSystems.Data.CacheClient.CacheConnectio
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tInt);
+         sig.SetReturnType(conn, ClientTypeId.tInt);
          
          sig.Add(isclass, false);
 
@@ -970,7 +969,7 @@ static public string SysMessageDisplayToLogical(InterSystems.Data.CacheClient.Ca
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -998,7 +997,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysMessageIsValid(InterSy
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(_argument1, false);
 
@@ -1026,7 +1025,7 @@ static public string SysMessageLogicalToDisplay(InterSystems.Data.CacheClient.Ca
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1058,7 +1057,7 @@ public virtual Nullable<long> SysMoreResults() {
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tInt);
+         sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 
          RunMethodS("%MoreResults", sig);
                                  
@@ -1089,7 +1088,7 @@ public virtual Nullable<long> SysNext() {
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tInt);
+         sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 
          RunMethodS("%Next", sig);
                                  
@@ -1116,7 +1115,7 @@ public virtual Nullable<long> SysNext(ref InterSystems.Data.CacheTypes.CacheStat
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tInt);
+         sig.SetReturnType(this.Connection, ClientTypeId.tInt);
          
          // The status overload of Add takes the connection so the status can be marshalled; true
          // makes it by reference.
@@ -1151,7 +1150,7 @@ public virtual string SysNextOutputValue() {
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tString);
+         sig.SetReturnType(this.Connection, ClientTypeId.tString);
 
          RunMethodS("%NextOutputValue", sig);
                                  
@@ -1178,7 +1177,7 @@ public virtual string SysNextOutputValue(ref Nullable<long> pPosition) {
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
       try {
          
-         sig.SetReturnType(this.Connection, CacheType.tString);
+         sig.SetReturnType(this.Connection, ClientTypeId.tString);
          
          sig.Add(pPosition, true);
 
@@ -1240,7 +1239,7 @@ static public Nullable<long> SysOutputColumnCountDisplayToLogical(InterSystems.D
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tInt);
+         sig.SetReturnType(conn, ClientTypeId.tInt);
          
          sig.Add(_argument1, false);
 
@@ -1268,7 +1267,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysOutputColumnCountIsVal
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(_argument1, false);
 
@@ -1296,7 +1295,7 @@ static public string SysOutputColumnCountLogicalToDisplay(InterSystems.Data.Cach
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1324,7 +1323,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysOutputValuesIsValid(In
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(value, false);
 
@@ -1352,7 +1351,7 @@ static public Nullable<long> SysROWCOUNTDisplayToLogical(InterSystems.Data.Cache
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tInt);
+         sig.SetReturnType(conn, ClientTypeId.tInt);
          
          sig.Add(_argument1, false);
 
@@ -1380,7 +1379,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysROWCOUNTIsValid(InterS
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(_argument1, false);
 
@@ -1408,7 +1407,7 @@ static public string SysROWCOUNTLogicalToDisplay(InterSystems.Data.CacheClient.C
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1436,7 +1435,7 @@ static public string SysROWIDDisplayToLogical(InterSystems.Data.CacheClient.Cach
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1464,7 +1463,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysROWIDIsValid(InterSyst
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(_argument1, false);
 
@@ -1492,7 +1491,7 @@ static public string SysROWIDLogicalToDisplay(InterSystems.Data.CacheClient.Cach
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1520,7 +1519,7 @@ static public Nullable<long> SysResultColumnCountDisplayToLogical(InterSystems.D
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tInt);
+         sig.SetReturnType(conn, ClientTypeId.tInt);
          
          sig.Add(_argument1, false);
 
@@ -1548,7 +1547,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysResultColumnCountIsVal
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(_argument1, false);
 
@@ -1576,7 +1575,7 @@ static public string SysResultColumnCountLogicalToDisplay(InterSystems.Data.Cach
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1604,7 +1603,7 @@ static public Nullable<long> SysSQLCODEDisplayToLogical(InterSystems.Data.CacheC
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tInt);
+         sig.SetReturnType(conn, ClientTypeId.tInt);
          
          sig.Add(_argument1, false);
 
@@ -1632,7 +1631,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysSQLCODEIsValid(InterSy
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(_argument1, false);
 
@@ -1660,7 +1659,7 @@ static public string SysSQLCODELogicalToDisplay(InterSystems.Data.CacheClient.Ca
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1688,7 +1687,7 @@ static public Nullable<long> SysStatementTypeDisplayToLogical(InterSystems.Data.
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tInt);
+         sig.SetReturnType(conn, ClientTypeId.tInt);
          
          sig.Add(_argument1, false);
 
@@ -1716,7 +1715,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysStatementTypeIsValid(I
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(_argument1, false);
 
@@ -1744,7 +1743,7 @@ static public string SysStatementTypeLogicalToDisplay(InterSystems.Data.CacheCli
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1772,7 +1771,7 @@ static public string SysStatementTypeNameDisplayToLogical(InterSystems.Data.Cach
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1800,7 +1799,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysStatementTypeNameIsVal
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(_argument1, false);
 
@@ -1828,7 +1827,7 @@ static public string SysStatementTypeNameLogicalToDisplay(InterSystems.Data.Cach
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1856,7 +1855,7 @@ static public string SysroutineDisplayToLogical(InterSystems.Data.CacheClient.Ca
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 
@@ -1884,7 +1883,7 @@ static public InterSystems.Data.CacheTypes.CacheStatus SysroutineIsValid(InterSy
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tStatus);
+         sig.SetReturnType(conn, ClientTypeId.tStatus);
          
          sig.Add(_argument1, false);
 
@@ -1912,7 +1911,7 @@ static public string SysroutineLogicalToDisplay(InterSystems.Data.CacheClient.Ca
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
          
-         sig.SetReturnType(conn, CacheType.tString);
+         sig.SetReturnType(conn, ClientTypeId.tString);
          
          sig.Add(_argument1, false);
 

@@ -132,7 +132,7 @@ namespace SysSQL
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_STRING);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tString);
                     // Passed by value; a null fullname is sent as a null argument and left to the
                     // server to interpret.
                     _cms__.Add(fullname, false);
@@ -166,7 +166,7 @@ namespace SysSQL
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_STATUS);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, CustomResultSet.ServerClassName, "%GetSerializedMetadata", _cms__);
                     return ((CacheStatusReturnValue)_cms__.ReturnValue).Value;
                 }
@@ -196,7 +196,7 @@ namespace SysSQL
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_STATUS);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // The true flag marks the argument as by-reference, so the server's output can
                     // be read back from Arguments[0] after the call.
                     _cms__.Add(pMetadata, true);
@@ -231,7 +231,7 @@ namespace SysSQL
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_INTEGER);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tInt);
                     _cms__.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, CustomResultSet.ServerClassName, "%IsA", _cms__);
                     // The result is nullable; a value of 1 means the class is, or derives from,
@@ -377,7 +377,7 @@ namespace SysSQL.Manager
                     CacheMethodSignature _cms__ = Connection.GetMtdSignature();
                     try
                     {
-                        _cms__.SetReturnType(Connection, (int)CacheReturnType.CXNTYPE_CACHE_STRING);
+                        _cms__.SetReturnType(Connection, (int)ClientTypeId.tString);
                         base.GetPropertyS("Message", _cms__);
                         return ((CacheStringReturnValue)_cms__.ReturnValue).Value;
                     }
@@ -432,7 +432,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_STRING);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tString);
                     _cms__.Add(fullname, false);
                     CacheObject.RunClassMethodS(conn, Messages.ServerClassName, "%ClassName", _cms__);
                     return ((CacheStringReturnValue)_cms__.ReturnValue).Value;
@@ -459,7 +459,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_STATUS);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, Messages.ServerClassName, "%GetSerializedMetadata", _cms__);
                     return ((CacheStatusReturnValue)_cms__.ReturnValue).Value;
                 }
@@ -485,7 +485,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_STATUS);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     _cms__.Add(pMetadata, true);
                     CacheObject.RunClassMethodS(conn, Messages.ServerClassName, "%GetSerializedMetadata", _cms__);
                     pMetadata = ((CacheStringArgument)_cms__.Arguments[0]).Value;
@@ -516,7 +516,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_INTEGER);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tInt);
                     _cms__.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, Messages.ServerClassName, "%IsA", _cms__);
                     return ((CacheIntReturnValue)_cms__.ReturnValue).Value;
@@ -548,7 +548,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = Connection.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(Connection, (int)CacheReturnType.CXNTYPE_CACHE_INTEGER);
+                    _cms__.SetReturnType(Connection, (int)ClientTypeId.tInt);
                     base.RunMethodS("%SetIterator", _cms__);
                     return ((CacheIntReturnValue)_cms__.ReturnValue).Value;
                 }
@@ -575,7 +575,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = Connection.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(Connection, (int)CacheReturnType.CXNTYPE_CACHE_INTEGER);
+                    _cms__.SetReturnType(Connection, (int)ClientTypeId.tInt);
                     // A null pRowNumber is sent as a null argument rather than picking the
                     // parameterless overload.
                     _cms__.Add(pRowNumber, false);
@@ -608,7 +608,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = Connection.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(Connection, (int)CacheReturnType.CXNTYPE_CACHE_INTEGER);
+                    _cms__.SetReturnType(Connection, (int)ClientTypeId.tInt);
                     base.RunMethodS("Count", _cms__);
                     return ((CacheIntReturnValue)_cms__.ReturnValue).Value;
                 }
@@ -639,7 +639,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = Connection.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(Connection, (int)CacheReturnType.CXNTYPE_NONE);
+                    _cms__.SetReturnType(Connection, (int)ClientTypeId.tVoid);
                     _cms__.Add(pMessage, false);
                     base.RunMethodS("Insert", _cms__);
                 }
@@ -669,7 +669,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_STRING);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tString);
                     _cms__.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Messages.ServerClassName, "MessageDisplayToLogical", _cms__);
                     return ((CacheStringReturnValue)_cms__.ReturnValue).Value;
@@ -700,7 +700,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_STATUS);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     _cms__.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Messages.ServerClassName, "MessageIsValid", _cms__);
                     return ((CacheStatusReturnValue)_cms__.ReturnValue).Value;
@@ -731,7 +731,7 @@ namespace SysSQL.Manager
                 CacheMethodSignature _cms__ = conn.GetMtdSignature();
                 try
                 {
-                    _cms__.SetReturnType(conn, (int)CacheReturnType.CXNTYPE_CACHE_STRING);
+                    _cms__.SetReturnType(conn, (int)ClientTypeId.tString);
                     _cms__.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Messages.ServerClassName, "MessageLogicalToDisplay", _cms__);
                     return ((CacheStringReturnValue)_cms__.ReturnValue).Value;

@@ -10,6 +10,7 @@ using global::InterSystems.Data.CacheTypes;
 using global::InterSystems.Data.CacheClient;
 using global::InterSystems.Data.CacheClient.ObjBind;
 using global::InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 public class Submit : CacheObject
 {

@@ -6,8 +6,8 @@ namespace SysZEN
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
-    using InterSystems.Globalization;
     /// <summary>
     /// Client proxy for the server class %ZEN.application. Every server call locks the shared
     /// connection, builds a method signature, runs the call and then clears the signature, so calls
@@ -126,7 +126,7 @@ namespace SysZEN
                     {
                         // The return type must be set before the fetch so the reply is read as a
                         // status. The cast below relies on this.
-                        ms.SetReturnType(this.Connection, CacheDataTypeId.Status);
+                        ms.SetReturnType(this.Connection, ClientTypeId.tStatus);
                         this.GetPropertyS(
                             "%StatusCode"
                             , ms);
@@ -202,7 +202,7 @@ namespace SysZEN
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.VarString);
+                    ms.SetReturnType(conn, ClientTypeId.tString);
 // A null fullname is passed as is. How the server treats it against its default of 0 is up to the
 // server.
 ms.Add(
@@ -243,7 +243,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.None);
+                    ms.SetReturnType(conn, ClientTypeId.tVoid);
                     CacheObject.RunClassMethodS(
                         conn
                         , SysZEN.application.ServerClassName
@@ -276,7 +276,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.None);
+                    ms.SetReturnType(conn, ClientTypeId.tVoid);
 ms.Add(
                         pSuper
                         , false);
@@ -312,7 +312,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.None);
+                    ms.SetReturnType(conn, ClientTypeId.tVoid);
 // Arguments are positional, so pSuper must be added before pCSSLevel.
 ms.Add(
                         pSuper
@@ -354,7 +354,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.None);
+                    ms.SetReturnType(conn, ClientTypeId.tVoid);
                     CacheObject.RunClassMethodS(
                         conn
                         , SysZEN.application.ServerClassName
@@ -389,7 +389,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.None);
+                    ms.SetReturnType(conn, ClientTypeId.tVoid);
                     // Passing true marks the argument as by reference. The server can change it,
                     // and the new value is read back from Arguments below.
                     ms.Add(pUserPackages, true);
@@ -434,7 +434,7 @@ ms.Add(
                 {
                     // The server returns %Boolean, but it is read as an integer, so callers get 1
                     // or 0 (or null) rather than a bool.
-                    ms.SetReturnType(conn, CacheDataTypeId.Integer);
+                    ms.SetReturnType(conn, ClientTypeId.tInt);
 ms.Add(
                         isclass
                         , false);
@@ -473,7 +473,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.VarString);
+                    ms.SetReturnType(conn, ClientTypeId.tString);
 ms.Add(
                         pFile
                         , false);
@@ -512,7 +512,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.VarString);
+                    ms.SetReturnType(conn, ClientTypeId.tString);
 ms.Add(
                         pFile
                         , false);
@@ -551,7 +551,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.Status);
+                    ms.SetReturnType(conn, ClientTypeId.tStatus);
 ms.Add(
                         value
                         , false);
@@ -591,7 +591,7 @@ ms.Add(
                 {
                     // No argument is sent here, so the server method runs with an empty argument
                     // list.
-                    ms.SetReturnType(conn, CacheDataTypeId.VarString);
+                    ms.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(
                         conn
                         , SysZEN.application.ServerClassName
@@ -624,7 +624,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.VarString);
+                    ms.SetReturnType(conn, ClientTypeId.tString);
 ms.Add(
                         _argument1
                         , false);
@@ -675,7 +675,7 @@ ms.Add(
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(this.Connection, CacheDataTypeId.Status);
+                    ms.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     ms.Add(pResources, true);
                     this.RunMethodS(
                         "%OnGetJSResources"

@@ -4,13 +4,6 @@ namespace TalleBex
 
   public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// Name of the server class that the static methods call. It must match the server class
-    /// exactly, since RunClassMethodS finds methods by this name plus the method name strings. The
-    /// lock, call, clear and post-process pattern repeats in every method here, so a change to it
-    /// has to be made in each one.
-    /// </summary>
-    public const string ServerClassName = "TalleBex.BestStrg";
 
     /// <summary>
     /// Annahmeschein_Drucktyp class method 'GetObjectId'.

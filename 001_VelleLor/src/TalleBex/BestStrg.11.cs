@@ -11,11 +11,6 @@ namespace TalleBex
 
     public partial class BestStrg : CachePersistent
     {
-        /// <summary>
-        /// Must match the class name on the server exactly; every static call below sends it to
-        /// select the server class.
-        /// </summary>
-        public const String ServerClassName = "TalleBex.BestStrg";
 
         /// <summary>
         /// Asks the server whether value is acceptable for the footer setting of cash payment. No
@@ -900,31 +895,6 @@ namespace TalleBex
                     sig.Add(newid, false);
                     this.RunMethodS("BestellungFusstextSetObjectId", sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
-                }
-                finally
-                {
-                    sig.Clear();
-                    Connection.PostProcessing();
-                }
-            }
-        }
-
-        /// <summary>
-        /// Reads the linked footer record of orders as serialized bytes, with no force argument
-        /// sent.
-        /// </summary>
-        public virtual Byte[] BestellungGebFussGetObject()
-        {
-            lock (Connection)
-            {
-                AssertIsConnected();
-                Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
-                CacheMethodSignature sig = Connection.GetMtdSignature();
-                try
-                {
-                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
-                    this.RunMethodS("BestellungGebFussGetObject", sig);
-                    return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
                 finally
                 {

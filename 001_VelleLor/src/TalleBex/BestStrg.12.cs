@@ -5,11 +5,6 @@ namespace TalleBex {
 
     public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent 
     {
-    	/// <summary>
-    	/// Name of the server class that every static method here calls through RunClassMethodS. It
-    	/// has to match the class name on the server exactly.
-    	/// </summary>
-    	public const System.String ServerClassName = "TalleBex.BestStrg";
         /// <summary>
         /// Reads the linked footer form object as raw bytes. force is passed to the server method
         /// unchanged. The overload below sends no argument at all.

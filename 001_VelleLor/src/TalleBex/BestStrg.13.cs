@@ -6,11 +6,6 @@ namespace TalleBex
 public partial class @BestStrg : CachePersistent
 {
   /// <summary>
-  /// Hides the base constant. Every static call in this file passes it as the server class to run
-  /// against, so it must match the server class name exactly.
-  /// </summary>
-  public new const string ServerClassName = "TalleBex.BestStrg";
-  /// <summary>
   /// Looks up the form text index for K1. The id argument is sent by reference, so whatever the
   /// server writes to it replaces the caller's value after the call.
   /// </summary>
@@ -283,7 +278,7 @@ public partial class @BestStrg : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
-        mtdsig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+        mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("GebindescheinDrucktypGetObject", mtdsig);
         return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
       } finally { mtdsig.Clear();Connection.PostProcessing(); }
@@ -300,7 +295,7 @@ public partial class @BestStrg : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
-        mtdsig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+        mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdsig.Add(force, false);
         RunMethodS("GebindescheinDrucktypGetObject", mtdsig);
         return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -443,7 +438,7 @@ public partial class @BestStrg : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
-        mtdsig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+        mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("GebindescheinEMailTextGetObject", mtdsig);
         return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
       } finally { mtdsig.Clear();Connection.PostProcessing(); }
@@ -460,7 +455,7 @@ public partial class @BestStrg : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
-        mtdsig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+        mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdsig.Add(force, false);
         RunMethodS("GebindescheinEMailTextGetObject", mtdsig);
         return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -566,7 +561,7 @@ public partial class @BestStrg : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
-        mtdsig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+        mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("GebindescheinFusstextGetObject", mtdsig);
         return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
       } finally { mtdsig.Clear();Connection.PostProcessing(); }
@@ -583,7 +578,7 @@ public partial class @BestStrg : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
-        mtdsig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+        mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdsig.Add(force, false);
         RunMethodS("GebindescheinFusstextGetObject", mtdsig);
         return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;

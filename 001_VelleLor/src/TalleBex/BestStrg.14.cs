@@ -7,11 +7,6 @@ namespace TalleBex
 {
     public partial class BestStrg: CachePersistent
     {
-        /// <summary>
-        /// Server-side class name that every static call below is sent to; it must match the class
-        /// name on the server exactly, or each RunClassMethodS call will target a different class.
-        /// </summary>
-        public const string ServerClassName = "TalleBex.BestStrg";
         
         /// <summary>
         /// Reports whether the footer index holds an entry for K1 and passes the matching id back
@@ -33,7 +28,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Boolean);
+                    _signature.SetReturnType(conn,ClientTypeId.tBool);
                     _signature.Add(K1,conn,typeof(TalleBex.SD.Fusstext),false);
                     // The true flag marks id as an in/out argument; without it, the server's value
                     // would not come back into the ref parameter.
@@ -75,7 +70,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Status);
+                    _signature.SetReturnType(conn,ClientTypeId.tStatus);
                     _signature.Add(value,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GebindescheinFusstextIsValid",_signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -110,7 +105,7 @@ namespace TalleBex
                             CacheMethodSignature _signature =Connection.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(Connection,CacheDataType.Status);
+                    _signature.SetReturnType(Connection,ClientTypeId.tStatus);
                  _signature.Add(newvalue,false);
                  // RunMethodS runs the method on this open object's server instance, unlike the
                  // static RunClassMethodS calls.
@@ -142,7 +137,7 @@ namespace TalleBex
                             CacheMethodSignature _signature =Connection.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(Connection,CacheDataType.Status);
+                    _signature.SetReturnType(Connection,ClientTypeId.tStatus);
                  _signature.Add(newid,false);
                  RunMethodS("GebindescheinFusstextSetObjectId",_signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -173,7 +168,7 @@ namespace TalleBex
                             CacheMethodSignature _signature =Connection.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(Connection,CacheDataType.Binary);
+                    _signature.SetReturnType(Connection,ClientTypeId.tBinary);
                  RunMethodS("GebindescheinGebFussGetObject",_signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
                 }
@@ -202,7 +197,7 @@ namespace TalleBex
                             CacheMethodSignature _signature =Connection.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(Connection,CacheDataType.Binary);
+                    _signature.SetReturnType(Connection,ClientTypeId.tBinary);
                  _signature.Add(force,false);
                  RunMethodS("GebindescheinGebFussGetObject",_signature);
                     return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -233,7 +228,7 @@ namespace TalleBex
                             CacheMethodSignature _signature =Connection.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(Connection,CacheDataType.String);
+                    _signature.SetReturnType(Connection,ClientTypeId.tString);
                  RunMethodS("GebindescheinGebFussGetObjectId",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
                 }
@@ -261,7 +256,7 @@ namespace TalleBex
                             CacheMethodSignature _signature =Connection.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(Connection,CacheDataType.String);
+                    _signature.SetReturnType(Connection,ClientTypeId.tString);
                  _signature.Add(force,false);
                  RunMethodS("GebindescheinGebFussGetObjectId",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -291,7 +286,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Boolean);
+                    _signature.SetReturnType(conn,ClientTypeId.tBool);
                     _signature.Add(K1,conn,typeof(TalleBex.SD.FormGebFuss),false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GebindescheinGebFussIndexExists",_signature);
                     return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -321,7 +316,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Boolean);
+                    _signature.SetReturnType(conn,ClientTypeId.tBool);
                     _signature.Add(K1,conn,typeof(TalleBex.SD.FormGebFuss),false);
                     // The true flag marks id as by-reference, so the matching row id can come back
                     // to the caller.
@@ -356,7 +351,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Status);
+                    _signature.SetReturnType(conn,ClientTypeId.tStatus);
                     _signature.Add(value,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GebindescheinGebFussIsValid",_signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -386,7 +381,7 @@ namespace TalleBex
                             CacheMethodSignature _signature =Connection.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(Connection,CacheDataType.Status);
+                    _signature.SetReturnType(Connection,ClientTypeId.tStatus);
                  _signature.Add(newvalue,false);
                  RunMethodS("GebindescheinGebFussSetObject",_signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -416,7 +411,7 @@ namespace TalleBex
                             CacheMethodSignature _signature =Connection.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(Connection,CacheDataType.Status);
+                    _signature.SetReturnType(Connection,ClientTypeId.tStatus);
                  _signature.Add(newid,false);
                  RunMethodS("GebindescheinGebFussSetObjectId",_signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -446,7 +441,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Int);
+                    _signature.SetReturnType(conn,ClientTypeId.tInt);
                     _signature.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GenerierungOPTextDisplayToLogical",_signature);
                     return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -476,7 +471,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Status);
+                    _signature.SetReturnType(conn,ClientTypeId.tStatus);
                     _signature.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GenerierungOPTextIsValid",_signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -506,7 +501,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GenerierungOPTextLogicalToDisplay",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -568,7 +563,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Int);
+                    _signature.SetReturnType(conn,ClientTypeId.tInt);
                     _signature.Add(DebiOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetGebindeVerrechnenByDebi",_signature);
                     return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -598,7 +593,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandEMail",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -624,7 +619,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandKurzname",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -650,7 +645,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandName",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -676,7 +671,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandOrt",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -702,7 +697,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandPlz",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -728,7 +723,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandStrasse",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -754,7 +749,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -780,7 +775,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon2",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -839,7 +834,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Int);
+                    _signature.SetReturnType(conn,ClientTypeId.tInt);
                     _signature.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandantnr",_signature);
                     return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -868,7 +863,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Int);
+                    _signature.SetReturnType(conn,ClientTypeId.tInt);
                     _signature.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"HerkunftDisplayToLogical",_signature);
                     return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -897,7 +892,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Status);
+                    _signature.SetReturnType(conn,ClientTypeId.tStatus);
                     _signature.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"HerkunftIsValid",_signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -926,7 +921,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.String);
+                    _signature.SetReturnType(conn,ClientTypeId.tString);
                     _signature.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"HerkunftLogicalToDisplay",_signature);
                     return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -956,7 +951,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Status);
+                    _signature.SetReturnType(conn,ClientTypeId.tStatus);
                     _signature.Add(K1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",_signature);
                     return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -987,7 +982,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Status);
+                    _signature.SetReturnType(conn,ClientTypeId.tStatus);
                     _signature.Add(K1,false);
                     _signature.Add(concurrency,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",_signature);
@@ -1017,7 +1012,7 @@ namespace TalleBex
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.SetReturnType(conn,CacheDataType.Boolean);
+                    _signature.SetReturnType(conn,ClientTypeId.tBool);
                     _signature.Add(K1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",_signature);
                     return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;

@@ -5,8 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 
 public partial class BestStrg : CachePersistent {
-  /// <summary>Caché class name is TalleBex.BestStrg.</summary>
-  public const string ServerClassName = "TalleBex.BestStrg";
   /// <summary>Checks on the server whether an object exists for the IDKEY K1.</summary>
   /// <param name="conn">Open CacheConnection object</param>
   /// <param name="K1">argument K1</param>

@@ -6,12 +6,6 @@ using System.Reflection;
 namespace TalleBex {
 public partial class BestStrg : CachePersistent
 {
-		/// <summary>
-		/// Server-side class name every call below is sent to; it must match the class on the
-		/// server exactly, since each method is resolved there by this name plus the method name
-		/// string.
-		/// </summary>
-		public new const string ServerClassName = "TalleBex.BestStrg";
 
 	new public static CacheStatus IsBestellartInaktivIsValid(CacheConnection conn) {
     // Each call locks the connection because the signature object returned by GetMtdSignature is

@@ -15,14 +15,8 @@ namespace TalleBex
 	/// proxy holds on Connection. Every call locks the connection object for its whole round trip,
 	/// so calls that share one connection run one after another.
 	/// </summary>
-	public class BestStrg : CachePersistent
+	public partial class BestStrg : CachePersistent
 	{
-
-		/// <summary>
-		/// Every static call sends this name to the server, so it must match the server class
-		/// exactly. A mismatch shows up only when a call is made.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.BestStrg";
 
 
 

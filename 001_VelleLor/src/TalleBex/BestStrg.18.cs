@@ -2,11 +2,6 @@ using System;
 
 namespace TalleBex {
     public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent {
-        /// <summary>
-        /// The server class name that every static call in this file resolves against; it has to
-        /// match the server class exactly, because the static wrappers pass it by name.
-        /// </summary>
-        public const string ServerClassName = "TalleBex.BestStrg";
         public virtual string OffertenanfrageFusstextGetObjectId() {
             // Each instance call holds the connection lock for the whole round trip. The signature
             // object comes from the connection, and it is filled, run, read and cleared under that
@@ -27,7 +22,7 @@ namespace TalleBex {
                     // The return type has to be declared before RunMethodS. The cast below assumes
                     // Varchar produces a CacheStringReturnValue, so these two must be changed
                     // together.
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Varchar);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("OffertenanfrageFusstextGetObjectId", retsig);
                     // The value is read inside try, before Clear runs in finally. Once Clear has
                     // run, the signature's return value can no longer be relied on.
@@ -48,7 +43,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Varchar);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     retsig.Add(force, false);
                     RunMethodS("OffertenanfrageFusstextGetObjectId", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)retsig.ReturnValue).Value;
@@ -69,7 +64,7 @@ namespace TalleBex {
                 try {
                     // Bit maps to a nullable bool, so callers must handle null as well as true and
                     // false.
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Bit);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // K1 is passed with its proxy type so the provider can marshal it as an object
                     // reference and not as a plain value.
                     ___mtdsig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
@@ -90,7 +85,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Bit);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ___mtdsig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                     // Adding id before K1, or inserting another argument between them, would shift
                     // this slot and break the read at Arguments[1].
@@ -115,7 +110,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ___mtdsig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OffertenanfrageFusstextIsValid", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -135,7 +130,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     retsig.Add(newvalue, false);
                     RunMethodS("OffertenanfrageFusstextSetObject", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)retsig.ReturnValue).Value;
@@ -155,7 +150,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     retsig.Add(newid, false);
                     RunMethodS("OffertenanfrageFusstextSetObjectId", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)retsig.ReturnValue).Value;
@@ -175,7 +170,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("OffertenanfrageGebFussGetObject", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)retsig.ReturnValue).Value;
                 } finally {
@@ -194,7 +189,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     retsig.Add(force, false);
                     RunMethodS("OffertenanfrageGebFussGetObject", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)retsig.ReturnValue).Value;
@@ -210,7 +205,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Varchar);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("OffertenanfrageGebFussGetObjectId", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)retsig.ReturnValue).Value;
                 } finally {
@@ -225,7 +220,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Varchar);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     retsig.Add(force, false);
                     RunMethodS("OffertenanfrageGebFussGetObjectId", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)retsig.ReturnValue).Value;
@@ -244,7 +239,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Bit);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ___mtdsig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OffertenanfrageGebFussIndexExists", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
@@ -263,7 +258,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Bit);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ___mtdsig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                     ___mtdsig.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OffertenanfrageGebFussIndexExists", ___mtdsig);
@@ -280,7 +275,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ___mtdsig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OffertenanfrageGebFussIsValid", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -296,7 +291,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     retsig.Add(newvalue, false);
                     RunMethodS("OffertenanfrageGebFussSetObject", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)retsig.ReturnValue).Value;
@@ -312,7 +307,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     retsig.Add(newid, false);
                     RunMethodS("OffertenanfrageGebFussSetObjectId", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)retsig.ReturnValue).Value;
@@ -331,7 +326,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     ___mtdsig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SAIntArtDisplayToLogical", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)___mtdsig.ReturnValue).Value;
@@ -350,7 +345,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ___mtdsig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SAIntArtIsValid", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -369,7 +364,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Varchar);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     ___mtdsig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SAIntArtLogicalToDisplay", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -388,7 +383,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     ___mtdsig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SammelabrechnungAnzKopienDisplayToLogical", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)___mtdsig.ReturnValue).Value;
@@ -407,7 +402,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ___mtdsig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SammelabrechnungAnzKopienIsValid", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -425,7 +420,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Varchar);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     ___mtdsig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SammelabrechnungAnzKopienLogicalToDisplay", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -441,7 +436,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("SammelabrechnungDrucktypGetObject", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)retsig.ReturnValue).Value;
                 } finally {
@@ -456,7 +451,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     retsig.Add(force, false);
                     RunMethodS("SammelabrechnungDrucktypGetObject", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)retsig.ReturnValue).Value;
@@ -472,7 +467,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Varchar);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("SammelabrechnungDrucktypGetObjectId", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)retsig.ReturnValue).Value;
                 } finally {
@@ -487,7 +482,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Varchar);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     retsig.Add(force, false);
                     RunMethodS("SammelabrechnungDrucktypGetObjectId", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)retsig.ReturnValue).Value;
@@ -506,7 +501,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Bit);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ___mtdsig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SammelabrechnungDrucktypIndexExists", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
@@ -524,7 +519,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Bit);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ___mtdsig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                     ___mtdsig.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SammelabrechnungDrucktypIndexExists", ___mtdsig);
@@ -541,7 +536,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
                 try {
-                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    ___mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ___mtdsig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SammelabrechnungDrucktypIsValid", ___mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -561,7 +556,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     retsig.Add(newvalue, false);
                     RunMethodS("SammelabrechnungDrucktypSetObject", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)retsig.ReturnValue).Value;
@@ -577,7 +572,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     retsig.Add(newid, false);
                     RunMethodS("SammelabrechnungDrucktypSetObjectId", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)retsig.ReturnValue).Value;
@@ -597,7 +592,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("SammelabrechnungEMailTextGetObject", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)retsig.ReturnValue).Value;
                 } finally {
@@ -612,7 +607,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     retsig.Add(force, false);
                     RunMethodS("SammelabrechnungEMailTextGetObject", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)retsig.ReturnValue).Value;
@@ -628,7 +623,7 @@ namespace TalleBex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature retsig = this.Connection.GetMtdSignature();
                 try {
-                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheType.Varchar);
+                    retsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("SammelabrechnungEMailTextGetObjectId", retsig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)retsig.ReturnValue).Value;
                 } finally {

@@ -6,11 +6,6 @@ using InterSystems.Data.CacheClient;
 public partial class BestStrg : CachePersistent
 {
 	/// <summary>
-	/// The static class methods below use this name to address the server class directly, because
-	/// they have no instance. The 'new' hides the base class constant of the same name.
-	/// </summary>
-	new public const string ServerClassName = "TalleBex.BestStrg";
-	/// <summary>
 	/// Returns the stored object id of the print type reference as a string, without passing the
 	/// force argument.
 	/// </summary>
@@ -30,7 +25,7 @@ public partial class BestStrg : CachePersistent
 			// it is cleared in the finally block and never kept past this method.
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TeilAnnahmescheinDrucktypGetObjectId", _signature );
 				// This cast must match the return type declared in SetReturnType above; changing
 				// one without the other makes this line throw an InvalidCastException.
@@ -63,7 +58,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(Connection, ClientTypeId.tString);
 				// Arguments are added in the order the server method declares them. Here force is
 				// the only one.
 				_signature.Add(force, false);
@@ -95,7 +90,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(conn, ClientTypeId.tStatus);
 				_signature.Add(value, false);
 				// Runs as a class method under ServerClassName, so no object has to be open on the
 				// server.
@@ -125,7 +120,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				_signature.Add(newvalue, false);
 				RunMethodS("TeilAnnahmescheinDrucktypSetObject", _signature );
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -153,7 +148,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				_signature.Add(newid, false);
 				RunMethodS("TeilAnnahmescheinDrucktypSetObjectId", _signature );
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -181,7 +176,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheBinary);
+				_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TeilAnnahmescheinEMailTextGetObject", _signature );
 				return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
 			}
@@ -208,7 +203,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheBinary);
+				_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				_signature.Add(force, false);
 				RunMethodS("TeilAnnahmescheinEMailTextGetObject", _signature );
 				return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
@@ -232,7 +227,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TeilAnnahmescheinEMailTextGetObjectId", _signature );
 				return ((CacheStringReturnValue) _signature.ReturnValue).Value;
 			}
@@ -255,7 +250,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(Connection, ClientTypeId.tString);
 				_signature.Add(force, false);
 				RunMethodS("TeilAnnahmescheinEMailTextGetObjectId", _signature );
 				return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -282,7 +277,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(conn, ClientTypeId.tStatus);
 				_signature.Add(value, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TeilAnnahmescheinEMailTextIsValid", _signature);
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -310,7 +305,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				_signature.Add(newvalue, false);
 				RunMethodS("TeilAnnahmescheinEMailTextSetObject", _signature );
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -334,7 +329,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				_signature.Add(newid, false);
 				RunMethodS("TeilAnnahmescheinEMailTextSetObjectId", _signature );
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -361,7 +356,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheBinary);
+				_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TeilAnnahmescheinFusstextGetObject", _signature );
 				return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
 			}
@@ -384,7 +379,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheBinary);
+				_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				_signature.Add(force, false);
 				RunMethodS("TeilAnnahmescheinFusstextGetObject", _signature );
 				return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
@@ -408,7 +403,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TeilAnnahmescheinFusstextGetObjectId", _signature );
 				return ((CacheStringReturnValue) _signature.ReturnValue).Value;
 			}
@@ -431,7 +426,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(Connection, ClientTypeId.tString);
 				_signature.Add(force, false);
 				RunMethodS("TeilAnnahmescheinFusstextGetObjectId", _signature );
 				return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -457,7 +452,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(conn, ClientTypeId.tStatus);
 				_signature.Add(value, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TeilAnnahmescheinFusstextIsValid", _signature);
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -481,7 +476,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				_signature.Add(newvalue, false);
 				RunMethodS("TeilAnnahmescheinFusstextSetObject", _signature );
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -505,7 +500,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				_signature.Add(newid, false);
 				RunMethodS("TeilAnnahmescheinFusstextSetObjectId", _signature );
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -532,7 +527,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheBinary);
+				_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TeilAnnahmescheinGebFussGetObject", _signature );
 				return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
 			}
@@ -555,7 +550,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheBinary);
+				_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				_signature.Add(force, false);
 				RunMethodS("TeilAnnahmescheinGebFussGetObject", _signature );
 				return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
@@ -579,7 +574,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TeilAnnahmescheinGebFussGetObjectId", _signature );
 				return ((CacheStringReturnValue) _signature.ReturnValue).Value;
 			}
@@ -602,7 +597,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(Connection, ClientTypeId.tString);
 				_signature.Add(force, false);
 				RunMethodS("TeilAnnahmescheinGebFussGetObjectId", _signature );
 				return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -628,7 +623,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(conn, ClientTypeId.tStatus);
 				_signature.Add(value, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TeilAnnahmescheinGebFussIsValid", _signature);
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -652,7 +647,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				_signature.Add(newvalue, false);
 				RunMethodS("TeilAnnahmescheinGebFussSetObject", _signature );
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -676,7 +671,7 @@ public partial class BestStrg : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = Connection.GetMtdSignature();
 			try {
-				_signature.SetReturnType(Connection, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				_signature.Add(newid, false);
 				RunMethodS("TeilAnnahmescheinGebFussSetObjectId", _signature );
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -704,7 +699,7 @@ public partial class BestStrg : CachePersistent
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
 				// CacheInt is declared here, so the cast below must be CacheIntReturnValue.
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheInt);
+				_signature.SetReturnType(conn, ClientTypeId.tInt);
 				_signature.Add(_argument1, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TeilAnnahmescheinSpezEinstDisplayToLogical", _signature);
 				return ((CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -731,7 +726,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(conn, ClientTypeId.tStatus);
 				_signature.Add(_argument1, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TeilAnnahmescheinSpezEinstIsValid", _signature);
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -758,7 +753,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(conn, ClientTypeId.tString);
 				_signature.Add(_argument1, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TeilAnnahmescheinSpezEinstLogicalToDisplay", _signature);
 				return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -785,7 +780,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheInt);
+				_signature.SetReturnType(conn, ClientTypeId.tInt);
 				_signature.Add(_argument1, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TestGebinderetourenDisplayToLogical", _signature);
 				return ((CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -811,7 +806,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(conn, ClientTypeId.tStatus);
 				_signature.Add(_argument1, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TestGebinderetourenIsValid", _signature);
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -837,7 +832,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(conn, ClientTypeId.tString);
 				_signature.Add(_argument1, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TestGebinderetourenLogicalToDisplay", _signature);
 				return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -864,7 +859,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheInt);
+				_signature.SetReturnType(conn, ClientTypeId.tInt);
 				_signature.Add(_argument1, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TextOPDisplayToLogical", _signature);
 				return ((CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -890,7 +885,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheStatus);
+				_signature.SetReturnType(conn, ClientTypeId.tStatus);
 				_signature.Add(_argument1, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TextOPIsValid", _signature);
 				return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -916,7 +911,7 @@ public partial class BestStrg : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _signature = conn.GetMtdSignature();
 			try {
-				_signature.SetReturnType(conn, CacheMethodOutType.CacheString);
+				_signature.SetReturnType(conn, ClientTypeId.tString);
 				_signature.Add(_argument1, false);
 				RunClassMethodS(conn, TalleBex.BestStrg.ServerClassName, "TextOPLogicalToDisplay", _signature);
 				return ((CacheStringReturnValue) _signature.ReturnValue).Value;

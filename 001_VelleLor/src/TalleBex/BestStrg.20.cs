@@ -7,12 +7,6 @@ using InterSystems.Data.CacheClient;
 
 public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent {
 
-/// <summary>
-/// Server class name passed to every static class-method call below, so it must match the
-/// server-side class exactly or those calls cannot be resolved.
-/// </summary>
-public new const string ServerClassName = "TalleBex.BestStrg";
-
 // METHOD
 
 public virtual CacheStatus VorschlagLieferartSetObject(byte[] newvalue) {

@@ -6,7 +6,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace TalleBex
 {
@@ -15,7 +14,6 @@ namespace TalleBex
 	/// </summary>
 	public partial class BestStrg : CachePersistent
 	{
-		public const string ServerClassName = "TalleBex.BestStrg";
 		/// <summary>
 		/// This checksum is compared with the server class definition during
 		/// ValidateRuntimeMetaInfo. It must change whenever the server class changes.

@@ -8,11 +8,6 @@ namespace TalleBex
 {
   public partial class BestStrg : InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// The keyword new hides the base class constant of the same name. The static methods here pass
-    /// this value as the server class name.
-    /// </summary>
-    public new const string ServerClassName = "TalleBex.BestStrg";
     public virtual DBCore.ReportMailText TeilAnnahmescheinEMailText
     {
       get 

@@ -12,11 +12,6 @@ namespace TalleBex {
   #pragma warning disable 1591
   public partial class BestStrg : CachePersistent {
     #region Class methods
-    
-    /// <summary>
-    /// The name of this class as defined in Cach&eacute;.
-    /// </summary>
-    public const string ServerClassName = "TalleBex.BestStrg";
 
     /// <summary>
     /// Calls the server's <b>%DeleteExtent</b> method.</summary>

@@ -7,12 +7,6 @@ namespace TalleBex
 
 	public partial class BestStrg : CachePersistent
 	{
-	    /// <summary>
-	    /// Static calls have no instance to go through, so the server class is addressed by this
-	    /// name; it must match the server-side class exactly or every static call in this file
-	    /// fails.
-	    /// </summary>
-	    public const string ServerClassName = "TalleBex.BestStrg";
 
 	    /// <summary>
 	    /// Fetches the object linked through AbrechnungGebFuss from the server as a binary value.

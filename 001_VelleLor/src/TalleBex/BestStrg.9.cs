@@ -1,13 +1,12 @@
 namespace TalleBex
 {
 	using System; 
+	using CacheClient = InterSystems.Data.CacheClient;
 	using InterSystems.Data; 
 	using InterSystems.Data.CacheTypes; 
 	
 	public partial class BestStrg : CachePersistent
 	{
-		/// <summary>The Cache class name</summary>
-		new public const string ServerClassName = "TalleBex.BestStrg";
 		
 		
 		/// <summary>

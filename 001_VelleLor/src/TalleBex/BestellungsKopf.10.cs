@@ -2,11 +2,6 @@ namespace TalleBex
 {
     public partial class BestellungsKopf : global::InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// Every server call below passes this name, so it must match the class name on the server
-        /// exactly or each call fails there.
-        /// </summary>
-        public const string ServerClassName = "TalleBex.BestellungsKopf";
 
         /// <summary>
         /// Asks the server whether a text value is acceptable for the Abzug3MwstSatzExport property

@@ -1,4 +1,6 @@
 using System;
+using CacheClient = InterSystems.Data.CacheClient;
+using CacheTypes = InterSystems.Data.CacheTypes;
 
 using System.Reflection;
 using InterSystems.Data;
@@ -9,11 +11,6 @@ namespace TalleBex
 #region Persistent Class TalleBex.BestellungsKopf
   public partial class BestellungsKopf : CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// Name of the server class every static call below is sent to; new hides the base class
-    /// constant, so a rename must change this string.
-    /// </summary>
-    public new const string ServerClassName = "TalleBex.BestellungsKopf" ;
 
     /// <summary>
     /// Converts a display-form delivery time to its stored double; a null result comes back as a

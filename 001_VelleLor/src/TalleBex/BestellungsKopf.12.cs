@@ -6,11 +6,6 @@ namespace TalleBex
 	
 	public partial class BestellungsKopf : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Name of the server-side class that every class method call in this file is sent to. It
-		/// must match the server class exactly, because the static calls pass it by name.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.BestellungsKopf";
 		
 		public static CacheStatus BestellNrAbnehmerIsValid(CacheConnection conn, String _argument1)
 		{
@@ -169,7 +164,7 @@ namespace TalleBex
 				CacheMethodSignature __mtdSig = conn.GetMtdSignature();
 				try
 				{
-					__mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					__mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					// A proxy object argument needs the connection and its declared type so the
 					// provider can pass it as a server object reference.
 					__mtdSig.Add(K1, conn, typeof(TalleBex.SD.Bestellart), false);
@@ -195,7 +190,7 @@ namespace TalleBex
 				CacheMethodSignature __mtdSig = conn.GetMtdSignature();
 				try
 				{
-					__mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					__mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					__mtdSig.Add(K1, conn, typeof(TalleBex.SD.Bestellart), false);
 					// The true flag marks id as passed by reference, so the server can write the
 					// found object id back into this argument slot.
@@ -493,7 +488,7 @@ namespace TalleBex
 				CacheMethodSignature __mtdSig = conn.GetMtdSignature();
 				try
 				{
-					__mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					__mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					__mtdSig.Add(Oid, false);
 					RunClassMethodS(conn, ServerClassName, "BestellungHasRueckstandAnzGeb", __mtdSig);
 					return ((CacheBooleanReturnValue) __mtdSig.ReturnValue).Value;
@@ -518,7 +513,7 @@ namespace TalleBex
 				CacheMethodSignature __mtdSig = conn.GetMtdSignature();
 				try
 				{
-					__mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					__mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					__mtdSig.Add(Oid, false);
 					RunClassMethodS(conn, ServerClassName, "BestellungHasRueckstandMenge", __mtdSig);
 					return ((CacheBooleanReturnValue) __mtdSig.ReturnValue).Value;
@@ -564,7 +559,7 @@ namespace TalleBex
 				CacheMethodSignature __mtdSig = conn.GetMtdSignature();
 				try
 				{
-					__mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					__mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					__mtdSig.Add(K1, false);
 					__mtdSig.Add(K2, false);
 					RunClassMethodS(conn, ServerClassName, "BestellungsNrIndexExists", __mtdSig);
@@ -586,7 +581,7 @@ namespace TalleBex
 				CacheMethodSignature __mtdSig = conn.GetMtdSignature();
 				try
 				{
-					__mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					__mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					__mtdSig.Add(K1, false);
 					__mtdSig.Add(K2, false);
 					// The true flag marks id as by-reference. This is the only argument the server

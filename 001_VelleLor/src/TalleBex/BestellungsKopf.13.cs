@@ -1,12 +1,6 @@
 namespace TalleBex { using System; using System.Reflection; using InterSystems.Data.CacheTypes; using InterSystems.Data.CacheClient; 
 /// Inherits from CachePersistent class which knows how to store and retrieve other CacheObjects<br>
-public class BestellungsKopf : CachePersistent {
- /// <summary>
- /// Every method below sends this name to RunClassMethodS as the server class to run on. It must
- /// match the server class exactly, because a wrong name is caught only at run time, never by the
- /// compiler.
- /// </summary>
- public const string ServerClassName = "TalleBex.BestellungsKopf"; 
+public partial class BestellungsKopf : CachePersistent {
  /// Method BetragAbzug1EWInkl::DisplayToLogical<br>
  public static double? BetragAbzug1EWInklDisplayToLogical(CacheConnection conn, string _argument1) {try { System.Threading.Monitor.Enter(conn);
 // This runs while the connection's monitor is held, so threads sharing one connection make these

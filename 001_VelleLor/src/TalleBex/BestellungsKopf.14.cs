@@ -10,7 +10,7 @@ namespace TalleBex
 	/// LogicalToDisplay (double? to string). Eleven amounts give 33 methods, and every method
 	/// follows the same lock, build, run, clear and unlock sequence.
 	/// </summary>
-	public class BestellungsKopf : InterSystems.Data.CacheTypes.CachePersistent
+	public partial class BestellungsKopf : InterSystems.Data.CacheTypes.CachePersistent
 	{
 		/// <summary>
 		/// Converts the display string for the domestic-currency amount including VAT into its
@@ -851,10 +851,5 @@ namespace TalleBex
 	                Monitor.Exit(conn);
 				}
 		}
-		/// <summary>
-		/// Every call in this class sends this name to the server. It must match the server class
-		/// exactly, or all 33 methods fail at run time.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.BestellungsKopf";
 	}
 }

@@ -8,13 +8,6 @@ namespace TalleBex
 {
   public partial class BestellungsKopf : CachePersistent
   {
-    /// <summary>
-    /// Client-side proxy for the server class named here. Every method below forwards to a server
-    /// method of the same name, and this string must match that server class exactly. Each call
-    /// follows one pattern: take the lock, build a signature, run it, read the result, then clear
-    /// up in finally.
-    /// </summary>
-    public const string ServerClassName = "TalleBex.BestellungsKopf";
 
     /// <summary>
     /// This static call needs only the order's oid and a connection, not a loaded object. It
@@ -513,7 +506,7 @@ namespace TalleBex
         CacheMethodSignature _method = Connection.GetMtdSignature();
         try
         {
-          _method.SetReturnType(Connection, (int)ClientTypeId.tBoolean);
+          _method.SetReturnType(Connection, (int)ClientTypeId.tBool);
           RunMethodS("CalculateFields", _method);
           return ((CacheBooleanReturnValue) _method.ReturnValue).Value;
         }

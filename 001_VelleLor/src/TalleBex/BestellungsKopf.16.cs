@@ -5,8 +5,6 @@ namespace TalleBex
 {
   public partial class BestellungsKopf : CachePersistent
   {
-    // The name of the associated class on the server.
-    public const String ServerClassName = "TalleBex.BestellungsKopf";
 
     // Server Method EtikettenPDFIndexDelete()
     public static CacheStatus EtikettenPDFIndexDelete(CacheConnection conn, PDFStream K1)
@@ -26,7 +24,7 @@ namespace TalleBex
           // the server call throws.
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              // K1 is bound with its proxy type, so the server receives a reference to the stream
              // object rather than a plain value. Arguments must be added in the server method's
              // parameter order.
@@ -57,7 +55,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              msig.Add( K1, conn, typeof(TalleBex.PDFStream) );
              // A null concurrency is still added as an argument. The position stays fixed and the
              // server receives no value for it.
@@ -81,7 +79,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_BOOLEAN );
+             msig.SetReturnType( conn, ClientTypeId.tBool );
              msig.Add( K1, conn, typeof(TalleBex.PDFStream) );
              CacheObject.RunClassMethodS( conn, ServerClassName, "EtikettenPDFIndexExists", msig );
              // The return type is Nullable because the boolean result may carry no value. Callers
@@ -104,7 +102,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_BOOLEAN );
+             msig.SetReturnType( conn, ClientTypeId.tBool );
              msig.Add( K1, conn, typeof(TalleBex.PDFStream) );
              // The second Add argument marks id as by-reference, so the server can write the
              // matching record id back into the signature. Without that flag the read-back below
@@ -211,7 +209,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              msig.Add( value );
              CacheObject.RunClassMethodS( conn, ServerClassName, "EtikettenPDFIsValid", msig );
              return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -237,7 +235,7 @@ namespace TalleBex
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-             msig.SetReturnType( Connection, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( Connection, ClientTypeId.tStatus );
              // The byte array is sent as given. An empty array and null are both passed through to
              // the server to judge.
              msig.Add( newvalue );
@@ -263,7 +261,7 @@ namespace TalleBex
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-             msig.SetReturnType( Connection, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( Connection, ClientTypeId.tStatus );
              msig.Add( newid );
              // This stores a reference by id rather than the object's content. The id string is
              // passed as given.
@@ -286,7 +284,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_BOOLEAN );
+             msig.SetReturnType( conn, ClientTypeId.tBool );
              msig.Add( BestellungOid );
              // The server method name is matched as a string at run time. A typo or rename on the
              // server surfaces only when this call executes.
@@ -313,7 +311,7 @@ namespace TalleBex
           {
              // The display text is converted on the server to a logical boolean. Validity rules
              // and the accepted spellings live there, not in this client.
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_BOOLEAN );
+             msig.SetReturnType( conn, ClientTypeId.tBool );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "FreigabeProduzentenabrechnungDisplayToLogical", msig );
              return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -334,7 +332,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              // This overload sends no argument at all. The server's own default for its parameter
              // applies.
              CacheObject.RunClassMethodS( conn, ServerClassName, "FreigabeProduzentenabrechnungIsValid", msig );
@@ -356,7 +354,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "FreigabeProduzentenabrechnungIsValid", msig );
              return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -377,7 +375,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( conn, ClientTypeId.tString );
              // A null input is passed as an argument without a value. The resulting display text
              // comes from the server.
              msig.Add( _argument1 );
@@ -402,7 +400,7 @@ namespace TalleBex
           {
              // Each footer text has its own server converter. The four Fusstext groups are not
              // interchangeable even though their signatures match.
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( conn, ClientTypeId.tString );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext1DisplayToLogical", msig );
              return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -423,7 +421,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext1IsValid", msig );
              // A failure is reported in the returned status, not as an exception. Callers must
@@ -446,7 +444,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( conn, ClientTypeId.tString );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext1LogicalToDisplay", msig );
              return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -467,7 +465,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( conn, ClientTypeId.tString );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext2DisplayToLogical", msig );
              return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -488,7 +486,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext2IsValid", msig );
              return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -509,7 +507,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( conn, ClientTypeId.tString );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext2LogicalToDisplay", msig );
              return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -530,7 +528,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( conn, ClientTypeId.tString );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext3DisplayToLogical", msig );
              return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -551,7 +549,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext3IsValid", msig );
              return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -572,7 +570,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( conn, ClientTypeId.tString );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext3LogicalToDisplay", msig );
              return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -593,7 +591,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( conn, ClientTypeId.tString );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext4DisplayToLogical", msig );
              return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -614,7 +612,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext4IsValid", msig );
              return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -635,7 +633,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( conn, ClientTypeId.tString );
              msig.Add( _argument1 );
              CacheObject.RunClassMethodS( conn, ServerClassName, "Fusstext4LogicalToDisplay", msig );
              return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -659,7 +657,7 @@ namespace TalleBex
           {
              // The binary result is the serialized referenced object as the server returns it. It
              // may be null when nothing is stored.
-             msig.SetReturnType( Connection, CacheConstants.CTRETURNTYPE_BINARY );
+             msig.SetReturnType( Connection, ClientTypeId.tBinary );
              RunMethodS("FusstextGetObject", msig);
              return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
           }finally
@@ -680,7 +678,7 @@ namespace TalleBex
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-             msig.SetReturnType( Connection, CacheConstants.CTRETURNTYPE_BINARY );
+             msig.SetReturnType( Connection, ClientTypeId.tBinary );
              // force is forwarded unchanged. A null value leaves the server to apply its default.
              msig.Add( force );
              RunMethodS("FusstextGetObject", msig);
@@ -703,7 +701,7 @@ namespace TalleBex
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-             msig.SetReturnType( Connection, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( Connection, ClientTypeId.tString );
              RunMethodS("FusstextGetObjectId", msig);
              // The id string comes back as returned. A null or empty value is passed to the caller
              // without checks.
@@ -726,7 +724,7 @@ namespace TalleBex
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-             msig.SetReturnType( Connection, CacheConstants.CTRETURNTYPE_STRING );
+             msig.SetReturnType( Connection, ClientTypeId.tString );
              msig.Add( force );
              RunMethodS("FusstextGetObjectId", msig);
              return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -747,7 +745,7 @@ namespace TalleBex
           CacheMethodSignature msig = conn.GetMtdSignature();
           try
           {
-             msig.SetReturnType( conn, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( conn, ClientTypeId.tStatus );
              // The argument is named value rather than _argument1, but it is added in the same
              // single position.
              msig.Add( value );
@@ -771,7 +769,7 @@ namespace TalleBex
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-             msig.SetReturnType( Connection, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( Connection, ClientTypeId.tStatus );
              // The call replaces the stored reference with the bytes given. The outcome is only in
              // the returned status.
              msig.Add( newvalue );
@@ -795,7 +793,7 @@ namespace TalleBex
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-             msig.SetReturnType( Connection, CacheConstants.CTRETURNTYPE_STATUS );
+             msig.SetReturnType( Connection, ClientTypeId.tStatus );
              msig.Add( newid );
              // The id is sent unchecked. Its validity is decided by the server and reported
              // through the status.

@@ -8,12 +8,6 @@ namespace TalleBex
 {
     public partial class BestellungsKopf : CachePersistent
     {
-        /// <summary>
-        /// Client proxy for the server class named here. Every class method below passes this exact
-        /// string to the server, so it must match the server's package and class name or every call
-        /// fails to resolve.
-        /// </summary>
-        public const string ServerClassName = @"TalleBex.BestellungsKopf";
 
         #region ClassMethods
         
@@ -38,7 +32,7 @@ namespace TalleBex
                     // The declared return type must agree with the cast when the result is read.
                     // Changing one without the other causes an InvalidCastException after the
                     // server call has already run.
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Decimal);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tDecimal);
                     // Arguments are matched to the server method by position, not by name, so the
                     // order of Add calls must follow the server method's parameter list.
                     mtdsig.Add(Oid, false);
@@ -74,7 +68,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Decimal);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tDecimal);
                     mtdsig.Add(Oid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGebindeSaldoByBestClass", mtdsig);
@@ -100,7 +94,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Decimal);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tDecimal);
                     mtdsig.Add(Oid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGebindeSaldoFWByBestClass", mtdsig);
@@ -126,7 +120,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(BestOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGetreideAnnahmeOid", mtdsig);
@@ -152,7 +146,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Decimal);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tDecimal);
                     mtdsig.Add(Oid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGewichtBruttoClass", mtdsig);
@@ -177,7 +171,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Decimal);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tDecimal);
                     mtdsig.Add(Oid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGewichtForAbzugClass", mtdsig);
@@ -203,7 +197,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Decimal);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tDecimal);
                     // The number goes first and the client second. This is the reverse of the Id
                     // lookups further down, so check the order when copying a call.
                     mtdsig.Add(AbrechnungsNr, false);
@@ -232,7 +226,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Decimal);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tDecimal);
                     mtdsig.Add(Oid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGewichtNettoClass", mtdsig);
@@ -258,7 +252,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Decimal);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tDecimal);
                     mtdsig.Add(Oid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGewichtTaraClass", mtdsig);
@@ -284,7 +278,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     // Here the client Oid goes first and the number second, which is the opposite
                     // order from GetGewichtForAbzugSRClass.
                     mtdsig.Add(MandantOid, false);
@@ -313,10 +307,10 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     // CacheDate arguments are added with an explicit Date type code, so the server
                     // receives them as dates and not as strings.
-                    mtdsig.Add(AnnahmeDatum, CacheTypeCode.Date, false);
+                    mtdsig.Add(AnnahmeDatum, ClientTypeId.tDate, false);
                     mtdsig.Add(AdressOid, false);
                     mtdsig.Add(Status, false);
             
@@ -343,11 +337,11 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     // BestDatum is sent before AnnahmeDatum. This order must match the server
                     // parameter list.
-                    mtdsig.Add(BestDatum, CacheTypeCode.Date, false);
-                    mtdsig.Add(AnnahmeDatum, CacheTypeCode.Date, false);
+                    mtdsig.Add(BestDatum, ClientTypeId.tDate, false);
+                    mtdsig.Add(AnnahmeDatum, ClientTypeId.tDate, false);
                     mtdsig.Add(AdressOid, false);
                     mtdsig.Add(Status, false);
             
@@ -374,7 +368,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
                     mtdsig.Add(AnanhmeNr, false);
             
@@ -400,7 +394,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
                     mtdsig.Add(BestNr, false);
             
@@ -426,7 +420,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
                     mtdsig.Add(KommissionsNr, false);
             
@@ -453,9 +447,9 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(KrediOid, false);
-                    mtdsig.Add(Datum, CacheTypeCode.Date, false);
+                    mtdsig.Add(Datum, ClientTypeId.tDate, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByKrediDatumClass", mtdsig);
             
@@ -479,7 +473,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastBestellungsOid", mtdsig);
@@ -504,7 +498,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(AdrOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastIDByAdrClass", mtdsig);
@@ -530,7 +524,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdsig);
@@ -552,7 +546,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdsig);
@@ -574,7 +568,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdsig);
@@ -596,7 +590,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdsig);
@@ -618,7 +612,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdsig);
@@ -640,7 +634,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdsig);
@@ -662,7 +656,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdsig);
@@ -684,7 +678,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheTypeCode.String);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdsig);
@@ -741,7 +735,7 @@ namespace TalleBex
                 {
                     // The Int type code is paired with the int return wrapper when the value is
                     // read back. Change both together or neither.
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Int);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdsig.Add(MandantOid, false);
             
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdsig);
@@ -768,7 +762,7 @@ namespace TalleBex
                 {
                     // The Date return type must match the date return wrapper used when the value
                     // is read.
-                    mtdsig.SetReturnType(conn, CacheTypeCode.Date);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tDate);
                     mtdsig.Add(mandantOid, false);
                     mtdsig.Add(journalnummer, false);
             
@@ -804,7 +798,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(base.Connection, CacheTypeCode.SysList);
+                    mtdsig.SetReturnType(base.Connection, ClientTypeId.tList);
                     // No arguments are added. RunMethodS targets this instance, so no Oid is
                     // passed.
                     base.RunMethodS("GetMwstBetrageAsList", mtdsig);
@@ -829,7 +823,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(base.Connection, CacheTypeCode.SysList);
+                    mtdsig.SetReturnType(base.Connection, ClientTypeId.tList);
                     base.RunMethodS("GetMwstBetrageExklAsList", mtdsig);
                     return ((CacheSysListReturnValue)mtdsig.ReturnValue).Value;
                 }
@@ -853,7 +847,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(base.Connection, CacheTypeCode.SysList);
+                    mtdsig.SetReturnType(base.Connection, ClientTypeId.tList);
                     base.RunMethodS("GetMwstBezAsList", mtdsig);
                     return ((CacheSysListReturnValue)mtdsig.ReturnValue).Value;
                 }
@@ -876,7 +870,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(base.Connection, CacheTypeCode.SysList);
+                    mtdsig.SetReturnType(base.Connection, ClientTypeId.tList);
                     mtdsig.Add(MandOid, false);
                     base.RunMethodS("GetMwstBezAsList", mtdsig);
                     return ((CacheSysListReturnValue)mtdsig.ReturnValue).Value;
@@ -900,7 +894,7 @@ namespace TalleBex
                 CacheMethodSignature mtdsig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(base.Connection, CacheTypeCode.SysList);
+                    mtdsig.SetReturnType(base.Connection, ClientTypeId.tList);
                     mtdsig.Add(MandOid, false);
                     // The language value goes second, after the client Oid.
                     mtdsig.Add(Lang, false);

@@ -9,12 +9,6 @@ namespace TalleBex
 
   public partial class BestellungsKopf : CachePersistent
     {
-      /// <summary>
-      /// Client-side counterpart of the server class named here. Every static method passes this
-      /// name to RunClassMethodS, so it must match the server class exactly; changing it retargets
-      /// every static call at once.
-      /// </summary>
-      public const string ServerClassName = "TalleBex.BestellungsKopf";
      /// <summary>
      /// GetMwstCodeForUrprodAbzug, GetMwstOidForUrprodAbzug and GetMwstSatzForUrprodAbzug all send
      /// the same two arguments in the same order, MwstOid then codeMwst. They differ only in the
@@ -125,7 +119,7 @@ namespace TalleBex
               CacheMethodSignature cacheMtdArgs = Connection.GetMtdSignature();
               try
               {
-                cacheMtdArgs.SetReturnType( Connection, ClientTypeId.tSysList );
+                cacheMtdArgs.SetReturnType( Connection, ClientTypeId.tList );
                 RunMethodS("GetMwstSaetzeAsList", cacheMtdArgs);
                 CacheSysList val = ( (CacheSysListReturnValue)cacheMtdArgs.ReturnValue ).Value;
                 return val;

@@ -9,11 +9,6 @@ namespace TalleBex
     public partial class BestellungsKopf : InterSystems.Data.CacheTypes.CachePersistent
     {
         /// <summary>
-        /// The server class name is the target of every static call here. It must match the
-        /// server-side class exactly, or each RunClassMethodS call will fail.
-        /// </summary>
-        public const string ServerClassName = "TalleBex.BestellungsKopf";
-        /// <summary>
         /// Parameter: cn<br>
         /// Method: HasTransportBetragLogicalToDisplay <br>
         /// Select: ODBC <br>
@@ -37,7 +32,7 @@ namespace TalleBex
                 try {
                     // The declared return binding must agree with the cast below. Here a String
                     // binding is read back as a CacheStringReturnValue.
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.String);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Arguments are sent by position. The order of Add calls must match the server
                     // method's parameter list. The false flag marks a value that is only sent and
                     // not read back.
@@ -73,7 +68,7 @@ namespace TalleBex
                 try {
                     // A Boolean binding is read back as a nullable bool, so a missing result comes
                     // back as null rather than false.
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HasZollBetragDisplayToLogical", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(signature.ReturnValue))).Value);
@@ -98,7 +93,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // This overload sends no value at all. It checks the server method's default
                     // argument, which is not the same as sending an empty string.
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HasZollBetragIsValid", signature);
@@ -125,7 +120,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The val overload sends the text to be checked. The result is a status object
                     // and not a boolean, so a failure carries its error details instead of
                     // throwing.
@@ -154,7 +149,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.String);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HasZollBetragLogicalToDisplay", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheStringReturnValue)(signature.ReturnValue))).Value);
@@ -181,7 +176,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // An Int binding is returned to the caller as a nullable Int64.
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Int);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HauptanlieferungNrDisplayToLogical", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheIntReturnValue)(signature.ReturnValue))).Value);
@@ -207,7 +202,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HauptanlieferungNrIsValid", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(signature.ReturnValue))).Value);
@@ -233,7 +228,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.String);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // A null input is sent as a null argument and is not replaced by zero.
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HauptanlieferungNrLogicalToDisplay", signature);
@@ -260,7 +255,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The key is required by the server method. This overload omits concurrency,
                     // so the server falls back to its default locking for the delete.
                     signature.Add(K1, false);
@@ -290,7 +285,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     // The concurrency value is sent second, after the key. Null means no value is
                     // passed for this argument.
@@ -319,7 +314,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // This overload does not ask for the id, so only existence is reported.
                     signature.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -346,7 +341,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     signature.Add(K1, false);
                     // The true flag makes this argument by-reference. After the call its value is
                     // read back from position 1, which is the order in which it was added,
@@ -472,7 +467,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InEditDisplayToLogical", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(signature.ReturnValue))).Value);
@@ -497,7 +492,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // This overload sends no value and tests the server method's default argument.
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(signature.ReturnValue))).Value);
@@ -523,7 +518,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // This overload sends the value to be validated as its only argument.
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", signature);
@@ -550,7 +545,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.String);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InEditLogicalToDisplay", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheStringReturnValue)(signature.ReturnValue))).Value);
@@ -581,7 +576,7 @@ namespace TalleBex
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // The stream is passed by reference as a binary stream object together with
                     // the connection. The server may hand back a different stream in the same
                     // slot.
@@ -618,7 +613,7 @@ namespace TalleBex
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // As with the billing stream, the stream is passed by reference and read back
                     // from argument 0 after the call.
                     signature.Add(Stream, this.Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), true);
@@ -647,7 +642,7 @@ namespace TalleBex
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // As with the billing stream, the stream is passed by reference and read back
                     // from argument 0 after the call.
                     signature.Add(Stream, this.Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), true);
@@ -676,7 +671,7 @@ namespace TalleBex
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // As with the billing stream, the stream is passed by reference and read back
                     // from argument 0 after the call.
                     signature.Add(Stream, this.Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), true);
@@ -705,7 +700,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // Both status codes are sent in this fixed order, Bestellstatus and then
                     // BearbeitungsstatusAS. Swapping the two would silently change the result.
                     signature.Add(Bestellstatus, false);
@@ -736,7 +731,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsAngeliefertDisplayToLogical", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(signature.ReturnValue))).Value);
@@ -761,7 +756,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsAngeliefertIsValid", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(signature.ReturnValue))).Value);
                 }
@@ -786,7 +781,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsAngeliefertIsValid", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(signature.ReturnValue))).Value);
@@ -812,7 +807,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.String);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsAngeliefertLogicalToDisplay", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheStringReturnValue)(signature.ReturnValue))).Value);
@@ -838,7 +833,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // The order is identified here by its object id string and not by the K1 key
                     // used by the IDKEY methods.
                     signature.Add(BestellungOid, false);
@@ -867,7 +862,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Boolean);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsHauptanlieferungDisplayToLogical", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(signature.ReturnValue))).Value);
@@ -892,7 +887,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // This overload sends no value and tests the server method's default argument.
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsHauptanlieferungIsValid", signature);
                     return ((((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(signature.ReturnValue))).Value);
@@ -918,7 +913,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataBinding.Status);
+                    signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // This overload sends the value to be validated as its only argument.
                     signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsHauptanlieferungIsValid", signature);

@@ -11,23 +11,8 @@ namespace TalleBex
     /// methods on the opened server object. Every call holds the connection's monitor while it
     /// builds and runs the call and then clears the shared signature.
     /// </summary>
-    public class BestellungsKopf : CachePersistent
+    public partial class BestellungsKopf : CachePersistent
     {
-        /// <summary>
-        /// Every RunClassMethodS call uses this name as the target. It must match the server class
-        /// exactly, or each static call here fails.
-        /// </summary>
-        public const string ServerClassName = "TalleBex.BestellungsKopf";
-        /// <summary>
-        /// Linked warehouse location. The LagerortGetObject/SetObject methods below read and write
-        /// this reference by its serialized form or id on the server.
-        /// </summary>
-        public virtual VelleLor.SD.Lagerort Lagerort { get; set; }
-
-        /// <summary>
-        /// Linked delivery method. The Lieferart methods below handle it the same way as Lagerort.
-        /// </summary>
-        public virtual TalleBex.SD.Lieferart Lieferart { get; set; } 
 
         public static string IsHauptanlieferungLogicalToDisplay(CacheConnection conn, bool? _argument1)
         {

@@ -9,12 +9,6 @@ namespace TalleBex
     public partial class BestellungsKopf : CachePersistent
     {
 
-    /// <summary>
-    /// All class-level calls below pass this name, so it has to match the server class exactly or
-    /// every static call fails to resolve.
-    /// </summary>
-    public const string ServerClassName = "TalleBex.BestellungsKopf";
-
         public virtual CacheStatus LieferartSetObjectId(string newid)
         {
             // Every call locks the shared connection because the method signature object comes
@@ -31,7 +25,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.Status);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     _methSig.Add(newid);
                     RunMethodS("LieferartSetObjectId", _methSig);
                     // The server returns a status rather than throwing on a rejected id, so
@@ -60,7 +54,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.String);
+                    _methSig.SetReturnType(conn, ClientTypeId.tString);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "MandantDisplayToLogical", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -85,7 +79,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    _methSig.SetReturnType(conn, ClientTypeId.tBool);
                     _methSig.Add(K1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "MandantIdxExists", _methSig);
                     return  ((CacheBooleanReturnValue) _methSig.ReturnValue).Value; 
@@ -110,7 +104,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    _methSig.SetReturnType(conn, ClientTypeId.tBool);
                     _methSig.Add(K1);
                     // Passing true marks id as a by-reference argument, so whatever the caller put
                     // in is sent and then overwritten with the server's result.
@@ -142,7 +136,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Status);
+                    _methSig.SetReturnType(conn, ClientTypeId.tStatus);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "MandantIsValid", _methSig);
                     return  ((CacheStatusReturnValue) _methSig.ReturnValue).Value; 
@@ -163,7 +157,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.String);
+                    _methSig.SetReturnType(conn, ClientTypeId.tString);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "MandantLogicalToDisplay", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -184,7 +178,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.String);
+                    _methSig.SetReturnType(conn, ClientTypeId.tString);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "NameDisplayToLogical", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -205,7 +199,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Status);
+                    _methSig.SetReturnType(conn, ClientTypeId.tStatus);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "NameIsValid", _methSig);
                     return  ((CacheStatusReturnValue) _methSig.ReturnValue).Value; 
@@ -226,7 +220,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.String);
+                    _methSig.SetReturnType(conn, ClientTypeId.tString);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "NameLogicalToDisplay", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -254,7 +248,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.Binary);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("OPGetObject", _methSig);
                     return  ((CacheBinaryReturnValue) _methSig.ReturnValue).Value; 
                 }
@@ -281,7 +275,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.Binary);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     _methSig.Add (force);
                     RunMethodS("OPGetObject", _methSig);
                     return  ((CacheBinaryReturnValue) _methSig.ReturnValue).Value; 
@@ -308,7 +302,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.String);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("OPGetObjectId", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
                 }
@@ -331,7 +325,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.String);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tString);
                     _methSig.Add (force);
                     RunMethodS("OPGetObjectId", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -355,7 +349,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    _methSig.SetReturnType(conn, ClientTypeId.tBool);
                     // The connection and the declared type are passed so the object argument can
                     // be marshalled as a reference on that same connection; an object opened on
                     // another connection would not match.
@@ -379,7 +373,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    _methSig.SetReturnType(conn, ClientTypeId.tBool);
                     // K1 is sent as an object reference of the open-item type, not as a string, so
                     // the server receives the stored record that K1 stands for.
                     _methSig.Add(K1, conn, typeof(DBDebiKredi.OPKredi));
@@ -409,7 +403,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Status);
+                    _methSig.SetReturnType(conn, ClientTypeId.tStatus);
                     _methSig.Add(value);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "OPIsValid", _methSig);
                     return  ((CacheStatusReturnValue) _methSig.ReturnValue).Value; 
@@ -437,7 +431,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.Status);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     _methSig.Add(newvalue);
                     RunMethodS("OPSetObject", _methSig);
                     return  ((CacheStatusReturnValue) _methSig.ReturnValue).Value; 
@@ -464,7 +458,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.Status);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     _methSig.Add(newid);
                     RunMethodS("OPSetObjectId", _methSig);
                     return  ((CacheStatusReturnValue) _methSig.ReturnValue).Value; 
@@ -485,7 +479,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.String);
+                    _methSig.SetReturnType(conn, ClientTypeId.tString);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "OrtDisplayToLogical", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -506,7 +500,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Status);
+                    _methSig.SetReturnType(conn, ClientTypeId.tStatus);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "OrtIsValid", _methSig);
                     return  ((CacheStatusReturnValue) _methSig.ReturnValue).Value; 
@@ -527,7 +521,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.String);
+                    _methSig.SetReturnType(conn, ClientTypeId.tString);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "OrtLogicalToDisplay", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -661,7 +655,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.Binary);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("PlattformBestKopfGetObject", _methSig);
                     return  ((CacheBinaryReturnValue) _methSig.ReturnValue).Value; 
                 }
@@ -687,7 +681,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.Binary);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     _methSig.Add (force);
                     RunMethodS("PlattformBestKopfGetObject", _methSig);
                     return  ((CacheBinaryReturnValue) _methSig.ReturnValue).Value; 
@@ -714,7 +708,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.String);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("PlattformBestKopfGetObjectId", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
                 }
@@ -737,7 +731,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(Connection, CacheTypeCode.String);
+                    _methSig.SetReturnType(Connection, ClientTypeId.tString);
                     _methSig.Add (force);
                     RunMethodS("PlattformBestKopfGetObjectId", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -761,7 +755,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Status);
+                    _methSig.SetReturnType(conn, ClientTypeId.tStatus);
                     _methSig.Add(value);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "PlattformBestKopfIsValid", _methSig);
                     return  ((CacheStatusReturnValue) _methSig.ReturnValue).Value; 
@@ -785,7 +779,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.String);
+                    _methSig.SetReturnType(conn, ClientTypeId.tString);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "PlzDisplayToLogical", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -806,7 +800,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Status);
+                    _methSig.SetReturnType(conn, ClientTypeId.tStatus);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "PlzIsValid", _methSig);
                     return  ((CacheStatusReturnValue) _methSig.ReturnValue).Value; 
@@ -827,7 +821,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.String);
+                    _methSig.SetReturnType(conn, ClientTypeId.tString);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "PlzLogicalToDisplay", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -851,7 +845,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.String);
+                    _methSig.SetReturnType(conn, ClientTypeId.tString);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "PlzZusatzDisplayToLogical", _methSig);
                     return  ((CacheStringReturnValue) _methSig.ReturnValue).Value; 
@@ -875,7 +869,7 @@ namespace TalleBex
 
                 try
                 {
-                    _methSig.SetReturnType(conn, CacheTypeCode.Status);
+                    _methSig.SetReturnType(conn, ClientTypeId.tStatus);
                     _methSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, TalleBex.BestellungsKopf.ServerClassName, "PlzZusatzIsValid", _methSig);
                     return  ((CacheStatusReturnValue) _methSig.ReturnValue).Value; 

@@ -7,11 +7,6 @@ namespace TalleBex
 
 	public partial class BestellungsKopf : CachePersistent
 	{
-		/// <summary>
-		/// Fully qualified server class that all static calls in this file are sent to. Changing it
-		/// redirects every class method here.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.BestellungsKopf";
 
 		public static String PlzZusatzLogicalToDisplay (CacheConnection conn,
 			string _argument1)

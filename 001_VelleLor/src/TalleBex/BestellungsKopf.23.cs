@@ -6,12 +6,6 @@ namespace TalleBex
 {
     public partial class BestellungsKopf : CachePersistent
     {
-        /// <summary>
-        /// Server-side class that every static call below passes to RunClassMethodS; it must match
-        /// the server class name exactly, or each class method call goes to the wrong class or
-        /// fails on the server.
-        /// </summary>
-        public const string ServerClassName = "TalleBex.BestellungsKopf";
 
         public virtual string SachbearbeiterGetObjectId() {
             // Every call here holds a lock on the connection for its whole round trip. The

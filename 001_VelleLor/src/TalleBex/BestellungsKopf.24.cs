@@ -6,8 +6,6 @@ namespace TalleBex
 {
 public partial class BestellungsKopf : InterSystems.Data.CacheTypes.CachePersistent
 {
-/// <summary>(Default) Name of the class on the server.</summary>
-public const string ServerClassName="TalleBex.BestellungsKopf";
 
 /// <summary>Convert a external representation of the TotalMitGebMitAbzug value to the server format.</summary>
 /// <param name="conn">An open connection to a CacheConnection object.</param>
@@ -845,7 +843,7 @@ public static System.Nullable<bool> TreeViewDetailIndexExists(InterSystems.Data.
 		try {
 			// The return type is set to tBoolean before K1 to K5 are added, so the cast to
 			// CacheBooleanReturnValue below matches it.
-			sig.SetReturnType(conn,ClientTypeId.tBoolean);
+			sig.SetReturnType(conn,ClientTypeId.tBool);
 			// Arguments are positional. K1 to K5 must be added in this order to line up with the
 			// server method's parameters. A null Nullable<long> is sent as a null key value, not
 			// as zero.
@@ -886,7 +884,7 @@ public static System.Nullable<bool> TreeViewDetailIndexExists(InterSystems.Data.
 		conn.GeneratedAssembly=System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig=conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn,ClientTypeId.tBoolean);
+			sig.SetReturnType(conn,ClientTypeId.tBool);
 			sig.Add(K1,false);
 			sig.Add(K2,false);
 			sig.Add(K3,false);

@@ -6,11 +6,6 @@ namespace TalleBex
     /// </summary>
     public partial class BestellungsKopf : global::InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// Class methods are dispatched by this exact server class name; "new" hides the constant
-        /// of the same name in the base class so the calls here go to this server class.
-        /// </summary>
-        public new const global::System.String ServerClassName = "TalleBex.BestellungsKopf";
 
         /// <summary>
         /// Indicate whether an index exists. Signature method with no returned information.<br/>

@@ -12,11 +12,6 @@ namespace TalleBex {
 	using InterSystems.Data.CacheClient;
 	
 	public partial class BestellungsKopf: CachePersistent {
-		/// <summary>
-		/// Server-side class name that every class method call in this type is sent to; it must
-		/// match the class in the database exactly.
-		/// </summary>
-		public new const string ServerClassName = "TalleBex.BestellungsKopf";
 
 		/// <summary>
 		/// Asks the server whether a goods expense value is valid and returns the server's status
@@ -83,7 +78,7 @@ namespace TalleBex {
 				CacheMethodSignature mthSig = Connection.GetMtdSignature();
 				
 				try {
-					mthSig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					mthSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("WebEdiCsvGetObject", mthSig);
 					return ((CacheBinaryReturnValue)mthSig.ReturnValue).Value;
 				} finally {
@@ -105,7 +100,7 @@ namespace TalleBex {
 				CacheMethodSignature mthSig = Connection.GetMtdSignature();
 				
 				try {
-					mthSig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					mthSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mthSig.Add(force, false);
 					RunMethodS("WebEdiCsvGetObject", mthSig);
 					return ((CacheBinaryReturnValue)mthSig.ReturnValue).Value;
@@ -398,7 +393,7 @@ namespace TalleBex {
 				CacheMethodSignature mthSig = Connection.GetMtdSignature();
 				
 				try {
-					mthSig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					mthSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ZahlAdresseGetObject", mthSig);
 					return ((CacheBinaryReturnValue)mthSig.ReturnValue).Value;
 				} finally {
@@ -420,7 +415,7 @@ namespace TalleBex {
 				CacheMethodSignature mthSig = Connection.GetMtdSignature();
 				
 				try {
-					mthSig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					mthSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mthSig.Add(force, false);
 					RunMethodS("ZahlAdresseGetObject", mthSig);
 					return ((CacheBinaryReturnValue)mthSig.ReturnValue).Value;
@@ -596,7 +591,7 @@ namespace TalleBex {
 				CacheMethodSignature mthSig = Connection.GetMtdSignature();
 				
 				try {
-					mthSig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					mthSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ZahlungskonditionGetObject", mthSig);
 					return ((CacheBinaryReturnValue)mthSig.ReturnValue).Value;
 				} finally {
@@ -618,7 +613,7 @@ namespace TalleBex {
 				CacheMethodSignature mthSig = Connection.GetMtdSignature();
 				
 				try {
-					mthSig.SetReturnType(Connection, ClientTypeId.tBinaryStream);
+					mthSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mthSig.Add(force, false);
 					RunMethodS("ZahlungskonditionGetObject", mthSig);
 					return ((CacheBinaryReturnValue)mthSig.ReturnValue).Value;

@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient.ObjBind;
-using List=InterSystems.Data.CacheClient.ObjBind.List;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 
 namespace TalleBex
 {
-    public class BestellungsKopf : CachePersistent
+    public partial class BestellungsKopf : CachePersistent
     {
         /// <summary>
         /// Returns an unexecuted command over the server's extent query; the caller executes it and
@@ -19,12 +18,6 @@ namespace TalleBex
             CacheCommand cmdTemp = new CacheCommand("{ call TalleBex.BestellungsKopf_Extent}", (CacheADOConnection)conn);
             return cmdTemp;
         }
-
-        /// <summary>
-        /// Every open, exists, delete and validation call targets this name, so it must match the
-        /// server class exactly.
-        /// </summary>
-        public const string ServerClassName = "TalleBex.BestellungsKopf";
 
         /// <summary>
         /// Opens by stored byte identifier with the given concurrency; the outcome is reported in

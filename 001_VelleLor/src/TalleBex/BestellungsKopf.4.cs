@@ -36,7 +36,7 @@ namespace TalleBex
           {
             // The return type is declared before the property call, so the result arrives in the
             // int wrapper that the cast below expects.
-            methodSig.SetReturnType(Connection, CacheTypeCode.Int);
+            methodSig.SetReturnType(Connection, ClientTypeId.tInt);
             // Return value is an int
             this.GetPropertyS("BearbeitungsstatusBZ",methodSig);
             // The value is read here, inside try, before Clear in the finally block resets the
@@ -90,7 +90,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Int);
+            methodSig.SetReturnType(Connection, ClientTypeId.tInt);
             // Return value is an int
             this.GetPropertyS("BearbeitungsstatusOA",methodSig);
             return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -138,7 +138,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.String);
+            methodSig.SetReturnType(Connection, ClientTypeId.tString);
             // The string is the server-side property name. Renaming the C# property does not
             // change it, and a misspelling only shows up at run time.
             this.GetPropertyS("BestellNrAbnehmer",methodSig);
@@ -240,7 +240,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Date);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDate);
             this.GetPropertyS("Bestelldatum",methodSig);
             return ((CacheDateReturnValue)methodSig.ReturnValue).Value;
           }
@@ -262,7 +262,7 @@ namespace TalleBex
           {
             // The explicit Date type code sends the value to the server as a date instead of
             // leaving its type to be inferred from the argument.
-            methodSig.Add(value, CacheTypeCode.Date, false);
+            methodSig.Add(value, ClientTypeId.tDate, false);
             this.SetPropertyS("Bestelldatum",methodSig);
           }
           finally
@@ -285,7 +285,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.String);
+            methodSig.SetReturnType(Connection, ClientTypeId.tString);
             this.GetPropertyS("Besteller",methodSig);
             return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
           }
@@ -332,7 +332,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Int);
+            methodSig.SetReturnType(Connection, ClientTypeId.tInt);
             // Return value is an int
             this.GetPropertyS("Bestellstatus",methodSig);
             return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -379,7 +379,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Int);
+            methodSig.SetReturnType(Connection, ClientTypeId.tInt);
             // Return value is an int
             this.GetPropertyS("BestellungsNr",methodSig);
             return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -479,7 +479,7 @@ namespace TalleBex
           {
             // The Decimal type code keeps amounts as decimal rather than floating point, so
             // fractional currency units are not rounded on the client.
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug1EWExkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -503,7 +503,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug1EWInkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -527,7 +527,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug1EWMwst",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -556,7 +556,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug1FWExkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -580,7 +580,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug1FWInkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -604,7 +604,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug1FWMwst",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -628,7 +628,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug2EWExkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -652,7 +652,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug2EWInkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -676,7 +676,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug2EWMwst",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -700,7 +700,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug2FWExkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -724,7 +724,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug2FWInkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -748,7 +748,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug2FWMwst",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -772,7 +772,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug3EWExkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -796,7 +796,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug3EWInkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -820,7 +820,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug3EWMwst",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -844,7 +844,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug3FWExkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -868,7 +868,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug3FWInkl",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -892,7 +892,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAbzug3FWMwst",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -919,7 +919,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragAgent",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -965,7 +965,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragDivKosten",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }
@@ -1012,7 +1012,7 @@ namespace TalleBex
           CacheMethodSignature methodSig  = Connection.GetMtdSignature();
           try
           {
-            methodSig.SetReturnType(Connection, CacheTypeCode.Decimal);
+            methodSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("BetragEWExklMwst",methodSig);
             return ((CacheDecimalReturnValue)methodSig.ReturnValue).Value;
           }

@@ -9,7 +9,7 @@ namespace TalleBex
 	/// so every get or set is a separate round trip through Connection and sees the stored value at
 	/// that moment. Two reads of the same property can differ if the object changes in between.
 	/// </summary>
-	public class BestellungsKopf : CachePersistent
+	public partial class BestellungsKopf : CachePersistent
 	{
 		#region <PropertiesFromDeclarations>
 		/// <summary>
@@ -41,7 +41,7 @@ namespace TalleBex
 					{
 						// The declared return type must match the cast below. Changing one without
 						// the other compiles but throws InvalidCastException at run time.
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						// The property name is matched on the server at run time. A misspelling
 						// here compiles and only fails when the property is accessed.
@@ -84,7 +84,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragEWInklMwst", sig);
 
@@ -115,7 +115,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragEWInklMwstAbzug", sig);
 
@@ -149,7 +149,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragFWExklMwst", sig);
 
@@ -180,7 +180,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragFWExklMwstAbzug", sig);
 
@@ -211,7 +211,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragFWInklMwst", sig);
 
@@ -242,7 +242,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragFWInklMwstAbzug", sig);
 
@@ -273,7 +273,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragForAbzugEWExklMwst", sig);
 
@@ -304,7 +304,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragForAbzugEWInklMwst", sig);
 
@@ -335,7 +335,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragForAbzugFWExklMwst", sig);
 
@@ -366,7 +366,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragForAbzugFWInklMwst", sig);
 
@@ -397,7 +397,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragForAbzugFWMwst", sig);
 
@@ -431,7 +431,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragForAbzugMwst", sig);
 
@@ -465,7 +465,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragMwst", sig);
 
@@ -496,7 +496,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragMwstFW", sig);
 
@@ -530,7 +530,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragTransport", sig);
 
@@ -590,7 +590,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("BetragVerzollung", sig);
 
@@ -651,7 +651,7 @@ namespace TalleBex
 					try
 					{
 						// This must agree with the CacheIntReturnValue cast below.
-						sig.SetReturnType(Connection, CacheObjectTypes.Integer);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 
 						GetPropertyS("CodeMwst", sig);
 
@@ -710,7 +710,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Integer);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 
 						GetPropertyS("CodeVerarbeitung", sig);
 
@@ -834,7 +834,7 @@ namespace TalleBex
 					try
 					{
 						// This must agree with the CacheBooleanReturnValue cast below.
-						sig.SetReturnType(Connection, CacheObjectTypes.Boolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 
 						GetPropertyS("FreigabeProduzentenabrechnung", sig);
 
@@ -958,7 +958,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 
 						GetPropertyS("Fusstext1", sig);
 
@@ -1014,7 +1014,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 
 						GetPropertyS("Fusstext2", sig);
 
@@ -1070,7 +1070,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 
 						GetPropertyS("Fusstext3", sig);
 
@@ -1126,7 +1126,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 
 						GetPropertyS("Fusstext4", sig);
 
@@ -1248,7 +1248,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("GebindeMwstBetrag", sig);
 
@@ -1282,7 +1282,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheObjectTypes.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 						GetPropertyS("GebindeMwstBetragFW", sig);
 

@@ -94,7 +94,7 @@ namespace TalleBex
           {
             // The requested return type must agree with the wrapper cast below. A STRING return is
             // read back through CacheStringReturnValue.
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.STRING);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
             GetPropertyS("Plz", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -144,7 +144,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.STRING);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
             GetPropertyS("PlzZusatz", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -195,7 +195,7 @@ namespace TalleBex
           {
             // NUMERIC return types are read through CacheDecimalReturnValue. Changing one without
             // the other breaks the cast.
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("RabattProzent", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -243,7 +243,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.STRING);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
             GetPropertyS("RefNrGrund", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -291,7 +291,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.STRING);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
             GetPropertyS("Referenz", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -341,7 +341,7 @@ namespace TalleBex
           try
           {
             // BOOLEAN return types are read through CacheBooleanReturnValue.
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.BOOLEAN);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tBool);
             GetPropertyS("RetourenErfasst", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -391,7 +391,7 @@ namespace TalleBex
           try
           {
             // INTEGER return types are read through CacheIntReturnValue and surface as long.
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.INTEGER);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
             GetPropertyS("RundungsTyp", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -492,7 +492,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.INTEGER);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
             GetPropertyS("SachbearbeiterNr", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -540,7 +540,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("Skonto", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -589,7 +589,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("SkontoFW", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -638,7 +638,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("SkontoProzent", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -687,7 +687,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.INTEGER);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
             GetPropertyS("StatusAutoVerarbeitung", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -735,7 +735,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.INTEGER);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
             GetPropertyS("TeilanlieferungNr", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -784,7 +784,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("TotalMitGebMitAbzug", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -812,7 +812,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("TotalMitGebMitAbzugFW", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -841,7 +841,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("TotalMitGebinde", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -889,7 +889,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("TotalMitGebindeFW", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -917,7 +917,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("TotalOhneGebMitAbzugExkl", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -945,7 +945,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("TotalOhneGebMitAbzugFW", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -973,7 +973,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("TotalOhneGebMitAbzugFWExkl", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -1002,7 +1002,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             GetPropertyS("TotalOhneGebMitAbzugInkl", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }
@@ -1083,7 +1083,7 @@ namespace TalleBex
           CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
           try
           {
-            cacheMethodSignature.SetReturnType(this.Connection, CacheDataType.BOOLEAN);
+            cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tBool);
             GetPropertyS("Verbucht", cacheMethodSignature);
             return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue) (cacheMethodSignature.ReturnValue)).Value;
           }

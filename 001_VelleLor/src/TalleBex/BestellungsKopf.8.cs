@@ -6,8 +6,6 @@ namespace TalleBex
 {
  public partial class BestellungsKopf : CachePersistent {
 
- public const string ServerClassName = "TalleBex.BestellungsKopf";
-
  public virtual string AbrechnungPDFGetObjectId( Nullable<Int64> force) {
   try {
    // All calls on one connection are serialized through its monitor. The method signature obtained

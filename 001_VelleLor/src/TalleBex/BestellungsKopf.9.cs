@@ -7,12 +7,6 @@ using InterSystems.Data.CacheTypes;
 
 public partial class BestellungsKopf : CachePersistent
 {
-    /// <summary>
-    /// The `new` modifier hides the base class's constant. The static methods pass this value as
-    /// the server class name, so it must match that class exactly. A mismatch compiles fine and
-    /// only fails when a class method is called.
-    /// </summary>
-    public new const string ServerClassName = "TalleBex.BestellungsKopf";
 
     /// <summary>Method <code>Abzug2MwstGetObject</code> invokes the
     /// corresponding method in the underlying Caché database.</summary>

@@ -7,15 +7,6 @@ namespace TalleBex
   public partial class BestellungsKopf : CachePersistent
   {
 
-    /// <summary>
-    /// This class is partial and derives from CachePersistent. This file holds only static proxies
-    /// for server class methods: each one takes an open connection plus ids as strings and opens no
-    /// object on the client. This name is sent with every call below and must match the server
-    /// class exactly. Because it is a public const, assemblies that reference it compile the value
-    /// in, and they keep the old name until they are rebuilt.
-    /// </summary>
-    public const string ServerClassName = "TalleBex.BestellungsKopf";
-
     /// ---------- Generated Client proxy methods from here ----------  
     /// <summary>Call the server method TalleBex.BestellungsKopf.GetBetrAbzugMwstFWClass.</summary>
     public static decimal? GetBetrAbzugMwstFWClass(CacheConnection conn, string Oid)

@@ -7,11 +7,6 @@ namespace TalleBex
 public partial class Bestellungspos : CachePersistent
 {
 /// <summary>
-/// Every class method in this file is dispatched by this server class name. It must match the
-/// server-side class exactly, or each RunClassMethodS call will target the wrong class.
-/// </summary>
-public const String ServerClassName = "TalleBex.Bestellungspos";
-/// <summary>
 /// Returns the storage-location reference in binary form. Every instance method here follows the
 /// same pattern: lock, check the connection, declare the return type, add arguments in server
 /// order, run, then clear in finally.
@@ -33,7 +28,7 @@ try
 {
 // The return type must be declared before RunMethodS. The cast to CacheBinaryReturnValue below
 // depends on it matching _z_RetBinary.
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetBinary);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tBinary);
 // force is passed by value. A null Int64? is still added as an argument, and the shown code gives
 // no separate branch for it.
 _z_mtdsig_.Add(force,false);
@@ -66,7 +61,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetString);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("LagerortGetObjectId",_z_mtdsig_);
 return ((CacheStringReturnValue)_z_mtdsig_.ReturnValue).Value;
 }
@@ -87,7 +82,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetString);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tString);
 _z_mtdsig_.Add(force,false);
 RunMethodS("LagerortGetObjectId",_z_mtdsig_);
 return ((CacheStringReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -111,7 +106,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetBoolean);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tBool);
 // K1 goes over as an object reference typed as VelleLor.SD.Lagerort. The type argument tells the
 // client which proxy class the reference belongs to.
 _z_mtdsig_.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Lagerort),false);
@@ -137,7 +132,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetBoolean);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tBool);
 _z_mtdsig_.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Lagerort),false);
 // The true flag marks id as by-reference, so the server may overwrite it. Without it, the read
 // back from Arguments[1] would only return the value passed in.
@@ -168,7 +163,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tStatus);
 _z_mtdsig_.Add(value,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LagerortIsValid", _z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -194,7 +189,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tStatus);
 _z_mtdsig_.Add(newvalue,false);
 RunMethodS("LagerortSetObject",_z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -216,7 +211,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tStatus);
 _z_mtdsig_.Add(newid,false);
 RunMethodS("LagerortSetObjectId",_z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -240,7 +235,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetInt);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tInt);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LagerstatusDisplayToLogical", _z_mtdsig_);
 return ((CacheIntReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -260,7 +255,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tStatus);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LagerstatusIsValid", _z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -284,7 +279,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetString);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tString);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LagerstatusLogicalToDisplay", _z_mtdsig_);
 return ((CacheStringReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -306,7 +301,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetBinary);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("LieferantGetObject",_z_mtdsig_);
 return ((CacheBinaryReturnValue)_z_mtdsig_.ReturnValue).Value;
 }
@@ -327,7 +322,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetBinary);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tBinary);
 _z_mtdsig_.Add(force,false);
 RunMethodS("LieferantGetObject",_z_mtdsig_);
 return ((CacheBinaryReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -349,7 +344,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetString);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("LieferantGetObjectId",_z_mtdsig_);
 return ((CacheStringReturnValue)_z_mtdsig_.ReturnValue).Value;
 }
@@ -370,7 +365,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetString);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tString);
 _z_mtdsig_.Add(force,false);
 RunMethodS("LieferantGetObjectId",_z_mtdsig_);
 return ((CacheStringReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -394,7 +389,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetBoolean);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tBool);
 _z_mtdsig_.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse),false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIndexExists", _z_mtdsig_);
 return ((CacheBooleanReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -414,7 +409,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetBoolean);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tBool);
 _z_mtdsig_.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse),false);
 // Passing true makes id an output slot that the server may fill. The caller's value is sent in,
 // and whatever the server leaves there replaces it.
@@ -440,7 +435,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tStatus);
 _z_mtdsig_.Add(value,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", _z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -462,7 +457,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tStatus);
 _z_mtdsig_.Add(newvalue,false);
 RunMethodS("LieferantSetObject",_z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -484,7 +479,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tStatus);
 _z_mtdsig_.Add(newid,false);
 RunMethodS("LieferantSetObjectId",_z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -507,7 +502,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetDate);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tDate);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumDisplayToLogical", _z_mtdsig_);
 return ((CacheDateReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -527,7 +522,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tStatus);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumIsValid", _z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -547,10 +542,10 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetString);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tString);
 // The date argument needs its type tagged as _z_RetDate explicitly, unlike the plain values added
 // elsewhere. Without the tag, the client would not know how to send a CacheDate.
-_z_mtdsig_.Add(_argument1,CacheReturnTypeEnum._z_RetDate,false);
+_z_mtdsig_.Add(_argument1,ClientTypeId.tDate,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumLogicalToDisplay", _z_mtdsig_);
 return ((CacheStringReturnValue)_z_mtdsig_.ReturnValue).Value;
 }
@@ -573,7 +568,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetDouble);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tDouble);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", _z_mtdsig_);
 return ((CacheDoubleReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -593,7 +588,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tStatus);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", _z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -613,7 +608,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetString);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tString);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", _z_mtdsig_);
 return ((CacheStringReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -638,7 +633,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetBinary);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("MengeneinheitGetObject",_z_mtdsig_);
 return ((CacheBinaryReturnValue)_z_mtdsig_.ReturnValue).Value;
 }
@@ -659,7 +654,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetBinary);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tBinary);
 _z_mtdsig_.Add(force,false);
 RunMethodS("MengeneinheitGetObject",_z_mtdsig_);
 return ((CacheBinaryReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -681,7 +676,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetString);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("MengeneinheitGetObjectId",_z_mtdsig_);
 return ((CacheStringReturnValue)_z_mtdsig_.ReturnValue).Value;
 }
@@ -702,7 +697,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetString);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tString);
 _z_mtdsig_.Add(force,false);
 RunMethodS("MengeneinheitGetObjectId",_z_mtdsig_);
 return ((CacheStringReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -722,7 +717,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tStatus);
 _z_mtdsig_.Add(value,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MengeneinheitIsValid", _z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -744,7 +739,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tStatus);
 _z_mtdsig_.Add(newvalue,false);
 RunMethodS("MengeneinheitSetObject",_z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -766,7 +761,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)Connection.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(Connection, CacheReturnTypeEnum._z_RetStatus);
+_z_mtdsig_.SetReturnType(Connection, ClientTypeId.tStatus);
 _z_mtdsig_.Add(newid,false);
 RunMethodS("MengeneinheitSetObjectId",_z_mtdsig_);
 return ((CacheStatusReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -790,7 +785,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetDouble);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tDouble);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MwstBetragDisplayToLogical", _z_mtdsig_);
 return ((CacheDoubleReturnValue)_z_mtdsig_.ReturnValue).Value;
@@ -814,7 +809,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature _z_mtdsig_ = (CacheMethodSignature)conn.GetMtdSignature();
 try
 {
-_z_mtdsig_.SetReturnType(conn, CacheReturnTypeEnum._z_RetDouble);
+_z_mtdsig_.SetReturnType(conn, ClientTypeId.tDouble);
 _z_mtdsig_.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MwstBetragFWDisplayToLogical", _z_mtdsig_);
 return ((CacheDoubleReturnValue)_z_mtdsig_.ReturnValue).Value;

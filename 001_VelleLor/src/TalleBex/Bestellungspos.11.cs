@@ -9,10 +9,6 @@ namespace TalleBex
 {
     public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// The name of this class in Caché.
-        /// </summary>
-        public const string ServerClassName = "TalleBex.Bestellungspos";
 
 
         #region Class methods

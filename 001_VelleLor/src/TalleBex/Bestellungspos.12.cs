@@ -9,12 +9,6 @@ namespace TalleBex
 	public partial class Bestellungspos : CachePersistent
 	{
 		/// <summary>
-		/// The new modifier hides the base class constant of the same name. The static methods
-		/// below pass this name to RunClassMethodS, so they address this server class and not the
-		/// base.
-		/// </summary>
-		public new const string ServerClassName = "TalleBex.Bestellungspos";
-		/// <summary>
 		/// Instance calls run against the server object this proxy is bound to. AssertIsConnected
 		/// runs first, inside the lock, so an unbound proxy fails before any argument is added.
 		/// </summary>

@@ -5,8 +5,6 @@ namespace TalleBex {
 
 	public partial class Bestellungspos : CachePersistent { 
 
-		public const string ServerClassName = "TalleBex.Bestellungspos";
-
 		public virtual string QualitaetGetObjectId(long? force)
 		{
 			try {

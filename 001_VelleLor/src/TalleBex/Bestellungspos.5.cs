@@ -5,11 +5,6 @@ using InterSystems.Data.CacheTypes;
 using TalleBex;
 namespace TalleBex {
   public partial class Bestellungspos : CachePersistent {
-      /// <summary>
-      /// The server-side class every call in this proxy dispatches to; changing this string
-      /// redirects all class methods and property access to a different server class.
-      /// </summary>
-      new public const string ServerClassName = "TalleBex.Bestellungspos";
 
       #region SystemMethods
       public static void SysComposeOid (CacheConnection conn, System.String id)

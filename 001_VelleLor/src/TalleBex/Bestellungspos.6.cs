@@ -7,11 +7,6 @@ namespace TalleBex
 {
   public partial class Bestellungspos : CachePersistent
   {
-    /// <summary>
-    /// Name of the server-side class that every static call below is sent to. It must match the
-    /// persistent class name on the server, or each RunClassMethodS call targets the wrong class.
-    /// </summary>
-    public const string ServerClassName = "TalleBex.Bestellungspos";
 
     /// <summary>
     /// Links this line to its article by passing the article as a byte array. The result comes back

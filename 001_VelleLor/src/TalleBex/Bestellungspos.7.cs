@@ -7,13 +7,6 @@ namespace TalleBex
 public partial class Bestellungspos : CachePersistent
 {
 
-
-		/// <summary>
-		/// Every call below names this server class, so the text must match the class name on the
-		/// server exactly. A mismatch compiles fine and only fails when a method is first called.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.Bestellungspos";
-
 		#region Source: Bestellungspos.Artikelrabatt2InProzentIsValid
 		/// <summary>
 		/// Asks the server whether the given text is acceptable for this field and returns the

@@ -5,7 +5,6 @@ namespace TalleBex
     public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersistent
 
     {
-    	public const string ServerClassName = "TalleBex.Bestellungspos";
     
     	/// <summary>
     	/// Static helper that needs no loaded object, only an open connection. It turns a stored

@@ -7,11 +7,6 @@ namespace TalleBex
 {
 public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersistent
 {
-  /// <summary>
-  /// Server class these calls are sent to; static class methods pass it to RunClassMethodS, so it
-  /// must match the server-side class name exactly or every static call fails on the server.
-  /// </summary>
-  public new const string ServerClassName = "TalleBex.Bestellungspos";
 
   public virtual string TalvitroAnnahmeGetObjectId()
   {
@@ -30,7 +25,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       // server call throws, so the next call on this connection starts clean.
       try
       {
-        __sig.SetReturnType(Connection, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(Connection, (int) ClientTypeId.tString);
         RunMethodS("TalvitroAnnahmeGetObjectId", __sig);
         return ((CacheStringReturnValue) __sig.ReturnValue).Value;}
       finally
@@ -50,7 +45,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = Connection.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(Connection, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(Connection, (int) ClientTypeId.tString);
         // The optional force value is sent as an extra argument; the overload without it leaves
         // the choice to the server's default.
         __sig.Add(force, false);
@@ -76,7 +71,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         // Arguments go in positional order and must match the server method's parameter list;
         // false marks them as passed by value.
         __sig.Add(value, false);
@@ -103,7 +98,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = Connection.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(Connection, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
         __sig.Add(newvalue, false);
         RunMethodS("TalvitroAnnahmeSetObject", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -127,7 +122,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = Connection.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(Connection, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
         __sig.Add(newid, false);
         RunMethodS("TalvitroAnnahmeSetObjectId", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -151,7 +146,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.Boolean);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
         // The connection and declared type are passed so the provider can serialize the key object
         // rather than treat it as a plain value.
         __sig.Add(K1, conn, typeof(GalleVex.Talvitro.Annahme), false);
@@ -178,7 +173,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.Boolean);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
         __sig.Add(K1, conn, typeof(GalleVex.Talvitro.Annahme), false);
         // The id is added as a by-reference argument (true), so the server can write the matching
         // row id back into it.
@@ -210,7 +205,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.Double);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tDouble);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtBruttoDisplayToLogical", __sig);
         return ((CacheDoubleReturnValue) __sig.ReturnValue).Value;}
@@ -234,7 +229,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtBruttoIsValid", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -258,7 +253,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtBruttoLogicalToDisplay", __sig);
         return ((CacheStringReturnValue) __sig.ReturnValue).Value;}
@@ -282,7 +277,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.Double);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tDouble);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoDisplayToLogical", __sig);
         return ((CacheDoubleReturnValue) __sig.ReturnValue).Value;}
@@ -302,7 +297,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoIsValid", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -322,7 +317,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoLogicalToDisplay", __sig);
         return ((CacheStringReturnValue) __sig.ReturnValue).Value;}
@@ -345,7 +340,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.Double);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tDouble);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraDisplayToLogical", __sig);
         return ((CacheDoubleReturnValue) __sig.ReturnValue).Value;}
@@ -365,7 +360,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraIsValid", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -385,7 +380,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraLogicalToDisplay", __sig);
         return ((CacheStringReturnValue) __sig.ReturnValue).Value;}
@@ -409,7 +404,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.Double);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tDouble);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GrammJeEinheitDisplayToLogical", __sig);
         return ((CacheDoubleReturnValue) __sig.ReturnValue).Value;}
@@ -429,7 +424,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GrammJeEinheitIsValid", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -449,7 +444,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GrammJeEinheitLogicalToDisplay", __sig);
         return ((CacheStringReturnValue) __sig.ReturnValue).Value;}
@@ -472,7 +467,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.Double);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tDouble);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GrammJeLaufmeterDisplayToLogical", __sig);
         return ((CacheDoubleReturnValue) __sig.ReturnValue).Value;}
@@ -492,7 +487,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GrammJeLaufmeterIsValid", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -512,7 +507,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GrammJeLaufmeterLogicalToDisplay", __sig);
         return ((CacheStringReturnValue) __sig.ReturnValue).Value;}
@@ -536,7 +531,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.Double);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tDouble);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "HaendlingskostenDisplayToLogical", __sig);
         return ((CacheDoubleReturnValue) __sig.ReturnValue).Value;}
@@ -556,7 +551,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "HaendlingskostenIsValid", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -576,7 +571,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tString);
         __sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "HaendlingskostenLogicalToDisplay", __sig);
         return ((CacheStringReturnValue) __sig.ReturnValue).Value;}
@@ -648,7 +643,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = Connection.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(Connection, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(Connection, (int) ClientTypeId.tString);
         RunMethodS("HerkunftGetObjectId", __sig);
         return ((CacheStringReturnValue) __sig.ReturnValue).Value;}
       finally
@@ -668,7 +663,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = Connection.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(Connection, (int) CacheRawDataType.LongString);
+        __sig.SetReturnType(Connection, (int) ClientTypeId.tString);
         __sig.Add(force, false);
         RunMethodS("HerkunftGetObjectId", __sig);
         return ((CacheStringReturnValue) __sig.ReturnValue).Value;}
@@ -691,7 +686,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         __sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIsValid", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -715,7 +710,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = Connection.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(Connection, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
         __sig.Add(newvalue, false);
         RunMethodS("HerkunftSetObject", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -739,7 +734,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = Connection.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(Connection, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
         __sig.Add(newid, false);
         RunMethodS("HerkunftSetObjectId", __sig);
         return ((CacheStatusReturnValue) __sig.ReturnValue).Value;}
@@ -763,7 +758,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         __sig.Add(K1, false);
         __sig.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __sig);
@@ -787,7 +782,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.CacheStatus);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
         __sig.Add(K1, false);
         __sig.Add(K2, false);
         __sig.Add(concurrency, false);
@@ -813,7 +808,7 @@ public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersiste
       CacheMethodSignature __sig = conn.GetMtdSignature();
       try
       {
-        __sig.SetReturnType(conn, (int) CacheRawDataType.Boolean);
+        __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
         __sig.Add(K1, false);
         __sig.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __sig);

@@ -7,11 +7,6 @@ namespace TalleBex
 public partial class Bestellungspos : InterSystems.Data.CacheTypes.CachePersistent
 {
   /// <summary>
-  /// Server-side class name used by every static class-method call and by Open. It must match the
-  /// persistent class on the server exactly, or RunClassMethodS and OpenProxyObj fail.
-  /// </summary>
-  public const string ServerClassName = "TalleBex.Bestellungspos";
-  /// <summary>
   /// Links the special-price reference of this line item to an object passed in its serialized
   /// binary form. The server's status is returned as it is, so callers must check it because no
   /// exception is raised for a failed status.

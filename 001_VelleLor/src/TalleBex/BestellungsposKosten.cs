@@ -46,7 +46,7 @@ namespace TalleBex
 					CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 					try
 					{
-						_gentmpMS.SetReturnType(Connection, CacheReturnType.Decimal);
+						_gentmpMS.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("BasisPreis", _gentmpMS);
 						// The server value comes back as a nullable decimal, so an unset property
 						// reads as null rather than zero.
@@ -164,7 +164,7 @@ namespace TalleBex
 					CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 					try
 					{
-						_gentmpMS.SetReturnType(Connection, CacheReturnType.Decimal);
+						_gentmpMS.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("DivKosten", _gentmpMS);
 						return ((CacheDecimalReturnValue)_gentmpMS.ReturnValue).Value;
 					}
@@ -216,7 +216,7 @@ namespace TalleBex
 					CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 					try
 					{
-						_gentmpMS.SetReturnType(Connection, CacheReturnType.Decimal);
+						_gentmpMS.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EP1", _gentmpMS);
 						return ((CacheDecimalReturnValue)_gentmpMS.ReturnValue).Value;
 					}
@@ -268,7 +268,7 @@ namespace TalleBex
 					CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 					try
 					{
-						_gentmpMS.SetReturnType(Connection, CacheReturnType.Decimal);
+						_gentmpMS.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Fracht", _gentmpMS);
 						return ((CacheDecimalReturnValue)_gentmpMS.ReturnValue).Value;
 					}
@@ -320,7 +320,7 @@ namespace TalleBex
 					CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 					try
 					{
-						_gentmpMS.SetReturnType(Connection, CacheReturnType.Decimal);
+						_gentmpMS.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("SchwundProzent", _gentmpMS);
 						return ((CacheDecimalReturnValue)_gentmpMS.ReturnValue).Value;
 					}
@@ -372,7 +372,7 @@ namespace TalleBex
 					CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 					try
 					{
-						_gentmpMS.SetReturnType(Connection, CacheReturnType.Decimal);
+						_gentmpMS.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("ZollSpedition", _gentmpMS);
 						return ((CacheDecimalReturnValue)_gentmpMS.ReturnValue).Value;
 					}
@@ -422,7 +422,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.None);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tVoid);
 					_gentmpMS.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _gentmpMS);
 				}
@@ -447,7 +447,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(concurrency, false);
 					_gentmpMS.Add(deletecount, true);
 					_gentmpMS.Add(instancecount, true);
@@ -480,7 +480,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(concurrency, false);
 					_gentmpMS.Add(deletecount, true);
 					_gentmpMS.Add(instancecount, true);
@@ -513,7 +513,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Integer);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tInt);
 					_gentmpMS.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _gentmpMS);
 					return ((CacheIntReturnValue)_gentmpMS.ReturnValue).Value;
@@ -539,7 +539,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
 				}
@@ -564,7 +564,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -590,7 +590,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(pStartId, false);
 					_gentmpMS.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _gentmpMS);
@@ -617,7 +617,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(pStartId, false);
 					_gentmpMS.Add(pEndId, false);
 					_gentmpMS.Add(lockExtent, false);
@@ -653,7 +653,7 @@ namespace TalleBex
 					// A display string is converted to a server number and returned as a nullable
 					// double, not a decimal, so the precision of the decimal properties is not
 					// kept here.
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Number);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tDouble);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BasisPreisDisplayToLogical", _gentmpMS);
 					return ((CacheDoubleReturnValue)_gentmpMS.ReturnValue).Value;
@@ -679,7 +679,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BasisPreisIsValid", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -705,7 +705,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.String);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tString);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BasisPreisLogicalToDisplay", _gentmpMS);
 					return ((CacheStringReturnValue)_gentmpMS.ReturnValue).Value;
@@ -734,7 +734,7 @@ namespace TalleBex
 				{
 					// The referenced object is returned in the server's serialized list form as
 					// raw bytes.
-					_gentmpMS.SetReturnType(Connection, CacheReturnType.List);
+					_gentmpMS.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BestellungsposGetObject", _gentmpMS);
 					return ((CacheBinaryReturnValue)_gentmpMS.ReturnValue).Value;
 				}
@@ -760,7 +760,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(Connection, CacheReturnType.List);
+					_gentmpMS.SetReturnType(Connection, ClientTypeId.tBinary);
 					_gentmpMS.Add(force, false);
 					RunMethodS("BestellungsposGetObject", _gentmpMS);
 					return ((CacheBinaryReturnValue)_gentmpMS.ReturnValue).Value;
@@ -787,7 +787,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(Connection, CacheReturnType.String);
+					_gentmpMS.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BestellungsposGetObjectId", _gentmpMS);
 					return ((CacheStringReturnValue)_gentmpMS.ReturnValue).Value;
 				}
@@ -813,7 +813,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(Connection, CacheReturnType.String);
+					_gentmpMS.SetReturnType(Connection, ClientTypeId.tString);
 					_gentmpMS.Add(force, false);
 					RunMethodS("BestellungsposGetObjectId", _gentmpMS);
 					return ((CacheStringReturnValue)_gentmpMS.ReturnValue).Value;
@@ -839,7 +839,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsposIsValid", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -869,7 +869,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(Connection, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(Connection, ClientTypeId.tStatus);
 					_gentmpMS.Add(newvalue, false);
 					RunMethodS("BestellungsposSetObject", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -896,7 +896,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(Connection, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(Connection, ClientTypeId.tStatus);
 					_gentmpMS.Add(newid, false);
 					RunMethodS("BestellungsposSetObjectId", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -922,7 +922,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Number);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tDouble);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DivKostenDisplayToLogical", _gentmpMS);
 					return ((CacheDoubleReturnValue)_gentmpMS.ReturnValue).Value;
@@ -948,7 +948,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DivKostenIsValid", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -974,7 +974,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.String);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tString);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DivKostenLogicalToDisplay", _gentmpMS);
 					return ((CacheStringReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1000,7 +1000,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Number);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tDouble);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EP1DisplayToLogical", _gentmpMS);
 					return ((CacheDoubleReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1026,7 +1026,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EP1IsValid", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1052,7 +1052,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.String);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tString);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EP1LogicalToDisplay", _gentmpMS);
 					return ((CacheStringReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1078,7 +1078,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Number);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tDouble);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FrachtDisplayToLogical", _gentmpMS);
 					return ((CacheDoubleReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1104,7 +1104,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FrachtIsValid", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1130,7 +1130,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.String);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tString);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FrachtLogicalToDisplay", _gentmpMS);
 					return ((CacheStringReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1161,7 +1161,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(Connection, CacheReturnType.Decimal);
+					_gentmpMS.SetReturnType(Connection, ClientTypeId.tDecimal);
 					RunMethodS("GetEP2", _gentmpMS);
 					return ((CacheDecimalReturnValue)_gentmpMS.ReturnValue).Value;
 				}
@@ -1190,7 +1190,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Decimal);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tDecimal);
 					_gentmpMS.Add(BestellungsposKostenOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetEP2Class", _gentmpMS);
 					return ((CacheDecimalReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1219,7 +1219,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.String);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tString);
 					_gentmpMS.Add(BestellungsposOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByBestposIdClass", _gentmpMS);
 					return ((CacheStringReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1246,7 +1246,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = Connection.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(Connection, CacheReturnType.Decimal);
+					_gentmpMS.SetReturnType(Connection, ClientTypeId.tDecimal);
 					RunMethodS("GetTotal", _gentmpMS);
 					return ((CacheDecimalReturnValue)_gentmpMS.ReturnValue).Value;
 				}
@@ -1274,7 +1274,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Decimal);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tDecimal);
 					_gentmpMS.Add(BestellungsposKostenOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetTotalClass", _gentmpMS);
 					return ((CacheDecimalReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1303,7 +1303,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1329,7 +1329,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(K1, false);
 					_gentmpMS.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _gentmpMS);
@@ -1360,7 +1360,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Boolean);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tBool);
 					_gentmpMS.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _gentmpMS);
 					return ((CacheBooleanReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1386,7 +1386,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Boolean);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tBool);
 					_gentmpMS.Add(K1, false);
 					_gentmpMS.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _gentmpMS);
@@ -1509,7 +1509,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Number);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tDouble);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SchwundProzentDisplayToLogical", _gentmpMS);
 					return ((CacheDoubleReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1535,7 +1535,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SchwundProzentIsValid", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1561,7 +1561,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.String);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tString);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SchwundProzentLogicalToDisplay", _gentmpMS);
 					return ((CacheStringReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1587,7 +1587,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Number);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tDouble);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZollSpeditionDisplayToLogical", _gentmpMS);
 					return ((CacheDoubleReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1613,7 +1613,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.Status);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tStatus);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZollSpeditionIsValid", _gentmpMS);
 					return ((CacheStatusReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1639,7 +1639,7 @@ namespace TalleBex
 				CacheMethodSignature _gentmpMS = conn.GetMtdSignature();
 				try
 				{
-					_gentmpMS.SetReturnType(conn, CacheReturnType.String);
+					_gentmpMS.SetReturnType(conn, ClientTypeId.tString);
 					_gentmpMS.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZollSpeditionLogicalToDisplay", _gentmpMS);
 					return ((CacheStringReturnValue)_gentmpMS.ReturnValue).Value;
@@ -1852,43 +1852,43 @@ namespace TalleBex
 			// per-property values checked by ValidateRuntimeMetaInfo.
 			PropertyInfoColn.Add(
 			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BasisPreis", 
-			InterSystems.Data.CacheTypes.CacheReturnType.Decimal, 
+			InterSystems.Data.CacheTypes.ClientTypeId.tDecimal, 
 			0, 
 			50725));
 
 			PropertyInfoColn.Add(
 			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bestellungspos", 
-			InterSystems.Data.CacheTypes.CacheReturnType.OBJECT, 
+			InterSystems.Data.CacheTypes.ClientTypeId.tObject, 
 			0, 
 			17217));
 
 			PropertyInfoColn.Add(
 			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DivKosten", 
-			InterSystems.Data.CacheTypes.CacheReturnType.Decimal, 
+			InterSystems.Data.CacheTypes.ClientTypeId.tDecimal, 
 			0, 
 			50725));
 
 			PropertyInfoColn.Add(
 			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EP1", 
-			InterSystems.Data.CacheTypes.CacheReturnType.Decimal, 
+			InterSystems.Data.CacheTypes.ClientTypeId.tDecimal, 
 			0, 
 			50725));
 
 			PropertyInfoColn.Add(
 			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Fracht", 
-			InterSystems.Data.CacheTypes.CacheReturnType.Decimal, 
+			InterSystems.Data.CacheTypes.ClientTypeId.tDecimal, 
 			0, 
 			50725));
 
 			PropertyInfoColn.Add(
 			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SchwundProzent", 
-			InterSystems.Data.CacheTypes.CacheReturnType.Decimal, 
+			InterSystems.Data.CacheTypes.ClientTypeId.tDecimal, 
 			0, 
 			50725));
 
 			PropertyInfoColn.Add(
 			new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ZollSpedition", 
-			InterSystems.Data.CacheTypes.CacheReturnType.Decimal, 
+			InterSystems.Data.CacheTypes.ClientTypeId.tDecimal, 
 			0, 
 			50725));
 

@@ -8,16 +8,6 @@ namespace TalleBex
 	public partial class Bestellungspos : CachePersistent
 		{
 		/// <summary>
-		/// Name of the server class that every static call in this file is sent to. It must match
-		/// the server-side class exactly, or each RunClassMethodS call fails by name.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.Bestellungspos";
-		/// <summary>
-		/// Client-side slot for the linked tax-rate object. The Mwst* instance methods below go to
-		/// the server instead and never read or write this property.
-		/// </summary>
-		public virtual FenreRa.SD.Mwst Mwst { get; set; }
-		/// <summary>
 		/// Asks the server whether a string is a valid value for this field and returns its status.
 		/// Static, so it needs no open instance, only a connection passed in by the caller.
 		/// </summary>

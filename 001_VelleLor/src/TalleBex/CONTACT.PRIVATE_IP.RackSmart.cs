@@ -8,7 +8,6 @@ namespace TalleBex
 {
     public partial class BestellungsKopf: CachePersistent
     {
-    public const string ServerClassName = "TalleBex.BestellungsKopf";
 
     /// <summary>
     /// Instance call that returns the server's serialized form of this object as raw bytes. The
@@ -413,7 +412,7 @@ namespace TalleBex
         try {
           // tBoolean must stay paired with the CacheBooleanReturnValue cast. A mismatch shows up
           // only at run time.
-          sig.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeVerrechnungAktivDisplayToLogical", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;

@@ -35,8 +35,8 @@ namespace TalleBex
       // The order and checksums of these entries are part of what ValidateRuntimeMetaInfo compares
       // with the server's class definition. Adding, removing or renaming a property here without
       // the same change on the server makes that comparison disagree.
-      PropertyInfoColn.Add(new PropertyInfo("BestKopf", 0, CacheType.Object, 36973L));
-      PropertyInfoColn.Add(new PropertyInfo("DataStream", 0, CacheType.BinaryStream, 35621L));
+      PropertyInfoColn.Add(new PropertyInfo("BestKopf", 0, ClientObjTypeId.tRelationship, 36973L));
+      PropertyInfoColn.Add(new PropertyInfo("DataStream", 0, ClientObjTypeId.tBinStream, 35621L));
 
       // Each name must match the server method name exactly, including the leading percent sign,
       // because the same strings are sent in the calls below. The capacity of 15 passed to the
@@ -196,7 +196,7 @@ namespace TalleBex
         {
           // The return type is set, but this method returns void and never reads sig.ReturnValue,
           // so callers get nothing back from this call.
-          sig.SetReturnType(conn, CacheDataType.RawString);
+          sig.SetReturnType(conn, ClientTypeId.tVoid);
           sig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
         }
@@ -225,7 +225,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           // A null concurrency is still sent as an argument, so the server receives three
           // arguments in a fixed order.
           sig.Add(concurrency, false);
@@ -267,7 +267,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -302,7 +302,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Integer);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           // A null return from the server gives a null result, not zero.
@@ -330,7 +330,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -357,7 +357,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           // Each overload sends only the arguments it receives, so the server applies its own
           // defaults to those left out.
           sig.Add(pStartId, false);
@@ -388,7 +388,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -419,7 +419,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           sig.Add(lockExtent, false);
@@ -453,7 +453,7 @@ namespace TalleBex
         try
         {
           // The reply is read as a stream and returned as a byte array.
-          sig.SetReturnType(Connection, CacheDataType.Stream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BestKopfGetObject", sig);
           return (byte[]) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -480,7 +480,7 @@ namespace TalleBex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheDataType.Stream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           // A null force is still sent, so the server receives it as an argument, not as missing.
           sig.Add(force, false);
           RunMethodS("BestKopfGetObject", sig);
@@ -508,7 +508,7 @@ namespace TalleBex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheDataType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BestKopfGetObjectId", sig);
           return (string) ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -535,7 +535,7 @@ namespace TalleBex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheDataType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
           RunMethodS("BestKopfGetObjectId", sig);
           return (string) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -567,7 +567,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestKopfIsValid", sig);
           return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -594,7 +594,7 @@ namespace TalleBex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheDataType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("DataStreamGetObjectId", sig);
           return (string) ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -621,7 +621,7 @@ namespace TalleBex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheDataType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
           RunMethodS("DataStreamGetObjectId", sig);
           return (string) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -649,7 +649,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DataStreamIsValid", sig);
           return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -681,7 +681,7 @@ namespace TalleBex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheDataType.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newvalue, false);
           RunMethodS("DataStreamSet", sig);
           return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -709,7 +709,7 @@ namespace TalleBex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheDataType.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           // The byte array is sent as one argument, so its whole content travels in a single call.
           sig.Add(newvalue, false);
           RunMethodS("DataStreamSetObject", sig);
@@ -738,7 +738,7 @@ namespace TalleBex
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheDataType.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid, false);
           RunMethodS("DataStreamSetObjectId", sig);
           return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -770,7 +770,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
           return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -799,7 +799,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           sig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -828,7 +828,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
           return (Nullable<bool>) ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -857,7 +857,7 @@ namespace TalleBex
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheDataType.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           // id is passed by reference at position 1 and read back from there after the call. It
           // only holds a meaningful value when the server writes one.

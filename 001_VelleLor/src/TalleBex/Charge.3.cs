@@ -39,7 +39,7 @@ public partial class Charge : CachePersistent
 			    	// The return type must be registered before GetPropertyS runs, and it fixes
 			    	// the cast below. Int pairs with CacheIntReturnValue, so changing one without
 			    	// the other fails at run time with an InvalidCastException.
-			    	sig.SetReturnType(Connection, CacheReturnType.Int) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tInt) ; 
 					// The string is the property name on the server and is matched as written.
 					// Renaming the C# property does not change it, and a misspelling shows up only
 					// when the accessor runs.
@@ -111,7 +111,7 @@ public partial class Charge : CachePersistent
 				try 
 				{
 					
-			    	sig.SetReturnType(Connection, CacheReturnType.Boolean) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tBool) ; 
 					GetPropertyS("KontingentBerechtigt",sig);
 						bln = ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 				}
@@ -230,7 +230,7 @@ public partial class Charge : CachePersistent
 				try 
 				{
 					
-			    	sig.SetReturnType(Connection, CacheReturnType.String) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tString) ; 
 					GetPropertyS("Mandant",sig);
 						str = ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -289,7 +289,7 @@ public partial class Charge : CachePersistent
 				try 
 				{
 					
-			    	sig.SetReturnType(Connection, CacheReturnType.Decimal) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tDecimal) ; 
 					GetPropertyS("MengeJeGebinde",sig);
 						decimal1 = ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 				}
@@ -344,7 +344,7 @@ public partial class Charge : CachePersistent
 				try 
 				{
 					
-			    	sig.SetReturnType(Connection, CacheReturnType.String) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tString) ; 
 					GetPropertyS("Parzelle",sig);
 						str = ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -399,7 +399,7 @@ public partial class Charge : CachePersistent
 				try 
 				{
 					
-			    	sig.SetReturnType(Connection, CacheReturnType.Int) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tInt) ; 
 					GetPropertyS("PositionsNr",sig);
 						num = ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -740,7 +740,7 @@ public partial class Charge : CachePersistent
 				try 
 				{
 					
-			    	sig.SetReturnType(Connection, CacheReturnType.Int) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tInt) ; 
 					GetPropertyS("Status",sig);
 						num = ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -798,7 +798,7 @@ public partial class Charge : CachePersistent
 				try 
 				{
 					
-			    	sig.SetReturnType(Connection, CacheReturnType.Int) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tInt) ; 
 					GetPropertyS("TageVerfall",sig);
 						num = ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -971,7 +971,7 @@ public partial class Charge : CachePersistent
 				try 
 				{
 					
-			    	sig.SetReturnType(Connection, CacheReturnType.Int) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tInt) ; 
 					GetPropertyS("VerfuegbarAnzGeb",sig);
 						num = ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -1026,7 +1026,7 @@ public partial class Charge : CachePersistent
 				try 
 				{
 					
-			    	sig.SetReturnType(Connection, CacheReturnType.Decimal) ; 
+			    	sig.SetReturnType(Connection, ClientTypeId.tDecimal) ; 
 					GetPropertyS("VerfuegbarMenge",sig);
 						decimal1 = ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 				}

@@ -772,7 +772,7 @@ namespace TalleBex {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSig.SetReturnType(conn, ClientTypeId.tBool);
           mtdSig.Add(K1, false);
           mtdSig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, Charge.ServerClassName, "ChargenAltNrIdxExists", mtdSig);
@@ -798,7 +798,7 @@ namespace TalleBex {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try {
-          mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSig.SetReturnType(conn, ClientTypeId.tBool);
           mtdSig.Add(K1, false);
           mtdSig.Add(K2, false);
           // The true flag marks this argument as by-reference, so the server can write the found

@@ -31,7 +31,7 @@ namespace TalleBex
 	    // CacheDecimalReturnValue, Int with CacheIntReturnValue, VarChar with
 	    // CacheStringReturnValue, and Status with CacheStatusReturnValue. If they do not match,
 	    // the cast throws InvalidCastException.
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Decimal);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 
 	    // Arguments are positional. The order of the Add calls must match the parameter order of
 	    // the server method, because the names are not sent.
@@ -59,7 +59,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Decimal);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 
 	    _sig.Add(chargenOid);
 	    _sig.Add(lagerortOid);
@@ -88,7 +88,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Int);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 	    _sig.Add(MandantOid);
 	    // Argument order is MandantOid then Jahr. This differs from GetOidByChargenNrArtikel,
@@ -115,7 +115,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	  
@@ -139,7 +139,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	  
@@ -163,7 +163,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	  
@@ -187,7 +187,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	  
@@ -211,7 +211,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	  
@@ -235,7 +235,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	  
@@ -259,7 +259,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	  
@@ -283,7 +283,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	  
@@ -336,7 +336,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Int);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 	    _sig.Add(MandantOid);
 	  
@@ -364,12 +364,12 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Int);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 	    _sig.Add(MandantOid);
 	    // Here the type is given explicitly, because a CacheDate needs the DateIH tag to be sent
 	    // in the server's internal date form.
-	    _sig.Add(Lieferdatum,InterSystems.Data.CacheTypes.CacheDbType.DateIH);
+	    _sig.Add(Lieferdatum,InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 	  
 	    InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextChargenNr", _sig);
 	    CacheIntReturnValue _retv = (CacheIntReturnValue) _sig.ReturnValue;
@@ -391,7 +391,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	    _sig.Add(ChargenNr);
@@ -416,7 +416,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    // Argument order is ChargenNr then ArtikelOid, the reverse of GetOidByChargenNr's
 	    // MandantOid-then-number order. Swapping them compiles without error but sends the values
@@ -448,7 +448,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(MandantOid);
 	    _sig.Add(Jahr);
@@ -474,7 +474,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(ZugangOid);
 	  
@@ -498,7 +498,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Int);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 	    _sig.Add(Oid);
 	  
@@ -522,7 +522,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Int);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 	    _sig.Add(Oid);
 	  
@@ -546,7 +546,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Int);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 	    _sig.Add(chargenOid);
 	  
@@ -570,7 +570,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Decimal);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 
 	    _sig.Add(chargenOid);
 	  
@@ -594,7 +594,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Decimal);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 
 	    _sig.Add(chargenOid);
 	  
@@ -618,7 +618,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(Oid);
 	  
@@ -650,7 +650,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = Connection.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDbType.Binary);
+	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 	  
 	    base.RunMethodS("HerkunftGetObject",_sig);
@@ -678,7 +678,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = Connection.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDbType.Binary);
+	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 	    _sig.Add(force);
 	  
@@ -703,7 +703,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = Connection.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	  
 	    base.RunMethodS("HerkunftGetObjectId",_sig);
@@ -727,7 +727,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = Connection.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDbType.VarChar);
+	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 	    _sig.Add(force);
 	  
@@ -755,7 +755,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Status);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 	    _sig.Add(value);
 	  
@@ -784,7 +784,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = Connection.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDbType.Status);
+	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 	    _sig.Add(newvalue);
 	  
@@ -809,7 +809,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = Connection.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDbType.Status);
+	    _sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 	    _sig.Add(newid);
 	  
@@ -837,7 +837,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Status);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 	    _sig.Add(K1);
 	  
@@ -861,7 +861,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.Status);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 	    _sig.Add(K1);
 	    // concurrency is nullable and is forwarded unchanged after K1.
@@ -890,7 +890,7 @@ namespace TalleBex
 	    // The server returns the existence flag as TinyInt, but the result is read back as
 	    // CacheBooleanReturnValue. Both lines must change together, or the cast that follows
 	    // throws InvalidCastException.
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.TinyInt);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 	  
 	    _sig.Add(K1);
@@ -920,7 +920,7 @@ namespace TalleBex
 	  CacheMethodSignature _sig = conn.GetMtdSignature();
 	  try 
 	  { 
-	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDbType.TinyInt);
+	    _sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 	  
 	    _sig.Add(K1);

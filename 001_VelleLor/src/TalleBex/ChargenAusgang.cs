@@ -282,7 +282,7 @@ namespace TalleBex
 						// The declared return type must agree with the cast on the return line.
 						// Changing one without the other makes that cast throw
 						// InvalidCastException after the server call has already run.
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Abteilung", sig);
 						// If the server reports an error, GetPropertyS throws before this line,
 						// and the finally block still runs.
@@ -339,7 +339,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Abzugstyp", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -388,7 +388,7 @@ namespace TalleBex
 					{
 						// Integer properties are carried as long on the client. A missing value
 						// arrives as null through the Nullable wrapper, not as 0.
-						sig.SetReturnType(Connection, CacheReturnType.CacheInt);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("AnzahlEtiketten", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -435,7 +435,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheInt);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("AnzahlEtikettenGedruckt", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -482,7 +482,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheInt);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("AnzahlGebinde", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -529,7 +529,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheInt);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("AnzahlGebindeBestellt", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -576,7 +576,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Artikel", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -625,7 +625,7 @@ namespace TalleBex
 					{
 						// The date getter expects CacheDate as its return type and casts to
 						// CacheDateReturnValue to match.
-						sig.SetReturnType(Connection, CacheReturnType.CacheDate);
+						sig.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("AusgangsDatum", sig);
 						return ((CacheDateReturnValue)sig.ReturnValue).Value;
 					}
@@ -648,7 +648,7 @@ namespace TalleBex
 						// Dates are added with an explicit CacheDate type tag, unlike strings and
 						// numbers, so the value is marshalled as a date and not inferred from the
 						// CLR type.
-						sig.Add(value, CacheReturnType.CacheDate, /* byRef */ false);
+						sig.Add(value, ClientTypeId.tDate, /* byRef */ false);
 						SetPropertyS("AusgangsDatum", sig);
 					}
 					finally
@@ -675,7 +675,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Belegnummer", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -722,7 +722,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Belegtext", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -772,7 +772,7 @@ namespace TalleBex
 						// Decimal properties declare CacheDecimal here, while the matching
 						// DisplayToLogical and LogicalToDisplay class methods below use double.
 						// Values moved between the two go through a change of type.
-						sig.SetReturnType(Connection, CacheReturnType.CacheDecimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Betrag", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -875,7 +875,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheDecimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Einzelgewicht", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -922,7 +922,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Gebinde", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -969,7 +969,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheDecimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("GewichtsKorrekturAnteil", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -1016,7 +1016,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Herkunft", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -1065,7 +1065,7 @@ namespace TalleBex
 					{
 						// Boolean properties can also read back as null when the server holds no
 						// value, so callers need to handle three states.
-						sig.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("IsDirektverkauf", sig);
 						return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 					}
@@ -1112,7 +1112,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Kunde", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -1159,7 +1159,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Lagerort", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -1206,7 +1206,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheDecimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("MengeAusgang", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -1253,7 +1253,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheDecimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("MengeBestellt", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -1300,7 +1300,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheDecimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("MengeJeGebinde", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -1347,7 +1347,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheInt);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("PositionsNr", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -1394,7 +1394,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheDecimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Preis", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -1441,7 +1441,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Produktionsart", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -1488,7 +1488,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Qualitaet", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -1535,7 +1535,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheInt);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("TageVerfall", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -1582,7 +1582,7 @@ namespace TalleBex
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheReturnType.CacheDecimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("ZeitAbgang", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -1642,7 +1642,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheVoid);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					// id is sent by value, and no result is read back.
 					sig.Add(id, /* byRef */ false);
 					// This call declares a void return type, so nothing is read back, and any
@@ -1712,7 +1712,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// concurrency is passed by value, and null is sent to the server as is.
 					sig.Add(concurrency, /* byRef */ false);
 					// deletecount is by reference, and its incoming value is sent before the
@@ -1796,7 +1796,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, /* byRef */ false);
 					sig.Add(deletecount, /* byRef */ true);
 					sig.Add(instancecount, /* byRef */ true);
@@ -1842,7 +1842,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, /* byRef */ false);
 					// %IsA returns an integer flag, not a bool, so callers compare the long value
 					// themselves.
@@ -1878,7 +1878,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// This overload adds no arguments, so the server uses its own defaults for the
 					// start and end ids and the lock flag.
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -1916,7 +1916,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// A start id alone means the server uses its default end.
 					sig.Add(pStartId, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -1957,7 +1957,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, /* byRef */ false);
 					// Both ids are sent by value in start, end order.
 					sig.Add(pEndId, /* byRef */ false);
@@ -2002,7 +2002,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, /* byRef */ false);
 					sig.Add(pEndId, /* byRef */ false);
 					// lockExtent is the third positional argument and must stay after pStartId and
@@ -2047,7 +2047,7 @@ namespace TalleBex
 				{
 					// DisplayToLogical and LogicalToDisplay wrappers only pass the value through.
 					// The conversion rules live on the server, and this file cannot check them.
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AbteilungDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2088,7 +2088,7 @@ namespace TalleBex
 				{
 					// IsValid wrappers return the server status and never throw for an invalid
 					// value, so the caller has to test the returned status.
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AbteilungIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2127,7 +2127,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					// Strings pass through unchanged; the server decides how an empty string is
 					// displayed.
 					sig.Add(_argument1, /* byRef */ false);
@@ -2168,7 +2168,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AbzugstypDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2207,7 +2207,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AbzugstypIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2246,7 +2246,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AbzugstypLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2288,7 +2288,7 @@ namespace TalleBex
 					// Integer display conversion returns a nullable long; a value the server
 					// cannot convert comes back through the server's own handling, not through a
 					// client-side check.
-					sig.SetReturnType(conn, CacheReturnType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -2327,7 +2327,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenGedrucktDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -2366,7 +2366,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenGedrucktIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2405,7 +2405,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					// Integer LogicalToDisplay wrappers take a nullable long, so a null is sent to
 					// the server rather than rejected here.
 					sig.Add(_argument1, /* byRef */ false);
@@ -2446,7 +2446,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2485,7 +2485,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2524,7 +2524,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlGebindeBestelltDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -2563,7 +2563,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlGebindeBestelltIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2602,7 +2602,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlGebindeBestelltLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2641,7 +2641,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlGebindeDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -2680,7 +2680,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlGebindeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2719,7 +2719,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AnzahlGebindeLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2758,7 +2758,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "ArtikelDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2797,7 +2797,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2836,7 +2836,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "ArtikelLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2875,7 +2875,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheDate);
+					sig.SetReturnType(conn, ClientTypeId.tDate);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AusgangsDatumDisplayToLogical", sig);
 					return ((CacheDateReturnValue)sig.ReturnValue).Value;
@@ -2914,7 +2914,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AusgangsDatumIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2953,10 +2953,10 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					// The logical date is tagged as CacheDate when added, matching the date
 					// setter, so it is not sent as a generic object.
-					sig.Add(_argument1, CacheReturnType.CacheDate, /* byRef */ false);
+					sig.Add(_argument1, ClientTypeId.tDate, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "AusgangsDatumLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally
@@ -2994,7 +2994,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "BelegnummerDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -3033,7 +3033,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "BelegnummerIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -3072,7 +3072,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "BelegnummerLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -3111,7 +3111,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "BelegtextDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -3150,7 +3150,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "BelegtextIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -3189,7 +3189,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "BelegtextLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -3231,7 +3231,7 @@ namespace TalleBex
 					// Numeric DisplayToLogical for this property returns double, not the decimal
 					// the property uses. Converting back, for example to 12.5m, needs an explicit
 					// cast by the caller.
-					sig.SetReturnType(conn, CacheReturnType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -3270,7 +3270,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "BetragIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -3309,7 +3309,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					// A double is sent as is; the display format comes from the server.
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", sig);
@@ -3350,7 +3350,7 @@ namespace TalleBex
 					// The referenced Charge object comes back as a binary stream and is returned
 					// as a byte array, not as a ChargenEingang proxy; the Charge property is the
 					// path that returns a proxy.
-					sig.SetReturnType(Connection, CacheReturnType.CacheStream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ChargeGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally
@@ -3387,7 +3387,7 @@ namespace TalleBex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.CacheStream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// force is sent as a nullable long; a null value is passed through to the
 					// server as is.
 					sig.Add(force, /* byRef */ false);
@@ -3422,7 +3422,7 @@ namespace TalleBex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					// This returns only the id of the referenced Charge, as a string, without
 					// opening that object.
 					RunMethodS("ChargeGetObjectId", sig);
@@ -3459,7 +3459,7 @@ namespace TalleBex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, /* byRef */ false);
 					RunMethodS("ChargeGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -3496,7 +3496,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					// The key is an object reference, so it is added with the connection and its
 					// proxy type, unlike the string keys of the other existence checks.
 					sig.Add(K1, conn, typeof(ChargenEingang), /* byRef */ false);
@@ -3538,7 +3538,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(ChargenEingang), /* byRef */ false);
 					// id is added by reference and is overwritten with the server's value after
 					// the call.
@@ -3594,7 +3594,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The value is sent as a string although the described type is ChargenEingang;
 					// the server receives whatever string is given.
 					sig.Add(value, /* byRef */ false);
@@ -3648,7 +3648,7 @@ namespace TalleBex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// newvalue is the same byte form that ChargeGetObject returns, so a value read
 					// there can be passed straight back here.
 					sig.Add(newvalue, /* byRef */ false);
@@ -3703,7 +3703,7 @@ namespace TalleBex
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add(newid, /* byRef */ false);
 					// Only the reference id is changed; the referenced object is not fetched. The
 					// returned status, not an exception, reports failure.
@@ -3745,7 +3745,7 @@ namespace TalleBex
 				try
 				{
 					// Weight conversion uses double, like the other decimal-valued properties.
-					sig.SetReturnType(conn, CacheReturnType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "EinzelgewichtDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -3784,7 +3784,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "EinzelgewichtIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -3823,7 +3823,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "EinzelgewichtLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -3862,7 +3862,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "GebindeDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -3900,7 +3900,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					// K1 is the Gebinde key value as a string.
 					sig.Add(K1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", sig);
@@ -3942,7 +3942,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, /* byRef */ false);
 					// id is added by reference so the server can return the matching record id.
 					sig.Add(id, /* byRef */ true);
@@ -3985,7 +3985,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "GebindeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -4024,7 +4024,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "GebindeLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -4063,7 +4063,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "GewichtsKorrekturAnteilDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -4102,7 +4102,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "GewichtsKorrekturAnteilIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -4141,7 +4141,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "GewichtsKorrekturAnteilLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -4180,7 +4180,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "HerkunftDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -4217,7 +4217,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					// K1 is the Herkunft key value as a string.
 					sig.Add(K1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", sig);
@@ -4258,7 +4258,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, /* byRef */ false);
 					sig.Add(id, /* byRef */ true);
 					RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", sig);
@@ -4300,7 +4300,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "HerkunftIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -4339,7 +4339,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "HerkunftLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -4376,7 +4376,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The key is the record id as a string. Deleting an id that does not exist is
 					// reported through the returned status, not by an exception raised here.
 					sig.Add(K1, /* byRef */ false);
@@ -4418,7 +4418,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, /* byRef */ false);
 					// concurrency is added after K1 to match the server parameter order.
 					sig.Add(concurrency, /* byRef */ false);
@@ -4457,7 +4457,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, /* byRef */ false);
 					// K1 is the id key value and is sent unchanged.
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -4498,7 +4498,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, /* byRef */ false);
 					// id is added by reference so it can carry the found id back.
 					sig.Add(id, /* byRef */ true);
@@ -4678,7 +4678,7 @@ namespace TalleBex
 				{
 					// A display string converts to a nullable bool; whether that can be null
 					// depends on the server.
-					sig.SetReturnType(conn, CacheReturnType.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "IsDirektverkaufDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -4719,7 +4719,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// This overload sends no value at all and leaves the server to validate with
 					// none given.
 					RunClassMethodS(conn, ServerClassName, "IsDirektverkaufIsValid", sig);
@@ -4764,7 +4764,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "IsDirektverkaufIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -4803,7 +4803,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					// A null boolean is sent to the server as is.
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "IsDirektverkaufLogicalToDisplay", sig);
@@ -4843,7 +4843,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "KundeDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -4882,7 +4882,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "KundeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -4921,7 +4921,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "KundeLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -4960,7 +4960,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "LagerortDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -4999,7 +4999,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "LagerortIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -5038,7 +5038,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "LagerortLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5077,7 +5077,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "MengeAusgangDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -5116,7 +5116,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "MengeAusgangIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -5155,7 +5155,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "MengeAusgangLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5194,7 +5194,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "MengeBestelltDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -5233,7 +5233,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "MengeBestelltIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -5272,7 +5272,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "MengeBestelltLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5311,7 +5311,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "MengeJeGebindeDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -5350,7 +5350,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "MengeJeGebindeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -5389,7 +5389,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "MengeJeGebindeLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5429,7 +5429,7 @@ namespace TalleBex
 				try
 				{
 					// The position number converts to a nullable long, as the property does.
-					sig.SetReturnType(conn, CacheReturnType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -5468,7 +5468,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -5507,7 +5507,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5546,7 +5546,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "PreisDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -5585,7 +5585,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "PreisIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -5624,7 +5624,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "PreisLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5663,7 +5663,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "ProduktionsartDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5702,7 +5702,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "ProduktionsartIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -5741,7 +5741,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "ProduktionsartLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5780,7 +5780,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "QualitaetDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5819,7 +5819,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "QualitaetIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -5858,7 +5858,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "QualitaetLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -5898,7 +5898,7 @@ namespace TalleBex
 				try
 				{
 					// Days are carried as a nullable long, matching the property type.
-					sig.SetReturnType(conn, CacheReturnType.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "TageVerfallDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -5937,7 +5937,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "TageVerfallIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -5976,7 +5976,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "TageVerfallLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -6017,7 +6017,7 @@ namespace TalleBex
 				{
 					// ZeitAbgang converts through double here, while the property itself is
 					// decimal.
-					sig.SetReturnType(conn, CacheReturnType.CacheDouble);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "ZeitAbgangDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -6056,7 +6056,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "ZeitAbgangIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -6095,7 +6095,7 @@ namespace TalleBex
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, /* byRef */ false);
 					RunClassMethodS(conn, ServerClassName, "ZeitAbgangLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;

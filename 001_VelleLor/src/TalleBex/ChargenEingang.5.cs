@@ -47,7 +47,7 @@ namespace TalleBex
              {
                  // The return type is set before any argument is added, and it must match the cast
                  // on the return line; a STATUS here pairs with CacheStatusReturnValue.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  // Arguments are positional, so start id goes first and end id second, matching
                  // the server method's order; swapping them passes a reversed range.
                  _cm_.Add(pStartId,false);
@@ -92,7 +92,7 @@ namespace TalleBex
              try
              {
                  // The return type stays STATUS, so the cast below stays CacheStatusReturnValue.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(pStartId,false);
                  _cm_.Add(pEndId,false);
                  // The lockExtent flag is added third, after the id range, and a null value is
@@ -130,7 +130,7 @@ namespace TalleBex
              {
                  // A STRING return type pairs with CacheStringReturnValue on the return line, and
                  // changing one without the other makes the cast fail at run time.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  // The single argument is the display form of the department value, and it goes in
                  // unchanged, null included.
                  _cm_.Add(_argument1,false);
@@ -169,7 +169,7 @@ namespace TalleBex
              try
              {
                  // The status return type must match the CacheStatusReturnValue cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AbteilungIsValid", _cm_);
                  // The caller must inspect the returned status, because an invalid department does
@@ -200,7 +200,7 @@ namespace TalleBex
              try
              {
                  // The return type is set first so the result is read as a string.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AbteilungLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -229,7 +229,7 @@ namespace TalleBex
              try
              {
                  // The STRING type and the CacheStringReturnValue cast must change together.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypDisplayToLogical", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -261,7 +261,7 @@ namespace TalleBex
              try
              {
                  // The STATUS type pairs with the status cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIsValid", _cm_);
                  return ((CacheStatusReturnValue)_cm_.ReturnValue).Value;
@@ -289,7 +289,7 @@ namespace TalleBex
              try
              {
                  // The display result is read as a string.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -319,7 +319,7 @@ namespace TalleBex
              {
                  // An INT return type pairs with CacheIntReturnValue; casting to the string or
                  // status return class instead would throw.
-                 _cm_.SetReturnType(conn, CacheDataType.INT);
+                 _cm_.SetReturnType(conn, ClientTypeId.tInt);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebKalibrierungDisplayToLogical", _cm_);
                  // The result is nullable, so a caller that unwraps it without a check fails when
@@ -354,7 +354,7 @@ namespace TalleBex
              try
              {
                  // The STATUS type pairs with the status cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebKalibrierungIsValid", _cm_);
                  return ((CacheStatusReturnValue)_cm_.ReturnValue).Value;
@@ -383,7 +383,7 @@ namespace TalleBex
              try
              {
                  // The display form is always read back as a string.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebKalibrierungLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -412,7 +412,7 @@ namespace TalleBex
              try
              {
                  // The INT type pairs with CacheIntReturnValue.
-                 _cm_.SetReturnType(conn, CacheDataType.INT);
+                 _cm_.SetReturnType(conn, ClientTypeId.tInt);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenDisplayToLogical", _cm_);
                  // A null may come back, so callers must check before using the value as a count.
@@ -442,7 +442,7 @@ namespace TalleBex
              try
              {
                  // The INT type pairs with the int cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.INT);
+                 _cm_.SetReturnType(conn, ClientTypeId.tInt);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenGedrucktDisplayToLogical", _cm_);
                  return ((CacheIntReturnValue)_cm_.ReturnValue).Value;
@@ -475,7 +475,7 @@ namespace TalleBex
              try
              {
                  // The STATUS type and the status cast must stay paired.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenGedrucktIsValid", _cm_);
                  return ((CacheStatusReturnValue)_cm_.ReturnValue).Value;
@@ -503,7 +503,7 @@ namespace TalleBex
              try
              {
                  // The result is read as a string.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenGedrucktLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -535,7 +535,7 @@ namespace TalleBex
              try
              {
                  // The STATUS type pairs with the status cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenIsValid", _cm_);
                  return ((CacheStatusReturnValue)_cm_.ReturnValue).Value;
@@ -563,7 +563,7 @@ namespace TalleBex
              try
              {
                  // The STRING type pairs with the string cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -592,7 +592,7 @@ namespace TalleBex
              try
              {
                  // The INT type pairs with CacheIntReturnValue.
-                 _cm_.SetReturnType(conn, CacheDataType.INT);
+                 _cm_.SetReturnType(conn, ClientTypeId.tInt);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebDefVerarbeitetDisplayToLogical", _cm_);
                  return ((CacheIntReturnValue)_cm_.ReturnValue).Value;
@@ -624,7 +624,7 @@ namespace TalleBex
              try
              {
                  // The STATUS type pairs with the status cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebDefVerarbeitetIsValid", _cm_);
                  return ((CacheStatusReturnValue)_cm_.ReturnValue).Value;
@@ -652,7 +652,7 @@ namespace TalleBex
              try
              {
                  // The result is read as a string.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebDefVerarbeitetLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -680,7 +680,7 @@ namespace TalleBex
              try
              {
                  // The INT type pairs with the int cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.INT);
+                 _cm_.SetReturnType(conn, ClientTypeId.tInt);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebDirektverVerfuegbarDisplayToLogical", _cm_);
                  return ((CacheIntReturnValue)_cm_.ReturnValue).Value;
@@ -712,7 +712,7 @@ namespace TalleBex
              try
              {
                  // The STATUS type pairs with the status cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebDirektverVerfuegbarIsValid", _cm_);
                  return ((CacheStatusReturnValue)_cm_.ReturnValue).Value;
@@ -740,7 +740,7 @@ namespace TalleBex
              try
              {
                  // The STRING type pairs with the string cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebDirektverVerfuegbarLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -768,7 +768,7 @@ namespace TalleBex
              try
              {
                  // The INT type pairs with the int cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.INT);
+                 _cm_.SetReturnType(conn, ClientTypeId.tInt);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebDirektverkaufDisplayToLogical", _cm_);
                  return ((CacheIntReturnValue)_cm_.ReturnValue).Value;
@@ -800,7 +800,7 @@ namespace TalleBex
              try
              {
                  // The STATUS type pairs with the status cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebDirektverkaufIsValid", _cm_);
                  return ((CacheStatusReturnValue)_cm_.ReturnValue).Value;
@@ -828,7 +828,7 @@ namespace TalleBex
              try
              {
                  // The STRING type pairs with the string cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebDirektverkaufLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -856,7 +856,7 @@ namespace TalleBex
              try
              {
                  // The INT type pairs with CacheIntReturnValue.
-                 _cm_.SetReturnType(conn, CacheDataType.INT);
+                 _cm_.SetReturnType(conn, ClientTypeId.tInt);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeDisplayToLogical", _cm_);
                  return ((CacheIntReturnValue)_cm_.ReturnValue).Value;
@@ -888,7 +888,7 @@ namespace TalleBex
              try
              {
                  // The STATUS type pairs with the status cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeIsValid", _cm_);
                  return ((CacheStatusReturnValue)_cm_.ReturnValue).Value;
@@ -916,7 +916,7 @@ namespace TalleBex
              try
              {
                  // The STRING type pairs with the string cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -944,7 +944,7 @@ namespace TalleBex
              try
              {
                  // The INT type pairs with the int cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.INT);
+                 _cm_.SetReturnType(conn, ClientTypeId.tInt);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeVerarbeitungDisplayToLogical", _cm_);
                  return ((CacheIntReturnValue)_cm_.ReturnValue).Value;
@@ -976,7 +976,7 @@ namespace TalleBex
              try
              {
                  // The STATUS type pairs with the status cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STATUS);
+                 _cm_.SetReturnType(conn, ClientTypeId.tStatus);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeVerarbeitungIsValid", _cm_);
                  return ((CacheStatusReturnValue)_cm_.ReturnValue).Value;
@@ -1004,7 +1004,7 @@ namespace TalleBex
              try
              {
                  // The STRING type pairs with the string cast below.
-                 _cm_.SetReturnType(conn, CacheDataType.STRING);
+                 _cm_.SetReturnType(conn, ClientTypeId.tString);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeVerarbeitungLogicalToDisplay", _cm_);
                  return ((CacheStringReturnValue)_cm_.ReturnValue).Value;
@@ -1032,7 +1032,7 @@ namespace TalleBex
              try
              {
                  // The INT type pairs with CacheIntReturnValue.
-                 _cm_.SetReturnType(conn, CacheDataType.INT);
+                 _cm_.SetReturnType(conn, ClientTypeId.tInt);
                  _cm_.Add(_argument1,false);
                  CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeVerarbeitungProvDisplayToLogical", _cm_);
                  // The nullable value is returned unchanged, before the finally block clears the

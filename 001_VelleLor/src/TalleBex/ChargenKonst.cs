@@ -127,7 +127,7 @@ public class ChargenKonst : CacheObject
 			// connection post-processed even when the call throws; otherwise leftover arguments or
 			// state would reach the next call.
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.StringReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				// The nullable flag is passed as given, so null is sent as an argument rather than
 				// being replaced with false here.
 				mtdsig.Add(fullname, false);
@@ -154,7 +154,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdsig.Add(isclass, false);
 
 				RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
@@ -180,7 +180,7 @@ public class ChargenKonst : CacheObject
 			try {
 				// Only the return type is set: the server method takes no arguments, which matches
 				// the shared checksum registered for all constants.
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				// The method name string must match both the server method and its key in
 				// CheckSumMethodDict.
@@ -200,7 +200,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "AbgangTypKalibrierung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -218,7 +218,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "AbgangTypKorrektur", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -236,7 +236,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "AbgangTypUmlagerung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -254,7 +254,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "AbgangTypUmpackung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -272,7 +272,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "AbgangTypUnbekannt", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -290,7 +290,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "AbgangTypVerarbeitung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -308,7 +308,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "AbgangTypVerkauf", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -326,7 +326,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "AbgangTypVerlust", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -344,7 +344,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "AbgangTypZusammenlegen", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -366,7 +366,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusAbgeschlossen", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -384,7 +384,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusDirektverkauf", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -402,7 +402,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusGesperrt", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -420,7 +420,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusKalibrierung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -438,7 +438,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusKeinStatus", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -456,7 +456,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusLager", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -474,7 +474,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusProvAnlieferung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -492,7 +492,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusProvVerarbeitung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -510,7 +510,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusTeilAnlieferung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -528,7 +528,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "StatusVerarbeitung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -550,7 +550,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "VerarbStatusAbgeschlossen", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -568,7 +568,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "VerarbStatusDisponiert", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -586,7 +586,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "VerarbStatusErstellt", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -604,7 +604,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "VerarbStatusInBearbeitung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -626,7 +626,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "ZugangTypEinkauf", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -644,7 +644,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "ZugangTypKalibrierung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -662,7 +662,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "ZugangTypKorrektur", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -680,7 +680,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "ZugangTypRetourPos", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -698,7 +698,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "ZugangTypUmlagerung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -716,7 +716,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "ZugangTypUmpackung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -734,7 +734,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "ZugangTypUnbekannt", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -752,7 +752,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "ZugangTypVerarbeitung", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -770,7 +770,7 @@ public class ChargenKonst : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try {
-				mtdsig.SetReturnType(conn, CacheReturnType.IntReturnType);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
 				RunClassMethodS(conn, ServerClassName, "ZugangTypZusammenlegen", mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;

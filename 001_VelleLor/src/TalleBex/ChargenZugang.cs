@@ -823,7 +823,7 @@ namespace TalleBex
 					_signature=Connection.GetMtdSignature();
 					try
 					{ 
-						_signature.SetReturnType(Connection,ClientTypeId.tBoolean);
+						_signature.SetReturnType(Connection,ClientTypeId.tBool);
 						GetPropertyS("Provisorisch",_signature);
 						return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
 					}
@@ -2229,7 +2229,7 @@ namespace TalleBex
 				_signature=conn.GetMtdSignature();
 				try
 				{ 
-					_signature.SetReturnType(conn,ClientTypeId.tBoolean);
+					_signature.SetReturnType(conn,ClientTypeId.tBool);
 					_signature.Add(K1,conn,typeof(Charge),false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"ChargeIndexExists",_signature);
 					return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -2254,7 +2254,7 @@ namespace TalleBex
 				_signature=conn.GetMtdSignature();
 				try
 				{ 
-					_signature.SetReturnType(conn,ClientTypeId.tBoolean);
+					_signature.SetReturnType(conn,ClientTypeId.tBool);
 					_signature.Add(K1,conn,typeof(Charge),false);
 					_signature.Add(id,true);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"ChargeIndexExists",_signature);
@@ -2680,7 +2680,7 @@ namespace TalleBex
 				_signature=conn.GetMtdSignature();
 				try
 				{ 
-					_signature.SetReturnType(conn,ClientTypeId.tBoolean);
+					_signature.SetReturnType(conn,ClientTypeId.tBool);
 					_signature.Add(K1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",_signature);
 					return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -2705,7 +2705,7 @@ namespace TalleBex
 				_signature=conn.GetMtdSignature();
 				try
 				{ 
-					_signature.SetReturnType(conn,ClientTypeId.tBoolean);
+					_signature.SetReturnType(conn,ClientTypeId.tBool);
 					_signature.Add(K1,false);
 					_signature.Add(id,true);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",_signature);
@@ -2908,7 +2908,7 @@ namespace TalleBex
 				_signature=conn.GetMtdSignature();
 				try
 				{ 
-					_signature.SetReturnType(conn,ClientTypeId.tBoolean);
+					_signature.SetReturnType(conn,ClientTypeId.tBool);
 					_signature.Add(K1,conn,typeof(VelleLor.SD.Lagerort),false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"LagerortIndexExists",_signature);
 					return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -2933,7 +2933,7 @@ namespace TalleBex
 				_signature=conn.GetMtdSignature();
 				try
 				{ 
-					_signature.SetReturnType(conn,ClientTypeId.tBoolean);
+					_signature.SetReturnType(conn,ClientTypeId.tBool);
 					_signature.Add(K1,conn,typeof(VelleLor.SD.Lagerort),false);
 					_signature.Add(id,true);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"LagerortIndexExists",_signature);
@@ -3175,7 +3175,7 @@ namespace TalleBex
 				_signature=conn.GetMtdSignature();
 				try
 				{ 
-					_signature.SetReturnType(conn,ClientTypeId.tBoolean);
+					_signature.SetReturnType(conn,ClientTypeId.tBool);
 					_signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"ProvisorischDisplayToLogical",_signature);
 					return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -3627,7 +3627,7 @@ namespace TalleBex
 				_signature=conn.GetMtdSignature();
 				try
 				{ 
-					_signature.SetReturnType(conn,ClientTypeId.tBoolean);
+					_signature.SetReturnType(conn,ClientTypeId.tBool);
 					_signature.Add(K1,conn,typeof(VelleLor.Kontraktpos),false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VkKontraktPosIndexExists",_signature);
 					return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -3652,7 +3652,7 @@ namespace TalleBex
 				_signature=conn.GetMtdSignature();
 				try
 				{ 
-					_signature.SetReturnType(conn,ClientTypeId.tBoolean);
+					_signature.SetReturnType(conn,ClientTypeId.tBool);
 					_signature.Add(K1,conn,typeof(VelleLor.Kontraktpos),false);
 					_signature.Add(id,true);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VkKontraktPosIndexExists",_signature);
@@ -4101,7 +4101,7 @@ namespace TalleBex
 			PropertyInfoColn.Add(new PropertyInfo("Lagerort",0,0,37507));
 			PropertyInfoColn.Add(new PropertyInfo("Menge",ClientTypeId.tDecimal,0,50725));
 			PropertyInfoColn.Add(new PropertyInfo("Preis",ClientTypeId.tDecimal,0,50725));
-			PropertyInfoColn.Add(new PropertyInfo("Provisorisch",ClientTypeId.tBoolean,0,56241));
+			PropertyInfoColn.Add(new PropertyInfo("Provisorisch",ClientTypeId.tBool,0,56241));
 			PropertyInfoColn.Add(new PropertyInfo("QSMeldung",0,5,36784));
 			PropertyInfoColn.Add(new PropertyInfo("TeilposNr",ClientTypeId.tInt,0,30524));
 			PropertyInfoColn.Add(new PropertyInfo("Typ",ClientTypeId.tInt,0,30524));

@@ -206,7 +206,7 @@ get
         try
         {
             // The date is transported as a Caché Date type and unwrapped into CacheDate.
-            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheType.Date);
+            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
             GetPropertyS("Datum", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheDateReturnValue) _mtdsig.ReturnValue).Value;
         }
@@ -233,7 +233,7 @@ set
         {
         // The type is given explicitly as Date because CacheDate cannot be sent as a plain
         // literal.
-        _mtdsig.Add(value, InterSystems.Data.CacheTypes.CacheType.Date, false);
+        _mtdsig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
         SetPropertyS("Datum", _mtdsig);
         }
         finally
@@ -263,7 +263,7 @@ get
         var _mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("Mandant", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _mtdsig.ReturnValue).Value;
         }
@@ -320,7 +320,7 @@ get
         var _mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheType.Integer);
+            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             GetPropertyS("PositionsNr", _mtdsig);
             // The result is nullable, so a server value that is not set arrives here as null
             // rather than 0.
@@ -378,7 +378,7 @@ public static void SysComposeOid(InterSystems.Data.CacheClient.CacheConnection c
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
             _mtdsig.Add(id, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdsig);
         }
@@ -407,7 +407,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(I
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(concurrency, false);
             // The true flag marks the argument as by-reference. Without it the server's output
             // would not be returned.
@@ -445,7 +445,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(I
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(concurrency, false);
             _mtdsig.Add(deletecount, true);
             _mtdsig.Add(instancecount, true);
@@ -479,7 +479,7 @@ public static long? SysIsA(InterSystems.Data.CacheClient.CacheConnection conn, s
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             _mtdsig.Add(isclass, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _mtdsig.ReturnValue).Value;
@@ -509,7 +509,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(In
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _mtdsig.ReturnValue).Value;
         }
@@ -534,7 +534,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(In
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(pStartId, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _mtdsig.ReturnValue).Value;
@@ -560,7 +560,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(In
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             // The start and end ids are sent in this order and in the positions the server
             // expects. Swapping them changes which range is processed.
             _mtdsig.Add(pStartId, false);
@@ -589,7 +589,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(In
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(pStartId, false);
             _mtdsig.Add(pEndId, false);
             _mtdsig.Add(lockExtent, false);
@@ -622,7 +622,7 @@ public virtual byte[] BestPosGetObject()
         try
         {
             // The result is returned as a raw byte array. Its content is not interpreted here.
-            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
             RunMethodS("BestPosGetObject", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) _mtdsig.ReturnValue).Value;
         }
@@ -651,7 +651,7 @@ public virtual byte[] BestPosGetObject(long? force)
         var _mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
             _mtdsig.Add(force, false);
             RunMethodS("BestPosGetObject", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) _mtdsig.ReturnValue).Value;
@@ -678,7 +678,7 @@ public virtual string BestPosGetObjectId()
         var _mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             RunMethodS("BestPosGetObjectId", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _mtdsig.ReturnValue).Value;
         }
@@ -704,7 +704,7 @@ public virtual string BestPosGetObjectId(long? force)
         var _mtdsig = base.Connection.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(base.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             _mtdsig.Add(force, false);
             RunMethodS("BestPosGetObjectId", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _mtdsig.ReturnValue).Value;
@@ -734,7 +734,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus BestPosIsValid(In
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(value, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestPosIsValid", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _mtdsig.ReturnValue).Value;
@@ -763,7 +763,7 @@ public static global::InterSystems.Data.CacheTypes.CacheDate DatumDisplayToLogic
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Date);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
             _mtdsig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheDateReturnValue) _mtdsig.ReturnValue).Value;
@@ -789,7 +789,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus DatumIsValid(Inte
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _mtdsig.ReturnValue).Value;
@@ -815,9 +815,9 @@ public static string DatumLogicalToDisplay(InterSystems.Data.CacheClient.CacheCo
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             // The date argument has its type fixed to Date, as in the Datum setter.
-            _mtdsig.Add(_argument1, InterSystems.Data.CacheTypes.CacheType.Date, false);
+            _mtdsig.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _mtdsig.ReturnValue).Value;
         }
@@ -846,7 +846,7 @@ public static string GetBestIdByErntebestId(InterSystems.Data.CacheClient.CacheC
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             _mtdsig.Add(BestId, false);
             _mtdsig.Add(Lieferant, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetBestIdByErntebestId", _mtdsig);
@@ -876,9 +876,9 @@ public static string GetIdByMandantDatumNr(InterSystems.Data.CacheClient.CacheCo
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             _mtdsig.Add(MandantOid, false);
-            _mtdsig.Add(Datum, InterSystems.Data.CacheTypes.CacheType.Date, false);
+            _mtdsig.Add(Datum, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
             _mtdsig.Add(Nr, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByMandantDatumNr", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _mtdsig.ReturnValue).Value;
@@ -907,7 +907,7 @@ public static string GetPositionIdByErntebestId(InterSystems.Data.CacheClient.Ca
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             _mtdsig.Add(BestId, false);
             _mtdsig.Add(Artikel, false);
             _mtdsig.Add(Parzelle, false);
@@ -939,7 +939,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(Inter
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(K1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _mtdsig.ReturnValue).Value;
@@ -965,7 +965,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(Inter
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(K1, false);
             _mtdsig.Add(concurrency, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
@@ -992,7 +992,7 @@ public static bool? IDKEYExists(InterSystems.Data.CacheClient.CacheConnection co
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             _mtdsig.Add(K1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _mtdsig.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ public static bool? IDKEYExists(InterSystems.Data.CacheClient.CacheConnection co
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             _mtdsig.Add(K1, false);
             _mtdsig.Add(id, true);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdsig);
@@ -1146,7 +1146,7 @@ public static bool? MandantDatumExists(InterSystems.Data.CacheClient.CacheConnec
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             _mtdsig.Add(K1, false);
             _mtdsig.Add(K2, false);
             _mtdsig.Add(K3, false);
@@ -1174,7 +1174,7 @@ public static bool? MandantDatumExists(InterSystems.Data.CacheClient.CacheConnec
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             _mtdsig.Add(K1, false);
             _mtdsig.Add(K2, false);
             _mtdsig.Add(K3, false);
@@ -1208,7 +1208,7 @@ public static string MandantDisplayToLogical(InterSystems.Data.CacheClient.Cache
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _mtdsig.ReturnValue).Value;
@@ -1234,7 +1234,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus MandantIsValid(In
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _mtdsig.ReturnValue).Value;
@@ -1260,7 +1260,7 @@ public static string MandantLogicalToDisplay(InterSystems.Data.CacheClient.Cache
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _mtdsig.ReturnValue).Value;
@@ -1289,7 +1289,7 @@ public static long? PositionsNrDisplayToLogical(InterSystems.Data.CacheClient.Ca
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             _mtdsig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _mtdsig.ReturnValue).Value;
@@ -1315,7 +1315,7 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus PositionsNrIsVali
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             _mtdsig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _mtdsig.ReturnValue).Value;
@@ -1344,7 +1344,7 @@ public static string PositionsNrLogicalToDisplay(InterSystems.Data.CacheClient.C
         var _mtdsig = conn.GetMtdSignature();
         try
         {
-            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+            _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             _mtdsig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _mtdsig.ReturnValue).Value;

@@ -44,7 +44,7 @@ namespace TalleBex
                     // The return type set here must agree with the cast at the return statement:
                     // DOUBLE pairs with CacheDoubleReturnValue. If the two disagree, an
                     // InvalidCastException is thrown only after the server method has already run.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.DOUBLE);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     // The argument is added by position. A server method with more than one
                     // parameter would need its arguments added in the same order as on the server.
                     _inSignature.Add(_argument1, false);
@@ -95,7 +95,7 @@ namespace TalleBex
                 {
                     // DOUBLE must stay paired with CacheDoubleReturnValue at the return. Changing
                     // only one of them breaks the cast after the server call.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.DOUBLE);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragInklMwstFWDisplayToLogical", _inSignature);
                     return ((CacheDoubleReturnValue)_inSignature.ReturnValue).Value;
@@ -137,7 +137,7 @@ namespace TalleBex
                     // The validation result comes back as a CacheStatus value. Callers must
                     // inspect the returned status to learn whether the display string was
                     // accepted.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STATUS);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragInklMwstFWIsValid", _inSignature);
                     // The STATUS return type set above is what makes this cast to
@@ -180,7 +180,7 @@ namespace TalleBex
                 {
                     // STRING pairs with CacheStringReturnValue at the return. The display form is
                     // produced on the server, so formatting rules live there, not in this class.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STRING);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tString);
                     // The nullable double is added as it stands. A null argument is sent to the
                     // server rather than being replaced by zero here.
                     _inSignature.Add(_argument1, false);
@@ -223,7 +223,7 @@ namespace TalleBex
                 {
                     // STATUS must match the CacheStatusReturnValue cast below. This validator
                     // reports through the returned status, so callers must check it.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STATUS);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragInklMwstIsValid", _inSignature);
                     return ((CacheStatusReturnValue)_inSignature.ReturnValue).Value;
@@ -264,7 +264,7 @@ namespace TalleBex
                 {
                     // The display string is produced by the server from the double given here. Any
                     // rounding or formatting of the amount happens there.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STRING);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tString);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragInklMwstLogicalToDisplay", _inSignature);
                     return ((CacheStringReturnValue)_inSignature.ReturnValue).Value;
@@ -308,7 +308,7 @@ namespace TalleBex
                     // GebindeSaldoBetragMieteLogicalToDisplay needs an explicit cast to double.
                     // That cast can lose exactness: 0.10m becomes the nearest double, which is not
                     // exactly one tenth.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.CURRENCY);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tDecimal);
                     _inSignature.Add(ID, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMieteClass", _inSignature);
                     return ((CacheDecimalReturnValue)_inSignature.ReturnValue).Value;
@@ -349,7 +349,7 @@ namespace TalleBex
                 {
                     // DOUBLE matches the cast at the return. The parsed amount comes back as
                     // double, not as the decimal returned by GebindeSaldoBetragMieteClass.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.DOUBLE);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMieteDisplayToLogical", _inSignature);
                     return ((CacheDoubleReturnValue)_inSignature.ReturnValue).Value;
@@ -390,7 +390,7 @@ namespace TalleBex
                 {
                     // The outcome is carried in the returned CacheStatus. Callers that ignore it
                     // accept unchecked input.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STATUS);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMieteIsValid", _inSignature);
                     return ((CacheStatusReturnValue)_inSignature.ReturnValue).Value;
@@ -431,7 +431,7 @@ namespace TalleBex
                 {
                     // The argument is a nullable double. A decimal from
                     // GebindeSaldoBetragMieteClass has to be cast before it can be passed.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STRING);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tString);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMieteLogicalToDisplay", _inSignature);
                     return ((CacheStringReturnValue)_inSignature.ReturnValue).Value;
@@ -475,7 +475,7 @@ namespace TalleBex
                     // GebindeSaldoBetragMwstDisplayToLogical work in double. Any round trip
                     // between them goes through an explicit conversion, and sums of converted
                     // doubles can drift in the last cents: 0.1 + 0.2 is not exactly 0.3 in double.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.CURRENCY);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tDecimal);
                     _inSignature.Add(ID, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMwstClass", _inSignature);
                     return ((CacheDecimalReturnValue)_inSignature.ReturnValue).Value;
@@ -517,7 +517,7 @@ namespace TalleBex
                     // The parsed tax amount is a double. Comparing it with the decimal from
                     // GebindeSaldoBetragMwstClass needs a conversion on one side, and exact
                     // equality can fail after it.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.DOUBLE);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMwstDisplayToLogical", _inSignature);
                     return ((CacheDoubleReturnValue)_inSignature.ReturnValue).Value;
@@ -558,7 +558,7 @@ namespace TalleBex
                 {
                     // DOUBLE pairs with CacheDoubleReturnValue. The FW variant shares the
                     // signature pattern of the non-FW one but calls a different server method.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.DOUBLE);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMwstFWDisplayToLogical", _inSignature);
                     return ((CacheDoubleReturnValue)_inSignature.ReturnValue).Value;
@@ -599,7 +599,7 @@ namespace TalleBex
                 {
                     // STATUS pairs with the CacheStatusReturnValue cast. The FW and non-FW
                     // validators differ only in the server method name sent.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STATUS);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMwstFWIsValid", _inSignature);
                     return ((CacheStatusReturnValue)_inSignature.ReturnValue).Value;
@@ -640,7 +640,7 @@ namespace TalleBex
                 {
                     // STRING pairs with CacheStringReturnValue. Only the server method name
                     // distinguishes this from GebindeSaldoBetragMwstLogicalToDisplay.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STRING);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tString);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMwstFWLogicalToDisplay", _inSignature);
                     return ((CacheStringReturnValue)_inSignature.ReturnValue).Value;
@@ -680,7 +680,7 @@ namespace TalleBex
                 try
                 {
                     // The validation result is returned as a status, so callers must inspect it.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STATUS);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMwstIsValid", _inSignature);
                     return ((CacheStatusReturnValue)_inSignature.ReturnValue).Value;
@@ -721,7 +721,7 @@ namespace TalleBex
                 {
                     // The nullable double argument is sent unchanged, and null is passed through
                     // to the server.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STRING);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tString);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoBetragMwstLogicalToDisplay", _inSignature);
                     return ((CacheStringReturnValue)_inSignature.ReturnValue).Value;
@@ -761,7 +761,7 @@ namespace TalleBex
                 try
                 {
                     // INT must stay paired with the CacheIntReturnValue cast at the return.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     // GebID goes first and Bestellung second, which is the reverse of
                     // GetIdByBestellungGebinde. Both parameters are strings, so swapping them
                     // compiles and the server just receives the wrong values in each position.
@@ -806,7 +806,7 @@ namespace TalleBex
                 {
                     // INT is read back through CacheIntReturnValue as a nullable long. Callers
                     // should test HasValue before using the quantity.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     _inSignature.Add(ID, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoMengeClass", _inSignature);
                     return ((CacheIntReturnValue)_inSignature.ReturnValue).Value;
@@ -847,7 +847,7 @@ namespace TalleBex
                 {
                     // The display string is parsed on the server into a nullable long. The INT
                     // return type must stay paired with CacheIntReturnValue.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoMengeDisplayToLogical", _inSignature);
                     return ((CacheIntReturnValue)_inSignature.ReturnValue).Value;
@@ -888,7 +888,7 @@ namespace TalleBex
                 {
                     // STATUS pairs with the CacheStatusReturnValue cast. The validity check for
                     // the quantity is decided on the server.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STATUS);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoMengeIsValid", _inSignature);
                     return ((CacheStatusReturnValue)_inSignature.ReturnValue).Value;
@@ -927,7 +927,7 @@ namespace TalleBex
     
                 try
                 {
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STRING);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tString);
                     // The nullable long is passed as it stands, so a null quantity reaches the
                     // server rather than being turned into zero.
                     _inSignature.Add(_argument1, false);
@@ -970,11 +970,11 @@ namespace TalleBex
                 {
                     // INT pairs with the CacheIntReturnValue cast. The balance for the given date
                     // comes back as a nullable long.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     _inSignature.Add(ID, false);
                     // PerDatum is marshalled explicitly as DATE, unlike the string ID, which uses
                     // the plain Add overload. Keep the type argument when changing this line.
-                    _inSignature.Add(PerDatum, CacheRemoteType.DATE, false);
+                    _inSignature.Add(PerDatum, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoPerDatClass", _inSignature);
                     return ((CacheIntReturnValue)_inSignature.ReturnValue).Value;
                 }
@@ -1012,7 +1012,7 @@ namespace TalleBex
     
                 try
                 {
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     // The three arguments are positional: ID, then Lang, then the date. ID and
                     // Lang are both strings, so their order is not checked at compile time.
                     _inSignature.Add(ID, false);
@@ -1020,7 +1020,7 @@ namespace TalleBex
                     // The date is added with an explicit DATE remote type. The CacheDate is
                     // therefore marshalled as a date rather than left to the default mapping used
                     // for the other arguments.
-                    _inSignature.Add(PerDatum, CacheRemoteType.DATE, false);
+                    _inSignature.Add(PerDatum, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoPerDatIFCOClass", _inSignature);
                     return ((CacheIntReturnValue)_inSignature.ReturnValue).Value;
                 }
@@ -1060,7 +1060,7 @@ namespace TalleBex
                 {
                     // Only ID is sent. Whatever the server method does for its omitted second
                     // parameter is decided on the server, not here.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     _inSignature.Add(ID, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoVortragClass", _inSignature);
                     return ((CacheIntReturnValue)_inSignature.ReturnValue).Value;
@@ -1103,7 +1103,7 @@ namespace TalleBex
                     // second argument. A null forceVortrag is still added and sent, so this call
                     // is not the same as the one-argument overload, which sends nothing in that
                     // position.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     _inSignature.Add(ID, false);
                     _inSignature.Add(forceVortrag, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoVortragClass", _inSignature);
@@ -1145,7 +1145,7 @@ namespace TalleBex
                 {
                     // INT must stay paired with the CacheIntReturnValue cast. The parsed
                     // carried-forward balance is a nullable long.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoVortragDisplayToLogical", _inSignature);
                     return ((CacheIntReturnValue)_inSignature.ReturnValue).Value;
@@ -1187,7 +1187,7 @@ namespace TalleBex
                     // This overload sends ID and Lang only. The server handles the omitted third
                     // parameter itself, and the result may differ from the three-argument overload
                     // with an explicit value.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     _inSignature.Add(ID, false);
                     _inSignature.Add(Lang, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoVortragIFCOClass", _inSignature);
@@ -1229,7 +1229,7 @@ namespace TalleBex
                 {
                     // INT pairs with CacheIntReturnValue. All overloads of this server method
                     // return a nullable long.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     // ID, Lang and forceVortrag are matched by position. ID and Lang are both
                     // strings, so exchanging them compiles without warning.
                     _inSignature.Add(ID, false);
@@ -1274,7 +1274,7 @@ namespace TalleBex
                 {
                     // STATUS pairs with CacheStatusReturnValue. The caller must read the returned
                     // status to know whether the value was accepted.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STATUS);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoVortragIsValid", _inSignature);
                     return ((CacheStatusReturnValue)_inSignature.ReturnValue).Value;
@@ -1315,7 +1315,7 @@ namespace TalleBex
                 {
                     // The nullable long is sent unchanged. The display formatting is done by the
                     // server.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STRING);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tString);
                     _inSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GebindeSaldoVortragLogicalToDisplay", _inSignature);
                     return ((CacheStringReturnValue)_inSignature.ReturnValue).Value;
@@ -1356,7 +1356,7 @@ namespace TalleBex
                 {
                     // The count is read back as a nullable long through CacheIntReturnValue. A
                     // null result has to be handled separately from a count of zero.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.INT);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tInt);
                     _inSignature.Add(gebKontrOid, false);
                     CacheObject.RunClassMethodS(conn, TalleBex.GebDetail.ServerClassName, "GetAnzDetPosByKopfId", _inSignature);
                     return ((CacheIntReturnValue)_inSignature.ReturnValue).Value;
@@ -1397,7 +1397,7 @@ namespace TalleBex
                 {
                     // The ID comes back as a string through CacheStringReturnValue. STRING must
                     // stay paired with that cast.
-                    _inSignature.SetReturnType(conn, CacheRemoteType.STRING);
+                    _inSignature.SetReturnType(conn, ClientTypeId.tString);
                     // BestellungOid goes first and GebindeOid second, the reverse of
                     // GebindeSaldoByGebBestClass. Both are strings, so swapped arguments compile
                     // and the mistake only shows in the server's answer.

@@ -100,7 +100,7 @@ public partial class GebDetail : CachePersistent
         CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-            _signature.SetReturnType(conn, ClientTypeId.tBoolean);
+            _signature.SetReturnType(conn, ClientTypeId.tBool);
             _signature.Add(K1, false);
             _signature.Add(K2, false);
             CacheObject.RunClassMethodS(conn,
@@ -136,7 +136,7 @@ public partial class GebDetail : CachePersistent
         CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-            _signature.SetReturnType(conn, ClientTypeId.tBoolean);
+            _signature.SetReturnType(conn, ClientTypeId.tBool);
             _signature.Add(K1, false);
             _signature.Add(K2, false);
             // The true flag passes id by reference, so the server can write the found object id
@@ -403,7 +403,7 @@ public partial class GebDetail : CachePersistent
         CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-            _signature.SetReturnType(conn, ClientTypeId.tBoolean);
+            _signature.SetReturnType(conn, ClientTypeId.tBool);
             // The type is passed explicitly because K1 may be null, and its runtime type could not
             // be taken from a null value.
             _signature.Add(K1, conn, typeof(FenreRa.SD.Mwst), false);
@@ -435,7 +435,7 @@ public partial class GebDetail : CachePersistent
         CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-            _signature.SetReturnType(conn, ClientTypeId.tBoolean);
+            _signature.SetReturnType(conn, ClientTypeId.tBool);
             _signature.Add(K1, conn, typeof(FenreRa.SD.Mwst), false);
             _signature.Add(id, true);
             CacheObject.RunClassMethodS(conn,
@@ -649,7 +649,7 @@ public partial class GebDetail : CachePersistent
         CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-            _signature.SetReturnType(conn, ClientTypeId.tBoolean);
+            _signature.SetReturnType(conn, ClientTypeId.tBool);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn,
                     ServerClassName,
@@ -946,7 +946,7 @@ public partial class GebDetail : CachePersistent
         CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-            _signature.SetReturnType(conn, ClientTypeId.tBoolean);
+            _signature.SetReturnType(conn, ClientTypeId.tBool);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn,
                     ServerClassName,

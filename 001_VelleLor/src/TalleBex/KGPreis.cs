@@ -166,7 +166,7 @@ namespace TalleBex {
                 try {
                     // VOID means no return value is read, and any server failure surfaces only as
                     // an exception from the call.
-                    _signature.SetReturnType(conn, CacheVarType.VOID);
+                    _signature.SetReturnType(conn, ClientTypeId.tVoid);
                     _signature.Add(id, false);
                     // The server method name is the one listed in CheckSumMethodDict. Changing
                     // either without the other breaks validation.
@@ -192,7 +192,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(concurrency, false);
                     // The second argument is added by reference (true), so the server can write it
                     // back. Its position, zero-based index 1, is read below.
@@ -229,7 +229,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(concurrency, false);
                     _signature.Add(deletecount, true);
                     _signature.Add(instancecount, true);
@@ -261,7 +261,7 @@ namespace TalleBex {
                 try {
                     // The server result is read as an integer, which the method exposes as a
                     // nullable long.
-                    _signature.SetReturnType(conn, CacheVarType.INT);
+                    _signature.SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _signature);
                     return ((CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -283,7 +283,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // Without arguments the server call receives no id range. The overloads below
                     // add the start and end id in that order.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature);
@@ -307,7 +307,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -331,7 +331,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(pStartId, false);
                     _signature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _signature);
@@ -357,7 +357,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(pStartId, false);
                     _signature.Add(pEndId, false);
                     // lockExtent follows the two ids, and the order must match the server's
@@ -384,7 +384,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     // The key object is added with its proxy type, so the connection can pass it
                     // as a reference to the server object.
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
@@ -410,7 +410,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
                     // id is passed by reference after K1, so the server can return the matching
                     // id, read back from index 1.
@@ -441,7 +441,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     // The three oids are sent in positional order: Kreditor, lieferantenGrp, then
                     // Artikel. Swapping them changes the lookup without any error.
                     _signature.Add(KreditorOid, false);
@@ -468,7 +468,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.Artikel), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -492,7 +492,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.Artikel), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", _signature);
@@ -544,7 +544,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(MandantOid, false);
                     // Runs against the KGPreis server class because of the hiding constant, even
                     // though the method hides a Preis wrapper of the same name.
@@ -569,7 +569,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(MandantOid, false);
                     // The server method takes the same single oid argument as DeleteAllByMandant,
                     // and the two share one checksum in the table below.
@@ -594,7 +594,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(tId, false);
                     // tId is the only argument and is passed by value.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteReferenzes", _signature);
@@ -622,7 +622,7 @@ namespace TalleBex {
                 try {
                     // The server result is an integer, returned as a nullable long and not as a
                     // status. Failure is therefore not reported as a CacheStatus here.
-                    _signature.SetReturnType(conn, CacheVarType.INT);
+                    _signature.SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(MandantOid, false);
                     // The group number range is sent as two positional values, from then to, and
                     // the client does not check the order.
@@ -652,7 +652,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.INT);
+                    _signature.SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(MandantOid, false);
                     _signature.Add(GruppenNrVon, false);
                     _signature.Add(GruppenNrBis, false);
@@ -684,7 +684,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.INT);
+                    _signature.SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(MandantOid, false);
                     _signature.Add(GruppenNrVon, false);
                     _signature.Add(GruppenNrBis, false);
@@ -716,7 +716,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.INT);
+                    _signature.SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(MandantOid, false);
                     _signature.Add(GruppenNrVon, false);
                     _signature.Add(GruppenNrBis, false);
@@ -745,7 +745,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBPrint.Etikette), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp1IndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -769,7 +769,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBPrint.Etikette), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp1IndexExists", _signature);
@@ -794,7 +794,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBPrint.Etikette), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp2IndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -818,7 +818,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBPrint.Etikette), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp2IndexExists", _signature);
@@ -843,7 +843,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Gebinde), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -867,7 +867,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Gebinde), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", _signature);
@@ -895,7 +895,7 @@ namespace TalleBex {
                 try {
                     // The result is the server's string as is, and no client-side check is made
                     // for an empty or missing oid.
-                    _signature.SetReturnType(conn, CacheVarType.STRING);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(KgOid, false);
                     _signature.Add(ArtikelOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByKundengruppe", _signature);
@@ -921,7 +921,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STRING);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(KreditorOid, false);
                     _signature.Add(lieferantenGrpOid, false);
                     _signature.Add(ArtikelOid, false);
@@ -1020,7 +1020,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // Both keys of the GruppeArtikel index are sent as Kundengruppe proxies, in
                     // the order K1 then K2.
                     _signature.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
@@ -1048,7 +1048,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
                     _signature.Add(K2, conn, typeof(DBAdressen.SD.Kundengruppe), false);
                     // Concurrency is the third positional argument and is sent even when null.
@@ -1075,7 +1075,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
                     _signature.Add(K2, conn, typeof(DBAdressen.SD.Kundengruppe), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeArtikelIdxExists", _signature);
@@ -1101,7 +1101,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
                     _signature.Add(K2, conn, typeof(DBAdressen.SD.Kundengruppe), false);
                     // With two keys ahead of it, id occupies index 2, which is why it is read back
@@ -1221,7 +1221,7 @@ namespace TalleBex {
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
                     // The result comes back as raw bytes, which are passed on unchanged.
-                    _signature.SetReturnType(Connection, CacheVarType.BINARY);
+                    _signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("GruppeGetObject", _signature);
                     return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
                 } finally {
@@ -1243,7 +1243,7 @@ namespace TalleBex {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(Connection, CacheVarType.BINARY);
+                    _signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is the only argument and is sent as a nullable long.
                     _signature.Add(force, false);
                     RunMethodS("GruppeGetObject", _signature);
@@ -1267,7 +1267,7 @@ namespace TalleBex {
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
                     // Returns the id as a string, unlike GruppeGetObject, which returns bytes.
-                    _signature.SetReturnType(Connection, CacheVarType.STRING);
+                    _signature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("GruppeGetObjectId", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
                 } finally {
@@ -1289,7 +1289,7 @@ namespace TalleBex {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(Connection, CacheVarType.STRING);
+                    _signature.SetReturnType(Connection, ClientTypeId.tString);
                     _signature.Add(force, false);
                     RunMethodS("GruppeGetObjectId", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1312,7 +1312,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeIndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -1336,7 +1336,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeIndexExists", _signature);
@@ -1361,7 +1361,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // The candidate value is checked as a string, and the result is a status, not
                     // a boolean.
                     _signature.Add(value, false);
@@ -1386,7 +1386,7 @@ namespace TalleBex {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(Connection, CacheVarType.STATUS);
+                    _signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The byte array is sent by value, and the status return reports the outcome.
                     _signature.Add(newvalue, false);
                     RunMethodS("GruppeSetObject", _signature);
@@ -1410,7 +1410,7 @@ namespace TalleBex {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(Connection, CacheVarType.STATUS);
+                    _signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     // newid is sent as a string, and the result is a status.
                     _signature.Add(newid, false);
                     RunMethodS("GruppeSetObjectId", _signature);
@@ -1434,7 +1434,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Herkunft), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Herkunft), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", _signature);
@@ -1483,7 +1483,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // The key is a plain string, not a proxy object, so it is sent by value.
                     _signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _signature);
@@ -1508,7 +1508,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.STATUS);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(K1, false);
                     _signature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _signature);
@@ -1532,7 +1532,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -1556,7 +1556,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, false);
                     // id is passed by reference after the single key and read back from index 1.
                     _signature.Add(id, true);
@@ -1663,7 +1663,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     // The key is an Adresse proxy and is passed with its type so the connection
                     // sends a reference.
                     _signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
@@ -1689,7 +1689,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantEtiketteIndexExists", _signature);
@@ -1714,7 +1714,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Mengencode), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -1738,7 +1738,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Mengencode), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIndexExists", _signature);
@@ -1763,7 +1763,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Produktionsart), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsartIndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -1787,7 +1787,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Produktionsart), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsartIndexExists", _signature);
@@ -1812,7 +1812,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentIndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentIndexExists", _signature);
@@ -1861,7 +1861,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Qualitaetsklasse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetsklasseIndexExists", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -1885,7 +1885,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(VelleLor.SD.Qualitaetsklasse), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetsklasseIndexExists", _signature);
@@ -1918,7 +1918,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.INT);
+                    _signature.SetReturnType(conn, ClientTypeId.tInt);
                     // Nine positional values follow, and their order must match the server method
                     // exactly. Several are nullable booleans that sit next to one another, and a
                     // swap there is not caught by the compiler.
@@ -1956,7 +1956,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     // The key is an Adresse proxy, as in the other address indexes.
                     _signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZulieferantIndexExists", _signature);
@@ -1981,7 +1981,7 @@ namespace TalleBex {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     _signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZulieferantIndexExists", _signature);

@@ -8,6 +8,7 @@ namespace TalleBex
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
   public class Konst : InterSystems.Data.CacheTypes.CacheObject
   {
@@ -35,7 +36,7 @@ namespace TalleBex
           // The return type must match the cast on the return value below: String goes with
           // CacheStringReturnValue. Changing one without the other throws InvalidCastException at
           // the cast.
-          mtdsig.SetReturnType(conn, CacheRetType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(fullname, false);
 
           // "%ClassName" must match the server method name exactly and the key registered in
@@ -78,7 +79,7 @@ namespace TalleBex
         {
           // Integer here pairs with the CacheIntReturnValue cast below. The two must change
           // together.
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           // The single argument is isclass, passed as given, including null.
           mtdsig.Add(isclass, false);
 
@@ -116,7 +117,7 @@ namespace TalleBex
         {
           // No arguments are added. The server methods read here take none, and adding one would
           // change the call the server receives.
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           // The literal name is the only link to the server method. A rename on either side needs
           // a matching change here and in the static constructor's checksum table.
@@ -151,7 +152,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AbzugGemTabelle", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -181,7 +182,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AbzugKein", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -210,7 +211,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AbzugNettoProzent", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -239,7 +240,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AbzugRpJeKg", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -268,7 +269,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AbzugZuschlag", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -297,7 +298,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AbzugZuschlagMwst", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -326,7 +327,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AcFormularSpezText", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -355,7 +356,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AcGesamttotal", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -384,7 +385,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AcHilfsstoffeKalkulation", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -413,7 +414,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AcRabattGesamttotal", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -442,7 +443,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AcRabattZwischentotal", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -471,7 +472,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AcZwischentotal", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -500,7 +501,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AcZwischentotalVorRabatt", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -529,7 +530,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AnbauvereinbarungNrAutomatisch", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -558,7 +559,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "AnbauvereinbarungNrManuell", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -587,7 +588,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BearbeitungsstatusFreigabe", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -616,7 +617,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BearbeitungsstatusGedruckt", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -645,7 +646,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BearbeitungsstatusMutiert", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -674,7 +675,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BearbeitungsstatusNichtGedruckt", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -703,7 +704,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BearbeitungsstatusTeillieferung", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -732,7 +733,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BestPosNrIgnore", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -761,7 +762,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BestellungsStatusAbrechnung", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -790,7 +791,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BestellungsStatusAlle", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -819,7 +820,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BestellungsStatusAnnahmeschein", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -848,7 +849,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BestellungsStatusBestellung", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -877,7 +878,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BestellungsStatusErfasst", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -906,7 +907,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BestellungsStatusOffertanfrage", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -935,7 +936,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BestellungsStatusSammelabrg", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -965,7 +966,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "BestellungsStatusSammelabrgPDF", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -994,7 +995,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "ChargenNrFortlaufend", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1023,7 +1024,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "ChargenNrFortlaufendProJahr", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1052,7 +1053,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "EtikettenEtiketteJeGeb", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1081,7 +1082,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "EtikettenEtiketteProGeb", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1110,7 +1111,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypAR", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1139,7 +1140,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypAS", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1168,7 +1169,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypBE", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1197,7 +1198,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypBZ", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1226,7 +1227,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypFM", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1255,7 +1256,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypGS", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1284,7 +1285,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypGU", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1313,7 +1314,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypOA", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1342,7 +1343,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypSAR", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1371,7 +1372,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypTAS", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1400,7 +1401,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "FormularTypWS", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1429,7 +1430,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "KontraktNrAutomatisch", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1458,7 +1459,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "KontraktNrManuell", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1487,7 +1488,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "MengencodeGewicht", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1516,7 +1517,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "MengencodeProzent", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1545,7 +1546,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "MengencodeStueck", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1575,7 +1576,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "ParzellenauswSortArtDatumParz", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1604,7 +1605,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "ParzellenauswSortArtParzDatum", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1633,7 +1634,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "ParzellenauswSortParzArtDatum", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1662,7 +1663,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "SeitenTyp1Seite", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1691,7 +1692,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "SeitenTyp1SeiteKopie", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1720,7 +1721,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "SeitenTypFolgeSeite", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1749,7 +1750,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "SeitenTypFolgeSeiteKopie", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1778,7 +1779,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "StatusAutoLaufBestFreigabeAB", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1807,7 +1808,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "StatusAutoLaufBestFreigabeAN", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1836,7 +1837,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "StatusAutoLaufBestFreigabeBE", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1865,7 +1866,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "StatusAutoLaufBestFreigabeOF", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1894,7 +1895,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "StatusAutoLaufBestGesperrt", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1923,7 +1924,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "StatusAutoLaufBestKeinStatus", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1952,7 +1953,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "StatusAutoLaufBestOffeneBE", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1981,7 +1982,7 @@ namespace TalleBex
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try
         {
-          mtdsig.SetReturnType(conn, CacheRetType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 
           RunClassMethodS(conn, ServerClassName, "StatusAutoLaufBestRgKontrolliert", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;

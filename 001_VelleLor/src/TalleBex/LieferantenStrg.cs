@@ -135,7 +135,7 @@ public LieferantenStrg(CacheConnection conn)
 /// The property is declared new and hides the Kreditor of BestStrg, so a caller that holds the
 /// object as BestStrg does not reach this accessor. Each get or set is a round trip to the server.
 /// </summary>
-public virtual new global::TalleBex.DBDebiKredi.Kreditor Kreditor
+public virtual new global::DBDebiKredi.Kreditor Kreditor
 {
     get
     {
@@ -151,9 +151,9 @@ public virtual new global::TalleBex.DBDebiKredi.Kreditor Kreditor
             __mtdSig = this.Connection.GetMtdSignature();
             // The return type must be set before the call so that the server result comes back as
             // a Kreditor proxy rather than an untyped value.
-            __mtdSig.SetReturnType(this.Connection, typeof(global::TalleBex.DBDebiKredi.Kreditor));
+            __mtdSig.SetReturnType(this.Connection, typeof(global::DBDebiKredi.Kreditor));
             this.GetPropertyS("Kreditor", __mtdSig);
-            return (global::TalleBex.DBDebiKredi.Kreditor)((CacheObjReturnValue)__mtdSig.ReturnValue).Value;
+            return (global::DBDebiKredi.Kreditor)((CacheObjReturnValue)__mtdSig.ReturnValue).Value;
         }
         finally {
             // Only Clear depends on the null check. PostProcessing and Monitor.Exit always run,
@@ -387,7 +387,7 @@ public static Nullable<bool> AbrechnungDrucktypIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AbrechnungDrucktypIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -410,7 +410,7 @@ public static Nullable<bool> AbrechnungDrucktypIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AbrechnungDrucktypIndexExists", __mtdSig);
@@ -437,7 +437,7 @@ public static Nullable<bool> AbrechnungFusstextIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AbrechnungFusstextIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -457,7 +457,7 @@ public static Nullable<bool> AbrechnungFusstextIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AbrechnungFusstextIndexExists", __mtdSig);
@@ -483,7 +483,7 @@ public static Nullable<bool> AbrechnungGebFussIndexExists(CacheConnection conn, 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AbrechnungGebFussIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -503,7 +503,7 @@ public static Nullable<bool> AbrechnungGebFussIndexExists(CacheConnection conn, 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AbrechnungGebFussIndexExists", __mtdSig);
@@ -529,7 +529,7 @@ public static Nullable<bool> Abzug1FibuKontoIndexExists(CacheConnection conn, gl
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::FenreRa.Konto), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "Abzug1FibuKontoIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -549,7 +549,7 @@ public static Nullable<bool> Abzug1FibuKontoIndexExists(CacheConnection conn, gl
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::FenreRa.Konto), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "Abzug1FibuKontoIndexExists", __mtdSig);
@@ -571,7 +571,7 @@ public static Nullable<bool> Abzug2FibuKontoIndexExists(CacheConnection conn, gl
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::FenreRa.Konto), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "Abzug2FibuKontoIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -591,7 +591,7 @@ public static Nullable<bool> Abzug2FibuKontoIndexExists(CacheConnection conn, gl
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::FenreRa.Konto), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "Abzug2FibuKontoIndexExists", __mtdSig);
@@ -613,7 +613,7 @@ public static Nullable<bool> Abzug3FibuKontoIndexExists(CacheConnection conn, gl
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::FenreRa.Konto), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "Abzug3FibuKontoIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -633,7 +633,7 @@ public static Nullable<bool> Abzug3FibuKontoIndexExists(CacheConnection conn, gl
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::FenreRa.Konto), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "Abzug3FibuKontoIndexExists", __mtdSig);
@@ -660,7 +660,7 @@ public static Nullable<bool> AnnahmescheinDrucktypIndexExists(CacheConnection co
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AnnahmescheinDrucktypIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -680,7 +680,7 @@ public static Nullable<bool> AnnahmescheinDrucktypIndexExists(CacheConnection co
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AnnahmescheinDrucktypIndexExists", __mtdSig);
@@ -702,7 +702,7 @@ public static Nullable<bool> AnnahmescheinFusstextIndexExists(CacheConnection co
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AnnahmescheinFusstextIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -722,7 +722,7 @@ public static Nullable<bool> AnnahmescheinFusstextIndexExists(CacheConnection co
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AnnahmescheinFusstextIndexExists", __mtdSig);
@@ -744,7 +744,7 @@ public static Nullable<bool> AnnahmescheinGebFussIndexExists(CacheConnection con
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AnnahmescheinGebFussIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -764,7 +764,7 @@ public static Nullable<bool> AnnahmescheinGebFussIndexExists(CacheConnection con
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "AnnahmescheinGebFussIndexExists", __mtdSig);
@@ -786,7 +786,7 @@ public static Nullable<bool> BarzahlungDrucktypIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BarzahlungDrucktypIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -806,7 +806,7 @@ public static Nullable<bool> BarzahlungDrucktypIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BarzahlungDrucktypIndexExists", __mtdSig);
@@ -828,7 +828,7 @@ public static Nullable<bool> BarzahlungFusstextIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BarzahlungFusstextIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -848,7 +848,7 @@ public static Nullable<bool> BarzahlungFusstextIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BarzahlungFusstextIndexExists", __mtdSig);
@@ -870,7 +870,7 @@ public static Nullable<bool> BarzahlungGebFussIndexExists(CacheConnection conn, 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BarzahlungGebFussIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -890,7 +890,7 @@ public static Nullable<bool> BarzahlungGebFussIndexExists(CacheConnection conn, 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BarzahlungGebFussIndexExists", __mtdSig);
@@ -912,7 +912,7 @@ public static Nullable<bool> BestellungDrucktypIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BestellungDrucktypIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -932,7 +932,7 @@ public static Nullable<bool> BestellungDrucktypIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BestellungDrucktypIndexExists", __mtdSig);
@@ -954,7 +954,7 @@ public static Nullable<bool> BestellungFusstextIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BestellungFusstextIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -974,7 +974,7 @@ public static Nullable<bool> BestellungFusstextIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BestellungFusstextIndexExists", __mtdSig);
@@ -996,7 +996,7 @@ public static Nullable<bool> BestellungGebFussIndexExists(CacheConnection conn, 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BestellungGebFussIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1016,7 +1016,7 @@ public static Nullable<bool> BestellungGebFussIndexExists(CacheConnection conn, 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "BestellungGebFussIndexExists", __mtdSig);
@@ -1088,7 +1088,7 @@ public static Nullable<bool> ExistsBestSteuerung(CacheConnection conn, string Kr
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add(KrediOid, false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "ExistsBestSteuerung", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1112,7 +1112,7 @@ public static Nullable<bool> FormSpezText2IndexExists(CacheConnection conn, glob
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormSpezText), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "FormSpezText2IndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1132,7 +1132,7 @@ public static Nullable<bool> FormSpezText2IndexExists(CacheConnection conn, glob
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormSpezText), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "FormSpezText2IndexExists", __mtdSig);
@@ -1154,7 +1154,7 @@ public static Nullable<bool> FormSpezTextIndexExists(CacheConnection conn, globa
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormSpezText), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "FormSpezTextIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1174,7 +1174,7 @@ public static Nullable<bool> FormSpezTextIndexExists(CacheConnection conn, globa
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormSpezText), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "FormSpezTextIndexExists", __mtdSig);
@@ -1196,7 +1196,7 @@ public static Nullable<bool> GebindescheinDrucktypIndexExists(CacheConnection co
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "GebindescheinDrucktypIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1216,7 +1216,7 @@ public static Nullable<bool> GebindescheinDrucktypIndexExists(CacheConnection co
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "GebindescheinDrucktypIndexExists", __mtdSig);
@@ -1238,7 +1238,7 @@ public static Nullable<bool> GebindescheinFusstextIndexExists(CacheConnection co
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "GebindescheinFusstextIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1258,7 +1258,7 @@ public static Nullable<bool> GebindescheinFusstextIndexExists(CacheConnection co
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "GebindescheinFusstextIndexExists", __mtdSig);
@@ -1280,7 +1280,7 @@ public static Nullable<bool> GebindescheinGebFussIndexExists(CacheConnection con
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "GebindescheinGebFussIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1300,7 +1300,7 @@ public static Nullable<bool> GebindescheinGebFussIndexExists(CacheConnection con
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "GebindescheinGebFussIndexExists", __mtdSig);
@@ -1531,17 +1531,17 @@ public static string GetMandTelefon2(CacheConnection conn, string MandantOid)
 /// Returns the whole company record as a proxy, which saves the per-field round trips of the
 /// GetMand methods.
 /// </summary>
-public static global::TalleBex.DBCore.Mandant GetMandant(CacheConnection conn, string MandantOid)
+public static global::DBCore.Mandant GetMandant(CacheConnection conn, string MandantOid)
 {
     CacheMethodSignature __mtdSig = null;
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, typeof(global::TalleBex.DBCore.Mandant));
+        __mtdSig.SetReturnType(conn, typeof(global::DBCore.Mandant));
         __mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "GetMandant", __mtdSig);
-        return (global::TalleBex.DBCore.Mandant)((CacheObjReturnValue)__mtdSig.ReturnValue).Value;
+        return (global::DBCore.Mandant)((CacheObjReturnValue)__mtdSig.ReturnValue).Value;
     }
     finally {
         if (__mtdSig != null)
@@ -1628,7 +1628,7 @@ public static Nullable<bool> IDKEYExists(CacheConnection conn, string K1)
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "IDKEYExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1648,7 +1648,7 @@ public static Nullable<bool> IDKEYExists(CacheConnection conn, string K1, ref st
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add(K1, false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "IDKEYExists", __mtdSig);
@@ -1742,7 +1742,7 @@ public static Nullable<bool> ImportTypIndexExists(CacheConnection conn, global::
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.StrgBest), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "ImportTypIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1762,7 +1762,7 @@ public static Nullable<bool> ImportTypIndexExists(CacheConnection conn, global::
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.StrgBest), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "ImportTypIndexExists", __mtdSig);
@@ -1866,15 +1866,15 @@ public virtual new string KreditorGetObjectId(Nullable<long> force)
     }
 }
 
-public static Nullable<bool> KreditorIndexExists(CacheConnection conn, global::TalleBex.DBDebiKredi.Kreditor K1)
+public static Nullable<bool> KreditorIndexExists(CacheConnection conn, global::DBDebiKredi.Kreditor K1)
 {
     CacheMethodSignature __mtdSig = null;
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
-        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.DBDebiKredi.Kreditor), false);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
+        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::DBDebiKredi.Kreditor), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "KreditorIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
     }
@@ -1886,15 +1886,15 @@ public static Nullable<bool> KreditorIndexExists(CacheConnection conn, global::T
     }
 }
 
-public static Nullable<bool> KreditorIndexExists(CacheConnection conn, global::TalleBex.DBDebiKredi.Kreditor K1, ref string id)
+public static Nullable<bool> KreditorIndexExists(CacheConnection conn, global::DBDebiKredi.Kreditor K1, ref string id)
 {
     CacheMethodSignature __mtdSig = null;
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
-        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.DBDebiKredi.Kreditor), false);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
+        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::DBDebiKredi.Kreditor), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "KreditorIndexExists", __mtdSig);
         id = ((CacheStringArgument)__mtdSig.Arguments[1]).Value;
@@ -1991,7 +1991,7 @@ public static Nullable<bool> MandantIdxExists(CacheConnection conn, string K1)
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "MandantIdxExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -2011,7 +2011,7 @@ public static Nullable<bool> MandantIdxExists(CacheConnection conn, string K1, r
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add(K1, false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "MandantIdxExists", __mtdSig);
@@ -2033,7 +2033,7 @@ public static Nullable<bool> OffertenanfrageDrucktypIndexExists(CacheConnection 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "OffertenanfrageDrucktypIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -2053,7 +2053,7 @@ public static Nullable<bool> OffertenanfrageDrucktypIndexExists(CacheConnection 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "OffertenanfrageDrucktypIndexExists", __mtdSig);
@@ -2075,7 +2075,7 @@ public static Nullable<bool> OffertenanfrageFusstextIndexExists(CacheConnection 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "OffertenanfrageFusstextIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -2095,7 +2095,7 @@ public static Nullable<bool> OffertenanfrageFusstextIndexExists(CacheConnection 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "OffertenanfrageFusstextIndexExists", __mtdSig);
@@ -2117,7 +2117,7 @@ public static Nullable<bool> OffertenanfrageGebFussIndexExists(CacheConnection c
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "OffertenanfrageGebFussIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -2137,7 +2137,7 @@ public static Nullable<bool> OffertenanfrageGebFussIndexExists(CacheConnection c
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "OffertenanfrageGebFussIndexExists", __mtdSig);
@@ -2159,7 +2159,7 @@ public static Nullable<bool> SammelabrechnungDrucktypIndexExists(CacheConnection
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "SammelabrechnungDrucktypIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -2179,7 +2179,7 @@ public static Nullable<bool> SammelabrechnungDrucktypIndexExists(CacheConnection
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Drucktyp), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "SammelabrechnungDrucktypIndexExists", __mtdSig);
@@ -2201,7 +2201,7 @@ public static Nullable<bool> SammelabrechnungFusstextIndexExists(CacheConnection
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "SammelabrechnungFusstextIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -2221,7 +2221,7 @@ public static Nullable<bool> SammelabrechnungFusstextIndexExists(CacheConnection
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Fusstext), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "SammelabrechnungFusstextIndexExists", __mtdSig);
@@ -2243,7 +2243,7 @@ public static Nullable<bool> SammelabrechnungGebFussIndexExists(CacheConnection 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "SammelabrechnungGebFussIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -2263,7 +2263,7 @@ public static Nullable<bool> SammelabrechnungGebFussIndexExists(CacheConnection 
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.FormGebFuss), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "SammelabrechnungGebFussIndexExists", __mtdSig);
@@ -2308,15 +2308,15 @@ public static global::InterSystems.Data.CacheTypes.CacheStatus SaveBestSteuerung
 /// The Vorschlag checks test the proposal indices for department, order type, delivery type and
 /// representative.
 /// </summary>
-public static Nullable<bool> VorschlagAbteilungIndexExists(CacheConnection conn, global::TalleBex.DBCore.Abteilung K1)
+public static Nullable<bool> VorschlagAbteilungIndexExists(CacheConnection conn, global::DBCore.Abteilung K1)
 {
     CacheMethodSignature __mtdSig = null;
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
-        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.DBCore.Abteilung), false);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
+        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::DBCore.Abteilung), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "VorschlagAbteilungIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
     }
@@ -2328,15 +2328,15 @@ public static Nullable<bool> VorschlagAbteilungIndexExists(CacheConnection conn,
     }
 }
 
-public static Nullable<bool> VorschlagAbteilungIndexExists(CacheConnection conn, global::TalleBex.DBCore.Abteilung K1, ref string id)
+public static Nullable<bool> VorschlagAbteilungIndexExists(CacheConnection conn, global::DBCore.Abteilung K1, ref string id)
 {
     CacheMethodSignature __mtdSig = null;
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
-        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.DBCore.Abteilung), false);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
+        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::DBCore.Abteilung), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "VorschlagAbteilungIndexExists", __mtdSig);
         id = ((CacheStringArgument)__mtdSig.Arguments[1]).Value;
@@ -2357,7 +2357,7 @@ public static Nullable<bool> VorschlagBestellartIndexExists(CacheConnection conn
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Bestellart), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "VorschlagBestellartIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -2377,7 +2377,7 @@ public static Nullable<bool> VorschlagBestellartIndexExists(CacheConnection conn
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Bestellart), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "VorschlagBestellartIndexExists", __mtdSig);
@@ -2399,7 +2399,7 @@ public static Nullable<bool> VorschlagLieferartIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Lieferart), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "VorschlagLieferartIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -2419,7 +2419,7 @@ public static Nullable<bool> VorschlagLieferartIndexExists(CacheConnection conn,
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.SD.Lieferart), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "VorschlagLieferartIndexExists", __mtdSig);
@@ -2434,15 +2434,15 @@ public static Nullable<bool> VorschlagLieferartIndexExists(CacheConnection conn,
     }
 }
 
-public static Nullable<bool> VorschlagVertreterIndexExists(CacheConnection conn, global::TalleBex.DBAdressen.SD.Vertreter K1)
+public static Nullable<bool> VorschlagVertreterIndexExists(CacheConnection conn, global::DBAdressen.SD.Vertreter K1)
 {
     CacheMethodSignature __mtdSig = null;
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
-        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.DBAdressen.SD.Vertreter), false);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
+        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::DBAdressen.SD.Vertreter), false);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "VorschlagVertreterIndexExists", __mtdSig);
         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
     }
@@ -2454,15 +2454,15 @@ public static Nullable<bool> VorschlagVertreterIndexExists(CacheConnection conn,
     }
 }
 
-public static Nullable<bool> VorschlagVertreterIndexExists(CacheConnection conn, global::TalleBex.DBAdressen.SD.Vertreter K1, ref string id)
+public static Nullable<bool> VorschlagVertreterIndexExists(CacheConnection conn, global::DBAdressen.SD.Vertreter K1, ref string id)
 {
     CacheMethodSignature __mtdSig = null;
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         __mtdSig = conn.GetMtdSignature();
-        __mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
-        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::TalleBex.DBAdressen.SD.Vertreter), false);
+        __mtdSig.SetReturnType(conn, ClientTypeId.tBool);
+        __mtdSig.Add((ICacheObject)K1, conn, typeof(global::DBAdressen.SD.Vertreter), false);
         __mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, "TalleBex.LieferantenStrg", "VorschlagVertreterIndexExists", __mtdSig);
         id = ((CacheStringArgument)__mtdSig.Arguments[1]).Value;

@@ -24,7 +24,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbpackdatumTageIsValid", _mtd);
                     // The cast must match the family given to SetReturnType; STATUS pairs with
@@ -57,7 +57,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbpackdatumTageLogicalToDisplay", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -85,7 +85,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BINARY_STREAM);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // RunMethodS calls the method on this server instance, unlike the static
                     // helpers above which call a class method by ServerClassName.
                     base.RunMethodS("AbzugstypGetObject", _mtd);
@@ -112,7 +112,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BINARY_STREAM);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     _mtd.Add(force, false);
                     base.RunMethodS("AbzugstypGetObject", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtd.ReturnValue).Value;
@@ -138,7 +138,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     base.RunMethodS("AbzugstypGetObjectId", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
                 }
@@ -162,7 +162,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _mtd.Add(force, false);
                     base.RunMethodS("AbzugstypGetObjectId", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -187,7 +187,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BOOLEAN);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // The type argument tells the provider how to marshal K1; it must match the
                     // server-side property type.
                     _mtd.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
@@ -215,7 +215,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BOOLEAN);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _mtd.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
                     // The true flag passes id by reference, so the server's value can be copied
                     // back into the caller's id after the call.
@@ -246,7 +246,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _mtd.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIsValid", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -272,7 +272,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _mtd.Add(newvalue, false);
                     base.RunMethodS("AbzugstypSetObject", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -298,7 +298,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _mtd.Add(newid, false);
                     base.RunMethodS("AbzugstypSetObjectId", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -323,7 +323,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BINARY_STREAM);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     base.RunMethodS("AktionspreiseGetObject", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtd.ReturnValue).Value;
                 }
@@ -347,7 +347,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BINARY_STREAM);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     _mtd.Add(force, false);
                     base.RunMethodS("AktionspreiseGetObject", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtd.ReturnValue).Value;
@@ -372,7 +372,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     base.RunMethodS("AktionspreiseGetObjectId", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
                 }
@@ -396,7 +396,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _mtd.Add(force, false);
                     base.RunMethodS("AktionspreiseGetObjectId", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -420,7 +420,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _mtd.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktionspreiseIsValid", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -446,7 +446,7 @@ namespace TalleBex
                 try
                 {
                     // INT pairs with CacheIntReturnValue below.
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.INT);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenJeGebindeDisplayToLogical", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtd.ReturnValue).Value;
@@ -470,7 +470,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenJeGebindeIsValid", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -494,7 +494,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenJeGebindeLogicalToDisplay", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -518,7 +518,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.INT);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeEinheitTyp2DisplayToLogical", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtd.ReturnValue).Value;
@@ -542,7 +542,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeEinheitTyp2IsValid", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -566,7 +566,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeEinheitTyp2LogicalToDisplay", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -592,7 +592,7 @@ namespace TalleBex
                 try
                 {
                     // NUMBER pairs with CacheDoubleReturnValue below.
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.NUMBER);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeDisplayToLogical", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_mtd.ReturnValue).Value;
@@ -616,7 +616,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeIsValid", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -640,7 +640,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeLogicalToDisplay", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -664,7 +664,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BOOLEAN);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelAktivDisplayToLogical", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;
@@ -689,7 +689,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelAktivIsValid", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
                 }
@@ -712,7 +712,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STATUS);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelAktivIsValid", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtd.ReturnValue).Value;
@@ -736,7 +736,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _mtd.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelAktivLogicalToDisplay", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -761,7 +761,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BINARY_STREAM);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     base.RunMethodS("ArtikelGetObject", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtd.ReturnValue).Value;
                 }
@@ -785,7 +785,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BINARY_STREAM);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     _mtd.Add(force, false);
                     base.RunMethodS("ArtikelGetObject", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtd.ReturnValue).Value;
@@ -810,7 +810,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     base.RunMethodS("ArtikelGetObjectId", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
                 }
@@ -834,7 +834,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = Connection.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDatatypeFamily.STRING);
+                    _mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _mtd.Add(force, false);
                     base.RunMethodS("ArtikelGetObjectId", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtd.ReturnValue).Value;
@@ -859,7 +859,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BOOLEAN);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // The three Add calls must stay in the server method's parameter order, since
                     // arguments are matched by position.
                     _mtd.Add(KreditorOid, false);
@@ -888,7 +888,7 @@ namespace TalleBex
                 InterSystems.Data.CacheTypes.CacheMethodSignature _mtd = conn.GetMtdSignature();
                 try
                 {
-                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDatatypeFamily.BOOLEAN);
+                    _mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _mtd.Add(K1, conn, typeof(VelleLor.Artikel), false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", _mtd);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtd.ReturnValue).Value;

@@ -369,7 +369,7 @@ namespace TalleBex
         conn.GeneratedAssembly = current_assembly;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(VelleLor.SD.Herkunft), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", sig);
           return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -389,7 +389,7 @@ namespace TalleBex
         conn.GeneratedAssembly = current_assembly;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(VelleLor.SD.Herkunft), false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", sig);
@@ -497,7 +497,7 @@ namespace TalleBex
         conn.GeneratedAssembly = current_assembly;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
           return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -517,7 +517,7 @@ namespace TalleBex
         conn.GeneratedAssembly = current_assembly;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);

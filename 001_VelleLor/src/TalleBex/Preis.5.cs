@@ -76,7 +76,7 @@ public partial class Preis : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, ClientTypeId.tBoolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				// The object reference is passed with its declared client type so the client
 				// library can marshal it as a reference to the server object. K1 is the key of the
 				// index being checked.
@@ -108,7 +108,7 @@ public partial class Preis : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, ClientTypeId.tBoolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 				// Passing true marks this argument as by-reference, so the server's value comes
 				// back in sig.Arguments[1]. The position matters: K1 is slot 0 and id is slot 1,
@@ -383,7 +383,7 @@ public partial class Preis : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, ClientTypeId.tBoolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(VelleLor.SD.Mengencode), false);
 
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIndexExists", sig);
@@ -405,7 +405,7 @@ public partial class Preis : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, ClientTypeId.tBoolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(VelleLor.SD.Mengencode), false);
 				sig.Add(id, true);
 
@@ -503,7 +503,7 @@ public partial class Preis : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, ClientTypeId.tBoolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(_argument1, false);
 
 				CacheObject.RunClassMethodS(conn, ServerClassName, "PreislistenDisplayToLogical", sig);
@@ -689,7 +689,7 @@ public partial class Preis : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, ClientTypeId.tBoolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(VelleLor.SD.Produktionsart), false);
 
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsartIndexExists", sig);
@@ -711,7 +711,7 @@ public partial class Preis : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn, ClientTypeId.tBoolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(VelleLor.SD.Produktionsart), false);
 				sig.Add(id, true);
 

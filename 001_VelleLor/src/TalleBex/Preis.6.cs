@@ -18,7 +18,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.String);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// The nullable force value is passed through as given. A null here is sent to the
 				// server rather than replaced by a default.
 				mtdSignature.Add(force,false);
@@ -50,7 +50,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// K1 is sent as an object reference of type Adresse. The connection and type are
 				// passed so the provider can marshal the proxy, which means K1 must belong to this
 				// connection.
@@ -76,7 +76,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				mtdSignature.Add((InterSystems.Data.CacheTypes.ICacheObject)K1,conn,typeof(DBAdressen.Adresse),false);
 				// The second argument true marks id as by-reference, so the server can write the
 				// matching object id back into it. Without it, the value read below would just be
@@ -109,7 +109,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(value,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"ProduzentIsValid",mtdSignature);
 				// The status is handed back unchanged. No exception is raised here for an invalid
@@ -137,7 +137,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue,false);
 				RunMethodS("ProduzentSetObject",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -163,7 +163,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(newid,false);
 				RunMethodS("ProduzentSetObjectId",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -188,7 +188,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("QualitaetsklasseGetObject",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -213,7 +213,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				mtdSignature.Add(force,false);
 				RunMethodS("QualitaetsklasseGetObject",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -239,7 +239,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.String);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("QualitaetsklasseGetObjectId",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -260,7 +260,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.String);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature.Add(force,false);
 				RunMethodS("QualitaetsklasseGetObjectId",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -284,7 +284,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// Same pattern for the quality class key. The typeof argument must match the proxy
 				// type of K1 for marshalling.
 				mtdSignature.Add((InterSystems.Data.CacheTypes.ICacheObject)K1,conn,typeof(VelleLor.SD.Qualitaetsklasse),false);
@@ -307,7 +307,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				mtdSignature.Add((InterSystems.Data.CacheTypes.ICacheObject)K1,conn,typeof(VelleLor.SD.Qualitaetsklasse),false);
 				// This is added by reference so the server can fill in the id. Whatever id the
 				// caller passes in is sent as the starting value.
@@ -334,7 +334,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(value,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"QualitaetsklasseIsValid",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -359,7 +359,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue,false);
 				RunMethodS("QualitaetsklasseSetObject",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -384,7 +384,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(newid,false);
 				RunMethodS("QualitaetsklasseSetObjectId",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -412,7 +412,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// The return type must be declared before the call so the provider builds an
 				// integer return value. The cast below fails if this and the cast ever disagree.
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Integer);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				// Arguments are matched to the server method by position only. This order of
 				// client, then the Alle flag, then the group range, then the address range, then
 				// AuchNullWerte must stay the same as the server signature, or values land in the
@@ -449,7 +449,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("VbZeitenGetObject",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -473,7 +473,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				mtdSignature.Add(force,false);
 				RunMethodS("VbZeitenGetObject",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -498,7 +498,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.String);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("VbZeitenGetObjectId",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -522,7 +522,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.String);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature.Add(force,false);
 				RunMethodS("VbZeitenGetObjectId",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -546,7 +546,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(value,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"VbZeitenIsValid",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -572,7 +572,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			try
 			{
 				// A Double return type is declared to match the CacheDoubleReturnValue cast below.
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Double);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 				mtdSignature.Add(_argument1,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"VerarbeitungsverlustDisplayToLogical",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -597,7 +597,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"VerarbeitungsverlustIsValid",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -622,7 +622,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature.Add(_argument1,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"VerarbeitungsverlustLogicalToDisplay",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -649,7 +649,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// Integer return type pairs with the CacheIntReturnValue cast. Changing either one
 				// breaks the cast.
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Integer);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSignature.Add(_argument1,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"VerfalldatumTageDisplayToLogical",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -673,7 +673,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"VerfalldatumTageIsValid",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -697,7 +697,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature.Add(_argument1,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"VerfalldatumTageLogicalToDisplay",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -722,7 +722,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("ZulieferantGetObject",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -746,7 +746,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				mtdSignature.Add(force,false);
 				RunMethodS("ZulieferantGetObject",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -771,7 +771,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.String);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("ZulieferantGetObjectId",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -795,7 +795,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.String);
+				mtdSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature.Add(force,false);
 				RunMethodS("ZulieferantGetObjectId",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -819,7 +819,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// The supplier index is keyed by an Adresse, like the producer index, so the same
 				// address type is marshalled here.
 				mtdSignature.Add((InterSystems.Data.CacheTypes.ICacheObject)K1,conn,typeof(DBAdressen.Adresse),false);
@@ -845,7 +845,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				mtdSignature.Add((InterSystems.Data.CacheTypes.ICacheObject)K1,conn,typeof(DBAdressen.Adresse),false);
 				// This is added as by-reference so the id found by the server can be copied back
 				// into the caller's variable.
@@ -875,7 +875,7 @@ public partial class Preis: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+				mtdSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature.Add(value,false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"ZulieferantIsValid",mtdSignature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;

@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient;
 using System.Reflection;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace TalleBex
 {
@@ -103,7 +102,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try 
 			{   
-				msig.SetReturnType(Connection, CacheDataType.DATE);
+				msig.SetReturnType(Connection, ClientTypeId.tDate);
 
 				GetPropertyS("AktionBis", msig);
 				return ((CacheDateReturnValue) msig.ReturnValue).Value;
@@ -126,7 +125,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try 
 			{   
-			msig.Add(value, CacheDataType.DATE);
+			msig.Add(value, ClientTypeId.tDate);
 
 			SetPropertyS("AktionBis", msig);
 
@@ -155,7 +154,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try 
 			{   
-				msig.SetReturnType(Connection, CacheDataType.DATE);
+				msig.SetReturnType(Connection, ClientTypeId.tDate);
 
 				GetPropertyS("AktionVon", msig);
 				return ((CacheDateReturnValue) msig.ReturnValue).Value;
@@ -178,7 +177,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try 
 			{   
-			msig.Add(value, CacheDataType.DATE);
+			msig.Add(value, ClientTypeId.tDate);
 
 			SetPropertyS("AktionVon", msig);
 
@@ -207,7 +206,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try 
 			{   
-				msig.SetReturnType(Connection, CacheDataType.NUMBER);
+				msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
 				GetPropertyS("Preis", msig);
 				return ((CacheDecimalReturnValue) msig.ReturnValue).Value;
@@ -309,7 +308,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.slCache);
+			msig.SetReturnType(conn, ClientTypeId.tVoid);
 			msig.Add(id);
 
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
@@ -332,7 +331,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(concurrency);
 			msig.Add(deletecount, true);
 			msig.Add(instancecount, true);
@@ -360,7 +359,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(concurrency);
 			msig.Add(deletecount, true);
 			msig.Add(instancecount, true);
@@ -389,7 +388,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.INTEGER);
+			msig.SetReturnType(conn, ClientTypeId.tInt);
 			msig.Add(isclass);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
@@ -414,7 +413,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 
@@ -438,7 +437,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(pStartId);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -463,7 +462,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(pStartId);
 			msig.Add(pEndId);
 
@@ -489,7 +488,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(pStartId);
 			msig.Add(pEndId);
 			msig.Add(lockExtent);
@@ -516,7 +515,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.DATE);
+			msig.SetReturnType(conn, ClientTypeId.tDate);
 			msig.Add(_argument1);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktionBisDisplayToLogical", msig);
@@ -541,7 +540,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(_argument1);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktionBisIsValid", msig);
@@ -566,8 +565,8 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STRING);
-			msig.Add(_argument1, CacheDataType.DATE);
+			msig.SetReturnType(conn, ClientTypeId.tString);
+			msig.Add(_argument1, ClientTypeId.tDate);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktionBisLogicalToDisplay", msig);
 
@@ -591,7 +590,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.DATE);
+			msig.SetReturnType(conn, ClientTypeId.tDate);
 			msig.Add(_argument1);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonDisplayToLogical", msig);
@@ -616,7 +615,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(_argument1);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonIsValid", msig);
@@ -641,8 +640,8 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STRING);
-			msig.Add(_argument1, CacheDataType.DATE);
+			msig.SetReturnType(conn, ClientTypeId.tString);
+			msig.Add(_argument1, ClientTypeId.tDate);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonLogicalToDisplay", msig);
 
@@ -666,7 +665,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.BOOLEAN);
+			msig.SetReturnType(conn, ClientTypeId.tBool);
 			msig.Add(PreisOid);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAllByPreis", msig);
@@ -691,10 +690,10 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STRING);
+			msig.SetReturnType(conn, ClientTypeId.tString);
 			msig.Add(PreisOid);
-			msig.Add(AktionVon, CacheDataType.DATE);
-			msig.Add(AktionBis, CacheDataType.DATE);
+			msig.Add(AktionVon, ClientTypeId.tDate);
+			msig.Add(AktionBis, ClientTypeId.tDate);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByIdDatumVonBis", msig);
 
@@ -718,7 +717,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STRING);
+			msig.SetReturnType(conn, ClientTypeId.tString);
 			msig.Add(PreisOid);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNewestDatum", msig);
@@ -743,9 +742,9 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STRING);
+			msig.SetReturnType(conn, ClientTypeId.tString);
 			msig.Add(PreisOid);
-			msig.Add(Datum, CacheDataType.DATE);
+			msig.Add(Datum, ClientTypeId.tDate);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPreisDatum", msig);
 
@@ -769,9 +768,9 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.NUMBER);
+			msig.SetReturnType(conn, ClientTypeId.tDecimal);
 			msig.Add(PreisOid);
-			msig.Add(Datum, CacheDataType.DATE);
+			msig.Add(Datum, ClientTypeId.tDate);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "GetPreisByPreisDatum", msig);
 
@@ -795,7 +794,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(K1);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -820,7 +819,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(K1);
 			msig.Add(concurrency);
 
@@ -846,7 +845,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.BOOLEAN);
+			msig.SetReturnType(conn, ClientTypeId.tBool);
 			msig.Add(K1);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -871,7 +870,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.BOOLEAN);
+			msig.SetReturnType(conn, ClientTypeId.tBool);
 			msig.Add(K1);
 			msig.Add(id, true);
 
@@ -975,9 +974,9 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.BOOLEAN);
+			msig.SetReturnType(conn, ClientTypeId.tBool);
 			msig.Add(PreisOid);
-			msig.Add(PerDatum, CacheDataType.DATE);
+			msig.Add(PerDatum, ClientTypeId.tDate);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "IsArtikelAktion", msig);
 
@@ -1001,10 +1000,10 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.BOOLEAN);
-			msig.Add(K1, CacheDataType.DATE);
-			msig.Add(K2, CacheDataType.DATE);
-			msig.Add(K3, CacheDataType.DATE);
+			msig.SetReturnType(conn, ClientTypeId.tBool);
+			msig.Add(K1, ClientTypeId.tDate);
+			msig.Add(K2, ClientTypeId.tDate);
+			msig.Add(K3, ClientTypeId.tDate);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDatumIdxExists", msig);
 
@@ -1028,10 +1027,10 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.BOOLEAN);
-			msig.Add(K1, CacheDataType.DATE);
-			msig.Add(K2, CacheDataType.DATE);
-			msig.Add(K3, CacheDataType.DATE);
+			msig.SetReturnType(conn, ClientTypeId.tBool);
+			msig.Add(K1, ClientTypeId.tDate);
+			msig.Add(K2, ClientTypeId.tDate);
+			msig.Add(K3, ClientTypeId.tDate);
 			msig.Add(id, true);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDatumIdxExists", msig);
@@ -1056,7 +1055,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.DOUBLE);
+			msig.SetReturnType(conn, ClientTypeId.tDouble);
 			msig.Add(_argument1);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDisplayToLogical", msig);
@@ -1081,7 +1080,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(_argument1);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsValid", msig);
@@ -1106,7 +1105,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STRING);
+			msig.SetReturnType(conn, ClientTypeId.tString);
 			msig.Add(_argument1);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "PreisLogicalToDisplay", msig);
@@ -1136,7 +1135,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = Connection.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(Connection, CacheDataType.BINARY);
+			msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 			RunMethodS("SpezPreisGetObject", msig);
 			return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -1161,7 +1160,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = Connection.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(Connection, CacheDataType.BINARY);
+			msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			msig.Add(force);
 
 			RunMethodS("SpezPreisGetObject", msig);
@@ -1187,7 +1186,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = Connection.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(Connection, CacheDataType.STRING);
+			msig.SetReturnType(Connection, ClientTypeId.tString);
 
 			RunMethodS("SpezPreisGetObjectId", msig);
 			return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1212,7 +1211,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = Connection.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(Connection, CacheDataType.STRING);
+			msig.SetReturnType(Connection, ClientTypeId.tString);
 			msig.Add(force);
 
 			RunMethodS("SpezPreisGetObjectId", msig);
@@ -1236,7 +1235,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = conn.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(conn, CacheDataType.STATUS);
+			msig.SetReturnType(conn, ClientTypeId.tStatus);
 			msig.Add(value);
 
 		CacheObject.RunClassMethodS(conn, ServerClassName, "SpezPreisIsValid", msig);
@@ -1263,7 +1262,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = Connection.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(Connection, CacheDataType.STATUS);
+			msig.SetReturnType(Connection, ClientTypeId.tStatus);
 			msig.Add(newvalue);
 
 			RunMethodS("SpezPreisSetObject", msig);
@@ -1289,7 +1288,7 @@ public class PreisAktion : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature msig = Connection.GetMtdSignature();
 		try 
 		{   
-			msig.SetReturnType(Connection, CacheDataType.STATUS);
+			msig.SetReturnType(Connection, ClientTypeId.tStatus);
 			msig.Add(newid);
 
 			RunMethodS("SpezPreisSetObjectId", msig);

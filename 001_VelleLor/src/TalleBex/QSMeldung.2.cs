@@ -41,7 +41,7 @@ public virtual System.Nullable<long> EkAnzahlGebinde
 				// The return type must be declared before GetPropertyS. The cast on the next line
 				// depends on it: declaring a different return type here would make that cast throw
 				// InvalidCastException.
-				_sig.SetReturnType(this.Connection, CacheReturnType.CacheIntRTN);
+				_sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 				// The property name is passed as a string and is not checked at compile time, so
 				// it must match the server-side property name exactly, including case.
 				GetPropertyS("EkAnzahlGebinde", _sig);
@@ -108,7 +108,7 @@ public virtual System.String EkBemerkung
 			CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 			try
 			{
-				_sig.SetReturnType(this.Connection, CacheReturnType.CacheStringRTN);
+				_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				GetPropertyS("EkBemerkung", _sig);
 				// Null and empty strings pass through unchanged. How the server stores each one is
 				// decided by the library, not by this class.
@@ -334,7 +334,7 @@ public virtual System.String EkBildName
 			CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 			try
 			{
-				_sig.SetReturnType(this.Connection, CacheReturnType.CacheStringRTN);
+				_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				GetPropertyS("EkBildName", _sig);
 				return ((CacheStringReturnValue)_sig.ReturnValue).Value;
 			}
@@ -386,7 +386,7 @@ public virtual System.String EkBildName2
 			CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 			try
 			{
-				_sig.SetReturnType(this.Connection, CacheReturnType.CacheStringRTN);
+				_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				GetPropertyS("EkBildName2", _sig);
 				return ((CacheStringReturnValue)_sig.ReturnValue).Value;
 			}
@@ -438,7 +438,7 @@ public virtual System.String EkBildName3
 			CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 			try
 			{
-				_sig.SetReturnType(this.Connection, CacheReturnType.CacheStringRTN);
+				_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				GetPropertyS("EkBildName3", _sig);
 				return ((CacheStringReturnValue)_sig.ReturnValue).Value;
 			}
@@ -546,7 +546,7 @@ public virtual System.Nullable<decimal> EkMenge
 			CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 			try
 			{
-				_sig.SetReturnType(this.Connection, CacheReturnType.CacheDecimalRTN);
+				_sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 				GetPropertyS("EkMenge", _sig);
 				// System.Nullable<decimal> keeps the server's decimal exact. Converting it to
 				// double would lose precision, and null means the quantity is not set.

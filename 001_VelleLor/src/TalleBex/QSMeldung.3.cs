@@ -18,11 +18,6 @@ namespace TalleBex
 	/// </summary>
 	public partial class QSMeldung : InterSystems.Data.CacheTypes.CachePersistent
 	{
-	  
-	  /// <summary>
-	  /// This is the server side class name which is associated with this client class.
-	  /// </summary>
-		public new const string ServerClassName = "TalleBex.QSMeldung";
 	
 		/// <summary>
 		/// Call through to server side method
@@ -42,7 +37,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.DataType.VOID);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					// The id is passed by value only (false), so nothing is read back from this
 					// argument after the call.
 					signature.Add(id, false);
@@ -82,7 +77,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.DataType.STATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// A null concurrency is sent as an absent argument, so the server falls back
 					// to its environment setting as described in the parameter notes.
 					signature.Add(concurrency, false);
@@ -137,7 +132,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.DataType.STATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					// The by-reference counts must stay at indices 1 and 2. That is why
 					// pInitializeExtent is appended last, after them.
@@ -178,7 +173,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.DataType.INT);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					signature.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
 					// The result is nullable. Callers should treat null as a distinct outcome from
@@ -207,7 +202,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.DataType.STATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// With no bounds given, the server call covers the whole extent. The overloads
 					// below narrow it by start id, or by both start and end id.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -236,7 +231,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.DataType.STATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// Only a start id is sent, so processing runs from pStartId to the end of the
 					// extent.
 					signature.Add(pStartId, false);
@@ -267,7 +262,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.DataType.STATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// Start and end are positional, so swapping these two Add calls would swap the
 					// range bounds on the server.
 					signature.Add(pStartId, false);
@@ -377,7 +372,7 @@ namespace TalleBex
 				{
 					// Integer properties come back as Nullable long, so an unset server value
 					// reads as null rather than 0.
-					signature.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.DataType.INT);
+					signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					GetPropertyS("EkWarenannehmerNr", signature);
 					Nullable<long> intsysvar___ret = ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)signature.ReturnValue).Value;
 					return intsysvar___ret;
@@ -427,7 +422,7 @@ namespace TalleBex
 				{
 					// String properties may read as null when unset on the server, so callers
 					// should not assume a non-null string.
-					signature.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.DataType.STRING);
+					signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					GetPropertyS("QsText", signature);
 					string intsysvar___ret = ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
 					return intsysvar___ret;
@@ -541,7 +536,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.DataType.INT);
+					signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					GetPropertyS("VkAnzahlGebinde", signature);
 					Nullable<long> intsysvar___ret = ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)signature.ReturnValue).Value;
 					return intsysvar___ret;
@@ -588,7 +583,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.DataType.STRING);
+					signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					GetPropertyS("VkBemerkung", signature);
 					string intsysvar___ret = ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
 					return intsysvar___ret;
@@ -704,7 +699,7 @@ namespace TalleBex
 				CacheMethodSignature signature = (CacheMethodSignature)Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.DataType.STRING);
+					signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					GetPropertyS("VkBildName", signature);
 					string intsysvar___ret = ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
 					return intsysvar___ret;
@@ -820,7 +815,7 @@ namespace TalleBex
 				{
 					// NUMERIC is mapped to Nullable decimal, which keeps the exact decimal value
 					// of the quantity, avoiding binary floating point rounding.
-					signature.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.DataType.NUMERIC);
+					signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 					GetPropertyS("VkMenge", signature);
 					Nullable<decimal> intsysvar___ret = ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue)signature.ReturnValue).Value;
 					return intsysvar___ret;

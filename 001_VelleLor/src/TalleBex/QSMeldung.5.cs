@@ -7,13 +7,8 @@ namespace TalleBex {
 	/// Client proxy for a server class. Every member is a round trip over the Caché connection, and
 	/// none of them caches a value on the client.
 	/// </summary>
-	public class QSMeldung : CachePersistent
+	public partial class QSMeldung : CachePersistent
 	{
-		/// <summary>
-		/// Every static call passes this name to the server, so it must match the server class
-		/// exactly. It is declared `new` because it hides the base member of the same name.
-		/// </summary>
-		public new const string ServerClassName = "TalleBex.QSMeldung";
 
 		/// <summary>
 		/// Reads the rating reference as serialized bytes. The call uses the server's own default
@@ -37,7 +32,7 @@ namespace TalleBex {
 				{
 					// This return type must match the cast on the return value below. If one is
 					// changed without the other, the read fails with an InvalidCastException.
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// The method name string must match the server method exactly. A mismatch is
 					// only found at run time.
 					RunMethodS("EkQSIndBewertung3GetObject", __mtdSignature); 
@@ -70,7 +65,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// The second argument `false` marks a by-value argument, so the server cannot
 					// write back to it.
 					__mtdSignature.Add(force, false);
@@ -99,7 +94,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EkQSIndBewertung3GetObjectId", __mtdSignature); 
 
 					return ((CacheStringReturnValue)__mtdSignature.ReturnValue).Value;
@@ -122,7 +117,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					__mtdSignature.Add(force, false);
 					RunMethodS("EkQSIndBewertung3GetObjectId", __mtdSignature);
 
@@ -152,7 +147,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__mtdSignature.Add(value, false);
 					// This runs as a class method under ServerClassName and not on an instance.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EkQSIndBewertung3IsValid", __mtdSignature); 
@@ -181,7 +176,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					__mtdSignature.Add(newvalue, false);
 					RunMethodS("EkQSIndBewertung3SetObject", __mtdSignature); 
 
@@ -209,7 +204,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					__mtdSignature.Add(newid, false);
 					RunMethodS("EkQSIndBewertung3SetObjectId", __mtdSignature); 
 
@@ -237,7 +232,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EkQSIndBewertung4GetObject", __mtdSignature); 
 
 					return ((CacheBinaryReturnValue)__mtdSignature.ReturnValue).Value;
@@ -260,7 +255,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					__mtdSignature.Add(force, false);
 					RunMethodS("EkQSIndBewertung4GetObject", __mtdSignature);
 
@@ -284,7 +279,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EkQSIndBewertung4GetObjectId", __mtdSignature); 
 
 					return ((CacheStringReturnValue)__mtdSignature.ReturnValue).Value;
@@ -307,7 +302,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					__mtdSignature.Add(force, false);
 					RunMethodS("EkQSIndBewertung4GetObjectId", __mtdSignature);
 
@@ -330,7 +325,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__mtdSignature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EkQSIndBewertung4IsValid", __mtdSignature); 
 
@@ -354,7 +349,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					__mtdSignature.Add(newvalue, false);
 					RunMethodS("EkQSIndBewertung4SetObject", __mtdSignature); 
 
@@ -378,7 +373,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					__mtdSignature.Add(newid, false);
 					RunMethodS("EkQSIndBewertung4SetObjectId", __mtdSignature); 
 
@@ -405,7 +400,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EkQSIndBewertung5GetObject", __mtdSignature); 
 
 					return ((CacheBinaryReturnValue)__mtdSignature.ReturnValue).Value;
@@ -428,7 +423,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					__mtdSignature.Add(force, false);
 					RunMethodS("EkQSIndBewertung5GetObject", __mtdSignature);
 
@@ -452,7 +447,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EkQSIndBewertung5GetObjectId", __mtdSignature); 
 
 					return ((CacheStringReturnValue)__mtdSignature.ReturnValue).Value;
@@ -475,7 +470,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					__mtdSignature.Add(force, false);
 					RunMethodS("EkQSIndBewertung5GetObjectId", __mtdSignature);
 
@@ -498,7 +493,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__mtdSignature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EkQSIndBewertung5IsValid", __mtdSignature); 
 
@@ -522,7 +517,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					__mtdSignature.Add(newvalue, false);
 					RunMethodS("EkQSIndBewertung5SetObject", __mtdSignature); 
 
@@ -546,7 +541,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					__mtdSignature.Add(newid, false);
 					RunMethodS("EkQSIndBewertung5SetObjectId", __mtdSignature); 
 
@@ -573,7 +568,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EkQSQualitaetGetObject", __mtdSignature); 
 
 					return ((CacheBinaryReturnValue)__mtdSignature.ReturnValue).Value;
@@ -596,7 +591,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					__mtdSignature.Add(force, false);
 					RunMethodS("EkQSQualitaetGetObject", __mtdSignature);
 
@@ -620,7 +615,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EkQSQualitaetGetObjectId", __mtdSignature); 
 
 					return ((CacheStringReturnValue)__mtdSignature.ReturnValue).Value;
@@ -643,7 +638,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					__mtdSignature.Add(force, false);
 					RunMethodS("EkQSQualitaetGetObjectId", __mtdSignature);
 
@@ -670,7 +665,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, MethodCallType.BOOLEAN);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					// The key is sent as an object of the stated proxy type. The connection and
 					// type are passed so that the provider can marshal it.
 					__mtdSignature.Add(K1, conn, typeof(VelleLor.SD.QSQualitaet), false);
@@ -698,7 +693,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, MethodCallType.BOOLEAN);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					__mtdSignature.Add(K1, conn, typeof(VelleLor.SD.QSQualitaet), false);
 					// The second argument `true` marks `id` as by-reference, which lets the
 					// server's write come back. It is added after K1, so it sits at argument index
@@ -733,7 +728,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__mtdSignature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EkQSQualitaetIsValid", __mtdSignature); 
 
@@ -760,7 +755,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					__mtdSignature.Add(newvalue, false);
 					RunMethodS("EkQSQualitaetSetObject", __mtdSignature); 
 
@@ -787,109 +782,11 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STATUS);
+					__mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					__mtdSignature.Add(newid, false);
 					RunMethodS("EkQSQualitaetSetObjectId", __mtdSignature); 
 
 					return ((CacheStatusReturnValue)__mtdSignature.ReturnValue).Value;
-				}
-				finally
-				{
-					__mtdSignature.Clear();
-					this.Connection.PostProcessing();
-				}
-			}		
-		}
-
-		/// <summary>
-		/// Delivery-area reference. It has the same members as the quality reference, except that
-		/// there is no validator for it here.
-		/// </summary>
-		public virtual byte[] EkQsLieferberGetObject()
-		{
-			lock(this.Connection)
-			{
-				AssertIsConnected();
-				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				CacheMethodSignature __mtdSignature = this.Connection.GetMtdSignature();
-
-				try
-				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
-					RunMethodS("EkQsLieferberGetObject", __mtdSignature); 
-
-					return ((CacheBinaryReturnValue)__mtdSignature.ReturnValue).Value;
-				}
-				finally
-				{
-					__mtdSignature.Clear();
-					this.Connection.PostProcessing();
-				}
-			}		
-		}
-
-		public virtual byte[] EkQsLieferberGetObject(long? force)
-		{
-			lock(this.Connection)
-			{
-				AssertIsConnected();
-				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				CacheMethodSignature __mtdSignature = this.Connection.GetMtdSignature();
-
-				try
-				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.BINARY);
-					__mtdSignature.Add(force, false);
-					RunMethodS("EkQsLieferberGetObject", __mtdSignature);
-
-					return ((CacheBinaryReturnValue)__mtdSignature.ReturnValue).Value;
-				}
-				finally
-				{
-					__mtdSignature.Clear();
-					this.Connection.PostProcessing();
-				}
-			}		
-		}
-
-		public virtual string EkQsLieferberGetObjectId()
-		{
-			lock(this.Connection)
-			{
-				AssertIsConnected();
-				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				CacheMethodSignature __mtdSignature = this.Connection.GetMtdSignature();
-
-				try
-				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
-					RunMethodS("EkQsLieferberGetObjectId", __mtdSignature); 
-
-					return ((CacheStringReturnValue)__mtdSignature.ReturnValue).Value;
-				}
-				finally
-				{
-					__mtdSignature.Clear();
-					this.Connection.PostProcessing();
-				}
-			}		
-		}
-
-		public virtual string EkQsLieferberGetObjectId(long? force)
-		{
-			lock(this.Connection)
-			{
-				AssertIsConnected();
-				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				CacheMethodSignature __mtdSignature = this.Connection.GetMtdSignature();
-
-				try
-				{
-					__mtdSignature.SetReturnType(Connection, MethodCallType.STRING);
-					__mtdSignature.Add(force, false);
-					RunMethodS("EkQsLieferberGetObjectId", __mtdSignature);
-
-					return ((CacheStringReturnValue)__mtdSignature.ReturnValue).Value;
 				}
 				finally
 				{
@@ -912,7 +809,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, MethodCallType.BOOLEAN);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					__mtdSignature.Add(K1, conn, typeof(VelleLor.SD.QSLieferber), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EkQsLieferberIndexExists", __mtdSignature); 
 
@@ -939,7 +836,7 @@ namespace TalleBex {
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, MethodCallType.BOOLEAN);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					__mtdSignature.Add(K1, conn, typeof(VelleLor.SD.QSLieferber), false);
 					__mtdSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EkQsLieferberIndexExists", __mtdSignature); 

@@ -24,7 +24,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.Boolean);
+                signature.SetReturnType(conn, ClientTypeId.tBool);
                 signature.Add(K1, conn, typeof(VelleLor.SD.QSMeldTyp));
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkQsMeldungIndexExists", signature);
 
@@ -52,7 +52,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.Boolean);
+                signature.SetReturnType(conn, ClientTypeId.tBool);
                 signature.Add(K1, conn, typeof(VelleLor.SD.QSMeldTyp));
                 signature.Add(id, true);
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkQsMeldungIndexExists", signature);
@@ -83,7 +83,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.Boolean);
+                signature.SetReturnType(conn, ClientTypeId.tBool);
                 signature.Add(K1, conn, typeof(VelleLor.SD.QSTransport));
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkQsTransportIndexExists", signature);
 
@@ -110,7 +110,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.Boolean);
+                signature.SetReturnType(conn, ClientTypeId.tBool);
                 signature.Add(K1, conn, typeof(VelleLor.SD.QSTransport));
                 signature.Add(id, true);
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkQsTransportIndexExists", signature);
@@ -141,7 +141,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.Status);
+                signature.SetReturnType(conn, ClientTypeId.tStatus);
                 signature.Add(value);
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkQsLieferberIsValid", signature);
 
@@ -168,7 +168,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.Status);
+                signature.SetReturnType(conn, ClientTypeId.tStatus);
                 signature.Add(value);
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkQsMeldungIsValid", signature);
 
@@ -195,7 +195,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.Status);
+                signature.SetReturnType(conn, ClientTypeId.tStatus);
                 signature.Add(value);
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkQsTransportIsValid", signature);
 
@@ -222,7 +222,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.Status);
+                signature.SetReturnType(conn, ClientTypeId.tStatus);
                 signature.Add(value);
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkWarenannehmerIsValid", signature);
 
@@ -249,7 +249,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.BigInt);
+                signature.SetReturnType(conn, ClientTypeId.tInt);
                 signature.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkWarenannehmerNrDisplayToLogical", signature);
 
@@ -276,7 +276,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.Status);
+                signature.SetReturnType(conn, ClientTypeId.tStatus);
                 signature.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkWarenannehmerNrIsValid", signature);
 
@@ -303,7 +303,7 @@ namespace TalleBex
 
             try
             {
-                signature.SetReturnType(conn, CacheType.VarString);
+                signature.SetReturnType(conn, ClientTypeId.tString);
                 signature.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, TalleBex.QSMeldung.ServerClassName, "EkWarenannehmerNrLogicalToDisplay", signature);
 
@@ -443,7 +443,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.CacheString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("EkWarenannehmerGetObject", signature);
 
           CacheBinaryReturnValue gen_ret_val = (CacheBinaryReturnValue)signature.ReturnValue;
@@ -470,7 +470,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.CacheString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force);
           this.RunMethodS("EkWarenannehmerGetObject", signature);
 
@@ -498,7 +498,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.VarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("EkWarenannehmerGetObjectId", signature);
 
           CacheStringReturnValue gen_ret_val = (CacheStringReturnValue)signature.ReturnValue;
@@ -525,7 +525,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.VarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add(force);
           this.RunMethodS("EkWarenannehmerGetObjectId", signature);
 
@@ -553,7 +553,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newvalue);
           this.RunMethodS("EkWarenannehmerSetObject", signature);
 
@@ -581,7 +581,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newid);
           this.RunMethodS("EkWarenannehmerSetObjectId", signature);
 
@@ -609,7 +609,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.CacheString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("EkQsTransportGetObject", signature);
 
           CacheBinaryReturnValue gen_ret_val = (CacheBinaryReturnValue)signature.ReturnValue;
@@ -636,7 +636,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.CacheString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force);
           this.RunMethodS("EkQsTransportGetObject", signature);
 
@@ -664,7 +664,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.VarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("EkQsTransportGetObjectId", signature);
 
           CacheStringReturnValue gen_ret_val = (CacheStringReturnValue)signature.ReturnValue;
@@ -691,7 +691,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.VarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add(force);
           this.RunMethodS("EkQsTransportGetObjectId", signature);
 
@@ -719,7 +719,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newvalue);
           this.RunMethodS("EkQsTransportSetObject", signature);
 
@@ -747,7 +747,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newid);
           this.RunMethodS("EkQsTransportSetObjectId", signature);
 
@@ -775,7 +775,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.CacheString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("EkQsMeldungGetObject", signature);
 
           CacheBinaryReturnValue gen_ret_val = (CacheBinaryReturnValue)signature.ReturnValue;
@@ -802,7 +802,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.CacheString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force);
           this.RunMethodS("EkQsMeldungGetObject", signature);
 
@@ -830,7 +830,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.VarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("EkQsMeldungGetObjectId", signature);
 
           CacheStringReturnValue gen_ret_val = (CacheStringReturnValue)signature.ReturnValue;
@@ -857,7 +857,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.VarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add(force);
           this.RunMethodS("EkQsMeldungGetObjectId", signature);
 
@@ -885,7 +885,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newvalue);
           this.RunMethodS("EkQsMeldungSetObject", signature);
 
@@ -913,7 +913,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newid);
           this.RunMethodS("EkQsMeldungSetObjectId", signature);
 
@@ -941,7 +941,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.CacheString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("EkQsLieferberGetObject", signature);
 
           CacheBinaryReturnValue gen_ret_val = (CacheBinaryReturnValue)signature.ReturnValue;
@@ -968,7 +968,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.CacheString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force);
           this.RunMethodS("EkQsLieferberGetObject", signature);
 
@@ -996,7 +996,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.VarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("EkQsLieferberGetObjectId", signature);
 
           CacheStringReturnValue gen_ret_val = (CacheStringReturnValue)signature.ReturnValue;
@@ -1023,7 +1023,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.VarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add(force);
           this.RunMethodS("EkQsLieferberGetObjectId", signature);
 
@@ -1051,7 +1051,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newvalue);
           this.RunMethodS("EkQsLieferberSetObject", signature);
 
@@ -1079,7 +1079,7 @@ namespace TalleBex
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newid);
           this.RunMethodS("EkQsLieferberSetObjectId", signature);
 

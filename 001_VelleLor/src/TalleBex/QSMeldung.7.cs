@@ -24,7 +24,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheString);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(ChargeOid, false);
                     signature.Add(Lang, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetEKQualiTextByChargeOid", signature);
@@ -50,7 +50,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheString);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(ChargenOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByChargeOid", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -75,7 +75,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheString);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(AbgangChargenOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByChargenAbgangOid", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -99,7 +99,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheString);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(ZugangChargenOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByChargenZugangOid", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -123,7 +123,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheString);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(DetPosOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByEkDetailOid", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -147,7 +147,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheString);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(DetPosOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByVkDetailOid", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -172,7 +172,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
                     return (((CacheStatusReturnValue)signature.ReturnValue).Value);
@@ -198,7 +198,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     signature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -224,7 +224,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
                     return (((CacheBooleanReturnValue)signature.ReturnValue).Value);
@@ -249,7 +249,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     // Passing true sends id by reference, so the server can write the matched id
                     // back into the argument list read below.
@@ -367,7 +367,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+                    signature.SetReturnType(Connection, ClientTypeId.tBool);
                     signature.Add(Stream, Connection, typeof(CacheBinaryStream), false);
                     RunMethodS("InputStreamEk", signature);
                     return (((CacheBooleanReturnValue)signature.ReturnValue).Value);
@@ -392,7 +392,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+                    signature.SetReturnType(Connection, ClientTypeId.tBool);
                     signature.Add(Stream, Connection, typeof(CacheBinaryStream), false);
                     RunMethodS("InputStreamEk2", signature);
                     return (((CacheBooleanReturnValue)signature.ReturnValue).Value);
@@ -417,7 +417,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+                    signature.SetReturnType(Connection, ClientTypeId.tBool);
                     signature.Add(Stream, Connection, typeof(CacheBinaryStream), false);
                     RunMethodS("InputStreamEk3", signature);
                     return (((CacheBooleanReturnValue)signature.ReturnValue).Value);
@@ -442,7 +442,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheBoolean);
+                    signature.SetReturnType(Connection, ClientTypeId.tBool);
                     signature.Add(Stream, Connection, typeof(CacheBinaryStream), false);
                     RunMethodS("InputStreamVk", signature);
                     return (((CacheBooleanReturnValue)signature.ReturnValue).Value);
@@ -563,7 +563,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheString);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "QsTextDisplayToLogical", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -588,7 +588,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "QsTextIsValid", signature);
                     return (((CacheStatusReturnValue)signature.ReturnValue).Value);
@@ -612,7 +612,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheString);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "QsTextLogicalToDisplay", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -637,7 +637,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheBinary);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("VkAbteilungGetObject", signature);
                     return (((CacheBinaryReturnValue)signature.ReturnValue).Value);
                 }
@@ -661,7 +661,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheBinary);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     signature.Add(force, false);
                     RunMethodS("VkAbteilungGetObject", signature);
                     return (((CacheBinaryReturnValue)signature.ReturnValue).Value);
@@ -686,7 +686,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheString);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("VkAbteilungGetObjectId", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
                 }
@@ -710,7 +710,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheString);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     signature.Add(force, false);
                     RunMethodS("VkAbteilungGetObjectId", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -735,7 +735,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, conn, typeof(DBCore.Abteilung), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VkAbteilungIndexExists", signature);
                     return (((CacheBooleanReturnValue)signature.ReturnValue).Value);
@@ -759,7 +759,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, conn, typeof(DBCore.Abteilung), false);
                     // The id goes by reference so the id found on the server can be copied back
                     // into the caller's variable from Arguments[1].
@@ -789,7 +789,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheStatus);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VkAbteilungIsValid", signature);
                     return (((CacheStatusReturnValue)signature.ReturnValue).Value);
@@ -815,7 +815,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheStatus);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     signature.Add(newvalue, false);
                     RunMethodS("VkAbteilungSetObject", signature);
                     return (((CacheStatusReturnValue)signature.ReturnValue).Value);
@@ -840,7 +840,7 @@ namespace TalleBex
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheReturnType.CacheStatus);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     signature.Add(newid, false);
                     RunMethodS("VkAbteilungSetObjectId", signature);
                     return (((CacheStatusReturnValue)signature.ReturnValue).Value);
@@ -865,7 +865,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheReturnType.CacheInteger);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VkAnzahlGebindeDisplayToLogical", signature);
                     return (((CacheIntReturnValue)signature.ReturnValue).Value);

@@ -33,7 +33,7 @@ namespace TalleBex
 				{
 					// The server body shown returns $$$OK unconditionally, so as written this
 					// check accepts every value.
-					method.SetReturnType(conn, CacheReturn.STATUS);
+					method.SetReturnType(conn, ClientTypeId.tStatus);
 					method.Add(_argument1);
 					// RunClassMethodS runs a class method, so no instance state is involved.
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkAnzahlGebindeIsValid", method);
@@ -74,7 +74,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STRING);
+					method.SetReturnType(conn, ClientTypeId.tString);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkAnzahlGebindeLogicalToDisplay", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
@@ -111,7 +111,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STRING);
+					method.SetReturnType(conn, ClientTypeId.tString);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkBemerkungDisplayToLogical", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
@@ -147,7 +147,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STATUS);
+					method.SetReturnType(conn, ClientTypeId.tStatus);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkBemerkungIsValid", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -183,7 +183,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STRING);
+					method.SetReturnType(conn, ClientTypeId.tString);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkBemerkungLogicalToDisplay", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
@@ -223,7 +223,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STRING);
+					method.SetReturnType(Connection, ClientTypeId.tString);
 					// RunMethodS targets this open server instance, unlike the static wrappers,
 					// which call ServerClassName through RunClassMethodS.
 					RunMethodS(@"VkBildGetObjectId", method);
@@ -262,7 +262,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STRING);
+					method.SetReturnType(Connection, ClientTypeId.tString);
 					// A null force is still added as an argument, so the server receives it rather
 					// than falling back to its default.
 					method.Add(force);
@@ -300,7 +300,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STATUS);
+					method.SetReturnType(conn, ClientTypeId.tStatus);
 					method.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkBildIsValid", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -336,7 +336,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STRING);
+					method.SetReturnType(conn, ClientTypeId.tString);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkBildNameDisplayToLogical", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
@@ -372,7 +372,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STATUS);
+					method.SetReturnType(conn, ClientTypeId.tStatus);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkBildNameIsValid", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -408,7 +408,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STRING);
+					method.SetReturnType(conn, ClientTypeId.tString);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkBildNameLogicalToDisplay", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
@@ -446,7 +446,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STATUS);
+					method.SetReturnType(Connection, ClientTypeId.tStatus);
 					method.Add(newvalue);
 					RunMethodS(@"VkBildSet", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -484,7 +484,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STATUS);
+					method.SetReturnType(Connection, ClientTypeId.tStatus);
 					method.Add(newvalue);
 					RunMethodS(@"VkBildSetObject", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -521,7 +521,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STATUS);
+					method.SetReturnType(Connection, ClientTypeId.tStatus);
 					method.Add(newid);
 					RunMethodS(@"VkBildSetObjectId", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -561,7 +561,7 @@ namespace TalleBex
 				{
 					// BINARYSTREAM makes the provider return the server stream as a byte array,
 					// matching the CacheBinaryReturnValue cast below.
-					method.SetReturnType(Connection, CacheReturn.BINARYSTREAM);
+					method.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"VkDetailposGetObject", method);
 					return ((CacheBinaryReturnValue) method.ReturnValue).Value;
 				}
@@ -598,7 +598,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.BINARYSTREAM);
+					method.SetReturnType(Connection, ClientTypeId.tBinary);
 					method.Add(force);
 					RunMethodS(@"VkDetailposGetObject", method);
 					return ((CacheBinaryReturnValue) method.ReturnValue).Value;
@@ -636,7 +636,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STRING);
+					method.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"VkDetailposGetObjectId", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
 				}
@@ -673,7 +673,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STRING);
+					method.SetReturnType(Connection, ClientTypeId.tString);
 					method.Add(force);
 					RunMethodS(@"VkDetailposGetObjectId", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
@@ -710,7 +710,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.BOOLEAN);
+					method.SetReturnType(conn, ClientTypeId.tBool);
 					method.Add(K1, conn, typeof (VelleLor.Auftragspos));
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkDetailposIndexExists", method);
 					return ((CacheBooleanReturnValue) method.ReturnValue).Value;
@@ -755,7 +755,7 @@ namespace TalleBex
 				{
 					// The return type must be declared before the call. The cast below must match
 					// it: BOOLEAN pairs with CacheBooleanReturnValue.
-					method.SetReturnType(conn, CacheReturn.BOOLEAN);
+					method.SetReturnType(conn, ClientTypeId.tBool);
 					// The object reference is passed together with its proxy type, so the server
 					// receives it as a K1 key value for the index lookup.
 					method.Add(K1, conn, typeof (VelleLor.Auftragspos));
@@ -807,7 +807,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STATUS);
+					method.SetReturnType(conn, ClientTypeId.tStatus);
 					method.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkDetailposIsValid", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -844,7 +844,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STATUS);
+					method.SetReturnType(Connection, ClientTypeId.tStatus);
 					method.Add(newvalue);
 					RunMethodS(@"VkDetailposSetObject", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -881,7 +881,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STATUS);
+					method.SetReturnType(Connection, ClientTypeId.tStatus);
 					method.Add(newid);
 					RunMethodS(@"VkDetailposSetObjectId", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -918,7 +918,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.NUMBER);
+					method.SetReturnType(conn, ClientTypeId.tDouble);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkMengeDisplayToLogical", method);
 					return ((CacheDoubleReturnValue) method.ReturnValue).Value;
@@ -954,7 +954,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STATUS);
+					method.SetReturnType(conn, ClientTypeId.tStatus);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkMengeIsValid", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -991,7 +991,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STRING);
+					method.SetReturnType(conn, ClientTypeId.tString);
 					method.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkMengeLogicalToDisplay", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
@@ -1029,7 +1029,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.BINARYSTREAM);
+					method.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"VkQSDiversesGetObject", method);
 					return ((CacheBinaryReturnValue) method.ReturnValue).Value;
 				}
@@ -1065,7 +1065,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.BINARYSTREAM);
+					method.SetReturnType(Connection, ClientTypeId.tBinary);
 					method.Add(force);
 					RunMethodS(@"VkQSDiversesGetObject", method);
 					return ((CacheBinaryReturnValue) method.ReturnValue).Value;
@@ -1102,7 +1102,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STRING);
+					method.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"VkQSDiversesGetObjectId", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
 				}
@@ -1138,7 +1138,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STRING);
+					method.SetReturnType(Connection, ClientTypeId.tString);
 					method.Add(force);
 					RunMethodS(@"VkQSDiversesGetObjectId", method);
 					return ((CacheStringReturnValue) method.ReturnValue).Value;
@@ -1174,7 +1174,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.BOOLEAN);
+					method.SetReturnType(conn, ClientTypeId.tBool);
 					// The typed add lets the provider marshal the QSDiverses proxy as the K1 key.
 					method.Add(K1, conn, typeof (VelleLor.SD.QSDiverses));
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkQSDiversesIndexExists", method);
@@ -1212,7 +1212,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.BOOLEAN);
+					method.SetReturnType(conn, ClientTypeId.tBool);
 					method.Add(K1, conn, typeof (VelleLor.SD.QSDiverses));
 					// The value true passes id by reference, so the server can return the matching
 					// object id through the signature.
@@ -1254,7 +1254,7 @@ namespace TalleBex
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(conn, CacheReturn.STATUS);
+					method.SetReturnType(conn, ClientTypeId.tStatus);
 					method.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"VkQSDiversesIsValid", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -1291,7 +1291,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STATUS);
+					method.SetReturnType(Connection, ClientTypeId.tStatus);
 					method.Add(newvalue);
 					RunMethodS(@"VkQSDiversesSetObject", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;
@@ -1328,7 +1328,7 @@ namespace TalleBex
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-					method.SetReturnType(Connection, CacheReturn.STATUS);
+					method.SetReturnType(Connection, ClientTypeId.tStatus);
 					method.Add(newid);
 					RunMethodS(@"VkQSDiversesSetObjectId", method);
 					return ((CacheStatusReturnValue) method.ReturnValue).Value;

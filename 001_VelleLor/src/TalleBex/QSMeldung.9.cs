@@ -151,7 +151,7 @@ public static bool? VkVertreterIndexExists(CacheConnection conn, Vertreter K1)
     CacheMethodSignature msig = conn.GetMtdSignature();
     try
     {
-      msig.SetReturnType(conn, ClientTypeId.tBoolean);
+      msig.SetReturnType(conn, ClientTypeId.tBool);
 
       // The Vertreter proxy is marshalled with its type so the server can check it against the
       // index key.
@@ -176,7 +176,7 @@ public static bool? VkVertreterIndexExists(CacheConnection conn, Vertreter K1, r
     CacheMethodSignature msig = conn.GetMtdSignature();
     try
     {
-      msig.SetReturnType(conn, ClientTypeId.tBoolean);
+      msig.SetReturnType(conn, ClientTypeId.tBool);
 
       msig.Add(K1, conn, typeof(Vertreter), false);
       // Passed as an output argument (true), unlike K1, so the server can write the matching

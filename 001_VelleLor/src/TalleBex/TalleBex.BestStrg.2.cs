@@ -6,11 +6,6 @@ namespace TalleBex
 
 	public partial class BestStrg : CachePersistent
 	{
-		/// <summary>
-		/// Every static method passes this name to RunClassMethodS, so it has to match the server
-		/// class exactly or each static call fails on the server.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.BestStrg";
 
 		public virtual string SammelabrechnungEMailTextGetObjectId(System.Nullable<long> force)
 		{

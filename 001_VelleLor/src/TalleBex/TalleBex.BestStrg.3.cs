@@ -11,13 +11,8 @@ namespace TalleBex
 	/// call to that class over the object's connection. The bodies hold no logic beyond marshalling
 	/// arguments and reading the typed result.
 	/// </summary>
-	public class BestStrg : CachePersistent
+	public partial class BestStrg : CachePersistent
 {
-	/// <summary>
-	/// Class-method calls use this name to find the server class. It must match the server class
-	/// exactly, or every static call below goes to the wrong class or fails.
-	/// </summary>
-	public const string ServerClassName = "TalleBex.BestStrg" ;
 
 
 	#region VorschlagAbteilungGetObject

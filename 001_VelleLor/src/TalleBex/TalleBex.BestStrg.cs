@@ -5,11 +5,6 @@ namespace TalleBex {
 	using InterSystems.Data.CacheTypes;
 	public partial class BestStrg : CachePersistent {
 		/// <summary>
-		/// Server class whose class methods the static members below call by name. Renaming it
-		/// breaks every static call.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.BestStrg";
-		/// <summary>
 		/// Turns a stored AnnahmescheinSpezEinst value into its display string on the server. The
 		/// caller must not hold another call's signature on this connection, because the lock below
 		/// is taken on the same object.

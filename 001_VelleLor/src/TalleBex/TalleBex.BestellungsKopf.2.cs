@@ -6,10 +6,6 @@ namespace TalleBex
     public partial class BestellungsKopf : InterSystems.Data.CacheTypes.CachePersistent
     {
 
-        // Persistent class info
-
-        public const string ServerClassName = "TalleBex.BestellungsKopf";
-
         /// <summary>
         /// Validates a first-deduction ledger account value on the server without needing an open
         /// instance, so it takes the connection explicitly and skips AssertIsConnected. The result

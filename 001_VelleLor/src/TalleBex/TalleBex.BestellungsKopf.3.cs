@@ -7,7 +7,6 @@ namespace TalleBex
 {
  public partial class BestellungsKopf : CachePersistent
  {
-  public const string ServerClassName="TalleBex.BestellungsKopf";
   public virtual string AgentGetObjectId()
   {
    // Locking the connection serialises all calls that share it, because the method signature taken

@@ -9,12 +9,6 @@ namespace TalleBex
     public partial class BestellungsKopf : InterSystems.Data.CacheTypes.CachePersistent
     {
 
-        /// <summary>
-        /// Static methods send this name with every class-method call. It must match the server
-        /// class exactly, or those calls address a different class or fail.
-        /// </summary>
-        public const string ServerClassName = "TalleBex.BestellungsKopf";
-
         /// <value>VerbuchungsjournalNr</value>
         public virtual long? VerbuchungsjournalNr
         {

@@ -5,13 +5,6 @@ using InterSystems.Data.CacheTypes;
 namespace TalleBex { 
 public partial class BestellungsKopf : CachePersistent {
 
-
-/// <summary>
-/// This is the server class that every call in this file is addressed to. The compiler cannot check
-/// it, so a mismatch with the server shows up only when a call is made.
-/// </summary>
-public const string ServerClassName = "TalleBex.BestellungsKopf";
-
 /// <summary>
 /// Every method in this class runs the same steps, and their order matters. The lock on conn comes
 /// first because the signature object is taken from the connection and cleared afterwards. Two

@@ -1,11 +1,6 @@
 using INTERSYSTEMS = InterSystems.Data.CacheTypes;
 namespace TalleBex {
   public partial class Bestellungspos : INTERSYSTEMS.CachePersistent {
-    /// <summary>
-    /// Class methods are dispatched by this name, so it must match the server class exactly.
-    /// Renaming it breaks every static call in this file.
-    /// </summary>
-    public const string ServerClassName = "TalleBex.Bestellungspos";
 
     /// <summary>
     /// Fetches the linked deduction type as a serialized value. Every call holds the connection

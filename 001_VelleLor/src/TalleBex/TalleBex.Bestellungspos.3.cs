@@ -985,11 +985,5 @@ namespace TalleBex
         }
         }
 
-
-        ///<summary>
-        /// Class name TalleBex.Bestellungspos
-        ///</summary>
-        public new const string ServerClassName = "TalleBex.Bestellungspos";
-
     }
 }

@@ -6,9 +6,6 @@ namespace TalleBex {
 public partial class Bestellungspos : CachePersistent
 {
 
-  /// This class is bound to the server class 'TalleBex.Bestellungspos'.
-  public const string ServerClassName = "TalleBex.Bestellungspos";
-
   /// This static method is mapped server side to IDKEYExists(K1,K2,id) .
   public static bool? IDKEYExists(CacheConnection conn, string K1, string K2, ref string id)
   {

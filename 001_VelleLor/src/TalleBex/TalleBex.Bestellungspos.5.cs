@@ -5,7 +5,6 @@ namespace TalleBex {
   using System.Reflection;
   using System.Collections.Generic;
   public partial class Bestellungspos: CachePersistent {
-    public const string ServerClassName = "TalleBex.Bestellungspos";
     public const long ClassCheckSum = 20841;
     private static Dictionary<string, int> CheckSumMethodDict;
     private static Dictionary<string, int> CheckSumQueryDict;

@@ -186,7 +186,7 @@ public static Nullable<bool> NummerIndexExists(CacheConnection conn, Nullable<In
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _mtd__ = conn.GetMtdSignature();
     try {
-      _mtd__.SetReturnType(conn, ClientTypeId.tBoolean);
+      _mtd__.SetReturnType(conn, ClientTypeId.tBool);
       _mtd__.Add(K1, false);         // K1
       CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _mtd__);
       return ((CacheBooleanReturnValue)_mtd__.ReturnValue).Value;
@@ -207,7 +207,7 @@ public static Nullable<bool> NummerIndexExists(CacheConnection conn, Nullable<In
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _mtd__ = conn.GetMtdSignature();
     try {
-      _mtd__.SetReturnType(conn, ClientTypeId.tBoolean);
+      _mtd__.SetReturnType(conn, ClientTypeId.tBool);
       _mtd__.Add(K1, false);         // K1
       // The second argument is passed by reference so the server can write the record ID into it.
       _mtd__.Add(id, true);          // Id
@@ -512,7 +512,7 @@ public static Nullable<bool> RahmenAktivLinksDisplayToLogical(CacheConnection co
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _mtd__ = conn.GetMtdSignature();
     try {
-      _mtd__.SetReturnType(conn, ClientTypeId.tBoolean);
+      _mtd__.SetReturnType(conn, ClientTypeId.tBool);
       _mtd__.Add(_argument1, false); // Value
       CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenAktivLinksDisplayToLogical", _mtd__);
       return ((CacheBooleanReturnValue)_mtd__.ReturnValue).Value;
@@ -591,7 +591,7 @@ public static Nullable<bool> RahmenAktivObenDisplayToLogical(CacheConnection con
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _mtd__ = conn.GetMtdSignature();
     try {
-      _mtd__.SetReturnType(conn, ClientTypeId.tBoolean);
+      _mtd__.SetReturnType(conn, ClientTypeId.tBool);
       _mtd__.Add(_argument1, false); // Value
       CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenAktivObenDisplayToLogical", _mtd__);
       return ((CacheBooleanReturnValue)_mtd__.ReturnValue).Value;
@@ -670,7 +670,7 @@ public static Nullable<bool> RahmenAktivRechtsDisplayToLogical(CacheConnection c
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature _mtd__ = conn.GetMtdSignature();
     try {
-      _mtd__.SetReturnType(conn, ClientTypeId.tBoolean);
+      _mtd__.SetReturnType(conn, ClientTypeId.tBool);
       _mtd__.Add(_argument1, false); // Value
       CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenAktivRechtsDisplayToLogical", _mtd__);
       return ((CacheBooleanReturnValue)_mtd__.ReturnValue).Value;

@@ -149,7 +149,7 @@ namespace TalleBex
                     {
                         // Declares the value as a server list of booleans. The cast below depends
                         // on exactly this return type.
-                        sig_67c.SetReturnType(Connection, CacheDataType.LIST, CacheDataType.Boolean);
+                        sig_67c.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
                         GetPropertyS("GesperrteLieferanten", sig_67c);
                         return (CacheArrayOfBooleans)((CacheObjReturnValue)sig_67c.ReturnValue).Value;
                     }
@@ -244,7 +244,7 @@ namespace TalleBex
                 try
                 {
 					// No return value is expected, so nothing is read back after the call.
-					sig_7e43.SetReturnType(conn, CacheDataType.None);
+					sig_7e43.SetReturnType(conn, ClientTypeId.tVoid);
                     sig_7e43.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig_7e43);
                 }
@@ -265,7 +265,7 @@ namespace TalleBex
                 CacheMethodSignature sig_39d2 = conn.GetMtdSignature();
                 try
                 {
-					sig_39d2.SetReturnType(conn, CacheDataType.Status);
+					sig_39d2.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_39d2.Add(concurrency, false);
                     // Passed by reference. The server writes into these slots, and they are read
                     // back by position after the call.
@@ -296,7 +296,7 @@ namespace TalleBex
                 CacheMethodSignature sig_39d2 = conn.GetMtdSignature();
                 try
                 {
-					sig_39d2.SetReturnType(conn, CacheDataType.Status);
+					sig_39d2.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_39d2.Add(concurrency, false);
                     sig_39d2.Add(deletecount, true);
                     sig_39d2.Add(instancecount, true);
@@ -326,7 +326,7 @@ namespace TalleBex
                 try
                 {
 					// The server answer is read back as a nullable integer.
-					sig_6098.SetReturnType(conn, CacheDataType.Int);
+					sig_6098.SetReturnType(conn, ClientTypeId.tInt);
                     sig_6098.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig_6098);
                     return ((CacheIntReturnValue)sig_6098.ReturnValue).Value;
@@ -348,7 +348,7 @@ namespace TalleBex
                 CacheMethodSignature sig_b5ed = conn.GetMtdSignature();
                 try
                 {
-					sig_b5ed.SetReturnType(conn, CacheDataType.Status);
+					sig_b5ed.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig_b5ed);
                     return ((CacheStatusReturnValue)sig_b5ed.ReturnValue).Value;
                 }
@@ -369,7 +369,7 @@ namespace TalleBex
                 CacheMethodSignature sig_b5ed = conn.GetMtdSignature();
                 try
                 {
-					sig_b5ed.SetReturnType(conn, CacheDataType.Status);
+					sig_b5ed.SetReturnType(conn, ClientTypeId.tStatus);
                     // The range arguments are optional. Each shorter overload sends fewer of them.
                     sig_b5ed.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig_b5ed);
@@ -392,7 +392,7 @@ namespace TalleBex
                 CacheMethodSignature sig_b5ed = conn.GetMtdSignature();
                 try
                 {
-					sig_b5ed.SetReturnType(conn, CacheDataType.Status);
+					sig_b5ed.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_b5ed.Add(pStartId, false);
                     sig_b5ed.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig_b5ed);
@@ -415,7 +415,7 @@ namespace TalleBex
                 CacheMethodSignature sig_b5ed = conn.GetMtdSignature();
                 try
                 {
-					sig_b5ed.SetReturnType(conn, CacheDataType.Status);
+					sig_b5ed.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_b5ed.Add(pStartId, false);
                     sig_b5ed.Add(pEndId, false);
                     sig_b5ed.Add(lockExtent, false);
@@ -439,7 +439,7 @@ namespace TalleBex
                 CacheMethodSignature sig_e8a4 = conn.GetMtdSignature();
                 try
                 {
-					sig_e8a4.SetReturnType(conn, CacheDataType.Boolean);
+					sig_e8a4.SetReturnType(conn, ClientTypeId.tBool);
                     // The key object is sent as a reference of the declared type, not as a string
                     // id.
                     sig_e8a4.Add(@K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
@@ -463,7 +463,7 @@ namespace TalleBex
                 CacheMethodSignature sig_e8a4 = conn.GetMtdSignature();
                 try
                 {
-					sig_e8a4.SetReturnType(conn, CacheDataType.Boolean);
+					sig_e8a4.SetReturnType(conn, ClientTypeId.tBool);
                     sig_e8a4.Add(@K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
                     // Out slot for the id that the server finds. It is read back from
                     // Arguments[1], because K1 is at index 0.
@@ -491,7 +491,7 @@ namespace TalleBex
                 CacheMethodSignature sig_1b8a = conn.GetMtdSignature();
                 try
                 {
-					sig_1b8a.SetReturnType(conn, CacheDataType.Boolean);
+					sig_1b8a.SetReturnType(conn, ClientTypeId.tBool);
                     sig_1b8a.Add(KreditorOid, false);
                     sig_1b8a.Add(lieferantenGrpOid, false);
                     sig_1b8a.Add(ArtikelOid, false);
@@ -515,7 +515,7 @@ namespace TalleBex
                 CacheMethodSignature sig_bedb = conn.GetMtdSignature();
                 try
                 {
-					sig_bedb.SetReturnType(conn, CacheDataType.Boolean);
+					sig_bedb.SetReturnType(conn, ClientTypeId.tBool);
                     sig_bedb.Add(@K1, conn, typeof(VelleLor.Artikel), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", sig_bedb);
                     return ((CacheBooleanReturnValue)sig_bedb.ReturnValue).Value;
@@ -537,7 +537,7 @@ namespace TalleBex
                 CacheMethodSignature sig_bedb = conn.GetMtdSignature();
                 try
                 {
-					sig_bedb.SetReturnType(conn, CacheDataType.Boolean);
+					sig_bedb.SetReturnType(conn, ClientTypeId.tBool);
                     sig_bedb.Add(@K1, conn, typeof(VelleLor.Artikel), false);
                     sig_bedb.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", sig_bedb);
@@ -583,7 +583,7 @@ namespace TalleBex
                 CacheMethodSignature sig_abee = conn.GetMtdSignature();
                 try
                 {
-					sig_abee.SetReturnType(conn, CacheDataType.Status);
+					sig_abee.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_abee.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAllByMandant", sig_abee);
                     return ((CacheStatusReturnValue)sig_abee.ReturnValue).Value;
@@ -605,7 +605,7 @@ namespace TalleBex
                 CacheMethodSignature sig_9cb0 = conn.GetMtdSignature();
                 try
                 {
-					sig_9cb0.SetReturnType(conn, CacheDataType.Status);
+					sig_9cb0.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_9cb0.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAllPreiseByMandant", sig_9cb0);
                     return ((CacheStatusReturnValue)sig_9cb0.ReturnValue).Value;
@@ -627,7 +627,7 @@ namespace TalleBex
                 CacheMethodSignature sig_6480 = conn.GetMtdSignature();
                 try
                 {
-					sig_6480.SetReturnType(conn, CacheDataType.Status);
+					sig_6480.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_6480.Add(tId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteReferenzes", sig_6480);
                     return ((CacheStatusReturnValue)sig_6480.ReturnValue).Value;
@@ -649,7 +649,7 @@ namespace TalleBex
                 CacheMethodSignature sig_22b8 = conn.GetMtdSignature();
                 try
                 {
-					sig_22b8.SetReturnType(conn, CacheDataType.Int);
+					sig_22b8.SetReturnType(conn, ClientTypeId.tInt);
                     // The order of these Add calls has to match the server method's parameter
                     // order. Mandant comes first, then the group number range.
                     sig_22b8.Add(MandantOid, false);
@@ -675,7 +675,7 @@ namespace TalleBex
                 CacheMethodSignature sig_249e = conn.GetMtdSignature();
                 try
                 {
-					sig_249e.SetReturnType(conn, CacheDataType.Int);
+					sig_249e.SetReturnType(conn, ClientTypeId.tInt);
                     sig_249e.Add(MandantOid, false);
                     sig_249e.Add(GruppenNrVon, false);
                     sig_249e.Add(GruppenNrBis, false);
@@ -700,7 +700,7 @@ namespace TalleBex
                 CacheMethodSignature sig_9c9d = conn.GetMtdSignature();
                 try
                 {
-					sig_9c9d.SetReturnType(conn, CacheDataType.Int);
+					sig_9c9d.SetReturnType(conn, ClientTypeId.tInt);
                     sig_9c9d.Add(MandantOid, false);
                     sig_9c9d.Add(GruppenNrVon, false);
                     sig_9c9d.Add(GruppenNrBis, false);
@@ -726,7 +726,7 @@ namespace TalleBex
                 CacheMethodSignature sig_7f48 = conn.GetMtdSignature();
                 try
                 {
-					sig_7f48.SetReturnType(conn, CacheDataType.Int);
+					sig_7f48.SetReturnType(conn, ClientTypeId.tInt);
                     sig_7f48.Add(MandantOid, false);
                     sig_7f48.Add(GruppenNrVon, false);
                     sig_7f48.Add(GruppenNrBis, false);
@@ -754,7 +754,7 @@ namespace TalleBex
                 CacheMethodSignature sig_081f = conn.GetMtdSignature();
                 try
                 {
-					sig_081f.SetReturnType(conn, CacheDataType.Boolean);
+					sig_081f.SetReturnType(conn, ClientTypeId.tBool);
                     sig_081f.Add(@K1, conn, typeof(DBPrint.Etikette), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp1IndexExists", sig_081f);
                     return ((CacheBooleanReturnValue)sig_081f.ReturnValue).Value;
@@ -776,7 +776,7 @@ namespace TalleBex
                 CacheMethodSignature sig_081f = conn.GetMtdSignature();
                 try
                 {
-					sig_081f.SetReturnType(conn, CacheDataType.Boolean);
+					sig_081f.SetReturnType(conn, ClientTypeId.tBool);
                     sig_081f.Add(@K1, conn, typeof(DBPrint.Etikette), false);
                     sig_081f.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp1IndexExists", sig_081f);
@@ -800,7 +800,7 @@ namespace TalleBex
                 CacheMethodSignature sig_081f = conn.GetMtdSignature();
                 try
                 {
-					sig_081f.SetReturnType(conn, CacheDataType.Boolean);
+					sig_081f.SetReturnType(conn, ClientTypeId.tBool);
                     sig_081f.Add(@K1, conn, typeof(DBPrint.Etikette), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp2IndexExists", sig_081f);
                     return ((CacheBooleanReturnValue)sig_081f.ReturnValue).Value;
@@ -822,7 +822,7 @@ namespace TalleBex
                 CacheMethodSignature sig_081f = conn.GetMtdSignature();
                 try
                 {
-					sig_081f.SetReturnType(conn, CacheDataType.Boolean);
+					sig_081f.SetReturnType(conn, ClientTypeId.tBool);
                     sig_081f.Add(@K1, conn, typeof(DBPrint.Etikette), false);
                     sig_081f.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp2IndexExists", sig_081f);
@@ -846,7 +846,7 @@ namespace TalleBex
                 CacheMethodSignature sig_06da = conn.GetMtdSignature();
                 try
                 {
-					sig_06da.SetReturnType(conn, CacheDataType.Boolean);
+					sig_06da.SetReturnType(conn, ClientTypeId.tBool);
                     sig_06da.Add(@K1, conn, typeof(VelleLor.SD.Gebinde), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", sig_06da);
                     return ((CacheBooleanReturnValue)sig_06da.ReturnValue).Value;
@@ -868,7 +868,7 @@ namespace TalleBex
                 CacheMethodSignature sig_06da = conn.GetMtdSignature();
                 try
                 {
-					sig_06da.SetReturnType(conn, CacheDataType.Boolean);
+					sig_06da.SetReturnType(conn, ClientTypeId.tBool);
                     sig_06da.Add(@K1, conn, typeof(VelleLor.SD.Gebinde), false);
                     sig_06da.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", sig_06da);
@@ -892,7 +892,7 @@ namespace TalleBex
                 CacheMethodSignature sig_366a = conn.GetMtdSignature();
                 try
                 {
-					sig_366a.SetReturnType(conn, CacheDataType.Boolean);
+					sig_366a.SetReturnType(conn, ClientTypeId.tBool);
                     sig_366a.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GesperrteLieferantenDisplayToLogical", sig_366a);
                     return ((CacheBooleanReturnValue)sig_366a.ReturnValue).Value;
@@ -916,7 +916,7 @@ namespace TalleBex
                 try
                 {
                     // The result comes back as raw bytes.
-                    sig_b6b0.SetReturnType(Connection, CacheDataType.Binary);
+                    sig_b6b0.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("GesperrteLieferantenGetObject", sig_b6b0);
                     return ((CacheBinaryReturnValue)sig_b6b0.ReturnValue).Value;
                 }
@@ -938,7 +938,7 @@ namespace TalleBex
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig_6906 = ((InterSystems.Data.CacheClient.CacheConnection)Connection).GetMtdSignature();
                 try
                 {
-                    sig_6906.SetReturnType(Connection, CacheDataType.Binary);
+                    sig_6906.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig_6906.Add(@force, false);
                     RunMethodS("GesperrteLieferantenGetObject", sig_6906);
                     return ((CacheBinaryReturnValue)sig_6906.ReturnValue).Value;
@@ -961,7 +961,7 @@ namespace TalleBex
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig_cbaa = Connection.GetMtdSignature();
                 try
                 {
-                    sig_cbaa.SetReturnType(Connection, CacheDataType.String);
+                    sig_cbaa.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("GesperrteLieferantenGetObjectId", sig_cbaa);
                     return ((CacheStringReturnValue)sig_cbaa.ReturnValue).Value;
                 }
@@ -983,7 +983,7 @@ namespace TalleBex
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig_25a7 = ((InterSystems.Data.CacheClient.CacheConnection)Connection).GetMtdSignature();
                 try
                 {
-                    sig_25a7.SetReturnType(Connection, CacheDataType.String);
+                    sig_25a7.SetReturnType(Connection, ClientTypeId.tString);
                     sig_25a7.Add(@force, false);
                     RunMethodS("GesperrteLieferantenGetObjectId", sig_25a7);
                     return ((CacheStringReturnValue)sig_25a7.ReturnValue).Value;
@@ -1005,7 +1005,7 @@ namespace TalleBex
                 CacheMethodSignature sig_5f37 = conn.GetMtdSignature();
                 try
                 {
-					sig_5f37.SetReturnType(conn, CacheDataType.Status);
+					sig_5f37.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GesperrteLieferantenIsValid", sig_5f37);
                     return ((CacheStatusReturnValue)sig_5f37.ReturnValue).Value;
                 }
@@ -1026,7 +1026,7 @@ namespace TalleBex
                 CacheMethodSignature sig_0579 = conn.GetMtdSignature();
                 try
                 {
-					sig_0579.SetReturnType(conn, CacheDataType.Status);
+					sig_0579.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_0579.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GesperrteLieferantenIsValid", sig_0579);
                     return ((CacheStatusReturnValue)sig_0579.ReturnValue).Value;
@@ -1048,7 +1048,7 @@ namespace TalleBex
                 CacheMethodSignature sig_513d = conn.GetMtdSignature();
                 try
                 {
-					sig_513d.SetReturnType(conn, CacheDataType.String);
+					sig_513d.SetReturnType(conn, ClientTypeId.tString);
                     sig_513d.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GesperrteLieferantenLogicalToDisplay", sig_513d);
                     return ((CacheStringReturnValue)sig_513d.ReturnValue).Value;
@@ -1070,7 +1070,7 @@ namespace TalleBex
                 CacheMethodSignature sig_b92a = conn.GetMtdSignature();
                 try
                 {
-					sig_b92a.SetReturnType(conn, CacheDataType.String);
+					sig_b92a.SetReturnType(conn, ClientTypeId.tString);
                     sig_b92a.Add(LgOid, false);
                     sig_b92a.Add(ArtikelOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByLieferanten", sig_b92a);
@@ -1093,7 +1093,7 @@ namespace TalleBex
                 CacheMethodSignature sig_aafc = conn.GetMtdSignature();
                 try
                 {
-					sig_aafc.SetReturnType(conn, CacheDataType.String);
+					sig_aafc.SetReturnType(conn, ClientTypeId.tString);
                     sig_aafc.Add(KreditorOid, false);
                     sig_aafc.Add(lieferantenGrpOid, false);
                     sig_aafc.Add(ArtikelOid, false);
@@ -1174,7 +1174,7 @@ namespace TalleBex
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig_b6b0 = Connection.GetMtdSignature();
                 try
                 {
-                    sig_b6b0.SetReturnType(Connection, CacheDataType.Binary);
+                    sig_b6b0.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("GruppeGetObject", sig_b6b0);
                     return ((CacheBinaryReturnValue)sig_b6b0.ReturnValue).Value;
                 }
@@ -1196,7 +1196,7 @@ namespace TalleBex
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig_6906 = ((InterSystems.Data.CacheClient.CacheConnection)Connection).GetMtdSignature();
                 try
                 {
-                    sig_6906.SetReturnType(Connection, CacheDataType.Binary);
+                    sig_6906.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig_6906.Add(@force, false);
                     RunMethodS("GruppeGetObject", sig_6906);
                     return ((CacheBinaryReturnValue)sig_6906.ReturnValue).Value;
@@ -1219,7 +1219,7 @@ namespace TalleBex
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig_cbaa = Connection.GetMtdSignature();
                 try
                 {
-                    sig_cbaa.SetReturnType(Connection, CacheDataType.String);
+                    sig_cbaa.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("GruppeGetObjectId", sig_cbaa);
                     return ((CacheStringReturnValue)sig_cbaa.ReturnValue).Value;
                 }
@@ -1241,7 +1241,7 @@ namespace TalleBex
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig_25a7 = ((InterSystems.Data.CacheClient.CacheConnection)Connection).GetMtdSignature();
                 try
                 {
-                    sig_25a7.SetReturnType(Connection, CacheDataType.String);
+                    sig_25a7.SetReturnType(Connection, ClientTypeId.tString);
                     sig_25a7.Add(@force, false);
                     RunMethodS("GruppeGetObjectId", sig_25a7);
                     return ((CacheStringReturnValue)sig_25a7.ReturnValue).Value;
@@ -1263,7 +1263,7 @@ namespace TalleBex
                 CacheMethodSignature sig_5d57 = conn.GetMtdSignature();
                 try
                 {
-					sig_5d57.SetReturnType(conn, CacheDataType.Status);
+					sig_5d57.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_5d57.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeIsValid", sig_5d57);
                     return ((CacheStatusReturnValue)sig_5d57.ReturnValue).Value;
@@ -1286,7 +1286,7 @@ namespace TalleBex
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig_f2d6 = Connection.GetMtdSignature();
                 try
                 {
-                    sig_f2d6.SetReturnType(Connection, CacheDataType.Status);
+                    sig_f2d6.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig_f2d6.Add(newvalue, false);
                     RunMethodS("GruppeSetObject", sig_f2d6);
                     return ((CacheStatusReturnValue)sig_f2d6.ReturnValue).Value;
@@ -1309,7 +1309,7 @@ namespace TalleBex
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig_2dac = Connection.GetMtdSignature();
                 try
                 {
-                    sig_2dac.SetReturnType(Connection, CacheDataType.Status);
+                    sig_2dac.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig_2dac.Add(newid, false);
                     RunMethodS("GruppeSetObjectId", sig_2dac);
                     return ((CacheStatusReturnValue)sig_2dac.ReturnValue).Value;
@@ -1331,7 +1331,7 @@ namespace TalleBex
                 CacheMethodSignature sig_a5ca = conn.GetMtdSignature();
                 try
                 {
-					sig_a5ca.SetReturnType(conn, CacheDataType.Boolean);
+					sig_a5ca.SetReturnType(conn, ClientTypeId.tBool);
                     sig_a5ca.Add(@K1, conn, typeof(VelleLor.SD.Herkunft), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", sig_a5ca);
                     return ((CacheBooleanReturnValue)sig_a5ca.ReturnValue).Value;
@@ -1353,7 +1353,7 @@ namespace TalleBex
                 CacheMethodSignature sig_a5ca = conn.GetMtdSignature();
                 try
                 {
-					sig_a5ca.SetReturnType(conn, CacheDataType.Boolean);
+					sig_a5ca.SetReturnType(conn, ClientTypeId.tBool);
                     sig_a5ca.Add(@K1, conn, typeof(VelleLor.SD.Herkunft), false);
                     sig_a5ca.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", sig_a5ca);
@@ -1377,7 +1377,7 @@ namespace TalleBex
                 CacheMethodSignature sig_7419 = conn.GetMtdSignature();
                 try
                 {
-					sig_7419.SetReturnType(conn, CacheDataType.Status);
+					sig_7419.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_7419.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig_7419);
                     return ((CacheStatusReturnValue)sig_7419.ReturnValue).Value;
@@ -1399,7 +1399,7 @@ namespace TalleBex
                 CacheMethodSignature sig_d8ac = conn.GetMtdSignature();
                 try
                 {
-					sig_d8ac.SetReturnType(conn, CacheDataType.Status);
+					sig_d8ac.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_d8ac.Add(K1, false);
                     sig_d8ac.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig_d8ac);
@@ -1422,7 +1422,7 @@ namespace TalleBex
                 CacheMethodSignature sig_da30 = conn.GetMtdSignature();
                 try
                 {
-					sig_da30.SetReturnType(conn, CacheDataType.Boolean);
+					sig_da30.SetReturnType(conn, ClientTypeId.tBool);
                     sig_da30.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig_da30);
                     return ((CacheBooleanReturnValue)sig_da30.ReturnValue).Value;
@@ -1444,7 +1444,7 @@ namespace TalleBex
                 CacheMethodSignature sig_da30 = conn.GetMtdSignature();
                 try
                 {
-					sig_da30.SetReturnType(conn, CacheDataType.Boolean);
+					sig_da30.SetReturnType(conn, ClientTypeId.tBool);
                     sig_da30.Add(K1, false);
                     sig_da30.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig_da30);
@@ -1542,7 +1542,7 @@ namespace TalleBex
                 CacheMethodSignature sig_6a6c = conn.GetMtdSignature();
                 try
                 {
-					sig_6a6c.SetReturnType(conn, CacheDataType.Status);
+					sig_6a6c.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_6a6c.Add(@K1, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     sig_6a6c.Add(K2, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LGruppeArtikelIdxDelete", sig_6a6c);
@@ -1565,7 +1565,7 @@ namespace TalleBex
                 CacheMethodSignature sig_91f7 = conn.GetMtdSignature();
                 try
                 {
-					sig_91f7.SetReturnType(conn, CacheDataType.Status);
+					sig_91f7.SetReturnType(conn, ClientTypeId.tStatus);
                     sig_91f7.Add(@K1, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     sig_91f7.Add(K2, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     sig_91f7.Add(concurrency, false);
@@ -1589,7 +1589,7 @@ namespace TalleBex
                 CacheMethodSignature sig_8331 = conn.GetMtdSignature();
                 try
                 {
-					sig_8331.SetReturnType(conn, CacheDataType.Boolean);
+					sig_8331.SetReturnType(conn, ClientTypeId.tBool);
                     sig_8331.Add(@K1, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     sig_8331.Add(K2, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LGruppeArtikelIdxExists", sig_8331);
@@ -1612,7 +1612,7 @@ namespace TalleBex
                 CacheMethodSignature sig_8331 = conn.GetMtdSignature();
                 try
                 {
-					sig_8331.SetReturnType(conn, CacheDataType.Boolean);
+					sig_8331.SetReturnType(conn, ClientTypeId.tBool);
                     sig_8331.Add(@K1, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     sig_8331.Add(K2, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     sig_8331.Add(id, true);
@@ -1712,7 +1712,7 @@ namespace TalleBex
                 CacheMethodSignature sig_c290 = conn.GetMtdSignature();
                 try
                 {
-					sig_c290.SetReturnType(conn, CacheDataType.Boolean);
+					sig_c290.SetReturnType(conn, ClientTypeId.tBool);
                     sig_c290.Add(@K1, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LGruppeIndexExists", sig_c290);
                     return ((CacheBooleanReturnValue)sig_c290.ReturnValue).Value;
@@ -1734,7 +1734,7 @@ namespace TalleBex
                 CacheMethodSignature sig_c290 = conn.GetMtdSignature();
                 try
                 {
-					sig_c290.SetReturnType(conn, CacheDataType.Boolean);
+					sig_c290.SetReturnType(conn, ClientTypeId.tBool);
                     sig_c290.Add(@K1, conn, typeof(DBAdressen.SD.Lieferantengrp), false);
                     sig_c290.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LGruppeIndexExists", sig_c290);
@@ -1758,7 +1758,7 @@ namespace TalleBex
                 CacheMethodSignature sig_c30a = conn.GetMtdSignature();
                 try
                 {
-					sig_c30a.SetReturnType(conn, CacheDataType.Boolean);
+					sig_c30a.SetReturnType(conn, ClientTypeId.tBool);
                     sig_c30a.Add(@K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantEtiketteIndexExists", sig_c30a);
                     return ((CacheBooleanReturnValue)sig_c30a.ReturnValue).Value;
@@ -1780,7 +1780,7 @@ namespace TalleBex
                 CacheMethodSignature sig_c30a = conn.GetMtdSignature();
                 try
                 {
-					sig_c30a.SetReturnType(conn, CacheDataType.Boolean);
+					sig_c30a.SetReturnType(conn, ClientTypeId.tBool);
                     sig_c30a.Add(@K1, conn, typeof(DBAdressen.Adresse), false);
                     sig_c30a.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantEtiketteIndexExists", sig_c30a);
@@ -1804,7 +1804,7 @@ namespace TalleBex
                 CacheMethodSignature sig_d0c3 = conn.GetMtdSignature();
                 try
                 {
-					sig_d0c3.SetReturnType(conn, CacheDataType.Boolean);
+					sig_d0c3.SetReturnType(conn, ClientTypeId.tBool);
                     sig_d0c3.Add(@K1, conn, typeof(VelleLor.SD.Mengencode), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIndexExists", sig_d0c3);
                     return ((CacheBooleanReturnValue)sig_d0c3.ReturnValue).Value;
@@ -1826,7 +1826,7 @@ namespace TalleBex
                 CacheMethodSignature sig_d0c3 = conn.GetMtdSignature();
                 try
                 {
-					sig_d0c3.SetReturnType(conn, CacheDataType.Boolean);
+					sig_d0c3.SetReturnType(conn, ClientTypeId.tBool);
                     sig_d0c3.Add(@K1, conn, typeof(VelleLor.SD.Mengencode), false);
                     sig_d0c3.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIndexExists", sig_d0c3);
@@ -1850,7 +1850,7 @@ namespace TalleBex
                 CacheMethodSignature sig_c1de = conn.GetMtdSignature();
                 try
                 {
-					sig_c1de.SetReturnType(conn, CacheDataType.Boolean);
+					sig_c1de.SetReturnType(conn, ClientTypeId.tBool);
                     sig_c1de.Add(@K1, conn, typeof(VelleLor.SD.Produktionsart), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsartIndexExists", sig_c1de);
                     return ((CacheBooleanReturnValue)sig_c1de.ReturnValue).Value;
@@ -1872,7 +1872,7 @@ namespace TalleBex
                 CacheMethodSignature sig_c1de = conn.GetMtdSignature();
                 try
                 {
-					sig_c1de.SetReturnType(conn, CacheDataType.Boolean);
+					sig_c1de.SetReturnType(conn, ClientTypeId.tBool);
                     sig_c1de.Add(@K1, conn, typeof(VelleLor.SD.Produktionsart), false);
                     sig_c1de.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsartIndexExists", sig_c1de);
@@ -1896,7 +1896,7 @@ namespace TalleBex
                 CacheMethodSignature sig_b0ee = conn.GetMtdSignature();
                 try
                 {
-					sig_b0ee.SetReturnType(conn, CacheDataType.Boolean);
+					sig_b0ee.SetReturnType(conn, ClientTypeId.tBool);
                     sig_b0ee.Add(@K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentIndexExists", sig_b0ee);
                     return ((CacheBooleanReturnValue)sig_b0ee.ReturnValue).Value;
@@ -1918,7 +1918,7 @@ namespace TalleBex
                 CacheMethodSignature sig_b0ee = conn.GetMtdSignature();
                 try
                 {
-					sig_b0ee.SetReturnType(conn, CacheDataType.Boolean);
+					sig_b0ee.SetReturnType(conn, ClientTypeId.tBool);
                     sig_b0ee.Add(@K1, conn, typeof(DBAdressen.Adresse), false);
                     sig_b0ee.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentIndexExists", sig_b0ee);
@@ -1942,7 +1942,7 @@ namespace TalleBex
                 CacheMethodSignature sig_48ab = conn.GetMtdSignature();
                 try
                 {
-					sig_48ab.SetReturnType(conn, CacheDataType.Boolean);
+					sig_48ab.SetReturnType(conn, ClientTypeId.tBool);
                     sig_48ab.Add(@K1, conn, typeof(VelleLor.SD.Qualitaetsklasse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetsklasseIndexExists", sig_48ab);
                     return ((CacheBooleanReturnValue)sig_48ab.ReturnValue).Value;
@@ -1964,7 +1964,7 @@ namespace TalleBex
                 CacheMethodSignature sig_48ab = conn.GetMtdSignature();
                 try
                 {
-					sig_48ab.SetReturnType(conn, CacheDataType.Boolean);
+					sig_48ab.SetReturnType(conn, ClientTypeId.tBool);
                     sig_48ab.Add(@K1, conn, typeof(VelleLor.SD.Qualitaetsklasse), false);
                     sig_48ab.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetsklasseIndexExists", sig_48ab);
@@ -1988,7 +1988,7 @@ namespace TalleBex
                 CacheMethodSignature sig_19f3 = conn.GetMtdSignature();
                 try
                 {
-					sig_19f3.SetReturnType(conn, CacheDataType.Int);
+					sig_19f3.SetReturnType(conn, ClientTypeId.tInt);
                     sig_19f3.Add(MandantOid, false);
                     sig_19f3.Add(Alle, false);
                     sig_19f3.Add(KundenGruppen, false);
@@ -2019,7 +2019,7 @@ namespace TalleBex
                 CacheMethodSignature sig_98c7 = conn.GetMtdSignature();
                 try
                 {
-					sig_98c7.SetReturnType(conn, CacheDataType.Boolean);
+					sig_98c7.SetReturnType(conn, ClientTypeId.tBool);
                     sig_98c7.Add(@K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZulieferantIndexExists", sig_98c7);
                     return ((CacheBooleanReturnValue)sig_98c7.ReturnValue).Value;
@@ -2041,7 +2041,7 @@ namespace TalleBex
                 CacheMethodSignature sig_98c7 = conn.GetMtdSignature();
                 try
                 {
-					sig_98c7.SetReturnType(conn, CacheDataType.Boolean);
+					sig_98c7.SetReturnType(conn, ClientTypeId.tBool);
                     sig_98c7.Add(@K1, conn, typeof(DBAdressen.Adresse), false);
                     sig_98c7.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZulieferantIndexExists", sig_98c7);

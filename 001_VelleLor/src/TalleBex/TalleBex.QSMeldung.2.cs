@@ -1,14 +1,12 @@
 using System;
+using CacheClient = InterSystems.Data.CacheClient;
+using CacheTypes = InterSystems.Data.CacheTypes;
 using System.Reflection;
 using InterSystems.Data;
 using InterSystems.Data.CacheTypes;
 using TalleBex.SD;
 using VelleLor.SD;
-using VelleLor.CLS;
-using VelleLor.INC;
-using VelleLor.INT;
 using VelleLor;
-using VelleLor.SYS;
 namespace TalleBex
 {
 public partial class QSMeldung : CacheTypes.CachePersistent
@@ -44,7 +42,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 				// The return type id must match the cast on the result line. Here tStatus pairs
 				// with CacheStatusReturnValue; a mismatch throws InvalidCastException after the
 				// server method has already run.
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				// Arguments are matched to the server method by position, so the Add order must
 				// equal the server parameter order. False marks a by-value argument, so nothing is
 				// read back.
@@ -82,7 +80,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newvalue, false );
 				RunMethodS( "EkBildSetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -111,7 +109,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newid, false );
 				RunMethodS( "EkBildSetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -142,7 +140,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			{
 				// tBinary pairs with CacheBinaryReturnValue. The result may be null if the server
 				// returns nothing.
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tBinary );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS( "EkDetailposGetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -170,7 +168,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tBinary );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 				cacheMethodSignature.Add( force , false );
 				RunMethodS( "EkDetailposGetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -199,7 +197,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tString );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS( "EkDetailposGetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -226,7 +224,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tString );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 				cacheMethodSignature.Add( force , false );
 				RunMethodS( "EkDetailposGetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -257,7 +255,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( conn, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( value, false );
 				CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "EkDetailposIsValid", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -286,7 +284,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newvalue, false );
 				RunMethodS( "EkDetailposSetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -314,7 +312,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newid, false );
 				RunMethodS( "EkDetailposSetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -342,7 +340,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( conn, CacheTypes.ClientTypeId.tDouble );
+				cacheMethodSignature.SetReturnType( conn, ClientTypeId.tDouble );
 				cacheMethodSignature.Add( _argument1, false );
 				CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "EkMengeDisplayToLogical", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheDoubleReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -370,7 +368,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( conn, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( _argument1, false );
 				CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "EkMengeIsValid", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -398,7 +396,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( conn, CacheTypes.ClientTypeId.tString );
+				cacheMethodSignature.SetReturnType( conn, ClientTypeId.tString );
 				cacheMethodSignature.Add( _argument1, false );
 				CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "EkMengeLogicalToDisplay", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -426,7 +424,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tBinary );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS( "EkQSDiversesGetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -452,7 +450,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tBinary );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 				cacheMethodSignature.Add( force , false );
 				RunMethodS( "EkQSDiversesGetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -479,7 +477,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tString );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS( "EkQSDiversesGetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -505,7 +503,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tString );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 				cacheMethodSignature.Add( force , false );
 				RunMethodS( "EkQSDiversesGetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -533,7 +531,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( conn, CacheTypes.ClientTypeId.tBool );
+				cacheMethodSignature.SetReturnType( conn, ClientTypeId.tBool );
 				cacheMethodSignature.Add( K1, conn, typeof(QSDiverses), false );
 				CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "EkQSDiversesIndexExists", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheBooleanReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -561,7 +559,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( conn, CacheTypes.ClientTypeId.tBool );
+				cacheMethodSignature.SetReturnType( conn, ClientTypeId.tBool );
 				cacheMethodSignature.Add( K1, conn, typeof(QSDiverses), false );
 				// True marks id as a by-reference argument. Its value is copied back after the
 				// call.
@@ -595,7 +593,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( conn, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( value, false );
 				CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "EkQSDiversesIsValid", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -622,7 +620,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newvalue, false );
 				RunMethodS( "EkQSDiversesSetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -649,7 +647,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newid, false );
 				RunMethodS( "EkQSDiversesSetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -679,7 +677,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tBinary );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS( "EkQSIndBewertung1GetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -705,7 +703,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tBinary );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 				cacheMethodSignature.Add( force , false );
 				RunMethodS( "EkQSIndBewertung1GetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -732,7 +730,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tString );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS( "EkQSIndBewertung1GetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -758,7 +756,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tString );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 				cacheMethodSignature.Add( force , false );
 				RunMethodS( "EkQSIndBewertung1GetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -785,7 +783,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( conn, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( value, false );
 				CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "EkQSIndBewertung1IsValid", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -812,7 +810,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newvalue, false );
 				RunMethodS( "EkQSIndBewertung1SetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -839,7 +837,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newid, false );
 				RunMethodS( "EkQSIndBewertung1SetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -866,7 +864,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tBinary );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS( "EkQSIndBewertung2GetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -892,7 +890,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tBinary );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 				cacheMethodSignature.Add( force , false );
 				RunMethodS( "EkQSIndBewertung2GetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -919,7 +917,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tString );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS( "EkQSIndBewertung2GetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -945,7 +943,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tString );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 				cacheMethodSignature.Add( force , false );
 				RunMethodS( "EkQSIndBewertung2GetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -973,7 +971,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( conn, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( value, false );
 				CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "EkQSIndBewertung2IsValid", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1000,7 +998,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newvalue, false );
 				RunMethodS( "EkQSIndBewertung2SetObject", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1027,7 +1025,7 @@ public partial class QSMeldung : CacheTypes.CachePersistent
 			CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 			try
 			{
-				cacheMethodSignature.SetReturnType( Connection, CacheTypes.ClientTypeId.tStatus );
+				cacheMethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 				cacheMethodSignature.Add( newid, false );
 				RunMethodS( "EkQSIndBewertung2SetObjectId", cacheMethodSignature ); 
 				e_result = ((CacheTypes.CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;

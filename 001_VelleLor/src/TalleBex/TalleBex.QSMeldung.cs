@@ -63,7 +63,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     // The declared type is given explicitly so the provider knows how to marshal
                     // the department object, including when K1 is null.
                     signature.Add (K1, conn, typeof(DBCore.Abteilung), false);
@@ -93,7 +93,7 @@ namespace TalleBex
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     // The order of arguments matters. K1 is argument 0, so id ends up at index 1,
                     // which is read back below.
                     signature.Add (K1, conn, typeof(DBCore.Abteilung), false);

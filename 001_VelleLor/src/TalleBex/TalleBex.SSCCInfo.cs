@@ -27,9 +27,9 @@ namespace TalleBex {
   InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(SSCCInfo));
   // Each entry pairs a server property with its type id and a checksum. The order and values must
   // match the server class definition, or runtime validation will treat the class as changed.
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnzahlGebinde", CacheTypeId._Integer, 0, 30524));
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SSCC", CacheTypeId._String, 0, 1518));
-  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SSCCPart", CacheTypeId._Integer, 0, 30524));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnzahlGebinde", ClientTypeId.tInt, 0, 30524));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SSCC", ClientTypeId.tString, 0, 1518));
+  PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SSCCPart", ClientTypeId.tInt, 0, 30524));
   // Each server method name maps to a checksum of its signature, which ValidateRuntimeMetaInfo
   // compares against the server. Methods with the same signature share a value, for example
   // IsValid at 4756 for all three properties.
@@ -83,7 +83,7 @@ namespace TalleBex {
     // these arguments and return type.
     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
     try {
-     mtdSignature.SetReturnType(Connection, CacheTypeId._Integer);
+     mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
      base.GetPropertyS("AnzahlGebinde", mtdSignature);
      // The cast assumes the return type set above; changing SetReturnType to another type id
      // without changing this cast fails at run time with an invalid cast.
@@ -128,7 +128,7 @@ namespace TalleBex {
     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
     try {
-     mtdSignature.SetReturnType(Connection, CacheTypeId._String);
+     mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
      base.GetPropertyS("SSCC", mtdSignature);
      return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
     } finally {
@@ -167,7 +167,7 @@ namespace TalleBex {
     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
     try {
-     mtdSignature.SetReturnType(Connection, CacheTypeId._Integer);
+     mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
      base.GetPropertyS("SSCCPart", mtdSignature);
      return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
     } finally {
@@ -207,7 +207,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._String);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
     mtdSignature.Add(fullname, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -229,7 +229,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Status);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
    } finally {
@@ -249,7 +249,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Status);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
     mtdSignature.Add(oid, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -270,7 +270,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Status);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
     mtdSignature.Add(oid, false);
     mtdSignature.Add(concurrency, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", mtdSignature);
@@ -293,7 +293,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Status);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
     mtdSignature.Add(id, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteId", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -311,7 +311,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Status);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
     mtdSignature.Add(id, false);
     mtdSignature.Add(concurrency, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteId", mtdSignature);
@@ -333,7 +333,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Integer);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
     mtdSignature.Add(isclass, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -443,7 +443,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Integer);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
     mtdSignature.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeDisplayToLogical", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -465,7 +465,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Status);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
     mtdSignature.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeIsValid", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -487,7 +487,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._String);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
     mtdSignature.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeLogicalToDisplay", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -508,7 +508,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._String);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
     CacheObject.RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
    } finally {
@@ -525,7 +525,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._String);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
     mtdSignature.Add(val, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -546,7 +546,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._String);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
     CacheObject.RunClassMethodS(conn, ServerClassName, "OdbcToLogical", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
    } finally {
@@ -563,7 +563,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._String);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
     mtdSignature.Add(val, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "OdbcToLogical", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -585,7 +585,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._String);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
     mtdSignature.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "SSCCDisplayToLogical", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -606,7 +606,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Status);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
     mtdSignature.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "SSCCIsValid", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -624,7 +624,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._String);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
     mtdSignature.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "SSCCLogicalToDisplay", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -645,7 +645,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Integer);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
     mtdSignature.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "SSCCPartDisplayToLogical", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -663,7 +663,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._Status);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
     mtdSignature.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "SSCCPartIsValid", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -681,7 +681,7 @@ namespace TalleBex {
    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
    try {
-    mtdSignature.SetReturnType(conn, CacheTypeId._String);
+    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
     mtdSignature.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "SSCCPartLogicalToDisplay", mtdSignature);
     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;

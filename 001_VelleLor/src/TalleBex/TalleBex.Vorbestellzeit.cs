@@ -5,6 +5,7 @@ namespace TalleBex {
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   
   
   /// <summary>
@@ -37,15 +38,15 @@ namespace TalleBex {
       // One entry per server property, giving its name and data type. The list goes to the
       // definition check in ValidateRuntimeMetaInfo, so each name must match the server property
       // exactly, including case.
-      PropertyInfoColn.Add(new PropertyInfo("LieferTag", CacheDataType.Int, 0, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("LieferZeit1", CacheDataType.Time, 0, 31182));
-      PropertyInfoColn.Add(new PropertyInfo("LieferZeit2", CacheDataType.Time, 0, 31182));
-      PropertyInfoColn.Add(new PropertyInfo("Vorbestellung", CacheDataType.Boolean, 0, 56241));
-      PropertyInfoColn.Add(new PropertyInfo("Wochentag", CacheDataType.Int, 0, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("Zeit1", CacheDataType.Time, 0, 31182));
-      PropertyInfoColn.Add(new PropertyInfo("Zeit2", CacheDataType.Time, 0, 31182));
-      PropertyInfoColn.Add(new PropertyInfo("Zeit3", CacheDataType.Time, 0, 31182));
-      PropertyInfoColn.Add(new PropertyInfo("Zeit4", CacheDataType.Time, 0, 31182));
+      PropertyInfoColn.Add(new PropertyInfo("LieferTag", ClientTypeId.tInt, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("LieferZeit1", ClientTypeId.tTime, 0, 31182));
+      PropertyInfoColn.Add(new PropertyInfo("LieferZeit2", ClientTypeId.tTime, 0, 31182));
+      PropertyInfoColn.Add(new PropertyInfo("Vorbestellung", ClientTypeId.tBool, 0, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("Wochentag", ClientTypeId.tInt, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("Zeit1", ClientTypeId.tTime, 0, 31182));
+      PropertyInfoColn.Add(new PropertyInfo("Zeit2", ClientTypeId.tTime, 0, 31182));
+      PropertyInfoColn.Add(new PropertyInfo("Zeit3", ClientTypeId.tTime, 0, 31182));
+      PropertyInfoColn.Add(new PropertyInfo("Zeit4", ClientTypeId.tTime, 0, 31182));
       // Method and query names with their checksums, which ValidateRuntimeMetaInfo uses.
       // Dictionary.Add throws on a duplicate key. An exception here fails the static constructor
       // and leaves the whole type unusable with TypeInitializationException.
@@ -142,7 +143,7 @@ namespace TalleBex {
             // CacheIntReturnValue, Time as CacheTimeReturnValue, Boolean as
             // CacheBooleanReturnValue. Changing one without the other throws InvalidCastException
             // at runtime.
-            _method.SetReturnType(Connection, CacheDataType.Int);
+            _method.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("LieferTag",_method);
             return ((CacheIntReturnValue)_method.ReturnValue).Value;
           }
@@ -190,7 +191,7 @@ namespace TalleBex {
           CacheMethodSignature _method = Connection.GetMtdSignature();
           try
           {
-            _method.SetReturnType(Connection, CacheDataType.Time);
+            _method.SetReturnType(Connection, ClientTypeId.tTime);
             GetPropertyS("LieferZeit1",_method);
             return ((CacheTimeReturnValue)_method.ReturnValue).Value;
           }
@@ -233,7 +234,7 @@ namespace TalleBex {
           CacheMethodSignature _method = Connection.GetMtdSignature();
           try
           {
-            _method.SetReturnType(Connection, CacheDataType.Time);
+            _method.SetReturnType(Connection, ClientTypeId.tTime);
             GetPropertyS("LieferZeit2",_method);
             return ((CacheTimeReturnValue)_method.ReturnValue).Value;
           }
@@ -279,7 +280,7 @@ namespace TalleBex {
           CacheMethodSignature _method = Connection.GetMtdSignature();
           try
           {
-            _method.SetReturnType(Connection, CacheDataType.Boolean);
+            _method.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Vorbestellung",_method);
             return ((CacheBooleanReturnValue)_method.ReturnValue).Value;
           }
@@ -322,7 +323,7 @@ namespace TalleBex {
           CacheMethodSignature _method = Connection.GetMtdSignature();
           try
           {
-            _method.SetReturnType(Connection, CacheDataType.Int);
+            _method.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Wochentag",_method);
             return ((CacheIntReturnValue)_method.ReturnValue).Value;
           }
@@ -365,7 +366,7 @@ namespace TalleBex {
           CacheMethodSignature _method = Connection.GetMtdSignature();
           try
           {
-            _method.SetReturnType(Connection, CacheDataType.Time);
+            _method.SetReturnType(Connection, ClientTypeId.tTime);
             GetPropertyS("Zeit1",_method);
             return ((CacheTimeReturnValue)_method.ReturnValue).Value;
           }
@@ -408,7 +409,7 @@ namespace TalleBex {
           CacheMethodSignature _method = Connection.GetMtdSignature();
           try
           {
-            _method.SetReturnType(Connection, CacheDataType.Time);
+            _method.SetReturnType(Connection, ClientTypeId.tTime);
             GetPropertyS("Zeit2",_method);
             return ((CacheTimeReturnValue)_method.ReturnValue).Value;
           }
@@ -451,7 +452,7 @@ namespace TalleBex {
           CacheMethodSignature _method = Connection.GetMtdSignature();
           try
           {
-            _method.SetReturnType(Connection, CacheDataType.Time);
+            _method.SetReturnType(Connection, ClientTypeId.tTime);
             GetPropertyS("Zeit3",_method);
             return ((CacheTimeReturnValue)_method.ReturnValue).Value;
           }
@@ -494,7 +495,7 @@ namespace TalleBex {
           CacheMethodSignature _method = Connection.GetMtdSignature();
           try
           {
-            _method.SetReturnType(Connection, CacheDataType.Time);
+            _method.SetReturnType(Connection, ClientTypeId.tTime);
             GetPropertyS("Zeit4",_method);
             return ((CacheTimeReturnValue)_method.ReturnValue).Value;
           }
@@ -537,7 +538,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Void);
+          _method.SetReturnType(conn, ClientTypeId.tVoid);
           _method.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _method);
         }
@@ -562,7 +563,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(concurrency, false);
           // The second Add parameter true marks a by-reference argument, whose value the server
           // may change and which is read back from Arguments after the call. false sends the value
@@ -597,7 +598,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(concurrency, false);
           _method.Add(deletecount, true);
           _method.Add(instancecount, true);
@@ -627,7 +628,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Int);
+          _method.SetReturnType(conn, ClientTypeId.tInt);
           _method.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _method);
           return ((CacheIntReturnValue)_method.ReturnValue).Value;
@@ -652,7 +653,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
         }
@@ -672,7 +673,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -693,7 +694,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(pStartId, false);
           _method.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _method);
@@ -715,7 +716,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(pStartId, false);
           _method.Add(pEndId, false);
           _method.Add(lockExtent, false);
@@ -743,7 +744,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Date);
+          _method.SetReturnType(conn, ClientTypeId.tDate);
           _method.Add(LieferantOid, false);
           _method.Add(Tag, false);
           _method.Add(Zeit, false);
@@ -770,7 +771,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(LieferantOid, false);
           _method.Add(Tag, false);
           _method.Add(Zeit, false);
@@ -797,7 +798,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -818,7 +819,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(K1, false);
           _method.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _method);
@@ -844,7 +845,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Boolean);
+          _method.SetReturnType(conn, ClientTypeId.tBool);
           _method.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _method);
           return ((CacheBooleanReturnValue)_method.ReturnValue).Value;
@@ -865,7 +866,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Boolean);
+          _method.SetReturnType(conn, ClientTypeId.tBool);
           _method.Add(K1, false);
           _method.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _method);
@@ -972,7 +973,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Int);
+          _method.SetReturnType(conn, ClientTypeId.tInt);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferTagDisplayToLogical", _method);
           return ((CacheIntReturnValue)_method.ReturnValue).Value;
@@ -997,7 +998,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferTagIsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -1018,7 +1019,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferTagLogicalToDisplay", _method);
           return ((CacheStringReturnValue)_method.ReturnValue).Value;
@@ -1039,7 +1040,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Time);
+          _method.SetReturnType(conn, ClientTypeId.tTime);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferZeit1DisplayToLogical", _method);
           return ((CacheTimeReturnValue)_method.ReturnValue).Value;
@@ -1060,7 +1061,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferZeit1IsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -1081,7 +1082,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferZeit1LogicalToDisplay", _method);
           return ((CacheStringReturnValue)_method.ReturnValue).Value;
@@ -1102,7 +1103,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Time);
+          _method.SetReturnType(conn, ClientTypeId.tTime);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferZeit2DisplayToLogical", _method);
           return ((CacheTimeReturnValue)_method.ReturnValue).Value;
@@ -1123,7 +1124,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferZeit2IsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -1144,7 +1145,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LieferZeit2LogicalToDisplay", _method);
           return ((CacheStringReturnValue)_method.ReturnValue).Value;
@@ -1165,7 +1166,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Boolean);
+          _method.SetReturnType(conn, ClientTypeId.tBool);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VorbestellungDisplayToLogical", _method);
           return ((CacheBooleanReturnValue)_method.ReturnValue).Value;
@@ -1189,7 +1190,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VorbestellungIsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
         }
@@ -1209,7 +1210,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VorbestellungIsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -1230,7 +1231,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VorbestellungLogicalToDisplay", _method);
           return ((CacheStringReturnValue)_method.ReturnValue).Value;
@@ -1251,7 +1252,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Int);
+          _method.SetReturnType(conn, ClientTypeId.tInt);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "WochentagDisplayToLogical", _method);
           return ((CacheIntReturnValue)_method.ReturnValue).Value;
@@ -1272,7 +1273,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "WochentagIsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -1293,7 +1294,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "WochentagLogicalToDisplay", _method);
           return ((CacheStringReturnValue)_method.ReturnValue).Value;
@@ -1314,7 +1315,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Time);
+          _method.SetReturnType(conn, ClientTypeId.tTime);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit1DisplayToLogical", _method);
           return ((CacheTimeReturnValue)_method.ReturnValue).Value;
@@ -1335,7 +1336,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit1IsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -1356,7 +1357,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit1LogicalToDisplay", _method);
           return ((CacheStringReturnValue)_method.ReturnValue).Value;
@@ -1377,7 +1378,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Time);
+          _method.SetReturnType(conn, ClientTypeId.tTime);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit2DisplayToLogical", _method);
           return ((CacheTimeReturnValue)_method.ReturnValue).Value;
@@ -1398,7 +1399,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit2IsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -1419,7 +1420,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit2LogicalToDisplay", _method);
           return ((CacheStringReturnValue)_method.ReturnValue).Value;
@@ -1440,7 +1441,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Time);
+          _method.SetReturnType(conn, ClientTypeId.tTime);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit3DisplayToLogical", _method);
           return ((CacheTimeReturnValue)_method.ReturnValue).Value;
@@ -1461,7 +1462,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit3IsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -1482,7 +1483,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit3LogicalToDisplay", _method);
           return ((CacheStringReturnValue)_method.ReturnValue).Value;
@@ -1503,7 +1504,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Time);
+          _method.SetReturnType(conn, ClientTypeId.tTime);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit4DisplayToLogical", _method);
           return ((CacheTimeReturnValue)_method.ReturnValue).Value;
@@ -1524,7 +1525,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.Status);
+          _method.SetReturnType(conn, ClientTypeId.tStatus);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit4IsValid", _method);
           return ((CacheStatusReturnValue)_method.ReturnValue).Value;
@@ -1545,7 +1546,7 @@ namespace TalleBex {
         CacheMethodSignature _method = conn.GetMtdSignature();
         try
         {
-          _method.SetReturnType(conn, CacheDataType.String);
+          _method.SetReturnType(conn, ClientTypeId.tString);
           _method.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Zeit4LogicalToDisplay", _method);
           return ((CacheStringReturnValue)_method.ReturnValue).Value;

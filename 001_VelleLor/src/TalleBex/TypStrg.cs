@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Runtime;
 using TalleBex;
 
 namespace TalleBex
@@ -216,7 +215,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheVoidReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tVoid);
                 sig.Add(id, false);
                 try
                 {
@@ -239,7 +238,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(concurrency, false);
                 sig.Add(deletecount, true);
                 sig.Add(instancecount, true);
@@ -270,7 +269,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(concurrency, false);
                 sig.Add(deletecount, true);
                 sig.Add(instancecount, true);
@@ -299,7 +298,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheIntReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(isclass, false);
                 try
                 {
@@ -323,7 +322,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 try
                 {
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -345,7 +344,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(pStartId, false);
                 try
                 {
@@ -368,7 +367,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(pStartId, false);
                 sig.Add(pEndId, false);
                 try
@@ -392,7 +391,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(pStartId, false);
                 sig.Add(pEndId, false);
                 sig.Add(lockExtent, false);
@@ -418,7 +417,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 try
                 {
@@ -442,7 +441,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 sig.Add(id, true);
                 try
@@ -468,7 +467,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 try
                 {
@@ -491,7 +490,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 sig.Add(id, true);
                 try
@@ -516,7 +515,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 try
                 {
@@ -539,7 +538,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 sig.Add(id, true);
                 try
@@ -564,7 +563,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(FenreRa.Konto), false);
                 try
                 {
@@ -587,7 +586,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(FenreRa.Konto), false);
                 sig.Add(id, true);
                 try
@@ -612,7 +611,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(FenreRa.Konto), false);
                 try
                 {
@@ -635,7 +634,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(FenreRa.Konto), false);
                 sig.Add(id, true);
                 try
@@ -660,7 +659,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(FenreRa.Konto), false);
                 try
                 {
@@ -683,7 +682,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(FenreRa.Konto), false);
                 sig.Add(id, true);
                 try
@@ -708,7 +707,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 try
                 {
@@ -731,7 +730,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 sig.Add(id, true);
                 try
@@ -756,7 +755,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 try
                 {
@@ -779,7 +778,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 sig.Add(id, true);
                 try
@@ -804,7 +803,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 try
                 {
@@ -827,7 +826,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 sig.Add(id, true);
                 try
@@ -852,7 +851,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 try
                 {
@@ -875,7 +874,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 sig.Add(id, true);
                 try
@@ -900,7 +899,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 try
                 {
@@ -923,7 +922,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 sig.Add(id, true);
                 try
@@ -948,7 +947,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 try
                 {
@@ -971,7 +970,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 sig.Add(id, true);
                 try
@@ -996,7 +995,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 try
                 {
@@ -1019,7 +1018,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 sig.Add(id, true);
                 try
@@ -1044,7 +1043,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 try
                 {
@@ -1067,7 +1066,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 sig.Add(id, true);
                 try
@@ -1092,7 +1091,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 try
                 {
@@ -1115,7 +1114,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 sig.Add(id, true);
                 try
@@ -1142,7 +1141,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(SrcTypOid, false);
                 sig.Add(DstTypOid, false);
                 try
@@ -1167,7 +1166,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(TypOid, false);
                 try
                 {
@@ -1191,7 +1190,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheVoidReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tVoid);
                 sig.Add(BestStrgOid, false);
                 try
                 {
@@ -1213,7 +1212,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(TypOid, false);
                 try
                 {
@@ -1237,7 +1236,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandOid, false);
                 try
                 {
@@ -1260,7 +1259,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormSpezText), false);
                 try
                 {
@@ -1283,7 +1282,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormSpezText), false);
                 sig.Add(id, true);
                 try
@@ -1308,7 +1307,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormSpezText), false);
                 try
                 {
@@ -1331,7 +1330,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormSpezText), false);
                 sig.Add(id, true);
                 try
@@ -1356,7 +1355,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 try
                 {
@@ -1379,7 +1378,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 sig.Add(id, true);
                 try
@@ -1404,7 +1403,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 try
                 {
@@ -1427,7 +1426,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 sig.Add(id, true);
                 try
@@ -1452,7 +1451,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 try
                 {
@@ -1475,7 +1474,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 sig.Add(id, true);
                 try
@@ -1525,7 +1524,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheIntReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(DebiOid, false);
                 try
                 {
@@ -1550,7 +1549,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
                 try
                 {
@@ -1570,7 +1569,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
                 try
                 {
@@ -1590,7 +1589,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
                 try
                 {
@@ -1610,7 +1609,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
                 try
                 {
@@ -1630,7 +1629,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
                 try
                 {
@@ -1650,7 +1649,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
                 try
                 {
@@ -1670,7 +1669,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
                 try
                 {
@@ -1690,7 +1689,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
                 try
                 {
@@ -1737,7 +1736,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheIntReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(MandantOid, false);
                 try
                 {
@@ -1761,7 +1760,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(K1, false);
                 try
                 {
@@ -1784,7 +1783,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(K1, false);
                 sig.Add(concurrency, false);
                 try
@@ -1808,7 +1807,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, false);
                 try
                 {
@@ -1831,7 +1830,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, false);
                 sig.Add(id, true);
                 try
@@ -1930,7 +1929,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.StrgBest), false);
                 try
                 {
@@ -1953,7 +1952,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.StrgBest), false);
                 sig.Add(id, true);
                 try
@@ -1978,7 +1977,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, false);
                 try
                 {
@@ -2001,7 +2000,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, false);
                 sig.Add(id, true);
                 try
@@ -2026,7 +2025,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 try
                 {
@@ -2049,7 +2048,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 sig.Add(id, true);
                 try
@@ -2074,7 +2073,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 try
                 {
@@ -2097,7 +2096,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 sig.Add(id, true);
                 try
@@ -2122,7 +2121,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 try
                 {
@@ -2145,7 +2144,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 sig.Add(id, true);
                 try
@@ -2170,7 +2169,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 try
                 {
@@ -2193,7 +2192,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Drucktyp), false);
                 sig.Add(id, true);
                 try
@@ -2218,7 +2217,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 try
                 {
@@ -2241,7 +2240,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Fusstext), false);
                 sig.Add(id, true);
                 try
@@ -2266,7 +2265,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 try
                 {
@@ -2289,7 +2288,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.FormGebFuss), false);
                 sig.Add(id, true);
                 try
@@ -2316,7 +2315,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(steuerung, conn, typeof(BestStrg), false);
                 sig.Add(typOid, false);
                 sig.Add(KundeOid, false);
@@ -2345,7 +2344,7 @@ namespace TalleBex
                 AssertIsConnected(); 
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 sig = Connection.GetMtdSignature();
-                sig.SetReturnType(Connection, CacheBinaryReturnValue.PrimType);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 try 
                 {
     
@@ -2371,7 +2370,7 @@ namespace TalleBex
                 AssertIsConnected(); 
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 sig = Connection.GetMtdSignature();
-                sig.SetReturnType(Connection, CacheBinaryReturnValue.PrimType);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 sig.Add(force, false);
                 try 
                 {
@@ -2398,7 +2397,7 @@ namespace TalleBex
                 AssertIsConnected(); 
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 sig = Connection.GetMtdSignature();
-                sig.SetReturnType(Connection, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 try 
                 {
     
@@ -2424,7 +2423,7 @@ namespace TalleBex
                 AssertIsConnected(); 
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 sig = Connection.GetMtdSignature();
-                sig.SetReturnType(Connection, CacheStringReturnValue.PrimType);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 sig.Add(force, false);
                 try 
                 {
@@ -2448,7 +2447,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.StrgBest), false);
                 try
                 {
@@ -2471,7 +2470,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.StrgBest), false);
                 sig.Add(id, true);
                 try
@@ -2497,7 +2496,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(value, false);
                 try
                 {
@@ -2523,7 +2522,7 @@ namespace TalleBex
                 AssertIsConnected(); 
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 sig = Connection.GetMtdSignature();
-                sig.SetReturnType(Connection, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add(newvalue, false);
                 try 
                 {
@@ -2550,7 +2549,7 @@ namespace TalleBex
                 AssertIsConnected(); 
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 sig = Connection.GetMtdSignature();
-                sig.SetReturnType(Connection, CacheStatusReturnValue.PrimType);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add(newid, false);
                 try 
                 {
@@ -2574,7 +2573,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(DBCore.Abteilung), false);
                 try
                 {
@@ -2597,7 +2596,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(DBCore.Abteilung), false);
                 sig.Add(id, true);
                 try
@@ -2622,7 +2621,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Bestellart), false);
                 try
                 {
@@ -2645,7 +2644,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Bestellart), false);
                 sig.Add(id, true);
                 try
@@ -2670,7 +2669,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Lieferart), false);
                 try
                 {
@@ -2693,7 +2692,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(TalleBex.SD.Lieferart), false);
                 sig.Add(id, true);
                 try
@@ -2718,7 +2717,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(DBAdressen.SD.Vertreter), false);
                 try
                 {
@@ -2741,7 +2740,7 @@ namespace TalleBex
             {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
-                sig.SetReturnType(conn, CacheBooleanReturnValue.PrimType);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(DBAdressen.SD.Vertreter), false);
                 sig.Add(id, true);
                 try

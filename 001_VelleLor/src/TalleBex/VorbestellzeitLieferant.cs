@@ -6,7 +6,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace TalleBex
 {
@@ -594,7 +593,7 @@ namespace TalleBex
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, ClientTypeId.tBoolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
 					return ((CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -624,7 +623,7 @@ namespace TalleBex
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, ClientTypeId.tBoolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, false);
 					args.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
@@ -1038,7 +1037,7 @@ namespace TalleBex
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, ClientTypeId.tBoolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, false);
 					args.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantTagIndexExists", args);
@@ -1069,7 +1068,7 @@ namespace TalleBex
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, ClientTypeId.tBoolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, false);
 					args.Add(K2, false);
 					args.Add(id, true);

@@ -73,7 +73,7 @@ namespace TalleBex
                         _tmpsig = Connection.GetMtdSignature();
                         // The return type must be set before the call so that the reply is decoded
                         // as an integer. The cast to CacheIntReturnValue below depends on it.
-                        _tmpsig.SetReturnType(Connection, CacheDataTypes.INTEGER);
+                        _tmpsig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("AnzahlGebinde", _tmpsig);
                         // Nullable, so a missing server value comes back as null rather than zero.
                         return ((CacheIntReturnValue)_tmpsig.ReturnValue).Value;
@@ -120,7 +120,7 @@ namespace TalleBex
                     try
                     {
                         _tmpsig = Connection.GetMtdSignature();
-                        _tmpsig.SetReturnType(Connection, CacheDataTypes.INTEGER);
+                        _tmpsig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("AnzahlPalette", _tmpsig);
                         return ((CacheIntReturnValue)_tmpsig.ReturnValue).Value;
                     }
@@ -164,7 +164,7 @@ namespace TalleBex
                     try
                     {
                         _tmpsig = Connection.GetMtdSignature();
-                        _tmpsig.SetReturnType(Connection, CacheDataTypes.STRING);
+                        _tmpsig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Benutzername", _tmpsig);
                         return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
                     }
@@ -262,7 +262,7 @@ namespace TalleBex
                     try
                     {
                         _tmpsig = Connection.GetMtdSignature();
-                        _tmpsig.SetReturnType(Connection, CacheDataTypes.TIMESTAMP);
+                        _tmpsig.SetReturnType(Connection, ClientTypeId.tTimeStamp);
                         GetPropertyS("DatumZeit", _tmpsig);
                         return ((CacheTimestampReturnValue)_tmpsig.ReturnValue).Value;
                     }
@@ -311,7 +311,7 @@ namespace TalleBex
                     try
                     {
                         _tmpsig = Connection.GetMtdSignature();
-                        _tmpsig.SetReturnType(Connection, CacheDataTypes.DECIMAL);
+                        _tmpsig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("GewichtBrutto", _tmpsig);
                         return ((CacheDecimalReturnValue)_tmpsig.ReturnValue).Value;
                     }
@@ -355,7 +355,7 @@ namespace TalleBex
                     try
                     {
                         _tmpsig = Connection.GetMtdSignature();
-                        _tmpsig.SetReturnType(Connection, CacheDataTypes.DECIMAL);
+                        _tmpsig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("GewichtNetto", _tmpsig);
                         return ((CacheDecimalReturnValue)_tmpsig.ReturnValue).Value;
                     }
@@ -399,7 +399,7 @@ namespace TalleBex
                     try
                     {
                         _tmpsig = Connection.GetMtdSignature();
-                        _tmpsig.SetReturnType(Connection, CacheDataTypes.DECIMAL);
+                        _tmpsig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("GewichtTaraGebinde", _tmpsig);
                         return ((CacheDecimalReturnValue)_tmpsig.ReturnValue).Value;
                     }
@@ -443,7 +443,7 @@ namespace TalleBex
                     try
                     {
                         _tmpsig = Connection.GetMtdSignature();
-                        _tmpsig.SetReturnType(Connection, CacheDataTypes.DECIMAL);
+                        _tmpsig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("GewichtTaraPalette", _tmpsig);
                         return ((CacheDecimalReturnValue)_tmpsig.ReturnValue).Value;
                     }
@@ -490,7 +490,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.VOID);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tVoid);
                     _tmpsig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _tmpsig);
                 }
@@ -515,7 +515,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(concurrency, false);
                     // true marks a by-ref argument, which the server may overwrite.
                     _tmpsig.Add(deletecount, true);
@@ -547,7 +547,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(concurrency, false);
                     _tmpsig.Add(deletecount, true);
                     _tmpsig.Add(instancecount, true);
@@ -577,7 +577,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.INTEGER);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tInt);
                     _tmpsig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _tmpsig);
                     return ((CacheIntReturnValue)_tmpsig.ReturnValue).Value;
@@ -602,7 +602,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
                 }
@@ -622,7 +622,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -643,7 +643,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(pStartId, false);
                     _tmpsig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _tmpsig);
@@ -669,7 +669,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(pStartId, false);
                     _tmpsig.Add(pEndId, false);
                     _tmpsig.Add(lockExtent, false);
@@ -696,7 +696,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.INTEGER);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tInt);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeDisplayToLogical", _tmpsig);
                     return ((CacheIntReturnValue)_tmpsig.ReturnValue).Value;
@@ -721,7 +721,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeIsValid", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -742,7 +742,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tString);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeLogicalToDisplay", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -763,7 +763,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.INTEGER);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tInt);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlPaletteDisplayToLogical", _tmpsig);
                     return ((CacheIntReturnValue)_tmpsig.ReturnValue).Value;
@@ -784,7 +784,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlPaletteIsValid", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -805,7 +805,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tString);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlPaletteLogicalToDisplay", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -826,7 +826,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tString);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BenutzernameDisplayToLogical", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -847,7 +847,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BenutzernameIsValid", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -868,7 +868,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tString);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BenutzernameLogicalToDisplay", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -893,7 +893,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = Connection.GetMtdSignature();
-                    _tmpsig.SetReturnType(Connection, CacheDataTypes.BINARY);
+                    _tmpsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("BestellungsposGetObject", _tmpsig);
                     return ((CacheBinaryReturnValue)_tmpsig.ReturnValue).Value;
                 }
@@ -917,7 +917,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = Connection.GetMtdSignature();
-                    _tmpsig.SetReturnType(Connection, CacheDataTypes.BINARY);
+                    _tmpsig.SetReturnType(Connection, ClientTypeId.tBinary);
                     _tmpsig.Add(force, false);
                     RunMethodS("BestellungsposGetObject", _tmpsig);
                     return ((CacheBinaryReturnValue)_tmpsig.ReturnValue).Value;
@@ -942,7 +942,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = Connection.GetMtdSignature();
-                    _tmpsig.SetReturnType(Connection, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("BestellungsposGetObjectId", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
                 }
@@ -963,7 +963,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = Connection.GetMtdSignature();
-                    _tmpsig.SetReturnType(Connection, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(Connection, ClientTypeId.tString);
                     _tmpsig.Add(force, false);
                     RunMethodS("BestellungsposGetObjectId", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -987,7 +987,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsposIsValid", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -1013,7 +1013,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = Connection.GetMtdSignature();
-                    _tmpsig.SetReturnType(Connection, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(Connection, ClientTypeId.tStatus);
                     _tmpsig.Add(newvalue, false);
                     RunMethodS("BestellungsposSetObject", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -1039,7 +1039,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = Connection.GetMtdSignature();
-                    _tmpsig.SetReturnType(Connection, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(Connection, ClientTypeId.tStatus);
                     _tmpsig.Add(newid, false);
                     RunMethodS("BestellungsposSetObjectId", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -1060,7 +1060,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.TIMESTAMP);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tTimeStamp);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DatumZeitDisplayToLogical", _tmpsig);
                     return ((CacheTimestampReturnValue)_tmpsig.ReturnValue).Value;
@@ -1081,7 +1081,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DatumZeitIsValid", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -1102,7 +1102,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tString);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DatumZeitLogicalToDisplay", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -1127,7 +1127,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.INTEGER);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tInt);
                     _tmpsig.Add(BestPosOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzahlGebinde", _tmpsig);
                     return ((CacheIntReturnValue)_tmpsig.ReturnValue).Value;
@@ -1148,7 +1148,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.INTEGER);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tInt);
                     _tmpsig.Add(BestPosOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzahlPaletten", _tmpsig);
                     return ((CacheIntReturnValue)_tmpsig.ReturnValue).Value;
@@ -1173,7 +1173,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.INTEGER);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tInt);
                     _tmpsig.Add(BestPosOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGewichtBrutto", _tmpsig);
                     return ((CacheIntReturnValue)_tmpsig.ReturnValue).Value;
@@ -1194,7 +1194,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.INTEGER);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tInt);
                     _tmpsig.Add(BestPosOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGewichtNetto", _tmpsig);
                     return ((CacheIntReturnValue)_tmpsig.ReturnValue).Value;
@@ -1215,7 +1215,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.DOUBLE);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tDouble);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtBruttoDisplayToLogical", _tmpsig);
                     return ((CacheDoubleReturnValue)_tmpsig.ReturnValue).Value;
@@ -1236,7 +1236,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtBruttoIsValid", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -1257,7 +1257,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tString);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtBruttoLogicalToDisplay", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -1278,7 +1278,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.DOUBLE);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tDouble);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoDisplayToLogical", _tmpsig);
                     return ((CacheDoubleReturnValue)_tmpsig.ReturnValue).Value;
@@ -1299,7 +1299,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoIsValid", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -1320,7 +1320,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tString);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoLogicalToDisplay", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -1341,7 +1341,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.DOUBLE);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tDouble);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraGebindeDisplayToLogical", _tmpsig);
                     return ((CacheDoubleReturnValue)_tmpsig.ReturnValue).Value;
@@ -1362,7 +1362,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraGebindeIsValid", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -1383,7 +1383,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tString);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraGebindeLogicalToDisplay", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -1404,7 +1404,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.DOUBLE);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tDouble);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraPaletteDisplayToLogical", _tmpsig);
                     return ((CacheDoubleReturnValue)_tmpsig.ReturnValue).Value;
@@ -1425,7 +1425,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraPaletteIsValid", _tmpsig);
                     return ((CacheStatusReturnValue)_tmpsig.ReturnValue).Value;
@@ -1446,7 +1446,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STRING);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tString);
                     _tmpsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraPaletteLogicalToDisplay", _tmpsig);
                     return ((CacheStringReturnValue)_tmpsig.ReturnValue).Value;
@@ -1471,7 +1471,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(K1, false);
                     _tmpsig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _tmpsig);
@@ -1493,7 +1493,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.STATUS);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tStatus);
                     _tmpsig.Add(K1, false);
                     _tmpsig.Add(K2, false);
                     _tmpsig.Add(concurrency, false);
@@ -1519,7 +1519,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tBool);
                     _tmpsig.Add(K1, false);
                     _tmpsig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _tmpsig);
@@ -1545,7 +1545,7 @@ namespace TalleBex
                 try
                 {
                     _tmpsig = conn.GetMtdSignature();
-                    _tmpsig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+                    _tmpsig.SetReturnType(conn, ClientTypeId.tBool);
                     _tmpsig.Add(K1, false);
                     _tmpsig.Add(K2, false);
                     _tmpsig.Add(id, true);
@@ -1874,15 +1874,15 @@ namespace TalleBex
             InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Waageposition));
             // Each entry holds a property name, its server type and a checksum. The names must
             // match the property names used in GetPropertyS and SetPropertyS.
-            PropertyInfoColn.Add(new PropertyInfo("AnzahlGebinde", CacheDataTypes.INTEGER, 0, 30524));
-            PropertyInfoColn.Add(new PropertyInfo("AnzahlPalette", CacheDataTypes.INTEGER, 0, 30524));
-            PropertyInfoColn.Add(new PropertyInfo("Benutzername", CacheDataTypes.STRING, 0, 1518));
-            PropertyInfoColn.Add(new PropertyInfo("Bestellungspos", CacheDataTypes.REFERENCE, 0, 17217));
-            PropertyInfoColn.Add(new PropertyInfo("DatumZeit", CacheDataTypes.TIMESTAMP, 0, 11140));
-            PropertyInfoColn.Add(new PropertyInfo("GewichtBrutto", CacheDataTypes.DECIMAL, 0, 50725));
-            PropertyInfoColn.Add(new PropertyInfo("GewichtNetto", CacheDataTypes.DECIMAL, 0, 50725));
-            PropertyInfoColn.Add(new PropertyInfo("GewichtTaraGebinde", CacheDataTypes.DECIMAL, 0, 50725));
-            PropertyInfoColn.Add(new PropertyInfo("GewichtTaraPalette", CacheDataTypes.DECIMAL, 0, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("AnzahlGebinde", ClientTypeId.tInt, 0, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("AnzahlPalette", ClientTypeId.tInt, 0, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("Benutzername", ClientTypeId.tString, 0, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("Bestellungspos", ClientTypeId.tObject, 0, 17217));
+            PropertyInfoColn.Add(new PropertyInfo("DatumZeit", ClientTypeId.tTimeStamp, 0, 11140));
+            PropertyInfoColn.Add(new PropertyInfo("GewichtBrutto", ClientTypeId.tDecimal, 0, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("GewichtNetto", ClientTypeId.tDecimal, 0, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("GewichtTaraGebinde", ClientTypeId.tDecimal, 0, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("GewichtTaraPalette", ClientTypeId.tDecimal, 0, 50725));
             // Every server method called by this proxy has an entry here. A method added to the
             // proxy needs a matching entry, or validation does not cover it.
             CheckSumMethodDict.Add("%ComposeOid", 25785);

@@ -7,8 +7,6 @@ namespace TalleBex
 public partial class Bestellungspos : CachePersistent
 {
 
-  public const string ServerClassName="TalleBex.Bestellungspos";
-
   public static System.Nullable<decimal> CalcArtikelrabatt(CacheConnection conn,  System.Nullable<long> roundEinst,  System.Nullable<decimal> betrag,  System.Nullable<decimal> prozentsatz)
   {
     try

@@ -77,7 +77,7 @@ namespace TalleBex {
 					try {
 						// DATE is set explicitly because CacheDate values go to and from the
 						// server in the logical date form, not as a .NET DateTime.
-						cacheMethodSignature.SetReturnType(Connection,DataType.DATE);
+						cacheMethodSignature.SetReturnType(Connection,ClientTypeId.tDate);
 						GetPropertyS("Datum",cacheMethodSignature);
 						return ((CacheDateReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -92,7 +92,7 @@ namespace TalleBex {
 					try {
 						// The date type is given on the way in as well, so that the setter sends
 						// the same form the getter reads.
-						cacheMethodSignature.Add(value, DataType.DATE,false);
+						cacheMethodSignature.Add(value, ClientTypeId.tDate,false);
 						SetPropertyS("Datum",cacheMethodSignature);
 					}
 					finally {cacheMethodSignature.Clear(); Connection.PostProcessing();}
@@ -143,7 +143,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection,DataType.INT);
+						cacheMethodSignature.SetReturnType(Connection,ClientTypeId.tInt);
 						GetPropertyS("VerfuegbarAnzGeb",cacheMethodSignature);
 						return ((CacheIntReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -174,7 +174,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection,DataType.INT);
+						cacheMethodSignature.SetReturnType(Connection,ClientTypeId.tInt);
 						GetPropertyS("VerfuegbarAnzGebDef",cacheMethodSignature);
 						return ((CacheIntReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -209,7 +209,7 @@ namespace TalleBex {
 					try {
 						// The DECIMAL return type must match the CacheDecimalReturnValue cast
 						// below. If only one of them changes, the read throws.
-						cacheMethodSignature.SetReturnType(Connection,DataType.DECIMAL);
+						cacheMethodSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
 						GetPropertyS("VerfuegbarMenge",cacheMethodSignature);
 						return ((CacheDecimalReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -238,7 +238,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection,DataType.DECIMAL);
+						cacheMethodSignature.SetReturnType(Connection,ClientTypeId.tDecimal);
 						GetPropertyS("VerfuegbarMengeDef",cacheMethodSignature);
 						return ((CacheDecimalReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -280,7 +280,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.VOID);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tVoid);
 						cacheMethodSignature.Add(id,false);
 						RunClassMethodS(conn, ServerClassName, "%ComposeOid", cacheMethodSignature);
 					}
@@ -299,7 +299,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn, DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 						cacheMethodSignature.Add(concurrency,false);
 						// The by-reference flag is true, so the server's value is copied back
 						// after the call. The incoming string is only the starting value.
@@ -328,7 +328,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn, DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 						cacheMethodSignature.Add(concurrency,false);
 						cacheMethodSignature.Add(deletecount, true);
 						cacheMethodSignature.Add(instancecount, true);
@@ -353,7 +353,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.INT);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tInt);
 						cacheMethodSignature.Add(isclass,false);
 						RunClassMethodS(conn, ServerClassName, "%IsA", cacheMethodSignature);
 						return ((CacheIntReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -373,7 +373,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -388,7 +388,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(pStartId,false);
 						RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -408,7 +408,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(pStartId,false);
 						cacheMethodSignature.Add(pEndId,false);
 						RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMethodSignature);
@@ -425,7 +425,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(pStartId,false);
 						cacheMethodSignature.Add(pEndId,false);
 						cacheMethodSignature.Add(lockExtent,false);
@@ -447,9 +447,9 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.BOOLEAN);
-						cacheMethodSignature.Add(K1,DataType.DATE,false);
-						cacheMethodSignature.Add(K2,DataType.DATE,false);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tBool);
+						cacheMethodSignature.Add(K1,ClientTypeId.tDate,false);
+						cacheMethodSignature.Add(K2,ClientTypeId.tDate,false);
 						RunClassMethodS(conn, ServerClassName, "ChargeDatumIndexExists", cacheMethodSignature);
 						return ((CacheBooleanReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -468,9 +468,9 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.BOOLEAN);
-						cacheMethodSignature.Add(K1,DataType.DATE,false);
-						cacheMethodSignature.Add(K2,DataType.DATE,false);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tBool);
+						cacheMethodSignature.Add(K1,ClientTypeId.tDate,false);
+						cacheMethodSignature.Add(K2,ClientTypeId.tDate,false);
 						cacheMethodSignature.Add(id, true);
 						RunClassMethodS(conn, ServerClassName, "ChargeDatumIndexExists", cacheMethodSignature);
 						// The id written back by the server is read from index 2. This index
@@ -491,7 +491,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.BINARY);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 						RunMethodS( "ChargeGetObject", cacheMethodSignature);
 						return ((CacheBinaryReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -509,7 +509,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.BINARY);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 						cacheMethodSignature.Add(force,false);
 						RunMethodS( "ChargeGetObject", cacheMethodSignature);
 						return ((CacheBinaryReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -528,7 +528,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.STRING);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						RunMethodS( "ChargeGetObjectId", cacheMethodSignature);
 						return ((CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -542,7 +542,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.STRING);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						cacheMethodSignature.Add(force,false);
 						RunMethodS( "ChargeGetObjectId", cacheMethodSignature);
 						return ((CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -562,7 +562,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(value,false);
 						RunClassMethodS(conn, ServerClassName, "ChargeIsValid", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -582,7 +582,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.BOOLEAN);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tBool);
 						cacheMethodSignature.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Lagerort),false);
 						cacheMethodSignature.Add((ICacheObject)K2, conn, typeof(VelleLor.SD.Lagerort),false);
 						RunClassMethodS(conn, ServerClassName, "ChargeLagerortIndexExists", cacheMethodSignature);
@@ -602,7 +602,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.BOOLEAN);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tBool);
 						cacheMethodSignature.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Lagerort),false);
 						cacheMethodSignature.Add((ICacheObject)K2, conn, typeof(VelleLor.SD.Lagerort),false);
 						cacheMethodSignature.Add(id, true);
@@ -624,7 +624,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.STATUS);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 						cacheMethodSignature.Add(newvalue,false);
 						RunMethodS( "ChargeSetObject", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -644,7 +644,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.STATUS);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 						cacheMethodSignature.Add(newid,false);
 						RunMethodS( "ChargeSetObjectId", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -664,7 +664,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.DATE);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tDate);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", cacheMethodSignature);
 						return ((CacheDateReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -684,7 +684,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "DatumIsValid", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -704,7 +704,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.BOOLEAN);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tBool);
 						cacheMethodSignature.Add((ICacheObject)K1, conn, typeof(Charge),false);
 						cacheMethodSignature.Add((ICacheObject)K2, conn, typeof(Charge),false);
 						cacheMethodSignature.Add((ICacheObject)K3, conn, typeof(Charge),false);
@@ -726,7 +726,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.BOOLEAN);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tBool);
 						cacheMethodSignature.Add((ICacheObject)K1, conn, typeof(Charge),false);
 						cacheMethodSignature.Add((ICacheObject)K2, conn, typeof(Charge),false);
 						cacheMethodSignature.Add((ICacheObject)K3, conn, typeof(Charge),false);
@@ -752,8 +752,8 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STRING);
-						cacheMethodSignature.Add(_argument1,DataType.DATE,false);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tString);
+						cacheMethodSignature.Add(_argument1,ClientTypeId.tDate,false);
 						RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", cacheMethodSignature);
 						return ((CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -772,7 +772,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(K1,false);
 						RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -791,7 +791,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(K1,false);
 						cacheMethodSignature.Add(concurrency,false);
 						RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMethodSignature);
@@ -811,7 +811,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.BOOLEAN);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tBool);
 						cacheMethodSignature.Add(K1,false);
 						RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMethodSignature);
 						return ((CacheBooleanReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -831,7 +831,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.BOOLEAN);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tBool);
 						cacheMethodSignature.Add(K1,false);
 						cacheMethodSignature.Add(id, true);
 						RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMethodSignature);
@@ -913,7 +913,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.BINARY);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 						RunMethodS( "LagerortGetObject", cacheMethodSignature);
 						return ((CacheBinaryReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -928,7 +928,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.BINARY);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 						cacheMethodSignature.Add(force,false);
 						RunMethodS( "LagerortGetObject", cacheMethodSignature);
 						return ((CacheBinaryReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -947,7 +947,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.STRING);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						RunMethodS( "LagerortGetObjectId", cacheMethodSignature);
 						return ((CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;
 					}
@@ -961,7 +961,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.STRING);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						cacheMethodSignature.Add(force,false);
 						RunMethodS( "LagerortGetObjectId", cacheMethodSignature);
 						return ((CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -980,7 +980,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(value,false);
 						RunClassMethodS(conn, ServerClassName, "LagerortIsValid", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -999,7 +999,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.STATUS);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 						cacheMethodSignature.Add(newvalue,false);
 						RunMethodS( "LagerortSetObject", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1018,7 +1018,7 @@ namespace TalleBex {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, DataType.STATUS);
+						cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 						cacheMethodSignature.Add(newid,false);
 						RunMethodS( "LagerortSetObjectId", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1037,7 +1037,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.INT);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tInt);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarAnzGebDefDisplayToLogical", cacheMethodSignature);
 						return ((CacheIntReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1057,7 +1057,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarAnzGebDefIsValid", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1076,7 +1076,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STRING);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tString);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarAnzGebDefLogicalToDisplay", cacheMethodSignature);
 						return ((CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1092,7 +1092,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.INT);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tInt);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarAnzGebDisplayToLogical", cacheMethodSignature);
 						return ((CacheIntReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1108,7 +1108,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarAnzGebIsValid", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1124,7 +1124,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STRING);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tString);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarAnzGebLogicalToDisplay", cacheMethodSignature);
 						return ((CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1144,7 +1144,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.DOUBLE);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tDouble);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarMengeDefDisplayToLogical", cacheMethodSignature);
 						return ((CacheDoubleReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1160,7 +1160,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarMengeDefIsValid", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STRING);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tString);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarMengeDefLogicalToDisplay", cacheMethodSignature);
 						return ((CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1199,7 +1199,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.DOUBLE);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tDouble);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarMengeDisplayToLogical", cacheMethodSignature);
 						return ((CacheDoubleReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1215,7 +1215,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STATUS);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tStatus);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarMengeIsValid", cacheMethodSignature);
 						return ((CacheStatusReturnValue) cacheMethodSignature.ReturnValue).Value;
@@ -1234,7 +1234,7 @@ namespace TalleBex {
 					conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(conn,DataType.STRING);
+						cacheMethodSignature.SetReturnType(conn,ClientTypeId.tString);
 						cacheMethodSignature.Add(_argument1,false);
 						RunClassMethodS(conn, ServerClassName, "VerfuegbarMengeLogicalToDisplay", cacheMethodSignature);
 						return ((CacheStringReturnValue) cacheMethodSignature.ReturnValue).Value;

@@ -7,7 +7,6 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 using System.Reflection;
 
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 #pragma warning disable 1591
 
@@ -3241,20 +3240,20 @@ static AnbauvereinbarungDetail()
 	// the matching getter asks for with SetReturnType, or validation against the server class will
 	// not agree.
 	PropertyInfoColn.Add(new PropertyInfo("AnzahlGebinde", ClientTypeId.tInt, 0, 30524));
-	PropertyInfoColn.Add(new PropertyInfo("Artikel", ClientTypeId.tObj, 0, 46620));
+	PropertyInfoColn.Add(new PropertyInfo("Artikel", ClientTypeId.tObject, 0, 46620));
 	// Bestellungspos is the only entry with a non-zero third value. It is the relationship
 	// property, and its getter returns a CacheRelationshipObject rather than a plain referenced
 	// object.
-	PropertyInfoColn.Add(new PropertyInfo("Bestellungspos", ClientTypeId.tObj, 5, 8069));
+	PropertyInfoColn.Add(new PropertyInfo("Bestellungspos", ClientTypeId.tObject, 5, 8069));
 	PropertyInfoColn.Add(new PropertyInfo("BisDatum", ClientTypeId.tDate, 0, 49942));
-	PropertyInfoColn.Add(new PropertyInfo("Einheit", ClientTypeId.tObj, 0, 43788));
+	PropertyInfoColn.Add(new PropertyInfo("Einheit", ClientTypeId.tObject, 0, 43788));
 	PropertyInfoColn.Add(new PropertyInfo("Erledigt", ClientTypeId.tBool, 0, 56241));
-	PropertyInfoColn.Add(new PropertyInfo("Gebinde", ClientTypeId.tObj, 0, 16830));
+	PropertyInfoColn.Add(new PropertyInfo("Gebinde", ClientTypeId.tObject, 0, 16830));
 	PropertyInfoColn.Add(new PropertyInfo("JeGebinde", ClientTypeId.tDecimal, 0, 50725));
 	PropertyInfoColn.Add(new PropertyInfo("KontraktNr", ClientTypeId.tInt, 0, 30524));
 	PropertyInfoColn.Add(new PropertyInfo("Kontraktmenge", ClientTypeId.tDecimal, 0, 50725));
 	PropertyInfoColn.Add(new PropertyInfo("Kontraktsaldo", ClientTypeId.tDecimal, 0, 14884));
-	PropertyInfoColn.Add(new PropertyInfo("Kopf", ClientTypeId.tObj, 0, 48571));
+	PropertyInfoColn.Add(new PropertyInfo("Kopf", ClientTypeId.tObject, 0, 48571));
 	PropertyInfoColn.Add(new PropertyInfo("Korrektursaldo", ClientTypeId.tDecimal, 0, 50725));
 	PropertyInfoColn.Add(new PropertyInfo("Preis", ClientTypeId.tDecimal, 0, 50725));
 	PropertyInfoColn.Add(new PropertyInfo("VonDatum", ClientTypeId.tDate, 0, 49942));

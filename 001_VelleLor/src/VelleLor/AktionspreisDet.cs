@@ -114,7 +114,7 @@ namespace VelleLor
                         // The return type is declared before the call so that ReturnValue can be
                         // cast to CacheDateReturnValue below; with any other type the cast would
                         // throw.
-                        cms.SetReturnType(Connection, (int)CacheVDataType.DATE);
+                        cms.SetReturnType(Connection, (int)ClientTypeId.tDate);
                         GetPropertyS("AktionBis", cms);
                         return ((CacheDateReturnValue)cms.ReturnValue).Value;
                     }
@@ -142,7 +142,7 @@ namespace VelleLor
                     {
                         // The DATE tag is passed explicitly so the value is sent as a server date
                         // and not converted from a general object.
-                        cms.Add(value, (int)CacheVDataType.DATE);
+                        cms.Add(value, (int)ClientTypeId.tDate);
                         SetPropertyS("AktionBis", cms);
                     }
                     finally
@@ -168,7 +168,7 @@ namespace VelleLor
 
                     try
                     {
-                        cms.SetReturnType(Connection, (int)CacheVDataType.DATE);
+                        cms.SetReturnType(Connection, (int)ClientTypeId.tDate);
                         GetPropertyS("AktionVon", cms);
                         return ((CacheDateReturnValue)cms.ReturnValue).Value;
                     }
@@ -191,7 +191,7 @@ namespace VelleLor
 
                     try
                     {
-                        cms.Add(value, (int)CacheVDataType.DATE);
+                        cms.Add(value, (int)ClientTypeId.tDate);
                         SetPropertyS("AktionVon", cms);
                     }
                     finally
@@ -273,7 +273,7 @@ namespace VelleLor
 
                     try
                     {
-                        cms.SetReturnType(Connection, (int)CacheVDataType.DECIMAL);
+                        cms.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
                         GetPropertyS("Preis", cms);
                         return ((CacheDecimalReturnValue)cms.ReturnValue).Value;
                     }
@@ -323,7 +323,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.UNDEFINED);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tVoid);
                     cms.Add(id);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cms);
                 }
@@ -345,7 +345,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(concurrency);
                     cms.Add(deletecount, true);
                     cms.Add(instancecount, true);
@@ -374,7 +374,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(concurrency);
                     cms.Add(deletecount, true);
                     cms.Add(instancecount, true);
@@ -404,7 +404,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.INTEGER);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tInt);
                     cms.Add(isclass);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cms);
                     return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -427,7 +427,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
                     return ((CacheStatusReturnValue)cms.ReturnValue).Value;
                 }
@@ -449,7 +449,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(pStartId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
                     return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -472,7 +472,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(pStartId);
                     cms.Add(pEndId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
@@ -496,7 +496,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(pStartId);
                     cms.Add(pEndId);
                     cms.Add(lockExtent);
@@ -523,7 +523,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.DATE);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tDate);
                     cms.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktionBisDisplayToLogical", cms);
                     return ((CacheDateReturnValue)cms.ReturnValue).Value;
@@ -546,7 +546,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktionBisIsValid", cms);
                     return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -569,8 +569,8 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STRING);
-                    cms.Add(_argument1, (int)CacheVDataType.DATE);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tString);
+                    cms.Add(_argument1, (int)ClientTypeId.tDate);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktionBisLogicalToDisplay", cms);
                     return ((CacheStringReturnValue)cms.ReturnValue).Value;
                 }
@@ -592,7 +592,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.DATE);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tDate);
                     cms.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonDisplayToLogical", cms);
                     return ((CacheDateReturnValue)cms.ReturnValue).Value;
@@ -615,7 +615,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonIsValid", cms);
                     return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -638,8 +638,8 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STRING);
-                    cms.Add(_argument1, (int)CacheVDataType.DATE);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tString);
+                    cms.Add(_argument1, (int)ClientTypeId.tDate);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktionVonLogicalToDisplay", cms);
                     return ((CacheStringReturnValue)cms.ReturnValue).Value;
                 }
@@ -661,11 +661,11 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STRING);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tString);
                     cms.Add(MandantOid);
                     cms.Add(KundeOid);
                     cms.Add(ArtikelOid);
-                    cms.Add(Lieferdatum, (int)CacheVDataType.DATE);
+                    cms.Add(Lieferdatum, (int)ClientTypeId.tDate);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByDatumBereichDotNet", cms);
                     return ((CacheStringReturnValue)cms.ReturnValue).Value;
                 }
@@ -687,12 +687,12 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STRING);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tString);
                     cms.Add(MandantOid);
                     cms.Add(KundeOid);
                     cms.Add(ArtikelOid);
-                    cms.Add(AktionVon, (int)CacheVDataType.DATE);
-                    cms.Add(AktionBis, (int)CacheVDataType.DATE);
+                    cms.Add(AktionVon, (int)ClientTypeId.tDate);
+                    cms.Add(AktionBis, (int)ClientTypeId.tDate);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByIdentDatum", cms);
                     return ((CacheStringReturnValue)cms.ReturnValue).Value;
                 }
@@ -714,7 +714,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(K1);
                     cms.Add(K2);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cms);
@@ -738,7 +738,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(K1);
                     cms.Add(K2);
                     cms.Add(concurrency);
@@ -763,7 +763,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.BOOLEAN);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tBool);
                     cms.Add(K1);
                     cms.Add(K2);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cms);
@@ -787,7 +787,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.BOOLEAN);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tBool);
                     cms.Add(K1);
                     cms.Add(K2);
                     cms.Add(id, true);
@@ -889,11 +889,11 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STRING);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tString);
                     cms.Add(MandantOid);
                     cms.Add(KundeOid);
                     cms.Add(ArtikelOid);
-                    cms.Add(PerDatum, (int)CacheVDataType.DATE);
+                    cms.Add(PerDatum, (int)ClientTypeId.tDate);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsArtikelAktion", cms);
                     return ((CacheStringReturnValue)cms.ReturnValue).Value;
                 }
@@ -917,7 +917,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(Connection, (int)CacheVDataType.BINARYSTREAM);
+                    cms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     RunMethodS("KopfGetObject", cms);
                     return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
                 }
@@ -941,7 +941,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(Connection, (int)CacheVDataType.BINARYSTREAM);
+                    cms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     cms.Add(force);
                     RunMethodS("KopfGetObject", cms);
                     return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -966,7 +966,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(Connection, (int)CacheVDataType.STRING);
+                    cms.SetReturnType(Connection, (int)ClientTypeId.tString);
                     RunMethodS("KopfGetObjectId", cms);
                     return ((CacheStringReturnValue)cms.ReturnValue).Value;
                 }
@@ -990,7 +990,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(Connection, (int)CacheVDataType.STRING);
+                    cms.SetReturnType(Connection, (int)ClientTypeId.tString);
                     cms.Add(force);
                     RunMethodS("KopfGetObjectId", cms);
                     return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1013,7 +1013,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KopfIsValid", cms);
                     return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1038,7 +1038,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(Connection, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     cms.Add(newvalue);
                     RunMethodS("KopfSetObject", cms);
                     return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1063,7 +1063,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(Connection, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     cms.Add(newid);
                     RunMethodS("KopfSetObjectId", cms);
                     return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1086,7 +1086,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.DOUBLE);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tDouble);
                     cms.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDisplayToLogical", cms);
                     return ((CacheDoubleReturnValue)cms.ReturnValue).Value;
@@ -1109,7 +1109,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STATUS);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cms.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsValid", cms);
                     return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1132,7 +1132,7 @@ namespace VelleLor
 
                 try
                 {
-                    cms.SetReturnType(conn, (int)CacheVDataType.STRING);
+                    cms.SetReturnType(conn, (int)ClientTypeId.tString);
                     cms.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisLogicalToDisplay", cms);
                     return ((CacheStringReturnValue)cms.ReturnValue).Value;

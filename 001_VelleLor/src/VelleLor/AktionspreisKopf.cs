@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace VelleLor {
     /// <summary>
@@ -248,7 +247,7 @@ namespace VelleLor {
                     Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig=Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STRING ); 
+                        sig.SetReturnType(Connection, (int)ClientTypeId.tString ); 
                         GetPropertyS("Mandant", sig);
                         return ((CacheStringReturnValue)sig.ReturnValue).Value;
                     } finally {
@@ -303,7 +302,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     // A null concurrency is still sent as an argument. Position matters, because
                     // the read-back below uses fixed indices.
                     sig.Add(concurrency, false); 
@@ -332,7 +331,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(concurrency, false); 
                     sig.Add(deletecount, true); 
                     sig.Add(instancecount, true); 
@@ -377,7 +376,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -392,7 +391,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(pStartId, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -408,7 +407,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     // Start and end ids are positional, so the start id must be added first.
                     sig.Add(pStartId, false); sig.Add(pEndId, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -425,7 +424,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(pStartId, false); sig.Add(pEndId, false); 
                     // lockExtent is nullable. A null is sent as an argument; it is not left out.
                     sig.Add(lockExtent, false); 
@@ -448,7 +447,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STREAM ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tBinary ); 
                     RunMethodS("AktionspreiseGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -467,7 +466,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STREAM ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tBinary ); 
                     sig.Add(force, false); 
                     RunMethodS("AktionspreiseGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -487,7 +486,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tString ); 
                     RunMethodS("AktionspreiseGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -503,7 +502,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tString ); 
                     sig.Add(force, false); 
                     RunMethodS("AktionspreiseGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -523,7 +522,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(value, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktionspreiseIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -544,7 +543,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STREAM ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tBinary ); 
                     RunMethodS("ArtikelGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -560,7 +559,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STREAM ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tBinary ); 
                     sig.Add(force, false); 
                     RunMethodS("ArtikelGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -581,7 +580,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tString ); 
                     RunMethodS("ArtikelGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -597,7 +596,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tString ); 
                     sig.Add(force, false); 
                     RunMethodS("ArtikelGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -617,7 +616,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, conn, typeof(VelleLor.Artikel), false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -637,7 +636,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, conn, typeof(VelleLor.Artikel), false); 
                     sig.Add(id, true); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", sig);
@@ -656,7 +655,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(value, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -677,7 +676,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tStatus ); 
                     sig.Add(newvalue, false); 
                     RunMethodS("ArtikelSetObject", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -698,7 +697,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tStatus ); 
                     sig.Add(newid, false); 
                     RunMethodS("ArtikelSetObjectId", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -718,7 +717,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(MandantOid, false); sig.Add(KundeOid, false); sig.Add(ArtikelOid, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByIdent", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -739,7 +738,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(MandantOid, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -755,7 +754,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(MandantOid, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -771,7 +770,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(MandantOid, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -787,7 +786,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(MandantOid, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -803,7 +802,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(MandantOid, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -819,7 +818,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(MandantOid, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -835,7 +834,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(MandantOid, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -851,7 +850,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(MandantOid, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -910,7 +909,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(K1, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -926,7 +925,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(K1, false); sig.Add(concurrency, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -946,7 +945,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -965,7 +964,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, false); 
                     sig.Add(id, true); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1044,7 +1043,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(K1, conn, typeof(VelleLor.Artikel), false); 
                     sig.Add(K2, conn, typeof(VelleLor.Artikel), false); 
                     sig.Add(K3, conn, typeof(VelleLor.Artikel), false); 
@@ -1065,7 +1064,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(K1, conn, typeof(VelleLor.Artikel), false); 
                     sig.Add(K2, conn, typeof(VelleLor.Artikel), false); 
                     sig.Add(K3, conn, typeof(VelleLor.Artikel), false); 
@@ -1084,7 +1083,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, conn, typeof(VelleLor.Artikel), false); 
                     sig.Add(K2, conn, typeof(VelleLor.Artikel), false); 
                     sig.Add(K3, conn, typeof(VelleLor.Artikel), false); 
@@ -1105,7 +1104,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, conn, typeof(VelleLor.Artikel), false); 
                     sig.Add(K2, conn, typeof(VelleLor.Artikel), false); 
                     sig.Add(K3, conn, typeof(VelleLor.Artikel), false); 
@@ -1191,7 +1190,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STREAM ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tBinary ); 
                     RunMethodS("KundeGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -1207,7 +1206,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STREAM ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tBinary ); 
                     sig.Add(force, false); 
                     RunMethodS("KundeGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1227,7 +1226,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tString ); 
                     RunMethodS("KundeGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -1243,7 +1242,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tString ); 
                     sig.Add(force, false); 
                     RunMethodS("KundeGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1262,7 +1261,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, conn, typeof(DBDebiKredi.Debitor), false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIndexExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1278,7 +1277,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, conn, typeof(DBDebiKredi.Debitor), false); 
                     sig.Add(id, true); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIndexExists", sig);
@@ -1300,7 +1299,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(value, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1320,7 +1319,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tStatus ); 
                     sig.Add(newvalue, false); 
                     RunMethodS("KundeSetObject", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1340,7 +1339,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(Connection, (int)ClientTypeId.tStatus ); 
                     sig.Add(newid, false); 
                     RunMethodS("KundeSetObjectId", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1360,7 +1359,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(_argument1, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1380,7 +1379,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1396,7 +1395,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_BOOLEAN ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tBool ); 
                     sig.Add(K1, false); 
                     sig.Add(id, true); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1417,7 +1416,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STATUS ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus ); 
                     sig.Add(_argument1, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1433,7 +1432,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig=conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheDataType.CACHE_STRING ); 
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString ); 
                     sig.Add(_argument1, false); 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;

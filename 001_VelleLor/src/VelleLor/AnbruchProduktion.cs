@@ -170,7 +170,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.SYSTEMDOUBLE);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
                         this.GetPropertyS("AnsatzExtern", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -223,7 +223,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.SYSTEMDOUBLE);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
                         this.GetPropertyS("AnsatzIntern", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -276,7 +276,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.INTEGER);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tInt);
                         this.GetPropertyS("AnzGeb", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -383,7 +383,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.TIME);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tTime);
                         this.GetPropertyS("AufwandZeit", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -436,7 +436,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.SYSTEMDOUBLE);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
                         this.GetPropertyS("KostenExtern", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -489,7 +489,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.SYSTEMDOUBLE);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
                         this.GetPropertyS("KostenIntern", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -542,7 +542,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.SYSTEMDOUBLE);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
                         this.GetPropertyS("Menge", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -595,7 +595,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.DATE);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tDate);
                         this.GetPropertyS("Produktionsdatum", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheDateReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -619,7 +619,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.Add(value, (int) CacheDataType.DATE, false);
+                        mtdSignature.Add(value, (int) ClientTypeId.tDate, false);
                         this.SetPropertyS("Produktionsdatum", mtdSignature);
                     }
                     finally
@@ -648,7 +648,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.INTEGER);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tInt);
                         this.GetPropertyS("Status", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -701,7 +701,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.INTEGER);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tInt);
                         this.GetPropertyS("UrsprungAnzGeb", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -808,7 +808,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.SYSTEMDOUBLE);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
                         this.GetPropertyS("UrsprungMenge", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -861,7 +861,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, (int) CacheDataType.SYSTEMDOUBLE);
+                        mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
                         this.GetPropertyS("VerlustMenge", mtdSignature);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue) mtdSignature.ReturnValue).Value;
                     }
@@ -946,7 +946,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(concurrency, false);
                     mtdSignature.Add(deletecount, true);
                     mtdSignature.Add(instancecount, true);
@@ -980,7 +980,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(concurrency, false);
                     mtdSignature.Add(deletecount, true);
                     mtdSignature.Add(instancecount, true);
@@ -1017,7 +1017,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.INTEGER);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tInt);
                     mtdSignature.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -1049,7 +1049,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
                 }
@@ -1078,7 +1078,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1108,7 +1108,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     mtdSignature.Add(pEndId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -1139,7 +1139,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     mtdSignature.Add(pEndId, false);
                     mtdSignature.Add(lockExtent, false);
@@ -1173,7 +1173,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzExternDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) mtdSignature.ReturnValue).Value;
@@ -1205,7 +1205,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzExternIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1237,7 +1237,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzExternLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1269,7 +1269,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzInternDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) mtdSignature.ReturnValue).Value;
@@ -1301,7 +1301,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzInternIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1333,7 +1333,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzInternLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1365,7 +1365,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.INTEGER);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tInt);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -1397,7 +1397,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1429,7 +1429,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1461,9 +1461,9 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
-                    mtdSignature.Add(K1, (int) CacheDataType.DATE, false);
-                    mtdSignature.Add(K2, (int) CacheDataType.DATE, false);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tBool);
+                    mtdSignature.Add(K1, (int) ClientTypeId.tDate, false);
+                    mtdSignature.Add(K2, (int) ClientTypeId.tDate, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtDatumIdxExists", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
                 }
@@ -1492,9 +1492,9 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
-                    mtdSignature.Add(K1, (int) CacheDataType.DATE, false);
-                    mtdSignature.Add(K2, (int) CacheDataType.DATE, false);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tBool);
+                    mtdSignature.Add(K1, (int) ClientTypeId.tDate, false);
+                    mtdSignature.Add(K2, (int) ClientTypeId.tDate, false);
                     mtdSignature.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtDatumIdxExists", mtdSignature);
                     id = ((InterSystems.Data.CacheTypes.CacheStringArgument) mtdSignature.Arguments[2]).Value;
@@ -1528,7 +1528,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.RAW);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
                 }
@@ -1558,7 +1558,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.RAW);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     RunMethodS("ArtikelGetObject", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -1591,7 +1591,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
                 }
@@ -1621,7 +1621,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     RunMethodS("ArtikelGetObjectId", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1653,7 +1653,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1686,7 +1686,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(newvalue, false);
                     RunMethodS("ArtikelSetObject", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1719,7 +1719,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(newid, false);
                     RunMethodS("ArtikelSetObjectId", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1751,7 +1751,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.TIME);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tTime);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AufwandZeitDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue) mtdSignature.ReturnValue).Value;
@@ -1783,7 +1783,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AufwandZeitIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1815,7 +1815,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AufwandZeitLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1847,7 +1847,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1877,7 +1877,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(K1, false);
                     mtdSignature.Add(concurrency, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1910,7 +1910,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tBool);
                     mtdSignature.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -1940,7 +1940,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tBool);
                     mtdSignature.Add(K1, false);
                     mtdSignature.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -2070,7 +2070,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenExternDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) mtdSignature.ReturnValue).Value;
@@ -2102,7 +2102,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenExternIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2134,7 +2134,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenExternLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2166,7 +2166,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenInternDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) mtdSignature.ReturnValue).Value;
@@ -2198,7 +2198,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenInternIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2230,7 +2230,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KostenInternLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2262,7 +2262,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) mtdSignature.ReturnValue).Value;
@@ -2294,7 +2294,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2326,7 +2326,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2358,7 +2358,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.DATE);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tDate);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsdatumDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheDateReturnValue) mtdSignature.ReturnValue).Value;
@@ -2390,7 +2390,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsdatumIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2422,8 +2422,8 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
-                    mtdSignature.Add(_argument1, (int) CacheDataType.DATE, false);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
+                    mtdSignature.Add(_argument1, (int) ClientTypeId.tDate, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsdatumLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
                 }
@@ -2454,7 +2454,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.INTEGER);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tInt);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -2486,7 +2486,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2518,7 +2518,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2550,7 +2550,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.INTEGER);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tInt);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UrsprungAnzGebDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -2582,7 +2582,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UrsprungAnzGebIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2614,7 +2614,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UrsprungAnzGebLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2647,7 +2647,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.RAW);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     RunMethodS("UrsprungArtikelGetObject", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
                 }
@@ -2677,7 +2677,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.RAW);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     RunMethodS("UrsprungArtikelGetObject", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -2710,7 +2710,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                     RunMethodS("UrsprungArtikelGetObjectId", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
                 }
@@ -2740,7 +2740,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     RunMethodS("UrsprungArtikelGetObjectId", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2772,7 +2772,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UrsprungArtikelIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2805,7 +2805,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(newvalue, false);
                     RunMethodS("UrsprungArtikelSetObject", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2838,7 +2838,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(Connection, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(newid, false);
                     RunMethodS("UrsprungArtikelSetObjectId", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2870,7 +2870,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UrsprungMengeDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) mtdSignature.ReturnValue).Value;
@@ -2902,7 +2902,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UrsprungMengeIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2934,7 +2934,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UrsprungMengeLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2966,7 +2966,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "VerlustMengeDisplayToLogical", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) mtdSignature.ReturnValue).Value;
@@ -2998,7 +2998,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "VerlustMengeIsValid", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -3030,7 +3030,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, (int) CacheDataType.STRING);
+                    mtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "VerlustMengeLogicalToDisplay", mtdSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdSignature.ReturnValue).Value;

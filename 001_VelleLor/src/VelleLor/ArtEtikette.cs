@@ -1,4 +1,5 @@
 using System;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using System.Threading;
 using InterSystems.Data.CacheTypes;
@@ -311,7 +312,7 @@ namespace VelleLor
                     {
                         // Declared as an integer so that the cast to CacheIntReturnValue below
                         // matches. The other integer properties repeat this pair.
-                        msig.SetReturnType(Connection, CacheType.CacheInteger);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("AbpackdatumTage", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -362,7 +363,7 @@ namespace VelleLor
 
                     try
                     {
-                        msig.SetReturnType(Connection, CacheType.CacheInteger);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("AnzJeVerp", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -411,7 +412,7 @@ namespace VelleLor
 
                     try
                     {
-                        msig.SetReturnType(Connection, CacheType.CacheInteger);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("AnzahlEtikettenJeGebinde", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -511,7 +512,7 @@ namespace VelleLor
 
                     try
                     {
-                        msig.SetReturnType(Connection, CacheType.CacheInteger);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("ArtikelNrWaage", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -563,7 +564,7 @@ namespace VelleLor
                     {
                         // Declared as a string, so the result is read through
                         // CacheStringReturnValue.
-                        msig.SetReturnType(Connection, CacheType.CacheString);
+                        msig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("ArtikeltextEtikette", msig);
                         return ((CacheStringReturnValue)msig.ReturnValue).Value;
                     }
@@ -668,7 +669,7 @@ namespace VelleLor
 
                     try
                     {
-                        msig.SetReturnType(Connection, CacheType.CacheInteger);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("EtiketteJeGebinde", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -717,7 +718,7 @@ namespace VelleLor
 
                     try
                     {
-                        msig.SetReturnType(Connection, CacheType.CacheInteger);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Etikettendruck", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -769,7 +770,7 @@ namespace VelleLor
                     {
                         // The collection kind and the element type are both declared, and the cast
                         // to CacheArrayOfStrings two lines down depends on that exact pair.
-                        msig.SetReturnType(Connection, CacheType.ArrayOfDataType, CacheType.CacheString);
+                        msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         GetPropertyS("Etikettentext", msig);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)msig.ReturnValue).Value;
                     }
@@ -922,7 +923,7 @@ namespace VelleLor
                     {
                         // Declared as a boolean, so the result is read through
                         // CacheBooleanReturnValue.
-                        msig.SetReturnType(Connection, CacheType.CacheBoolean);
+                        msig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("IsEinkauf", msig);
                         return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
                     }
@@ -1069,7 +1070,7 @@ namespace VelleLor
 
                     try
                     {
-                        msig.SetReturnType(Connection, CacheType.CacheInteger);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("VerfalldatumTage", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -1167,7 +1168,7 @@ namespace VelleLor
 
                     try
                     {
-                        msig.SetReturnType(Connection, CacheType.CacheInteger);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Zusatzsortierung", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -1219,7 +1220,7 @@ namespace VelleLor
                 {
                     // VoidClassType is still declared, so the signature is complete even when
                     // nothing comes back.
-                    msig.SetReturnType(conn, CacheType.VoidClassType);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
                 }
@@ -1245,7 +1246,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     // The second argument true marks deletecount as by-reference; without it, the
                     // read after the call would not reflect the server's value.
@@ -1282,7 +1283,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -1318,7 +1319,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1345,7 +1346,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
                 }
@@ -1369,7 +1370,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1395,7 +1396,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -1421,7 +1422,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     msig.Add(lockExtent, false);
@@ -1452,7 +1453,7 @@ namespace VelleLor
                 {
                     // Declaring a binary stream makes the result come back as byte[] through
                     // CacheBinaryReturnValue.
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("AbpackbetriebGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -1478,7 +1479,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("AbpackbetriebGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1505,7 +1506,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("AbpackbetriebGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -1530,7 +1531,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("AbpackbetriebGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1556,7 +1557,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbpackbetriebIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1583,7 +1584,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("AbpackbetriebSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1610,7 +1611,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("AbpackbetriebSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1636,7 +1637,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbpackdatumTageDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1662,7 +1663,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbpackdatumTageIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1688,7 +1689,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbpackdatumTageLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1713,7 +1714,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzJeVerpDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1738,7 +1739,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzJeVerpIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1763,7 +1764,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzJeVerpLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1788,7 +1789,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenJeGebindeDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1813,7 +1814,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenJeGebindeIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1838,7 +1839,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEtikettenJeGebindeLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1864,7 +1865,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -1889,7 +1890,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("ArtikelGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1915,7 +1916,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -1940,7 +1941,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("ArtikelGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1966,7 +1967,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     // The expected type is passed explicitly, unlike the property setters, which
                     // pass null in this position.
                     msig.Add((ICacheObject)K1, conn, typeof(Artikel), false);
@@ -1993,7 +1994,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(Artikel), false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", msig);
@@ -2023,7 +2024,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2048,7 +2049,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelNrWaageDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -2073,7 +2074,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelNrWaageIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2098,7 +2099,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelNrWaageLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2124,7 +2125,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("ArtikelSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2150,7 +2151,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("ArtikelSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2175,7 +2176,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikeltextEtiketteDisplayToLogical", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2200,7 +2201,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikeltextEtiketteIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2225,7 +2226,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikeltextEtiketteLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2252,7 +2253,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(oid, false);
                     msig.Add(oidArt, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CopyArtEtikette", msig);
@@ -2280,7 +2281,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("DeklarationGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -2305,7 +2306,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("DeklarationGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -2331,7 +2332,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("DeklarationGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -2356,7 +2357,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("DeklarationGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2381,7 +2382,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeklarationIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2406,7 +2407,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EtiketteJeGebindeDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -2431,7 +2432,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EtiketteJeGebindeIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2456,7 +2457,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EtiketteJeGebindeLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2481,7 +2482,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettendruckDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -2506,7 +2507,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettendruckIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2531,7 +2532,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettendruckLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2556,7 +2557,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettentextDisplayToLogical", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2582,7 +2583,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("EtikettentextGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -2607,7 +2608,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("EtikettentextGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -2633,7 +2634,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("EtikettentextGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -2658,7 +2659,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("EtikettentextGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2683,7 +2684,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettentextIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2708,7 +2709,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettentextLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2734,7 +2735,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("Etikettentyp1GetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -2759,7 +2760,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("Etikettentyp1GetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -2785,7 +2786,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("Etikettentyp1GetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -2810,7 +2811,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("Etikettentyp1GetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2836,7 +2837,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBPrint.Etikette), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp1IndexExists", msig);
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -2861,7 +2862,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBPrint.Etikette), false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp1IndexExists", msig);
@@ -2889,7 +2890,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp1IsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2915,7 +2916,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("Etikettentyp1SetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2941,7 +2942,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("Etikettentyp1SetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2967,7 +2968,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("Etikettentyp2GetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -2992,7 +2993,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("Etikettentyp2GetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -3018,7 +3019,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("Etikettentyp2GetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -3043,7 +3044,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("Etikettentyp2GetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3068,7 +3069,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBPrint.Etikette), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp2IndexExists", msig);
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -3093,7 +3094,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBPrint.Etikette), false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp2IndexExists", msig);
@@ -3121,7 +3122,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Etikettentyp2IsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -3147,7 +3148,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("Etikettentyp2SetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -3173,7 +3174,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("Etikettentyp2SetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -3227,7 +3228,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     RunMethodS("GetEtikettentext", msig);
@@ -3254,7 +3255,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(myID, false);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
@@ -3283,7 +3284,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3308,7 +3309,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3333,7 +3334,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3358,7 +3359,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3384,7 +3385,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3409,7 +3410,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3434,7 +3435,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3460,7 +3461,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3512,7 +3513,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -3538,7 +3539,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(ArtikelOid, false);
                     msig.Add(Einkauf, false);
                     msig.Add(MandantOid, false);
@@ -3565,7 +3566,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -3591,7 +3592,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(concurrency, false);
@@ -3618,7 +3619,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -3644,7 +3645,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(id, true);
@@ -3763,7 +3764,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsEinkaufDisplayToLogical", msig);
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -3788,7 +3789,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsEinkaufIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
                 }
@@ -3812,7 +3813,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsEinkaufIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -3837,7 +3838,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsEinkaufLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3863,7 +3864,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("LieferantGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -3888,7 +3889,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("LieferantGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -3914,7 +3915,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("LieferantGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -3939,7 +3940,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("LieferantGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3964,7 +3965,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIndexExists", msig);
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -3989,7 +3990,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIndexExists", msig);
@@ -4017,7 +4018,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4043,7 +4044,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("LieferantSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4069,7 +4070,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("LieferantSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4095,7 +4096,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NameIndexExists", msig);
@@ -4121,7 +4122,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(id, true);
@@ -4151,7 +4152,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ProduzentGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -4176,7 +4177,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("ProduzentGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -4202,7 +4203,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ProduzentGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -4227,7 +4228,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("ProduzentGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -4252,7 +4253,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentIndexExists", msig);
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -4277,7 +4278,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentIndexExists", msig);
@@ -4305,7 +4306,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4331,7 +4332,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("ProduzentSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4357,7 +4358,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("ProduzentSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4384,7 +4385,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.VoidClassType);
+                    msig.SetReturnType(Connection, ClientTypeId.tVoid);
                     msig.Add(Lang, false);
                     // The stream is sent with its expected type given explicitly; the property
                     // setters pass null in this position.
@@ -4413,7 +4414,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.VoidClassType);
+                    msig.SetReturnType(Connection, ClientTypeId.tVoid);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     msig.Add(Value, false);
@@ -4439,7 +4440,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VerfalldatumTageDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -4464,7 +4465,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VerfalldatumTageIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4489,7 +4490,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VerfalldatumTageLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -4515,7 +4516,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ZulieferantGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -4540,7 +4541,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheBinaryStream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("ZulieferantGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -4566,7 +4567,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ZulieferantGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -4591,7 +4592,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.CacheString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("ZulieferantGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -4616,7 +4617,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZulieferantIndexExists", msig);
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -4641,7 +4642,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheBoolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZulieferantIndexExists", msig);
@@ -4669,7 +4670,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZulieferantIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4695,7 +4696,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("ZulieferantSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4721,7 +4722,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(Connection, CacheType.ClassStatus);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("ZulieferantSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4746,7 +4747,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheInteger);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzsortierungDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -4771,7 +4772,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.ClassStatus);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzsortierungIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -4796,7 +4797,7 @@ namespace VelleLor
 
                 try
                 {
-                    msig.SetReturnType(conn, CacheType.CacheString);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzsortierungLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;

@@ -24,15 +24,15 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
 
         // The name, data type and number in each entry must match the server class. If a property
         // changes on either side, ValidateRuntimeMetaInfo no longer matches for this class.
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abzugstyp", (int)CacheDataType.OREF, 0, (long)5769));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnzahlJeGebinde", (int)CacheDataType.DECIMAL, 0, (long)50725));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikel", (int)CacheDataType.OREF, 0, (long)46620));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", (int)CacheDataType.STRING, 0, (long)1518));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Gebinde", (int)CacheDataType.OREF, 0, (long)16830));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mischposten", (int)CacheDataType.STRING, 0, (long)1518));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PositionsNr", (int)CacheDataType.INT, 0, (long)30524));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Qualitaet", (int)CacheDataType.OREF, 0, (long)34107));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VerarbArtikel", (int)CacheDataType.OREF, 0, (long)46620));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abzugstyp", (int)ClientTypeId.tObject, 0, (long)5769));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AnzahlJeGebinde", (int)ClientTypeId.tDecimal, 0, (long)50725));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikel", (int)ClientTypeId.tObject, 0, (long)46620));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", (int)ClientTypeId.tString, 0, (long)1518));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Gebinde", (int)ClientTypeId.tObject, 0, (long)16830));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mischposten", (int)ClientTypeId.tString, 0, (long)1518));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PositionsNr", (int)ClientTypeId.tInt, 0, (long)30524));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Qualitaet", (int)ClientTypeId.tObject, 0, (long)34107));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VerarbArtikel", (int)ClientTypeId.tObject, 0, (long)46620));
 
         // Every server method this class calls appears here with its checksum. The 58 entries
         // (lines 29 to 86) match the initial capacity of CheckSumMethodDict. A method added here
@@ -169,7 +169,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature info = Connection.GetMtdSignature();
                 try {
-                    info.SetReturnType(Connection, (int)CacheDataType.DECIMAL);
+                    info.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
                     GetPropertyS("AnzahlJeGebinde", info);
                     // The getter returns decimal, while AnzahlJeGebindeDisplayToLogical and
                     // AnzahlJeGebindeLogicalToDisplay work with double.
@@ -233,7 +233,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature info = Connection.GetMtdSignature();
                 try {
-                    info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                    info.SetReturnType(Connection, (int)ClientTypeId.tString);
                     GetPropertyS("Bemerkung", info);
                     return ((CacheStringReturnValue)(info.ReturnValue)).Value;
                 } finally {
@@ -295,7 +295,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature info = Connection.GetMtdSignature();
                 try {
-                    info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                    info.SetReturnType(Connection, (int)ClientTypeId.tString);
                     GetPropertyS("Mischposten", info);
                     return ((CacheStringReturnValue)(info.ReturnValue)).Value;
                 } finally {
@@ -330,7 +330,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature info = Connection.GetMtdSignature();
                 try {
-                    info.SetReturnType(Connection, (int)CacheDataType.INT);
+                    info.SetReturnType(Connection, (int)ClientTypeId.tInt);
                     GetPropertyS("PositionsNr", info);
                     return ((CacheIntReturnValue)(info.ReturnValue)).Value;
                 } finally {
@@ -427,7 +427,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.VOID);
+                info.SetReturnType(conn, (int)ClientTypeId.tVoid);
                 info.Add(id);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", info);
             } finally {
@@ -442,7 +442,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(concurrency);
                 info.Add(deletecount, true);
                 info.Add(instancecount, true);
@@ -468,7 +468,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(concurrency);
                 info.Add(deletecount, true);
                 info.Add(instancecount, true);
@@ -490,7 +490,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.INT);
+                info.SetReturnType(conn, (int)ClientTypeId.tInt);
                 info.Add(isclass);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", info);
                 return (((CacheIntReturnValue)(info.ReturnValue)).Value);
@@ -506,7 +506,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -524,7 +524,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(pStartId);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -539,7 +539,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(pStartId);
                 info.Add(pEndId);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", info);
@@ -555,7 +555,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(pStartId);
                 info.Add(pEndId);
                 info.Add(lockExtent);
@@ -574,7 +574,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 RunMethodS("AbzugstypGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -593,7 +593,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 info.Add(force);
                 RunMethodS("AbzugstypGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
@@ -610,7 +610,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 RunMethodS("AbzugstypGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -625,7 +625,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 info.Add(force);
                 RunMethodS("AbzugstypGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -643,7 +643,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(VelleLor.SD.Abzugstyp));
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", info);
                 return (((CacheBooleanReturnValue)(info.ReturnValue)).Value);
@@ -662,7 +662,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(VelleLor.SD.Abzugstyp));
                 info.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIndexExists", info);
@@ -682,7 +682,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugstypIsValid", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -699,7 +699,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newvalue);
                 RunMethodS("AbzugstypSetObject", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -716,7 +716,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newid);
                 RunMethodS("AbzugstypSetObjectId", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -732,7 +732,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.DOUBLE);
+                info.SetReturnType(conn, (int)ClientTypeId.tDouble);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeDisplayToLogical", info);
                 return (((CacheDoubleReturnValue)(info.ReturnValue)).Value);
@@ -748,7 +748,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeIsValid", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -764,7 +764,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STRING);
+                info.SetReturnType(conn, (int)ClientTypeId.tString);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeLogicalToDisplay", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -781,7 +781,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 RunMethodS("ArtikelGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -796,7 +796,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 info.Add(force);
                 RunMethodS("ArtikelGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
@@ -813,7 +813,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 RunMethodS("ArtikelGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -828,7 +828,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 info.Add(force);
                 RunMethodS("ArtikelGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -844,7 +844,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add(ArtikelOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelHasVerarbeitungen", info);
                 return (((CacheBooleanReturnValue)(info.ReturnValue)).Value);
@@ -860,7 +860,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(Artikel));
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", info);
                 return (((CacheBooleanReturnValue)(info.ReturnValue)).Value);
@@ -875,7 +875,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(Artikel));
                 info.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", info);
@@ -893,7 +893,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -910,7 +910,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newvalue);
                 RunMethodS("ArtikelSetObject", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -927,7 +927,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newid);
                 RunMethodS("ArtikelSetObjectId", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -943,7 +943,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STRING);
+                info.SetReturnType(conn, (int)ClientTypeId.tString);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -959,7 +959,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -975,7 +975,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STRING);
+                info.SetReturnType(conn, (int)ClientTypeId.tString);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -991,7 +991,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STRING);
+                info.SetReturnType(conn, (int)ClientTypeId.tString);
                 info.Add(Oid);
                 info.Add(ArtOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "CopyArtVerarb", info);
@@ -1009,7 +1009,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 RunMethodS("GebindeGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -1024,7 +1024,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 info.Add(force);
                 RunMethodS("GebindeGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
@@ -1041,7 +1041,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 RunMethodS("GebindeGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -1056,7 +1056,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 info.Add(force);
                 RunMethodS("GebindeGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -1072,7 +1072,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(VelleLor.SD.Gebinde));
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", info);
                 return (((CacheBooleanReturnValue)(info.ReturnValue)).Value);
@@ -1087,7 +1087,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(VelleLor.SD.Gebinde));
                 info.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", info);
@@ -1105,7 +1105,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIsValid", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1122,7 +1122,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newvalue);
                 RunMethodS("GebindeSetObject", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1139,7 +1139,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newid);
                 RunMethodS("GebindeSetObjectId", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1155,7 +1155,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STRING);
+                info.SetReturnType(conn, (int)ClientTypeId.tString);
                 info.Add(ArtikelOid);
                 info.Add(VerarbArtikel);
                 info.Add(QualitaetOid);
@@ -1176,7 +1176,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STRING);
+                info.SetReturnType(conn, (int)ClientTypeId.tString);
                 info.Add(ArtikelOid);
                 info.Add(VerarbArtikel);
                 info.Add(QualitaetOid);
@@ -1195,7 +1195,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.INT);
+                info.SetReturnType(conn, (int)ClientTypeId.tInt);
                 info.Add(ArtikelOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextPosNr", info);
                 return (((CacheIntReturnValue)(info.ReturnValue)).Value);
@@ -1211,7 +1211,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(K1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1226,7 +1226,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(K1);
                 info.Add(concurrency);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", info);
@@ -1243,7 +1243,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add(K1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", info);
                 return (((CacheBooleanReturnValue)(info.ReturnValue)).Value);
@@ -1262,7 +1262,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add(K1);
                 info.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", info);
@@ -1332,7 +1332,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STRING);
+                info.SetReturnType(conn, (int)ClientTypeId.tString);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MischpostenDisplayToLogical", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -1348,7 +1348,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MischpostenIsValid", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1364,7 +1364,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STRING);
+                info.SetReturnType(conn, (int)ClientTypeId.tString);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MischpostenLogicalToDisplay", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -1380,7 +1380,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add(PosNr);
                 info.Add(ArtikelOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrExists", info);
@@ -1397,7 +1397,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add((CacheObject)K1, conn, typeof(Artikel));
                 info.Add((CacheObject)K2, conn, typeof(Artikel));
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIdxDelete", info);
@@ -1413,7 +1413,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add((CacheObject)K1, conn, typeof(Artikel));
                 info.Add((CacheObject)K2, conn, typeof(Artikel));
                 info.Add(concurrency);
@@ -1431,7 +1431,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(Artikel));
                 info.Add((CacheObject)K2, conn, typeof(Artikel));
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIdxExists", info);
@@ -1447,7 +1447,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(Artikel));
                 info.Add((CacheObject)K2, conn, typeof(Artikel));
                 info.Add(id, true);
@@ -1523,7 +1523,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.INT);
+                info.SetReturnType(conn, (int)ClientTypeId.tInt);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", info);
                 return (((CacheIntReturnValue)(info.ReturnValue)).Value);
@@ -1539,7 +1539,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1555,7 +1555,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STRING);
+                info.SetReturnType(conn, (int)ClientTypeId.tString);
                 info.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -1572,7 +1572,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 RunMethodS("QualitaetGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -1587,7 +1587,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 info.Add(force);
                 RunMethodS("QualitaetGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
@@ -1604,7 +1604,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 RunMethodS("QualitaetGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -1619,7 +1619,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 info.Add(force);
                 RunMethodS("QualitaetGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -1635,7 +1635,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(VelleLor.SD.Qualitaetsklasse));
                 CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetIndexExists", info);
                 return (((CacheBooleanReturnValue)(info.ReturnValue)).Value);
@@ -1650,7 +1650,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(VelleLor.SD.Qualitaetsklasse));
                 info.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetIndexExists", info);
@@ -1668,7 +1668,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetIsValid", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1685,7 +1685,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newvalue);
                 RunMethodS("QualitaetSetObject", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1702,7 +1702,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newid);
                 RunMethodS("QualitaetSetObjectId", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1719,7 +1719,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 RunMethodS("VerarbArtikelGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -1734,7 +1734,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.BINARY);
+                info.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                 info.Add(force);
                 RunMethodS("VerarbArtikelGetObject", info);
                 return (((CacheBinaryReturnValue)(info.ReturnValue)).Value);
@@ -1751,7 +1751,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 RunMethodS("VerarbArtikelGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
             } finally {
@@ -1766,7 +1766,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STRING);
+                info.SetReturnType(Connection, (int)ClientTypeId.tString);
                 info.Add(force);
                 RunMethodS("VerarbArtikelGetObjectId", info);
                 return (((CacheStringReturnValue)(info.ReturnValue)).Value);
@@ -1782,7 +1782,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(Artikel));
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VerarbArtikelIndexExists", info);
                 return (((CacheBooleanReturnValue)(info.ReturnValue)).Value);
@@ -1797,7 +1797,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                info.SetReturnType(conn, (int)ClientTypeId.tBool);
                 info.Add((CacheObject)K1, conn, typeof(Artikel));
                 info.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VerarbArtikelIndexExists", info);
@@ -1815,7 +1815,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = conn.GetMtdSignature();
             try {
-                info.SetReturnType(conn, (int)CacheDataType.STATUS);
+                info.SetReturnType(conn, (int)ClientTypeId.tStatus);
                 info.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VerarbArtikelIsValid", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1832,7 +1832,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newvalue);
                 RunMethodS("VerarbArtikelSetObject", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);
@@ -1849,7 +1849,7 @@ public class ArtVerarb : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature info = Connection.GetMtdSignature();
             try {
-                info.SetReturnType(Connection, (int)CacheDataType.STATUS);
+                info.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                 info.Add(newid);
                 RunMethodS("VerarbArtikelSetObjectId", info);
                 return (((CacheStatusReturnValue)(info.ReturnValue)).Value);

@@ -7,11 +7,6 @@ namespace VelleLor
     CachePersistent
   {
     #region Definitions
-    /// <summary>
-    /// Every class method below sends this name to the server as the target class. It has to match
-    /// the server class exactly, or each static call is addressed to the wrong class.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Artikel";
     #endregion
     #region Properties
     /// <summary>
@@ -704,7 +699,7 @@ namespace VelleLor
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, ClientTypeId.tNull);
+          args.SetReturnType(conn, ClientTypeId.tVoid);
           args.Add(id, false);
           RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
         } finally {

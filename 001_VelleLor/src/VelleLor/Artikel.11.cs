@@ -8,13 +8,6 @@ namespace VelleLor {
 public partial class Artikel : CachePersistent
 {
 
-  /// <summary>
-  /// This hides the base constant so that code reading ServerClassName through this type gets this
-  /// class's server name. It must match the literal passed to RunClassMethodS in the static methods
-  /// below, or those calls and this name would point at different server classes.
-  /// </summary>
-  public new const string ServerClassName = "VelleLor.Artikel";
-
 
 #region serverMethods
 /// <summary>Method <code>VelleLor.Artikel.AbzugstypArtikelbezGetObject</code><br>Object server method of the class</summary>

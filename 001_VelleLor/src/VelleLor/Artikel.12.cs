@@ -5,11 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
 {
-    /// <summary>
-    /// The server class every static call targets; it has to match the class name on the server
-    /// exactly, or every RunClassMethodS call in this file fails by name lookup.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Artikel";
 
     /// <summary>
     /// Asks the server to validate an Aktionspreis value and returns its status, not a bool. A
@@ -33,7 +28,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             {
                 // The return type must be set before any argument is added. The cast after the
                 // call must match it; here Status maps to CacheStatusReturnValue.
-                sig.SetReturnType( conn, CacheOdbcType.Status );
+                sig.SetReturnType( conn, ClientTypeId.tStatus );
                 sig.Add( _argument1, false );
 
                 // Runs the server class method by name. If the server throws, the return cast
@@ -67,7 +62,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
 
                 RunMethodS( "AktionspreisKopfGetObject",  sig);
 
@@ -93,7 +88,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
                 sig.Add( force, false );
 
                 RunMethodS( "AktionspreisKopfGetObject",  sig);
@@ -120,7 +115,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
 
                 RunMethodS( "AktionspreisKopfGetObjectId",  sig);
 
@@ -142,7 +137,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
                 sig.Add( force, false );
 
                 RunMethodS( "AktionspreisKopfGetObjectId",  sig);
@@ -168,7 +163,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-                sig.SetReturnType( conn, CacheOdbcType.Status );
+                sig.SetReturnType( conn, ClientTypeId.tStatus );
                 sig.Add( value, false );
 
                 RunClassMethodS( conn, ServerClassName, "AktionspreisKopfIsValid",  sig);
@@ -194,7 +189,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-                sig.SetReturnType( conn, CacheOdbcType.VarChar );
+                sig.SetReturnType( conn, ClientTypeId.tString );
                 // The double is sent as given, so the server sees the value without any rounding
                 // on this side.
                 sig.Add( _argument1, false );
@@ -223,7 +218,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
 
                 RunMethodS( "AlternativArtikelGetObject",  sig);
 
@@ -245,7 +240,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
                 sig.Add( force, false );
 
                 RunMethodS( "AlternativArtikelGetObject",  sig);
@@ -268,7 +263,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
 
                 RunMethodS( "AlternativArtikelGetObjectId",  sig);
 
@@ -290,7 +285,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
                 sig.Add( force, false );
 
                 RunMethodS( "AlternativArtikelGetObjectId",  sig);
@@ -316,7 +311,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-                sig.SetReturnType( conn, CacheOdbcType.Bit );
+                sig.SetReturnType( conn, ClientTypeId.tBool );
                 // Both keys are passed as Artikel objects through the connection, so they must
                 // belong to the same conn that is locked here.
                 sig.Add( K1, conn, typeof( Artikel ), false );
@@ -345,7 +340,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-                sig.SetReturnType( conn, CacheOdbcType.Bit );
+                sig.SetReturnType( conn, ClientTypeId.tBool );
                 sig.Add( K1, conn, typeof( Artikel ), false );
                 sig.Add( K2, conn, typeof( Artikel ), false );
                 // The true flag sends id by reference, so the server can write the matching index
@@ -376,7 +371,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-                sig.SetReturnType( conn, CacheOdbcType.Status );
+                sig.SetReturnType( conn, ClientTypeId.tStatus );
                 sig.Add( value, false );
 
                 RunClassMethodS( conn, ServerClassName, "AlternativArtikelIsValid",  sig);
@@ -403,7 +398,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Status );
+                sig.SetReturnType( Connection, ClientTypeId.tStatus );
                 sig.Add( newvalue, false );
 
                 RunMethodS( "AlternativArtikelSetObject",  sig);
@@ -430,7 +425,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Status );
+                sig.SetReturnType( Connection, ClientTypeId.tStatus );
                 sig.Add( newid, false );
 
                 RunMethodS( "AlternativArtikelSetObjectId",  sig);
@@ -457,7 +452,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
 
                 RunMethodS( "AlternativenGetObject",  sig);
 
@@ -479,7 +474,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
                 sig.Add( force, false );
 
                 RunMethodS( "AlternativenGetObject",  sig);
@@ -502,7 +497,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
 
                 RunMethodS( "AlternativenGetObjectId",  sig);
 
@@ -524,7 +519,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
                 sig.Add( force, false );
 
                 RunMethodS( "AlternativenGetObjectId",  sig);
@@ -550,7 +545,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-                sig.SetReturnType( conn, CacheOdbcType.Status );
+                sig.SetReturnType( conn, ClientTypeId.tStatus );
                 sig.Add( value, false );
 
                 RunClassMethodS( conn, ServerClassName, "AlternativenIsValid",  sig);
@@ -577,7 +572,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
 
                 RunMethodS( "AnbauvereinbarungDetailGetObject",  sig);
 
@@ -599,7 +594,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
                 sig.Add( force, false );
 
                 RunMethodS( "AnbauvereinbarungDetailGetObject",  sig);
@@ -622,7 +617,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
 
                 RunMethodS( "AnbauvereinbarungDetailGetObjectId",  sig);
 
@@ -644,7 +639,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
                 sig.Add( force, false );
 
                 RunMethodS( "AnbauvereinbarungDetailGetObjectId",  sig);
@@ -670,7 +665,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-                sig.SetReturnType( conn, CacheOdbcType.Status );
+                sig.SetReturnType( conn, ClientTypeId.tStatus );
                 sig.Add( value, false );
 
                 RunClassMethodS( conn, ServerClassName, "AnbauvereinbarungDetailIsValid",  sig);
@@ -697,7 +692,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
 
                 RunMethodS( "AnbruchProdArtikelGetObject",  sig);
 
@@ -719,7 +714,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
                 sig.Add( force, false );
 
                 RunMethodS( "AnbruchProdArtikelGetObject",  sig);
@@ -742,7 +737,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
 
                 RunMethodS( "AnbruchProdArtikelGetObjectId",  sig);
 
@@ -764,7 +759,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
                 sig.Add( force, false );
 
                 RunMethodS( "AnbruchProdArtikelGetObjectId",  sig);
@@ -789,7 +784,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-                sig.SetReturnType( conn, CacheOdbcType.Status );
+                sig.SetReturnType( conn, ClientTypeId.tStatus );
                 sig.Add( value, false );
 
                 RunClassMethodS( conn, ServerClassName, "AnbruchProdArtikelIsValid",  sig);
@@ -816,7 +811,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
 
                 RunMethodS( "AnbruchProdUrsprungGetObject",  sig);
 
@@ -838,7 +833,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.Binary );
+                sig.SetReturnType( Connection, ClientTypeId.tBinary );
                 sig.Add( force, false );
 
                 RunMethodS( "AnbruchProdUrsprungGetObject",  sig);
@@ -861,7 +856,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
 
                 RunMethodS( "AnbruchProdUrsprungGetObjectId",  sig);
 
@@ -883,7 +878,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType( Connection, CacheOdbcType.VarChar );
+                sig.SetReturnType( Connection, ClientTypeId.tString );
                 sig.Add( force, false );
 
                 RunMethodS( "AnbruchProdUrsprungGetObjectId",  sig);
@@ -909,7 +904,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
             CacheMethodSignature sig = conn.GetMtdSignature();
             try
             {
-                sig.SetReturnType( conn, CacheOdbcType.Status );
+                sig.SetReturnType( conn, ClientTypeId.tStatus );
                 sig.Add( value, false );
 
                 RunClassMethodS( conn, ServerClassName, "AnbruchProdUrsprungIsValid",  sig);

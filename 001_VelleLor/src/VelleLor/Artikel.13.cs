@@ -3,7 +3,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 namespace VelleLor {
    public partial class Artikel : CachePersistent {
-      public const string ServerClassName = "VelleLor.Artikel";
       public virtual CacheStatus ArtInfoTypSetObjectId( string newid ) {
          try {
             // Every call locks the connection for its whole round trip because the method
@@ -390,7 +389,7 @@ namespace VelleLor {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mthdsig = conn.GetMtdSignature();
             try {
-               mthdsig.SetReturnType( conn, ClientTypeId.tBoolean );
+               mthdsig.SetReturnType( conn, ClientTypeId.tBool );
                mthdsig.Add( _argument1, false );
                RunClassMethodS( conn, ServerClassName, "ArtikelAktivDisplayToLogical", mthdsig );
                return ( (CacheBooleanReturnValue)mthdsig.ReturnValue ).Value;
@@ -740,7 +739,7 @@ namespace VelleLor {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mthdsig = conn.GetMtdSignature();
             try {
-               mthdsig.SetReturnType( conn, ClientTypeId.tBoolean );
+               mthdsig.SetReturnType( conn, ClientTypeId.tBool );
                mthdsig.Add( K1, false );
                RunClassMethodS( conn, ServerClassName, "ArtikelIdIndexExists", mthdsig );
                return ( (CacheBooleanReturnValue)mthdsig.ReturnValue ).Value;
@@ -764,7 +763,7 @@ namespace VelleLor {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mthdsig = conn.GetMtdSignature();
             try {
-               mthdsig.SetReturnType( conn, ClientTypeId.tBoolean );
+               mthdsig.SetReturnType( conn, ClientTypeId.tBool );
                mthdsig.Add( K1, false );
                mthdsig.Add( id, true );
                RunClassMethodS( conn, ServerClassName, "ArtikelIdIndexExists", mthdsig );

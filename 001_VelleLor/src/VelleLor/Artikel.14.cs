@@ -8,13 +8,7 @@ namespace VelleLor {
     /// Client proxy for the server class named in ServerClassName; every member forwards one call
     /// to the server method of the same name over the connection and returns the converted result.
     /// </summary>
-    public class Artikel : CachePersistent {
-        
-        /// <summary>
-        /// Must match the server class name exactly, since every static call below resolves the
-        /// server method through this string.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Artikel";
+    public partial class Artikel : CachePersistent {
         
         /// <summary>
         /// Opens the product by the ArtikelId index key; sc carries the server status back, and the

@@ -1074,12 +1074,6 @@ public partial class Artikel : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-
-	/// <summary>
-	/// Every class method above uses this name for dispatch, so it must match the server class
-	/// exactly.
-	/// </summary>
-	public const string ServerClassName = "VelleLor.Artikel";
 }
 
 }

@@ -6,11 +6,6 @@ namespace VelleLor
 {
 	public partial class Artikel : CachePersistent
 	{
-		/// <summary>
-		/// The server class that all the static calls in this file are run against. Renaming it
-		/// here breaks every class method call, with no error until run time.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Artikel";
 
 		/// <summary>
 		/// Instance methods like this one act on the object already open on the server through

@@ -5,11 +5,6 @@ namespace VelleLor
 
    public partial class Artikel : CachePersistent
    {
-      /// <summary>
-      /// The static wrappers below send this name as the target class of each server call, so it
-      /// must match the server class name exactly or every call fails.
-      /// </summary>
-      public const string ServerClassName = "VelleLor.Artikel";
 
       #region Static constructors and methods.
 

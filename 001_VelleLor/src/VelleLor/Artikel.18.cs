@@ -9,10 +9,6 @@ namespace VelleLor
   public partial class Artikel : CachePersistent
   {
     /// <summary>
-    /// CacheClassname is VelleLor.Artikel
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Artikel";
-    /// <summary>
     /// Fetches the linked object for this article as a byte array. Every member here follows the
     /// same pattern: lock the connection, fill its method signature, run the server method, read
     /// the result, then clear and post-process before releasing the lock.

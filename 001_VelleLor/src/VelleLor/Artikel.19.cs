@@ -2,10 +2,6 @@ namespace VelleLor
 {
 public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
 {
-/// <summary>
-/// Server class that every static class-method call here is sent to.
-/// </summary>
-public const string ServerClassName = "VelleLor.Artikel";
 
 public virtual byte[] ErntemeldungGetObject ()
 {

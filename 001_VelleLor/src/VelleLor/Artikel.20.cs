@@ -6,8 +6,6 @@ namespace VelleLor
 {
     public partial class Artikel : CachePersistent
     {
-        /// <summary>data storage class name for server-side method invocations</summary>
-        public const string ServerClassName = "VelleLor.Artikel";
 
         #region Method invocations
         /// <summary>

@@ -6,11 +6,6 @@ namespace VelleLor
   public partial class Artikel : CachePersistent
   {
     /// <summary>
-    /// Hides the base constant with new so this proxy names the exact server class that the static
-    /// class-method calls below also target.
-    /// </summary>
-    public new const string ServerClassName = "VelleLor.Artikel";
-    /// <summary>
     /// Returns the serialized linked main article as bytes. force is passed through unchanged, and
     /// a null force is sent as a null argument rather than being omitted.
     /// </summary>
@@ -30,7 +25,7 @@ namespace VelleLor
         {
           // The return type must be declared before RunMethodS so the provider knows to build a
           // CacheBinaryReturnValue; the cast below depends on it.
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tByteArray);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           base.RunMethodS("HauptArtikelGetObject", signature);
           return ((CacheBinaryReturnValue) (signature.ReturnValue)).Value;
@@ -57,7 +52,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tWString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           base.RunMethodS("HauptArtikelGetObjectId", signature);
           return ((CacheStringReturnValue) (signature.ReturnValue)).Value;
         }
@@ -77,7 +72,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tWString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add(force, false);
           base.RunMethodS("HauptArtikelGetObjectId", signature);
           return ((CacheStringReturnValue) (signature.ReturnValue)).Value;
@@ -102,7 +97,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tBool);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           // The type argument tells the provider how to marshal the reference; it must match the
           // server-side key type, or the call fails to bind.
           signature.Add(K1, conn, typeof(VelleLor.Artikel), false);
@@ -125,7 +120,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tBool);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, conn, typeof(VelleLor.Artikel), false);
           signature.Add(K2, conn, typeof(VelleLor.Artikel), false);
           // Passed by reference (true) so the server can fill it; the value sent in is whatever
@@ -157,7 +152,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "HauptArtikelIsValid", signature);
           return ((CacheStatusReturnValue) (signature.ReturnValue)).Value;
@@ -182,7 +177,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newvalue, false);
           base.RunMethodS("HauptArtikelSetObject", signature);
           return ((CacheStatusReturnValue) (signature.ReturnValue)).Value;
@@ -203,7 +198,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newid, false);
           base.RunMethodS("HauptArtikelSetObjectId", signature);
           return ((CacheStatusReturnValue) (signature.ReturnValue)).Value;
@@ -224,7 +219,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tByteArray);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           base.RunMethodS("HerkunftGetObject", signature);
           return ((CacheBinaryReturnValue) (signature.ReturnValue)).Value;
         }
@@ -244,7 +239,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tByteArray);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           base.RunMethodS("HerkunftGetObject", signature);
           return ((CacheBinaryReturnValue) (signature.ReturnValue)).Value;
@@ -265,7 +260,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tWString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           base.RunMethodS("HerkunftGetObjectId", signature);
           return ((CacheStringReturnValue) (signature.ReturnValue)).Value;
         }
@@ -285,7 +280,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tWString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add(force, false);
           base.RunMethodS("HerkunftGetObjectId", signature);
           return ((CacheStringReturnValue) (signature.ReturnValue)).Value;
@@ -309,7 +304,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tBool);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, conn, typeof(VelleLor.SD.Herkunft), false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "HerkunftIndexExists", signature);
           return ((CacheBooleanReturnValue) (signature.ReturnValue)).Value;
@@ -329,7 +324,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tBool);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, conn, typeof(VelleLor.SD.Herkunft), false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "HerkunftIndexExists", signature);
@@ -353,7 +348,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "HerkunftIsValid", signature);
           return ((CacheStatusReturnValue) (signature.ReturnValue)).Value;
@@ -374,7 +369,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newvalue, false);
           base.RunMethodS("HerkunftSetObject", signature);
           return ((CacheStatusReturnValue) (signature.ReturnValue)).Value;
@@ -395,7 +390,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newid, false);
           base.RunMethodS("HerkunftSetObjectId", signature);
           return ((CacheStatusReturnValue) (signature.ReturnValue)).Value;
@@ -421,7 +416,7 @@ namespace VelleLor
         {
           // Declared as Int64 to match the long? result; a narrower return type would make the
           // CacheIntReturnValue cast below fail.
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tInt64);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "HerkunftsartDisplayToLogical", signature);
           return ((CacheIntReturnValue) (signature.ReturnValue)).Value;
@@ -445,7 +440,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "HerkunftsartIsValid", signature);
           return ((CacheStatusReturnValue) (signature.ReturnValue)).Value;
@@ -468,7 +463,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tWString);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "HerkunftsartLogicalToDisplay", signature);
           return ((CacheStringReturnValue) (signature.ReturnValue)).Value;
@@ -492,7 +487,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "IDKEYDelete", signature);
           return ((CacheStatusReturnValue) (signature.ReturnValue)).Value;
@@ -515,7 +510,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           signature.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "IDKEYDelete", signature);
@@ -540,7 +535,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tBool);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "IDKEYExists", signature);
           return ((CacheBooleanReturnValue) (signature.ReturnValue)).Value;
@@ -560,7 +555,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tBool);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "IDKEYExists", signature);
@@ -666,7 +661,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tByteArray);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           base.RunMethodS("InactiveArticlesWebGetObject", signature);
           return ((CacheBinaryReturnValue) (signature.ReturnValue)).Value;
         }
@@ -686,7 +681,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tByteArray);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           base.RunMethodS("InactiveArticlesWebGetObject", signature);
           return ((CacheBinaryReturnValue) (signature.ReturnValue)).Value;
@@ -707,7 +702,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tWString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           base.RunMethodS("InactiveArticlesWebGetObjectId", signature);
           return ((CacheStringReturnValue) (signature.ReturnValue)).Value;
         }
@@ -727,7 +722,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tWString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add(force, false);
           base.RunMethodS("InactiveArticlesWebGetObjectId", signature);
           return ((CacheStringReturnValue) (signature.ReturnValue)).Value;
@@ -747,7 +742,7 @@ namespace VelleLor
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheReturnTypeEnum.m_tStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "InactiveArticlesWebIsValid", signature);
           return ((CacheStatusReturnValue) (signature.ReturnValue)).Value;
@@ -768,7 +763,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tByteArray);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           base.RunMethodS("InhaltGetObject", signature);
           return ((CacheBinaryReturnValue) (signature.ReturnValue)).Value;
         }
@@ -788,7 +783,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tByteArray);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           base.RunMethodS("InhaltGetObject", signature);
           return ((CacheBinaryReturnValue) (signature.ReturnValue)).Value;
@@ -809,7 +804,7 @@ namespace VelleLor
         CacheMethodSignature signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CacheReturnTypeEnum.m_tWString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           base.RunMethodS("InhaltGetObjectId", signature);
           return ((CacheStringReturnValue) (signature.ReturnValue)).Value;
         }

@@ -34,7 +34,7 @@ namespace VelleLor
         {
           // The declared return type must match the cast below. If they differ, the cast fails at
           // run time, not at compile time.
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tString);
           // Arguments are positional. The order of Add calls must match the parameter order of the
           // server method.
           mtdArgs.Add(force, false);
@@ -73,7 +73,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PInteger);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tBool);
           // The Inhalt object is passed with its declared type so the provider can marshal it as
           // an object reference, not as a plain value.
           mtdArgs.Add(K1, conn, typeof(VelleLor.SD.Inhalt), false);
@@ -105,7 +105,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PInteger);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tBool);
           mtdArgs.Add(K1, conn, typeof(VelleLor.SD.Inhalt), false);
           // The id is added with the by-reference flag set, so the server can write into it. It
           // must stay the second argument because the read-back below uses index 1. Index 0 is K1.
@@ -142,7 +142,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           mtdArgs.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InhaltIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -174,7 +174,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdArgs.Add(newvalue, false);
           RunMethodS("InhaltSetObject", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -206,7 +206,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdArgs.Add(newid, false);
           RunMethodS("InhaltSetObjectId", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -238,7 +238,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PInteger);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tBool);
           // The stream is passed as an object reference with its declared type, not as copied
           // bytes.
           mtdArgs.Add(Stream, Connection, typeof(CacheBinaryStream), false);
@@ -276,7 +276,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PObject);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("InventarArtikelGetObject", mtdArgs);
           return ((CacheBinaryReturnValue)mtdArgs.ReturnValue).Value;
         }
@@ -303,7 +303,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PObject);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdArgs.Add(force, false);
           RunMethodS("InventarArtikelGetObject", mtdArgs);
           return ((CacheBinaryReturnValue)mtdArgs.ReturnValue).Value;
@@ -335,7 +335,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("InventarArtikelGetObjectId", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
         }
@@ -362,7 +362,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tString);
           mtdArgs.Add(force, false);
           RunMethodS("InventarArtikelGetObjectId", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
@@ -393,7 +393,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           mtdArgs.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarArtikelIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -424,7 +424,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PNumber);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tDouble);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarBestandDisplayToLogical", mtdArgs);
           return ((CacheDoubleReturnValue)mtdArgs.ReturnValue).Value;
@@ -455,7 +455,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarBestandIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -486,7 +486,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tString);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarBestandLogicalToDisplay", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
@@ -517,7 +517,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PNumber);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tDouble);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarBewertungspreisDisplayToLogical", mtdArgs);
           return ((CacheDoubleReturnValue)mtdArgs.ReturnValue).Value;
@@ -544,7 +544,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarBewertungspreisIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -574,7 +574,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tString);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarBewertungspreisLogicalToDisplay", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
@@ -604,7 +604,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PNumber);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tDouble);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarLagerberichtigungDisplayToLogical", mtdArgs);
           return ((CacheDoubleReturnValue)mtdArgs.ReturnValue).Value;
@@ -631,7 +631,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarLagerberichtigungIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -661,7 +661,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tString);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InventarLagerberichtigungLogicalToDisplay", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
@@ -692,7 +692,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tString);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KaliberDisplayToLogical", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
@@ -722,7 +722,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KaliberIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -749,7 +749,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tString);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KaliberLogicalToDisplay", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
@@ -780,7 +780,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PInteger);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tBool);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeinEinkaufsartikelDisplayToLogical", mtdArgs);
           return ((CacheBooleanReturnValue)mtdArgs.ReturnValue).Value;
@@ -811,7 +811,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeinEinkaufsartikelIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
         }
@@ -840,7 +840,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeinEinkaufsartikelIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -870,7 +870,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tString);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KeinEinkaufsartikelLogicalToDisplay", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
@@ -901,7 +901,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PObject);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("KonditionenGetObject", mtdArgs);
           return ((CacheBinaryReturnValue)mtdArgs.ReturnValue).Value;
         }
@@ -928,7 +928,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PObject);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdArgs.Add(force, false);
           RunMethodS("KonditionenGetObject", mtdArgs);
           return ((CacheBinaryReturnValue)mtdArgs.ReturnValue).Value;
@@ -959,7 +959,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("KonditionenGetObjectId", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
         }
@@ -986,7 +986,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = Connection.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(Connection, internalPM.PMTypes.PString);
+          mtdArgs.SetReturnType(Connection, ClientTypeId.tString);
           mtdArgs.Add(force, false);
           RunMethodS("KonditionenGetObjectId", mtdArgs);
           return ((CacheStringReturnValue)mtdArgs.ReturnValue).Value;
@@ -1016,7 +1016,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           mtdArgs.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KonditionenIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
@@ -1047,7 +1047,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PInteger);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tBool);
           mtdArgs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontingentArtikelDisplayToLogical", mtdArgs);
           return ((CacheBooleanReturnValue)mtdArgs.ReturnValue).Value;
@@ -1078,7 +1078,7 @@ namespace VelleLor
         CacheMethodSignature mtdArgs = conn.GetMtdSignature();
         try
         {
-          mtdArgs.SetReturnType(conn, internalPM.PMTypes.PStatus);
+          mtdArgs.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontingentArtikelIsValid", mtdArgs);
           return ((CacheStatusReturnValue)mtdArgs.ReturnValue).Value;
         }

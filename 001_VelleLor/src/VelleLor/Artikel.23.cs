@@ -6,11 +6,6 @@ namespace VelleLor
 {
 	public partial class Artikel : CachePersistent 
 	{
-		/// <summary>
-		/// Every class-method call in this file names this server class. It must equal the
-		/// server-side class name exactly, or each static call is sent to the wrong class.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Artikel";
 	
 		/// <summary>
 		/// Validates a value for the KontingentArtikel property by running the class method on the

@@ -9,11 +9,6 @@ namespace VelleLor
 
     public partial class Artikel : CachePersistent 
     {
-        /// <summary>
-        /// Every call in this class addresses the server class by this exact name, so it must match
-        /// the server-side class name character for character.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Artikel";
 
 ///<summary>
 ///Validate incoming value.

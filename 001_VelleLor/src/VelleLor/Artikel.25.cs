@@ -7,12 +7,6 @@ namespace VelleLor
 {
     public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// <summary>
-        /// Every member of this class forwards to a server method of the same name on
-        /// VelleLor.Artikel. Static calls are resolved by this string at run time, so it must
-        /// match the server class name exactly; a mismatch only shows up when a call is made.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Artikel";
 
         /// <summary>
         /// Asks the server whether a text value is acceptable for LagerVerfuegbarGeb and returns

@@ -8,7 +8,6 @@ namespace VelleLor
 {
   public partial class Artikel : CachePersistent
   {
-    public const string ServerClassName = "VelleLor.Artikel";
 
     /// <summary>
     /// These codes tell the client library how to decode each server result. Each one is paired
@@ -20,22 +19,6 @@ namespace VelleLor
     private const int ReturnTypeString = 4;
     private const int ReturnTypeStatus = 5;
     private const int ReturnTypeBoolean = 9;
-
-    /// <summary>
-    /// Every get and set goes through to the server-side object accessors, so reading this property
-    /// repeatedly costs one round trip each time.
-    /// </summary>
-    public virtual Marge Marge
-    {
-      get
-      {
-        return Marge_GetObject();
-      }
-      set
-      {
-        Marge_SetObject(value);
-      }
-    }
 
     /// <summary>
     /// Converts a display string into the stored price on the server. Only the server's conversion

@@ -7,8 +7,6 @@ namespace VelleLor
   ///<remarks>This class represents the persistent class <c>VelleLor.Artikel</c>.</remarks>
   public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
   {
-    ///<remarks>The name of this class on the database is <c>VelleLor.Artikel</c>.</remarks>
-    public const string ServerClassName = "VelleLor.Artikel";
 
     ///<summary>Invokes the ClassMethod <c>MinMargeDisplayToLogical</c>.</summary>
     public static double? MinMargeDisplayToLogical(CacheConnection conn, string _argument1)

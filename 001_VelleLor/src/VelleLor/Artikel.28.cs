@@ -6,10 +6,6 @@ namespace VelleLor
 {
 	public partial class Artikel : CachePersistent
 	{
-		/// <summary>
-		/// The extent name
-		/// </summary>
-		public new const string ServerClassName = "VelleLor.Artikel";
 
 		/// <summary>
 		/// Static class method, so no instance is needed and no connection check runs here. The
@@ -39,7 +35,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.BOOLEAN);
+					_signature.SetReturnType(conn, ClientTypeId.tBool);
 					// The order of the Add calls fixes the argument positions, so K1 is argument 0
 					// and id is argument 1.
 					_signature.Add(K1, conn, typeof(FenreRa.SD.Mwst), false);
@@ -103,7 +99,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STATUS);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// A single by-value argument, so the server cannot change value.
 					_signature.Add(value, false);
 
@@ -162,7 +158,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STATUS);
+					_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 
 					// The array is passed by value, so a change on the server is not seen in
 					// newvalue.
@@ -219,7 +215,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STATUS);
+					_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 
 					// Only argument, so its position is 0.
 					_signature.Add(newid, false);
@@ -272,7 +268,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STRING);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 
 					// add method argument
 					_signature.Add(_argument1, false);
@@ -324,7 +320,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STATUS);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// add method argument
 					_signature.Add(_argument1, false);
 
@@ -378,7 +374,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STRING);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 
 					// add method argument
 					_signature.Add(_argument1, false);
@@ -482,7 +478,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// re-direct the method call
 					RunMethodS("PaletteGetObject", _signature);
@@ -526,7 +522,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// force is passed by value, and its nullable value is handed on as given.
 					_signature.Add(force, false);
@@ -573,7 +569,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// re-direct the method call
 					RunMethodS("PaletteGetObjectId", _signature);
@@ -616,7 +612,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// force is passed by value.
 					_signature.Add(force, false);
@@ -664,7 +660,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STATUS);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Passed by value as argument 0.
 					_signature.Add(value, false);
 
@@ -720,7 +716,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STATUS);
+					_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 
 					// Passed by value.
 					_signature.Add(newvalue, false);
@@ -772,7 +768,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STATUS);
+					_signature.SetReturnType(Connection, ClientTypeId.tStatus);
 
 					// Passed by value.
 					_signature.Add(newid, false);
@@ -822,7 +818,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// re-direct the method call
 					RunMethodS("ParzelleArtGetObject", _signature);
@@ -865,7 +861,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// force is passed by value.
 					_signature.Add(force, false);
@@ -912,7 +908,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// re-direct the method call
 					RunMethodS("ParzelleArtGetObjectId", _signature);
@@ -955,7 +951,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// force is passed by value.
 					_signature.Add(force, false);
@@ -1002,7 +998,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STATUS);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Passed by value.
 					_signature.Add(value, false);
 
@@ -1056,7 +1052,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STRING);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 
 					// add method argument
 					_signature.Add(_argument1, false);
@@ -1108,7 +1104,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STATUS);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// add method argument
 					_signature.Add(_argument1, false);
 
@@ -1162,7 +1158,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STRING);
+					_signature.SetReturnType(conn, ClientTypeId.tString);
 
 					// add method argument
 					_signature.Add(_argument1, false);
@@ -1214,7 +1210,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// re-direct the method call
 					RunMethodS("PlanungBerArtikelGetObject", _signature);
@@ -1257,7 +1253,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// force is passed by value.
 					_signature.Add(force, false);
@@ -1304,7 +1300,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// re-direct the method call
 					RunMethodS("PlanungBerArtikelGetObjectId", _signature);
@@ -1347,7 +1343,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// force is passed by value.
 					_signature.Add(force, false);
@@ -1394,7 +1390,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STATUS);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Passed by value.
 					_signature.Add(value, false);
 
@@ -1447,7 +1443,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// re-direct the method call
 					RunMethodS("PlanungEffArtikelGetObject", _signature);
@@ -1490,7 +1486,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// force is passed by value.
 					_signature.Add(force, false);
@@ -1537,7 +1533,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// re-direct the method call
 					RunMethodS("PlanungEffArtikelGetObjectId", _signature);
@@ -1580,7 +1576,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// force is passed by value.
 					_signature.Add(force, false);
@@ -1627,7 +1623,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(conn, CacheReturnValue.STATUS);
+					_signature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Passed by value.
 					_signature.Add(value, false);
 
@@ -1680,7 +1676,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// re-direct the method call
 					RunMethodS("PlanungEkArtikelGetObject", _signature);
@@ -1723,7 +1719,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.BINARY);
+					_signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					// force is passed by value.
 					_signature.Add(force, false);
@@ -1770,7 +1766,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// re-direct the method call
 					RunMethodS("PlanungEkArtikelGetObjectId", _signature);
@@ -1813,7 +1809,7 @@ namespace VelleLor
 				try
 				{
 					// Setting up signature
-					_signature.SetReturnType(Connection, CacheReturnValue.STRING);
+					_signature.SetReturnType(Connection, ClientTypeId.tString);
 
 					// force is passed by value.
 					_signature.Add(force, false);

@@ -3,12 +3,6 @@ using InterSystems.Data.CacheTypes;
 namespace VelleLor{
  
 public partial class Artikel : CachePersistent{
-
-/// <summary>
-/// Name of the server class that every static call below is sent to; it must match the server class
-/// exactly, or each RunClassMethodS call misses its target.
-/// </summary>
-public new const string ServerClassName = "VelleLor.Artikel";
 /// <summary>
 /// Asks the server whether a string is an acceptable value for PlanungEkArtikel and returns the
 /// server's status without interpreting it. It is static and needs no open object, only a

@@ -8,8 +8,6 @@ namespace VelleLor
     /// SERVER-SIDE CLASS NAME "VelleLor.Artikel"
     public partial class Artikel : CachePersistent
     {
-        /// Server-side class name for this object.
-        public const string ServerClassName = "VelleLor.Artikel";
         
         public static System.Nullable<double> PreiseinheitDisplayToLogical(CacheConnection conn, string _argument1)
         {

@@ -6,13 +6,6 @@ namespace VelleLor {
     public partial class Artikel : CachePersistent {
         
         /// <summary>
-        /// Static methods pass this name to RunClassMethodS to find the server class. It must equal
-        /// the server-side class name exactly, or every class-method call in this file targets the
-        /// wrong class.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Artikel";
-        
-        /// <summary>
         /// Sets the linked product group from its serialized form. The byte array is passed as a
         /// single by-value argument, and the server's status comes back as the result.
         /// </summary>

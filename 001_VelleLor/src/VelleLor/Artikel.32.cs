@@ -7,7 +7,6 @@ namespace VelleLor
     
     public partial class Artikel : CachePersistent
     {
-        public const string ServerClassName = "VelleLor.Artikel";
         
         /// <summary>
         /// Every proxy method here takes a lock on the shared connection for its whole round trip,

@@ -7,8 +7,6 @@ namespace VelleLor
 {
 	public partial class Artikel : CachePersistent
 	{
-		/// <summary>Get the class name on the server side; needed for the Open method call.</summary>
-		public const string ServerClassName = "VelleLor.Artikel";
 
 		/// <summary> Calls the StatistikGruppeIndexExists class method.</summary>
 		public static System.Nullable<bool> StatistikGruppeIndexExists(CacheConnection conn, VelleLor.SD.StatGrp K1)
@@ -30,7 +28,7 @@ namespace VelleLor
 				{
 					// The return type must be declared before the call. It must match the cast to
 					// CacheBooleanReturnValue below, or that cast throws.
-					_targs.SetReturnType(conn,CacheMetaData.XSDBOOLEAN);
+					_targs.SetReturnType(conn,ClientTypeId.tBool);
 					// The K1 object goes to the server by value; the last argument false marks it
 					// as not passed by reference.
 					_targs.Add(K1, conn, typeof(VelleLor.SD.StatGrp),false);
@@ -60,7 +58,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDBOOLEAN);
+					_targs.SetReturnType(conn,ClientTypeId.tBool);
 					_targs.Add(K1, conn, typeof(VelleLor.SD.StatGrp),false);
 					// The flag true passes id by reference, so the server can write back into it.
 					// Whatever the caller put in id is sent as the starting value.
@@ -95,7 +93,7 @@ namespace VelleLor
 				{
 					// Validity checks return a CacheStatus rather than a bool, so any failure
 					// reason from the server reaches the caller.
-					_targs.SetReturnType(conn,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(conn,ClientTypeId.tStatus);
 					_targs.Add(value,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "StatistikGruppeIsValid", _targs );
 					return ((CacheStatusReturnValue) _targs.ReturnValue).Value;
@@ -121,7 +119,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(Connection,ClientTypeId.tStatus);
 					// The new linked object is handed over as a byte array, the same form the
 					// matching GetObject methods return.
 					_targs.Add(newvalue,false);
@@ -145,7 +143,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(Connection,ClientTypeId.tStatus);
 					// Only the id of the linked object is sent here; the status tells whether the
 					// server accepted it.
 					_targs.Add(newid,false);
@@ -171,7 +169,7 @@ namespace VelleLor
 					// Display-to-logical conversions map a value from its display form to its
 					// stored form. The server does the actual conversion, so its rules apply, not
 					// any rules on the client.
-					_targs.SetReturnType(conn,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(conn,ClientTypeId.tString);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "StrIdDisplayToLogical", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
@@ -192,7 +190,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(conn,ClientTypeId.tStatus);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "StrIdIsValid", _targs );
 					return ((CacheStatusReturnValue) _targs.ReturnValue).Value;
@@ -213,7 +211,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(conn,ClientTypeId.tString);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "StrIdLogicalToDisplay", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
@@ -237,7 +235,7 @@ namespace VelleLor
 				try
 				{
 					// The binary return type must match the CacheBinaryReturnValue cast below.
-					_targs.SetReturnType(Connection,CacheMetaData.XSDBINARY);
+					_targs.SetReturnType(Connection,ClientTypeId.tBinary);
 					RunMethodS ( "SubArtikelGetObject", _targs );
 					return ((CacheBinaryReturnValue) _targs.ReturnValue).Value;
 				}
@@ -260,7 +258,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDBINARY);
+					_targs.SetReturnType(Connection,ClientTypeId.tBinary);
 					_targs.Add(force,false);
 					RunMethodS ( "SubArtikelGetObject", _targs );
 					return ((CacheBinaryReturnValue) _targs.ReturnValue).Value;
@@ -284,7 +282,7 @@ namespace VelleLor
 				{
 					// The id of the linked sub-article comes back as a string; if nothing is
 					// linked, the server's value passes through unchanged.
-					_targs.SetReturnType(Connection,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(Connection,ClientTypeId.tString);
 					RunMethodS ( "SubArtikelGetObjectId", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
 				}
@@ -305,7 +303,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(Connection,ClientTypeId.tString);
 					_targs.Add(force,false);
 					RunMethodS ( "SubArtikelGetObjectId", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
@@ -326,7 +324,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(conn,ClientTypeId.tStatus);
 					_targs.Add(value,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "SubArtikelIsValid", _targs );
 					return ((CacheStatusReturnValue) _targs.ReturnValue).Value;
@@ -350,7 +348,7 @@ namespace VelleLor
 					// Shelf-life values are stored as integers. The XSDINT return type pairs with
 					// the CacheIntReturnValue cast, and a null result stays null in the nullable
 					// long.
-					_targs.SetReturnType(conn,CacheMetaData.XSDINT);
+					_targs.SetReturnType(conn,ClientTypeId.tInt);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TageHaltbarDisplayToLogical", _targs );
 					return ((CacheIntReturnValue) _targs.ReturnValue).Value;
@@ -371,7 +369,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(conn,ClientTypeId.tStatus);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TageHaltbarIsValid", _targs );
 					return ((CacheStatusReturnValue) _targs.ReturnValue).Value;
@@ -392,7 +390,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDINT);
+					_targs.SetReturnType(conn,ClientTypeId.tInt);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TageHaltbarKundeDisplayToLogical", _targs );
 					return ((CacheIntReturnValue) _targs.ReturnValue).Value;
@@ -413,7 +411,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(conn,ClientTypeId.tStatus);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TageHaltbarKundeIsValid", _targs );
 					return ((CacheStatusReturnValue) _targs.ReturnValue).Value;
@@ -436,7 +434,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(conn,ClientTypeId.tString);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TageHaltbarKundeLogicalToDisplay", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
@@ -457,7 +455,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(conn,ClientTypeId.tString);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TageHaltbarLogicalToDisplay", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
@@ -478,7 +476,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDINT);
+					_targs.SetReturnType(conn,ClientTypeId.tInt);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TageHaltbarMeldungDisplayToLogical", _targs );
 					return ((CacheIntReturnValue) _targs.ReturnValue).Value;
@@ -499,7 +497,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(conn,ClientTypeId.tStatus);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TageHaltbarMeldungIsValid", _targs );
 					return ((CacheStatusReturnValue) _targs.ReturnValue).Value;
@@ -520,7 +518,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(conn,ClientTypeId.tString);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TageHaltbarMeldungLogicalToDisplay", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
@@ -543,7 +541,7 @@ namespace VelleLor
 				{
 					// Temperature bounds are stored as numbers. XSDNUMBER pairs with
 					// CacheDoubleReturnValue, so fractional degrees survive the round trip.
-					_targs.SetReturnType(conn,CacheMetaData.XSDNUMBER);
+					_targs.SetReturnType(conn,ClientTypeId.tDouble);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TemperaturBereichBisDisplayToLogical", _targs );
 					return ((CacheDoubleReturnValue) _targs.ReturnValue).Value;
@@ -564,7 +562,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(conn,ClientTypeId.tStatus);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TemperaturBereichBisIsValid", _targs );
 					return ((CacheStatusReturnValue) _targs.ReturnValue).Value;
@@ -585,7 +583,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(conn,ClientTypeId.tString);
 					// A null bound is sent as given, so the server decides what display text an
 					// empty bound gets.
 					_targs.Add(_argument1,false);
@@ -608,7 +606,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDNUMBER);
+					_targs.SetReturnType(conn,ClientTypeId.tDouble);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TemperaturBereichVonDisplayToLogical", _targs );
 					return ((CacheDoubleReturnValue) _targs.ReturnValue).Value;
@@ -629,7 +627,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(conn,ClientTypeId.tStatus);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TemperaturBereichVonIsValid", _targs );
 					return ((CacheStatusReturnValue) _targs.ReturnValue).Value;
@@ -650,7 +648,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(conn,ClientTypeId.tString);
 					_targs.Add(_argument1,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TemperaturBereichVonLogicalToDisplay", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
@@ -675,7 +673,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDBINARY);
+					_targs.SetReturnType(Connection,ClientTypeId.tBinary);
 					// The method name must match the server method exactly; a mismatch only shows
 					// up as a server error at run time.
 					RunMethodS ( "TemperaturbereichGetObject", _targs );
@@ -698,7 +696,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDBINARY);
+					_targs.SetReturnType(Connection,ClientTypeId.tBinary);
 					_targs.Add(force,false);
 					RunMethodS ( "TemperaturbereichGetObject", _targs );
 					return ((CacheBinaryReturnValue) _targs.ReturnValue).Value;
@@ -720,7 +718,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(Connection,ClientTypeId.tString);
 					RunMethodS ( "TemperaturbereichGetObjectId", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
 				}
@@ -741,7 +739,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDSTRING);
+					_targs.SetReturnType(Connection,ClientTypeId.tString);
 					_targs.Add(force,false);
 					RunMethodS ( "TemperaturbereichGetObjectId", _targs );
 					return ((CacheStringReturnValue) _targs.ReturnValue).Value;
@@ -764,7 +762,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = conn.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(conn,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(conn,ClientTypeId.tStatus);
 					_targs.Add(value,false);
 					CacheObject.RunClassMethodS ( conn, ServerClassName, "TemperaturbereichIsValid", _targs );
 					return ((CacheStatusReturnValue) _targs.ReturnValue).Value;
@@ -786,7 +784,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(Connection,ClientTypeId.tStatus);
 					// The byte array is sent as is, and the result is the server's status for the
 					// assignment. The caller must check it, because no exception is raised for a
 					// failed status.
@@ -811,7 +809,7 @@ namespace VelleLor
 				CacheMethodSignature _targs = Connection.GetMtdSignature ();
 				try
 				{
-					_targs.SetReturnType(Connection,CacheMetaData.XSDCACHE_STATUS);
+					_targs.SetReturnType(Connection,ClientTypeId.tStatus);
 					// Setting by id avoids fetching the linked object first; the returned status
 					// shows whether the id was accepted.
 					_targs.Add(newid,false);

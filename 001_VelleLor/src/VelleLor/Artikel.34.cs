@@ -4,12 +4,6 @@ using InterSystems.Data.CacheTypes;
 
 namespace VelleLor {
 public partial class Artikel : CachePersistent {
-/// <summary>
-/// This name must match the server class exactly. It is used only by the static class-method calls
-/// below; the instance methods reach the server through RunMethodS on the object they are called
-/// on.
-/// </summary>
-public const string ServerClassName = "VelleLor.Artikel";
 
 /// <summary>
 /// <para>This client class method calls a server class method</para>

@@ -9,12 +9,6 @@ namespace VelleLor
   {
     
     /// <summary>
-    /// Server class that every static call below targets by name. It must match the class name on
-    /// the server, or no static routine in this proxy can be found.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Artikel";
-    
-    /// <summary>
     /// Asks the server for the linked contract line in its serialized binary form. The return type
     /// code 3 is paired with the CacheBinaryReturnValue cast below, and the two must change
     /// together.

@@ -192,7 +192,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Decimal);
+          msig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("InventarBestand", msig);
           return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
         }
@@ -245,7 +245,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Decimal);
+          msig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("InventarBewertungspreis", msig);
           return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
         }
@@ -296,7 +296,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Decimal);
+          msig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("InventarLagerberichtigung", msig);
           return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
         }
@@ -347,7 +347,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.NVarChar);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Kaliber", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -398,7 +398,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Boolean);
+          msig.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("KeinEinkaufsartikel", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
         }
@@ -500,7 +500,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Boolean);
+          msig.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("KontingentArtikel", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
         }
@@ -602,7 +602,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.NVarChar);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Kurztext", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -756,7 +756,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Boolean);
+          msig.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("LagerAktiv", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
         }
@@ -859,7 +859,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Decimal);
+          msig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("LagerBestMenge", msig);
           return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
         }
@@ -889,7 +889,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Int);
+          msig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("LagerBestMengeGeb", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
         }
@@ -918,7 +918,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Decimal);
+          msig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("LagerBestVorschlag", msig);
           return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
         }
@@ -947,7 +947,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Int);
+          msig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("LagerBestVorschlagGeb", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
         }
@@ -976,7 +976,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Decimal);
+          msig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("LagerLagerbestand", msig);
           return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
         }
@@ -1005,7 +1005,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Int);
+          msig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("LagerLagerbestandGeb", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
         }
@@ -1034,7 +1034,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Decimal);
+          msig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("LagerMinBestand", msig);
           return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
         }
@@ -1063,7 +1063,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Int);
+          msig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("LagerMinBestandGeb", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
         }
@@ -1093,7 +1093,7 @@ public partial class Artikel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDbType.Decimal);
+          msig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("LagerOffeneBest", msig);
           return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
         }

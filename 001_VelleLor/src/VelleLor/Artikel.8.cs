@@ -193,7 +193,7 @@ namespace VelleLor {
                     try {
                         // BOOLEAN must match the CacheBooleanReturnValue cast below. Declaring
                         // another type makes that cast throw.
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("PreisEditUpdateSpez", msig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -288,7 +288,7 @@ namespace VelleLor {
                     InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
                     try {
                         // DECIMAL must match the CacheDecimalReturnValue cast below.
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.DECIMAL);
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         this.GetPropertyS("PreisNeu", msig);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -336,7 +336,7 @@ namespace VelleLor {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                         this.GetPropertyS("PreisNeuAbDatum", msig);
                         return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -358,7 +358,7 @@ namespace VelleLor {
                     try {
                         // The DATE type is stated together with the value. It mirrors the DATE
                         // return type the getter declares, and the two should change together.
-                        msig.Add(value, InterSystems.Data.CacheTypes.CacheReturnType.DATE, false);
+                        msig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                         this.SetPropertyS("PreisNeuAbDatum", msig);
                     }
                     finally {
@@ -384,7 +384,7 @@ namespace VelleLor {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.DECIMAL);
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         this.GetPropertyS("Preiseinheit", msig);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -477,7 +477,7 @@ namespace VelleLor {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("Preisliste", msig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -573,7 +573,7 @@ namespace VelleLor {
                         // Two types are declared: the container is ARRAY and each element is
                         // DECIMAL. Both must agree with the CacheArrayOfDecimals cast on the
                         // return line.
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.ARRAY, InterSystems.Data.CacheTypes.CacheReturnType.DECIMAL);
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         this.GetPropertyS("Preisstaffel", msig);
                         return ((InterSystems.Data.CacheTypes.CacheArrayOfDecimals)(((InterSystems.Data.CacheTypes.CacheObjReturnValue)(msig.ReturnValue)).Value));
                     }

@@ -7,12 +7,8 @@ namespace VelleLor
 /// Client proxy for the server class named in ServerClassName. Each member sends one server call
 /// over the connection and returns its result converted to the client type.
 /// </summary>
-public class ArtikelEinkauf : CachePersistent
+public partial class ArtikelEinkauf : CachePersistent
 {
-/// <summary>
-/// This must match the server class name exactly. Every static call is sent to it by this string.
-/// </summary>
-public const string ServerClassName = "VelleLor.ArtikelEinkauf";
 /// <summary>
 /// Turns a stored pallet count into its display text. A null argument is passed through to the
 /// server unchanged.

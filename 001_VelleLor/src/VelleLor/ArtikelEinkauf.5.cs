@@ -3,7 +3,6 @@ using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using System.Data.Common;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.Protocol;
 namespace VelleLor
 {
 	/// <summary>Projection of VelleLor.ArtikelEinkauf class for use on a client machine written for .NET Framework.Net</summary>

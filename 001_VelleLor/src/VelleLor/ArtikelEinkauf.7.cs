@@ -9,9 +9,8 @@ using InterSystems.Data.CacheClient;
 /// This is a generated class.
 namespace VelleLor
 {
-	public class ArtikelEinkauf : CachePersistent
+	public partial class ArtikelEinkauf : CachePersistent
 	{
-		public const string ServerClassName = "VelleLor.ArtikelEinkauf";
 		/// <summary>
 		/// Converts a display string for the LadenpreisMarge property into its stored double on the
 		/// server. The result is nullable, so callers must handle null.
@@ -29,7 +28,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Double);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 
 					// The arguments are sent by position, so the order of Add calls must match the
 					// parameter order of the server method.
@@ -65,7 +64,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1, false);
 
@@ -92,7 +91,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 					mtdSig.Add(_argument1, false);
 
@@ -119,7 +118,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Integer);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 
 					mtdSig.Add(_argument1, false);
 
@@ -144,7 +143,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1, false);
 
@@ -167,7 +166,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 					mtdSig.Add(_argument1, false);
 
@@ -194,7 +193,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 					mtdSig.Add(_argument1, false);
 
@@ -217,7 +216,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1, false);
 
@@ -240,7 +239,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 					mtdSig.Add(_argument1, false);
 
@@ -270,7 +269,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarBinary);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
 					// RunMethodS calls the method on this proxy's server object, unlike the static
 					// methods, which call RunClassMethodS with ServerClassName.
@@ -300,7 +299,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarBinary);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 
 					RunMethodS("PaletteGetObject", mtdSig);
@@ -327,7 +326,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 					RunMethodS("PaletteGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -349,7 +348,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 
 					RunMethodS("PaletteGetObjectId", mtdSig);
@@ -375,7 +374,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					mtdSig.Add(value, false);
 
@@ -403,7 +402,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.Status);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 
 					RunMethodS("PaletteSetObject", mtdSig);
@@ -430,7 +429,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.Status);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 
 					RunMethodS("PaletteSetObjectId", mtdSig);
@@ -456,7 +455,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarBinary);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
 					RunMethodS("PreisgruppeGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -481,7 +480,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarBinary);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 
 					RunMethodS("PreisgruppeGetObject", mtdSig);
@@ -504,7 +503,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 					RunMethodS("PreisgruppeGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -526,7 +525,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 
 					RunMethodS("PreisgruppeGetObjectId", mtdSig);
@@ -548,7 +547,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					mtdSig.Add(value, false);
 
@@ -575,7 +574,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.Status);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 
 					RunMethodS("PreisgruppeSetObject", mtdSig);
@@ -598,7 +597,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.Status);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 
 					RunMethodS("PreisgruppeSetObjectId", mtdSig);
@@ -623,7 +622,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Double);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 
 					mtdSig.Add(_argument1, false);
 
@@ -649,7 +648,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1, false);
 
@@ -675,7 +674,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 					mtdSig.Add(_argument1, false);
 
@@ -703,7 +702,7 @@ namespace VelleLor
 				try
 				{
 					// Void return type, so nothing is read from ReturnValue afterwards.
-					mtdSig.SetReturnType(conn, CacheOdbcType.Void);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 
 					// The four arguments are positional: MandantOid, HauptGrpVon, HauptGrpBis,
 					// BasisMitarbeiterOid. Swapping Von and Bis changes the range sent to the
@@ -739,7 +738,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Double);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 
 					mtdSig.Add(_argument1, false);
 
@@ -765,7 +764,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1, false);
 
@@ -791,7 +790,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 					mtdSig.Add(_argument1, false);
 
@@ -818,7 +817,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarBinary);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
 					RunMethodS("VerarbeitungslandGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -843,7 +842,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarBinary);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 
 					RunMethodS("VerarbeitungslandGetObject", mtdSig);
@@ -866,7 +865,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 					RunMethodS("VerarbeitungslandGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -888,7 +887,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.VarChar);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 
 					RunMethodS("VerarbeitungslandGetObjectId", mtdSig);
@@ -913,7 +912,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheOdbcType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					mtdSig.Add(value, false);
 
@@ -941,7 +940,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheOdbcType.Status);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 
 					RunMethodS("VerarbeitungslandSetObject", mtdSig);

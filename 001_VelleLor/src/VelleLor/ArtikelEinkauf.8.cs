@@ -3,7 +3,6 @@ using InterSystems.Data.CacheClient;
 using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.Cache;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 namespace VelleLor {
   public partial class ArtikelEinkauf : InterSystems.Data.CacheTypes.CachePersistent {
@@ -26,7 +25,7 @@ namespace VelleLor {
         try {  
            // The return type must be set before the argument is added and before the method runs,
            // so the server reply is read as a status.
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
            c__methodSignature.Add(newid, false);
            RunMethodS("VerarbeitungslandSetObjectId", c__methodSignature);
            // The return value is read here, before the inner finally clears the signature. Reading
@@ -53,7 +52,7 @@ namespace VelleLor {
         try {  
            // The reply is an object reference, returned as raw bytes. The caller gets the binary
            // value unchanged.
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Object);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
            RunMethodS("VerpackungseinheitGetObject", c__methodSignature);
            return ((CacheBinaryReturnValue)c__methodSignature.ReturnValue).Value;
         } finally { 
@@ -72,7 +71,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Object);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
            // The force argument must be added after SetReturnType and before RunMethodS. The order
            // of Add calls sets the position of each argument on the server.
            c__methodSignature.Add(force, false);
@@ -94,7 +93,7 @@ namespace VelleLor {
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
            // The reply is read as a string, so the cast below must stay CacheStringReturnValue.
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.String);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tString);
            RunMethodS("VerpackungseinheitGetObjectId", c__methodSignature);
            return ((CacheStringReturnValue)c__methodSignature.ReturnValue).Value;
         } finally { 
@@ -113,7 +112,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.String);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tString);
            c__methodSignature.Add(force, false);
            RunMethodS("VerpackungseinheitGetObjectId", c__methodSignature);
            return ((CacheStringReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -134,7 +133,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = conn.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(conn, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
            c__methodSignature.Add(value, false);
            // This runs as a class method on the server, under ServerClassName, so no instance is
            // needed.
@@ -158,7 +157,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
            c__methodSignature.Add(newvalue, false);
            RunMethodS("VerpackungseinheitSetObject", c__methodSignature);
            return ((CacheStatusReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -177,7 +176,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
            c__methodSignature.Add(newid, false);
            RunMethodS("VerpackungseinheitSetObjectId", c__methodSignature);
            return ((CacheStatusReturnValue)c__methodSignature.ReturnValue).Value;
@@ -197,7 +196,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Object);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
            RunMethodS("Warenannahme2GetObject", c__methodSignature);
            return ((CacheBinaryReturnValue)c__methodSignature.ReturnValue).Value;
         } finally { 
@@ -216,7 +215,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Object);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
            c__methodSignature.Add(force, false);
            RunMethodS("Warenannahme2GetObject", c__methodSignature);
            return ((CacheBinaryReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -235,7 +234,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.String);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tString);
            RunMethodS("Warenannahme2GetObjectId", c__methodSignature);
            return ((CacheStringReturnValue)c__methodSignature.ReturnValue).Value;
         } finally { 
@@ -253,7 +252,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.String);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tString);
            c__methodSignature.Add(force, false);
            RunMethodS("Warenannahme2GetObjectId", c__methodSignature);
            return ((CacheStringReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -271,7 +270,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = conn.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(conn, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
            c__methodSignature.Add(value, false);
            RunClassMethodS(conn, VelleLor.ArtikelEinkauf.ServerClassName, "Warenannahme2IsValid", c__methodSignature);
            return ((CacheStatusReturnValue)c__methodSignature.ReturnValue).Value;
@@ -291,7 +290,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
            c__methodSignature.Add(newvalue, false);
            RunMethodS("Warenannahme2SetObject", c__methodSignature);
            return ((CacheStatusReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -310,7 +309,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
            c__methodSignature.Add(newid, false);
            RunMethodS("Warenannahme2SetObjectId", c__methodSignature);
            return ((CacheStatusReturnValue)c__methodSignature.ReturnValue).Value;
@@ -329,7 +328,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Object);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
            RunMethodS("WarenannahmeGetObject", c__methodSignature);
            return ((CacheBinaryReturnValue)c__methodSignature.ReturnValue).Value;
         } finally { 
@@ -347,7 +346,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Object);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
            c__methodSignature.Add(force, false);
            RunMethodS("WarenannahmeGetObject", c__methodSignature);
            return ((CacheBinaryReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -366,7 +365,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.String);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tString);
            RunMethodS("WarenannahmeGetObjectId", c__methodSignature);
            return ((CacheStringReturnValue)c__methodSignature.ReturnValue).Value;
         } finally { 
@@ -384,7 +383,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.String);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tString);
            c__methodSignature.Add(force, false);
            RunMethodS("WarenannahmeGetObjectId", c__methodSignature);
            return ((CacheStringReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -402,7 +401,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = conn.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(conn, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
            c__methodSignature.Add(value, false);
            RunClassMethodS(conn, VelleLor.ArtikelEinkauf.ServerClassName, "WarenannahmeIsValid", c__methodSignature);
            return ((CacheStatusReturnValue)c__methodSignature.ReturnValue).Value;
@@ -421,7 +420,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
            c__methodSignature.Add(newvalue, false);
            RunMethodS("WarenannahmeSetObject", c__methodSignature);
            return ((CacheStatusReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -440,7 +439,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
            c__methodSignature.Add(newid, false);
            RunMethodS("WarenannahmeSetObjectId", c__methodSignature);
            return ((CacheStatusReturnValue)c__methodSignature.ReturnValue).Value;
@@ -459,7 +458,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Object);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
            RunMethodS("ZertifizierungenGetObject", c__methodSignature);
            return ((CacheBinaryReturnValue)c__methodSignature.ReturnValue).Value;
         } finally { 
@@ -477,7 +476,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.Object);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
            c__methodSignature.Add(force, false);
            RunMethodS("ZertifizierungenGetObject", c__methodSignature);
            return ((CacheBinaryReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -496,7 +495,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.String);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tString);
            RunMethodS("ZertifizierungenGetObjectId", c__methodSignature);
            return ((CacheStringReturnValue)c__methodSignature.ReturnValue).Value;
         } finally { 
@@ -514,7 +513,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = Connection.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(Connection, CacheReturnTypeCode.String);
+           c__methodSignature.SetReturnType(Connection, ClientTypeId.tString);
            c__methodSignature.Add(force, false);
            RunMethodS("ZertifizierungenGetObjectId", c__methodSignature);
            return ((CacheStringReturnValue)c__methodSignature.ReturnValue).Value; 
@@ -532,7 +531,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         var c__methodSignature = conn.GetMtdSignature();
         try {  
-           c__methodSignature.SetReturnType(conn, CacheReturnTypeCode.Status);
+           c__methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
            c__methodSignature.Add(value, false);
            RunClassMethodS(conn, VelleLor.ArtikelEinkauf.ServerClassName, "ZertifizierungenIsValid", c__methodSignature);
            return ((CacheStatusReturnValue)c__methodSignature.ReturnValue).Value;

@@ -393,7 +393,7 @@ namespace VelleLor {
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try {
-            mtdSignature.SetReturnType(Connection, ClientTypeId.tObj, ClientTypeId.tBool);
+            mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
             GetPropertyS("WorkingDays", mtdSignature);
             return (global::InterSystems.Data.CacheTypes.CacheArrayOfBooleans) ((CacheObjReturnValue) mtdSignature.ReturnValue).Value;
           }

@@ -262,7 +262,7 @@ namespace VelleLor {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-                sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(ArtikelOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "SetWorkingDays", sig);
                 return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -346,7 +346,7 @@ namespace VelleLor {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-                sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add((ICacheObject)(K1), conn, typeof(SD.HogaGrp), false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "UnderGroupIndexExists", sig);
                 return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -366,7 +366,7 @@ namespace VelleLor {
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature sig = conn.GetMtdSignature();
             try {
-                sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add((ICacheObject)(K1), conn, typeof(SD.HogaGrp), false);
                 sig.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "UnderGroupIndexExists", sig);

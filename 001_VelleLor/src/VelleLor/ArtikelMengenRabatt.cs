@@ -374,7 +374,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((long?)  concurrency);
 					mtdSig.Add((string)  deletecount, true);
 					mtdSig.Add((string)  instancecount, true);
@@ -401,7 +401,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((long?)  concurrency);
 					mtdSig.Add((string)  deletecount, true);
 					mtdSig.Add((string)  instancecount, true);
@@ -431,7 +431,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_INT);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add((string)  isclass);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "%IsA", mtdSig);
@@ -455,7 +455,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "%SaveIndices", mtdSig);
 
@@ -477,7 +477,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  pStartId);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "%SaveIndices", mtdSig);
@@ -499,7 +499,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  pStartId);
 					mtdSig.Add((string)  pEndId);
 					CacheObject.RunClassMethodS(conn,
@@ -522,7 +522,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  pStartId);
 					mtdSig.Add((string)  pEndId);
 					mtdSig.Add((bool?)  lockExtent);
@@ -550,7 +550,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_BINARYSTREAM);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("ArtikelGetObject", temp_MtdSignature);
 					return ((CacheBinaryReturnValue)(temp_MtdSignature.ReturnValue)).Value;
 				}
@@ -572,7 +572,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_BINARYSTREAM);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					temp_MtdSignature.Add((long?)  force);
 					base.RunMethodS("ArtikelGetObject", temp_MtdSignature);
 					return ((CacheBinaryReturnValue)(temp_MtdSignature.ReturnValue)).Value;
@@ -596,7 +596,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_STRING);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("ArtikelGetObjectId", temp_MtdSignature);
 					return ((CacheStringReturnValue)(temp_MtdSignature.ReturnValue)).Value;
 				}
@@ -618,7 +618,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_STRING);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					temp_MtdSignature.Add((long?)  force);
 					base.RunMethodS("ArtikelGetObjectId", temp_MtdSignature);
 					return ((CacheStringReturnValue)(temp_MtdSignature.ReturnValue)).Value;
@@ -640,7 +640,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  K1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "ArtikelIdIndexDelete", mtdSig);
@@ -663,7 +663,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  K1);
 					mtdSig.Add((long?)  concurrency);
 					CacheObject.RunClassMethodS(conn,
@@ -688,7 +688,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add((string)  K1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "ArtikelIdIndexExists", mtdSig);
@@ -711,7 +711,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add((string)  K1);
 					mtdSig.Add((string)  id, true);
 					CacheObject.RunClassMethodS(conn,
@@ -809,7 +809,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, conn, typeof(VelleLor.Artikel), false);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "ArtikelIndexExists", mtdSig);
@@ -832,7 +832,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, conn, typeof(VelleLor.Artikel), false);
 					mtdSig.Add((string)  id, true);
 					CacheObject.RunClassMethodS(conn,
@@ -859,7 +859,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  value);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "ArtikelIsValid", mtdSig);
@@ -884,7 +884,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_STATUS);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					temp_MtdSignature.Add((byte[])  newvalue);
 					base.RunMethodS("ArtikelSetObject", temp_MtdSignature);
 
@@ -908,7 +908,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_STATUS);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					temp_MtdSignature.Add((string)  newid);
 					base.RunMethodS("ArtikelSetObjectId", temp_MtdSignature);
 					return ((CacheStatusReturnValue)(temp_MtdSignature.ReturnValue)).Value;
@@ -930,7 +930,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add((string)  ArtikelOid);
 					mtdSig.Add((string)  KundenGruppeOid);
 					mtdSig.Add((decimal?)  Menge);
@@ -957,7 +957,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add((string)  ArtikelOid);
 					mtdSig.Add((string)  KundenGruppeOid);
 					mtdSig.Add((decimal?)  Menge);
@@ -983,7 +983,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  K1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "IDKEYDelete", mtdSig);
@@ -1006,7 +1006,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  K1);
 					mtdSig.Add((long?)  concurrency);
 					CacheObject.RunClassMethodS(conn,
@@ -1032,7 +1032,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add((string)  K1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "IDKEYExists", mtdSig);
@@ -1055,7 +1055,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add((string)  K1);
 					mtdSig.Add((string)  id, true);
 					CacheObject.RunClassMethodS(conn,
@@ -1154,7 +1154,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_BINARYSTREAM);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("KundengruppeGetObject", temp_MtdSignature);
 					return ((CacheBinaryReturnValue)(temp_MtdSignature.ReturnValue)).Value;
 				}
@@ -1176,7 +1176,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_BINARYSTREAM);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					temp_MtdSignature.Add((long?)  force);
 					base.RunMethodS("KundengruppeGetObject", temp_MtdSignature);
 					return ((CacheBinaryReturnValue)(temp_MtdSignature.ReturnValue)).Value;
@@ -1200,7 +1200,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_STRING);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("KundengruppeGetObjectId", temp_MtdSignature);
 					return ((CacheStringReturnValue)(temp_MtdSignature.ReturnValue)).Value;
 				}
@@ -1222,7 +1222,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_STRING);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					temp_MtdSignature.Add((long?)  force);
 					base.RunMethodS("KundengruppeGetObjectId", temp_MtdSignature);
 					return ((CacheStringReturnValue)(temp_MtdSignature.ReturnValue)).Value;
@@ -1244,7 +1244,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  value);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "KundengruppeIsValid", mtdSig);
@@ -1269,7 +1269,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_STATUS);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					temp_MtdSignature.Add((byte[])  newvalue);
 					base.RunMethodS("KundengruppeSetObject", temp_MtdSignature);
 
@@ -1294,7 +1294,7 @@ namespace VelleLor
 				CacheMethodSignature temp_MtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					temp_MtdSignature.SetReturnType(Connection, CacheReturnTypes.CACHE_STATUS);
+					temp_MtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					temp_MtdSignature.Add((string)  newid);
 					base.RunMethodS("KundengruppeSetObjectId", temp_MtdSignature);
 					return ((CacheStatusReturnValue)(temp_MtdSignature.ReturnValue)).Value;
@@ -1317,7 +1317,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_DOUBLE);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSig.Add((string)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "MengeDisplayToLogical", mtdSig);
@@ -1342,7 +1342,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "MengeIsValid", mtdSig);
@@ -1367,7 +1367,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add((double?)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "MengeLogicalToDisplay", mtdSig);
@@ -1392,7 +1392,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_DOUBLE);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSig.Add((string)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "RabattInProzentDisplayToLogical", mtdSig);
@@ -1417,7 +1417,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "RabattInProzentIsValid", mtdSig);
@@ -1441,7 +1441,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add((double?)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "RabattInProzentLogicalToDisplay", mtdSig);
@@ -1466,7 +1466,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_DOUBLE);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSig.Add((string)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "RabattJeLiefereinheitDisplayToLogical", mtdSig);
@@ -1490,7 +1490,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "RabattJeLiefereinheitIsValid", mtdSig);
@@ -1514,7 +1514,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add((double?)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "RabattJeLiefereinheitLogicalToDisplay", mtdSig);
@@ -1538,7 +1538,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add((string)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "StrIdDisplayToLogical", mtdSig);
@@ -1562,7 +1562,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add((string)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "StrIdIsValid", mtdSig);
@@ -1587,7 +1587,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnTypes.CACHE_STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add((string)  _argument1);
 					CacheObject.RunClassMethodS(conn,
 					VelleLor.ArtikelMengenRabatt.ServerClassName, "StrIdLogicalToDisplay", mtdSig);

@@ -52,11 +52,11 @@ namespace VelleLor
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(ArtikelMix));
             // Each entry pairs a property name with its server data type. The names must match the
             // SerializedName on the property attributes below.
-            PropertyInfoColn.Add(new PropertyInfo("Artikel", CacheDataType.Id, 0, 46620L));
-            PropertyInfoColn.Add(new PropertyInfo("Menge", CacheDataType.Decimal, 0, 50725L));
-            PropertyInfoColn.Add(new PropertyInfo("MixArtikel", CacheDataType.Id, 0, 46620L));
-            PropertyInfoColn.Add(new PropertyInfo("PositionsNr", CacheDataType.Integer, 0, 30524L));
-            PropertyInfoColn.Add(new PropertyInfo("Prozent", CacheDataType.Decimal, 0, 50725L));
+            PropertyInfoColn.Add(new PropertyInfo("Artikel", ClientTypeId.tInt, 0, 46620L));
+            PropertyInfoColn.Add(new PropertyInfo("Menge", ClientTypeId.tDecimal, 0, 50725L));
+            PropertyInfoColn.Add(new PropertyInfo("MixArtikel", ClientTypeId.tInt, 0, 46620L));
+            PropertyInfoColn.Add(new PropertyInfo("PositionsNr", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("Prozent", ClientTypeId.tDecimal, 0, 50725L));
             CheckSumMethodDict.Add("%ComposeOid", 25785);
             CheckSumMethodDict.Add("%DeleteExtent", 56782);
             CheckSumMethodDict.Add("%IsA", 40977);
@@ -112,7 +112,7 @@ namespace VelleLor
         {
             Init(conn, ServerClassName);
         }
-        [CacheDataHolder(SerializedName="Artikel", CacheType=CacheDataType.Id, Cardinality=0, Id=46620L)]
+        [CacheDataHolder(SerializedName="Artikel", CacheType=ClientTypeId.tInt, Cardinality=0, Id=46620L)]
         [CacheSetter("SetMemberS")]
         [CacheSqlNameAttribute("Artikel")]
         public virtual Artikel Artikel
@@ -171,7 +171,7 @@ namespace VelleLor
                 }
             }
         }
-        [CacheDataHolder(SerializedName="Menge", CacheType=CacheDataType.Decimal, Cardinality=0, Id=50725L)]
+        [CacheDataHolder(SerializedName="Menge", CacheType=ClientTypeId.tDecimal, Cardinality=0, Id=50725L)]
         [CacheSetter("SetMemberS")]
         [CacheSqlNameAttribute("Menge")]
         public virtual Decimal? Menge
@@ -188,7 +188,7 @@ namespace VelleLor
                     {
                         // Menge is read as Decimal, which matches its Decimal entry in
                         // PropertyInfoColn.
-                        mtdSignature.SetReturnType(Connection, CacheDataType.Decimal);
+                        mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("Menge", mtdSignature);
                         return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                     }
@@ -220,7 +220,7 @@ namespace VelleLor
                 }
             }
         }
-        [CacheDataHolder(SerializedName="MixArtikel", CacheType=CacheDataType.Id, Cardinality=0, Id=46620L)]
+        [CacheDataHolder(SerializedName="MixArtikel", CacheType=ClientTypeId.tInt, Cardinality=0, Id=46620L)]
         [CacheSetter("SetMemberS")]
         [CacheSqlNameAttribute("MixArtikel")]
         public virtual Artikel MixArtikel
@@ -267,7 +267,7 @@ namespace VelleLor
                 }
             }
         }
-        [CacheDataHolder(SerializedName="PositionsNr", CacheType=CacheDataType.Integer, Cardinality=0, Id=30524L)]
+        [CacheDataHolder(SerializedName="PositionsNr", CacheType=ClientTypeId.tInt, Cardinality=0, Id=30524L)]
         [CacheSetter("SetMemberS")]
         [CacheSqlNameAttribute("PositionsNr")]
         public virtual long? PositionsNr
@@ -282,7 +282,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, CacheDataType.Integer);
+                        mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("PositionsNr", mtdSignature);
                         return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
                     }
@@ -314,7 +314,7 @@ namespace VelleLor
                 }
             }
         }
-        [CacheDataHolder(SerializedName="Prozent", CacheType=CacheDataType.Decimal, Cardinality=0, Id=50725L)]
+        [CacheDataHolder(SerializedName="Prozent", CacheType=ClientTypeId.tDecimal, Cardinality=0, Id=50725L)]
         [CacheSetter("SetMemberS")]
         [CacheSqlNameAttribute("Prozent")]
         public virtual Decimal? Prozent
@@ -329,7 +329,7 @@ namespace VelleLor
                     CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(Connection, CacheDataType.Decimal);
+                        mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("Prozent", mtdSignature);
                         return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                     }
@@ -361,7 +361,7 @@ namespace VelleLor
                 }
             }
         }
-        public new static void SysComposeOid(CacheConnection conn, [CacheArgumentAttribute(Name="id", CacheType=CacheDataType.String)] string id)
+        public new static void SysComposeOid(CacheConnection conn, [CacheArgumentAttribute(Name="id", CacheType=ClientTypeId.tString)] string id)
         {
             lock (conn)
             {
@@ -369,7 +369,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Void);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSignature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
                 }
@@ -380,7 +380,7 @@ namespace VelleLor
                 }
             }
         }
-        public new static CacheStatus SysDeleteExtent(CacheConnection conn, [CacheArgumentAttribute(Name="concurrency", CacheType=CacheDataType.Integer)] long? concurrency, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="deletecount", CacheType=CacheDataType.String)] ref string deletecount, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="instancecount", CacheType=CacheDataType.String)] ref string instancecount)
+        public new static CacheStatus SysDeleteExtent(CacheConnection conn, [CacheArgumentAttribute(Name="concurrency", CacheType=ClientTypeId.tInt)] long? concurrency, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="deletecount", CacheType=ClientTypeId.tString)] ref string deletecount, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="instancecount", CacheType=ClientTypeId.tString)] ref string instancecount)
         {
             lock (conn)
             {
@@ -388,7 +388,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(concurrency, false);
                     // The second Add argument true marks deletecount as passed by reference, so
                     // the server can write into it. Passing false here would leave nothing to read
@@ -411,7 +411,7 @@ namespace VelleLor
                 }
             }
         }
-        public new static CacheStatus SysDeleteExtent(CacheConnection conn, [CacheArgumentAttribute(Name="concurrency", CacheType=CacheDataType.Integer)] long? concurrency, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="deletecount", CacheType=CacheDataType.String)] ref string deletecount, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="instancecount", CacheType=CacheDataType.String)] ref string instancecount, [CacheArgumentAttribute(Name="pInitializeExtent", CacheType=CacheDataType.Integer)] long? pInitializeExtent)
+        public new static CacheStatus SysDeleteExtent(CacheConnection conn, [CacheArgumentAttribute(Name="concurrency", CacheType=ClientTypeId.tInt)] long? concurrency, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="deletecount", CacheType=ClientTypeId.tString)] ref string deletecount, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="instancecount", CacheType=ClientTypeId.tString)] ref string instancecount, [CacheArgumentAttribute(Name="pInitializeExtent", CacheType=ClientTypeId.tInt)] long? pInitializeExtent)
         {
             lock (conn)
             {
@@ -419,7 +419,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(concurrency, false);
                     mtdSignature.Add(deletecount, true);
                     mtdSignature.Add(instancecount, true);
@@ -438,7 +438,7 @@ namespace VelleLor
                 }
             }
         }
-        public new static long? SysIsA(CacheConnection conn, [CacheArgumentAttribute(Name="isclass", CacheType=CacheDataType.String)] string isclass)
+        public new static long? SysIsA(CacheConnection conn, [CacheArgumentAttribute(Name="isclass", CacheType=ClientTypeId.tString)] string isclass)
         {
             lock (conn)
             {
@@ -446,7 +446,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Integer);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSignature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
                     return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -466,7 +466,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
                 }
@@ -477,7 +477,7 @@ namespace VelleLor
                 }
             }
         }
-        public new static CacheStatus SysSaveIndices(CacheConnection conn, [CacheArgumentAttribute(Name="pStartId", CacheType=CacheDataType.String)] string pStartId)
+        public new static CacheStatus SysSaveIndices(CacheConnection conn, [CacheArgumentAttribute(Name="pStartId", CacheType=ClientTypeId.tString)] string pStartId)
         {
             lock (conn)
             {
@@ -485,7 +485,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -497,7 +497,7 @@ namespace VelleLor
                 }
             }
         }
-        public new static CacheStatus SysSaveIndices(CacheConnection conn, [CacheArgumentAttribute(Name="pStartId", CacheType=CacheDataType.String)] string pStartId, [CacheArgumentAttribute(Name="pEndId", CacheType=CacheDataType.String)] string pEndId)
+        public new static CacheStatus SysSaveIndices(CacheConnection conn, [CacheArgumentAttribute(Name="pStartId", CacheType=ClientTypeId.tString)] string pStartId, [CacheArgumentAttribute(Name="pEndId", CacheType=ClientTypeId.tString)] string pEndId)
         {
             lock (conn)
             {
@@ -505,7 +505,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     mtdSignature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -518,7 +518,7 @@ namespace VelleLor
                 }
             }
         }
-        public new static CacheStatus SysSaveIndices(CacheConnection conn, [CacheArgumentAttribute(Name="pStartId", CacheType=CacheDataType.String)] string pStartId, [CacheArgumentAttribute(Name="pEndId", CacheType=CacheDataType.String)] string pEndId, [CacheArgumentAttribute(Name="lockExtent", CacheType=CacheDataType.Boolean)] bool? lockExtent)
+        public new static CacheStatus SysSaveIndices(CacheConnection conn, [CacheArgumentAttribute(Name="pStartId", CacheType=ClientTypeId.tString)] string pStartId, [CacheArgumentAttribute(Name="pEndId", CacheType=ClientTypeId.tString)] string pEndId, [CacheArgumentAttribute(Name="lockExtent", CacheType=ClientTypeId.tBool)] bool? lockExtent)
         {
             lock (conn)
             {
@@ -526,7 +526,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     mtdSignature.Add(pEndId, false);
                     mtdSignature.Add(lockExtent, false);
@@ -555,7 +555,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.Stream);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
                 }
@@ -571,7 +571,7 @@ namespace VelleLor
         /// </summary>
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public virtual byte[] ArtikelGetObject([CacheArgumentAttribute(Name="force", CacheType=CacheDataType.Integer)] long? force)
+        public virtual byte[] ArtikelGetObject([CacheArgumentAttribute(Name="force", CacheType=ClientTypeId.tInt)] long? force)
         {
             lock (Connection)
             {
@@ -580,7 +580,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.Stream);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     RunMethodS("ArtikelGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -603,7 +603,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.String);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                 }
@@ -616,7 +616,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public virtual string ArtikelGetObjectId([CacheArgumentAttribute(Name="force", CacheType=CacheDataType.Integer)] long? force)
+        public virtual string ArtikelGetObjectId([CacheArgumentAttribute(Name="force", CacheType=ClientTypeId.tInt)] long? force)
         {
             lock (Connection)
             {
@@ -625,7 +625,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.String);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     RunMethodS("ArtikelGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -641,7 +641,7 @@ namespace VelleLor
         /// Takes the product id as a string, not an Artikel proxy, so no object needs to be opened
         /// first.
         /// </summary>
-        public static bool? ArtikelHasVerarbeitungen(CacheConnection conn, [CacheArgumentAttribute(Name="ArtikelOid", CacheType=CacheDataType.String)] string ArtikelOid)
+        public static bool? ArtikelHasVerarbeitungen(CacheConnection conn, [CacheArgumentAttribute(Name="ArtikelOid", CacheType=ClientTypeId.tString)] string ArtikelOid)
         {
             lock (conn)
             {
@@ -649,7 +649,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(ArtikelOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelHasVerarbeitungen", mtdSignature);
                     return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -665,7 +665,7 @@ namespace VelleLor
         /// Index lookup by the Artikel reference. This overload only reports whether an entry
         /// exists.
         /// </summary>
-        public static bool? ArtikelIndexExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1)
+        public static bool? ArtikelIndexExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1)
         {
             lock (conn)
             {
@@ -673,7 +673,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(K1, conn, typeof(Artikel), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", mtdSignature);
                     return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -688,7 +688,7 @@ namespace VelleLor
         /// <summary>
         /// Same lookup as above, but the matching record id is also returned through id.
         /// </summary>
-        public static bool? ArtikelIndexExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="id", CacheType=CacheDataType.String)] ref string id)
+        public static bool? ArtikelIndexExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="id", CacheType=ClientTypeId.tString)] ref string id)
         {
             lock (conn)
             {
@@ -696,7 +696,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(K1, conn, typeof(Artikel), false);
                     mtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", mtdSignature);
@@ -715,7 +715,7 @@ namespace VelleLor
         /// <summary>
         /// Validation takes the id as a string even though the property itself is an Artikel proxy.
         /// </summary>
-        public static CacheStatus ArtikelIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="value", CacheType=CacheDataType.Id)] string value)
+        public static CacheStatus ArtikelIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="value", CacheType=ClientTypeId.tInt)] string value)
         {
             lock (conn)
             {
@@ -723,7 +723,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -741,7 +741,7 @@ namespace VelleLor
         /// </summary>
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public virtual CacheStatus ArtikelSetObject([CacheArgumentAttribute(Name="newvalue", CacheType=CacheDataType.Stream)] byte[] newvalue)
+        public virtual CacheStatus ArtikelSetObject([CacheArgumentAttribute(Name="newvalue", CacheType=ClientTypeId.tBinary)] byte[] newvalue)
         {
             lock (Connection)
             {
@@ -750,7 +750,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.Status);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newvalue, false);
                     RunMethodS("ArtikelSetObject", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -764,7 +764,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public virtual CacheStatus ArtikelSetObjectId([CacheArgumentAttribute(Name="newid", CacheType=CacheDataType.String)] string newid)
+        public virtual CacheStatus ArtikelSetObjectId([CacheArgumentAttribute(Name="newid", CacheType=ClientTypeId.tString)] string newid)
         {
             lock (Connection)
             {
@@ -773,7 +773,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.Status);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newid, false);
                     RunMethodS("ArtikelSetObjectId", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -791,7 +791,7 @@ namespace VelleLor
         /// nothing here reserves the number.
         /// </summary>
         [CacheMethodAttribute]
-        public static long? GetNextPosNr(CacheConnection conn, [CacheArgumentAttribute(Name="ArtikelOid", CacheType=CacheDataType.String)] string ArtikelOid)
+        public static long? GetNextPosNr(CacheConnection conn, [CacheArgumentAttribute(Name="ArtikelOid", CacheType=ClientTypeId.tString)] string ArtikelOid)
         {
             lock (conn)
             {
@@ -799,7 +799,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Integer);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSignature.Add(ArtikelOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextPosNr", mtdSignature);
                     return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -816,7 +816,7 @@ namespace VelleLor
         /// callers must check it.
         /// </summary>
         [CacheMethodAttribute]
-        public static CacheStatus IDKEYDelete(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] string K1)
+        public static CacheStatus IDKEYDelete(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] string K1)
         {
             lock (conn)
             {
@@ -824,7 +824,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -837,7 +837,7 @@ namespace VelleLor
             }
         }
         [CacheMethodAttribute]
-        public static CacheStatus IDKEYDelete(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] string K1, [CacheArgumentAttribute(Name="concurrency", CacheType=CacheDataType.Integer)] long? concurrency)
+        public static CacheStatus IDKEYDelete(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] string K1, [CacheArgumentAttribute(Name="concurrency", CacheType=ClientTypeId.tInt)] long? concurrency)
         {
             lock (conn)
             {
@@ -845,7 +845,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(K1, false);
                     mtdSignature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -859,7 +859,7 @@ namespace VelleLor
             }
         }
         [CacheMethodAttribute]
-        public static bool? IDKEYExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] string K1)
+        public static bool? IDKEYExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] string K1)
         {
             lock (conn)
             {
@@ -867,7 +867,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
                     return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -880,7 +880,7 @@ namespace VelleLor
             }
         }
         [CacheMethodAttribute]
-        public static bool? IDKEYExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] string K1, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="id", CacheType=CacheDataType.String)] ref string id)
+        public static bool? IDKEYExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] string K1, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="id", CacheType=ClientTypeId.tString)] ref string id)
         {
             lock (conn)
             {
@@ -888,7 +888,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(K1, false);
                     mtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -907,7 +907,7 @@ namespace VelleLor
         /// Returns the opened proxy. The overload that takes sc also returns the server status for
         /// the open.
         /// </summary>
-        public static ArtikelMix IDKEYOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] string K1)
+        public static ArtikelMix IDKEYOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] string K1)
         {
             lock (conn)
             {
@@ -927,7 +927,7 @@ namespace VelleLor
                 }
             }
         }
-        public static ArtikelMix IDKEYOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] string K1, [CacheArgumentAttribute(Name="concurrency", CacheType=CacheDataType.Integer)] long? concurrency)
+        public static ArtikelMix IDKEYOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] string K1, [CacheArgumentAttribute(Name="concurrency", CacheType=ClientTypeId.tInt)] long? concurrency)
         {
             lock (conn)
             {
@@ -948,7 +948,7 @@ namespace VelleLor
                 }
             }
         }
-        public static ArtikelMix IDKEYOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] string K1, [CacheArgumentAttribute(Name="concurrency", CacheType=CacheDataType.Integer)] long? concurrency, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, Name="sc", CacheType=CacheDataType.Status)] ref CacheStatus sc)
+        public static ArtikelMix IDKEYOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] string K1, [CacheArgumentAttribute(Name="concurrency", CacheType=ClientTypeId.tInt)] long? concurrency, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, Name="sc", CacheType=ClientTypeId.tStatus)] ref CacheStatus sc)
         {
             lock (conn)
             {
@@ -982,7 +982,7 @@ namespace VelleLor
         /// </summary>
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public static double? MengeDisplayToLogical(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=CacheDataType.String)] string _argument1)
+        public static double? MengeDisplayToLogical(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=ClientTypeId.tString)] string _argument1)
         {
             lock (conn)
             {
@@ -990,7 +990,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Double);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", mtdSignature);
                     return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -1004,7 +1004,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public static CacheStatus MengeIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=CacheDataType.String)] string _argument1)
+        public static CacheStatus MengeIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=ClientTypeId.tString)] string _argument1)
         {
             lock (conn)
             {
@@ -1012,7 +1012,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1029,7 +1029,7 @@ namespace VelleLor
         /// </summary>
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public static string MengeLogicalToDisplay(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=CacheDataType.Double)] double? _argument1)
+        public static string MengeLogicalToDisplay(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=ClientTypeId.tDouble)] double? _argument1)
         {
             lock (conn)
             {
@@ -1037,7 +1037,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.String);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1060,7 +1060,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.Stream);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("MixArtikelGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
                 }
@@ -1073,7 +1073,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public virtual byte[] MixArtikelGetObject([CacheArgumentAttribute(Name="force", CacheType=CacheDataType.Integer)] long? force)
+        public virtual byte[] MixArtikelGetObject([CacheArgumentAttribute(Name="force", CacheType=ClientTypeId.tInt)] long? force)
         {
             lock (Connection)
             {
@@ -1082,7 +1082,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.Stream);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     RunMethodS("MixArtikelGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1105,7 +1105,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.String);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("MixArtikelGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                 }
@@ -1118,7 +1118,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public virtual string MixArtikelGetObjectId([CacheArgumentAttribute(Name="force", CacheType=CacheDataType.Integer)] long? force)
+        public virtual string MixArtikelGetObjectId([CacheArgumentAttribute(Name="force", CacheType=ClientTypeId.tInt)] long? force)
         {
             lock (Connection)
             {
@@ -1127,7 +1127,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.String);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     RunMethodS("MixArtikelGetObjectId", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1139,7 +1139,7 @@ namespace VelleLor
                 }
             }
         }
-        public static bool? MixArtikelIndexExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1)
+        public static bool? MixArtikelIndexExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1)
         {
             lock (conn)
             {
@@ -1147,7 +1147,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(K1, conn, typeof(Artikel), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MixArtikelIndexExists", mtdSignature);
                     return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1159,7 +1159,7 @@ namespace VelleLor
                 }
             }
         }
-        public static bool? MixArtikelIndexExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="id", CacheType=CacheDataType.String)] ref string id)
+        public static bool? MixArtikelIndexExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="id", CacheType=ClientTypeId.tString)] ref string id)
         {
             lock (conn)
             {
@@ -1167,7 +1167,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(K1, conn, typeof(Artikel), false);
                     mtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MixArtikelIndexExists", mtdSignature);
@@ -1182,7 +1182,7 @@ namespace VelleLor
                 }
             }
         }
-        public static CacheStatus MixArtikelIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="value", CacheType=CacheDataType.Id)] string value)
+        public static CacheStatus MixArtikelIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="value", CacheType=ClientTypeId.tInt)] string value)
         {
             lock (conn)
             {
@@ -1190,7 +1190,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MixArtikelIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public virtual CacheStatus MixArtikelSetObject([CacheArgumentAttribute(Name="newvalue", CacheType=CacheDataType.Stream)] byte[] newvalue)
+        public virtual CacheStatus MixArtikelSetObject([CacheArgumentAttribute(Name="newvalue", CacheType=ClientTypeId.tBinary)] byte[] newvalue)
         {
             lock (Connection)
             {
@@ -1213,7 +1213,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.Status);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newvalue, false);
                     RunMethodS("MixArtikelSetObject", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1227,7 +1227,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public virtual CacheStatus MixArtikelSetObjectId([CacheArgumentAttribute(Name="newid", CacheType=CacheDataType.String)] string newid)
+        public virtual CacheStatus MixArtikelSetObjectId([CacheArgumentAttribute(Name="newid", CacheType=ClientTypeId.tString)] string newid)
         {
             lock (Connection)
             {
@@ -1236,7 +1236,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(Connection, CacheDataType.Status);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newid, false);
                     RunMethodS("MixArtikelSetObjectId", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1252,7 +1252,7 @@ namespace VelleLor
         /// Checks a position number against one product's id. Argument order matters: PosNr first,
         /// then ArtikelOid.
         /// </summary>
-        public static bool? PosNrExists(CacheConnection conn, [CacheArgumentAttribute(Name="PosNr", CacheType=CacheDataType.Integer)] long? PosNr, [CacheArgumentAttribute(Name="ArtikelOid", CacheType=CacheDataType.String)] string ArtikelOid)
+        public static bool? PosNrExists(CacheConnection conn, [CacheArgumentAttribute(Name="PosNr", CacheType=ClientTypeId.tInt)] long? PosNr, [CacheArgumentAttribute(Name="ArtikelOid", CacheType=ClientTypeId.tString)] string ArtikelOid)
         {
             lock (conn)
             {
@@ -1260,7 +1260,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(PosNr, false);
                     mtdSignature.Add(ArtikelOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrExists", mtdSignature);
@@ -1277,7 +1277,7 @@ namespace VelleLor
         /// The index key has two Artikel parts. K1 and K2 must be passed in index order, because
         /// swapping them addresses a different entry.
         /// </summary>
-        public static CacheStatus PosNrIdxDelete(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=CacheDataType.Id)] Artikel K2)
+        public static CacheStatus PosNrIdxDelete(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=ClientTypeId.tInt)] Artikel K2)
         {
             lock (conn)
             {
@@ -1285,7 +1285,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(K1, conn, typeof(Artikel), false);
                     mtdSignature.Add(K2, conn, typeof(Artikel), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIdxDelete", mtdSignature);
@@ -1298,7 +1298,7 @@ namespace VelleLor
                 }
             }
         }
-        public static CacheStatus PosNrIdxDelete(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=CacheDataType.Id)] Artikel K2, [CacheArgumentAttribute(Name="concurrency", CacheType=CacheDataType.Integer)] long? concurrency)
+        public static CacheStatus PosNrIdxDelete(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=ClientTypeId.tInt)] Artikel K2, [CacheArgumentAttribute(Name="concurrency", CacheType=ClientTypeId.tInt)] long? concurrency)
         {
             lock (conn)
             {
@@ -1306,7 +1306,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(K1, conn, typeof(Artikel), false);
                     mtdSignature.Add(K2, conn, typeof(Artikel), false);
                     mtdSignature.Add(concurrency, false);
@@ -1324,7 +1324,7 @@ namespace VelleLor
         /// The two Artikel keys are passed in the same order as for PosNrIdxOpen and
         /// PosNrIdxDelete.
         /// </summary>
-        public static bool? PosNrIdxExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=CacheDataType.Id)] Artikel K2)
+        public static bool? PosNrIdxExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=ClientTypeId.tInt)] Artikel K2)
         {
             lock (conn)
             {
@@ -1332,7 +1332,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(K1, conn, typeof(Artikel), false);
                     mtdSignature.Add(K2, conn, typeof(Artikel), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIdxExists", mtdSignature);
@@ -1345,7 +1345,7 @@ namespace VelleLor
                 }
             }
         }
-        public static bool? PosNrIdxExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=CacheDataType.Id)] Artikel K2, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="id", CacheType=CacheDataType.String)] ref string id)
+        public static bool? PosNrIdxExists(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=ClientTypeId.tInt)] Artikel K2, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, ConvertType=CacheConvertType.MaxSize, Name="id", CacheType=ClientTypeId.tString)] ref string id)
         {
             lock (conn)
             {
@@ -1353,7 +1353,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(K1, conn, typeof(Artikel), false);
                     mtdSignature.Add(K2, conn, typeof(Artikel), false);
                     mtdSignature.Add(id, true);
@@ -1375,7 +1375,7 @@ namespace VelleLor
         /// Opens the record by the two-part index. The pair K1 and K2 must be in the same order as
         /// for PosNrIdxExists.
         /// </summary>
-        public static ArtikelMix PosNrIdxOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=CacheDataType.Id)] Artikel K2)
+        public static ArtikelMix PosNrIdxOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=ClientTypeId.tInt)] Artikel K2)
         {
             lock (conn)
             {
@@ -1396,7 +1396,7 @@ namespace VelleLor
                 }
             }
         }
-        public static ArtikelMix PosNrIdxOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=CacheDataType.Id)] Artikel K2, [CacheArgumentAttribute(Name="concurrency", CacheType=CacheDataType.Integer)] long? concurrency)
+        public static ArtikelMix PosNrIdxOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=ClientTypeId.tInt)] Artikel K2, [CacheArgumentAttribute(Name="concurrency", CacheType=ClientTypeId.tInt)] long? concurrency)
         {
             lock (conn)
             {
@@ -1418,7 +1418,7 @@ namespace VelleLor
                 }
             }
         }
-        public static ArtikelMix PosNrIdxOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=CacheDataType.Id)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=CacheDataType.Id)] Artikel K2, [CacheArgumentAttribute(Name="concurrency", CacheType=CacheDataType.Integer)] long? concurrency, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, Name="sc", CacheType=CacheDataType.Status)] ref CacheStatus sc)
+        public static ArtikelMix PosNrIdxOpen(CacheConnection conn, [CacheArgumentAttribute(Name="K1", CacheType=ClientTypeId.tInt)] Artikel K1, [CacheArgumentAttribute(Name="K2", CacheType=ClientTypeId.tInt)] Artikel K2, [CacheArgumentAttribute(Name="concurrency", CacheType=ClientTypeId.tInt)] long? concurrency, [CacheArgumentAttribute(ArgumentDirection=CacheArgumentDirectionEnum.ByRef, Name="sc", CacheType=ClientTypeId.tStatus)] ref CacheStatus sc)
         {
             lock (conn)
             {
@@ -1451,7 +1451,7 @@ namespace VelleLor
         /// </summary>
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public static long? PositionsNrDisplayToLogical(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=CacheDataType.String)] string _argument1)
+        public static long? PositionsNrDisplayToLogical(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=ClientTypeId.tString)] string _argument1)
         {
             lock (conn)
             {
@@ -1459,7 +1459,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Integer);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", mtdSignature);
                     return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1473,7 +1473,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public static CacheStatus PositionsNrIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=CacheDataType.String)] string _argument1)
+        public static CacheStatus PositionsNrIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=ClientTypeId.tString)] string _argument1)
         {
             lock (conn)
             {
@@ -1481,7 +1481,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1495,7 +1495,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public static string PositionsNrLogicalToDisplay(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=CacheDataType.Integer)] long? _argument1)
+        public static string PositionsNrLogicalToDisplay(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=ClientTypeId.tInt)] long? _argument1)
         {
             lock (conn)
             {
@@ -1503,7 +1503,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.String);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1521,7 +1521,7 @@ namespace VelleLor
         /// </summary>
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public static double? ProzentDisplayToLogical(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=CacheDataType.String)] string _argument1)
+        public static double? ProzentDisplayToLogical(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=ClientTypeId.tString)] string _argument1)
         {
             lock (conn)
             {
@@ -1529,7 +1529,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Double);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentDisplayToLogical", mtdSignature);
                     return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -1543,7 +1543,7 @@ namespace VelleLor
         }
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public static CacheStatus ProzentIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=CacheDataType.String)] string _argument1)
+        public static CacheStatus ProzentIsValid(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=ClientTypeId.tString)] string _argument1)
         {
             lock (conn)
             {
@@ -1551,7 +1551,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1569,7 +1569,7 @@ namespace VelleLor
         /// </summary>
         [CacheMethodAttribute]
         [CacheSqlProcAttribute]
-        public static string ProzentLogicalToDisplay(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=CacheDataType.Double)] double? _argument1)
+        public static string ProzentLogicalToDisplay(CacheConnection conn, [CacheArgumentAttribute(Name="_argument1", CacheType=ClientTypeId.tDouble)] double? _argument1)
         {
             lock (conn)
             {
@@ -1577,7 +1577,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheDataType.String);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentLogicalToDisplay", mtdSignature);
                     return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;

@@ -5,7 +5,6 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Utils;
 using InterSystems.Data.CacheTypes;
 
 
@@ -231,7 +230,7 @@ namespace VelleLor {
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
                     // Declared Void, so nothing is read from ReturnValue afterwards.
-                    sig.SetReturnType(conn, CacheTypeCode.Void);
+                    sig.SetReturnType(conn, ClientTypeId.tVoid);
                     sig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
                 } finally {
@@ -254,7 +253,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     // true marks the argument as by-reference. Its position in sig.Arguments is
                     // its add order, counting from zero: concurrency 0, deletecount 1,
@@ -286,7 +285,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -317,7 +316,7 @@ namespace VelleLor {
                 try {
                     // Declared as Int, so the result comes back as a nullable long; callers should
                     // expect null as a possible value.
-                    sig.SetReturnType(conn, CacheTypeCode.Int);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -339,7 +338,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // No arguments, so the server applies its own defaults for the range.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -361,7 +360,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // Arguments are positional. The start id must be added before the end id, and
                     // the end id before lockExtent.
                     sig.Add(pStartId, false);
@@ -385,7 +384,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -408,7 +407,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
@@ -434,7 +433,7 @@ namespace VelleLor {
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
                     // Bin return type, so the stored link comes back as a byte array.
-                    sig.SetReturnType(Connection, CacheTypeCode.Bin);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -456,7 +455,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheTypeCode.Bin);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is optional. The overload without it sends no argument at all, rather
                     // than a null.
                     sig.Add(force, false);
@@ -483,7 +482,7 @@ namespace VelleLor {
                 try {
                     // Returns the linked object's id as a string, in contrast to the byte-array
                     // form of ArtikelGetObject.
-                    sig.SetReturnType(Connection, CacheTypeCode.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -505,7 +504,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheTypeCode.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force, false);
                     RunMethodS("ArtikelGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -528,7 +527,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -551,7 +550,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheTypeCode.Status);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The byte array is sent as input only; nothing is read back.
                     sig.Add(newvalue, false);
                     RunMethodS("ArtikelSetObject", sig);
@@ -575,7 +574,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheTypeCode.Status);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     // Sets the link by id string instead of by byte-array form.
                     sig.Add(newid, false);
                     RunMethodS("ArtikelSetObjectId", sig);
@@ -602,7 +601,7 @@ namespace VelleLor {
                 try {
                     // Boolean return mapped to bool?, so a null result is possible alongside true
                     // and false.
-                    sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(ArtOid, false);
                     sig.Add(ZertOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HasArtikelZertifizerung", sig);
@@ -625,7 +624,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // K1 is the single key of the IDKEY index.
                     sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -648,7 +647,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     // concurrency follows K1, matching the server argument order.
                     sig.Add(concurrency, false);
@@ -672,7 +671,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -694,7 +693,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     // id is by-reference at index 1. It carries the found id back after the call.
                     sig.Add(id, true);
@@ -795,7 +794,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // Both keys are passed as typed object references, in index-key order K1 then
                     // K2.
                     sig.Add(K1, conn, typeof(SD.Zertifizierung), false);
@@ -820,7 +819,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1, conn, typeof(SD.Zertifizierung), false);
                     sig.Add(K2, conn, typeof(SD.Zertifizierung), false);
                     // concurrency comes after both keys.
@@ -845,7 +844,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(SD.Zertifizierung), false);
                     sig.Add(K2, conn, typeof(SD.Zertifizierung), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IdxArtikelZertExists", sig);
@@ -868,7 +867,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, conn, typeof(SD.Zertifizierung), false);
                     sig.Add(K2, conn, typeof(SD.Zertifizierung), false);
                     // id sits at index 2, after the two keys; the readback below depends on that
@@ -972,7 +971,7 @@ namespace VelleLor {
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
                     // Same as ArtikelGetObject, but for the Zertifizierung link.
-                    sig.SetReturnType(Connection, CacheTypeCode.Bin);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ZertifizierungGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -994,7 +993,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheTypeCode.Bin);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig.Add(force, false);
                     RunMethodS("ZertifizierungGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1017,7 +1016,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheTypeCode.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ZertifizierungGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 } finally {
@@ -1039,7 +1038,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheTypeCode.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force, false);
                     RunMethodS("ZertifizierungGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1061,7 +1060,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypeCode.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZertifizierungIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1084,7 +1083,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheTypeCode.Status);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     RunMethodS("ZertifizierungSetObject", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1107,7 +1106,7 @@ namespace VelleLor {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(Connection, CacheTypeCode.Status);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     RunMethodS("ZertifizierungSetObjectId", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;

@@ -16,11 +16,6 @@ namespace VelleLor
     #endregion
 
     #region Properties
-    /// <summary>
-    /// Server class name used by every static call below. It must match the class name on the
-    /// server exactly, or each class-method call here addresses a different or missing class.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Artikel";
 
     #endregion
 
@@ -56,7 +51,7 @@ namespace VelleLor
       			// The return type is declared before any argument is added. The cast on the return
       			// line must match what this declared type produces, so change both together or the
       			// cast throws InvalidCastException.
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(newid, 
     			false);
@@ -99,7 +94,7 @@ namespace VelleLor
       			// Declared as cacheString, while the result is read below as
       			// CacheBinaryReturnValue. These two lines are a pair: changing either one alone
       			// breaks the cast.
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//RUN METHOD
       			this.RunMethodS("MuehleMengenrabattGetObject", signature);
       			// The reference is returned as raw bytes, with no decoding on this side. An empty
@@ -135,7 +130,7 @@ namespace VelleLor
     		{
       			// The return type is set before force is added, the same order as in every other
       			// method here.
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -172,7 +167,7 @@ namespace VelleLor
     		{
       			// cacheStringVal pairs with the CacheStringReturnValue cast below. Keep them
       			// matched.
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//RUN METHOD
       			this.RunMethodS("MuehleMengenrabattGetObjectId", signature);
       			return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -203,7 +198,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -240,7 +235,7 @@ namespace VelleLor
     		{
       			// The result is a CacheStatus, not an exception. The caller must inspect it to
       			// learn whether value was rejected.
-      			signature.SetReturnType(conn, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(conn, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(value, 
     			false);
@@ -280,7 +275,7 @@ namespace VelleLor
     		{
       			// A failed set is reported in the returned CacheStatus and does not throw here.
       			// Callers that ignore the status will miss the failure.
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(newvalue, 
     			false);
@@ -316,7 +311,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(newid, 
     			false);
@@ -353,7 +348,7 @@ namespace VelleLor
     		try
     		{
       			// Keep this paired with the CacheBinaryReturnValue cast below.
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//RUN METHOD
       			this.RunMethodS("MuehleRabattSumArtGetObject", signature);
       			return (((CacheBinaryReturnValue)signature.ReturnValue).Value);
@@ -384,7 +379,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -418,7 +413,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//RUN METHOD
       			this.RunMethodS("MuehleRabattSumArtGetObjectId", signature);
       			return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -449,7 +444,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -483,7 +478,7 @@ namespace VelleLor
     		CacheMethodSignature signature = conn.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(conn, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(conn, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(value, 
     			false);
@@ -518,7 +513,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(newvalue, 
     			false);
@@ -553,7 +548,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(newid, 
     			false);
@@ -589,7 +584,7 @@ namespace VelleLor
     		try
     		{
       			// Keep this paired with the binary cast below.
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//RUN METHOD
       			this.RunMethodS("MuehleRabattgruppeGetObject", signature);
       			return (((CacheBinaryReturnValue)signature.ReturnValue).Value);
@@ -620,7 +615,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -654,7 +649,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//RUN METHOD
       			this.RunMethodS("MuehleRabattgruppeGetObjectId", signature);
       			return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -685,7 +680,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -718,7 +713,7 @@ namespace VelleLor
     		CacheMethodSignature signature = conn.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(conn, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(conn, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(value, 
     			false);
@@ -753,7 +748,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(newvalue, 
     			false);
@@ -788,7 +783,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(newid, 
     			false);
@@ -824,7 +819,7 @@ namespace VelleLor
     		try
     		{
       			// Keep this paired with the binary cast below.
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//RUN METHOD
       			this.RunMethodS("MwstEKGetObject", signature);
       			return (((CacheBinaryReturnValue)signature.ReturnValue).Value);
@@ -855,7 +850,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -889,7 +884,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//RUN METHOD
       			this.RunMethodS("MwstEKGetObjectId", signature);
       			return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -920,7 +915,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -956,7 +951,7 @@ namespace VelleLor
     		try
     		{
       			// The bool return type pairs with the CacheBooleanReturnValue cast below.
-      			signature.SetReturnType(conn, CacheMethodType.@bool);
+      			signature.SetReturnType(conn, ClientTypeId.tBool);
       			//in parameter
       			signature.Add(K1, 
     			conn, 
@@ -997,7 +992,7 @@ namespace VelleLor
     		{
       			// Same return type as the single-argument overload. This overload also hands back
       			// id.
-      			signature.SetReturnType(conn, CacheMethodType.@bool);
+      			signature.SetReturnType(conn, ClientTypeId.tBool);
       			//in parameter
       			signature.Add(K1, 
     			conn, 
@@ -1039,7 +1034,7 @@ namespace VelleLor
     		CacheMethodSignature signature = conn.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(conn, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(conn, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(value, 
     			false);
@@ -1074,7 +1069,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(newvalue, 
     			false);
@@ -1109,7 +1104,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStatus);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
       			//in parameter
       			signature.Add(newid, 
     			false);
@@ -1145,7 +1140,7 @@ namespace VelleLor
     		try
     		{
       			// Keep this paired with the binary cast below.
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//RUN METHOD
       			this.RunMethodS("MwstVKGetObject", signature);
       			return (((CacheBinaryReturnValue)signature.ReturnValue).Value);
@@ -1176,7 +1171,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheString);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -1210,7 +1205,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//RUN METHOD
       			this.RunMethodS("MwstVKGetObjectId", signature);
       			return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -1241,7 +1236,7 @@ namespace VelleLor
     		CacheMethodSignature signature = this.Connection.GetMtdSignature();
     		try
     		{
-      			signature.SetReturnType(this.Connection, CacheMethodType.cacheStringVal);
+      			signature.SetReturnType(this.Connection, ClientTypeId.tString);
       			//in parameter
       			signature.Add(force, 
     			false);
@@ -1276,7 +1271,7 @@ namespace VelleLor
     		try
     		{
       			// The bool return type pairs with the boolean cast below. The result may be null.
-      			signature.SetReturnType(conn, CacheMethodType.@bool);
+      			signature.SetReturnType(conn, ClientTypeId.tBool);
       			//in parameter
       			signature.Add(K1, 
     			conn, 

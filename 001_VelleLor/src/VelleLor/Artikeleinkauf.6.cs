@@ -30,7 +30,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.String);
+        _sig_.SetReturnType(Connection, ClientTypeId.tString);
         // A null force is sent as a missing argument, leaving the server default in place.
         _sig_.Add(force, false);
 
@@ -69,7 +69,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.Status);
+        _sig_.SetReturnType(conn, ClientTypeId.tStatus);
     _sig_.Add(value, false);
 
         // Class methods run on the server class named by ServerClassName and need no open
@@ -100,7 +100,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.Status);
+        _sig_.SetReturnType(Connection, ClientTypeId.tStatus);
         // The related object is passed as its serialised bytes; the status shows whether the
         // server accepted it.
         _sig_.Add(newvalue, false);
@@ -129,7 +129,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.Status);
+        _sig_.SetReturnType(Connection, ClientTypeId.tStatus);
         // Sets the link by id alone; the server resolves the id, and the returned status shows
         // whether that worked.
         _sig_.Add(newid, false);
@@ -158,7 +158,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.String);
+        _sig_.SetReturnType(conn, ClientTypeId.tString);
         _sig_.Add(_argument1, false);
 
         // The conversion is done on the server so the valuelist stays defined in one place.
@@ -186,7 +186,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.Status);
+        _sig_.SetReturnType(conn, ClientTypeId.tStatus);
         _sig_.Add(_argument1, false);
 
         RunClassMethodS(conn, ServerClassName, "FiTIsValid", _sig_);
@@ -213,7 +213,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.String);
+        _sig_.SetReturnType(conn, ClientTypeId.tString);
         _sig_.Add(_argument1, false);
 
         RunClassMethodS(conn, ServerClassName, "FiTLogicalToDisplay", _sig_);
@@ -242,7 +242,7 @@ public partial class ArtikelEinkauf : CachePersistent
       {
         // The overload without force sends no argument, so the server uses its default for the
         // load.
-        _sig_.SetReturnType(Connection, CacheTypeCode.Binary);
+        _sig_.SetReturnType(Connection, ClientTypeId.tBinary);
 
         RunMethodS("GebindeGetObject", _sig_);
     return ((CacheBinaryReturnValue)_sig_.ReturnValue).Value;
@@ -268,7 +268,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.Binary);
+        _sig_.SetReturnType(Connection, ClientTypeId.tBinary);
         // Same server method as the overload above; passing force adds one argument, and the
         // server decides how to treat it.
         _sig_.Add(force, false);
@@ -297,7 +297,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.String);
+        _sig_.SetReturnType(Connection, ClientTypeId.tString);
 
         RunMethodS("GebindeGetObjectId", _sig_);
     return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -323,7 +323,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.String);
+        _sig_.SetReturnType(Connection, ClientTypeId.tString);
         _sig_.Add(force, false);
 
         RunMethodS("GebindeGetObjectId", _sig_);
@@ -351,7 +351,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.Status);
+        _sig_.SetReturnType(conn, ClientTypeId.tStatus);
     _sig_.Add(value, false);
 
         RunClassMethodS(conn, ServerClassName, "GebindeIsValid", _sig_);
@@ -378,7 +378,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.Status);
+        _sig_.SetReturnType(Connection, ClientTypeId.tStatus);
         _sig_.Add(newvalue, false);
 
         RunMethodS("GebindeSetObject", _sig_);
@@ -405,7 +405,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.Status);
+        _sig_.SetReturnType(Connection, ClientTypeId.tStatus);
         _sig_.Add(newid, false);
 
         RunMethodS("GebindeSetObjectId", _sig_);
@@ -430,7 +430,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.String);
+        _sig_.SetReturnType(conn, ClientTypeId.tString);
     // The oid is sent as text and the id comes back as text; the mapping itself is done on the
     // server.
     _sig_.Add(ArtikelOid, false);
@@ -461,7 +461,7 @@ public partial class ArtikelEinkauf : CachePersistent
       {
         // Stored weight units are integers; an unconvertible display text yields whatever the
         // server returns, which may arrive as null.
-        _sig_.SetReturnType(conn, CacheTypeCode.Int);
+        _sig_.SetReturnType(conn, ClientTypeId.tInt);
         _sig_.Add(_argument1, false);
 
         RunClassMethodS(conn, ServerClassName, "GewichtseinheitDisplayToLogical", _sig_);
@@ -488,7 +488,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.Status);
+        _sig_.SetReturnType(conn, ClientTypeId.tStatus);
         _sig_.Add(_argument1, false);
 
         RunClassMethodS(conn, ServerClassName, "GewichtseinheitIsValid", _sig_);
@@ -515,7 +515,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.String);
+        _sig_.SetReturnType(conn, ClientTypeId.tString);
         // A null unit is sent as a missing argument, and the server decides the display text for
         // that case.
         _sig_.Add(_argument1, false);
@@ -542,7 +542,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.Status);
+        _sig_.SetReturnType(conn, ClientTypeId.tStatus);
     // The two key parts go in this order; swapping K1 and K2 addresses a different row or none.
     _sig_.Add(K1, false);
     _sig_.Add(K2, false);
@@ -569,7 +569,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.Status);
+        _sig_.SetReturnType(conn, ClientTypeId.tStatus);
     _sig_.Add(K1, false);
     _sig_.Add(K2, false);
     // The concurrency argument is handed to the server unchanged; the overload without it leaves
@@ -600,7 +600,7 @@ public partial class ArtikelEinkauf : CachePersistent
       {
         // The answer comes back as a nullable bool, so callers should treat null separately from
         // false.
-        _sig_.SetReturnType(conn, CacheTypeCode.Boolean);
+        _sig_.SetReturnType(conn, ClientTypeId.tBool);
     _sig_.Add(K1, false);
     _sig_.Add(K2, false);
 
@@ -626,7 +626,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.Boolean);
+        _sig_.SetReturnType(conn, ClientTypeId.tBool);
     _sig_.Add(K1, false);
     _sig_.Add(K2, false);
     // The flag true marks id as by-reference; without it the server's answer is not copied back
@@ -751,7 +751,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.Binary);
+        _sig_.SetReturnType(Connection, ClientTypeId.tBinary);
 
         RunMethodS("KalkulationsgruppeGetObject", _sig_);
     return ((CacheBinaryReturnValue)_sig_.ReturnValue).Value;
@@ -777,7 +777,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.Binary);
+        _sig_.SetReturnType(Connection, ClientTypeId.tBinary);
         _sig_.Add(force, false);
 
         RunMethodS("KalkulationsgruppeGetObject", _sig_);
@@ -804,7 +804,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.String);
+        _sig_.SetReturnType(Connection, ClientTypeId.tString);
 
         RunMethodS("KalkulationsgruppeGetObjectId", _sig_);
     return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -830,7 +830,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.String);
+        _sig_.SetReturnType(Connection, ClientTypeId.tString);
         _sig_.Add(force, false);
 
         RunMethodS("KalkulationsgruppeGetObjectId", _sig_);
@@ -858,7 +858,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.Status);
+        _sig_.SetReturnType(conn, ClientTypeId.tStatus);
     _sig_.Add(value, false);
 
         RunClassMethodS(conn, ServerClassName, "KalkulationsgruppeIsValid", _sig_);
@@ -885,7 +885,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.Status);
+        _sig_.SetReturnType(Connection, ClientTypeId.tStatus);
         _sig_.Add(newvalue, false);
 
         RunMethodS("KalkulationsgruppeSetObject", _sig_);
@@ -912,7 +912,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(Connection, CacheTypeCode.Status);
+        _sig_.SetReturnType(Connection, ClientTypeId.tStatus);
         _sig_.Add(newid, false);
 
         RunMethodS("KalkulationsgruppeSetObjectId", _sig_);
@@ -941,7 +941,7 @@ public partial class ArtikelEinkauf : CachePersistent
       {
         // Carton layers are stored as integers, like the weight unit; display text is converted on
         // the server.
-        _sig_.SetReturnType(conn, CacheTypeCode.Int);
+        _sig_.SetReturnType(conn, ClientTypeId.tInt);
         _sig_.Add(_argument1, false);
 
         RunClassMethodS(conn, ServerClassName, "KartonLagenDisplayToLogical", _sig_);
@@ -968,7 +968,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.Status);
+        _sig_.SetReturnType(conn, ClientTypeId.tStatus);
         _sig_.Add(_argument1, false);
 
         RunClassMethodS(conn, ServerClassName, "KartonLagenIsValid", _sig_);
@@ -995,7 +995,7 @@ public partial class ArtikelEinkauf : CachePersistent
       CacheMethodSignature _sig_ = conn.GetMtdSignature();
       try
       {
-        _sig_.SetReturnType(conn, CacheTypeCode.String);
+        _sig_.SetReturnType(conn, ClientTypeId.tString);
         // The conversion back to text for a stored layer count is done on the server, using the
         // same valuelist as the check above.
         _sig_.Add(_argument1, false);

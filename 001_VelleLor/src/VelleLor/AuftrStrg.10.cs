@@ -5,7 +5,6 @@ namespace VelleLor
 {
 	public partial class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		public const System.String ServerClassName = "VelleLor.AuftrStrg";
 
 		// Methods
 
@@ -29,7 +28,7 @@ namespace VelleLor
 					// The return type is set before any argument is added and must match the
 					// server method's return; the cast below assumes binary, so a different
 					// constant here would make that cast fail.
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_BINARY);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// Arguments are positional and must be added in the order the server method
 					// declares them. A null force is sent as an empty value and the server decides
 					// what that means.
@@ -53,7 +52,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FormSpezText2GetObjectId", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;
 				} finally { signature_.Clear(); Connection.PostProcessing(); }
@@ -67,7 +66,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature_.Add(force);
 					RunMethodS("FormSpezText2GetObjectId", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;
@@ -87,7 +86,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_BOOLEAN);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature_.Add((InterSystems.Data.CacheTypes.ICacheObject)K1,conn,typeof(VelleLor.SD.FormSpezText));
 					RunClassMethodS(conn, ServerClassName, "FormSpezText2IndexExists", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)signature_.ReturnValue).Value;
@@ -105,7 +104,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_BOOLEAN);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// The key object is sent with the connection and its client type, so the
 					// provider can marshal it as a server object of that class rather than as a
 					// plain value.
@@ -135,7 +134,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(value);
 					RunClassMethodS(conn, ServerClassName, "FormSpezText2IsValid", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -154,7 +153,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(newvalue);
 					RunMethodS("FormSpezText2SetObject", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -173,7 +172,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(newid);
 					RunMethodS("FormSpezText2SetObjectId", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -188,7 +187,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_BINARY);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FormSpezTextGetObject", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)signature_.ReturnValue).Value;
 				} finally { signature_.Clear(); Connection.PostProcessing(); }
@@ -205,7 +204,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_BINARY);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					signature_.Add(force);
 					RunMethodS("FormSpezTextGetObject", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)signature_.ReturnValue).Value;
@@ -220,7 +219,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FormSpezTextGetObjectId", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;
 				} finally { signature_.Clear(); Connection.PostProcessing(); }
@@ -234,7 +233,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature_.Add(force);
 					RunMethodS("FormSpezTextGetObjectId", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;
@@ -252,7 +251,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_BOOLEAN);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature_.Add((InterSystems.Data.CacheTypes.ICacheObject)K1,conn,typeof(VelleLor.SD.FormSpezText));
 					RunClassMethodS(conn, ServerClassName, "FormSpezTextIndexExists", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)signature_.ReturnValue).Value;
@@ -266,7 +265,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_BOOLEAN);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature_.Add((InterSystems.Data.CacheTypes.ICacheObject)K1,conn,typeof(VelleLor.SD.FormSpezText));
 					signature_.Add(id, true);
 					RunClassMethodS(conn, ServerClassName, "FormSpezTextIndexExists", signature_);
@@ -285,7 +284,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(value);
 					RunClassMethodS(conn, ServerClassName, "FormSpezTextIsValid", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -304,7 +303,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_INT);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "FormSpezTextPosNr2DisplayToLogical", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)signature_.ReturnValue).Value;
@@ -322,7 +321,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "FormSpezTextPosNr2IsValid", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -340,7 +339,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "FormSpezTextPosNr2LogicalToDisplay", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;
@@ -354,7 +353,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_INT);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "FormSpezTextPosNrDisplayToLogical", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)signature_.ReturnValue).Value;
@@ -368,7 +367,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "FormSpezTextPosNrIsValid", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -382,7 +381,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "FormSpezTextPosNrLogicalToDisplay", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;
@@ -397,7 +396,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(newvalue);
 					RunMethodS("FormSpezTextSetObject", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -412,7 +411,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(newid);
 					RunMethodS("FormSpezTextSetObjectId", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -432,7 +431,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_BOOLEAN);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature_.Add(IsInSR);
 					signature_.Add(IsInBZ);
 					RunMethodS("GebindeVerrechnen", signature_);
@@ -451,7 +450,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_INT);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "GebindelisteDisplayToLogical", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)signature_.ReturnValue).Value;
@@ -469,7 +468,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "GebindelisteIsValid", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -483,7 +482,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "GebindelisteLogicalToDisplay", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;
@@ -501,7 +500,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_INT);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "GebindescheinAnzKopienDisplayToLogical", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)signature_.ReturnValue).Value;
@@ -519,7 +518,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STATUS);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "GebindescheinAnzKopienIsValid", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature_.ReturnValue).Value;
@@ -537,7 +536,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = conn.GetMtdSignature();
 				try {
-					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature_.Add(_argument1);
 					RunClassMethodS(conn, ServerClassName, "GebindescheinAnzKopienLogicalToDisplay", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;
@@ -556,7 +555,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_BINARY);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("GebindescheinDrucktypGetObject", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)signature_.ReturnValue).Value;
 				} finally { signature_.Clear(); Connection.PostProcessing(); }
@@ -573,7 +572,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_BINARY);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					signature_.Add(force);
 					RunMethodS("GebindescheinDrucktypGetObject", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)signature_.ReturnValue).Value;
@@ -592,7 +591,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("GebindescheinDrucktypGetObjectId", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;
 				} finally { signature_.Clear(); Connection.PostProcessing(); }
@@ -606,7 +605,7 @@ namespace VelleLor
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature_ = Connection.GetMtdSignature();
 				try {
-					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.Constants.CVARIANT_STRING);
+					signature_.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature_.Add(force);
 					RunMethodS("GebindescheinDrucktypGetObjectId", signature_);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature_.ReturnValue).Value;

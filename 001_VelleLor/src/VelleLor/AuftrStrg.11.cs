@@ -8,13 +8,6 @@ namespace VelleLor
     public partial class AuftrStrg : CachePersistent
     {
         #region CREATE-GebindescheinDrucktyp-SECTION
-        /// <summary>
-        /// Proxy for the server class named here; every call below passes the same name as a
-        /// literal, so a rename must change both. Each call takes a lock on the connection, fills
-        /// the connection's method signature, runs the server method, reads the result, and clears
-        /// the signature before the lock is released.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.AuftrStrg";
 
         /// <summary>
         /// Asks the server whether an index entry exists for the given print type object. The

@@ -9,9 +9,8 @@ namespace VelleLor
 	/// Client-side proxy for the server class named in ServerClassName; each static method forwards
 	/// one call to the class method of the same name on that server class and returns its result.
 	/// </summary>
-	public class AuftrStrg : CachePersistent
+	public partial class AuftrStrg : CachePersistent
 	{
-		public const string ServerClassName = "VelleLor.AuftrStrg";
 		public static string IsLagerortInaktivLogicalToDisplay(CacheConnection conn, Nullable<bool> _argument1)
 		{
 			// The connection is the lock object, so every call made through these proxies on one
@@ -64,7 +63,7 @@ namespace VelleLor
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try
 				{
-					_mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.AuftrStrg", "IsLieferDatumInaktivDisplayToLogical", _mtdSig);
 					// The cast fixes the result type; if the server returns no value, the null
@@ -162,7 +161,7 @@ namespace VelleLor
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try
 				{
-					_mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.AuftrStrg", "IsLieferartInaktivDisplayToLogical", _mtdSig);
 					return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -252,7 +251,7 @@ namespace VelleLor
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try
 				{
-					_mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.AuftrStrg", "IsLieferzeitInaktivDisplayToLogical", _mtdSig);
 					return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -341,7 +340,7 @@ namespace VelleLor
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try
 				{
-					_mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.AuftrStrg", "IsMwstInaktivDisplayToLogical", _mtdSig);
 					return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -429,7 +428,7 @@ namespace VelleLor
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try
 				{
-					_mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.AuftrStrg", "IsRabattInaktivDisplayToLogical", _mtdSig);
 					return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -517,7 +516,7 @@ namespace VelleLor
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try
 				{
-					_mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.AuftrStrg", "IsReferenzInaktivDisplayToLogical", _mtdSig);
 					return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -605,7 +604,7 @@ namespace VelleLor
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try
 				{
-					_mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.AuftrStrg", "IsSkontoInaktivDisplayToLogical", _mtdSig);
 					return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -693,7 +692,7 @@ namespace VelleLor
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try
 				{
-					_mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.AuftrStrg", "IsVertreterInaktivDisplayToLogical", _mtdSig);
 					return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -783,7 +782,7 @@ namespace VelleLor
 				CacheMethodSignature _mtdSig = conn.GetMtdSignature();
 				try
 				{
-					_mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.AuftrStrg", "LieferZeitDisplayToLogical", _mtdSig);
 					return ((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;

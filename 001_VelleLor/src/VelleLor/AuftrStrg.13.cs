@@ -8,7 +8,6 @@ namespace VelleLor
   /// </summary>
   public partial class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent
   {
-    public new const System.String ServerClassName = "VelleLor.AuftrStrg";
 
     /// <summary><p> Class Method '<code>LieferZeitIsValid</code>' invocation (synchronous).
     ///   <p> Original documentation:

@@ -1,6 +1,5 @@
 namespace VelleLor {
   public partial class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent {
-    public const string ServerClassName = "VelleLor.AuftrStrg";
     /// <summary>
     /// Pattern shared by every member: take the connection lock, set the assembly, get a signature,
     /// set the return type, add the arguments in server order, run the call, read the result, then

@@ -7,13 +7,6 @@ namespace VelleLor
 public partial class AuftrStrg:
     CachePersistent {
   /// <summary>
-  /// This is the proxy for the server class VelleLor.AuftrStrg. Instance methods run on the opened
-  /// object through RunMethodS, and static methods call class methods through this name. Both this
-  /// name and the method-name strings below must match the server exactly, since calls are resolved
-  /// by name.
-  /// </summary>
-  public const string ServerClassName = "VelleLor.AuftrStrg";
-  /// <summary>
   /// This asks for a stream return and hands back its content as a byte array.
   /// </summary>
   public virtual byte[] OfferteFusstextGetObject() {
@@ -34,7 +27,7 @@ public partial class AuftrStrg:
         // CacheBooleanReturnValue, status with CacheStatusReturnValue and int with
         // CacheIntReturnValue. Changing only one side makes the cast throw an
         // InvalidCastException.
-        _sig.SetReturnType(Connection, (int)CacheReturnType.stream);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         RunMethodS("OfferteFusstextGetObject", _sig);
         return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
       }
@@ -53,7 +46,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.stream);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         // The parameterless overload adds no argument at all, so force reaches the server only
         // through this form. The slot is added even when force is null.
         _sig.Add(force, false);
@@ -76,7 +69,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.@string);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tString);
         RunMethodS("OfferteFusstextGetObjectId", _sig);
         return ((CacheStringReturnValue)_sig.ReturnValue).Value;
       }
@@ -92,7 +85,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.@string);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tString);
         _sig.Add(force, false);
         RunMethodS("OfferteFusstextGetObjectId", _sig);
         return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -113,7 +106,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.@boolean);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tBool);
         // K1 is added together with its declared type. That type must stay in step with the
         // parameter type if either one changes.
         _sig.Add(K1, conn, typeof(VelleLor.SD.Fusstext), false);
@@ -136,7 +129,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.@boolean);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tBool);
         _sig.Add(K1, conn, typeof(VelleLor.SD.Fusstext), false);
         // The second parameter true marks id as by-reference, so the server's value for this slot
         // can be read back after the call.
@@ -162,7 +155,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.status);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         _sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteFusstextIsValid", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -183,7 +176,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.status);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         _sig.Add(newvalue, false);
         RunMethodS("OfferteFusstextSetObject", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -204,7 +197,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.status);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         _sig.Add(newid, false);
         RunMethodS("OfferteFusstextSetObjectId", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -221,7 +214,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.stream);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         RunMethodS("OfferteGebFussGetObject", _sig);
         return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
       }
@@ -237,7 +230,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.stream);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         _sig.Add(force, false);
         RunMethodS("OfferteGebFussGetObject", _sig);
         return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -254,7 +247,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.@string);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tString);
         RunMethodS("OfferteGebFussGetObjectId", _sig);
         return ((CacheStringReturnValue)_sig.ReturnValue).Value;
       }
@@ -270,7 +263,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.@string);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tString);
         _sig.Add(force, false);
         RunMethodS("OfferteGebFussGetObjectId", _sig);
         return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -286,7 +279,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.@boolean);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tBool);
         _sig.Add(K1, conn, typeof(VelleLor.SD.FormGebFuss), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteGebFussIndexExists", _sig);
         return ((CacheBooleanReturnValue)_sig.ReturnValue).Value;
@@ -305,7 +298,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.@boolean);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tBool);
         _sig.Add(K1, conn, typeof(VelleLor.SD.FormGebFuss), false);
         _sig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteGebFussIndexExists", _sig);
@@ -323,7 +316,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.status);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         _sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteGebFussIsValid", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -340,7 +333,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.status);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         _sig.Add(newvalue, false);
         RunMethodS("OfferteGebFussSetObject", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -357,7 +350,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.status);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         _sig.Add(newid, false);
         RunMethodS("OfferteGebFussSetObjectId", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -374,7 +367,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.stream);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         RunMethodS("PreislistenTypGetObject", _sig);
         return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
       }
@@ -390,7 +383,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.stream);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         _sig.Add(force, false);
         RunMethodS("PreislistenTypGetObject", _sig);
         return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -407,7 +400,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.@string);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tString);
         RunMethodS("PreislistenTypGetObjectId", _sig);
         return ((CacheStringReturnValue)_sig.ReturnValue).Value;
       }
@@ -423,7 +416,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.@string);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tString);
         _sig.Add(force, false);
         RunMethodS("PreislistenTypGetObjectId", _sig);
         return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -439,7 +432,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.@boolean);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tBool);
         _sig.Add(K1, conn, typeof(VelleLor.SD.PLPreislistenTyp), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PreislistenTypIndexExists", _sig);
         return ((CacheBooleanReturnValue)_sig.ReturnValue).Value;
@@ -458,7 +451,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.@boolean);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tBool);
         _sig.Add(K1, conn, typeof(VelleLor.SD.PLPreislistenTyp), false);
         _sig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PreislistenTypIndexExists", _sig);
@@ -476,7 +469,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.status);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         _sig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PreislistenTypIsValid", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -493,7 +486,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.status);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         _sig.Add(newvalue, false);
         RunMethodS("PreislistenTypSetObject", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -510,7 +503,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.status);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         _sig.Add(newid, false);
         RunMethodS("PreislistenTypSetObjectId", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -531,7 +524,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.@int);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tInt);
         _sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungAnzKopienDisplayToLogical", _sig);
         return ((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -551,7 +544,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.status);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         _sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungAnzKopienIsValid", _sig);
         return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -571,7 +564,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.@string);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tString);
         _sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungAnzKopienLogicalToDisplay", _sig);
         return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -588,7 +581,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.stream);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         RunMethodS("RechnungDrucktypGetObject", _sig);
         return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
       }
@@ -604,7 +597,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.stream);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         _sig.Add(force, false);
         RunMethodS("RechnungDrucktypGetObject", _sig);
         return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -621,7 +614,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.@string);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tString);
         RunMethodS("RechnungDrucktypGetObjectId", _sig);
         return ((CacheStringReturnValue)_sig.ReturnValue).Value;
       }
@@ -637,7 +630,7 @@ public partial class AuftrStrg:
       this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = this.Connection.GetMtdSignature();
       try {
-        _sig.SetReturnType(Connection, (int)CacheReturnType.@string);
+        _sig.SetReturnType(Connection, (int)ClientTypeId.tString);
         _sig.Add(force, false);
         RunMethodS("RechnungDrucktypGetObjectId", _sig);
         return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -656,7 +649,7 @@ public partial class AuftrStrg:
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _sig = conn.GetMtdSignature();
       try {
-        _sig.SetReturnType(conn, (int)CacheReturnType.@boolean);
+        _sig.SetReturnType(conn, (int)ClientTypeId.tBool);
         _sig.Add(K1, conn, typeof(VelleLor.SD.Drucktyp), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungDrucktypIndexExists", _sig);
         return ((CacheBooleanReturnValue)_sig.ReturnValue).Value;

@@ -6,11 +6,6 @@ namespace VelleLor
 {
 	public partial class AuftrStrg : CachePersistent
 	{
-		/// <summary>
-		/// Class name the static calls use on the server. It must match the server class, or every
-		/// RunClassMethodS call will target the wrong class.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.AuftrStrg";
 
 		/// <summary>
 		/// Asks the server whether a record exists for this print type in the index, and hands back
@@ -33,7 +28,7 @@ namespace VelleLor
 				{
 				// The return type must be declared before the call runs, because the cast below
 				// expects exactly this kind of return value.
-				method.SetReturnType(conn, CacheReturnType.CacheBooleanReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tBool);		
 				method.Add(K1, conn, typeof(VelleLor.SD.Drucktyp), false);
 				// The true flag marks id as by-reference, so the server can write the found record
 				// id back into it. The value going in is only a starting value.
@@ -67,7 +62,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tStatus);		
 				method.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungDrucktypIsValid", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -94,7 +89,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tStatus);		
 				method.Add(newvalue, false);
 				RunMethodS("RechnungDrucktypSetObject", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -115,7 +110,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tStatus);		
 				method.Add(newid, false);
 				RunMethodS("RechnungDrucktypSetObjectId", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -140,7 +135,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheBinaryReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tBinary);		
 				RunMethodS("RechnungEMailTextGetObject", method);
 				return ((CacheBinaryReturnValue)method.ReturnValue).Value;
 				}finally
@@ -164,7 +159,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheBinaryReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tBinary);		
 				method.Add(force, false);
 				RunMethodS("RechnungEMailTextGetObject", method);
 				return ((CacheBinaryReturnValue)method.ReturnValue).Value;
@@ -188,7 +183,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStringReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tString);		
 				RunMethodS("RechnungEMailTextGetObjectId", method);
 				return ((CacheStringReturnValue)method.ReturnValue).Value;
 				}finally
@@ -208,7 +203,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStringReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tString);		
 				method.Add(force, false);
 				RunMethodS("RechnungEMailTextGetObjectId", method);
 				return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -228,7 +223,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tStatus);		
 				method.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungEMailTextIsValid", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -249,7 +244,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tStatus);		
 				method.Add(newvalue, false);
 				RunMethodS("RechnungEMailTextSetObject", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -270,7 +265,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tStatus);		
 				method.Add(newid, false);
 				RunMethodS("RechnungEMailTextSetObjectId", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -295,7 +290,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheIntReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tInt);		
 				method.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungExportFussDisplayToLogical", method);
 				return ((CacheIntReturnValue)method.ReturnValue).Value;
@@ -319,7 +314,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tStatus);		
 				method.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungExportFussIsValid", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -343,7 +338,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheStringReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tString);		
 				method.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungExportFussLogicalToDisplay", method);
 				return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -364,7 +359,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheBinaryReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tBinary);		
 				RunMethodS("RechnungFusstextGetObject", method);
 				return ((CacheBinaryReturnValue)method.ReturnValue).Value;
 				}finally
@@ -384,7 +379,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheBinaryReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tBinary);		
 				method.Add(force, false);
 				RunMethodS("RechnungFusstextGetObject", method);
 				return ((CacheBinaryReturnValue)method.ReturnValue).Value;
@@ -405,7 +400,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStringReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tString);		
 				RunMethodS("RechnungFusstextGetObjectId", method);
 				return ((CacheStringReturnValue)method.ReturnValue).Value;
 				}finally
@@ -425,7 +420,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStringReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tString);		
 				method.Add(force, false);
 				RunMethodS("RechnungFusstextGetObjectId", method);
 				return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -449,7 +444,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheBooleanReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tBool);		
 				// The connection and the proxy type are passed along so the client can marshal the
 				// K1 object for the server. Passing the wrong type here would send it under the
 				// wrong class.
@@ -476,7 +471,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheBooleanReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tBool);		
 				method.Add(K1, conn, typeof(VelleLor.SD.Fusstext), false);
 				method.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "RechnungFusstextIndexExists", method);
@@ -500,7 +495,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tStatus);		
 				method.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungFusstextIsValid", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -525,7 +520,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tStatus);		
 				method.Add(newvalue, false);
 				RunMethodS("RechnungFusstextSetObject", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -549,7 +544,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tStatus);		
 				method.Add(newid, false);
 				RunMethodS("RechnungFusstextSetObjectId", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -570,7 +565,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheBinaryReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tBinary);		
 				RunMethodS("RechnungGebFussGetObject", method);
 				return ((CacheBinaryReturnValue)method.ReturnValue).Value;
 				}finally
@@ -590,7 +585,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheBinaryReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tBinary);		
 				method.Add(force, false);
 				RunMethodS("RechnungGebFussGetObject", method);
 				return ((CacheBinaryReturnValue)method.ReturnValue).Value;
@@ -611,7 +606,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStringReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tString);		
 				RunMethodS("RechnungGebFussGetObjectId", method);
 				return ((CacheStringReturnValue)method.ReturnValue).Value;
 				}finally
@@ -631,7 +626,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStringReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tString);		
 				method.Add(force, false);
 				RunMethodS("RechnungGebFussGetObjectId", method);
 				return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -654,7 +649,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheBooleanReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tBool);		
 				method.Add(K1, conn, typeof(VelleLor.SD.FormGebFuss), false);
 				RunClassMethodS(conn, ServerClassName, "RechnungGebFussIndexExists", method);
 				return ((CacheBooleanReturnValue)method.ReturnValue).Value;
@@ -674,7 +669,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheBooleanReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tBool);		
 				method.Add(K1, conn, typeof(VelleLor.SD.FormGebFuss), false);
 				method.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "RechnungGebFussIndexExists", method);
@@ -698,7 +693,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tStatus);		
 				method.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungGebFussIsValid", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -719,7 +714,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tStatus);		
 				method.Add(newvalue, false);
 				RunMethodS("RechnungGebFussSetObject", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -743,7 +738,7 @@ namespace VelleLor
 				CacheMethodSignature method = Connection.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(Connection, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(Connection, ClientTypeId.tStatus);		
 				method.Add(newid, false);
 				RunMethodS("RechnungGebFussSetObjectId", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -767,7 +762,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheIntReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tInt);		
 				method.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungSpezEinstDisplayToLogical", method);
 				return ((CacheIntReturnValue)method.ReturnValue).Value;
@@ -787,7 +782,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheStatusReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tStatus);		
 				method.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungSpezEinstIsValid", method);
 				return ((CacheStatusReturnValue)method.ReturnValue).Value;
@@ -810,7 +805,7 @@ namespace VelleLor
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try
 				{
-				method.SetReturnType(conn, CacheReturnType.CacheStringReturnValue);		
+				method.SetReturnType(conn, ClientTypeId.tString);		
 				method.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "RechnungSpezEinstLogicalToDisplay", method);
 				return ((CacheStringReturnValue)method.ReturnValue).Value;

@@ -7,12 +7,6 @@ namespace VelleLor
 {
 	public partial class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Every class method below sends this name to the server as the target class. It must
-		/// match the server-side class exactly, or each static call reaches the wrong class or
-		/// fails.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.AuftrStrg";
  
 		//-------------------------------------------------------------------------------
 		// RuestdatumAktivDisplayToLogical
@@ -38,7 +32,7 @@ namespace VelleLor
 				{
  
 					// return value
-					sig.SetReturnType(conn, ClientTypeId.tBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
  
 					// arguments
 					sig.Add(_argument1, false);
@@ -484,7 +478,7 @@ namespace VelleLor
 				{
  
 					// return value
-					sig.SetReturnType(conn, ClientTypeId.tBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
  
 					// arguments
 					sig.Add(K1, conn, typeof(VelleLor.SD.Drucktyp), false);
@@ -524,7 +518,7 @@ namespace VelleLor
 				{
  
 					// return value
-					sig.SetReturnType(conn, ClientTypeId.tBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
  
 					// arguments
 					sig.Add(K1, conn, typeof(VelleLor.SD.Drucktyp), false);
@@ -1111,7 +1105,7 @@ namespace VelleLor
 				{
  
 					// return value
-					sig.SetReturnType(conn, ClientTypeId.tBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
  
 					// arguments
 					sig.Add(K1, conn, typeof(VelleLor.SD.Fusstext), false);
@@ -1151,7 +1145,7 @@ namespace VelleLor
 				{
  
 					// return value
-					sig.SetReturnType(conn, ClientTypeId.tBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
  
 					// arguments
 					sig.Add(K1, conn, typeof(VelleLor.SD.Fusstext), false);

@@ -7,12 +7,6 @@ namespace VelleLor
 
 	public partial class AuftrStrg : CachePersistent
 	{
-		/// <summary>
-		/// Name of the server class that every static method here invokes; the instance methods
-		/// instead run against the server object bound to this proxy, so renaming the server class
-		/// breaks only the static calls.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.AuftrStrg";
 
 		public virtual string RuestscheinGebFussGetObjectId(long? force)
 		{

@@ -7,11 +7,6 @@ namespace VelleLor {
 public partial class AuftrStrg : CachePersistent
 {
   /// <summary>
-  /// This name is sent to the server on every static call. It has to match the server-side class
-  /// exactly, or the class methods in this file cannot be found.
-  /// </summary>
-  public const string ServerClassName= "VelleLor.AuftrStrg";
-  /// <summary>
   /// This method has the server convert a suggested order number from its display form to its
   /// stored logical form. The connection is locked for the whole round trip.
   /// </summary>
@@ -37,7 +32,7 @@ public partial class AuftrStrg : CachePersistent
         // The cast on the return line must match the return type set here: VarChar goes with
         // CacheStringReturnValue. Changing only one of the two would make the cast fail at run
         // time.
-        __mtdsig__.SetReturnType(conn, odbcType.VarChar);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tString);
         __mtdsig__.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellNrDisplayToLogical", __mtdsig__);
         // The value is taken before the finally block clears the signature. Reading ReturnValue
@@ -72,7 +67,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Status);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tStatus);
         __mtdsig__.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellNrIsValid", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -102,7 +97,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.VarChar);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tString);
         __mtdsig__.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellNrLogicalToDisplay", __mtdsig__);
         return ((CacheStringReturnValue)__mtdsig__.ReturnValue).Value;
@@ -137,7 +132,7 @@ public partial class AuftrStrg : CachePersistent
       try
       {
         // VarBinary here pairs with the CacheBinaryReturnValue cast below.
-        __mtdsig__.SetReturnType(Connection, odbcType.VarBinary);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("VorschlagBestellartGetObject", __mtdsig__);
         return ((CacheBinaryReturnValue)__mtdsig__.ReturnValue).Value;
       }
@@ -168,7 +163,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarBinary);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tBinary);
         __mtdsig__.Add(force, false);
         RunMethodS("VorschlagBestellartGetObject", __mtdsig__);
         return ((CacheBinaryReturnValue)__mtdsig__.ReturnValue).Value;
@@ -200,7 +195,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarChar);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("VorschlagBestellartGetObjectId", __mtdsig__);
         return ((CacheStringReturnValue)__mtdsig__.ReturnValue).Value;
       }
@@ -230,7 +225,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarChar);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tString);
         __mtdsig__.Add(force, false);
         RunMethodS("VorschlagBestellartGetObjectId", __mtdsig__);
         return ((CacheStringReturnValue)__mtdsig__.ReturnValue).Value;
@@ -261,7 +256,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Bit);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tBool);
         // K1 is passed with the connection and its proxy type so it can be sent as a reference to
         // a VelleLor.SD.Bestellart object.
         __mtdsig__.Add(K1, conn, typeof(VelleLor.SD.Bestellart), false);
@@ -294,7 +289,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Bit);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tBool);
         __mtdsig__.Add(K1, conn, typeof(VelleLor.SD.Bestellart), false);
         // The true flag marks id as passed by reference, so the server may write a new value into
         // it. Without the flag, the caller's id would never change and line 246 would read back
@@ -334,7 +329,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Status);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tStatus);
         __mtdsig__.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellartIsValid", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -366,7 +361,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.Status);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tStatus);
         __mtdsig__.Add(newvalue, false);
         RunMethodS("VorschlagBestellartSetObject", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -397,7 +392,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.Status);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tStatus);
         __mtdsig__.Add(newid, false);
         RunMethodS("VorschlagBestellartSetObjectId", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -427,7 +422,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.VarChar);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tString);
         __mtdsig__.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellerDisplayToLogical", __mtdsig__);
         return ((CacheStringReturnValue)__mtdsig__.ReturnValue).Value;
@@ -457,7 +452,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Status);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tStatus);
         __mtdsig__.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellerIsValid", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -487,7 +482,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.VarChar);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tString);
         __mtdsig__.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellerLogicalToDisplay", __mtdsig__);
         return ((CacheStringReturnValue)__mtdsig__.ReturnValue).Value;
@@ -518,7 +513,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarBinary);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("VorschlagGebietGetObject", __mtdsig__);
         return ((CacheBinaryReturnValue)__mtdsig__.ReturnValue).Value;
       }
@@ -548,7 +543,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarBinary);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tBinary);
         __mtdsig__.Add(force, false);
         RunMethodS("VorschlagGebietGetObject", __mtdsig__);
         return ((CacheBinaryReturnValue)__mtdsig__.ReturnValue).Value;
@@ -579,7 +574,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarChar);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("VorschlagGebietGetObjectId", __mtdsig__);
         return ((CacheStringReturnValue)__mtdsig__.ReturnValue).Value;
       }
@@ -606,7 +601,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarChar);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tString);
         __mtdsig__.Add(force, false);
         RunMethodS("VorschlagGebietGetObjectId", __mtdsig__);
         return ((CacheStringReturnValue)__mtdsig__.ReturnValue).Value;
@@ -637,7 +632,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Bit);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tBool);
         __mtdsig__.Add(K1, conn, typeof(DBAdressen.SD.Gebiet), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagGebietIndexExists", __mtdsig__);
         return ((CacheBooleanReturnValue)__mtdsig__.ReturnValue).Value;
@@ -667,7 +662,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Bit);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tBool);
         __mtdsig__.Add(K1, conn, typeof(DBAdressen.SD.Gebiet), false);
         __mtdsig__.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagGebietIndexExists", __mtdsig__);
@@ -701,7 +696,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Status);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tStatus);
         __mtdsig__.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagGebietIsValid", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -732,7 +727,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.Status);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tStatus);
         __mtdsig__.Add(newvalue, false);
         RunMethodS("VorschlagGebietSetObject", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -763,7 +758,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.Status);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tStatus);
         __mtdsig__.Add(newid, false);
         RunMethodS("VorschlagGebietSetObjectId", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -794,7 +789,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarBinary);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("VorschlagLieferartGetObject", __mtdsig__);
         return ((CacheBinaryReturnValue)__mtdsig__.ReturnValue).Value;
       }
@@ -824,7 +819,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarBinary);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tBinary);
         __mtdsig__.Add(force, false);
         RunMethodS("VorschlagLieferartGetObject", __mtdsig__);
         return ((CacheBinaryReturnValue)__mtdsig__.ReturnValue).Value;
@@ -855,7 +850,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarChar);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("VorschlagLieferartGetObjectId", __mtdsig__);
         return ((CacheStringReturnValue)__mtdsig__.ReturnValue).Value;
       }
@@ -882,7 +877,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.VarChar);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tString);
         __mtdsig__.Add(force, false);
         RunMethodS("VorschlagLieferartGetObjectId", __mtdsig__);
         return ((CacheStringReturnValue)__mtdsig__.ReturnValue).Value;
@@ -912,7 +907,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Bit);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tBool);
         __mtdsig__.Add(K1, conn, typeof(VelleLor.SD.Lieferart), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferartIndexExists", __mtdsig__);
         return ((CacheBooleanReturnValue)__mtdsig__.ReturnValue).Value;
@@ -942,7 +937,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Bit);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tBool);
         __mtdsig__.Add(K1, conn, typeof(VelleLor.SD.Lieferart), false);
         __mtdsig__.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferartIndexExists", __mtdsig__);
@@ -976,7 +971,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Status);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tStatus);
         __mtdsig__.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferartIsValid", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -1007,7 +1002,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.Status);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tStatus);
         __mtdsig__.Add(newvalue, false);
         RunMethodS("VorschlagLieferartSetObject", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -1038,7 +1033,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = Connection.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(Connection, odbcType.Status);
+        __mtdsig__.SetReturnType(Connection, ClientTypeId.tStatus);
         __mtdsig__.Add(newid, false);
         RunMethodS("VorschlagLieferartSetObjectId", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;
@@ -1070,7 +1065,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Double);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tDouble);
         __mtdsig__.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferzeitDisplayToLogical", __mtdsig__);
         return ((CacheDoubleReturnValue)__mtdsig__.ReturnValue).Value;
@@ -1100,7 +1095,7 @@ public partial class AuftrStrg : CachePersistent
       CacheMethodSignature __mtdsig__ = conn.GetMtdSignature();
       try
       {
-        __mtdsig__.SetReturnType(conn, odbcType.Status);
+        __mtdsig__.SetReturnType(conn, ClientTypeId.tStatus);
         __mtdsig__.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferzeitIsValid", __mtdsig__);
         return ((CacheStatusReturnValue)__mtdsig__.ReturnValue).Value;

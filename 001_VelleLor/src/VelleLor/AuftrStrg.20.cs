@@ -1177,10 +1177,4 @@ public partial class AuftrStrg : global::InterSystems.Data.CacheTypes.CachePersi
 		}
 		return result;
 	}
-
-	/// <summary>
-	/// The server class name the proxy is bound to. The string literals passed to RunClassMethodS
-	/// and OpenProxyObj repeat it, so renaming the server class means changing all of them.
-	/// </summary>
-	public const string ServerClassName = "VelleLor.AuftrStrg";
 }

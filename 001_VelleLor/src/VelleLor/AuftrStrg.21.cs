@@ -4,26 +4,16 @@ namespace VelleLor {
     using System.Reflection;
     using System.Threading;
     using InterSystems.Data.CacheClient;
-    using InterSystems.Data.CacheClient.ObjBind.CustomAttrib.MetaInfo;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
-    using InterSystems.Data.CacheClient.ObjBind.CachedObjType.ObjSwizzle;
 
-    public class AuftrStrg : CachePersistent
+    public partial class AuftrStrg : CachePersistent
     {
-        /// <summary>
-        /// Every open, delete and validation call uses this name, so it must match the server class
-        /// exactly.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.AuftrStrg";
         /// <summary>
         /// Must match the server class checksum for ValidateRuntimeMetaInfo to accept this proxy.
         /// </summary>
         public const long ClassCheckSum = 20841L;
-		private static Dictionary<string,int> CheckSumMethodDict;
-		private static Dictionary<string,int> CheckSumQueryDict;
-        private static List<PropertyInfo> PropertyInfoColn;
         private static List<PropertyInfo> AllPropertiesInfoColn;
 
         /// <summary>

@@ -6,11 +6,6 @@ namespace VelleLor
 {
     public partial class AuftrStrg : CachePersistent
     {
-        /// <summary>
-        /// Server-side class that every class method here runs against; it must match the stored
-        /// class name exactly, or each RunClassMethodS call targets a different class.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.AuftrStrg";
 
         public virtual string VorschlagBestellNr
         {

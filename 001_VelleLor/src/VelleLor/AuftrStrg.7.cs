@@ -6,7 +6,6 @@ using InterSystems.Data.CacheTypes;
 
 public partial class AuftrStrg : CachePersistent
 {
-	public const string ServerClassName = "VelleLor.AuftrStrg";
 	
 
 	/// <summary>

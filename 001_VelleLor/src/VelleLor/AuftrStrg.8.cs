@@ -12,11 +12,6 @@ namespace VelleLor {
     public partial class AuftrStrg : CachePersistent {
         
         /// <summary>
-        /// The name of this class as known by Cache.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.AuftrStrg";
-        
-        /// <summary>
         /// Client method wrapper for the method <method>BarzahlungDrucktypIndexExists</method> of the class <class>VelleLor.AuftrStrg</class>.
         /// </summary>
         public static System.Nullable<bool> BarzahlungDrucktypIndexExists(CacheConnection conn, VelleLor.SD.Drucktyp K1, ref string id) {

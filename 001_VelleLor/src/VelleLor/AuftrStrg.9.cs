@@ -10,7 +10,6 @@ namespace VelleLor
 /// </summary>
 public partial class AuftrStrg : CachePersistent
 {
-public const string ServerClassName = "VelleLor.AuftrStrg";
 public static CacheStatus DetailPreisFaktorIsValid(CacheConnection conn, string _argument1)
 {
 // Every call locks the connection because the shared method signature from GetMtdSignature is

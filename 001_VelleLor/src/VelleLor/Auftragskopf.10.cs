@@ -16,11 +16,6 @@ namespace VelleLor
 
   public partial class Auftragskopf:CachePersistent
   {
-    /// <summary>
-    /// Server-side class name passed to every static class-method call below; it must match the
-    /// stored class exactly or each RunClassMethodS call names a routine that is not there.
-    /// </summary>
-    public const String ServerClassName = @"VelleLor.Auftragskopf" ;
 
     public virtual String Abzug2FibuKontoGetObjectId(System.Nullable<long> force)
     {
@@ -38,7 +33,7 @@ namespace VelleLor
         {
           // The return type must be declared before the call, and the cast on the result must
           // agree with it: a string return is read back as CacheStringReturnValue.
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString) ;
           // A null force is still added, so the server receives the argument position with no
           // value rather than a shorter argument list.
           methodSignature.Add(force) ;
@@ -72,7 +67,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
           methodSignature.Add(value) ;
 
           // RunClassMethodS calls the routine on the class named by ServerClassName; the instance
@@ -100,7 +95,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus) ;
           methodSignature.Add(newvalue) ;
 
           RunMethodS("Abzug2FibuKontoSetObject",methodSignature) ;
@@ -125,7 +120,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus) ;
           methodSignature.Add(newid) ;
 
           RunMethodS("Abzug2FibuKontoSetObjectId",methodSignature) ;
@@ -153,7 +148,7 @@ namespace VelleLor
         {
           // Binary return type, so the result is cast to CacheBinaryReturnValue and handed back as
           // a byte array.
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHEBINARY) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary) ;
 
           RunMethodS("Abzug2MwstGetObject",methodSignature) ;
 
@@ -174,7 +169,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHEBINARY) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary) ;
           methodSignature.Add(force) ;
 
           RunMethodS("Abzug2MwstGetObject",methodSignature) ;
@@ -199,7 +194,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString) ;
 
           RunMethodS("Abzug2MwstGetObjectId",methodSignature) ;
 
@@ -220,7 +215,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString) ;
           methodSignature.Add(force) ;
 
           RunMethodS("Abzug2MwstGetObjectId",methodSignature) ;
@@ -241,7 +236,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
           methodSignature.Add(value) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2MwstIsValid",methodSignature) ;
@@ -268,7 +263,7 @@ namespace VelleLor
         {
           // Numeric results are declared as Type_CACHENUMBER but read through
           // CacheDoubleReturnValue; the two must change together.
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHENUMBER) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tDouble) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2MwstSatzDisplayToLogical",methodSignature) ;
@@ -293,7 +288,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHENUMBER) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tDouble) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2MwstSatzExportDisplayToLogical",methodSignature) ;
@@ -314,7 +309,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2MwstSatzExportIsValid",methodSignature) ;
@@ -339,7 +334,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tString) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2MwstSatzExportLogicalToDisplay",methodSignature) ;
@@ -364,7 +359,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2MwstSatzIsValid",methodSignature) ;
@@ -389,7 +384,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tString) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2MwstSatzLogicalToDisplay",methodSignature) ;
@@ -415,7 +410,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus) ;
           methodSignature.Add(newvalue) ;
 
           RunMethodS("Abzug2MwstSetObject",methodSignature) ;
@@ -437,7 +432,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus) ;
           methodSignature.Add(newid) ;
 
           RunMethodS("Abzug2MwstSetObjectId",methodSignature) ;
@@ -462,7 +457,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHENUMBER) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tDouble) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2ProzentDisplayToLogical",methodSignature) ;
@@ -483,7 +478,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2ProzentIsValid",methodSignature) ;
@@ -504,7 +499,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tString) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2ProzentLogicalToDisplay",methodSignature) ;
@@ -529,7 +524,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tString) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2TextDisplayToLogical",methodSignature) ;
@@ -550,7 +545,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2TextIsValid",methodSignature) ;
@@ -571,7 +566,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tString) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2TextLogicalToDisplay",methodSignature) ;
@@ -596,7 +591,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHEINTEGER) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tInt) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2TypDisplayToLogical",methodSignature) ;
@@ -617,7 +612,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2TypIsValid",methodSignature) ;
@@ -642,7 +637,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tString) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2TypLogicalToDisplay",methodSignature) ;
@@ -668,7 +663,7 @@ namespace VelleLor
         try
         {
           // Boolean return type, matched by the CacheBooleanReturnValue cast below.
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHEBOOLEAN) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tBool) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3BioDisplayToLogical",methodSignature) ;
@@ -693,7 +688,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3BioIsValid",methodSignature) ;
 
@@ -713,7 +708,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3BioIsValid",methodSignature) ;
@@ -737,7 +732,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tString) ;
           methodSignature.Add(_argument1) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3BioLogicalToDisplay",methodSignature) ;
@@ -762,7 +757,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHEBINARY) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary) ;
 
           RunMethodS("Abzug3FibuKontoGetObject",methodSignature) ;
 
@@ -783,7 +778,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHEBINARY) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary) ;
           methodSignature.Add(force) ;
 
           RunMethodS("Abzug3FibuKontoGetObject",methodSignature) ;
@@ -808,7 +803,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString) ;
 
           RunMethodS("Abzug3FibuKontoGetObjectId",methodSignature) ;
 
@@ -829,7 +824,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = Connection.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(Connection, CacheReturnType.Type_CACHESTRING) ;
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString) ;
           methodSignature.Add(force) ;
 
           RunMethodS("Abzug3FibuKontoGetObjectId",methodSignature) ;
@@ -854,7 +849,7 @@ namespace VelleLor
         CacheMethodSignature methodSignature = conn.GetMtdSignature() ;
         try
         {
-          methodSignature.SetReturnType(conn, CacheReturnType.Type_CACHESTATUS) ;
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus) ;
           methodSignature.Add(value) ;
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3FibuKontoIsValid",methodSignature) ;

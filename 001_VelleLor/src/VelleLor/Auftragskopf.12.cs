@@ -7,10 +7,6 @@ namespace VelleLor
 	/// </summary>
 	public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// The server (class) name of this object.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Auftragskopf";
 	
 		/// <summary>
 		/// Converts from the logical format of 'Adresszeile1' into its display (external) format.
@@ -36,7 +32,7 @@ namespace VelleLor
 					// The return type must be set before the call. The cast below must match it:
 					// ARG_STRING goes with CacheStringReturnValue. A mismatch makes the cast throw
 					// after the server has already run the method.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The false flag passes the argument by value; nothing is read back from it.
 					mtdSignature.Add(_argument1, false);
 					// The method name string must match the server class method exactly. It is not
@@ -76,7 +72,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					// The display text goes in unchanged; trimming or formatting rules apply only
 					// on the server.
@@ -109,7 +105,7 @@ namespace VelleLor
 				{
 					// Validation returns a status object instead of throwing. Callers must test it
 					// for failure themselves.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STATUS);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile2IsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -138,7 +134,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile2LogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -167,7 +163,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile3DisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -196,7 +192,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STATUS);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile3IsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -225,7 +221,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile3LogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -254,7 +250,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					// The server method name differs per property. When copying this pattern,
 					// change both the name string and the return type together.
@@ -285,7 +281,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STATUS);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					// Errors reported by the status do not raise exceptions here; only transport
 					// or provider failures do.
@@ -316,7 +312,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnredeLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -350,7 +346,7 @@ namespace VelleLor
 				{
 					// The return type must stay ARG_BOOLEAN to match the CacheBooleanReturnValue
 					// cast below.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(Oid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragHasRueckstand", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -381,7 +377,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragValidiertDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -412,7 +408,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STATUS);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragValidiertIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -442,7 +438,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STATUS);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragValidiertIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -471,7 +467,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// A nullable boolean is sent. A null value still occupies the argument slot.
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragValidiertLogicalToDisplay", mtdSignature);
@@ -503,7 +499,7 @@ namespace VelleLor
 				{
 					// ARG_INT is paired with a long? return. The CacheIntReturnValue cast must
 					// stay in step with it.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_INT);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsNrDisplayToLogical", mtdSignature);
 					// Null comes back when the server returns no number, so callers must not
@@ -534,7 +530,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STATUS);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsNrIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -563,7 +559,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The long? is sent as is; null is passed through to the server instead of
 					// being rejected here.
 					mtdSignature.Add(_argument1, false);
@@ -596,7 +592,7 @@ namespace VelleLor
 				{
 					// The reply is a CacheDate, not a System.DateTime. Conversion to a framework
 					// date is left to the caller.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_DATE);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdatumDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)mtdSignature.ReturnValue).Value;
@@ -626,12 +622,12 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_BOOLEAN);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// Dates go in with an explicit ARG_DATE type tag rather than the plain
 					// overload used for strings, so the server receives them as dates. Keep K1
 					// before K2; the server binds arguments by position.
-					mtdSignature.Add(K1, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_DATE, false);
-					mtdSignature.Add(K2, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_DATE, false);
+					mtdSignature.Add(K1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
+					mtdSignature.Add(K2, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdatumIndexExists", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -661,9 +657,9 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_BOOLEAN);
-					mtdSignature.Add(K1, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_DATE, false);
-					mtdSignature.Add(K2, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_DATE, false);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
+					mtdSignature.Add(K1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
+					mtdSignature.Add(K2, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					// The true flag passes id by reference, so the server can write a value back
 					// into this slot. This slot is read back after the call; the by-value
 					// arguments are not.
@@ -699,7 +695,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STATUS);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdatumIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -728,10 +724,10 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The date is tagged ARG_DATE so the server receives its internal date form
 					// rather than text.
-					mtdSignature.Add(_argument1, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_DATE, false);
+					mtdSignature.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdatumLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -766,7 +762,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// RunMethodS calls the method on this object's server instance, not on the
 					// class. It needs the object to be open or saved on the server.
 					RunMethodS("AuftragsposGetObject", mtdSignature);
@@ -802,7 +798,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// force is the only argument here, so the server receives it in first
 					// position.
 					mtdSignature.Add(force, false);
@@ -835,7 +831,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// Returns only the id of the linked Auftragspos object, not its data. This
 					// saves opening the object when only the id is needed.
 					RunMethodS("AuftragsposGetObjectId", mtdSignature);
@@ -867,7 +863,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(force, false);
 					RunMethodS("AuftragsposGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -896,7 +892,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STATUS);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsposIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -927,7 +923,7 @@ namespace VelleLor
 				{
 					// Status is handled as a number on the server; the display text is only its
 					// external form.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_INT);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsstatusDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -956,7 +952,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STATUS);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsstatusIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -985,7 +981,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// A null status is passed through, and the server decides what text that maps
 					// to.
 					mtdSignature.Add(_argument1, false);
@@ -1020,7 +1016,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// Returns the linked Auftragstyp serialized, with the same rules as
 					// AuftragsposGetObject: the object must be open and the bytes are a snapshot.
 					RunMethodS("AuftragstypGetObject", mtdSignature);
@@ -1052,7 +1048,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_BINARY);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSignature.Add(force, false);
 					RunMethodS("AuftragstypGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1083,7 +1079,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// Returns only the id of the linked Auftragstyp, without opening it.
 					RunMethodS("AuftragstypGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1115,7 +1111,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try 
 				{
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodSignature.ARG_STRING);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(force, false);
 					RunMethodS("AuftragstypGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;

@@ -5,12 +5,6 @@ using System.Reflection;
 
 namespace VelleLor {
 public partial class Auftragskopf : CachePersistent {
-  /// <summary>
-  /// Name of the server-side class every static call below is dispatched to; it must match the
-  /// class on the server exactly, or each RunClassMethodS call targets a different or missing
-  /// class.
-  /// </summary>
-  public const string ServerClassName = "VelleLor.Auftragskopf";
 
   public static CacheStatus AuftragstypIsValid(CacheConnection conn, string value) {
     try {

@@ -7,14 +7,6 @@ namespace VelleLor
 
 	public partial class Auftragskopf : global::InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Proxy for the server class named in ServerClassName. Each static method forwards one
-		/// call to the server class method of the same name, so formatting, parsing and validation
-		/// of the amounts all run on the server and nothing here checks a number itself. This
-		/// string must match the server class exactly, because every call below uses it as the
-		/// target.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Auftragskopf";
 
 		/// <summary>
 		/// Returns the server's verdict on the display text as a status. An entry that fails the

@@ -7,11 +7,6 @@ namespace VelleLor
     public partial class Auftragskopf : CachePersistent
     {
         /// <summary>
-        /// Must equal the class name on the server. Every method below sends it with each call, so
-        /// a mismatch makes all of them fail at run time, not at compile time.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Auftragskopf";
-        /// <summary>
         /// Asks the server whether the text is acceptable for BetragAbzug2FWMwst. The outcome comes
         /// back as a CacheStatus value instead of an exception, so callers must inspect it.
         /// </summary>

@@ -3,11 +3,6 @@ namespace VelleLor {
     using InterSystems.Data.CacheTypes;
 
 public partial class Auftragskopf : CachePersistent {
-    /// <summary>
-    /// Every call below sends this name as the server class. It must match the class name on the
-    /// server exactly, or no routine can be found.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Auftragskopf";
 
     /// <summary>
     /// Asks the server whether the text is a valid value for this amount. The answer comes back as

@@ -7,7 +7,6 @@ namespace VelleLor
 {
 public partial class Auftragskopf : CachePersistent 
 {
-  public const string ServerClassName = "VelleLor.Auftragskopf";
   /// <summary>
   /// Converts footer text from display form to stored form by calling the server class method; no
   /// object instance or open object is needed, only a connection.

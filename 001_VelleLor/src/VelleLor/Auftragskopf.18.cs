@@ -5,11 +5,6 @@ using InterSystems.Data.CacheTypes;
 namespace VelleLor
 {
 public partial class Auftragskopf : CachePersistent {
-/// <summary>
-/// The server class all calls below are sent to; 'new' hides the inherited constant, so this name
-/// must stay identical to the server-side class or every call fails.
-/// </summary>
-public new const string ServerClassName = "VelleLor.Auftragskopf";
 
 
 /// <summary>

@@ -7,11 +7,6 @@ namespace VelleLor
 {
   public partial class Auftragskopf : CachePersistent
   {
-    /// <summary>
-    /// Every server call in this class is sent to this class name. It must match the server class
-    /// exactly, or each RunClassMethodS call fails.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Auftragskopf";
 
     #region Server Methods
     /// <summary>

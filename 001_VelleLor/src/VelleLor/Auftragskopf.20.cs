@@ -10,21 +10,10 @@ namespace VelleLor
 	/// Client proxy for the server class named by ServerClassName; every member forwards one call
 	/// over a CacheConnection and holds no state of its own besides the Orders property.
 	/// </summary>
-	public class Auftragskopf : CachePersistent
+	public partial class Auftragskopf : CachePersistent
 	{
-		/// <summary>
-		/// Declared with new because CachePersistent declares the same constant; the static helpers
-		/// below pass this name to RunClassMethodS, so it must match the server class name exactly.
-		/// </summary>
-		public new const string ServerClassName = "VelleLor.Auftragskopf";
 		
 		#region Properties
-		
-		/// <summary>
-		/// Client-side stream handle; InputOrderStream takes an OrdersStream as an argument and
-		/// does not read this property.
-		/// </summary>
-		public virtual OrdersStream Orders { get; set; }
 		#endregion
 		
 		#region Methods
@@ -50,7 +39,7 @@ namespace VelleLor
 				{
 					// The return type must be set before the call so the cast to
 					// CacheDoubleReturnValue below matches what the provider fills in.
-					Signature.SetReturnType(conn, (int) CacheType.DOUBLE);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tDouble);
 					// The false flag passes the argument by value; only the ref overloads below
 					// pass true and read the argument back.
 					Signature.Add(_argument1, false);
@@ -87,7 +76,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STATUS);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoIsValid", Signature);
@@ -115,7 +104,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STRING);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tString);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtNettoLogicalToDisplay", Signature);
@@ -141,7 +130,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.DOUBLE);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tDouble);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraDisplayToLogical", Signature);
@@ -168,7 +157,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STATUS);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraIsValid", Signature);
@@ -194,7 +183,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STRING);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tString);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtTaraLogicalToDisplay", Signature);
@@ -222,7 +211,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.INT);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tInt);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HauptlieferungNrDisplayToLogical", Signature);
@@ -249,7 +238,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STATUS);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HauptlieferungNrIsValid", Signature);
@@ -275,7 +264,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STRING);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tString);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HauptlieferungNrLogicalToDisplay", Signature);
@@ -306,7 +295,7 @@ namespace VelleLor
 				{
 					// The binary stream result is returned as a byte array; a large stream is held
 					// whole in memory.
-					Signature.SetReturnType(Connection, (int) CacheType.BINARYSTREAM);
+					Signature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 
 					RunMethodS("HogaAuftragGetObject", Signature);
 					return ((CacheBinaryReturnValue) Signature.ReturnValue).Value;
@@ -332,7 +321,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(Connection, (int) CacheType.BINARYSTREAM);
+					Signature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					Signature.Add(force, false);
 
 					RunMethodS("HogaAuftragGetObject", Signature);
@@ -359,7 +348,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(Connection, (int) CacheType.STRING);
+					Signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 
 					RunMethodS("HogaAuftragGetObjectId", Signature);
 					return ((CacheStringReturnValue) Signature.ReturnValue).Value;
@@ -381,7 +370,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(Connection, (int) CacheType.STRING);
+					Signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 					Signature.Add(force, false);
 
 					RunMethodS("HogaAuftragGetObjectId", Signature);
@@ -410,7 +399,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STATUS);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					Signature.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HogaAuftragIsValid", Signature);
@@ -440,7 +429,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STATUS);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					Signature.Add(K1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", Signature);
@@ -470,7 +459,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STATUS);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					Signature.Add(K1, false);
 					Signature.Add(concurrency, false);
 
@@ -499,7 +488,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.BOOLEAN);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tBool);
 					Signature.Add(K1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", Signature);
@@ -527,7 +516,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.BOOLEAN);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tBool);
 					Signature.Add(K1, false);
 					// Position matters: this is argument index 1, which the read-back below relies
 					// on.
@@ -646,7 +635,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.BOOLEAN);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tBool);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InEditDisplayToLogical", Signature);
@@ -675,7 +664,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STATUS);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", Signature);
 					return ((CacheStatusReturnValue) Signature.ReturnValue).Value;
@@ -701,7 +690,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STATUS);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", Signature);
@@ -727,7 +716,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STRING);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tString);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InEditLogicalToDisplay", Signature);
@@ -754,7 +743,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(Connection, (int) CacheType.BOOLEAN);
+					Signature.SetReturnType(Connection, (int) ClientTypeId.tBool);
 					Signature.Add(Stream, Connection, typeof(CacheBinaryStream), true);
 
 					RunMethodS("InputFehlmengenStream", Signature);
@@ -780,7 +769,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(Connection, (int) CacheType.BOOLEAN);
+					Signature.SetReturnType(Connection, (int) ClientTypeId.tBool);
 					Signature.Add(Stream, Connection, typeof(CacheBinaryStream), true);
 
 					RunMethodS("InputGebindescheinStream", Signature);
@@ -804,7 +793,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(Connection, (int) CacheType.BOOLEAN);
+					Signature.SetReturnType(Connection, (int) ClientTypeId.tBool);
 					Signature.Add(Stream, Connection, typeof(CacheBinaryStream), true);
 
 					RunMethodS("InputLieferscheinStream", Signature);
@@ -831,7 +820,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.BOOLEAN);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tBool);
 					Signature.Add(AuftragOid, false);
 					Signature.Add(Orders, conn, typeof(OrdersStream), false);
 
@@ -858,7 +847,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STRING);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tString);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InvoiceIdDisplayToLogical", Signature);
@@ -885,7 +874,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STATUS);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InvoiceIdIsValid", Signature);
@@ -911,7 +900,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.STRING);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tString);
 					Signature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InvoiceIdLogicalToDisplay", Signature);
@@ -936,7 +925,7 @@ namespace VelleLor
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try 
 				{
-					Signature.SetReturnType(conn, (int) CacheType.BOOLEAN);
+					Signature.SetReturnType(conn, (int) ClientTypeId.tBool);
 					Signature.Add(AuftragOid, false);
 
 					// The result is a nullable bool; it comes from the server method named

@@ -8,16 +8,6 @@ using InterSystems.Data.CacheTypes;
   public partial class Auftragskopf : CachePersistent
   {
     /// <summary>
-    /// This value must match the server class name exactly. Every static call below is routed by
-    /// it, so a mismatch fails every class method.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Auftragskopf";
-    /// <summary>
-    /// This client-side property is independent of the server-side accessor methods below. Setting
-    /// it here does not call KassenBonSetObject or KassenBonSetObjectId.
-    /// </summary>
-    public virtual DBKasse.KassenBon KassenBon { get; set; }
-    /// <summary>
     /// Every proxy method here follows the same sequence. It locks the connection, takes the
     /// connection's method signature, sets the return type, adds arguments in server parameter
     /// order, runs the call, reads the result, then clears the signature in finally. Keep that
@@ -35,7 +25,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsHauptlieferungDisplayToLogical", sig);
           // The result is nullable, so callers must handle null as well as true and false.
@@ -62,7 +52,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsHauptlieferungIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -81,7 +71,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsHauptlieferungIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -104,7 +94,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsHauptlieferungLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -128,7 +118,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(status);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsStatusGedruckt", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -152,7 +142,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(status);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsStatusMutiert", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -172,7 +162,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsStornoDisplayToLogical", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -192,7 +182,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsStornoIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -211,7 +201,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsStornoIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -231,7 +221,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsStornoLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -258,7 +248,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.BinaryStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           // RunMethodS invokes the method on this object's server instance, unlike the static
           // methods, which call the class by ServerClassName.
           this.RunMethodS("KassenBonGetObject", sig);
@@ -284,7 +274,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.BinaryStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force);
           this.RunMethodS("KassenBonGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -309,7 +299,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("KassenBonGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -329,7 +319,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force);
           this.RunMethodS("KassenBonGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -353,7 +343,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           // The extra connection and type arguments let the provider send K1 as an object
           // reference of class KassenBon rather than as a plain value.
           sig.Add(K1,conn,typeof(DBKasse.KassenBon));
@@ -375,7 +365,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1,conn,typeof(DBKasse.KassenBon));
           sig.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KassenBonIndexDelete", sig);
@@ -396,7 +386,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1,conn,typeof(DBKasse.KassenBon));
           CacheObject.RunClassMethodS(conn, ServerClassName, "KassenBonIndexExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -420,7 +410,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Boolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1,conn,typeof(DBKasse.KassenBon));
           // The true flag marks id as by-reference, so the server can write the found object id
           // back into it.
@@ -527,7 +517,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KassenBonIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -552,7 +542,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newvalue);
           this.RunMethodS("KassenBonSetObject", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -577,7 +567,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid);
           this.RunMethodS("KassenBonSetObjectId", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -603,7 +593,7 @@ using InterSystems.Data.CacheTypes;
         {
           // The declared return type must match the server method. Declaring Double while the
           // server returns another type would make the cast below fail.
-          sig.SetReturnType(conn, CacheReturnTypes.Double);
+          sig.SetReturnType(conn, ClientTypeId.tDouble);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KursDisplayToLogical", sig);
           return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -623,7 +613,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KursIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -643,7 +633,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KursLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -668,7 +658,7 @@ using InterSystems.Data.CacheTypes;
         {
           // The provider's Int return type is read into a long here, so values beyond the int
           // range are still held on the client side.
-          sig.SetReturnType(conn, CacheReturnTypes.Int);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KurseinheitDisplayToLogical", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -688,7 +678,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.Status);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KurseinheitIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -708,7 +698,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheReturnTypes.String);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KurseinheitLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -733,7 +723,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.BinaryStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("LagerortGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -757,7 +747,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.BinaryStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force);
           this.RunMethodS("LagerortGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -778,7 +768,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("LagerortGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -802,7 +792,7 @@ using InterSystems.Data.CacheTypes;
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheReturnTypes.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force);
           this.RunMethodS("LagerortGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;

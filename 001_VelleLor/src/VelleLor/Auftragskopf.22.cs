@@ -7,11 +7,6 @@ namespace VelleLor
 {
 public partial class Auftragskopf : CachePersistent
 {
-	/// <summary>
-	/// Every class method here is run by this server class name. It must match the server class
-	/// exactly, or each static call will fail on the server.
-	/// </summary>
-	public const string ServerClassName = "VelleLor.Auftragskopf" ;
 
 	//** Method VelleLor.Auftragskopf.LagerortIndexExists 
 	public static bool? LagerortIndexExists(CacheConnection conn, VelleLor.SD.Lagerort K1) {

@@ -9,11 +9,6 @@ namespace VelleLor
 
 public partial class Auftragskopf : CachePersistent
 {
-    /// <summary>
-    /// The server class name to which every static method here dispatches through RunClassMethodS;
-    /// it must match the server class exactly, or each class-method call fails by name at run time.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Auftragskopf";
     
     #region                           OPSetObject
     /// <summary>
@@ -41,7 +36,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OPSetObject
-                sig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add(newvalue);
                 RunMethodS("OPSetObject", sig);
                 // A failed server status comes back as a CacheStatus value for the caller to
@@ -69,7 +64,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OPSetObjectId
-                sig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add(newid);
                 RunMethodS("OPSetObjectId", sig);
                 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -93,7 +88,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrdersGetObject
-                sig.SetReturnType(Connection, CacheReturnType.Binary);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("OrdersGetObject", sig);
                 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
             }
@@ -119,7 +114,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrdersGetObject
-                sig.SetReturnType(Connection, CacheReturnType.Binary);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 sig.Add(force);
                 RunMethodS("OrdersGetObject", sig);
                 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -147,7 +142,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrdersGetObjectId
-                sig.SetReturnType(Connection, CacheReturnType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("OrdersGetObjectId", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -169,7 +164,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrdersGetObjectId
-                sig.SetReturnType(Connection, CacheReturnType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 sig.Add(force);
                 RunMethodS("OrdersGetObjectId", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -197,7 +192,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrdersIsValid
-                sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(value);
                 // This runs as a class method on ServerClassName, so it needs no loaded object;
                 // value is the raw string to check, and the result is a status rather than a bool.
@@ -223,7 +218,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrdersSetObject
-                sig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add(newvalue);
                 RunMethodS("OrdersSetObject", sig);
                 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -247,7 +242,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrdersSetObjectId
-                sig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add(newid);
                 RunMethodS("OrdersSetObjectId", sig);
                 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -275,7 +270,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrtDisplayToLogical
-                sig.SetReturnType(conn, CacheReturnType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "OrtDisplayToLogical", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -298,7 +293,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrtIsValid
-                sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "OrtIsValid", sig);
                 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -321,7 +316,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method OrtLogicalToDisplay
-                sig.SetReturnType(conn, CacheReturnType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "OrtLogicalToDisplay", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -422,7 +417,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlattformAuftragGetObject
-                sig.SetReturnType(Connection, CacheReturnType.Binary);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("PlattformAuftragGetObject", sig);
                 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
             }
@@ -444,7 +439,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlattformAuftragGetObject
-                sig.SetReturnType(Connection, CacheReturnType.Binary);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 sig.Add(force);
                 RunMethodS("PlattformAuftragGetObject", sig);
                 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -468,7 +463,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlattformAuftragGetObjectId
-                sig.SetReturnType(Connection, CacheReturnType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("PlattformAuftragGetObjectId", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -490,7 +485,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlattformAuftragGetObjectId
-                sig.SetReturnType(Connection, CacheReturnType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 sig.Add(force);
                 RunMethodS("PlattformAuftragGetObjectId", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -513,7 +508,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlattformAuftragIsValid
-                sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PlattformAuftragIsValid", sig);
                 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -536,7 +531,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlzDisplayToLogical
-                sig.SetReturnType(conn, CacheReturnType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PlzDisplayToLogical", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -559,7 +554,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlzIsValid
-                sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PlzIsValid", sig);
                 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -582,7 +577,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlzLogicalToDisplay
-                sig.SetReturnType(conn, CacheReturnType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PlzLogicalToDisplay", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -605,7 +600,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlzZusatzDisplayToLogical
-                sig.SetReturnType(conn, CacheReturnType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PlzZusatzDisplayToLogical", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -628,7 +623,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlzZusatzIsValid
-                sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PlzZusatzIsValid", sig);
                 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -651,7 +646,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PlzZusatzLogicalToDisplay
-                sig.SetReturnType(conn, CacheReturnType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PlzZusatzLogicalToDisplay", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -678,7 +673,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method Populate
-                sig.SetReturnType(conn, CacheReturnType.Int);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
                 return ((CacheIntReturnValue)sig.ReturnValue).Value;
             }
@@ -703,7 +698,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method Populate
-                sig.SetReturnType(conn, CacheReturnType.Int);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(count);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
                 return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -725,7 +720,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method Populate
-                sig.SetReturnType(conn, CacheReturnType.Int);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(count);
                 sig.Add(verbose);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
@@ -752,7 +747,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method Populate
-                sig.SetReturnType(conn, CacheReturnType.Int);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(count);
                 sig.Add(verbose);
                 sig.Add(DeferIndices);
@@ -781,7 +776,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method Populate
-                sig.SetReturnType(conn, CacheReturnType.Int);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(count);
                 sig.Add(verbose);
                 sig.Add(DeferIndices);
@@ -813,7 +808,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method Populate
-                sig.SetReturnType(conn, CacheReturnType.Int);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(count);
                 sig.Add(verbose);
                 sig.Add(DeferIndices);
@@ -847,7 +842,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PopulateSerial
-                sig.SetReturnType(conn, CacheReturnType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", sig);
                 return ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -874,7 +869,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method PositionenSortieren
-                sig.SetReturnType(conn, CacheReturnType.CacheStatus);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(AuftragOid);
                 sig.Add(DefPosNrSchrit);
                 sig.Add(SortierArt);
@@ -903,7 +898,7 @@ public partial class Auftragskopf : CachePersistent
             try
             {
                 // Return type of method RabattProzentDisplayToLogical
-                sig.SetReturnType(conn, CacheReturnType.Double);
+                sig.SetReturnType(conn, ClientTypeId.tDouble);
                 sig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "RabattProzentDisplayToLogical", sig);
                 // The cast must match the Double return type set above; changing one without the

@@ -6,7 +6,6 @@ namespace VelleLor
 
 	public partial class Auftragskopf : CachePersistent
 	{
-		public const string ServerClassName = "VelleLor.Auftragskopf";
 
 		public static CacheStatus RabattProzentIsValid(CacheConnection conn, string _argument1)
 		{

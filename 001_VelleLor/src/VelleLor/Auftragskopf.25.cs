@@ -7,12 +7,6 @@ namespace VelleLor
     {
         #region Constants
 
-        /// <summary>
-        /// Every class-method call sends this server class name. It must match the server-side
-        /// class exactly, or each call fails at run time.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Auftragskopf";
-
         #endregion
 
         #region Static Class Methods

@@ -6,48 +6,8 @@ namespace VelleLor {
 /// Persistent class <c>VelleLor.Auftragskopf</c> implements access to server data objects via Caché OO methods.
 /// </para>
 /// </remarks>
-	public class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
+	public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Every static call below passes this name, so it must match the class name on the server.
-		/// </summary>
-		new public const string ServerClassName = "VelleLor.Auftragskopf";
-		/// <summary>
-		/// Property "Lagerort" is defined in server as "VelleLor.Auftragskopf".<br/>
-		/// </summary>
-		///<returns>Relation property "Lagerort"</returns>
-		public virtual VelleLor.SD.Lagerort Lagerort {
-			get {
-				// Reads the relation through the base class; the cast throws InvalidCastException
-				// if the server returns a different type, while null passes through as a null
-				// reference.
-				object val = base.GetProperty("Lagerort");
-				VelleLor.SD.Lagerort rv = (VelleLor.SD.Lagerort)val;
-				return rv;
-			}
-			set {
-				// Assigning a new storage location only changes the in-memory object; it is
-				// written when the order is saved.
-				base.SetProperty("Lagerort",value);
-			}
-		}
-		/// <summary>
-		/// Property "Sachbearbeiter" is defined in server as "VelleLor.Auftragskopf".<br/>
-		/// </summary>
-		///<returns>Relation property "Sachbearbeiter"</returns>
-		public virtual DBCore.Mitarbeiter Sachbearbeiter {
-			get {
-				// Same cast rule as Lagerort: a null value stays null, and an object of another
-				// type makes the cast throw.
-				object val = base.GetProperty("Sachbearbeiter");
-				DBCore.Mitarbeiter rv = (DBCore.Mitarbeiter)val;
-				return rv;
-			}
-			set {
-				// Setting null clears the clerk reference on this object.
-				base.SetProperty("Sachbearbeiter",value);
-			}
-		}
 		/// <summary>
 		/// Class method "SearchWithRGFreeSelektion" is defined in server as "VelleLor.Auftragskopf".
 		/// </summary>

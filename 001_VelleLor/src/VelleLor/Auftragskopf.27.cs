@@ -5,11 +5,6 @@ namespace VelleLor
         /// </summary>
         public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
         {
-                /// <summary>
-                /// Every static call below dispatches on this name, so it must match the server
-                /// class exactly. A mismatch only shows up at run time, when the call fails.
-                /// </summary>
-                public const string ServerClassName = "VelleLor.Auftragskopf";
 
 		/// <summary>
 		/// Converts a display string for the total with packaging in foreign currency into its
@@ -30,7 +25,7 @@ namespace VelleLor
 				{
 					// The return type is set before any argument is added. The cast on the return
 					// value below depends on it being Double.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Double);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					// Passing false sends the value in only, so nothing is read back from this
 					// argument after the call.
 					mtdSignature.Add(_argument1, false);
@@ -67,7 +62,7 @@ namespace VelleLor
 				try
 				{
 					// A Status return type pairs with the CacheStatusReturnValue cast below.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalMitGebindeFWIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -93,7 +88,7 @@ namespace VelleLor
 				try
 				{
 					// A VarChar return type pairs with the CacheStringReturnValue cast below.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalMitGebindeFWLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -118,7 +113,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalMitGebindeIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -142,7 +137,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalMitGebindeLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -168,7 +163,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Double);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugExklDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -193,7 +188,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugExklIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -217,7 +212,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugExklLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -242,7 +237,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Double);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugFWExklDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -263,7 +258,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugFWExklIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -284,7 +279,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugFWExklLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -309,7 +304,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Double);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugFWInklDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -330,7 +325,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugFWInklIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -351,7 +346,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugFWInklLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -375,7 +370,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Double);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugInklDisplayToLogical", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -396,7 +391,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugInklIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -417,7 +412,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TotalOhneGebMitAbzugInklLogicalToDisplay", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -449,7 +444,7 @@ namespace VelleLor
 				{
 					// LongVarBinary pairs with the CacheBinaryReturnValue cast and the byte[]
 					// return type.
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.LongVarBinary);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("TourNrGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -473,7 +468,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.LongVarBinary);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// force is the only argument, so it is the sole entry in the signature.
 					mtdSignature.Add(force, false);
 					this.RunMethodS("TourNrGetObject", mtdSignature);
@@ -499,7 +494,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("TourNrGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -523,7 +518,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(force, false);
 					this.RunMethodS("TourNrGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -548,7 +543,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Bit);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// The object argument is added together with its proxy type and the
 					// connection, so the provider can marshal it.
 					mtdSignature.Add(K1, conn, typeof(DBAdressen.SD.TourNr), false);
@@ -575,7 +570,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Bit);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(K1, conn, typeof(DBAdressen.SD.TourNr), false);
 					// Passing true marks id as by-reference, so the value the server leaves in it
 					// is read back after the call.
@@ -606,7 +601,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TourNrIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -632,7 +627,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// newvalue is sent in only, and nothing is read back from it.
 					mtdSignature.Add(newvalue, false);
 					this.RunMethodS("TourNrSetObject", mtdSignature);
@@ -658,7 +653,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(newid, false);
 					this.RunMethodS("TourNrSetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -684,7 +679,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.LongVarBinary);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("TransportKopfGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -708,7 +703,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.LongVarBinary);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSignature.Add(force, false);
 					this.RunMethodS("TransportKopfGetObject", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -733,7 +728,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("TransportKopfGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -757,7 +752,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.OdbcType.VarChar);
+					mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(force, false);
 					this.RunMethodS("TransportKopfGetObjectId", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -782,7 +777,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TransportKopfIsValid", mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -807,7 +802,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Bit);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					// Each key is sent in only. A null key is forwarded as given.
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
@@ -836,7 +831,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Bit);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					mtdSignature.Add(K3, false);
@@ -870,7 +865,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.OdbcType.Bit);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					mtdSignature.Add(K3, false);

@@ -8,11 +8,6 @@ namespace VelleLor
 {
 	public partial class Auftragskopf : CachePersistent
 	{
-		/// <summary>
-		/// Name of the server class every class-method call, open and extent operation targets; it
-		/// must match the server class exactly or those calls address a different class.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Auftragskopf";
 		
 		/// <summary>
 		/// Checked against the server class definition in ValidateRuntimeMetaInfo, so it must

@@ -10,7 +10,7 @@ namespace VelleLor
 	/// server call with nothing cached locally, so reading a property twice can give two different
 	/// values. Assigning several properties means several separate calls, not one combined update.
 	/// </summary>
-	public class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
+	public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
 	{
 		/// <summary>
 		/// Decimal values travel as tDecimal, so no float rounding occurs on the client side. The

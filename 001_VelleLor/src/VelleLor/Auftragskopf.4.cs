@@ -1,6 +1,5 @@
 #pragma warning disable 109
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.Common;
 namespace VelleLor
 {
 public partial class Auftragskopf : InterSystems.Data.CacheTypes.CachePersistent
@@ -106,7 +105,7 @@ public virtual string Besteller {
         try{
         // Varchar pairs with the CacheStringReturnValue cast below. Change both together or
         // neither.
-        mtdParam.SetReturnType(Connection, CacheFieldType.Varchar);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tString);
         GetPropertyS("Besteller", mtdParam);
         return ((CacheStringReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -133,7 +132,7 @@ public virtual decimal? BetragAbzug1EWExkl {
         try{
         // Currency pairs with CacheDecimalReturnValue. The property type is decimal?, so callers
         // must handle null as well as zero.
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug1EWExkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -153,7 +152,7 @@ public virtual decimal? BetragAbzug1EWInkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug1EWInkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -173,7 +172,7 @@ public virtual decimal? BetragAbzug1EWMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug1EWMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -193,7 +192,7 @@ public virtual decimal? BetragAbzug1FWExkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug1FWExkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -213,7 +212,7 @@ public virtual decimal? BetragAbzug1FWInkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug1FWInkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -233,7 +232,7 @@ public virtual decimal? BetragAbzug1FWMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug1FWMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -257,7 +256,7 @@ public virtual decimal? BetragAbzug2EWExkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug2EWExkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -277,7 +276,7 @@ public virtual decimal? BetragAbzug2EWInkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug2EWInkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -297,7 +296,7 @@ public virtual decimal? BetragAbzug2EWMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug2EWMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -317,7 +316,7 @@ public virtual decimal? BetragAbzug2FWExkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug2FWExkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -337,7 +336,7 @@ public virtual decimal? BetragAbzug2FWInkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug2FWInkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -357,7 +356,7 @@ public virtual decimal? BetragAbzug2FWMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug2FWMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -381,7 +380,7 @@ public virtual decimal? BetragAbzug3EWExkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug3EWExkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -401,7 +400,7 @@ public virtual decimal? BetragAbzug3EWInkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug3EWInkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -421,7 +420,7 @@ public virtual decimal? BetragAbzug3EWMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug3EWMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -441,7 +440,7 @@ public virtual decimal? BetragAbzug3FWExkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug3FWExkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -461,7 +460,7 @@ public virtual decimal? BetragAbzug3FWInkl {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug3FWInkl", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -481,7 +480,7 @@ public virtual decimal? BetragAbzug3FWMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragAbzug3FWMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -505,7 +504,7 @@ public virtual decimal? BetragEWExklMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragEWExklMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -525,7 +524,7 @@ public virtual decimal? BetragEWInklMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragEWInklMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -545,7 +544,7 @@ public virtual decimal? BetragFWExklMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragFWExklMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -565,7 +564,7 @@ public virtual decimal? BetragFWInklMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragFWInklMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -588,7 +587,7 @@ public virtual decimal? BetragForAbzugEWExklMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragForAbzugEWExklMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -608,7 +607,7 @@ public virtual decimal? BetragForAbzugEWInklMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragForAbzugEWInklMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -628,7 +627,7 @@ public virtual decimal? BetragForAbzugFWExklMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragForAbzugFWExklMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -648,7 +647,7 @@ public virtual decimal? BetragForAbzugFWInklMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragForAbzugFWInklMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -668,7 +667,7 @@ public virtual decimal? BetragForAbzugFWMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragForAbzugFWMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -692,7 +691,7 @@ public virtual decimal? BetragForAbzugMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragForAbzugMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -716,7 +715,7 @@ public virtual decimal? BetragMwst {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragMwst", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -736,7 +735,7 @@ public virtual decimal? BetragMwstFW {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BetragMwstFW", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -760,7 +759,7 @@ public virtual decimal? BruttoGewinn {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdParam = Connection.GetMtdSignature();
         try{
-        mtdParam.SetReturnType(Connection, CacheFieldType.Currency);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("BruttoGewinn", mtdParam);
         return ((CacheDecimalReturnValue)mtdParam.ReturnValue).Value;
         }finally{   
@@ -805,7 +804,7 @@ public virtual long? CodeMwst {
         try{
         // Int pairs with the CacheIntReturnValue cast below. Switching to another field type means
         // changing that cast too.
-        mtdParam.SetReturnType(Connection, CacheFieldType.Int);
+        mtdParam.SetReturnType(Connection, ClientTypeId.tInt);
         GetPropertyS("CodeMwst", mtdParam);
         return ((CacheIntReturnValue)mtdParam.ReturnValue).Value;
         }finally{   

@@ -2,6 +2,7 @@ namespace VelleLor
 {
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheTypes;
+    using System;
 
     public partial class Auftragskopf : CachePersistent
     {

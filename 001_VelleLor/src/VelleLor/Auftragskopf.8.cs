@@ -10,11 +10,6 @@ namespace VelleLor
 
   public partial class Auftragskopf : CachePersistent
   {
-    /// <summary>
-    /// Every class-method call below passes the class name literally instead of this constant, so
-    /// renaming the server class means changing each of those strings too.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Auftragskopf";
 
     /// <summary>
     /// The relationship object is fetched fresh from the server on each read. Nothing is cached on
@@ -104,7 +99,7 @@ namespace VelleLor
           CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(this.Connection, CacheDataType.BOOLEAN);
+            mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBool);
             this.GetPropertyS("Verbucht", mtdSignature);
             return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
           }
@@ -165,7 +160,7 @@ namespace VelleLor
           {
             // The declared INTEGER type has to match the CacheIntReturnValue cast below. If the
             // two disagree, the cast throws.
-            mtdSignature.SetReturnType(this.Connection, CacheDataType.INTEGER);
+            mtdSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
             this.GetPropertyS("VerbuchungsjournalNr", mtdSignature);
             return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
           }
@@ -218,7 +213,7 @@ namespace VelleLor
           CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(this.Connection, CacheDataType.INTEGER);
+            mtdSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
             this.GetPropertyS("VerteillisteNr", mtdSignature);
             return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
           }
@@ -387,7 +382,7 @@ namespace VelleLor
           {
             // CURRENCY maps to a decimal return value. That keeps the fixed decimal places with no
             // floating-point rounding.
-            mtdSignature.SetReturnType(this.Connection, CacheDataType.CURRENCY);
+            mtdSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("Warenaufwand", mtdSignature);
             return ((CacheDecimalReturnValue) mtdSignature.ReturnValue).Value;
           }
@@ -527,7 +522,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.VOID);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
           mtdSignature.Add(id, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "%ComposeOid", mtdSignature);
         }
@@ -562,7 +557,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(concurrency, false);
           // True marks the argument as by-reference, so the server can write into it. The value
           // passed in is sent as the initial content.
@@ -607,7 +602,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(concurrency, false);
           mtdSignature.Add(deletecount, true);
           mtdSignature.Add(instancecount, true);
@@ -644,7 +639,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "%IsA", mtdSignature);
           return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -675,7 +670,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "%SaveIndices", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -700,7 +695,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "%SaveIndices", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -726,7 +721,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId, false);
           mtdSignature.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "%SaveIndices", mtdSignature);
@@ -757,7 +752,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId, false);
           mtdSignature.Add(pEndId, false);
           // lockExtent is the fourth positional argument. It can only be supplied together with
@@ -792,7 +787,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(this.Connection, CacheDataType.OID);
+          mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("AbteilungGetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -818,7 +813,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(this.Connection, CacheDataType.OID);
+          mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           // The force value is sent as the only argument. A null value is passed on unchanged.
           mtdSignature.Add(force, false);
           this.RunMethodS("AbteilungGetObject", mtdSignature);
@@ -850,7 +845,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(this.Connection, CacheDataType.ID);
+          mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("AbteilungGetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -876,7 +871,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(this.Connection, CacheDataType.ID);
+          mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
           mtdSignature.Add(force, false);
           this.RunMethodS("AbteilungGetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -907,7 +902,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(value, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "AbteilungIsValid", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -938,7 +933,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(this.Connection, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           mtdSignature.Add(newvalue, false);
           this.RunMethodS("AbteilungSetObject", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -969,7 +964,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(this.Connection, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           mtdSignature.Add(newid, false);
           this.RunMethodS("AbteilungSetObjectId", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -999,7 +994,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "Abzug1BioDisplayToLogical", mtdSignature);
           return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -1029,7 +1024,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "Abzug1BioIsValid", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -1054,7 +1049,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "Abzug1BioIsValid", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1084,7 +1079,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.ID);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, "VelleLor.Auftragskopf", "Abzug1BioLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1115,7 +1110,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(this.Connection, CacheDataType.OID);
+          mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("Abzug1FibuKontoGetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
         }

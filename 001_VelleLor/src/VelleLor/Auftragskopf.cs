@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.CacheException;
-using InterSystems.Data.CacheClient.Rdo;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.Adapter;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheTypes;
 

@@ -211,12 +211,6 @@ namespace VelleLor
         }
 
         /// <summary>
-        /// This must stay equal to the class name string passed to each RunClassMethodS call below,
-        /// because those calls repeat it as a literal rather than using this constant.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Auftragspos";
-
-        /// <summary>
         /// This is a void server call, so there is no return value to read after RunClassMethodS.
         /// Only the cleanup in finally follows.
         /// </summary>

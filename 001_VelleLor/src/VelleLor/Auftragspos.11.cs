@@ -7,9 +7,6 @@ using InterSystems.Data.CacheTypes;
 public partial class Auftragspos : global::InterSystems.Data.CacheTypes.CachePersistent
 {
 
-	// Server Class name
-	new public const string ServerClassName = "VelleLor.Auftragspos";
-
 
 	// Static Methods
 
@@ -586,7 +583,7 @@ public partial class Auftragspos : global::InterSystems.Data.CacheTypes.CachePer
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType( conn, ClientTypeId.tBoolean );
+				sig.SetReturnType( conn, ClientTypeId.tBool );
 				sig.Add(K1, conn, typeof(VelleLor.SD.Gebinde), /*byref*/false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "HauptGebindeIndexExists", sig);
 				return ((CacheBooleanReturnValue)(object)sig.ReturnValue).Value;
@@ -611,7 +608,7 @@ public partial class Auftragspos : global::InterSystems.Data.CacheTypes.CachePer
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType( conn, ClientTypeId.tBoolean );
+				sig.SetReturnType( conn, ClientTypeId.tBool );
 				sig.Add(K1, conn, typeof(VelleLor.SD.Gebinde), /*byref*/false);
 				// Marked byref so the server can write a value back into it. The value passed in
 				// is sent as well.
@@ -826,7 +823,7 @@ public partial class Auftragspos : global::InterSystems.Data.CacheTypes.CachePer
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType( conn, ClientTypeId.tBoolean );
+				sig.SetReturnType( conn, ClientTypeId.tBool );
 				sig.Add(K1, conn, typeof(VelleLor.SD.Herkunft), /*byref*/false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", sig);
 				return ((CacheBooleanReturnValue)(object)sig.ReturnValue).Value;
@@ -852,7 +849,7 @@ public partial class Auftragspos : global::InterSystems.Data.CacheTypes.CachePer
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType( conn, ClientTypeId.tBoolean );
+				sig.SetReturnType( conn, ClientTypeId.tBool );
 				sig.Add(K1, conn, typeof(VelleLor.SD.Herkunft), /*byref*/false);
 				sig.Add(id, /*byref*/true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIndexExists", sig);

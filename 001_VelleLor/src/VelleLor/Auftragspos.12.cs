@@ -8,11 +8,6 @@ namespace VelleLor
 	public partial class Auftragspos : CachePersistent
 	{
 		/// <summary>
-		/// Class name on the server that every static call below is routed to. Renaming it breaks
-		/// IDKEYOpen, IDKEYDelete, IDKEYExists and all the field helpers at once.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Auftragspos";
-		/// <summary>
 		/// Sets the origin reference from a serialized byte form and returns the server's status
 		/// instead of throwing. Like every method here, it serializes use of the connection by
 		/// locking on the connection object itself.

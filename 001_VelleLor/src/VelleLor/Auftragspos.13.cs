@@ -6,11 +6,6 @@ namespace VelleLor
 
 	public partial class Auftragspos: CachePersistent
 	{
-		/// <summary>
-		/// Every static wrapper sends this name to RunClassMethodS, so it must match the server
-		/// class exactly or each class method call will fail to resolve.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Auftragspos";
 		///<summary>
 		///Method KorrekturMwstLogicalToDisplay wrapper<br />
 		///<br />Method Definition: <br />
@@ -33,7 +28,7 @@ namespace VelleLor
 					// The return type is set before any argument is added, and the cast on the
 					// result must match it: String here yields a CacheStringReturnValue, and
 					// changing one without the other throws InvalidCastException.
-					methodSignature.SetReturnType(conn, CacheArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					// The nullable double is passed as is, so a null value is handed to the server
 					// as-is rather than being turned into zero here.
 					methodSignature.Add(_argument1, false);
@@ -73,7 +68,7 @@ namespace VelleLor
 				{
 					// BinaryStream as return type yields a CacheBinaryReturnValue, which the cast
 					// below relies on; it gives back the linked object in serialized form.
-					methodSignature.SetReturnType(this.Connection, CacheArgType.BinaryStream);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// No force argument is added, so the server's own default for force applies;
 					// the overload below sends it explicitly.
 					RunMethodS("LagerbewegungGetObject", methodSignature);
@@ -100,7 +95,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.BinaryStream);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// A null force is still added as an argument, so the server receives it as a
 					// given value, unlike the overload without force, which omits it.
 					methodSignature.Add(force, false);
@@ -129,7 +124,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.String);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					// The string returned is the linked record's id; this overload sends no force
 					// value.
 					RunMethodS("LagerbewegungGetObjectId", methodSignature);
@@ -156,7 +151,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.String);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					methodSignature.Add(force, false);
 					RunMethodS("LagerbewegungGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -184,7 +179,7 @@ namespace VelleLor
 				{
 					// The server returns a %Status; a failed check comes back as a CacheStatus
 					// value to inspect, not as an exception.
-					methodSignature.SetReturnType(conn, CacheArgType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// value is the id string of the linked record, not an object reference.
 					methodSignature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LagerbewegungIsValid", methodSignature);
@@ -212,7 +207,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.BinaryStream);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("LagerortGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -237,7 +232,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.BinaryStream);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methodSignature.Add(force, false);
 					RunMethodS("LagerortGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -264,7 +259,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.String);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("LagerortGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -289,7 +284,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.String);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					methodSignature.Add(force, false);
 					RunMethodS("LagerortGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -315,7 +310,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					// K1 is passed with the connection and its proxy type so it is sent as an
 					// object reference, not as a plain string like the id-based IsValid methods
 					// take.
@@ -343,7 +338,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1,conn,typeof(VelleLor.SD.Lagerort), false);
 					// Passing true marks id as by-reference, which makes the server's value
 					// readable from the signature after the call; with false the caller's id would
@@ -377,7 +372,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// value is checked by the server as an id of the linked type; the result is a
 					// status, and no exception is thrown for an invalid id.
 					methodSignature.Add(value, false);
@@ -406,7 +401,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.Status);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					// The serialized object, as returned by the GetObject wrappers, is sent back;
 					// the returned status tells whether the server accepted it.
 					methodSignature.Add(newvalue, false);
@@ -435,7 +430,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.Status);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					// Setting by id alone sends only newid; whether it refers to an existing
 					// record is up to the server and shows in the returned status.
 					methodSignature.Add(newid, false);
@@ -465,7 +460,7 @@ namespace VelleLor
 				{
 					// Int as return type matches the cast to CacheIntReturnValue below; the value
 					// comes back as a nullable long.
-					methodSignature.SetReturnType(conn, CacheArgType.Int);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LagerstatusDisplayToLogical", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -491,7 +486,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LagerstatusIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -517,7 +512,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					// The logical value goes to the server as a nullable long, the same type the
 					// display-to-logical wrapper returns, so a result can be fed straight back.
 					methodSignature.Add(_argument1, false);
@@ -546,7 +541,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.BinaryStream);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("LieferantGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -571,7 +566,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.BinaryStream);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methodSignature.Add(force, false);
 					RunMethodS("LieferantGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -598,7 +593,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.String);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("LieferantGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -623,7 +618,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.String);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					methodSignature.Add(force, false);
 					RunMethodS("LieferantGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -649,7 +644,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -676,7 +671,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.Status);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					methodSignature.Add(newvalue, false);
 					RunMethodS("LieferantSetObject", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -703,7 +698,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.Status);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					methodSignature.Add(newid, false);
 					RunMethodS("LieferantSetObjectId", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -731,7 +726,7 @@ namespace VelleLor
 				{
 					// Date as return type yields a CacheDateReturnValue, which is cast below to
 					// CacheDate.
-					methodSignature.SetReturnType(conn, CacheArgType.Date);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDate);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumDisplayToLogical", methodSignature);
 					return ((CacheDateReturnValue)methodSignature.ReturnValue).Value;
@@ -757,7 +752,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -783,10 +778,10 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					// The date is added with an explicit Date argument type, not left to the
 					// overload to infer, so the server receives it as a date value.
-					methodSignature.Add(_argument1, CacheArgType.Date, false);
+					methodSignature.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -813,7 +808,7 @@ namespace VelleLor
 				{
 					// Double as return type yields a nullable double, which can be passed straight
 					// to the logical-to-display wrapper.
-					methodSignature.SetReturnType(conn, CacheArgType.Double);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MargeProzentDisplayToLogical", methodSignature);
 					return ((CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -839,7 +834,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MargeProzentIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -865,7 +860,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MargeProzentLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -893,7 +888,7 @@ namespace VelleLor
 				{
 					// The display string is converted on the server; the result is a nullable
 					// double.
-					methodSignature.SetReturnType(conn, CacheArgType.Double);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", methodSignature);
 					return ((CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -919,7 +914,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.Status);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Only the status is returned; the string is not converted here, and
 					// MengeDisplayToLogical is needed for the value.
 					methodSignature.Add(_argument1, false);
@@ -947,7 +942,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -974,7 +969,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.BinaryStream);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// This overload omits force, like the other parameterless GetObject wrappers.
 					RunMethodS("MengeneinheitGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1000,7 +995,7 @@ namespace VelleLor
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheArgType.BinaryStream);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// force is sent explicitly, null included, so the server receives it as a
 					// given argument.
 					methodSignature.Add(force, false);

@@ -3,11 +3,6 @@ namespace VelleLor {
 	using InterSystems.Data.CacheClient;
 
 	public partial class Auftragspos : CachePersistent {
-		/// <summary>
-		/// Server class this proxy calls; static class methods pass it by name, so it must match
-		/// the server side exactly.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Auftragspos";
 
 		public virtual string MengeneinheitGetObjectId() {
 			// Every call locks the connection because the argument signature from GetMtdSignature

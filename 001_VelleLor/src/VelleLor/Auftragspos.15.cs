@@ -9,13 +9,6 @@ namespace VelleLor
     public partial class Auftragspos : CachePersistent
     {
         /// <summary>
-        /// This partial class is the client side of the server class named here. Every class-method
-        /// call below passes this string, so it must match the server class name exactly or each
-        /// call fails at run time. Instance methods use the object's own Connection; static methods
-        /// use the connection the caller passes in.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Auftragspos";
-        /// <summary>
         /// Links this line to its VAT rate record by passing the serialized object bytes to the
         /// server method. The outcome comes back as a CacheStatus rather than an exception, so the
         /// caller has to check it.

@@ -12,11 +12,6 @@ namespace VelleLor
 {
 
 /// <summary>
-/// This attribute holds the name of the server side (Cache) class to which methods are dispatched.<br>
-/// </summary>
-public const string ServerClassName = "VelleLor.Auftragspos";
-
-/// <summary>
 /// Method Nettobetrag2MwstbetragEWIsValid from Class <class>VelleLor.Auftragspos</class>.
 /// </summary>
 /// <param name="_argument1">as string</param>

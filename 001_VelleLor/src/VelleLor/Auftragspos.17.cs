@@ -12,8 +12,6 @@ namespace VelleLor
 /// </Summary>
 public partial class Auftragspos:CachePersistent
 {
-/// <Summary>Cache server-side class name</Summary>
-public new const string ServerClassName = "VelleLor.Auftragspos";
 
 /// <Summary>
 /// The instance methods of ICacheClass interface.

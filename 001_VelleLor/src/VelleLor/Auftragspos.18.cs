@@ -7,7 +7,6 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using VelleLor;
 namespace VelleLor {
 public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent {
-   public const string ServerClassName = "VelleLor.Auftragspos";
    public const long ClassCheckSum = 20841;
 
    /// <summary>
@@ -40,7 +39,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
          {
             // Display-to-logical parses server-side text into a nullable double; a null result is
             // passed through, not replaced with zero.
-            _signature.SetReturnType(conn, CacheDataType.DOUBLE);
+            _signature.SetReturnType(conn, ClientTypeId.tDouble);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "WarenaufwandDisplayToLogical",_signature);
             // The cast must match the return type set above; declaring DOUBLE but casting to a
@@ -74,7 +73,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
          {
             // Validation results come back as a status rather than an exception, so callers must
             // check it themselves.
-            _signature.SetReturnType(conn, CacheDataType.STATUS);
+            _signature.SetReturnType(conn, ClientTypeId.tStatus);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "WarenaufwandIsValid",_signature);
             CacheStatus _retval = ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -99,7 +98,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
          CacheMethodSignature _signature = conn.GetMtdSignature();
          try
          {
-            _signature.SetReturnType(conn, CacheDataType.STRING);
+            _signature.SetReturnType(conn, ClientTypeId.tString);
             // A null argument is passed as is; how the server formats it is up to the server
             // method.
             _signature.Add(_argument1, false);
@@ -127,7 +126,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
          try
          {
             // The server INT type maps to a nullable long here.
-            _signature.SetReturnType(conn, CacheDataType.INT);
+            _signature.SetReturnType(conn, ClientTypeId.tInt);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzChargenIDDisplayToLogical",_signature);
             long? _retval = ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -152,7 +151,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
          CacheMethodSignature _signature = conn.GetMtdSignature();
          try
          {
-            _signature.SetReturnType(conn, CacheDataType.STATUS);
+            _signature.SetReturnType(conn, ClientTypeId.tStatus);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzChargenIDIsValid",_signature);
             CacheStatus _retval = ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -177,7 +176,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
          CacheMethodSignature _signature = conn.GetMtdSignature();
          try
          {
-            _signature.SetReturnType(conn, CacheDataType.STRING);
+            _signature.SetReturnType(conn, ClientTypeId.tString);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzChargenIDLogicalToDisplay",_signature);
             String _retval = ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -202,7 +201,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
          CacheMethodSignature _signature = conn.GetMtdSignature();
          try
          {
-            _signature.SetReturnType(conn, CacheDataType.INT);
+            _signature.SetReturnType(conn, ClientTypeId.tInt);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatztextIDDisplayToLogical",_signature);
             long? _retval = ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -227,7 +226,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
          CacheMethodSignature _signature = conn.GetMtdSignature();
          try
          {
-            _signature.SetReturnType(conn, CacheDataType.STATUS);
+            _signature.SetReturnType(conn, ClientTypeId.tStatus);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatztextIDIsValid",_signature);
             CacheStatus _retval = ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -252,7 +251,7 @@ public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent 
          CacheMethodSignature _signature = conn.GetMtdSignature();
          try
          {
-            _signature.SetReturnType(conn, CacheDataType.STRING);
+            _signature.SetReturnType(conn, ClientTypeId.tString);
             _signature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatztextIDLogicalToDisplay",_signature);
             String _retval = ((CacheStringReturnValue)_signature.ReturnValue).Value;

@@ -67,7 +67,7 @@ namespace VelleLor
             // The declared return type must agree with the cast below. Declaring tBoolean and then
             // casting the return value to anything other than CacheBooleanReturnValue throws
             // InvalidCastException.
-            signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("AbLager", signature);
             // Cast to the nullable type, so an unset server value comes back as null instead of
             // false.

@@ -3,7 +3,6 @@ namespace VelleLor
 	using System;
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
-	using VelleLor.Vk;
 	using VelleLor.SD;
 	using TalleBex;
 	public partial class Auftragspos: CachePersistent
@@ -40,7 +39,7 @@ namespace VelleLor
 					// signature. If the read moved after Clear, the value would be gone. The
 					// string must match the stored property name exactly, even if the C# property
 					// is renamed.
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEDECIMAL); GetPropertyS("Artikelrabatt2InklMwstFW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tDecimal); GetPropertyS("Artikelrabatt2InklMwstFW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -76,7 +75,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEDECIMAL); GetPropertyS("Artikelrabatt2MwstbetragEW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tDecimal); GetPropertyS("Artikelrabatt2MwstbetragEW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -95,7 +94,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEDECIMAL); GetPropertyS("Artikelrabatt2MwstbetragFW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tDecimal); GetPropertyS("Artikelrabatt2MwstbetragFW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -247,7 +246,7 @@ namespace VelleLor
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					// CACHEWSTRING must be paired with CacheStringReturnValue in the cast. Using a
 					// different return type here would make the cast fail.
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEWSTRING); GetPropertyS("Bemerkung", sig); return ((CacheStringReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tString); GetPropertyS("Bemerkung", sig); return ((CacheStringReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -278,7 +277,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEWSTRING); GetPropertyS("BestellNr", sig); return ((CacheStringReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tString); GetPropertyS("BestellNr", sig); return ((CacheStringReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -340,7 +339,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEINT); GetPropertyS("BestelllistenNr", sig); return ((CacheIntReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tInt); GetPropertyS("BestelllistenNr", sig); return ((CacheIntReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -371,7 +370,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEBOOLEAN); GetPropertyS("BestelltMitStueckEAN", sig); return ((CacheBooleanReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tBool); GetPropertyS("BestelltMitStueckEAN", sig); return ((CacheBooleanReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -402,7 +401,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEINT); GetPropertyS("BestellteGebinde", sig); return ((CacheIntReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tInt); GetPropertyS("BestellteGebinde", sig); return ((CacheIntReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -432,7 +431,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEDECIMAL); GetPropertyS("BestellteMenge", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tDecimal); GetPropertyS("BestellteMenge", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -463,7 +462,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEDECIMAL); GetPropertyS("BetragExklMwst", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tDecimal); GetPropertyS("BetragExklMwst", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -494,7 +493,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEDECIMAL); GetPropertyS("BetragExklMwstFW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tDecimal); GetPropertyS("BetragExklMwstFW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -525,7 +524,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEDECIMAL); GetPropertyS("BetragInklMwst", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tDecimal); GetPropertyS("BetragInklMwst", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -555,7 +554,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEDECIMAL); GetPropertyS("BetragInklMwstFW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tDecimal); GetPropertyS("BetragInklMwstFW", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -616,7 +615,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEWSTRING); GetPropertyS("ChargeAlt", sig); return ((CacheStringReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tString); GetPropertyS("ChargeAlt", sig); return ((CacheStringReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -646,7 +645,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEWSTRING); GetPropertyS("ChargenNrMan", sig); return ((CacheStringReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tString); GetPropertyS("ChargenNrMan", sig); return ((CacheStringReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}
@@ -677,7 +676,7 @@ namespace VelleLor
 					AssertIsConnected();
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
-					try { sig.SetReturnType(Connection, CacheMethodType.CACHEDECIMAL); GetPropertyS("DetailPreis", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
+					try { sig.SetReturnType(Connection, ClientTypeId.tDecimal); GetPropertyS("DetailPreis", sig); return ((CacheDecimalReturnValue)sig.ReturnValue).Value; }
 					finally { sig.Clear(); Connection.PostProcessing(); }
 				}
 			}

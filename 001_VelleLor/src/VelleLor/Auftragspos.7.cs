@@ -8,11 +8,6 @@ namespace VelleLor
 {
     public partial class Auftragspos : CachePersistent {
         /// <summary>
-        /// This must match the class name on the server exactly. Every static call below uses it to
-        /// find the server class. A mismatch only shows up at run time, when the call fails.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Auftragspos";
-        /// <summary>
         /// This is a server-side check with no object instance, so it needs an open connection
         /// passed in. The answer comes back as a CacheStatus rather than an exception. Callers must
         /// inspect the status, because an invalid value does not throw.
@@ -35,7 +30,7 @@ namespace VelleLor
                     // The declared return type must match the cast below. Here that is Status with
                     // CacheStatusReturnValue. Changing one without the other causes an
                     // InvalidCastException after the server call has already run.
-                    _Signature.SetReturnType(conn, CacheReturnType.Status);
+                    _Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // Passing false sends the value by value, so the server cannot change the
                     // caller's argument.
                     _Signature.Add(value, false);
@@ -78,7 +73,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = Connection.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(Connection, CacheReturnType.Status);
+                    _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _Signature.Add(newvalue, false);
                     // RunMethodS runs the method on the server object bound to this proxy. A proxy
                     // that is not open on the server cannot use it, which is why AssertIsConnected
@@ -108,7 +103,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = Connection.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(Connection, CacheReturnType.Status);
+                    _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _Signature.Add(newid, false);
                     RunMethodS("AlternativPositionSetObjectId", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -137,7 +132,7 @@ namespace VelleLor
                 try {
                     // Long here must agree with the CacheIntReturnValue cast below. The provider
                     // gives back a 64-bit nullable value.
-                    _Signature.SetReturnType(conn, CacheReturnType.Long);
+                    _Signature.SetReturnType(conn, ClientTypeId.tInt);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebindeJePaletteDisplayToLogical", _Signature);
                     return ((CacheIntReturnValue) _Signature.ReturnValue).Value;
@@ -163,7 +158,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Status);
+                    _Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebindeJePaletteIsValid", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -189,7 +184,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.String);
+                    _Signature.SetReturnType(conn, ClientTypeId.tString);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebindeJePaletteLogicalToDisplay", _Signature);
                     return ((CacheStringReturnValue) _Signature.ReturnValue).Value;
@@ -216,7 +211,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Long);
+                    _Signature.SetReturnType(conn, ClientTypeId.tInt);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeDisplayToLogical", _Signature);
                     return ((CacheIntReturnValue) _Signature.ReturnValue).Value;
@@ -238,7 +233,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Status);
+                    _Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeIsValid", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -260,7 +255,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.String);
+                    _Signature.SetReturnType(conn, ClientTypeId.tString);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeLogicalToDisplay", _Signature);
                     return ((CacheStringReturnValue) _Signature.ReturnValue).Value;
@@ -286,7 +281,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Long);
+                    _Signature.SetReturnType(conn, ClientTypeId.tInt);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGedruckteGebindeDisplayToLogical", _Signature);
                     return ((CacheIntReturnValue) _Signature.ReturnValue).Value;
@@ -308,7 +303,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Status);
+                    _Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGedruckteGebindeIsValid", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -330,7 +325,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.String);
+                    _Signature.SetReturnType(conn, ClientTypeId.tString);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGedruckteGebindeLogicalToDisplay", _Signature);
                     return ((CacheStringReturnValue) _Signature.ReturnValue).Value;
@@ -356,7 +351,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Long);
+                    _Signature.SetReturnType(conn, ClientTypeId.tInt);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlHauptGebindeDisplayToLogical", _Signature);
                     return ((CacheIntReturnValue) _Signature.ReturnValue).Value;
@@ -378,7 +373,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Status);
+                    _Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlHauptGebindeIsValid", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -400,7 +395,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.String);
+                    _Signature.SetReturnType(conn, ClientTypeId.tString);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlHauptGebindeLogicalToDisplay", _Signature);
                     return ((CacheStringReturnValue) _Signature.ReturnValue).Value;
@@ -429,7 +424,7 @@ namespace VelleLor
                 try {
                     // Double must agree with the CacheDoubleReturnValue cast below. Switching this
                     // to Long would break the cast.
-                    _Signature.SetReturnType(conn, CacheReturnType.Double);
+                    _Signature.SetReturnType(conn, ClientTypeId.tDouble);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeDisplayToLogical", _Signature);
                     return ((CacheDoubleReturnValue) _Signature.ReturnValue).Value;
@@ -451,7 +446,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Status);
+                    _Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeIsValid", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -477,7 +472,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.String);
+                    _Signature.SetReturnType(conn, ClientTypeId.tString);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeLogicalToDisplay", _Signature);
                     return ((CacheStringReturnValue) _Signature.ReturnValue).Value;
@@ -503,7 +498,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Long);
+                    _Signature.SetReturnType(conn, ClientTypeId.tInt);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlStueckDisplayToLogical", _Signature);
                     return ((CacheIntReturnValue) _Signature.ReturnValue).Value;
@@ -525,7 +520,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Status);
+                    _Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlStueckIsValid", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -547,7 +542,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.String);
+                    _Signature.SetReturnType(conn, ClientTypeId.tString);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlStueckLogicalToDisplay", _Signature);
                     return ((CacheStringReturnValue) _Signature.ReturnValue).Value;
@@ -577,7 +572,7 @@ namespace VelleLor
                 try {
                     // MultiByte pairs with the CacheBinaryReturnValue cast, and the caller
                     // receives the raw bytes.
-                    _Signature.SetReturnType(Connection, CacheReturnType.MultiByte);
+                    _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject", _Signature);
                     return ((CacheBinaryReturnValue) _Signature.ReturnValue).Value;
                 }
@@ -603,7 +598,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = Connection.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(Connection, CacheReturnType.MultiByte);
+                    _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     _Signature.Add(force, false);
                     RunMethodS("ArtikelGetObject", _Signature);
                     return ((CacheBinaryReturnValue) _Signature.ReturnValue).Value;
@@ -630,7 +625,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = Connection.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(Connection, CacheReturnType.String);
+                    _Signature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId", _Signature);
                     return ((CacheStringReturnValue) _Signature.ReturnValue).Value;
                 }
@@ -655,7 +650,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = Connection.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(Connection, CacheReturnType.String);
+                    _Signature.SetReturnType(Connection, ClientTypeId.tString);
                     _Signature.Add(force, false);
                     RunMethodS("ArtikelGetObjectId", _Signature);
                     return ((CacheStringReturnValue) _Signature.ReturnValue).Value;
@@ -682,7 +677,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Boolean);
+                    _Signature.SetReturnType(conn, ClientTypeId.tBool);
                     // The type argument lets the provider marshal K1 as a VelleLor.Artikel
                     // reference. That is also why GeneratedAssembly must point at this assembly.
                     _Signature.Add(K1, conn, typeof(VelleLor.Artikel), false);
@@ -711,7 +706,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Boolean);
+                    _Signature.SetReturnType(conn, ClientTypeId.tBool);
                     _Signature.Add(K1, conn, typeof(VelleLor.Artikel), false);
                     // Passing true marks id as a by-reference argument, so the server can write
                     // the matching object id back into it. Any value the caller passes in is sent
@@ -745,7 +740,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Status);
+                    _Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _Signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -772,7 +767,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = Connection.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(Connection, CacheReturnType.Status);
+                    _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _Signature.Add(newvalue, false);
                     RunMethodS("ArtikelSetObject", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -798,7 +793,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = Connection.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(Connection, CacheReturnType.Status);
+                    _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _Signature.Add(newid, false);
                     RunMethodS("ArtikelSetObjectId", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -824,7 +819,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Long);
+                    _Signature.SetReturnType(conn, ClientTypeId.tInt);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelcodeDisplayToLogical", _Signature);
                     return ((CacheIntReturnValue) _Signature.ReturnValue).Value;
@@ -846,7 +841,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Status);
+                    _Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelcodeIsValid", _Signature);
                     return ((CacheStatusReturnValue) _Signature.ReturnValue).Value;
@@ -868,7 +863,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.String);
+                    _Signature.SetReturnType(conn, ClientTypeId.tString);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelcodeLogicalToDisplay", _Signature);
                     return ((CacheStringReturnValue) _Signature.ReturnValue).Value;
@@ -894,7 +889,7 @@ namespace VelleLor
 
                 CacheMethodSignature _Signature = conn.GetMtdSignature();
                 try {
-                    _Signature.SetReturnType(conn, CacheReturnType.Double);
+                    _Signature.SetReturnType(conn, ClientTypeId.tDouble);
                     _Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Artikelrabatt1ExklMwstEWDisplayToLogical", _Signature);
                     return ((CacheDoubleReturnValue) _Signature.ReturnValue).Value;

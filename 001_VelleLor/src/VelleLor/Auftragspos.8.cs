@@ -7,11 +7,6 @@ namespace VelleLor
 {
 public partial class Auftragspos:CachePersistent
 {
-/// <summary>
-/// All static methods route to this server class name, so it must match the server class exactly.
-/// Renaming either side breaks every class-method call below.
-/// </summary>
-public const string ServerClassName = "VelleLor.Auftragspos";
 public static CacheStatus Artikelrabatt2InklMwstFWIsValid(CacheConnection conn,string _argument1)
 	{
 	// Every method follows the same pattern. It locks the connection, fills the connection's

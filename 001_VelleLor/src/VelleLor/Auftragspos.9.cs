@@ -6,11 +6,6 @@ namespace VelleLor
 	/// <summary>Persistent class <CLASS>VelleLor.Auftragspos</CLASS> <Persistent object>.</summary>
 	public partial class Auftragspos : CachePersistent
 	{
-		/// <summary>
-		/// Every static call passes this name to the server, so it must match the server class
-		/// exactly. A mismatch fails at call time, not at compile time.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Auftragspos";
 		/// <summary>Invoke class <METHOD>BestellNrDisplayToLogical</METHOD> <Return type STRING> (Cache : STRING).</summary>
 		public static string BestellNrDisplayToLogical(CacheConnection conn,string _argument1)
 		{

@@ -6,6 +6,7 @@ namespace VelleLor
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	
 	/// <summary>
 	/// Client proxy for the server class named in ServerClassName. Every member forwards to the
@@ -61,14 +62,14 @@ namespace VelleLor
 			// Each entry gives the property name, the client type, the server kind and a checksum.
 			// Equal checksums, such as 1518 for both string properties, come from equal server
 			// types.
-			PropertyInfoColn.Add(new PropertyInfo("Auftragspos", ClientTypeId.tObject, ServerDataType.DT_CLASS_TYPE, 26990L));
-			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tString, ServerDataType.DT_CLASS_TYPE, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo("InMaskeAnzeigen", ClientTypeId.tBool, ServerDataType.DT_CLASS_TYPE, 56241L));
+			PropertyInfoColn.Add(new PropertyInfo("Auftragspos", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 26990L));
+			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("InMaskeAnzeigen", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241L));
 			// Infotyp and Nr share checksum 30524, the same server integer type. On the client
 			// both appear as long?.
-			PropertyInfoColn.Add(new PropertyInfo("Infotyp", ClientTypeId.tInt, ServerDataType.DT_CLASS_TYPE, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("Nr", ClientTypeId.tInt, ServerDataType.DT_CLASS_TYPE, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("Wert", ClientTypeId.tString, ServerDataType.DT_CLASS_TYPE, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("Infotyp", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("Nr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("Wert", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
 			// Names starting with % are the server's system methods. The Sys* wrappers call these.
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
 			CheckSumMethodDict.Add("%DeleteExtent", 56782);

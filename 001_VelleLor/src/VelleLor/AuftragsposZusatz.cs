@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using CacheSys;
 using VelleLor;
 
 namespace VelleLor
@@ -182,7 +181,7 @@ namespace VelleLor
         CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
         try
         {
-          ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.Int);
+          ___mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("FormularIdCalc", ___mtdsig);
           // A nullable long, so an unset server value arrives as null rather than 0.
           return ((CacheIntReturnValue)___mtdsig.ReturnValue).Value;
@@ -207,7 +206,7 @@ namespace VelleLor
         CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
         try
         {
-          ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.Boolean);
+          ___mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("PrintAU", ___mtdsig);
           return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
         }
@@ -251,7 +250,7 @@ namespace VelleLor
         CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
         try
         {
-          ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.Boolean);
+          ___mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("PrintBZ", ___mtdsig);
           return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
         }
@@ -294,7 +293,7 @@ namespace VelleLor
         CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
         try
         {
-          ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.Boolean);
+          ___mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("PrintLS", ___mtdsig);
           return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
         }
@@ -337,7 +336,7 @@ namespace VelleLor
         CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
         try
         {
-          ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.Boolean);
+          ___mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("PrintOF", ___mtdsig);
           return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
         }
@@ -380,7 +379,7 @@ namespace VelleLor
         CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
         try
         {
-          ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.Boolean);
+          ___mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("PrintRG", ___mtdsig);
           return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
         }
@@ -423,7 +422,7 @@ namespace VelleLor
         CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
         try
         {
-          ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.Boolean);
+          ___mtdsig.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("PrintRZ", ___mtdsig);
           return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
         }
@@ -466,7 +465,7 @@ namespace VelleLor
         CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
         try
         {
-          ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.String);
+          ___mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Text", ___mtdsig);
           string retObj = ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
           return retObj;
@@ -508,7 +507,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Void);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
         ___mtdsig.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", ___mtdsig);
       }
@@ -529,7 +528,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(concurrency, false);
         // The true flag marks the argument as by-reference so its server value can be read back
         // after the call.
@@ -560,7 +559,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(concurrency, false);
         ___mtdsig.Add(deletecount, true);
         ___mtdsig.Add(instancecount, true);
@@ -589,7 +588,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Int);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tInt);
         ___mtdsig.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", ___mtdsig);
         return ((CacheIntReturnValue)___mtdsig.ReturnValue).Value;
@@ -611,7 +610,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
       }
@@ -632,7 +631,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -654,7 +653,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(pStartId, false);
         ___mtdsig.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ___mtdsig);
@@ -677,7 +676,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(pStartId, false);
         ___mtdsig.Add(pEndId, false);
         ___mtdsig.Add(lockExtent, false);
@@ -702,7 +701,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.List);
+        ___mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("AuftragsposGetObject", ___mtdsig);
         // Returns the linked order line as the server's binary list form, not as an Auftragspos
         // proxy.
@@ -727,7 +726,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.List);
+        ___mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
         ___mtdsig.Add(force, false);
         RunMethodS("AuftragsposGetObject", ___mtdsig);
         byte[] retObj = ((CacheBinaryReturnValue)___mtdsig.ReturnValue).Value;
@@ -751,7 +750,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("AuftragsposGetObjectId", ___mtdsig);
         string retObj = ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
         return retObj;
@@ -774,7 +773,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(Connection, ClientTypeId.tString);
         ___mtdsig.Add(force, false);
         RunMethodS("AuftragsposGetObjectId", ___mtdsig);
         string retObj = ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -797,7 +796,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsposIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -820,7 +819,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
         ___mtdsig.Add(newvalue, false);
         RunMethodS("AuftragsposSetObject", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -843,7 +842,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = Connection.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(Connection, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
         ___mtdsig.Add(newid, false);
         RunMethodS("AuftragsposSetObjectId", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -865,7 +864,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Int);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tInt);
         ___mtdsig.Add(Oid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "CalcFormularId", ___mtdsig);
         return ((CacheIntReturnValue)___mtdsig.ReturnValue).Value;
@@ -887,7 +886,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Int);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tInt);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FormularIdCalcDisplayToLogical", ___mtdsig);
         return ((CacheIntReturnValue)___mtdsig.ReturnValue).Value;
@@ -909,7 +908,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FormularIdCalcIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -931,7 +930,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FormularIdCalcLogicalToDisplay", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -953,7 +952,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(K1, false);
         ___mtdsig.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", ___mtdsig);
@@ -976,7 +975,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(K1, false);
         ___mtdsig.Add(K2, false);
         ___mtdsig.Add(concurrency, false);
@@ -1000,7 +999,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Boolean);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tBool);
         ___mtdsig.Add(K1, false);
         ___mtdsig.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", ___mtdsig);
@@ -1023,7 +1022,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Boolean);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tBool);
         ___mtdsig.Add(K1, false);
         ___mtdsig.Add(K2, false);
         ___mtdsig.Add(id, true);
@@ -1132,7 +1131,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Int);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tInt);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", ___mtdsig);
         return ((CacheIntReturnValue)___mtdsig.ReturnValue).Value;
       }
@@ -1153,7 +1152,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Int);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tInt);
         ___mtdsig.Add(count, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", ___mtdsig);
         return ((CacheIntReturnValue)___mtdsig.ReturnValue).Value;
@@ -1175,7 +1174,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Int);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tInt);
         ___mtdsig.Add(count, false);
         ___mtdsig.Add(verbose, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", ___mtdsig);
@@ -1198,7 +1197,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Int);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tInt);
         ___mtdsig.Add(count, false);
         ___mtdsig.Add(verbose, false);
         ___mtdsig.Add(DeferIndices, false);
@@ -1222,7 +1221,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Int);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tInt);
         ___mtdsig.Add(count, false);
         ___mtdsig.Add(verbose, false);
         ___mtdsig.Add(DeferIndices, false);
@@ -1251,7 +1250,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Int);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tInt);
         ___mtdsig.Add(count, false);
         ___mtdsig.Add(verbose, false);
         ___mtdsig.Add(DeferIndices, false);
@@ -1279,7 +1278,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
       }
@@ -1300,7 +1299,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Boolean);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tBool);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintAUDisplayToLogical", ___mtdsig);
         return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
@@ -1322,7 +1321,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintAUIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
       }
@@ -1343,7 +1342,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintAUIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -1365,7 +1364,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintAULogicalToDisplay", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -1387,7 +1386,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Boolean);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tBool);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBZDisplayToLogical", ___mtdsig);
         return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
@@ -1409,7 +1408,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBZIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
       }
@@ -1430,7 +1429,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBZIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -1452,7 +1451,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintBZLogicalToDisplay", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -1474,7 +1473,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Boolean);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tBool);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintLSDisplayToLogical", ___mtdsig);
         return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
@@ -1496,7 +1495,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintLSIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
       }
@@ -1517,7 +1516,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintLSIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -1539,7 +1538,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintLSLogicalToDisplay", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -1561,7 +1560,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Boolean);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tBool);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintOFDisplayToLogical", ___mtdsig);
         return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
@@ -1583,7 +1582,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintOFIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
       }
@@ -1604,7 +1603,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintOFIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -1626,7 +1625,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintOFLogicalToDisplay", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -1648,7 +1647,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Boolean);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tBool);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintRGDisplayToLogical", ___mtdsig);
         return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
@@ -1670,7 +1669,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintRGIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
       }
@@ -1691,7 +1690,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintRGIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -1713,7 +1712,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintRGLogicalToDisplay", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -1735,7 +1734,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Boolean);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tBool);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintRZDisplayToLogical", ___mtdsig);
         return ((CacheBooleanReturnValue)___mtdsig.ReturnValue).Value;
@@ -1757,7 +1756,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintRZIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
       }
@@ -1778,7 +1777,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintRZIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -1800,7 +1799,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PrintRZLogicalToDisplay", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -1822,7 +1821,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;
@@ -1844,7 +1843,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.Status);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", ___mtdsig);
         return ((CacheStatusReturnValue)___mtdsig.ReturnValue).Value;
@@ -1866,7 +1865,7 @@ namespace VelleLor
       CacheMethodSignature ___mtdsig = conn.GetMtdSignature();
       try
       {
-        ___mtdsig.SetReturnType(conn, CacheSys.CacheType.String);
+        ___mtdsig.SetReturnType(conn, ClientTypeId.tString);
         ___mtdsig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", ___mtdsig);
         return ((CacheStringReturnValue)___mtdsig.ReturnValue).Value;

@@ -14,11 +14,6 @@ namespace VelleLor
 	/// </remarks>
 	public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Every static call below is sent to the server under this class name, so it must match
-		/// the server class exactly.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Auftragspos";
 
 
 		public static void ResetStopTriger(InterSystems.Data.CacheClient.CacheConnection conn, string AuftragOid)
@@ -37,7 +32,7 @@ namespace VelleLor
 				{
 					// IgnoredReturnValue is used because the server method returns nothing that is
 					// read here; this wrapper therefore gives the caller no result and no status.
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.IgnoredReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 
 					msig.Add(AuftragOid);
 
@@ -77,7 +72,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBinaryReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 					RunMethodS("RuestlinieGetObject", msig);
 
@@ -107,7 +102,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBinaryReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 					// With force, the server receives an explicit argument. The overload without
 					// it adds no argument, so the server uses its own default.
@@ -140,7 +135,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheStringReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 					RunMethodS("RuestlinieGetObjectId", msig);
 
@@ -169,7 +164,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheStringReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 					msig.Add(force);
 
@@ -200,7 +195,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheBooleanReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 					// K1 is passed with its projected type so the provider can send it as a
 					// Ruestlinie value rather than as a plain string.
@@ -232,7 +227,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheBooleanReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 					msig.Add(K1, conn, typeof(VelleLor.SD.Ruestlinie));
 					// The true flag passes id by reference, so the server can write the matching
@@ -277,7 +272,7 @@ namespace VelleLor
 				{
 					// Returns a CacheStatus instead of throwing on invalid input, so callers must
 					// inspect the status to learn whether value is acceptable.
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					msig.Add(value);
 
@@ -310,7 +305,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					msig.Add(newvalue);
 
@@ -343,7 +338,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					msig.Add(newid);
 
@@ -376,7 +371,7 @@ namespace VelleLor
 				{
 					// The result is a nullable bool, so a display string that cannot be converted
 					// can come back as null rather than true or false.
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheBooleanReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 					msig.Add(_argument1);
 
@@ -412,7 +407,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RuestlisteNachKundeGedrucktIsValid", msig);
 
@@ -445,7 +440,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					msig.Add(_argument1);
 
@@ -477,7 +472,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStringReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 					msig.Add(_argument1);
 
@@ -510,7 +505,7 @@ namespace VelleLor
 				{
 					// The delivery-date number is stored as an integer. A display string that
 					// cannot be converted can come back as null.
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheIntReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 					msig.Add(_argument1);
 
@@ -541,7 +536,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheBooleanReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 					msig.Add(K1);
 
@@ -570,7 +565,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheBooleanReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 					msig.Add(K1);
 					// Passed by reference so the server can write the matching ID back into this
@@ -612,7 +607,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					msig.Add(_argument1);
 
@@ -643,7 +638,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStringReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 					msig.Add(_argument1);
 
@@ -675,7 +670,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheBooleanReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 					msig.Add(_argument1);
 
@@ -710,7 +705,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RuestlisteNachTourPrintedIsValid", msig);
 
@@ -742,7 +737,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					msig.Add(_argument1);
 
@@ -774,7 +769,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStringReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 					msig.Add(_argument1);
 
@@ -807,7 +802,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBinaryReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 					RunMethodS("SSCCInfoGetObject", msig);
 
@@ -835,7 +830,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBinaryReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 					// With force, the server receives an explicit argument; without it, the server
 					// uses its own default.
@@ -869,7 +864,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheStringReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 					RunMethodS("SSCCInfoGetObjectId", msig);
 
@@ -897,7 +892,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheStringReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 					msig.Add(force);
 
@@ -934,7 +929,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					msig.Add(value);
 
@@ -968,7 +963,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheBooleanReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 					msig.Add(kopfId);
 					// Arguments are positional: kopfId must be added before stopp to match the
@@ -1002,7 +997,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.IgnoredReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 
 					msig.Add(AuftragOid);
 
@@ -1029,7 +1024,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.IgnoredReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 
 					msig.Add(auftragsDetOid);
 
@@ -1056,7 +1051,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.IgnoredReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 
 					msig.Add(PosOid);
 
@@ -1084,7 +1079,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheStatusReturnValue.TypeOID);
+					msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 					msig.Add(auftragsKopfOid);
 					// Positional: auftragsKopfOid must be added first and gcp second.
@@ -1120,7 +1115,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBinaryReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 					RunMethodS("SpezPreisGetObject", msig);
 
@@ -1148,7 +1143,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheBinaryReturnValue.TypeOID);
+					msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 					// With force, the server receives an explicit argument; the parameterless
 					// overload leaves it to the server's default.

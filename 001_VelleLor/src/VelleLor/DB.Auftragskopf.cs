@@ -5,7 +5,6 @@ namespace VelleLor
 {
     public partial class Auftragskopf : CachePersistent
     {
-        public const string ServerClassName = "VelleLor.Auftragskopf";
 
         public static CacheStatus MandantAuftragNrIndexDelete(CacheConnection conn, long? K1, long? K2)
         {
@@ -93,7 +92,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     ms.Add(K1, false);
                     ms.Add(K2, false);
@@ -121,7 +120,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     ms.Add(K1, false);
                     ms.Add(K2, false);
@@ -244,7 +243,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     // The purchase-number index takes both keys as strings, unlike the
                     // order-number index, which takes long? keys.
@@ -272,7 +271,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     ms.Add(K1, false);
                     ms.Add(K2, false);
@@ -333,7 +332,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     ms.Add(K1, false);
 
@@ -358,7 +357,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     ms.Add(K1, false);
                     // With only one key, the by-reference id is the second argument.
@@ -563,7 +562,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     // The employee proxy is passed with its connection and declared type, so the
                     // provider sends it as an object reference rather than a scalar.
@@ -590,7 +589,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     ms.Add(K1, conn, typeof (DBAdressen.Mitarbeiter), false);
                     ms.Add(id, true);
@@ -900,7 +899,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     // The receivable item proxy is sent as a typed object reference with the
                     // connection, like the employee key above.
@@ -927,7 +926,7 @@ namespace VelleLor
 
                 try
                 {
-                    ms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    ms.SetReturnType(conn, ClientTypeId.tBool);
 
                     ms.Add(K1, conn, typeof (DBDebiKredi.OPDebi), false);
                     ms.Add(id, true);

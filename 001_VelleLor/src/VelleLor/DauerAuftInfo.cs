@@ -182,7 +182,7 @@ public class DauerAuftInfo : CachePersistent
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature mtdSig = Connection.GetMtdSignature();
           try {
-            mtdSig.SetReturnType(Connection, (int)CacheDbType.TimeStamp);
+            mtdSig.SetReturnType(Connection, (int)ClientTypeId.tTimeStamp);
             GetPropertyS("Erstelldatum", mtdSig);
             return ((CacheTimestampReturnValue)mtdSig.ReturnValue).Value;
           } finally {
@@ -224,7 +224,7 @@ public class DauerAuftInfo : CachePersistent
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature mtdSig = Connection.GetMtdSignature();
           try {
-            mtdSig.SetReturnType(Connection, (int)CacheDbType.Boolean);
+            mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
             GetPropertyS("Geprueft", mtdSig);
             return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
           } finally {
@@ -266,7 +266,7 @@ public class DauerAuftInfo : CachePersistent
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature mtdSig = Connection.GetMtdSignature();
           try {
-            mtdSig.SetReturnType(Connection, (int)CacheDbType.Date);
+            mtdSig.SetReturnType(Connection, (int)ClientTypeId.tDate);
             GetPropertyS("Lieferdatum", mtdSig);
             return ((CacheDateReturnValue)mtdSig.ReturnValue).Value;
           } finally {
@@ -310,7 +310,7 @@ public class DauerAuftInfo : CachePersistent
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature mtdSig = Connection.GetMtdSignature();
           try {
-            mtdSig.SetReturnType(Connection, (int)CacheDbType.Int);
+            mtdSig.SetReturnType(Connection, (int)ClientTypeId.tInt);
             GetPropertyS("Status", mtdSig);
             return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
           } finally {
@@ -434,7 +434,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Unknown);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
         mtdSig.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
       } finally {
@@ -457,7 +457,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(concurrency, false);
         // The true flag marks the argument as by-reference, so the server's output can be read
         // back from mtdSig.Arguments after the call.
@@ -489,7 +489,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(concurrency, false);
         mtdSig.Add(deletecount, true);
         mtdSig.Add(instancecount, true);
@@ -518,7 +518,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Int);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
         mtdSig.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -541,7 +541,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -559,7 +559,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -578,7 +578,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         mtdSig.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -598,7 +598,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         mtdSig.Add(pEndId, false);
         mtdSig.Add(lockExtent, false);
@@ -624,7 +624,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.VarBinary);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         RunMethodS("AuftragGetObject", mtdSig);
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -647,7 +647,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.VarBinary);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         RunMethodS("AuftragGetObject", mtdSig);
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -670,7 +670,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
         RunMethodS("AuftragGetObjectId", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -689,7 +689,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
         mtdSig.Add(force, false);
         RunMethodS("AuftragGetObjectId", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -712,7 +712,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
         mtdSig.Add(K1, conn, typeof(VelleLor.DauerAuftKopf), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragIndexExists", mtdSig);
         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -734,7 +734,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
         mtdSig.Add(K1, conn, typeof(VelleLor.DauerAuftKopf), false);
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragIndexExists", mtdSig);
@@ -760,7 +760,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -783,7 +783,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         mtdSig.Add(newvalue, false);
         RunMethodS("AuftragSetObject", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -806,7 +806,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         mtdSig.Add(newid, false);
         RunMethodS("AuftragSetObjectId", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -829,7 +829,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.TimeStamp);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tTimeStamp);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ErstelldatumDisplayToLogical", mtdSig);
         return ((CacheTimestampReturnValue)mtdSig.ReturnValue).Value;
@@ -848,7 +848,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ErstelldatumIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -867,7 +867,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ErstelldatumLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -886,7 +886,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GeprueftDisplayToLogical", mtdSig);
         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -908,7 +908,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GeprueftIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -926,7 +926,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GeprueftIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -945,7 +945,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GeprueftLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -968,7 +968,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
         mtdSig.Add(AuftragOid, false);
         mtdSig.Add(Datum, (int)CacheDbType.Date, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByAuftragDatum", mtdSig);
@@ -992,7 +992,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
         mtdSig.Add(Datum, (int)CacheDbType.Date, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "HasDatumEntries", mtdSig);
         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1014,7 +1014,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1036,7 +1036,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         mtdSig.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1059,7 +1059,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1078,7 +1078,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1178,7 +1178,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Date);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tDate);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumDisplayToLogical", mtdSig);
         return ((CacheDateReturnValue)mtdSig.ReturnValue).Value;
@@ -1200,7 +1200,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
         mtdSig.Add(K1, (int)CacheDbType.Date, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumIndexExists", mtdSig);
         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1219,7 +1219,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
         mtdSig.Add(K1, (int)CacheDbType.Date, false);
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumIndexExists", mtdSig);
@@ -1241,7 +1241,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1263,7 +1263,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
         mtdSig.Add(_argument1, (int)CacheDbType.Date, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferdatumLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1285,7 +1285,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Int);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StatusDisplayToLogical", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1304,7 +1304,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1323,7 +1323,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "StatusLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1346,7 +1346,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.VarBinary);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         RunMethodS("VertreterGetObject", mtdSig);
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1365,7 +1365,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.VarBinary);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         RunMethodS("VertreterGetObject", mtdSig);
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1385,7 +1385,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
         RunMethodS("VertreterGetObjectId", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1404,7 +1404,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
         mtdSig.Add(force, false);
         RunMethodS("VertreterGetObjectId", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1426,7 +1426,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VertreterIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1449,7 +1449,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         mtdSig.Add(newvalue, false);
         RunMethodS("VertreterSetObject", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1469,7 +1469,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         mtdSig.Add(newid, false);
         RunMethodS("VertreterSetObjectId", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1492,7 +1492,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.VarBinary);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         RunMethodS("VertreterStvGetObject", mtdSig);
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1511,7 +1511,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.VarBinary);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         RunMethodS("VertreterStvGetObject", mtdSig);
         return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1531,7 +1531,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
         RunMethodS("VertreterStvGetObjectId", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -1550,7 +1550,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
         mtdSig.Add(force, false);
         RunMethodS("VertreterStvGetObjectId", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1569,7 +1569,7 @@ public class DauerAuftInfo : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(conn, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VertreterStvIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1589,7 +1589,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         mtdSig.Add(newvalue, false);
         RunMethodS("VertreterStvSetObject", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1609,7 +1609,7 @@ public class DauerAuftInfo : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection, (int)CacheDbType.Status);
+        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
         mtdSig.Add(newid, false);
         RunMethodS("VertreterStvSetObjectId", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;

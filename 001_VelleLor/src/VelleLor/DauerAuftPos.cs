@@ -7,7 +7,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace VelleLor
 {
@@ -61,7 +60,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Void);
+					signature.SetReturnType(conn, (int)ClientTypeId.tVoid);
 					signature.Add(id, false);
 
 					RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
@@ -93,7 +92,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// The order of Add calls is the positional order of the server arguments.
 					// Reordering them would bind values to the wrong parameters.
 					signature.Add(concurrency, false);
@@ -135,7 +134,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					signature.Add(deletecount, true);
 					signature.Add(instancecount, true);
@@ -172,7 +171,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Integer);
+					signature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					signature.Add(isclass, false);
 
 					RunClassMethodS(conn, ServerClassName, "%IsA", signature);
@@ -205,7 +204,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 
@@ -232,7 +231,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -260,7 +259,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
 
@@ -289,7 +288,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
 					signature.Add(lockExtent, false);
@@ -328,7 +327,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Integer);
+					signature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "AnzahlGebindeDisplayToLogical", signature);
@@ -361,7 +360,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "AnzahlGebindeIsValid", signature);
@@ -390,7 +389,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.String);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "AnzahlGebindeLogicalToDisplay", signature);
@@ -424,7 +423,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Double);
+					signature.SetReturnType(conn, (int)ClientTypeId.tDouble);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeDisplayToLogical", signature);
@@ -453,7 +452,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeIsValid", signature);
@@ -486,7 +485,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.String);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "AnzahlJeGebindeLogicalToDisplay", signature);
@@ -525,7 +524,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 
 					// Returns the referenced Artikel's stored id in binary form without opening
 					// that object. The overload with force passes a flag straight to the server.
@@ -555,7 +554,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					signature.Add(force, false);
 
 					RunMethodS("ArtikelGetObject", signature);
@@ -589,7 +588,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.String);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 					RunMethodS("ArtikelGetObjectId", signature);
 
@@ -617,7 +616,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.String);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 					signature.Add(force, false);
 
 					RunMethodS("ArtikelGetObjectId", signature);
@@ -650,7 +649,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(value, false);
 
 					RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", signature);
@@ -684,7 +683,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Status);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 
 					RunMethodS("ArtikelSetObject", signature);
@@ -717,7 +716,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Status);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					signature.Add(newid, false);
 
 					RunMethodS("ArtikelSetObjectId", signature);
@@ -750,7 +749,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 
 					RunMethodS("AuftragskopfGetObject", signature);
 
@@ -778,7 +777,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					signature.Add(force, false);
 
 					RunMethodS("AuftragskopfGetObject", signature);
@@ -808,7 +807,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.String);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 					RunMethodS("AuftragskopfGetObjectId", signature);
 
@@ -836,7 +835,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.String);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 					signature.Add(force, false);
 
 					RunMethodS("AuftragskopfGetObjectId", signature);
@@ -865,7 +864,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(value, false);
 
 					RunClassMethodS(conn, ServerClassName, "AuftragskopfIsValid", signature);
@@ -895,7 +894,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Status);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 
 					RunMethodS("AuftragskopfSetObject", signature);
@@ -925,7 +924,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Status);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					signature.Add(newid, false);
 
 					RunMethodS("AuftragskopfSetObjectId", signature);
@@ -958,7 +957,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.String);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "ErfasserNameDisplayToLogical", signature);
@@ -987,7 +986,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "ErfasserNameIsValid", signature);
@@ -1016,7 +1015,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.String);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "ErfasserNameLogicalToDisplay", signature);
@@ -1048,7 +1047,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Date);
+					signature.SetReturnType(conn, (int)ClientTypeId.tDate);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "ErfassungDatumDisplayToLogical", signature);
@@ -1077,7 +1076,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "ErfassungDatumIsValid", signature);
@@ -1106,10 +1105,10 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.String);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					// The Date type code is passed explicitly because CacheDate alone does not
 					// select the wire type in this Add overload.
-					signature.Add(_argument1, (int)CacheDataTypes.Date, false);
+					signature.Add(_argument1, (int)ClientTypeId.tDate, false);
 
 					RunClassMethodS(conn, ServerClassName, "ErfassungDatumLogicalToDisplay", signature);
 
@@ -1141,7 +1140,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 
@@ -1170,7 +1169,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					signature.Add(concurrency, false);
@@ -1201,7 +1200,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Boolean);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 
@@ -1234,7 +1233,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Boolean);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					signature.Add(id, true);
@@ -1372,7 +1371,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Integer);
+					signature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "LieferungWocheDisplayToLogical", signature);
@@ -1401,7 +1400,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "LieferungWocheIsValid", signature);
@@ -1430,7 +1429,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.String);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "LieferungWocheLogicalToDisplay", signature);
@@ -1463,7 +1462,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Double);
+					signature.SetReturnType(conn, (int)ClientTypeId.tDouble);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", signature);
@@ -1492,7 +1491,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "MengeIsValid", signature);
@@ -1521,7 +1520,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.String);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", signature);
@@ -1554,7 +1553,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Boolean);
+					signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "WochentageDisplayToLogical", signature);
@@ -1588,7 +1587,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 
 					RunMethodS("WochentageGetObject", signature);
 
@@ -1616,7 +1615,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					signature.Add(force, false);
 
 					RunMethodS("WochentageGetObject", signature);
@@ -1646,7 +1645,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.String);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 					RunMethodS("WochentageGetObjectId", signature);
 
@@ -1674,7 +1673,7 @@ namespace VelleLor
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, (int)CacheDataTypes.String);
+					signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 					signature.Add(force, false);
 
 					RunMethodS("WochentageGetObjectId", signature);
@@ -1707,7 +1706,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					RunClassMethodS(conn, ServerClassName, "WochentageIsValid", signature);
 
@@ -1734,7 +1733,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.Status);
+					signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "WochentageIsValid", signature);
@@ -1766,7 +1765,7 @@ namespace VelleLor
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, (int)CacheDataTypes.String);
+					signature.SetReturnType(conn, (int)ClientTypeId.tString);
 					signature.Add(_argument1, false);
 
 					RunClassMethodS(conn, ServerClassName, "WochentageLogicalToDisplay", signature);
@@ -2025,19 +2024,19 @@ namespace VelleLor
 
 			// The property names and type codes must match the server class. The trailing numbers
 			// are per-property checksums compared during validation.
-			PropertyInfoColn.Add(new PropertyInfo(@"AnzahlGebinde", (int)CacheDataTypes.Integer, (int)InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType.None, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo(@"AnzahlJeGebinde", (int)CacheDataTypes.Numeric, (int)InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType.None, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo(@"AnzahlGebinde", (int)ClientTypeId.tInt, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo(@"AnzahlJeGebinde", (int)ClientTypeId.tDecimal, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 50725L));
 			// Reference properties carry no data type code. Their proxy types appear in the
 			// Artikel and Auftragskopf accessors.
-			PropertyInfoColn.Add(new PropertyInfo(@"Artikel", (int)CacheDataTypes.None, (int)InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType.None, 46620L));
-			PropertyInfoColn.Add(new PropertyInfo(@"Auftragskopf", (int)CacheDataTypes.None, (int)InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType.None, 55825L));
-			PropertyInfoColn.Add(new PropertyInfo(@"ErfasserName", (int)CacheDataTypes.String, (int)InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType.None, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo(@"ErfassungDatum", (int)CacheDataTypes.Date, (int)InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType.None, 49942L));
-			PropertyInfoColn.Add(new PropertyInfo(@"LieferungWoche", (int)CacheDataTypes.Integer, (int)InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType.None, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo(@"Menge", (int)CacheDataTypes.Numeric, (int)InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType.None, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo(@"Artikel", (int)ClientTypeId.tVoid, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 46620L));
+			PropertyInfoColn.Add(new PropertyInfo(@"Auftragskopf", (int)ClientTypeId.tVoid, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 55825L));
+			PropertyInfoColn.Add(new PropertyInfo(@"ErfasserName", (int)ClientTypeId.tString, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo(@"ErfassungDatum", (int)ClientTypeId.tDate, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 49942L));
+			PropertyInfoColn.Add(new PropertyInfo(@"LieferungWoche", (int)ClientTypeId.tInt, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo(@"Menge", (int)ClientTypeId.tDecimal, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 50725L));
 			// Wochentage is the only collection-typed property. Its elements are booleans, as the
 			// Wochentage accessor shows.
-			PropertyInfoColn.Add(new PropertyInfo(@"Wochentage", (int)CacheDataTypes.None, (int)InterSystems.Data.CacheClient.ObjBind.MetaInfo.CollectionType.Array, 5073L));
+			PropertyInfoColn.Add(new PropertyInfo(@"Wochentage", (int)ClientTypeId.tVoid, (int)InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, 5073L));
 
 			// Dictionary.Add throws on a duplicate key, so each server method name may appear only
 			// once. Overloads share one entry, for example both IDKEYOpen variants.
@@ -2149,7 +2148,7 @@ namespace VelleLor
 					CacheMethodSignature signature = this.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(this.Connection, (int)CacheDataTypes.String);
+						signature.SetReturnType(this.Connection, (int)ClientTypeId.tString);
 
 						this.GetPropertyS("ErfasserName", signature);
 
@@ -2209,7 +2208,7 @@ namespace VelleLor
 					CacheMethodSignature signature = this.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(this.Connection, (int)CacheDataTypes.Date);
+						signature.SetReturnType(this.Connection, (int)ClientTypeId.tDate);
 
 						this.GetPropertyS("ErfassungDatum", signature);
 
@@ -2238,7 +2237,7 @@ namespace VelleLor
 					{
 						// As in ErfassungDatumLogicalToDisplay, the Date type code must accompany
 						// the CacheDate value.
-						signature.Add(value, (int)CacheDataTypes.Date, false);
+						signature.Add(value, (int)ClientTypeId.tDate, false);
 
 						this.SetPropertyS("ErfassungDatum", signature);
 					}
@@ -2270,7 +2269,7 @@ namespace VelleLor
 					CacheMethodSignature signature = this.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(this.Connection, (int)CacheDataTypes.Integer);
+						signature.SetReturnType(this.Connection, (int)ClientTypeId.tInt);
 
 						this.GetPropertyS("AnzahlGebinde", signature);
 
@@ -2329,7 +2328,7 @@ namespace VelleLor
 					CacheMethodSignature signature = this.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(this.Connection, (int)CacheDataTypes.Integer);
+						signature.SetReturnType(this.Connection, (int)ClientTypeId.tInt);
 
 						this.GetPropertyS("LieferungWoche", signature);
 
@@ -2392,7 +2391,7 @@ namespace VelleLor
 					CacheMethodSignature signature = this.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(this.Connection, (int)CacheDataTypes.Numeric);
+						signature.SetReturnType(this.Connection, (int)ClientTypeId.tDecimal);
 
 						this.GetPropertyS("AnzahlJeGebinde", signature);
 
@@ -2451,7 +2450,7 @@ namespace VelleLor
 					CacheMethodSignature signature = this.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(this.Connection, (int)CacheDataTypes.Numeric);
+						signature.SetReturnType(this.Connection, (int)ClientTypeId.tDecimal);
 
 						this.GetPropertyS("Menge", signature);
 
@@ -2640,7 +2639,7 @@ namespace VelleLor
 					{
 						// Both the collection kind and the element type are given, so the provider
 						// builds the typed boolean array proxy.
-						signature.SetReturnType(this.Connection, (int)CacheObjectTypes.Array, (int)CacheDataTypes.Boolean);
+						signature.SetReturnType(this.Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tBool);
 
 						this.GetPropertyS("Wochentage", signature);
 

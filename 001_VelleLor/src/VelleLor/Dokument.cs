@@ -180,7 +180,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 					} finally {
@@ -248,7 +248,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("DateiEndung", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 					} finally {
@@ -284,7 +284,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Date);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 						GetPropertyS("Datum", sig);
 						return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)sig.ReturnValue).Value;
 					} finally {
@@ -299,7 +299,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.Add(value, InterSystems.Data.CacheTypes.CacheType.Date, false);
+						sig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 						SetPropertyS("Datum", sig);
 					} finally {
 						sig.Clear();
@@ -319,7 +319,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Integer);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("DokumentTyp", sig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
 					} finally {
@@ -355,7 +355,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Integer);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("EditSachbearbeiterNr", sig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
 					} finally {
@@ -390,7 +390,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Timestamp);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
 						GetPropertyS("EditStart", sig);
 						return ((InterSystems.Data.CacheTypes.CacheTimestampReturnValue)sig.ReturnValue).Value;
 					} finally {
@@ -426,7 +426,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Boolean);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("InEdit", sig);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
 					} finally {
@@ -515,7 +515,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -541,7 +541,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -566,7 +566,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -586,7 +586,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -601,7 +601,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -617,7 +617,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -634,7 +634,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -657,7 +657,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("ArtikelDokumentGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -676,7 +676,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("ArtikelDokumentGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -696,7 +696,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("ArtikelDokumentGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -712,7 +712,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("ArtikelDokumentGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -731,7 +731,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(Artikel), false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelDokumentIndexExists", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -751,7 +751,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(Artikel), false);
 					sig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelDokumentIndexExists", sig);
@@ -772,7 +772,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelDokumentIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -793,7 +793,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("ArtikelDokumentSetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -813,7 +813,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					RunMethodS("ArtikelDokumentSetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -834,7 +834,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -850,7 +850,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -866,7 +866,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -886,7 +886,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("DataStreamGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -902,7 +902,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("DataStreamGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -918,7 +918,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DataStreamIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -938,7 +938,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("DataStreamSet", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -959,7 +959,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("DataStreamSetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -976,7 +976,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					RunMethodS("DataStreamSetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -992,7 +992,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1008,7 +1008,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1024,7 +1024,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Date);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)sig.ReturnValue).Value;
@@ -1059,7 +1059,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1079,8 +1079,8 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
-					sig.Add(_argument1, InterSystems.Data.CacheTypes.CacheType.Date, false);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+					sig.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -1095,7 +1095,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1111,7 +1111,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1127,7 +1127,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1143,7 +1143,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EditSachbearbeiterNrDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1159,7 +1159,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EditSachbearbeiterNrIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1175,7 +1175,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EditSachbearbeiterNrLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1191,7 +1191,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Timestamp);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EditStartDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheTimestampReturnValue)sig.ReturnValue).Value;
@@ -1207,7 +1207,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EditStartIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1223,7 +1223,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EditStartLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1243,7 +1243,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(ArtikelOid, false);
 					sig.Add(Bezeichnung, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByArtikelBezeichnung", sig);
@@ -1263,7 +1263,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(SchadenRapportOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdBySchadenRapportOid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1283,7 +1283,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1302,7 +1302,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1319,7 +1319,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1338,7 +1338,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1416,7 +1416,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InEditDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1435,7 +1435,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -1450,7 +1450,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InEditIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1466,7 +1466,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InEditLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1487,7 +1487,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(Stream, Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), false);
 					RunMethodS("InputStream", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1506,7 +1506,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(myID, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsInEditClass", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1546,7 +1546,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("SchadenRapportGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -1562,7 +1562,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("SchadenRapportGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1579,7 +1579,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("SchadenRapportGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -1595,7 +1595,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("SchadenRapportGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1614,7 +1614,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(VelleLor.SD.SchadenRapport), false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SchadenRapportIndexExists", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1633,7 +1633,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(VelleLor.SD.SchadenRapport), false);
 					sig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SchadenRapportIndexExists", sig);
@@ -1651,7 +1651,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SchadenRapportIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1668,7 +1668,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("SchadenRapportSetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1685,7 +1685,7 @@ namespace VelleLor {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					RunMethodS("SchadenRapportSetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;

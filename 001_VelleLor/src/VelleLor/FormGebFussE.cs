@@ -4,6 +4,7 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using InterSystems.Data.CacheClient;
 
 namespace VelleLor
 {
@@ -349,7 +350,7 @@ namespace VelleLor
                             // reply is read into that type. The cast on the next line relies on
                             // it: CacheBool pairs with CacheBooleanReturnValue, and a mismatch
                             // would make the cast throw.
-                            mSig.SetReturnType(Connection, CacheFieldDataType.CacheBool);
+                            mSig.SetReturnType(Connection, ClientTypeId.tBool);
                             GetPropertyS("Aktiv", mSig);
                             // The value is nullable, so a property that is empty on the server
                             // comes back as null rather than false.
@@ -416,7 +417,7 @@ namespace VelleLor
                             // CacheInt must match the CacheIntReturnValue cast two lines down. If
                             // the server type of Ausrichtung changes, both lines and the long?
                             // property type have to change together.
-                            mSig.SetReturnType(Connection, CacheFieldDataType.CacheInt);
+                            mSig.SetReturnType(Connection, ClientTypeId.tInt);
                             GetPropertyS("Ausrichtung", mSig);
                             return (((CacheIntReturnValue)mSig.ReturnValue).Value);
                         }
@@ -466,7 +467,7 @@ namespace VelleLor
                         {
                             // The type for Breite must stay in step with its PropertyInfo entry
                             // (1, 30524) and its CacheIntReturnValue cast.
-                            mSig.SetReturnType(Connection, CacheFieldDataType.CacheInt);
+                            mSig.SetReturnType(Connection, ClientTypeId.tInt);
                             GetPropertyS("Breite", mSig);
                             return (((CacheIntReturnValue)mSig.ReturnValue).Value);
                         }
@@ -516,7 +517,7 @@ namespace VelleLor
                         {
                             // DetailFontBold uses the boolean pattern, matching its registration
                             // with 9 and 56241.
-                            mSig.SetReturnType(Connection, CacheFieldDataType.CacheBool);
+                            mSig.SetReturnType(Connection, ClientTypeId.tBool);
                             GetPropertyS("DetailFontBold", mSig);
                             return (((CacheBooleanReturnValue)mSig.ReturnValue).Value);
                         }
@@ -565,7 +566,7 @@ namespace VelleLor
                             // DetailFontColor is exposed as long?, like the other properties
                             // registered with 1 and 30524. Any conversion to a colour type happens
                             // outside this class.
-                            mSig.SetReturnType(Connection, CacheFieldDataType.CacheInt);
+                            mSig.SetReturnType(Connection, ClientTypeId.tInt);
                             GetPropertyS("DetailFontColor", mSig);
                             return (((CacheIntReturnValue)mSig.ReturnValue).Value);
                         }

@@ -29,7 +29,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     // A null force is passed as a null argument, so the server sees it as
                     // undefined and not as zero.
                     _mtdSignature.Add(force, false);
@@ -61,7 +61,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _mtdSignature.Add(AuftragOid, false);
                     // Static calls name the server class in full, so they work without an opened
                     // instance. They still run under the lock on the given connection.
@@ -89,7 +89,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     // The object is marshalled by its server identity, which needs the connection
                     // and the proxy type. An unsaved object may not have an identity to send.
                     _mtdSignature.Add(K1, conn, typeof(Auftragskopf), false);
@@ -114,7 +114,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _mtdSignature.Add(K1, conn, typeof(Auftragskopf), false);
                     // Passing true marks id as by-reference, so it is argument index 1, after K1
                     // at index 0. Adding or reordering arguments would break the index read below.
@@ -143,7 +143,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "AuftragIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -170,7 +170,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _mtdSignature.Add(newvalue, false);
                     RunMethodS(@"AuftragSetObject", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -197,7 +197,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _mtdSignature.Add(newid, false);
                     RunMethodS(@"AuftragSetObjectId", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -220,7 +220,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.CURRENCY);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDecimal);
                     _mtdSignature.Add(ID, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "BetragInklAdminMieteClass", _mtdSignature);
                     return ((CacheDecimalReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -243,7 +243,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.DATE);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDate);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "DatumDisplayToLogical", _mtdSignature);
                     return ((CacheDateReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -269,8 +269,8 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
-                    _mtdSignature.Add(K1, CacheDataType.DATE, false);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
+                    _mtdSignature.Add(K1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "DatumIndexExists", _mtdSignature);
                     return ((CacheBooleanReturnValue)((object)_mtdSignature.ReturnValue)).Value;
                 }
@@ -292,8 +292,8 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
-                    _mtdSignature.Add(K1, CacheDataType.DATE, false);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
+                    _mtdSignature.Add(K1, ClientTypeId.tDate, false);
                     _mtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "DatumIndexExists", _mtdSignature);
                     // Argument 1 is the by-reference id that was added second.
@@ -318,7 +318,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "DatumIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -341,8 +341,8 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
-                    _mtdSignature.Add(_argument1, CacheDataType.DATE, false);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
+                    _mtdSignature.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "DatumLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)((object)_mtdSignature.ReturnValue)).Value;
                 }
@@ -364,7 +364,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _mtdSignature.Add(AuftragOid, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "DeletePositonsByAuftrag", _mtdSignature);
                     return ((CacheBooleanReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -387,7 +387,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _mtdSignature.Add(AuftragOid, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "DeleteVerBarPositonsByAuftrag", _mtdSignature);
                     return ((CacheBooleanReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -414,7 +414,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS(@"GebKontrGetObject", _mtdSignature);
                     return ((CacheBinaryReturnValue)((object)_mtdSignature.ReturnValue)).Value;
                 }
@@ -440,7 +440,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(Connection, CacheDataType.BINARY);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     _mtdSignature.Add(force, false);
                     RunMethodS(@"GebKontrGetObject", _mtdSignature);
                     return ((CacheBinaryReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -467,7 +467,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS(@"GebKontrGetObjectId", _mtdSignature);
                     return ((CacheStringReturnValue)((object)_mtdSignature.ReturnValue)).Value;
                 }
@@ -489,7 +489,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     _mtdSignature.Add(force, false);
                     RunMethodS(@"GebKontrGetObjectId", _mtdSignature);
                     return ((CacheStringReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -515,7 +515,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _mtdSignature.Add(K1, conn, typeof(GebKontr), false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebKontrIndexExists", _mtdSignature);
                     return ((CacheBooleanReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -538,7 +538,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     _mtdSignature.Add(K1, conn, typeof(GebKontr), false);
                     _mtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebKontrIndexExists", _mtdSignature);
@@ -563,7 +563,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebKontrIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -590,7 +590,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _mtdSignature.Add(newvalue, false);
                     RunMethodS(@"GebKontrSetObject", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -617,7 +617,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = Connection.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                     _mtdSignature.Add(newid, false);
                     RunMethodS(@"GebKontrSetObjectId", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -640,7 +640,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.DOUBLE);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindeAdminKostenDisplayToLogical", _mtdSignature);
                     return ((CacheDoubleReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -663,7 +663,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindeAdminKostenIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -686,7 +686,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindeAdminKostenLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -709,7 +709,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.DOUBLE);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindeMieteDisplayToLogical", _mtdSignature);
                     return ((CacheDoubleReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -732,7 +732,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindeMieteIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -755,7 +755,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindeMieteLogicalToDisplay", _mtdSignature);
                     return ((CacheStringReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -778,7 +778,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.DOUBLE);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindePreisDisplayToLogical", _mtdSignature);
                     return ((CacheDoubleReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -801,7 +801,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.CURRENCY);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDecimal);
                     _mtdSignature.Add(ID, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindePreisFWClass", _mtdSignature);
                     return ((CacheDecimalReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -824,7 +824,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.DOUBLE);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindePreisFWDisplayToLogical", _mtdSignature);
                     return ((CacheDoubleReturnValue)((object)_mtdSignature.ReturnValue)).Value;
@@ -847,7 +847,7 @@ namespace VelleLor {
                 CacheMethodSignature _mtdSignature = conn.GetMtdSignature();
 
                 try {
-                    _mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+                    _mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     _mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, @"VelleLor.GebDetail", "GebindePreisFWIsValid", _mtdSignature);
                     return ((CacheStatusReturnValue)((object)_mtdSignature.ReturnValue)).Value;

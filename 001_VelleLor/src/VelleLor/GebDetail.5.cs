@@ -1,28 +1,11 @@
 using System;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.Common;
 
 namespace VelleLor
 {
 	// DataPersistent object for Cache class VelleLor.GebDetail
 	public partial class GebDetail : CachePersistent
 	{
-		public const string ServerClassName = "VelleLor.GebDetail";
-
-		
-		// Properties for class VelleLor.GebDetail
-		
-		public virtual Auftragskopf Auftrag
-		{
-			// Property slot 0 on the persistent object holds the order reference; the getter casts
-			// whatever the proxy returns, so a slot holding a non-Auftragskopf object throws
-			// InvalidCastException here.
-			get { return (Auftragskopf)(GetObject(0)); }
-            // The setter writes the same slot 0 the getter reads; the numbers 0 and 7 must stay
-            // paired with the server class layout, so change them only together with the server
-            // class.
-            set { SetObject(0, value, 7); }
-		}
 
 
 
@@ -48,7 +31,7 @@ namespace VelleLor
 					// The return type has to be declared before arguments are added and before the
 					// call, or the provider cannot decode the server reply into the cast used
 					// below.
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Double);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tDouble);
 					// The second argument false marks the value as passed by value; nothing is
 					// written back into it.
 					__methodsignature.Add(_argument1, false);
@@ -81,7 +64,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Status);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoBetragMieteIsValid", __methodsignature);
 					return ((CacheStatusReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -104,7 +87,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.String);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tString);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoBetragMieteLogicalToDisplay", __methodsignature);
 					return ((CacheStringReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -131,7 +114,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Decimal);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tDecimal);
 					__methodsignature.Add(ID, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoBetragMwstClass", __methodsignature);
 					return ((CacheDecimalReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -154,7 +137,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Double);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tDouble);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoBetragMwstDisplayToLogical", __methodsignature);
 					return ((CacheDoubleReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -177,7 +160,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Double);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tDouble);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoBetragMwstFWDisplayToLogical", __methodsignature);
 					return ((CacheDoubleReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -200,7 +183,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Status);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoBetragMwstFWIsValid", __methodsignature);
 					return ((CacheStatusReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -223,7 +206,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.String);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tString);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoBetragMwstFWLogicalToDisplay", __methodsignature);
 					return ((CacheStringReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -246,7 +229,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Status);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoBetragMwstIsValid", __methodsignature);
 					return ((CacheStatusReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -269,7 +252,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.String);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tString);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoBetragMwstLogicalToDisplay", __methodsignature);
 					return ((CacheStringReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -299,7 +282,7 @@ namespace VelleLor
 				{
 					// CacheRtnTypes.Int is read back as long?, so server integers wider than 32
 					// bits still fit.
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(GebID, false);
 					__methodsignature.Add(Auftrag, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoByGebAuftrClass", __methodsignature);
@@ -323,7 +306,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(ID, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoMengeClass", __methodsignature);
 					return ((CacheIntReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -346,7 +329,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoMengeDisplayToLogical", __methodsignature);
 					return ((CacheIntReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -369,7 +352,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Status);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoMengeIsValid", __methodsignature);
 					return ((CacheStatusReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -392,7 +375,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.String);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tString);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoMengeLogicalToDisplay", __methodsignature);
 					return ((CacheStringReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -420,11 +403,11 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(ID, false);
 					// The explicit data type is needed because CacheDate alone does not tell the
 					// signature how to marshal the value.
-					__methodsignature.Add(PerDatum, CacheDataType.Date, false);
+					__methodsignature.Add(PerDatum, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoPerDatClass", __methodsignature);
 					return ((CacheIntReturnValue)(object)__methodsignature.ReturnValue).Value;
 				}
@@ -452,10 +435,10 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(ID, false);
 					__methodsignature.Add(Lang, false);
-					__methodsignature.Add(PerDatum, CacheDataType.Date, false);
+					__methodsignature.Add(PerDatum, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoPerDatIFCOClass", __methodsignature);
 					return ((CacheIntReturnValue)(object)__methodsignature.ReturnValue).Value;
 				}
@@ -480,7 +463,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(ID, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoVortragClass", __methodsignature);
 					return ((CacheIntReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -508,7 +491,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(ID, false);
 					__methodsignature.Add(forceVortrag, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoVortragClass", __methodsignature);
@@ -532,7 +515,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoVortragDisplayToLogical", __methodsignature);
 					return ((CacheIntReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -556,7 +539,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(ID, false);
 					__methodsignature.Add(Lang, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoVortragIFCOClass", __methodsignature);
@@ -585,7 +568,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Int);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tInt);
 					__methodsignature.Add(ID, false);
 					__methodsignature.Add(Lang, false);
 					__methodsignature.Add(forceVortrag, false);
@@ -610,7 +593,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Status);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoVortragIsValid", __methodsignature);
 					return ((CacheStatusReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -633,7 +616,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.String);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tString);
 					__methodsignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoVortragLogicalToDisplay", __methodsignature);
 					return ((CacheStringReturnValue)(object)__methodsignature.ReturnValue).Value;
@@ -663,7 +646,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.String);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tString);
 					__methodsignature.Add(AuftragOid, false);
 					__methodsignature.Add(GebindeOid, false);
 					__methodsignature.Add(AdressOid, false);
@@ -694,7 +677,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.String);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tString);
 					__methodsignature.Add(AuftragOid, false);
 					__methodsignature.Add(GebindeOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByAuftragGebinde", __methodsignature);
@@ -723,7 +706,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Status);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__methodsignature.Add(K1, false);
 					__methodsignature.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __methodsignature);
@@ -753,7 +736,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Status);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__methodsignature.Add(K1, false);
 					__methodsignature.Add(K2, false);
 					__methodsignature.Add(concurrency, false);
@@ -779,7 +762,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Boolean);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tBool);
 					__methodsignature.Add(K1, false);
 					__methodsignature.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __methodsignature);
@@ -809,7 +792,7 @@ namespace VelleLor
 				CacheMethodSignature __methodsignature = conn.GetMtdSignature();
 				try
 				{
-					__methodsignature.SetReturnType(conn, CacheRtnTypes.Boolean);
+					__methodsignature.SetReturnType(conn, ClientTypeId.tBool);
 					__methodsignature.Add(K1, false);
 					__methodsignature.Add(K2, false);
 					__methodsignature.Add(id, true);

@@ -66,7 +66,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.INT);
+              mtd.SetReturnType(conn, ClientTypeId.tInt);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -93,7 +93,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -116,7 +116,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STRING);
+              mtd.SetReturnType(conn, ClientTypeId.tString);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -146,7 +146,7 @@ namespace VelleLor {
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = Connection.GetMtdSignature();
            try {
-              mtd.SetReturnType(Connection, CacheReturnValueType.BINARY);
+              mtd.SetReturnType(Connection, ClientTypeId.tBinary);
               RunMethodS("MwstGetObject", mtd);
               return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
            }
@@ -170,7 +170,7 @@ namespace VelleLor {
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = Connection.GetMtdSignature();
            try {
-              mtd.SetReturnType(Connection, CacheReturnValueType.BINARY);
+              mtd.SetReturnType(Connection, ClientTypeId.tBinary);
               mtd.Add(force);
               RunMethodS("MwstGetObject", mtd);
               return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -194,7 +194,7 @@ namespace VelleLor {
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = Connection.GetMtdSignature();
            try {
-              mtd.SetReturnType(Connection, CacheReturnValueType.STRING);
+              mtd.SetReturnType(Connection, ClientTypeId.tString);
               RunMethodS("MwstGetObjectId", mtd);
               return ((CacheStringReturnValue)mtd.ReturnValue).Value;
            }
@@ -217,7 +217,7 @@ namespace VelleLor {
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = Connection.GetMtdSignature();
            try {
-              mtd.SetReturnType(Connection, CacheReturnValueType.STRING);
+              mtd.SetReturnType(Connection, ClientTypeId.tString);
               mtd.Add(force);
               RunMethodS("MwstGetObjectId", mtd);
               return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -241,7 +241,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.BOOLEAN);
+              mtd.SetReturnType(conn, ClientTypeId.tBool);
               // The tax code object is passed with its declared type, so the provider sends it as
               // an object reference rather than as a plain value.
               mtd.Add(K1, conn, typeof(FenreRa.SD.Mwst));
@@ -266,7 +266,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.BOOLEAN);
+              mtd.SetReturnType(conn, ClientTypeId.tBool);
               // K1 is sent as a typed object reference, the same as in the overload without an id.
               mtd.Add(K1, conn, typeof(FenreRa.SD.Mwst));
               // The true flag makes id a by-reference argument, so the server can return the id of
@@ -296,7 +296,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(value);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -323,7 +323,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.DOUBLE);
+              mtd.SetReturnType(conn, ClientTypeId.tDouble);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -346,7 +346,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -369,7 +369,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STRING);
+              mtd.SetReturnType(conn, ClientTypeId.tString);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -397,7 +397,7 @@ namespace VelleLor {
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = Connection.GetMtdSignature();
            try {
-              mtd.SetReturnType(Connection, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(Connection, ClientTypeId.tStatus);
               mtd.Add(newvalue);
               RunMethodS("MwstSetObject", mtd);
               return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -421,7 +421,7 @@ namespace VelleLor {
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = Connection.GetMtdSignature();
            try {
-              mtd.SetReturnType(Connection, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(Connection, ClientTypeId.tStatus);
               mtd.Add(newid);
               RunMethodS("MwstSetObjectId", mtd);
               return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -445,7 +445,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.BOOLEAN);
+              mtd.SetReturnType(conn, ClientTypeId.tBool);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -472,7 +472,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
                  "NieVerrechnenIsValid", 
@@ -494,7 +494,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -517,7 +517,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STRING);
+              mtd.SetReturnType(conn, ClientTypeId.tString);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -544,7 +544,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(MandOid);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -573,7 +573,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               // These Add calls define the argument positions on the server, so their order here
               // must match the parameter list.
               mtd.Add(MandOid);
@@ -581,8 +581,8 @@ namespace VelleLor {
               mtd.Add(bisAdrNr);
               // The DT_DATE flag sends vonDatum as a date value rather than a plain object. The
               // same flag is used for bisDatum on the next line.
-              mtd.Add(vonDatum, CacheCTypeFlags.DT_DATE);
-              mtd.Add(bisDatum, CacheCTypeFlags.DT_DATE);
+              mtd.Add(vonDatum, ClientTypeId.tDate);
+              mtd.Add(bisDatum, ClientTypeId.tDate);
               mtd.Add(vonGebindeNr);
               mtd.Add(bisGebindeNr);
               mtd.Add(rg);
@@ -611,7 +611,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(AuftragOid);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -638,7 +638,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.INT);
+              mtd.SetReturnType(conn, ClientTypeId.tInt);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -661,7 +661,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -684,7 +684,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STRING);
+              mtd.SetReturnType(conn, ClientTypeId.tString);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -711,7 +711,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(AuftragOid);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -737,7 +737,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(AuftragOid);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -763,7 +763,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.BOOLEAN);
+              mtd.SetReturnType(conn, ClientTypeId.tBool);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -790,7 +790,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.BOOLEAN);
+              mtd.SetReturnType(conn, ClientTypeId.tBool);
               mtd.Add(K1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -813,7 +813,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.BOOLEAN);
+              mtd.SetReturnType(conn, ClientTypeId.tBool);
               mtd.Add(K1);
               // The true flag passes id by reference so the server can write back the id found for
               // K1.
@@ -846,7 +846,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
                  "VerrechnetIsValid", 
@@ -868,7 +868,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STATUS);
+              mtd.SetReturnType(conn, ClientTypeId.tStatus);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 
@@ -891,7 +891,7 @@ namespace VelleLor {
            conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtd = conn.GetMtdSignature();
            try {
-              mtd.SetReturnType(conn, CacheReturnValueType.STRING);
+              mtd.SetReturnType(conn, ClientTypeId.tString);
               mtd.Add(_argument1);
               CacheObject.RunClassMethodS(conn, 
                  ServerClassName, 

@@ -50,41 +50,41 @@ namespace VelleLor
 			CacheConnection.AddClientTypeDescr(GebDetail.ServerClassName, typeof(GebDetail));
 
 			// build the PropertyInfoColn
-			PropertyInfoColn.Add(new PropertyInfo("AdminKostenJeLadung", (int)CacheDataType.BOOLEAN, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("AdminKostenJeLadung", (int)ClientTypeId.tBool, 0, 56241));
 			// OREF properties are references to other persistent objects. Their getters return
 			// proxy instances (here Auftragskopf) rather than IDs.
-			PropertyInfoColn.Add(new PropertyInfo("Auftrag", (int)CacheDataType.OREF, 0, 40172));
-			PropertyInfoColn.Add(new PropertyInfo("Datum", (int)CacheDataType.DATE, 0, 49942));
+			PropertyInfoColn.Add(new PropertyInfo("Auftrag", (int)ClientTypeId.tObject, 0, 40172));
+			PropertyInfoColn.Add(new PropertyInfo("Datum", (int)ClientTypeId.tDate, 0, 49942));
 			// Many properties share a checksum value because it follows their server type and
 			// parameters, not their name. The same applies to the currency entries that share
 			// 50725 and those that share 14884.
-			PropertyInfoColn.Add(new PropertyInfo("GebKontr", (int)CacheDataType.OREF, 0, 48326));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeAdminKosten", (int)CacheDataType.CURRENCY, 0, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeMiete", (int)CacheDataType.CURRENCY, 0, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("GebindePreis", (int)CacheDataType.CURRENCY, 0, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("GebindePreisFW", (int)CacheDataType.CURRENCY, 0, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("GebKontr", (int)ClientTypeId.tObject, 0, 48326));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeAdminKosten", (int)ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeMiete", (int)ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("GebindePreis", (int)ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("GebindePreisFW", (int)ClientTypeId.tCurrency, 0, 50725));
 			// From here on, the balance and total properties carry a different checksum than the
 			// editable currency fields above. Among those shown, they expose only a getter.
-			PropertyInfoColn.Add(new PropertyInfo("GebindePreisTotal", (int)CacheDataType.CURRENCY, 0, 14884));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragAdmin", (int)CacheDataType.CURRENCY, 0, 14884));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragBetrag", (int)CacheDataType.CURRENCY, 0, 14884));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragExklMwst", (int)CacheDataType.CURRENCY, 0, 14884));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragExklMwstFW", (int)CacheDataType.CURRENCY, 0, 14884));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragInklMwst", (int)CacheDataType.CURRENCY, 0, 14884));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragInklMwstFW", (int)CacheDataType.CURRENCY, 0, 14884));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragMiete", (int)CacheDataType.CURRENCY, 0, 14884));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragMwst", (int)CacheDataType.CURRENCY, 0, 14884));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragMwstFW", (int)CacheDataType.CURRENCY, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindePreisTotal", (int)ClientTypeId.tCurrency, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragAdmin", (int)ClientTypeId.tCurrency, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragBetrag", (int)ClientTypeId.tCurrency, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragExklMwst", (int)ClientTypeId.tCurrency, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragExklMwstFW", (int)ClientTypeId.tCurrency, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragInklMwst", (int)ClientTypeId.tCurrency, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragInklMwstFW", (int)ClientTypeId.tCurrency, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragMiete", (int)ClientTypeId.tCurrency, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragMwst", (int)ClientTypeId.tCurrency, 0, 14884));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoBetragMwstFW", (int)ClientTypeId.tCurrency, 0, 14884));
 			// Quantities are INTEGER on the server and map to nullable ints on the client, unlike
 			// the CURRENCY amounts, which map to nullable decimals.
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoMenge", (int)CacheDataType.INTEGER, 0, 35645));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoVortrag", (int)CacheDataType.INTEGER, 0, 35645));
-			PropertyInfoColn.Add(new PropertyInfo("LieferungMenge", (int)CacheDataType.INTEGER, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Mwst", (int)CacheDataType.OREF, 0, 43322));
-			PropertyInfoColn.Add(new PropertyInfo("MwstSatz", (int)CacheDataType.CURRENCY, 0, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("NieVerrechnen", (int)CacheDataType.BOOLEAN, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("RetourenMenge", (int)CacheDataType.INTEGER, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Verrechnet", (int)CacheDataType.BOOLEAN, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoMenge", (int)ClientTypeId.tInt, 0, 35645));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeSaldoVortrag", (int)ClientTypeId.tInt, 0, 35645));
+			PropertyInfoColn.Add(new PropertyInfo("LieferungMenge", (int)ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Mwst", (int)ClientTypeId.tObject, 0, 43322));
+			PropertyInfoColn.Add(new PropertyInfo("MwstSatz", (int)ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("NieVerrechnen", (int)ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("RetourenMenge", (int)ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Verrechnet", (int)ClientTypeId.tBool, 0, 56241));
 
 			// build the methodDict
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -277,7 +277,7 @@ namespace VelleLor
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, (int)CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tBool);
 						this.GetPropertyS("AdminKostenJeLadung", signature);
 						// The cast matches the BOOLEAN return type set two lines above. If the
 						// type requested there changes, this cast must change with it or it throws
@@ -408,7 +408,7 @@ namespace VelleLor
 					{
 						// The date is returned as CacheDate, not DateTime, which keeps the
 						// server's date representation, including an empty date.
-						signature.SetReturnType(Connection, (int)CacheDataType.DATE);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tDate);
 						this.GetPropertyS("Datum", signature);
 						return ((CacheDateReturnValue)signature.ReturnValue).Value;
 					}
@@ -435,7 +435,7 @@ namespace VelleLor
 					{
 						// The explicit DATE type tag is needed because CacheDate alone does not
 						// pick the server type when the value is added to the signature.
-						signature.Add(value, (int)CacheDataType.DATE, false);
+						signature.Add(value, (int)ClientTypeId.tDate, false);
 						this.SetPropertyS("Datum", signature);
 					}
 					finally
@@ -525,7 +525,7 @@ namespace VelleLor
 						// CURRENCY values are read as decimal, which avoids binary floating-point
 						// rounding on money amounts. A server value of 12.35 arrives as exactly
 						// 12.35m.
-						signature.SetReturnType(Connection, (int)CacheDataType.CURRENCY);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						this.GetPropertyS("GebindeAdminKosten", signature);
 						return ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -581,7 +581,7 @@ namespace VelleLor
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, (int)CacheDataType.CURRENCY);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						this.GetPropertyS("GebindeMiete", signature);
 						return ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -635,7 +635,7 @@ namespace VelleLor
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, (int)CacheDataType.CURRENCY);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						this.GetPropertyS("GebindePreis", signature);
 						return ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -689,7 +689,7 @@ namespace VelleLor
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, (int)CacheDataType.CURRENCY);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						this.GetPropertyS("GebindePreisFW", signature);
 						return ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -745,7 +745,7 @@ namespace VelleLor
 					{
 						// GebindePreisTotal is read-only in this proxy. Among the shown members it
 						// has a getter and no setter, so totals can only be changed on the server.
-						signature.SetReturnType(Connection, (int)CacheDataType.CURRENCY);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						this.GetPropertyS("GebindePreisTotal", signature);
 						return ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -775,7 +775,7 @@ namespace VelleLor
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, (int)CacheDataType.CURRENCY);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						// This balance amount is read-only from the client, like the other
 						// GebindeSaldoBetrag properties shown. Each read is a separate round trip
 						// under the connection lock, so reading several of them gives no
@@ -809,7 +809,7 @@ namespace VelleLor
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, (int)CacheDataType.CURRENCY);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						this.GetPropertyS("GebindeSaldoBetragBetrag", signature);
 						return ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -839,7 +839,7 @@ namespace VelleLor
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, (int)CacheDataType.CURRENCY);
+						signature.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						// The amount excluding VAT is read independently of the including-VAT and
 						// VAT amounts. Values read in separate calls can come from different
 						// server states if another process writes in between.

@@ -25,7 +25,7 @@ public class GebKontr : CachePersistent
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try 
 				{
-				_mtdsig.SetReturnType(Connection, CacheVarType.INT); 
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tInt); 
 				GetPropertyS("Anfangsbestand", _mtdsig); 
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value; 
 				}
@@ -80,7 +80,7 @@ public class GebKontr : CachePersistent
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try 
 				{
-				_mtdsig.SetReturnType(Connection, CacheVarType.INT); 
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tInt); 
 				GetPropertyS("AnlieferungAbgerechnet", _mtdsig); 
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value; 
 				}
@@ -135,7 +135,7 @@ public class GebKontr : CachePersistent
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try 
 				{
-				_mtdsig.SetReturnType(Connection, CacheVarType.INT); 
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tInt); 
 				GetPropertyS("AuslieferungAbgerechnet", _mtdsig); 
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value; 
 				}
@@ -190,7 +190,7 @@ public class GebKontr : CachePersistent
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try 
 				{
-				_mtdsig.SetReturnType(Connection, CacheVarType.DATE); 
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tDate); 
 				GetPropertyS("DatumAnfangsbestand", _mtdsig); 
 				return ((CacheDateReturnValue)_mtdsig.ReturnValue).Value; 
 				}
@@ -215,7 +215,7 @@ public class GebKontr : CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-					_mtdsig.Add(value, CacheVarType.DATE, false);SetPropertyS("DatumAnfangsbestand", _mtdsig); 
+					_mtdsig.Add(value, ClientTypeId.tDate, false);SetPropertyS("DatumAnfangsbestand", _mtdsig); 
 				}
 				finally
 				{
@@ -357,7 +357,7 @@ public class GebKontr : CachePersistent
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try 
 				{
-				_mtdsig.SetReturnType(Connection, CacheVarType.INT); 
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tInt); 
 				GetPropertyS("GebindeSaldo", _mtdsig); 
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value; 
 				}
@@ -445,7 +445,7 @@ public class GebKontr : CachePersistent
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try 
 				{
-				_mtdsig.SetReturnType(Connection, CacheVarType.INT); 
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tInt); 
 				GetPropertyS("Lieferung", _mtdsig); 
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value; 
 				}
@@ -500,7 +500,7 @@ public class GebKontr : CachePersistent
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try 
 				{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STRING); 
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tString); 
 				GetPropertyS("Mandant", _mtdsig); 
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value; 
 				}
@@ -555,7 +555,7 @@ public class GebKontr : CachePersistent
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try 
 				{
-				_mtdsig.SetReturnType(Connection, CacheVarType.INT); 
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tInt); 
 				GetPropertyS("Retouren", _mtdsig); 
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value; 
 				}
@@ -611,7 +611,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.NONE);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
 				_mtdsig.Add(id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdsig);
 			}
@@ -641,7 +641,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(concurrency, false);
 				_mtdsig.Add(deletecount, true);
 				_mtdsig.Add(instancecount, true);
@@ -676,7 +676,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(concurrency, false);
 				_mtdsig.Add(deletecount, true);
 				_mtdsig.Add(instancecount, true);
@@ -712,7 +712,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -743,7 +743,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -771,7 +771,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -800,7 +800,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(pStartId, false);
 				_mtdsig.Add(pEndId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
@@ -830,7 +830,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(pStartId, false);
 				_mtdsig.Add(pEndId, false);
 				_mtdsig.Add(lockExtent, false);
@@ -863,7 +863,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnfangsbestandDisplayToLogical", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -894,7 +894,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnfangsbestandIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -925,7 +925,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnfangsbestandLogicalToDisplay", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -956,7 +956,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnlieferungAbgerechnetDisplayToLogical", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -987,7 +987,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnlieferungAbgerechnetIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1018,7 +1018,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnlieferungAbgerechnetLogicalToDisplay", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1049,7 +1049,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AuslieferungAbgerechnetDisplayToLogical", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -1080,7 +1080,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AuslieferungAbgerechnetIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1111,7 +1111,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AuslieferungAbgerechnetLogicalToDisplay", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1142,7 +1142,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.DATE);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tDate);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumAnfangsbestandDisplayToLogical", _mtdsig);
 				return ((CacheDateReturnValue)_mtdsig.ReturnValue).Value;
@@ -1173,7 +1173,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumAnfangsbestandIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1204,8 +1204,8 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
-				_mtdsig.Add(_argument1, CacheVarType.DATE, false);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
+				_mtdsig.Add(_argument1, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DatumAnfangsbestandLogicalToDisplay", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -1236,7 +1236,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.BINARY);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("GebDetailGetObject", _mtdsig);
 				return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -1266,7 +1266,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.BINARY);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				_mtdsig.Add(force, false);
 				RunMethodS("GebDetailGetObject", _mtdsig);
 				return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1299,7 +1299,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STRING);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("GebDetailGetObjectId", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -1329,7 +1329,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STRING);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 				_mtdsig.Add(force, false);
 				RunMethodS("GebDetailGetObjectId", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1361,7 +1361,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebDetailIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1392,7 +1392,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(Lang, false);
 				_mtdsig.Add(AuftragOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeAnfangsbestandIfco", _mtdsig);
@@ -1424,11 +1424,11 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(Mandant, false);
 				_mtdsig.Add(Lang, false);
 				_mtdsig.Add(Kunde, false);
-				_mtdsig.Add(perDatum, CacheVarType.DATE, false);
+				_mtdsig.Add(perDatum, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeAnfangsbestandIfcoPer", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -1458,9 +1458,9 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(gebKontrOid, false);
-				_mtdsig.Add(perDatum, CacheVarType.DATE, false);
+				_mtdsig.Add(perDatum, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeAnfangsbestandPer", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -1491,7 +1491,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.BINARY);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("GebindeGetObject", _mtdsig);
 				return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -1521,7 +1521,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.BINARY);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				_mtdsig.Add(force, false);
 				RunMethodS("GebindeGetObject", _mtdsig);
 				return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1554,7 +1554,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STRING);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("GebindeGetObjectId", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -1584,7 +1584,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STRING);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 				_mtdsig.Add(force, false);
 				RunMethodS("GebindeGetObjectId", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1616,7 +1616,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.BOOLEAN);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				_mtdsig.Add(K1, conn, typeof(VelleLor.SD.Gebinde), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", _mtdsig);
 				return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -1645,7 +1645,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.BOOLEAN);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				_mtdsig.Add(K1, conn, typeof(VelleLor.SD.Gebinde), false);
 				_mtdsig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", _mtdsig);
@@ -1678,7 +1678,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1709,10 +1709,10 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(GebindeOid, false);
 				_mtdsig.Add(AdresseOid, false);
-				_mtdsig.Add(perDatum, CacheVarType.DATE, false);
+				_mtdsig.Add(perDatum, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoByGebAdrDatum", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -1742,7 +1742,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(ID, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoClass", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -1773,7 +1773,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoDisplayToLogical", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -1804,8 +1804,8 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
-				_mtdsig.Add(perDatum, CacheVarType.DATE, false);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
+				_mtdsig.Add(perDatum, ClientTypeId.tDate, false);
 				_mtdsig.Add(MandantOid, false);
 				_mtdsig.Add(Lang, false);
 				_mtdsig.Add(Kunde, false);
@@ -1838,9 +1838,9 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
-				_mtdsig.Add(vonDatum, CacheVarType.DATE, false);
-				_mtdsig.Add(bisDatum, CacheVarType.DATE, false);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
+				_mtdsig.Add(vonDatum, ClientTypeId.tDate, false);
+				_mtdsig.Add(bisDatum, ClientTypeId.tDate, false);
 				_mtdsig.Add(MandantOid, false);
 				_mtdsig.Add(Lang, false);
 				_mtdsig.Add(Kunde, false);
@@ -1873,7 +1873,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1904,7 +1904,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoLogicalToDisplay", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1935,9 +1935,9 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(gebKontrOid, false);
-				_mtdsig.Add(perDatum, CacheVarType.DATE, false);
+				_mtdsig.Add(perDatum, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoPer", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -1967,10 +1967,10 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(gebKontrOid, false);
-				_mtdsig.Add(vonDatum, CacheVarType.DATE, false);
-				_mtdsig.Add(bisDatum, CacheVarType.DATE, false);
+				_mtdsig.Add(vonDatum, ClientTypeId.tDate, false);
+				_mtdsig.Add(bisDatum, ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSaldoVonBis", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -2000,7 +2000,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(GebindeOid, false);
 				_mtdsig.Add(AdresseOid, false);
 				_mtdsig.Add(AuftragOid, false);
@@ -2034,7 +2034,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				_mtdsig.Add(newvalue, false);
 				RunMethodS("GebindeSetObject", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2067,7 +2067,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				_mtdsig.Add(newid, false);
 				RunMethodS("GebindeSetObjectId", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2099,7 +2099,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(gebKontrOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzDetPosByKopfId", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -2130,7 +2130,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(GebindeOid, false);
 				_mtdsig.Add(AdresseOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByGebAdr", _mtdsig);
@@ -2162,7 +2162,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2193,7 +2193,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2224,7 +2224,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2255,7 +2255,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2286,7 +2286,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2317,7 +2317,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2348,7 +2348,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2379,7 +2379,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2441,7 +2441,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -2472,7 +2472,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2501,7 +2501,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(K1, false);
 				_mtdsig.Add(concurrency, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
@@ -2533,7 +2533,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.BOOLEAN);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				_mtdsig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdsig);
 				return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -2562,7 +2562,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.BOOLEAN);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				_mtdsig.Add(K1, false);
 				_mtdsig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdsig);
@@ -2689,7 +2689,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.BINARY);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("KundeGetObject", _mtdsig);
 				return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -2719,7 +2719,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.BINARY);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				_mtdsig.Add(force, false);
 				RunMethodS("KundeGetObject", _mtdsig);
 				return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -2752,7 +2752,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STRING);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("KundeGetObjectId", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 			}
@@ -2782,7 +2782,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STRING);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 				_mtdsig.Add(force, false);
 				RunMethodS("KundeGetObjectId", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2814,7 +2814,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.BOOLEAN);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				_mtdsig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIndexExists", _mtdsig);
 				return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -2843,7 +2843,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.BOOLEAN);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				_mtdsig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 				_mtdsig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIndexExists", _mtdsig);
@@ -2876,7 +2876,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KundeIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2908,7 +2908,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				_mtdsig.Add(newvalue, false);
 				RunMethodS("KundeSetObject", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2941,7 +2941,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(Connection, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				_mtdsig.Add(newid, false);
 				RunMethodS("KundeSetObjectId", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2973,7 +2973,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "LieferungDisplayToLogical", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -3004,7 +3004,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "LieferungIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -3035,7 +3035,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "LieferungLogicalToDisplay", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -3066,7 +3066,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -3097,7 +3097,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.BOOLEAN);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				_mtdsig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _mtdsig);
 				return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -3126,7 +3126,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.BOOLEAN);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				_mtdsig.Add(K1, false);
 				_mtdsig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _mtdsig);
@@ -3159,7 +3159,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -3190,7 +3190,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -3221,7 +3221,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.NONE);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "RecalcAllGebindeSaldo", _mtdsig);
 			}
 			finally
@@ -3250,7 +3250,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.INT);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "RetourenDisplayToLogical", _mtdsig);
 				return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -3281,7 +3281,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STATUS);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "RetourenIsValid", _mtdsig);
 				return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -3312,7 +3312,7 @@ public class GebKontr : CachePersistent
 			CacheMethodSignature _mtdsig = conn.GetMtdSignature();
     		try 
     		{
-				_mtdsig.SetReturnType(conn, CacheVarType.STRING);
+				_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				_mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "RetourenLogicalToDisplay", _mtdsig);
 				return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -3518,17 +3518,17 @@ public class GebKontr : CachePersistent
 	static GebKontr()
 	{
 		CacheConnection.AddClientTypeDescr( ServerClassName, typeof( GebKontr ));
-		PropertyInfoColn.Add(new PropertyInfo("Anfangsbestand", CacheVarType.INT, 0, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("AnlieferungAbgerechnet", CacheVarType.INT, 0, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("AuslieferungAbgerechnet", CacheVarType.INT, 0, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("DatumAnfangsbestand", CacheVarType.DATE, 0, 49942));
-		PropertyInfoColn.Add(new PropertyInfo("GebDetail", CacheVarType.CLASSNAME, 5, 24398));
-		PropertyInfoColn.Add(new PropertyInfo("Gebinde", CacheVarType.CLASSNAME, 0, 16830));
-		PropertyInfoColn.Add(new PropertyInfo("GebindeSaldo", CacheVarType.INT, 0, 35645));
-		PropertyInfoColn.Add(new PropertyInfo("Kunde", CacheVarType.CLASSNAME, 0, 55784));
-		PropertyInfoColn.Add(new PropertyInfo("Lieferung", CacheVarType.INT, 0, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheVarType.STRING, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("Retouren", CacheVarType.INT, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("Anfangsbestand", ClientTypeId.tInt, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("AnlieferungAbgerechnet", ClientTypeId.tInt, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("AuslieferungAbgerechnet", ClientTypeId.tInt, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("DatumAnfangsbestand", ClientTypeId.tDate, 0, 49942));
+		PropertyInfoColn.Add(new PropertyInfo("GebDetail", ClientTypeId.tString, 5, 24398));
+		PropertyInfoColn.Add(new PropertyInfo("Gebinde", ClientTypeId.tString, 0, 16830));
+		PropertyInfoColn.Add(new PropertyInfo("GebindeSaldo", ClientTypeId.tInt, 0, 35645));
+		PropertyInfoColn.Add(new PropertyInfo("Kunde", ClientTypeId.tString, 0, 55784));
+		PropertyInfoColn.Add(new PropertyInfo("Lieferung", ClientTypeId.tInt, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Retouren", ClientTypeId.tInt, 0, 30524));
 		CheckSumMethodDict.Add("%ComposeOid", 25785);
 		CheckSumMethodDict.Add("%DeleteExtent", 56782);
 		CheckSumMethodDict.Add("%IsA", 40977);

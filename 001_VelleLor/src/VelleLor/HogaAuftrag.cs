@@ -183,7 +183,7 @@ public class HogaAuftrag : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = Connection.GetMtdSignature();
 				try {
-					cms.SetReturnType(Connection, ClientTypeId.tBoolean);
+					cms.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Bestaetigt", cms);
 					return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
 				} finally {
@@ -353,7 +353,7 @@ public class HogaAuftrag : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = Connection.GetMtdSignature();
 				try {
-					cms.SetReturnType(Connection, ClientTypeId.tBoolean);
+					cms.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Hogashop2", cms);
 					return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
 				} finally {
@@ -438,7 +438,7 @@ public class HogaAuftrag : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cms = Connection.GetMtdSignature();
 				try {
-					cms.SetReturnType(Connection, ClientTypeId.tTimestamp);
+					cms.SetReturnType(Connection, ClientTypeId.tTimeStamp);
 					GetPropertyS("ImportZeitpunkt", cms);
 					return ((CacheTimestampReturnValue)cms.ReturnValue).Value;
 				} finally {
@@ -1017,7 +1017,7 @@ public class HogaAuftrag : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cms = conn.GetMtdSignature();
 			try {
-				cms.SetReturnType(conn, ClientTypeId.tBoolean);
+				cms.SetReturnType(conn, ClientTypeId.tBool);
 				cms.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BestaetigtDisplayToLogical", cms);
 				return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1346,7 +1346,7 @@ public class HogaAuftrag : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cms = conn.GetMtdSignature();
 			try {
-				cms.SetReturnType(conn, ClientTypeId.tBoolean);
+				cms.SetReturnType(conn, ClientTypeId.tBool);
 				cms.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "Hogashop2DisplayToLogical", cms);
 				return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1481,7 +1481,7 @@ public class HogaAuftrag : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cms = conn.GetMtdSignature();
 			try {
-				cms.SetReturnType(conn, ClientTypeId.tBoolean);
+				cms.SetReturnType(conn, ClientTypeId.tBool);
 				cms.Add(K1, false);
 				cms.Add(K2, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cms);
@@ -1507,7 +1507,7 @@ public class HogaAuftrag : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cms = conn.GetMtdSignature();
 			try {
-				cms.SetReturnType(conn, ClientTypeId.tBoolean);
+				cms.SetReturnType(conn, ClientTypeId.tBool);
 				cms.Add(K1, false);
 				cms.Add(K2, false);
 				cms.Add(id, true);
@@ -1676,7 +1676,7 @@ public class HogaAuftrag : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cms = conn.GetMtdSignature();
 			try {
-				cms.SetReturnType(conn, ClientTypeId.tTimestamp);
+				cms.SetReturnType(conn, ClientTypeId.tTimeStamp);
 				cms.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ImportZeitpunktDisplayToLogical", cms);
 				return ((CacheTimestampReturnValue)cms.ReturnValue).Value;

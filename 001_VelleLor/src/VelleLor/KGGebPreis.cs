@@ -207,7 +207,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         msig.Add(concurrency);
         // The true flag marks this argument as by-reference, so the server's value can be read
         // back into deletecount.
@@ -244,7 +244,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         msig.Add(concurrency);
         msig.Add(deletecount, true);
         msig.Add(instancecount, true);
@@ -274,7 +274,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Int);
+        msig.SetReturnType( conn, ClientTypeId.tInt);
         msig.Add(isclass);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "%IsA", msig );
         return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -298,7 +298,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "%SaveIndices", msig );
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
         }
@@ -322,7 +322,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         msig.Add(pStartId);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "%SaveIndices", msig );
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -348,7 +348,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         msig.Add(pStartId);
         msig.Add(pEndId);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "%SaveIndices", msig );
@@ -376,7 +376,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         msig.Add(pStartId);
         msig.Add(pEndId);
         msig.Add(lockExtent);
@@ -403,7 +403,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         msig.Add(MandantOid);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "DeleteAllByMandant", msig );
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -428,7 +428,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Bool);
+        msig.SetReturnType( conn, ClientTypeId.tBool);
         // The cast and type argument make the binding send K1 as an object reference and not as a
         // plain value.
         msig.Add((ICacheObject)K1, conn, typeof (VelleLor.SD.Gebinde));
@@ -456,7 +456,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Bool);
+        msig.SetReturnType( conn, ClientTypeId.tBool);
         msig.Add((ICacheObject)K1, conn, typeof (VelleLor.SD.Gebinde));
         msig.Add(id, true);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "GebindeIndexExists", msig );
@@ -487,7 +487,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.String);
+        msig.SetReturnType( conn, ClientTypeId.tString);
         msig.Add(DebitorOid);
         msig.Add(RuestbereichOid);
         msig.Add(onlyGroup);
@@ -518,7 +518,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.String);
+        msig.SetReturnType( conn, ClientTypeId.tString);
         msig.Add(DebitorOid);
         msig.Add(RuestbereichOid);
         msig.Add(MandOid);
@@ -544,12 +544,12 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.String);
+        msig.SetReturnType( conn, ClientTypeId.tString);
         msig.Add(Gruppe);
         msig.Add(Gebinde);
         // Datum is sent as a TimeStamp, not as a plain date. The date-only CacheDate is encoded as
         // a TimeStamp on the way to the server.
-        msig.Add(Datum, CacheDataType.TimeStamp);
+        msig.Add(Datum, ClientTypeId.tTimeStamp);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "GetOidByKundeGebindeDatum", msig );
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -644,7 +644,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Dec);
+        msig.SetReturnType( conn, ClientTypeId.tDecimal);
         msig.Add(AuftragOid);
         msig.Add(GebindeOid);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "GetPreisDetByAuftrag", msig );
@@ -672,7 +672,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Dec);
+        msig.SetReturnType( conn, ClientTypeId.tDecimal);
         msig.Add(AuftragOid);
         msig.Add(GebindeOid);
         msig.Add(isKundenSpez);
@@ -702,7 +702,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Dec);
+        msig.SetReturnType( conn, ClientTypeId.tDecimal);
         msig.Add(AuftragOid);
         msig.Add(GebindeOid);
         msig.Add(isKundenSpez);
@@ -729,10 +729,10 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.String);
+        msig.SetReturnType( conn, ClientTypeId.tString);
         msig.Add(Gruppe);
         msig.Add(Gebinde);
-        msig.Add(Datum, CacheDataType.TimeStamp);
+        msig.Add(Datum, ClientTypeId.tTimeStamp);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "GetPreisIdPerDatum", msig );
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -758,7 +758,7 @@ namespace VelleLor
      CacheMethodSignature msig = this.Connection.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( this.Connection, CacheMethodSignature.CacheReturnType.Binary);
+        msig.SetReturnType( this.Connection, ClientTypeId.tBinary);
         RunMethodS( "GruppeGetObject", msig );
         return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -783,7 +783,7 @@ namespace VelleLor
      CacheMethodSignature msig = this.Connection.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( this.Connection, CacheMethodSignature.CacheReturnType.Binary);
+        msig.SetReturnType( this.Connection, ClientTypeId.tBinary);
         msig.Add(force);
         RunMethodS( "GruppeGetObject", msig );
         return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -808,7 +808,7 @@ namespace VelleLor
      CacheMethodSignature msig = this.Connection.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( this.Connection, CacheMethodSignature.CacheReturnType.String);
+        msig.SetReturnType( this.Connection, ClientTypeId.tString);
         RunMethodS( "GruppeGetObjectId", msig );
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -833,7 +833,7 @@ namespace VelleLor
      CacheMethodSignature msig = this.Connection.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( this.Connection, CacheMethodSignature.CacheReturnType.String);
+        msig.SetReturnType( this.Connection, ClientTypeId.tString);
         msig.Add(force);
         RunMethodS( "GruppeGetObjectId", msig );
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -858,7 +858,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Bool);
+        msig.SetReturnType( conn, ClientTypeId.tBool);
         msig.Add((ICacheObject)K1, conn, typeof (DBAdressen.SD.Kundengruppe));
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "GruppeIdxExists", msig );
         return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -884,7 +884,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Bool);
+        msig.SetReturnType( conn, ClientTypeId.tBool);
         msig.Add((ICacheObject)K1, conn, typeof (DBAdressen.SD.Kundengruppe));
         msig.Add(id, true);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "GruppeIdxExists", msig );
@@ -911,7 +911,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         msig.Add(value);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "GruppeIsValid", msig );
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -937,7 +937,7 @@ namespace VelleLor
      CacheMethodSignature msig = this.Connection.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( this.Connection, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( this.Connection, ClientTypeId.tStatus);
         msig.Add(newvalue);
         RunMethodS( "GruppeSetObject", msig );
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -963,7 +963,7 @@ namespace VelleLor
      CacheMethodSignature msig = this.Connection.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( this.Connection, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( this.Connection, ClientTypeId.tStatus);
         msig.Add(newid);
         RunMethodS( "GruppeSetObjectId", msig );
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -990,7 +990,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Bool);
+        msig.SetReturnType( conn, ClientTypeId.tBool);
         msig.Add(FibuMandOid);
         msig.Add(AdressOid);
         msig.Add(GebindeOid);
@@ -1017,7 +1017,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         msig.Add(K1);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "IDKEYDelete", msig );
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Status);
+        msig.SetReturnType( conn, ClientTypeId.tStatus);
         msig.Add(K1);
         msig.Add(concurrency);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "IDKEYDelete", msig );
@@ -1069,7 +1069,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Bool);
+        msig.SetReturnType( conn, ClientTypeId.tBool);
         msig.Add(K1);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "IDKEYExists", msig );
         return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1095,7 +1095,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Bool);
+        msig.SetReturnType( conn, ClientTypeId.tBool);
         msig.Add(K1);
         msig.Add(id, true);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "IDKEYExists", msig );
@@ -1208,10 +1208,10 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Bool);
+        msig.SetReturnType( conn, ClientTypeId.tBool);
         msig.Add(Gruppe);
         msig.Add(Gebinde);
-        msig.Add(Datum, CacheDataType.TimeStamp);
+        msig.Add(Datum, ClientTypeId.tTimeStamp);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "PreisPerDatumExists", msig );
         return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
         }
@@ -1236,7 +1236,7 @@ namespace VelleLor
      CacheMethodSignature msig = conn.GetMtdSignature();
      try 
         {
-        msig.SetReturnType( conn, CacheMethodSignature.CacheReturnType.Bool);
+        msig.SetReturnType( conn, ClientTypeId.tBool);
         msig.Add(AuftragOid);
         msig.Add(GebindeOid);
         CacheObject.RunClassMethodS( conn, "VelleLor.KGGebPreis", "existsPreisKundenspez", msig );

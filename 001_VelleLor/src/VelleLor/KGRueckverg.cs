@@ -139,7 +139,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
 #endregion
 
 #region Static Methods
-  public static void SysComposeOid(@InterSystems.Data.CacheClient.CacheConnection conn, @string id)
+  public static void SysComposeOid(@InterSystems.Data.CacheClient.CacheConnection conn, string id)
   {
     try
     {
@@ -162,7 +162,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static @InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(@InterSystems.Data.CacheClient.CacheConnection conn, System.Nullable<@long> concurrency, ref @string deletecount, ref @string instancecount)
+  public static @InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(@InterSystems.Data.CacheClient.CacheConnection conn, System.Nullable<long> concurrency, ref string deletecount, ref string instancecount)
   {
     try
     {
@@ -182,8 +182,8 @@ public class KGRueckverg: @VelleLor.Rueckverg
         CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", mtdSig);
         // Read back only after RunClassMethodS returns. The ref parameters are unchanged if the
         // call throws.
-        deletecount = (@string)(((CacheStringArgument)(mtdSig.Arguments[1])).Value);
-        instancecount = (@string)(((CacheStringArgument)(mtdSig.Arguments[2])).Value);
+        deletecount = (string)(((CacheStringArgument)(mtdSig.Arguments[1])).Value);
+        instancecount = (string)(((CacheStringArgument)(mtdSig.Arguments[2])).Value);
         return (@InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
@@ -198,7 +198,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
   /// The same server method as the overload above, with one more trailing argument. The read-back
   /// indexes stay 1 and 2 because the extra argument is added last.
   /// </summary>
-  public static @InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(@InterSystems.Data.CacheClient.CacheConnection conn, System.Nullable<@long> concurrency, ref @string deletecount, ref @string instancecount, System.Nullable<@long> pInitializeExtent)
+  public static @InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(@InterSystems.Data.CacheClient.CacheConnection conn, System.Nullable<long> concurrency, ref string deletecount, ref string instancecount, System.Nullable<long> pInitializeExtent)
   {
     try
     {
@@ -213,8 +213,8 @@ public class KGRueckverg: @VelleLor.Rueckverg
         mtdSig.Add(instancecount, true);
         mtdSig.Add(pInitializeExtent);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", mtdSig);
-        deletecount = (@string)(((CacheStringArgument)(mtdSig.Arguments[1])).Value);
-        instancecount = (@string)(((CacheStringArgument)(mtdSig.Arguments[2])).Value);
+        deletecount = (string)(((CacheStringArgument)(mtdSig.Arguments[1])).Value);
+        instancecount = (string)(((CacheStringArgument)(mtdSig.Arguments[2])).Value);
         return (@InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
@@ -225,7 +225,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static System.Nullable<@long> SysIsA(@InterSystems.Data.CacheClient.CacheConnection conn, @string isclass)
+  public static System.Nullable<long> SysIsA(@InterSystems.Data.CacheClient.CacheConnection conn, string isclass)
   {
     try
     {
@@ -239,7 +239,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
         mtdSig.SetReturnType(conn, 1);
         mtdSig.Add(isclass);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
-        return (System.Nullable<@long>)(((CacheIntReturnValue)(mtdSig.ReturnValue)).Value);
+        return (System.Nullable<long>)(((CacheIntReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
         conn.PostProcessing();
@@ -274,7 +274,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
   /// Each SysSaveIndices overload sends only the arguments it has. Arguments it leaves out are not
   /// sent at all, which is different from sending null.
   /// </summary>
-  public static @InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(@InterSystems.Data.CacheClient.CacheConnection conn, @string pStartId)
+  public static @InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(@InterSystems.Data.CacheClient.CacheConnection conn, string pStartId)
   {
     try
     {
@@ -296,7 +296,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static @InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(@InterSystems.Data.CacheClient.CacheConnection conn, @string pStartId, @string pEndId)
+  public static @InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(@InterSystems.Data.CacheClient.CacheConnection conn, string pStartId, string pEndId)
   {
     try
     {
@@ -319,7 +319,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static @InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(@InterSystems.Data.CacheClient.CacheConnection conn, @string pStartId, @string pEndId, System.Nullable<bool> lockExtent)
+  public static @InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(@InterSystems.Data.CacheClient.CacheConnection conn, string pStartId, string pEndId, System.Nullable<bool> lockExtent)
   {
     try
     {
@@ -347,7 +347,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
   /// Returns the id string as the server sends it back. Any not-found result is whatever the server
   /// method returns; this method does no checks.
   /// </summary>
-  public static @string GetOidByExaktKgDatum(@InterSystems.Data.CacheClient.CacheConnection conn, @string KgOid, @InterSystems.Data.CacheTypes.CacheDate Datum)
+  public static string GetOidByExaktKgDatum(@InterSystems.Data.CacheClient.CacheConnection conn, string KgOid, @InterSystems.Data.CacheTypes.CacheDate Datum)
   {
     try
     {
@@ -362,7 +362,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
         // read back.
         mtdSig.Add(Datum, 7, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByExaktKgDatum", mtdSig);
-        return (@string)(((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
+        return (string)(((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
         conn.PostProcessing();
@@ -375,7 +375,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
   /// <summary>
   /// Same arguments and return shape as GetOidByExaktKgDatum. Only the server method name differs.
   /// </summary>
-  public static @string GetOidByKgDatum(@InterSystems.Data.CacheClient.CacheConnection conn, @string KgOid, @InterSystems.Data.CacheTypes.CacheDate Datum)
+  public static string GetOidByKgDatum(@InterSystems.Data.CacheClient.CacheConnection conn, string KgOid, @InterSystems.Data.CacheTypes.CacheDate Datum)
   {
     try
     {
@@ -388,7 +388,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
         mtdSig.Add(KgOid);
         mtdSig.Add(Datum, 7, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByKgDatum", mtdSig);
-        return (@string)(((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
+        return (string)(((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
         conn.PostProcessing();
@@ -402,7 +402,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
   /// Returns the base type Rueckverg, so the result can be any proxy type registered for a
   /// subclass, not only KGRueckverg. Check the runtime type before casting it down.
   /// </summary>
-  public static @VelleLor.Rueckverg GetRueckverg(@InterSystems.Data.CacheClient.CacheConnection conn, @string AdressOid, @InterSystems.Data.CacheTypes.CacheDate Datum, System.Nullable<@bool> onlyGroup, System.Nullable<@bool> onlyKunde)
+  public static @VelleLor.Rueckverg GetRueckverg(@InterSystems.Data.CacheClient.CacheConnection conn, string AdressOid, @InterSystems.Data.CacheTypes.CacheDate Datum, System.Nullable<bool> onlyGroup, System.Nullable<bool> onlyKunde)
   {
     try
     {
@@ -433,7 +433,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
   /// The extra exactDate flag is added last, so the first four arguments keep the same positions as
   /// in the shorter overload.
   /// </summary>
-  public static @VelleLor.Rueckverg GetRueckverg(@InterSystems.Data.CacheClient.CacheConnection conn, @string AdressOid, @InterSystems.Data.CacheTypes.CacheDate Datum, System.Nullable<@bool> onlyGroup, System.Nullable<@bool> onlyKunde, System.Nullable<@bool> exactDate)
+  public static @VelleLor.Rueckverg GetRueckverg(@InterSystems.Data.CacheClient.CacheConnection conn, string AdressOid, @InterSystems.Data.CacheTypes.CacheDate Datum, System.Nullable<bool> onlyGroup, System.Nullable<bool> onlyKunde, System.Nullable<bool> exactDate)
   {
     try
     {
@@ -489,7 +489,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
 
   // GruppeGetObject: Returns serialized proxy object
 
-  public virtual byte[] GruppeGetObject(System.Nullable<@long> force)
+  public virtual byte[] GruppeGetObject(System.Nullable<long> force)
   {
     try
     {
@@ -517,7 +517,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
 
   // GruppeGetObjectId: Returns object id
 
-  public virtual @string GruppeGetObjectId()
+  public virtual string GruppeGetObjectId()
   {
     try
     {
@@ -530,7 +530,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
         // Paired with the CacheStringReturnValue cast below.
         mtdSig.SetReturnType(Connection, 4);
         RunMethodS("GruppeGetObjectId", mtdSig);
-        return (@string)(((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
+        return (string)(((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
         Connection.PostProcessing();
@@ -544,7 +544,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
 
   // GruppeGetObjectId: Returns object id
 
-  public virtual @string GruppeGetObjectId(System.Nullable<@long> force)
+  public virtual string GruppeGetObjectId(System.Nullable<long> force)
   {
     try
     {
@@ -557,7 +557,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
         mtdSig.SetReturnType(Connection, 4);
         mtdSig.Add(force);
         RunMethodS("GruppeGetObjectId", mtdSig);
-        return (@string)(((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
+        return (string)(((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
         Connection.PostProcessing();
@@ -569,7 +569,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static System.Nullable<@bool> GruppeIndexExists(@InterSystems.Data.CacheClient.CacheConnection conn, @DBAdressen.SD.@Kundengruppe K1)
+  public static System.Nullable<bool> GruppeIndexExists(@InterSystems.Data.CacheClient.CacheConnection conn, @DBAdressen.SD.@Kundengruppe K1)
   {
     try
     {
@@ -583,7 +583,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
         // connection.
         mtdSig.Add(K1, conn, typeof(@DBAdressen.SD.@Kundengruppe), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeIndexExists", mtdSig);
-        return (System.Nullable<@bool>)(((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
+        return (System.Nullable<bool>)(((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
         conn.PostProcessing();
@@ -593,7 +593,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static System.Nullable<@bool> GruppeIndexExists(@InterSystems.Data.CacheClient.CacheConnection conn, @DBAdressen.SD.@Kundengruppe K1, ref @string id)
+  public static System.Nullable<bool> GruppeIndexExists(@InterSystems.Data.CacheClient.CacheConnection conn, @DBAdressen.SD.@Kundengruppe K1, ref string id)
   {
     try
     {
@@ -608,8 +608,8 @@ public class KGRueckverg: @VelleLor.Rueckverg
         // of this Add.
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeIndexExists", mtdSig);
-        id = (@string)(((CacheStringArgument)(mtdSig.Arguments[1])).Value);
-        return (System.Nullable<@bool>)(((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
+        id = (string)(((CacheStringArgument)(mtdSig.Arguments[1])).Value);
+        return (System.Nullable<bool>)(((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
         conn.PostProcessing();
@@ -619,7 +619,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static @InterSystems.Data.CacheTypes.CacheStatus GruppeIsValid(@InterSystems.Data.CacheClient.CacheConnection conn, @string value)
+  public static @InterSystems.Data.CacheTypes.CacheStatus GruppeIsValid(@InterSystems.Data.CacheClient.CacheConnection conn, string value)
   {
     try
     {
@@ -645,7 +645,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
 
   // GruppeSetObject: Sets serialized proxy object
 
-  public virtual @InterSystems.Data.CacheTypes.CacheStatus GruppeSetObject(@byte[] newvalue)
+  public virtual @InterSystems.Data.CacheTypes.CacheStatus GruppeSetObject(byte[] newvalue)
   {
     try
     {
@@ -674,7 +674,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
 
   // GruppeSetObjectId: Sets object id
 
-  public virtual @InterSystems.Data.CacheTypes.CacheStatus GruppeSetObjectId(@string newid)
+  public virtual @InterSystems.Data.CacheTypes.CacheStatus GruppeSetObjectId(string newid)
   {
     try
     {
@@ -703,7 +703,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
   /// Deletes by the id key directly, without opening the object. The result reports failure as a
   /// status.
   /// </summary>
-  public static @InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(@InterSystems.Data.CacheClient.CacheConnection conn, @string K1)
+  public static @InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(@InterSystems.Data.CacheClient.CacheConnection conn, string K1)
   {
     try
     {
@@ -725,7 +725,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static @InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(@InterSystems.Data.CacheClient.CacheConnection conn, @string K1, System.Nullable<@long> concurrency)
+  public static @InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(@InterSystems.Data.CacheClient.CacheConnection conn, string K1, System.Nullable<long> concurrency)
   {
     try
     {
@@ -748,7 +748,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static System.Nullable<@bool> IDKEYExists(@InterSystems.Data.CacheClient.CacheConnection conn, @string K1)
+  public static System.Nullable<bool> IDKEYExists(@InterSystems.Data.CacheClient.CacheConnection conn, string K1)
   {
     try
     {
@@ -760,7 +760,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
         mtdSig.SetReturnType(conn, 9);
         mtdSig.Add(K1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
-        return (System.Nullable<@bool>)(((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
+        return (System.Nullable<bool>)(((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
         conn.PostProcessing();
@@ -773,7 +773,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
   /// <summary>
   /// The id read back sits at Arguments[1], the position of the second Add.
   /// </summary>
-  public static System.Nullable<@bool> IDKEYExists(@InterSystems.Data.CacheClient.CacheConnection conn, @string K1, ref @string id)
+  public static System.Nullable<bool> IDKEYExists(@InterSystems.Data.CacheClient.CacheConnection conn, string K1, ref string id)
   {
     try
     {
@@ -786,8 +786,8 @@ public class KGRueckverg: @VelleLor.Rueckverg
         mtdSig.Add(K1);
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
-        id = (@string)(((CacheStringArgument)(mtdSig.Arguments[1])).Value);
-        return (System.Nullable<@bool>)(((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
+        id = (string)(((CacheStringArgument)(mtdSig.Arguments[1])).Value);
+        return (System.Nullable<bool>)(((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value);
       } finally {
         mtdSig.Clear();
         conn.PostProcessing();
@@ -797,7 +797,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static @VelleLor.KGRueckverg IDKEYOpen(@InterSystems.Data.CacheClient.CacheConnection conn, @string K1)
+  public static @VelleLor.KGRueckverg IDKEYOpen(@InterSystems.Data.CacheClient.CacheConnection conn, string K1)
   {
     try
     {
@@ -819,7 +819,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
     }
   }
 
-  public static @VelleLor.KGRueckverg IDKEYOpen(@InterSystems.Data.CacheClient.CacheConnection conn, @string K1, System.Nullable<@long> concurrency)
+  public static @VelleLor.KGRueckverg IDKEYOpen(@InterSystems.Data.CacheClient.CacheConnection conn, string K1, System.Nullable<long> concurrency)
   {
     try
     {
@@ -846,7 +846,7 @@ public class KGRueckverg: @VelleLor.Rueckverg
   /// sc is sent by reference and read from Arguments[2], because it is the third Add after K1 and
   /// concurrency. Keep this order.
   /// </summary>
-  public static @VelleLor.KGRueckverg IDKEYOpen(@InterSystems.Data.CacheClient.CacheConnection conn, @string K1, System.Nullable<@long> concurrency, ref @InterSystems.Data.CacheTypes.CacheStatus sc)
+  public static @VelleLor.KGRueckverg IDKEYOpen(@InterSystems.Data.CacheClient.CacheConnection conn, string K1, System.Nullable<long> concurrency, ref @InterSystems.Data.CacheTypes.CacheStatus sc)
   {
     try
     {

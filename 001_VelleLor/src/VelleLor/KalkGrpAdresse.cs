@@ -6,7 +6,6 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace VelleLor
 {
   public class KalkGrpAdresse : CachePersistent
@@ -33,7 +32,7 @@ namespace VelleLor
       PropertyInfoColn.Add(new PropertyInfo( "Adresse", 0,0,55784 ));
       PropertyInfoColn.Add(new PropertyInfo( "KalkulationsGruppe", 0,0,64914 ));
       PropertyInfoColn.Add(new PropertyInfo( "Preisstufe", 0,0,53747 ));
-      PropertyInfoColn.Add(new PropertyInfo( "Rabatt", CacheDataTypes.DECIMAL,0,50725 ));
+      PropertyInfoColn.Add(new PropertyInfo( "Rabatt", ClientTypeId.tDecimal,0,50725 ));
   // Each server method this proxy calls has a checksum entry under its exact server name,
   // including the % prefix. Renaming a call without updating its entry makes validation disagree
   // with the server.
@@ -270,7 +269,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
             {
                // Rabatt is a DECIMAL, matching the data type in its PropertyInfo entry. The getter
                // can return null because the value is nullable.
-               Signature.SetReturnType(Connection, CacheDataTypes.DECIMAL);
+               Signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 
                GetPropertyS("Rabatt", Signature);
 
@@ -323,7 +322,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
             {
                 // VOID means there is no return value to read. Any result of the server method is
                 // not exposed to the caller.
-                Signature.SetReturnType(conn, CacheDataTypes.VOID);
+                Signature.SetReturnType(conn, ClientTypeId.tVoid);
                 Signature.Add(id);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", Signature);
@@ -351,7 +350,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
             {
                 // The failure or success of the server method arrives as a CacheStatus and is not
                 // thrown, so callers must check it.
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(concurrency);
                 // Passing true marks the argument as by-reference, so the server can write it and
                 // the new value can be read back from Signature.Arguments after the call.
@@ -387,7 +386,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(concurrency);
                 Signature.Add(deletecount,true);
                 Signature.Add(instancecount,true);
@@ -421,7 +420,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.INTEGER);
+                Signature.SetReturnType(conn, ClientTypeId.tInt);
                 Signature.Add(isclass);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", Signature);
@@ -462,7 +461,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Signature);
 
@@ -502,7 +501,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(pStartId);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Signature);
@@ -543,7 +542,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(pStartId);
                 Signature.Add(pEndId);
 
@@ -585,7 +584,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(pStartId);
                 Signature.Add(pEndId);
                 Signature.Add(lockExtent);
@@ -617,7 +616,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STREAMID);
+                Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("AdresseGetObject", Signature);
 
                 return  ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
@@ -645,7 +644,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STREAMID);
+                Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                 Signature.Add(force);
                 RunMethodS("AdresseGetObject", Signature);
 
@@ -673,7 +672,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STRING);
+                Signature.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("AdresseGetObjectId", Signature);
 
                 return  ((CacheStringReturnValue)Signature.ReturnValue).Value;
@@ -697,7 +696,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STRING);
+                Signature.SetReturnType(Connection, ClientTypeId.tString);
                 Signature.Add(force);
                 RunMethodS("AdresseGetObjectId", Signature);
 
@@ -725,7 +724,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(value);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", Signature);
@@ -754,7 +753,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STATUS);
+                Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                 Signature.Add(newvalue);
                 RunMethodS("AdresseSetObject", Signature);
 
@@ -782,7 +781,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STATUS);
+                Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                 Signature.Add(newid);
                 RunMethodS("AdresseSetObjectId", Signature);
 
@@ -810,7 +809,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STRING);
+                Signature.SetReturnType(conn, ClientTypeId.tString);
                 Signature.Add(AdresseOid);
                 Signature.Add(KalkulationsGruppeOid);
 
@@ -840,7 +839,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add( K1 );
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", Signature);
@@ -869,7 +868,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add( K1 );
                 Signature.Add(concurrency);
 
@@ -898,7 +897,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+                Signature.SetReturnType(conn, ClientTypeId.tBool);
                 Signature.Add( K1 );
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", Signature);
@@ -926,7 +925,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+                Signature.SetReturnType(conn, ClientTypeId.tBool);
                 Signature.Add( K1 );
                 Signature.Add(id,true);
 
@@ -1051,7 +1050,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(K1 , conn, typeof(VelleLor.SD.KalkulationsGruppe) );
  Signature.Add(K2 , conn, typeof(VelleLor.SD.KalkulationsGruppe) );
 
@@ -1081,7 +1080,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(K1 , conn, typeof(VelleLor.SD.KalkulationsGruppe) );
  Signature.Add(K2 , conn, typeof(VelleLor.SD.KalkulationsGruppe) );
                 Signature.Add(concurrency);
@@ -1111,7 +1110,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+                Signature.SetReturnType(conn, ClientTypeId.tBool);
                 Signature.Add(K1 , conn, typeof(VelleLor.SD.KalkulationsGruppe) );
  Signature.Add(K2 , conn, typeof(VelleLor.SD.KalkulationsGruppe) );
 
@@ -1140,7 +1139,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+                Signature.SetReturnType(conn, ClientTypeId.tBool);
                 Signature.Add(K1 , conn, typeof(VelleLor.SD.KalkulationsGruppe) );
  Signature.Add(K2 , conn, typeof(VelleLor.SD.KalkulationsGruppe) );
                 Signature.Add(id,true);
@@ -1266,7 +1265,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STREAMID);
+                Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("KalkulationsGruppeGetObject", Signature);
 
                 return  ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
@@ -1290,7 +1289,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STREAMID);
+                Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                 Signature.Add(force);
                 RunMethodS("KalkulationsGruppeGetObject", Signature);
 
@@ -1318,7 +1317,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STRING);
+                Signature.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("KalkulationsGruppeGetObjectId", Signature);
 
                 return  ((CacheStringReturnValue)Signature.ReturnValue).Value;
@@ -1342,7 +1341,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STRING);
+                Signature.SetReturnType(Connection, ClientTypeId.tString);
                 Signature.Add(force);
                 RunMethodS("KalkulationsGruppeGetObjectId", Signature);
 
@@ -1366,7 +1365,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(value);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "KalkulationsGruppeIsValid", Signature);
@@ -1392,7 +1391,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STATUS);
+                Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                 Signature.Add(newvalue);
                 RunMethodS("KalkulationsGruppeSetObject", Signature);
 
@@ -1417,7 +1416,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STATUS);
+                Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                 Signature.Add(newid);
                 RunMethodS("KalkulationsGruppeSetObjectId", Signature);
 
@@ -1445,7 +1444,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STREAMID);
+                Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("PreisstufeGetObject", Signature);
 
                 return  ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
@@ -1469,7 +1468,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STREAMID);
+                Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                 Signature.Add(force);
                 RunMethodS("PreisstufeGetObject", Signature);
 
@@ -1497,7 +1496,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STRING);
+                Signature.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("PreisstufeGetObjectId", Signature);
 
                 return  ((CacheStringReturnValue)Signature.ReturnValue).Value;
@@ -1521,7 +1520,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STRING);
+                Signature.SetReturnType(Connection, ClientTypeId.tString);
                 Signature.Add(force);
                 RunMethodS("PreisstufeGetObjectId", Signature);
 
@@ -1545,7 +1544,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(value);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PreisstufeIsValid", Signature);
@@ -1571,7 +1570,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STATUS);
+                Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                 Signature.Add(newvalue);
                 RunMethodS("PreisstufeSetObject", Signature);
 
@@ -1596,7 +1595,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(Connection, CacheDataTypes.STATUS);
+                Signature.SetReturnType(Connection, ClientTypeId.tStatus);
                 Signature.Add(newid);
                 RunMethodS("PreisstufeSetObjectId", Signature);
 
@@ -1626,7 +1625,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
             {
                 // A conversion error on the server is reported through the server's own status
                 // handling, not by a value in this return.
-                Signature.SetReturnType(conn, CacheDataTypes.DOUBLE);
+                Signature.SetReturnType(conn, ClientTypeId.tDouble);
                 Signature.Add(_argument1);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "RabattDisplayToLogical", Signature);
@@ -1654,7 +1653,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STATUS);
+                Signature.SetReturnType(conn, ClientTypeId.tStatus);
                 Signature.Add(_argument1);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "RabattIsValid", Signature);
@@ -1684,7 +1683,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
 
             try
             {
-                Signature.SetReturnType(conn, CacheDataTypes.STRING);
+                Signature.SetReturnType(conn, ClientTypeId.tString);
                 Signature.Add(_argument1);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "RabattLogicalToDisplay", Signature);
@@ -1715,7 +1714,7 @@ CheckSumMethodDict.Add("SetPreisstufeByAdresseKalkulationsGruppe", 3114);
             {
                 // The arguments are sent in server order: address OID, group OID, Preisstufe and
                 // Rabatt.
-                Signature.SetReturnType(conn, CacheDataTypes.VOID);
+                Signature.SetReturnType(conn, ClientTypeId.tVoid);
                 Signature.Add(AdresseOid);
                 Signature.Add(KalkulationsGruppeOid);
                 Signature.Add(Preisstufe);

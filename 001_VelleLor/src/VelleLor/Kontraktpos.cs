@@ -49,29 +49,29 @@ CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Kontraktpos));
 // The entries are in alphabetical order by name. The second argument is the bound type, or 0 for
 // object and relationship references. A third argument of 5 marks the relationship collections.
 // The last number is the checksum compared with the server.
-PropertyInfoColn.Add(new PropertyInfo("AnzahlGebinde",(int)ObjBindType.ERT_BIGINT,0,30524));
+PropertyInfoColn.Add(new PropertyInfo("AnzahlGebinde",(int)ClientTypeId.tInt,0,30524));
 PropertyInfoColn.Add(new PropertyInfo("Artikel",0,0,46620));
-PropertyInfoColn.Add(new PropertyInfo("BisDatum",(int)ObjBindType.ERT_DATE,0,49942));
+PropertyInfoColn.Add(new PropertyInfo("BisDatum",(int)ClientTypeId.tDate,0,49942));
 // ChargenGeliefert, ChargenProduziert, KontraktChargen and SubPositionen carry 5 and are exposed
 // as CacheRelationshipObject, not as a typed proxy.
 PropertyInfoColn.Add(new PropertyInfo("ChargenGeliefert",0,5,41766));
 PropertyInfoColn.Add(new PropertyInfo("ChargenProduziert",0,5,13132));
-PropertyInfoColn.Add(new PropertyInfo("Erledigt",(int)ObjBindType.ERT_BOOLEAN,0,56241));
+PropertyInfoColn.Add(new PropertyInfo("Erledigt",(int)ClientTypeId.tBool,0,56241));
 PropertyInfoColn.Add(new PropertyInfo("Gebinde",0,0,16830));
 PropertyInfoColn.Add(new PropertyInfo("HauptPosition",0,0,30315));
-PropertyInfoColn.Add(new PropertyInfo("JeGebinde",(int)ObjBindType.ERT_DECIMAL,0,50725));
+PropertyInfoColn.Add(new PropertyInfo("JeGebinde",(int)ClientTypeId.tDecimal,0,50725));
 PropertyInfoColn.Add(new PropertyInfo("Kontrakt",0,0,28118));
 PropertyInfoColn.Add(new PropertyInfo("KontraktChargen",0,5,48521));
 // JeGebinde, Kontraktmenge, Korrektursaldo and Preis share one checksum. Kontraktsaldo,
 // MengeGeliefert and MengeProduziert share another. Those three have getters only below.
-PropertyInfoColn.Add(new PropertyInfo("Kontraktmenge",(int)ObjBindType.ERT_DECIMAL,0,50725));
-PropertyInfoColn.Add(new PropertyInfo("Kontraktsaldo",(int)ObjBindType.ERT_DECIMAL,0,14884));
-PropertyInfoColn.Add(new PropertyInfo("Korrektursaldo",(int)ObjBindType.ERT_DECIMAL,0,50725));
-PropertyInfoColn.Add(new PropertyInfo("MengeGeliefert",(int)ObjBindType.ERT_DECIMAL,0,14884));
-PropertyInfoColn.Add(new PropertyInfo("MengeProduziert",(int)ObjBindType.ERT_DECIMAL,0,14884));
-PropertyInfoColn.Add(new PropertyInfo("Preis",(int)ObjBindType.ERT_DECIMAL,0,50725));
+PropertyInfoColn.Add(new PropertyInfo("Kontraktmenge",(int)ClientTypeId.tDecimal,0,50725));
+PropertyInfoColn.Add(new PropertyInfo("Kontraktsaldo",(int)ClientTypeId.tDecimal,0,14884));
+PropertyInfoColn.Add(new PropertyInfo("Korrektursaldo",(int)ClientTypeId.tDecimal,0,50725));
+PropertyInfoColn.Add(new PropertyInfo("MengeGeliefert",(int)ClientTypeId.tDecimal,0,14884));
+PropertyInfoColn.Add(new PropertyInfo("MengeProduziert",(int)ClientTypeId.tDecimal,0,14884));
+PropertyInfoColn.Add(new PropertyInfo("Preis",(int)ClientTypeId.tDecimal,0,50725));
 PropertyInfoColn.Add(new PropertyInfo("SubPositionen",0,5,44129));
-PropertyInfoColn.Add(new PropertyInfo("VonDatum",(int)ObjBindType.ERT_DATE,0,49942));
+PropertyInfoColn.Add(new PropertyInfo("VonDatum",(int)ClientTypeId.tDate,0,49942));
 // Method checksums, keyed by exact server method name. Sibling accessors of the same kind share a
 // value, for example every ...GetObject is 44394.
 CheckSumMethodDict.Add("%ComposeOid",25785);
@@ -199,7 +199,7 @@ public virtual Nullable<long> AnzahlGebinde
 				// The return type must be set before the call, because it decides which
 				// ReturnValue subclass the cast below expects. A mismatch throws
 				// InvalidCastException.
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_BIGINT );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tInt );
 				GetPropertyS("AnzahlGebinde", _signature);
 				// Nullable, so an empty server value arrives as null, not 0.
 				return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -301,7 +301,7 @@ public virtual CacheDate BisDatum
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_DATE );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tDate );
 				GetPropertyS("BisDatum", _signature);
 				return ((CacheDateReturnValue)_signature.ReturnValue).Value;
 			}
@@ -322,7 +322,7 @@ public virtual CacheDate BisDatum
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.Add(value, (int)ObjBindType.ERT_DATE, false);
+				_signature.Add(value, (int)ClientTypeId.tDate, false);
 				SetPropertyS("BisDatum", _signature);
 			}
 			finally
@@ -440,7 +440,7 @@ public virtual Nullable<bool> Erledigt
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_BOOLEAN );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tBool );
 				GetPropertyS("Erledigt", _signature);
 				return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
 			}
@@ -581,7 +581,7 @@ public virtual Nullable<decimal> JeGebinde
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_DECIMAL );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tDecimal );
 				GetPropertyS("JeGebinde", _signature);
 				return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 			}
@@ -713,7 +713,7 @@ public virtual Nullable<decimal> Kontraktmenge
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_DECIMAL );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tDecimal );
 				GetPropertyS("Kontraktmenge", _signature);
 				return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 			}
@@ -760,7 +760,7 @@ public virtual Nullable<decimal> Kontraktsaldo
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_DECIMAL );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tDecimal );
 				GetPropertyS("Kontraktsaldo", _signature);
 				return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 			}
@@ -784,7 +784,7 @@ public virtual Nullable<decimal> Korrektursaldo
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_DECIMAL );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tDecimal );
 				GetPropertyS("Korrektursaldo", _signature);
 				return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 			}
@@ -832,7 +832,7 @@ public virtual Nullable<decimal> MengeGeliefert
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_DECIMAL );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tDecimal );
 				GetPropertyS("MengeGeliefert", _signature);
 				return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 			}
@@ -859,7 +859,7 @@ public virtual Nullable<decimal> MengeProduziert
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_DECIMAL );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tDecimal );
 				GetPropertyS("MengeProduziert", _signature);
 				return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 			}
@@ -883,7 +883,7 @@ public virtual Nullable<decimal> Preis
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_DECIMAL );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tDecimal );
 				GetPropertyS("Preis", _signature);
 				return ((CacheDecimalReturnValue)_signature.ReturnValue).Value;
 			}
@@ -971,7 +971,7 @@ public virtual CacheDate VonDatum
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.SetReturnType( Connection, (int)ObjBindType.ERT_DATE );
+				_signature.SetReturnType( Connection, (int)ClientTypeId.tDate );
 				GetPropertyS("VonDatum", _signature);
 				return ((CacheDateReturnValue)_signature.ReturnValue).Value;
 			}
@@ -992,7 +992,7 @@ public virtual CacheDate VonDatum
 			CacheMethodSignature _signature = Connection.GetMtdSignature( );
 			try
 			{
-				_signature.Add(value, (int)ObjBindType.ERT_DATE, false);
+				_signature.Add(value, (int)ClientTypeId.tDate, false);
 				SetPropertyS("VonDatum", _signature);
 			}
 			finally
@@ -1017,7 +1017,7 @@ public static void SysComposeOid(CacheConnection conn, string id)
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_UNDEFINED);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tVoid);
 			_signature.Add(id, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "%ComposeOid", _signature);
 		}
@@ -1041,7 +1041,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, Nullable<long> c
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(concurrency, false);
 			_signature.Add(deletecount, true);
 			_signature.Add(instancecount, true);
@@ -1073,7 +1073,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, Nullable<long> c
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(concurrency, false);
 			_signature.Add(deletecount, true);
 			_signature.Add(instancecount, true);
@@ -1102,7 +1102,7 @@ public static Nullable<long> SysIsA(CacheConnection conn, string isclass)
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_BIGINT);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tInt);
 			_signature.Add(isclass, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "%IsA", _signature);
 			return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -1127,7 +1127,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "%SaveIndices", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1147,7 +1147,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId)
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(pStartId, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "%SaveIndices", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1168,7 +1168,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(pStartId, false);
 			_signature.Add(pEndId, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "%SaveIndices", _signature);
@@ -1190,7 +1190,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(pStartId, false);
 			_signature.Add(pEndId, false);
 			_signature.Add(lockExtent, false);
@@ -1217,7 +1217,7 @@ public static Nullable<long> AnzahlGebindeDisplayToLogical(CacheConnection conn,
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_BIGINT);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tInt);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "AnzahlGebindeDisplayToLogical", _signature);
 			return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -1242,7 +1242,7 @@ public static CacheStatus AnzahlGebindeIsValid(CacheConnection conn, string _arg
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "AnzahlGebindeIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1266,7 +1266,7 @@ public static string AnzahlGebindeLogicalToDisplay(CacheConnection conn, Nullabl
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "AnzahlGebindeLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1292,7 +1292,7 @@ public virtual byte[] ArtikelGetObject()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("ArtikelGetObject", _signature);
 			// The reference comes back as raw bytes for ArtikelSetObject, not as an opened proxy.
 			// Use the Artikel property for that.
@@ -1315,7 +1315,7 @@ public virtual byte[] ArtikelGetObject(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("ArtikelGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -1341,7 +1341,7 @@ public virtual string ArtikelGetObjectId()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("ArtikelGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1362,7 +1362,7 @@ public virtual string ArtikelGetObjectId(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("ArtikelGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1387,7 +1387,7 @@ public static CacheStatus ArtikelIsValid(CacheConnection conn, string value)
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "ArtikelIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1413,7 +1413,7 @@ public virtual CacheStatus ArtikelSetObject(byte[] newvalue)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			_signature.Add(newvalue, false);
 			RunMethodS("ArtikelSetObject", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1438,7 +1438,7 @@ public virtual CacheStatus ArtikelSetObjectId(string newid)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			_signature.Add(newid, false);
 			RunMethodS("ArtikelSetObjectId", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1459,7 +1459,7 @@ public static CacheDate BisDatumDisplayToLogical(CacheConnection conn, string _a
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DATE);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDate);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "BisDatumDisplayToLogical", _signature);
 			return ((CacheDateReturnValue)_signature.ReturnValue).Value;
@@ -1480,7 +1480,7 @@ public static CacheStatus BisDatumIsValid(CacheConnection conn, string _argument
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "BisDatumIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1501,8 +1501,8 @@ public static string BisDatumLogicalToDisplay(CacheConnection conn, CacheDate _a
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
-			_signature.Add(_argument1, (int)ObjBindType.ERT_DATE, false);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
+			_signature.Add(_argument1, (int)ClientTypeId.tDate, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "BisDatumLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1526,7 +1526,7 @@ public static Nullable<decimal> CalcMengeGeliefert(CacheConnection conn, string 
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DECIMAL);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDecimal);
 			_signature.Add(ID, false);
 			_signature.Add(ArtOid, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "CalcMengeGeliefert", _signature);
@@ -1548,7 +1548,7 @@ public static Nullable<decimal> CalcMengeProduziert(CacheConnection conn, string
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DECIMAL);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDecimal);
 			_signature.Add(ID, false);
 			_signature.Add(ArtOid, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "CalcMengeProduziert", _signature);
@@ -1571,7 +1571,7 @@ public virtual byte[] ChargenGeliefertGetObject()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("ChargenGeliefertGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1592,7 +1592,7 @@ public virtual byte[] ChargenGeliefertGetObject(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("ChargenGeliefertGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -1614,7 +1614,7 @@ public virtual string ChargenGeliefertGetObjectId()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("ChargenGeliefertGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1635,7 +1635,7 @@ public virtual string ChargenGeliefertGetObjectId(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("ChargenGeliefertGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1656,7 +1656,7 @@ public static CacheStatus ChargenGeliefertIsValid(CacheConnection conn, string v
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "ChargenGeliefertIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1678,7 +1678,7 @@ public virtual byte[] ChargenProduziertGetObject()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("ChargenProduziertGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1699,7 +1699,7 @@ public virtual byte[] ChargenProduziertGetObject(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("ChargenProduziertGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -1721,7 +1721,7 @@ public virtual string ChargenProduziertGetObjectId()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("ChargenProduziertGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1742,7 +1742,7 @@ public virtual string ChargenProduziertGetObjectId(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("ChargenProduziertGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1763,7 +1763,7 @@ public static CacheStatus ChargenProduziertIsValid(CacheConnection conn, string 
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "ChargenProduziertIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1787,7 +1787,7 @@ public static Nullable<bool> ErledigtDisplayToLogical(CacheConnection conn, stri
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_BOOLEAN);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "ErledigtDisplayToLogical", _signature);
 			return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -1811,7 +1811,7 @@ public static CacheStatus ErledigtIsValid(CacheConnection conn)
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "ErledigtIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1831,7 +1831,7 @@ public static CacheStatus ErledigtIsValid(CacheConnection conn, string _argument
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "ErledigtIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1852,7 +1852,7 @@ public static string ErledigtLogicalToDisplay(CacheConnection conn, Nullable<boo
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "ErledigtLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1874,7 +1874,7 @@ public virtual byte[] GebindeGetObject()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("GebindeGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1895,7 +1895,7 @@ public virtual byte[] GebindeGetObject(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("GebindeGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -1917,7 +1917,7 @@ public virtual string GebindeGetObjectId()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("GebindeGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1938,7 +1938,7 @@ public virtual string GebindeGetObjectId(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("GebindeGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1959,7 +1959,7 @@ public static CacheStatus GebindeIsValid(CacheConnection conn, string value)
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "GebindeIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1981,7 +1981,7 @@ public virtual CacheStatus GebindeSetObject(byte[] newvalue)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			_signature.Add(newvalue, false);
 			RunMethodS("GebindeSetObject", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2003,7 +2003,7 @@ public virtual CacheStatus GebindeSetObjectId(string newid)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			_signature.Add(newid, false);
 			RunMethodS("GebindeSetObjectId", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2028,10 +2028,10 @@ public static string GetFirstOidByChargeKunde(CacheConnection conn, string Charg
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(ChargeOid, false);
 			_signature.Add(KundeOid, false);
-			_signature.Add(Datum, (int)ObjBindType.ERT_DATE, false);
+			_signature.Add(Datum, (int)ClientTypeId.tDate, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "GetFirstOidByChargeKunde", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -2055,10 +2055,10 @@ public static string GetFirstOidByKundeArtikel(CacheConnection conn, string Kund
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(KundeOid, false);
 			_signature.Add(ArtOid, false);
-			_signature.Add(Datum, (int)ObjBindType.ERT_DATE, false);
+			_signature.Add(Datum, (int)ClientTypeId.tDate, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "GetFirstOidByKundeArtikel", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -2079,7 +2079,7 @@ public virtual byte[] HauptPositionGetObject()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("HauptPositionGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -2100,7 +2100,7 @@ public virtual byte[] HauptPositionGetObject(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("HauptPositionGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -2122,7 +2122,7 @@ public virtual string HauptPositionGetObjectId()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("HauptPositionGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -2143,7 +2143,7 @@ public virtual string HauptPositionGetObjectId(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("HauptPositionGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2164,7 +2164,7 @@ public static CacheStatus HauptPositionIsValid(CacheConnection conn, string valu
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "HauptPositionIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2186,7 +2186,7 @@ public virtual CacheStatus HauptPositionSetObject(byte[] newvalue)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			_signature.Add(newvalue, false);
 			RunMethodS("HauptPositionSetObject", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2208,7 +2208,7 @@ public virtual CacheStatus HauptPositionSetObjectId(string newid)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			_signature.Add(newid, false);
 			RunMethodS("HauptPositionSetObjectId", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2232,7 +2232,7 @@ public static Nullable<bool> HauptposIndexExists(CacheConnection conn, Kontraktp
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_BOOLEAN);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 			_signature.Add(K1, conn, typeof(VelleLor.Kontraktpos), false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "HauptposIndexExists", _signature);
 			return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -2256,7 +2256,7 @@ public static Nullable<bool> HauptposIndexExists(CacheConnection conn, Kontraktp
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_BOOLEAN);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 			_signature.Add(K1, conn, typeof(VelleLor.Kontraktpos), false);
 			_signature.Add(id, true);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "HauptposIndexExists", _signature);
@@ -2283,7 +2283,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, string K2
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(K1, false);
 			_signature.Add(K2, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "IDKEYDelete", _signature);
@@ -2305,7 +2305,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, string K2
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(K1, false);
 			_signature.Add(K2, false);
 			_signature.Add(concurrency, false);
@@ -2328,7 +2328,7 @@ public static Nullable<bool> IDKEYExists(CacheConnection conn, string K1, string
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_BOOLEAN);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 			_signature.Add(K1, false);
 			_signature.Add(K2, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "IDKEYExists", _signature);
@@ -2353,7 +2353,7 @@ public static Nullable<bool> IDKEYExists(CacheConnection conn, string K1, string
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_BOOLEAN);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tBool);
 			_signature.Add(K1, false);
 			_signature.Add(K2, false);
 			_signature.Add(id, true);
@@ -2458,7 +2458,7 @@ public static Nullable<double> JeGebindeDisplayToLogical(CacheConnection conn, s
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DOUBLE);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDouble);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "JeGebindeDisplayToLogical", _signature);
 			return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -2479,7 +2479,7 @@ public static CacheStatus JeGebindeIsValid(CacheConnection conn, string _argumen
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "JeGebindeIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2500,7 +2500,7 @@ public static string JeGebindeLogicalToDisplay(CacheConnection conn, Nullable<do
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "JeGebindeLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2522,7 +2522,7 @@ public virtual byte[] KontraktChargenGetObject()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("KontraktChargenGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -2543,7 +2543,7 @@ public virtual byte[] KontraktChargenGetObject(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("KontraktChargenGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -2565,7 +2565,7 @@ public virtual string KontraktChargenGetObjectId()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("KontraktChargenGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -2586,7 +2586,7 @@ public virtual string KontraktChargenGetObjectId(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("KontraktChargenGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2607,7 +2607,7 @@ public static CacheStatus KontraktChargenIsValid(CacheConnection conn, string va
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KontraktChargenIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2629,7 +2629,7 @@ public virtual byte[] KontraktGetObject()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("KontraktGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -2650,7 +2650,7 @@ public virtual byte[] KontraktGetObject(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("KontraktGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -2672,7 +2672,7 @@ public virtual string KontraktGetObjectId()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("KontraktGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -2693,7 +2693,7 @@ public virtual string KontraktGetObjectId(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("KontraktGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2714,7 +2714,7 @@ public static CacheStatus KontraktIsValid(CacheConnection conn, string value)
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KontraktIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2736,7 +2736,7 @@ public virtual CacheStatus KontraktSetObject(byte[] newvalue)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			_signature.Add(newvalue, false);
 			RunMethodS("KontraktSetObject", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2758,7 +2758,7 @@ public virtual CacheStatus KontraktSetObjectId(string newid)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			_signature.Add(newid, false);
 			RunMethodS("KontraktSetObjectId", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2783,7 +2783,7 @@ public static Nullable<double> KontraktmengeDisplayToLogical(CacheConnection con
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DOUBLE);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDouble);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KontraktmengeDisplayToLogical", _signature);
 			return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -2804,7 +2804,7 @@ public static CacheStatus KontraktmengeIsValid(CacheConnection conn, string _arg
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KontraktmengeIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2825,7 +2825,7 @@ public static string KontraktmengeLogicalToDisplay(CacheConnection conn, Nullabl
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KontraktmengeLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2846,7 +2846,7 @@ public static Nullable<double> KontraktsaldoDisplayToLogical(CacheConnection con
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DOUBLE);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDouble);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KontraktsaldoDisplayToLogical", _signature);
 			return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -2867,7 +2867,7 @@ public static CacheStatus KontraktsaldoIsValid(CacheConnection conn, string _arg
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KontraktsaldoIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2888,7 +2888,7 @@ public static string KontraktsaldoLogicalToDisplay(CacheConnection conn, Nullabl
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KontraktsaldoLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2909,7 +2909,7 @@ public static Nullable<double> KorrektursaldoDisplayToLogical(CacheConnection co
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DOUBLE);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDouble);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KorrektursaldoDisplayToLogical", _signature);
 			return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -2930,7 +2930,7 @@ public static CacheStatus KorrektursaldoIsValid(CacheConnection conn, string _ar
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KorrektursaldoIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -2951,7 +2951,7 @@ public static string KorrektursaldoLogicalToDisplay(CacheConnection conn, Nullab
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "KorrektursaldoLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -2972,7 +2972,7 @@ public static Nullable<double> MengeGeliefertDisplayToLogical(CacheConnection co
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DOUBLE);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDouble);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "MengeGeliefertDisplayToLogical", _signature);
 			return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -2993,7 +2993,7 @@ public static CacheStatus MengeGeliefertIsValid(CacheConnection conn, string _ar
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "MengeGeliefertIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -3014,7 +3014,7 @@ public static string MengeGeliefertLogicalToDisplay(CacheConnection conn, Nullab
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "MengeGeliefertLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -3035,7 +3035,7 @@ public static Nullable<double> MengeProduziertDisplayToLogical(CacheConnection c
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DOUBLE);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDouble);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "MengeProduziertDisplayToLogical", _signature);
 			return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -3056,7 +3056,7 @@ public static CacheStatus MengeProduziertIsValid(CacheConnection conn, string _a
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "MengeProduziertIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -3077,7 +3077,7 @@ public static string MengeProduziertLogicalToDisplay(CacheConnection conn, Nulla
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "MengeProduziertLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -3098,7 +3098,7 @@ public static Nullable<double> PreisDisplayToLogical(CacheConnection conn, strin
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DOUBLE);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDouble);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "PreisDisplayToLogical", _signature);
 			return ((CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -3119,7 +3119,7 @@ public static CacheStatus PreisIsValid(CacheConnection conn, string _argument1)
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "PreisIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -3140,7 +3140,7 @@ public static string PreisLogicalToDisplay(CacheConnection conn, Nullable<double
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "PreisLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -3162,7 +3162,7 @@ public virtual byte[] SubPositionenGetObject()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("SubPositionenGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -3183,7 +3183,7 @@ public virtual byte[] SubPositionenGetObject(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_BINARY);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("SubPositionenGetObject", _signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -3205,7 +3205,7 @@ public virtual string SubPositionenGetObjectId()
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("SubPositionenGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -3226,7 +3226,7 @@ public virtual string SubPositionenGetObjectId(Nullable<long> force)
 		CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, (int)ObjBindType.ERT_CHAR);
+			_signature.SetReturnType(Connection, (int)ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("SubPositionenGetObjectId", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -3247,7 +3247,7 @@ public static CacheStatus SubPositionenIsValid(CacheConnection conn, string valu
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "SubPositionenIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -3268,7 +3268,7 @@ public static CacheDate VonDatumDisplayToLogical(CacheConnection conn, string _a
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_DATE);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tDate);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "VonDatumDisplayToLogical", _signature);
 			return ((CacheDateReturnValue)_signature.ReturnValue).Value;
@@ -3289,7 +3289,7 @@ public static CacheStatus VonDatumIsValid(CacheConnection conn, string _argument
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_STATUS);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "VonDatumIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -3310,8 +3310,8 @@ public static string VonDatumLogicalToDisplay(CacheConnection conn, CacheDate _a
 		CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn, (int)ObjBindType.ERT_CHAR);
-			_signature.Add(_argument1, (int)ObjBindType.ERT_DATE, false);
+			_signature.SetReturnType(conn, (int)ClientTypeId.tString);
+			_signature.Add(_argument1, (int)ClientTypeId.tDate, false);
 			CacheObject.RunClassMethodS( conn,ServerClassName, "VonDatumLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}

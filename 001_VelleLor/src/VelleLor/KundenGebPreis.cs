@@ -7,6 +7,7 @@ namespace VelleLor
    using System.Resources;
    using InterSystems.Data.CacheClient;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
    using DBDebiKredi;
 
    /// <summary>

@@ -203,7 +203,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     // Passed by reference (true) so the server can write back the count; both
                     // counts travel as strings.
@@ -245,7 +245,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -280,7 +280,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.Int);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
                     mtdSig.Add(isclass, false);
                     CacheObject.RunClassMethodS(
                         conn,
@@ -309,7 +309,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(
                         conn,
                         ServerClassName,
@@ -338,7 +338,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(
                         conn,
@@ -369,7 +369,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(
@@ -402,7 +402,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     mtdSig.Add(lockExtent, false);
@@ -434,7 +434,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(VelleLor.SD.Artikelgruppe), false);
                     CacheObject.RunClassMethodS(
                         conn,
@@ -465,7 +465,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(VelleLor.SD.Artikelgruppe), false);
                     // By reference so the server can return the id of the matching object.
                     mtdSig.Add(id, true);
@@ -501,7 +501,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.String);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(AdresseOid, false);
                     mtdSig.Add(ArtikelgruppeOid, false);
                     CacheObject.RunClassMethodS(
@@ -532,7 +532,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     CacheObject.RunClassMethodS(
                         conn,
@@ -563,7 +563,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(
@@ -594,7 +594,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     CacheObject.RunClassMethodS(
                         conn,
@@ -625,7 +625,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(
@@ -760,7 +760,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(this.Connection, (int)CacheReturnType.Binary);
+                    mtdSig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     RunMethodS("KundeGetObject", mtdSig);
                     return ((CacheBinaryReturnValue) (mtdSig.ReturnValue)).Value;
                 }
@@ -784,7 +784,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(this.Connection, (int)CacheReturnType.Binary);
+                    mtdSig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS("KundeGetObject", mtdSig);
                     return ((CacheBinaryReturnValue) (mtdSig.ReturnValue)).Value;
@@ -809,7 +809,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(this.Connection, (int)CacheReturnType.String);
+                    mtdSig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     RunMethodS("KundeGetObjectId", mtdSig);
                     return ((CacheStringReturnValue) (mtdSig.ReturnValue)).Value;
                 }
@@ -833,7 +833,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(this.Connection, (int)CacheReturnType.String);
+                    mtdSig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS("KundeGetObjectId", mtdSig);
                     return ((CacheStringReturnValue) (mtdSig.ReturnValue)).Value;
@@ -859,7 +859,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(
                         conn,
@@ -890,7 +890,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(
@@ -923,7 +923,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(
                         conn,
@@ -953,7 +953,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(this.Connection, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(this.Connection, (int)ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     RunMethodS("KundeSetObject", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -979,7 +979,7 @@ namespace VelleLor
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(this.Connection, (int)CacheReturnType.CacheStatus);
+                    mtdSig.SetReturnType(this.Connection, (int)ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     RunMethodS("KundeSetObjectId", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;

@@ -7,6 +7,7 @@ namespace VelleLor
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	
 	
 	public class KundenRueckverg : VelleLor.Rueckverg
@@ -514,7 +515,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, VelleLor.KundenRueckverg.ServerClassName, "IDKEYExists", ((CacheMethodSignature)(mtdSignature)));
 					return ((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -539,7 +540,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, VelleLor.KundenRueckverg.ServerClassName, "IDKEYExists", ((CacheMethodSignature)(mtdSignature)));
@@ -732,7 +733,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.Adresse), false);
 					CacheObject.RunClassMethodS(conn, VelleLor.KundenRueckverg.ServerClassName, "KundeIndexExists", ((CacheMethodSignature)(mtdSignature)));
 					return ((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -753,7 +754,7 @@ namespace VelleLor
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(((ICacheObject)(K1)), conn, typeof(DBAdressen.Adresse), false);
 					mtdSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, VelleLor.KundenRueckverg.ServerClassName, "KundeIndexExists", ((CacheMethodSignature)(mtdSignature)));

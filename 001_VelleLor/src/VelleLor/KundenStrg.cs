@@ -4,6 +4,7 @@ namespace VelleLor {
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using DBDebiKredi;
     using FenreRa;
     using VelleLor.SD;
@@ -229,7 +230,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._void);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(@id);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
                 }
@@ -253,7 +254,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(@concurrency);
                     mtdSig.Add(@deletecount, true);
                     mtdSig.Add(@instancecount, true);
@@ -281,7 +282,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(@concurrency);
                     mtdSig.Add(@deletecount, true);
                     mtdSig.Add(@instancecount, true);
@@ -313,7 +314,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._int);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(@isclass);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
                     return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -338,7 +339,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -358,7 +359,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(@pStartId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -379,7 +380,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(@pStartId);
                     mtdSig.Add(@pEndId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -401,7 +402,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(@pStartId);
                     mtdSig.Add(@pEndId);
                     mtdSig.Add(@lockExtent);
@@ -430,7 +431,7 @@ namespace VelleLor {
                 try {
                     // bool? cannot be used directly in an if. Comparing with true treats a null
                     // result the same as false.
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(FenreRa.Konto));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug1FibuKontoIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -455,7 +456,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(FenreRa.Konto));
                     // id is sent with whatever value the caller holds and is then overwritten by
                     // the value read back below.
@@ -485,7 +486,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(FenreRa.Konto));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2FibuKontoIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -510,7 +511,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(FenreRa.Konto));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug2FibuKontoIndexExists", mtdSig);
@@ -537,7 +538,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(FenreRa.Konto));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3FibuKontoIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -561,7 +562,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(FenreRa.Konto));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3FibuKontoIndexExists", mtdSig);
@@ -589,7 +590,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsbestDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -613,7 +614,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsbestDrucktypIndexExists", mtdSig);
@@ -640,7 +641,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsbestFusstextIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -664,7 +665,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsbestFusstextIndexExists", mtdSig);
@@ -691,7 +692,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsbestGebFussIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -715,7 +716,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsbestGebFussIndexExists", mtdSig);
@@ -742,7 +743,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BarzahlungDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -767,7 +768,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BarzahlungDrucktypIndexExists", mtdSig);
@@ -793,7 +794,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BarzahlungFusstextIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -817,7 +818,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BarzahlungFusstextIndexExists", mtdSig);
@@ -843,7 +844,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BarzahlungGebFussIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -867,7 +868,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BarzahlungGebFussIndexExists", mtdSig);
@@ -895,7 +896,7 @@ namespace VelleLor {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheObject._binarystream);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("DebitorGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -919,7 +920,7 @@ namespace VelleLor {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheObject._binarystream);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSig.Add(@force);
                     this.RunMethodS("DebitorGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -945,7 +946,7 @@ namespace VelleLor {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheObject._string);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("DebitorGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -969,7 +970,7 @@ namespace VelleLor {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheObject._string);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdSig.Add(@force);
                     this.RunMethodS("DebitorGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -993,7 +994,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(DBDebiKredi.Debitor));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1017,7 +1018,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(DBDebiKredi.Debitor));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorIndexExists", mtdSig);
@@ -1044,7 +1045,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(@value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorIsValid", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1070,7 +1071,7 @@ namespace VelleLor {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheObject._status);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSig.Add(@newvalue);
                     this.RunMethodS("DebitorSetObject", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1096,7 +1097,7 @@ namespace VelleLor {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheObject._status);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSig.Add(@newid);
                     this.RunMethodS("DebitorSetObjectId", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1121,7 +1122,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(@DebiOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAuftragsSteuerung", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1146,7 +1147,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._void);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(@AuftrStrgOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteStrgAbzuege", mtdSig);
                 }
@@ -1170,7 +1171,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@DebiOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ExistsAuftragsSteuerung", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1194,7 +1195,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.StrgAuftrag));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ExportTypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1218,7 +1219,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.StrgAuftrag));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ExportTypIndexExists", mtdSig);
@@ -1244,7 +1245,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FehlmengenlisteDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1268,7 +1269,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FehlmengenlisteDrucktypIndexExists", mtdSig);
@@ -1295,7 +1296,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormSpezText));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FormSpezText2IndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1319,7 +1320,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormSpezText));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FormSpezText2IndexExists", mtdSig);
@@ -1345,7 +1346,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormSpezText));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FormSpezTextIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1369,7 +1370,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormSpezText));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FormSpezTextIndexExists", mtdSig);
@@ -1395,7 +1396,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindescheinDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1419,7 +1420,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindescheinDrucktypIndexExists", mtdSig);
@@ -1445,7 +1446,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindescheinFusstextIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1469,7 +1470,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindescheinFusstextIndexExists", mtdSig);
@@ -1495,7 +1496,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindescheinGebFussIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1519,7 +1520,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GebindescheinGebFussIndexExists", mtdSig);
@@ -1546,7 +1547,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GesamtGebScheinDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1570,7 +1571,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GesamtGebScheinDrucktypIndexExists", mtdSig);
@@ -1624,7 +1625,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._int);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(@DebiOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetGebindeVerrechnenByAdr", mtdSig);
                     return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1650,7 +1651,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(@MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1674,7 +1675,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(@MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1698,7 +1699,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(@MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1722,7 +1723,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(@MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1746,7 +1747,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(@MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1770,7 +1771,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(@MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1794,7 +1795,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(@MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1818,7 +1819,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(@MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1867,7 +1868,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._int);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(@MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
                     return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1891,7 +1892,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(@K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1915,7 +1916,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(@K1);
                     mtdSig.Add(@concurrency);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1940,7 +1941,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1964,7 +1965,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1);
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -2073,7 +2074,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2097,7 +2098,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinDrucktypIndexExists", mtdSig);
@@ -2123,7 +2124,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinFusstextIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2147,7 +2148,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinFusstextIndexExists", mtdSig);
@@ -2173,7 +2174,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinGebFussIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2197,7 +2198,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinGebFussIndexExists", mtdSig);
@@ -2223,7 +2224,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2247,7 +2248,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1);
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
@@ -2273,7 +2274,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2297,7 +2298,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteDrucktypIndexExists", mtdSig);
@@ -2323,7 +2324,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteFusstextIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2347,7 +2348,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteFusstextIndexExists", mtdSig);
@@ -2373,7 +2374,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteGebFussIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2397,7 +2398,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OfferteGebFussIndexExists", mtdSig);
@@ -2423,7 +2424,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.PLPreislistenTyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PreislistenTypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2447,7 +2448,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.PLPreislistenTyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PreislistenTypIndexExists", mtdSig);
@@ -2473,7 +2474,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2497,7 +2498,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungDrucktypIndexExists", mtdSig);
@@ -2523,7 +2524,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungFusstextIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2547,7 +2548,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungFusstextIndexExists", mtdSig);
@@ -2573,7 +2574,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungGebFussIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2597,7 +2598,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungGebFussIndexExists", mtdSig);
@@ -2623,7 +2624,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RuestscheinDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2647,7 +2648,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RuestscheinDrucktypIndexExists", mtdSig);
@@ -2673,7 +2674,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RuestscheinFusstextIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2697,7 +2698,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RuestscheinFusstextIndexExists", mtdSig);
@@ -2723,7 +2724,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RuestscheinGebFussIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2747,7 +2748,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RuestscheinGebFussIndexExists", mtdSig);
@@ -2773,7 +2774,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.SSCC));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SSCCIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2797,7 +2798,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.SSCC));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SSCCIndexExists", mtdSig);
@@ -2823,7 +2824,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SammelrechnungDrucktypIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2847,7 +2848,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Drucktyp));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SammelrechnungDrucktypIndexExists", mtdSig);
@@ -2873,7 +2874,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SammelrechnungFusstextIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2897,7 +2898,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Fusstext));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SammelrechnungFusstextIndexExists", mtdSig);
@@ -2923,7 +2924,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SammelrechnungGebFussIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2947,7 +2948,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.FormGebFuss));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SammelrechnungGebFussIndexExists", mtdSig);
@@ -2975,7 +2976,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // The settings object is sent first, as an AuftrStrg reference. A KundenStrg
                     // or any other AuftrStrg subtype can be passed.
                     mtdSig.Add(@steuerung, conn, typeof(VelleLor.AuftrStrg));
@@ -3003,7 +3004,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Bestellart));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellartIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3027,7 +3028,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Bestellart));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagBestellartIndexExists", mtdSig);
@@ -3054,7 +3055,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(DBAdressen.SD.Gebiet));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagGebietIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3078,7 +3079,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(DBAdressen.SD.Gebiet));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagGebietIndexExists", mtdSig);
@@ -3104,7 +3105,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Lieferart));
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferartIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -3128,7 +3129,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheObject._bool);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(@K1, conn, typeof(VelleLor.SD.Lieferart));
                     mtdSig.Add(@id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagLieferartIndexExists", mtdSig);

@@ -212,16 +212,16 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
 					// Tells the connection which assembly to resolve proxy types from when it
 					// builds return values.
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("AnzahlGebinde", __msig);
 						// Nullable result; a server value with no content is expected to come back
 						// as null rather than zero.
@@ -230,18 +230,18 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -250,7 +250,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -265,42 +265,42 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, typeof(Artikel));
+						__msig.SetReturnType(Connection, typeof(Artikel));
 						GetPropertyS("Artikel", __msig);
 						return (Artikel) ((CacheObjReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						// Passing null here clears the reference on the server object.
-						__msig.Add(value, m_conn, null, false);
+						__msig.Add(value, Connection, null, false);
 						SetPropertyS("Artikel", __msig);
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -311,41 +311,41 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, typeof(Auftragspos));
+						__msig.SetReturnType(Connection, typeof(Auftragspos));
 						GetPropertyS("Auftragsdet", __msig);
 						return (Auftragspos) ((CacheObjReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.Add(value, m_conn, null, false);
+						__msig.Add(value, Connection, null, false);
 						SetPropertyS("Auftragsdet", __msig);
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -356,32 +356,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("BelegNr", __msig);
 						return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -390,7 +390,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -401,32 +401,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Belegtext", __msig);
 						return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -435,7 +435,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -446,41 +446,41 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, typeof(TalleBex.Bestellungspos));
+						__msig.SetReturnType(Connection, typeof(TalleBex.Bestellungspos));
 						GetPropertyS("Bestelldet", __msig);
 						return (TalleBex.Bestellungspos) ((CacheObjReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.Add(value, m_conn, null, false);
+						__msig.Add(value, Connection, null, false);
 						SetPropertyS("Bestelldet", __msig);
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -496,32 +496,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Numeric);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("BetragEW", __msig);
 						return ((CacheDecimalReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -530,7 +530,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -541,32 +541,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Numeric);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("BetragFW", __msig);
 						return ((CacheDecimalReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -575,7 +575,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -586,32 +586,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Bewegungstyp", __msig);
 						return ((CacheIntReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -620,7 +620,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -631,32 +631,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Buchungscode", __msig);
 						return ((CacheIntReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -665,7 +665,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -680,32 +680,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.TimeStamp);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
 						GetPropertyS("Buchungsdatum", __msig);
 						return ((CacheTimestampReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -714,7 +714,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -725,32 +725,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("IsPlanung", __msig);
 						return ((CacheBooleanReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -759,7 +759,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -770,32 +770,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("JournalNr", __msig);
 						return ((CacheIntReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -804,7 +804,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -815,41 +815,41 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, typeof(DBAdressen.Adresse));
+						__msig.SetReturnType(Connection, typeof(DBAdressen.Adresse));
 						GetPropertyS("KundeLieferant", __msig);
 						return (DBAdressen.Adresse) ((CacheObjReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.Add(value, m_conn, null, false);
+						__msig.Add(value, Connection, null, false);
 						SetPropertyS("KundeLieferant", __msig);
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -860,32 +860,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Numeric);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("Kurs", __msig);
 						return ((CacheDecimalReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -894,7 +894,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -905,32 +905,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Kurseinheit", __msig);
 						return ((CacheIntReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -939,7 +939,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -950,41 +950,41 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, typeof(VelleLor.SD.Lagerort));
+						__msig.SetReturnType(Connection, typeof(VelleLor.SD.Lagerort));
 						GetPropertyS("Lagerort", __msig);
 						return (VelleLor.SD.Lagerort) ((CacheObjReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.Add(value, m_conn, null, false);
+						__msig.Add(value, Connection, null, false);
 						SetPropertyS("Lagerort", __msig);
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -995,32 +995,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Mandant", __msig);
 						return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -1029,7 +1029,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -1040,32 +1040,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Numeric);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("Menge", __msig);
 						return ((CacheDecimalReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -1074,7 +1074,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -1085,32 +1085,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Numeric);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("PreisEW", __msig);
 						return ((CacheDecimalReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -1119,7 +1119,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -1130,32 +1130,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Numeric);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("PreisFW", __msig);
 						return ((CacheDecimalReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -1164,7 +1164,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -1175,32 +1175,32 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+						__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Referenz", __msig);
 						return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
 						__msig.Add(value);
@@ -1209,7 +1209,7 @@ namespace VelleLor
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -1220,41 +1220,41 @@ namespace VelleLor
 		{
 			get
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.SetReturnType(m_conn, typeof(FenreRa.SD.Fremdwaehrung));
+						__msig.SetReturnType(Connection, typeof(FenreRa.SD.Fremdwaehrung));
 						GetPropertyS("Waehrung", __msig);
 						return (FenreRa.SD.Fremdwaehrung) ((CacheObjReturnValue) __msig.ReturnValue).Value;
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
 			}
 			set
 			{
-				lock (m_conn)
+				lock (Connection)
 				{
 					AssertIsConnected();
-					m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+					InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 					try
 					{
-						__msig.Add(value, m_conn, null, false);
+						__msig.Add(value, Connection, null, false);
 						SetPropertyS("Waehrung", __msig);
 					}
 					finally
 					{
 						__msig.Clear();
-						m_conn.PostProcessing();
+						Connection.PostProcessing();
 					}
 			
 				}
@@ -1273,7 +1273,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					__msig.Add(id);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", __msig);
 				}
@@ -1299,7 +1299,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(concurrency);
 					__msig.Add(deletecount, true);
 					__msig.Add(instancecount, true);
@@ -1329,7 +1329,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(concurrency);
 					__msig.Add(deletecount, true);
 					__msig.Add(instancecount, true);
@@ -1356,7 +1356,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(isclass);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
@@ -1382,7 +1382,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
 				}
@@ -1403,7 +1403,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(pStartId);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -1425,7 +1425,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(pStartId);
 					__msig.Add(pEndId);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __msig);
@@ -1448,7 +1448,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(pStartId);
 					__msig.Add(pEndId);
 					__msig.Add(lockExtent);
@@ -1472,7 +1472,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeDisplayToLogical", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
@@ -1494,7 +1494,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -1516,7 +1516,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlGebindeLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -1538,7 +1538,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1);
 					__msig.Add(K2);
 					__msig.Add(K3);
@@ -1566,7 +1566,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1);
 					__msig.Add(K2);
 					__msig.Add(K3);
@@ -1591,21 +1591,21 @@ namespace VelleLor
 		/// </summary>
 		public virtual byte[] ArtikelGetObject()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("ArtikelGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1616,14 +1616,14 @@ namespace VelleLor
 		/// </summary>
 		public virtual byte[] ArtikelGetObject(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					__msig.Add(force);
 					RunMethodS("ArtikelGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
@@ -1631,7 +1631,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1639,21 +1639,21 @@ namespace VelleLor
 
 		public virtual string ArtikelGetObjectId()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("ArtikelGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1661,14 +1661,14 @@ namespace VelleLor
 
 		public virtual string ArtikelGetObjectId(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(force);
 					RunMethodS("ArtikelGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -1676,7 +1676,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1690,7 +1690,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(ArtOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelHasBewegungen", __msig);
 					return ((CacheBooleanReturnValue) __msig.ReturnValue).Value;
@@ -1712,7 +1712,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(Artikel), false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", __msig);
 					return ((CacheBooleanReturnValue) __msig.ReturnValue).Value;
@@ -1737,7 +1737,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(Artikel), false);
 					__msig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", __msig);
@@ -1761,7 +1761,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -1777,14 +1777,14 @@ namespace VelleLor
 
 		public virtual CacheStatus ArtikelSetObject(byte[] newvalue)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newvalue);
 					RunMethodS("ArtikelSetObject", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -1792,7 +1792,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1800,14 +1800,14 @@ namespace VelleLor
 
 		public virtual CacheStatus ArtikelSetObjectId(string newid)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newid);
 					RunMethodS("ArtikelSetObjectId", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -1815,7 +1815,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1823,21 +1823,21 @@ namespace VelleLor
 
 		public virtual byte[] AuftragsdetGetObject()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("AuftragsdetGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1845,14 +1845,14 @@ namespace VelleLor
 
 		public virtual byte[] AuftragsdetGetObject(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					__msig.Add(force);
 					RunMethodS("AuftragsdetGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
@@ -1860,7 +1860,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1868,21 +1868,21 @@ namespace VelleLor
 
 		public virtual string AuftragsdetGetObjectId()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("AuftragsdetGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1890,14 +1890,14 @@ namespace VelleLor
 
 		public virtual string AuftragsdetGetObjectId(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(force);
 					RunMethodS("AuftragsdetGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -1905,7 +1905,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -1919,7 +1919,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(Auftragspos), false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdetIndexExists", __msig);
 					return ((CacheBooleanReturnValue) __msig.ReturnValue).Value;
@@ -1941,7 +1941,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(Auftragspos), false);
 					__msig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdetIndexExists", __msig);
@@ -1965,7 +1965,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsdetIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -1981,14 +1981,14 @@ namespace VelleLor
 
 		public virtual CacheStatus AuftragsdetSetObject(byte[] newvalue)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newvalue);
 					RunMethodS("AuftragsdetSetObject", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -1996,7 +1996,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -2004,14 +2004,14 @@ namespace VelleLor
 
 		public virtual CacheStatus AuftragsdetSetObjectId(string newid)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newid);
 					RunMethodS("AuftragsdetSetObjectId", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2019,7 +2019,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -2033,7 +2033,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BelegNrDisplayToLogical", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2055,7 +2055,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BelegNrIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2077,7 +2077,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BelegNrLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2099,7 +2099,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BelegtextDisplayToLogical", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2121,7 +2121,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BelegtextIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2143,7 +2143,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BelegtextLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2159,21 +2159,21 @@ namespace VelleLor
 
 		public virtual byte[] BestelldetGetObject()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("BestelldetGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -2181,14 +2181,14 @@ namespace VelleLor
 
 		public virtual byte[] BestelldetGetObject(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					__msig.Add(force);
 					RunMethodS("BestelldetGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
@@ -2196,7 +2196,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -2204,21 +2204,21 @@ namespace VelleLor
 
 		public virtual string BestelldetGetObjectId()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("BestelldetGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -2226,14 +2226,14 @@ namespace VelleLor
 
 		public virtual string BestelldetGetObjectId(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(force);
 					RunMethodS("BestelldetGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2241,7 +2241,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -2255,7 +2255,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestelldetIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2271,14 +2271,14 @@ namespace VelleLor
 
 		public virtual CacheStatus BestelldetSetObject(byte[] newvalue)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newvalue);
 					RunMethodS("BestelldetSetObject", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2286,7 +2286,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -2294,14 +2294,14 @@ namespace VelleLor
 
 		public virtual CacheStatus BestelldetSetObjectId(string newid)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newid);
 					RunMethodS("BestelldetSetObjectId", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2309,7 +2309,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -2323,7 +2323,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(TalleBex.Bestellungspos), false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestelldettIndexExists", __msig);
 					return ((CacheBooleanReturnValue) __msig.ReturnValue).Value;
@@ -2345,7 +2345,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(TalleBex.Bestellungspos), false);
 					__msig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestelldettIndexExists", __msig);
@@ -2373,7 +2373,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEWDisplayToLogical", __msig);
 					return ((CacheDoubleReturnValue) __msig.ReturnValue).Value;
@@ -2395,7 +2395,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEWIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2417,7 +2417,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEWLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2439,7 +2439,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BetragFWDisplayToLogical", __msig);
 					return ((CacheDoubleReturnValue) __msig.ReturnValue).Value;
@@ -2461,7 +2461,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BetragFWIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2483,7 +2483,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BetragFWLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2505,7 +2505,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BewegungstypDisplayToLogical", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
@@ -2527,7 +2527,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BewegungstypIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2549,7 +2549,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BewegungstypLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2571,7 +2571,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungscodeDisplayToLogical", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
@@ -2593,7 +2593,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungscodeIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2615,7 +2615,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungscodeLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2637,7 +2637,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.TimeStamp);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTimeStamp);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsdatumDisplayToLogical", __msig);
 					return ((CacheTimestampReturnValue) __msig.ReturnValue).Value;
@@ -2659,7 +2659,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsdatumIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -2681,7 +2681,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BuchungsdatumLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2707,7 +2707,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAllBew", __msig);
 				}
@@ -2731,7 +2731,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					__msig.Add(ArtOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAllBewByArtikel", __msig);
 				}
@@ -2757,7 +2757,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(MandOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetAktPosNummer", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
@@ -2783,10 +2783,10 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(artikelOid);
 					// The date is bound explicitly as a Date type, so only the day part is sent.
-					__msig.Add(perDatum, InterSystems.Data.CacheTypes.CacheType.Date, false);
+					__msig.Add(perDatum, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					__msig.Add(endbestand);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetBestandPerDatum", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
@@ -2808,7 +2808,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(MandantOid);
 					__msig.Add(JournalNr);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByJournalNr", __msig);
@@ -2831,7 +2831,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2853,7 +2853,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2875,7 +2875,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2897,7 +2897,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2919,7 +2919,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2941,7 +2941,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2963,7 +2963,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -2985,7 +2985,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -3029,7 +3029,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
@@ -3055,11 +3055,11 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(artikelOid);
 					__msig.Add(bc);
-					__msig.Add(vonDatum, InterSystems.Data.CacheTypes.CacheType.Date, false);
-					__msig.Add(bisDatum, InterSystems.Data.CacheTypes.CacheType.Date, false);
+					__msig.Add(vonDatum, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
+					__msig.Add(bisDatum, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMenge", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
 				}
@@ -3080,7 +3080,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(K1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3102,7 +3102,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(K1);
 					__msig.Add(concurrency);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __msig);
@@ -3125,7 +3125,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __msig);
 					return ((CacheBooleanReturnValue) __msig.ReturnValue).Value;
@@ -3147,7 +3147,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1);
 					__msig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __msig);
@@ -3245,7 +3245,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsPlanungDisplayToLogical", __msig);
 					return ((CacheBooleanReturnValue) __msig.ReturnValue).Value;
@@ -3271,7 +3271,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsPlanungIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
 				}
@@ -3292,7 +3292,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsPlanungIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3314,7 +3314,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IsPlanungLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -3336,7 +3336,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "JournalNrDisplayToLogical", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
@@ -3358,7 +3358,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "JournalNrIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3380,7 +3380,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "JournalNrLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -3396,21 +3396,21 @@ namespace VelleLor
 
 		public virtual byte[] KundeLieferantGetObject()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("KundeLieferantGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3418,14 +3418,14 @@ namespace VelleLor
 
 		public virtual byte[] KundeLieferantGetObject(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					__msig.Add(force);
 					RunMethodS("KundeLieferantGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
@@ -3433,7 +3433,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3441,21 +3441,21 @@ namespace VelleLor
 
 		public virtual string KundeLieferantGetObjectId()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("KundeLieferantGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3463,14 +3463,14 @@ namespace VelleLor
 
 		public virtual string KundeLieferantGetObjectId(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(force);
 					RunMethodS("KundeLieferantGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -3478,7 +3478,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3492,7 +3492,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KundeLieferantIndexExists", __msig);
 					return ((CacheBooleanReturnValue) __msig.ReturnValue).Value;
@@ -3514,7 +3514,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 					__msig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KundeLieferantIndexExists", __msig);
@@ -3538,7 +3538,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KundeLieferantIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3554,14 +3554,14 @@ namespace VelleLor
 
 		public virtual CacheStatus KundeLieferantSetObject(byte[] newvalue)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newvalue);
 					RunMethodS("KundeLieferantSetObject", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3569,7 +3569,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3577,14 +3577,14 @@ namespace VelleLor
 
 		public virtual CacheStatus KundeLieferantSetObjectId(string newid)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newid);
 					RunMethodS("KundeLieferantSetObjectId", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3592,7 +3592,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3606,7 +3606,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KursDisplayToLogical", __msig);
 					return ((CacheDoubleReturnValue) __msig.ReturnValue).Value;
@@ -3628,7 +3628,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KursIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3650,7 +3650,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KursLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -3672,7 +3672,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KurseinheitDisplayToLogical", __msig);
 					return ((CacheIntReturnValue) __msig.ReturnValue).Value;
@@ -3694,7 +3694,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KurseinheitIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3716,7 +3716,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KurseinheitLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -3732,21 +3732,21 @@ namespace VelleLor
 
 		public virtual byte[] LagerortGetObject()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("LagerortGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3754,14 +3754,14 @@ namespace VelleLor
 
 		public virtual byte[] LagerortGetObject(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					__msig.Add(force);
 					RunMethodS("LagerortGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
@@ -3769,7 +3769,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3777,21 +3777,21 @@ namespace VelleLor
 
 		public virtual string LagerortGetObjectId()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("LagerortGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3799,14 +3799,14 @@ namespace VelleLor
 
 		public virtual string LagerortGetObjectId(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(force);
 					RunMethodS("LagerortGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -3814,7 +3814,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3828,7 +3828,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(VelleLor.SD.Lagerort), false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LagerortIndexExists", __msig);
 					return ((CacheBooleanReturnValue) __msig.ReturnValue).Value;
@@ -3850,7 +3850,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(VelleLor.SD.Lagerort), false);
 					__msig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LagerortIndexExists", __msig);
@@ -3874,7 +3874,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LagerortIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3890,14 +3890,14 @@ namespace VelleLor
 
 		public virtual CacheStatus LagerortSetObject(byte[] newvalue)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newvalue);
 					RunMethodS("LagerortSetObject", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3905,7 +3905,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3913,14 +3913,14 @@ namespace VelleLor
 
 		public virtual CacheStatus LagerortSetObjectId(string newid)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newid);
 					RunMethodS("LagerortSetObjectId", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3928,7 +3928,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -3942,7 +3942,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -3964,7 +3964,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -3986,7 +3986,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1);
 					__msig.Add(K2);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJrnNrIdxExists", __msig);
@@ -4012,7 +4012,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1);
 					__msig.Add(K2);
 					__msig.Add(id, true);
@@ -4037,7 +4037,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -4059,7 +4059,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", __msig);
 					return ((CacheDoubleReturnValue) __msig.ReturnValue).Value;
@@ -4081,7 +4081,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -4103,7 +4103,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -4129,7 +4129,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(VelleLor.SD.Lagerort), false);
 					__msig.Add(K2, conn, typeof(VelleLor.SD.Lagerort), false);
 					__msig.Add(K3, conn, typeof(VelleLor.SD.Lagerort), false);
@@ -4153,7 +4153,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					__msig.Add(K1, conn, typeof(VelleLor.SD.Lagerort), false);
 					__msig.Add(K2, conn, typeof(VelleLor.SD.Lagerort), false);
 					__msig.Add(K3, conn, typeof(VelleLor.SD.Lagerort), false);
@@ -4179,7 +4179,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEWDisplayToLogical", __msig);
 					return ((CacheDoubleReturnValue) __msig.ReturnValue).Value;
@@ -4201,7 +4201,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEWIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -4223,7 +4223,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEWLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -4245,7 +4245,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PreisFWDisplayToLogical", __msig);
 					return ((CacheDoubleReturnValue) __msig.ReturnValue).Value;
@@ -4267,7 +4267,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PreisFWIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -4289,7 +4289,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PreisFWLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -4311,7 +4311,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ReferenzDisplayToLogical", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -4333,7 +4333,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ReferenzIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -4355,7 +4355,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ReferenzLogicalToDisplay", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -4381,7 +4381,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					__msig.Add(MandOid);
 					__msig.Add(PosNr);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SetAktPosNummer", __msig);
@@ -4397,21 +4397,21 @@ namespace VelleLor
 
 		public virtual byte[] WaehrungGetObject()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("WaehrungGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -4419,14 +4419,14 @@ namespace VelleLor
 
 		public virtual byte[] WaehrungGetObject(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Binary);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					__msig.Add(force);
 					RunMethodS("WaehrungGetObject", __msig);
 					return ((CacheBinaryReturnValue) __msig.ReturnValue).Value;
@@ -4434,7 +4434,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -4442,21 +4442,21 @@ namespace VelleLor
 
 		public virtual string WaehrungGetObjectId()
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("WaehrungGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
 				}
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -4464,14 +4464,14 @@ namespace VelleLor
 
 		public virtual string WaehrungGetObjectId(long? force)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.String);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					__msig.Add(force);
 					RunMethodS("WaehrungGetObjectId", __msig);
 					return ((CacheStringReturnValue) __msig.ReturnValue).Value;
@@ -4479,7 +4479,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -4493,7 +4493,7 @@ namespace VelleLor
 				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = conn.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WaehrungIsValid", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -4509,14 +4509,14 @@ namespace VelleLor
 
 		public virtual CacheStatus WaehrungSetObject(byte[] newvalue)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newvalue);
 					RunMethodS("WaehrungSetObject", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -4524,7 +4524,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}
@@ -4532,14 +4532,14 @@ namespace VelleLor
 
 		public virtual CacheStatus WaehrungSetObjectId(string newid)
 		{
-			lock (m_conn)
+			lock (Connection)
 			{
 				AssertIsConnected();
-				m_conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = m_conn.GetMtdSignature();
+				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
+				InterSystems.Data.CacheTypes.CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try
 				{
-					__msig.SetReturnType(m_conn, InterSystems.Data.CacheTypes.CacheType.Status);
+					__msig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					__msig.Add(newid);
 					RunMethodS("WaehrungSetObjectId", __msig);
 					return ((CacheStatusReturnValue) __msig.ReturnValue).Value;
@@ -4547,7 +4547,7 @@ namespace VelleLor
 				finally
 				{
 					__msig.Clear();
-					m_conn.PostProcessing();
+					Connection.PostProcessing();
 				}
 			
 			}

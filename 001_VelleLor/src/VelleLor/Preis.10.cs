@@ -6,11 +6,6 @@ using System.Threading;
 namespace VelleLor {
 public partial class Preis : CachePersistent
 {
-	/// <summary>
-	/// Name of the server class that receives every static call in this file. It must match the
-	/// server class exactly, or the calls cannot be resolved.
-	/// </summary>
-	public const string ServerClassName = "VelleLor.Preis";
 
 	/// <summary>
 	/// Converts the display form of the price list flag into its logical value on the server. The

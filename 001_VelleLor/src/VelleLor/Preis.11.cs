@@ -6,11 +6,6 @@ using InterSystems.Data.CacheClient;
 
 namespace VelleLor {
 public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent {
-/// <summary>
-/// Every server call below names this class, so it must match the server class name exactly,
-/// including the package prefix.
-/// </summary>
-public const string ServerClassName = "VelleLor.Preis";
 
 public virtual InterSystems.Data.CacheTypes.CacheStatus QualitaetsklasseSetObjectId(string newid)
 {

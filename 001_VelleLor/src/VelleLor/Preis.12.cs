@@ -480,11 +480,6 @@ public partial class Preis : CachePersistent
     #endregion
 
     #region constants
-    /// <summary>
-    /// Must match the server class name exactly. Every class method, open, delete and extent query
-    /// here addresses the server through it.
-    /// </summary>
-    public const string ServerClassName="VelleLor.Preis";
     #endregion
     #region instance members
     /// <summary>

@@ -26,7 +26,7 @@ namespace VelleLor {
 						// The return type has to be declared before GetPropertyS. Currency must
 						// pair with the CacheDecimalReturnValue cast on the next line, so changing
 						// one of them without the other breaks the cast at run time.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Currency);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("DetailPreis", mtdSig);
 						// Value is a nullable decimal, so a property that is unset on the server
 						// comes back as null rather than zero.
@@ -85,7 +85,7 @@ namespace VelleLor {
 						// The getter is declared with the Currency type code and read through a
 						// decimal cast, the same as DetailPreis. Keep the type code and the cast
 						// matched if the type changes.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Currency);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("DetailPreisAbDatum", mtdSig);
 						return ((CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -123,7 +123,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Currency);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EngrosPreis", mtdSig);
 						return ((CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -161,7 +161,7 @@ namespace VelleLor {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Currency);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EngrosPreisAbDatum", mtdSig);
 						return ((CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -201,7 +201,7 @@ namespace VelleLor {
 					try {
 						// BigInt must pair with CacheIntReturnValue, whose Value is read here as a
 						// nullable long.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.BigInt);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("EtiketteJeGebinde", mtdSig);
 						// This cast has to agree with the BigInt type code above. An unset value
 						// comes back as null.
@@ -243,7 +243,7 @@ namespace VelleLor {
 					try {
 						// Uses the same BigInt type code and long cast pairing as
 						// EtiketteJeGebinde.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.BigInt);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Etikettendruck", mtdSig);
 						return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -284,7 +284,7 @@ namespace VelleLor {
 						// The extra String type code describes the element type of the returned
 						// collection. Without it, the Object result could not be read as a
 						// CacheArrayOfStrings.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Object, CacheTypeCode.String);
+						mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Etikettentext", mtdSig);
 						// The object result is unwrapped in two steps: first to
 						// CacheObjReturnValue, then its Value to the collection type.
@@ -413,7 +413,7 @@ namespace VelleLor {
 					try {
 						// Bit maps to CacheBooleanReturnValue. The result can be true, false or
 						// null when the value is unset.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Bit);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("FixpreisGUD", mtdSig);
 						return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -497,7 +497,7 @@ namespace VelleLor {
 					try {
 						// Declared with Currency like the prices, so the weight comes back as a
 						// decimal.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Currency);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("GrammJeEinheit", mtdSig);
 						return ((CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -536,7 +536,7 @@ namespace VelleLor {
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
 						// Same Currency and decimal pairing as GrammJeEinheit.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Currency);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("GrammJeLaufmeter", mtdSig);
 						return ((CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -616,7 +616,7 @@ namespace VelleLor {
 						// String properties use the String type code. An unset value is returned
 						// as whatever CacheStringReturnValue.Value holds, and no conversion
 						// happens here.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Kaliber", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -657,7 +657,7 @@ namespace VelleLor {
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
 						// Same String pattern as Kaliber, with a different server property name.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("KundenSpezArtNr", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -697,7 +697,7 @@ namespace VelleLor {
 					try {
 						// The server property name must match exactly, because GetPropertyS looks
 						// it up by this string.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("KundenSpezArtNrGebinde", mtdSig);
 						return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -737,7 +737,7 @@ namespace VelleLor {
 					try {
 						// Timestamp must pair with CacheTimestampReturnValue, which yields a
 						// nullable DateTime.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Timestamp);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tTimeStamp);
 						GetPropertyS("LastUploaded", mtdSig);
 						return ((CacheTimestampReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -818,7 +818,7 @@ namespace VelleLor {
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
 						// Margin values use Currency and decimal, the same as the prices.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Currency);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("MargeDetailPreis", mtdSig);
 						return ((CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {
@@ -858,7 +858,7 @@ namespace VelleLor {
 					try {
 						// The percentage is stored and read with the Currency type code, and
 						// nothing here converts or scales it.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Currency);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("MargeInProzent", mtdSig);
 						return ((CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
 					} finally {

@@ -8,12 +8,6 @@ namespace VelleLor
    
    public partial class Preis : CachePersistent
    {
-      /// <summary>
-      /// This must match the server class name exactly, because the static methods below send it to
-      /// RunClassMethodS. It is declared 'new' so that this class's calls do not reach the base
-      /// class's server class.
-      /// </summary>
-      public new const string ServerClassName = "VelleLor.Preis";
       public virtual System.Nullable<Decimal> MaxMarge
       {
          get
@@ -34,7 +28,7 @@ namespace VelleLor
                   // The return type has to be declared before GetPropertyS runs, because the cast
                   // below expects a CacheDecimalReturnValue. If the type is changed here without
                   // changing the cast, the getter throws InvalidCastException.
-                  msig.SetReturnType(Connection, CacheType.Decimal);
+                  msig.SetReturnType(Connection, ClientTypeId.tDecimal);
                   GetPropertyS("MaxMarge", msig);
                   // The property is Nullable, so a server value that is not set comes back as null
                   // rather than zero.
@@ -133,7 +127,7 @@ namespace VelleLor
                CacheMethodSignature msig = Connection.GetMtdSignature();
                try
                {
-                  msig.SetReturnType(Connection, CacheType.Decimal);
+                  msig.SetReturnType(Connection, ClientTypeId.tDecimal);
                   GetPropertyS("MinMarge", msig);
                   return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
                }
@@ -177,7 +171,7 @@ namespace VelleLor
                {
                   // The value travels as a Caché timestamp and is mapped to DateTime. A timestamp
                   // that is not set comes back as null.
-                  msig.SetReturnType(Connection, CacheType.TimeStamp);
+                  msig.SetReturnType(Connection, ClientTypeId.tTimeStamp);
                   GetPropertyS("Modified", msig);
                   return ((CacheTimestampReturnValue)msig.ReturnValue).Value;
                }
@@ -223,7 +217,7 @@ namespace VelleLor
                CacheMethodSignature msig = Connection.GetMtdSignature();
                try
                {
-                  msig.SetReturnType(Connection, CacheType.Boolean);
+                  msig.SetReturnType(Connection, ClientTypeId.tBool);
                   GetPropertyS("Preislisten", msig);
                   return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
                }
@@ -447,7 +441,7 @@ namespace VelleLor
                CacheMethodSignature msig = Connection.GetMtdSignature();
                try
                {
-                  msig.SetReturnType(Connection, CacheType.Boolean);
+                  msig.SetReturnType(Connection, ClientTypeId.tBool);
                   GetPropertyS("RabattAktiv", msig);
                   return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
                }
@@ -489,7 +483,7 @@ namespace VelleLor
                CacheMethodSignature msig = Connection.GetMtdSignature();
                try
                {
-                  msig.SetReturnType(Connection, CacheType.Decimal);
+                  msig.SetReturnType(Connection, ClientTypeId.tDecimal);
                   GetPropertyS("RabattProzent", msig);
                   return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
                }
@@ -573,7 +567,7 @@ namespace VelleLor
                CacheMethodSignature msig = Connection.GetMtdSignature();
                try
                {
-                  msig.SetReturnType(Connection, CacheType.Decimal);
+                  msig.SetReturnType(Connection, ClientTypeId.tDecimal);
                   GetPropertyS("Verarbeitungsverlust", msig);
                   return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
                }
@@ -617,7 +611,7 @@ namespace VelleLor
                {
                   // The integer is declared as CacheType.Integer, which matches the
                   // CacheIntReturnValue cast and the long result.
-                  msig.SetReturnType(Connection, CacheType.Integer);
+                  msig.SetReturnType(Connection, ClientTypeId.tInt);
                   GetPropertyS("VerfalldatumTage", msig);
                   return ((CacheIntReturnValue)msig.ReturnValue).Value;
                }
@@ -661,7 +655,7 @@ namespace VelleLor
                {
                   // Strings come back through CacheStringReturnValue. A null result stands for an
                   // unset value on the server.
-                  msig.SetReturnType(Connection, CacheType.String);
+                  msig.SetReturnType(Connection, ClientTypeId.tString);
                   GetPropertyS("VerpackungText", msig);
                   return ((CacheStringReturnValue)msig.ReturnValue).Value;
                }
@@ -745,7 +739,7 @@ namespace VelleLor
                CacheMethodSignature msig = Connection.GetMtdSignature();
                try
                {
-                  msig.SetReturnType(Connection, CacheType.Integer);
+                  msig.SetReturnType(Connection, ClientTypeId.tInt);
                   GetPropertyS("Zusatzsortierung", msig);
                   return ((CacheIntReturnValue)msig.ReturnValue).Value;
                }
@@ -790,7 +784,7 @@ namespace VelleLor
             {
                // The server result is declared void and is thrown away. This method only calls
                // %ComposeOid for its side effects.
-               msig.SetReturnType(conn, CacheType.Void);
+               msig.SetReturnType(conn, ClientTypeId.tVoid);
                msig.Add(id,false);
                RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
             }
@@ -813,7 +807,7 @@ namespace VelleLor
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                msig.Add(concurrency,false);
                // The true flag marks the argument as passed by reference. The server writes the
                // counts back into these argument slots.
@@ -846,7 +840,7 @@ namespace VelleLor
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                msig.Add(concurrency,false);
                msig.Add(deletecount,true);
                msig.Add(instancecount,true);
@@ -875,7 +869,7 @@ namespace VelleLor
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheType.Integer);
+               msig.SetReturnType(conn, ClientTypeId.tInt);
                msig.Add(isclass,false);
                RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -899,7 +893,7 @@ namespace VelleLor
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                return ((CacheStatusReturnValue)msig.ReturnValue).Value;
             }
@@ -922,7 +916,7 @@ namespace VelleLor
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                msig.Add(pStartId,false);
                RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                return ((CacheStatusReturnValue)msig.ReturnValue).Value;

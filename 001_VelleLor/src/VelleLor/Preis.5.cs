@@ -7,10 +7,6 @@ using VelleLor;
 namespace VelleLor {
 
 public partial class Preis : CachePersistent {
-  /// <summary>
-  /// This is the server-side class name for class Preis
-  /// </summary>
-  public const string ServerClassName = "VelleLor.Preis";
 
   /// <summary>
   /// This method implements the logical->ODBC transformation of property

@@ -7,11 +7,6 @@ namespace VelleLor
 {
 	public partial class Preis : CachePersistent
 	{
-		/// <summary>
-		/// The server class name is also written out as a literal in every static call below, so
-		/// renaming the server class means changing each of those strings as well as this constant.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Preis";
 
 		public virtual decimal? EngrosPreisPerDatum(CacheDate Datum)
 		{

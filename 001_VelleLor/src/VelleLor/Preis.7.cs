@@ -7,11 +7,8 @@ namespace VelleLor
     public partial class Preis: CachePersistent
     {
         #region Server Reference
-            
-        public const string ServerClassName = "VelleLor.Preis";
         #endregion
         #region Properties
-        public virtual VelleLor.SD.Gebinde Gebinde{get; set;}
         #endregion
         #region ClassMethod
 
@@ -32,7 +29,7 @@ namespace VelleLor
             {
                 // The declared return type must match the cast made after the call; with tBoolean
                 // the result is read back as a CacheBooleanReturnValue.
-                _sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                _sig.SetReturnType(conn, ClientTypeId.tBool);
 
                 // Arguments go to the server by position, so the order of the Add calls must
                 // follow the server method's parameter list.
@@ -263,7 +260,7 @@ namespace VelleLor
             CacheMethodSignature _sig = conn.GetMtdSignature();
             try
             {
-                _sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                _sig.SetReturnType(conn, ClientTypeId.tBool);
 
                 // K1 is marshalled as a Gebinde object reference, so its type is passed explicitly
                 // along with the connection.
@@ -291,7 +288,7 @@ namespace VelleLor
             CacheMethodSignature _sig = conn.GetMtdSignature();
             try
             {
-                _sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                _sig.SetReturnType(conn, ClientTypeId.tBool);
 
                 _sig.Add(K1, conn, typeof(VelleLor.SD.Gebinde), false);
                 // The true flag marks id as passed by reference, so the server can write to it.

@@ -6,11 +6,6 @@ namespace VelleLor
     
     public partial class Preis : CachePersistent
     {
-        /// <summary>
-        /// Server-side class that every static call below is dispatched to by name; it must match
-        /// the class on the server exactly, or each RunClassMethodS call fails to resolve.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Preis";
         
         /// <summary>
         /// Asks the server for the id of the price entry that matches a customer and an article.

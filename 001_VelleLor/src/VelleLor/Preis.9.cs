@@ -9,11 +9,6 @@ namespace VelleLor
 
 	public partial class Preis : CachePersistent
 	{
-		/// <summary>
-		/// Every static call below names the server class by this string, so it must match the
-		/// class name on the server exactly or each class-method call fails to resolve.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Preis";
 
 		public static CacheStatus LastUploadedIsValid(CacheConnection conn, string _argument1)
 		{

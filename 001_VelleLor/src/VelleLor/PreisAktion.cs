@@ -86,7 +86,7 @@ namespace VelleLor
       PropertyInfoColn.Add(new PropertyInfo("AktionVon", ClientTypeId.tDate, 0, 49942));
       PropertyInfoColn.Add(new PropertyInfo("AnbruchsPreis", ClientTypeId.tDecimal, 0, 50725));
       PropertyInfoColn.Add(new PropertyInfo("DetailPreis", ClientTypeId.tDecimal, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("IsSpezialpreis", ClientTypeId.tBoolean, 0, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("IsSpezialpreis", ClientTypeId.tBool, 0, 56241));
       PropertyInfoColn.Add(new PropertyInfo("Preis", ClientTypeId.tDecimal, 0, 50725));
       // SpezPreis is an object reference, not a scalar. Its getter and setter therefore pass proxy
       // objects instead of values.
@@ -402,7 +402,7 @@ namespace VelleLor
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, ClientTypeId.tBoolean);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("IsSpezialpreis", mtdSignature);
             return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
           }
@@ -1425,7 +1425,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1456,7 +1456,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           mtdSignature.Add(id, true);
@@ -1587,7 +1587,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(PreisOid, false);
           mtdSignature.Add(PerDatum, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsArtikelAktion", mtdSignature);
@@ -1617,7 +1617,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsSpezialpreisDisplayToLogical", mtdSignature);
           return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1732,7 +1732,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, ClientTypeId.tDate, false);
           mtdSignature.Add(K2, ClientTypeId.tDate, false);
           mtdSignature.Add(K3, ClientTypeId.tDate, false);
@@ -1763,7 +1763,7 @@ namespace VelleLor
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, ClientTypeId.tDate, false);
           mtdSignature.Add(K2, ClientTypeId.tDate, false);
           mtdSignature.Add(K3, ClientTypeId.tDate, false);

@@ -26,17 +26,17 @@ namespace VelleLor {
             // The capacity of 9 matches the nine properties added below; the order and types here
             // are what ValidateRuntimeMetaInfo compares against the server definition.
             PropertyInfoColn = new List<PropertyInfo>(9);
-            PropertyInfoColn.Add(new PropertyInfo("MargeFranken", CacheType.CacheDecimal, 0, 50725));   // compile property list
-            PropertyInfoColn.Add(new PropertyInfo("MargeProzent", CacheType.CacheDecimal, 0, 50725));   // compile property list
-            PropertyInfoColn.Add(new PropertyInfo("MargeProzentEffektiv", CacheType.CacheDecimal, 0, 50725));   // compile property list
-            PropertyInfoColn.Add(new PropertyInfo("MaxMarge", CacheType.CacheDecimal, 0, 50725));   // compile property list
-            PropertyInfoColn.Add(new PropertyInfo("MinMarge", CacheType.CacheDecimal, 0, 50725));   // compile property list
-            PropertyInfoColn.Add(new PropertyInfo("PreisEffektiv", CacheType.CacheDecimal, 0, 50725));   // compile property list
+            PropertyInfoColn.Add(new PropertyInfo("MargeFranken", ClientTypeId.tDecimal, 0, 50725));   // compile property list
+            PropertyInfoColn.Add(new PropertyInfo("MargeProzent", ClientTypeId.tDecimal, 0, 50725));   // compile property list
+            PropertyInfoColn.Add(new PropertyInfo("MargeProzentEffektiv", ClientTypeId.tDecimal, 0, 50725));   // compile property list
+            PropertyInfoColn.Add(new PropertyInfo("MaxMarge", ClientTypeId.tDecimal, 0, 50725));   // compile property list
+            PropertyInfoColn.Add(new PropertyInfo("MinMarge", ClientTypeId.tDecimal, 0, 50725));   // compile property list
+            PropertyInfoColn.Add(new PropertyInfo("PreisEffektiv", ClientTypeId.tDecimal, 0, 50725));   // compile property list
             // PreisKalk and Preisstufe are CachePointer entries because they reference other
             // persistent objects; all remaining properties are CacheDecimal.
-            PropertyInfoColn.Add(new PropertyInfo("PreisKalk", CacheType.CachePointer, 0, 31745));   // compile property list
-            PropertyInfoColn.Add(new PropertyInfo("PreisKalkuliert", CacheType.CacheDecimal, 0, 50725));   // compile property list
-            PropertyInfoColn.Add(new PropertyInfo("Preisstufe", CacheType.CachePointer, 0, 53747));   // compile property list
+            PropertyInfoColn.Add(new PropertyInfo("PreisKalk", ClientTypeId.tInt, 0, 31745));   // compile property list
+            PropertyInfoColn.Add(new PropertyInfo("PreisKalkuliert", ClientTypeId.tDecimal, 0, 50725));   // compile property list
+            PropertyInfoColn.Add(new PropertyInfo("Preisstufe", ClientTypeId.tInt, 0, 53747));   // compile property list
 
             // Each method name is paired with a checksum that must match the server class; a
             // server-side change to a method makes validation compare against a stale value here.
@@ -153,7 +153,7 @@ namespace VelleLor {
                         // The return type must be declared before the call, because the cast below
                         // expects a CacheDecimalReturnValue; a different declared type would make
                         // that cast throw InvalidCastException.
-                        _signature.SetReturnType(base.Connection, CacheType.CacheDecimal);
+                        _signature.SetReturnType(base.Connection, ClientTypeId.tDecimal);
                         GetPropertyS("MargeFranken", _signature);
                         // The result is a nullable decimal, so an unset server property comes back
                         // as null rather than zero.
@@ -195,7 +195,7 @@ namespace VelleLor {
                     base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                     try {
-                        _signature.SetReturnType(base.Connection, CacheType.CacheDecimal);
+                        _signature.SetReturnType(base.Connection, ClientTypeId.tDecimal);
                         GetPropertyS("MargeProzent", _signature);
                         return ((CacheDecimalReturnValue) _signature.ReturnValue).Value;
                     } finally {
@@ -235,7 +235,7 @@ namespace VelleLor {
                     base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                     try {
-                        _signature.SetReturnType(base.Connection, CacheType.CacheDecimal);
+                        _signature.SetReturnType(base.Connection, ClientTypeId.tDecimal);
                         GetPropertyS("MargeProzentEffektiv", _signature);
                         return ((CacheDecimalReturnValue) _signature.ReturnValue).Value;
                     } finally {
@@ -275,7 +275,7 @@ namespace VelleLor {
                     base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                     try {
-                        _signature.SetReturnType(base.Connection, CacheType.CacheDecimal);
+                        _signature.SetReturnType(base.Connection, ClientTypeId.tDecimal);
                         GetPropertyS("MaxMarge", _signature);
                         return ((CacheDecimalReturnValue) _signature.ReturnValue).Value;
                     } finally {
@@ -315,7 +315,7 @@ namespace VelleLor {
                     base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                     try {
-                        _signature.SetReturnType(base.Connection, CacheType.CacheDecimal);
+                        _signature.SetReturnType(base.Connection, ClientTypeId.tDecimal);
                         GetPropertyS("MinMarge", _signature);
                         return ((CacheDecimalReturnValue) _signature.ReturnValue).Value;
                     } finally {
@@ -355,7 +355,7 @@ namespace VelleLor {
                     base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                     try {
-                        _signature.SetReturnType(base.Connection, CacheType.CacheDecimal);
+                        _signature.SetReturnType(base.Connection, ClientTypeId.tDecimal);
                         GetPropertyS("PreisEffektiv", _signature);
                         return ((CacheDecimalReturnValue) _signature.ReturnValue).Value;
                     } finally {
@@ -440,7 +440,7 @@ namespace VelleLor {
                     base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                     try {
-                        _signature.SetReturnType(base.Connection, CacheType.CacheDecimal);
+                        _signature.SetReturnType(base.Connection, ClientTypeId.tDecimal);
                         GetPropertyS("PreisKalkuliert", _signature);
                         return ((CacheDecimalReturnValue) _signature.ReturnValue).Value;
                     } finally {
@@ -510,7 +510,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheVoid);
+                    _signature.SetReturnType(conn, ClientTypeId.tVoid);
                     _signature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "%ComposeOid", _signature);
                 } finally {
@@ -536,7 +536,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(concurrency, false);
                     _signature.Add(deletecount, true);
                     _signature.Add(instancecount, true);
@@ -570,7 +570,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(concurrency, false);
                     _signature.Add(deletecount, true);
                     _signature.Add(instancecount, true);
@@ -599,7 +599,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheInt);
+                    _signature.SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "%IsA", _signature);
                     return ((CacheIntReturnValue) _signature.ReturnValue).Value;
@@ -623,7 +623,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "%SaveIndices", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
                 } finally {
@@ -643,7 +643,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "%SaveIndices", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -665,7 +665,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(pStartId, false);
                     _signature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "%SaveIndices", _signature);
@@ -689,7 +689,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(pStartId, false);
                     _signature.Add(pEndId, false);
                     _signature.Add(lockExtent, false);
@@ -716,7 +716,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheBoolean);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(PKOid, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "DeleteByPreiskalk", _signature);
                     return ((CacheBooleanReturnValue) _signature.ReturnValue).Value;
@@ -742,7 +742,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheString);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(PKOid, false);
                     _signature.Add(PreisstufeOid, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "GetOidByPreiskalkPreisstufe", _signature);
@@ -770,10 +770,10 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheDecimal);
+                    _signature.SetReturnType(conn, ClientTypeId.tDecimal);
                     _signature.Add(AdrOid, false);
                     _signature.Add(ArtikelOid, false);
-                    _signature.Add(LieferDatum, CacheType.CacheDate, false);
+                    _signature.Add(LieferDatum, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "GetPreisEffektivByKundeArtikel", _signature);
                     return ((CacheDecimalReturnValue) _signature.ReturnValue).Value;
                 } finally {
@@ -798,7 +798,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(K1, false);
                     _signature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "IDKEYDelete", _signature);
@@ -822,7 +822,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(K1, false);
                     _signature.Add(K2, false);
                     _signature.Add(concurrency, false);
@@ -846,7 +846,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheBoolean);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, false);
                     _signature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "IDKEYExists", _signature);
@@ -874,7 +874,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheBoolean);
+                    _signature.SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(K1, false);
                     _signature.Add(K2, false);
                     _signature.Add(id, true);
@@ -981,7 +981,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheDouble);
+                    _signature.SetReturnType(conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MargeFrankenDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue) _signature.ReturnValue).Value;
@@ -1002,7 +1002,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MargeFrankenIsValid", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1023,7 +1023,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheString);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MargeFrankenLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1044,7 +1044,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheDouble);
+                    _signature.SetReturnType(conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MargeProzentDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue) _signature.ReturnValue).Value;
@@ -1065,7 +1065,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheDouble);
+                    _signature.SetReturnType(conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MargeProzentEffektivDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue) _signature.ReturnValue).Value;
@@ -1086,7 +1086,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MargeProzentEffektivIsValid", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1107,7 +1107,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheString);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MargeProzentEffektivLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1128,7 +1128,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MargeProzentIsValid", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1149,7 +1149,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheString);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MargeProzentLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1170,7 +1170,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheDouble);
+                    _signature.SetReturnType(conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MaxMargeDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue) _signature.ReturnValue).Value;
@@ -1191,7 +1191,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MaxMargeIsValid", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1212,7 +1212,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheString);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MaxMargeLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1233,7 +1233,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheDouble);
+                    _signature.SetReturnType(conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MinMargeDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue) _signature.ReturnValue).Value;
@@ -1254,7 +1254,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MinMargeIsValid", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1275,7 +1275,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheString);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "MinMargeLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1296,7 +1296,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheDouble);
+                    _signature.SetReturnType(conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "PreisEffektivDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue) _signature.ReturnValue).Value;
@@ -1317,7 +1317,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "PreisEffektivIsValid", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1338,7 +1338,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheString);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "PreisEffektivLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1360,7 +1360,7 @@ namespace VelleLor {
                 try {
                     // GetObject returns the serialized reference as a binary stream, read back as
                     // a byte array.
-                    _signature.SetReturnType(base.Connection, CacheType.CacheBinaryStream);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     RunMethodS("PreisKalkGetObject", _signature);
                     return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
                 } finally {
@@ -1383,7 +1383,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheBinaryStream);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     _signature.Add(force, false);
                     RunMethodS("PreisKalkGetObject", _signature);
                     return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
@@ -1403,7 +1403,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheString);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     RunMethodS("PreisKalkGetObjectId", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
                 } finally {
@@ -1423,7 +1423,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheString);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     _signature.Add(force, false);
                     RunMethodS("PreisKalkGetObjectId", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1444,7 +1444,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "PreisKalkIsValid", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1469,7 +1469,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheStatus);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     _signature.Add(newvalue, false);
                     RunMethodS("PreisKalkSetObject", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1490,7 +1490,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheStatus);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     _signature.Add(newid, false);
                     RunMethodS("PreisKalkSetObjectId", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1511,7 +1511,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheDouble);
+                    _signature.SetReturnType(conn, ClientTypeId.tDouble);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "PreisKalkuliertDisplayToLogical", _signature);
                     return ((CacheDoubleReturnValue) _signature.ReturnValue).Value;
@@ -1532,7 +1532,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "PreisKalkuliertIsValid", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1553,7 +1553,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheString);
+                    _signature.SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "PreisKalkuliertLogicalToDisplay", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1573,7 +1573,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheBinaryStream);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     RunMethodS("PreisstufeGetObject", _signature);
                     return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
                 } finally {
@@ -1593,7 +1593,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheBinaryStream);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     _signature.Add(force, false);
                     RunMethodS("PreisstufeGetObject", _signature);
                     return ((CacheBinaryReturnValue) _signature.ReturnValue).Value;
@@ -1613,7 +1613,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheString);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     RunMethodS("PreisstufeGetObjectId", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
                 } finally {
@@ -1633,7 +1633,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheString);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     _signature.Add(force, false);
                     RunMethodS("PreisstufeGetObjectId", _signature);
                     return ((CacheStringReturnValue) _signature.ReturnValue).Value;
@@ -1654,7 +1654,7 @@ namespace VelleLor {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, CacheType.CacheStatus);
+                    _signature.SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "VelleLor.PreisKalkPos", "PreisstufeIsValid", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1675,7 +1675,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheStatus);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     _signature.Add(newvalue, false);
                     RunMethodS("PreisstufeSetObject", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;
@@ -1696,7 +1696,7 @@ namespace VelleLor {
                 base.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _signature = base.Connection.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(base.Connection, CacheType.CacheStatus);
+                    _signature.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     _signature.Add(newid, false);
                     RunMethodS("PreisstufeSetObjectId", _signature);
                     return ((CacheStatusReturnValue) _signature.ReturnValue).Value;

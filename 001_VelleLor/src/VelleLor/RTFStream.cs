@@ -179,7 +179,7 @@ namespace VelleLor
                     CacheMethodSignature msig = this.Connection.GetMtdSignature();
                     try 
                     {        
-                        msig.SetReturnType(this.Connection, CacheTypeCode.String);
+                        msig.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Lang", msig );
                         return ((CacheStringReturnValue)msig.ReturnValue).Value;
                     }
@@ -268,7 +268,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Unknown);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig );
                 }
@@ -289,7 +289,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -313,7 +313,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -340,7 +340,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Int);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig );
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -362,7 +362,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
                 }
@@ -381,7 +381,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -401,7 +401,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig );
@@ -422,7 +422,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     msig.Add(lockExtent, false);
@@ -447,7 +447,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Binary);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("ArtEtiketteDeklarationGetObject", msig );
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -468,7 +468,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Binary);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("ArtEtiketteDeklarationGetObject", msig );
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -491,7 +491,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.String);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("ArtEtiketteDeklarationGetObjectId", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -512,7 +512,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.String);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("ArtEtiketteDeklarationGetObjectId", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -534,7 +534,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtEtiketteDeklarationIndexExists", msig );
@@ -555,7 +555,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(id, true);
@@ -579,7 +579,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtEtiketteDeklarationIsValid", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -602,7 +602,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     this.RunMethodS("ArtEtiketteDeklarationSetObject", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -625,7 +625,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     this.RunMethodS("ArtEtiketteDeklarationSetObjectId", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -648,7 +648,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.String);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("DataStreamGetObjectId", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -669,7 +669,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.String);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("DataStreamGetObjectId", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -691,7 +691,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DataStreamIsValid", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -714,7 +714,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     this.RunMethodS("DataStreamSet", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -737,7 +737,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     this.RunMethodS("DataStreamSetObject", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -760,7 +760,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     this.RunMethodS("DataStreamSetObjectId", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -783,7 +783,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Binary);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("DeklarationstextGetObject", msig );
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -804,7 +804,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Binary);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("DeklarationstextGetObject", msig );
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -827,7 +827,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.String);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("DeklarationstextGetObjectId", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -848,7 +848,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.String);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("DeklarationstextGetObjectId", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -870,7 +870,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeklarationstextIndexExists", msig );
@@ -891,7 +891,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(id, true);
@@ -915,7 +915,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeklarationstextIsValid", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -938,7 +938,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     this.RunMethodS("DeklarationstextSetObject", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -961,7 +961,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     this.RunMethodS("DeklarationstextSetObjectId", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -983,7 +983,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1003,7 +1003,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig );
@@ -1026,7 +1026,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig );
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig );
@@ -1136,7 +1136,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LangDisplayToLogical", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1158,7 +1158,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LangIsValid", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LangLogicalToDisplay", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1203,7 +1203,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Binary);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("PreisDeklarationGetObject", msig );
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -1224,7 +1224,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Binary);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("PreisDeklarationGetObject", msig );
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1247,7 +1247,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.String);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("PreisDeklarationGetObjectId", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -1268,7 +1268,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.String);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("PreisDeklarationGetObjectId", msig );
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1290,7 +1290,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDeklarationIndexExists", msig );
@@ -1311,7 +1311,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(id, true);
@@ -1335,7 +1335,7 @@ namespace VelleLor
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(conn, CacheTypeCode.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDeklarationIsValid", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1358,7 +1358,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     this.RunMethodS("PreisDeklarationSetObject", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1381,7 +1381,7 @@ namespace VelleLor
                 CacheMethodSignature msig = this.Connection.GetMtdSignature();
                 try 
                 {        
-                    msig.SetReturnType(this.Connection, CacheTypeCode.Status);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     this.RunMethodS("PreisDeklarationSetObjectId", msig );
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1587,11 +1587,11 @@ namespace VelleLor
         {
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(RTFStream));
             // PropertyInfoColn
-            PropertyInfoColn.Add (new PropertyInfo ("ArtEtiketteDeklaration", 0, CacheTypeCode.Object, 62620)); 
-            PropertyInfoColn.Add (new PropertyInfo ("DataStream", 0, CacheTypeCode.Stream, 35621)); 
-            PropertyInfoColn.Add (new PropertyInfo ("Deklarationstext", 0, CacheTypeCode.Object, 30937)); 
-            PropertyInfoColn.Add (new PropertyInfo ("Lang", (int)PropAttributes.Required, CacheTypeCode.String, 1518)); 
-            PropertyInfoColn.Add (new PropertyInfo ("PreisDeklaration", 0, CacheTypeCode.Object, 62846));
+            PropertyInfoColn.Add (new PropertyInfo ("ArtEtiketteDeklaration", 0, ClientObjTypeId.tUnknown, 62620)); 
+            PropertyInfoColn.Add (new PropertyInfo ("DataStream", 0, ClientObjTypeId.tBinStream, 35621)); 
+            PropertyInfoColn.Add (new PropertyInfo ("Deklarationstext", 0, ClientObjTypeId.tUnknown, 30937)); 
+            PropertyInfoColn.Add (new PropertyInfo ("Lang", (int)ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518)); 
+            PropertyInfoColn.Add (new PropertyInfo ("PreisDeklaration", 0, ClientObjTypeId.tUnknown, 62846));
             // MethodCheckSumDict
             CheckSumMethodDict.Add ("%ComposeOid", 25785);
             CheckSumMethodDict.Add ("%DeleteExtent", 56782);

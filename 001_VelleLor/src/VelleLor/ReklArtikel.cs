@@ -4,7 +4,6 @@ namespace VelleLor {
 	using System;
 	using System.Collections.Generic;
 	using System.Reflection;
-	using InterSystems.Data.Common;
 
 	/// <summary>
 	/// Client proxy for the server class named in ServerClassName. Every property read or write and

@@ -4,9 +4,7 @@ using System.Reflection;
 using VelleLor;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Proxy;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace VelleLor{
    /// <summary>
    /// Proxy for the server class named by ServerClassName. Every member forwards to that class over

@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Threading;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheServer;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
@@ -27,7 +26,7 @@ public class ReklText : Reklamationsdetail {
 		CacheConnection.AddClientTypeDescr (ServerClassName, typeof(ReklText));
 		// Only Text is listed here; the inherited properties are added in
 		// GetAllPropertiesInfoColn.
-		PropertyInfoColn.Add (new PropertyInfo ("Text", CacheTypeCode.String, 0, 1518));
+		PropertyInfoColn.Add (new PropertyInfo ("Text", ClientTypeId.tString, 0, 1518));
 		CheckSumMethodDict.Add ("%ComposeOid", 42104);
 		CheckSumMethodDict.Add ("%DeleteExtent", 7439);
 		CheckSumMethodDict.Add ("%IsA", 24784);
@@ -65,7 +64,7 @@ public class ReklText : Reklamationsdetail {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature mSig=Connection.GetMtdSignature ();
 				try {
-					mSig.SetReturnType (Connection, CacheTypeCode.String);
+					mSig.SetReturnType (Connection, ClientTypeId.tString);
 					GetPropertyS ("Text", mSig);
 					// The cast matches the String return type set just above; the two must change
 					// together.
@@ -111,7 +110,7 @@ public class ReklText : Reklamationsdetail {
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
 				// The server method returns nothing, so no return value is read after the call.
-				mSig.SetReturnType (conn, CacheTypeCode.Void);
+				mSig.SetReturnType (conn, ClientTypeId.tVoid);
 				mSig.Add(id,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%ComposeOid", mSig);
 			}
@@ -130,7 +129,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Status);
+				mSig.SetReturnType (conn, ClientTypeId.tStatus);
 				mSig.Add(concurrency,false);
 				// deletecount and instancecount are passed by reference. Their position in the
 				// argument list fixes the indexes read back below: 0 is concurrency, 1 is
@@ -162,7 +161,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Status);
+				mSig.SetReturnType (conn, ClientTypeId.tStatus);
 				mSig.Add(concurrency,false);
 				mSig.Add(deletecount,true);
 				mSig.Add(instancecount,true);
@@ -189,7 +188,7 @@ public class ReklText : Reklamationsdetail {
 			try {
 				// The result comes back as a nullable integer, not a bool; callers must handle
 				// null as well as 0 and non-zero.
-				mSig.SetReturnType (conn, CacheTypeCode.Int);
+				mSig.SetReturnType (conn, ClientTypeId.tInt);
 				mSig.Add(isclass,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", mSig);
 				return ((CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -213,7 +212,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Status);
+				mSig.SetReturnType (conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", mSig);
 				return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
 			}
@@ -232,7 +231,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Status);
+				mSig.SetReturnType (conn, ClientTypeId.tStatus);
 				mSig.Add(pStartId,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", mSig);
 				return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -252,7 +251,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Status);
+				mSig.SetReturnType (conn, ClientTypeId.tStatus);
 				mSig.Add(pStartId,false);
 				mSig.Add(pEndId,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", mSig);
@@ -273,7 +272,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Status);
+				mSig.SetReturnType (conn, ClientTypeId.tStatus);
 				mSig.Add(pStartId,false);
 				mSig.Add(pEndId,false);
 				// lockExtent is nullable, so passing null sends the argument with an empty value
@@ -301,7 +300,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Boolean);
+				mSig.SetReturnType (conn, ClientTypeId.tBool);
 				mSig.Add(ReklamationOid,false);
 				mSig.Add(ReklamationsgrundOid,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "DeleteByReklamationGrund", mSig);
@@ -322,7 +321,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.String);
+				mSig.SetReturnType (conn, ClientTypeId.tString);
 				// The argument is sent by value; only the return value carries a result.
 				mSig.Add(ReklamationOid,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetFirstGrundByReklamation", mSig);
@@ -343,7 +342,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.String);
+				mSig.SetReturnType (conn, ClientTypeId.tString);
 				mSig.Add(ReklamationOid,false);
 				mSig.Add(ReklamationsgrundOid,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetFirstIdByReklamationGrund", mSig);
@@ -368,7 +367,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Status);
+				mSig.SetReturnType (conn, ClientTypeId.tStatus);
 				mSig.Add(K1,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", mSig);
 				return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -388,7 +387,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Status);
+				mSig.SetReturnType (conn, ClientTypeId.tStatus);
 				mSig.Add(K1,false);
 				mSig.Add(concurrency,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", mSig);
@@ -409,7 +408,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Boolean);
+				mSig.SetReturnType (conn, ClientTypeId.tBool);
 				mSig.Add(K1,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", mSig);
 				return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -429,7 +428,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Boolean);
+				mSig.SetReturnType (conn, ClientTypeId.tBool);
 				mSig.Add(K1,false);
 				// id is passed by reference at index 1, right after K1; the value the server fills
 				// in replaces the caller's.
@@ -526,7 +525,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.String);
+				mSig.SetReturnType (conn, ClientTypeId.tString);
 				mSig.Add(_argument1,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "TextDisplayToLogical", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -550,7 +549,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.Status);
+				mSig.SetReturnType (conn, ClientTypeId.tStatus);
 				mSig.Add(_argument1,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "TextIsValid", mSig);
 				return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -570,7 +569,7 @@ public class ReklText : Reklamationsdetail {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 			CacheMethodSignature mSig=conn.GetMtdSignature ();
 			try {
-				mSig.SetReturnType (conn, CacheTypeCode.String);
+				mSig.SetReturnType (conn, ClientTypeId.tString);
 				mSig.Add(_argument1,false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "TextLogicalToDisplay", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;

@@ -6,7 +6,6 @@ using FenreRa.SD;
 using DBDebiKredi;
 using DBDebiKredi.SD;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.Utils;
 using System.Threading;
 #pragma warning disable 1591
 namespace VelleLor
@@ -51,39 +50,39 @@ namespace VelleLor
       // CURRENCY maps to decimal?, INT to long?, BOOLEAN to bool?, STRING to string, DATE to
       // CacheDate and CACHEOID to an object. Auftragskopf, AuftragskopfSR and the three RgKopf*
       // entries surface as CacheRelationshipObject.
-      PropertyInfoColn.Add(new PropertyInfo("Auftragskopf", (int) CacheDataType.CACHEOID, 5, 44762));
-      PropertyInfoColn.Add(new PropertyInfo("AuftragskopfSR", (int) CacheDataType.CACHEOID, 5, 44762));
-      PropertyInfoColn.Add(new PropertyInfo("BearbeitungsstatusRG", (int) CacheDataType.INT, 0, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("BetragExklMwst", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("BetragFWExklMwst", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("BetragFWInklMwst", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("BetragForAbzug", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("BetragForAbzugFW", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("BetragInklMwst", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("CodeMwst", (int) CacheDataType.INT, 0, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("IsSammelrechnung", (int) CacheDataType.BOOLEAN, 0, 56241));
-      PropertyInfoColn.Add(new PropertyInfo("Mandant", (int) CacheDataType.STRING, 0, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("RechnungsNr", (int) CacheDataType.INT, 0, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("Rechnungsbetrag", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("RechnungsbetragFW", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("Rechnungsdatum", (int) CacheDataType.DATE, 0, 49942));
-      PropertyInfoColn.Add(new PropertyInfo("RgKopfAbzug", (int) CacheDataType.CACHEOID, 5, 13425));
-      PropertyInfoColn.Add(new PropertyInfo("RgKopfKalkGruppe", (int) CacheDataType.CACHEOID, 5, 28000));
-      PropertyInfoColn.Add(new PropertyInfo("RgKopfMwst", (int) CacheDataType.CACHEOID, 5, 43005));
-      PropertyInfoColn.Add(new PropertyInfo("RundungsTyp", (int) CacheDataType.INT, 0, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("TotalGebinde", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("TotalGebindeFW", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("TotalOhneGebExkl", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("TotalOhneGebFWExkl", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("TotalOhneGebFWInkl", (int) CacheDataType.CURRENCY, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("TotalOhneGebInkl", (int) CacheDataType.CURRENCY, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("Auftragskopf", (int) ClientTypeId.tBinary, 5, 44762));
+      PropertyInfoColn.Add(new PropertyInfo("AuftragskopfSR", (int) ClientTypeId.tBinary, 5, 44762));
+      PropertyInfoColn.Add(new PropertyInfo("BearbeitungsstatusRG", (int) ClientTypeId.tInt, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("BetragExklMwst", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("BetragFWExklMwst", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("BetragFWInklMwst", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("BetragForAbzug", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("BetragForAbzugFW", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("BetragInklMwst", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("CodeMwst", (int) ClientTypeId.tInt, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("IsSammelrechnung", (int) ClientTypeId.tBool, 0, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("Mandant", (int) ClientTypeId.tString, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("RechnungsNr", (int) ClientTypeId.tInt, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("Rechnungsbetrag", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("RechnungsbetragFW", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("Rechnungsdatum", (int) ClientTypeId.tDate, 0, 49942));
+      PropertyInfoColn.Add(new PropertyInfo("RgKopfAbzug", (int) ClientTypeId.tBinary, 5, 13425));
+      PropertyInfoColn.Add(new PropertyInfo("RgKopfKalkGruppe", (int) ClientTypeId.tBinary, 5, 28000));
+      PropertyInfoColn.Add(new PropertyInfo("RgKopfMwst", (int) ClientTypeId.tBinary, 5, 43005));
+      PropertyInfoColn.Add(new PropertyInfo("RundungsTyp", (int) ClientTypeId.tInt, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("TotalGebinde", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("TotalGebindeFW", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("TotalOhneGebExkl", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("TotalOhneGebFWExkl", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("TotalOhneGebFWInkl", (int) ClientTypeId.tCurrency, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("TotalOhneGebInkl", (int) ClientTypeId.tCurrency, 0, 50725));
       // Waehrung, ZahlAdresse and Zahlungskondition are object references, typed as Fremdwaehrung,
       // Debitor and DZahlungskond in their accessors. Only these three get SetObject and
       // SetObjectId methods; the relationship properties have GetObject, GetObjectId and IsValid
       // only.
-      PropertyInfoColn.Add(new PropertyInfo("Waehrung", (int) CacheDataType.CACHEOID, 0, 19858));
-      PropertyInfoColn.Add(new PropertyInfo("ZahlAdresse", (int) CacheDataType.CACHEOID, 0, 23359));
-      PropertyInfoColn.Add(new PropertyInfo("Zahlungskondition", (int) CacheDataType.CACHEOID, 0, 41502));
+      PropertyInfoColn.Add(new PropertyInfo("Waehrung", (int) ClientTypeId.tBinary, 0, 19858));
+      PropertyInfoColn.Add(new PropertyInfo("ZahlAdresse", (int) ClientTypeId.tBinary, 0, 23359));
+      PropertyInfoColn.Add(new PropertyInfo("Zahlungskondition", (int) ClientTypeId.tBinary, 0, 41502));
       // Keys must be unique. Dictionary.Add throws ArgumentException on a repeated key, and inside
       // the static constructor that surfaces as TypeInitializationException on first use of
       // RgKopf, making the whole class unusable. Keys are the server method names exactly as the
@@ -343,7 +342,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.INT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tInt);
 	                  GetPropertyS(@"BearbeitungsstatusRG",methodSig);
 	                  return ((CacheIntReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -385,7 +384,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"BetragExklMwst",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -426,7 +425,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"BetragFWExklMwst",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -466,7 +465,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"BetragFWInklMwst",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -507,7 +506,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"BetragForAbzug",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -548,7 +547,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"BetragForAbzugFW",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -589,7 +588,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"BetragInklMwst",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -630,7 +629,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.INT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tInt);
 	                  GetPropertyS(@"CodeMwst",methodSig);
 	                  return ((CacheIntReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -671,7 +670,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.BOOLEAN);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBool);
 	                  GetPropertyS(@"IsSammelrechnung",methodSig);
 	                  return ((CacheBooleanReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -712,7 +711,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  GetPropertyS(@"Mandant",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -753,7 +752,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.INT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tInt);
 	                  GetPropertyS(@"RechnungsNr",methodSig);
 	                  return ((CacheIntReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -793,7 +792,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"Rechnungsbetrag",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -833,7 +832,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"RechnungsbetragFW",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -873,7 +872,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.DATE);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDate);
 	                  GetPropertyS(@"Rechnungsdatum",methodSig);
 	                  return ((CacheDateReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -893,7 +892,7 @@ namespace VelleLor
                 try {
                   // The DATE tag is given explicitly so the CacheDate is sent as a server date.
                   // The other scalar setters rely on the value's own type.
-                  methodSig.Add(value, (int) CacheDataType.DATE);
+                  methodSig.Add(value, (int) ClientTypeId.tDate);
                   SetPropertyS(@"Rechnungsdatum",methodSig);
                 }
                 finally {
@@ -1038,7 +1037,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.INT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tInt);
 	                  GetPropertyS(@"RundungsTyp",methodSig);
 	                  return ((CacheIntReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1078,7 +1077,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"TotalGebinde",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1118,7 +1117,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"TotalGebindeFW",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1158,7 +1157,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"TotalOhneGebExkl",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1198,7 +1197,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"TotalOhneGebFWExkl",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1238,7 +1237,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"TotalOhneGebFWInkl",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1278,7 +1277,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
 	                  GetPropertyS(@"TotalOhneGebInkl",methodSig);
 	                  return ((CacheDecimalReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1447,7 +1446,7 @@ namespace VelleLor
                 try {
 	                  // Declared VOID, so nothing from the server call is read back into this
 	                  // wrapper.
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.VOID);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 	                  methodSig.Add(id);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"%ComposeOid",methodSig);
                 }
@@ -1469,7 +1468,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(concurrency);
 	                  // The true flag passes deletecount by reference. The caller's current value
 	                  // is sent, and after the call the server's value is copied back from the
@@ -1503,7 +1502,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(concurrency);
 	                  methodSig.Add(deletecount,true);
 	                  methodSig.Add(instancecount,true);
@@ -1534,7 +1533,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.INT);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tInt);
 	                  methodSig.Add(isclass);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"%IsA",methodSig);
 	                  return ((CacheIntReturnValue) methodSig.ReturnValue).Value;
@@ -1557,7 +1556,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1579,7 +1578,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(pStartId);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -1601,7 +1600,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(pStartId);
 	                  methodSig.Add(pEndId);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices",methodSig);
@@ -1624,7 +1623,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(pStartId);
 	                  methodSig.Add(pEndId);
 	                  methodSig.Add(lockExtent);
@@ -1652,7 +1651,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  RunMethodS("AuftragskopfGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1674,7 +1673,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  methodSig.Add(force);
 	                  RunMethodS("AuftragskopfGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
@@ -1698,7 +1697,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  RunMethodS("AuftragskopfGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1720,7 +1719,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  methodSig.Add(force);
 	                  RunMethodS("AuftragskopfGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -1743,7 +1742,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(value);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"AuftragskopfIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -1766,7 +1765,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  RunMethodS("AuftragskopfSRGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1788,7 +1787,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  methodSig.Add(force);
 	                  RunMethodS("AuftragskopfSRGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
@@ -1811,7 +1810,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  RunMethodS("AuftragskopfSRGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -1833,7 +1832,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  methodSig.Add(force);
 	                  RunMethodS("AuftragskopfSRGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -1855,7 +1854,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(value);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"AuftragskopfSRIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -1878,7 +1877,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.INT);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tInt);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BearbeitungsstatusRGDisplayToLogical",methodSig);
 	                  return ((CacheIntReturnValue) methodSig.ReturnValue).Value;
@@ -1900,7 +1899,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BearbeitungsstatusRGIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -1922,7 +1921,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BearbeitungsstatusRGLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -1947,7 +1946,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragExklMwstDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -1969,7 +1968,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragExklMwstIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -1992,7 +1991,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragExklMwstLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2014,7 +2013,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragFWExklMwstDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -2036,7 +2035,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragFWExklMwstIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -2058,7 +2057,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragFWExklMwstLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2080,7 +2079,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragFWInklMwstDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -2102,7 +2101,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragFWInklMwstIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -2124,7 +2123,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragFWInklMwstLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2146,7 +2145,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragForAbzugDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -2168,7 +2167,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragForAbzugFWDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -2190,7 +2189,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragForAbzugFWIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -2212,7 +2211,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragForAbzugFWLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2234,7 +2233,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragForAbzugIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -2256,7 +2255,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragForAbzugLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2278,7 +2277,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragInklMwstDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -2300,7 +2299,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragInklMwstIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -2322,7 +2321,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"BetragInklMwstLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2345,7 +2344,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDecimal);
 	                  // rundungstyp is long?, like the RundungsTyp property, so a value read from
 	                  // it can be passed on unchanged.
 	                  methodSig.Add(rundungstyp);
@@ -2372,7 +2371,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDecimal);
 	                  methodSig.Add(betrag);
 	                  methodSig.Add(mwstSatz);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"CalcMwstBetragFromExklFW",methodSig);
@@ -2395,7 +2394,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDecimal);
 	                  methodSig.Add(rundungstyp);
 	                  methodSig.Add(betrag);
 	                  methodSig.Add(mwstSatz);
@@ -2419,7 +2418,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.CURRENCY);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDecimal);
 	                  methodSig.Add(betrag);
 	                  methodSig.Add(mwstSatz);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"CalcMwstBetragFromInklFW",methodSig);
@@ -2443,7 +2442,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.VOID);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 	                  methodSig.Add(RgKopfOid);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"CheckRgKopf",methodSig);
                 }
@@ -2464,7 +2463,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.INT);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tInt);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"CodeMwstDisplayToLogical",methodSig);
 	                  return ((CacheIntReturnValue) methodSig.ReturnValue).Value;
@@ -2486,7 +2485,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"CodeMwstIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -2508,7 +2507,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"CodeMwstLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2533,7 +2532,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.VOID);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 	                  methodSig.Add(RgKopfOid);
 	                  methodSig.Add(rundungstyp);
 	                  methodSig.Add(CodeMwst);
@@ -2567,7 +2566,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.VOID);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 	                  methodSig.Add(RgKopfOid);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"DeleteRgKopf",methodSig);
                 }
@@ -2588,7 +2587,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(AuftragOid);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"GetIdByAuftragOid",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2612,7 +2611,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(RgNr);
 	                  methodSig.Add(MandantOid);
 	                  methodSig.Add(IsSammelrechnung);
@@ -2636,7 +2635,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(K1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYDelete",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -2658,7 +2657,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(K1);
 	                  methodSig.Add(concurrency);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYDelete",methodSig);
@@ -2681,7 +2680,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tBool);
 	                  methodSig.Add(K1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYExists",methodSig);
 	                  return ((CacheBooleanReturnValue) methodSig.ReturnValue).Value;
@@ -2703,7 +2702,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tBool);
 	                  methodSig.Add(K1);
 	                  methodSig.Add(id,true);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYExists",methodSig);
@@ -2805,7 +2804,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tBool);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"IsSammelrechnungDisplayToLogical",methodSig);
 	                  return ((CacheBooleanReturnValue) methodSig.ReturnValue).Value;
@@ -2827,7 +2826,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"IsSammelrechnungIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -2848,7 +2847,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"IsSammelrechnungIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -2870,7 +2869,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"IsSammelrechnungLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2892,7 +2891,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"MandantDisplayToLogical",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -2914,7 +2913,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tBool);
 	                  methodSig.Add(K1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"MandantIdxExists",methodSig);
 	                  return ((CacheBooleanReturnValue) methodSig.ReturnValue).Value;
@@ -2936,7 +2935,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tBool);
 	                  methodSig.Add(K1);
 	                  methodSig.Add(id,true);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"MandantIdxExists",methodSig);
@@ -2962,7 +2961,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"MandantIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -2984,7 +2983,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"MandantLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3007,7 +3006,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.VOID);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 	                  methodSig.Add(RgKopfOid);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RecalcRechnung",methodSig);
                 }
@@ -3028,7 +3027,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.INT);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tInt);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsNrDisplayToLogical",methodSig);
 	                  return ((CacheIntReturnValue) methodSig.ReturnValue).Value;
@@ -3050,7 +3049,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsNrIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3072,7 +3071,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsNrLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3094,7 +3093,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsbetragDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -3116,7 +3115,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsbetragFWDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -3138,7 +3137,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsbetragFWIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3160,7 +3159,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsbetragFWLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3182,7 +3181,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsbetragIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3204,7 +3203,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsbetragLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3226,7 +3225,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DATE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDate);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsdatumDisplayToLogical",methodSig);
 	                  return ((CacheDateReturnValue) methodSig.ReturnValue).Value;
@@ -3248,7 +3247,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsdatumIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3267,10 +3266,10 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  // As in the Rechnungsdatum setter, the DATE tag is given explicitly so the
 	                  // CacheDate is sent as a date.
-	                  methodSig.Add(_argument1,(int) CacheDataType.DATE);
+	                  methodSig.Add(_argument1,(int) ClientTypeId.tDate);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RechnungsdatumLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -3292,7 +3291,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  RunMethodS("RgKopfAbzugGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -3314,7 +3313,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  methodSig.Add(force);
 	                  RunMethodS("RgKopfAbzugGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
@@ -3337,7 +3336,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  RunMethodS("RgKopfAbzugGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -3359,7 +3358,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  methodSig.Add(force);
 	                  RunMethodS("RgKopfAbzugGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3381,7 +3380,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(value);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RgKopfAbzugIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3404,7 +3403,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  RunMethodS("RgKopfKalkGruppeGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -3426,7 +3425,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  methodSig.Add(force);
 	                  RunMethodS("RgKopfKalkGruppeGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
@@ -3449,7 +3448,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  RunMethodS("RgKopfKalkGruppeGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -3471,7 +3470,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  methodSig.Add(force);
 	                  RunMethodS("RgKopfKalkGruppeGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3493,7 +3492,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(value);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RgKopfKalkGruppeIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3516,7 +3515,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  RunMethodS("RgKopfMwstGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -3538,7 +3537,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  methodSig.Add(force);
 	                  RunMethodS("RgKopfMwstGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
@@ -3561,7 +3560,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  RunMethodS("RgKopfMwstGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -3583,7 +3582,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  methodSig.Add(force);
 	                  RunMethodS("RgKopfMwstGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3605,7 +3604,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(value);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RgKopfMwstIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3627,7 +3626,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.INT);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tInt);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RundungsTypDisplayToLogical",methodSig);
 	                  return ((CacheIntReturnValue) methodSig.ReturnValue).Value;
@@ -3649,7 +3648,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RundungsTypIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3671,7 +3670,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"RundungsTypLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3693,7 +3692,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalGebindeDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -3715,7 +3714,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalGebindeFWDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -3737,7 +3736,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalGebindeFWIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3759,7 +3758,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalGebindeFWLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3781,7 +3780,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalGebindeIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3803,7 +3802,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalGebindeLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3825,7 +3824,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebExklDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -3847,7 +3846,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebExklIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3869,7 +3868,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebExklLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3891,7 +3890,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebFWExklDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -3913,7 +3912,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebFWExklIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -3935,7 +3934,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebFWExklLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -3957,7 +3956,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebFWInklDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -3979,7 +3978,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebFWInklIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4001,7 +4000,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebFWInklLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -4023,7 +4022,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.DOUBLE);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tDouble);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebInklDisplayToLogical",methodSig);
 	                  return ((CacheDoubleReturnValue) methodSig.ReturnValue).Value;
@@ -4045,7 +4044,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebInklIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4067,7 +4066,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tString);
 	                  methodSig.Add(_argument1);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"TotalOhneGebInklLogicalToDisplay",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -4090,7 +4089,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  RunMethodS("WaehrungGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -4112,7 +4111,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  methodSig.Add(force);
 	                  RunMethodS("WaehrungGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
@@ -4135,7 +4134,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  RunMethodS("WaehrungGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -4157,7 +4156,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  methodSig.Add(force);
 	                  RunMethodS("WaehrungGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -4179,7 +4178,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(value);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"WaehrungIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4203,7 +4202,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(newvalue);
 	                  RunMethodS("WaehrungSetObject",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4227,7 +4226,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(newid);
 	                  RunMethodS("WaehrungSetObjectId",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4250,7 +4249,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  RunMethodS("ZahlAdresseGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -4272,7 +4271,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  methodSig.Add(force);
 	                  RunMethodS("ZahlAdresseGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
@@ -4295,7 +4294,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  RunMethodS("ZahlAdresseGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -4317,7 +4316,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  methodSig.Add(force);
 	                  RunMethodS("ZahlAdresseGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -4339,7 +4338,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(value);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"ZahlAdresseIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4362,7 +4361,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(newvalue);
 	                  RunMethodS("ZahlAdresseSetObject",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4385,7 +4384,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(newid);
 	                  RunMethodS("ZahlAdresseSetObjectId",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4408,7 +4407,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  RunMethodS("ZahlungskonditionGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -4430,7 +4429,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.PORTABLEOBJECT);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 	                  methodSig.Add(force);
 	                  RunMethodS("ZahlungskonditionGetObject",methodSig);
 	                  return ((CacheBinaryReturnValue) methodSig.ReturnValue).Value;
@@ -4453,7 +4452,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  RunMethodS("ZahlungskonditionGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
                 }
@@ -4475,7 +4474,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STRING);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 	                  methodSig.Add(force);
 	                  RunMethodS("ZahlungskonditionGetObjectId",methodSig);
 	                  return ((CacheStringReturnValue) methodSig.ReturnValue).Value;
@@ -4497,7 +4496,7 @@ namespace VelleLor
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = conn.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(conn, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(value);
 	                  CacheObject.RunClassMethodS(conn, ServerClassName,"ZahlungskonditionIsValid",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4520,7 +4519,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(newvalue);
 	                  RunMethodS("ZahlungskonditionSetObject",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;
@@ -4543,7 +4542,7 @@ namespace VelleLor
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature methodSig = Connection.GetMtdSignature ();
                 try {
-	                  methodSig.SetReturnType(Connection, (int) CacheDataType.STATUS);
+	                  methodSig.SetReturnType(Connection, (int) ClientTypeId.tStatus);
 	                  methodSig.Add(newid);
 	                  RunMethodS("ZahlungskonditionSetObjectId",methodSig);
 	                  return ((CacheStatusReturnValue) methodSig.ReturnValue).Value;

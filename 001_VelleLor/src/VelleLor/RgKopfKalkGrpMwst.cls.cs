@@ -189,7 +189,7 @@ public virtual decimal? BetragExklMwstNachAbzug
                 // The return type must be set before the call. It decides that ReturnValue comes
                 // back as a CacheDecimalReturnValue, and the cast on the return line fails if the
                 // two are changed apart.
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragExklMwstNachAbzug", sig);
                 // The property is decimal?, so a null result is passed straight through. Callers
                 // must handle an amount that has no value.
@@ -260,7 +260,7 @@ public virtual decimal? BetragExklMwstNachAbzugFw
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragExklMwstNachAbzugFw", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -318,7 +318,7 @@ public virtual decimal? BetragExklMwstVorAbzug
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragExklMwstVorAbzug", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -375,7 +375,7 @@ public virtual decimal? BetragExklMwstVorAbzugFw
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragExklMwstVorAbzugFw", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -432,7 +432,7 @@ public virtual decimal? BetragInklMwstNachAbzug
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragInklMwstNachAbzug", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -489,7 +489,7 @@ public virtual decimal? BetragInklMwstNachAbzugFw
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragInklMwstNachAbzugFw", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -546,7 +546,7 @@ public virtual decimal? BetragInklMwstVorAbzug
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragInklMwstVorAbzug", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -604,7 +604,7 @@ public virtual decimal? BetragInklMwstVorAbzugFw
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragInklMwstVorAbzugFw", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -661,7 +661,7 @@ public virtual decimal? BetragMwst
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragMwst", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -719,7 +719,7 @@ public virtual decimal? BetragMwstFw
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragMwstFw", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -776,7 +776,7 @@ public virtual decimal? BetragRabatt
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragRabatt", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -833,7 +833,7 @@ public virtual decimal? BetragRabattFw
             CacheMethodSignature sig = Connection.GetMtdSignature();
             try
             {
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("BetragRabattFw", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -1010,7 +1010,7 @@ public virtual decimal? MwstSatz
             try
             {
                 // MwstSatz travels as DECIMAL, the same as the amounts.
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("MwstSatz", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -1067,7 +1067,7 @@ public virtual decimal? RabattProzent
             try
             {
                 // RabattProzent travels as DECIMAL, the same as the amounts.
-                sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                sig.SetReturnType(Connection, ClientTypeId.tDecimal);
                 base.GetPropertyS("RabattProzent", sig);
                 return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -1180,7 +1180,7 @@ public static void SysComposeOid(CacheConnection conn, string id)
         try
         {
             // NULL as the return type means nothing is read back, which matches the void result.
-            sig.SetReturnType(conn, CacheDataType.NULL);
+            sig.SetReturnType(conn, ClientTypeId.tVoid);
             sig.Add(id, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "%ComposeOid", sig);
         }
@@ -1211,7 +1211,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(concurrency, false);
             // The true flag passes deletecount by reference. Whatever the caller holds is sent,
             // and after the call the server's value replaces it through Arguments[1]. Arguments
@@ -1255,7 +1255,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(concurrency, false);
             sig.Add(deletecount, true);
             sig.Add(instancecount, true);
@@ -1291,7 +1291,7 @@ public static long? SysIsA(CacheConnection conn, string isclass)
         try
         {
             // The INT return type arrives as long?, not int.
-            sig.SetReturnType(conn, CacheDataType.INT);
+            sig.SetReturnType(conn, ClientTypeId.tInt);
             sig.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "%IsA", sig);
             return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1321,7 +1321,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
         try
         {
             // This overload sends no arguments; only the return type is set.
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "%SaveIndices", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -1350,7 +1350,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId)
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(pStartId, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "%SaveIndices", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1381,7 +1381,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             // pStartId goes before pEndId. The server receives arguments in the order of these Add
             // calls.
             sig.Add(pStartId, false);
@@ -1416,7 +1416,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(pStartId, false);
             sig.Add(pEndId, false);
             // lockExtent is a nullable bool, so null can be sent.

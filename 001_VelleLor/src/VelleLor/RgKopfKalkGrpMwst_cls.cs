@@ -27,7 +27,7 @@ public static double? BetragExklMwstNachAbzugDisplayToLogical(CacheConnection co
             // DisplayToLogical returns double?, while the matching property is decimal?. A value
             // passing through here is binary floating point: decimal 0.1 becomes
             // 0.1000000000000000055511151231257827 as a double.
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             // The display text is sent as is; any parsing happens on the server.
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstNachAbzugDisplayToLogical", sig);
@@ -60,7 +60,7 @@ public static double? BetragExklMwstNachAbzugFwDisplayToLogical(CacheConnection 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstNachAbzugFwDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -91,7 +91,7 @@ public static CacheStatus BetragExklMwstNachAbzugFwIsValid(CacheConnection conn,
         {
             // The check is reported as a CacheStatus, not as a bool. Callers read the status to
             // learn whether the text passes.
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstNachAbzugFwIsValid", sig);
             // Nothing is written here; the value is only checked.
@@ -123,7 +123,7 @@ public static string BetragExklMwstNachAbzugFwLogicalToDisplay(CacheConnection c
         {
             // LogicalToDisplay returns STRING. Its input is double?, so a decimal? property value
             // needs an explicit conversion before it is passed in.
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             // The input is double?, so null can be sent.
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstNachAbzugFwLogicalToDisplay", sig);
@@ -155,7 +155,7 @@ public static CacheStatus BetragExklMwstNachAbzugIsValid(CacheConnection conn, s
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstNachAbzugIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -185,7 +185,7 @@ public static string BetragExklMwstNachAbzugLogicalToDisplay(CacheConnection con
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstNachAbzugLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -215,7 +215,7 @@ public static double? BetragExklMwstVorAbzugDisplayToLogical(CacheConnection con
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstVorAbzugDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -245,7 +245,7 @@ public static double? BetragExklMwstVorAbzugFwDisplayToLogical(CacheConnection c
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstVorAbzugFwDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -275,7 +275,7 @@ public static CacheStatus BetragExklMwstVorAbzugFwIsValid(CacheConnection conn, 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstVorAbzugFwIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -305,7 +305,7 @@ public static string BetragExklMwstVorAbzugFwLogicalToDisplay(CacheConnection co
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstVorAbzugFwLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -335,7 +335,7 @@ public static CacheStatus BetragExklMwstVorAbzugIsValid(CacheConnection conn, st
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstVorAbzugIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -365,7 +365,7 @@ public static string BetragExklMwstVorAbzugLogicalToDisplay(CacheConnection conn
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragExklMwstVorAbzugLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -396,7 +396,7 @@ public static double? BetragInklMwstNachAbzugDisplayToLogical(CacheConnection co
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstNachAbzugDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -426,7 +426,7 @@ public static double? BetragInklMwstNachAbzugFwDisplayToLogical(CacheConnection 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstNachAbzugFwDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -456,7 +456,7 @@ public static CacheStatus BetragInklMwstNachAbzugFwIsValid(CacheConnection conn,
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstNachAbzugFwIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -486,7 +486,7 @@ public static string BetragInklMwstNachAbzugFwLogicalToDisplay(CacheConnection c
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstNachAbzugFwLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -516,7 +516,7 @@ public static CacheStatus BetragInklMwstNachAbzugIsValid(CacheConnection conn, s
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstNachAbzugIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -546,7 +546,7 @@ public static string BetragInklMwstNachAbzugLogicalToDisplay(CacheConnection con
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstNachAbzugLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -576,7 +576,7 @@ public static double? BetragInklMwstVorAbzugDisplayToLogical(CacheConnection con
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstVorAbzugDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -606,7 +606,7 @@ public static double? BetragInklMwstVorAbzugFwDisplayToLogical(CacheConnection c
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstVorAbzugFwDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -636,7 +636,7 @@ public static CacheStatus BetragInklMwstVorAbzugFwIsValid(CacheConnection conn, 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstVorAbzugFwIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -666,7 +666,7 @@ public static string BetragInklMwstVorAbzugFwLogicalToDisplay(CacheConnection co
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstVorAbzugFwLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -696,7 +696,7 @@ public static CacheStatus BetragInklMwstVorAbzugIsValid(CacheConnection conn, st
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstVorAbzugIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -726,7 +726,7 @@ public static string BetragInklMwstVorAbzugLogicalToDisplay(CacheConnection conn
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragInklMwstVorAbzugLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -756,7 +756,7 @@ public static double? BetragMwstDisplayToLogical(CacheConnection conn, string _a
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragMwstDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -786,7 +786,7 @@ public static double? BetragMwstFwDisplayToLogical(CacheConnection conn, string 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragMwstFwDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -816,7 +816,7 @@ public static CacheStatus BetragMwstFwIsValid(CacheConnection conn, string _argu
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragMwstFwIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -846,7 +846,7 @@ public static string BetragMwstFwLogicalToDisplay(CacheConnection conn, double? 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragMwstFwLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -876,7 +876,7 @@ public static CacheStatus BetragMwstIsValid(CacheConnection conn, string _argume
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragMwstIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -906,7 +906,7 @@ public static string BetragMwstLogicalToDisplay(CacheConnection conn, double? _a
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragMwstLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -936,7 +936,7 @@ public static double? BetragRabattDisplayToLogical(CacheConnection conn, string 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragRabattDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -966,7 +966,7 @@ public static double? BetragRabattFwDisplayToLogical(CacheConnection conn, strin
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragRabattFwDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -996,7 +996,7 @@ public static CacheStatus BetragRabattFwIsValid(CacheConnection conn, string _ar
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragRabattFwIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1026,7 +1026,7 @@ public static string BetragRabattFwLogicalToDisplay(CacheConnection conn, double
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragRabattFwLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1056,7 +1056,7 @@ public static CacheStatus BetragRabattIsValid(CacheConnection conn, string _argu
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragRabattIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1086,7 +1086,7 @@ public static string BetragRabattLogicalToDisplay(CacheConnection conn, double? 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "BetragRabattLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1118,7 +1118,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1)
         try
         {
             // STATUS return type: check the result before treating the record as gone.
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(K1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "IDKEYDelete", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1149,7 +1149,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, long? con
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(K1, false);
             // concurrency follows K1, matching the order the server method takes them.
             sig.Add(concurrency, false);
@@ -1182,7 +1182,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1)
         try
         {
             // BOOLEAN arrives as bool?, so null is a possible result besides true and false.
-            sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
             sig.Add(K1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "IDKEYExists", sig);
             return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1213,7 +1213,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1, ref string id)
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
             sig.Add(K1, false);
             // id is flagged true, so it is sent and then replaced by the server's value. K1 sits
             // at position 0 and id at position 1.
@@ -1351,7 +1351,7 @@ public virtual byte[] KalkGruppeGetObject()
         try
         {
             // BINARY arrives as byte[].
-            sig.SetReturnType(Connection, CacheDataType.BINARY);
+            sig.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("KalkGruppeGetObject", sig);
             return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -1380,7 +1380,7 @@ public virtual byte[] KalkGruppeGetObject(long? force)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.BINARY);
+            sig.SetReturnType(Connection, ClientTypeId.tBinary);
             // force is nullable and sent as is.
             sig.Add(force, false);
             RunMethodS("KalkGruppeGetObject", sig);
@@ -1410,7 +1410,7 @@ public virtual string KalkGruppeGetObjectId()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("KalkGruppeGetObjectId", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -1439,7 +1439,7 @@ public virtual string KalkGruppeGetObjectId(long? force)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             sig.Add(force, false);
             RunMethodS("KalkGruppeGetObjectId", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1470,7 +1470,7 @@ public static CacheStatus KalkGruppeIsValid(CacheConnection conn, string value)
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "KalkGruppeIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1500,7 +1500,7 @@ public virtual CacheStatus KalkGruppeSetObject(byte[] newvalue)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STATUS);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
             // newvalue is input only.
             sig.Add(newvalue, false);
             RunMethodS("KalkGruppeSetObject", sig);
@@ -1531,7 +1531,7 @@ public virtual CacheStatus KalkGruppeSetObjectId(string newid)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STATUS);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
             sig.Add(newid, false);
             RunMethodS("KalkGruppeSetObjectId", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1560,7 +1560,7 @@ public virtual byte[] MwstGetObject()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.BINARY);
+            sig.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("MwstGetObject", sig);
             return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -1589,7 +1589,7 @@ public virtual byte[] MwstGetObject(long? force)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.BINARY);
+            sig.SetReturnType(Connection, ClientTypeId.tBinary);
             sig.Add(force, false);
             RunMethodS("MwstGetObject", sig);
             return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1618,7 +1618,7 @@ public virtual string MwstGetObjectId()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("MwstGetObjectId", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -1647,7 +1647,7 @@ public virtual string MwstGetObjectId(long? force)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             sig.Add(force, false);
             RunMethodS("MwstGetObjectId", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1677,7 +1677,7 @@ public static CacheStatus MwstIsValid(CacheConnection conn, string value)
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "MwstIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1707,7 +1707,7 @@ public static double? MwstSatzDisplayToLogical(CacheConnection conn, string _arg
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "MwstSatzDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -1737,7 +1737,7 @@ public static CacheStatus MwstSatzIsValid(CacheConnection conn, string _argument
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "MwstSatzIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1767,7 +1767,7 @@ public static string MwstSatzLogicalToDisplay(CacheConnection conn, double? _arg
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "MwstSatzLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1797,7 +1797,7 @@ public virtual CacheStatus MwstSetObject(byte[] newvalue)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STATUS);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
             sig.Add(newvalue, false);
             RunMethodS("MwstSetObject", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1827,7 +1827,7 @@ public virtual CacheStatus MwstSetObjectId(string newid)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STATUS);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
             sig.Add(newid, false);
             RunMethodS("MwstSetObjectId", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1857,7 +1857,7 @@ public static double? RabattProzentDisplayToLogical(CacheConnection conn, string
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.DOUBLE);
+            sig.SetReturnType(conn, ClientTypeId.tDouble);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "RabattProzentDisplayToLogical", sig);
             return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -1887,7 +1887,7 @@ public static CacheStatus RabattProzentIsValid(CacheConnection conn, string _arg
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "RabattProzentIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1917,7 +1917,7 @@ public static string RabattProzentLogicalToDisplay(CacheConnection conn, double?
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STRING);
+            sig.SetReturnType(conn, ClientTypeId.tString);
             sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "RabattProzentLogicalToDisplay", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1946,7 +1946,7 @@ public virtual byte[] RgKopfGetObject()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.BINARY);
+            sig.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("RgKopfGetObject", sig);
             return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -1975,7 +1975,7 @@ public virtual byte[] RgKopfGetObject(long? force)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.BINARY);
+            sig.SetReturnType(Connection, ClientTypeId.tBinary);
             sig.Add(force, false);
             RunMethodS("RgKopfGetObject", sig);
             return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2004,7 +2004,7 @@ public virtual string RgKopfGetObjectId()
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("RgKopfGetObjectId", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -2033,7 +2033,7 @@ public virtual string RgKopfGetObjectId(long? force)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             sig.Add(force, false);
             RunMethodS("RgKopfGetObjectId", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2063,7 +2063,7 @@ public static bool? RgKopfIndexExists(CacheConnection conn, VelleLor.RgKopf K1)
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
             // The proxy is sent with the connection and its declared type so that it goes as an
             // object reference.
             sig.Add(K1, conn, typeof(VelleLor.RgKopf), false);
@@ -2096,7 +2096,7 @@ public static bool? RgKopfIndexExists(CacheConnection conn, VelleLor.RgKopf K1, 
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+            sig.SetReturnType(conn, ClientTypeId.tBool);
             sig.Add(K1, conn, typeof(VelleLor.RgKopf), false);
             // id is at position 1, after K1 at position 0.
             sig.Add(id, true);
@@ -2130,7 +2130,7 @@ public static CacheStatus RgKopfIsValid(CacheConnection conn, string value)
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-            sig.SetReturnType(conn, CacheDataType.STATUS);
+            sig.SetReturnType(conn, ClientTypeId.tStatus);
             sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, RgKopfKalkGrpMwst.ServerClassName, "RgKopfIsValid", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2160,7 +2160,7 @@ public virtual CacheStatus RgKopfSetObject(byte[] newvalue)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STATUS);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
             sig.Add(newvalue, false);
             RunMethodS("RgKopfSetObject", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2190,7 +2190,7 @@ public virtual CacheStatus RgKopfSetObjectId(string newid)
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-            sig.SetReturnType(Connection, CacheDataType.STATUS);
+            sig.SetReturnType(Connection, ClientTypeId.tStatus);
             sig.Add(newid, false);
             RunMethodS("RgKopfSetObjectId", sig);
             return ((CacheStatusReturnValue)sig.ReturnValue).Value;

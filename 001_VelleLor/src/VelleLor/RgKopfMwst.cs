@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.ProxyGen;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 namespace VelleLor
@@ -83,7 +82,7 @@ namespace VelleLor
 						// The server type is Numeric(18,5), read as NUMERIC and returned as a
 						// nullable decimal. An empty server value therefore comes back as null
 						// rather than zero.
-						parms.SetReturnType(Connection, CacheDataType.NUMERIC );
+						parms.SetReturnType(Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "BetragExklMwst", parms );
 						return ((CacheDecimalReturnValue)parms.ReturnValue).Value;
 					}
@@ -133,7 +132,7 @@ namespace VelleLor
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 					CacheMethodSignature parms = Connection.GetMtdSignature();
 					try {
-						parms.SetReturnType(Connection, CacheDataType.NUMERIC );
+						parms.SetReturnType(Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "BetragExklMwstFW", parms );
 						return ((CacheDecimalReturnValue)parms.ReturnValue).Value;
 					}
@@ -187,7 +186,7 @@ namespace VelleLor
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 					CacheMethodSignature parms = Connection.GetMtdSignature();
 					try {
-						parms.SetReturnType(Connection, CacheDataType.NUMERIC );
+						parms.SetReturnType(Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "BetragInklMwst", parms );
 						return ((CacheDecimalReturnValue)parms.ReturnValue).Value;
 					}
@@ -230,7 +229,7 @@ namespace VelleLor
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 					CacheMethodSignature parms = Connection.GetMtdSignature();
 					try {
-						parms.SetReturnType(Connection, CacheDataType.NUMERIC );
+						parms.SetReturnType(Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "BetragInklMwstFW", parms );
 						return ((CacheDecimalReturnValue)parms.ReturnValue).Value;
 					}
@@ -284,7 +283,7 @@ namespace VelleLor
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 					CacheMethodSignature parms = Connection.GetMtdSignature();
 					try {
-						parms.SetReturnType(Connection, CacheDataType.NUMERIC );
+						parms.SetReturnType(Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "BetragMwst", parms );
 						return ((CacheDecimalReturnValue)parms.ReturnValue).Value;
 					}
@@ -327,7 +326,7 @@ namespace VelleLor
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 					CacheMethodSignature parms = Connection.GetMtdSignature();
 					try {
-						parms.SetReturnType(Connection, CacheDataType.NUMERIC );
+						parms.SetReturnType(Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "BetragMwstFW", parms );
 						return ((CacheDecimalReturnValue)parms.ReturnValue).Value;
 					}
@@ -381,7 +380,7 @@ namespace VelleLor
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 					CacheMethodSignature parms = Connection.GetMtdSignature();
 					try {
-						parms.SetReturnType(Connection, CacheDataType.NUMERIC );
+						parms.SetReturnType(Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "Gebinde", parms );
 						return ((CacheDecimalReturnValue)parms.ReturnValue).Value;
 					}
@@ -424,7 +423,7 @@ namespace VelleLor
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 					CacheMethodSignature parms = Connection.GetMtdSignature();
 					try {
-						parms.SetReturnType(Connection, CacheDataType.NUMERIC );
+						parms.SetReturnType(Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "GebindeFW", parms );
 						return ((CacheDecimalReturnValue)parms.ReturnValue).Value;
 					}
@@ -537,7 +536,7 @@ namespace VelleLor
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 					CacheMethodSignature parms = Connection.GetMtdSignature();
 					try {
-						parms.SetReturnType(Connection, CacheDataType.NUMERIC );
+						parms.SetReturnType(Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "MwstSatz", parms );
 						return ((CacheDecimalReturnValue)parms.ReturnValue).Value;
 					}
@@ -639,7 +638,7 @@ namespace VelleLor
 				try {
 					// This class method returns nothing. Only the id is sent to the server method
 					// %ComposeOid.
-					parms.SetReturnType(conn, CacheDataType.VOID );
+					parms.SetReturnType(conn, ClientTypeId.tVoid );
 					parms.Add(id);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", parms );
 				}
@@ -660,7 +659,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					// Argument order matters: concurrency is position 0, deletecount position 1
 					// and instancecount position 2. The read-back below indexes by these
 					// positions.
@@ -694,7 +693,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(concurrency);
 					parms.Add( deletecount, true );
 					parms.Add( instancecount, true );
@@ -723,7 +722,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.INTEGER );
+					parms.SetReturnType(conn, ClientTypeId.tInt );
 					parms.Add(isclass);
 					// The result is an integer, not a boolean, so callers compare it with zero.
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", parms );
@@ -746,7 +745,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					// With no range given, the whole extent is passed to %SaveIndices.
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -768,7 +767,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					// Only the start id is sent, so the server method's default applies to the end
 					// of the range.
 					parms.Add(pStartId);
@@ -792,7 +791,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(pStartId);
 					parms.Add(pEndId);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", parms );
@@ -815,7 +814,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(pStartId);
 					parms.Add(pEndId);
 					// lockExtent is the fourth argument. The start and end ids must come before
@@ -848,7 +847,7 @@ namespace VelleLor
 				try {
 					// The server converts the display string. The client does no parsing of its
 					// own.
-					parms.SetReturnType(conn, CacheDataType.DOUBLE );
+					parms.SetReturnType(conn, ClientTypeId.tDouble );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragExklMwstDisplayToLogical", parms );
 					return ((CacheDoubleReturnValue)parms.ReturnValue).Value;
@@ -870,7 +869,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.DOUBLE );
+					parms.SetReturnType(conn, ClientTypeId.tDouble );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragExklMwstFWDisplayToLogical", parms );
 					return ((CacheDoubleReturnValue)parms.ReturnValue).Value;
@@ -894,7 +893,7 @@ namespace VelleLor
 				try {
 					// Validation happens on the server and comes back as a status. The property is
 					// not changed by this call.
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragExklMwstFWIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -920,7 +919,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STRING );
+					parms.SetReturnType(conn, ClientTypeId.tString );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragExklMwstFWLogicalToDisplay", parms );
 					return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -942,7 +941,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragExklMwstIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -964,7 +963,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STRING );
+					parms.SetReturnType(conn, ClientTypeId.tString );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragExklMwstLogicalToDisplay", parms );
 					return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -986,7 +985,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.DOUBLE );
+					parms.SetReturnType(conn, ClientTypeId.tDouble );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragInklMwstDisplayToLogical", parms );
 					return ((CacheDoubleReturnValue)parms.ReturnValue).Value;
@@ -1008,7 +1007,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.DOUBLE );
+					parms.SetReturnType(conn, ClientTypeId.tDouble );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragInklMwstFWDisplayToLogical", parms );
 					return ((CacheDoubleReturnValue)parms.ReturnValue).Value;
@@ -1030,7 +1029,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragInklMwstFWIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1052,7 +1051,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STRING );
+					parms.SetReturnType(conn, ClientTypeId.tString );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragInklMwstFWLogicalToDisplay", parms );
 					return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -1074,7 +1073,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragInklMwstIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1096,7 +1095,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STRING );
+					parms.SetReturnType(conn, ClientTypeId.tString );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragInklMwstLogicalToDisplay", parms );
 					return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -1118,7 +1117,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.DOUBLE );
+					parms.SetReturnType(conn, ClientTypeId.tDouble );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMwstDisplayToLogical", parms );
 					return ((CacheDoubleReturnValue)parms.ReturnValue).Value;
@@ -1140,7 +1139,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.DOUBLE );
+					parms.SetReturnType(conn, ClientTypeId.tDouble );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMwstFWDisplayToLogical", parms );
 					return ((CacheDoubleReturnValue)parms.ReturnValue).Value;
@@ -1162,7 +1161,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMwstFWIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1184,7 +1183,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STRING );
+					parms.SetReturnType(conn, ClientTypeId.tString );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMwstFWLogicalToDisplay", parms );
 					return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -1206,7 +1205,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMwstIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1228,7 +1227,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STRING );
+					parms.SetReturnType(conn, ClientTypeId.tString );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMwstLogicalToDisplay", parms );
 					return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -1250,7 +1249,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.DOUBLE );
+					parms.SetReturnType(conn, ClientTypeId.tDouble );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "GebindeDisplayToLogical", parms );
 					return ((CacheDoubleReturnValue)parms.ReturnValue).Value;
@@ -1272,7 +1271,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.DOUBLE );
+					parms.SetReturnType(conn, ClientTypeId.tDouble );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "GebindeFWDisplayToLogical", parms );
 					return ((CacheDoubleReturnValue)parms.ReturnValue).Value;
@@ -1294,7 +1293,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "GebindeFWIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1316,7 +1315,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STRING );
+					parms.SetReturnType(conn, ClientTypeId.tString );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "GebindeFWLogicalToDisplay", parms );
 					return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -1338,7 +1337,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "GebindeIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1360,7 +1359,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STRING );
+					parms.SetReturnType(conn, ClientTypeId.tString );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "GebindeLogicalToDisplay", parms );
 					return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -1385,7 +1384,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(K1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1407,7 +1406,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(K1);
 					// Concurrency follows K1 as the second argument.
 					parms.Add(concurrency);
@@ -1431,7 +1430,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.BOOLEAN );
+					parms.SetReturnType(conn, ClientTypeId.tBool );
 					parms.Add(K1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", parms );
 					return ((CacheBooleanReturnValue)parms.ReturnValue).Value;
@@ -1457,7 +1456,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.BOOLEAN );
+					parms.SetReturnType(conn, ClientTypeId.tBool );
 					parms.Add(K1);
 					parms.Add( id, true );
 					CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", parms );
@@ -1564,7 +1563,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.BINARYSTREAM );
+							parms.SetReturnType(Connection, ClientTypeId.tBinary );
 							RunMethodS( "MwstGetObject", parms );
 							return ((CacheBinaryReturnValue)parms.ReturnValue).Value;
 						}
@@ -1586,7 +1585,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.BINARYSTREAM );
+							parms.SetReturnType(Connection, ClientTypeId.tBinary );
 							// force is the only argument. Its meaning is decided by the server
 							// method MwstGetObject.
 							parms.Add(force);
@@ -1614,7 +1613,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.STRING );
+							parms.SetReturnType(Connection, ClientTypeId.tString );
 							RunMethodS( "MwstGetObjectId", parms );
 							return ((CacheStringReturnValue)parms.ReturnValue).Value;
 						}
@@ -1636,7 +1635,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.STRING );
+							parms.SetReturnType(Connection, ClientTypeId.tString );
 							parms.Add(force);
 							RunMethodS( "MwstGetObjectId", parms );
 							return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -1658,7 +1657,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(value);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "MwstIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1680,7 +1679,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.DOUBLE );
+					parms.SetReturnType(conn, ClientTypeId.tDouble );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "MwstSatzDisplayToLogical", parms );
 					return ((CacheDoubleReturnValue)parms.ReturnValue).Value;
@@ -1702,7 +1701,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "MwstSatzIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1724,7 +1723,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STRING );
+					parms.SetReturnType(conn, ClientTypeId.tString );
 					parms.Add(_argument1);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "MwstSatzLogicalToDisplay", parms );
 					return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -1751,7 +1750,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.STATUS );
+							parms.SetReturnType(Connection, ClientTypeId.tStatus );
 							parms.Add(newvalue);
 							RunMethodS( "MwstSetObject", parms );
 							return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1777,7 +1776,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.STATUS );
+							parms.SetReturnType(Connection, ClientTypeId.tStatus );
 							parms.Add(newid);
 							RunMethodS( "MwstSetObjectId", parms );
 							return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1803,7 +1802,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.BINARYSTREAM );
+							parms.SetReturnType(Connection, ClientTypeId.tBinary );
 							RunMethodS( "RgKopfGetObject", parms );
 							return ((CacheBinaryReturnValue)parms.ReturnValue).Value;
 						}
@@ -1825,7 +1824,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.BINARYSTREAM );
+							parms.SetReturnType(Connection, ClientTypeId.tBinary );
 							parms.Add(force);
 							RunMethodS( "RgKopfGetObject", parms );
 							return ((CacheBinaryReturnValue)parms.ReturnValue).Value;
@@ -1851,7 +1850,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.STRING );
+							parms.SetReturnType(Connection, ClientTypeId.tString );
 							RunMethodS( "RgKopfGetObjectId", parms );
 							return ((CacheStringReturnValue)parms.ReturnValue).Value;
 						}
@@ -1873,7 +1872,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.STRING );
+							parms.SetReturnType(Connection, ClientTypeId.tString );
 							parms.Add(force);
 							RunMethodS( "RgKopfGetObjectId", parms );
 							return ((CacheStringReturnValue)parms.ReturnValue).Value;
@@ -1895,7 +1894,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.BOOLEAN );
+					parms.SetReturnType(conn, ClientTypeId.tBool );
 					// K1 is passed as an RgKopf object with an explicit type, not as a string key.
 					// The index check is made against the invoice object.
 					parms.Add(K1, conn, typeof(RgKopf), false);
@@ -1919,7 +1918,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.BOOLEAN );
+					parms.SetReturnType(conn, ClientTypeId.tBool );
 					parms.Add(K1, conn, typeof(RgKopf), false);
 					parms.Add( id, true );
 					CacheObject.RunClassMethodS( conn, ServerClassName, "RgKopfIndexExists", parms );
@@ -1948,7 +1947,7 @@ namespace VelleLor
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 				CacheMethodSignature parms = conn.GetMtdSignature();
 				try {
-					parms.SetReturnType(conn, CacheDataType.STATUS );
+					parms.SetReturnType(conn, ClientTypeId.tStatus );
 					parms.Add(value);
 					CacheObject.RunClassMethodS( conn, ServerClassName, "RgKopfIsValid", parms );
 					return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -1974,7 +1973,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.STATUS );
+							parms.SetReturnType(Connection, ClientTypeId.tStatus );
 							parms.Add(newvalue);
 							RunMethodS( "RgKopfSetObject", parms );
 							return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -2000,7 +1999,7 @@ namespace VelleLor
 						this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly( );
 						CacheMethodSignature parms = Connection.GetMtdSignature();
 						try {
-							parms.SetReturnType(Connection, CacheDataType.STATUS );
+							parms.SetReturnType(Connection, ClientTypeId.tStatus );
 							parms.Add(newid);
 							RunMethodS( "RgKopfSetObjectId", parms );
 							return ((CacheStatusReturnValue)parms.ReturnValue).Value;
@@ -2257,19 +2256,19 @@ namespace VelleLor
 			// how the casts in IDKEYOpen and the Open methods can succeed.
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(RgKopfMwst));
 			// PropertyInfo(name, type, collection, checksum)
-			PropertyInfoColn.Add(new PropertyInfo("BetragExklMwst", CacheDataType.NUMERIC, CacheDataType.NONE, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("BetragExklMwstFW", CacheDataType.NUMERIC, CacheDataType.NONE, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("BetragInklMwst", CacheDataType.NUMERIC, CacheDataType.NONE, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("BetragInklMwstFW", CacheDataType.NUMERIC, CacheDataType.NONE, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("BetragMwst", CacheDataType.NUMERIC, CacheDataType.NONE, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("BetragMwstFW", CacheDataType.NUMERIC, CacheDataType.NONE, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("Gebinde", CacheDataType.NUMERIC, CacheDataType.NONE, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("GebindeFW", CacheDataType.NUMERIC, CacheDataType.NONE, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("BetragExklMwst", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("BetragExklMwstFW", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("BetragInklMwst", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("BetragInklMwstFW", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("BetragMwst", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("BetragMwstFW", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("Gebinde", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("GebindeFW", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
 			// Mwst and RgKopf are object references, stored as OIDs. All other properties are
 			// NUMERIC.
-			PropertyInfoColn.Add(new PropertyInfo("Mwst", CacheDataType.OID, CacheDataType.NONE, 43322));
-			PropertyInfoColn.Add(new PropertyInfo("MwstSatz", CacheDataType.NUMERIC, CacheDataType.NONE, 50725));
-			PropertyInfoColn.Add(new PropertyInfo("RgKopf", CacheDataType.OID, CacheDataType.NONE, 12981));
+			PropertyInfoColn.Add(new PropertyInfo("Mwst", ClientTypeId.tBinary, ClientObjTypeId.tUnknown, 43322));
+			PropertyInfoColn.Add(new PropertyInfo("MwstSatz", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+			PropertyInfoColn.Add(new PropertyInfo("RgKopf", ClientTypeId.tBinary, ClientObjTypeId.tUnknown, 12981));
 			// There are 45 method entries, matching the dictionary capacity of 45. Dictionary.Add
 			// throws on a duplicate key, so a repeated name here fails the static constructor.
 			CheckSumMethodDict.Add("%ComposeOid", 25785);

@@ -92,12 +92,6 @@ using InterSystems.Data.CacheTypes;
         }
         
         /// <summary>
-        /// Every static call addresses this server class by name. A rename on the server must be
-        /// mirrored here.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Auftragskopf";
-        
-        /// <summary>
         /// Converts a display string for the posted flag into its stored boolean form, as the
         /// server defines it.
         /// </summary>

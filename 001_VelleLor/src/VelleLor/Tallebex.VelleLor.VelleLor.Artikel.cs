@@ -6,7 +6,6 @@ namespace VelleLor
 
   public partial class Artikel : CachePersistent
   {
-    public const string ServerClassName = "VelleLor.Artikel";
 
     /// <summary>
     /// Asks the server whether an entry for K1 exists in the margin index. On return, id holds the

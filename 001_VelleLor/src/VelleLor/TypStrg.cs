@@ -10,7 +10,6 @@ using VelleLor.SD;
 using FenreRa;
 using DBCore;
 using DBAdressen.SD;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace VelleLor
 {
     public class TypStrg : AuftrStrg

@@ -6,7 +6,6 @@ namespace VelleLor
 {
     public partial class Preis : CachePersistent
     {
-        public const string ServerClassName = "VelleLor.Preis";
 
         /// <summary>
         /// Static call against the server class. It rebuilds the index entries for the id range

@@ -10,7 +10,6 @@ using InterSystems.Data.CacheTypes;                 // Cache data channel suppor
 using InterSystems.Data.CacheClient;                // ADO-style client support
 using InterSystems.Data.CacheClient.ObjBind;        // Cache binding support
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;   // Runtime meta info
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace VelleLor
 {

@@ -6,21 +6,6 @@ namespace VelleLor
     
     public partial class Artikel : CachePersistent
     {
-        /// <summary>
-        /// The server-side class name; every static call is sent to it, so it must match the server
-        /// class exactly.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Artikel";
-        
-        /// <summary>
-        /// This is a client-side property; nothing shown here syncs it with the server, which the
-        /// ArtInfoTyp methods below read and write directly.
-        /// </summary>
-        public virtual VelleLor.SD.ArtInfoTyp ArtInfoTyp
-        {
-            get;
-            set;
-        }
         
         public static double? AnburchsPreisstaffelDisplayToLogical(CacheConnection conn, string _argument1)
         {

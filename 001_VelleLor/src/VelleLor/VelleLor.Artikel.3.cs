@@ -3,15 +3,7 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 /// <summary>This is a representation of the Caché class VelleLor.Artikel.<br/>
-public class Artikel : CachePersistent {
-/// <summary>The Caché server class name.<br/>
-public new const string ServerClassName = "VelleLor.Artikel";
-
-//         <Property name="Gebinde">
-public virtual VelleLor.SD.Gebinde Gebinde {
-  get;
-  set;
-}
+public partial class Artikel : CachePersistent {
 
 
 // constructor,destructor and class methods 

@@ -12,7 +12,6 @@ namespace VelleLor
 {
   public partial class Artikel : CachePersistent
   {
-    public const string ServerClassName = "VelleLor.Artikel" ;
 
     /// <summary>
     /// Validate compares this checksum against the server class definition.
@@ -44,7 +43,7 @@ namespace VelleLor
         // args.Clear() in the finally block.
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheDataType.STRING);
+          args.SetReturnType(conn, ClientTypeId.tString);
 
           args.Add(_argument1,false);
   
@@ -89,7 +88,7 @@ namespace VelleLor
       CacheMethodSignature args = Connection.GetMtdSignature();
 
       try {
-      args.SetReturnType(Connection, CacheDataType.BINARY);
+      args.SetReturnType(Connection, ClientTypeId.tBinary);
 
       RunMethodS("ZusatzInfoGetObject", args);
 
@@ -121,7 +120,7 @@ namespace VelleLor
       CacheMethodSignature args = Connection.GetMtdSignature();
 
       try {
-      args.SetReturnType(Connection, CacheDataType.BINARY);
+      args.SetReturnType(Connection, ClientTypeId.tBinary);
       // The force argument is nullable and is sent as given; the no-argument overload leaves it
       // out of the call entirely.
       args.Add(force,false);
@@ -154,7 +153,7 @@ namespace VelleLor
       CacheMethodSignature args = Connection.GetMtdSignature();
 
       try {
-      args.SetReturnType(Connection, CacheDataType.STRING);
+      args.SetReturnType(Connection, ClientTypeId.tString);
 
       RunMethodS("ZusatzInfoGetObjectId", args);
 
@@ -185,7 +184,7 @@ namespace VelleLor
       CacheMethodSignature args = Connection.GetMtdSignature();
 
       try {
-      args.SetReturnType(Connection, CacheDataType.STRING);
+      args.SetReturnType(Connection, ClientTypeId.tString);
       args.Add(force,false);
 
       RunMethodS("ZusatzInfoGetObjectId", args);
@@ -216,7 +215,7 @@ namespace VelleLor
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); // For dynamic call
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheDataType.STATUS);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
 
           args.Add(value,false);
   
@@ -251,7 +250,7 @@ namespace VelleLor
       CacheMethodSignature args = Connection.GetMtdSignature();
 
       try {
-      args.SetReturnType(Connection, CacheDataType.BINARY);
+      args.SetReturnType(Connection, ClientTypeId.tBinary);
 
       RunMethodS("ZusatztextArtikelGetObject", args);
 
@@ -281,7 +280,7 @@ namespace VelleLor
       CacheMethodSignature args = Connection.GetMtdSignature();
 
       try {
-      args.SetReturnType(Connection, CacheDataType.BINARY);
+      args.SetReturnType(Connection, ClientTypeId.tBinary);
       args.Add(force,false);
 
       RunMethodS("ZusatztextArtikelGetObject", args);
@@ -312,7 +311,7 @@ namespace VelleLor
       CacheMethodSignature args = Connection.GetMtdSignature();
 
       try {
-      args.SetReturnType(Connection, CacheDataType.STRING);
+      args.SetReturnType(Connection, ClientTypeId.tString);
 
       RunMethodS("ZusatztextArtikelGetObjectId", args);
 
@@ -342,7 +341,7 @@ namespace VelleLor
       CacheMethodSignature args = Connection.GetMtdSignature();
 
       try {
-      args.SetReturnType(Connection, CacheDataType.STRING);
+      args.SetReturnType(Connection, ClientTypeId.tString);
       args.Add(force,false);
 
       RunMethodS("ZusatztextArtikelGetObjectId", args);
@@ -369,7 +368,7 @@ namespace VelleLor
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); // For dynamic call
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheDataType.STATUS);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
 
           args.Add(value,false);
   
@@ -403,7 +402,7 @@ namespace VelleLor
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); // For dynamic call
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheDataType.BOOLEAN);
+          args.SetReturnType(conn, ClientTypeId.tBool);
 
           args.Add(ObjectId,false);
   
@@ -437,7 +436,7 @@ namespace VelleLor
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); // For dynamic call
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheDataType.BOOLEAN);
+          args.SetReturnType(conn, ClientTypeId.tBool);
 
           args.Add(ObjectId,false);
   

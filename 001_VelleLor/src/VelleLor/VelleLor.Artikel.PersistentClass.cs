@@ -7,11 +7,6 @@ namespace VelleLor
 {
 	public partial class Artikel : CachePersistent
 	{
-		/// <summary>
-		/// Server class name that the static calls below repeat as a literal; a rename must change
-		/// every call, not only this constant.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Artikel";
 
 		/// <summary>
 		/// Converts an EAN code from display form to stored form by calling the server class method
@@ -36,7 +31,7 @@ namespace VelleLor
 				{
 					// The return type set here must match the cast after the call. For example, a
 					// string return read as a status would throw InvalidCastException.
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					cacheMethodSignature.Add(_argument1);
 					// Any server error surfaces as an exception from this call. The inner finally
 					// then still clears the signature and runs post-processing.
@@ -73,7 +68,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EANCode1IsValid", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -105,7 +100,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EANCode1LogicalToDisplay", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -136,7 +131,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EANCode2DisplayToLogical", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -167,7 +162,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EANCode2IsValid", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -198,7 +193,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EANCode2LogicalToDisplay", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -233,7 +228,7 @@ namespace VelleLor
 				{
 					// The linked purchase-price object comes back as a binary stream, read through
 					// CacheBinaryReturnValue.
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.stream);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EKPreisArtikelGetObject", cacheMethodSignature);
 					returnValue = ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 				}
@@ -266,7 +261,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.stream);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					cacheMethodSignature.Add(force);
 					RunMethodS("EKPreisArtikelGetObject", cacheMethodSignature);
 					returnValue = ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -299,7 +294,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EKPreisArtikelGetObjectId", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				}
@@ -330,7 +325,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					cacheMethodSignature.Add(force);
 					RunMethodS("EKPreisArtikelGetObjectId", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -362,7 +357,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(value);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EKPreisArtikelIsValid", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -393,7 +388,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EUZolltarifNrDisplayToLogical", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -425,7 +420,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EUZolltarifNrIsValid", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -456,7 +451,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EUZolltarifNrLogicalToDisplay", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -488,7 +483,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.stream);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EierDispoPosArtikelGetObject", cacheMethodSignature);
 					returnValue = ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 				}
@@ -519,7 +514,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.stream);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					cacheMethodSignature.Add(force);
 					RunMethodS("EierDispoPosArtikelGetObject", cacheMethodSignature);
 					returnValue = ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -551,7 +546,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EierDispoPosArtikelGetObjectId", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				}
@@ -582,7 +577,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					cacheMethodSignature.Add(force);
 					RunMethodS("EierDispoPosArtikelGetObjectId", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -613,7 +608,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(value);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EierDispoPosArtikelIsValid", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -645,7 +640,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.stream);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EinkaufsArtikelGetObject", cacheMethodSignature);
 					returnValue = ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 				}
@@ -676,7 +671,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.stream);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					cacheMethodSignature.Add(force);
 					RunMethodS("EinkaufsArtikelGetObject", cacheMethodSignature);
 					returnValue = ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -708,7 +703,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EinkaufsArtikelGetObjectId", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				}
@@ -739,7 +734,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					cacheMethodSignature.Add(force);
 					RunMethodS("EinkaufsArtikelGetObjectId", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -771,7 +766,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.boolean);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					// Both keys are added as Artikel references on the same connection. Their
 					// order decides which key part each one fills.
 					cacheMethodSignature.Add(K1, conn, typeof(Artikel));
@@ -805,7 +800,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.boolean);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					cacheMethodSignature.Add(K1, conn, typeof(Artikel));
 					cacheMethodSignature.Add(K2, conn, typeof(Artikel));
 					// The id is marked by reference, so the server can write back to it. It is the
@@ -844,7 +839,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(value);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EinkaufsArtikelIsValid", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -877,7 +872,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(newvalue);
 					RunMethodS("EinkaufsArtikelSetObject", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -910,7 +905,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(newid);
 					RunMethodS("EinkaufsArtikelSetObjectId", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -943,7 +938,7 @@ namespace VelleLor
 				try
 				{
 					// This must stay number to match the CacheDoubleReturnValue cast below.
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.number);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EinzelgewichtDisplayToLogical", cacheMethodSignature);
 					returnValue = ((CacheDoubleReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -974,7 +969,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EinzelgewichtIsValid", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1006,7 +1001,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					cacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EinzelgewichtLogicalToDisplay", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1038,7 +1033,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.stream);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EkDetPosGetObject", cacheMethodSignature);
 					returnValue = ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 				}
@@ -1069,7 +1064,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.stream);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					cacheMethodSignature.Add(force);
 					RunMethodS("EkDetPosGetObject", cacheMethodSignature);
 					returnValue = ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1101,7 +1096,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EkDetPosGetObjectId", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				}
@@ -1132,7 +1127,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheReturnType.@string);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					cacheMethodSignature.Add(force);
 					RunMethodS("EkDetPosGetObjectId", cacheMethodSignature);
 					returnValue = ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1163,7 +1158,7 @@ namespace VelleLor
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					cacheMethodSignature.Add(value);
 					CacheObject.RunClassMethodS(conn, "VelleLor.Artikel", "EkDetPosIsValid", cacheMethodSignature);
 					returnValue = ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;

@@ -139,7 +139,7 @@ public virtual bool? Aktion
 		try {
 			// The return value is a nullable bool, so callers must handle null as well as true and
 			// false.
-			methodsig.SetReturnType(Connection, CacheBaseReturnValue.BOOLEAN);
+			methodsig.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("Aktion", methodsig);
 			return ((CacheBooleanReturnValue)methodsig.ReturnValue).Value;
 		} finally {
@@ -180,7 +180,7 @@ public virtual InterSystems.Data.CacheTypes.CacheDate AktionBisDatum
 		try {
 			// Dates use the DATE tag on both read and write, so the value arrives as a CacheDate
 			// and not as a DateTime.
-			methodsig.SetReturnType(Connection, CacheBaseReturnValue.DATE);
+			methodsig.SetReturnType(Connection, ClientTypeId.tDate);
 			GetPropertyS("AktionBisDatum", methodsig);
 			return ((CacheDateReturnValue)methodsig.ReturnValue).Value;
 		} finally {
@@ -198,7 +198,7 @@ public virtual InterSystems.Data.CacheTypes.CacheDate AktionBisDatum
 		try {
 			// The DATE tag marks the value as a date. Without it the call would pick a different
 			// Add overload.
-			methodsig.Add(value, CacheBaseReturnValue.DATE);
+			methodsig.Add(value, ClientTypeId.tDate);
 			SetPropertyS("AktionBisDatum", methodsig);
 		} finally {
 			methodsig.Clear();
@@ -216,7 +216,7 @@ public virtual InterSystems.Data.CacheTypes.CacheDate AktionVonDatum
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature methodsig = Connection.GetMtdSignature();
 		try {
-			methodsig.SetReturnType(Connection, CacheBaseReturnValue.DATE);
+			methodsig.SetReturnType(Connection, ClientTypeId.tDate);
 			GetPropertyS("AktionVonDatum", methodsig);
 			return ((CacheDateReturnValue)methodsig.ReturnValue).Value;
 		} finally {
@@ -232,7 +232,7 @@ public virtual InterSystems.Data.CacheTypes.CacheDate AktionVonDatum
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature methodsig = Connection.GetMtdSignature();
 		try {
-			methodsig.Add(value, CacheBaseReturnValue.DATE);
+			methodsig.Add(value, ClientTypeId.tDate);
 			SetPropertyS("AktionVonDatum", methodsig);
 		} finally {
 			methodsig.Clear();
@@ -252,7 +252,7 @@ public virtual decimal? Aktionsdetailpreis
 		try {
 			// Prices and quantities come back as nullable decimals, so callers must handle null
 			// before doing arithmetic with them.
-			methodsig.SetReturnType(Connection, CacheBaseReturnValue.DECIMAL);
+			methodsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("Aktionsdetailpreis", methodsig);
 			return ((CacheDecimalReturnValue)methodsig.ReturnValue).Value;
 		} finally {
@@ -288,7 +288,7 @@ public virtual decimal? Aktionspreis
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature methodsig = Connection.GetMtdSignature();
 		try {
-			methodsig.SetReturnType(Connection, CacheBaseReturnValue.DECIMAL);
+			methodsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("Aktionspreis", methodsig);
 			return ((CacheDecimalReturnValue)methodsig.ReturnValue).Value;
 		} finally {
@@ -322,7 +322,7 @@ public virtual decimal? AktionspreisAnbruch
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature methodsig = Connection.GetMtdSignature();
 		try {
-			methodsig.SetReturnType(Connection, CacheBaseReturnValue.DECIMAL);
+			methodsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("AktionspreisAnbruch", methodsig);
 			return ((CacheDecimalReturnValue)methodsig.ReturnValue).Value;
 		} finally {
@@ -568,7 +568,7 @@ public virtual InterSystems.Data.CacheTypes.CacheArrayOfDecimals AnburchsPreisst
 		try {
 			// The array return type needs both the ARRAY tag and the element tag DECIMAL; if
 			// either is left out, the cast below does not match.
-			methodsig.SetReturnType(Connection, CacheBaseReturnValue.ARRAY, CacheBaseReturnValue.DECIMAL);
+			methodsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 			GetPropertyS("AnburchsPreisstaffel", methodsig);
 			return (InterSystems.Data.CacheTypes.CacheArrayOfDecimals)((CacheObjReturnValue)methodsig.ReturnValue).Value;
 		} finally {
@@ -642,7 +642,7 @@ public virtual decimal? AnzahlJeGebinde
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature methodsig = Connection.GetMtdSignature();
 		try {
-			methodsig.SetReturnType(Connection, CacheBaseReturnValue.DECIMAL);
+			methodsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("AnzahlJeGebinde", methodsig);
 			return ((CacheDecimalReturnValue)methodsig.ReturnValue).Value;
 		} finally {
@@ -715,7 +715,7 @@ public virtual long? ArtGrpNrCalc
 		try {
 			// INT values come back as a nullable long, so the server value must fit in 64 bits,
 			// and callers must handle null.
-			methodsig.SetReturnType(Connection, CacheBaseReturnValue.INT);
+			methodsig.SetReturnType(Connection, ClientTypeId.tInt);
 			GetPropertyS("ArtGrpNrCalc", methodsig);
 			return ((CacheIntReturnValue)methodsig.ReturnValue).Value;
 		} finally {

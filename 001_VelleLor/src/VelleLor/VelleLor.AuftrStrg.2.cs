@@ -2,12 +2,6 @@ namespace VelleLor {
     public partial class AuftrStrg : InterSystems.Data.CacheTypes.CachePersistent {
 
         /// <summary>
-        /// Name of the class on the server that every class method here is run against; it must
-        /// match the server class exactly or no call resolves.
-        /// </summary>
-        public const string ServerClassName = ("VelleLor.AuftrStrg");
-
-        /// <summary>
         /// Checks on the server whether a record with print type K1 exists in this index and
         /// returns its id through id. The result is nullable, so callers must handle null as well
         /// as true and false.

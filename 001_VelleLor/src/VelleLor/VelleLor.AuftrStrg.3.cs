@@ -7,11 +7,6 @@ namespace VelleLor {
 	using InterSystems.Data.CacheTypes;
 
 	public partial class AuftrStrg : CachePersistent {
-		/// <summary>
-		/// Every wrapper sends this name as the target class. It must equal the class name on the
-		/// server, or every call here fails there.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.AuftrStrg";
 
 		/// <summary>
 		/// Each wrapper holds the lock on the connection for the whole round trip, including the
@@ -35,7 +30,7 @@ namespace VelleLor {
 				try {
 					// The return type is declared before the call. The cast after the call must
 					// match it, otherwise the cast throws InvalidCastException.
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					// This overload adds no argument, so the server class method runs with an
 					// empty argument list. A server-side failure comes back in the returned status
 					// and is not thrown here.
@@ -64,7 +59,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					// The argument is added after SetReturnType, matching the order the other
 					// wrappers use.
 					method.Add(_argument1,false);
@@ -91,7 +86,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tString);
+					method.SetReturnType(conn,ClientTypeId.tString);
 					// The null case of the nullable argument is passed on here; this wrapper does
 					// not replace it with false.
 					method.Add(_argument1,false);
@@ -122,7 +117,7 @@ namespace VelleLor {
 				try {
 					// tBoolean pairs with the CacheBooleanReturnValue cast below. Both must change
 					// together.
-					method.SetReturnType(conn,CacheProcedureTypes.tBoolean);
+					method.SetReturnType(conn,ClientTypeId.tBool);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsAuftragstypInaktivDisplayToLogical", method);
 					// Returning the nullable value lets a null from the server reach the caller
@@ -149,7 +144,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsAuftragstypInaktivIsValid", method);
 					return ((CacheStatusReturnValue)method.ReturnValue).Value;
 				}
@@ -172,7 +167,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsAuftragstypInaktivIsValid", method);
 					return ((CacheStatusReturnValue)(object)method.ReturnValue).Value;
@@ -196,7 +191,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tString);
+					method.SetReturnType(conn,ClientTypeId.tString);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsAuftragstypInaktivLogicalToDisplay", method);
 					return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -221,7 +216,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tBoolean);
+					method.SetReturnType(conn,ClientTypeId.tBool);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBearbeiterInaktivDisplayToLogical", method);
 					return ((CacheBooleanReturnValue)method.ReturnValue).Value;
@@ -245,7 +240,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBearbeiterInaktivIsValid", method);
 					return ((CacheStatusReturnValue)method.ReturnValue).Value;
 				}
@@ -268,7 +263,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBearbeiterInaktivIsValid", method);
 					return ((CacheStatusReturnValue)(object)method.ReturnValue).Value;
@@ -292,7 +287,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tString);
+					method.SetReturnType(conn,ClientTypeId.tString);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBearbeiterInaktivLogicalToDisplay", method);
 					return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -316,7 +311,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tBoolean);
+					method.SetReturnType(conn,ClientTypeId.tBool);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellNrInaktivDisplayToLogical", method);
 					return ((CacheBooleanReturnValue)method.ReturnValue).Value;
@@ -340,7 +335,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellNrInaktivIsValid", method);
 					return ((CacheStatusReturnValue)method.ReturnValue).Value;
 				}
@@ -363,7 +358,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellNrInaktivIsValid", method);
 					return ((CacheStatusReturnValue)(object)method.ReturnValue).Value;
@@ -387,7 +382,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tString);
+					method.SetReturnType(conn,ClientTypeId.tString);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellNrInaktivLogicalToDisplay", method);
 					return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -411,7 +406,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tBoolean);
+					method.SetReturnType(conn,ClientTypeId.tBool);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellartInaktivDisplayToLogical", method);
 					return ((CacheBooleanReturnValue)method.ReturnValue).Value;
@@ -435,7 +430,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellartInaktivIsValid", method);
 					return ((CacheStatusReturnValue)method.ReturnValue).Value;
 				}
@@ -458,7 +453,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellartInaktivIsValid", method);
 					return ((CacheStatusReturnValue)(object)method.ReturnValue).Value;
@@ -482,7 +477,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tString);
+					method.SetReturnType(conn,ClientTypeId.tString);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellartInaktivLogicalToDisplay", method);
 					return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -506,7 +501,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tBoolean);
+					method.SetReturnType(conn,ClientTypeId.tBool);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellerInaktivDisplayToLogical", method);
 					return ((CacheBooleanReturnValue)method.ReturnValue).Value;
@@ -530,7 +525,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellerInaktivIsValid", method);
 					return ((CacheStatusReturnValue)method.ReturnValue).Value;
 				}
@@ -553,7 +548,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellerInaktivIsValid", method);
 					return ((CacheStatusReturnValue)(object)method.ReturnValue).Value;
@@ -577,7 +572,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tString);
+					method.SetReturnType(conn,ClientTypeId.tString);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsBestellerInaktivLogicalToDisplay", method);
 					return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -601,7 +596,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tBoolean);
+					method.SetReturnType(conn,ClientTypeId.tBool);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsGebietInaktivDisplayToLogical", method);
 					return ((CacheBooleanReturnValue)method.ReturnValue).Value;
@@ -625,7 +620,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsGebietInaktivIsValid", method);
 					return ((CacheStatusReturnValue)method.ReturnValue).Value;
 				}
@@ -648,7 +643,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsGebietInaktivIsValid", method);
 					return ((CacheStatusReturnValue)(object)method.ReturnValue).Value;
@@ -672,7 +667,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tString);
+					method.SetReturnType(conn,ClientTypeId.tString);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsGebietInaktivLogicalToDisplay", method);
 					return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -696,7 +691,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tBoolean);
+					method.SetReturnType(conn,ClientTypeId.tBool);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsKonditionenInaktivDisplayToLogical", method);
 					return ((CacheBooleanReturnValue)method.ReturnValue).Value;
@@ -720,7 +715,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsKonditionenInaktivIsValid", method);
 					return ((CacheStatusReturnValue)method.ReturnValue).Value;
 				}
@@ -743,7 +738,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsKonditionenInaktivIsValid", method);
 					return ((CacheStatusReturnValue)(object)method.ReturnValue).Value;
@@ -767,7 +762,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tString);
+					method.SetReturnType(conn,ClientTypeId.tString);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsKonditionenInaktivLogicalToDisplay", method);
 					return ((CacheStringReturnValue)method.ReturnValue).Value;
@@ -791,7 +786,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tBoolean);
+					method.SetReturnType(conn,ClientTypeId.tBool);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsLagerortInaktivDisplayToLogical", method);
 					return ((CacheBooleanReturnValue)method.ReturnValue).Value;
@@ -815,7 +810,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsLagerortInaktivIsValid", method);
 					return ((CacheStatusReturnValue)method.ReturnValue).Value;
 				}
@@ -839,7 +834,7 @@ namespace VelleLor {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature method = conn.GetMtdSignature();
 				try {
-					method.SetReturnType(conn,CacheProcedureTypes.tStatus);
+					method.SetReturnType(conn,ClientTypeId.tStatus);
 					method.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsLagerortInaktivIsValid", method);
 					return ((CacheStatusReturnValue)(object)method.ReturnValue).Value;

@@ -2,15 +2,9 @@ using System;
 using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.Common;
 
 namespace VelleLor {
   public partial class AuftrStrg : CachePersistent {
-    /// <summary>
-    /// Every static wrapper passes this name to RunClassMethodS, so it must match the server class
-    /// exactly or all class-method calls fail on the server side.
-    /// </summary>
-    public const string ServerClassName = @"VelleLor.AuftrStrg";
 
     /// <summary>
     /// Reads the e-mail text of the linked record as raw bytes. The force value is passed unchanged
@@ -28,7 +22,7 @@ namespace VelleLor {
         // finally block; otherwise the arguments of this call would remain for the next one.
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdsig.Add(force);
           RunMethodS(@"SammelrechnungEMailTextGetObject", mtdsig);
           // The cast must match the return type set above; a Binary return type yields a
@@ -52,7 +46,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS(@"SammelrechnungEMailTextGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
         } finally {
@@ -67,7 +61,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(force);
           RunMethodS(@"SammelrechnungEMailTextGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -86,7 +80,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(value);
           RunClassMethodS(conn, ServerClassName, "SammelrechnungEMailTextIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -106,7 +100,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newvalue);
           RunMethodS(@"SammelrechnungEMailTextSetObject", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -126,7 +120,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newid);
           RunMethodS(@"SammelrechnungEMailTextSetObjectId", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -145,7 +139,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS(@"SammelrechnungFusstextGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
         } finally {
@@ -160,7 +154,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdsig.Add(force);
           RunMethodS(@"SammelrechnungFusstextGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -176,7 +170,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS(@"SammelrechnungFusstextGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
         } finally {
@@ -191,7 +185,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(force);
           RunMethodS(@"SammelrechnungFusstextGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -210,7 +204,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           // K1 is cast to ICacheObject and sent with its declared proxy type, so the server
           // receives an object reference rather than a plain value.
           mtdsig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Fusstext));
@@ -233,7 +227,7 @@ namespace VelleLor {
         try {
           // The return type is set before any argument is added, the same order every wrapper here
           // uses.
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Fusstext));
           // Passing true marks id as a by-reference argument, so the server can write a value back
           // into this slot.
@@ -259,7 +253,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(value);
           RunClassMethodS(conn, ServerClassName, "SammelrechnungFusstextIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -275,7 +269,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newvalue);
           RunMethodS(@"SammelrechnungFusstextSetObject", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -291,7 +285,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newid);
           RunMethodS(@"SammelrechnungFusstextSetObjectId", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -310,7 +304,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS(@"SammelrechnungGebFussGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
         } finally {
@@ -325,7 +319,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdsig.Add(force);
           RunMethodS(@"SammelrechnungGebFussGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -341,7 +335,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS(@"SammelrechnungGebFussGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
         } finally {
@@ -356,7 +350,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(force);
           RunMethodS(@"SammelrechnungGebFussGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -374,7 +368,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.FormGebFuss));
           RunClassMethodS(conn, ServerClassName, "SammelrechnungGebFussIndexExists", mtdsig);
           return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -389,7 +383,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.FormGebFuss));
           // As above, true makes id a by-reference argument so the server can fill it.
           mtdsig.Add(id, true);
@@ -409,7 +403,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(value);
           RunClassMethodS(conn, ServerClassName, "SammelrechnungGebFussIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -425,7 +419,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newvalue);
           RunMethodS(@"SammelrechnungGebFussSetObject", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -441,7 +435,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(Connection, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newid);
           RunMethodS(@"SammelrechnungGebFussSetObjectId", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -460,7 +454,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Int);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           mtdsig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "SammelrechnungSpezEinstDisplayToLogical", mtdsig);
           return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -479,7 +473,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "SammelrechnungSpezEinstIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -498,7 +492,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "SammelrechnungSpezEinstLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -518,7 +512,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           // The record itself goes first as an object argument, then the order-type and customer
           // ids as strings, in the order the server method declares them.
           mtdsig.Add((ICacheObject)steuerung, conn, typeof(VelleLor.AuftrStrg));
@@ -541,7 +535,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Int);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           mtdsig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "TestGebinderetourenDisplayToLogical", mtdsig);
           return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -559,7 +553,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "TestGebinderetourenIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -577,7 +571,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "TestGebinderetourenLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -595,7 +589,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Int);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           mtdsig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "TextOPDisplayToLogical", mtdsig);
           return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -613,7 +607,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "TextOPIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -631,7 +625,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdsig = conn.GetMtdSignature();
         try {
-          mtdsig.SetReturnType(conn, CacheMethodSignature.ReturnType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1);
           RunClassMethodS(conn, ServerClassName, "TextOPLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;

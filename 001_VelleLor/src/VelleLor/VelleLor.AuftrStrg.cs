@@ -4,12 +4,6 @@ namespace VelleLor {
 	using InterSystems.Data.CacheClient;
 
 	public partial class AuftrStrg: CachePersistent {
-
-		/// <summary>
-		/// Name of the server class that every static call below is sent to; it must match the
-		/// class name on the server exactly, or each call fails there.
-		/// </summary>
-		public const string ServerClassName="VelleLor.AuftrStrg";
 		public static CacheStatus Abzug2TextIsValid(CacheConnection conn,string _argument1) {
 			try {
 				// The connection's method signature is shared, so the lock must be held from

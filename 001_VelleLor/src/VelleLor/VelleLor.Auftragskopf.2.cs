@@ -6,11 +6,6 @@ namespace VelleLor
 {
   public partial class Auftragskopf : CachePersistent
   {
-    /// <summary>
-    /// Every static proxy passes this name to RunClassMethodS. It must equal the server class name
-    /// exactly, or every class-method call here fails.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Auftragskopf";
     
     /// <summary>
     /// Every proxy in this class follows the same order: lock the connection, take its method
@@ -37,7 +32,7 @@ namespace VelleLor
           // The return type chosen here must match the cast after the call. A Status set here
           // means the value can only be read as CacheStatusReturnValue, and any other cast throws
           // InvalidCastException.
-          _sig.SetReturnType(conn, CacheReturnType.Status);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           // The second argument of Add is false in every call in this file. Every argument is
           // therefore passed the same way, and changing it for one call would set it apart from
           // the rest.
@@ -70,7 +65,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.String);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeVerrechnungAktivLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -97,7 +92,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Int);
+          _sig.SetReturnType(conn, ClientTypeId.tInt);
           _sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeVerrechnungDisplayToLogical", _sig);
           return ((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -124,7 +119,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Status);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeVerrechnungIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -151,7 +146,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.String);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeVerrechnungLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -181,7 +176,7 @@ namespace VelleLor
         {
           // The PDF is returned as Binary and read as a byte array, so the whole object is
           // transferred in one call.
-          _sig.SetReturnType(Connection, CacheReturnType.Binary);
+          _sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("GebindescheinPDFGetObject", _sig);
           return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
         }
@@ -206,7 +201,7 @@ namespace VelleLor
         _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, CacheReturnType.Binary);
+          _sig.SetReturnType(Connection, ClientTypeId.tBinary);
           _sig.Add(force, false);
           RunMethodS("GebindescheinPDFGetObject", _sig);
           return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -233,7 +228,7 @@ namespace VelleLor
         _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, CacheReturnType.String);
+          _sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("GebindescheinPDFGetObjectId", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
         }
@@ -258,7 +253,7 @@ namespace VelleLor
         _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, CacheReturnType.String);
+          _sig.SetReturnType(Connection, ClientTypeId.tString);
           _sig.Add(force, false);
           RunMethodS("GebindescheinPDFGetObjectId", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -286,7 +281,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Status);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindescheinPDFIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -312,7 +307,7 @@ namespace VelleLor
         _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, CacheReturnType.Status);
+          _sig.SetReturnType(Connection, ClientTypeId.tStatus);
           _sig.Add(newvalue, false);
           RunMethodS("GebindescheinPDFSetObject", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -338,7 +333,7 @@ namespace VelleLor
         _sig = Connection.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(Connection, CacheReturnType.Status);
+          _sig.SetReturnType(Connection, ClientTypeId.tStatus);
           _sig.Add(newid, false);
           RunMethodS("GebindescheinPDFSetObjectId", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -373,7 +368,7 @@ namespace VelleLor
         {
           // Success or failure of invoice generation comes back only as a CacheStatus. Callers
           // must inspect it, because a failed generation does not throw here.
-          _sig.SetReturnType(conn, CacheReturnType.Status);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(AuftragskopfOid, false);
           _sig.Add(IsGutschrift, false);
           _sig.Add(HeaderSenderId, false);
@@ -405,7 +400,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Int);
+          _sig.SetReturnType(conn, ClientTypeId.tInt);
           _sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetAdressNrByAllAuftraege", _sig);
           return ((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -432,7 +427,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Int);
+          _sig.SetReturnType(conn, ClientTypeId.tInt);
           _sig.Add(Oid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetAdressNrByAuftragsOid", _sig);
           return ((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -460,13 +455,13 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.String);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(DebiOid, false);
           _sig.Add(VellaviaMandantOid, false);
           // The date uses the overload that states the type explicitly as Date, unlike the other
           // arguments. It is therefore sent as a Caché date rather than inferred from the
           // CacheDate object.
-          _sig.Add(Lieferdatum, CacheReturnType.Date, false);
+          _sig.Add(Lieferdatum, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetAuftragOidByLieferdatumStatusEF", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
         }
@@ -493,7 +488,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetrAbzugEWExklMwstClass", _sig);
           return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
@@ -520,7 +515,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetrAbzugEWInklMwstClass", _sig);
           return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
@@ -543,7 +538,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetrAbzugExklMwstFWClass", _sig);
           return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
@@ -566,7 +561,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetrAbzugInklMwstFWClass", _sig);
           return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
@@ -592,7 +587,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetrAbzugMwstClass", _sig);
           return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
@@ -615,7 +610,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetrAbzugMwstFWClass", _sig);
           return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
@@ -645,7 +640,7 @@ namespace VelleLor
         {
           // Decimal is used for all amounts so no binary floating-point rounding is added on the
           // client side. Any rounding is left to the server and the runden flag.
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug1EWExklClass", _sig);
@@ -670,7 +665,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug1EWInklClass", _sig);
@@ -695,7 +690,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug1EWMwstClass", _sig);
@@ -720,7 +715,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug1FWExklClass", _sig);
@@ -745,7 +740,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug1FWInklClass", _sig);
@@ -770,7 +765,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug1FWMwstClass", _sig);
@@ -799,7 +794,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug2EWExklClass", _sig);
@@ -824,7 +819,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug2EWInklClass", _sig);
@@ -849,7 +844,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug2EWMwstClass", _sig);
@@ -874,7 +869,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug2FWExklClass", _sig);
@@ -899,7 +894,7 @@ namespace VelleLor
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.Decimal);
+          _sig.SetReturnType(conn, ClientTypeId.tDecimal);
           _sig.Add(Oid, false);
           _sig.Add(runden, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragAbzug2FWInklClass", _sig);

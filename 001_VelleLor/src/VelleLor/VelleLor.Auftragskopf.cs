@@ -6,7 +6,6 @@ namespace VelleLor {
 
  public partial class Auftragskopf : CachePersistent
  {
-  public new const System.String ServerClassName = "VelleLor.Auftragskopf";
 
   public static System.Nullable<Decimal> CalcAbzug3BetragFW(CacheConnection conn, System.Nullable<Decimal> betrag, System.Nullable<Decimal> abzugProzent1, System.Nullable<Decimal> abzugProzent2, System.Nullable<Decimal> abzugProzent3, System.Nullable<Int64> _argument5, System.Nullable<Int64> _argument6, System.Nullable<Int64> _argument7) {
    // The lock on the connection must be held from here until the signature is cleared and

@@ -8,13 +8,6 @@ namespace VelleLor
 {
 public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent
 {
-  /// <summary>
-  /// Each method in this part is a static wrapper that runs a server class method of the same name
-  /// and keeps no state of its own. The `new` hides the base class constant. The server calls below
-  /// pass their own copy of the class name as a literal, so changing this constant alone does not
-  /// redirect them.
-  /// </summary>
-  public new const string ServerClassName = "VelleLor.Auftragspos";
 
 
 

@@ -6,47 +6,8 @@ using System;
 /// Proxy for the server class named in ServerClassName. Every member locks the connection it uses,
 /// so calls from several threads on one connection run one after another.
 /// </summary>
-public class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent
+public partial class Auftragspos : InterSystems.Data.CacheTypes.CachePersistent
 {
-
-public const string ServerClassName = "VelleLor.Auftragspos";
-
-/// <summary>
-/// The packaging unit is read and written as a serialized object through GebindeGetObject and
-/// GebindeSetObject, under the same connection lock as those calls. The lock is re-entrant, so the
-/// nested calls do not deadlock.
-/// </summary>
-public virtual VelleLor.SD.Gebinde Gebinde
-{
-	[System.Diagnostics.DebuggerStepThrough]
-	get	{
-		try {
-			System.Threading.Monitor.Enter(base.Connection);
-			var obj = GebindeGetObject();
-			// A null or zero-length result means no packaging unit is assigned. The getter then
-			// returns null instead of passing empty data to Open.
-			if(obj != null && obj.Length > 0) {
-				return VelleLor.SD.Gebinde.Open(base.Connection, obj);
-			} else {
-				return null;
-			}
-		} finally {
-			System.Threading.Monitor.Exit(base.Connection);
-		}
-	}
-	[System.Diagnostics.DebuggerStepThrough]
-	set {
-		try {
-			System.Threading.Monitor.Enter(base.Connection);
-			// The value must not be null, because GetData is called on it before anything reaches
-			// the server. The status returned by GebindeSetObject is dropped, so a server-side
-			// failure is not reported here.
-			GebindeSetObject(value.GetData());
-		} finally {
-			System.Threading.Monitor.Exit(base.Connection);
-		}
-	}
-}
 
 public static bool? EdekaExportNrIdxExists(InterSystems.Data.CacheClient.CacheConnection conn, long? K1, long? K2, ref String id)
 {

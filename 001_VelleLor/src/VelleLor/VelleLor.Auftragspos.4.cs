@@ -7,36 +7,6 @@ namespace VelleLor
 
   public partial class Auftragspos : global::InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// Name of the server class that every static method here dispatches to through
-    /// RunClassMethodS; it must match the class defined on the Caché server exactly, or each
-    /// class-method call fails there.
-    /// </summary>
-    public new const string ServerClassName = "VelleLor.Auftragspos";
-
-    /// <summary>
-    /// The attribute mirrors the server property definition: a one-to-one reference to
-    /// VelleLor.SD.Produktionsart. Changing Name or Reference here without changing the server
-    /// class breaks the mapping.
-    /// </summary>
-    [CacheProperty(Name = "Produktionsart", Storage = "Produktionsart", Reference = "VelleLor.SD.Produktionsart", Type = "%Library.String", DesignType = "2", MaxLen = 50, Cardinality = "one", Inverse = "", Collection = "")]
-    public virtual global::VelleLor.SD.Produktionsart Produktionsart
-    {
-      // Reads go through the base accessor, which resolves the reference to a proxy of the
-      // requested type rather than returning the raw id.
-      get
-      {
-        var accessor = (IGetPropertyAccessor)base.Accessor;
-        return ((global::VelleLor.SD.Produktionsart)accessor.GetProperty("Produktionsart", typeof(global::VelleLor.SD.Produktionsart)));
-      }
-      // Writes pass the declared type along with the value so the accessor can store it as a
-      // reference; this only changes the client-side object until it is saved.
-      set
-      {
-        var accessor = (ISetPropertyAccessor)base.Accessor;
-        accessor.SetProperty("Produktionsart", value, typeof(global::VelleLor.SD.Produktionsart));
-      }
-    }
 
     /// <summary>
     /// Every instance method below follows the same pattern: lock the connection, check it is open,
@@ -60,7 +30,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__STRING);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tString);
           __mtd.Add(force, false);
           this.RunMethodS("ProduktionsartGetObjectId", __mtd);
           // The cast must match the return type set above; changing SetReturnType without changing
@@ -90,7 +60,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__BOOLEAN);
+          __mtd.SetReturnType(conn, ClientTypeId.tBool);
           // The reference argument is sent together with its connection and type so the provider
           // can pass it as an object reference instead of a plain value.
           __mtd.Add(K1, conn, typeof(global::VelleLor.SD.Produktionsart), false);
@@ -118,7 +88,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__BOOLEAN);
+          __mtd.SetReturnType(conn, ClientTypeId.tBool);
           __mtd.Add(K1, conn, typeof(global::VelleLor.SD.Produktionsart), false);
           // The true flag marks the argument as by-reference, so the server can write the found id
           // back into it.
@@ -150,7 +120,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(conn, ClientTypeId.tStatus);
           __mtd.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsartIsValid", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -177,7 +147,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
           __mtd.Add(newvalue, false);
           this.RunMethodS("ProduktionsartSetObject", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -203,7 +173,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
           __mtd.Add(newid, false);
           this.RunMethodS("ProduktionsartSetObjectId", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -230,7 +200,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__BINARY);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("QsMeldungGetObject", __mtd);
           return ((CacheBinaryReturnValue)__mtd.ReturnValue).Value;
         }
@@ -255,7 +225,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__BINARY);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
           __mtd.Add(force, false);
           this.RunMethodS("QsMeldungGetObject", __mtd);
           return ((CacheBinaryReturnValue)__mtd.ReturnValue).Value;
@@ -282,7 +252,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__STRING);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("QsMeldungGetObjectId", __mtd);
           return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
         }
@@ -304,7 +274,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__STRING);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tString);
           __mtd.Add(force, false);
           this.RunMethodS("QsMeldungGetObjectId", __mtd);
           return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
@@ -329,7 +299,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(conn, ClientTypeId.tStatus);
           __mtd.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "QsMeldungIsValid", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -355,7 +325,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__BINARY);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("QualitaetGetObject", __mtd);
           return ((CacheBinaryReturnValue)__mtd.ReturnValue).Value;
         }
@@ -377,7 +347,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__BINARY);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
           __mtd.Add(force, false);
           this.RunMethodS("QualitaetGetObject", __mtd);
           return ((CacheBinaryReturnValue)__mtd.ReturnValue).Value;
@@ -400,7 +370,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__STRING);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("QualitaetGetObjectId", __mtd);
           return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
         }
@@ -422,7 +392,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__STRING);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tString);
           __mtd.Add(force, false);
           this.RunMethodS("QualitaetGetObjectId", __mtd);
           return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
@@ -447,7 +417,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(conn, ClientTypeId.tStatus);
           __mtd.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "QualitaetIsValid", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -470,7 +440,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
           __mtd.Add(newvalue, false);
           this.RunMethodS("QualitaetSetObject", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -493,7 +463,7 @@ namespace VelleLor
         var __mtd = this.Connection.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(this.Connection, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
           __mtd.Add(newid, false);
           this.RunMethodS("QualitaetSetObjectId", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -519,7 +489,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__DOUBLE);
+          __mtd.SetReturnType(conn, ClientTypeId.tDouble);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RabattBetragDisplayToLogical", __mtd);
           return ((CacheDoubleReturnValue)__mtd.ReturnValue).Value;
@@ -545,7 +515,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__DOUBLE);
+          __mtd.SetReturnType(conn, ClientTypeId.tDouble);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RabattBetragFWDisplayToLogical", __mtd);
           return ((CacheDoubleReturnValue)__mtd.ReturnValue).Value;
@@ -571,7 +541,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(conn, ClientTypeId.tStatus);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RabattBetragFWIsValid", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -597,7 +567,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STRING);
+          __mtd.SetReturnType(conn, ClientTypeId.tString);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RabattBetragFWLogicalToDisplay", __mtd);
           return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
@@ -622,7 +592,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(conn, ClientTypeId.tStatus);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RabattBetragIsValid", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -648,7 +618,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STRING);
+          __mtd.SetReturnType(conn, ClientTypeId.tString);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RabattBetragLogicalToDisplay", __mtd);
           return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
@@ -674,7 +644,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__DOUBLE);
+          __mtd.SetReturnType(conn, ClientTypeId.tDouble);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RabattProzentDisplayToLogical", __mtd);
           return ((CacheDoubleReturnValue)__mtd.ReturnValue).Value;
@@ -700,7 +670,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(conn, ClientTypeId.tStatus);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RabattProzentIsValid", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -725,7 +695,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STRING);
+          __mtd.SetReturnType(conn, ClientTypeId.tString);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RabattProzentLogicalToDisplay", __mtd);
           return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
@@ -751,7 +721,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(conn, ClientTypeId.tStatus);
           __mtd.Add(auftragskopfOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RecalcMwst", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -777,7 +747,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(conn, ClientTypeId.tStatus);
           __mtd.Add(auftragskopfOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RecalcRabattTotal", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -803,7 +773,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__BOOLEAN);
+          __mtd.SetReturnType(conn, ClientTypeId.tBool);
           __mtd.Add(RgNr, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RechnungHasDetails", __mtd);
           return ((CacheBooleanReturnValue)__mtd.ReturnValue).Value;
@@ -831,7 +801,7 @@ namespace VelleLor
         {
           // Id__NULL tells the provider not to expect a return value; no ReturnValue is read
           // afterwards.
-          __mtd.SetReturnType(conn, CacheTypeName.Id__NULL);
+          __mtd.SetReturnType(conn, ClientTypeId.tVoid);
           __mtd.Add(detailId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ReleaseLagerBew", __mtd);
         }
@@ -856,7 +826,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__NULL);
+          __mtd.SetReturnType(conn, ClientTypeId.tVoid);
           __mtd.Add(detailId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ReleaseVorbestellung", __mtd);
         }
@@ -881,7 +851,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__INT);
+          __mtd.SetReturnType(conn, ClientTypeId.tInt);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ReservationDisplayToLogical", __mtd);
           return ((CacheIntReturnValue)__mtd.ReturnValue).Value;
@@ -906,7 +876,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STATUS);
+          __mtd.SetReturnType(conn, ClientTypeId.tStatus);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ReservationIsValid", __mtd);
           return ((CacheStatusReturnValue)__mtd.ReturnValue).Value;
@@ -931,7 +901,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__STRING);
+          __mtd.SetReturnType(conn, ClientTypeId.tString);
           __mtd.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ReservationLogicalToDisplay", __mtd);
           return ((CacheStringReturnValue)__mtd.ReturnValue).Value;
@@ -957,7 +927,7 @@ namespace VelleLor
         var __mtd = conn.GetMtdSignature();
         try
         {
-          __mtd.SetReturnType(conn, CacheTypeName.Id__NULL);
+          __mtd.SetReturnType(conn, ClientTypeId.tVoid);
           __mtd.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ResetReservationen", __mtd);
         }

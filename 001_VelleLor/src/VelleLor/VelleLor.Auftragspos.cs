@@ -7,11 +7,6 @@ namespace VelleLor
     
     public partial class Auftragspos : CachePersistent
     {
-        /// <summary>
-        /// Every server call in this class passes this name, so it must match the server class
-        /// exactly or each static call is sent to the wrong class.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Auftragspos";
         
         public virtual DBAdressen.SD.Vertreter Vertreter
         {
@@ -513,7 +508,7 @@ namespace VelleLor
                 CacheMethodSignature _cms = conn.GetMtdSignature();
                 try
                 {
-                    _cms.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _cms.SetReturnType(conn, ClientTypeId.tBool);
                     _cms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbLagerDisplayToLogical", _cms);
                     return ((CacheBooleanReturnValue)(_cms.ReturnValue)).Value;

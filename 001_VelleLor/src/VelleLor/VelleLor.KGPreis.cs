@@ -158,7 +158,7 @@ namespace VelleLor
         {
           // Declaring the return type before the call tells the provider to unpack a boolean array
           // proxy.
-          Csig.SetReturnType(Connection, Const.ARRAYOFPRIMS, Const.BOOLEAN);
+          Csig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tBool);
           GetPropertyS("GesperrteKunden", Csig);
           // A returned value that is not a boolean array would fail this cast with an
           // InvalidCastException.
@@ -292,7 +292,7 @@ namespace VelleLor
         try
         {
       // With a void return type, no ReturnValue is read after the call.
-      Csig.SetReturnType(conn, Const.VOID);
+      Csig.SetReturnType(conn, ClientTypeId.tVoid);
 
       Csig.Add(id, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"%ComposeOid", Csig);
@@ -323,7 +323,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(concurrency, false);
       // The true flag marks this argument as by-reference. Its position, 1, is the index read back
@@ -366,7 +366,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(concurrency, false);
       Csig.Add(deletecount, true);
@@ -403,7 +403,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.INTEGER);
+      Csig.SetReturnType(conn, ClientTypeId.tInt);
 
       Csig.Add(isclass, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", Csig);
@@ -435,7 +435,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", Csig);
       return ((CacheStatusReturnValue)(object)Csig.ReturnValue).Value;
@@ -466,7 +466,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(pStartId, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", Csig);
@@ -495,7 +495,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(pStartId, false);
       Csig.Add(pEndId, false);
@@ -528,7 +528,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(pStartId, false);
       Csig.Add(pEndId, false);
@@ -562,7 +562,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"AbzugstypIndexExists", Csig);
@@ -595,7 +595,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Abzugstyp), false);
       Csig.Add(id, true);
@@ -631,7 +631,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(DebitorOid, false);
       Csig.Add(kundGrpOid, false);
@@ -662,7 +662,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.Artikel), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtikelIndexExists", Csig);
@@ -691,7 +691,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.Artikel), false);
       Csig.Add(id, true);
@@ -798,7 +798,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(MandantOid, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"DeleteAllByMandant", Csig);
@@ -831,7 +831,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBPrint.Etikette), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"Etikettentyp1IndexExists", Csig);
@@ -860,7 +860,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBPrint.Etikette), false);
       Csig.Add(id, true);
@@ -891,7 +891,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBPrint.Etikette), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"Etikettentyp2IndexExists", Csig);
@@ -920,7 +920,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBPrint.Etikette), false);
       Csig.Add(id, true);
@@ -951,7 +951,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Gebinde), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GebindeIndexExists", Csig);
@@ -980,7 +980,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Gebinde), false);
       Csig.Add(id, true);
@@ -1015,7 +1015,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GesperrteKundenDisplayToLogical", Csig);
@@ -1048,7 +1048,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STREAM);
+      Csig.SetReturnType(Connection, ClientTypeId.tBinary);
 
       RunMethodS(@"GesperrteKundenGetObject", Csig);
       return ((CacheBinaryReturnValue)(object)Csig.ReturnValue).Value;
@@ -1081,7 +1081,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STREAM);
+      Csig.SetReturnType(Connection, ClientTypeId.tBinary);
 
       Csig.Add(force, false);
       RunMethodS(@"GesperrteKundenGetObject", Csig);
@@ -1114,7 +1114,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STRING);
+      Csig.SetReturnType(Connection, ClientTypeId.tString);
 
       RunMethodS(@"GesperrteKundenGetObjectId", Csig);
       return ((CacheStringReturnValue)(object)Csig.ReturnValue).Value;
@@ -1143,7 +1143,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STRING);
+      Csig.SetReturnType(Connection, ClientTypeId.tString);
 
       Csig.Add(force, false);
       RunMethodS(@"GesperrteKundenGetObjectId", Csig);
@@ -1175,7 +1175,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GesperrteKundenIsValid", Csig);
       return ((CacheStatusReturnValue)(object)Csig.ReturnValue).Value;
@@ -1203,7 +1203,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GesperrteKundenIsValid", Csig);
@@ -1236,7 +1236,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GesperrteKundenLogicalToDisplay", Csig);
@@ -1269,7 +1269,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.DECIMAL);
+      Csig.SetReturnType(conn, ClientTypeId.tDecimal);
 
       Csig.Add(MandantOid, false);
       Csig.Add(FibuMandOid, false);
@@ -1301,11 +1301,11 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(PreisId, false);
       // The date must be passed with its type code so the server receives a date, not a string.
-      Csig.Add(PerDatum, CacheDate.TYPECODE, false);
+      Csig.Add(PerDatum, ClientTypeId.tDate, false);
       Csig.Add(DebiOid, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GetBarcode", Csig);
       return ((CacheStringReturnValue)(object)Csig.ReturnValue).Value;
@@ -1337,13 +1337,13 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.DECIMAL);
+      Csig.SetReturnType(conn, ClientTypeId.tDecimal);
 
       Csig.Add(MandantOid, false);
       Csig.Add(FibuMandOid, false);
       Csig.Add(AdressOid, false);
       Csig.Add(ArtikelOid, false);
-      Csig.Add(Datum, CacheDate.TYPECODE, false);
+      Csig.Add(Datum, ClientTypeId.tDate, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GetDetailPreisPerDatumXNetGui", Csig);
       return ((CacheDecimalReturnValue)(object)Csig.ReturnValue).Value;
 
@@ -1370,13 +1370,13 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.DECIMAL);
+      Csig.SetReturnType(conn, ClientTypeId.tDecimal);
 
       Csig.Add(MandantOid, false);
       Csig.Add(FibuMandOid, false);
       Csig.Add(AdressOid, false);
       Csig.Add(ArtikelOid, false);
-      Csig.Add(Datum, CacheDate.TYPECODE, false);
+      Csig.Add(Datum, ClientTypeId.tDate, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GetEngrosPreisPerDatumXNetGui", Csig);
       return ((CacheDecimalReturnValue)(object)Csig.ReturnValue).Value;
 
@@ -1406,7 +1406,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(myID, false);
       Csig.Add(MandOid, false);
@@ -1441,7 +1441,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(MandantOid, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GetFirstPreisByMandant", Csig);
@@ -1470,7 +1470,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(MandantOid, false);
       Csig.Add(FibuMandOid, false);
@@ -1502,10 +1502,10 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(PreisId, false);
-      Csig.Add(PerDatum, CacheDate.TYPECODE, false);
+      Csig.Add(PerDatum, ClientTypeId.tDate, false);
       Csig.Add(DebiOid, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GetKundenSpezArtNr", Csig);
       return ((CacheStringReturnValue)(object)Csig.ReturnValue).Value;
@@ -1533,7 +1533,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(MandantOid, false);
       Csig.Add(FibuMandOid, false);
@@ -1568,7 +1568,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(KgOid, false);
       Csig.Add(ArtikelOid, false);
@@ -1598,7 +1598,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(DebitorOid, false);
       Csig.Add(kundGrpOid, false);
@@ -1849,7 +1849,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(DebiOid, false);
       Csig.Add(ArtikelOid, false);
@@ -1881,7 +1881,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STRING);
+      Csig.SetReturnType(conn, ClientTypeId.tString);
 
       Csig.Add(DebiOid, false);
       Csig.Add(ArtikelOid, false);
@@ -1918,7 +1918,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
       Csig.Add(K2, conn, typeof(DBAdressen.SD.Kundengruppe), false);
@@ -1948,7 +1948,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
       Csig.Add(K2, conn, typeof(DBAdressen.SD.Kundengruppe), false);
@@ -1980,7 +1980,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
       Csig.Add(K2, conn, typeof(DBAdressen.SD.Kundengruppe), false);
@@ -2010,7 +2010,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
       Csig.Add(K2, conn, typeof(DBAdressen.SD.Kundengruppe), false);
@@ -2145,7 +2145,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STREAM);
+      Csig.SetReturnType(Connection, ClientTypeId.tBinary);
 
       RunMethodS(@"GruppeGetObject", Csig);
       return ((CacheBinaryReturnValue)(object)Csig.ReturnValue).Value;
@@ -2174,7 +2174,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STREAM);
+      Csig.SetReturnType(Connection, ClientTypeId.tBinary);
 
       Csig.Add(force, false);
       RunMethodS(@"GruppeGetObject", Csig);
@@ -2204,7 +2204,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STRING);
+      Csig.SetReturnType(Connection, ClientTypeId.tString);
 
       RunMethodS(@"GruppeGetObjectId", Csig);
       return ((CacheStringReturnValue)(object)Csig.ReturnValue).Value;
@@ -2233,7 +2233,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STRING);
+      Csig.SetReturnType(Connection, ClientTypeId.tString);
 
       Csig.Add(force, false);
       RunMethodS(@"GruppeGetObjectId", Csig);
@@ -2262,7 +2262,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GruppeIdxExists", Csig);
@@ -2291,7 +2291,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
       Csig.Add(id, true);
@@ -2326,7 +2326,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(value, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"GruppeIsValid", Csig);
@@ -2360,7 +2360,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STATUS);
+      Csig.SetReturnType(Connection, ClientTypeId.tStatus);
 
       Csig.Add(newvalue, false);
       RunMethodS(@"GruppeSetObject", Csig);
@@ -2393,7 +2393,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(Connection, Const.STATUS);
+      Csig.SetReturnType(Connection, ClientTypeId.tStatus);
 
       Csig.Add(newid, false);
       RunMethodS(@"GruppeSetObjectId", Csig);
@@ -2422,7 +2422,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Herkunft), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"HerkunftIndexExists", Csig);
@@ -2451,7 +2451,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Herkunft), false);
       Csig.Add(id, true);
@@ -2486,7 +2486,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(K1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", Csig);
@@ -2515,7 +2515,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.STATUS);
+      Csig.SetReturnType(conn, ClientTypeId.tStatus);
 
       Csig.Add(K1, false);
       Csig.Add(concurrency, false);
@@ -2548,7 +2548,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", Csig);
@@ -2577,7 +2577,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, false);
       Csig.Add(id, true);
@@ -2708,7 +2708,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"LieferantIndexExists", Csig);
@@ -2737,7 +2737,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
       Csig.Add(id, true);
@@ -2768,7 +2768,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Mengencode), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"MengeIndexExists", Csig);
@@ -2797,7 +2797,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Mengencode), false);
       Csig.Add(id, true);
@@ -2828,7 +2828,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Produktionsart), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"ProduktionsartIndexExists", Csig);
@@ -2857,7 +2857,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Produktionsart), false);
       Csig.Add(id, true);
@@ -2888,7 +2888,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"ProduzentIndexExists", Csig);
@@ -2917,7 +2917,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
       Csig.Add(id, true);
@@ -2948,7 +2948,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Qualitaetsklasse), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"QualitaetsklasseIndexExists", Csig);
@@ -2977,7 +2977,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(VelleLor.SD.Qualitaetsklasse), false);
       Csig.Add(id, true);
@@ -3012,7 +3012,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(ArtikelGrOid, false);
       Csig.Add(KGOid, false);
@@ -3047,7 +3047,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(ArtHauptGrOid, false);
       Csig.Add(KGOid, false);
@@ -3084,7 +3084,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(_argument1, false);
       Csig.Add(KGOid, false);
@@ -3122,11 +3122,11 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.VOID);
+      Csig.SetReturnType(conn, ClientTypeId.tVoid);
 
       Csig.Add(FibuMandantOid, false);
       Csig.Add(AbnehmerOid, false);
-      Csig.Add(Lieferdatum, CacheDate.TYPECODE, false);
+      Csig.Add(Lieferdatum, ClientTypeId.tDate, false);
       Csig.Add(SpezPreisId, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"UpdateLieferantenPreise", Csig);
         }
@@ -3155,11 +3155,11 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.VOID);
+      Csig.SetReturnType(conn, ClientTypeId.tVoid);
 
       Csig.Add(FibuMandantOid, false);
       Csig.Add(AbnehmerOid, false);
-      Csig.Add(Lieferdatum, CacheDate.TYPECODE, false);
+      Csig.Add(Lieferdatum, ClientTypeId.tDate, false);
       Csig.Add(SpezPreisId, false);
       Csig.Add(TriggeredFromDotNet, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"UpdateLieferantenPreise", Csig);
@@ -3189,12 +3189,12 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.VOID);
+      Csig.SetReturnType(conn, ClientTypeId.tVoid);
 
       Csig.Add(MandantOid, false);
       Csig.Add(FibuMandantOid, false);
       Csig.Add(VKKundengrpOid, false);
-      Csig.Add(Lieferdatum, CacheDate.TYPECODE, false);
+      Csig.Add(Lieferdatum, ClientTypeId.tDate, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"UpdateLieferantenPreiseKG", Csig);
         }
         finally
@@ -3223,7 +3223,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.INTEGER);
+      Csig.SetReturnType(conn, ClientTypeId.tInt);
 
       Csig.Add(MandantOid, false);
       Csig.Add(Alle, false);
@@ -3264,7 +3264,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
       CacheObject.RunClassMethodS(conn, ServerClassName, @"ZulieferantIndexExists", Csig);
@@ -3293,7 +3293,7 @@ namespace VelleLor
 
         try
         {
-      Csig.SetReturnType(conn, Const.BOOLEAN);
+      Csig.SetReturnType(conn, ClientTypeId.tBool);
 
       Csig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
       Csig.Add(id, true);

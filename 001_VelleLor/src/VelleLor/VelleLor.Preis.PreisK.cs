@@ -4,11 +4,6 @@ namespace VelleLor
 {
 	public partial class Preis : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Every class method below calls the server through this name, so it must match the server
-		/// class exactly. A mismatch fails at run time, not at compile time.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.Preis";
 
 		/// <summary>This class method was generated for the property "ArtikelNrWaage".<br/><br/><i>parameter _argument1 : int</i><br/><br/><b>returns : string</b></summary>
 		public static string ArtikelNrWaageLogicalToDisplay(global::InterSystems.Data.CacheClient.CacheConnection conn, global::System.Nullable<long> _argument1)

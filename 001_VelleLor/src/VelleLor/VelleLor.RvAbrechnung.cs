@@ -36,24 +36,24 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
         // and the last is a per-property checksum. Entries with the same type code carry the same
         // checksum here (for example 9 with 56241 for the three boolean flags). Both numbers must
         // stay as the server reports them, or validation fails.
-        PropertyInfoColn.Add(new PropertyInfo("Aktionen", 9, PropertyInfo.eHasOneOf.hasOrigProp, 56241L));
+        PropertyInfoColn.Add(new PropertyInfo("Aktionen", 9, ClientObjTypeId.tUnknown, 56241L));
         // ArtPositionen and HgPositionen are recorded as relationship definitions rather than
         // ordinary properties. That is why their accessors below work with
         // CacheRelationshipObject.
-        PropertyInfoColn.Add(new PropertyInfo("ArtPositionen", 0, PropertyInfo.eHasOneOf.hasRelationshipDef, 30837L));
-        PropertyInfoColn.Add(new PropertyInfo("AuszahlungsTyp", 1, PropertyInfo.eHasOneOf.hasOrigProp, 30524L));
-        PropertyInfoColn.Add(new PropertyInfo("Bemerkungen", 4, PropertyInfo.eHasOneOf.hasOrigProp, 1518L));
-        PropertyInfoColn.Add(new PropertyInfo("BisDatum", 7, PropertyInfo.eHasOneOf.hasOrigProp, 49942L));
-        PropertyInfoColn.Add(new PropertyInfo("CreateDatum", 7, PropertyInfo.eHasOneOf.hasOrigProp, 49942L));
-        PropertyInfoColn.Add(new PropertyInfo("CreateUser", 4, PropertyInfo.eHasOneOf.hasOrigProp, 1518L));
-        PropertyInfoColn.Add(new PropertyInfo("DebitorRV", 0, PropertyInfo.eHasOneOf.hasOrigProp, 21233L));
-        PropertyInfoColn.Add(new PropertyInfo("HgPositionen", 0, PropertyInfo.eHasOneOf.hasRelationshipDef, 49144L));
-        PropertyInfoColn.Add(new PropertyInfo("KumulationOrganisation", 9, PropertyInfo.eHasOneOf.hasOrigProp, 56241L));
-        PropertyInfoColn.Add(new PropertyInfo("Status", 1, PropertyInfo.eHasOneOf.hasOrigProp, 30524L));
-        PropertyInfoColn.Add(new PropertyInfo("TotalRueckverguetung", 14, PropertyInfo.eHasOneOf.hasOrigProp, 50725L));
-        PropertyInfoColn.Add(new PropertyInfo("TotalUmsatz", 14, PropertyInfo.eHasOneOf.hasOrigProp, 50725L));
-        PropertyInfoColn.Add(new PropertyInfo("VonDatum", 7, PropertyInfo.eHasOneOf.hasOrigProp, 49942L));
-        PropertyInfoColn.Add(new PropertyInfo("Warnung", 9, PropertyInfo.eHasOneOf.hasOrigProp, 56241L));
+        PropertyInfoColn.Add(new PropertyInfo("ArtPositionen", 0, ClientObjTypeId.tRelationship, 30837L));
+        PropertyInfoColn.Add(new PropertyInfo("AuszahlungsTyp", 1, ClientObjTypeId.tUnknown, 30524L));
+        PropertyInfoColn.Add(new PropertyInfo("Bemerkungen", 4, ClientObjTypeId.tUnknown, 1518L));
+        PropertyInfoColn.Add(new PropertyInfo("BisDatum", 7, ClientObjTypeId.tUnknown, 49942L));
+        PropertyInfoColn.Add(new PropertyInfo("CreateDatum", 7, ClientObjTypeId.tUnknown, 49942L));
+        PropertyInfoColn.Add(new PropertyInfo("CreateUser", 4, ClientObjTypeId.tUnknown, 1518L));
+        PropertyInfoColn.Add(new PropertyInfo("DebitorRV", 0, ClientObjTypeId.tUnknown, 21233L));
+        PropertyInfoColn.Add(new PropertyInfo("HgPositionen", 0, ClientObjTypeId.tRelationship, 49144L));
+        PropertyInfoColn.Add(new PropertyInfo("KumulationOrganisation", 9, ClientObjTypeId.tUnknown, 56241L));
+        PropertyInfoColn.Add(new PropertyInfo("Status", 1, ClientObjTypeId.tUnknown, 30524L));
+        PropertyInfoColn.Add(new PropertyInfo("TotalRueckverguetung", 14, ClientObjTypeId.tUnknown, 50725L));
+        PropertyInfoColn.Add(new PropertyInfo("TotalUmsatz", 14, ClientObjTypeId.tUnknown, 50725L));
+        PropertyInfoColn.Add(new PropertyInfo("VonDatum", 7, ClientObjTypeId.tUnknown, 49942L));
+        PropertyInfoColn.Add(new PropertyInfo("Warnung", 9, ClientObjTypeId.tUnknown, 56241L));
         // Method name to checksum entries, one per server method exposed below. There are 56 of
         // them, which is the capacity given to CheckSumMethodDict. Adding a wrapper without adding
         // its entry, or the reverse, makes the validation disagree with the server.
@@ -155,7 +155,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                     // The return type has to be declared before the call, so the provider knows
                     // which ReturnValue subtype to build. The cast below has to match it:
                     // CT_BOOLEAN goes with CacheBooleanReturnValue.
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_BOOLEAN);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                     base.GetPropertyS("Aktionen", its_mtdSig);
                     {
                         // The value is read inside the try block. The finally block clears the
@@ -244,7 +244,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_INT);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
                     base.GetPropertyS("AuszahlungsTyp", its_mtdSig);
                     {
                         return ((CacheIntReturnValue)its_mtdSig.ReturnValue).Value;
@@ -283,7 +283,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STRING);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     base.GetPropertyS("Bemerkungen", its_mtdSig);
                     {
                         return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -323,7 +323,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_DATE);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tDate);
                     base.GetPropertyS("BisDatum", its_mtdSig);
                     {
                         return ((CacheDateReturnValue)its_mtdSig.ReturnValue).Value;
@@ -343,7 +343,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 try {
                     // The explicit CT_DATE makes the CacheDate go over as a date. Without it, the
                     // provider would have to infer the wire type from the object.
-                    its_mtdSig.Add(value, CacheRuntimeType.CT_DATE, false);
+                    its_mtdSig.Add(value, ClientTypeId.tDate, false);
                     base.SetPropertyS("BisDatum", its_mtdSig);
                 }
                 finally {
@@ -364,7 +364,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_DATE);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tDate);
                     base.GetPropertyS("CreateDatum", its_mtdSig);
                     {
                         return ((CacheDateReturnValue)its_mtdSig.ReturnValue).Value;
@@ -382,7 +382,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.Add(value, CacheRuntimeType.CT_DATE, false);
+                    its_mtdSig.Add(value, ClientTypeId.tDate, false);
                     base.SetPropertyS("CreateDatum", its_mtdSig);
                 }
                 finally {
@@ -403,7 +403,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STRING);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     base.GetPropertyS("CreateUser", its_mtdSig);
                     {
                         return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -525,7 +525,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_BOOLEAN);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                     base.GetPropertyS("KumulationOrganisation", its_mtdSig);
                     {
                         return ((CacheBooleanReturnValue)its_mtdSig.ReturnValue).Value;
@@ -565,7 +565,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_INT);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
                     base.GetPropertyS("Status", its_mtdSig);
                     {
                         return ((CacheIntReturnValue)its_mtdSig.ReturnValue).Value;
@@ -605,7 +605,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_DECIMAL);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                     base.GetPropertyS("TotalRueckverguetung", its_mtdSig);
                     {
                         return ((CacheDecimalReturnValue)its_mtdSig.ReturnValue).Value;
@@ -644,7 +644,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_DECIMAL);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                     base.GetPropertyS("TotalUmsatz", its_mtdSig);
                     {
                         return ((CacheDecimalReturnValue)its_mtdSig.ReturnValue).Value;
@@ -683,7 +683,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_DATE);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tDate);
                     base.GetPropertyS("VonDatum", its_mtdSig);
                     {
                         return ((CacheDateReturnValue)its_mtdSig.ReturnValue).Value;
@@ -701,7 +701,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.Add(value, CacheRuntimeType.CT_DATE, false);
+                    its_mtdSig.Add(value, ClientTypeId.tDate, false);
                     base.SetPropertyS("VonDatum", its_mtdSig);
                 }
                 finally {
@@ -722,7 +722,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
                 try {
-                    its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_BOOLEAN);
+                    its_mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                     base.GetPropertyS("Warnung", its_mtdSig);
                     {
                         return ((CacheBooleanReturnValue)its_mtdSig.ReturnValue).Value;
@@ -761,7 +761,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_VOID);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                 its_mtdSig.Add(id, false);
                 // Runs the server method %ComposeOid with id as its only argument. The return type
                 // is declared void, so no result comes back to the caller.
@@ -786,7 +786,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(concurrency, false);
                 // The true marks a by-reference argument. Its position (1 here) is the index used
                 // to read it back from Arguments after the call.
@@ -820,7 +820,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(concurrency, false);
                 its_mtdSig.Add(deletecount, true);
                 its_mtdSig.Add(instancecount, true);
@@ -847,7 +847,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_INT);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                 its_mtdSig.Add(isclass, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", its_mtdSig);
                 return ((CacheIntReturnValue)its_mtdSig.ReturnValue).Value;
@@ -869,7 +869,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
             } 
@@ -889,7 +889,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(pStartId, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -910,7 +910,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(pStartId, false);
                 its_mtdSig.Add(pEndId, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", its_mtdSig);
@@ -936,7 +936,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(pStartId, false);
                 its_mtdSig.Add(pEndId, false);
                 its_mtdSig.Add(lockExtent, false);
@@ -959,7 +959,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_BOOLEAN);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AktionenDisplayToLogical", its_mtdSig);
                 return ((CacheBooleanReturnValue)its_mtdSig.ReturnValue).Value;
@@ -980,7 +980,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AktionenIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
             } 
@@ -1001,7 +1001,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AktionenIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AktionenLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1044,7 +1044,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_BINARY);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 base.RunMethodS("ArtPositionenGetObject", its_mtdSig);
                 return ((CacheBinaryReturnValue)its_mtdSig.ReturnValue).Value;
             }
@@ -1065,7 +1065,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_BINARY);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 its_mtdSig.Add(force, false);
                 base.RunMethodS("ArtPositionenGetObject", its_mtdSig);
                 return ((CacheBinaryReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1086,7 +1086,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 base.RunMethodS("ArtPositionenGetObjectId", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
             }
@@ -1103,7 +1103,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 its_mtdSig.Add(force, false);
                 base.RunMethodS("ArtPositionenGetObjectId", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1124,7 +1124,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(value, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtPositionenIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1145,7 +1145,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_INT);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungsTypDisplayToLogical", its_mtdSig);
                 return ((CacheIntReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1167,7 +1167,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungsTypIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1188,7 +1188,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungsTypLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1210,7 +1210,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungenDisplayToLogical", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1228,7 +1228,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungenIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1246,7 +1246,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungenLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1268,7 +1268,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_DATE);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tDate);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumDisplayToLogical", its_mtdSig);
                 return ((CacheDateReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1289,7 +1289,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1311,8 +1311,8 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
-                its_mtdSig.Add(_argument1, CacheRuntimeType.CT_DATE, false);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
+                its_mtdSig.Add(_argument1, ClientTypeId.tDate, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
             } 
@@ -1332,7 +1332,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_DATE);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tDate);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "CreateDatumDisplayToLogical", its_mtdSig);
                 return ((CacheDateReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1350,7 +1350,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "CreateDatumIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1371,8 +1371,8 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
-                its_mtdSig.Add(_argument1, CacheRuntimeType.CT_DATE, false);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
+                its_mtdSig.Add(_argument1, ClientTypeId.tDate, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "CreateDatumLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
             } 
@@ -1392,7 +1392,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "CreateUserDisplayToLogical", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1410,7 +1410,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "CreateUserIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1428,7 +1428,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "CreateUserLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1450,7 +1450,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_BINARY);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 base.RunMethodS("DebitorRVGetObject", its_mtdSig);
                 return ((CacheBinaryReturnValue)its_mtdSig.ReturnValue).Value;
             }
@@ -1470,7 +1470,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_BINARY);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 its_mtdSig.Add(force, false);
                 base.RunMethodS("DebitorRVGetObject", its_mtdSig);
                 return ((CacheBinaryReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1491,7 +1491,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 base.RunMethodS("DebitorRVGetObjectId", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
             }
@@ -1508,7 +1508,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 its_mtdSig.Add(force, false);
                 base.RunMethodS("DebitorRVGetObjectId", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1530,7 +1530,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_BOOLEAN);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 its_mtdSig.Add((ICacheObject)K1, conn, typeof(DBDebiKredi.DebitorRV), false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorRVIndexExists", its_mtdSig);
                 return ((CacheBooleanReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1553,7 +1553,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_BOOLEAN);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 its_mtdSig.Add((ICacheObject)K1, conn, typeof(DBDebiKredi.DebitorRV), false);
                 its_mtdSig.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorRVIndexExists", its_mtdSig);
@@ -1576,7 +1576,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(value, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorRVIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1598,7 +1598,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                 its_mtdSig.Add(newvalue, false);
                 base.RunMethodS("DebitorRVSetObject", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1619,7 +1619,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                 its_mtdSig.Add(newid, false);
                 base.RunMethodS("DebitorRVSetObjectId", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1640,7 +1640,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_BINARY);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 base.RunMethodS("HgPositionenGetObject", its_mtdSig);
                 return ((CacheBinaryReturnValue)its_mtdSig.ReturnValue).Value;
             }
@@ -1657,7 +1657,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_BINARY);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 its_mtdSig.Add(force, false);
                 base.RunMethodS("HgPositionenGetObject", its_mtdSig);
                 return ((CacheBinaryReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1675,7 +1675,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 base.RunMethodS("HgPositionenGetObjectId", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
             }
@@ -1692,7 +1692,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = Connection.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(Connection, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 its_mtdSig.Add(force, false);
                 base.RunMethodS("HgPositionenGetObjectId", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1713,7 +1713,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(value, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "HgPositionenIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1735,7 +1735,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(K1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(K1, false);
                 its_mtdSig.Add(concurrency, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", its_mtdSig);
@@ -1778,7 +1778,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_BOOLEAN);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 its_mtdSig.Add(K1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", its_mtdSig);
                 return ((CacheBooleanReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1800,7 +1800,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_BOOLEAN);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 its_mtdSig.Add(K1, false);
                 its_mtdSig.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", its_mtdSig);
@@ -1897,7 +1897,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_BOOLEAN);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "KumulationOrganisationDisplayToLogical", its_mtdSig);
                 return ((CacheBooleanReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1918,7 +1918,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "KumulationOrganisationIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
             } 
@@ -1935,7 +1935,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "KumulationOrganisationIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1953,7 +1953,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "KumulationOrganisationLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -1976,7 +1976,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_VOID);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                 its_mtdSig.Add(RvAbrechnungOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "RecalcTotalRueckverguetung", its_mtdSig);
             } 
@@ -1996,7 +1996,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_INT);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "StatusDisplayToLogical", its_mtdSig);
                 return ((CacheIntReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2017,7 +2017,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2038,7 +2038,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "StatusLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2060,7 +2060,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_DOUBLE);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TotalRueckverguetungDisplayToLogical", its_mtdSig);
                 return ((CacheDoubleReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2081,7 +2081,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TotalRueckverguetungIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2103,7 +2103,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TotalRueckverguetungLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2125,7 +2125,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_DOUBLE);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TotalUmsatzDisplayToLogical", its_mtdSig);
                 return ((CacheDoubleReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2143,7 +2143,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TotalUmsatzIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2164,7 +2164,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TotalUmsatzLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2185,7 +2185,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_DATE);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tDate);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VonDatumDisplayToLogical", its_mtdSig);
                 return ((CacheDateReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2203,7 +2203,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VonDatumIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2224,8 +2224,8 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
-                its_mtdSig.Add(_argument1, CacheRuntimeType.CT_DATE, false);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
+                its_mtdSig.Add(_argument1, ClientTypeId.tDate, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VonDatumLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;
             } 
@@ -2245,7 +2245,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_BOOLEAN);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "WarnungDisplayToLogical", its_mtdSig);
                 return ((CacheBooleanReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2266,7 +2266,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "WarnungIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
             } 
@@ -2283,7 +2283,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STATUS);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "WarnungIsValid", its_mtdSig);
                 return ((CacheStatusReturnValue)its_mtdSig.ReturnValue).Value;
@@ -2301,7 +2301,7 @@ public class RvAbrechnung : InterSystems.Data.CacheTypes.CachePersistent
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature its_mtdSig = conn.GetMtdSignature();
             try {
-                its_mtdSig.SetReturnType(conn, CacheRuntimeType.CT_STRING);
+                its_mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 its_mtdSig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "WarnungLogicalToDisplay", its_mtdSig);
                 return ((CacheStringReturnValue)its_mtdSig.ReturnValue).Value;

@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 // ReSharper disable InconsistentNaming
 namespace VelleLor
 {
@@ -118,7 +117,7 @@ namespace SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, ClientTypeId.tNone);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 				}
@@ -346,7 +345,7 @@ namespace SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, ClientTypeId.tNone);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(HilfstextOid, false);
 					mtdSig.Add(Lang, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", mtdSig);
@@ -774,7 +773,7 @@ namespace SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
 					return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -803,7 +802,7 @@ namespace SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -916,7 +915,7 @@ namespace SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
 					return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -944,7 +943,7 @@ namespace SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
@@ -977,7 +976,7 @@ namespace SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(ClassName, false);
 					mtdSig.Add(CurrentPositionsNr, false);
@@ -1010,7 +1009,7 @@ namespace SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(ClassName, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", mtdSig);

@@ -6,13 +6,6 @@ namespace VelleLor { // BeginNamespace
 
 public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
 {
-  /// <summary>
-  /// Proxy for the server class VelleLor.Artikel. Instance methods run the method of the same name
-  /// on this object's server instance through RunMethodS. Static methods run a class method through
-  /// ServerClassName and need no object. Every static call addresses the server class by this
-  /// string, so it must match the server class name exactly.
-  /// </summary>
-  public const string ServerClassName = "VelleLor.Artikel";
 
      // BeginProperty Artikel::Artikel.TransportPosGetObject,
 
@@ -43,7 +36,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
                   // This return type and the cast in the return statement must stay in step:
                   // VarBinary with CacheBinaryReturnValue. Changing one without the other leaves
                   // the cast not matching the value the signature holds.
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                   // Build our call information
                   RunMethodS("TransportPosGetObject", _sig);
@@ -91,7 +84,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -133,7 +126,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                   // Build our call information
                   RunMethodS("TransportPosGetObjectId", _sig);
@@ -174,7 +167,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -214,7 +207,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
       try
         {
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _sig.Add(value, false);
 
           // Build our call information
@@ -256,7 +249,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                   // Build our call information
                   RunMethodS("TransportartGetObject", _sig);
@@ -297,7 +290,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -339,7 +332,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                   // Build our call information
                   RunMethodS("TransportartGetObjectId", _sig);
@@ -380,7 +373,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -418,7 +411,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
       try
         {
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _sig.Add(value, false);
 
           // Build our call information
@@ -460,7 +453,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                   _sig.Add(newvalue, false);
 
                   // Build our call information
@@ -502,7 +495,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                   _sig.Add(newid, false);
 
                   // Build our call information
@@ -544,7 +537,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                   // Build our call information
                   RunMethodS("VPreisGetObject", _sig);
@@ -585,7 +578,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -626,7 +619,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                   // Build our call information
                   RunMethodS("VPreisGetObjectId", _sig);
@@ -667,7 +660,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -705,7 +698,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
       try
         {
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _sig.Add(value, false);
 
           // Build our call information
@@ -747,7 +740,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                   // Build our call information
                   RunMethodS("VerarbArtVorschlagGetObject", _sig);
@@ -788,7 +781,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -830,7 +823,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                   // Build our call information
                   RunMethodS("VerarbArtVorschlagGetObjectId", _sig);
@@ -871,7 +864,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -910,7 +903,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
       try
         {
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _sig.Add(value, false);
 
           // Build our call information
@@ -952,7 +945,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                   // Build our call information
                   RunMethodS("VerarbAufwandGetObject", _sig);
@@ -993,7 +986,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -1035,7 +1028,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                   // Build our call information
                   RunMethodS("VerarbAufwandGetObjectId", _sig);
@@ -1076,7 +1069,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -1114,7 +1107,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
       try
         {
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _sig.Add(value, false);
 
           // Build our call information
@@ -1153,7 +1146,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       try
         {
           // Double here pairs with the CacheDoubleReturnValue cast below; keep the two in step.
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Double);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
           _sig.Add(_argument1, false);
 
           // Build our call information
@@ -1191,7 +1184,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
       try
         {
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
 
           // Build our call information
@@ -1229,7 +1222,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       try
         {
           // NVarChar here pairs with the CacheStringReturnValue cast below; keep the two in step.
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _sig.Add(_argument1, false);
 
           // Build our call information
@@ -1266,7 +1259,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
       try
         {
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Double);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
           _sig.Add(_argument1, false);
 
           // Build our call information
@@ -1304,7 +1297,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
       try
         {
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
 
           // Build our call information
@@ -1341,7 +1334,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
       try
         {
-          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+          _sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _sig.Add(_argument1, false);
 
           // Build our call information
@@ -1383,7 +1376,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                   // Build our call information
                   RunMethodS("VerarbeitungArtGetObject", _sig);
@@ -1424,7 +1417,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                   _sig.Add(force, false);
 
                   // Build our call information
@@ -1466,7 +1459,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                   // Build our call information
                   RunMethodS("VerarbeitungArtGetObjectId", _sig);
@@ -1507,7 +1500,7 @@ public partial class Artikel : InterSystems.Data.CacheTypes.CachePersistent
               InterSystems.Data.CacheTypes.CacheMethodSignature _sig = Connection.GetMtdSignature();
               try
                 {
-                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NVarChar);
+                  _sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   _sig.Add(force, false);
 
                   // Build our call information

@@ -49,11 +49,11 @@ public class ArtikelZusatztext : CachePersistent
 		// Registers this .NET type under the server class name so the connection can map objects
 		// returned by the server to ArtikelZusatztext proxies.
 		CacheConnection.AddClientTypeDescr( ServerClassName, typeof( ArtikelZusatztext ) );
-		PropertyInfoColn.Add( new PropertyInfo("Artikel",0,FilterType.TYPE_BY_VALUE,46620) );
-		PropertyInfoColn.Add( new PropertyInfo("LaufNr",1,FilterType.TYPE_BY_VALUE,30524) );
+		PropertyInfoColn.Add( new PropertyInfo("Artikel",0,ClientObjTypeId.tUnknown,46620) );
+		PropertyInfoColn.Add( new PropertyInfo("LaufNr",1,ClientObjTypeId.tUnknown,30524) );
 		// Zusatztext is registered by reference while the other two properties are by value; its
 		// getter returns a collection proxy, not a copy.
-		PropertyInfoColn.Add( new PropertyInfo("Zusatztext",0,FilterType.TYPE_BY_REF,54996) );
+		PropertyInfoColn.Add( new PropertyInfo("Zusatztext",0,ClientObjTypeId.tArrayOfDT,54996) );
 		CheckSumMethodDict.Add( "%ComposeOid",25785 );
 		CheckSumMethodDict.Add( "%DeleteExtent",56782 );
 		CheckSumMethodDict.Add( "%IsA",40977 );
@@ -164,7 +164,7 @@ public class ArtikelZusatztext : CachePersistent
 				CacheMethodSignature cmsig = Connection.GetMtdSignature();
 				try
 				{
-					cmsig.SetReturnType( Connection, CacheType.INTEGER );
+					cmsig.SetReturnType( Connection, ClientTypeId.tInt );
 					GetPropertyS("LaufNr", cmsig);
 					// The integer comes back nullable, so an unset LaufNr reads as null rather
 					// than zero.
@@ -213,7 +213,7 @@ public class ArtikelZusatztext : CachePersistent
 				CacheMethodSignature cmsig = Connection.GetMtdSignature();
 				try
 				{
-					cmsig.SetReturnType( Connection, CacheCollection.ARRAY, CacheType.STRING );
+					cmsig.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 					GetPropertyS("Zusatztext", cmsig);
 					// The returned array proxy is bound to this connection; reading or changing it
 					// still goes through the server.
@@ -262,7 +262,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.VOID );
+				cmsig.SetReturnType( conn, ClientTypeId.tVoid );
 				cmsig.Add( id, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", cmsig );
 			}
@@ -291,7 +291,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( concurrency, false );
 				cmsig.Add( deletecount, true );
 				cmsig.Add( instancecount, true );
@@ -328,7 +328,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( concurrency, false );
 				cmsig.Add( deletecount, true );
 				cmsig.Add( instancecount, true );
@@ -362,7 +362,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.INTEGER );
+				cmsig.SetReturnType( conn, ClientTypeId.tInt );
 				cmsig.Add( isclass, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", cmsig );
 				return (long?) ((CacheIntReturnValue) cmsig.ReturnValue ).Value;
@@ -392,7 +392,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( pStartId, false );
 				cmsig.Add( pEndId, false );
 				cmsig.Add( lockExtent, false );
@@ -423,7 +423,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( pStartId, false );
 				cmsig.Add( pEndId, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", cmsig );
@@ -452,7 +452,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( pStartId, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", cmsig );
 				return (CacheStatus) ((CacheStatusReturnValue) cmsig.ReturnValue ).Value;
@@ -477,7 +477,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", cmsig );
 				return (CacheStatus) ((CacheStatusReturnValue) cmsig.ReturnValue ).Value;
 			}
@@ -504,7 +504,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STRING );
+				cmsig.SetReturnType( conn, ClientTypeId.tString );
 				cmsig.Add( ArtikelOid, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "GetIdByArtikelOid", cmsig );
 				return (string) ((CacheStringReturnValue) cmsig.ReturnValue ).Value;
@@ -533,7 +533,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STRING );
+				cmsig.SetReturnType( conn, ClientTypeId.tString );
 				cmsig.Add( ArtikelOid, false );
 				cmsig.Add( LaufNr, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "GetIdByArtikelOidLaufNr", cmsig );
@@ -562,7 +562,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.INTEGER );
+				cmsig.SetReturnType( conn, ClientTypeId.tInt );
 				cmsig.Add( ArtikelOid, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "GetNextFreeCode", cmsig );
 				return (long?) ((CacheIntReturnValue) cmsig.ReturnValue ).Value;
@@ -592,7 +592,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STRING );
+				cmsig.SetReturnType( conn, ClientTypeId.tString );
 				cmsig.Add( myID, false );
 				cmsig.Add( MandOid, false );
 				cmsig.Add( Lang, false );
@@ -624,7 +624,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( K1, false );
 				cmsig.Add( K2, false );
 				cmsig.Add( concurrency, false );
@@ -655,7 +655,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( K1, false );
 				cmsig.Add( K2, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", cmsig );
@@ -686,7 +686,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.BOOLEAN );
+				cmsig.SetReturnType( conn, ClientTypeId.tBool );
 				cmsig.Add( K1, false );
 				cmsig.Add( K2, false );
 				// id goes as a by-reference argument and is read back from slot 2; K1 and K2 fill
@@ -720,7 +720,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.BOOLEAN );
+				cmsig.SetReturnType( conn, ClientTypeId.tBool );
 				cmsig.Add( K1, false );
 				cmsig.Add( K2, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", cmsig );
@@ -848,7 +848,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.INTEGER );
+				cmsig.SetReturnType( conn, ClientTypeId.tInt );
 				cmsig.Add( _argument1, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "LaufNrDisplayToLogical", cmsig );
 				return (long?) ((CacheIntReturnValue) cmsig.ReturnValue ).Value;
@@ -876,7 +876,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( _argument1, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "LaufNrIsValid", cmsig );
 				return (CacheStatus) ((CacheStatusReturnValue) cmsig.ReturnValue ).Value;
@@ -904,7 +904,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STRING );
+				cmsig.SetReturnType( conn, ClientTypeId.tString );
 				cmsig.Add( _argument1, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "LaufNrLogicalToDisplay", cmsig );
 				return (string) ((CacheStringReturnValue) cmsig.ReturnValue ).Value;
@@ -934,7 +934,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( K1, false );
 				cmsig.Add( K2, false );
 				cmsig.Add( concurrency, false );
@@ -965,7 +965,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( K1, false );
 				cmsig.Add( K2, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "LnrIndexDelete", cmsig );
@@ -996,7 +996,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.BOOLEAN );
+				cmsig.SetReturnType( conn, ClientTypeId.tBool );
 				cmsig.Add( K1, false );
 				cmsig.Add( K2, false );
 				cmsig.Add( id, true );
@@ -1028,7 +1028,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.BOOLEAN );
+				cmsig.SetReturnType( conn, ClientTypeId.tBool );
 				cmsig.Add( K1, false );
 				cmsig.Add( K2, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "LnrIndexExists", cmsig );
@@ -1155,7 +1155,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STRING );
+				cmsig.SetReturnType( conn, ClientTypeId.tString );
 				cmsig.Add( _argument1, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "ZusatztextDisplayToLogical", cmsig );
 				return (string) ((CacheStringReturnValue) cmsig.ReturnValue ).Value;
@@ -1183,7 +1183,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( _argument1, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "ZusatztextIsValid", cmsig );
 				return (CacheStatus) ((CacheStatusReturnValue) cmsig.ReturnValue ).Value;
@@ -1211,7 +1211,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STRING );
+				cmsig.SetReturnType( conn, ClientTypeId.tString );
 				cmsig.Add( _argument1, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "ZusatztextLogicalToDisplay", cmsig );
 				return (string) ((CacheStringReturnValue) cmsig.ReturnValue ).Value;
@@ -1240,7 +1240,7 @@ public class ArtikelZusatztext : CachePersistent
 			{
 				// The server returns a binary OID, not an opened Artikel proxy; use the Artikel
 				// property for the object itself.
-				cmsig.SetReturnType( Connection, CacheType.OID );
+				cmsig.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS( "ArtikelGetObject", cmsig );
 				return (byte[]) ((CacheBinaryReturnValue) cmsig.ReturnValue ).Value;
 			}
@@ -1269,7 +1269,7 @@ public class ArtikelZusatztext : CachePersistent
 			try
 			{
 				// force is sent as given; leaving it out uses the server default of 0.
-				cmsig.SetReturnType( Connection, CacheType.OID );
+				cmsig.SetReturnType( Connection, ClientTypeId.tBinary );
 				cmsig.Add( force, false );
 				RunMethodS( "ArtikelGetObject", cmsig );
 				return (byte[]) ((CacheBinaryReturnValue) cmsig.ReturnValue ).Value;
@@ -1295,7 +1295,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.STRING );
+				cmsig.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS( "ArtikelGetObjectId", cmsig );
 				return (string) ((CacheStringReturnValue) cmsig.ReturnValue ).Value;
 			}
@@ -1323,7 +1323,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.STRING );
+				cmsig.SetReturnType( Connection, ClientTypeId.tString );
 				cmsig.Add( force, false );
 				RunMethodS( "ArtikelGetObjectId", cmsig );
 				return (string) ((CacheStringReturnValue) cmsig.ReturnValue ).Value;
@@ -1351,7 +1351,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.BOOLEAN );
+				cmsig.SetReturnType( conn, ClientTypeId.tBool );
 				// The Artikel is passed as a typed object reference rather than as an id string.
 				cmsig.Add( K1, conn, typeof( Artikel ), false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "ArtikelIndexExists", cmsig );
@@ -1381,7 +1381,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.BOOLEAN );
+				cmsig.SetReturnType( conn, ClientTypeId.tBool );
 				cmsig.Add( K1, conn, typeof( Artikel ), false );
 				cmsig.Add( id, true );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "ArtikelIndexExists", cmsig );
@@ -1412,7 +1412,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.STATUS );
+				cmsig.SetReturnType( conn, ClientTypeId.tStatus );
 				cmsig.Add( value, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "ArtikelIsValid", cmsig );
 				return (CacheStatus) ((CacheStatusReturnValue) cmsig.ReturnValue ).Value;
@@ -1441,7 +1441,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.STATUS );
+				cmsig.SetReturnType( Connection, ClientTypeId.tStatus );
 				cmsig.Add( newvalue, false );
 				RunMethodS( "ArtikelSetObject", cmsig );
 				return (CacheStatus) ((CacheStatusReturnValue) cmsig.ReturnValue ).Value;
@@ -1470,7 +1470,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.STATUS );
+				cmsig.SetReturnType( Connection, ClientTypeId.tStatus );
 				cmsig.Add( newid, false );
 				RunMethodS( "ArtikelSetObjectId", cmsig );
 				return (CacheStatus) ((CacheStatusReturnValue) cmsig.ReturnValue ).Value;
@@ -1499,7 +1499,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = conn.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( conn, CacheType.VOID );
+				cmsig.SetReturnType( conn, ClientTypeId.tVoid );
 				cmsig.Add( oid, false );
 				cmsig.Add( dstOid, false );
 				CacheObject.RunClassMethodS( conn, ServerClassName, "CopyForArtikel", cmsig );
@@ -1529,7 +1529,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.STRING );
+				cmsig.SetReturnType( Connection, ClientTypeId.tString );
 				cmsig.Add( MandOid, false );
 				cmsig.Add( Lang, false );
 				RunMethodS( "GetZusatztext", cmsig );
@@ -1559,7 +1559,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.VOID );
+				cmsig.SetReturnType( Connection, ClientTypeId.tVoid );
 				cmsig.Add( MandOid, false );
 				RunMethodS( "SetZusatztext", cmsig );
 			}
@@ -1588,7 +1588,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.VOID );
+				cmsig.SetReturnType( Connection, ClientTypeId.tVoid );
 				cmsig.Add( MandOid, false );
 				cmsig.Add( Lang, false );
 				RunMethodS( "SetZusatztext", cmsig );
@@ -1619,7 +1619,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.VOID );
+				cmsig.SetReturnType( Connection, ClientTypeId.tVoid );
 				cmsig.Add( MandOid, false );
 				cmsig.Add( Lang, false );
 				cmsig.Add( Value, false );
@@ -1646,7 +1646,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.OID );
+				cmsig.SetReturnType( Connection, ClientTypeId.tBinary );
 				RunMethodS( "ZusatztextGetObject", cmsig );
 				return (byte[]) ((CacheBinaryReturnValue) cmsig.ReturnValue ).Value;
 			}
@@ -1674,7 +1674,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.OID );
+				cmsig.SetReturnType( Connection, ClientTypeId.tBinary );
 				cmsig.Add( force, false );
 				RunMethodS( "ZusatztextGetObject", cmsig );
 				return (byte[]) ((CacheBinaryReturnValue) cmsig.ReturnValue ).Value;
@@ -1700,7 +1700,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.STRING );
+				cmsig.SetReturnType( Connection, ClientTypeId.tString );
 				RunMethodS( "ZusatztextGetObjectId", cmsig );
 				return (string) ((CacheStringReturnValue) cmsig.ReturnValue ).Value;
 			}
@@ -1728,7 +1728,7 @@ public class ArtikelZusatztext : CachePersistent
 			CacheMethodSignature cmsig = Connection.GetMtdSignature();
 			try
 			{
-				cmsig.SetReturnType( Connection, CacheType.STRING );
+				cmsig.SetReturnType( Connection, ClientTypeId.tString );
 				cmsig.Add( force, false );
 				RunMethodS( "ZusatztextGetObjectId", cmsig );
 				return (string) ((CacheStringReturnValue) cmsig.ReturnValue ).Value;

@@ -6,12 +6,6 @@ using InterSystems.Data.CacheTypes;
 namespace VelleLor {
 
     public partial class Auftragskopf : CachePersistent {
-
-        /// <summary>
-        /// Every static method below names this server class in its RunClassMethodS call, so the
-        /// string must match the server class exactly or every one of those calls fails.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.Auftragskopf";
         
 
         /// <summary>
@@ -37,7 +31,7 @@ namespace VelleLor {
             // CacheStringReturnValue, Double with CacheDoubleReturnValue, Int64 with
             // CacheIntReturnValue and Boolean with CacheBooleanReturnValue. A mismatch throws
             // InvalidCastException.
-            _sig.SetReturnType(Connection, CacheTypeCode.Status);
+            _sig.SetReturnType(Connection, ClientTypeId.tStatus);
             // The false flag passes the argument by value, so nothing is read back from it after
             // the call.
             _sig.Add(newvalue, false);
@@ -63,7 +57,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.Status);
+            _sig.SetReturnType(Connection, ClientTypeId.tStatus);
             _sig.Add(newid, false);
             RunMethodS("Abzug3FibuKontoSetObjectId", _sig);
     
@@ -82,7 +76,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.Stream);
+            _sig.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("Abzug3MwstGetObject", _sig);
     
             return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -101,7 +95,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.Stream);
+            _sig.SetReturnType(Connection, ClientTypeId.tBinary);
             _sig.Add(force, false);
             RunMethodS("Abzug3MwstGetObject", _sig);
     
@@ -120,7 +114,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.String);
+            _sig.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("Abzug3MwstGetObjectId", _sig);
     
             return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -135,7 +129,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.String);
+            _sig.SetReturnType(Connection, ClientTypeId.tString);
             _sig.Add(force, false);
             RunMethodS("Abzug3MwstGetObjectId", _sig);
     
@@ -159,7 +153,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Status);
+            _sig.SetReturnType(conn, ClientTypeId.tStatus);
             _sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3MwstIsValid", _sig);
     
@@ -179,7 +173,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Double);
+            _sig.SetReturnType(conn, ClientTypeId.tDouble);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3MwstSatzDisplayToLogical", _sig);
     
@@ -200,7 +194,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Double);
+            _sig.SetReturnType(conn, ClientTypeId.tDouble);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3MwstSatzExportDisplayToLogical", _sig);
     
@@ -217,7 +211,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Status);
+            _sig.SetReturnType(conn, ClientTypeId.tStatus);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3MwstSatzExportIsValid", _sig);
     
@@ -234,7 +228,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.String);
+            _sig.SetReturnType(conn, ClientTypeId.tString);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3MwstSatzExportLogicalToDisplay", _sig);
     
@@ -251,7 +245,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Status);
+            _sig.SetReturnType(conn, ClientTypeId.tStatus);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3MwstSatzIsValid", _sig);
     
@@ -268,7 +262,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.String);
+            _sig.SetReturnType(conn, ClientTypeId.tString);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3MwstSatzLogicalToDisplay", _sig);
     
@@ -284,7 +278,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.Status);
+            _sig.SetReturnType(Connection, ClientTypeId.tStatus);
             _sig.Add(newvalue, false);
             RunMethodS("Abzug3MwstSetObject", _sig);
     
@@ -300,7 +294,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.Status);
+            _sig.SetReturnType(Connection, ClientTypeId.tStatus);
             _sig.Add(newid, false);
             RunMethodS("Abzug3MwstSetObjectId", _sig);
     
@@ -316,7 +310,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Double);
+            _sig.SetReturnType(conn, ClientTypeId.tDouble);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3ProzentDisplayToLogical", _sig);
     
@@ -333,7 +327,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Status);
+            _sig.SetReturnType(conn, ClientTypeId.tStatus);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3ProzentIsValid", _sig);
     
@@ -350,7 +344,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.String);
+            _sig.SetReturnType(conn, ClientTypeId.tString);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3ProzentLogicalToDisplay", _sig);
     
@@ -367,7 +361,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.String);
+            _sig.SetReturnType(conn, ClientTypeId.tString);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3TextDisplayToLogical", _sig);
     
@@ -384,7 +378,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Status);
+            _sig.SetReturnType(conn, ClientTypeId.tStatus);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3TextIsValid", _sig);
     
@@ -401,7 +395,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.String);
+            _sig.SetReturnType(conn, ClientTypeId.tString);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3TextLogicalToDisplay", _sig);
     
@@ -421,7 +415,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Int64);
+            _sig.SetReturnType(conn, ClientTypeId.tInt);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3TypDisplayToLogical", _sig);
     
@@ -438,7 +432,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Status);
+            _sig.SetReturnType(conn, ClientTypeId.tStatus);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3TypIsValid", _sig);
     
@@ -455,7 +449,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.String);
+            _sig.SetReturnType(conn, ClientTypeId.tString);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Abzug3TypLogicalToDisplay", _sig);
     
@@ -471,7 +465,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.Stream);
+            _sig.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("AdresseGetObject", _sig);
     
             return ((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -486,7 +480,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.Stream);
+            _sig.SetReturnType(Connection, ClientTypeId.tBinary);
             _sig.Add(force, false);
             RunMethodS("AdresseGetObject", _sig);
     
@@ -502,7 +496,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.String);
+            _sig.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("AdresseGetObjectId", _sig);
     
             return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -517,7 +511,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.String);
+            _sig.SetReturnType(Connection, ClientTypeId.tString);
             _sig.Add(force, false);
             RunMethodS("AdresseGetObjectId", _sig);
     
@@ -537,7 +531,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Boolean);
+            _sig.SetReturnType(conn, ClientTypeId.tBool);
             _sig.Add(K1, conn, typeof(DBDebiKredi.Debitor), false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", _sig);
     
@@ -557,7 +551,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Boolean);
+            _sig.SetReturnType(conn, ClientTypeId.tBool);
             _sig.Add(K1, conn, typeof(DBDebiKredi.Debitor), false);
             // Arguments are indexed in the order they are added: K1 is 0 and id is 1. Adding
             // another argument before id would break the read-back below.
@@ -580,7 +574,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Status);
+            _sig.SetReturnType(conn, ClientTypeId.tStatus);
             _sig.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", _sig);
     
@@ -600,7 +594,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.Status);
+            _sig.SetReturnType(Connection, ClientTypeId.tStatus);
             _sig.Add(newvalue, false);
             RunMethodS("AdresseSetObject", _sig);
     
@@ -616,7 +610,7 @@ namespace VelleLor {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = Connection.GetMtdSignature();
         try {
-            _sig.SetReturnType(Connection, CacheTypeCode.Status);
+            _sig.SetReturnType(Connection, ClientTypeId.tStatus);
             _sig.Add(newid, false);
             RunMethodS("AdresseSetObjectId", _sig);
     
@@ -637,7 +631,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.String);
+            _sig.SetReturnType(conn, ClientTypeId.tString);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile1DisplayToLogical", _sig);
     
@@ -654,7 +648,7 @@ namespace VelleLor {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _sig = conn.GetMtdSignature();
         try {
-            _sig.SetReturnType(conn, CacheTypeCode.Status);
+            _sig.SetReturnType(conn, ClientTypeId.tStatus);
             _sig.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile1IsValid", _sig);
     

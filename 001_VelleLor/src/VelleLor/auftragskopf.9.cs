@@ -11,11 +11,6 @@ namespace VelleLor {
   /// </summary>
   public partial class Auftragskopf : CachePersistent {
     /// <summary>
-    /// The static methods pass this name to RunClassMethodS, so it must match the server class name
-    /// exactly.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.Auftragskopf";
-    /// <summary>
     /// Method Abzug1FibuKontoGetObject() <BR/> 
     /// </summary>
     public virtual byte[] Abzug1FibuKontoGetObject(Nullable<long> force) {

@@ -275,7 +275,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheReturnType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     // by design untyped string argument will go as std string
                     mtdSig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "%ComposeOid", mtdSig);
@@ -300,7 +300,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     // The true flag makes this an output argument; its position, index 1, is what
                     // the read-back below relies on.
@@ -329,7 +329,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -360,7 +360,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheReturnType.OKINT);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     // by design untyped string argument will go as std string
                     mtdSig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "%IsA", mtdSig);
@@ -386,7 +386,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "%SaveIndices", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -409,7 +409,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // by design untyped string argument will go as std string
                     mtdSig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "%SaveIndices", mtdSig);
@@ -431,7 +431,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // by design untyped string argument will go as std string
                     mtdSig.Add(pStartId, false);
                     // by design untyped string argument will go as std string
@@ -455,7 +455,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // by design untyped string argument will go as std string
                     mtdSig.Add(pStartId, false);
                     // by design untyped string argument will go as std string
@@ -488,7 +488,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKSTRING);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                         RunMethodS("DataStreamGetObjectId", mtdSig);
                         return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
                     }
@@ -518,7 +518,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKSTRING);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                         mtdSig.Add(force, false);
                         RunMethodS("DataStreamGetObjectId", mtdSig);
                         return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -547,7 +547,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // by design untyped string argument will go as std string
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "DataStreamIsValid", mtdSig);
@@ -576,7 +576,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, DynamicReturnType.STATUS);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                         mtdSig.Add(newvalue, false);
                         RunMethodS("DataStreamSet", mtdSig);
                         return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -607,7 +607,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, DynamicReturnType.STATUS);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                         mtdSig.Add(newvalue, false);
                         RunMethodS("DataStreamSetObject", mtdSig);
                         return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -638,7 +638,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, DynamicReturnType.STATUS);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                         // by design untyped string argument will go as std string
                         mtdSig.Add(newid, false);
                         RunMethodS("DataStreamSetObjectId", mtdSig);
@@ -667,7 +667,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "IDKEYDelete", mtdSig);
                     return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -691,7 +691,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "IDKEYDelete", mtdSig);
@@ -717,7 +717,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "IDKEYExists", mtdSig);
                     return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -741,7 +741,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     // Marked as by-reference so the server can fill in the id of a match.
                     mtdSig.Add(id, true);
@@ -849,7 +849,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKBINARY);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                         RunMethodS("PersonaldokumentGetObject", mtdSig);
                         return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
                     }
@@ -876,7 +876,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKBINARY);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                         mtdSig.Add(force, false);
                         RunMethodS("PersonaldokumentGetObject", mtdSig);
                         return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
@@ -907,7 +907,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKSTRING);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                         RunMethodS("PersonaldokumentGetObjectId", mtdSig);
                         return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
                     }
@@ -934,7 +934,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKSTRING);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                         mtdSig.Add(force, false);
                         RunMethodS("PersonaldokumentGetObjectId", mtdSig);
                         return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -962,7 +962,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // by design untyped string argument will go as std string
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "PersonaldokumentIsValid", mtdSig);
@@ -990,7 +990,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKBINARY);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                         RunMethodS("SerienbriefGetObject", mtdSig);
                         return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
                     }
@@ -1017,7 +1017,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKBINARY);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                         mtdSig.Add(force, false);
                         RunMethodS("SerienbriefGetObject", mtdSig);
                         return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
@@ -1045,7 +1045,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKSTRING);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                         RunMethodS("SerienbriefGetObjectId", mtdSig);
                         return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
                     }
@@ -1072,7 +1072,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKSTRING);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                         mtdSig.Add(force, false);
                         RunMethodS("SerienbriefGetObjectId", mtdSig);
                         return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -1097,7 +1097,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // by design untyped string argument will go as std string
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "SerienbriefIsValid", mtdSig);
@@ -1125,7 +1125,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKBINARY);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                         RunMethodS("VorlageGetObject", mtdSig);
                         return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
                     }
@@ -1152,7 +1152,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKBINARY);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                         mtdSig.Add(force, false);
                         RunMethodS("VorlageGetObject", mtdSig);
                         return (((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value);
@@ -1180,7 +1180,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKSTRING);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                         RunMethodS("VorlageGetObjectId", mtdSig);
                         return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
                     }
@@ -1207,7 +1207,7 @@ namespace ZaldeRia
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheReturnType.OKSTRING);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                         mtdSig.Add(force, false);
                         RunMethodS("VorlageGetObjectId", mtdSig);
                         return (((CacheStringReturnValue)(mtdSig.ReturnValue)).Value);
@@ -1232,7 +1232,7 @@ namespace ZaldeRia
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, DynamicReturnType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // by design untyped string argument will go as std string
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ZaldeRia.DokumentStream.ServerClassName, "VorlageIsValid", mtdSig);

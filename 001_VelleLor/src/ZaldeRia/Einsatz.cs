@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 using InterSystems.Data.CacheTypes;
 using System.Reflection;
 
@@ -29,12 +30,12 @@ public  class Einsatz : CachePersistent {
     // can be cast to Einsatz, as the Open and IDKEYOpen methods do.
     CacheConnection.AddClientTypeDescr(ServerClassName, typeof(ZaldeRia.Einsatz));
     PropertyInfoColn.Add(new PropertyInfo("Arbeitspos", 0, 0, 22780));
-    PropertyInfoColn.Add(new PropertyInfo("Bemerkung", CacheDataType.STRING_TYPE, 0, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Datum", CacheDataType.DATE_TYPE, 0, 49942));
-    PropertyInfoColn.Add(new PropertyInfo("Fehlzeit", CacheDataType.DECIMAL_TYPE, 0, 50725));
+    PropertyInfoColn.Add(new PropertyInfo("Bemerkung", ClientTypeId.tString, 0, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Datum", ClientTypeId.tDate, 0, 49942));
+    PropertyInfoColn.Add(new PropertyInfo("Fehlzeit", ClientTypeId.tDecimal, 0, 50725));
     PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", 0, 0, 52094));
     PropertyInfoColn.Add(new PropertyInfo("Projekt", 0, 0, 25792));
-    PropertyInfoColn.Add(new PropertyInfo("Ueberzeit", CacheDataType.DECIMAL_TYPE, 0, 50725));
+    PropertyInfoColn.Add(new PropertyInfo("Ueberzeit", ClientTypeId.tDecimal, 0, 50725));
     CheckSumMethodDict.Add("%ComposeOid", 25785);
     CheckSumMethodDict.Add("%DeleteExtent", 56782);
     CheckSumMethodDict.Add("%IsA", 40977);
@@ -152,7 +153,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheDataType.STRING_TYPE);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Bemerkung", sig);
           return (String)((CacheStringReturnValue)(sig.ReturnValue)).Value;
         } finally {
@@ -185,7 +186,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheDataType.DATE_TYPE);
+          sig.SetReturnType(Connection, ClientTypeId.tDate);
           GetPropertyS("Datum", sig);
           return (CacheDate)((CacheDateReturnValue)(sig.ReturnValue)).Value;
         } finally {
@@ -202,7 +203,7 @@ public  class Einsatz : CachePersistent {
         try {
           // The explicit DATE_TYPE makes the CacheDate go over as a date, matching the type
           // registered for Datum.
-          sig.Add(value, CacheDataType.DATE_TYPE);
+          sig.Add(value, ClientTypeId.tDate);
           SetPropertyS("Datum", sig);
         } finally {
           sig.Clear();
@@ -224,7 +225,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheDataType.DECIMAL_TYPE);
+          sig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("Fehlzeit", sig);
           return (Decimal?)((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
         } finally {
@@ -327,7 +328,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheDataType.DECIMAL_TYPE);
+          sig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("Ueberzeit", sig);
           return (Decimal?)((CacheDecimalReturnValue)(sig.ReturnValue)).Value;
         } finally {
@@ -362,7 +363,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.VOID_TYPE);
+          sig.SetReturnType(conn, ClientTypeId.tVoid);
           sig.Add(id);
           RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
         } finally {
@@ -381,7 +382,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -407,7 +408,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -433,7 +434,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.INT_TYPE);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass);
           RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           return (long?)((CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -453,7 +454,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return (CacheStatus)((CacheStatusReturnValue)(sig.ReturnValue)).Value;
         } finally {
@@ -468,7 +469,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return (CacheStatus)((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -484,7 +485,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -501,7 +502,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           sig.Add(lockExtent);
@@ -524,7 +525,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.LIST_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("ArbeitsposGetObject", sig);
         return (byte[]) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -544,7 +545,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.LIST_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force);
         RunMethodS("ArbeitsposGetObject", sig);
         return (byte[]) ((CacheBinaryReturnValue)sig.ReturnValue)
@@ -563,7 +564,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("ArbeitsposGetObjectId", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -580,7 +581,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force);
         RunMethodS("ArbeitsposGetObjectId", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -597,7 +598,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "ArbeitsposIsValid", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -620,7 +621,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newvalue);
         RunMethodS("ArbeitsposSetObject", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -642,7 +643,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newid);
         RunMethodS("ArbeitsposSetObjectId", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -664,7 +665,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -681,7 +682,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -699,7 +700,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue)
@@ -721,7 +722,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.DATE_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tDate);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", sig);
         return (CacheDate) ((CacheDateReturnValue)sig.ReturnValue)
@@ -739,7 +740,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "DatumIsValid", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -760,8 +761,8 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STRING_TYPE);
-        sig.Add(_argument1, CacheDataType.DATE_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
+        sig.Add(_argument1, ClientTypeId.tDate);
         RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue)
             .Value;
@@ -782,7 +783,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         sig.Add(K2, conn, typeof(DBCore.Mitarbeiter));
         RunClassMethodS(conn, ServerClassName, "DatumMitarbeiterIndexDelete", sig);
@@ -801,7 +802,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         sig.Add(K2, conn, typeof(DBCore.Mitarbeiter));
         sig.Add(concurrency);
@@ -825,7 +826,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         sig.Add(K2, conn, typeof(DBCore.Mitarbeiter));
         RunClassMethodS(conn, ServerClassName, "DatumMitarbeiterIndexExists", sig);
@@ -844,7 +845,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         sig.Add(K2, conn, typeof(DBCore.Mitarbeiter));
         sig.Add(id, true);
@@ -942,7 +943,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.NUMBER_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tDouble);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "FehlzeitDisplayToLogical", sig);
         return (double?) ((CacheDoubleReturnValue)sig.ReturnValue)
@@ -960,7 +961,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "FehlzeitIsValid", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -981,7 +982,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "FehlzeitLogicalToDisplay", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue)
@@ -1003,10 +1004,10 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MitarbeiterOid);
         sig.Add(ProjektOid);
-        sig.Add(Datum, CacheDataType.DATE_TYPE);
+        sig.Add(Datum, ClientTypeId.tDate);
         RunClassMethodS(conn, ServerClassName, "GetApOidByMitarbeiterDatum", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue)
             .Value;
@@ -1027,9 +1028,9 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MitarbeiterOid);
-        sig.Add(Datum, CacheDataType.DATE_TYPE);
+        sig.Add(Datum, ClientTypeId.tDate);
         RunClassMethodS(conn, ServerClassName, "GetBemerkungByMitarbeiterDatum", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue)
             .Value;
@@ -1049,9 +1050,9 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MitarbeiterOid);
-        sig.Add(Datum, CacheDataType.DATE_TYPE);
+        sig.Add(Datum, ClientTypeId.tDate);
         RunClassMethodS(conn, ServerClassName, "GetIdByMitarbeiterDatum", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue)
             .Value;
@@ -1071,7 +1072,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1);
         RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -1089,7 +1090,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1);
         sig.Add(concurrency);
         RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1108,7 +1109,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1);
         RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
         return (bool?) ((CacheBooleanReturnValue)sig.ReturnValue)
@@ -1126,7 +1127,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1);
         sig.Add(id, true);
         RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1214,10 +1215,10 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(MitarbeiterOid);
         sig.Add(ProjektOid);
-        sig.Add(Datum, CacheDataType.DATE_TYPE);
+        sig.Add(Datum, ClientTypeId.tDate);
         RunClassMethodS(conn, ServerClassName, "IsMitarbeiterInProjekt", sig);
         return (bool?) ((CacheBooleanReturnValue)sig.ReturnValue)
             .Value;
@@ -1237,10 +1238,10 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(MitarbeiterOid);
         sig.Add(ProjektGrpOid);
-        sig.Add(Datum, CacheDataType.DATE_TYPE);
+        sig.Add(Datum, ClientTypeId.tDate);
         RunClassMethodS(conn, ServerClassName, "IsMitarbeiterInProjektGrp", sig);
         return (bool?) ((CacheBooleanReturnValue)sig.ReturnValue)
             .Value;
@@ -1258,7 +1259,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.LIST_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("MitarbeiterGetObject", sig);
         return (byte[]) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -1275,7 +1276,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.LIST_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force);
         RunMethodS("MitarbeiterGetObject", sig);
         return (byte[]) ((CacheBinaryReturnValue)sig.ReturnValue)
@@ -1294,7 +1295,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("MitarbeiterGetObjectId", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -1311,7 +1312,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force);
         RunMethodS("MitarbeiterGetObjectId", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue)
@@ -1329,7 +1330,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         RunClassMethodS(conn, ServerClassName, "MitarbeiterIndexExists", sig);
         return (bool?) ((CacheBooleanReturnValue)sig.ReturnValue)
@@ -1347,7 +1348,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, conn, typeof(DBCore.Mitarbeiter));
         sig.Add(id, true);
         RunClassMethodS(conn, ServerClassName, "MitarbeiterIndexExists", sig);
@@ -1368,7 +1369,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -1387,7 +1388,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newvalue);
         RunMethodS("MitarbeiterSetObject", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -1406,7 +1407,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newid);
         RunMethodS("MitarbeiterSetObjectId", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -1425,7 +1426,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.LIST_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("ProjektGetObject", sig);
         return (byte[]) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -1442,7 +1443,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.LIST_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force);
         RunMethodS("ProjektGetObject", sig);
         return (byte[]) ((CacheBinaryReturnValue)sig.ReturnValue)
@@ -1461,7 +1462,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("ProjektGetObjectId", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -1478,7 +1479,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force);
         RunMethodS("ProjektGetObjectId", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue)
@@ -1496,7 +1497,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "ProjektIsValid", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -1515,7 +1516,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newvalue);
         RunMethodS("ProjektSetObject", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -1534,7 +1535,7 @@ public  class Einsatz : CachePersistent {
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newid);
         RunMethodS("ProjektSetObjectId", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -1555,7 +1556,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.NUMBER_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tDouble);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "UeberzeitDisplayToLogical", sig);
         return (double?) ((CacheDoubleReturnValue)sig.ReturnValue)
@@ -1573,7 +1574,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STATUS_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "UeberzeitIsValid", sig);
         return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue)
@@ -1594,7 +1595,7 @@ public  class Einsatz : CachePersistent {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheDataType.STRING_TYPE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "UeberzeitLogicalToDisplay", sig);
         return (string) ((CacheStringReturnValue)sig.ReturnValue)

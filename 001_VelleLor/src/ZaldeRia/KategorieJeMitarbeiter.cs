@@ -56,9 +56,9 @@ namespace ZaldeRia
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(global::ZaldeRia.KategorieJeMitarbeiter));
             // Each entry gives the property name, its Caché data type and a per-property checksum.
             // Anteil is numeric and the two links are class references.
-            PropertyInfoColn.Add(new PropertyInfo("Anteil", CacheDataType.CADT_NUMERICAL, false, 50725L));
-            PropertyInfoColn.Add(new PropertyInfo("Kategorie", CacheDataType.CADT_CLASS, false, 52995L));
-            PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", CacheDataType.CADT_CLASS, false, 14946L));
+            PropertyInfoColn.Add(new PropertyInfo("Anteil", ClientTypeId.tDecimal, false, 50725L));
+            PropertyInfoColn.Add(new PropertyInfo("Kategorie", ClientTypeId.tObject, false, 52995L));
+            PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", ClientTypeId.tObject, false, 14946L));
 
             // These names must be spelled exactly as on the server, because Validate looks them up
             // by name.
@@ -128,7 +128,7 @@ namespace ZaldeRia
                         // The return type must be set before the call, because the provider uses
                         // it to decode the reply. It must also match the cast on the next lines,
                         // otherwise an InvalidCastException is raised.
-                        msig.SetReturnType(this.Connection, CacheDataType.CADT_NUMERICAL);
+                        msig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("Anteil", msig);
                         return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
                     }
@@ -271,7 +271,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_VOID);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
                 }
@@ -294,7 +294,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     // The true flag passes these by reference. Their positions, 1 and 2, are the
                     // indexes read back below, and they count from zero in the order of the Add
@@ -330,7 +330,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -359,7 +359,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_INT);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -383,7 +383,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
                 }
@@ -406,7 +406,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -430,7 +430,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -454,7 +454,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     msig.Add(lockExtent, false);
@@ -481,7 +481,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_DOUBLE);
+                    msig.SetReturnType(conn, ClientTypeId.tDouble);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilDisplayToLogical", msig);
                     return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -505,7 +505,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -529,7 +529,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -553,7 +553,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MitarbeiterOid, false);
                     msig.Add(KategorieOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnteilOid", msig);
@@ -578,7 +578,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_NUMERICAL);
+                    msig.SetReturnType(conn, ClientTypeId.tDecimal);
                     msig.Add(MitarbeiterOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetTotalAnteil", msig);
                     return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
@@ -602,7 +602,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -626,7 +626,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(concurrency, false);
@@ -651,7 +651,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -676,7 +676,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(id, true);
@@ -782,7 +782,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_BINARY);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("KategorieGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -805,7 +805,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_BINARY);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("KategorieGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -829,7 +829,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_STRING);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("KategorieGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -849,7 +849,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_STRING);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("KategorieGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -873,7 +873,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KategorieIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -898,7 +898,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     this.RunMethodS("KategorieSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -922,7 +922,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     this.RunMethodS("KategorieSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -946,7 +946,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_BINARY);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("MitarbeiterGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -966,7 +966,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_BINARY);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("MitarbeiterGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -990,7 +990,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_STRING);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("MitarbeiterGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -1010,7 +1010,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_STRING);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("MitarbeiterGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1033,7 +1033,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1057,7 +1057,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, conn, typeof(global::ZaldeRia.SD.MitarbeiterKat), false);
                     msig.Add(K2, conn, typeof(global::ZaldeRia.SD.MitarbeiterKat), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterKategorieIdxDelete", msig);
@@ -1078,7 +1078,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, conn, typeof(global::ZaldeRia.SD.MitarbeiterKat), false);
                     msig.Add(K2, conn, typeof(global::ZaldeRia.SD.MitarbeiterKat), false);
                     msig.Add(concurrency, false);
@@ -1103,7 +1103,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, conn, typeof(global::ZaldeRia.SD.MitarbeiterKat), false);
                     msig.Add(K2, conn, typeof(global::ZaldeRia.SD.MitarbeiterKat), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterKategorieIdxExists", msig);
@@ -1128,7 +1128,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.CADT_BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, conn, typeof(global::ZaldeRia.SD.MitarbeiterKat), false);
                     msig.Add(K2, conn, typeof(global::ZaldeRia.SD.MitarbeiterKat), false);
                     msig.Add(id, true);
@@ -1228,7 +1228,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     this.RunMethodS("MitarbeiterSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1252,7 +1252,7 @@ namespace ZaldeRia
                 CacheMethodSignature msig = (CacheMethodSignature)this.Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.CADT_STATUS);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     this.RunMethodS("MitarbeiterSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;

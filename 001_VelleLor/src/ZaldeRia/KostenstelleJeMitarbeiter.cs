@@ -5,6 +5,7 @@ namespace ZaldeRia {
     using global::InterSystems.Data.CacheClient;
     using global::InterSystems.Data.CacheTypes;
     using global::InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
     /// <summary>
     /// Client proxy for the server class named by ServerClassName. Each member forwards one
@@ -36,9 +37,9 @@ namespace ZaldeRia {
             // Each entry holds a property name, its client data type and a checksum that Validate
             // compares with the server's definition. The names must match the server property
             // names exactly, and the data types must match the types used in the getters below.
-            PropertyInfoColn.Add ( new PropertyInfo ( "Anteil", (int)CacheDataType.DecimalType, 0, 50725 ) );
-            PropertyInfoColn.Add ( new PropertyInfo ( "KostenstelleNr", (int)CacheDataType.IntType, 0, 30524 ) );
-            PropertyInfoColn.Add ( new PropertyInfo ( "Mitarbeiter", (int)CacheDataType.ObjectType, 0, 14946 ) );
+            PropertyInfoColn.Add ( new PropertyInfo ( "Anteil", (int)ClientTypeId.tDecimal, 0, 50725 ) );
+            PropertyInfoColn.Add ( new PropertyInfo ( "KostenstelleNr", (int)ClientTypeId.tInt, 0, 30524 ) );
+            PropertyInfoColn.Add ( new PropertyInfo ( "Mitarbeiter", (int)ClientTypeId.tObject, 0, 14946 ) );
 
             // One checksum per server method that this proxy calls. Keys must be the exact server
             // method names passed to RunClassMethodS or RunMethodS. Two methods may share a
@@ -104,7 +105,7 @@ namespace ZaldeRia {
                         // The return type must be set before the call so the reply is decoded as a
                         // decimal. The cast on the next lines assumes exactly this type; changing
                         // one without the other gives an InvalidCastException.
-                        mtdSig.SetReturnType ( base.Connection, (int)CacheDataType.DecimalType );
+                        mtdSig.SetReturnType ( base.Connection, (int)ClientTypeId.tDecimal );
                         base.GetPropertyS ( "Anteil", mtdSig );
                         return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
                     }
@@ -154,7 +155,7 @@ namespace ZaldeRia {
                     try {
                         // The property is read as the provider's integer type and returned as a
                         // nullable Int64.
-                        mtdSig.SetReturnType ( base.Connection, (int)CacheDataType.IntType );
+                        mtdSig.SetReturnType ( base.Connection, (int)ClientTypeId.tInt );
                         base.GetPropertyS ( "KostenstelleNr", mtdSig );
                         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
                     }
@@ -252,7 +253,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.VoidType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tVoid );
                     mtdSig.Add ( id, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "%ComposeOid", mtdSig );
                     return;
@@ -285,7 +286,7 @@ namespace ZaldeRia {
                     // Positional layout: slot 0 is concurrency, slot 1 is deletecount and slot 2
                     // is instancecount. The read-back after the call uses these indexes, so
                     // inserting an argument earlier shifts them.
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( concurrency, false );
                     // true marks a by-ref argument. The value written by the server is read back
                     // from Arguments after the call and copied into the caller's ref string.
@@ -315,7 +316,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( concurrency, false );
                     mtdSig.Add ( deletecount, true );
                     mtdSig.Add ( instancecount, true );
@@ -348,7 +349,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.IntType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tInt );
                     mtdSig.Add ( isclass, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "%IsA", mtdSig );
                     return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -375,7 +376,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "%SaveIndices", mtdSig );
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
                 }
@@ -399,7 +400,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( pStartId, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "%SaveIndices", mtdSig );
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -425,7 +426,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( pStartId, false );
                     mtdSig.Add ( pEndId, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "%SaveIndices", mtdSig );
@@ -450,7 +451,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( pStartId, false );
                     mtdSig.Add ( pEndId, false );
                     mtdSig.Add ( lockExtent, false );
@@ -478,7 +479,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.DoubleType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tDouble );
                     mtdSig.Add ( _argument1, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "AnteilDisplayToLogical", mtdSig );
                     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -502,7 +503,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( _argument1, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "AnteilIsValid", mtdSig );
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -526,7 +527,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StringType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tString );
                     mtdSig.Add ( _argument1, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "AnteilLogicalToDisplay", mtdSig );
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -551,7 +552,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StringType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tString );
                     mtdSig.Add ( MitarbeiterOid, false );
                     mtdSig.Add ( KostenstelleNr, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "GetAnteilOid", mtdSig );
@@ -577,7 +578,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.DecimalType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tDecimal );
                     mtdSig.Add ( MitarbeiterOid, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "GetTotalAnteil", mtdSig );
                     return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
@@ -602,7 +603,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( K1, false );
                     mtdSig.Add ( K2, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "IDKEYDelete", mtdSig );
@@ -626,7 +627,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( K1, false );
                     mtdSig.Add ( K2, false );
                     mtdSig.Add ( concurrency, false );
@@ -652,7 +653,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.BooleanType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tBool );
                     mtdSig.Add ( K1, false );
                     mtdSig.Add ( K2, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "IDKEYExists", mtdSig );
@@ -677,7 +678,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.BooleanType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tBool );
                     mtdSig.Add ( K1, false );
                     mtdSig.Add ( K2, false );
                     mtdSig.Add ( id, true );
@@ -783,7 +784,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.IntType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tInt );
                     mtdSig.Add ( _argument1, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "KostenstelleNrDisplayToLogical", mtdSig );
                     return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -807,7 +808,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( _argument1, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "KostenstelleNrIsValid", mtdSig );
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -831,7 +832,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StringType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tString );
                     mtdSig.Add ( _argument1, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "KostenstelleNrLogicalToDisplay", mtdSig );
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -861,7 +862,7 @@ namespace ZaldeRia {
                 try {
                     // The reply is read as binary and returned as a raw byte array, not as a
                     // proxy.
-                    mtdSig.SetReturnType ( base.Connection, (int)CacheDataType.BinaryType );
+                    mtdSig.SetReturnType ( base.Connection, (int)ClientTypeId.tBinary );
                     base.RunMethodS ( "MitarbeiterGetObject", mtdSig );
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 }
@@ -889,7 +890,7 @@ namespace ZaldeRia {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = base.Connection.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( base.Connection, (int)CacheDataType.BinaryType );
+                    mtdSig.SetReturnType ( base.Connection, (int)ClientTypeId.tBinary );
                     mtdSig.Add ( force, false );
                     base.RunMethodS ( "MitarbeiterGetObject", mtdSig );
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -917,7 +918,7 @@ namespace ZaldeRia {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = base.Connection.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( base.Connection, (int)CacheDataType.StringType );
+                    mtdSig.SetReturnType ( base.Connection, (int)ClientTypeId.tString );
                     base.RunMethodS ( "MitarbeiterGetObjectId", mtdSig );
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 }
@@ -944,7 +945,7 @@ namespace ZaldeRia {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = base.Connection.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( base.Connection, (int)CacheDataType.StringType );
+                    mtdSig.SetReturnType ( base.Connection, (int)ClientTypeId.tString );
                     mtdSig.Add ( force, false );
                     base.RunMethodS ( "MitarbeiterGetObjectId", mtdSig );
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -968,7 +969,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( value, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "MitarbeiterIsValid", mtdSig );
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -992,7 +993,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( K1, false );
                     mtdSig.Add ( K2, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "MitarbeiterKostenstelleIdxDelete", mtdSig );
@@ -1013,7 +1014,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( K1, false );
                     mtdSig.Add ( K2, false );
                     mtdSig.Add ( concurrency, false );
@@ -1036,7 +1037,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.BooleanType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tBool );
                     mtdSig.Add ( K1, false );
                     mtdSig.Add ( K2, false );
                     CacheObject.RunClassMethodS ( conn, ServerClassName, "MitarbeiterKostenstelleIdxExists", mtdSig );
@@ -1060,7 +1061,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( conn, (int)CacheDataType.BooleanType );
+                    mtdSig.SetReturnType ( conn, (int)ClientTypeId.tBool );
                     mtdSig.Add ( K1, false );
                     mtdSig.Add ( K2, false );
                     mtdSig.Add ( id, true );
@@ -1169,7 +1170,7 @@ namespace ZaldeRia {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = base.Connection.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( base.Connection, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( base.Connection, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( newvalue, false );
                     base.RunMethodS ( "MitarbeiterSetObject", mtdSig );
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1199,7 +1200,7 @@ namespace ZaldeRia {
                 base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
                 CacheMethodSignature mtdSig = base.Connection.GetMtdSignature ();
                 try {
-                    mtdSig.SetReturnType ( base.Connection, (int)CacheDataType.StatusType );
+                    mtdSig.SetReturnType ( base.Connection, (int)ClientTypeId.tStatus );
                     mtdSig.Add ( newid, false );
                     base.RunMethodS ( "MitarbeiterSetObjectId", mtdSig );
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;

@@ -489,7 +489,7 @@ namespace ZaldeRia
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, @"QsKirchensteuerDisplayToLogical", signature);
                     return ((CacheBooleanReturnValue)signature.ReturnValue).Value;

@@ -28,7 +28,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_INT);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tInt);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UvgBetriebsteilDisplayToLogical", mtd_sig);
 			// The cast must match the return type declared above; changing SetReturnType without
@@ -58,7 +58,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STATUS);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UvgBetriebsteilIsValid", mtd_sig);
 			return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -80,7 +80,7 @@ long? _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STRING);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tString);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UvgBetriebsteilLogicalToDisplay", mtd_sig);
 			return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -108,7 +108,7 @@ lock(Connection){
 
 	CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 	try{
-		mtd_sig.SetReturnType(Connection, CacheMethodSignature.MTDVAL_BINARY);
+		mtd_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 		RunMethodS( "UvgzAdresseGetObject",mtd_sig);
 		return ((CacheBinaryReturnValue)mtd_sig.ReturnValue).Value;
 
@@ -132,7 +132,7 @@ lock(Connection){
 
 	CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 	try{
-		mtd_sig.SetReturnType(Connection, CacheMethodSignature.MTDVAL_BINARY);
+		mtd_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 		mtd_sig.Add(force, false);
 		RunMethodS( "UvgzAdresseGetObject",mtd_sig);
 		return ((CacheBinaryReturnValue)mtd_sig.ReturnValue).Value;
@@ -153,7 +153,7 @@ lock(Connection){
 
 	CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 	try{
-		mtd_sig.SetReturnType(Connection, CacheMethodSignature.MTDVAL_STRING);
+		mtd_sig.SetReturnType(Connection, ClientTypeId.tString);
 		RunMethodS( "UvgzAdresseGetObjectId",mtd_sig);
 		return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
 
@@ -173,7 +173,7 @@ lock(Connection){
 
 	CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 	try{
-		mtd_sig.SetReturnType(Connection, CacheMethodSignature.MTDVAL_STRING);
+		mtd_sig.SetReturnType(Connection, ClientTypeId.tString);
 		mtd_sig.Add(force, false);
 		RunMethodS( "UvgzAdresseGetObjectId",mtd_sig);
 		return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -194,7 +194,7 @@ string value) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STATUS);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd_sig.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UvgzAdresseIsValid", mtd_sig);
 			return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -219,7 +219,7 @@ lock(Connection){
 
 	CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 	try{
-		mtd_sig.SetReturnType(Connection, CacheMethodSignature.MTDVAL_STATUS);
+		mtd_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 		mtd_sig.Add(newvalue, false);
 		RunMethodS( "UvgzAdresseSetObject",mtd_sig);
 		return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -243,7 +243,7 @@ lock(Connection){
 
 	CacheMethodSignature mtd_sig = Connection.GetMtdSignature();
 	try{
-		mtd_sig.SetReturnType(Connection, CacheMethodSignature.MTDVAL_STATUS);
+		mtd_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 		mtd_sig.Add(newid, false);
 		RunMethodS( "UvgzAdresseSetObjectId",mtd_sig);
 		return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -264,7 +264,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_INT);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tInt);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UvgzDisplayToLogical", mtd_sig);
 			return ((CacheIntReturnValue)mtd_sig.ReturnValue).Value;
@@ -286,7 +286,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STATUS);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UvgzIsValid", mtd_sig);
 			return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -308,7 +308,7 @@ long? _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STRING);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tString);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UvgzLogicalToDisplay", mtd_sig);
 			return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
@@ -330,7 +330,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_DATE);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tDate);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumDisplayToLogical", mtd_sig);
 			return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
@@ -352,7 +352,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STATUS);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumIsValid", mtd_sig);
 			return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -374,11 +374,11 @@ CacheDate _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STRING);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tString);
 			// Dates are tagged with an explicit date parameter type, unlike the string and integer
 			// arguments elsewhere, so the provider sends them as a date rather than as a plain
 			// value.
-			mtd_sig.Add(_argument1, CacheMethodSignature.MTDPRM_DATE, false);
+			mtd_sig.Add(_argument1, ClientTypeId.tDate, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ValutadatumLogicalToDisplay", mtd_sig);
 			return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
 
@@ -399,7 +399,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_DATE);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tDate);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VerbuchungsdatumDisplayToLogical", mtd_sig);
 			return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
@@ -421,7 +421,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STATUS);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VerbuchungsdatumIsValid", mtd_sig);
 			return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -443,8 +443,8 @@ CacheDate _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STRING);
-			mtd_sig.Add(_argument1, CacheMethodSignature.MTDPRM_DATE, false);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tString);
+			mtd_sig.Add(_argument1, ClientTypeId.tDate, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VerbuchungsdatumLogicalToDisplay", mtd_sig);
 			return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
 
@@ -465,7 +465,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_DATE);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tDate);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ZahldatumDisplayToLogical", mtd_sig);
 			return ((CacheDateReturnValue)mtd_sig.ReturnValue).Value;
@@ -487,7 +487,7 @@ string _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STATUS);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tStatus);
 			mtd_sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ZahldatumIsValid", mtd_sig);
 			return ((CacheStatusReturnValue)mtd_sig.ReturnValue).Value;
@@ -509,8 +509,8 @@ CacheDate _argument1) {
 
 		CacheMethodSignature mtd_sig = conn.GetMtdSignature();
 		try{
-			mtd_sig.SetReturnType(conn, CacheMethodSignature.MTDVAL_STRING);
-			mtd_sig.Add(_argument1, CacheMethodSignature.MTDPRM_DATE, false);
+			mtd_sig.SetReturnType(conn, ClientTypeId.tString);
+			mtd_sig.Add(_argument1, ClientTypeId.tDate, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ZahldatumLogicalToDisplay", mtd_sig);
 			return ((CacheStringReturnValue)mtd_sig.ReturnValue).Value;
 

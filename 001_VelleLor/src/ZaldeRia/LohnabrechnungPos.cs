@@ -63,32 +63,32 @@ namespace ZaldeRia {
                // BOOLEAN for bool?, DECIMAL for decimal?, STRING for string, and OBJECT for the
                // three proxy-typed properties. Renaming or retyping a property means changing both
                // this entry and the C# property.
-               PropertyInfoColn.Add( new PropertyInfo( "AbweichenderEndbeguenstigter", CacheDataType.BOOLEAN, 0, 56241 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "Ansatz", CacheDataType.DECIMAL, 0, 50725 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "Anzahl", CacheDataType.DECIMAL, 0, 50725 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "Ausbezahlt", CacheDataType.BOOLEAN, 0, 56241 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "AbweichenderEndbeguenstigter", ClientTypeId.tBool, 0, 56241 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "Ansatz", ClientTypeId.tDecimal, 0, 50725 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "Anzahl", ClientTypeId.tDecimal, 0, 50725 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "Ausbezahlt", ClientTypeId.tBool, 0, 56241 ) );
                // This is one of the three OBJECT entries. Its C# property type is the proxy
                // FenreRa.Konto rather than a value type.
-               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungFibukonto", CacheDataType.OBJECT, 0, 60028 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungFixbetrag", CacheDataType.DECIMAL, 0, 50725 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungIBAN", CacheDataType.STRING, 0, 1518 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungProzentsatz", CacheDataType.DECIMAL, 0, 50725 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungZahlungshinweis", CacheDataType.STRING, 0, 1518 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "Betrag", CacheDataType.DECIMAL, 0, 50725 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "BetragArbeitgeber", CacheDataType.DECIMAL, 0, 50725 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "Einheit", CacheDataType.STRING, 0, 1518 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterName", CacheDataType.STRING, 0, 1518 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterOrt", CacheDataType.STRING, 0, 1518 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterPlz", CacheDataType.STRING, 0, 1518 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterPlzInklZusatz", CacheDataType.STRING, 0, 1518 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterStrasse", CacheDataType.STRING, 0, 1518 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "Faktor", CacheDataType.DECIMAL, 0, 50725 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "FaktorArbeitgeber", CacheDataType.DECIMAL, 0, 50725 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "LohnabrechnungKopf", CacheDataType.OBJECT, 0, 7502 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "Lohnart", CacheDataType.OBJECT, 0, 15639 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "LohnartText", CacheDataType.STRING, 0, 1518 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "SatzbestimmenderLohn", CacheDataType.DECIMAL, 0, 50725 ) );
-               PropertyInfoColn.Add( new PropertyInfo( "Zusatztext", CacheDataType.STRING, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungFibukonto", ClientTypeId.tObject, 0, 60028 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungFixbetrag", ClientTypeId.tDecimal, 0, 50725 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungIBAN", ClientTypeId.tString, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungProzentsatz", ClientTypeId.tDecimal, 0, 50725 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "AuszahlungZahlungshinweis", ClientTypeId.tString, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "Betrag", ClientTypeId.tDecimal, 0, 50725 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "BetragArbeitgeber", ClientTypeId.tDecimal, 0, 50725 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "Einheit", ClientTypeId.tString, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterName", ClientTypeId.tString, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterOrt", ClientTypeId.tString, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterPlz", ClientTypeId.tString, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterPlzInklZusatz", ClientTypeId.tString, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "EndbeguenstigterStrasse", ClientTypeId.tString, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "Faktor", ClientTypeId.tDecimal, 0, 50725 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "FaktorArbeitgeber", ClientTypeId.tDecimal, 0, 50725 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "LohnabrechnungKopf", ClientTypeId.tObject, 0, 7502 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "Lohnart", ClientTypeId.tObject, 0, 15639 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "LohnartText", ClientTypeId.tString, 0, 1518 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "SatzbestimmenderLohn", ClientTypeId.tDecimal, 0, 50725 ) );
+               PropertyInfoColn.Add( new PropertyInfo( "Zusatztext", ClientTypeId.tString, 0, 1518 ) );
                // The 109 entries break down as follows: 21 scalar properties × 3 accessors
                // (DisplayToLogical, IsValid, LogicalToDisplay) = 63; 3 object properties × 5
                // (GetObject, GetObjectId, IsValid, SetObject, SetObjectId) = 15; 4 % methods; 19
@@ -249,7 +249,7 @@ namespace ZaldeRia {
                            // below must name the matching return-value class. BOOLEAN pairs with
                            // CacheBooleanReturnValue. A mismatch between the two throws
                            // InvalidCastException.
-                           mtdSignature.SetReturnType( Connection, CacheDataType.BOOLEAN);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tBool);
                            GetPropertyS( "AbweichenderEndbeguenstigter",mtdSignature);
                            // The read goes to the server every time. This getter keeps no copy, so
                            // two reads in a row are two calls.
@@ -295,7 +295,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.DECIMAL);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tDecimal);
                            GetPropertyS( "Ansatz",mtdSignature);
                            return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -332,7 +332,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.DECIMAL);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tDecimal);
                            GetPropertyS( "Anzahl",mtdSignature);
                            return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -368,7 +368,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.BOOLEAN);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tBool);
                            GetPropertyS( "Ausbezahlt",mtdSignature);
                            return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -447,7 +447,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.DECIMAL);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tDecimal);
                            GetPropertyS( "AuszahlungFixbetrag",mtdSignature);
                            return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -484,7 +484,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "AuszahlungIBAN",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -520,7 +520,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.DECIMAL);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tDecimal);
                            GetPropertyS( "AuszahlungProzentsatz",mtdSignature);
                            return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -556,7 +556,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "AuszahlungZahlungshinweis",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -592,7 +592,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.DECIMAL);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tDecimal);
                            GetPropertyS( "Betrag",mtdSignature);
                            return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -628,7 +628,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.DECIMAL);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tDecimal);
                            GetPropertyS( "BetragArbeitgeber",mtdSignature);
                            return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -664,7 +664,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "Einheit",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -701,7 +701,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "EndbeguenstigterName",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -734,7 +734,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "EndbeguenstigterOrt",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -771,7 +771,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "EndbeguenstigterPlz",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -804,7 +804,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "EndbeguenstigterPlzInklZusatz",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -837,7 +837,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "EndbeguenstigterStrasse",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -873,7 +873,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.DECIMAL);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tDecimal);
                            GetPropertyS( "Faktor",mtdSignature);
                            return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -909,7 +909,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.DECIMAL);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tDecimal);
                            GetPropertyS( "FaktorArbeitgeber",mtdSignature);
                            return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -1023,7 +1023,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "LohnartText",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -1059,7 +1059,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.DECIMAL);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tDecimal);
                            GetPropertyS( "SatzbestimmenderLohn",mtdSignature);
                            return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -1095,7 +1095,7 @@ namespace ZaldeRia {
                        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                        CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                        try {
-                           mtdSignature.SetReturnType( Connection, CacheDataType.STRING);
+                           mtdSignature.SetReturnType( Connection, ClientTypeId.tString);
                            GetPropertyS( "Zusatztext",mtdSignature);
                            return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                            }
@@ -1129,7 +1129,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.VOID);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tVoid);
                        mtdSignature.Add(id,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
                        }
@@ -1148,7 +1148,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(concurrency,false);
                        // The true flag marks deletecount and instancecount as by-reference,
                        // matching the ref parameters. Whatever the caller put in them is sent with
@@ -1178,7 +1178,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(concurrency,false);
                        mtdSignature.Add(deletecount,true);
                        mtdSignature.Add(instancecount,true);
@@ -1205,7 +1205,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.INT);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tInt);
                        mtdSignature.Add(isclass,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
                        return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1225,7 +1225,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -1243,7 +1243,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(pStartId,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1263,7 +1263,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(pStartId,false);
                        mtdSignature.Add(pEndId,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -1283,7 +1283,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(pStartId,false);
                        mtdSignature.Add(pEndId,false);
                        mtdSignature.Add(lockExtent,false);
@@ -1305,7 +1305,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tBool);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AbweichenderEndbeguenstigterDisplayToLogical", mtdSignature);
                        return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1325,7 +1325,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AbweichenderEndbeguenstigterIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -1343,7 +1343,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AbweichenderEndbeguenstigterIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1362,7 +1362,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AbweichenderEndbeguenstigterLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1385,7 +1385,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DOUBLE);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDouble);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzDisplayToLogical", mtdSignature);
                        return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -1406,7 +1406,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1426,7 +1426,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1446,7 +1446,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DOUBLE);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDouble);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlDisplayToLogical", mtdSignature);
                        return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -1466,7 +1466,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1482,7 +1482,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1501,7 +1501,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tBool);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AusbezahltDisplayToLogical", mtdSignature);
                        return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1520,7 +1520,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AusbezahltIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -1535,7 +1535,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AusbezahltIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1551,7 +1551,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AusbezahltLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1572,7 +1572,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STREAM);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                        RunMethodS( "AuszahlungFibukontoGetObject", mtdSignature);
                        return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -1592,7 +1592,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STREAM);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                        mtdSignature.Add(force,false);
                        RunMethodS( "AuszahlungFibukontoGetObject", mtdSignature);
                        return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1612,7 +1612,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                        RunMethodS( "AuszahlungFibukontoGetObjectId", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -1628,7 +1628,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                        mtdSignature.Add(force,false);
                        RunMethodS( "AuszahlungFibukontoGetObjectId", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1647,7 +1647,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(value,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungFibukontoIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1668,7 +1668,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                        mtdSignature.Add(newvalue,false);
                        RunMethodS( "AuszahlungFibukontoSetObject", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1689,7 +1689,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                        mtdSignature.Add(newid,false);
                        RunMethodS( "AuszahlungFibukontoSetObjectId", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1709,7 +1709,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DOUBLE);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDouble);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungFixbetragDisplayToLogical", mtdSignature);
                        return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -1725,7 +1725,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungFixbetragIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1741,7 +1741,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungFixbetragLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1760,7 +1760,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungIBANDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1776,7 +1776,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungIBANIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1792,7 +1792,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungIBANLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1812,7 +1812,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DOUBLE);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDouble);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungProzentsatzDisplayToLogical", mtdSignature);
                        return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -1828,7 +1828,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungProzentsatzIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1844,7 +1844,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungProzentsatzLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1860,7 +1860,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungZahlungshinweisDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1876,7 +1876,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungZahlungshinweisIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1892,7 +1892,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungZahlungshinweisLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1911,7 +1911,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DOUBLE);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDouble);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "BetragArbeitgeberDisplayToLogical", mtdSignature);
                        return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -1927,7 +1927,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "BetragArbeitgeberIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1943,7 +1943,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "BetragArbeitgeberLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1962,7 +1962,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DOUBLE);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDouble);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", mtdSignature);
                        return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -1978,7 +1978,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "BetragIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1994,7 +1994,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2013,7 +2013,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2029,7 +2029,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2045,7 +2045,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2061,7 +2061,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterNameDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2077,7 +2077,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterNameIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2093,7 +2093,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterNameLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2109,7 +2109,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterOrtDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2125,7 +2125,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterOrtIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2141,7 +2141,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterOrtLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2157,7 +2157,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterPlzDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2173,7 +2173,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterPlzInklZusatzDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2189,7 +2189,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterPlzInklZusatzIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2205,7 +2205,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterPlzInklZusatzLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2221,7 +2221,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterPlzIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2237,7 +2237,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterPlzLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2253,7 +2253,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterStrasseDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2269,7 +2269,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterStrasseIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2285,7 +2285,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "EndbeguenstigterStrasseLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2304,7 +2304,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DOUBLE);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDouble);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorArbeitgeberDisplayToLogical", mtdSignature);
                        return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -2320,7 +2320,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorArbeitgeberIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2336,7 +2336,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorArbeitgeberLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2355,7 +2355,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DOUBLE);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDouble);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorDisplayToLogical", mtdSignature);
                        return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -2371,7 +2371,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2387,7 +2387,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2407,7 +2407,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.INT);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tInt);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetAnzahlAuszahlungPosByKopf", mtdSignature);
                        return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -2427,11 +2427,11 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
                        // The explicit DATE type makes a CacheDate go as a date value. Every date
                        // parameter in this class is added the same way.
-                       mtdSignature.Add(VonPeriode,CacheDataType.DATE,false);
-                       mtdSignature.Add(BisPeriode,CacheDataType.DATE,false);
+                       mtdSignature.Add(VonPeriode,ClientTypeId.tDate,false);
+                       mtdSignature.Add(BisPeriode,ClientTypeId.tDate,false);
                        mtdSignature.Add(MaOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetFamilienzulageBetrag", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2450,7 +2450,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstAuszahlungPosIdByKopf", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2469,7 +2469,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstId", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -2488,7 +2488,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        mtdSignature.Add(Berechnungsart,false);
                        mtdSignature.Add(Betrag,false);
@@ -2509,7 +2509,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        mtdSignature.Add(Berechnungsart,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstIdByKopfBerechnungsart", mtdSignature);
@@ -2529,7 +2529,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        mtdSignature.Add(Berechnungsart1,false);
                        mtdSignature.Add(Berechnungsart2,false);
@@ -2550,10 +2550,10 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
                        mtdSignature.Add(Nummer,false);
-                       mtdSignature.Add(VonPeriode,CacheDataType.DATE,false);
-                       mtdSignature.Add(BisPeriode,CacheDataType.DATE,false);
+                       mtdSignature.Add(VonPeriode,ClientTypeId.tDate,false);
+                       mtdSignature.Add(BisPeriode,ClientTypeId.tDate,false);
                        mtdSignature.Add(MaOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetGesBetragByNrAndPeriode", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2573,7 +2573,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        mtdSignature.Add(LohnartOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByKopfLohnart", mtdSignature);
@@ -2593,9 +2593,9 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(LohnmitarbeiterOid,false);
-                       mtdSignature.Add(Periode,CacheDataType.DATE,false);
+                       mtdSignature.Add(Periode,ClientTypeId.tDate,false);
                        mtdSignature.Add(LohnartOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByMaPeriodeLohnart", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2614,9 +2614,9 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
-                       mtdSignature.Add(VonPeriode,CacheDataType.DATE,false);
-                       mtdSignature.Add(BisPeriode,CacheDataType.DATE,false);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
+                       mtdSignature.Add(VonPeriode,ClientTypeId.tDate,false);
+                       mtdSignature.Add(BisPeriode,ClientTypeId.tDate,false);
                        mtdSignature.Add(MaOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetKinderAusbildungszulageBetrag", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2635,9 +2635,9 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
-                       mtdSignature.Add(VonPeriode,CacheDataType.DATE,false);
-                       mtdSignature.Add(BisPeriode,CacheDataType.DATE,false);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
+                       mtdSignature.Add(VonPeriode,ClientTypeId.tDate,false);
+                       mtdSignature.Add(BisPeriode,ClientTypeId.tDate,false);
                        mtdSignature.Add(MaOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetKrankenkasseBetrag", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2656,7 +2656,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.INT);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tInt);
                        mtdSignature.Add(PosOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetLohnartnummerByPosOid", mtdSignature);
                        return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -2677,7 +2677,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetQsBasis", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2693,7 +2693,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetQsBetrag", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2709,7 +2709,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetQsSatz", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2725,7 +2725,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetQsSatzbestLohn", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2741,7 +2741,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetQsZulagen", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2757,7 +2757,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DECIMAL);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDecimal);
                        mtdSignature.Add(LohnabrechnungKopfOid,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "GetTotalBruttolohn", mtdSignature);
                        return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
@@ -2777,7 +2777,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(K1,false);
                        mtdSignature.Add(K2,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -2797,7 +2797,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(K1,false);
                        mtdSignature.Add(K2,false);
                        mtdSignature.Add(concurrency,false);
@@ -2818,7 +2818,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tBool);
                        mtdSignature.Add(K1,false);
                        mtdSignature.Add(K2,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -2835,7 +2835,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tBool);
                        mtdSignature.Add(K1,false);
                        mtdSignature.Add(K2,false);
                        mtdSignature.Add(id,true);
@@ -2926,9 +2926,9 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tBool);
                        mtdSignature.Add(Mitarbeiterid,false);
-                       mtdSignature.Add(Periode,CacheDataType.DATE,false);
+                       mtdSignature.Add(Periode,ClientTypeId.tDate,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "IsTotalBarauszahlung", mtdSignature);
                        return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -2947,7 +2947,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        // The declared type is given here explicitly. The property setters pass
                        // null in this place.
                        mtdSignature.Add((ICacheObject) K1,conn,typeof (ZaldeRia.Lohnart),false);
@@ -2969,7 +2969,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add((ICacheObject) K1,conn,typeof (ZaldeRia.Lohnart),false);
                        mtdSignature.Add((ICacheObject) K2,conn,typeof (ZaldeRia.Lohnart),false);
                        mtdSignature.Add(concurrency,false);
@@ -2990,7 +2990,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tBool);
                        mtdSignature.Add((ICacheObject) K1,conn,typeof (ZaldeRia.Lohnart),false);
                        mtdSignature.Add((ICacheObject) K2,conn,typeof (ZaldeRia.Lohnart),false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "KopfLohnartIndexExists", mtdSignature);
@@ -3007,7 +3007,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tBool);
                        mtdSignature.Add((ICacheObject) K1,conn,typeof (ZaldeRia.Lohnart),false);
                        mtdSignature.Add((ICacheObject) K2,conn,typeof (ZaldeRia.Lohnart),false);
                        mtdSignature.Add(id,true);
@@ -3097,7 +3097,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STREAM);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                        RunMethodS( "LohnabrechnungKopfGetObject", mtdSignature);
                        return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -3113,7 +3113,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STREAM);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                        mtdSignature.Add(force,false);
                        RunMethodS( "LohnabrechnungKopfGetObject", mtdSignature);
                        return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -3133,7 +3133,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                        RunMethodS( "LohnabrechnungKopfGetObjectId", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -3149,7 +3149,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                        mtdSignature.Add(force,false);
                        RunMethodS( "LohnabrechnungKopfGetObjectId", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3168,7 +3168,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(value,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "LohnabrechnungKopfIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3188,7 +3188,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                        mtdSignature.Add(newvalue,false);
                        RunMethodS( "LohnabrechnungKopfSetObject", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3208,7 +3208,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                        mtdSignature.Add(newid,false);
                        RunMethodS( "LohnabrechnungKopfSetObjectId", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3228,7 +3228,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STREAM);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                        RunMethodS( "LohnartGetObject", mtdSignature);
                        return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -3244,7 +3244,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STREAM);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                        mtdSignature.Add(force,false);
                        RunMethodS( "LohnartGetObject", mtdSignature);
                        return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -3264,7 +3264,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                        RunMethodS( "LohnartGetObjectId", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                        }
@@ -3280,7 +3280,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                        mtdSignature.Add(force,false);
                        RunMethodS( "LohnartGetObjectId", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3299,7 +3299,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tBool);
                        mtdSignature.Add((ICacheObject) K1,conn,typeof (ZaldeRia.Lohnart),false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartIndexExists", mtdSignature);
                        return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -3315,7 +3315,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.BOOLEAN);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tBool);
                        mtdSignature.Add((ICacheObject) K1,conn,typeof (ZaldeRia.Lohnart),false);
                        mtdSignature.Add(id,true);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartIndexExists", mtdSignature);
@@ -3338,7 +3338,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(value,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3358,7 +3358,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                        mtdSignature.Add(newvalue,false);
                        RunMethodS( "LohnartSetObject", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3378,7 +3378,7 @@ namespace ZaldeRia {
                    Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                        mtdSignature.Add(newid,false);
                        RunMethodS( "LohnartSetObjectId", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3394,7 +3394,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartTextDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3410,7 +3410,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartTextIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3426,7 +3426,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartTextLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3446,7 +3446,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.DOUBLE);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tDouble);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "SatzbestimmenderLohnDisplayToLogical", mtdSignature);
                        return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -3462,7 +3462,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "SatzbestimmenderLohnIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3478,7 +3478,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "SatzbestimmenderLohnLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3494,7 +3494,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatztextDisplayToLogical", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3510,7 +3510,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STATUS);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tStatus);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatztextIsValid", mtdSignature);
                        return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3526,7 +3526,7 @@ namespace ZaldeRia {
                    conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                    CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                    try {
-                       mtdSignature.SetReturnType(conn,CacheDataType.STRING);
+                       mtdSignature.SetReturnType(conn,ClientTypeId.tString);
                        mtdSignature.Add(_argument1,false);
                        CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatztextLogicalToDisplay", mtdSignature);
                        return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;

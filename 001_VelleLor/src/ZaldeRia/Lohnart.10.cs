@@ -7,8 +7,6 @@ namespace ZaldeRia
 {
 	public partial class Lohnart : CachePersistent
 	{
-		/// Name of the server-side class this client class represents
-		public new const String ServerClassName = "ZaldeRia.Lohnart";
 
 		/// <summary>
 		/// Returns the server-side id of the linked special wage type as a string. The lock on the

@@ -5,10 +5,10 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 using InterSystems.Data.CacheTypes;
 public partial class Lohnart : CachePersistent
 {
-	public const String ServerClassName = "ZaldeRia.Lohnart";
 	public const long ClassCheckSum = 20841;
 	private static Dictionary<string, int> CheckSumMethodDict;
 	private static Dictionary<string, int> CheckSumQueryDict;

@@ -49,7 +49,7 @@ namespace ZaldeRia
 						// wrapper comes back. Int64 yields a CacheIntReturnValue, which the cast
 						// below depends on. Changing one without the other fails with an
 						// InvalidCastException at run time.
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Int64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						// The name string must match the server property exactly. Renaming the C#
 						// property does not rename it, and the two are linked only by this
 						// literal.
@@ -246,7 +246,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Int64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("BebuErtragsartNr", mtdSignature);
 						return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -288,7 +288,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Int64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("BebuErtragsartNrAgBeitraege", mtdSignature);
 						return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -330,7 +330,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Int64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("BebuKostenstelleNr", mtdSignature);
 						return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -372,7 +372,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Int64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("BebuKostenstelleNrAgBeitraege", mtdSignature);
 						return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -418,7 +418,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Int64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Berechnungsart", mtdSignature);
 						return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -467,7 +467,7 @@ namespace ZaldeRia
 						// An array return needs both the container code and the element code. The
 						// result is cast to CacheArrayOfStrings, so the element code has to stay
 						// String.
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.String);
+						mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", mtdSignature);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -515,7 +515,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("BlsFibuKontoAgBeitraegeBez", mtdSignature);
 						return ((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -561,7 +561,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("BlsFibuKontoAgBeitraegeNr", mtdSignature);
 						return ((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -603,7 +603,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("BlsFibuKontoBez", mtdSignature);
 						return ((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -645,7 +645,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("BlsFibuKontoNr", mtdSignature);
 						return ((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -687,7 +687,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("BlsStatistikTexteBez", mtdSignature);
 						return ((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -732,7 +732,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Int64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("BlsStatistikTexteNr", mtdSignature);
 						return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -774,7 +774,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("BlsVerrechnungseinheitBez", mtdSignature);
 						return ((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -819,7 +819,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Int64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("BlsVerrechnungseinheitNr", mtdSignature);
 						return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -910,7 +910,7 @@ namespace ZaldeRia
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheTypeCode.Int64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("BvgFaktor", mtdSignature);
 						return ((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
 					}

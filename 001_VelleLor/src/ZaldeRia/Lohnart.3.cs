@@ -5,9 +5,6 @@ namespace ZaldeRia {
 // ZaldeRia.Lohnart - Lohnart.
 public partial class Lohnart : CachePersistent {
 
-	// Server Class Name.
-	public const string ServerClassName = "ZaldeRia.Lohnart";
-
 	// ObjectScript Object Reference for LohnabrechnungPos property.
 	public virtual CacheRelationshipObject LohnabrechnungPos {
 		// Every member uses the same steps: lock the connection, check it, bind the assembly, take

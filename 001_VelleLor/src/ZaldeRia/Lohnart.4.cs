@@ -9,12 +9,6 @@ namespace ZaldeRia
   {
     
     /// <summary>
-    /// Server-side class name that every static call below is routed to. It must match the server
-    /// class exactly, or each RunClassMethodS call targets the wrong class.
-    /// </summary>
-    public const string ServerClassName = "ZaldeRia.Lohnart";
-    
-    /// <summary>
     /// Use this API to delete all of the instances of Lohnart.<br />
     /// Uses simple iteration by default or set parallel processing for better performance<br />
     /// NOTE: This method is intended to be used with extreme caution as all instances will be<br />

@@ -5,13 +5,6 @@ namespace ZaldeRia
 	public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 	{
 		/// <summary>
-		/// The new modifier hides the constant inherited from CachePersistent. Every static method
-		/// below passes this name to RunClassMethodS, so it must equal the server class name
-		/// exactly. Otherwise each class-method call targets the wrong class or fails on the
-		/// server.
-		/// </summary>
-		new public const string ServerClassName = "ZaldeRia.Lohnart";
-		/// <summary>
 		/// This converts the display text of BebuKostenstelleNr into its stored integer form on the
 		/// server. The result is a nullable long, so callers must handle null as well as a number.
 		/// The connection is passed in because a static method has no instance connection to use.

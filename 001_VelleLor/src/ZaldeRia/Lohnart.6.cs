@@ -15,12 +15,6 @@ namespace ZaldeRia
     ///</summary>
     public partial class Lohnart : CachePersistent
     {
-        /// <summary>
-        /// The server class this proxy targets. Every static method passes it to RunClassMethodS,
-        /// so it must match the server class name exactly or every class-method call fails to
-        /// resolve.
-        /// </summary>
-        public const string ServerClassName = "ZaldeRia.Lohnart";
 
 
         /// <summary>

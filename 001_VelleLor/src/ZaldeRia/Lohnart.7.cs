@@ -5,11 +5,6 @@ namespace ZaldeRia
 {
     public partial class Lohnart : CachePersistent
     {
-        /// <summary>
-        /// The server class name used for every static call below. It must match the server class
-        /// exactly, or the class methods cannot be found.
-        /// </summary>
-        public const string ServerClassName = "ZaldeRia.Lohnart";
 
         /// <summary>
         /// Returns the name for the given Mandant oid. The oid is sent as-is, with no check on the

@@ -5,20 +5,14 @@ namespace ZaldeRia
 	using System.Threading;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheTypes;
-	using InterSystems.Data.IscTypes;
 	/// <summary>
 	/// Client proxy for the server class ZaldeRia.Lohnart. Every static method here follows the same
 	/// sequence: lock the connection, prepare the connection's method signature, run the named
 	/// server class method, read the typed result, then clear and post-process. The work happens on
 	/// the server; these methods only marshal the arguments and the result.
 	/// </summary>
-	public class Lohnart : CachePersistent
+	public partial class Lohnart : CachePersistent
 	{
-		/// <summary>
-		/// Every call below sends this name to the server to find the class, so it must match the
-		/// server class exactly. A mismatch shows up only at run time, when a call is made.
-		/// </summary>
-		public const string ServerClassName = @"ZaldeRia.Lohnart";
 		public static CacheStatus KalkBasisFeriengeldIsValid(CacheConnection conn)
 		{
 			try

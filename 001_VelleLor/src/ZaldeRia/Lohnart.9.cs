@@ -5,11 +5,6 @@ using InterSystems.Data.CacheClient;
 
 namespace ZaldeRia {
 public partial class Lohnart : CachePersistent {
-/// <summary>
-/// Name of the server-side class that every static call passes to RunClassMethodS; it has to match
-/// the server class exactly, or each class-method call here fails.
-/// </summary>
-public const string ServerClassName = "ZaldeRia.Lohnart";
 public virtual string MwstGetObjectId()
 {
      // Locking the shared connection keeps the steps from setting GeneratedAssembly to
@@ -259,7 +254,7 @@ public static bool? NummerIndexExists(CacheConnection conn, long? K1, long? K2)
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature msig = conn.GetMtdSignature();
       try {
-       msig.SetReturnType(conn, ClientTypeId.tBoolean);
+       msig.SetReturnType(conn, ClientTypeId.tBool);
        msig.Add(K1, false);
        msig.Add(K2, false);
        RunClassMethodS(conn, ServerClassName, "NummerIndexExists", msig);
@@ -288,7 +283,7 @@ public static bool? NummerIndexExists(CacheConnection conn, long? K1, long? K2, 
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature msig = conn.GetMtdSignature();
       try {
-       msig.SetReturnType(conn, ClientTypeId.tBoolean);
+       msig.SetReturnType(conn, ClientTypeId.tBool);
        msig.Add(K1, false);
        msig.Add(K2, false);
        // true marks this argument as by-reference, so the server can write it back.
@@ -644,7 +639,7 @@ public static bool? SollDisplayToLogical(CacheConnection conn, string _argument1
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature msig = conn.GetMtdSignature();
       try {
-       msig.SetReturnType(conn, ClientTypeId.tBoolean);
+       msig.SetReturnType(conn, ClientTypeId.tBool);
        msig.Add(_argument1, false);
        RunClassMethodS(conn, ServerClassName, "SollDisplayToLogical", msig);
       

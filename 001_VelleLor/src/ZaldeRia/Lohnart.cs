@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Diagnostics.CodeAnalysis;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.Runtime;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 namespace ZaldeRia {
     public partial class Lohnart : CachePersistent {

@@ -153,7 +153,7 @@ public static void SysComposeOid(InterSystems.Data.CacheClient.CacheConnection c
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_NONE);
+     mtdSig.SetReturnType(conn,ClientTypeId.tVoid);
      mtdSig.Add(id);
      CacheObject.RunClassMethodS(conn,ServerClassName,"%ComposeOid",mtdSig);
   }finally{
@@ -171,7 +171,7 @@ public static CacheStatus SysDeleteExtent(InterSystems.Data.CacheClient.CacheCon
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(concurrency);
      mtdSig.Add(deletecount,true);
      mtdSig.Add(instancecount,true);
@@ -191,7 +191,7 @@ public static CacheStatus SysDeleteExtent(InterSystems.Data.CacheClient.CacheCon
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(concurrency);
      mtdSig.Add(deletecount,true);
      mtdSig.Add(instancecount,true);
@@ -215,7 +215,7 @@ public static System.Nullable<System.Int64> SysIsA(InterSystems.Data.CacheClient
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_INTEGER);
+     mtdSig.SetReturnType(conn,ClientTypeId.tInt);
      mtdSig.Add(isclass);
      CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",mtdSig);
      return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -230,7 +230,7 @@ public static CacheStatus SysSaveIndices(InterSystems.Data.CacheClient.CacheConn
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",mtdSig);
      return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
   }finally{
@@ -244,7 +244,7 @@ public static CacheStatus SysSaveIndices(InterSystems.Data.CacheClient.CacheConn
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(pStartId);
      CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",mtdSig);
      return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -259,7 +259,7 @@ public static CacheStatus SysSaveIndices(InterSystems.Data.CacheClient.CacheConn
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(pStartId);
      mtdSig.Add(pEndId);
      CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",mtdSig);
@@ -275,7 +275,7 @@ public static CacheStatus SysSaveIndices(InterSystems.Data.CacheClient.CacheConn
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(pStartId);
      mtdSig.Add(pEndId);
      mtdSig.Add(lockExtent);
@@ -296,7 +296,7 @@ public virtual System.Byte[] BankGetObject(){
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_BINARY);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
      RunMethodS("BankGetObject",mtdSig);
      return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
   }finally{
@@ -311,7 +311,7 @@ public virtual System.Byte[] BankGetObject(System.Nullable<System.Int64> force){
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_BINARY);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
      mtdSig.Add(force);
      RunMethodS("BankGetObject",mtdSig);
      return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -327,7 +327,7 @@ public virtual System.String BankGetObjectId(){
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_STRING);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tString);
      RunMethodS("BankGetObjectId",mtdSig);
      return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
   }finally{
@@ -342,7 +342,7 @@ public virtual System.String BankGetObjectId(System.Nullable<System.Int64> force
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_STRING);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tString);
      mtdSig.Add(force);
      RunMethodS("BankGetObjectId",mtdSig);
      return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -360,7 +360,7 @@ public static CacheStatus BankIsValid(InterSystems.Data.CacheClient.CacheConnect
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(value);
      CacheObject.RunClassMethodS(conn,ServerClassName,"BankIsValid",mtdSig);
      return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -376,7 +376,7 @@ public virtual CacheStatus BankSetObject(System.Byte[] newvalue){
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
      mtdSig.Add(newvalue);
      RunMethodS("BankSetObject",mtdSig);
      return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -392,7 +392,7 @@ public virtual CacheStatus BankSetObjectId(System.String newid){
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
      mtdSig.Add(newid);
      RunMethodS("BankSetObjectId",mtdSig);
      return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -410,7 +410,7 @@ public static CacheStatus IDKEYDelete(InterSystems.Data.CacheClient.CacheConnect
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(K1);
      CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",mtdSig);
      return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -425,7 +425,7 @@ public static CacheStatus IDKEYDelete(InterSystems.Data.CacheClient.CacheConnect
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(K1);
      mtdSig.Add(concurrency);
      CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",mtdSig);
@@ -444,7 +444,7 @@ public static System.Nullable<System.Boolean> IDKEYExists(InterSystems.Data.Cach
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_BOOLEAN);
+     mtdSig.SetReturnType(conn,ClientTypeId.tBool);
      mtdSig.Add(K1);
      CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",mtdSig);
      return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -459,7 +459,7 @@ public static System.Nullable<System.Boolean> IDKEYExists(InterSystems.Data.Cach
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_BOOLEAN);
+     mtdSig.SetReturnType(conn,ClientTypeId.tBool);
      mtdSig.Add(K1);
      mtdSig.Add(id,true);
      CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",mtdSig);
@@ -537,7 +537,7 @@ public static CacheStatus LohnartBankIndexDelete(InterSystems.Data.CacheClient.C
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(K1,conn,typeof(FenreRa.SD.Bank));
      mtdSig.Add(K2,conn,typeof(FenreRa.SD.Bank));
      CacheObject.RunClassMethodS(conn,ServerClassName,"LohnartBankIndexDelete",mtdSig);
@@ -553,7 +553,7 @@ public static CacheStatus LohnartBankIndexDelete(InterSystems.Data.CacheClient.C
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(K1,conn,typeof(FenreRa.SD.Bank));
      mtdSig.Add(K2,conn,typeof(FenreRa.SD.Bank));
      mtdSig.Add(concurrency);
@@ -570,7 +570,7 @@ public static System.Nullable<System.Boolean> LohnartBankIndexExists(InterSystem
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_BOOLEAN);
+     mtdSig.SetReturnType(conn,ClientTypeId.tBool);
      mtdSig.Add(K1,conn,typeof(FenreRa.SD.Bank));
      mtdSig.Add(K2,conn,typeof(FenreRa.SD.Bank));
      CacheObject.RunClassMethodS(conn,ServerClassName,"LohnartBankIndexExists",mtdSig);
@@ -586,7 +586,7 @@ public static System.Nullable<System.Boolean> LohnartBankIndexExists(InterSystem
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_BOOLEAN);
+     mtdSig.SetReturnType(conn,ClientTypeId.tBool);
      mtdSig.Add(K1,conn,typeof(FenreRa.SD.Bank));
      mtdSig.Add(K2,conn,typeof(FenreRa.SD.Bank));
      mtdSig.Add(id,true);
@@ -660,7 +660,7 @@ public virtual System.Byte[] LohnartGetObject(){
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_BINARY);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
      RunMethodS("LohnartGetObject",mtdSig);
      return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
   }finally{
@@ -675,7 +675,7 @@ public virtual System.Byte[] LohnartGetObject(System.Nullable<System.Int64> forc
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_BINARY);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
      mtdSig.Add(force);
      RunMethodS("LohnartGetObject",mtdSig);
      return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -691,7 +691,7 @@ public virtual System.String LohnartGetObjectId(){
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_STRING);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tString);
      RunMethodS("LohnartGetObjectId",mtdSig);
      return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
   }finally{
@@ -706,7 +706,7 @@ public virtual System.String LohnartGetObjectId(System.Nullable<System.Int64> fo
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_STRING);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tString);
      mtdSig.Add(force);
      RunMethodS("LohnartGetObjectId",mtdSig);
      return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -721,7 +721,7 @@ public static CacheStatus LohnartIsValid(InterSystems.Data.CacheClient.CacheConn
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(conn,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
      mtdSig.Add(value);
      CacheObject.RunClassMethodS(conn,ServerClassName,"LohnartIsValid",mtdSig);
      return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -737,7 +737,7 @@ public virtual CacheStatus LohnartSetObject(System.Byte[] newvalue){
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
      mtdSig.Add(newvalue);
      RunMethodS("LohnartSetObject",mtdSig);
      return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -753,7 +753,7 @@ public virtual CacheStatus LohnartSetObjectId(System.String newid){
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = Connection.GetMtdSignature();
      try{
-     mtdSig.SetReturnType(Connection,CacheMethodSignature.RET_STATUS);
+     mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
      mtdSig.Add(newid);
      RunMethodS("LohnartSetObjectId",mtdSig);
      return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;

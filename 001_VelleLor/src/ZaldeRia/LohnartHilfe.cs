@@ -7,6 +7,7 @@ namespace ZaldeRia
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   using InterSystems.Data.CacheTypes;
   /// <summary>
   /// Client side of the server class ZaldeRia.LohnartHilfe, one help text per wage type and language.

@@ -5,19 +5,12 @@ namespace ZaldeRia
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-	using InterSystems.Data.CacheClient.Generation;
 	using System.Collections.Generic;
 	using System.Threading;
-	using InterSystems.Data.Common;
 
 
 	public partial class Mitarbeiter : CachePersistent
 	{
-		/// <summary>
-		/// Server class that every call in this proxy is sent to. A rename on the server has to be
-		/// matched here, or each call fails at run time.
-		/// </summary>
-		public const string ServerClassName = "ZaldeRia.Mitarbeiter";
 		/// <summary>
 		/// Compared with the server's class definition in ValidateRuntimeMetaInfo, so a proxy that
 		/// has drifted from the server definition can be detected.

@@ -5,7 +5,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace ZaldeRia {
   /// <summary>
@@ -143,7 +142,7 @@ namespace ZaldeRia {
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature msig = Connection.GetMtdSignature();
         try{
-          msig.SetReturnType(Connection, CacheReturnType.Integer);
+          msig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("PositionsNr", msig);
           // An integer return is converted to long; it stays nullable so an empty server value is
           // not mistaken for 0.
@@ -234,7 +233,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Void);
+        msig.SetReturnType(conn, ClientTypeId.tVoid);
         msig.Add(id, false);
         RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
       }
@@ -258,7 +257,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(concurrency, false);
         msig.Add(deletecount, true);
         msig.Add(instancecount, true);
@@ -288,7 +287,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(concurrency, false);
         msig.Add(deletecount, true);
         msig.Add(instancecount, true);
@@ -317,7 +316,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Integer);
+        msig.SetReturnType(conn, ClientTypeId.tInt);
         msig.Add(isclass, false);
         RunClassMethodS(conn, ServerClassName, "%IsA", msig);
         return (System.Nullable<long>) ((CacheIntReturnValue) ((CacheIntReturnValue) msig.ReturnValue)).Value;
@@ -341,7 +340,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
         return (CacheStatus) ((CacheStatusReturnValue) ((CacheStatusReturnValue) msig.ReturnValue)).Value;
       }
@@ -360,7 +359,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(pStartId, false);
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
         return (CacheStatus) ((CacheStatusReturnValue) ((CacheStatusReturnValue) msig.ReturnValue)).Value;
@@ -380,7 +379,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(pStartId, false);
         msig.Add(pEndId, false);
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -401,7 +400,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(pStartId, false);
         msig.Add(pEndId, false);
         msig.Add(lockExtent, false);
@@ -428,7 +427,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Integer);
+        msig.SetReturnType(conn, ClientTypeId.tInt);
         msig.Add(MitarbeiterOid, false);
         RunClassMethodS(conn, ServerClassName, "GetNextPosNr", msig);
         return (System.Nullable<long>) ((CacheIntReturnValue) ((CacheIntReturnValue) msig.ReturnValue)).Value;
@@ -452,7 +451,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(K1, false);
         msig.Add(K2, false);
         RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -476,7 +475,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(K1, false);
         msig.Add(K2, false);
         msig.Add(concurrency, false);
@@ -502,7 +501,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Boolean);
+        msig.SetReturnType(conn, ClientTypeId.tBool);
         msig.Add(K1, false);
         msig.Add(K2, false);
         RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -527,7 +526,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Boolean);
+        msig.SetReturnType(conn, ClientTypeId.tBool);
         msig.Add(K1, false);
         msig.Add(K2, false);
         msig.Add(id, true);
@@ -631,7 +630,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.Stream);
+        msig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("MitarbeiterGetObject", msig);
         return (System.Byte[]) ((CacheBinaryReturnValue) ((CacheBinaryReturnValue) msig.ReturnValue)).Value;
       }
@@ -651,7 +650,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.Stream);
+        msig.SetReturnType(Connection, ClientTypeId.tBinary);
         msig.Add(force, false);
         RunMethodS("MitarbeiterGetObject", msig);
         return (System.Byte[]) ((CacheBinaryReturnValue) ((CacheBinaryReturnValue) msig.ReturnValue)).Value;
@@ -675,7 +674,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.String);
+        msig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("MitarbeiterGetObjectId", msig);
         return (String) ((CacheStringReturnValue) ((CacheStringReturnValue) msig.ReturnValue)).Value;
       }
@@ -695,7 +694,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.String);
+        msig.SetReturnType(Connection, ClientTypeId.tString);
         msig.Add(force, false);
         RunMethodS("MitarbeiterGetObjectId", msig);
         return (String) ((CacheStringReturnValue) ((CacheStringReturnValue) msig.ReturnValue)).Value;
@@ -719,7 +718,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(value, false);
         RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", msig);
         return (CacheStatus) ((CacheStatusReturnValue) ((CacheStatusReturnValue) msig.ReturnValue)).Value;
@@ -744,7 +743,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.Status);
+        msig.SetReturnType(Connection, ClientTypeId.tStatus);
         msig.Add(newvalue, false);
         RunMethodS("MitarbeiterSetObject", msig);
         return (CacheStatus) ((CacheStatusReturnValue) ((CacheStatusReturnValue) msig.ReturnValue)).Value;
@@ -768,7 +767,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.Status);
+        msig.SetReturnType(Connection, ClientTypeId.tStatus);
         msig.Add(newid, false);
         RunMethodS("MitarbeiterSetObjectId", msig);
         return (CacheStatus) ((CacheStatusReturnValue) ((CacheStatusReturnValue) msig.ReturnValue)).Value;
@@ -792,7 +791,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Integer);
+        msig.SetReturnType(conn, ClientTypeId.tInt);
         msig.Add(_argument1, false);
         RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", msig);
         return (System.Nullable<long>) ((CacheIntReturnValue) ((CacheIntReturnValue) msig.ReturnValue)).Value;
@@ -812,7 +811,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(_argument1, false);
         RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", msig);
         return (CacheStatus) ((CacheStatusReturnValue) ((CacheStatusReturnValue) msig.ReturnValue)).Value;
@@ -836,7 +835,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(_argument1, false);
         RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", msig);
         return (String) ((CacheStringReturnValue) ((CacheStringReturnValue) msig.ReturnValue)).Value;
@@ -861,7 +860,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.Stream);
+        msig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("StvMaGetObject", msig);
         return (System.Byte[]) ((CacheBinaryReturnValue) ((CacheBinaryReturnValue) msig.ReturnValue)).Value;
       }
@@ -881,7 +880,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.Stream);
+        msig.SetReturnType(Connection, ClientTypeId.tBinary);
         msig.Add(force, false);
         RunMethodS("StvMaGetObject", msig);
         return (System.Byte[]) ((CacheBinaryReturnValue) ((CacheBinaryReturnValue) msig.ReturnValue)).Value;
@@ -902,7 +901,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.String);
+        msig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("StvMaGetObjectId", msig);
         return (String) ((CacheStringReturnValue) ((CacheStringReturnValue) msig.ReturnValue)).Value;
       }
@@ -922,7 +921,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.String);
+        msig.SetReturnType(Connection, ClientTypeId.tString);
         msig.Add(force, false);
         RunMethodS("StvMaGetObjectId", msig);
         return (String) ((CacheStringReturnValue) ((CacheStringReturnValue) msig.ReturnValue)).Value;
@@ -942,7 +941,7 @@ namespace ZaldeRia {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
       try{
-        msig.SetReturnType(conn, CacheReturnType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(value, false);
         RunClassMethodS(conn, ServerClassName, "StvMaIsValid", msig);
         return (CacheStatus) ((CacheStatusReturnValue) ((CacheStatusReturnValue) msig.ReturnValue)).Value;
@@ -963,7 +962,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.Status);
+        msig.SetReturnType(Connection, ClientTypeId.tStatus);
         msig.Add(newvalue, false);
         RunMethodS("StvMaSetObject", msig);
         return (CacheStatus) ((CacheStatusReturnValue) ((CacheStatusReturnValue) msig.ReturnValue)).Value;
@@ -984,7 +983,7 @@ namespace ZaldeRia {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
       try{
-        msig.SetReturnType(Connection, CacheReturnType.Status);
+        msig.SetReturnType(Connection, ClientTypeId.tStatus);
         msig.Add(newid, false);
         RunMethodS("StvMaSetObjectId", msig);
         return (CacheStatus) ((CacheStatusReturnValue) ((CacheStatusReturnValue) msig.ReturnValue)).Value;

@@ -13,11 +13,6 @@ namespace ZaldeRia
 	{
 
 		/// <summary>
-		/// ZaldeRia.Mitarbeiter
-		/// </summary>
-		new public const string ServerClassName = "ZaldeRia.Mitarbeiter";
-
-		/// <summary>
 		/// Mitarbeiter :: GetMandTelefon2
 		/// </summary>
 		public static string GetMandTelefon2(CacheConnection conn, string MandantOid)

@@ -9,12 +9,6 @@ namespace ZaldeRia
   {
 
     /// <summary>
-    /// Server class name used by every static call below. It must match the server-side class
-    /// exactly, or RunClassMethodS will target the wrong class.
-    /// </summary>
-    public const string ServerClassName = "ZaldeRia.Mitarbeiter";
-
-    /// <summary>
     /// Returns the linked payslip header as the server's serialized bytes. The null-argument
     /// overload leaves the server default in place.
     /// </summary>

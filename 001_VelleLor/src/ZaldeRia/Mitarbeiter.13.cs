@@ -10,10 +10,6 @@ namespace ZaldeRia
   /// </summary>
   public partial class Mitarbeiter : CachePersistent
   {
-    /// <summary>
-    /// The name of this class.
-    /// </summary>
-    public const string ServerClassName = "ZaldeRia.Mitarbeiter";
     #region Methods
 
     /// <summary>

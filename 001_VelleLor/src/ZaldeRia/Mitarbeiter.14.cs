@@ -11,10 +11,6 @@ namespace ZaldeRia
   public partial class Mitarbeiter:CachePersistent
   {
     /// <summary>
-    /// Database Server class name for this .NET class.
-    /// </summary>
-    public const string ServerClassName = "ZaldeRia.Mitarbeiter";
-    /// <summary>
     /// Checks to see if there exists a row for a given value of a unique index.
     /// If the row is found, then id will also be set to the value of the IDKEY
     /// for that row, otherwise id will be set to the empty string <code>""</code>.
@@ -36,7 +32,7 @@ namespace ZaldeRia
         {
           // The return type must be declared before any argument is added, and it must match the
           // cast below. A boolean here is read back as a CacheBooleanReturnValue.
-          mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // Arguments are sent by position, so K1 and K2 must stay in this order.
           mtd.Add (K1, false);
           mtd.Add (K2, false);
@@ -415,7 +411,7 @@ namespace ZaldeRia
         InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtd.Add (K1, false);
           mtd.Add (K2, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtd);
@@ -448,7 +444,7 @@ namespace ZaldeRia
         InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+          mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtd.Add (K1, false);
           mtd.Add (K2, false);
           // By reference, as the third argument added; the read below depends on this position.

@@ -3,21 +3,9 @@ namespace ZaldeRia
   using System;
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheTypes;
-  using InterSystems.Data.CacheTypes.Internal;
 
   public partial class Mitarbeiter : CachePersistent
   {
-    /// <summary>
-    /// The server-side class name used by every static class-method call below. It hides the
-    /// inherited constant, so each proxy class names its own server class.
-    /// </summary>
-    public new const string ServerClassName = "ZaldeRia.Mitarbeiter";
-
-    /// <summary>
-    /// Proxy for the linked target-working-time table. It is virtual so the provider can override
-    /// access.
-    /// </summary>
-    public virtual DrasaRex.SD.Sollzeittabelle Sollzeittabelle { get; set; }
 
     /// <summary>
     /// Links the partner reference of this record by server object id instead of by a loaded
@@ -46,7 +34,7 @@ namespace ZaldeRia
           // The return type is declared as void, yet the result is read as a status. A void server
           // method still reports success or failure through a status value, so the cast below
           // relies on that.
-          sig.SetReturnType(Connection, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid, false);
           RunMethodS("PartnerSetObjectId", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -74,7 +62,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PartnerVornameDisplayToLogical", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -99,7 +87,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PartnerVornameIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -123,7 +111,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PartnerVornameLogicalToDisplay", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -147,7 +135,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PersAnredeDisplayToLogical", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -171,7 +159,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PersAnredeIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -195,7 +183,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PersAnredeLogicalToDisplay", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -221,7 +209,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("PersonaldokumentGetObject", sig);
           return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
         }
@@ -246,7 +234,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           RunMethodS("PersonaldokumentGetObject", sig);
           return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -271,7 +259,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("PersonaldokumentGetObjectId", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
         }
@@ -295,7 +283,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
           RunMethodS("PersonaldokumentGetObjectId", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -319,7 +307,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PersonaldokumentIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -343,7 +331,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PlzDisplayToLogical", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -367,7 +355,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzDisplayToLogical", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -391,7 +379,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -415,7 +403,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzLogicalToDisplay", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -439,7 +427,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PlzIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -463,7 +451,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PlzLogicalToDisplay", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -488,7 +476,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("SaldovortragGetObject", sig);
           return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
         }
@@ -512,7 +500,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           RunMethodS("SaldovortragGetObject", sig);
           return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -537,7 +525,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("SaldovortragGetObjectId", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
         }
@@ -561,7 +549,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
           RunMethodS("SaldovortragGetObjectId", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -585,7 +573,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SaldovortragIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -610,7 +598,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("SelektionGetObject", sig);
           return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
         }
@@ -634,7 +622,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           RunMethodS("SelektionGetObject", sig);
           return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -659,7 +647,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("SelektionGetObjectId", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
         }
@@ -683,7 +671,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
           RunMethodS("SelektionGetObjectId", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -707,7 +695,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektionIsValid", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -733,7 +721,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newvalue, false);
           RunMethodS("SelektionSetObject", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -758,7 +746,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEVoid);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           sig.Add(newid, false);
           RunMethodS("SelektionSetObjectId", sig);
           return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -783,7 +771,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("SollzeittabelleGetObject", sig);
           return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
         }
@@ -807,7 +795,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           RunMethodS("SollzeittabelleGetObject", sig);
           return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -832,7 +820,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("SollzeittabelleGetObjectId", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
         }
@@ -856,7 +844,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheMetaData.CACHEString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force, false);
           RunMethodS("SollzeittabelleGetObjectId", sig);
           return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -882,7 +870,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           // The object overload of Add needs the connection and the proxy type to marshal K1 as a
           // server object reference, not as a literal value.
           sig.Add(K1, conn, typeof(DrasaRex.SD.Sollzeittabelle), false);
@@ -910,7 +898,7 @@ namespace ZaldeRia
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheMetaData.CACHEBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, conn, typeof(DrasaRex.SD.Sollzeittabelle), false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SollzeittabelleIndexExists", sig);

@@ -5,8 +5,6 @@ using InterSystems.Data.CacheClient;
 
 public partial class Mitarbeiter : CachePersistent
 {
-	/// defined by ZaldeRia.Mitarbeiter
-	new public const string ServerClassName = "ZaldeRia.Mitarbeiter";
 
 /// <summary>
 /// Validates new value for Sollzeittabelle
@@ -25,7 +23,7 @@ public static CacheStatus SollzeittabelleIsValid(CacheConnection conn, string va
 		try {
 			// The return type is declared before any argument is added, and the order of Add calls
 			// is the order of the server method's parameters.
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SollzeittabelleIsValid", compilerHelper);
 
@@ -63,7 +61,7 @@ public virtual CacheStatus SollzeittabelleSetObject(byte[] newvalue)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			// The byte array is sent as is; what the server accepts as a referenced object is
 			// decided there, and a failure comes back as the returned status, not as an exception.
 			compilerHelper.Add(newvalue);
@@ -92,7 +90,7 @@ public virtual CacheStatus SollzeittabelleSetObjectId(string newid)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			// Sets the reference by object id only; the referenced record is not opened on the
 			// client.
 			compilerHelper.Add(newid);
@@ -119,7 +117,7 @@ public static string SprachcodeDisplayToLogical(CacheConnection conn, string _ar
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tString);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SprachcodeDisplayToLogical", compilerHelper);
 
@@ -144,7 +142,7 @@ public static CacheStatus SprachcodeIsValid(CacheConnection conn, string _argume
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SprachcodeIsValid", compilerHelper);
 
@@ -169,7 +167,7 @@ public static string SprachcodeLogicalToDisplay(CacheConnection conn, string _ar
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tString);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "SprachcodeLogicalToDisplay", compilerHelper);
 
@@ -199,7 +197,7 @@ public virtual byte[] StaatsangehoerigkeitGetObject()
 			// BINARYSTREAM must match the CacheBinaryReturnValue cast below; changing one without
 			// the other makes the cast throw inside try, after which finally still clears the
 			// signature.
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.BINARYSTREAM);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("StaatsangehoerigkeitGetObject", compilerHelper);
 
 			return ((CacheBinaryReturnValue)(compilerHelper.ReturnValue)).Value;
@@ -225,7 +223,7 @@ public virtual byte[] StaatsangehoerigkeitGetObject(long? force)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.BINARYSTREAM);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			compilerHelper.Add(force);
 			RunMethodS("StaatsangehoerigkeitGetObject", compilerHelper);
 
@@ -252,7 +250,7 @@ public virtual string StaatsangehoerigkeitGetObjectId()
 		try {
 			// The id getters return the stored id as a string and do not open the referenced
 			// object; the result can be empty when nothing is linked.
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("StaatsangehoerigkeitGetObjectId", compilerHelper);
 
 			return ((CacheStringReturnValue)(compilerHelper.ReturnValue)).Value;
@@ -276,7 +274,7 @@ public virtual string StaatsangehoerigkeitGetObjectId(long? force)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tString);
 			compilerHelper.Add(force);
 			RunMethodS("StaatsangehoerigkeitGetObjectId", compilerHelper);
 
@@ -301,7 +299,7 @@ public static CacheStatus StaatsangehoerigkeitIsValid(CacheConnection conn, stri
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "StaatsangehoerigkeitIsValid", compilerHelper);
 
@@ -326,7 +324,7 @@ public virtual CacheStatus StaatsangehoerigkeitSetObject(byte[] newvalue)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(newvalue);
 			RunMethodS("StaatsangehoerigkeitSetObject", compilerHelper);
 
@@ -351,7 +349,7 @@ public virtual CacheStatus StaatsangehoerigkeitSetObjectId(string newid)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(newid);
 			RunMethodS("StaatsangehoerigkeitSetObjectId", compilerHelper);
 
@@ -376,7 +374,7 @@ public virtual byte[] StellvertreterGetObject()
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.BINARYSTREAM);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("StellvertreterGetObject", compilerHelper);
 
 			return ((CacheBinaryReturnValue)(compilerHelper.ReturnValue)).Value;
@@ -400,7 +398,7 @@ public virtual byte[] StellvertreterGetObject(long? force)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.BINARYSTREAM);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			compilerHelper.Add(force);
 			RunMethodS("StellvertreterGetObject", compilerHelper);
 
@@ -425,7 +423,7 @@ public virtual string StellvertreterGetObjectId()
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("StellvertreterGetObjectId", compilerHelper);
 
 			return ((CacheStringReturnValue)(compilerHelper.ReturnValue)).Value;
@@ -449,7 +447,7 @@ public virtual string StellvertreterGetObjectId(long? force)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tString);
 			compilerHelper.Add(force);
 			RunMethodS("StellvertreterGetObjectId", compilerHelper);
 
@@ -472,7 +470,7 @@ public static CacheStatus StellvertreterIsValid(CacheConnection conn, string val
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "StellvertreterIsValid", compilerHelper);
 
@@ -497,7 +495,7 @@ public static string StrasseDisplayToLogical(CacheConnection conn, string _argum
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tString);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "StrasseDisplayToLogical", compilerHelper);
 
@@ -520,7 +518,7 @@ public static CacheStatus StrasseIsValid(CacheConnection conn, string _argument1
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "StrasseIsValid", compilerHelper);
 
@@ -543,7 +541,7 @@ public static string StrasseLogicalToDisplay(CacheConnection conn, string _argum
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tString);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "StrasseLogicalToDisplay", compilerHelper);
 
@@ -568,7 +566,7 @@ public static string Telefon1DisplayToLogical(CacheConnection conn, string _argu
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tString);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon1DisplayToLogical", compilerHelper);
 
@@ -591,7 +589,7 @@ public static CacheStatus Telefon1IsValid(CacheConnection conn, string _argument
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon1IsValid", compilerHelper);
 
@@ -614,7 +612,7 @@ public static string Telefon1LogicalToDisplay(CacheConnection conn, string _argu
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tString);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon1LogicalToDisplay", compilerHelper);
 
@@ -637,7 +635,7 @@ public static string Telefon2DisplayToLogical(CacheConnection conn, string _argu
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tString);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon2DisplayToLogical", compilerHelper);
 
@@ -660,7 +658,7 @@ public static CacheStatus Telefon2IsValid(CacheConnection conn, string _argument
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon2IsValid", compilerHelper);
 
@@ -683,7 +681,7 @@ public static string Telefon2LogicalToDisplay(CacheConnection conn, string _argu
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tString);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "Telefon2LogicalToDisplay", compilerHelper);
 
@@ -708,7 +706,7 @@ public virtual byte[] TourenkenntnisseGetObject()
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.BINARYSTREAM);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("TourenkenntnisseGetObject", compilerHelper);
 
 			return ((CacheBinaryReturnValue)(compilerHelper.ReturnValue)).Value;
@@ -732,7 +730,7 @@ public virtual byte[] TourenkenntnisseGetObject(long? force)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.BINARYSTREAM);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			compilerHelper.Add(force);
 			RunMethodS("TourenkenntnisseGetObject", compilerHelper);
 
@@ -757,7 +755,7 @@ public virtual string TourenkenntnisseGetObjectId()
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tString);
 			RunMethodS("TourenkenntnisseGetObjectId", compilerHelper);
 
 			return ((CacheStringReturnValue)(compilerHelper.ReturnValue)).Value;
@@ -781,7 +779,7 @@ public virtual string TourenkenntnisseGetObjectId(long? force)
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tString);
 			compilerHelper.Add(force);
 			RunMethodS("TourenkenntnisseGetObjectId", compilerHelper);
 
@@ -804,7 +802,7 @@ public static CacheStatus TourenkenntnisseIsValid(CacheConnection conn, string v
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(value);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "TourenkenntnisseIsValid", compilerHelper);
 
@@ -831,7 +829,7 @@ public static long? VersandartLohnabrechnungDisplayToLogical(CacheConnection con
 		try {
 			// INTEGER must match the CacheIntReturnValue cast; the nullable long lets an empty
 			// server result come back as null.
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.INTEGER);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tInt);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VersandartLohnabrechnungDisplayToLogical", compilerHelper);
 
@@ -856,7 +854,7 @@ public static CacheStatus VersandartLohnabrechnungIsValid(CacheConnection conn, 
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STATUS);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VersandartLohnabrechnungIsValid", compilerHelper);
 
@@ -880,7 +878,7 @@ public static string VersandartLohnabrechnungLogicalToDisplay(CacheConnection co
 		CacheMethodSignature compilerHelper = conn.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(conn, (int)CacheDataType.STRING);
+			compilerHelper.SetReturnType(conn, (int)ClientTypeId.tString);
 			compilerHelper.Add(_argument1);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VersandartLohnabrechnungLogicalToDisplay", compilerHelper);
 
@@ -907,7 +905,7 @@ public virtual byte[] VersicherungGetObject()
 		CacheMethodSignature compilerHelper = Connection.GetMtdSignature();
 
 		try {
-			compilerHelper.SetReturnType(Connection, (int)CacheDataType.BINARYSTREAM);
+			compilerHelper.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 			RunMethodS("VersicherungGetObject", compilerHelper);
 
 			return ((CacheBinaryReturnValue)(compilerHelper.ReturnValue)).Value;

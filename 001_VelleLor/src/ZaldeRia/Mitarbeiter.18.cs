@@ -8,11 +8,6 @@ namespace ZaldeRia
 {
     public partial class Mitarbeiter : CachePersistent
     {
-        /// <summary>
-        /// ClassServerName returns this value.
-        /// </summary>
-        public const string ServerClassName = "ZaldeRia.Mitarbeiter";
-        private static List<PropertyInfo> PropertyInfoColn;
         private static List<PropertyInfo> AllPropertiesInfoColn;
         protected static List<PropertyInfo> GetAllPropertiesInfoColn()
         {

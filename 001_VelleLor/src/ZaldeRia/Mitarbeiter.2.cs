@@ -248,7 +248,7 @@ namespace ZaldeRia
                     {
                         // tBoolean pairs with the CacheBooleanReturnValue cast below, so change
                         // both or neither.
-                        signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                        signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("Aktiv", signature);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)signature.ReturnValue).Value;
                     }
@@ -306,7 +306,7 @@ namespace ZaldeRia
                     InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+                        signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("Alleinerziehend", signature);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)signature.ReturnValue).Value;
                     }

@@ -7,8 +7,6 @@ namespace ZaldeRia
 
     public partial class Mitarbeiter : CachePersistent
     {
-        //##################### Methods Implementation ###########################
-        public const string ServerClassName = "ZaldeRia.Mitarbeiter";
 
         /// <summary>
         /// Returns the linked department in binary form for this employee object. It needs an open

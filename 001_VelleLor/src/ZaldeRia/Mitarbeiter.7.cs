@@ -1,20 +1,12 @@
 namespace ZaldeRia
 {
 	using System.Reflection;
-	using InterSystems.Data.Common;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheTypes;
 	
 	
 	public partial class Mitarbeiter : CachePersistent
 	{
-		
-		/// <summary>
-		/// Fully qualified server class name used by every static class-method call below; the
-		/// "new" hides the same constant inherited from CachePersistent, so the calls target this
-		/// class rather than the base.
-		/// </summary>
-		public new const string ServerClassName = "ZaldeRia.Mitarbeiter";
 		
 		// method ArbeitsschemaGetObject 
 		public virtual byte[] ArbeitsschemaGetObject(long? force) 
@@ -42,7 +34,7 @@ namespace ZaldeRia
 					// The return type must be set before any argument is added and before the call
 					// runs; the cast after the call depends on it matching, here BINARY to
 					// CacheBinaryReturnValue.
-					___mtd.SetReturnType(this.Connection, CacheNetType.BINARY);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// A null force is still added as an argument, so the server method always
 					// receives its positional parameter.
 					___mtd.Add(force, false);
@@ -90,7 +82,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 		
 					// Same server method as the overload below, but called with no arguments, so
 					// the server uses its own default for force.
@@ -126,7 +118,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					___mtd.Add(force, false);
 					RunMethodS("ArbeitsschemaGetObjectId", ___mtd);
 		
@@ -162,7 +154,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STATUS);
+					___mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					___mtd.Add(value, false);
 					// Runs on the server class named by ServerClassName; the method name string
 					// must match the server method exactly, because it is only resolved when the
@@ -199,7 +191,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STATUS);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					___mtd.Add(newvalue, false);
 					RunMethodS("ArbeitsschemaSetObject", ___mtd);
 		
@@ -233,7 +225,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STATUS);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					___mtd.Add(newid, false);
 					RunMethodS("ArbeitsschemaSetObjectId", ___mtd);
 		
@@ -269,7 +261,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.BINARY);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 		
 					RunMethodS("ArbeitszeiterfassungGetObject", ___mtd);
 		
@@ -302,7 +294,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.BINARY);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					___mtd.Add(force, false);
 					RunMethodS("ArbeitszeiterfassungGetObject", ___mtd);
 		
@@ -336,7 +328,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 		
 					RunMethodS("ArbeitszeiterfassungGetObjectId", ___mtd);
 		
@@ -370,7 +362,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					___mtd.Add(force, false);
 					RunMethodS("ArbeitszeiterfassungGetObjectId", ___mtd);
 		
@@ -404,7 +396,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STATUS);
+					___mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					___mtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitszeiterfassungIsValid", ___mtd);
 		
@@ -437,7 +429,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.BINARY);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 		
 					RunMethodS("BasisMitarbeiterGetObject", ___mtd);
 		
@@ -470,7 +462,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.BINARY);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					___mtd.Add(force, false);
 					RunMethodS("BasisMitarbeiterGetObject", ___mtd);
 		
@@ -504,7 +496,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 		
 					RunMethodS("BasisMitarbeiterGetObjectId", ___mtd);
 		
@@ -538,7 +530,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					___mtd.Add(force, false);
 					RunMethodS("BasisMitarbeiterGetObjectId", ___mtd);
 		
@@ -572,7 +564,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STATUS);
+					___mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					___mtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BasisMitarbeiterIsValid", ___mtd);
 		
@@ -604,7 +596,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STRING);
+					___mtd.SetReturnType(conn, ClientTypeId.tString);
 					___mtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BerufDisplayToLogical", ___mtd);
 		
@@ -636,7 +628,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STATUS);
+					___mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					___mtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BerufIsValid", ___mtd);
 		
@@ -668,7 +660,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STRING);
+					___mtd.SetReturnType(conn, ClientTypeId.tString);
 					___mtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BerufLogicalToDisplay", ___mtd);
 		
@@ -701,7 +693,7 @@ namespace ZaldeRia
 				___mtd = conn.GetMtdSignature();
 				try {
 					// DOUBLE must agree with the CacheDoubleReturnValue cast below.
-					___mtd.SetReturnType(conn, CacheNetType.DOUBLE);
+					___mtd.SetReturnType(conn, ClientTypeId.tDouble);
 					___mtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BeschaeftigungsgradDisplayToLogical", ___mtd);
 		
@@ -733,7 +725,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STATUS);
+					___mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					___mtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BeschaeftigungsgradIsValid", ___mtd);
 		
@@ -765,7 +757,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STRING);
+					___mtd.SetReturnType(conn, ClientTypeId.tString);
 					___mtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BeschaeftigungsgradLogicalToDisplay", ___mtd);
 		
@@ -798,7 +790,7 @@ namespace ZaldeRia
 				___mtd = conn.GetMtdSignature();
 				try {
 					// DATE must agree with the CacheDateReturnValue cast below.
-					___mtd.SetReturnType(conn, CacheNetType.DATE);
+					___mtd.SetReturnType(conn, ClientTypeId.tDate);
 					___mtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewilligungBisDisplayToLogical", ___mtd);
 		
@@ -830,7 +822,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STATUS);
+					___mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					___mtd.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewilligungBisIsValid", ___mtd);
 		
@@ -862,10 +854,10 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STRING);
+					___mtd.SetReturnType(conn, ClientTypeId.tString);
 					// The date argument is added with an explicit DATE type, unlike the other
 					// arguments, so the provider sends it as a date and not as a generic object.
-					___mtd.Add(_argument1, CacheNetType.DATE, false);
+					___mtd.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewilligungBisLogicalToDisplay", ___mtd);
 		
 					result =  ((CacheStringReturnValue)___mtd.ReturnValue).Value;
@@ -897,7 +889,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.BINARY);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 		
 					RunMethodS("BewilligungsartGetObject", ___mtd);
 		
@@ -930,7 +922,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.BINARY);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					___mtd.Add(force, false);
 					RunMethodS("BewilligungsartGetObject", ___mtd);
 		
@@ -964,7 +956,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 		
 					RunMethodS("BewilligungsartGetObjectId", ___mtd);
 		
@@ -998,7 +990,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					___mtd.Add(force, false);
 					RunMethodS("BewilligungsartGetObjectId", ___mtd);
 		
@@ -1032,7 +1024,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STATUS);
+					___mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					___mtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BewilligungsartIsValid", ___mtd);
 		
@@ -1064,7 +1056,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STATUS);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					___mtd.Add(newvalue, false);
 					RunMethodS("BewilligungsartSetObject", ___mtd);
 		
@@ -1098,7 +1090,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STATUS);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					___mtd.Add(newid, false);
 					RunMethodS("BewilligungsartSetObjectId", ___mtd);
 		
@@ -1134,7 +1126,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.BINARY);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 		
 					RunMethodS("BonusgruppeGetObject", ___mtd);
 		
@@ -1167,7 +1159,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.BINARY);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					___mtd.Add(force, false);
 					RunMethodS("BonusgruppeGetObject", ___mtd);
 		
@@ -1201,7 +1193,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 		
 					RunMethodS("BonusgruppeGetObjectId", ___mtd);
 		
@@ -1235,7 +1227,7 @@ namespace ZaldeRia
 		
 				___mtd = this.Connection.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(this.Connection, CacheNetType.STRING);
+					___mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					___mtd.Add(force, false);
 					RunMethodS("BonusgruppeGetObjectId", ___mtd);
 		
@@ -1269,7 +1261,7 @@ namespace ZaldeRia
 		
 				___mtd = conn.GetMtdSignature();
 				try {
-					___mtd.SetReturnType(conn, CacheNetType.STATUS);
+					___mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					___mtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BonusgruppeIsValid", ___mtd);
 		

@@ -7,11 +7,6 @@ namespace ZaldeRia
 {
 	public partial class Mitarbeiter : CachePersistent
 	{
-		/// <summary>
-		/// Server class name passed to every class-method call below; it must match the server
-		/// class exactly, or each static call fails on the server.
-		/// </summary>
-		public const string ServerClassName = "ZaldeRia.Mitarbeiter";
 		
 		public virtual CacheStatus BonusgruppeSetObject(byte[]  newvalue)
 		{
@@ -36,7 +31,7 @@ namespace ZaldeRia
 					// The return type is set before any argument is added. It must match the cast
 					// on the return value, here the status type, or the cast throws
 					// InvalidCastException after the server call has already run.
-					argsig.SetReturnType(Connection, CacheVarType.STATUS);
+					argsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// The second argument is false on every Add in this file. The byte array goes
 					// to the server as given.
 					argsig.Add(newvalue,false);
@@ -69,7 +64,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STATUS);
+					argsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					argsig.Add(newid,false);
 
 					this.RunMethodS(
@@ -98,7 +93,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STRING);
+					argsig.SetReturnType(conn, ClientTypeId.tString);
 					argsig.Add(_argument1,false);
 
 					// A class method runs on the server class named by ServerClassName, not on a
@@ -130,7 +125,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STATUS);
+					argsig.SetReturnType(conn, ClientTypeId.tStatus);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -154,7 +149,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STRING);
+					argsig.SetReturnType(conn, ClientTypeId.tString);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -186,7 +181,7 @@ namespace ZaldeRia
 					// The object comes back in serialized form as bytes, so the cast is to the
 					// binary return value. The string-typed ObjectId variants use the string cast
 					// instead.
-					argsig.SetReturnType(Connection, CacheVarType.OBJECT);
+					argsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS(
 						"EinAustritteGetObject", argsig);
 					return ((CacheBinaryReturnValue)argsig.ReturnValue).Value;
@@ -209,7 +204,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.OBJECT);
+					argsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// A null Nullable<long> is still added as an argument, so the server receives
 					// an empty value rather than an omitted one.
 					argsig.Add(force,false);
@@ -240,7 +235,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STRING);
+					argsig.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS(
 						"EinAustritteGetObjectId", argsig);
 					return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -263,7 +258,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STRING);
+					argsig.SetReturnType(Connection, ClientTypeId.tString);
 					argsig.Add(force,false);
 
 					this.RunMethodS(
@@ -291,7 +286,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STATUS);
+					argsig.SetReturnType(conn, ClientTypeId.tStatus);
 					argsig.Add(value,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -316,7 +311,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.OBJECT);
+					argsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS(
 						"EinAustrittePlanGetObject", argsig);
 					return ((CacheBinaryReturnValue)argsig.ReturnValue).Value;
@@ -339,7 +334,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.OBJECT);
+					argsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					argsig.Add(force,false);
 
 					this.RunMethodS(
@@ -364,7 +359,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STRING);
+					argsig.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS(
 						"EinAustrittePlanGetObjectId", argsig);
 					return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -387,7 +382,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STRING);
+					argsig.SetReturnType(Connection, ClientTypeId.tString);
 					argsig.Add(force,false);
 
 					this.RunMethodS(
@@ -411,7 +406,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STATUS);
+					argsig.SetReturnType(conn, ClientTypeId.tStatus);
 					argsig.Add(value,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -435,7 +430,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STRING);
+					argsig.SetReturnType(conn, ClientTypeId.tString);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -459,7 +454,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STATUS);
+					argsig.SetReturnType(conn, ClientTypeId.tStatus);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -483,7 +478,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STRING);
+					argsig.SetReturnType(conn, ClientTypeId.tString);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -513,7 +508,7 @@ namespace ZaldeRia
 				{
 					// INTEGER here pairs with the CacheIntReturnValue cast below; change both
 					// together.
-					argsig.SetReturnType(conn, CacheVarType.INTEGER);
+					argsig.SetReturnType(conn, ClientTypeId.tInt);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -537,7 +532,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STATUS);
+					argsig.SetReturnType(conn, ClientTypeId.tStatus);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -565,7 +560,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STRING);
+					argsig.SetReturnType(conn, ClientTypeId.tString);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -593,7 +588,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.DOUBLE);
+					argsig.SetReturnType(conn, ClientTypeId.tDouble);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -617,7 +612,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STATUS);
+					argsig.SetReturnType(conn, ClientTypeId.tStatus);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -644,7 +639,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STRING);
+					argsig.SetReturnType(conn, ClientTypeId.tString);
 					argsig.Add(_argument1,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -669,7 +664,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STRING);
+					argsig.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS(
 						"FotoStreamGetObjectId", argsig);
 					return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -692,7 +687,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STRING);
+					argsig.SetReturnType(Connection, ClientTypeId.tString);
 					argsig.Add(force,false);
 
 					this.RunMethodS(
@@ -716,7 +711,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STATUS);
+					argsig.SetReturnType(conn, ClientTypeId.tStatus);
 					argsig.Add(value,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -745,7 +740,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STATUS);
+					argsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					argsig.Add(newvalue,false);
 
 					this.RunMethodS(
@@ -774,7 +769,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STATUS);
+					argsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					argsig.Add(newvalue,false);
 
 					this.RunMethodS(
@@ -802,7 +797,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STATUS);
+					argsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					argsig.Add(newid,false);
 
 					this.RunMethodS(
@@ -831,7 +826,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.OBJECT);
+					argsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS(
 						"FuehrerausweisGetObject", argsig);
 					return ((CacheBinaryReturnValue)argsig.ReturnValue).Value;
@@ -854,7 +849,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.OBJECT);
+					argsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					argsig.Add(force,false);
 
 					this.RunMethodS(
@@ -879,7 +874,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STRING);
+					argsig.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS(
 						"FuehrerausweisGetObjectId", argsig);
 					return ((CacheStringReturnValue)argsig.ReturnValue).Value;
@@ -902,7 +897,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STRING);
+					argsig.SetReturnType(Connection, ClientTypeId.tString);
 					argsig.Add(force,false);
 
 					this.RunMethodS(
@@ -926,7 +921,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(conn, CacheVarType.STATUS);
+					argsig.SetReturnType(conn, ClientTypeId.tStatus);
 					argsig.Add(value,false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName,
@@ -955,7 +950,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STATUS);
+					argsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					argsig.Add(newvalue,false);
 
 					this.RunMethodS(
@@ -984,7 +979,7 @@ namespace ZaldeRia
 
 				try
 				{
-					argsig.SetReturnType(Connection, CacheVarType.STATUS);
+					argsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					argsig.Add(newid,false);
 
 					this.RunMethodS(

@@ -760,11 +760,5 @@ public static string GetMandTelefon( CacheConnection conn, string MandantOid) {
     System.Threading.Monitor.Exit ( conn ) ;  
   }
 }
-
-/// <summary>
-/// Every static wrapper names the server class as a literal string; a rename must update those
-/// literals as well as this constant.
-/// </summary>
-public const string ServerClassName = "ZaldeRia.Mitarbeiter";
 }
 }

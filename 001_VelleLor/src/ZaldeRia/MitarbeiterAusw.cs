@@ -40,37 +40,37 @@ public class MitarbeiterAusw : CachePersistent {
     // One entry per server property, 29 in all, which matches the capacity given to
     // PropertyInfoColn. Each entry's name, data type and kind must agree with the accessor that
     // reads it. These lists are passed to Validate in ValidateRuntimeMetaInfo.
-    PropertyInfoColn.Add(new PropertyInfo("ALohnausweis", cacheDataType.CACHE_BIT, PropertyKind.LITERAL, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("AndereLeistungen", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("AndereNebenleistungen", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("AusbezahlteUmzugskosten", cacheDataType.CACHE_DECIMAL, PropertyKind.LITERAL, 50725));
-    PropertyInfoColn.Add(new PropertyInfo("BRentenbescheinigung", cacheDataType.CACHE_BIT, PropertyKind.LITERAL, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("BedingungenVonRz52eigehalten", cacheDataType.CACHE_BIT, PropertyKind.LITERAL, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("Bemerkung1", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Bemerkung2", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("FUnentgeldlicheBefoerderung", cacheDataType.CACHE_BIT, PropertyKind.LITERAL, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("GKantinenverpflegung", cacheDataType.CACHE_BIT, PropertyKind.LITERAL, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("Kapitalleistungen", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("KinderzulagenDurchAusgleichskasseBezahlt", cacheDataType.CACHE_BIT, PropertyKind.LITERAL, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungDurchDrittgesellschaft", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungMitStbEinkommenGenehmigtAm", cacheDataType.CACHE_DATE, PropertyKind.LITERAL, 49942));
-    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungMitStbEinkommenGenehmigtImKanton", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungNochOhneStbEinkommen", cacheDataType.CACHE_BIT, PropertyKind.LITERAL, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungNochOhneStbEinkommenGrund", cacheDataType.CACHE_INTEGER, PropertyKind.LITERAL, 30524));
+    PropertyInfoColn.Add(new PropertyInfo("ALohnausweis", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("AndereLeistungen", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("AndereNebenleistungen", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("AusbezahlteUmzugskosten", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+    PropertyInfoColn.Add(new PropertyInfo("BRentenbescheinigung", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("BedingungenVonRz52eigehalten", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("Bemerkung1", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Bemerkung2", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("FUnentgeldlicheBefoerderung", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("GKantinenverpflegung", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("Kapitalleistungen", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("KinderzulagenDurchAusgleichskasseBezahlt", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungDurchDrittgesellschaft", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungMitStbEinkommenGenehmigtAm", ClientTypeId.tDate, ClientObjTypeId.tUnknown, 49942));
+    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungMitStbEinkommenGenehmigtImKanton", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungNochOhneStbEinkommen", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("MaBeteiligungNochOhneStbEinkommenGrund", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
     // This is the only RELATIONSHIP entry and the only CACHE_OBJECT entry. Its accessor,
     // Mitarbeiter, reads a CacheRelationshipObject.
-    PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", cacheDataType.CACHE_OBJECT, PropertyKind.RELATIONSHIP, 46620));
-    PropertyInfoColn.Add(new PropertyInfo("PrivatanteilAutoGenehmigtAm", cacheDataType.CACHE_DATE, PropertyKind.LITERAL, 49942));
-    PropertyInfoColn.Add(new PropertyInfo("PrivatanteilAutoGenehmigtImKanton", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("PrivatanteilAutoVeranlagungsverfahren", cacheDataType.CACHE_BIT, PropertyKind.LITERAL, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("ReiseVerpflegungUebernachtung", cacheDataType.CACHE_BIT, PropertyKind.LITERAL, 56241));
-    PropertyInfoColn.Add(new PropertyInfo("SpesenreglementGenehmigtAm", cacheDataType.CACHE_DATE, PropertyKind.LITERAL, 49942));
-    PropertyInfoColn.Add(new PropertyInfo("SpesenreglementGenehmigtKanton", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("UebrigeEffektivSpesen", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("UebrigePauschalSpesen", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("UnregelmaessigeLeistungen", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("WeitereGehaltsnebenleistungen1", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("WeitereGehaltsnebenleistungen2", cacheDataType.CACHE_VARCHAR, PropertyKind.LITERAL, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 46620));
+    PropertyInfoColn.Add(new PropertyInfo("PrivatanteilAutoGenehmigtAm", ClientTypeId.tDate, ClientObjTypeId.tUnknown, 49942));
+    PropertyInfoColn.Add(new PropertyInfo("PrivatanteilAutoGenehmigtImKanton", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("PrivatanteilAutoVeranlagungsverfahren", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("ReiseVerpflegungUebernachtung", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+    PropertyInfoColn.Add(new PropertyInfo("SpesenreglementGenehmigtAm", ClientTypeId.tDate, ClientObjTypeId.tUnknown, 49942));
+    PropertyInfoColn.Add(new PropertyInfo("SpesenreglementGenehmigtKanton", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("UebrigeEffektivSpesen", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("UebrigePauschalSpesen", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("UnregelmaessigeLeistungen", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("WeitereGehaltsnebenleistungen1", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("WeitereGehaltsnebenleistungen2", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
     // There are 95 method entries and, below them, 1 query entry, which match the capacities of
     // CheckSumMethodDict and CheckSumQueryDict. Dictionary.Add throws on a duplicate key. That
     // would fail this static constructor and leave the type unusable through a
@@ -208,7 +208,7 @@ public class MitarbeiterAusw : CachePersistent {
           // The return type set here must match the cast on the next line: CACHE_BIT is read as
           // CacheBooleanReturnValue and gives Nullable<bool>. Changing one without the other makes
           // that cast throw InvalidCastException.
-          _args.SetReturnType(Connection, cacheDataType.CACHE_BIT);
+          _args.SetReturnType(Connection, ClientTypeId.tBool);
           base.GetPropertyS("ALohnausweis", _args);
           return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
         }
@@ -256,7 +256,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("AndereLeistungen", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -297,7 +297,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("AndereNebenleistungen", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -343,7 +343,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_DECIMAL);
+          _args.SetReturnType(Connection, ClientTypeId.tDecimal);
           base.GetPropertyS("AusbezahlteUmzugskosten", _args);
           return ((CacheDecimalReturnValue)_args.ReturnValue).Value;
         }
@@ -384,7 +384,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_BIT);
+          _args.SetReturnType(Connection, ClientTypeId.tBool);
           base.GetPropertyS("BRentenbescheinigung", _args);
           return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
         }
@@ -425,7 +425,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_BIT);
+          _args.SetReturnType(Connection, ClientTypeId.tBool);
           base.GetPropertyS("BedingungenVonRz52eigehalten", _args);
           return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
         }
@@ -466,7 +466,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("Bemerkung1", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -507,7 +507,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("Bemerkung2", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -548,7 +548,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_BIT);
+          _args.SetReturnType(Connection, ClientTypeId.tBool);
           base.GetPropertyS("FUnentgeldlicheBefoerderung", _args);
           return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
         }
@@ -589,7 +589,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_BIT);
+          _args.SetReturnType(Connection, ClientTypeId.tBool);
           base.GetPropertyS("GKantinenverpflegung", _args);
           return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
         }
@@ -630,7 +630,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("Kapitalleistungen", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -671,7 +671,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_BIT);
+          _args.SetReturnType(Connection, ClientTypeId.tBool);
           base.GetPropertyS("KinderzulagenDurchAusgleichskasseBezahlt", _args);
           return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
         }
@@ -712,7 +712,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("MaBeteiligungDurchDrittgesellschaft", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -756,7 +756,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_DATE);
+          _args.SetReturnType(Connection, ClientTypeId.tDate);
           base.GetPropertyS("MaBeteiligungMitStbEinkommenGenehmigtAm", _args);
           return ((CacheDateReturnValue)_args.ReturnValue).Value;
         }
@@ -778,7 +778,7 @@ public class MitarbeiterAusw : CachePersistent {
         try {
           // The date setters name CACHE_DATE explicitly when adding the value. All other setters
           // pass only the value.
-          _args.Add(value, cacheDataType.CACHE_DATE, false);
+          _args.Add(value, ClientTypeId.tDate, false);
           base.SetPropertyS("MaBeteiligungMitStbEinkommenGenehmigtAm", _args);
         }
         finally {
@@ -799,7 +799,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("MaBeteiligungMitStbEinkommenGenehmigtImKanton", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -840,7 +840,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_BIT);
+          _args.SetReturnType(Connection, ClientTypeId.tBool);
           base.GetPropertyS("MaBeteiligungNochOhneStbEinkommen", _args);
           return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
         }
@@ -885,7 +885,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_INTEGER);
+          _args.SetReturnType(Connection, ClientTypeId.tInt);
           base.GetPropertyS("MaBeteiligungNochOhneStbEinkommenGrund", _args);
           return ((CacheIntReturnValue)_args.ReturnValue).Value;
         }
@@ -974,7 +974,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_DATE);
+          _args.SetReturnType(Connection, ClientTypeId.tDate);
           base.GetPropertyS("PrivatanteilAutoGenehmigtAm", _args);
           return ((CacheDateReturnValue)_args.ReturnValue).Value;
         }
@@ -994,7 +994,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.Add(value, cacheDataType.CACHE_DATE, false);
+          _args.Add(value, ClientTypeId.tDate, false);
           base.SetPropertyS("PrivatanteilAutoGenehmigtAm", _args);
         }
         finally {
@@ -1015,7 +1015,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("PrivatanteilAutoGenehmigtImKanton", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -1056,7 +1056,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_BIT);
+          _args.SetReturnType(Connection, ClientTypeId.tBool);
           base.GetPropertyS("PrivatanteilAutoVeranlagungsverfahren", _args);
           return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
         }
@@ -1097,7 +1097,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_BIT);
+          _args.SetReturnType(Connection, ClientTypeId.tBool);
           base.GetPropertyS("ReiseVerpflegungUebernachtung", _args);
           return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
         }
@@ -1138,7 +1138,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_DATE);
+          _args.SetReturnType(Connection, ClientTypeId.tDate);
           base.GetPropertyS("SpesenreglementGenehmigtAm", _args);
           return ((CacheDateReturnValue)_args.ReturnValue).Value;
         }
@@ -1158,7 +1158,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.Add(value, cacheDataType.CACHE_DATE, false);
+          _args.Add(value, ClientTypeId.tDate, false);
           base.SetPropertyS("SpesenreglementGenehmigtAm", _args);
         }
         finally {
@@ -1179,7 +1179,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("SpesenreglementGenehmigtKanton", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -1220,7 +1220,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("UebrigeEffektivSpesen", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -1261,7 +1261,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("UebrigePauschalSpesen", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -1302,7 +1302,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("UnregelmaessigeLeistungen", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -1343,7 +1343,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("WeitereGehaltsnebenleistungen1", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -1384,7 +1384,7 @@ public class MitarbeiterAusw : CachePersistent {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _args = Connection.GetMtdSignature();
         try {
-          _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+          _args.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS("WeitereGehaltsnebenleistungen2", _args);
           return ((CacheStringReturnValue)_args.ReturnValue).Value;
         }
@@ -1428,7 +1428,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VOID);
+        _args.SetReturnType(conn, ClientTypeId.tVoid);
         _args.Add(id, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _args);
       }
@@ -1451,7 +1451,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(concurrency, false);
         // true marks a by-reference argument. Positions follow the order of the Add calls:
         // concurrency is 0, deletecount is 1 and instancecount is 2, which are the indexes read
@@ -1482,7 +1482,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(concurrency, false);
         _args.Add(deletecount, true);
         _args.Add(instancecount, true);
@@ -1510,7 +1510,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_INTEGER);
+        _args.SetReturnType(conn, ClientTypeId.tInt);
         _args.Add(isclass, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "%IsA", _args);
         return ((CacheIntReturnValue)_args.ReturnValue).Value;
@@ -1534,7 +1534,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -1553,7 +1553,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(pStartId, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -1573,7 +1573,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(pStartId, false);
         _args.Add(pEndId, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _args);
@@ -1594,7 +1594,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(pStartId, false);
         _args.Add(pEndId, false);
         _args.Add(lockExtent, false);
@@ -1619,7 +1619,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "ALohnausweisDisplayToLogical", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -1643,7 +1643,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "ALohnausweisIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -1662,7 +1662,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "ALohnausweisIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -1686,7 +1686,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "ALohnausweisLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -1710,7 +1710,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "AndereLeistungenDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -1730,7 +1730,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "AndereLeistungenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -1750,7 +1750,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "AndereLeistungenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -1770,7 +1770,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "AndereNebenleistungenDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -1790,7 +1790,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "AndereNebenleistungenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -1810,7 +1810,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "AndereNebenleistungenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -1834,7 +1834,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_DOUBLE);
+        _args.SetReturnType(conn, ClientTypeId.tDouble);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "AusbezahlteUmzugskostenDisplayToLogical", _args);
         return ((CacheDoubleReturnValue)_args.ReturnValue).Value;
@@ -1857,7 +1857,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "AusbezahlteUmzugskostenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -1881,7 +1881,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "AusbezahlteUmzugskostenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -1901,7 +1901,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "BRentenbescheinigungDisplayToLogical", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -1921,7 +1921,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "BRentenbescheinigungIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -1940,7 +1940,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "BRentenbescheinigungIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -1960,7 +1960,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "BRentenbescheinigungLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -1980,7 +1980,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "BedingungenVonRz52eigehaltenDisplayToLogical", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -2000,7 +2000,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "BedingungenVonRz52eigehaltenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -2019,7 +2019,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "BedingungenVonRz52eigehaltenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2039,7 +2039,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "BedingungenVonRz52eigehaltenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2059,7 +2059,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "Bemerkung1DisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2079,7 +2079,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "Bemerkung1IsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2099,7 +2099,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "Bemerkung1LogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2119,7 +2119,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "Bemerkung2DisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2139,7 +2139,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "Bemerkung2IsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2159,7 +2159,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "Bemerkung2LogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2179,7 +2179,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "FUnentgeldlicheBefoerderungDisplayToLogical", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -2199,7 +2199,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "FUnentgeldlicheBefoerderungIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -2218,7 +2218,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "FUnentgeldlicheBefoerderungIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2238,7 +2238,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "FUnentgeldlicheBefoerderungLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2258,7 +2258,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "GKantinenverpflegungDisplayToLogical", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -2278,7 +2278,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "GKantinenverpflegungIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -2297,7 +2297,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "GKantinenverpflegungIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2317,7 +2317,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "GKantinenverpflegungLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2341,7 +2341,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(MitarbeiterOid, false);
         _args.Add(Jahr, false);
         _args.Add(Lohnausweisposition, false);
@@ -2366,7 +2366,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(K1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2389,7 +2389,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(K1, false);
         _args.Add(concurrency, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _args);
@@ -2413,7 +2413,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(K1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -2437,7 +2437,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(K1, false);
         _args.Add(id, true);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _args);
@@ -2530,7 +2530,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "KapitalleistungenDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2550,7 +2550,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "KapitalleistungenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2570,7 +2570,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "KapitalleistungenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2590,7 +2590,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "KinderzulagenDurchAusgleichskasseBezahltDisplayToLogical", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -2610,7 +2610,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "KinderzulagenDurchAusgleichskasseBezahltIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -2629,7 +2629,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "KinderzulagenDurchAusgleichskasseBezahltIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2649,7 +2649,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "KinderzulagenDurchAusgleichskasseBezahltLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2669,7 +2669,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungDurchDrittgesellschaftDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2689,7 +2689,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungDurchDrittgesellschaftIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2709,7 +2709,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungDurchDrittgesellschaftLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2732,7 +2732,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_DATE);
+        _args.SetReturnType(conn, ClientTypeId.tDate);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungMitStbEinkommenGenehmigtAmDisplayToLogical", _args);
         return ((CacheDateReturnValue)_args.ReturnValue).Value;
@@ -2752,7 +2752,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungMitStbEinkommenGenehmigtAmIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2775,8 +2775,8 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
-        _args.Add(_argument1, cacheDataType.CACHE_DATE, false);
+        _args.SetReturnType(conn, ClientTypeId.tString);
+        _args.Add(_argument1, ClientTypeId.tDate, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungMitStbEinkommenGenehmigtAmLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
       }
@@ -2795,7 +2795,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungMitStbEinkommenGenehmigtImKantonDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2815,7 +2815,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungMitStbEinkommenGenehmigtImKantonIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2835,7 +2835,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungMitStbEinkommenGenehmigtImKantonLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2855,7 +2855,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungNochOhneStbEinkommenDisplayToLogical", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -2878,7 +2878,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_INTEGER);
+        _args.SetReturnType(conn, ClientTypeId.tInt);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungNochOhneStbEinkommenGrundDisplayToLogical", _args);
         return ((CacheIntReturnValue)_args.ReturnValue).Value;
@@ -2898,7 +2898,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungNochOhneStbEinkommenGrundIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2921,7 +2921,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungNochOhneStbEinkommenGrundLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -2941,7 +2941,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungNochOhneStbEinkommenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -2960,7 +2960,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungNochOhneStbEinkommenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -2980,7 +2980,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MaBeteiligungNochOhneStbEinkommenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3005,7 +3005,7 @@ public class MitarbeiterAusw : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = Connection.GetMtdSignature();
       try {
-        _args.SetReturnType(Connection, cacheDataType.CACHE_BINARY);
+        _args.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("MitarbeiterGetObject", _args);
         return ((CacheBinaryReturnValue)_args.ReturnValue).Value;
       }
@@ -3028,7 +3028,7 @@ public class MitarbeiterAusw : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = Connection.GetMtdSignature();
       try {
-        _args.SetReturnType(Connection, cacheDataType.CACHE_BINARY);
+        _args.SetReturnType(Connection, ClientTypeId.tBinary);
         _args.Add(force, false);
         RunMethodS("MitarbeiterGetObject", _args);
         return ((CacheBinaryReturnValue)_args.ReturnValue).Value;
@@ -3052,7 +3052,7 @@ public class MitarbeiterAusw : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = Connection.GetMtdSignature();
       try {
-        _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("MitarbeiterGetObjectId", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
       }
@@ -3072,7 +3072,7 @@ public class MitarbeiterAusw : CachePersistent {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = Connection.GetMtdSignature();
       try {
-        _args.SetReturnType(Connection, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(Connection, ClientTypeId.tString);
         _args.Add(force, false);
         RunMethodS("MitarbeiterGetObjectId", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3096,7 +3096,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(value, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3120,7 +3120,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_DATE);
+        _args.SetReturnType(conn, ClientTypeId.tDate);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoGenehmigtAmDisplayToLogical", _args);
         return ((CacheDateReturnValue)_args.ReturnValue).Value;
@@ -3140,7 +3140,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoGenehmigtAmIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3160,8 +3160,8 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
-        _args.Add(_argument1, cacheDataType.CACHE_DATE, false);
+        _args.SetReturnType(conn, ClientTypeId.tString);
+        _args.Add(_argument1, ClientTypeId.tDate, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoGenehmigtAmLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
       }
@@ -3180,7 +3180,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoGenehmigtImKantonDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3200,7 +3200,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoGenehmigtImKantonIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3220,7 +3220,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoGenehmigtImKantonLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3240,7 +3240,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoVeranlagungsverfahrenDisplayToLogical", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -3260,7 +3260,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoVeranlagungsverfahrenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -3279,7 +3279,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoVeranlagungsverfahrenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3299,7 +3299,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "PrivatanteilAutoVeranlagungsverfahrenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3319,7 +3319,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_BIT);
+        _args.SetReturnType(conn, ClientTypeId.tBool);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "ReiseVerpflegungUebernachtungDisplayToLogical", _args);
         return ((CacheBooleanReturnValue)_args.ReturnValue).Value;
@@ -3339,7 +3339,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "ReiseVerpflegungUebernachtungIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
       }
@@ -3358,7 +3358,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "ReiseVerpflegungUebernachtungIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3378,7 +3378,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "ReiseVerpflegungUebernachtungLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3401,7 +3401,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_DATE);
+        _args.SetReturnType(conn, ClientTypeId.tDate);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "SpesenreglementGenehmigtAmDisplayToLogical", _args);
         return ((CacheDateReturnValue)_args.ReturnValue).Value;
@@ -3421,7 +3421,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "SpesenreglementGenehmigtAmIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3441,8 +3441,8 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
-        _args.Add(_argument1, cacheDataType.CACHE_DATE, false);
+        _args.SetReturnType(conn, ClientTypeId.tString);
+        _args.Add(_argument1, ClientTypeId.tDate, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "SpesenreglementGenehmigtAmLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
       }
@@ -3461,7 +3461,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "SpesenreglementGenehmigtKantonDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3481,7 +3481,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "SpesenreglementGenehmigtKantonIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3501,7 +3501,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "SpesenreglementGenehmigtKantonLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3521,7 +3521,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "UebrigeEffektivSpesenDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3541,7 +3541,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "UebrigeEffektivSpesenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3561,7 +3561,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "UebrigeEffektivSpesenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3581,7 +3581,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "UebrigePauschalSpesenDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3601,7 +3601,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "UebrigePauschalSpesenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3621,7 +3621,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "UebrigePauschalSpesenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3641,7 +3641,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "UnregelmaessigeLeistungenDisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3661,7 +3661,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "UnregelmaessigeLeistungenIsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3681,7 +3681,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "UnregelmaessigeLeistungenLogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3701,7 +3701,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "WeitereGehaltsnebenleistungen1DisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3721,7 +3721,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "WeitereGehaltsnebenleistungen1IsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3741,7 +3741,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "WeitereGehaltsnebenleistungen1LogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3761,7 +3761,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "WeitereGehaltsnebenleistungen2DisplayToLogical", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;
@@ -3781,7 +3781,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_STATUS);
+        _args.SetReturnType(conn, ClientTypeId.tStatus);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "WeitereGehaltsnebenleistungen2IsValid", _args);
         return ((CacheStatusReturnValue)_args.ReturnValue).Value;
@@ -3801,7 +3801,7 @@ public class MitarbeiterAusw : CachePersistent {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _args = conn.GetMtdSignature();
       try {
-        _args.SetReturnType(conn, cacheDataType.CACHE_VARCHAR);
+        _args.SetReturnType(conn, ClientTypeId.tString);
         _args.Add(_argument1, false);
         CachePersistent.RunClassMethodS(conn, ServerClassName, "WeitereGehaltsnebenleistungen2LogicalToDisplay", _args);
         return ((CacheStringReturnValue)_args.ReturnValue).Value;

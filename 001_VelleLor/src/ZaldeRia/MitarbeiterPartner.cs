@@ -67,19 +67,19 @@ namespace ZaldeRia
 
             // Client class initialization
             // instance properties
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Arbeitgeber", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Arbeitgeber", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
             // Each entry gives the server property name, its Caché type, a kind flag and a
             // checksum. Names must match the server spelling exactly, because
             // ValidateRuntimeMetaInfo compares this list with the server class definition.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Einkuenfte", InterSystems.Data.CacheTypes.CacheType.Boolean, 0, 56241L));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FamilienzulagenTotal", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Einkuenfte", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FamilienzulagenTotal", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524L));
             // Mitarbeiter is the only entry with kind flag 5 and type Object. It matches the
             // relationship-typed Mitarbeiter property below.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mitarbeiter", InterSystems.Data.CacheTypes.CacheType.Object, 5, 46620L));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ort", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518L));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Plz", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518L));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PlzInklZusatz", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518L));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Strasse", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mitarbeiter", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 5, 46620L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ort", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Plz", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PlzInklZusatz", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Strasse", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
             // class methods
             CheckSumMethodDict.Add("%ComposeOid", 25785);
             // Keys are server method names, including the leading %, and values are their
@@ -192,7 +192,7 @@ namespace ZaldeRia
                         // The return type must be declared before the call, because the cast below
                         // expects a CacheStringReturnValue; a different declared type would make
                         // that cast fail.
-                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         GetPropertyS("Arbeitgeber", args);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
                     }
@@ -245,7 +245,7 @@ namespace ZaldeRia
                     {
                         // The returned value is a nullable bool, so callers must handle null as
                         // well as true and false.
-                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Boolean);
+                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         GetPropertyS("Einkuenfte", args);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)args.ReturnValue).Value;
                     }
@@ -292,7 +292,7 @@ namespace ZaldeRia
                     InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Integer);
+                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         GetPropertyS("FamilienzulagenTotal", args);
                         // The integer comes back as a nullable long, not an int.
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)args.ReturnValue).Value;
@@ -389,7 +389,7 @@ namespace ZaldeRia
                     InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         GetPropertyS("Ort", args);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
                     }
@@ -436,7 +436,7 @@ namespace ZaldeRia
                     InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         GetPropertyS("Plz", args);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
                     }
@@ -483,7 +483,7 @@ namespace ZaldeRia
                     InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         GetPropertyS("PlzInklZusatz", args);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
                     }
@@ -530,7 +530,7 @@ namespace ZaldeRia
                     InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         GetPropertyS("Strasse", args);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
                     }
@@ -585,7 +585,7 @@ namespace ZaldeRia
                 try
                 {
                     // Declared Void, so this wrapper discards any result of %ComposeOid.
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     args.Add(id, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
                 }
@@ -611,7 +611,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(concurrency, false);
                     // true marks deletecount as a by-reference argument. The server writes to it,
                     // and the value is read back after the call.
@@ -647,7 +647,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(concurrency, false);
                     args.Add(deletecount, true);
                     args.Add(instancecount, true);
@@ -678,7 +678,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     args.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", args);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)args.ReturnValue).Value;
@@ -705,7 +705,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // With no range arguments, the server call receives no parameters beyond the
                     // declared return type.
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -733,7 +733,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -760,7 +760,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // pStartId and pEndId are sent in this order, and the server reads them by
                     // position.
                     args.Add(pStartId, false);
@@ -790,7 +790,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     args.Add(pEndId, false);
                     args.Add(lockExtent, false);
@@ -816,7 +816,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitgeberDisplayToLogical", args);
@@ -841,7 +841,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitgeberIsValid", args);
@@ -866,7 +866,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitgeberLogicalToDisplay", args);
@@ -891,7 +891,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EinkuenfteDisplayToLogical", args);
@@ -916,7 +916,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // This overload sends no argument, so the server method receives none.
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EinkuenfteIsValid", args);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -940,7 +940,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EinkuenfteIsValid", args);
@@ -965,7 +965,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: Boolean
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EinkuenfteLogicalToDisplay", args);
@@ -990,7 +990,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Integer);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FamilienzulagenTotalDisplayToLogical", args);
@@ -1015,7 +1015,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FamilienzulagenTotalIsValid", args);
@@ -1040,7 +1040,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: Integer
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FamilienzulagenTotalLogicalToDisplay", args);
@@ -1069,7 +1069,7 @@ namespace ZaldeRia
                 try
                 {
                     // The birth date comes back as a CacheDate, not a System.DateTime.
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Date);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     // ArgType: String
                     args.Add(MitarbeiterOid, false);
                     // RunMethodS runs on this opened instance. The ...Class variants below call
@@ -1096,7 +1096,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Date);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     // ArgType: String
                     args.Add(MitarbeiterOid, false);
                     // The server method called here is GetGeburtsdatumPartnerClass, a separate
@@ -1124,7 +1124,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(MitarbeiterOid, false);
                     RunMethodS("GetNamePartner", args);
@@ -1149,7 +1149,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(MitarbeiterOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNamePartnerClass", args);
@@ -1175,7 +1175,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(MitarbeiterOid, false);
                     RunMethodS("GetVornamePartner", args);
@@ -1200,7 +1200,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(MitarbeiterOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetVornamePartnerClass", args);
@@ -1228,7 +1228,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
@@ -1256,7 +1256,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(K1, false);
                     args.Add(concurrency, false);
@@ -1285,7 +1285,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // ArgType: String
                     args.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
@@ -1313,7 +1313,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // ArgType: String
                     args.Add(K1, false);
                     // id is by reference. It is sent and then overwritten with what the server
@@ -1441,7 +1441,7 @@ namespace ZaldeRia
                 try
                 {
                     // The related object is returned as raw binary, not as a proxy.
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("MitarbeiterGetObject", args);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)args.ReturnValue).Value;
                 }
@@ -1468,7 +1468,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Binary);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // force is sent as the only argument. The server decides what it changes.
                     args.Add(force, false);
                     RunMethodS("MitarbeiterGetObject", args);
@@ -1497,7 +1497,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("MitarbeiterGetObjectId", args);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
                 }
@@ -1524,7 +1524,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(force, false);
                     RunMethodS("MitarbeiterGetObjectId", args);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -1548,7 +1548,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", args);
@@ -1573,7 +1573,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OrtDisplayToLogical", args);
@@ -1598,7 +1598,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OrtIsValid", args);
@@ -1623,7 +1623,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OrtLogicalToDisplay", args);
@@ -1648,7 +1648,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PlzDisplayToLogical", args);
@@ -1673,7 +1673,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzDisplayToLogical", args);
@@ -1698,7 +1698,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzIsValid", args);
@@ -1723,7 +1723,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzLogicalToDisplay", args);
@@ -1748,7 +1748,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PlzIsValid", args);
@@ -1773,7 +1773,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PlzLogicalToDisplay", args);
@@ -1799,11 +1799,11 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(MitarbeiterOid, false);
                     // ArgType: Date
-                    args.Add(Datum, InterSystems.Data.CacheTypes.CacheType.Date, false);
+                    args.Add(Datum, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                     RunMethodS("SetGeburtsdatumPartner", args);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
                 }
@@ -1827,7 +1827,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(MitarbeiterOid, false);
                     // ArgType: String
@@ -1857,7 +1857,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(MitarbeiterOid, false);
                     // ArgType: String
@@ -1884,7 +1884,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StrasseDisplayToLogical", args);
@@ -1909,7 +1909,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StrasseIsValid", args);
@@ -1934,7 +1934,7 @@ namespace ZaldeRia
                 InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // ArgType: String
                     args.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StrasseLogicalToDisplay", args);

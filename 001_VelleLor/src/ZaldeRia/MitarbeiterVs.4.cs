@@ -3,7 +3,6 @@ using System.Security;
 using System.Threading;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.CacheUtils;
 namespace ZaldeRia
 {
 	public partial class MitarbeiterVs : CachePersistent

@@ -54,49 +54,49 @@ namespace ZaldeRia
 			// Each entry gives the server property name, its Caché type, a flag value and a
 			// checksum. Names must match the server class exactly, including case, as in
 			// "BVGVersichertenNr" beside "Bvg".
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ahv", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AhvAlvAdresse", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 20733));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Alv", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BVGVersichertenNr", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Buv", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BuvAdresse", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 50226));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bvg", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BvgAdresse", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 14755));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BvgFixbetragAG", InterSystems.Data.CacheTypes.CacheType.Currency, 0, 50725));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BvgFixbetragAN", InterSystems.Data.CacheTypes.CacheType.Currency, 0, 50725));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DreizehnterMonatslohn", InterSystems.Data.CacheTypes.CacheType.Currency, 0, 50725));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FakAdresse", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 930));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FamilienzulageAktiv", InterSystems.Data.CacheTypes.CacheType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FamilienzulageBis", InterSystems.Data.CacheTypes.CacheType.Date, 0, 49942));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KKVersichertenNr", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Krankenkasse", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KrankenkasseAdresse", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 6100));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KrankenkasseFixbetragAN", InterSystems.Data.CacheTypes.CacheType.Currency, 0, 50725));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ktg", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KtgAdresse", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 2804));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Lohnanteil", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 32114));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ahv", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AhvAlvAdresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 20733));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Alv", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BVGVersichertenNr", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Buv", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BuvAdresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 50226));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bvg", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BvgAdresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 14755));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BvgFixbetragAG", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BvgFixbetragAN", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("DreizehnterMonatslohn", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FakAdresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 930));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FamilienzulageAktiv", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("FamilienzulageBis", InterSystems.Data.CacheTypes.ClientTypeId.tDate, 0, 49942));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KKVersichertenNr", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Krankenkasse", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KrankenkasseAdresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 6100));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KrankenkasseFixbetragAN", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ktg", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KtgAdresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 2804));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Lohnanteil", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 32114));
 			// Mitarbeiter is the only entry with 5 in the third argument. Every other entry uses
 			// 0. The method table lists GetObject, GetObjectId and IsValid for it but no Set
 			// methods, unlike the other reference properties.
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mitarbeiter", InterSystems.Data.CacheTypes.CacheType.Reference, 5, 46620));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsAbweichendeKinderanzahl", InterSystems.Data.CacheTypes.CacheType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsAdresse", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 4314));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsAnzahlAbweichendeKinder", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsArbeitskanton", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsFixerProzentsatz", InterSystems.Data.CacheTypes.CacheType.Currency, 0, 50725));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsFreibetrag", InterSystems.Data.CacheTypes.CacheType.Currency, 0, 50725));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsIndividualTarifCode", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsKirchensteuer", InterSystems.Data.CacheTypes.CacheType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsQuellensteuer", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsSteuerart", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsWohnkanton", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SozialversicherungsNr", InterSystems.Data.CacheTypes.CacheType.String, 0, 1518));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SozialversicherungsNrUnbekannt", InterSystems.Data.CacheTypes.CacheType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Uvg", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("UvgAdresse", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 52508));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("UvgBetriebsteil", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Uvgz", InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("UvgzAdresse", InterSystems.Data.CacheTypes.CacheType.Reference, 0, 1053));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mitarbeiter", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 5, 46620));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsAbweichendeKinderanzahl", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsAdresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 4314));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsAnzahlAbweichendeKinder", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsArbeitskanton", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsFixerProzentsatz", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsFreibetrag", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, 0, 50725));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsIndividualTarifCode", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsKirchensteuer", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsQuellensteuer", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsSteuerart", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("QsWohnkanton", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SozialversicherungsNr", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SozialversicherungsNrUnbekannt", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Uvg", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("UvgAdresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 52508));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("UvgBetriebsteil", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Uvgz", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("UvgzAdresse", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 1053));
 
 			// These are method checksums keyed by server method name. Entries with the same kind
 			// of generated method share a value. For example, every *IsValid on a scalar property
@@ -287,7 +287,7 @@ namespace ZaldeRia
 						// The declared return type must match the PropertyInfo entry for "Ahv"
 						// (CacheType.Integer). The cast to CacheIntReturnValue below depends on
 						// it, so a different type here makes the cast throw InvalidCastException.
-						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Integer);
+						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Ahv", cacheMethodSignature);
 						// The return value is read inside the try, before the finally clears the
 						// signature. Reading cacheMethodSignature.ReturnValue after Clear would
@@ -393,7 +393,7 @@ namespace ZaldeRia
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Integer);
+						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Alv", cacheMethodSignature);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;
 					}
@@ -441,7 +441,7 @@ namespace ZaldeRia
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("BVGVersichertenNr", cacheMethodSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 					}
@@ -485,7 +485,7 @@ namespace ZaldeRia
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Integer);
+						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Buv", cacheMethodSignature);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;
 					}
@@ -573,7 +573,7 @@ namespace ZaldeRia
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
 					try {
-						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.Integer);
+						cacheMethodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Bvg", cacheMethodSignature);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;
 					}

@@ -44,7 +44,7 @@ namespace ZaldeRia {
             // overwrite each other's arguments without the Monitor lock. The inner finally clears
             // the signature and runs PostProcessing before the outer finally releases the lock, so
             // the next caller always starts with an empty signature.
-            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID); GetPropertyS("AktMandant", _mtdSig); return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
+            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, ClientTypeId.tString); GetPropertyS("AktMandant", _mtdSig); return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
             // The false flag marks the value as input only, so nothing is read back after
             // SetPropertyS.
             set { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.Add(value, false); 
@@ -54,7 +54,7 @@ namespace ZaldeRia {
         {
             // The 2 in SetReturnType asks for a collection result rather than a single string. The
             // result comes back as a CacheArrayOfStrings that stays tied to this connection.
-            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, 2, CacheStringReturnValue.ReturnTypeID); GetPropertyS("Bezeichnung", _mtdSig); return (CacheArrayOfStrings)((CacheObjReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
+            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, 2, ClientTypeId.tInt); GetPropertyS("Bezeichnung", _mtdSig); return (CacheArrayOfStrings)((CacheObjReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
             // Object-valued properties use the Add overload that takes the Connection, so the
             // value is passed as an object on the same connection. A null value is still passed to
             // the server.
@@ -63,7 +63,7 @@ namespace ZaldeRia {
         }
         public virtual string DateiEndung
         {
-            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID); GetPropertyS("DateiEndung", _mtdSig); return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
+            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, ClientTypeId.tString); GetPropertyS("DateiEndung", _mtdSig); return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
             set { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.Add(value, false); 
                         SetPropertyS("DateiEndung", _mtdSig);} finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
         }
@@ -78,7 +78,7 @@ namespace ZaldeRia {
         public virtual long? DokumentTyp
         {
             // The result is nullable, so callers must handle a null number as well as 0.
-            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, CacheIntReturnValue.ReturnTypeID); GetPropertyS("DokumentTyp", _mtdSig); return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
+            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, ClientTypeId.tInt); GetPropertyS("DokumentTyp", _mtdSig); return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
             set { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.Add(value, false); 
                         SetPropertyS("DokumentTyp", _mtdSig);} finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
         }
@@ -93,7 +93,7 @@ namespace ZaldeRia {
         public virtual long? Nummer
         {
             // Nummer is one of the two keys of the Nummer index; see NummerIndexOpen.
-            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, CacheIntReturnValue.ReturnTypeID); GetPropertyS("Nummer", _mtdSig); return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
+            get { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.SetReturnType(Connection, ClientTypeId.tInt); GetPropertyS("Nummer", _mtdSig); return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value; } finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
             set { try { System.Threading.Monitor.Enter(Connection); AssertIsConnected(); Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature(); try { _mtdSig.Add(value, false); 
                         SetPropertyS("Nummer", _mtdSig);} finally { _mtdSig.Clear(); Connection.PostProcessing(); } } finally { System.Threading.Monitor.Exit(Connection); } }
         }
@@ -119,7 +119,7 @@ namespace ZaldeRia {
                 try {
                     // The void return type is still set so the signature has a defined shape
                     // before the call.
-                    _mtdSig.SetReturnType(conn, CacheVoidReturnValue.ReturnTypeID); _mtdSig.Add(id, false);
+                    _mtdSig.SetReturnType(conn, ClientTypeId.tVoid); _mtdSig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdSig);
                 }
                 finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -136,7 +136,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                 try {
-                    _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(concurrency, false); _mtdSig.Add(deletecount, true); _mtdSig.Add(instancecount, true);
+                    _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(concurrency, false); _mtdSig.Add(deletecount, true); _mtdSig.Add(instancecount, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", _mtdSig);
                     // Arguments is indexed by the order of Add calls, not counting the return
                     // type. The order is concurrency 0, deletecount 1 and instancecount 2. Adding
@@ -158,7 +158,7 @@ namespace ZaldeRia {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                 try {
-                    _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(concurrency, false); _mtdSig.Add(deletecount, true); _mtdSig.Add(instancecount, true); _mtdSig.Add(pInitializeExtent, false);
+                    _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(concurrency, false); _mtdSig.Add(deletecount, true); _mtdSig.Add(instancecount, true); _mtdSig.Add(pInitializeExtent, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", _mtdSig);
                     deletecount = ((CacheStringArgument)_mtdSig.Arguments[ 1 ]).Value;
                     instancecount = ((CacheStringArgument)_mtdSig.Arguments[ 2 ]).Value;
@@ -176,7 +176,7 @@ public static System.Nullable<long> SysIsA(CacheConnection conn, string isclass)
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheIntReturnValue.ReturnTypeID); _mtdSig.Add(isclass, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tInt); _mtdSig.Add(isclass, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdSig);
                             return((CacheIntReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -194,7 +194,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -211,7 +211,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId) 
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(pStartId, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(pStartId, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -228,7 +228,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(pStartId, false); _mtdSig.Add(pEndId, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(pStartId, false); _mtdSig.Add(pEndId, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -246,7 +246,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(pStartId, false); _mtdSig.Add(pEndId, false); _mtdSig.Add(lockExtent, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(pStartId, false); _mtdSig.Add(pEndId, false); _mtdSig.Add(lockExtent, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -266,7 +266,7 @@ public static string AktMandantDisplayToLogical(CacheConnection conn, string _ar
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -281,7 +281,7 @@ public static System.Nullable<bool> AktMandantIdxExists(CacheConnection conn, st
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _mtdSig);
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -299,7 +299,7 @@ public static System.Nullable<bool> AktMandantIdxExists(CacheConnection conn, st
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, false); _mtdSig.Add(id, true);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, false); _mtdSig.Add(id, true);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _mtdSig);
                             id = ((CacheStringArgument)_mtdSig.Arguments[ 1 ]).Value;
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
@@ -317,7 +317,7 @@ public static CacheStatus AktMandantIsValid(CacheConnection conn, string _argume
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -331,7 +331,7 @@ public static string AktMandantLogicalToDisplay(CacheConnection conn, string _ar
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -344,7 +344,7 @@ public static string BezeichnungDisplayToLogical(CacheConnection conn, string _a
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -361,7 +361,7 @@ public virtual byte[] BezeichnungGetObject() {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheBinaryReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                             RunMethodS("BezeichnungGetObject", _mtdSig);
                             return((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -378,7 +378,7 @@ public virtual byte[] BezeichnungGetObject(System.Nullable<long> force) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheBinaryReturnValue.ReturnTypeID); _mtdSig.Add(force, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); _mtdSig.Add(force, false);
                             RunMethodS("BezeichnungGetObject", _mtdSig);
                             return((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -395,7 +395,7 @@ public virtual string BezeichnungGetObjectId() {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                             RunMethodS("BezeichnungGetObjectId", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -409,7 +409,7 @@ public virtual string BezeichnungGetObjectId(System.Nullable<long> force) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(force, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tString); _mtdSig.Add(force, false);
                             RunMethodS("BezeichnungGetObjectId", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -426,7 +426,7 @@ public static CacheStatus BezeichnungIsValid(CacheConnection conn, string _argum
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -440,7 +440,7 @@ public static string BezeichnungLogicalToDisplay(CacheConnection conn, string _a
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -453,7 +453,7 @@ public static string DateiEndungDisplayToLogical(CacheConnection conn, string _a
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungDisplayToLogical", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -465,7 +465,7 @@ public static CacheStatus DateiEndungIsValid(CacheConnection conn, string _argum
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungIsValid", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -479,7 +479,7 @@ public static string DateiEndungLogicalToDisplay(CacheConnection conn, string _a
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungLogicalToDisplay", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -492,7 +492,7 @@ public virtual byte[] DokTypGetObject() {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheBinaryReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                             RunMethodS("DokTypGetObject", _mtdSig);
                             return((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -506,7 +506,7 @@ public virtual byte[] DokTypGetObject(System.Nullable<long> force) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheBinaryReturnValue.ReturnTypeID); _mtdSig.Add(force, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); _mtdSig.Add(force, false);
                             RunMethodS("DokTypGetObject", _mtdSig);
                             return((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -520,7 +520,7 @@ public virtual string DokTypGetObjectId() {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                             RunMethodS("DokTypGetObjectId", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -534,7 +534,7 @@ public virtual string DokTypGetObjectId(System.Nullable<long> force) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(force, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tString); _mtdSig.Add(force, false);
                             RunMethodS("DokTypGetObjectId", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -551,7 +551,7 @@ public static System.Nullable<bool> DokTypIndexExists(CacheConnection conn, Pers
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, conn, typeof(PersonalDokTyp), false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, conn, typeof(PersonalDokTyp), false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "DokTypIndexExists", _mtdSig);
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -568,7 +568,7 @@ public static System.Nullable<bool> DokTypIndexExists(CacheConnection conn, Pers
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, conn, typeof(PersonalDokTyp), false); _mtdSig.Add(id, true);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, conn, typeof(PersonalDokTyp), false); _mtdSig.Add(id, true);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "DokTypIndexExists", _mtdSig);
                             id = ((CacheStringArgument)_mtdSig.Arguments[ 1 ]).Value;
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
@@ -585,7 +585,7 @@ public static CacheStatus DokTypIsValid(CacheConnection conn, string value) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(value, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(value, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "DokTypIsValid", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -602,7 +602,7 @@ public virtual CacheStatus DokTypSetObject(byte[] newvalue) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(newvalue, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tStatus); _mtdSig.Add(newvalue, false);
                             RunMethodS("DokTypSetObject", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -619,7 +619,7 @@ public virtual CacheStatus DokTypSetObjectId(string newid) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(newid, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tStatus); _mtdSig.Add(newid, false);
                             RunMethodS("DokTypSetObjectId", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -635,7 +635,7 @@ public static long? DokumentTypDisplayToLogical(CacheConnection conn, string _ar
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheIntReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tInt); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypDisplayToLogical", _mtdSig);
                             return((CacheIntReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -649,7 +649,7 @@ public static CacheStatus DokumentTypIsValid(CacheConnection conn, string _argum
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypIsValid", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -665,7 +665,7 @@ public static string DokumentTypLogicalToDisplay(CacheConnection conn, System.Nu
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypLogicalToDisplay", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -681,7 +681,7 @@ public virtual byte[] FileGetObject() {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheBinaryReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                             RunMethodS("FileGetObject", _mtdSig);
                             return((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -695,7 +695,7 @@ public virtual byte[] FileGetObject(System.Nullable<long> force) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheBinaryReturnValue.ReturnTypeID); _mtdSig.Add(force, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); _mtdSig.Add(force, false);
                             RunMethodS("FileGetObject", _mtdSig);
                             return((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -709,7 +709,7 @@ public virtual string FileGetObjectId() {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                             RunMethodS("FileGetObjectId", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -723,7 +723,7 @@ public virtual string FileGetObjectId(System.Nullable<long> force) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(force, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tString); _mtdSig.Add(force, false);
                             RunMethodS("FileGetObjectId", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -739,7 +739,7 @@ public static CacheStatus FileIndexDelete(CacheConnection conn, DokumentStream K
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(K1, conn, typeof(DokumentStream), false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(K1, conn, typeof(DokumentStream), false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -755,7 +755,7 @@ public static CacheStatus FileIndexDelete(CacheConnection conn, DokumentStream K
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(K1, conn, typeof(DokumentStream), false); _mtdSig.Add(concurrency, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(K1, conn, typeof(DokumentStream), false); _mtdSig.Add(concurrency, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -768,7 +768,7 @@ public static System.Nullable<bool> FileIndexExists(CacheConnection conn, Dokume
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, conn, typeof(DokumentStream), false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, conn, typeof(DokumentStream), false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", _mtdSig);
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -785,7 +785,7 @@ public static System.Nullable<bool> FileIndexExists(CacheConnection conn, Dokume
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, conn, typeof(DokumentStream), false); _mtdSig.Add(id, true);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, conn, typeof(DokumentStream), false); _mtdSig.Add(id, true);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", _mtdSig);
                             id = ((CacheStringArgument)_mtdSig.Arguments[ 1 ]).Value;
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
@@ -848,7 +848,7 @@ public static CacheStatus FileIsValid(CacheConnection conn, string value) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(value, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(value, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "FileIsValid", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -864,7 +864,7 @@ public virtual CacheStatus FileSetObject(byte[] newvalue) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(newvalue, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tStatus); _mtdSig.Add(newvalue, false);
                             RunMethodS("FileSetObject", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -877,7 +877,7 @@ public virtual CacheStatus FileSetObjectId(string newid) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(newid, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tStatus); _mtdSig.Add(newid, false);
                             RunMethodS("FileSetObjectId", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -894,7 +894,7 @@ public virtual string GetBezeichnung(string MandOid, string Lang) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(MandOid, false); _mtdSig.Add(Lang, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tString); _mtdSig.Add(MandOid, false); _mtdSig.Add(Lang, false);
                             RunMethodS("GetBezeichnung", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -911,7 +911,7 @@ public static string GetBezeichnungClass(CacheConnection conn, string myID, stri
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(myID, false); _mtdSig.Add(MandOid, false); _mtdSig.Add(Lang, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(myID, false); _mtdSig.Add(MandOid, false); _mtdSig.Add(Lang, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetBezeichnungClass", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -927,7 +927,7 @@ public static string GetMandEMail(CacheConnection conn, string MandantOid) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(MandantOid, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(MandantOid, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -939,7 +939,7 @@ public static string GetMandKurzname(CacheConnection conn, string MandantOid) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(MandantOid, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(MandantOid, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -951,7 +951,7 @@ public static string GetMandName(CacheConnection conn, string MandantOid) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(MandantOid, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(MandantOid, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -963,7 +963,7 @@ public static string GetMandOrt(CacheConnection conn, string MandantOid) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(MandantOid, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(MandantOid, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -975,7 +975,7 @@ public static string GetMandPlz(CacheConnection conn, string MandantOid) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(MandantOid, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(MandantOid, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -987,7 +987,7 @@ public static string GetMandStrasse(CacheConnection conn, string MandantOid) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(MandantOid, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(MandantOid, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -999,7 +999,7 @@ public static string GetMandTelefon(CacheConnection conn, string MandantOid) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(MandantOid, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(MandantOid, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1011,7 +1011,7 @@ public static string GetMandTelefon2(CacheConnection conn, string MandantOid) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(MandantOid, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(MandantOid, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1041,7 +1041,7 @@ public static System.Nullable<long> GetMandantnr(CacheConnection conn, string Ma
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheIntReturnValue.ReturnTypeID); _mtdSig.Add(MandantOid, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tInt); _mtdSig.Add(MandantOid, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _mtdSig);
                             return((CacheIntReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1057,7 +1057,7 @@ public static System.Nullable<long> GetNextFreeNumber(CacheConnection conn) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheIntReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", _mtdSig);
                             return((CacheIntReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1075,7 +1075,7 @@ public static string GetSerienBriefOidByCode(CacheConnection conn, System.Nullab
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(Nummer, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(Nummer, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "GetSerienBriefOidByCode", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1092,7 +1092,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1) {
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(K1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(K1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1104,7 +1104,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, System.Nu
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(K1, false); _mtdSig.Add(concurrency, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(K1, false); _mtdSig.Add(concurrency, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1117,7 +1117,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1)
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdSig);
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1134,7 +1134,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn, string K1,
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, false); _mtdSig.Add(id, true);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, false); _mtdSig.Add(id, true);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdSig);
                             id = ((CacheStringArgument)_mtdSig.Arguments[ 1 ]).Value;
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
@@ -1194,7 +1194,7 @@ public virtual System.Nullable<bool> InputStream(CacheBinaryStream Stream) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(Stream, Connection, typeof(CacheBinaryStream), false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tBool); _mtdSig.Add(Stream, Connection, typeof(CacheBinaryStream), false);
                             RunMethodS("InputStream", _mtdSig);
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1206,7 +1206,7 @@ public static System.Nullable<long> NummerDisplayToLogical(CacheConnection conn,
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheIntReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tInt); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", _mtdSig);
                             return((CacheIntReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1225,7 +1225,7 @@ public static CacheStatus NummerIndexDelete(CacheConnection conn, System.Nullabl
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(K1, false); _mtdSig.Add(K2, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(K1, false); _mtdSig.Add(K2, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1237,7 +1237,7 @@ public static CacheStatus NummerIndexDelete(CacheConnection conn, System.Nullabl
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(K1, false); _mtdSig.Add(K2, false); _mtdSig.Add(concurrency, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(K1, false); _mtdSig.Add(K2, false); _mtdSig.Add(concurrency, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1250,7 +1250,7 @@ public static System.Nullable<bool> NummerIndexExists(CacheConnection conn, Syst
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, false); _mtdSig.Add(K2, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, false); _mtdSig.Add(K2, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _mtdSig);
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1267,7 +1267,7 @@ public static System.Nullable<bool> NummerIndexExists(CacheConnection conn, Syst
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheBooleanReturnValue.ReturnTypeID); _mtdSig.Add(K1, false); _mtdSig.Add(K2, false); _mtdSig.Add(id, true);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tBool); _mtdSig.Add(K1, false); _mtdSig.Add(K2, false); _mtdSig.Add(id, true);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _mtdSig);
                             id = ((CacheStringArgument)_mtdSig.Arguments[ 2 ]).Value;
                             return((CacheBooleanReturnValue)_mtdSig.ReturnValue).Value; }
@@ -1322,7 +1322,7 @@ public static CacheStatus NummerIsValid(CacheConnection conn, string _argument1)
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1336,7 +1336,7 @@ public static string NummerLogicalToDisplay(CacheConnection conn, System.Nullabl
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(_argument1, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tString); _mtdSig.Add(_argument1, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1369,7 +1369,7 @@ public virtual byte[] PersonaldokumentGetObject() {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheBinaryReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                             RunMethodS("PersonaldokumentGetObject", _mtdSig);
                             return((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1383,7 +1383,7 @@ public virtual byte[] PersonaldokumentGetObject(System.Nullable<long> force) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheBinaryReturnValue.ReturnTypeID); _mtdSig.Add(force, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); _mtdSig.Add(force, false);
                             RunMethodS("PersonaldokumentGetObject", _mtdSig);
                             return((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1397,7 +1397,7 @@ public virtual string PersonaldokumentGetObjectId() {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                             RunMethodS("PersonaldokumentGetObjectId", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1411,7 +1411,7 @@ public virtual string PersonaldokumentGetObjectId(System.Nullable<long> force) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheStringReturnValue.ReturnTypeID); _mtdSig.Add(force, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tString); _mtdSig.Add(force, false);
                             RunMethodS("PersonaldokumentGetObjectId", _mtdSig);
                             return((CacheStringReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1424,7 +1424,7 @@ public static CacheStatus PersonaldokumentIsValid(CacheConnection conn, string v
                         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(conn, CacheStatusReturnValue.ReturnTypeID); _mtdSig.Add(value, false);
+                            _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); _mtdSig.Add(value, false);
                             CacheObject.RunClassMethodS(conn, ServerClassName, "PersonaldokumentIsValid", _mtdSig);
                             return((CacheStatusReturnValue)_mtdSig.ReturnValue).Value; }
                         finally { _mtdSig.Clear(); conn.PostProcessing(); }
@@ -1441,7 +1441,7 @@ public virtual void SetBezeichnung(string MandOid, string Lang, string Value) {
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
                         try {
-                            _mtdSig.SetReturnType(Connection, CacheVoidReturnValue.ReturnTypeID); _mtdSig.Add(MandOid, false); _mtdSig.Add(Lang, false); _mtdSig.Add(Value, false);
+                            _mtdSig.SetReturnType(Connection, ClientTypeId.tVoid); _mtdSig.Add(MandOid, false); _mtdSig.Add(Lang, false); _mtdSig.Add(Value, false);
                             RunMethodS("SetBezeichnung", _mtdSig);}
                         finally { _mtdSig.Clear(); Connection.PostProcessing(); }
                     }
@@ -1590,13 +1590,13 @@ public virtual void SetBezeichnung(string MandOid, string Lang, string Value) {
             // used in GetPropertyS and SetPropertyS.
             PropertyInfoColn = new List<PropertyInfo>(8);
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Serienbrief));
-            PropertyInfoColn.Add(new PropertyInfo("AktMandant", CacheStringReturnValue.ReturnTypeID, 0, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tInt, 0, 1518));
             PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, 2, 54996));
-            PropertyInfoColn.Add(new PropertyInfo("DateiEndung", CacheStringReturnValue.ReturnTypeID, 0, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("DateiEndung", ClientTypeId.tInt, 0, 1518));
             PropertyInfoColn.Add(new PropertyInfo("DokTyp", 0, 0, 52436));
-            PropertyInfoColn.Add(new PropertyInfo("DokumentTyp", CacheIntReturnValue.ReturnTypeID, 0, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("DokumentTyp", ClientTypeId.tInt, 0, 30524));
             PropertyInfoColn.Add(new PropertyInfo("File", 0, 0, 56683));
-            PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheIntReturnValue.ReturnTypeID, 0, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524));
             PropertyInfoColn.Add(new PropertyInfo("Personaldokument", 0, 5, 55625));
 
             // The names must match the strings used in the calls above. A duplicate name would

@@ -5,12 +5,6 @@ using InterSystems.Data.CacheTypes;
 namespace ZaldeRia {
 public partial class Lohnart: InterSystems.Data.CacheTypes.CachePersistent {
 /// <summary>
-/// Server class name used by the static IsValid calls, which run without an instance and so must
-/// name the class; it has to match the class name on the server.
-/// </summary>
-public const string
-ServerClassName="ZaldeRia.Lohnart";
-/// <summary>
 /// Asks the server for the linked child-allowance wage type and returns its serialized form as
 /// bytes. The whole call holds the connection lock, so other callers sharing this connection cannot
 /// interleave their own calls with it.
@@ -31,7 +25,7 @@ CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
 // The return type is declared before the call so the server reply is decoded as binary; the cast
 // below relies on this matching.
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("KinderzulageFamilienzulageLohnartGetObject",msig);
 // The value is read here, before the finally block clears the signature, so the returned array
 // stays valid after Clear.
@@ -60,7 +54,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 // Arguments are added after the return type and in the server method's parameter order; adding
 // them in another order shifts the parameters.
 msig.Add(force,false);
@@ -87,7 +81,7 @@ CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
 // Must be a string return type to match the CacheStringReturnValue cast below; a mismatch makes
 // that cast throw.
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 RunMethodS("KinderzulageFamilienzulageLohnartGetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -108,7 +102,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 msig.Add(force,false);
 RunMethodS("KinderzulageFamilienzulageLohnartGetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -133,7 +127,7 @@ CacheMethodSignature msig=conn.GetMtdSignature();
 try {
 // The outcome comes back as a status rather than an exception, so an invalid value does not throw
 // here; the caller must inspect the returned CacheStatus.
-msig.SetReturnType(conn,CacheReturnType.statusReturnValue);
+msig.SetReturnType(conn,ClientTypeId.tStatus);
 msig.Add(value,false);
 // Runs as a class method on ServerClassName, so no loaded instance is needed.
 RunClassMethodS(conn,ServerClassName,"KinderzulageFamilienzulageLohnartIsValid",msig);
@@ -157,7 +151,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("KinderzulageLohnart1GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -178,7 +172,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart1GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -200,7 +194,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 RunMethodS("KinderzulageLohnart1GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -221,7 +215,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart1GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -243,7 +237,7 @@ Monitor.Enter(conn);
 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=conn.GetMtdSignature();
 try {
-msig.SetReturnType(conn,CacheReturnType.statusReturnValue);
+msig.SetReturnType(conn,ClientTypeId.tStatus);
 msig.Add(value,false);
 RunClassMethodS(conn,ServerClassName,"KinderzulageLohnart1IsValid",msig);
 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -265,7 +259,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("KinderzulageLohnart2GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -286,7 +280,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart2GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -308,7 +302,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 RunMethodS("KinderzulageLohnart2GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -329,7 +323,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart2GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -350,7 +344,7 @@ Monitor.Enter(conn);
 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=conn.GetMtdSignature();
 try {
-msig.SetReturnType(conn,CacheReturnType.statusReturnValue);
+msig.SetReturnType(conn,ClientTypeId.tStatus);
 msig.Add(value,false);
 RunClassMethodS(conn,ServerClassName,"KinderzulageLohnart2IsValid",msig);
 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -372,7 +366,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("KinderzulageLohnart3GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -393,7 +387,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart3GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -415,7 +409,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 RunMethodS("KinderzulageLohnart3GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -436,7 +430,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart3GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -457,7 +451,7 @@ Monitor.Enter(conn);
 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=conn.GetMtdSignature();
 try {
-msig.SetReturnType(conn,CacheReturnType.statusReturnValue);
+msig.SetReturnType(conn,ClientTypeId.tStatus);
 msig.Add(value,false);
 RunClassMethodS(conn,ServerClassName,"KinderzulageLohnart3IsValid",msig);
 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -479,7 +473,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("KinderzulageLohnart4GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -500,7 +494,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart4GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -522,7 +516,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 RunMethodS("KinderzulageLohnart4GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -543,7 +537,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart4GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -564,7 +558,7 @@ Monitor.Enter(conn);
 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=conn.GetMtdSignature();
 try {
-msig.SetReturnType(conn,CacheReturnType.statusReturnValue);
+msig.SetReturnType(conn,ClientTypeId.tStatus);
 msig.Add(value,false);
 RunClassMethodS(conn,ServerClassName,"KinderzulageLohnart4IsValid",msig);
 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -586,7 +580,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("KinderzulageLohnart5GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -607,7 +601,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart5GetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -629,7 +623,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 RunMethodS("KinderzulageLohnart5GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -650,7 +644,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 msig.Add(force,false);
 RunMethodS("KinderzulageLohnart5GetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -671,7 +665,7 @@ Monitor.Enter(conn);
 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=conn.GetMtdSignature();
 try {
-msig.SetReturnType(conn,CacheReturnType.statusReturnValue);
+msig.SetReturnType(conn,ClientTypeId.tStatus);
 msig.Add(value,false);
 RunClassMethodS(conn,ServerClassName,"KinderzulageLohnart5IsValid",msig);
 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -693,7 +687,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("LohnabrechnungPosGetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -714,7 +708,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 msig.Add(force,false);
 RunMethodS("LohnabrechnungPosGetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -736,7 +730,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 RunMethodS("LohnabrechnungPosGetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -757,7 +751,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.stringReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tString);
 msig.Add(force,false);
 RunMethodS("LohnabrechnungPosGetObjectId",msig);
 return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -778,7 +772,7 @@ Monitor.Enter(conn);
 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=conn.GetMtdSignature();
 try {
-msig.SetReturnType(conn,CacheReturnType.statusReturnValue);
+msig.SetReturnType(conn,ClientTypeId.tStatus);
 msig.Add(value,false);
 RunClassMethodS(conn,ServerClassName,"LohnabrechnungPosIsValid",msig);
 return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -800,7 +794,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("LohnartBebuJeKategorieGetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 }finally{
@@ -822,7 +816,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 CacheMethodSignature msig=Connection.GetMtdSignature();
 try {
-msig.SetReturnType(Connection,CacheReturnType.binaryReturnValue);
+msig.SetReturnType(Connection,ClientTypeId.tBinary);
 msig.Add(force,false);
 RunMethodS("LohnartBebuJeKategorieGetObject",msig);
 return ((CacheBinaryReturnValue)msig.ReturnValue).Value;

@@ -8,11 +8,6 @@ namespace ZaldeRia
 {
 public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 {
-	/// <summary>
-	/// Hides the inherited constant so the static calls below address this server class by name; it
-	/// must match the server class exactly or every class-method call fails.
-	/// </summary>
-	public new const string ServerClassName = "ZaldeRia.Lohnart";
 
 	/// <summary>
 	/// Returns the stored id of the linked object as a string, without opening that object.
@@ -514,7 +509,7 @@ public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheSysList r;
 			try
 			{
-				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tSysList);
+				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				// Arguments are matched by position, so this order of client and language must
 				// equal the server method's parameter order.
 				cm.Add(MandantOid, false);
@@ -540,7 +535,7 @@ public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheSysList r;
 			try
 			{
-				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tSysList);
+				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				cm.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnNummer", cm);
 				r = ((InterSystems.Data.CacheTypes.CacheSysListReturnValue)cm.ReturnValue).Value;
@@ -562,7 +557,7 @@ public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheSysList r;
 			try
 			{
-				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tSysList);
+				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				cm.Add(MandantOid, false);
 				cm.Add(Lang, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnBezeichnung", cm);
@@ -585,7 +580,7 @@ public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheSysList r;
 			try
 			{
-				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tSysList);
+				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				cm.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnNummer", cm);
 				r = ((InterSystems.Data.CacheTypes.CacheSysListReturnValue)cm.ReturnValue).Value;
@@ -608,7 +603,7 @@ public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheSysList r;
 			try
 			{
-				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tSysList);
+				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				cm.Add(MandantOid, false);
 				cm.Add(Lang, false);
 				// Description goes last, after client and language, matching the server's
@@ -635,7 +630,7 @@ public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheSysList r;
 			try
 			{
-				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tSysList);
+				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				cm.Add(MandantOid, false);
 				cm.Add(Nummer, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MoveNextOnNummer", cm);
@@ -659,7 +654,7 @@ public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheSysList r;
 			try
 			{
-				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tSysList);
+				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				cm.Add(MandantOid, false);
 				cm.Add(Lang, false);
 				cm.Add(Bezeichnung, false);
@@ -683,7 +678,7 @@ public partial class Lohnart : InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheSysList r;
 			try
 			{
-				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tSysList);
+				cm.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				cm.Add(MandantOid, false);
 				cm.Add(Nummer, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MovePrevOnNummer", cm);

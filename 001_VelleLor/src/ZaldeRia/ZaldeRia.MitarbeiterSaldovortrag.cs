@@ -6,6 +6,7 @@ namespace ZaldeRia
     using global::InterSystems.Data.CacheClient;
     using global::InterSystems.Data.CacheTypes;
 	using global::InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     public class MitarbeiterSaldovortrag : CachePersistent
     {
@@ -1264,7 +1265,7 @@ namespace ZaldeRia
                 CacheMethodSignature classMethodSignature = conn.GetMtdSignature();
                 try
                 {
-                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     classMethodSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", classMethodSignature);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(classMethodSignature.ReturnValue)).Value;
@@ -1291,7 +1292,7 @@ namespace ZaldeRia
                 CacheMethodSignature classMethodSignature = conn.GetMtdSignature();
                 try
                 {
-                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     classMethodSignature.Add(K1, false);
                     classMethodSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", classMethodSignature);
@@ -1628,7 +1629,7 @@ namespace ZaldeRia
                 CacheMethodSignature classMethodSignature = conn.GetMtdSignature();
                 try
                 {
-                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     classMethodSignature.Add(K1, false);
                     classMethodSignature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MaJahrIndexExists", classMethodSignature);
@@ -1656,7 +1657,7 @@ namespace ZaldeRia
                 CacheMethodSignature classMethodSignature = conn.GetMtdSignature();
                 try
                 {
-                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     classMethodSignature.Add(K1, false);
                     classMethodSignature.Add(K2, false);
                     classMethodSignature.Add(id, true);
@@ -1887,7 +1888,7 @@ namespace ZaldeRia
                 CacheMethodSignature classMethodSignature = conn.GetMtdSignature();
                 try
                 {
-                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     classMethodSignature.Add(K1, conn, typeof(global::ZaldeRia.Mitarbeiter), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIndexExists", classMethodSignature);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(classMethodSignature.ReturnValue)).Value;
@@ -1914,7 +1915,7 @@ namespace ZaldeRia
                 CacheMethodSignature classMethodSignature = conn.GetMtdSignature();
                 try
                 {
-                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    classMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
                     classMethodSignature.Add(K1, conn, typeof(global::ZaldeRia.Mitarbeiter), false);
                     classMethodSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIndexExists", classMethodSignature);

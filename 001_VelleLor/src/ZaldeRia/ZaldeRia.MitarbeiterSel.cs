@@ -5,6 +5,7 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 /// <summary>
 /// This is a client proxy for the server class named in ServerClassName. Every member forwards to
 /// the server over the connection, and the checksums in the static constructor must match the
@@ -110,7 +111,7 @@ public virtual CacheDate SelDatum1 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.Date);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tDate);
         GetPropertyS("SelDatum1", mtdSig);
         return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -127,7 +128,7 @@ public virtual CacheDate SelDatum1 {
       try {
         // Date values are added with an explicit Date type code, so the server receives a date
         // rather than an untyped value.
-        mtdSig.Add(value, CacheTypeCode.Date); 
+        mtdSig.Add(value, ClientTypeId.tDate); 
         SetPropertyS("SelDatum1", mtdSig);
       } finally {
         mtdSig.Clear();
@@ -142,7 +143,7 @@ public virtual CacheDate SelDatum2 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.Date);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tDate);
         GetPropertyS("SelDatum2", mtdSig);
         return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -157,7 +158,7 @@ public virtual CacheDate SelDatum2 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.Add(value, CacheTypeCode.Date); 
+        mtdSig.Add(value, ClientTypeId.tDate); 
         SetPropertyS("SelDatum2", mtdSig);
       } finally {
         mtdSig.Clear();
@@ -172,7 +173,7 @@ public virtual CacheDate SelDatum3 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.Date);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tDate);
         GetPropertyS("SelDatum3", mtdSig);
         return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -187,7 +188,7 @@ public virtual CacheDate SelDatum3 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.Add(value, CacheTypeCode.Date); 
+        mtdSig.Add(value, ClientTypeId.tDate); 
         SetPropertyS("SelDatum3", mtdSig);
       } finally {
         mtdSig.Clear();
@@ -202,7 +203,7 @@ public virtual CacheDate SelDatum4 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.Date);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tDate);
         GetPropertyS("SelDatum4", mtdSig);
         return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -217,7 +218,7 @@ public virtual CacheDate SelDatum4 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.Add(value, CacheTypeCode.Date); 
+        mtdSig.Add(value, ClientTypeId.tDate); 
         SetPropertyS("SelDatum4", mtdSig);
       } finally {
         mtdSig.Clear();
@@ -232,7 +233,7 @@ public virtual CacheDate SelDatum5 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.Date);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tDate);
         GetPropertyS("SelDatum5", mtdSig);
         return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -247,7 +248,7 @@ public virtual CacheDate SelDatum5 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.Add(value, CacheTypeCode.Date); 
+        mtdSig.Add(value, ClientTypeId.tDate); 
         SetPropertyS("SelDatum5", mtdSig);
       } finally {
         mtdSig.Clear();
@@ -262,7 +263,7 @@ public virtual String SelText1 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tString);
         GetPropertyS("SelText1", mtdSig);
         return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -294,7 +295,7 @@ public virtual String SelText2 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tString);
         GetPropertyS("SelText2", mtdSig);
         return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -324,7 +325,7 @@ public virtual String SelText3 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tString);
         GetPropertyS("SelText3", mtdSig);
         return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -354,7 +355,7 @@ public virtual String SelText4 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tString);
         GetPropertyS("SelText4", mtdSig);
         return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -384,7 +385,7 @@ public virtual String SelText5 {
       this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try {
-        mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+        mtdSig.SetReturnType(Connection,ClientTypeId.tString);
         GetPropertyS("SelText5", mtdSig);
         return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
       } finally {
@@ -567,7 +568,7 @@ public static void SysComposeOid(CacheConnection conn, String id)
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Void);
+      mtdSig.SetReturnType(conn,ClientTypeId.tVoid);
       mtdSig.Add(id);
       CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", mtdSig);
     } finally {
@@ -587,7 +588,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, Nullable<Int64> 
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(concurrency); 
       mtdSig.Add(deletecount, true);
       mtdSig.Add(instancecount, true);
@@ -613,7 +614,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, Nullable<Int64> 
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(concurrency); 
       mtdSig.Add(deletecount, true);
       mtdSig.Add(instancecount, true);
@@ -637,7 +638,7 @@ public static Nullable<Int64> SysIsA(CacheConnection conn, String isclass)
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Integer);
+      mtdSig.SetReturnType(conn,ClientTypeId.tInt);
       mtdSig.Add(isclass);
       CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", mtdSig);
       return (Nullable<Int64>)((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -657,7 +658,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
     } finally {
@@ -672,7 +673,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, String pStartId)
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(pStartId);
       CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -688,7 +689,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, String pStartId, 
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(pStartId);
       mtdSig.Add(pEndId);
       CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -705,7 +706,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, String pStartId, 
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(pStartId);
       mtdSig.Add(pEndId);
       mtdSig.Add(lockExtent); 
@@ -726,7 +727,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, String K1)
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(K1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -743,7 +744,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(K1);
       mtdSig.Add(concurrency); 
       CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -760,7 +761,7 @@ public static Nullable<Boolean> IDKEYExists(CacheConnection conn, String K1)
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Boolean);
+      mtdSig.SetReturnType(conn,ClientTypeId.tBool);
       mtdSig.Add(K1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", mtdSig);
       return (Nullable<Boolean>)((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -780,7 +781,7 @@ public static Nullable<Boolean> IDKEYExists(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Boolean);
+      mtdSig.SetReturnType(conn,ClientTypeId.tBool);
       mtdSig.Add(K1);
       mtdSig.Add(id, true);
       CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -862,7 +863,7 @@ public virtual Byte[] MitarbeiterGetObject() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       RunMethodS("MitarbeiterGetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -880,7 +881,7 @@ public virtual Byte[] MitarbeiterGetObject(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       mtdSig.Add(force);
       RunMethodS("MitarbeiterGetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -895,7 +896,7 @@ public virtual String MitarbeiterGetObjectId() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       RunMethodS("MitarbeiterGetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -909,7 +910,7 @@ public virtual String MitarbeiterGetObjectId(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       mtdSig.Add(force);
       RunMethodS("MitarbeiterGetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -928,7 +929,7 @@ public static CacheStatus MitarbeiterIsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(value);
       CacheObject.RunClassMethodS( conn, ServerClassName, "MitarbeiterIsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -944,7 +945,7 @@ public virtual Byte[] MultiSelMAGetObject() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       RunMethodS("MultiSelMAGetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -958,7 +959,7 @@ public virtual Byte[] MultiSelMAGetObject(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       mtdSig.Add(force);
       RunMethodS("MultiSelMAGetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -973,7 +974,7 @@ public virtual String MultiSelMAGetObjectId() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       RunMethodS("MultiSelMAGetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -987,7 +988,7 @@ public virtual String MultiSelMAGetObjectId(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       mtdSig.Add(force);
       RunMethodS("MultiSelMAGetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1003,7 +1004,7 @@ public static CacheStatus MultiSelMAIsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(value);
       CacheObject.RunClassMethodS( conn, ServerClassName, "MultiSelMAIsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1025,7 +1026,7 @@ public static CacheDate SelDatum1DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tDate);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum1DisplayToLogical", mtdSig);
       return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
@@ -1045,7 +1046,7 @@ public static CacheStatus SelDatum1IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum1IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1062,8 +1063,8 @@ public static String SelDatum1LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
-      mtdSig.Add(_argument1, CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
+      mtdSig.Add(_argument1, ClientTypeId.tDate);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum1LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
     } finally {
@@ -1079,7 +1080,7 @@ public static CacheDate SelDatum2DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tDate);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum2DisplayToLogical", mtdSig);
       return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
@@ -1096,7 +1097,7 @@ public static CacheStatus SelDatum2IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum2IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1113,8 +1114,8 @@ public static String SelDatum2LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
-      mtdSig.Add(_argument1, CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
+      mtdSig.Add(_argument1, ClientTypeId.tDate);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum2LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
     } finally {
@@ -1130,7 +1131,7 @@ public static CacheDate SelDatum3DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tDate);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum3DisplayToLogical", mtdSig);
       return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
@@ -1147,7 +1148,7 @@ public static CacheStatus SelDatum3IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum3IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1164,8 +1165,8 @@ public static String SelDatum3LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
-      mtdSig.Add(_argument1, CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
+      mtdSig.Add(_argument1, ClientTypeId.tDate);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum3LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
     } finally {
@@ -1181,7 +1182,7 @@ public static CacheDate SelDatum4DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tDate);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum4DisplayToLogical", mtdSig);
       return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
@@ -1198,7 +1199,7 @@ public static CacheStatus SelDatum4IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum4IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1215,8 +1216,8 @@ public static String SelDatum4LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
-      mtdSig.Add(_argument1, CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
+      mtdSig.Add(_argument1, ClientTypeId.tDate);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum4LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
     } finally {
@@ -1232,7 +1233,7 @@ public static CacheDate SelDatum5DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tDate);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum5DisplayToLogical", mtdSig);
       return (CacheDate)((CacheDateReturnValue)mtdSig.ReturnValue).Value;
@@ -1249,7 +1250,7 @@ public static CacheStatus SelDatum5IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum5IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1266,8 +1267,8 @@ public static String SelDatum5LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
-      mtdSig.Add(_argument1, CacheTypeCode.Date);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
+      mtdSig.Add(_argument1, ClientTypeId.tDate);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelDatum5LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
     } finally {
@@ -1283,7 +1284,7 @@ public static String SelText1DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText1DisplayToLogical", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1300,7 +1301,7 @@ public static CacheStatus SelText1IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText1IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1317,7 +1318,7 @@ public static String SelText1LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText1LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1334,7 +1335,7 @@ public static String SelText2DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText2DisplayToLogical", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1351,7 +1352,7 @@ public static CacheStatus SelText2IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText2IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1368,7 +1369,7 @@ public static String SelText2LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText2LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1385,7 +1386,7 @@ public static String SelText3DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText3DisplayToLogical", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1402,7 +1403,7 @@ public static CacheStatus SelText3IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText3IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1419,7 +1420,7 @@ public static String SelText3LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText3LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1436,7 +1437,7 @@ public static String SelText4DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText4DisplayToLogical", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1453,7 +1454,7 @@ public static CacheStatus SelText4IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText4IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1470,7 +1471,7 @@ public static String SelText4LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText4LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1487,7 +1488,7 @@ public static String SelText5DisplayToLogical(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText5DisplayToLogical", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1504,7 +1505,7 @@ public static CacheStatus SelText5IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText5IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1521,7 +1522,7 @@ public static String SelText5LogicalToDisplay(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.String);
+      mtdSig.SetReturnType(conn,ClientTypeId.tString);
       mtdSig.Add(_argument1);
       CacheObject.RunClassMethodS( conn, ServerClassName, "SelText5LogicalToDisplay", mtdSig);
       return (String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1537,7 +1538,7 @@ public virtual Byte[] Selektion1GetObject() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       RunMethodS("Selektion1GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -1551,7 +1552,7 @@ public virtual Byte[] Selektion1GetObject(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       mtdSig.Add(force);
       RunMethodS("Selektion1GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1566,7 +1567,7 @@ public virtual String Selektion1GetObjectId() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       RunMethodS("Selektion1GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -1580,7 +1581,7 @@ public virtual String Selektion1GetObjectId(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       mtdSig.Add(force);
       RunMethodS("Selektion1GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1596,7 +1597,7 @@ public static CacheStatus Selektion1IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(value);
       CacheObject.RunClassMethodS( conn, ServerClassName, "Selektion1IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1617,7 +1618,7 @@ public virtual CacheStatus Selektion1SetObject(Byte[] newvalue) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newvalue);
       RunMethodS("Selektion1SetObject", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1632,7 +1633,7 @@ public virtual CacheStatus Selektion1SetObjectId(String newid) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newid);
       RunMethodS("Selektion1SetObjectId", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1647,7 +1648,7 @@ public virtual Byte[] Selektion2GetObject() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       RunMethodS("Selektion2GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -1661,7 +1662,7 @@ public virtual Byte[] Selektion2GetObject(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       mtdSig.Add(force);
       RunMethodS("Selektion2GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1676,7 +1677,7 @@ public virtual String Selektion2GetObjectId() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       RunMethodS("Selektion2GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -1690,7 +1691,7 @@ public virtual String Selektion2GetObjectId(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       mtdSig.Add(force);
       RunMethodS("Selektion2GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1706,7 +1707,7 @@ public static CacheStatus Selektion2IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(value);
       CacheObject.RunClassMethodS( conn, ServerClassName, "Selektion2IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1722,7 +1723,7 @@ public virtual CacheStatus Selektion2SetObject(Byte[] newvalue) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newvalue);
       RunMethodS("Selektion2SetObject", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1737,7 +1738,7 @@ public virtual CacheStatus Selektion2SetObjectId(String newid) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newid);
       RunMethodS("Selektion2SetObjectId", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1752,7 +1753,7 @@ public virtual Byte[] Selektion3GetObject() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       RunMethodS("Selektion3GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -1766,7 +1767,7 @@ public virtual Byte[] Selektion3GetObject(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       mtdSig.Add(force);
       RunMethodS("Selektion3GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1781,7 +1782,7 @@ public virtual String Selektion3GetObjectId() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       RunMethodS("Selektion3GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -1795,7 +1796,7 @@ public virtual String Selektion3GetObjectId(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       mtdSig.Add(force);
       RunMethodS("Selektion3GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1811,7 +1812,7 @@ public static CacheStatus Selektion3IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(value);
       CacheObject.RunClassMethodS( conn, ServerClassName, "Selektion3IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1827,7 +1828,7 @@ public virtual CacheStatus Selektion3SetObject(Byte[] newvalue) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newvalue);
       RunMethodS("Selektion3SetObject", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1842,7 +1843,7 @@ public virtual CacheStatus Selektion3SetObjectId(String newid) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newid);
       RunMethodS("Selektion3SetObjectId", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1857,7 +1858,7 @@ public virtual Byte[] Selektion4GetObject() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       RunMethodS("Selektion4GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -1871,7 +1872,7 @@ public virtual Byte[] Selektion4GetObject(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       mtdSig.Add(force);
       RunMethodS("Selektion4GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1886,7 +1887,7 @@ public virtual String Selektion4GetObjectId() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       RunMethodS("Selektion4GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -1900,7 +1901,7 @@ public virtual String Selektion4GetObjectId(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       mtdSig.Add(force);
       RunMethodS("Selektion4GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1916,7 +1917,7 @@ public static CacheStatus Selektion4IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(value);
       CacheObject.RunClassMethodS( conn, ServerClassName, "Selektion4IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1932,7 +1933,7 @@ public virtual CacheStatus Selektion4SetObject(Byte[] newvalue) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newvalue);
       RunMethodS("Selektion4SetObject", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1947,7 +1948,7 @@ public virtual CacheStatus Selektion4SetObjectId(String newid) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newid);
       RunMethodS("Selektion4SetObjectId", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1962,7 +1963,7 @@ public virtual Byte[] Selektion5GetObject() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       RunMethodS("Selektion5GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -1976,7 +1977,7 @@ public virtual Byte[] Selektion5GetObject(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Binary);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
       mtdSig.Add(force);
       RunMethodS("Selektion5GetObject", mtdSig); 
       return (Byte[])((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1991,7 +1992,7 @@ public virtual String Selektion5GetObjectId() {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       RunMethodS("Selektion5GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
     } finally {
@@ -2005,7 +2006,7 @@ public virtual String Selektion5GetObjectId(Nullable<Int64> force) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.String);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tString);
       mtdSig.Add(force);
       RunMethodS("Selektion5GetObjectId", mtdSig); 
       return (String)((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2021,7 +2022,7 @@ public static CacheStatus Selektion5IsValid(CacheConnection conn,
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(conn,CacheTypeCode.Status);
+      mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
       mtdSig.Add(value);
       CacheObject.RunClassMethodS( conn, ServerClassName, "Selektion5IsValid", mtdSig);
       return (CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2037,7 +2038,7 @@ public virtual CacheStatus Selektion5SetObject(Byte[] newvalue) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newvalue);
       RunMethodS("Selektion5SetObject", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2052,7 +2053,7 @@ public virtual CacheStatus Selektion5SetObjectId(String newid) {
     this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try {
-      mtdSig.SetReturnType(Connection,CacheTypeCode.Status);
+      mtdSig.SetReturnType(Connection,ClientTypeId.tStatus);
       mtdSig.Add(newid);
       RunMethodS("Selektion5SetObjectId", mtdSig); 
       return (CacheStatus)((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2219,26 +2220,26 @@ static MitarbeiterSel() {
   CacheConnection.AddClientTypeDescr( ServerClassName, typeof(MitarbeiterSel));
   // Relationship properties are registered as Object together with CacheCollection.Relationship.
   // This matches the CacheRelationshipObject type that their getters return.
-  PropertyInfoColn.Add( new PropertyInfo("Mitarbeiter", CacheTypeCode.Object, CacheCollection.Relationship, (Int64)46620));
-  PropertyInfoColn.Add( new PropertyInfo("MultiSelMA", CacheTypeCode.Object, CacheCollection.Relationship, (Int64)31636));
+  PropertyInfoColn.Add( new PropertyInfo("Mitarbeiter", ClientTypeId.tObject, ClientObjTypeId.tRelationship, (Int64)46620));
+  PropertyInfoColn.Add( new PropertyInfo("MultiSelMA", ClientTypeId.tObject, ClientObjTypeId.tRelationship, (Int64)31636));
   // All five date properties share checksum 49942, and all five text properties share checksum
   // 1518. They are declared alike, so a change to one that is not mirrored in the others makes
   // their checksums differ.
-  PropertyInfoColn.Add( new PropertyInfo("SelDatum1", CacheTypeCode.Date, CacheCollection.None, (Int64)49942));
-  PropertyInfoColn.Add( new PropertyInfo("SelDatum2", CacheTypeCode.Date, CacheCollection.None, (Int64)49942));
-  PropertyInfoColn.Add( new PropertyInfo("SelDatum3", CacheTypeCode.Date, CacheCollection.None, (Int64)49942));
-  PropertyInfoColn.Add( new PropertyInfo("SelDatum4", CacheTypeCode.Date, CacheCollection.None, (Int64)49942));
-  PropertyInfoColn.Add( new PropertyInfo("SelDatum5", CacheTypeCode.Date, CacheCollection.None, (Int64)49942));
-  PropertyInfoColn.Add( new PropertyInfo("SelText1", CacheTypeCode.String, CacheCollection.None, (Int64)1518));
-  PropertyInfoColn.Add( new PropertyInfo("SelText2", CacheTypeCode.String, CacheCollection.None, (Int64)1518));
-  PropertyInfoColn.Add( new PropertyInfo("SelText3", CacheTypeCode.String, CacheCollection.None, (Int64)1518));
-  PropertyInfoColn.Add( new PropertyInfo("SelText4", CacheTypeCode.String, CacheCollection.None, (Int64)1518));
-  PropertyInfoColn.Add( new PropertyInfo("SelText5", CacheTypeCode.String, CacheCollection.None, (Int64)1518));
-  PropertyInfoColn.Add( new PropertyInfo("Selektion1", CacheTypeCode.Object, CacheCollection.None, (Int64)21142));
-  PropertyInfoColn.Add( new PropertyInfo("Selektion2", CacheTypeCode.Object, CacheCollection.None, (Int64)18390));
-  PropertyInfoColn.Add( new PropertyInfo("Selektion3", CacheTypeCode.Object, CacheCollection.None, (Int64)35607));
-  PropertyInfoColn.Add( new PropertyInfo("Selektion4", CacheTypeCode.Object, CacheCollection.None, (Int64)27990));
-  PropertyInfoColn.Add( new PropertyInfo("Selektion5", CacheTypeCode.Object, CacheCollection.None, (Int64)41367));
+  PropertyInfoColn.Add( new PropertyInfo("SelDatum1", ClientTypeId.tDate, ClientObjTypeId.tUnknown, (Int64)49942));
+  PropertyInfoColn.Add( new PropertyInfo("SelDatum2", ClientTypeId.tDate, ClientObjTypeId.tUnknown, (Int64)49942));
+  PropertyInfoColn.Add( new PropertyInfo("SelDatum3", ClientTypeId.tDate, ClientObjTypeId.tUnknown, (Int64)49942));
+  PropertyInfoColn.Add( new PropertyInfo("SelDatum4", ClientTypeId.tDate, ClientObjTypeId.tUnknown, (Int64)49942));
+  PropertyInfoColn.Add( new PropertyInfo("SelDatum5", ClientTypeId.tDate, ClientObjTypeId.tUnknown, (Int64)49942));
+  PropertyInfoColn.Add( new PropertyInfo("SelText1", ClientTypeId.tString, ClientObjTypeId.tUnknown, (Int64)1518));
+  PropertyInfoColn.Add( new PropertyInfo("SelText2", ClientTypeId.tString, ClientObjTypeId.tUnknown, (Int64)1518));
+  PropertyInfoColn.Add( new PropertyInfo("SelText3", ClientTypeId.tString, ClientObjTypeId.tUnknown, (Int64)1518));
+  PropertyInfoColn.Add( new PropertyInfo("SelText4", ClientTypeId.tString, ClientObjTypeId.tUnknown, (Int64)1518));
+  PropertyInfoColn.Add( new PropertyInfo("SelText5", ClientTypeId.tString, ClientObjTypeId.tUnknown, (Int64)1518));
+  PropertyInfoColn.Add( new PropertyInfo("Selektion1", ClientTypeId.tObject, ClientObjTypeId.tUnknown, (Int64)21142));
+  PropertyInfoColn.Add( new PropertyInfo("Selektion2", ClientTypeId.tObject, ClientObjTypeId.tUnknown, (Int64)18390));
+  PropertyInfoColn.Add( new PropertyInfo("Selektion3", ClientTypeId.tObject, ClientObjTypeId.tUnknown, (Int64)35607));
+  PropertyInfoColn.Add( new PropertyInfo("Selektion4", ClientTypeId.tObject, ClientObjTypeId.tUnknown, (Int64)27990));
+  PropertyInfoColn.Add( new PropertyInfo("Selektion5", ClientTypeId.tObject, ClientObjTypeId.tUnknown, (Int64)41367));
   CheckSumMethodDict.Add("%ComposeOid", 25785);
   CheckSumMethodDict.Add("%DeleteExtent", 56782);
   CheckSumMethodDict.Add("%IsA", 40977);

@@ -142,7 +142,7 @@ namespace ZaldeRia {
 							// The return type must be declared before the call so the reply can be
 							// decoded. The cast below relies on this CLASS / DYN_ARRAY_OF_STRING
 							// pairing.
-							sgn.SetReturnType(base.Connection, (int) CacheVarType.CLASS, (int)CacheClassTypes.DYN_ARRAY_OF_STRING);
+							sgn.SetReturnType(base.Connection, (int) ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
 							this.GetPropertyS("Bezeichnung", sgn);
 							return  (CacheArrayOfStrings) ((CacheObjReturnValue)sgn.ReturnValue).Value;
 						}finally{
@@ -186,7 +186,7 @@ namespace ZaldeRia {
 						base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 						try{
-							sgn.SetReturnType(base.Connection, (int) CacheVarType.NUMBER);
+							sgn.SetReturnType(base.Connection, (int) ClientTypeId.tInt);
 							this.GetPropertyS("Code", sgn);
 							// The cast matches the NUMBER return type declared above. Changing one
 							// without the other throws InvalidCastException.
@@ -228,7 +228,7 @@ namespace ZaldeRia {
 						base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 						try{
-							sgn.SetReturnType(base.Connection, (int) CacheVarType.CLASS, (int)CacheClassTypes.DYN_ARRAY_OF_STRING);
+							sgn.SetReturnType(base.Connection, (int) ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
 							this.GetPropertyS("Kurztext", sgn);
 							return  (CacheArrayOfStrings) ((CacheObjReturnValue)sgn.ReturnValue).Value;
 						}finally{
@@ -268,7 +268,7 @@ namespace ZaldeRia {
 						base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 						try{
-							sgn.SetReturnType(base.Connection, (int) CacheVarType.STRING);
+							sgn.SetReturnType(base.Connection, (int) ClientTypeId.tString);
 							this.GetPropertyS("Mandant", sgn);
 							return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
 						}finally{
@@ -302,7 +302,7 @@ namespace ZaldeRia {
 			/// ZaldeRia.SD.Mitarbeiter proxy. To work with ids or serialised OIDs without opening it,
 			/// use MitarbeiterGetObjectId or MitarbeiterGetObject.
 			/// </summary>
-			public virtual ZaldeRia.SD.Mitarbeiter Mitarbeiter {
+			public virtual ZaldeRia.Mitarbeiter Mitarbeiter {
 				get {
 					try{
 						System.Threading.Monitor.Enter(base.Connection);
@@ -310,9 +310,9 @@ namespace ZaldeRia {
 						base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 						try{
-							sgn.SetReturnType(base.Connection, typeof(ZaldeRia.SD.Mitarbeiter));
+							sgn.SetReturnType(base.Connection, typeof(ZaldeRia.Mitarbeiter));
 							this.GetPropertyS("Mitarbeiter", sgn);
-							return  (ZaldeRia.SD.Mitarbeiter)((CacheObjReturnValue)sgn.ReturnValue).Value;
+							return  (ZaldeRia.Mitarbeiter)((CacheObjReturnValue)sgn.ReturnValue).Value;
 						}finally{
 							sgn.Clear();
 							base.Connection.PostProcessing();
@@ -369,7 +369,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(concurrency, false);
 						sgn.Add(deletecount, true);
 						sgn.Add(instancecount, true);
@@ -398,7 +398,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(concurrency, false);
 						sgn.Add(deletecount, true);
 						sgn.Add(instancecount, true);
@@ -426,7 +426,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.NUMBER);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tInt);
 						sgn.Add(isclass, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sgn);
 						return  ((CacheIntReturnValue)sgn.ReturnValue).Value;
@@ -448,7 +448,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;
 					}finally{
@@ -465,7 +465,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(pStartId, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -483,7 +483,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(pStartId, false);
 						sgn.Add(pEndId, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sgn);
@@ -502,7 +502,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(pStartId, false);
 						sgn.Add(pEndId, false);
 						sgn.Add(lockExtent, false);
@@ -525,7 +525,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -548,7 +548,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.BINARY);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tBinary);
 						RunMethodS("BezeichnungGetObject", sgn);
 						return  ((CacheBinaryReturnValue)sgn.ReturnValue).Value;
 					}finally{
@@ -569,7 +569,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.BINARY);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tBinary);
 						sgn.Add(force, false);
 						RunMethodS("BezeichnungGetObject", sgn);
 						return  ((CacheBinaryReturnValue)sgn.ReturnValue).Value;
@@ -591,7 +591,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STRING);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tString);
 						RunMethodS("BezeichnungGetObjectId", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
 					}finally{
@@ -609,7 +609,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STRING);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tString);
 						sgn.Add(force, false);
 						RunMethodS("BezeichnungGetObjectId", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -631,7 +631,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -649,7 +649,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -671,7 +671,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.NUMBER);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tInt);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", sgn);
 						return  ((CacheIntReturnValue)sgn.ReturnValue).Value;
@@ -693,7 +693,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(K1, false);
 						sgn.Add(K2, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", sgn);
@@ -712,7 +712,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(K1, false);
 						sgn.Add(K2, false);
 						sgn.Add(concurrency, false);
@@ -736,7 +736,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.BOOLEAN);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tBool);
 						sgn.Add(K1, false);
 						sgn.Add(K2, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", sgn);
@@ -759,7 +759,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.BOOLEAN);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tBool);
 						sgn.Add(K1, false);
 						sgn.Add(K2, false);
 						sgn.Add(id, true);
@@ -851,7 +851,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -869,7 +869,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -892,7 +892,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STRING);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tString);
 						sgn.Add(MandOid, false);
 						sgn.Add(Lang, false);
 						RunMethodS("GetBezeichnung", sgn);
@@ -914,7 +914,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(myID, false);
 						sgn.Add(MandOid, false);
 						sgn.Add(Lang, false);
@@ -937,7 +937,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.NUMBER);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tInt);
 						sgn.Add(Oid, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "GetCodeByOid", sgn);
 						return  ((CacheIntReturnValue)sgn.ReturnValue).Value;
@@ -956,7 +956,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STRING);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tString);
 						sgn.Add(MandOid, false);
 						sgn.Add(Lang, false);
 						RunMethodS("GetKurztext", sgn);
@@ -975,7 +975,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(myID, false);
 						sgn.Add(MandOid, false);
 						sgn.Add(Lang, false);
@@ -999,7 +999,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(MandOid, false);
 						sgn.Add(Code, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByCode", sgn);
@@ -1021,7 +1021,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(K1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -1039,7 +1039,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(K1, false);
 						sgn.Add(concurrency, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sgn);
@@ -1058,7 +1058,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.BOOLEAN);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tBool);
 						sgn.Add(K1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sgn);
 						return  ((CacheBooleanReturnValue)sgn.ReturnValue).Value;
@@ -1079,7 +1079,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.BOOLEAN);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tBool);
 						sgn.Add(K1, false);
 						sgn.Add(id, true);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sgn);
@@ -1161,7 +1161,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KurztextDisplayToLogical", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.BINARY);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tBinary);
 						RunMethodS("KurztextGetObject", sgn);
 						return  ((CacheBinaryReturnValue)sgn.ReturnValue).Value;
 					}finally{
@@ -1198,7 +1198,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.BINARY);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tBinary);
 						sgn.Add(force, false);
 						RunMethodS("KurztextGetObject", sgn);
 						return  ((CacheBinaryReturnValue)sgn.ReturnValue).Value;
@@ -1217,7 +1217,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STRING);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tString);
 						RunMethodS("KurztextGetObjectId", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
 					}finally{
@@ -1235,7 +1235,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STRING);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tString);
 						sgn.Add(force, false);
 						RunMethodS("KurztextGetObjectId", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -1253,7 +1253,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KurztextIsValid", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -1271,7 +1271,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "KurztextLogicalToDisplay", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -1289,7 +1289,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -1311,7 +1311,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.BOOLEAN);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tBool);
 						sgn.Add(K1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sgn);
 						return  ((CacheBooleanReturnValue)sgn.ReturnValue).Value;
@@ -1329,7 +1329,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.BOOLEAN);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tBool);
 						sgn.Add(K1, false);
 						sgn.Add(id, true);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sgn);
@@ -1350,7 +1350,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -1368,7 +1368,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STRING);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tString);
 						sgn.Add(_argument1, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -1387,7 +1387,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.BINARY);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tBinary);
 						RunMethodS("MitarbeiterGetObject", sgn);
 						return  ((CacheBinaryReturnValue)sgn.ReturnValue).Value;
 					}finally{
@@ -1405,7 +1405,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.BINARY);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tBinary);
 						sgn.Add(force, false);
 						RunMethodS("MitarbeiterGetObject", sgn);
 						return  ((CacheBinaryReturnValue)sgn.ReturnValue).Value;
@@ -1424,7 +1424,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STRING);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tString);
 						RunMethodS("MitarbeiterGetObjectId", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
 					}finally{
@@ -1442,7 +1442,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STRING);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tString);
 						sgn.Add(force, false);
 						RunMethodS("MitarbeiterGetObjectId", sgn);
 						return  ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -1463,7 +1463,7 @@ namespace ZaldeRia {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = conn.GetMtdSignature();
 					try{
-						sgn.SetReturnType(conn, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(conn, (int) ClientTypeId.tStatus);
 						sgn.Add(value, false);
 						CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -1487,7 +1487,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tStatus);
 						sgn.Add(newvalue, false);
 						RunMethodS("MitarbeiterSetObject", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -1509,7 +1509,7 @@ namespace ZaldeRia {
 					base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature sgn = base.Connection.GetMtdSignature();
 					try{
-						sgn.SetReturnType(base.Connection, (int) CacheVarType.STATUS);
+						sgn.SetReturnType(base.Connection, (int) ClientTypeId.tStatus);
 						sgn.Add(newid, false);
 						RunMethodS("MitarbeiterSetObjectId", sgn);
 						return  ((CacheStatusReturnValue)sgn.ReturnValue).Value;

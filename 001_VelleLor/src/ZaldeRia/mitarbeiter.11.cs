@@ -4,11 +4,6 @@ using InterSystems.Data.CacheTypes;
 
 namespace ZaldeRia {
     public partial class Mitarbeiter : CachePersistent {
-        /// <summary>
-        /// Every static method sends this name as the target class, so it must match the class name
-        /// on the server exactly.
-        /// </summary>
-        public const string ServerClassName = "ZaldeRia.Mitarbeiter";
 
         /// <summary>
         /// Links this object to another one by id on the server. The outcome is reported in the

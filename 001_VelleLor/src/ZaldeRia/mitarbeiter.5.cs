@@ -5,11 +5,6 @@ namespace ZaldeRia
 {
   public partial class Mitarbeiter : InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// Client proxy for the server class named here. The static class methods below send this name
-    /// to RunClassMethodS, so it must match the server class exactly.
-    /// </summary>
-    public const string ServerClassName = "ZaldeRia.Mitarbeiter";
     public virtual ZaldeRia.MitarbeiterSel Selektion
     {
       get

@@ -390,11 +390,11 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 		}
 	}
 
-	public virtual BRILEREN.SD.DokumentStream File
+	public virtual BRILEREN.DokumentStream File
 	{
 		get
 		{
-			BRILEREN.SD.DokumentStream result = default(BRILEREN.SD.DokumentStream);
+			BRILEREN.DokumentStream result = default(BRILEREN.DokumentStream);
 			try
 			{
 				System.Threading.Monitor.Enter(Connection);
@@ -409,9 +409,9 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 					{
 						// The returned stream object is materialized as a DokumentStream proxy on
 						// the same connection.
-						_ms.SetReturnType(Connection,typeof(BRILEREN.SD.DokumentStream));
+						_ms.SetReturnType(Connection,typeof(BRILEREN.DokumentStream));
 						GetPropertyS("File",_ms);
-						result = (BRILEREN.SD.DokumentStream) ((InterSystems.Data.CacheTypes.CacheObjReturnValue)_ms.ReturnValue).Value;
+						result = (BRILEREN.DokumentStream) ((InterSystems.Data.CacheTypes.CacheObjReturnValue)_ms.ReturnValue).Value;
 					}
 					finally
 					{
@@ -1398,7 +1398,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 		return result;
 	}
 
-	public static InterSystems.Data.CacheTypes.CacheStatus FileIndexDelete(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.SD.DokumentStream K1)
+	public static InterSystems.Data.CacheTypes.CacheStatus FileIndexDelete(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.DokumentStream K1)
 	{
 		InterSystems.Data.CacheTypes.CacheStatus result = default(InterSystems.Data.CacheTypes.CacheStatus);
 		try
@@ -1413,7 +1413,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 				{
 					_ms.SetReturnType(conn,ClientTypeId.tStatus);
 					// The key is sent as a typed DokumentStream object reference, not as a string.
-					_ms.Add(K1,conn,typeof(BRILEREN.SD.DokumentStream),false);
+					_ms.Add(K1,conn,typeof(BRILEREN.DokumentStream),false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"FileIndexDelete",_ms);
 					result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
 				}
@@ -1431,7 +1431,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 		return result;
 	}
 
-	public static InterSystems.Data.CacheTypes.CacheStatus FileIndexDelete(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.SD.DokumentStream K1, Nullable<long> concurrency)
+	public static InterSystems.Data.CacheTypes.CacheStatus FileIndexDelete(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.DokumentStream K1, Nullable<long> concurrency)
 	{
 		InterSystems.Data.CacheTypes.CacheStatus result = default(InterSystems.Data.CacheTypes.CacheStatus);
 		try
@@ -1445,7 +1445,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 				try
 				{
 					_ms.SetReturnType(conn,ClientTypeId.tStatus);
-					_ms.Add(K1,conn,typeof(BRILEREN.SD.DokumentStream),false);
+					_ms.Add(K1,conn,typeof(BRILEREN.DokumentStream),false);
 					_ms.Add((Nullable<long>)concurrency,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"FileIndexDelete",_ms);
 					result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_ms.ReturnValue).Value;
@@ -1464,7 +1464,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 		return result;
 	}
 
-	public static Nullable<bool> FileIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.SD.DokumentStream K1)
+	public static Nullable<bool> FileIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.DokumentStream K1)
 	{
 		Nullable<bool> result = default(Nullable<bool>);
 		try
@@ -1478,7 +1478,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 				try
 				{
 					_ms.SetReturnType(conn,ClientTypeId.tBool);
-					_ms.Add(K1,conn,typeof(BRILEREN.SD.DokumentStream),false);
+					_ms.Add(K1,conn,typeof(BRILEREN.DokumentStream),false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"FileIndexExists",_ms);
 					result = ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_ms.ReturnValue).Value;
 				}
@@ -1496,7 +1496,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 		return result;
 	}
 
-	public static Nullable<bool> FileIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.SD.DokumentStream K1, ref string id)
+	public static Nullable<bool> FileIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.DokumentStream K1, ref string id)
 	{
 		Nullable<bool> result = default(Nullable<bool>);
 		try
@@ -1510,7 +1510,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 				try
 				{
 					_ms.SetReturnType(conn,ClientTypeId.tBool);
-					_ms.Add(K1,conn,typeof(BRILEREN.SD.DokumentStream),false);
+					_ms.Add(K1,conn,typeof(BRILEREN.DokumentStream),false);
 					_ms.Add((string)id,true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"FileIndexExists",_ms);
 					// The id is read back from index 1, the slot right after the stream key.
@@ -1531,7 +1531,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 		return result;
 	}
 
-	public static BRILEREN.SD.DokVorlage FileIndexOpen(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.SD.DokumentStream K1)
+	public static BRILEREN.SD.DokVorlage FileIndexOpen(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.DokumentStream K1)
 	{
 		BRILEREN.SD.DokVorlage result = default(BRILEREN.SD.DokVorlage);
 		try
@@ -1545,7 +1545,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 				try
 				{
 					_ms.SetReturnType(conn,typeof(BRILEREN.SD.DokVorlage));
-					_ms.Add(K1,conn,typeof(BRILEREN.SD.DokumentStream),false);
+					_ms.Add(K1,conn,typeof(BRILEREN.DokumentStream),false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"FileIndexOpen",_ms);
 					result = (BRILEREN.SD.DokVorlage) ((InterSystems.Data.CacheTypes.CacheObjReturnValue)_ms.ReturnValue).Value;
 				}
@@ -1563,7 +1563,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 		return result;
 	}
 
-	public static BRILEREN.SD.DokVorlage FileIndexOpen(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.SD.DokumentStream K1, Nullable<long> concurrency)
+	public static BRILEREN.SD.DokVorlage FileIndexOpen(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.DokumentStream K1, Nullable<long> concurrency)
 	{
 		BRILEREN.SD.DokVorlage result = default(BRILEREN.SD.DokVorlage);
 		try
@@ -1577,7 +1577,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 				try
 				{
 					_ms.SetReturnType(conn,typeof(BRILEREN.SD.DokVorlage));
-					_ms.Add(K1,conn,typeof(BRILEREN.SD.DokumentStream),false);
+					_ms.Add(K1,conn,typeof(BRILEREN.DokumentStream),false);
 					_ms.Add((Nullable<long>)concurrency,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"FileIndexOpen",_ms);
 					result = (BRILEREN.SD.DokVorlage) ((InterSystems.Data.CacheTypes.CacheObjReturnValue)_ms.ReturnValue).Value;
@@ -1599,7 +1599,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 	/// <summary>
 	/// sc is an in/out status. It is read back from index 2, after the key and concurrency.
 	/// </summary>
-	public static BRILEREN.SD.DokVorlage FileIndexOpen(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.SD.DokumentStream K1, Nullable<long> concurrency, ref InterSystems.Data.CacheTypes.CacheStatus sc)
+	public static BRILEREN.SD.DokVorlage FileIndexOpen(InterSystems.Data.CacheClient.CacheConnection conn, BRILEREN.DokumentStream K1, Nullable<long> concurrency, ref InterSystems.Data.CacheTypes.CacheStatus sc)
 	{
 		BRILEREN.SD.DokVorlage result = default(BRILEREN.SD.DokVorlage);
 		try
@@ -1613,7 +1613,7 @@ public class DokVorlage : InterSystems.Data.CacheTypes.CachePersistent
 				try
 				{
 					_ms.SetReturnType(conn,typeof(BRILEREN.SD.DokVorlage));
-					_ms.Add(K1,conn,typeof(BRILEREN.SD.DokumentStream),false);
+					_ms.Add(K1,conn,typeof(BRILEREN.DokumentStream),false);
 					_ms.Add((Nullable<long>)concurrency,false);
 					// Marked true so the server can write a status back into this argument.
 					_ms.Add(sc,conn,true);

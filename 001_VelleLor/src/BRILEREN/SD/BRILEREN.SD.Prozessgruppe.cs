@@ -247,7 +247,7 @@ namespace BRILEREN.SD
      {
       // The declared return type must match the property's server type, otherwise the cast of
       // ReturnValue below fails.
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString);
       GetPropertyS("AktMandant",PROXYINTERNALsignature);
       return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -426,7 +426,7 @@ namespace BRILEREN.SD
      CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
      try 
      {
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.ARRAY,CacheDataTypes.CACHE_STRING);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
       GetPropertyS("Bezeichnung",PROXYINTERNALsignature);
       return(CacheArrayOfStrings)((CacheObjReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -484,7 +484,7 @@ namespace BRILEREN.SD
      CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
      try 
      {
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_DATE);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tDate);
       GetPropertyS("GueltigAb",PROXYINTERNALsignature);
       return((CacheDateReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -512,7 +512,7 @@ namespace BRILEREN.SD
      try 
      {
       // The type must be declared because a CacheDate is not marshalled as a date unless told.
-      PROXYINTERNALsignature.Add(value,CacheDataTypes.CACHE_DATE, false);
+      PROXYINTERNALsignature.Add(value,ClientTypeId.tDate, false);
       SetPropertyS("GueltigAb",PROXYINTERNALsignature);
      } finally 
      {
@@ -647,7 +647,7 @@ namespace BRILEREN.SD
      CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
      try 
      {
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.ARRAY,CacheDataTypes.CACHE_STRING);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
       GetPropertyS("Inputs",PROXYINTERNALsignature);
       return(CacheArrayOfStrings)((CacheObjReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -701,7 +701,7 @@ namespace BRILEREN.SD
      CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
      try 
      {
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString);
       GetPropertyS("Kurzbezeichnung",PROXYINTERNALsignature);
       return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -809,7 +809,7 @@ namespace BRILEREN.SD
      CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
      try 
      {
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString);
       GetPropertyS("Nummer",PROXYINTERNALsignature);
       return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -863,7 +863,7 @@ namespace BRILEREN.SD
      CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
      try 
      {
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString);
       GetPropertyS("NummerHilfsmittel",PROXYINTERNALsignature);
       return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -917,7 +917,7 @@ namespace BRILEREN.SD
      CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
      try 
      {
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString);
       GetPropertyS("NummerZiele",PROXYINTERNALsignature);
       return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -971,7 +971,7 @@ namespace BRILEREN.SD
      CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
      try 
      {
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.ARRAY,CacheDataTypes.CACHE_STRING);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
       GetPropertyS("Outputs",PROXYINTERNALsignature);
       return(CacheArrayOfStrings)((CacheObjReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -1194,7 +1194,7 @@ namespace BRILEREN.SD
      CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
      try 
      {
-      PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_INT);
+      PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tInt);
       GetPropertyS("Version",PROXYINTERNALsignature);
       return((CacheIntReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
      } 
@@ -1299,7 +1299,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.VOID); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tVoid); 
      PROXYINTERNALsignature.Add(id, false); 
      RunClassMethodS(conn,ServerClassName,"%ComposeOid", PROXYINTERNALsignature);
     } 
@@ -1327,7 +1327,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(concurrency, false); 
      PROXYINTERNALsignature.Add(deletecount, true); 
      PROXYINTERNALsignature.Add(instancecount, true); 
@@ -1360,7 +1360,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(concurrency, false); 
      PROXYINTERNALsignature.Add(deletecount, true); 
      PROXYINTERNALsignature.Add(instancecount, true); 
@@ -1391,7 +1391,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_INT); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tInt); 
      PROXYINTERNALsignature.Add(isclass, false); 
      RunClassMethodS(conn,ServerClassName,"%IsA", PROXYINTERNALsignature);
      return((CacheIntReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1417,7 +1417,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      RunClassMethodS(conn,ServerClassName,"%SaveIndices", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -1443,7 +1443,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(pStartId, false); 
      RunClassMethodS(conn,ServerClassName,"%SaveIndices", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1470,7 +1470,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(pStartId, false); 
      PROXYINTERNALsignature.Add(pEndId, false); 
      RunClassMethodS(conn,ServerClassName,"%SaveIndices", PROXYINTERNALsignature);
@@ -1498,7 +1498,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(pStartId, false); 
      PROXYINTERNALsignature.Add(pEndId, false); 
      PROXYINTERNALsignature.Add(lockExtent, false); 
@@ -1526,7 +1526,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"AktMandantDisplayToLogical", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1552,7 +1552,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_BOOLEAN); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tBool); 
      PROXYINTERNALsignature.Add(K1, false); 
      RunClassMethodS(conn,ServerClassName,"AktMandantIdxExists", PROXYINTERNALsignature);
      return((CacheBooleanReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1579,7 +1579,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_BOOLEAN); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tBool); 
      PROXYINTERNALsignature.Add(K1, false); 
      PROXYINTERNALsignature.Add(id, true); 
      RunClassMethodS(conn,ServerClassName,"AktMandantIdxExists", PROXYINTERNALsignature);
@@ -1607,7 +1607,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"AktMandantIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1633,7 +1633,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"AktMandantLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1660,7 +1660,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("ArchivBlockGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -1687,7 +1687,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("ArchivBlockGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1714,7 +1714,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("ArchivBlockGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -1741,7 +1741,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("ArchivBlockGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1767,7 +1767,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(value, false); 
      RunClassMethodS(conn,ServerClassName,"ArchivBlockIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1794,7 +1794,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("AufgabenBlockGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -1821,7 +1821,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("AufgabenBlockGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1848,7 +1848,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("AufgabenBlockGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -1875,7 +1875,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("AufgabenBlockGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1901,7 +1901,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(value, false); 
      RunClassMethodS(conn,ServerClassName,"AufgabenBlockIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1927,7 +1927,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"BezeichnungDisplayToLogical", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -1954,7 +1954,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("BezeichnungGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -1981,7 +1981,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("BezeichnungGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2008,7 +2008,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("BezeichnungGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -2035,7 +2035,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("BezeichnungGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2061,7 +2061,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"BezeichnungIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2087,7 +2087,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"BezeichnungLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2113,7 +2113,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(srcOid, false); 
      PROXYINTERNALsignature.Add(neueNr, false); 
      PROXYINTERNALsignature.Add(neueBez, false); 
@@ -2141,7 +2141,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      RunClassMethodS(conn,ServerClassName,"FirstProzessgruppe", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2168,7 +2168,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      PROXYINTERNALsignature.Add(Lang, false); 
      RunMethodS("GetBezeichnung", PROXYINTERNALsignature);
@@ -2195,7 +2195,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(myID, false); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      PROXYINTERNALsignature.Add(Lang, false); 
@@ -2223,7 +2223,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(ProzessOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetFirstDetailId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2249,7 +2249,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetFirstId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2275,7 +2275,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(GruppOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetFirstProzessByGroup", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2301,7 +2301,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      PROXYINTERNALsignature.Add(ProzNr, false); 
      RunClassMethodS(conn,ServerClassName,"GetIdByProzessNr", PROXYINTERNALsignature);
@@ -2328,7 +2328,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(ProzessId, false); 
      RunClassMethodS(conn,ServerClassName,"GetInputs", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2354,7 +2354,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(GruppOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetLastProzessByGroup", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2380,7 +2380,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetMandEMail", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2406,7 +2406,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetMandKurzname", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2432,7 +2432,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetMandName", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2458,7 +2458,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetMandOrt", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2484,7 +2484,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetMandPlz", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2510,7 +2510,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetMandStrasse", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2536,7 +2536,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetMandTelefon", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2562,7 +2562,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetMandTelefon2", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2614,7 +2614,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_INT); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tInt); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      RunClassMethodS(conn,ServerClassName,"GetMandantnr", PROXYINTERNALsignature);
      return((CacheIntReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2640,7 +2640,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_INT); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tInt); 
      RunClassMethodS(conn,ServerClassName,"GetNextFreeNumber", PROXYINTERNALsignature);
      return((CacheIntReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -2665,7 +2665,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(ProzessId, false); 
      RunClassMethodS(conn,ServerClassName,"GetOutputs", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2691,7 +2691,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(Nummer, false); 
      RunClassMethodS(conn,ServerClassName,"GetParentIdByNummer", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2717,7 +2717,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandantOid, false); 
      PROXYINTERNALsignature.Add(Lang, false); 
      PROXYINTERNALsignature.Add(Bezeichnung, false); 
@@ -2745,7 +2745,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_DATE); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tDate); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"GueltigAbDisplayToLogical", PROXYINTERNALsignature);
      return((CacheDateReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2771,7 +2771,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"GueltigAbIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2797,8 +2797,8 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
-     PROXYINTERNALsignature.Add(_argument1,CacheDataTypes.CACHE_DATE, false); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
+     PROXYINTERNALsignature.Add(_argument1,ClientTypeId.tDate, false); 
      RunClassMethodS(conn,ServerClassName,"GueltigAbLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -2824,7 +2824,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("HilfsmittelBlockGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -2851,7 +2851,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("HilfsmittelBlockGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2878,7 +2878,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("HilfsmittelBlockGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -2905,7 +2905,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("HilfsmittelBlockGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2931,7 +2931,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(value, false); 
      RunClassMethodS(conn,ServerClassName,"HilfsmittelBlockIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -2958,7 +2958,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("HilfsmittelGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -2985,7 +2985,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("HilfsmittelGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3012,7 +3012,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("HilfsmittelGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -3039,7 +3039,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("HilfsmittelGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3065,7 +3065,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(value, false); 
      RunClassMethodS(conn,ServerClassName,"HilfsmittelIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3091,7 +3091,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(K1, false); 
      RunClassMethodS(conn,ServerClassName,"IDKEYDelete", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3118,7 +3118,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(K1, false); 
      PROXYINTERNALsignature.Add(concurrency, false); 
      RunClassMethodS(conn,ServerClassName,"IDKEYDelete", PROXYINTERNALsignature);
@@ -3145,7 +3145,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_BOOLEAN); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tBool); 
      PROXYINTERNALsignature.Add(K1, false); 
      RunClassMethodS(conn,ServerClassName,"IDKEYExists", PROXYINTERNALsignature);
      return((CacheBooleanReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3172,7 +3172,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_BOOLEAN); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tBool); 
      PROXYINTERNALsignature.Add(K1, false); 
      PROXYINTERNALsignature.Add(id, true); 
      RunClassMethodS(conn,ServerClassName,"IDKEYExists", PROXYINTERNALsignature);
@@ -3284,7 +3284,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"InputsDisplayToLogical", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3311,7 +3311,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("InputsGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -3338,7 +3338,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("InputsGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3365,7 +3365,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("InputsGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -3392,7 +3392,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("InputsGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3418,7 +3418,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"InputsIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3444,7 +3444,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"InputsLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3470,7 +3470,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"KurzbezeichnungDisplayToLogical", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3496,7 +3496,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"KurzbezeichnungIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3522,7 +3522,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"KurzbezeichnungLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3548,7 +3548,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      RunClassMethodS(conn,ServerClassName,"LastProzessgruppe", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3575,7 +3575,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("MatrixEntryGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -3602,7 +3602,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("MatrixEntryGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3629,7 +3629,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("MatrixEntryGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -3656,7 +3656,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("MatrixEntryGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3682,7 +3682,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(value, false); 
      RunClassMethodS(conn,ServerClassName,"MatrixEntryIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3708,7 +3708,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.LIST); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tList); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      RunClassMethodS(conn,ServerClassName,"MoveFirstOnProzessgruppeNr", PROXYINTERNALsignature);
      return((CacheSysListReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3734,7 +3734,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.LIST); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tList); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      RunClassMethodS(conn,ServerClassName,"MoveLastOnProzessgruppeNr", PROXYINTERNALsignature);
      return((CacheSysListReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3760,7 +3760,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.LIST); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tList); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      PROXYINTERNALsignature.Add(ProzessgruppeNr, false); 
      RunClassMethodS(conn,ServerClassName,"MoveNextOnProzessgruppeNr", PROXYINTERNALsignature);
@@ -3787,7 +3787,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.LIST); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tList); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      PROXYINTERNALsignature.Add(ProzessgruppeNr, false); 
      RunClassMethodS(conn,ServerClassName,"MovePrevOnProzessgruppeNr", PROXYINTERNALsignature);
@@ -3814,7 +3814,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      PROXYINTERNALsignature.Add(ProzessgruppeNr, false); 
      RunClassMethodS(conn,ServerClassName,"NextProzessgruppe", PROXYINTERNALsignature);
@@ -3841,7 +3841,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"NummerDisplayToLogical", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3867,7 +3867,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"NummerHilfsmittelDisplayToLogical", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3893,7 +3893,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"NummerHilfsmittelIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3919,7 +3919,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"NummerHilfsmittelLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -3945,7 +3945,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(K1, false); 
      PROXYINTERNALsignature.Add(K2, false); 
      RunClassMethodS(conn,ServerClassName,"NummerIndexDelete", PROXYINTERNALsignature);
@@ -3973,7 +3973,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(K1, false); 
      PROXYINTERNALsignature.Add(K2, false); 
      PROXYINTERNALsignature.Add(concurrency, false); 
@@ -4001,7 +4001,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_BOOLEAN); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tBool); 
      PROXYINTERNALsignature.Add(K1, false); 
      PROXYINTERNALsignature.Add(K2, false); 
      RunClassMethodS(conn,ServerClassName,"NummerIndexExists", PROXYINTERNALsignature);
@@ -4029,7 +4029,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_BOOLEAN); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tBool); 
      PROXYINTERNALsignature.Add(K1, false); 
      PROXYINTERNALsignature.Add(K2, false); 
      PROXYINTERNALsignature.Add(id, true); 
@@ -4145,7 +4145,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"NummerIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4171,7 +4171,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"NummerLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4197,7 +4197,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"NummerZieleDisplayToLogical", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4223,7 +4223,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"NummerZieleIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4249,7 +4249,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"NummerZieleLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4275,7 +4275,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"OutputsDisplayToLogical", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4302,7 +4302,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("OutputsGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -4329,7 +4329,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("OutputsGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4356,7 +4356,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("OutputsGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -4383,7 +4383,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("OutputsGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4409,7 +4409,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"OutputsIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4435,7 +4435,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"OutputsLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4462,7 +4462,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("ParentGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -4489,7 +4489,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("ParentGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4516,7 +4516,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("ParentGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -4543,7 +4543,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("ParentGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4569,7 +4569,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_BOOLEAN); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tBool); 
      // K1 is sent as an object reference typed as Prozessgruppe, not as an id string.
      PROXYINTERNALsignature.Add(K1,conn,typeof(BRILEREN.SD.Prozessgruppe), false); 
      RunClassMethodS(conn,ServerClassName,"ParentIndexExists", PROXYINTERNALsignature);
@@ -4597,7 +4597,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_BOOLEAN); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tBool); 
      PROXYINTERNALsignature.Add(K1,conn,typeof(BRILEREN.SD.Prozessgruppe), false); 
      PROXYINTERNALsignature.Add(id, true); 
      RunClassMethodS(conn,ServerClassName,"ParentIndexExists", PROXYINTERNALsignature);
@@ -4625,7 +4625,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(value, false); 
      RunClassMethodS(conn,ServerClassName,"ParentIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4652,7 +4652,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(newvalue, false); 
      RunMethodS("ParentSetObject", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4679,7 +4679,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(newid, false); 
      RunMethodS("ParentSetObjectId", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4705,7 +4705,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      PROXYINTERNALsignature.Add(ProzessgruppeNr, false); 
      RunClassMethodS(conn,ServerClassName,"PrevProzessgruppe", PROXYINTERNALsignature);
@@ -4733,7 +4733,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("ProzessGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -4760,7 +4760,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("ProzessGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4787,7 +4787,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("ProzessGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -4814,7 +4814,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("ProzessGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4840,7 +4840,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(value, false); 
      RunClassMethodS(conn,ServerClassName,"ProzessIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4867,7 +4867,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.VOID); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tVoid); 
      PROXYINTERNALsignature.Add(MandOid, false); 
      PROXYINTERNALsignature.Add(Lang, false); 
      PROXYINTERNALsignature.Add(Value, false); 
@@ -4895,7 +4895,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("TextGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -4922,7 +4922,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("TextGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -4949,7 +4949,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("TextGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -4976,7 +4976,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("TextGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -5002,7 +5002,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(value, false); 
      RunClassMethodS(conn,ServerClassName,"TextIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -5028,7 +5028,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_INT); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tInt); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"VersionDisplayToLogical", PROXYINTERNALsignature);
      return((CacheIntReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -5054,7 +5054,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"VersionIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -5080,7 +5080,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(_argument1, false); 
      RunClassMethodS(conn,ServerClassName,"VersionLogicalToDisplay", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -5107,7 +5107,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      RunMethodS("ZielBlockGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -5134,7 +5134,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_BINARY); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tBinary); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("ZielBlockGetObject", PROXYINTERNALsignature);
      return((CacheBinaryReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -5161,7 +5161,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      RunMethodS("ZielBlockGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
     } 
@@ -5188,7 +5188,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = Connection.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(Connection,CacheDataTypes.CACHE_STRING); 
+     PROXYINTERNALsignature.SetReturnType(Connection,ClientTypeId.tString); 
      PROXYINTERNALsignature.Add(force, false); 
      RunMethodS("ZielBlockGetObjectId", PROXYINTERNALsignature);
      return((CacheStringReturnValue)PROXYINTERNALsignature.ReturnValue).Value;
@@ -5214,7 +5214,7 @@ namespace BRILEREN.SD
     CacheMethodSignature PROXYINTERNALsignature = conn.GetMtdSignature();
     try 
     {
-     PROXYINTERNALsignature.SetReturnType(conn,CacheDataTypes.CACHE_STATUS); 
+     PROXYINTERNALsignature.SetReturnType(conn,ClientTypeId.tStatus); 
      PROXYINTERNALsignature.Add(value, false); 
      RunClassMethodS(conn,ServerClassName,"ZielBlockIsValid", PROXYINTERNALsignature);
      return((CacheStatusReturnValue)PROXYINTERNALsignature.ReturnValue).Value;

@@ -119,7 +119,7 @@ namespace BRILEREN.SD {
                     targ = Connection.GetMtdSignature();
                     try {
                         // Set method signature return type as ArrayOfStrings
-                        targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Collection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                        targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         GetPropertyS("Bezeichnung", targ);
                         return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)(((InterSystems.Data.CacheTypes.CacheObjReturnValue)(targ.ReturnValue)).Value));
                     }
@@ -171,7 +171,7 @@ namespace BRILEREN.SD {
                     targ = Connection.GetMtdSignature();
                     try {
                         // Set method signature return type as String
-                        targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                        targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         GetPropertyS("Mandant", targ);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
                     }
@@ -222,7 +222,7 @@ namespace BRILEREN.SD {
                     targ = Connection.GetMtdSignature();
                     try {
                         // Set method signature return type as Integer
-                        targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Integer);
+                        targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         GetPropertyS("Nummer", targ);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(targ.ReturnValue)).Value;
                     }
@@ -319,7 +319,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Void Return type, not need to set
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Void);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     targ.Add(id, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "%ComposeOid", targ);
                 }
@@ -346,7 +346,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(concurrency, false);
                     targ.Add(deletecount, true);
                     targ.Add(instancecount, true);
@@ -379,7 +379,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(concurrency, false);
                     targ.Add(deletecount, true);
                     targ.Add(instancecount, true);
@@ -410,7 +410,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Integer
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Integer);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     targ.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "%IsA", targ);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(targ.ReturnValue)).Value;
@@ -437,7 +437,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "%SaveIndices", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(targ.ReturnValue)).Value;
                 }
@@ -459,7 +459,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "%SaveIndices", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(targ.ReturnValue)).Value;
@@ -482,7 +482,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(pStartId, false);
                     targ.Add(pEndId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "%SaveIndices", targ);
@@ -506,7 +506,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(pStartId, false);
                     targ.Add(pEndId, false);
                     targ.Add(lockExtent, false);
@@ -531,7 +531,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "BezeichnungDisplayToLogical", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -560,7 +560,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Set method signature return type as Binary
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("BezeichnungGetObject", targ);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(targ.ReturnValue)).Value;
                 }
@@ -584,7 +584,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Set method signature return type as Binary
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     targ.Add(force, false);
                     RunMethodS("BezeichnungGetObject", targ);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(targ.ReturnValue)).Value;
@@ -609,7 +609,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("BezeichnungGetObjectId", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
                 }
@@ -633,7 +633,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(force, false);
                     RunMethodS("BezeichnungGetObjectId", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -656,7 +656,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "BezeichnungIsValid", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(targ.ReturnValue)).Value;
@@ -679,7 +679,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "BezeichnungLogicalToDisplay", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -708,7 +708,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(MandOid, false);
                     targ.Add(Lang, false);
                     RunMethodS("GetBezeichnung", targ);
@@ -736,7 +736,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(myID, false);
                     targ.Add(MandOid, false);
                     targ.Add(Lang, false);
@@ -765,7 +765,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "GetMandEMail", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -788,7 +788,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "GetMandKurzname", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -811,7 +811,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "GetMandName", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -834,7 +834,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "GetMandOrt", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -857,7 +857,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "GetMandPlz", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -880,7 +880,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "GetMandStrasse", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -903,7 +903,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "GetMandTelefon", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -926,7 +926,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "GetMandTelefon2", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -975,7 +975,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Integer
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Integer);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     targ.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "GetMandantnr", targ);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(targ.ReturnValue)).Value;
@@ -1002,7 +1002,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "IDKEYDelete", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(targ.ReturnValue)).Value;
@@ -1025,7 +1025,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(K1, false);
                     targ.Add(concurrency, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "IDKEYDelete", targ);
@@ -1049,7 +1049,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Boolean
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     targ.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "IDKEYExists", targ);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(targ.ReturnValue)).Value;
@@ -1076,7 +1076,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Boolean
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     targ.Add(K1, false);
                     targ.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "IDKEYExists", targ);
@@ -1178,7 +1178,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "MandantDisplayToLogical", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -1204,7 +1204,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Boolean
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     targ.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "MandantIdxExists", targ);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(targ.ReturnValue)).Value;
@@ -1227,7 +1227,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Boolean
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     targ.Add(K1, false);
                     targ.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "MandantIdxExists", targ);
@@ -1252,7 +1252,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "MandantIsValid", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(targ.ReturnValue)).Value;
@@ -1275,7 +1275,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "MandantLogicalToDisplay", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -1298,7 +1298,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Integer
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Integer);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     targ.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "NummerDisplayToLogical", targ);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(targ.ReturnValue)).Value;
@@ -1321,7 +1321,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "NummerIsValid", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(targ.ReturnValue)).Value;
@@ -1344,7 +1344,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "NummerLogicalToDisplay", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -1371,7 +1371,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(K1, false);
                     targ.Add(K2, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "NummerMandantIndexDelete", targ);
@@ -1395,7 +1395,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(K1, false);
                     targ.Add(K2, false);
                     targ.Add(concurrency, false);
@@ -1420,7 +1420,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Boolean
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     targ.Add(K1, false);
                     targ.Add(K2, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "NummerMandantIndexExists", targ);
@@ -1447,7 +1447,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Boolean
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     targ.Add(K1, false);
                     targ.Add(K2, false);
                     targ.Add(id, true);
@@ -1555,7 +1555,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Set method signature return type as Binary
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("QMeldungGetObject", targ);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(targ.ReturnValue)).Value;
                 }
@@ -1579,7 +1579,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Set method signature return type as Binary
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     targ.Add(force, false);
                     RunMethodS("QMeldungGetObject", targ);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(targ.ReturnValue)).Value;
@@ -1604,7 +1604,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("QMeldungGetObjectId", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
                 }
@@ -1628,7 +1628,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Set method signature return type as String
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     targ.Add(force, false);
                     RunMethodS("QMeldungGetObjectId", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(targ.ReturnValue)).Value;
@@ -1651,7 +1651,7 @@ namespace BRILEREN.SD {
                 targ = conn.GetMtdSignature();
                 try {
                     // Set method signature return type as Status
-                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+                    targ.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     targ.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, BRILEREN.SD.QMeldungMassnahme.ServerClassName, "QMeldungIsValid", targ);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(targ.ReturnValue)).Value;
@@ -1680,7 +1680,7 @@ namespace BRILEREN.SD {
                 targ = Connection.GetMtdSignature();
                 try {
                     // Void Return type, not need to set
-                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Void);
+                    targ.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     targ.Add(MandOid, false);
                     targ.Add(Lang, false);
                     targ.Add(Value, false);

@@ -7,6 +7,7 @@ namespace BRILEREN.SD
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   using InterSystems.Data.CacheTypes;
 
   /// <summary>
@@ -132,7 +133,7 @@ namespace BRILEREN.SD
           try {
             // The return type must be declared before the call, because the cast below expects a
             // CacheIntReturnValue. A null long means the server returned no value.
-            msig.SetReturnType(Connection, CacheODBCType.Integer);
+            msig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nr", msig);
             return ((CacheIntReturnValue)msig.ReturnValue).Value;
           }
@@ -172,7 +173,7 @@ namespace BRILEREN.SD
           try {
             // An array of strings, one element per key. GetText and SetText read and write a
             // single element by language.
-            msig.SetReturnType(Connection, CacheODBCType.Args, CacheODBCType.Varchar);
+            msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Text", msig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)msig.ReturnValue).Value;
           }
@@ -244,7 +245,7 @@ namespace BRILEREN.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try {
-            msig.SetReturnType(Connection, CacheODBCType.Integer);
+            msig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Vertragstyp", msig);
             return ((CacheIntReturnValue)msig.ReturnValue).Value;
           }
@@ -284,7 +285,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Status);
+          msig.SetReturnType(conn, ClientTypeId.tVoid);
           msig.Add(id);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
         }
@@ -304,7 +305,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency);
           // The true flag marks the argument as by-reference. Argument positions count from 0 in
           // Add order: concurrency is 0, deletecount is 1 and instancecount is 2, which is why
@@ -334,7 +335,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency);
           msig.Add(deletecount, true);
           msig.Add(instancecount, true);
@@ -359,7 +360,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Integer);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(isclass);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -376,7 +377,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
         }
@@ -396,7 +397,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -413,7 +414,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId);
           msig.Add(pEndId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -431,7 +432,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId);
           msig.Add(pEndId);
           msig.Add(lockExtent);
@@ -454,7 +455,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Integer);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(myID);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetNrByOidClass", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -474,7 +475,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Varchar);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(nr);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByNr", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -495,7 +496,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Varchar);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(Lang);
           RunMethodS("GetText", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -515,7 +516,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Varchar);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(myID);
           msig.Add(Lang);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetTextClass", msig);
@@ -537,7 +538,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -554,7 +555,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1);
           msig.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -572,7 +573,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -592,7 +593,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           msig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -679,7 +680,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Integer);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -699,7 +700,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrIndexDelete", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -716,7 +717,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1);
           msig.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrIndexDelete", msig);
@@ -734,7 +735,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrIndexExists", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -754,7 +755,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           msig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrIndexExists", msig);
@@ -835,7 +836,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -852,7 +853,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Varchar);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -874,7 +875,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Status);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           msig.Add(Lang);
           msig.Add(Value);
           RunMethodS("SetText", msig);
@@ -891,7 +892,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Varchar);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -913,7 +914,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Binary);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TextGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -930,7 +931,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Binary);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force);
           RunMethodS("TextGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -951,7 +952,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Varchar);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TextGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -968,7 +969,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Varchar);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force);
           RunMethodS("TextGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -985,7 +986,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1002,7 +1003,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Varchar);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1023,7 +1024,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Binary);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("VertragsdatenGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -1040,7 +1041,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Binary);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force);
           RunMethodS("VertragsdatenGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1058,7 +1059,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Varchar);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("VertragsdatenGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1075,7 +1076,7 @@ namespace BRILEREN.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(Connection, CacheODBCType.Varchar);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force);
           RunMethodS("VertragsdatenGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1095,7 +1096,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VertragsdatenIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1116,7 +1117,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Integer);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VertragstypDisplayToLogical", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1133,7 +1134,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.NumericStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VertragstypIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1150,7 +1151,7 @@ namespace BRILEREN.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheODBCType.Varchar);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VertragstypLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;

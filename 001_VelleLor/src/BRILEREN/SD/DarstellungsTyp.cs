@@ -168,7 +168,7 @@ namespace BRILEREN.SD
                     {
                         // Declared as an object whose elements are strings. This pairs with the
                         // CacheObjReturnValue cast below.
-                        msig.SetReturnType(Connection, ClientTypeId.tObj, ClientTypeId.tString);
+                        msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         GetPropertyS(@"Bezeichnung", msig);
 
                         return (CacheArrayOfStrings)(((CacheObjReturnValue)msig.ReturnValue).Value);

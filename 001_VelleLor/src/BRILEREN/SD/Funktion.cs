@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 namespace BRILEREN.SD {
@@ -36,21 +35,21 @@ static Funktion() {
 CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Funktion));
 // The type codes follow the library's PropertyInfo convention. Strings and integers use code 0,
 // the list uses 2, and the relationship properties use 5.
-PropertyInfoColn.Add(new PropertyInfo("AktMandant", CacheType.CacheString, 0, 1518));
+PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tString, 0, 1518));
 // Bezeichnung is an object-valued property. This matches the getter below, which reads it as an
 // array of strings.
-PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheType.Object, 2, 54996));
-PropertyInfoColn.Add(new PropertyInfo("HilfsmittelAusgestellt", CacheType.Object, 5, 21325));
-PropertyInfoColn.Add(new PropertyInfo("HilfsmittelFreigabe", CacheType.Object, 5, 21325));
-PropertyInfoColn.Add(new PropertyInfo("HilfsmittelVerwaltung", CacheType.Object, 5, 21325));
-PropertyInfoColn.Add(new PropertyInfo("Kurzbezeichnung", CacheType.CacheString, 0, 1518));
-PropertyInfoColn.Add(new PropertyInfo("MatrixEntry", CacheType.Object, 5, 8611));
-PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheType.CacheInteger, 0, 30524));
-PropertyInfoColn.Add(new PropertyInfo("ProzessZiel", CacheType.Object, 5, 13907));
-PropertyInfoColn.Add(new PropertyInfo("TaetEntscheid", CacheType.Object, 5, 33021));
-PropertyInfoColn.Add(new PropertyInfo("TaetInformieren", CacheType.Object, 5, 33021));
-PropertyInfoColn.Add(new PropertyInfo("TaetMitwirken", CacheType.Object, 5, 33021));
-PropertyInfoColn.Add(new PropertyInfo("TaetVerantwortung", CacheType.Object, 5, 33021));
+PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, 2, 54996));
+PropertyInfoColn.Add(new PropertyInfo("HilfsmittelAusgestellt", ClientTypeId.tObject, 5, 21325));
+PropertyInfoColn.Add(new PropertyInfo("HilfsmittelFreigabe", ClientTypeId.tObject, 5, 21325));
+PropertyInfoColn.Add(new PropertyInfo("HilfsmittelVerwaltung", ClientTypeId.tObject, 5, 21325));
+PropertyInfoColn.Add(new PropertyInfo("Kurzbezeichnung", ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new PropertyInfo("MatrixEntry", ClientTypeId.tObject, 5, 8611));
+PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new PropertyInfo("ProzessZiel", ClientTypeId.tObject, 5, 13907));
+PropertyInfoColn.Add(new PropertyInfo("TaetEntscheid", ClientTypeId.tObject, 5, 33021));
+PropertyInfoColn.Add(new PropertyInfo("TaetInformieren", ClientTypeId.tObject, 5, 33021));
+PropertyInfoColn.Add(new PropertyInfo("TaetMitwirken", ClientTypeId.tObject, 5, 33021));
+PropertyInfoColn.Add(new PropertyInfo("TaetVerantwortung", ClientTypeId.tObject, 5, 33021));
 // Each entry pairs a server method with a check value that the server compares during validation.
 // Entries with identical numbers show methods that share a signature shape.
 CheckSumMethodDict.Add("%ComposeOid",25785);
@@ -146,7 +145,7 @@ public virtual string AktMandant {
 	 try {
 	   // The return type must be declared before the call. The cast below to the string return
 	   // value relies on this declaration.
-	   proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	   proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	   GetPropertyS("AktMandant", proxy_cms);
 	   return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
 	 } finally {
@@ -182,7 +181,7 @@ public virtual CacheArrayOfStrings Bezeichnung {
 	 try {
 	   // The list comes back as binary data with string elements. Both type codes are needed for
 	   // the result to be cast to CacheArrayOfStrings.
-	   proxy_cms.SetReturnType(Connection, CacheType.Binary, CacheType.CacheString);
+	   proxy_cms.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 	   GetPropertyS("Bezeichnung", proxy_cms);
 	   return (CacheArrayOfStrings)((CacheObjReturnValue)proxy_cms.ReturnValue).Value;
 	 } finally {
@@ -312,7 +311,7 @@ public virtual string Kurzbezeichnung {
 	 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 	 CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
 	 try {
-	   proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	   proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	   GetPropertyS("Kurzbezeichnung", proxy_cms);
 	   return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
 	 } finally {
@@ -375,7 +374,7 @@ public virtual long? Nummer {
 	 CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
 	 try {
 	   // The number travels as a server integer and arrives as long?.
-	   proxy_cms.SetReturnType(Connection, CacheType.CacheInteger);
+	   proxy_cms.SetReturnType(Connection, ClientTypeId.tInt);
 	   GetPropertyS("Nummer", proxy_cms);
 	   return ((CacheIntReturnValue)proxy_cms.ReturnValue).Value;
 	 } finally {
@@ -566,7 +565,7 @@ public static void SysComposeOid(CacheConnection conn, string id) {
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
 	    // The server method returns nothing, so no return value is read after the call.
-	    proxy_cms.SetReturnType(conn, CacheType.Void);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tVoid);
 	    proxy_cms.Add(id, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", proxy_cms);
        } finally {
@@ -584,7 +583,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(concurrency, false);
 	    proxy_cms.Add(deletecount, true);
 	    proxy_cms.Add(instancecount, true);
@@ -611,7 +610,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(concurrency, false);
 	    proxy_cms.Add(deletecount, true);
 	    proxy_cms.Add(instancecount, true);
@@ -637,7 +636,7 @@ public static long? SysIsA(CacheConnection conn, string isclass) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheInteger);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tInt);
 	    proxy_cms.Add(isclass, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", proxy_cms);
 	    return ((CacheIntReturnValue)proxy_cms.ReturnValue).Value;
@@ -656,7 +655,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -670,7 +669,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId) 
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(pStartId, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -685,7 +684,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(pStartId, false);
 	    proxy_cms.Add(pEndId, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", proxy_cms);
@@ -704,7 +703,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(pStartId, false);
 	    proxy_cms.Add(pEndId, false);
 	    proxy_cms.Add(lockExtent, false);
@@ -725,7 +724,7 @@ public static string AktMandantDisplayToLogical(CacheConnection conn, string _ar
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -744,7 +743,7 @@ public static bool? AktMandantIdxExists(CacheConnection conn, string K1) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Boolean);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tBool);
 	    proxy_cms.Add(K1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", proxy_cms);
 	    return ((CacheBooleanReturnValue)proxy_cms.ReturnValue).Value;
@@ -762,7 +761,7 @@ public static bool? AktMandantIdxExists(CacheConnection conn, string K1, ref str
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Boolean);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tBool);
 	    proxy_cms.Add(K1, false);
 	    proxy_cms.Add(id, true);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", proxy_cms);
@@ -785,7 +784,7 @@ public static CacheStatus AktMandantIsValid(CacheConnection conn, string _argume
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -800,7 +799,7 @@ public static string AktMandantLogicalToDisplay(CacheConnection conn, string _ar
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -815,7 +814,7 @@ public static string BezeichnungDisplayToLogical(CacheConnection conn, string _a
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -837,7 +836,7 @@ public virtual byte[] BezeichnungGetObject() {
        try {
 	    // The related object is returned as an object reference in binary form, not as an opened
 	    // proxy.
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("BezeichnungGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -855,7 +854,7 @@ public virtual byte[] BezeichnungGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("BezeichnungGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -874,7 +873,7 @@ public virtual string BezeichnungGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("BezeichnungGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -889,7 +888,7 @@ public virtual string BezeichnungGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("BezeichnungGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -904,7 +903,7 @@ public static CacheStatus BezeichnungIsValid(CacheConnection conn, string _argum
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -919,7 +918,7 @@ public static string BezeichnungLogicalToDisplay(CacheConnection conn, string _a
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -939,7 +938,7 @@ public virtual string GetBezeichnung(string MandOid, string Lang) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(MandOid, false);
 	    proxy_cms.Add(Lang, false);
 	    RunMethodS("GetBezeichnung", proxy_cms);
@@ -959,7 +958,7 @@ public static string GetBezeichnungClass(CacheConnection conn, string myID, stri
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(myID, false);
 	    proxy_cms.Add(MandOid, false);
 	    proxy_cms.Add(Lang, false);
@@ -980,7 +979,7 @@ public static string GetMandEMail(CacheConnection conn, string MandantOid) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(MandantOid, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -995,7 +994,7 @@ public static string GetMandKurzname(CacheConnection conn, string MandantOid) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(MandantOid, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1010,7 +1009,7 @@ public static string GetMandName(CacheConnection conn, string MandantOid) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(MandantOid, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1025,7 +1024,7 @@ public static string GetMandOrt(CacheConnection conn, string MandantOid) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(MandantOid, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1040,7 +1039,7 @@ public static string GetMandPlz(CacheConnection conn, string MandantOid) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(MandantOid, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1055,7 +1054,7 @@ public static string GetMandStrasse(CacheConnection conn, string MandantOid) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(MandantOid, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1070,7 +1069,7 @@ public static string GetMandTelefon(CacheConnection conn, string MandantOid) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(MandantOid, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1085,7 +1084,7 @@ public static string GetMandTelefon2(CacheConnection conn, string MandantOid) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(MandantOid, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1122,7 +1121,7 @@ public static long? GetMandantnr(CacheConnection conn, string MandantOid) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheInteger);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tInt);
 	    proxy_cms.Add(MandantOid, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", proxy_cms);
 	    return ((CacheIntReturnValue)proxy_cms.ReturnValue).Value;
@@ -1141,7 +1140,7 @@ public static long? GetNextFreeNumber(CacheConnection conn) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheInteger);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tInt);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", proxy_cms);
 	    return ((CacheIntReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1156,7 +1155,7 @@ public virtual byte[] HilfsmittelAusgestelltGetObject() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("HilfsmittelAusgestelltGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1171,7 +1170,7 @@ public virtual byte[] HilfsmittelAusgestelltGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("HilfsmittelAusgestelltGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -1187,7 +1186,7 @@ public virtual string HilfsmittelAusgestelltGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("HilfsmittelAusgestelltGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1202,7 +1201,7 @@ public virtual string HilfsmittelAusgestelltGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("HilfsmittelAusgestelltGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1221,7 +1220,7 @@ public static CacheStatus HilfsmittelAusgestelltIsValid(CacheConnection conn, st
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(value, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "HilfsmittelAusgestelltIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1237,7 +1236,7 @@ public virtual byte[] HilfsmittelFreigabeGetObject() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("HilfsmittelFreigabeGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1252,7 +1251,7 @@ public virtual byte[] HilfsmittelFreigabeGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("HilfsmittelFreigabeGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -1268,7 +1267,7 @@ public virtual string HilfsmittelFreigabeGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("HilfsmittelFreigabeGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1283,7 +1282,7 @@ public virtual string HilfsmittelFreigabeGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("HilfsmittelFreigabeGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1298,7 +1297,7 @@ public static CacheStatus HilfsmittelFreigabeIsValid(CacheConnection conn, strin
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(value, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "HilfsmittelFreigabeIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1314,7 +1313,7 @@ public virtual byte[] HilfsmittelVerwaltungGetObject() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("HilfsmittelVerwaltungGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1329,7 +1328,7 @@ public virtual byte[] HilfsmittelVerwaltungGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("HilfsmittelVerwaltungGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -1345,7 +1344,7 @@ public virtual string HilfsmittelVerwaltungGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("HilfsmittelVerwaltungGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1360,7 +1359,7 @@ public virtual string HilfsmittelVerwaltungGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("HilfsmittelVerwaltungGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1375,7 +1374,7 @@ public static CacheStatus HilfsmittelVerwaltungIsValid(CacheConnection conn, str
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(value, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "HilfsmittelVerwaltungIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1394,7 +1393,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(K1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1412,7 +1411,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, long? con
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(K1, false);
 	    proxy_cms.Add(concurrency, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", proxy_cms);
@@ -1431,7 +1430,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1) {
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Boolean);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tBool);
 	    proxy_cms.Add(K1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", proxy_cms);
 	    return ((CacheBooleanReturnValue)proxy_cms.ReturnValue).Value;
@@ -1446,7 +1445,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1, ref string id) 
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Boolean);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tBool);
 	    proxy_cms.Add(K1, false);
 	    proxy_cms.Add(id, true);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", proxy_cms);
@@ -1529,7 +1528,7 @@ public static string KurzbezeichnungDisplayToLogical(CacheConnection conn, strin
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungDisplayToLogical", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1544,7 +1543,7 @@ public static CacheStatus KurzbezeichnungIsValid(CacheConnection conn, string _a
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1559,7 +1558,7 @@ public static string KurzbezeichnungLogicalToDisplay(CacheConnection conn, strin
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungLogicalToDisplay", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1575,7 +1574,7 @@ public virtual byte[] MatrixEntryGetObject() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("MatrixEntryGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1590,7 +1589,7 @@ public virtual byte[] MatrixEntryGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("MatrixEntryGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -1606,7 +1605,7 @@ public virtual string MatrixEntryGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("MatrixEntryGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1621,7 +1620,7 @@ public virtual string MatrixEntryGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("MatrixEntryGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1636,7 +1635,7 @@ public static CacheStatus MatrixEntryIsValid(CacheConnection conn, string value)
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(value, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "MatrixEntryIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1651,7 +1650,7 @@ public static long? NummerDisplayToLogical(CacheConnection conn, string _argumen
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheInteger);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tInt);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", proxy_cms);
 	    return ((CacheIntReturnValue)proxy_cms.ReturnValue).Value;
@@ -1666,7 +1665,7 @@ public static CacheStatus NummerIsValid(CacheConnection conn, string _argument1)
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1681,7 +1680,7 @@ public static string NummerLogicalToDisplay(CacheConnection conn, long? _argumen
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.CacheString);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tString);
 	    proxy_cms.Add(_argument1, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1697,7 +1696,7 @@ public virtual byte[] ProzessZielGetObject() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("ProzessZielGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1712,7 +1711,7 @@ public virtual byte[] ProzessZielGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("ProzessZielGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -1728,7 +1727,7 @@ public virtual string ProzessZielGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("ProzessZielGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1743,7 +1742,7 @@ public virtual string ProzessZielGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("ProzessZielGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1758,7 +1757,7 @@ public static CacheStatus ProzessZielIsValid(CacheConnection conn, string value)
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(value, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "ProzessZielIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1779,7 +1778,7 @@ public virtual void SetBezeichnung(string MandOid, string Lang, string Value) {
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
 	    // Nothing is returned, so the outcome can only be seen by reading the value back.
-	    proxy_cms.SetReturnType(Connection, CacheType.Void);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tVoid);
 	    proxy_cms.Add(MandOid, false);
 	    proxy_cms.Add(Lang, false);
 	    proxy_cms.Add(Value, false);
@@ -1796,7 +1795,7 @@ public virtual byte[] TaetEntscheidGetObject() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("TaetEntscheidGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1811,7 +1810,7 @@ public virtual byte[] TaetEntscheidGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("TaetEntscheidGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -1827,7 +1826,7 @@ public virtual string TaetEntscheidGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("TaetEntscheidGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1842,7 +1841,7 @@ public virtual string TaetEntscheidGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("TaetEntscheidGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1857,7 +1856,7 @@ public static CacheStatus TaetEntscheidIsValid(CacheConnection conn, string valu
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(value, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "TaetEntscheidIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1873,7 +1872,7 @@ public virtual byte[] TaetInformierenGetObject() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("TaetInformierenGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1888,7 +1887,7 @@ public virtual byte[] TaetInformierenGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("TaetInformierenGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -1904,7 +1903,7 @@ public virtual string TaetInformierenGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("TaetInformierenGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1919,7 +1918,7 @@ public virtual string TaetInformierenGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("TaetInformierenGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -1934,7 +1933,7 @@ public static CacheStatus TaetInformierenIsValid(CacheConnection conn, string va
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(value, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "TaetInformierenIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -1950,7 +1949,7 @@ public virtual byte[] TaetMitwirkenGetObject() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("TaetMitwirkenGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1965,7 +1964,7 @@ public virtual byte[] TaetMitwirkenGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("TaetMitwirkenGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -1981,7 +1980,7 @@ public virtual string TaetMitwirkenGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("TaetMitwirkenGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -1996,7 +1995,7 @@ public virtual string TaetMitwirkenGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("TaetMitwirkenGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -2011,7 +2010,7 @@ public static CacheStatus TaetMitwirkenIsValid(CacheConnection conn, string valu
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(value, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "TaetMitwirkenIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;
@@ -2027,7 +2026,7 @@ public virtual byte[] TaetVerantwortungGetObject() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    RunMethodS("TaetVerantwortungGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -2042,7 +2041,7 @@ public virtual byte[] TaetVerantwortungGetObject(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.ReferenceObject);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("TaetVerantwortungGetObject", proxy_cms);
 	    return ((CacheBinaryReturnValue)proxy_cms.ReturnValue).Value;
@@ -2058,7 +2057,7 @@ public virtual string TaetVerantwortungGetObjectId() {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    RunMethodS("TaetVerantwortungGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
        } finally {
@@ -2073,7 +2072,7 @@ public virtual string TaetVerantwortungGetObjectId(long? force) {
        Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = Connection.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(Connection, CacheType.CacheString);
+	    proxy_cms.SetReturnType(Connection, ClientTypeId.tString);
 	    proxy_cms.Add(force, false);
 	    RunMethodS("TaetVerantwortungGetObjectId", proxy_cms);
 	    return ((CacheStringReturnValue)proxy_cms.ReturnValue).Value;
@@ -2088,7 +2087,7 @@ public static CacheStatus TaetVerantwortungIsValid(CacheConnection conn, string 
        conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
        CacheMethodSignature proxy_cms = conn.GetMtdSignature();
        try {
-	    proxy_cms.SetReturnType(conn, CacheType.Status);
+	    proxy_cms.SetReturnType(conn, ClientTypeId.tStatus);
 	    proxy_cms.Add(value, false);
 	    CacheObject.RunClassMethodS(conn, ServerClassName, "TaetVerantwortungIsValid", proxy_cms);
 	    return ((CacheStatusReturnValue)proxy_cms.ReturnValue).Value;

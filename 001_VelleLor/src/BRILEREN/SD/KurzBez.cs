@@ -31,9 +31,9 @@ namespace BRILEREN.SD {
 			// The name, data type, access kind and checksum entered here are what
 			// ValidateRuntimeMetaInfo compares against the server definition. A property renamed
 			// or retyped on the server must be changed here too.
-			PropertyInfoColn.Add(new PropertyInfo("AktMandant", CacheBasicDataType.String, PropertyInfo.PropertyAccessTypeEnum.Field, 1518));
-			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheBasicDataType.UserArrayOfStrings, PropertyInfo.PropertyAccessTypeEnum.Collection, 54996));
-			PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheBasicDataType.String, PropertyInfo.PropertyAccessTypeEnum.Field, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tString, ClientObjTypeId.tArrayOfDT, 54996));
+			PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
 			// One entry per server method that this proxy calls by name. The checksum must match
 			// the server's method signature, or metadata validation reports a mismatch. The
 			// numbers come from the server definition and are not computed here.
@@ -109,7 +109,7 @@ namespace BRILEREN.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try {
-						methodSignature.SetReturnType(Connection, CacheBasicDataType.String);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("AktMandant", methodSignature);
 						// The cast assumes that the return type set above was honored. A null
 						// server value comes back as whatever the provider puts in Value.
@@ -153,7 +153,7 @@ namespace BRILEREN.SD {
 					try {
 						// The element type is given as the second type, so the result can be cast
 						// to CacheArrayOfStrings below.
-						methodSignature.SetReturnType(Connection, CacheBasicDataType.UserUnicode,CacheBasicDataType.String);
+						methodSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", methodSignature);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)methodSignature.ReturnValue).Value;
 					} finally {
@@ -187,7 +187,7 @@ namespace BRILEREN.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try {
-						methodSignature.SetReturnType(Connection, CacheBasicDataType.String);
+						methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Nummer", methodSignature);
 						return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 					} finally {
@@ -220,7 +220,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.Void);
+					methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					methodSignature.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature);
 				} finally {
@@ -239,7 +239,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(concurrency, false);
 					// Added at position 1, which is why Arguments[1] is read back below.
 					// Reordering these Adds would shift the indexes.
@@ -265,7 +265,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(concurrency, false);
 					methodSignature.Add(deletecount, true);
 					methodSignature.Add(instancecount, true);
@@ -289,7 +289,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.Integer);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -309,7 +309,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				} finally {
@@ -326,7 +326,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -341,7 +341,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(pStartId, false);
 					methodSignature.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -361,7 +361,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(pStartId, false);
 					methodSignature.Add(pEndId, false);
 					methodSignature.Add(lockExtent, false);
@@ -382,7 +382,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -400,7 +400,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -419,7 +419,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1, false);
 					methodSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", methodSignature);
@@ -439,7 +439,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -454,7 +454,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -469,7 +469,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -488,7 +488,7 @@ namespace BRILEREN.SD {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, CacheBasicDataType.Binary);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					// Runs against this instance, not the class, so it needs an open object, which
 					// AssertIsConnected checks.
 					RunMethodS("BezeichnungGetObject", methodSignature);
@@ -510,7 +510,7 @@ namespace BRILEREN.SD {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, CacheBasicDataType.Binary);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					methodSignature.Add(force, false);
 					RunMethodS("BezeichnungGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -529,7 +529,7 @@ namespace BRILEREN.SD {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, CacheBasicDataType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BezeichnungGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				} finally {
@@ -547,7 +547,7 @@ namespace BRILEREN.SD {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, CacheBasicDataType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					methodSignature.Add(force, false);
 					RunMethodS("BezeichnungGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -562,7 +562,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -577,7 +577,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -597,7 +597,7 @@ namespace BRILEREN.SD {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, CacheBasicDataType.String);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					methodSignature.Add(MandOid, false);
 					methodSignature.Add(Lang, false);
 					RunMethodS("GetBezeichnung", methodSignature);
@@ -617,7 +617,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(myID, false);
 					methodSignature.Add(MandOid, false);
 					methodSignature.Add(Lang, false);
@@ -639,7 +639,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -654,7 +654,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -669,7 +669,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -684,7 +684,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -699,7 +699,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -714,7 +714,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -729,7 +729,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -744,7 +744,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -781,7 +781,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.Integer);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -799,7 +799,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -817,7 +817,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(K1, false);
 					methodSignature.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
@@ -836,7 +836,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -855,7 +855,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.Boolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(K1, false);
 					methodSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
@@ -931,7 +931,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -946,7 +946,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -961,7 +961,7 @@ namespace BRILEREN.SD {
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, CacheBasicDataType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -981,7 +981,7 @@ namespace BRILEREN.SD {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(Connection, CacheBasicDataType.Void);
+					methodSignature.SetReturnType(Connection, ClientTypeId.tVoid);
 					methodSignature.Add(MandOid, false);
 					methodSignature.Add(Lang, false);
 					// The three arguments are sent in order, MandOid then Lang then Value.

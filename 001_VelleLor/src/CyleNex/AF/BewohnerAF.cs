@@ -73,7 +73,7 @@ public class BewohnerAF : InterSystems.Data.CacheTypes.CacheObject
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-  			sig.SetReturnType (conn, CacheReturnType.stringReturn);
+  			sig.SetReturnType (conn, ClientTypeId.tString);
   			sig.Add (fullname, false);
   			CacheObject.RunClassMethodS (conn, ServerClassName, "%ClassName", sig);
   			// The cast requires a string return type, and that type was set above.
@@ -97,7 +97,7 @@ public class BewohnerAF : InterSystems.Data.CacheTypes.CacheObject
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-  			sig.SetReturnType (conn, CacheReturnType.intReturn);
+  			sig.SetReturnType (conn, ClientTypeId.tInt);
   			sig.Add (isclass, false);
   			CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", sig);
   			return  ((CacheIntReturnValue) sig.ReturnValue).Value;

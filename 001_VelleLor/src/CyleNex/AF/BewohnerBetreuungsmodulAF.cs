@@ -62,7 +62,7 @@ public class BewohnerBetreuungsmodulAF : InterSystems.Data.CacheTypes.CacheObjec
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-  			sig.SetReturnType (conn, CacheReturnType.stringReturn);
+  			sig.SetReturnType (conn, ClientTypeId.tString);
   			sig.Add (fullname, false);
   			CacheObject.RunClassMethodS (conn, ServerClassName, "%ClassName", sig);
   			return  ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -84,7 +84,7 @@ public class BewohnerBetreuungsmodulAF : InterSystems.Data.CacheTypes.CacheObjec
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-  			sig.SetReturnType (conn, CacheReturnType.intReturn);
+  			sig.SetReturnType (conn, ClientTypeId.tInt);
   			sig.Add (isclass, false);
   			CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", sig);
   			return  ((CacheIntReturnValue) sig.ReturnValue).Value;

@@ -59,7 +59,7 @@ public class BewohnerBezugspersonAF : InterSystems.Data.CacheTypes.CacheObject
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-  			sig.SetReturnType (conn, CacheReturnType.stringReturn);
+  			sig.SetReturnType (conn, ClientTypeId.tString);
   			sig.Add (fullname, false);
   			CacheObject.RunClassMethodS (conn, ServerClassName, "%ClassName", sig);
   			return  ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -79,7 +79,7 @@ public class BewohnerBezugspersonAF : InterSystems.Data.CacheTypes.CacheObject
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-  			sig.SetReturnType (conn, CacheReturnType.intReturn);
+  			sig.SetReturnType (conn, ClientTypeId.tInt);
   			sig.Add (isclass, false);
   			CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", sig);
   			return  ((CacheIntReturnValue) sig.ReturnValue).Value;

@@ -4,7 +4,6 @@ using System.Security;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.CacheClient.ADOEntities;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
@@ -62,7 +61,7 @@ namespace CyleNex.AF
         {
           // The return type must be declared before the call so the reply is read as a string; the
           // cast below relies on it.
-          methodSignature.SetReturnType(conn, (int)CacheType.StringId);
+          methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           methodSignature.Add(fullname, false);
           RunClassMethodS(conn, ServerClassName, "%ClassName", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -85,7 +84,7 @@ namespace CyleNex.AF
         {
           // Declared as a big integer so the reply arrives as a CacheIntReturnValue; changing it
           // breaks the cast below.
-          methodSignature.SetReturnType(conn, (int)CacheType.BigIntegerId);
+          methodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
           methodSignature.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;

@@ -57,8 +57,8 @@ namespace CyleNex.SD
        CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Etikettentext));
        // Each entry holds the property name, its runtime type code and two further numbers. These
        // are compared as given and carry no meaning on the client side.
-       PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AktMandant", (int)CacheRuntimeType.String, 0, 1518 ));
-       PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Code", (int)CacheRuntimeType.Integer, 0, 30524 ));
+       PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AktMandant", (int)ClientTypeId.tString, 0, 1518 ));
+       PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Code", (int)ClientTypeId.tInt, 0, 30524 ));
        // The type code here is 0, unlike the scalar AktMandant and Code. The property is read as a
        // relationship object further down.
        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("TagesjournalBemerkung", 0, 5, 46821 ));
@@ -123,7 +123,7 @@ namespace CyleNex.SD
            {
              // The return type must be declared before the get runs, so the reply is decoded as a
              // string. The cast below depends on this declaration.
-             msig.SetReturnType(Connection, (int)CacheRuntimeType.String);
+             msig.SetReturnType(Connection, (int)ClientTypeId.tString);
              GetPropertyS("AktMandant", msig);
              return ((CacheStringReturnValue) msig.ReturnValue).Value;
            } finally {
@@ -171,7 +171,7 @@ namespace CyleNex.SD
            {
              // Declared as Integer so the reply is cast to CacheIntReturnValue. If the declaration
              // and the cast disagree, an InvalidCastException is thrown.
-             msig.SetReturnType(Connection, (int)CacheRuntimeType.Integer);
+             msig.SetReturnType(Connection, (int)ClientTypeId.tInt);
              GetPropertyS("Code", msig);
              return ((CacheIntReturnValue) msig.ReturnValue).Value;
            } finally {
@@ -261,7 +261,7 @@ namespace CyleNex.SD
            {
              // Declared as a list whose elements are strings. Both type codes are needed to build
              // a CacheArrayOfStrings from the reply.
-             msig.SetReturnType(Connection, (int)CacheRuntimeType.List, (int)CacheRuntimeType.String);
+             msig.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
              GetPropertyS("Text", msig);
              return (CacheArrayOfStrings)((CacheObjReturnValue) msig.ReturnValue).Value;
            } finally {
@@ -300,7 +300,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int) CacheRuntimeType.Null);
+           msig.SetReturnType(conn, (int) ClientTypeId.tVoid);
            msig.Add(id, false);
            CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig); 
          } finally {
@@ -322,7 +322,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(concurrency, false);
            msig.Add(deletecount, true);
            msig.Add(instancecount, true);
@@ -352,7 +352,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(concurrency, false);
            msig.Add(deletecount, true);
            msig.Add(instancecount, true);
@@ -380,7 +380,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Integer);
+           msig.SetReturnType(conn, (int)ClientTypeId.tInt);
            msig.Add(isclass, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
            return ((CacheIntReturnValue) msig.ReturnValue).Value;
@@ -403,7 +403,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
      CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
            return ((CacheStatusReturnValue) msig.ReturnValue).Value;
          } finally {
@@ -421,7 +421,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(pStartId, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
            return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -440,7 +440,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(pStartId, false);
            msig.Add(pEndId, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -460,7 +460,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(pStartId, false);
            msig.Add(pEndId, false);
            // A null lockExtent is still sent as an argument. This differs from calling the shorter
@@ -487,7 +487,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -510,7 +510,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Boolean);
+           msig.SetReturnType(conn, (int)ClientTypeId.tBool);
            msig.Add(K1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", msig);
            return ((CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -533,7 +533,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Boolean);
+           msig.SetReturnType(conn, (int)ClientTypeId.tBool);
            msig.Add(K1, false);
            msig.Add(id, true);
      CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", msig);
@@ -558,7 +558,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", msig);
            return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -577,7 +577,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -600,7 +600,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Integer);
+           msig.SetReturnType(conn, (int)ClientTypeId.tInt);
            msig.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", msig);
            return ((CacheIntReturnValue) msig.ReturnValue).Value;
@@ -623,7 +623,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(K1, false);
            msig.Add(K2, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", msig);
@@ -646,7 +646,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(K1, false);
            msig.Add(K2, false);
            msig.Add(concurrency, false);
@@ -670,7 +670,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Boolean);
+           msig.SetReturnType(conn, (int)ClientTypeId.tBool);
            msig.Add(K1, false);
            msig.Add(K2, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", msig);
@@ -693,7 +693,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Boolean);
+           msig.SetReturnType(conn, (int)ClientTypeId.tBool);
            msig.Add(K1, false);
            msig.Add(K2, false);
            msig.Add(id, true);
@@ -793,7 +793,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", msig);
            return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -816,7 +816,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -839,7 +839,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(MandOid, false);
            msig.Add(Code, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByCode", msig);
@@ -863,7 +863,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(MandantOid, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -882,7 +882,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(MandantOid, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -901,7 +901,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(MandantOid, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -920,7 +920,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(MandantOid, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -939,7 +939,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(MandantOid, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -958,7 +958,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(MandantOid, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -977,7 +977,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(MandantOid, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -996,7 +996,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(MandantOid, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Integer);
+           msig.SetReturnType(conn, (int)ClientTypeId.tInt);
            msig.Add(MandantOid, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
            return ((CacheIntReturnValue) msig.ReturnValue).Value;
@@ -1067,7 +1067,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = Connection.GetMtdSignature();
          try
          {
-           msig.SetReturnType(Connection, (int)CacheRuntimeType.String);
+           msig.SetReturnType(Connection, (int)ClientTypeId.tString);
            msig.Add(MandOid, false);
            msig.Add(Lang, false);
      RunMethodS("GetText", msig);
@@ -1091,7 +1091,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(myID, false);
            msig.Add(MandOid, false);
            msig.Add(Lang, false);
@@ -1116,7 +1116,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(K1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
            return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1135,7 +1135,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(K1, false);
            msig.Add(concurrency, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1155,7 +1155,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Boolean);
+           msig.SetReturnType(conn, (int)ClientTypeId.tBool);
            msig.Add(K1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
            return ((CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -1177,7 +1177,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Boolean);
+           msig.SetReturnType(conn, (int)ClientTypeId.tBool);
            msig.Add(K1, false);
            msig.Add(id, true);
      CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -1273,7 +1273,7 @@ namespace CyleNex.SD
          {
            // The return type is declared as Null because the server method returns nothing.
            // Reading ReturnValue here would have nothing to decode.
-           msig.SetReturnType(Connection, (int) CacheRuntimeType.Null);
+           msig.SetReturnType(Connection, (int) ClientTypeId.tVoid);
            msig.Add(MandOid, false);
            msig.Add(Lang, false);
            msig.Add(Value, false);
@@ -1298,7 +1298,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = Connection.GetMtdSignature();
          try
          {
-           msig.SetReturnType(Connection, (int)CacheRuntimeType.Binary);
+           msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
      RunMethodS("TagesjournalBemerkungGetObject", msig);
            return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
          } finally {
@@ -1317,7 +1317,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = Connection.GetMtdSignature();
          try
          {
-           msig.SetReturnType(Connection, (int)CacheRuntimeType.Binary);
+           msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
            msig.Add(force, false);
      RunMethodS("TagesjournalBemerkungGetObject", msig);
            return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -1340,7 +1340,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = Connection.GetMtdSignature();
          try
          {
-           msig.SetReturnType(Connection, (int)CacheRuntimeType.String);
+           msig.SetReturnType(Connection, (int)ClientTypeId.tString);
      RunMethodS("TagesjournalBemerkungGetObjectId", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
          } finally {
@@ -1359,7 +1359,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = Connection.GetMtdSignature();
          try
          {
-           msig.SetReturnType(Connection, (int)CacheRuntimeType.String);
+           msig.SetReturnType(Connection, (int)ClientTypeId.tString);
            msig.Add(force, false);
      RunMethodS("TagesjournalBemerkungGetObjectId", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1381,7 +1381,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(value, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "TagesjournalBemerkungIsValid", msig);
            return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1400,7 +1400,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1423,7 +1423,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = Connection.GetMtdSignature();
          try
          {
-           msig.SetReturnType(Connection, (int)CacheRuntimeType.Binary);
+           msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
      RunMethodS("TextGetObject", msig);
            return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
          } finally {
@@ -1442,7 +1442,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = Connection.GetMtdSignature();
          try
          {
-           msig.SetReturnType(Connection, (int)CacheRuntimeType.Binary);
+           msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
            msig.Add(force, false);
      RunMethodS("TextGetObject", msig);
            return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -1462,7 +1462,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = Connection.GetMtdSignature();
          try
          {
-           msig.SetReturnType(Connection, (int)CacheRuntimeType.String);
+           msig.SetReturnType(Connection, (int)ClientTypeId.tString);
      RunMethodS("TextGetObjectId", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
          } finally {
@@ -1481,7 +1481,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = Connection.GetMtdSignature();
          try
          {
-           msig.SetReturnType(Connection, (int)CacheRuntimeType.String);
+           msig.SetReturnType(Connection, (int)ClientTypeId.tString);
            msig.Add(force, false);
      RunMethodS("TextGetObjectId", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1500,7 +1500,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.Status);
+           msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
            msig.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", msig);
            return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1519,7 +1519,7 @@ namespace CyleNex.SD
          CacheMethodSignature msig = conn.GetMtdSignature();
          try
          {
-           msig.SetReturnType(conn, (int)CacheRuntimeType.String);
+           msig.SetReturnType(conn, (int)ClientTypeId.tString);
            msig.Add(_argument1, false);
      CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", msig);
            return ((CacheStringReturnValue) msig.ReturnValue).Value;

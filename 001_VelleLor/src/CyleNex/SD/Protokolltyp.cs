@@ -170,7 +170,7 @@ namespace CyleNex.SD
                        // The return type must be declared before the call so the server value is
                        // marshalled as a string. The cast to CacheStringReturnValue below depends
                        // on this.
-                       methodSignature.SetReturnType(Connection, (int)CacheODBCType.VarChar);
+                       methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
                        GetPropertyS("AktMandant", methodSignature);
                        // The value is read before the finally block runs, because Clear in that
                        // block resets the signature.
@@ -225,7 +225,7 @@ namespace CyleNex.SD
                    {
                        // A null Code round-trips as a null long. Callers must be prepared for
                        // HasValue to be false.
-                       methodSignature.SetReturnType(Connection, (int)CacheODBCType.Integer);
+                       methodSignature.SetReturnType(Connection, (int)ClientTypeId.tInt);
                        GetPropertyS("Code", methodSignature);
                        // Return type is long?, so an empty server value arrives as null rather
                        // than zero.
@@ -375,7 +375,7 @@ namespace CyleNex.SD
                        // Text is declared as a long string but is transferred as a logical string
                        // object. The result is cast to CacheArrayOfStrings, so any other declared
                        // type would break that cast.
-                       methodSignature.SetReturnType(Connection, (int)CacheODBCType.LongVarChar, (int)CacheDataType.LogicalString_Object);
+                       methodSignature.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
                        GetPropertyS("Text", methodSignature);
                        // Returns an array-of-strings proxy. For per-tenant and per-language
                        // access, GetText and SetText work on the server instead.
@@ -424,7 +424,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Undef);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tVoid);
                     methodSignature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "%ComposeOid", methodSignature);
                 }
@@ -450,7 +450,7 @@ namespace CyleNex.SD
                 {
                     // The status must be checked by the caller. This method does not throw on a
                     // failed delete status.
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(concurrency, false);
                     // true marks a by-reference argument, so the server's value can be read back
                     // from Arguments afterwards.
@@ -485,7 +485,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(concurrency, false);
                     methodSignature.Add(deletecount, true);
                     methodSignature.Add(instancecount, true);
@@ -517,7 +517,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Integer);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
                     methodSignature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "%IsA", methodSignature);
                     return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -542,7 +542,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "%SaveIndices", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -566,7 +566,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "%SaveIndices", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -587,7 +587,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(pStartId, false);
                     methodSignature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "%SaveIndices", methodSignature);
@@ -613,7 +613,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(pStartId, false);
                     methodSignature.Add(pEndId, false);
                     methodSignature.Add(lockExtent, false);
@@ -640,7 +640,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "AktMandantDisplayToLogical", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -665,7 +665,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Bit);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     methodSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "AktMandantIdxExists", methodSignature);
                     return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -690,7 +690,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Bit);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     methodSignature.Add(K1, false);
                     // id is added second, so it is read back from Arguments[1] below. The by-value
                     // key K1 is Arguments[0].
@@ -721,7 +721,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "AktMandantIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -745,7 +745,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "AktMandantLogicalToDisplay", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -770,7 +770,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Integer);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "CodeDisplayToLogical", methodSignature);
                     return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -795,7 +795,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "CodeIndexDelete", methodSignature);
@@ -820,7 +820,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(K2, false);
                     methodSignature.Add(concurrency, false);
@@ -846,7 +846,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Bit);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "CodeIndexExists", methodSignature);
@@ -871,7 +871,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Bit);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(K2, false);
                     methodSignature.Add(id, true);
@@ -982,7 +982,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "CodeIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1006,7 +1006,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "CodeLogicalToDisplay", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1031,7 +1031,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "GetMandEMail", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1057,7 +1057,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "GetMandKurzname", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1081,7 +1081,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "GetMandName", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1105,7 +1105,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "GetMandOrt", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1129,7 +1129,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "GetMandPlz", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1153,7 +1153,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "GetMandStrasse", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1177,7 +1177,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "GetMandTelefon", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1201,7 +1201,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "GetMandTelefon2", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1250,7 +1250,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Integer);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
                     methodSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "GetMandantnr", methodSignature);
                     return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1276,7 +1276,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
                     // Order matters: the tenant oid first, then the language. Both are strings, so
                     // swapping them compiles but queries the wrong entry.
                     methodSignature.Add(MandOid, false);
@@ -1304,7 +1304,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(myID, false);
                     methodSignature.Add(MandOid, false);
                     methodSignature.Add(Lang, false);
@@ -1330,7 +1330,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "IDKEYDelete", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1354,7 +1354,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "IDKEYDelete", methodSignature);
@@ -1379,7 +1379,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Bit);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     methodSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "IDKEYExists", methodSignature);
                     return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1403,7 +1403,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Bit);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     methodSignature.Add(K1, false);
                     methodSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "IDKEYExists", methodSignature);
@@ -1504,7 +1504,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.LongVarBinary);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     RunMethodS("PersonenGetObject", methodSignature);
                     return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -1525,7 +1525,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.LongVarBinary);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     methodSignature.Add(force, false);
                     RunMethodS("PersonenGetObject", methodSignature);
                     return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1550,7 +1550,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
                     RunMethodS("PersonenGetObjectId", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -1571,7 +1571,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
                     methodSignature.Add(force, false);
                     RunMethodS("PersonenGetObjectId", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1595,7 +1595,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "PersonenIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1620,7 +1620,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.LongVarBinary);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     RunMethodS("ProtokollGetObject", methodSignature);
                     return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -1641,7 +1641,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.LongVarBinary);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     methodSignature.Add(force, false);
                     RunMethodS("ProtokollGetObject", methodSignature);
                     return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1666,7 +1666,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
                     RunMethodS("ProtokollGetObjectId", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -1687,7 +1687,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
                     methodSignature.Add(force, false);
                     RunMethodS("ProtokollGetObjectId", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1711,7 +1711,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "ProtokollIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1738,7 +1738,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.Undef);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tVoid);
                     // Argument order is tenant oid, language, value. All three are strings, so an
                     // order mistake is not caught at compile time.
                     methodSignature.Add(MandOid, false);
@@ -1765,7 +1765,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "TextDisplayToLogical", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1790,7 +1790,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.LongVarBinary);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     RunMethodS("TextGetObject", methodSignature);
                     return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -1811,7 +1811,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.LongVarBinary);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     methodSignature.Add(force, false);
                     RunMethodS("TextGetObject", methodSignature);
                     return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
                     RunMethodS("TextGetObjectId", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
                 }
@@ -1857,7 +1857,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = Connection.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(Connection, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
                     methodSignature.Add(force, false);
                     RunMethodS("TextGetObjectId", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1881,7 +1881,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.Status);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "TextIsValid", methodSignature);
                     return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1905,7 +1905,7 @@ namespace CyleNex.SD
                 CacheMethodSignature methodSignature = conn.GetMtdSignature();
                 try
                 {
-                    methodSignature.SetReturnType(conn, (int)CacheODBCType.VarChar);
+                    methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     methodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, CyleNex.SD.Protokolltyp.ServerClassName, "TextLogicalToDisplay", methodSignature);
                     return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;

@@ -201,7 +201,7 @@ namespace CyleNex.SD
           InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
           try 
           { 
-            ms.SetReturnType ( Connection, CacheTypeCode.Integer );
+            ms.SetReturnType ( Connection, ClientTypeId.tInt );
             this.GetPropertyS ( "Code", ms );
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
           }
@@ -251,7 +251,7 @@ namespace CyleNex.SD
           InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
           try 
           { 
-            ms.SetReturnType ( Connection, CacheTypeCode.String );
+            ms.SetReturnType ( Connection, ClientTypeId.tString );
             this.GetPropertyS ( "Mandant", ms );
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
           }
@@ -301,7 +301,7 @@ namespace CyleNex.SD
           { 
             // This requests an array of objects with string elements. Changing the element type
             // code would break the cast to CacheArrayOfStrings.
-            ms.SetReturnType ( Connection, CacheTypeCode.ArrayOfObjects, CacheTypeCode.String );
+            ms.SetReturnType ( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
             this.GetPropertyS ( "Text", ms );
             return (InterSystems.Data.CacheTypes.CacheArrayOfStrings) ((InterSystems.Data.CacheTypes.CacheObjReturnValue) ms.ReturnValue).Value;
           }
@@ -346,7 +346,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Void );
+          ms.SetReturnType ( conn, ClientTypeId.tVoid );
           ms.Add ( id, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%ComposeOid", ms );
         }
@@ -370,7 +370,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( concurrency, false );
           // true marks a by-reference argument. Its position in Add order is its index in
           // ms.Arguments: concurrency 0, deletecount 1, instancecount 2.
@@ -403,7 +403,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( concurrency, false );
           ms.Add ( deletecount, true );
           ms.Add ( instancecount, true );
@@ -433,7 +433,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Integer );
+          ms.SetReturnType ( conn, ClientTypeId.tInt );
           ms.Add ( isclass, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%IsA", ms );
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
@@ -458,7 +458,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%SaveIndices", ms );
           return ((CacheStatusReturnValue) ms.ReturnValue).Value;
         }
@@ -478,7 +478,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( pStartId, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%SaveIndices", ms );
           return ((CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -499,7 +499,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( pStartId, false );
           ms.Add ( pEndId, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%SaveIndices", ms );
@@ -521,7 +521,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( pStartId, false );
           ms.Add ( pEndId, false );
           ms.Add ( lockExtent, false );
@@ -549,7 +549,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.Binary );
+          ms.SetReturnType ( Connection, ClientTypeId.tBinary );
           this.RunMethodS ( "BewohnerArbeitsortGetObject", ms );
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) ms.ReturnValue).Value;
         }
@@ -570,7 +570,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.Binary );
+          ms.SetReturnType ( Connection, ClientTypeId.tBinary );
           ms.Add ( force, false );
           this.RunMethodS ( "BewohnerArbeitsortGetObject", ms );
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) ms.ReturnValue).Value;
@@ -596,7 +596,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.String );
+          ms.SetReturnType ( Connection, ClientTypeId.tString );
           this.RunMethodS ( "BewohnerArbeitsortGetObjectId", ms );
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
         }
@@ -617,7 +617,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.String );
+          ms.SetReturnType ( Connection, ClientTypeId.tString );
           ms.Add ( force, false );
           this.RunMethodS ( "BewohnerArbeitsortGetObjectId", ms );
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
@@ -642,7 +642,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( value, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "BewohnerArbeitsortIsValid", ms );
           return ((CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -667,7 +667,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Integer );
+          ms.SetReturnType ( conn, ClientTypeId.tInt );
           ms.Add ( _argument1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "CodeDisplayToLogical", ms );
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
@@ -691,7 +691,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( _argument1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "CodeIsValid", ms );
           return ((CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -712,7 +712,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( _argument1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "CodeLogicalToDisplay", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -737,7 +737,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           // The order of the two arguments must match the server method: tenant id first, then
           // code.
           ms.Add ( MandantOid, false );
@@ -765,7 +765,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( MandantOid, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetMandEMail", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -786,7 +786,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( MandantOid, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetMandKurzname", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -807,7 +807,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( MandantOid, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetMandName", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -828,7 +828,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( MandantOid, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetMandOrt", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -849,7 +849,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( MandantOid, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetMandPlz", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -870,7 +870,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( MandantOid, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetMandStrasse", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -891,7 +891,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( MandantOid, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetMandTelefon", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -912,7 +912,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( MandantOid, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetMandTelefon2", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -961,7 +961,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Integer );
+          ms.SetReturnType ( conn, ClientTypeId.tInt );
           ms.Add ( MandantOid, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetMandantnr", ms );
           return ((CacheIntReturnValue) ms.ReturnValue).Value;
@@ -986,7 +986,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.String );
+          ms.SetReturnType ( Connection, ClientTypeId.tString );
           ms.Add ( MandOid, false );
           ms.Add ( Lang, false );
           this.RunMethodS ( "GetText", ms );
@@ -1012,7 +1012,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( myID, false );
           ms.Add ( MandOid, false );
           ms.Add ( Lang, false );
@@ -1038,7 +1038,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( K1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "IDKEYDelete", ms );
           return ((CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -1062,7 +1062,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( K1, false );
           ms.Add ( concurrency, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "IDKEYDelete", ms );
@@ -1084,7 +1084,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Boolean );
+          ms.SetReturnType ( conn, ClientTypeId.tBool );
           ms.Add ( K1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "IDKEYExists", ms );
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) ms.ReturnValue).Value;
@@ -1109,7 +1109,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Boolean );
+          ms.SetReturnType ( conn, ClientTypeId.tBool );
           ms.Add ( K1, false );
           ms.Add ( id, true );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "IDKEYExists", ms );
@@ -1209,7 +1209,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( _argument1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "MandantDisplayToLogical", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -1234,7 +1234,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Boolean );
+          ms.SetReturnType ( conn, ClientTypeId.tBool );
           ms.Add ( K1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "MandantIdxExists", ms );
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) ms.ReturnValue).Value;
@@ -1255,7 +1255,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Boolean );
+          ms.SetReturnType ( conn, ClientTypeId.tBool );
           ms.Add ( K1, false );
           ms.Add ( id, true );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "MandantIdxExists", ms );
@@ -1278,7 +1278,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( _argument1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "MandantIsValid", ms );
           return ((CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -1299,7 +1299,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( _argument1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "MandantLogicalToDisplay", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -1325,7 +1325,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.Void );
+          ms.SetReturnType ( Connection, ClientTypeId.tVoid );
           ms.Add ( MandOid, false );
           ms.Add ( Lang, false );
           // The argument order must be MandOid, Lang, Value to match the server method.
@@ -1348,7 +1348,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( _argument1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TextDisplayToLogical", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;
@@ -1373,7 +1373,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.Binary );
+          ms.SetReturnType ( Connection, ClientTypeId.tBinary );
           this.RunMethodS ( "TextGetObject", ms );
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) ms.ReturnValue).Value;
         }
@@ -1394,7 +1394,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.Binary );
+          ms.SetReturnType ( Connection, ClientTypeId.tBinary );
           ms.Add ( force, false );
           this.RunMethodS ( "TextGetObject", ms );
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) ms.ReturnValue).Value;
@@ -1416,7 +1416,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.String );
+          ms.SetReturnType ( Connection, ClientTypeId.tString );
           this.RunMethodS ( "TextGetObjectId", ms );
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
         }
@@ -1437,7 +1437,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( Connection, CacheTypeCode.String );
+          ms.SetReturnType ( Connection, ClientTypeId.tString );
           ms.Add ( force, false );
           this.RunMethodS ( "TextGetObjectId", ms );
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.Status );
+          ms.SetReturnType ( conn, ClientTypeId.tStatus );
           ms.Add ( _argument1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TextIsValid", ms );
           return ((CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -1479,7 +1479,7 @@ namespace CyleNex.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try 
         { 
-          ms.SetReturnType ( conn, CacheTypeCode.String );
+          ms.SetReturnType ( conn, ClientTypeId.tString );
           ms.Add ( _argument1, false );
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TextLogicalToDisplay", ms );
           return ((CacheStringReturnValue) ms.ReturnValue).Value;

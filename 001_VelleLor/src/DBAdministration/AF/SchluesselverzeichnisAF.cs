@@ -6,8 +6,8 @@ namespace DBAdministration.AF
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
-    using InterSystems.Globalization;
     /// <summary>
     /// Client proxy for the server class DBAdministration.AF.SchluesselverzeichnisAF. Its layout
     /// matches SchluesselAbgabeAF, but its query checksums differ.
@@ -95,7 +95,7 @@ namespace DBAdministration.AF
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try
                 {
-                    ms.SetReturnType(conn, CacheDataTypeId.VarString);
+                    ms.SetReturnType(conn, ClientTypeId.tString);
 ms.Add(
                         fullname
                         , false);
@@ -135,7 +135,7 @@ ms.Add(
                 try
                 {
                     // %Boolean is read as an integer, 1 or 0.
-                    ms.SetReturnType(conn, CacheDataTypeId.Integer);
+                    ms.SetReturnType(conn, ClientTypeId.tInt);
 ms.Add(
                         isclass
                         , false);

@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBAdressen.AF
 {

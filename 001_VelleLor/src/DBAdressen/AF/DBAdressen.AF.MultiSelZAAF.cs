@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace DBAdressen.AF {
 	/// <summary>
 	/// Client proxy for the server class named in ServerClassName; like the other proxies here it

@@ -116,7 +116,7 @@ namespace DBAdressen.AF
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     val = ((CacheIntReturnValue)sig.ReturnValue).Value;

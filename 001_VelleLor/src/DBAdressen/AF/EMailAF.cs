@@ -3,7 +3,6 @@ namespace DBAdressen.AF
   using System;
   using System.Collections.Generic;
   using InterSystems.Data.CacheTypes;
-  using InterSystems.Data.CacheTypes.MetaData;
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
   

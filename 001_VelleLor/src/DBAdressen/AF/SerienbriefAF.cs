@@ -72,7 +72,7 @@ namespace DBAdressen.AF
 
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try{
-			msig.SetReturnType( conn, CacheDataType.String);
+			msig.SetReturnType( conn, ClientTypeId.tString);
 			// A null fullname is passed to the server as an empty argument rather than false, so
 			// the server default applies.
 			msig.Add(fullname, false);
@@ -101,7 +101,7 @@ namespace DBAdressen.AF
 
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try{
-			msig.SetReturnType( conn, CacheDataType.Int);
+			msig.SetReturnType( conn, ClientTypeId.tInt);
 			msig.Add(isclass, false);
 			RunClassMethodS( conn, ServerClassName, "%IsA", msig);
 

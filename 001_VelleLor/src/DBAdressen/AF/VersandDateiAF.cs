@@ -1,5 +1,6 @@
 namespace DBAdressen.AF {
 	using global::System;
+	using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 	using global::InterSystems.Data.CacheTypes;
 	using global::InterSystems.Data.CacheClient;
 	using global::InterSystems.Data.CacheClient.ObjBind;

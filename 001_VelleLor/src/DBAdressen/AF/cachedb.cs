@@ -103,7 +103,7 @@ namespace DBAdressen.AF
 				{
 					// The server returns a boolean, but it is read through CacheIntReturnValue, so
 					// callers get a long? rather than a bool.
-					newSignature.SetReturnType(conn, (int)ClientTypeId.tBoolean);
+					newSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					newSignature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", newSignature);
 					return ((CacheIntReturnValue)(newSignature.ReturnValue)).Value;
@@ -254,7 +254,7 @@ namespace DBAdressen.AF
 				CacheMethodSignature newSignature = conn.GetMtdSignature();
 				try
 				{
-					newSignature.SetReturnType(conn, (int)ClientTypeId.tBoolean);
+					newSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					newSignature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", newSignature);
 					return ((CacheIntReturnValue)(newSignature.ReturnValue)).Value;
@@ -419,7 +419,7 @@ namespace DBAdressen.AF
 				try
 				{
 					// The result is read as long?, as in VersandStatusAF.SysIsA.
-					newSignature.SetReturnType(conn, (int)ClientTypeId.tBoolean);
+					newSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					newSignature.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", newSignature);
 					return ((CacheIntReturnValue)(newSignature.ReturnValue)).Value;

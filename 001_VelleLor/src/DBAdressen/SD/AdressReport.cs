@@ -147,7 +147,7 @@ try
 {
 // The return type must be declared before the call; the cast below relies on it being a string
 // return value.
-__sig.SetReturnType(Connection, CacheVariableType.String);
+__sig.SetReturnType(Connection, ClientTypeId.tString);
 GetPropertyS("AktMandant", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
 }
@@ -196,7 +196,7 @@ CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
 // ArrayOf with String as element type; if the server element type changes, the cast below fails.
-__sig.SetReturnType(Connection, CacheVariableType.ArrayOf,CacheVariableType.String);
+__sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 GetPropertyS("Bezeichnung", __sig);
 return (CacheArrayOfStrings)((CacheObjReturnValue)(__sig.ReturnValue)).Value;
 }
@@ -243,7 +243,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.Int);
+__sig.SetReturnType(Connection, ClientTypeId.tInt);
 GetPropertyS("Format", __sig);
 return ((CacheIntReturnValue)(__sig.ReturnValue)).Value;
 }
@@ -289,7 +289,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.Int);
+__sig.SetReturnType(Connection, ClientTypeId.tInt);
 GetPropertyS("Nummer", __sig);
 return ((CacheIntReturnValue)(__sig.ReturnValue)).Value;
 }
@@ -380,7 +380,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.None);
+__sig.SetReturnType(conn, ClientTypeId.tVoid);
 __sig.Add(id);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", __sig);
 }
@@ -404,7 +404,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(concurrency);
 __sig.Add(deletecount, true);
 __sig.Add(instancecount, true);
@@ -433,7 +433,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(concurrency);
 __sig.Add(deletecount, true);
 __sig.Add(instancecount, true);
@@ -461,7 +461,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Int);
+__sig.SetReturnType(conn, ClientTypeId.tInt);
 __sig.Add(isclass);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", __sig);
 return ((CacheIntReturnValue)(__sig.ReturnValue)).Value;
@@ -486,7 +486,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __sig);
 return ((CacheStatusReturnValue)(__sig.ReturnValue)).Value;
 }
@@ -505,7 +505,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(pStartId);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __sig);
 return ((CacheStatusReturnValue)(__sig.ReturnValue)).Value;
@@ -525,7 +525,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(pStartId);
 __sig.Add(pEndId);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __sig);
@@ -546,7 +546,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(pStartId);
 __sig.Add(pEndId);
 __sig.Add(lockExtent);
@@ -571,7 +571,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -595,7 +595,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Boolean);
+__sig.SetReturnType(conn, ClientTypeId.tBool);
 __sig.Add(K1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", __sig);
 return ((CacheBooleanReturnValue)(__sig.ReturnValue)).Value;
@@ -619,7 +619,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Boolean);
+__sig.SetReturnType(conn, ClientTypeId.tBool);
 __sig.Add(K1);
 __sig.Add(id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", __sig);
@@ -645,7 +645,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", __sig);
 return ((CacheStatusReturnValue)(__sig.ReturnValue)).Value;
@@ -665,7 +665,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -686,7 +686,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -711,7 +711,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.Stream);
+__sig.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("BezeichnungGetObject", __sig);
 return ((CacheBinaryReturnValue)(__sig.ReturnValue)).Value;
 }
@@ -734,7 +734,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.Stream);
+__sig.SetReturnType(Connection, ClientTypeId.tBinary);
 __sig.Add(force);
 RunMethodS("BezeichnungGetObject", __sig);
 return ((CacheBinaryReturnValue)(__sig.ReturnValue)).Value;
@@ -755,7 +755,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.String);
+__sig.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("BezeichnungGetObjectId", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
 }
@@ -775,7 +775,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.String);
+__sig.SetReturnType(Connection, ClientTypeId.tString);
 __sig.Add(force);
 RunMethodS("BezeichnungGetObjectId", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -795,7 +795,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", __sig);
 return ((CacheStatusReturnValue)(__sig.ReturnValue)).Value;
@@ -815,7 +815,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -840,7 +840,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(oid);
 __sig.Add(dstNr);
 __sig.Add(dstBez);
@@ -866,7 +866,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(srcOid);
 __sig.Add(dstOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "CopyReportAdrReportOnExisting", __sig);
@@ -888,7 +888,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Int);
+__sig.SetReturnType(conn, ClientTypeId.tInt);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "FormatDisplayToLogical", __sig);
 return ((CacheIntReturnValue)(__sig.ReturnValue)).Value;
@@ -908,7 +908,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", __sig);
 return ((CacheStatusReturnValue)(__sig.ReturnValue)).Value;
@@ -931,7 +931,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "FormatLogicalToDisplay", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -957,7 +957,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.String);
+__sig.SetReturnType(Connection, ClientTypeId.tString);
 __sig.Add(MandOid);
 __sig.Add(Lang);
 RunMethodS("GetBezeichnung", __sig);
@@ -981,7 +981,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(myID);
 __sig.Add(MandOid);
 __sig.Add(Lang);
@@ -1008,7 +1008,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(MandantOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1029,7 +1029,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(MandantOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1050,7 +1050,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(MandantOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1071,7 +1071,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(MandantOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1092,7 +1092,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(MandantOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1113,7 +1113,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(MandantOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1134,7 +1134,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(MandantOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1155,7 +1155,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(MandantOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1201,7 +1201,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Int);
+__sig.SetReturnType(conn, ClientTypeId.tInt);
 __sig.Add(MandantOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", __sig);
 return ((CacheIntReturnValue)(__sig.ReturnValue)).Value;
@@ -1226,7 +1226,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Int);
+__sig.SetReturnType(conn, ClientTypeId.tInt);
 __sig.Add(MandOid);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", __sig);
 return ((CacheIntReturnValue)(__sig.ReturnValue)).Value;
@@ -1250,7 +1250,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(MandOid);
 __sig.Add(ReportAdrReportNr);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetReportAdrReportOidByCode", __sig);
@@ -1275,7 +1275,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(K1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __sig);
 return ((CacheStatusReturnValue)(__sig.ReturnValue)).Value;
@@ -1295,7 +1295,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(K1);
 __sig.Add(concurrency);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __sig);
@@ -1317,7 +1317,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Boolean);
+__sig.SetReturnType(conn, ClientTypeId.tBool);
 __sig.Add(K1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __sig);
 return ((CacheBooleanReturnValue)(__sig.ReturnValue)).Value;
@@ -1337,7 +1337,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Boolean);
+__sig.SetReturnType(conn, ClientTypeId.tBool);
 __sig.Add(K1);
 __sig.Add(id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __sig);
@@ -1436,7 +1436,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.Boolean);
+__sig.SetReturnType(Connection, ClientTypeId.tBool);
 __sig.Add(PathFileName);
 __sig.Add(MandOid);
 __sig.Add(Sprache);
@@ -1463,7 +1463,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.Boolean);
+__sig.SetReturnType(Connection, ClientTypeId.tBool);
 __sig.Add(Stream, Connection, typeof(CacheBinaryStream));
 __sig.Add(MandOid);
 __sig.Add(Sprache);
@@ -1486,7 +1486,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Int);
+__sig.SetReturnType(conn, ClientTypeId.tInt);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", __sig);
 return ((CacheIntReturnValue)(__sig.ReturnValue)).Value;
@@ -1509,7 +1509,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(K1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", __sig);
 return ((CacheStatusReturnValue)(__sig.ReturnValue)).Value;
@@ -1529,7 +1529,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(K1);
 __sig.Add(concurrency);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", __sig);
@@ -1550,7 +1550,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Boolean);
+__sig.SetReturnType(conn, ClientTypeId.tBool);
 __sig.Add(K1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", __sig);
 return ((CacheBooleanReturnValue)(__sig.ReturnValue)).Value;
@@ -1573,7 +1573,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Boolean);
+__sig.SetReturnType(conn, ClientTypeId.tBool);
 __sig.Add(K1);
 __sig.Add(id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", __sig);
@@ -1660,7 +1660,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", __sig);
 return ((CacheStatusReturnValue)(__sig.ReturnValue)).Value;
@@ -1680,7 +1680,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.String);
+__sig.SetReturnType(conn, ClientTypeId.tString);
 __sig.Add(_argument1);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1705,7 +1705,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.Boolean);
+__sig.SetReturnType(Connection, ClientTypeId.tBool);
 __sig.Add(PathFileName);
 __sig.Add(MandOid);
 __sig.Add(Sprache);
@@ -1754,7 +1754,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.Stream);
+__sig.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("ReportFileGetObject", __sig);
 return ((CacheBinaryReturnValue)(__sig.ReturnValue)).Value;
 }
@@ -1774,7 +1774,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.Stream);
+__sig.SetReturnType(Connection, ClientTypeId.tBinary);
 __sig.Add(force);
 RunMethodS("ReportFileGetObject", __sig);
 return ((CacheBinaryReturnValue)(__sig.ReturnValue)).Value;
@@ -1795,7 +1795,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.String);
+__sig.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("ReportFileGetObjectId", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
 }
@@ -1815,7 +1815,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.String);
+__sig.SetReturnType(Connection, ClientTypeId.tString);
 __sig.Add(force);
 RunMethodS("ReportFileGetObjectId", __sig);
 return ((CacheStringReturnValue)(__sig.ReturnValue)).Value;
@@ -1838,7 +1838,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature __sig = conn.GetMtdSignature();
 try
 {
-__sig.SetReturnType(conn, CacheVariableType.Status);
+__sig.SetReturnType(conn, ClientTypeId.tStatus);
 __sig.Add(value);
 CacheObject.RunClassMethodS(conn, ServerClassName, "ReportFileIsValid", __sig);
 return ((CacheStatusReturnValue)(__sig.ReturnValue)).Value;
@@ -1863,7 +1863,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature __sig = Connection.GetMtdSignature();
 try
 {
-__sig.SetReturnType(Connection, CacheVariableType.None);
+__sig.SetReturnType(Connection, ClientTypeId.tVoid);
 __sig.Add(MandOid);
 __sig.Add(Lang);
 __sig.Add(Value);

@@ -6,6 +6,7 @@ namespace DBAdressen.SD {
    using InterSystems.Data.CacheTypes;
    using InterSystems.Data.CacheClient;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
    /// <summary><p>Class <em>DBAdressen.SD.AdresselektionRO</em> that represents a client-side proxy of the server side class DBAdressen.SD.AdresselektionRO. This class inherits from CacheSerialObject.</p>
    /// The class contains a number of properties and methods.</summary>

@@ -173,7 +173,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 				var returnType = Connection.GetMtdSignature();
 				try
 				{
-					returnType.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+					returnType.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					GetPropertyS("AktMandant", returnType);
 					// The cast to CacheStringReturnValue matches the JCacheString return type set
 					// above. If one of the two is changed, the other must change with it.
@@ -237,7 +237,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 				var returnType = Connection.GetMtdSignature();
 				try
 				{
-					returnType.SetReturnType(Connection, 2, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+					returnType.SetReturnType(Connection, 2, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					GetPropertyS("Bezeichnung", returnType);
 					// The value comes back as an object return value and is then cast to
 					// CacheArrayOfStrings. A change of the return type above breaks this cast at
@@ -302,7 +302,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 				{
 					// JCacheLong is read back through CacheIntReturnValue. The 64-bit value fits
 					// into the long? Code type.
-					returnType.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheLong);
+					returnType.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					GetPropertyS("Code", returnType);
 					return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) returnType.ReturnValue).Value;
 				}
@@ -359,7 +359,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 				var returnType = Connection.GetMtdSignature();
 				try
 				{
-					returnType.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+					returnType.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					GetPropertyS("KurzBezeichnung", returnType);
 					return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) returnType.ReturnValue).Value;
 				}
@@ -416,7 +416,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheVoid);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 				commarg2.Add(id, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "%ComposeOid", commarg2);
 			}
@@ -446,7 +446,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(concurrency, false);
 				// This is passed as by-reference with true. After the call it is read back from
 				// Arguments[1], because concurrency is argument 0.
@@ -486,7 +486,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(concurrency, false);
 				commarg2.Add(deletecount, true);
 				commarg2.Add(instancecount, true);
@@ -522,7 +522,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheLong);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				commarg2.Add(isclass, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "%IsA", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) commarg2.ReturnValue).Value;
@@ -553,7 +553,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "%SaveIndices", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) commarg2.ReturnValue).Value;
 			}
@@ -579,7 +579,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(pStartId, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "%SaveIndices", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) commarg2.ReturnValue).Value;
@@ -606,7 +606,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(pStartId, false);
 				commarg2.Add(pEndId, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "%SaveIndices", commarg2);
@@ -634,7 +634,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(pStartId, false);
 				commarg2.Add(pEndId, false);
 				commarg2.Add(lockExtent, false);
@@ -668,7 +668,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "AktMandantDisplayToLogical", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -698,7 +698,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheBoolean);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				commarg2.Add(K1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "AktMandantIdxExists", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue) commarg2.ReturnValue).Value;
@@ -729,7 +729,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheBoolean);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				commarg2.Add(K1, false);
 				commarg2.Add(id, true);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "AktMandantIdxExists", commarg2);
@@ -762,7 +762,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "AktMandantIsValid", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) commarg2.ReturnValue).Value;
@@ -789,7 +789,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "AktMandantLogicalToDisplay", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -816,7 +816,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "BezeichnungDisplayToLogical", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -848,7 +848,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 				var commarg2 = Connection.GetMtdSignature();
 				try
 				{
-					commarg2.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStream);
+					commarg2.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("BezeichnungGetObject", commarg2);
 					return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) commarg2.ReturnValue).Value;
 				}
@@ -878,7 +878,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 					var commarg2 = Connection.GetMtdSignature();
 					try
 					{
-						commarg2.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStream);
+						commarg2.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 						commarg2.Add(force, false);
 						RunMethodS("BezeichnungGetObject", commarg2);
 						return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) commarg2.ReturnValue).Value;
@@ -908,7 +908,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 					var commarg2 = Connection.GetMtdSignature();
 					try
 					{
-						commarg2.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+						commarg2.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						RunMethodS("BezeichnungGetObjectId", commarg2);
 						return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
 					}
@@ -934,7 +934,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 					var commarg2 = Connection.GetMtdSignature();
 					try
 					{
-						commarg2.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+						commarg2.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						commarg2.Add(force, false);
 						RunMethodS("BezeichnungGetObjectId", commarg2);
 						return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -961,7 +961,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "BezeichnungIsValid", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) commarg2.ReturnValue).Value;
@@ -988,7 +988,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "BezeichnungLogicalToDisplay", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1019,7 +1019,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheLong);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "CodeDisplayToLogical", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) commarg2.ReturnValue).Value;
@@ -1050,7 +1050,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(K1, false);
 				commarg2.Add(K2, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "CodeIndexDelete", commarg2);
@@ -1081,7 +1081,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(K1, false);
 				commarg2.Add(K2, false);
 				commarg2.Add(concurrency, false);
@@ -1110,7 +1110,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheBoolean);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				commarg2.Add(K1, false);
 				commarg2.Add(K2, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "CodeIndexExists", commarg2);
@@ -1141,7 +1141,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheBoolean);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				commarg2.Add(K1, false);
 				commarg2.Add(K2, false);
 				commarg2.Add(id, true);
@@ -1268,7 +1268,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "CodeIsValid", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) commarg2.ReturnValue).Value;
@@ -1295,7 +1295,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "CodeLogicalToDisplay", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1326,7 +1326,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheVoid);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 				commarg2.Add(srcMandOid, false);
 				commarg2.Add(dstMandOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "CopyAdressgruppenFromMandant", commarg2);
@@ -1357,7 +1357,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheLong);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				commarg2.Add(myID, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetAdrGrpCodeByOidClass", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) commarg2.ReturnValue).Value;
@@ -1388,7 +1388,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(MandantOid, false);
 				commarg2.Add(code, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetAdrGrpOidByCode", commarg2);
@@ -1421,7 +1421,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 				var commarg2 = Connection.GetMtdSignature();
 				try
 				{
-					commarg2.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+					commarg2.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					commarg2.Add(MandOid, false);
 					commarg2.Add(Lang, false);
 					RunMethodS("GetBezeichnung", commarg2);
@@ -1453,7 +1453,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(myID, false);
 				commarg2.Add(MandOid, false);
 				commarg2.Add(Lang, false);
@@ -1486,7 +1486,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetMandEMail", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1513,7 +1513,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetMandKurzname", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1540,7 +1540,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetMandName", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1567,7 +1567,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetMandOrt", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1594,7 +1594,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetMandPlz", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1621,7 +1621,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetMandStrasse", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1648,7 +1648,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetMandTelefon", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1675,7 +1675,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetMandTelefon2", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -1736,7 +1736,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheLong);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				commarg2.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "GetMandantnr", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) commarg2.ReturnValue).Value;
@@ -1767,7 +1767,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(K1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "IDKEYDelete", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) commarg2.ReturnValue).Value;
@@ -1797,7 +1797,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(K1, false);
 				commarg2.Add(concurrency, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "IDKEYDelete", commarg2);
@@ -1825,7 +1825,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheBoolean);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				commarg2.Add(K1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "IDKEYExists", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue) commarg2.ReturnValue).Value;
@@ -1855,7 +1855,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheBoolean);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				commarg2.Add(K1, false);
 				commarg2.Add(id, true);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "IDKEYExists", commarg2);
@@ -1974,7 +1974,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "KurzBezeichnungDisplayToLogical", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -2001,7 +2001,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheStatus);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "KurzBezeichnungIsValid", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) commarg2.ReturnValue).Value;
@@ -2028,7 +2028,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheString);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				commarg2.Add(_argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "KurzBezeichnungLogicalToDisplay", commarg2);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) commarg2.ReturnValue).Value;
@@ -2059,7 +2059,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheList);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				commarg2.Add(MandantOid, false);
 				commarg2.Add(Lang, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "MoveFirstOnAdrGrpNr", commarg2);
@@ -2087,7 +2087,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheList);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				commarg2.Add(MandantOid, false);
 				commarg2.Add(Lang, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBAdressen.SD.Adressgruppe", "MoveLastOnAdrGrpNr", commarg2);
@@ -2119,7 +2119,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheList);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				commarg2.Add(MandantOid, false);
 				commarg2.Add(Lang, false);
 				commarg2.Add(aktCode, false);
@@ -2152,7 +2152,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 			var commarg2 = conn.GetMtdSignature();
 			try
 			{
-				commarg2.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheList);
+				commarg2.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 				commarg2.Add(MandantOid, false);
 				commarg2.Add(Lang, false);
 				commarg2.Add(aktCode, false);
@@ -2186,7 +2186,7 @@ public class Adressgruppe : global::InterSystems.Data.CacheTypes.CachePersistent
 				var commarg2 = Connection.GetMtdSignature();
 				try
 				{
-					commarg2.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheReturnTypes.JCacheVoid);
+					commarg2.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					commarg2.Add(MandOid, false);
 					commarg2.Add(Lang, false);
 					commarg2.Add(Value, false);

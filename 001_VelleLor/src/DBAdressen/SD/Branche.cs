@@ -5,7 +5,6 @@ using System.Data.Common;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace DBAdressen.SD
 {
     public class Branche : CachePersistent
@@ -30,19 +29,19 @@ namespace DBAdressen.SD
             // exists, because it sits in the static constructor.
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Branche));
             // *****************  Generating code for metadata initialization ********************
-            PropertyInfoColn.Add(new PropertyInfo("AktMandant", CacheVarType.STRING, 0, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tString, 0, 1518L));
             // The collection code here is 0; BrancheAdresse uses 5 and Branchenbeschreibung uses
             // 2. Those codes must match the codes the getters pass to SetReturnType, as
             // Branchenbeschreibung does with 2.
-            PropertyInfoColn.Add(new PropertyInfo("Artikel", CacheVarType.OBJECTID, 0, 45038L));
-            PropertyInfoColn.Add(new PropertyInfo("Betrag", CacheVarType.NUMBER, 0, 50725L));
-            PropertyInfoColn.Add(new PropertyInfo("BrancheAdresse", CacheVarType.OBJECTID, 5, 17089L));
+            PropertyInfoColn.Add(new PropertyInfo("Artikel", ClientTypeId.tInt, 0, 45038L));
+            PropertyInfoColn.Add(new PropertyInfo("Betrag", ClientTypeId.tInt, 0, 50725L));
+            PropertyInfoColn.Add(new PropertyInfo("BrancheAdresse", ClientTypeId.tInt, 5, 17089L));
             // Code 2 here matches the 2 in the Branchenbeschreibung getter's SetReturnType call.
             // Change both together.
-            PropertyInfoColn.Add(new PropertyInfo("Branchenbeschreibung", CacheVarType.OBJECTID, 2, 54996L));
-            PropertyInfoColn.Add(new PropertyInfo("Code", CacheVarType.INT, 0, 30524L));
-            PropertyInfoColn.Add(new PropertyInfo("Gruppierung", CacheVarType.STRING, 0, 1518L));
-            PropertyInfoColn.Add(new PropertyInfo("Kuerzel", CacheVarType.STRING, 0, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Branchenbeschreibung", ClientTypeId.tInt, 2, 54996L));
+            PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("Gruppierung", ClientTypeId.tString, 0, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Kuerzel", ClientTypeId.tString, 0, 1518L));
             // Each number is the server-side checksum of the named method. Dictionary.Add throws
             // on a duplicate name, so a copied line with the same key makes the static constructor
             // fail and leaves the type unusable.
@@ -161,7 +160,7 @@ namespace DBAdressen.SD
                         // The return type must be declared before the property read so the
                         // provider builds a CacheStringReturnValue. The cast below depends on the
                         // types matching.
-                        mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                        mtSig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("AktMandant", mtSig);
                         return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
                     }
@@ -260,7 +259,7 @@ namespace DBAdressen.SD
                         // The property is declared NUMBER on the server and surfaces here as
                         // decimal?. BetragDisplayToLogical and BetragLogicalToDisplay use double?,
                         // so converting between the two is up to the caller.
-                        mtSig.SetReturnType(Connection, CacheVarType.NUMBER);
+                        mtSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("Betrag", mtSig);
                         // The nullable result lets an unset amount come back as null rather than
                         // zero.
@@ -350,7 +349,7 @@ namespace DBAdressen.SD
                     {
                         // The 2 marks a collection of strings. It must agree with the collection
                         // code registered for this property in the static constructor.
-                        mtSig.SetReturnType(Connection, 2, CacheVarType.STRING);
+                        mtSig.SetReturnType(Connection, 2, ClientTypeId.tString);
                         GetPropertyS("Branchenbeschreibung", mtSig);
                         // The array is a provider object tied to this connection, so its contents
                         // are read through that connection.
@@ -394,7 +393,7 @@ namespace DBAdressen.SD
                     {
                         // Code is an INT on the server, mapped to long?. An unset code comes back
                         // as null, not 0.
-                        mtSig.SetReturnType(Connection, CacheVarType.INT);
+                        mtSig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Code", mtSig);
                         return ((CacheIntReturnValue)mtSig.ReturnValue).Value;
                     }
@@ -436,7 +435,7 @@ namespace DBAdressen.SD
                     CacheMethodSignature mtSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                        mtSig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Gruppierung", mtSig);
                         return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
                     }
@@ -478,7 +477,7 @@ namespace DBAdressen.SD
                     {
                         // Kuerzel is read as a plain string here. Lookup by abbreviation per
                         // client company goes through GetBrancheIdByKuerzel, not this property.
-                        mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                        mtSig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Kuerzel", mtSig);
                         return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
                     }
@@ -532,7 +531,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.NONE);
+                    mtSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtSig.Add(id, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtSig);
                 }
@@ -557,7 +556,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(concurrency, false);
                     // The true flag makes this a by-reference argument, so the server's value can
                     // be read back after the call.
@@ -591,7 +590,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(concurrency, false);
                     mtSig.Add(deletecount, true);
                     mtSig.Add(instancecount, true);
@@ -622,7 +621,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtSig.Add(isclass, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "%IsA", mtSig);
                     return ((CacheIntReturnValue)mtSig.ReturnValue).Value;
@@ -646,7 +645,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
                 }
@@ -669,7 +668,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(pStartId, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -693,7 +692,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(pStartId, false);
                     mtSig.Add(pEndId, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtSig);
@@ -718,7 +717,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(pStartId, false);
                     mtSig.Add(pEndId, false);
                     mtSig.Add(lockExtent, false);
@@ -743,7 +742,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -770,7 +769,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    mtSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtSig.Add(K1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", mtSig);
                     return ((CacheBooleanReturnValue)mtSig.ReturnValue).Value;
@@ -797,7 +796,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    mtSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtSig.Add(K1, false);
                     mtSig.Add(id, true);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", mtSig);
@@ -827,7 +826,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -850,7 +849,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -881,7 +880,7 @@ namespace DBAdressen.SD
                 try
                 {
                     // The result is requested as a binary stream and returned as a raw byte array.
-                    mtSig.SetReturnType(Connection, CacheVarType.BINARYSTREAM);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject", mtSig);
                     return ((CacheBinaryReturnValue)mtSig.ReturnValue).Value;
                 }
@@ -910,7 +909,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.BINARYSTREAM);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is added only in this overload. Leaving it out lets the server apply
                     // its own default.
                     mtSig.Add(force, false);
@@ -947,7 +946,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
                 }
@@ -981,7 +980,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtSig.Add(force, false);
                     RunMethodS("ArtikelGetObjectId", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -1008,7 +1007,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    mtSig.SetReturnType(conn, ClientTypeId.tBool);
                     // The Artikel object is passed with its declared type so the provider sends an
                     // object reference, not a string.
                     mtSig.Add(K1, conn, typeof(DBFakturierung.Artikel) , false);
@@ -1037,7 +1036,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    mtSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtSig.Add(K1, conn, typeof(DBFakturierung.Artikel) , false);
                     // The by-reference id goes after K1, so it is read back from slot 1.
                     mtSig.Add(id, true);
@@ -1068,7 +1067,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(value, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -1095,7 +1094,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.STATUS);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The byte array is passed as an input-only argument.
                     mtSig.Add(newvalue, false);
                     RunMethodS("ArtikelSetObject", mtSig);
@@ -1123,7 +1122,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.STATUS);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtSig.Add(newid, false);
                     RunMethodS("ArtikelSetObjectId", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -1147,7 +1146,7 @@ namespace DBAdressen.SD
                 try
                 {
                     // The return type is DOUBLE here, while the Betrag property is decimal?.
-                    mtSig.SetReturnType(conn, CacheVarType.DOUBLE);
+                    mtSig.SetReturnType(conn, ClientTypeId.tDouble);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", mtSig);
                     return ((CacheDoubleReturnValue)mtSig.ReturnValue).Value;
@@ -1174,7 +1173,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "BetragIsValid", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -1197,7 +1196,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     // The logical value is taken as double?, matching BetragDisplayToLogical and
                     // not the decimal? property.
                     mtSig.Add(_argument1, false);
@@ -1229,7 +1228,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.BINARYSTREAM);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("BrancheAdresseGetObject", mtSig);
                     return ((CacheBinaryReturnValue)mtSig.ReturnValue).Value;
                 }
@@ -1258,7 +1257,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.BINARYSTREAM);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtSig.Add(force, false);
                     RunMethodS("BrancheAdresseGetObject", mtSig);
                     return ((CacheBinaryReturnValue)mtSig.ReturnValue).Value;
@@ -1293,7 +1292,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("BrancheAdresseGetObjectId", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
                 }
@@ -1327,7 +1326,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtSig.Add(force, false);
                     RunMethodS("BrancheAdresseGetObjectId", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -1354,7 +1353,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(value, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "BrancheAdresseIsValid", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -1377,7 +1376,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "BranchenbeschreibungDisplayToLogical", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -1407,7 +1406,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.BINARYSTREAM);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("BranchenbeschreibungGetObject", mtSig);
                     return ((CacheBinaryReturnValue)mtSig.ReturnValue).Value;
                 }
@@ -1436,7 +1435,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.BINARYSTREAM);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtSig.Add(force, false);
                     RunMethodS("BranchenbeschreibungGetObject", mtSig);
                     return ((CacheBinaryReturnValue)mtSig.ReturnValue).Value;
@@ -1471,7 +1470,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("BranchenbeschreibungGetObjectId", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
                 }
@@ -1505,7 +1504,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtSig.Add(force, false);
                     RunMethodS("BranchenbeschreibungGetObjectId", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -1532,7 +1531,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "BranchenbeschreibungIsValid", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -1555,7 +1554,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "BranchenbeschreibungLogicalToDisplay", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -1578,7 +1577,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", mtSig);
                     return ((CacheIntReturnValue)mtSig.ReturnValue).Value;
@@ -1602,7 +1601,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(K1, false);
                     mtSig.Add(K2, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", mtSig);
@@ -1627,7 +1626,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(K1, false);
                     mtSig.Add(K2, false);
                     // concurrency is appended after the two keys, so it does not shift their
@@ -1658,7 +1657,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    mtSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtSig.Add(K1, false);
                     mtSig.Add(K2, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", mtSig);
@@ -1687,7 +1686,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    mtSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtSig.Add(K1, false);
                     mtSig.Add(K2, false);
                     mtSig.Add(id, true);
@@ -1813,7 +1812,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "CodeIsValid", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -1836,7 +1835,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -1863,7 +1862,7 @@ namespace DBAdressen.SD
                 {
                     // NONE is declared, so no return value or status is read. Any outcome must be
                     // checked through other calls.
-                    mtSig.SetReturnType(conn, CacheVarType.NONE);
+                    mtSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtSig.Add(srcMandOid, false);
                     mtSig.Add(dstMandOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "CopyBranchenFromMandant", mtSig);
@@ -1887,7 +1886,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(Kuerzel, false);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetBrancheIdByKuerzel", mtSig);
@@ -1915,7 +1914,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.STRING);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tString);
                     // The company OID is added before the language, matching the server signature.
                     mtSig.Add(MandOid, false);
                     mtSig.Add(Lang, false);
@@ -1941,7 +1940,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(myID, false);
                     mtSig.Add(MandOid, false);
                     mtSig.Add(Lang, false);
@@ -1967,7 +1966,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -1987,7 +1986,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2007,7 +2006,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetMandName", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2027,7 +2026,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2047,7 +2046,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2067,7 +2066,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2087,7 +2086,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2107,7 +2106,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2153,7 +2152,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtSig);
                     return ((CacheIntReturnValue)mtSig.ReturnValue).Value;
@@ -2177,7 +2176,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtSig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetNextCode", mtSig);
                     return ((CacheIntReturnValue)mtSig.ReturnValue).Value;
@@ -2201,7 +2200,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(MandantOid, false);
                     mtSig.Add(Code, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GetOidByCode", mtSig);
@@ -2225,7 +2224,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GruppierungDisplayToLogical", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2252,7 +2251,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GruppierungIsValid", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -2275,7 +2274,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "GruppierungLogicalToDisplay", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2299,7 +2298,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(K1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -2323,7 +2322,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(K1, false);
                     mtSig.Add(concurrency, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtSig);
@@ -2351,7 +2350,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    mtSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtSig.Add(K1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtSig);
                     return ((CacheBooleanReturnValue)mtSig.ReturnValue).Value;
@@ -2378,7 +2377,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    mtSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtSig.Add(K1, false);
                     // id is by-reference and follows K1, so it is read back from slot 1.
                     mtSig.Add(id, true);
@@ -2494,7 +2493,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "KuerzelDisplayToLogical", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2521,7 +2520,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STATUS);
+                    mtSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "KuerzelIsValid", mtSig);
                     return ((CacheStatusReturnValue)mtSig.ReturnValue).Value;
@@ -2544,7 +2543,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     mtSig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "KuerzelLogicalToDisplay", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
@@ -2568,7 +2567,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "Populate", mtSig);
                     return ((CacheIntReturnValue)mtSig.ReturnValue).Value;
                 }
@@ -2587,7 +2586,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtSig.Add(count, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "Populate", mtSig);
                     return ((CacheIntReturnValue)mtSig.ReturnValue).Value;
@@ -2607,7 +2606,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtSig.Add(count, false);
                     mtSig.Add(verbose, false);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "Populate", mtSig);
@@ -2628,7 +2627,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtSig.Add(count, false);
                     mtSig.Add(verbose, false);
                     mtSig.Add(DeferIndices, false);
@@ -2653,7 +2652,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtSig.Add(count, false);
                     mtSig.Add(verbose, false);
                     mtSig.Add(DeferIndices, false);
@@ -2681,7 +2680,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.INT);
+                    mtSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtSig.Add(count, false);
                     mtSig.Add(verbose, false);
                     mtSig.Add(DeferIndices, false);
@@ -2707,7 +2706,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = conn.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(conn, CacheVarType.STRING);
+                    mtSig.SetReturnType(conn, ClientTypeId.tString);
                     CachePersistent.RunClassMethodS(conn, ServerClassName, "PopulateSerial", mtSig);
                     return ((CacheStringReturnValue)mtSig.ReturnValue).Value;
                 }
@@ -2731,7 +2730,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature mtSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtSig.SetReturnType(Connection, CacheVarType.NONE);
+                    mtSig.SetReturnType(Connection, ClientTypeId.tVoid);
                     mtSig.Add(MandOid, false);
                     mtSig.Add(Lang, false);
                     mtSig.Add(Value, false);

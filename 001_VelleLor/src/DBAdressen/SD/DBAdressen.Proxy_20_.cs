@@ -7,6 +7,7 @@ using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 /// <summary>
 /// Client proxy for the server class named in ServerClassName. Every call is forwarded over the

@@ -39,20 +39,20 @@ public class Adressart : CachePersistent
 
 
 																													PropertyInfoColn.Add(new PropertyInfo("AktMandant", 
-												PropertyType.TypeString, 
-												RelationshipKind.None, 
+												ClientTypeId.tString, 
+												ClientObjTypeId.tUnknown, 
 												1518L));
 																							PropertyInfoColn.Add(new PropertyInfo("Code", 
-												PropertyType.TypeInteger, 
-												RelationshipKind.None, 
+												ClientTypeId.tInt, 
+												ClientObjTypeId.tUnknown, 
 												30524L));
 																							PropertyInfoColn.Add(new PropertyInfo("Text", 
-												PropertyType.TypeObject, 
-												RelationshipKind.CollectionOfObjects, 
+												ClientTypeId.tObject, 
+												ClientObjTypeId.tArrayOfDT, 
 												54996L));
 																							PropertyInfoColn.Add(new PropertyInfo("ZusatzAdresse", 
-												PropertyType.TypeObject, 
-												RelationshipKind.ParentChild, 
+												ClientTypeId.tObject, 
+												ClientObjTypeId.tRelationship, 
 												56069L));
 		
 		CheckSumMethodDict.Add("%ComposeOid" , 25785 );
@@ -144,7 +144,7 @@ public class Adressart : CachePersistent
 
 				try 
 				{
-					XSXXTTmtd.SetReturnType(Connection, CacheReturnType.cString);
+					XSXXTTmtd.SetReturnType(Connection, ClientTypeId.tString);
 
 					GetPropertyS("AktMandant", XSXXTTmtd);
 		
@@ -203,7 +203,7 @@ public class Adressart : CachePersistent
 
 				try 
 				{
-					XSXXTTmtd.SetReturnType(Connection, CacheReturnType.cInteger);
+					XSXXTTmtd.SetReturnType(Connection, ClientTypeId.tInt);
 
 					GetPropertyS("Code", XSXXTTmtd);
 		
@@ -262,7 +262,7 @@ public class Adressart : CachePersistent
 
 				try 
 				{
-					XSXXTTmtd.SetReturnType(Connection, CacheReturnType.cCollection, CacheScalarReturnType.cString);
+					XSXXTTmtd.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 
 					GetPropertyS("Text", XSXXTTmtd);
 		
@@ -378,7 +378,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cVoid);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 
 				XSXXTTmtd.Add(id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", XSXXTTmtd);
@@ -407,7 +407,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(concurrency, false);
 				XSXXTTmtd.Add(deletecount, true);
@@ -444,7 +444,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(concurrency, false);
 				XSXXTTmtd.Add(deletecount, true);
@@ -481,7 +481,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cInteger);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 				XSXXTTmtd.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", XSXXTTmtd);
@@ -513,7 +513,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", XSXXTTmtd);
 
@@ -544,7 +544,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", XSXXTTmtd);
@@ -577,7 +577,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(pStartId, false);
 				XSXXTTmtd.Add(pEndId, false);
@@ -611,7 +611,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(pStartId, false);
 				XSXXTTmtd.Add(pEndId, false);
@@ -645,7 +645,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", XSXXTTmtd);
@@ -677,7 +677,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBoolean);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 				XSXXTTmtd.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", XSXXTTmtd);
@@ -710,7 +710,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBoolean);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 				XSXXTTmtd.Add(K1, false);
 				XSXXTTmtd.Add(id, true);
@@ -744,7 +744,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", XSXXTTmtd);
@@ -776,7 +776,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", XSXXTTmtd);
@@ -808,7 +808,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cInteger);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 				XSXXTTmtd.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", XSXXTTmtd);
@@ -840,7 +840,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(K1, false);
 				XSXXTTmtd.Add(K2, false);
@@ -874,7 +874,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(K1, false);
 				XSXXTTmtd.Add(K2, false);
@@ -909,7 +909,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBoolean);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 				XSXXTTmtd.Add(K1, false);
 				XSXXTTmtd.Add(K2, false);
@@ -943,7 +943,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBoolean);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 				XSXXTTmtd.Add(K1, false);
 				XSXXTTmtd.Add(K2, false);
@@ -1083,7 +1083,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", XSXXTTmtd);
@@ -1115,7 +1115,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", XSXXTTmtd);
@@ -1147,7 +1147,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", XSXXTTmtd);
@@ -1179,7 +1179,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", XSXXTTmtd);
@@ -1211,7 +1211,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", XSXXTTmtd);
@@ -1243,7 +1243,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", XSXXTTmtd);
@@ -1275,7 +1275,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", XSXXTTmtd);
@@ -1307,7 +1307,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", XSXXTTmtd);
@@ -1339,7 +1339,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", XSXXTTmtd);
@@ -1371,7 +1371,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", XSXXTTmtd);
@@ -1435,7 +1435,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cInteger);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
 				XSXXTTmtd.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", XSXXTTmtd);
@@ -1468,7 +1468,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(MandOid, false);
 				XSXXTTmtd.Add(Lang, false);
@@ -1501,7 +1501,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(myID, false);
 				XSXXTTmtd.Add(MandOid, false);
@@ -1535,7 +1535,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", XSXXTTmtd);
@@ -1568,7 +1568,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(K1, false);
 				XSXXTTmtd.Add(concurrency, false);
@@ -1601,7 +1601,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBoolean);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 				XSXXTTmtd.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", XSXXTTmtd);
@@ -1634,7 +1634,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cBoolean);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
 				XSXXTTmtd.Add(K1, false);
 				XSXXTTmtd.Add(id, true);
@@ -1771,7 +1771,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cVoid);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 
 				XSXXTTmtd.Add(MandOid, false);
 				XSXXTTmtd.Add(Lang, false);
@@ -1802,7 +1802,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", XSXXTTmtd);
@@ -1835,7 +1835,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cStream);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 				RunMethodS("TextGetObject", XSXXTTmtd);
 
@@ -1868,7 +1868,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cStream);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 				XSXXTTmtd.Add(force, false);
 				RunMethodS("TextGetObject", XSXXTTmtd);
@@ -1901,7 +1901,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				RunMethodS("TextGetObjectId", XSXXTTmtd);
 
@@ -1934,7 +1934,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(force, false);
 				RunMethodS("TextGetObjectId", XSXXTTmtd);
@@ -1966,7 +1966,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", XSXXTTmtd);
@@ -1998,7 +1998,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", XSXXTTmtd);
@@ -2031,7 +2031,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cStream);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 				RunMethodS("ZusatzAdresseGetObject", XSXXTTmtd);
 
@@ -2064,7 +2064,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cStream);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 				XSXXTTmtd.Add(force, false);
 				RunMethodS("ZusatzAdresseGetObject", XSXXTTmtd);
@@ -2097,7 +2097,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				RunMethodS("ZusatzAdresseGetObjectId", XSXXTTmtd);
 
@@ -2130,7 +2130,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+				XSXXTTmtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 				XSXXTTmtd.Add(force, false);
 				RunMethodS("ZusatzAdresseGetObjectId", XSXXTTmtd);
@@ -2162,7 +2162,7 @@ public class Adressart : CachePersistent
 
 			try 
 			{
-				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+				XSXXTTmtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
 				XSXXTTmtd.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzAdresseIsValid", XSXXTTmtd);

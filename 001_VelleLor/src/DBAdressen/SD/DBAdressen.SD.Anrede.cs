@@ -144,7 +144,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = Connection.GetMtdSignature();
         try
         {
-            __cms_var.SetReturnType(Connection, CacheDataType.STRING);
+            __cms_var.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("AktMandant", __cms_var);
             return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
         }
@@ -207,7 +207,7 @@ public class Anrede : CachePersistent
         try
         {
             // The two type arguments describe an array whose elements are strings.
-            __cms_var.SetReturnType(Connection, CacheDataType.ARRAYOFDATAREF, CacheDataType.STRING);
+            __cms_var.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Anredentext", __cms_var);
             return (CacheArrayOfStrings)((CacheObjReturnValue)__cms_var.ReturnValue).Value;
         }
@@ -264,7 +264,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = Connection.GetMtdSignature();
         try
         {
-            __cms_var.SetReturnType(Connection, CacheDataType.INT);
+            __cms_var.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Code", __cms_var);
             return ((CacheIntReturnValue)__cms_var.ReturnValue).Value;
         }
@@ -318,7 +318,7 @@ public class Anrede : CachePersistent
         {
         // A DATAREF return type is declared, but the result is never read. The caller receives
         // nothing from this call.
-        __cms_var.SetReturnType(conn, CacheDataType.DATAREF);
+        __cms_var.SetReturnType(conn, ClientTypeId.tVoid);
         __cms_var.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", __cms_var);
         }
@@ -347,7 +347,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(concurrency, false);
         // The true flag marks the argument as by-reference, so the server can write back to it.
         __cms_var.Add(deletecount, true);
@@ -385,7 +385,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(concurrency, false);
         __cms_var.Add(deletecount, true);
         __cms_var.Add(instancecount, true);
@@ -419,7 +419,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.INT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tInt);
         __cms_var.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", __cms_var);
         return ((CacheIntReturnValue)__cms_var.ReturnValue).Value;
@@ -449,7 +449,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __cms_var);
         return ((CacheStatusReturnValue)__cms_var.ReturnValue).Value;
         }
@@ -474,7 +474,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __cms_var);
         return ((CacheStatusReturnValue)__cms_var.ReturnValue).Value;
@@ -500,7 +500,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(pStartId, false);
         __cms_var.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __cms_var);
@@ -527,7 +527,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(pStartId, false);
         __cms_var.Add(pEndId, false);
         __cms_var.Add(lockExtent, false);
@@ -559,7 +559,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -589,7 +589,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.BOOLEAN);
+        __cms_var.SetReturnType(conn, ClientTypeId.tBool);
         __cms_var.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", __cms_var);
         return ((CacheBooleanReturnValue)__cms_var.ReturnValue).Value;
@@ -619,7 +619,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.BOOLEAN);
+        __cms_var.SetReturnType(conn, ClientTypeId.tBool);
         __cms_var.Add(K1, false);
         __cms_var.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", __cms_var);
@@ -651,7 +651,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", __cms_var);
         return ((CacheStatusReturnValue)__cms_var.ReturnValue).Value;
@@ -677,7 +677,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -703,7 +703,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnredentextDisplayToLogical", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -734,7 +734,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = Connection.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+        __cms_var.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("AnredentextGetObject", __cms_var);
         return ((CacheBinaryReturnValue)__cms_var.ReturnValue).Value;
         }
@@ -763,7 +763,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = Connection.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+        __cms_var.SetReturnType(Connection, ClientTypeId.tBinary);
         __cms_var.Add(force, false);
         RunMethodS("AnredentextGetObject", __cms_var);
         return ((CacheBinaryReturnValue)__cms_var.ReturnValue).Value;
@@ -790,7 +790,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = Connection.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(Connection, CacheDataType.STRING);
+        __cms_var.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("AnredentextGetObjectId", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
         }
@@ -816,7 +816,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = Connection.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(Connection, CacheDataType.STRING);
+        __cms_var.SetReturnType(Connection, ClientTypeId.tString);
         __cms_var.Add(force, false);
         RunMethodS("AnredentextGetObjectId", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -842,7 +842,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnredentextIsValid", __cms_var);
         return ((CacheStatusReturnValue)__cms_var.ReturnValue).Value;
@@ -868,7 +868,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnredentextLogicalToDisplay", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -898,7 +898,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.INT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tInt);
         __cms_var.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", __cms_var);
         return ((CacheIntReturnValue)__cms_var.ReturnValue).Value;
@@ -928,7 +928,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(K1, false);
         __cms_var.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", __cms_var);
@@ -955,7 +955,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(K1, false);
         __cms_var.Add(K2, false);
         __cms_var.Add(concurrency, false);
@@ -983,7 +983,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.BOOLEAN);
+        __cms_var.SetReturnType(conn, ClientTypeId.tBool);
         __cms_var.Add(K1, false);
         __cms_var.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", __cms_var);
@@ -1013,7 +1013,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.BOOLEAN);
+        __cms_var.SetReturnType(conn, ClientTypeId.tBool);
         __cms_var.Add(K1, false);
         __cms_var.Add(K2, false);
         __cms_var.Add(id, true);
@@ -1137,7 +1137,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", __cms_var);
         return ((CacheStatusReturnValue)__cms_var.ReturnValue).Value;
@@ -1163,7 +1163,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -1194,7 +1194,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.DATAREF);
+        __cms_var.SetReturnType(conn, ClientTypeId.tVoid);
         __cms_var.Add(srcMandOid, false);
         __cms_var.Add(dstMandOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "CopyAnredenFromMandant", __cms_var);
@@ -1225,7 +1225,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = Connection.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(Connection, CacheDataType.STRING);
+        __cms_var.SetReturnType(Connection, ClientTypeId.tString);
         __cms_var.Add(MandOid, false);
         __cms_var.Add(Lang, false);
         RunMethodS("GetAnredentext", __cms_var);
@@ -1256,7 +1256,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(myID, false);
         __cms_var.Add(MandOid, false);
         __cms_var.Add(Lang, false);
@@ -1288,7 +1288,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -1314,7 +1314,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -1340,7 +1340,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -1366,7 +1366,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -1392,7 +1392,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -1418,7 +1418,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -1444,7 +1444,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -1470,7 +1470,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
@@ -1526,7 +1526,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.INT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tInt);
         __cms_var.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", __cms_var);
         return ((CacheIntReturnValue)__cms_var.ReturnValue).Value;
@@ -1555,7 +1555,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         __cms_var.Add(MandantOid, false);
         __cms_var.Add(Code, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByCode", __cms_var);
@@ -1586,7 +1586,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __cms_var);
         return ((CacheStatusReturnValue)__cms_var.ReturnValue).Value;
@@ -1612,7 +1612,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.SUBSCRIPT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tStatus);
         __cms_var.Add(K1, false);
         __cms_var.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __cms_var);
@@ -1639,7 +1639,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.BOOLEAN);
+        __cms_var.SetReturnType(conn, ClientTypeId.tBool);
         __cms_var.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __cms_var);
         return ((CacheBooleanReturnValue)__cms_var.ReturnValue).Value;
@@ -1665,7 +1665,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.BOOLEAN);
+        __cms_var.SetReturnType(conn, ClientTypeId.tBool);
         __cms_var.Add(K1, false);
         __cms_var.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __cms_var);
@@ -1783,7 +1783,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.LIST);
+        __cms_var.SetReturnType(conn, ClientTypeId.tList);
         __cms_var.Add(MandantOid, false);
         __cms_var.Add(Lang, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnAnrede", __cms_var);
@@ -1810,7 +1810,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.LIST);
+        __cms_var.SetReturnType(conn, ClientTypeId.tList);
         __cms_var.Add(MandantOid, false);
         __cms_var.Add(Lang, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnCode", __cms_var);
@@ -1837,7 +1837,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.LIST);
+        __cms_var.SetReturnType(conn, ClientTypeId.tList);
         __cms_var.Add(MandantOid, false);
         __cms_var.Add(Lang, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnAnrede", __cms_var);
@@ -1864,7 +1864,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.LIST);
+        __cms_var.SetReturnType(conn, ClientTypeId.tList);
         __cms_var.Add(MandantOid, false);
         __cms_var.Add(Lang, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnCode", __cms_var);
@@ -1894,7 +1894,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.LIST);
+        __cms_var.SetReturnType(conn, ClientTypeId.tList);
         __cms_var.Add(MandantOid, false);
         __cms_var.Add(Lang, false);
         __cms_var.Add(aktAnrede, false);
@@ -1926,7 +1926,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.LIST);
+        __cms_var.SetReturnType(conn, ClientTypeId.tList);
         __cms_var.Add(MandantOid, false);
         __cms_var.Add(Lang, false);
         __cms_var.Add(aktCode, false);
@@ -1954,7 +1954,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.LIST);
+        __cms_var.SetReturnType(conn, ClientTypeId.tList);
         __cms_var.Add(MandantOid, false);
         __cms_var.Add(Lang, false);
         __cms_var.Add(aktAnrede, false);
@@ -1982,7 +1982,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.LIST);
+        __cms_var.SetReturnType(conn, ClientTypeId.tList);
         __cms_var.Add(MandantOid, false);
         __cms_var.Add(Lang, false);
         __cms_var.Add(aktCode, false);
@@ -2014,7 +2014,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.INT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tInt);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", __cms_var);
         return ((CacheIntReturnValue)__cms_var.ReturnValue).Value;
         }
@@ -2039,7 +2039,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.INT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tInt);
         __cms_var.Add(count, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", __cms_var);
         return ((CacheIntReturnValue)__cms_var.ReturnValue).Value;
@@ -2065,7 +2065,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.INT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tInt);
         __cms_var.Add(count, false);
         __cms_var.Add(verbose, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", __cms_var);
@@ -2092,7 +2092,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.INT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tInt);
         __cms_var.Add(count, false);
         __cms_var.Add(verbose, false);
         __cms_var.Add(DeferIndices, false);
@@ -2120,7 +2120,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.INT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tInt);
         __cms_var.Add(count, false);
         __cms_var.Add(verbose, false);
         __cms_var.Add(DeferIndices, false);
@@ -2151,7 +2151,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.INT);
+        __cms_var.SetReturnType(conn, ClientTypeId.tInt);
         __cms_var.Add(count, false);
         __cms_var.Add(verbose, false);
         __cms_var.Add(DeferIndices, false);
@@ -2183,7 +2183,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = conn.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(conn, CacheDataType.STRING);
+        __cms_var.SetReturnType(conn, ClientTypeId.tString);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", __cms_var);
         return ((CacheStringReturnValue)__cms_var.ReturnValue).Value;
         }
@@ -2213,7 +2213,7 @@ public class Anrede : CachePersistent
         CacheMethodSignature __cms_var = Connection.GetMtdSignature();
         try
         {
-        __cms_var.SetReturnType(Connection, CacheDataType.DATAREF);
+        __cms_var.SetReturnType(Connection, ClientTypeId.tVoid);
         __cms_var.Add(MandOid, false);
         __cms_var.Add(Lang, false);
         __cms_var.Add(Value, false);

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.Legacy;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 namespace DBAdressen.SD {
 public class TourWochentag : CachePersistent

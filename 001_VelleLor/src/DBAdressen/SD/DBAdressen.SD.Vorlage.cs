@@ -155,7 +155,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 				// is released.
 				var _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					GetPropertyS("AktMandant", _mtdSig);
 					// A server value that is empty for a string property is read through
 					// CacheStringReturnValue.Value, so callers should expect null or empty rather
@@ -207,7 +207,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				var _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.CACHEARRAYOFSTRINGS, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					GetPropertyS("Bezeichnung", _mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings) ((InterSystems.Data.CacheTypes.CacheObjReturnValue)(_mtdSig.ReturnValue)).Value);
 				}
@@ -253,7 +253,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				var _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					GetPropertyS("DateiEndung", _mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
 				}
@@ -300,7 +300,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				var _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.INT);
+					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					GetPropertyS("DokumentTyp", _mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(_mtdSig.ReturnValue)).Value;
 				}
@@ -439,7 +439,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				var _mtdSig = Connection.GetMtdSignature();
 				try {
-					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.INT);
+					_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					GetPropertyS("Nummer", _mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(_mtdSig.ReturnValue)).Value;
 				}
@@ -486,7 +486,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			try {
 				// NOCLASS means no return value is expected, so nothing is read back after the
 				// call.
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.NOCLASS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 				_mtdSig.Add(id, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdSig);
 				return;
@@ -513,7 +513,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(concurrency, false);
 				_mtdSig.Add(deletecount, true);
 				_mtdSig.Add(instancecount, true);
@@ -545,7 +545,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(concurrency, false);
 				_mtdSig.Add(deletecount, true);
 				_mtdSig.Add(instancecount, true);
@@ -576,7 +576,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				_mtdSig.Add(isclass, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -602,7 +602,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
 			}
@@ -623,7 +623,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(pStartId, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -645,7 +645,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(pStartId, false);
 				_mtdSig.Add(pEndId, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
@@ -668,7 +668,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(pStartId, false);
 				_mtdSig.Add(pEndId, false);
 				_mtdSig.Add(lockExtent, false);
@@ -696,7 +696,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -722,7 +722,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -748,7 +748,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, false);
 				_mtdSig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _mtdSig);
@@ -776,7 +776,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -798,7 +798,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -820,7 +820,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -847,7 +847,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STREAM);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("BezeichnungGetObject", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_mtdSig.ReturnValue)).Value;
 			}
@@ -873,7 +873,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STREAM);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				_mtdSig.Add(force, false);
 				RunMethodS("BezeichnungGetObject", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -900,7 +900,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("BezeichnungGetObjectId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
 			}
@@ -922,7 +922,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(force, false);
 				RunMethodS("BezeichnungGetObjectId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -944,7 +944,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -966,7 +966,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -988,7 +988,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungDisplayToLogical", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1010,7 +1010,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1032,7 +1032,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungLogicalToDisplay", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1058,7 +1058,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypDisplayToLogical", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1080,7 +1080,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1106,7 +1106,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypLogicalToDisplay", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1129,7 +1129,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STREAM);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("FileGetObject", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_mtdSig.ReturnValue)).Value;
 			}
@@ -1151,7 +1151,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STREAM);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				_mtdSig.Add(force, false);
 				RunMethodS("FileGetObject", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1174,7 +1174,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("FileGetObjectId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
 			}
@@ -1196,7 +1196,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(force, false);
 				RunMethodS("FileGetObjectId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1222,7 +1222,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(K1, conn, typeof(DokumentStream), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1244,7 +1244,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(K1, conn, typeof(DokumentStream), false);
 				_mtdSig.Add(concurrency, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", _mtdSig);
@@ -1267,7 +1267,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, conn, typeof(DokumentStream), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1292,7 +1292,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, conn, typeof(DokumentStream), false);
 				_mtdSig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", _mtdSig);
@@ -1395,7 +1395,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FileIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1422,7 +1422,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(newvalue, false);
 				RunMethodS("FileSetObject", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1448,7 +1448,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(newid, false);
 				RunMethodS("FileSetObjectId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1475,7 +1475,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(MandOid, false);
 				_mtdSig.Add(Lang, false);
 				RunMethodS("GetBezeichnung", _mtdSig);
@@ -1502,7 +1502,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(myID, false);
 				_mtdSig.Add(MandOid, false);
 				_mtdSig.Add(Lang, false);
@@ -1530,7 +1530,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(MandantOid, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1552,7 +1552,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(MandantOid, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1574,7 +1574,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(MandantOid, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1596,7 +1596,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(MandantOid, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1618,7 +1618,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(MandantOid, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1640,7 +1640,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(MandantOid, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1662,7 +1662,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(MandantOid, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1684,7 +1684,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(MandantOid, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1732,7 +1732,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				_mtdSig.Add(MandantOid, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1759,7 +1759,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(_mtdSig.ReturnValue)).Value;
 			}
@@ -1784,7 +1784,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(VorlageNr, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetVorlageOidByCode", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1810,7 +1810,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(K1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1832,7 +1832,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(K1, false);
 				_mtdSig.Add(concurrency, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdSig);
@@ -1855,7 +1855,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -1880,7 +1880,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, false);
 				_mtdSig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdSig);
@@ -1986,7 +1986,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(Stream, Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), false);
 				RunMethodS("InputStream", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2009,7 +2009,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STREAM);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("KorrTypGetObject", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_mtdSig.ReturnValue)).Value;
 			}
@@ -2031,7 +2031,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STREAM);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				_mtdSig.Add(force, false);
 				RunMethodS("KorrTypGetObject", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2054,7 +2054,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("KorrTypGetObjectId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
 			}
@@ -2076,7 +2076,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(force, false);
 				RunMethodS("KorrTypGetObjectId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2101,7 +2101,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, conn, typeof(KorrTyp), false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KorrTypIndexExists", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2126,7 +2126,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, conn, typeof(KorrTyp), false);
 				_mtdSig.Add(id, true);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KorrTypIndexExists", _mtdSig);
@@ -2150,7 +2150,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KorrTypIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2173,7 +2173,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(newvalue, false);
 				RunMethodS("KorrTypSetObject", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2196,7 +2196,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(newid, false);
 				RunMethodS("KorrTypSetObjectId", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2218,7 +2218,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2243,7 +2243,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(K1, false);
 				_mtdSig.Add(K2, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", _mtdSig);
@@ -2266,7 +2266,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(K1, false);
 				_mtdSig.Add(K2, false);
 				_mtdSig.Add(concurrency, false);
@@ -2290,7 +2290,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, false);
 				_mtdSig.Add(K2, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _mtdSig);
@@ -2316,7 +2316,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_mtdSig.Add(K1, false);
 				_mtdSig.Add(K2, false);
 				_mtdSig.Add(id, true);
@@ -2417,7 +2417,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2439,7 +2439,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = conn.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+				_mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_mtdSig.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", _mtdSig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(_mtdSig.ReturnValue)).Value;
@@ -2492,7 +2492,7 @@ public class Vorlage : InterSystems.Data.CacheTypes.CachePersistent
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			var _mtdSig = Connection.GetMtdSignature();
 			try {
-				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.NOCLASS);
+				_mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 				_mtdSig.Add(MandOid, false);
 				_mtdSig.Add(Lang, false);
 				_mtdSig.Add(Value, false);

@@ -367,7 +367,7 @@ namespace DBAdressen.SD
                         // Both the collection kind, an array, and the element type, string, are
                         // declared. A mismatch with the server property would break the cast
                         // below.
-                        mtdSig.SetReturnType(Connection, CacheTypes.CollectionTypeId.tArray, CacheTypes.ClientTypeId.tString);
+                        mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, CacheTypes.ClientTypeId.tString);
                         GetPropertyS(@"Text1", mtdSig);
                         return (CacheTypes.CacheArrayOfStrings)((CacheTypes.CacheObjReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -404,7 +404,7 @@ namespace DBAdressen.SD
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, CacheTypes.CollectionTypeId.tArray, CacheTypes.ClientTypeId.tString);
+                        mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, CacheTypes.ClientTypeId.tString);
                         GetPropertyS(@"Text2", mtdSig);
                         return (CacheTypes.CacheArrayOfStrings)((CacheTypes.CacheObjReturnValue)mtdSig.ReturnValue).Value;
                     } finally {

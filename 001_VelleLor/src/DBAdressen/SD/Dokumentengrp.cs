@@ -31,11 +31,11 @@ InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr( ServerClassNam
 // ValidateRuntimeMetaInfo hands these five entries, with their types and access flags, to the
 // server-side check along with the method and query checksums. A property added, renamed or
 // retyped on the server needs a matching change here and in its accessor below.
-PropertyInfoColn.Add( new PropertyInfo("AktMandant", (int)CacheDataType.String, (int)PropAccess.Public|(int)PropMod.None, 1518L) );
-PropertyInfoColn.Add( new PropertyInfo("Bezeichnung", (int)CacheDataType.Unknown, (int)PropAccess.Public|(int)PropMod.Collection, 54996L) );
-PropertyInfoColn.Add( new PropertyInfo("Nummer", (int)CacheDataType.Number, (int)PropAccess.Public|(int)PropMod.None, 30524L) );
-PropertyInfoColn.Add( new PropertyInfo("Recht", (int)CacheDataType.Unknown, (int)PropAccess.Public|(int)PropMod.Relationship, 7491L) );
-PropertyInfoColn.Add( new PropertyInfo("Typ", (int)CacheDataType.Unknown, (int)PropAccess.Public|(int)PropMod.Relationship, 44570L) );
+PropertyInfoColn.Add( new PropertyInfo("AktMandant", (int)ClientTypeId.tString, (int)ClientObjTypeId.tUnknown, 1518L) );
+PropertyInfoColn.Add( new PropertyInfo("Bezeichnung", (int)ClientTypeId.tVoid, (int)ClientObjTypeId.tArrayOfDT, 54996L) );
+PropertyInfoColn.Add( new PropertyInfo("Nummer", (int)ClientTypeId.tInt, (int)ClientObjTypeId.tUnknown, 30524L) );
+PropertyInfoColn.Add( new PropertyInfo("Recht", (int)ClientTypeId.tVoid, (int)ClientObjTypeId.tRelationship, 7491L) );
+PropertyInfoColn.Add( new PropertyInfo("Typ", (int)ClientTypeId.tVoid, (int)ClientObjTypeId.tRelationship, 44570L) );
 // There is one entry per server method this proxy calls, 41 in all, which matches the dictionary's
 // initial capacity. The names are the exact strings passed to RunClassMethodS and RunMethodS
 // below, so a renamed method has to change in both places.
@@ -116,7 +116,7 @@ CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
 // The declared return type must match the cast two lines down: CacheDataType.String goes with
 // CacheStringReturnValue.
-sig.SetReturnType(Connection,(int)CacheDataType.String);
+sig.SetReturnType(Connection,(int)ClientTypeId.tString);
 // The property name strings here must match the names registered in PropertyInfoColn and on the
 // server exactly.
 GetPropertyS("AktMandant", sig);
@@ -160,7 +160,7 @@ CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
 // Declared as an array of strings, which is why the result is cast through CacheObjReturnValue to
 // CacheArrayOfStrings.
-sig.SetReturnType(Connection,(int)CacheDataType.Array,(int)CacheDataType.String);
+sig.SetReturnType(Connection,(int)ClientObjTypeId.tArrayOfDT,(int)ClientTypeId.tString);
 GetPropertyS("Bezeichnung", sig);
 return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
 } finally {
@@ -198,7 +198,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.Number);
+sig.SetReturnType(Connection,(int)ClientTypeId.tInt);
 GetPropertyS("Nummer", sig);
 // The return type is nullable, so callers of Nummer have to handle null.
 return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -310,7 +310,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
 // Declared with a Null return type, so nothing is read from the signature after the call.
-sig.SetReturnType(conn,(int)CacheDataType.Null);
+sig.SetReturnType(conn,(int)ClientTypeId.tVoid);
 sig.Add( id, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 } finally {
@@ -329,7 +329,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( concurrency, false);
 // True marks the argument as by-reference, so the server's value can be read back from
 // sig.Arguments after the call.
@@ -358,7 +358,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( concurrency, false);
 sig.Add( deletecount,true);
 sig.Add( instancecount,true);
@@ -385,7 +385,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Number);
+sig.SetReturnType(conn,(int)ClientTypeId.tInt);
 sig.Add( isclass, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -405,7 +405,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 } finally {
@@ -422,7 +422,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( pStartId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -440,7 +440,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( pStartId, false);
 sig.Add( pEndId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -459,7 +459,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( pStartId, false);
 sig.Add( pEndId, false);
 sig.Add( lockExtent, false);
@@ -479,7 +479,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( _argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -498,7 +498,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Boolean);
+sig.SetReturnType(conn,(int)ClientTypeId.tBool);
 sig.Add( K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", sig);
 return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -517,7 +517,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Boolean);
+sig.SetReturnType(conn,(int)ClientTypeId.tBool);
 sig.Add( K1, false);
 sig.Add( id,true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", sig);
@@ -538,7 +538,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( _argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", sig);
 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -556,7 +556,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( _argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -574,7 +574,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( _argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -594,7 +594,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.Stream);
+sig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 RunMethodS("BezeichnungGetObject", sig);
 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 } finally {
@@ -613,7 +613,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.Stream);
+sig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 sig.Add( force, false);
 RunMethodS("BezeichnungGetObject", sig);
 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -633,7 +633,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.String);
+sig.SetReturnType(Connection,(int)ClientTypeId.tString);
 RunMethodS("BezeichnungGetObjectId", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
 } finally {
@@ -651,7 +651,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.String);
+sig.SetReturnType(Connection,(int)ClientTypeId.tString);
 sig.Add( force, false);
 RunMethodS("BezeichnungGetObjectId", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -669,7 +669,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( _argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -687,7 +687,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( _argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -708,7 +708,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.String);
+sig.SetReturnType(Connection,(int)ClientTypeId.tString);
 sig.Add( MandOid, false);
 sig.Add( Lang, false);
 RunMethodS("GetBezeichnung", sig);
@@ -729,7 +729,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( myID, false);
 sig.Add( MandOid, false);
 sig.Add( Lang, false);
@@ -751,7 +751,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -769,7 +769,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -787,7 +787,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -805,7 +805,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -823,7 +823,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -841,7 +841,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -859,7 +859,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -877,7 +877,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -916,7 +916,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
 // The tenant number comes back as a nullable number.
-sig.SetReturnType(conn,(int)CacheDataType.Number);
+sig.SetReturnType(conn,(int)ClientTypeId.tInt);
 sig.Add( MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
 return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -935,7 +935,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -954,7 +954,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( K1, false);
 sig.Add( concurrency, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -973,7 +973,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Boolean);
+sig.SetReturnType(conn,(int)ClientTypeId.tBool);
 sig.Add( K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -991,7 +991,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Boolean);
+sig.SetReturnType(conn,(int)ClientTypeId.tBool);
 sig.Add( K1, false);
 sig.Add( id,true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1075,7 +1075,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Number);
+sig.SetReturnType(conn,(int)ClientTypeId.tInt);
 sig.Add( _argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig);
 return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1094,7 +1094,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( K1, false);
 sig.Add( K2, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", sig);
@@ -1113,7 +1113,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( K1, false);
 sig.Add( K2, false);
 sig.Add( concurrency, false);
@@ -1134,7 +1134,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Boolean);
+sig.SetReturnType(conn,(int)ClientTypeId.tBool);
 sig.Add( K1, false);
 sig.Add( K2, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
@@ -1153,7 +1153,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Boolean);
+sig.SetReturnType(conn,(int)ClientTypeId.tBool);
 sig.Add( K1, false);
 sig.Add( K2, false);
 sig.Add( id,true);
@@ -1239,7 +1239,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( _argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig);
 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1257,7 +1257,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.String);
+sig.SetReturnType(conn,(int)ClientTypeId.tString);
 sig.Add( _argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1277,7 +1277,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.Stream);
+sig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 RunMethodS("RechtGetObject", sig);
 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 } finally {
@@ -1295,7 +1295,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.Stream);
+sig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 sig.Add( force, false);
 RunMethodS("RechtGetObject", sig);
 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1314,7 +1314,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.String);
+sig.SetReturnType(Connection,(int)ClientTypeId.tString);
 RunMethodS("RechtGetObjectId", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
 } finally {
@@ -1332,7 +1332,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.String);
+sig.SetReturnType(Connection,(int)ClientTypeId.tString);
 sig.Add( force, false);
 RunMethodS("RechtGetObjectId", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1351,7 +1351,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "RechtIsValid", sig);
 return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1372,7 +1372,7 @@ CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
 // Declared with a Null return type. The arguments go in the order tenant, language, text, the same
 // order GetBezeichnung uses for its first two.
-sig.SetReturnType(Connection,(int)CacheDataType.Null);
+sig.SetReturnType(Connection,(int)ClientTypeId.tVoid);
 sig.Add( MandOid, false);
 sig.Add( Lang, false);
 sig.Add( Value, false);
@@ -1393,7 +1393,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.Stream);
+sig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 RunMethodS("TypGetObject", sig);
 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 } finally {
@@ -1411,7 +1411,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.Stream);
+sig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 sig.Add( force, false);
 RunMethodS("TypGetObject", sig);
 return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1430,7 +1430,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.String);
+sig.SetReturnType(Connection,(int)ClientTypeId.tString);
 RunMethodS("TypGetObjectId", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
 } finally {
@@ -1448,7 +1448,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = Connection.GetMtdSignature();
 try {
-sig.SetReturnType(Connection,(int)CacheDataType.String);
+sig.SetReturnType(Connection,(int)ClientTypeId.tString);
 sig.Add( force, false);
 RunMethodS("TypGetObjectId", sig);
 return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1467,7 +1467,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature sig = conn.GetMtdSignature();
 try {
-sig.SetReturnType(conn,(int)CacheDataType.Status);
+sig.SetReturnType(conn,(int)ClientTypeId.tStatus);
 sig.Add( value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "TypIsValid", sig);
 return ((CacheStatusReturnValue)sig.ReturnValue).Value;

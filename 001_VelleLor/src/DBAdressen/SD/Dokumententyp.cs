@@ -187,7 +187,7 @@ namespace DBAdressen.SD
 						// The return type must be set before the call. The result is read back as
 						// CacheIntReturnValue, and a different type here makes the cast on the
 						// return line fail.
-						sig.SetReturnType(Connection, CacheType.Int64);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS ("Ablageart", sig);
 						// Nullable, because a server property with no value comes back as null
 						// rather than 0.
@@ -233,7 +233,7 @@ namespace DBAdressen.SD
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS ("AktMandant", sig);
 						return (( CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -265,7 +265,7 @@ namespace DBAdressen.SD
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS ("Bemerkung", sig);
 						return (( CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -303,7 +303,7 @@ namespace DBAdressen.SD
 					try {
 						// Objects need both the container type, Class, and the element type,
 						// String. Giving only one makes the reply decode wrongly.
-						sig.SetReturnType(Connection, CacheType.Class, CacheType.String);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS ("Bezeichnung", sig);
 						return ( CacheArrayOfStrings) (( CacheObjReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -373,7 +373,7 @@ namespace DBAdressen.SD
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS ("FtpBenutzer", sig);
 						return (( CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -405,7 +405,7 @@ namespace DBAdressen.SD
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS ("FtpPasswort", sig);
 						return (( CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -437,7 +437,7 @@ namespace DBAdressen.SD
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS ("FtpPfad", sig);
 						return (( CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -469,7 +469,7 @@ namespace DBAdressen.SD
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS ("FtpServer", sig);
 						return (( CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -540,7 +540,7 @@ namespace DBAdressen.SD
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.Int64);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS ("Nummer", sig);
 						return (( CacheIntReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -572,7 +572,7 @@ namespace DBAdressen.SD
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS ("Pfad", sig);
 						return (( CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -642,7 +642,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Void);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				} finally {
@@ -660,7 +660,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -690,7 +690,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -716,7 +716,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Int64);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return (( CacheIntReturnValue) sig.ReturnValue).Value;
@@ -737,7 +737,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -755,7 +755,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -774,7 +774,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -796,7 +796,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -820,7 +820,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Int64);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AblageartDisplayToLogical", sig);
 					return (( CacheIntReturnValue) sig.ReturnValue).Value;
@@ -841,7 +841,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AblageartIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -860,7 +860,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AblageartLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -879,7 +879,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -900,7 +900,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", sig);
 					return (( CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -919,7 +919,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					// id goes last, after K1, even though the server signature lists id first. The
 					// library matches arguments by position, so this order has to stay.
@@ -944,7 +944,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -963,7 +963,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -982,7 +982,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1001,7 +1001,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1020,7 +1020,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1039,7 +1039,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1059,7 +1059,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS ("BezeichnungGetObject", sig);
 					return (( CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -1079,7 +1079,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add (force, false);
 
 					RunMethodS ("BezeichnungGetObject", sig);
@@ -1100,7 +1100,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS ("BezeichnungGetObjectId", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -1116,7 +1116,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add (force, false);
 
 					RunMethodS ("BezeichnungGetObjectId", sig);
@@ -1136,7 +1136,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1155,7 +1155,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1172,7 +1172,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS ("DokumentGetObject", sig);
 					return (( CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -1188,7 +1188,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add (force, false);
 
 					RunMethodS ("DokumentGetObject", sig);
@@ -1206,7 +1206,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS ("DokumentGetObjectId", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -1222,7 +1222,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add (force, false);
 
 					RunMethodS ("DokumentGetObjectId", sig);
@@ -1242,7 +1242,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1261,7 +1261,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpBenutzerDisplayToLogical", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1280,7 +1280,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpBenutzerIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1299,7 +1299,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpBenutzerLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1318,7 +1318,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpPasswortDisplayToLogical", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1337,7 +1337,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpPasswortIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1356,7 +1356,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpPasswortLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1375,7 +1375,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpPfadDisplayToLogical", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1394,7 +1394,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpPfadIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1413,7 +1413,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpPfadLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1432,7 +1432,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpServerDisplayToLogical", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1451,7 +1451,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpServerIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1470,7 +1470,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FtpServerLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1491,7 +1491,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add (MandOid, false);
 					sig.Add (Lang, false);
 
@@ -1512,7 +1512,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(myID, false);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
@@ -1533,7 +1533,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Bezeichnung, false);
@@ -1554,7 +1554,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1573,7 +1573,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1592,7 +1592,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1611,7 +1611,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1630,7 +1630,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1649,7 +1649,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1668,7 +1668,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1687,7 +1687,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1728,7 +1728,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Int64);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
 					return (( CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1745,7 +1745,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS ("GruppeGetObject", sig);
 					return (( CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -1761,7 +1761,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add (force, false);
 
 					RunMethodS ("GruppeGetObject", sig);
@@ -1779,7 +1779,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS ("GruppeGetObjectId", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -1795,7 +1795,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add (force, false);
 
 					RunMethodS ("GruppeGetObjectId", sig);
@@ -1815,7 +1815,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Status);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add (newvalue, false);
 					RunMethodS ("GruppeSetObject", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1857,7 +1857,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Status);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add (newid, false);
 					RunMethodS ("GruppeSetObjectId", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1878,7 +1878,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1899,7 +1899,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1919,7 +1919,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return (( CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -1938,7 +1938,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -2030,7 +2030,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.List);
+					sig.SetReturnType(conn, ClientTypeId.tList);
 					sig.Add(MandOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnDokumenttypNr", sig);
 					return (( CacheSysListReturnValue) sig.ReturnValue).Value;
@@ -2050,7 +2050,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MoveIndexExists", sig);
@@ -2070,7 +2070,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(id, true);
@@ -2093,7 +2093,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.List);
+					sig.SetReturnType(conn, ClientTypeId.tList);
 					sig.Add(MandOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnDokumenttypNr", sig);
 					return (( CacheSysListReturnValue) sig.ReturnValue).Value;
@@ -2115,7 +2115,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.List);
+					sig.SetReturnType(conn, ClientTypeId.tList);
 					sig.Add(MandOid, false);
 					sig.Add(DokumenttypNr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MoveNextOnDokumenttypNr", sig);
@@ -2136,7 +2136,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.List);
+					sig.SetReturnType(conn, ClientTypeId.tList);
 					sig.Add(MandOid, false);
 					sig.Add(DokumenttypNr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MovePrevOnDokumenttypNr", sig);
@@ -2156,7 +2156,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Int64);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig);
 					return (( CacheIntReturnValue) sig.ReturnValue).Value;
@@ -2177,7 +2177,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(K3, false);
@@ -2198,7 +2198,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(K3, false);
@@ -2220,7 +2220,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(K3, false);
@@ -2241,7 +2241,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(K3, false);
@@ -2333,7 +2333,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2352,7 +2352,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2371,7 +2371,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PfadDisplayToLogical", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2390,7 +2390,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PfadIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2409,7 +2409,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PfadLogicalToDisplay", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2426,7 +2426,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS ("RechtGetObject", sig);
 					return (( CacheBinaryReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -2442,7 +2442,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add (force, false);
 
 					RunMethodS ("RechtGetObject", sig);
@@ -2460,7 +2460,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS ("RechtGetObjectId", sig);
 					return (( CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -2476,7 +2476,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add (force, false);
 
 					RunMethodS ("RechtGetObjectId", sig);
@@ -2496,7 +2496,7 @@ namespace DBAdressen.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RechtIsValid", sig);
 					return (( CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2517,7 +2517,7 @@ namespace DBAdressen.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Void);
+					sig.SetReturnType(Connection, ClientTypeId.tVoid);
 					sig.Add (MandOid, false);
 					sig.Add (Lang, false);
 					sig.Add (Value, false);

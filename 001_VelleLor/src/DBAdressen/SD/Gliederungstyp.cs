@@ -122,7 +122,7 @@ namespace DBAdressen.SD
                     {
                         // The return type has to be declared before GetPropertyS so the result is
                         // built as a string array collection; the cast below relies on that.
-                        cacheRetArgs.SetReturnType(Connection, CollectionTypeId.tArray, ClientTypeId.tString);
+                        cacheRetArgs.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         // get the property and return its value
                         GetPropertyS("Bezeichnung", cacheRetArgs);
                         return((CacheArrayOfStrings)(((CacheObjReturnValue)cacheRetArgs.ReturnValue).Value));

@@ -2,30 +2,16 @@ using System; // for exception class and data types
 using System.Reflection;
 using Object = InterSystems.Data.CacheTypes.ICacheObject;
 using Status = InterSystems.Data.CacheTypes.CacheStatus;
-using Counter = InterSystems.Data.CacheTypes.CacheCounter;
-using DataStream = InterSystems.Data.CacheTypes.CacheDataStream;
-using List = InterSystems.Data.CacheTypes.CacheList;
-using List_Of_Str = InterSystems.Data.CacheTypes.CacheList_Of_Str;
-using Array = InterSystems.Data.CacheTypes.CacheArray;
 using Array_Of_Str = InterSystems.Data.CacheTypes.CacheArrayOfStrings;
-using Array_Of_Obj = InterSystems.Data.CacheTypes.CacheArrayOfObjs;
 using RelationshipObject = InterSystems.Data.CacheTypes.CacheRelationshipObject;
-using RelationshipHolder = InterSystems.Data.CacheTypes.CacheRelationshipHolder;
 using DateTimeStructure = InterSystems.Data.CacheTypes.CacheDateTime;
 using DateStructure = InterSystems.Data.CacheTypes.CacheDate;
 using TimeStructure = InterSystems.Data.CacheTypes.CacheTime;
-using ObjectId = InterSystems.Data.CacheTypes.CacheObjectId;
-using TimeSpanStructure = InterSystems.Data.CacheTypes.CacheTimeSpan;
-using IEnumeratorHelper = InterSystems.Data.CacheClient.IEnumerator_Ext;
 using Number = System.Nullable<System.Int64>;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.RecPointer;
-using InterSystems.Data.CacheClient.Stream;
-using InterSystems.Data.CacheClient.Stream.Types;
 
 namespace DBAdressen.SD
 {
@@ -306,7 +292,7 @@ public class IndSelBoni : CachePersistent
 				try
 				{
 					// The second type id gives the element type of the returned collection.
-					methodSig.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tString);
+					methodSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Text1", methodSig);
 					return (Array_Of_Str) ((InterSystems.Data.CacheTypes.CacheObjReturnValue) methodSig.ReturnValue).Value;
 				}
@@ -372,7 +358,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static Status SysDeleteExtent(CacheConnection conn, Number concurrency, ref string deletecount, ref string instancecount)
+	public static CacheStatus SysDeleteExtent(CacheConnection conn, Number concurrency, ref string deletecount, ref string instancecount)
 	{
 		try
 		{
@@ -392,7 +378,7 @@ public class IndSelBoni : CachePersistent
 				// were added, so reordering the Add calls means changing these indexes too.
 				deletecount = ((InterSystems.Data.CacheTypes.CacheStringArgument) methodSig.Arguments[1]).Value;
 				instancecount = ((InterSystems.Data.CacheTypes.CacheStringArgument) methodSig.Arguments[2]).Value;
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -405,7 +391,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static Status SysDeleteExtent(CacheConnection conn, Number concurrency, ref string deletecount, ref string instancecount, Number pInitializeExtent)
+	public static CacheStatus SysDeleteExtent(CacheConnection conn, Number concurrency, ref string deletecount, ref string instancecount, Number pInitializeExtent)
 	{
 		try
 		{
@@ -424,7 +410,7 @@ public class IndSelBoni : CachePersistent
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%DeleteExtent", methodSig);
 				deletecount = ((InterSystems.Data.CacheTypes.CacheStringArgument) methodSig.Arguments[1]).Value;
 				instancecount = ((InterSystems.Data.CacheTypes.CacheStringArgument) methodSig.Arguments[2]).Value;
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -462,7 +448,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static Status SysSaveIndices(CacheConnection conn)
+	public static CacheStatus SysSaveIndices(CacheConnection conn)
 	{
 		try
 		{
@@ -473,7 +459,7 @@ public class IndSelBoni : CachePersistent
 			{
 				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -486,7 +472,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static Status SysSaveIndices(CacheConnection conn, String pStartId)
+	public static CacheStatus SysSaveIndices(CacheConnection conn, String pStartId)
 	{
 		try
 		{
@@ -498,7 +484,7 @@ public class IndSelBoni : CachePersistent
 				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodSig.Add(pStartId, false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -511,7 +497,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static Status SysSaveIndices(CacheConnection conn, String pStartId, String pEndId)
+	public static CacheStatus SysSaveIndices(CacheConnection conn, String pStartId, String pEndId)
 	{
 		try
 		{
@@ -524,7 +510,7 @@ public class IndSelBoni : CachePersistent
 				methodSig.Add(pStartId, false);
 				methodSig.Add(pEndId, false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -541,7 +527,7 @@ public class IndSelBoni : CachePersistent
 	/// The overloads of %SaveIndices add arguments in order: start id, end id, lockExtent. A caller
 	/// cannot pass a later argument without passing the earlier ones.
 	/// </summary>
-	public static Status SysSaveIndices(CacheConnection conn, String pStartId, String pEndId, Boolean? lockExtent)
+	public static CacheStatus SysSaveIndices(CacheConnection conn, String pStartId, String pEndId, Boolean? lockExtent)
 	{
 		try
 		{
@@ -555,7 +541,7 @@ public class IndSelBoni : CachePersistent
 				methodSig.Add(pEndId, false);
 				methodSig.Add(lockExtent, false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -648,7 +634,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static Status AktMandantIsValid(CacheConnection conn, String _argument1)
+	public static CacheStatus AktMandantIsValid(CacheConnection conn, String _argument1)
 	{
 		try
 		{
@@ -660,7 +646,7 @@ public class IndSelBoni : CachePersistent
 				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "AktMandantIsValid", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -782,7 +768,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static Status CodeIsValid(CacheConnection conn, String _argument1)
+	public static CacheStatus CodeIsValid(CacheConnection conn, String _argument1)
 	{
 		try
 		{
@@ -794,7 +780,7 @@ public class IndSelBoni : CachePersistent
 				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "CodeIsValid", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -1203,7 +1189,7 @@ public class IndSelBoni : CachePersistent
 	/// K1 is the record's id key as a string. The status returned from the server reports whether
 	/// the delete succeeded; no exception is raised for it here.
 	/// </summary>
-	public static Status IDKEYDelete(CacheConnection conn, String K1)
+	public static CacheStatus IDKEYDelete(CacheConnection conn, String K1)
 	{
 		try
 		{
@@ -1215,7 +1201,7 @@ public class IndSelBoni : CachePersistent
 				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodSig.Add(K1, false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -1228,7 +1214,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static Status IDKEYDelete(CacheConnection conn, String K1, Number concurrency)
+	public static CacheStatus IDKEYDelete(CacheConnection conn, String K1, Number concurrency)
 	{
 		try
 		{
@@ -1241,7 +1227,7 @@ public class IndSelBoni : CachePersistent
 				methodSig.Add(K1, false);
 				methodSig.Add(concurrency, false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -1361,7 +1347,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static IndSelBoni IDKEYOpen(CacheConnection conn, String K1, Number concurrency, ref Status sc)
+	public static IndSelBoni IDKEYOpen(CacheConnection conn, String K1, Number concurrency, ref CacheStatus sc)
 	{
 		try
 		{
@@ -1416,7 +1402,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static Status KuerzelIsValid(CacheConnection conn, String _argument1)
+	public static CacheStatus KuerzelIsValid(CacheConnection conn, String _argument1)
 	{
 		try
 		{
@@ -1428,7 +1414,7 @@ public class IndSelBoni : CachePersistent
 				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "KuerzelIsValid", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -1628,7 +1614,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(Connection);
 		}
 	}
-	public static Status Text1IsValid(CacheConnection conn, String _argument1)
+	public static CacheStatus Text1IsValid(CacheConnection conn, String _argument1)
 	{
 		try
 		{
@@ -1640,7 +1626,7 @@ public class IndSelBoni : CachePersistent
 				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "Text1IsValid", methodSig);
-				return (Status) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
+				return (CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) methodSig.ReturnValue).Value;
 			}
 			finally
 			{
@@ -1693,7 +1679,7 @@ public class IndSelBoni : CachePersistent
 	/// Unlike the generated method calls above, these Open overloads call PostProcessing in the
 	/// same finally block that releases the lock, so it runs before the exit.
 	/// </summary>
-	public static IndSelBoni Open(CacheConnection conn, byte[] id, int concurrency, out Status  status)
+	public static IndSelBoni Open(CacheConnection conn, byte[] id, int concurrency, out CacheStatus  status)
 	{
 		try
 		{
@@ -1709,7 +1695,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static IndSelBoni Open(CacheConnection conn, byte[] id, out Status  status)
+	public static IndSelBoni Open(CacheConnection conn, byte[] id, out CacheStatus  status)
 	{
 		try
 		{
@@ -1741,7 +1727,7 @@ public class IndSelBoni : CachePersistent
 	/// The timeout is passed to the connection's open call along with the concurrency.
 	/// </summary>
 	public static IndSelBoni Open(CacheConnection conn, byte[] id, int concurrency, int timeout,
-	out Status status)
+	out CacheStatus status)
 	{
 		try
 		{
@@ -1756,7 +1742,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static IndSelBoni OpenId(CacheConnection conn, String id, int concurrency, out Status  status)
+	public static IndSelBoni OpenId(CacheConnection conn, String id, int concurrency, out CacheStatus  status)
 	{
 		try
 		{
@@ -1770,7 +1756,7 @@ public class IndSelBoni : CachePersistent
 			System.Threading.Monitor.Exit(conn);
 		}
 	}
-	public static IndSelBoni OpenId(CacheConnection conn, String id, out Status  status)
+	public static IndSelBoni OpenId(CacheConnection conn, String id, out CacheStatus  status)
 	{
 		try
 		{
@@ -1799,7 +1785,7 @@ public class IndSelBoni : CachePersistent
 		}
 	}
 	public static IndSelBoni OpenId(CacheConnection conn, String id, int concurrency, int timeout,
-	out Status status)
+	out CacheStatus status)
 	{
 		try
 		{
@@ -1822,14 +1808,14 @@ public class IndSelBoni : CachePersistent
 	{
 		return ExistsIdInternal( conn, ServerClassName, id);
 	}
-	public static Status DeleteId(CacheConnection conn, String id)
+	public static CacheStatus DeleteId(CacheConnection conn, String id)
 	{
 		return DeleteIdInternal( conn, ServerClassName, id);
 	}
 	/// <summary>
 	/// This removes every stored record of this class.
 	/// </summary>
-	public static Status KillExtent(CacheConnection conn)
+	public static CacheStatus KillExtent(CacheConnection conn)
 	{
 		return KillExtentInternal( conn, ServerClassName);
 	}

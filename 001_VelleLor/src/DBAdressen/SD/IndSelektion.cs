@@ -40,17 +40,17 @@ PropertyInfoColn = new List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.Prope
 CacheConnection.AddClientTypeDescr(ServerClassName, typeof (DBAdressen.SD.IndSelektion));
 
 // Properties
-PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AktMandant", CacheType.String, 0, 1518L));
+PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AktMandant", ClientTypeId.tString, 0, 1518L));
 // Artikel is typed Object, and its accessors marshal a DBFakturierung.Artikel proxy. Scalar
 // properties carry 0 in the third argument.
-PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikel", CacheType.Object, 0, 45038L));
-PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", CacheType.Currency, 0, 50725L));
-PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Code", CacheType.Int, 0, 30524L));
-PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kuerzel", CacheType.String, 0, 1518L));
+PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikel", ClientTypeId.tObject, 0, 45038L));
+PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", ClientTypeId.tCurrency, 0, 50725L));
+PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Code", ClientTypeId.tInt, 0, 30524L));
+PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kuerzel", ClientTypeId.tString, 0, 1518L));
 // Text1 and Text2 carry 2 here where the scalar properties carry 0. Their getters read them as
 // arrays of strings.
-PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text1", CacheType.Object, 2, 54996L));
-PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text2", CacheType.Object, 2, 54996L));
+PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text1", ClientTypeId.tObject, 2, 54996L));
+PropertyInfoColn.Add( new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text2", ClientTypeId.tObject, 2, 54996L));
 
 
 
@@ -152,7 +152,7 @@ public virtual string AktMandant
 			CacheMethodSignature methsig = Connection.GetMtdSignature();
 			try
 			{
-				methsig.SetReturnType(Connection, CacheType.String);
+				methsig.SetReturnType(Connection, ClientTypeId.tString);
 				GetPropertyS("AktMandant", methsig);
 				// The return value is read inside try, so it is taken before the finally block
 				// clears the signature. Reading it after Clear would find it gone.
@@ -250,7 +250,7 @@ public virtual decimal? Betrag
 			try
 			{
 				// The server Currency value is exposed as decimal?.
-				methsig.SetReturnType(Connection, CacheType.Currency);
+				methsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 				GetPropertyS("Betrag", methsig);
 				return ((CacheDecimalReturnValue)methsig.ReturnValue).Value;
 			}
@@ -296,7 +296,7 @@ public virtual long? Code
 			try
 			{
 				// The server Int type maps to long?, not to int.
-				methsig.SetReturnType(Connection, CacheType.Int);
+				methsig.SetReturnType(Connection, ClientTypeId.tInt);
 				GetPropertyS("Code", methsig);
 				return ((CacheIntReturnValue)methsig.ReturnValue).Value;
 			}
@@ -341,7 +341,7 @@ public virtual string Kuerzel
 			CacheMethodSignature methsig = Connection.GetMtdSignature();
 			try
 			{
-				methsig.SetReturnType(Connection, CacheType.String);
+				methsig.SetReturnType(Connection, ClientTypeId.tString);
 				GetPropertyS("Kuerzel", methsig);
 				return ((CacheStringReturnValue)methsig.ReturnValue).Value;
 			}
@@ -388,7 +388,7 @@ public virtual CacheArrayOfStrings Text1
 			{
 				// Read as an array collection of strings, matching the Array kind the metadata
 				// gives Text1.
-				methsig.SetReturnType(Connection, CacheCollectionType.Array, CacheType.String);
+				methsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 				GetPropertyS("Text1", methsig);
 				return (CacheArrayOfStrings)((CacheObjReturnValue)methsig.ReturnValue).Value;
 			}
@@ -435,7 +435,7 @@ public virtual CacheArrayOfStrings Text2
 			CacheMethodSignature methsig = Connection.GetMtdSignature();
 			try
 			{
-				methsig.SetReturnType(Connection, CacheCollectionType.Array, CacheType.String);
+				methsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 				GetPropertyS("Text2", methsig);
 				return (CacheArrayOfStrings)((CacheObjReturnValue)methsig.ReturnValue).Value;
 			}
@@ -478,7 +478,7 @@ public static void SysComposeOid(CacheConnection conn, string id)
 		try
 		{
 			// VoidAsEmpty: nothing is read back, so the method returns no result.
-			methsig.SetReturnType(conn, CacheType.VoidAsEmpty);
+			methsig.SetReturnType(conn, ClientTypeId.tVoid);
 			methsig.Add(id);
 
 			// %ComposeOid
@@ -503,7 +503,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(concurrency);
 			methsig.Add(deletecount, true);
 			methsig.Add(instancecount, true);
@@ -536,7 +536,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(concurrency);
 			methsig.Add(deletecount, true);
 			methsig.Add(instancecount, true);
@@ -569,7 +569,7 @@ public static long? SysIsA(CacheConnection conn, string isclass)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Int);
+			methsig.SetReturnType(conn, ClientTypeId.tInt);
 			methsig.Add(isclass);
 
 			// %IsA
@@ -596,7 +596,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 
 			// %SaveIndices
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methsig);
@@ -618,7 +618,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(pStartId);
 
 			// %SaveIndices
@@ -641,7 +641,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(pStartId);
 			methsig.Add(pEndId);
 
@@ -665,7 +665,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(pStartId);
 			methsig.Add(pEndId);
 			methsig.Add(lockExtent);
@@ -690,7 +690,7 @@ public static string AktMandantDisplayToLogical(CacheConnection conn, string _ar
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// AktMandantDisplayToLogical
@@ -716,7 +716,7 @@ public static bool? AktMandantIdxExists(CacheConnection conn, string K1)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Boolean);
+			methsig.SetReturnType(conn, ClientTypeId.tBool);
 			methsig.Add(K1);
 
 			// AktMandantIdxExists
@@ -742,7 +742,7 @@ public static bool? AktMandantIdxExists(CacheConnection conn, string K1, ref str
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Boolean);
+			methsig.SetReturnType(conn, ClientTypeId.tBool);
 			methsig.Add(K1);
 			methsig.Add(id, true);
 
@@ -768,7 +768,7 @@ public static CacheStatus AktMandantIsValid(CacheConnection conn, string _argume
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(_argument1);
 
 			// AktMandantIsValid
@@ -791,7 +791,7 @@ public static string AktMandantLogicalToDisplay(CacheConnection conn, string _ar
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// AktMandantLogicalToDisplay
@@ -820,7 +820,7 @@ public virtual byte[] ArtikelGetObject()
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.Oref);
+			methsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("ArtikelGetObject", methsig);
 			return ((CacheBinaryReturnValue)methsig.ReturnValue).Value;
 		}
@@ -845,7 +845,7 @@ public virtual byte[] ArtikelGetObject(long? force)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.Oref);
+			methsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			methsig.Add(force);
 			RunMethodS("ArtikelGetObject", methsig);
 			return ((CacheBinaryReturnValue)methsig.ReturnValue).Value;
@@ -871,7 +871,7 @@ public virtual string ArtikelGetObjectId()
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("ArtikelGetObjectId", methsig);
 			return ((CacheStringReturnValue)methsig.ReturnValue).Value;
 		}
@@ -893,7 +893,7 @@ public virtual string ArtikelGetObjectId(long? force)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			methsig.Add(force);
 			RunMethodS("ArtikelGetObjectId", methsig);
 			return ((CacheStringReturnValue)methsig.ReturnValue).Value;
@@ -914,7 +914,7 @@ public static bool? ArtikelIndexExists(CacheConnection conn, DBFakturierung.Arti
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Boolean);
+			methsig.SetReturnType(conn, ClientTypeId.tBool);
 			// The type is passed so the Artikel proxy is marshalled as an object reference for the
 			// index key.
 			methsig.Add(K1, conn, typeof (DBFakturierung.Artikel));
@@ -939,7 +939,7 @@ public static bool? ArtikelIndexExists(CacheConnection conn, DBFakturierung.Arti
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Boolean);
+			methsig.SetReturnType(conn, ClientTypeId.tBool);
 			methsig.Add(K1, conn, typeof (DBFakturierung.Artikel));
 			methsig.Add(id, true);
 
@@ -967,7 +967,7 @@ public static CacheStatus ArtikelIsValid(CacheConnection conn, string value)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(value);
 
 			// ArtikelIsValid
@@ -995,7 +995,7 @@ public virtual CacheStatus ArtikelSetObject(byte[] newvalue)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.Status);
+			methsig.SetReturnType(Connection, ClientTypeId.tStatus);
 			methsig.Add(newvalue);
 			RunMethodS("ArtikelSetObject", methsig);
 			return ((CacheStatusReturnValue)methsig.ReturnValue).Value;
@@ -1021,7 +1021,7 @@ public virtual CacheStatus ArtikelSetObjectId(string newid)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.Status);
+			methsig.SetReturnType(Connection, ClientTypeId.tStatus);
 			methsig.Add(newid);
 			RunMethodS("ArtikelSetObjectId", methsig);
 			return ((CacheStatusReturnValue)methsig.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ public static double? BetragDisplayToLogical(CacheConnection conn, string _argum
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Double);
+			methsig.SetReturnType(conn, ClientTypeId.tDouble);
 			methsig.Add(_argument1);
 
 			// BetragDisplayToLogical
@@ -1069,7 +1069,7 @@ public static CacheStatus BetragIsValid(CacheConnection conn, string _argument1)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(_argument1);
 
 			// BetragIsValid
@@ -1095,7 +1095,7 @@ public static string BetragLogicalToDisplay(CacheConnection conn, double? _argum
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// BetragLogicalToDisplay
@@ -1121,7 +1121,7 @@ public static long? CodeDisplayToLogical(CacheConnection conn, string _argument1
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Int);
+			methsig.SetReturnType(conn, ClientTypeId.tInt);
 			methsig.Add(_argument1);
 
 			// CodeDisplayToLogical
@@ -1147,7 +1147,7 @@ public static bool? CodeIndexExists(CacheConnection conn, long? K1, long? K2)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Boolean);
+			methsig.SetReturnType(conn, ClientTypeId.tBool);
 			methsig.Add(K1);
 			methsig.Add(K2);
 
@@ -1171,7 +1171,7 @@ public static bool? CodeIndexExists(CacheConnection conn, long? K1, long? K2, re
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Boolean);
+			methsig.SetReturnType(conn, ClientTypeId.tBool);
 			methsig.Add(K1);
 			methsig.Add(K2);
 			methsig.Add(id, true);
@@ -1199,7 +1199,7 @@ public static CacheStatus CodeIsValid(CacheConnection conn, string _argument1)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(_argument1);
 
 			// CodeIsValid
@@ -1222,7 +1222,7 @@ public static string CodeLogicalToDisplay(CacheConnection conn, long? _argument1
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// CodeLogicalToDisplay
@@ -1248,7 +1248,7 @@ public static string GetMandEMail(CacheConnection conn, string MandantOid)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(MandantOid);
 
 			// GetMandEMail
@@ -1271,7 +1271,7 @@ public static string GetMandKurzname(CacheConnection conn, string MandantOid)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(MandantOid);
 
 			// GetMandKurzname
@@ -1294,7 +1294,7 @@ public static string GetMandName(CacheConnection conn, string MandantOid)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(MandantOid);
 
 			// GetMandName
@@ -1317,7 +1317,7 @@ public static string GetMandOrt(CacheConnection conn, string MandantOid)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(MandantOid);
 
 			// GetMandOrt
@@ -1340,7 +1340,7 @@ public static string GetMandPlz(CacheConnection conn, string MandantOid)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(MandantOid);
 
 			// GetMandPlz
@@ -1363,7 +1363,7 @@ public static string GetMandStrasse(CacheConnection conn, string MandantOid)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(MandantOid);
 
 			// GetMandStrasse
@@ -1386,7 +1386,7 @@ public static string GetMandTelefon(CacheConnection conn, string MandantOid)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(MandantOid);
 
 			// GetMandTelefon
@@ -1409,7 +1409,7 @@ public static string GetMandTelefon2(CacheConnection conn, string MandantOid)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(MandantOid);
 
 			// GetMandTelefon2
@@ -1461,7 +1461,7 @@ public static long? GetMandantnr(CacheConnection conn, string MandantOid)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Int);
+			methsig.SetReturnType(conn, ClientTypeId.tInt);
 			methsig.Add(MandantOid);
 
 			// GetMandantnr
@@ -1489,7 +1489,7 @@ public virtual string GetText1(string MandOid, string Lang)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			methsig.Add(MandOid);
 			methsig.Add(Lang);
 			RunMethodS("GetText1", methsig);
@@ -1515,7 +1515,7 @@ public static string GetText1Class(CacheConnection conn, string myID)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(myID);
 
 			// GetText1Class
@@ -1541,7 +1541,7 @@ public static string GetText1Class(CacheConnection conn, string myID, string Man
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(myID);
 			methsig.Add(MandOid);
 
@@ -1568,7 +1568,7 @@ public static string GetText1Class(CacheConnection conn, string myID, string Man
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(myID);
 			methsig.Add(MandOid);
 			methsig.Add(Lang);
@@ -1598,7 +1598,7 @@ public virtual string GetText2()
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("GetText2", methsig);
 			return ((CacheStringReturnValue)methsig.ReturnValue).Value;
 		}
@@ -1623,7 +1623,7 @@ public virtual string GetText2(string MandOid)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			methsig.Add(MandOid);
 			RunMethodS("GetText2", methsig);
 			return ((CacheStringReturnValue)methsig.ReturnValue).Value;
@@ -1646,7 +1646,7 @@ public virtual string GetText2(string MandOid, string Lang)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			methsig.Add(MandOid);
 			methsig.Add(Lang);
 			RunMethodS("GetText2", methsig);
@@ -1671,7 +1671,7 @@ public static string GetText2Class(CacheConnection conn, string myID, string Man
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(myID);
 			methsig.Add(MandOid);
 			methsig.Add(Lang);
@@ -1699,7 +1699,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(K1);
 
 			// IDKEYDelete
@@ -1725,7 +1725,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, long? con
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(K1);
 			methsig.Add(concurrency);
 
@@ -1752,7 +1752,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Boolean);
+			methsig.SetReturnType(conn, ClientTypeId.tBool);
 			methsig.Add(K1);
 
 			// IDKEYExists
@@ -1778,7 +1778,7 @@ public static bool? IDKEYExists(CacheConnection conn, string K1, ref string id)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Boolean);
+			methsig.SetReturnType(conn, ClientTypeId.tBool);
 			methsig.Add(K1);
 			methsig.Add(id, true);
 
@@ -1886,7 +1886,7 @@ public static string KuerzelDisplayToLogical(CacheConnection conn, string _argum
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// KuerzelDisplayToLogical
@@ -1909,7 +1909,7 @@ public static CacheStatus KuerzelIsValid(CacheConnection conn, string _argument1
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(_argument1);
 
 			// KuerzelIsValid
@@ -1932,7 +1932,7 @@ public static string KuerzelLogicalToDisplay(CacheConnection conn, string _argum
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// KuerzelLogicalToDisplay
@@ -1960,7 +1960,7 @@ public virtual void SetText1(string MandOid, string Lang, string Value)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.VoidAsEmpty);
+			methsig.SetReturnType(Connection, ClientTypeId.tVoid);
 			methsig.Add(MandOid);
 			methsig.Add(Lang);
 			methsig.Add(Value);
@@ -1987,7 +1987,7 @@ public virtual void SetText2()
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.VoidAsEmpty);
+			methsig.SetReturnType(Connection, ClientTypeId.tVoid);
 			RunMethodS("SetText2", methsig);
 		}
 		finally
@@ -2011,7 +2011,7 @@ public virtual void SetText2(string MandOid)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.VoidAsEmpty);
+			methsig.SetReturnType(Connection, ClientTypeId.tVoid);
 			methsig.Add(MandOid);
 			RunMethodS("SetText2", methsig);
 		}
@@ -2036,7 +2036,7 @@ public virtual void SetText2(string MandOid, string Lang)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.VoidAsEmpty);
+			methsig.SetReturnType(Connection, ClientTypeId.tVoid);
 			methsig.Add(MandOid);
 			methsig.Add(Lang);
 			RunMethodS("SetText2", methsig);
@@ -2062,7 +2062,7 @@ public virtual void SetText2(string MandOid, string Lang, string Value)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.VoidAsEmpty);
+			methsig.SetReturnType(Connection, ClientTypeId.tVoid);
 			methsig.Add(MandOid);
 			methsig.Add(Lang);
 			methsig.Add(Value);
@@ -2084,7 +2084,7 @@ public static string Text1DisplayToLogical(CacheConnection conn, string _argumen
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// Text1DisplayToLogical
@@ -2112,7 +2112,7 @@ public virtual byte[] Text1GetObject()
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.Oref);
+			methsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("Text1GetObject", methsig);
 			return ((CacheBinaryReturnValue)methsig.ReturnValue).Value;
 		}
@@ -2137,7 +2137,7 @@ public virtual byte[] Text1GetObject(long? force)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.Oref);
+			methsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			methsig.Add(force);
 			RunMethodS("Text1GetObject", methsig);
 			return ((CacheBinaryReturnValue)methsig.ReturnValue).Value;
@@ -2160,7 +2160,7 @@ public virtual string Text1GetObjectId()
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("Text1GetObjectId", methsig);
 			return ((CacheStringReturnValue)methsig.ReturnValue).Value;
 		}
@@ -2182,7 +2182,7 @@ public virtual string Text1GetObjectId(long? force)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			methsig.Add(force);
 			RunMethodS("Text1GetObjectId", methsig);
 			return ((CacheStringReturnValue)methsig.ReturnValue).Value;
@@ -2206,7 +2206,7 @@ public static CacheStatus Text1IsValid(CacheConnection conn, string _argument1)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(_argument1);
 
 			// Text1IsValid
@@ -2229,7 +2229,7 @@ public static string Text1LogicalToDisplay(CacheConnection conn, string _argumen
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// Text1LogicalToDisplay
@@ -2252,7 +2252,7 @@ public static string Text2DisplayToLogical(CacheConnection conn, string _argumen
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// Text2DisplayToLogical
@@ -2280,7 +2280,7 @@ public virtual byte[] Text2GetObject()
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.Oref);
+			methsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("Text2GetObject", methsig);
 			return ((CacheBinaryReturnValue)methsig.ReturnValue).Value;
 		}
@@ -2305,7 +2305,7 @@ public virtual byte[] Text2GetObject(long? force)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.Oref);
+			methsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			methsig.Add(force);
 			RunMethodS("Text2GetObject", methsig);
 			return ((CacheBinaryReturnValue)methsig.ReturnValue).Value;
@@ -2328,7 +2328,7 @@ public virtual string Text2GetObjectId()
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("Text2GetObjectId", methsig);
 			return ((CacheStringReturnValue)methsig.ReturnValue).Value;
 		}
@@ -2350,7 +2350,7 @@ public virtual string Text2GetObjectId(long? force)
 		CacheMethodSignature methsig = Connection.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(Connection, CacheType.String);
+			methsig.SetReturnType(Connection, ClientTypeId.tString);
 			methsig.Add(force);
 			RunMethodS("Text2GetObjectId", methsig);
 			return ((CacheStringReturnValue)methsig.ReturnValue).Value;
@@ -2371,7 +2371,7 @@ public static CacheStatus Text2IsValid(CacheConnection conn, string _argument1)
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.Status);
+			methsig.SetReturnType(conn, ClientTypeId.tStatus);
 			methsig.Add(_argument1);
 
 			// Text2IsValid
@@ -2394,7 +2394,7 @@ public static string Text2LogicalToDisplay(CacheConnection conn, string _argumen
 		CacheMethodSignature methsig = conn.GetMtdSignature();
 		try
 		{
-			methsig.SetReturnType(conn, CacheType.String);
+			methsig.SetReturnType(conn, ClientTypeId.tString);
 			methsig.Add(_argument1);
 
 			// Text2LogicalToDisplay

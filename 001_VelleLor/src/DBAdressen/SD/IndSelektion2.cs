@@ -192,7 +192,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CVoidType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tVoid); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(id, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
          
@@ -223,7 +223,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStatusType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(concurrency, false);
          mtdSignature.Add(deletecount, true);
          mtdSignature.Add(instancecount, true);
@@ -261,7 +261,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStatusType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(concurrency, false);
          mtdSignature.Add(deletecount, true);
          mtdSignature.Add(instancecount, true);
@@ -300,7 +300,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CIntegerType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tInt); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(isclass, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
          return((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -333,7 +333,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStatusType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); //skipped if there is no explicitly-defined return type in .xml signature file
          CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
          return((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
          
@@ -361,7 +361,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStatusType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(pStartId, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
          return((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -390,7 +390,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStatusType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(pStartId, false);
          mtdSignature.Add(pEndId, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -420,7 +420,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStatusType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(pStartId, false);
          mtdSignature.Add(pEndId, false);
          mtdSignature.Add(lockExtent, false);
@@ -464,7 +464,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(Connection, CacheStandardTypes.CBinaryType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary); //skipped if there is no explicitly-defined return type in .xml signature file
          RunMethodS("AdresseIndSel2GetObject", mtdSignature);
          return((CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value;
          
@@ -496,7 +496,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(Connection, CacheStandardTypes.CBinaryType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(force, false);
          RunMethodS("AdresseIndSel2GetObject", mtdSignature);
          return((CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -540,7 +540,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(Connection, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(Connection, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          RunMethodS("AdresseIndSel2GetObjectId", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
          
@@ -569,7 +569,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(Connection, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(Connection, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(force, false);
          RunMethodS("AdresseIndSel2GetObjectId", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -602,7 +602,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStatusType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndSel2IsValid", mtdSignature);
          return((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -635,7 +635,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CBooleanType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tBool); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(K1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", mtdSignature);
          return((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -668,7 +668,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CBooleanType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tBool); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(K1, false);
          mtdSignature.Add(id, true);
          CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", mtdSignature);
@@ -704,7 +704,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CBooleanType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tBool); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add((ICacheObject)K1, conn, typeof(DBFakturierung.Artikel), false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", mtdSignature);
          return((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -736,7 +736,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CBooleanType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tBool); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add((ICacheObject)K1, conn, typeof(DBFakturierung.Artikel), false);
          mtdSignature.Add(id, true);
          CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", mtdSignature);
@@ -771,7 +771,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CBooleanType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tBool); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(K1, false);
          mtdSignature.Add(K2, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", mtdSignature);
@@ -804,7 +804,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CBooleanType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tBool); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(K1, false);
          mtdSignature.Add(K2, false);
          mtdSignature.Add(id, true);
@@ -840,7 +840,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          mtdSignature.Add(PosNr, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", mtdSignature);
@@ -874,7 +874,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          mtdSignature.Add(Lang, false);
          mtdSignature.Add(Text, false);
@@ -909,7 +909,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          mtdSignature.Add(Lang, false);
          mtdSignature.Add(Text, false);
@@ -944,7 +944,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -973,7 +973,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1002,7 +1002,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1031,7 +1031,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1060,7 +1060,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1089,7 +1089,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1118,7 +1118,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1147,7 +1147,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1212,7 +1212,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CIntegerType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tInt); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSignature);
          return((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1245,7 +1245,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CIntegerType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tInt); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextCode", mtdSignature);
          return((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1278,7 +1278,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(myID, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetText1Class", mtdSignature);
          return((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1307,7 +1307,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(myID, false);
          mtdSignature.Add(MandOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "GetText1Class", mtdSignature);
@@ -1337,7 +1337,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(myID, false);
          mtdSignature.Add(MandOid, false);
          mtdSignature.Add(Lang, false);
@@ -1368,7 +1368,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStringType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tString); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(myID, false);
          mtdSignature.Add(MandOid, false);
          mtdSignature.Add(Lang, false);
@@ -1402,7 +1402,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStatusType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(K1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
          return((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1434,7 +1434,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CStatusType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tStatus); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(K1, false);
          mtdSignature.Add(concurrency, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1464,7 +1464,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CBooleanType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tBool); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(K1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
          return((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1496,7 +1496,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CBooleanType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tBool); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(K1, false);
          mtdSignature.Add(id, true);
          CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1630,7 +1630,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CBooleanType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tBool); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          mtdSignature.Add(Code, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrExists", mtdSignature);
@@ -1663,7 +1663,7 @@ namespace DBAdressen.SD
         
       try
       {
-         mtdSignature.SetReturnType(conn, CacheStandardTypes.CVoidType); //skipped if there is no explicitly-defined return type in .xml signature file
+         mtdSignature.SetReturnType(conn, ClientTypeId.tVoid); //skipped if there is no explicitly-defined return type in .xml signature file
          mtdSignature.Add(MandantOid, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "RemoveSelByMandant", mtdSignature);
          

@@ -9,6 +9,7 @@ namespace DBAdressen.SD
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     
     /// <summary>
@@ -164,7 +165,7 @@ namespace DBAdressen.SD
                     {
                         // The declared return type selects the wrapper that Mtd.ReturnValue holds.
                         // It must agree with the cast two lines below, or the cast throws.
-                        Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                        Mtd.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("AktMandant", Mtd);
                         return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
                     }
@@ -213,7 +214,7 @@ namespace DBAdressen.SD
                     try
                     {
                         // Code travels as a server integer and arrives as a nullable long.
-                        Mtd.SetReturnType(Connection, CacheDataType.CacheTypeInt);
+                        Mtd.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Code", Mtd);
                         return ((CacheIntReturnValue)Mtd.ReturnValue).Value;
                     }
@@ -346,7 +347,7 @@ namespace DBAdressen.SD
                     CacheMethodSignature Mtd = Connection.GetMtdSignature();
                     try
                     {
-                        Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                        Mtd.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Kuerzel", Mtd);
                         return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
                     }
@@ -391,7 +392,7 @@ namespace DBAdressen.SD
                     {
                         // Nachfassen and Zusatzadresse are server booleans and arrive as nullable
                         // bools.
-                        Mtd.SetReturnType(Connection, CacheDataType.CacheTypeBoolean);
+                        Mtd.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Nachfassen", Mtd);
                         return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
                     }
@@ -522,7 +523,7 @@ namespace DBAdressen.SD
                     {
                         // Text is an array whose elements are strings. The element type is given
                         // as the second type argument.
-                        Mtd.SetReturnType(Connection, CacheDataType.CacheTypeArrayOfDataType, CacheDataType.CacheTypeString);
+                        Mtd.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         GetPropertyS("Text", Mtd);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)Mtd.ReturnValue).Value;
                     }
@@ -610,7 +611,7 @@ namespace DBAdressen.SD
                     CacheMethodSignature Mtd = Connection.GetMtdSignature();
                     try
                     {
-                        Mtd.SetReturnType(Connection, CacheDataType.CacheTypeBoolean);
+                        Mtd.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Zusatzadresse", Mtd);
                         return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
                     }
@@ -656,7 +657,7 @@ namespace DBAdressen.SD
                 try
                 {
                     // Void return type; the caller gets nothing back from %ComposeOid.
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeVoid);
+                    Mtd.SetReturnType(conn, ClientTypeId.tVoid);
                     Mtd.Add(id, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "%ComposeOid", Mtd);
                 }
@@ -681,7 +682,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(concurrency, false);
                     // true marks this argument as by-reference. Its value after the call is read
                     // back by position: deletecount is argument 1 and instancecount is argument 2,
@@ -716,7 +717,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(concurrency, false);
                     Mtd.Add(deletecount, true);
                     Mtd.Add(instancecount, true);
@@ -745,7 +746,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeInt);
+                    Mtd.SetReturnType(conn, ClientTypeId.tInt);
                     Mtd.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "%IsA", Mtd);
                     return ((CacheIntReturnValue)Mtd.ReturnValue).Value;
@@ -771,7 +772,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "%SaveIndices", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -792,7 +793,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "%SaveIndices", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -814,7 +815,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(pStartId, false);
                     Mtd.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "%SaveIndices", Mtd);
@@ -837,7 +838,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(pStartId, false);
                     Mtd.Add(pEndId, false);
                     Mtd.Add(lockExtent, false);
@@ -861,7 +862,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "AktMandantDisplayToLogical", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -883,7 +884,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeBoolean);
+                    Mtd.SetReturnType(conn, ClientTypeId.tBool);
                     Mtd.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "AktMandantIndexExists", Mtd);
                     return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
@@ -908,7 +909,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeBoolean);
+                    Mtd.SetReturnType(conn, ClientTypeId.tBool);
                     Mtd.Add(K1, false);
                     Mtd.Add(id, true);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "AktMandantIndexExists", Mtd);
@@ -932,7 +933,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "AktMandantIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -954,7 +955,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "AktMandantLogicalToDisplay", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -976,7 +977,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeInt);
+                    Mtd.SetReturnType(conn, ClientTypeId.tInt);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "CodeDisplayToLogical", Mtd);
                     return ((CacheIntReturnValue)Mtd.ReturnValue).Value;
@@ -1001,7 +1002,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(K1, false);
                     Mtd.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "CodeIndexDelete", Mtd);
@@ -1024,7 +1025,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(K1, false);
                     Mtd.Add(K2, false);
                     Mtd.Add(concurrency, false);
@@ -1048,7 +1049,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeBoolean);
+                    Mtd.SetReturnType(conn, ClientTypeId.tBool);
                     Mtd.Add(K1, false);
                     Mtd.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "CodeIndexExists", Mtd);
@@ -1074,7 +1075,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeBoolean);
+                    Mtd.SetReturnType(conn, ClientTypeId.tBool);
                     Mtd.Add(K1, false);
                     Mtd.Add(K2, false);
                     Mtd.Add(id, true);
@@ -1183,7 +1184,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "CodeIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -1205,7 +1206,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "CodeLogicalToDisplay", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1232,7 +1233,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeVoid);
+                    Mtd.SetReturnType(conn, ClientTypeId.tVoid);
                     Mtd.Add(srcMandOid, false);
                     Mtd.Add(dstMandOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "CopyKorrTypFromMandant", Mtd);
@@ -1260,7 +1261,7 @@ namespace DBAdressen.SD
                 {
                     // The object reference comes back as raw bytes in a CacheBinaryReturnValue,
                     // not as a proxy.
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("EMailGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -1284,7 +1285,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     Mtd.Add(force, false);
                     RunMethodS("EMailGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
@@ -1310,7 +1311,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("EMailGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -1331,7 +1332,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     Mtd.Add(force, false);
                     RunMethodS("EMailGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1353,7 +1354,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "EMailIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -1379,7 +1380,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     Mtd.Add(MandOid, false);
                     Mtd.Add(Lang, false);
                     RunMethodS("GetKorrTypText", Mtd);
@@ -1406,7 +1407,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(myID, false);
                     Mtd.Add(MandOid, false);
                     Mtd.Add(Lang, false);
@@ -1433,7 +1434,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetMandEMail", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1455,7 +1456,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetMandKurzname", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1477,7 +1478,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetMandName", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1499,7 +1500,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetMandOrt", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1521,7 +1522,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetMandPlz", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1543,7 +1544,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetMandStrasse", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1565,7 +1566,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetMandTelefon", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1587,7 +1588,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetMandTelefon2", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1635,7 +1636,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeInt);
+                    Mtd.SetReturnType(conn, ClientTypeId.tInt);
                     Mtd.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetMandantnr", Mtd);
                     return ((CacheIntReturnValue)Mtd.ReturnValue).Value;
@@ -1660,7 +1661,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(MandantOid, false);
                     Mtd.Add(Code, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "GetOidByCode", Mtd);
@@ -1686,7 +1687,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "IDKEYDelete", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -1708,7 +1709,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(K1, false);
                     Mtd.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "IDKEYDelete", Mtd);
@@ -1731,7 +1732,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeBoolean);
+                    Mtd.SetReturnType(conn, ClientTypeId.tBool);
                     Mtd.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "IDKEYExists", Mtd);
                     return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
@@ -1756,7 +1757,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeBoolean);
+                    Mtd.SetReturnType(conn, ClientTypeId.tBool);
                     Mtd.Add(K1, false);
                     Mtd.Add(id, true);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "IDKEYExists", Mtd);
@@ -1853,7 +1854,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("KorrespondenzGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -1874,7 +1875,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     Mtd.Add(force, false);
                     RunMethodS("KorrespondenzGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
@@ -1896,7 +1897,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("KorrespondenzGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -1917,7 +1918,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     Mtd.Add(force, false);
                     RunMethodS("KorrespondenzGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1939,7 +1940,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "KorrespondenzIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -1961,7 +1962,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "KuerzelDisplayToLogical", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -1983,7 +1984,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "KuerzelIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -2005,7 +2006,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "KuerzelLogicalToDisplay", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -2027,7 +2028,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeBoolean);
+                    Mtd.SetReturnType(conn, ClientTypeId.tBool);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "NachfassenDisplayToLogical", Mtd);
                     return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
@@ -2052,7 +2053,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "NachfassenIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2073,7 +2074,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "NachfassenIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -2095,7 +2096,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "NachfassenLogicalToDisplay", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -2117,7 +2118,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeInt);
+                    Mtd.SetReturnType(conn, ClientTypeId.tInt);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "Populate", Mtd);
                     return ((CacheIntReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2138,7 +2139,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeInt);
+                    Mtd.SetReturnType(conn, ClientTypeId.tInt);
                     Mtd.Add(count, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "Populate", Mtd);
                     return ((CacheIntReturnValue)Mtd.ReturnValue).Value;
@@ -2160,7 +2161,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeInt);
+                    Mtd.SetReturnType(conn, ClientTypeId.tInt);
                     Mtd.Add(count, false);
                     Mtd.Add(verbose, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "Populate", Mtd);
@@ -2183,7 +2184,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeInt);
+                    Mtd.SetReturnType(conn, ClientTypeId.tInt);
                     Mtd.Add(count, false);
                     Mtd.Add(verbose, false);
                     Mtd.Add(DeferIndices, false);
@@ -2211,7 +2212,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeInt);
+                    Mtd.SetReturnType(conn, ClientTypeId.tInt);
                     Mtd.Add(count, false);
                     Mtd.Add(verbose, false);
                     Mtd.Add(DeferIndices, false);
@@ -2240,7 +2241,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeInt);
+                    Mtd.SetReturnType(conn, ClientTypeId.tInt);
                     Mtd.Add(count, false);
                     Mtd.Add(verbose, false);
                     Mtd.Add(DeferIndices, false);
@@ -2269,7 +2270,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "PopulateSerial", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2290,7 +2291,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("RechtGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2311,7 +2312,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     Mtd.Add(force, false);
                     RunMethodS("RechtGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
@@ -2333,7 +2334,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("RechtGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2354,7 +2355,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     Mtd.Add(force, false);
                     RunMethodS("RechtGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -2376,7 +2377,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "RechtIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -2398,7 +2399,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("SerienbriefGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2419,7 +2420,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     Mtd.Add(force, false);
                     RunMethodS("SerienbriefGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
@@ -2441,7 +2442,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("SerienbriefGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2462,7 +2463,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     Mtd.Add(force, false);
                     RunMethodS("SerienbriefGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -2484,7 +2485,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "SerienbriefIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -2510,7 +2511,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeVoid);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tVoid);
                     Mtd.Add(MandOid, false);
                     Mtd.Add(Lang, false);
                     Mtd.Add(Value, false);
@@ -2533,7 +2534,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "TextDisplayToLogical", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -2555,7 +2556,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("TextGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2576,7 +2577,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     Mtd.Add(force, false);
                     RunMethodS("TextGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
@@ -2598,7 +2599,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("TextGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2619,7 +2620,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     Mtd.Add(force, false);
                     RunMethodS("TextGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -2641,7 +2642,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "TextIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -2663,7 +2664,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "TextLogicalToDisplay", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -2685,7 +2686,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("VorlageGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2706,7 +2707,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeObject);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
                     Mtd.Add(force, false);
                     RunMethodS("VorlageGetObject", Mtd);
                     return ((CacheBinaryReturnValue)Mtd.ReturnValue).Value;
@@ -2728,7 +2729,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("VorlageGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2749,7 +2750,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = Connection.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(Connection, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(Connection, ClientTypeId.tString);
                     Mtd.Add(force, false);
                     RunMethodS("VorlageGetObjectId", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;
@@ -2771,7 +2772,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "VorlageIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -2793,7 +2794,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeBoolean);
+                    Mtd.SetReturnType(conn, ClientTypeId.tBool);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "ZusatzadresseDisplayToLogical", Mtd);
                     return ((CacheBooleanReturnValue)Mtd.ReturnValue).Value;
@@ -2815,7 +2816,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "ZusatzadresseIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
                 }
@@ -2836,7 +2837,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeStatus);
+                    Mtd.SetReturnType(conn, ClientTypeId.tStatus);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "ZusatzadresseIsValid", Mtd);
                     return ((CacheStatusReturnValue)Mtd.ReturnValue).Value;
@@ -2858,7 +2859,7 @@ namespace DBAdressen.SD
                 CacheMethodSignature Mtd = conn.GetMtdSignature();
                 try
                 {
-                    Mtd.SetReturnType(conn, CacheDataType.CacheTypeString);
+                    Mtd.SetReturnType(conn, ClientTypeId.tString);
                     Mtd.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "DBAdressen.SD.KorrTyp", "ZusatzadresseLogicalToDisplay", Mtd);
                     return ((CacheStringReturnValue)Mtd.ReturnValue).Value;

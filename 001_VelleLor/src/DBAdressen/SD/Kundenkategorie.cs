@@ -358,7 +358,7 @@ namespace DBAdressen.SD
 					{
 						// StringFixed maps the server value to a CLR string. An unset server value
 						// comes back as whatever the provider yields for empty or null.
-						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						
 						GetPropertyS("AktMandant", _methodSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -419,7 +419,7 @@ namespace DBAdressen.SD
 					{
 						// Code is Nullable<Int64>. A server value with no content surfaces as null
 						// rather than 0.
-						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						
 						GetPropertyS("Code", _methodSignature);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _methodSignature.ReturnValue).Value;
@@ -605,7 +605,7 @@ namespace DBAdressen.SD
 						// Kategorie is an array of strings keyed on the server. The second type
 						// argument is the element type. Per-company and per-language names are
 						// read through GetKategorie rather than by assuming key layout here.
-						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Array, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						
 						GetPropertyS("Kategorie", _methodSignature);
 						// The returned CacheArrayOfStrings is a live proxy on this connection.
@@ -667,7 +667,7 @@ namespace DBAdressen.SD
 					try
 					{
 						// The flag is tri-state on the client: true, false, or null when unset.
-						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						
 						GetPropertyS("LieferantenAbrechnungAktiv", _methodSignature);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _methodSignature.ReturnValue).Value;
@@ -787,7 +787,7 @@ namespace DBAdressen.SD
 				{
 					// VariantNoRef with no read of ReturnValue means any server result is
 					// discarded.
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.VariantNoRef);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_methodSignature.Add(id);
 					
 					
@@ -819,7 +819,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(concurrency);
 					_methodSignature.Add(deletecount, true);
 					_methodSignature.Add(instancecount, true);
@@ -857,7 +857,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(concurrency);
 					_methodSignature.Add(deletecount, true);
 					_methodSignature.Add(instancecount, true);
@@ -893,7 +893,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(isclass);
 					
 					
@@ -925,7 +925,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					
 					
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", _methodSignature);
@@ -952,7 +952,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(pStartId);
 					
 					
@@ -980,7 +980,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(pStartId);
 					_methodSignature.Add(pEndId);
 					
@@ -1009,7 +1009,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(pStartId);
 					_methodSignature.Add(pEndId);
 					_methodSignature.Add(lockExtent);
@@ -1044,7 +1044,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					
 					
 					RunMethodS("AdresseKundenkategorieGetObject", _methodSignature);
@@ -1075,7 +1075,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_methodSignature.Add(force);
 					
 					
@@ -1108,7 +1108,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 					
 					RunMethodS("AdresseKundenkategorieGetObjectId", _methodSignature);
@@ -1136,7 +1136,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(force);
 					
 					
@@ -1168,7 +1168,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(value);
 					
 					
@@ -1196,7 +1196,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -1228,7 +1228,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1);
 					
 					
@@ -1260,7 +1260,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1);
 					_methodSignature.Add(id, true);
 					
@@ -1290,7 +1290,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -1318,7 +1318,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -1346,7 +1346,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -1378,7 +1378,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(K1);
 					_methodSignature.Add(K2);
 					
@@ -1407,7 +1407,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(K1);
 					_methodSignature.Add(K2);
 					_methodSignature.Add(concurrency);
@@ -1437,7 +1437,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1);
 					_methodSignature.Add(K2);
 					
@@ -1469,7 +1469,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1);
 					_methodSignature.Add(K2);
 					_methodSignature.Add(id, true);
@@ -1600,7 +1600,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -1628,7 +1628,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -1660,7 +1660,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.VariantNoRef);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_methodSignature.Add(srcMandOid);
 					_methodSignature.Add(dstMandOid);
 					
@@ -1689,7 +1689,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					
 					
 					RunMethodS("EKFibuKontoGetObject", _methodSignature);
@@ -1717,7 +1717,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_methodSignature.Add(force);
 					
 					
@@ -1746,7 +1746,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 					
 					RunMethodS("EKFibuKontoGetObjectId", _methodSignature);
@@ -1774,7 +1774,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(force);
 					
 					
@@ -1806,7 +1806,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, conn, typeof(FenreRa.Konto));
 					
 					
@@ -1837,7 +1837,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, conn, typeof(FenreRa.Konto));
 					_methodSignature.Add(id, true);
 					
@@ -1867,7 +1867,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(value);
 					
 					
@@ -1900,7 +1900,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(newvalue);
 					
 					
@@ -1932,7 +1932,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(newid);
 					
 					
@@ -1961,7 +1961,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					
 					
 					RunMethodS("GebAdminKostenGetObject", _methodSignature);
@@ -1989,7 +1989,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_methodSignature.Add(force);
 					
 					
@@ -2018,7 +2018,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 					
 					RunMethodS("GebAdminKostenGetObjectId", _methodSignature);
@@ -2046,7 +2046,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(force);
 					
 					
@@ -2074,7 +2074,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(value);
 					
 					
@@ -2107,7 +2107,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandOid);
 					_methodSignature.Add(Lang);
 					
@@ -2140,7 +2140,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(myID);
 					_methodSignature.Add(MandOid);
 					_methodSignature.Add(Lang);
@@ -2174,7 +2174,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2202,7 +2202,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2230,7 +2230,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2258,7 +2258,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2286,7 +2286,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2314,7 +2314,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2342,7 +2342,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2370,7 +2370,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2430,7 +2430,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2462,7 +2462,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -2494,7 +2494,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid);
 					_methodSignature.Add(Code);
 					
@@ -2526,7 +2526,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(K1);
 					
 					
@@ -2554,7 +2554,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(K1);
 					_methodSignature.Add(concurrency);
 					
@@ -2583,7 +2583,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1);
 					
 					
@@ -2614,7 +2614,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1);
 					_methodSignature.Add(id, true);
 					
@@ -2735,7 +2735,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -2764,7 +2764,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					
 					
 					RunMethodS("KategorieGetObject", _methodSignature);
@@ -2792,7 +2792,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_methodSignature.Add(force);
 					
 					
@@ -2821,7 +2821,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 					
 					RunMethodS("KategorieGetObjectId", _methodSignature);
@@ -2849,7 +2849,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(force);
 					
 					
@@ -2877,7 +2877,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -2905,7 +2905,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -2933,7 +2933,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -2965,7 +2965,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					
 					
 					RunClassMethodS(conn, ServerClassName, "LieferantenAbrechnungAktivIsValid", _methodSignature);
@@ -2992,7 +2992,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -3020,7 +3020,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1);
 					
 					
@@ -3052,7 +3052,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					
 					
 					RunClassMethodS(conn, ServerClassName, "Populate", _methodSignature);
@@ -3079,7 +3079,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(count);
 					
 					
@@ -3107,7 +3107,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(count);
 					_methodSignature.Add(verbose);
 					
@@ -3136,7 +3136,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(count);
 					_methodSignature.Add(verbose);
 					_methodSignature.Add(DeferIndices);
@@ -3169,7 +3169,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(count);
 					_methodSignature.Add(verbose);
 					_methodSignature.Add(DeferIndices);
@@ -3201,7 +3201,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Integer);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(count);
 					_methodSignature.Add(verbose);
 					_methodSignature.Add(DeferIndices);
@@ -3234,7 +3234,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 					
 					RunClassMethodS(conn, ServerClassName, "PopulateSerial", _methodSignature);
@@ -3264,7 +3264,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.VariantNoRef);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_methodSignature.Add(MandantOid);
 					
 					
@@ -3296,7 +3296,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.VariantNoRef);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_methodSignature.Add(MandOid);
 					_methodSignature.Add(Lang);
 					_methodSignature.Add(Value);
@@ -3326,7 +3326,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					
 					
 					RunMethodS("VKFibuKontoGetObject", _methodSignature);
@@ -3354,7 +3354,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_methodSignature.Add(force);
 					
 					
@@ -3383,7 +3383,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					
 					
 					RunMethodS("VKFibuKontoGetObjectId", _methodSignature);
@@ -3411,7 +3411,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.StringFixed);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(force);
 					
 					
@@ -3439,7 +3439,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, conn, typeof(FenreRa.Konto));
 					
 					
@@ -3467,7 +3467,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, conn, typeof(FenreRa.Konto));
 					_methodSignature.Add(id, true);
 					
@@ -3497,7 +3497,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(value);
 					
 					
@@ -3526,7 +3526,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(newvalue);
 					
 					
@@ -3555,7 +3555,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Status);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(newid);
 					
 					

@@ -148,7 +148,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 try {
 // An array-of-strings return needs both the collection kind and the element type. Passing only the
 // element type would read the value as a plain string.
-mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.OArrayOfStrings, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 GetPropertyS("Bemerkung", mtdSig);
 // The return object must be cast to the object return-value wrapper before its Value is cast to
 // the array type.
@@ -469,7 +469,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 try {
-mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheObjectType.OArrayOfStrings, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 GetPropertyS("Text", mtdSig);
 return (InterSystems.Data.CacheTypes.CacheArrayOfStrings) ((InterSystems.Data.CacheTypes.CacheObjReturnValue) mtdSig.ReturnValue).Value;
 }

@@ -2,6 +2,7 @@ namespace DBAdressen.SD
 {
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   using InterSystems.Data.CacheTypes;
   using System;
   using System.Collections.Generic;
@@ -170,7 +171,7 @@ namespace DBAdressen.SD
           try
           {
             // Has to stay BIGINT to match the CacheIntReturnValue cast below.
-            mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.BIGINT);
+            mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             GetPropertyS("Nr", mtdSig);
             CacheIntReturnValue retVal = (CacheIntReturnValue)mtdSig.ReturnValue;
             return retVal.Value;
@@ -261,7 +262,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheFieldType.ANY);
+          mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
           mtdSig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
         }
@@ -285,7 +286,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // Argument order is positional and must match the server signature. The read-backs below
           // use indexes 1 and 2 for the same reason.
           mtdSig.Add(concurrency, false);
@@ -318,7 +319,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(concurrency, false);
           mtdSig.Add(deletecount, true);
           mtdSig.Add(instancecount, true);
@@ -348,7 +349,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.BIGINT);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtdSig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
           CacheIntReturnValue retVal = (CacheIntReturnValue)mtdSig.ReturnValue;
@@ -374,7 +375,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;
           return retVal.Value;
@@ -395,7 +396,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;
@@ -417,7 +418,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(pStartId, false);
           mtdSig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -440,7 +441,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(pStartId, false);
           mtdSig.Add(pEndId, false);
           mtdSig.Add(lockExtent, false);
@@ -467,7 +468,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.STRING);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSig.Add(LadestationOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstWaageByLadestation", mtdSig);
           CacheStringReturnValue retVal = (CacheStringReturnValue)mtdSig.ReturnValue;
@@ -492,7 +493,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;
@@ -514,7 +515,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(K1, false);
           mtdSig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -537,7 +538,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.BOOLEAN);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
           CacheBooleanReturnValue retVal = (CacheBooleanReturnValue)mtdSig.ReturnValue;
@@ -563,7 +564,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.BOOLEAN);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(K1, false);
           mtdSig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -664,7 +665,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(K1, false);
           mtdSig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdxStationNrDelete", mtdSig);
@@ -687,7 +688,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(K1, false);
           mtdSig.Add(K2, false);
           mtdSig.Add(concurrency, false);
@@ -711,7 +712,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.BOOLEAN);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(K1, false);
           mtdSig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdxStationNrExists", mtdSig);
@@ -737,7 +738,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.BOOLEAN);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(K1, false);
           mtdSig.Add(K2, false);
           mtdSig.Add(id, true);
@@ -841,7 +842,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(K1, conn, typeof(DBCore.EinstIndWaage), false);
           mtdSig.Add(K2, conn, typeof(DBCore.EinstIndWaage), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdxStationWaageDelete", mtdSig);
@@ -864,7 +865,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(K1, conn, typeof(DBCore.EinstIndWaage), false);
           mtdSig.Add(K2, conn, typeof(DBCore.EinstIndWaage), false);
           mtdSig.Add(concurrency, false);
@@ -888,7 +889,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.BOOLEAN);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(K1, conn, typeof(DBCore.EinstIndWaage), false);
           mtdSig.Add(K2, conn, typeof(DBCore.EinstIndWaage), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IdxStationWaageExists", mtdSig);
@@ -911,7 +912,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.BOOLEAN);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSig.Add(K1, conn, typeof(DBCore.EinstIndWaage), false);
           mtdSig.Add(K2, conn, typeof(DBCore.EinstIndWaage), false);
           mtdSig.Add(id, true);
@@ -1014,7 +1015,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CACHEOBJECT);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           RunMethodS("LadestationGetObject", mtdSig);
           CacheBinaryReturnValue retVal = (CacheBinaryReturnValue)mtdSig.ReturnValue;
           return retVal.Value;
@@ -1039,7 +1040,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CACHEOBJECT);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS("LadestationGetObject", mtdSig);
           CacheBinaryReturnValue retVal = (CacheBinaryReturnValue)mtdSig.ReturnValue;
@@ -1062,7 +1063,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.STRING);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           RunMethodS("LadestationGetObjectId", mtdSig);
           CacheStringReturnValue retVal = (CacheStringReturnValue)mtdSig.ReturnValue;
           return retVal.Value;
@@ -1084,7 +1085,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.STRING);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS("LadestationGetObjectId", mtdSig);
           CacheStringReturnValue retVal = (CacheStringReturnValue)mtdSig.ReturnValue;
@@ -1110,7 +1111,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LadestationIsValid", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;
@@ -1137,7 +1138,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(newvalue, false);
           RunMethodS("LadestationSetObject", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;
@@ -1160,7 +1161,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(newid, false);
           RunMethodS("LadestationSetObjectId", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;
@@ -1186,7 +1187,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.BIGINT);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", mtdSig);
           CacheIntReturnValue retVal = (CacheIntReturnValue)mtdSig.ReturnValue;
@@ -1211,7 +1212,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;
@@ -1233,7 +1234,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.STRING);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", mtdSig);
           CacheStringReturnValue retVal = (CacheStringReturnValue)mtdSig.ReturnValue;
@@ -1260,7 +1261,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CACHEOBJECT);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           RunMethodS("WaageGetObject", mtdSig);
           CacheBinaryReturnValue retVal = (CacheBinaryReturnValue)mtdSig.ReturnValue;
           return retVal.Value;
@@ -1282,7 +1283,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.CACHEOBJECT);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS("WaageGetObject", mtdSig);
           CacheBinaryReturnValue retVal = (CacheBinaryReturnValue)mtdSig.ReturnValue;
@@ -1305,7 +1306,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.STRING);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           RunMethodS("WaageGetObjectId", mtdSig);
           CacheStringReturnValue retVal = (CacheStringReturnValue)mtdSig.ReturnValue;
           return retVal.Value;
@@ -1327,7 +1328,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.STRING);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS("WaageGetObjectId", mtdSig);
           CacheStringReturnValue retVal = (CacheStringReturnValue)mtdSig.ReturnValue;
@@ -1349,7 +1350,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "WaageIsValid", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;
@@ -1372,7 +1373,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(newvalue, false);
           RunMethodS("WaageSetObject", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;
@@ -1395,7 +1396,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheFieldType.INTEGER);
+          mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSig.Add(newid, false);
           RunMethodS("WaageSetObjectId", mtdSig);
           CacheStatusReturnValue retVal = (CacheStatusReturnValue)mtdSig.ReturnValue;

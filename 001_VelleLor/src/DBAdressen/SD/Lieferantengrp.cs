@@ -10,6 +10,7 @@ namespace DBAdressen.SD
 	using InterSystems.Data.CacheClient;	
 	using InterSystems.Data;	
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	public class Lieferantengrp : InterSystems.Data.CacheTypes.CachePersistent
 	{
@@ -225,7 +226,7 @@ namespace DBAdressen.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 					try
 					{
-						method.SetReturnType (Connection, CacheDataType.STRING);
+						method.SetReturnType (Connection, ClientTypeId.tString);
 
 						GetPropertyS ("AktMandant", method);
 
@@ -275,7 +276,7 @@ namespace DBAdressen.SD
 					{
 						// The return is a vector of strings, so the value arrives as
 						// CacheArrayOfStrings rather than a plain string.
-						method.SetReturnType (Connection, CacheDataType.VECTOR, CacheDataType.STRING);
+						method.SetReturnType (Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 
 						GetPropertyS ("Bezeichnung", method);
 
@@ -325,7 +326,7 @@ namespace DBAdressen.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 					try
 					{
-						method.SetReturnType (Connection, CacheDataType.BIGINT);
+						method.SetReturnType (Connection, ClientTypeId.tInt);
 
 						GetPropertyS ("Code", method);
 
@@ -511,7 +512,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.NONE);
+					method.SetReturnType (conn, ClientTypeId.tVoid);
 	                method.Add (id, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "%ComposeOid", method);
@@ -536,7 +537,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (concurrency, false);
 	                // Passing true marks deletecount and instancecount as by-reference, which is
 	                // what makes Arguments[1] and Arguments[2] carry the server's values after the
@@ -570,7 +571,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (concurrency, false);
 	                method.Add (deletecount, true);
 	                method.Add (instancecount, true);
@@ -604,7 +605,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BIGINT);
+					method.SetReturnType (conn, ClientTypeId.tInt);
 	                method.Add (isclass, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", method);
@@ -627,7 +628,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", method);
 
@@ -653,7 +654,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (pStartId, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", method);
@@ -676,7 +677,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (pStartId, false);
 	                method.Add (pEndId, false);
 
@@ -700,7 +701,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (pStartId, false);
 	                method.Add (pEndId, false);
 	                method.Add (lockExtent, false);
@@ -730,7 +731,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 
 	                RunMethodS ("AdresseGetObject", method);
 
@@ -756,7 +757,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 	                method.Add (force, false);
 
 	                RunMethodS ("AdresseGetObject", method);
@@ -780,7 +781,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 
 	                RunMethodS ("AdresseGetObjectId", method);
 
@@ -803,7 +804,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 	                method.Add (force, false);
 
 	                RunMethodS ("AdresseGetObjectId", method);
@@ -830,7 +831,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (value, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "AdresseIsValid", method);
@@ -853,7 +854,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (_argument1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "AktMandantDisplayToLogical", method);
@@ -879,7 +880,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BOOLEAN);
+					method.SetReturnType (conn, ClientTypeId.tBool);
 	                method.Add (K1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "AktMandantIdxExists", method);
@@ -906,7 +907,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BOOLEAN);
+					method.SetReturnType (conn, ClientTypeId.tBool);
 	                method.Add (K1, false);
 	                method.Add (id, true);
 
@@ -933,7 +934,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (_argument1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "AktMandantIsValid", method);
@@ -956,7 +957,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (_argument1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "AktMandantLogicalToDisplay", method);
@@ -979,7 +980,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (_argument1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungDisplayToLogical", method);
@@ -1003,7 +1004,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 
 	                RunMethodS ("BezeichnungGetObject", method);
 
@@ -1026,7 +1027,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 	                method.Add (force, false);
 
 	                RunMethodS ("BezeichnungGetObject", method);
@@ -1050,7 +1051,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 
 	                RunMethodS ("BezeichnungGetObjectId", method);
 
@@ -1073,7 +1074,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 	                method.Add (force, false);
 
 	                RunMethodS ("BezeichnungGetObjectId", method);
@@ -1096,7 +1097,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (_argument1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungIsValid", method);
@@ -1119,7 +1120,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (_argument1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungLogicalToDisplay", method);
@@ -1142,7 +1143,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BIGINT);
+					method.SetReturnType (conn, ClientTypeId.tInt);
 	                method.Add (_argument1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "CodeDisplayToLogical", method);
@@ -1168,7 +1169,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (K1, false);
 	                method.Add (K2, false);
 
@@ -1192,7 +1193,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (K1, false);
 	                method.Add (K2, false);
 	                method.Add (concurrency, false);
@@ -1217,7 +1218,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BOOLEAN);
+					method.SetReturnType (conn, ClientTypeId.tBool);
 	                method.Add (K1, false);
 	                method.Add (K2, false);
 
@@ -1241,7 +1242,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BOOLEAN);
+					method.SetReturnType (conn, ClientTypeId.tBool);
 	                method.Add (K1, false);
 	                method.Add (K2, false);
 	                method.Add (id, true);
@@ -1359,7 +1360,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (_argument1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "CodeIsValid", method);
@@ -1382,7 +1383,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (_argument1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "CodeLogicalToDisplay", method);
@@ -1409,7 +1410,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.NONE);
+					method.SetReturnType (conn, ClientTypeId.tVoid);
 	                method.Add (srcMandOid, false);
 	                method.Add (dstMandOid, false);
 
@@ -1431,7 +1432,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "CopySetKundengruppen", method);
@@ -1459,7 +1460,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 	                method.Add (MandOid, false);
 	                method.Add (Lang, false);
 
@@ -1487,7 +1488,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (myID, false);
 	                method.Add (MandOid, false);
 	                method.Add (Lang, false);
@@ -1512,7 +1513,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BIGINT);
+					method.SetReturnType (conn, ClientTypeId.tInt);
 	                method.Add (myID, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetLgCodeByOidClass", method);
@@ -1538,7 +1539,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 	                method.Add (code, false);
 
@@ -1562,7 +1563,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandEMail", method);
@@ -1585,7 +1586,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandKurzname", method);
@@ -1608,7 +1609,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandName", method);
@@ -1631,7 +1632,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandOrt", method);
@@ -1654,7 +1655,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandPlz", method);
@@ -1677,7 +1678,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandStrasse", method);
@@ -1700,7 +1701,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandTelefon", method);
@@ -1723,7 +1724,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STRING);
+					method.SetReturnType (conn, ClientTypeId.tString);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandTelefon2", method);
@@ -1773,7 +1774,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BIGINT);
+					method.SetReturnType (conn, ClientTypeId.tInt);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandantnr", method);
@@ -1800,7 +1801,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BIGINT);
+					method.SetReturnType (conn, ClientTypeId.tInt);
 	                method.Add (MandantOid, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GetNextCode", method);
@@ -1824,7 +1825,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 
 	                RunMethodS ("GruppenGebPreisEKGetObject", method);
 
@@ -1847,7 +1848,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 	                method.Add (force, false);
 
 	                RunMethodS ("GruppenGebPreisEKGetObject", method);
@@ -1871,7 +1872,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 
 	                RunMethodS ("GruppenGebPreisEKGetObjectId", method);
 
@@ -1894,7 +1895,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 	                method.Add (force, false);
 
 	                RunMethodS ("GruppenGebPreisEKGetObjectId", method);
@@ -1917,7 +1918,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (value, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "GruppenGebPreisEKIsValid", method);
@@ -1943,7 +1944,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (K1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", method);
@@ -1966,7 +1967,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (K1, false);
 	                method.Add (concurrency, false);
 
@@ -1990,7 +1991,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BOOLEAN);
+					method.SetReturnType (conn, ClientTypeId.tBool);
 	                method.Add (K1, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", method);
@@ -2013,7 +2014,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.BOOLEAN);
+					method.SetReturnType (conn, ClientTypeId.tBool);
 	                method.Add (K1, false);
 	                method.Add (id, true);
 
@@ -2119,7 +2120,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 
 	                RunMethodS ("LGPreisGruppeGetObject", method);
 
@@ -2142,7 +2143,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 	                method.Add (force, false);
 
 	                RunMethodS ("LGPreisGruppeGetObject", method);
@@ -2166,7 +2167,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 
 	                RunMethodS ("LGPreisGruppeGetObjectId", method);
 
@@ -2189,7 +2190,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 	                method.Add (force, false);
 
 	                RunMethodS ("LGPreisGruppeGetObjectId", method);
@@ -2212,7 +2213,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (value, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "LGPreisGruppeIsValid", method);
@@ -2236,7 +2237,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 
 	                RunMethodS ("LieferantengrpAbzugGetObject", method);
 
@@ -2259,7 +2260,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.BINARY);
+					method.SetReturnType (Connection, ClientTypeId.tBinary);
 	                method.Add (force, false);
 
 	                RunMethodS ("LieferantengrpAbzugGetObject", method);
@@ -2283,7 +2284,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 
 	                RunMethodS ("LieferantengrpAbzugGetObjectId", method);
 
@@ -2306,7 +2307,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.STRING);
+					method.SetReturnType (Connection, ClientTypeId.tString);
 	                method.Add (force, false);
 
 	                RunMethodS ("LieferantengrpAbzugGetObjectId", method);
@@ -2329,7 +2330,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.STATUS);
+					method.SetReturnType (conn, ClientTypeId.tStatus);
 	                method.Add (value, false);
 
 	                CacheObject.RunClassMethodS (conn, ServerClassName, "LieferantengrpAbzugIsValid", method);
@@ -2356,7 +2357,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.SYSLIST);
+					method.SetReturnType (conn, ClientTypeId.tList);
 	                method.Add (MandantOid, false);
 	                method.Add (Lang, false);
 
@@ -2380,7 +2381,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.SYSLIST);
+					method.SetReturnType (conn, ClientTypeId.tList);
 	                method.Add (MandantOid, false);
 	                method.Add (Lang, false);
 
@@ -2408,7 +2409,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.SYSLIST);
+					method.SetReturnType (conn, ClientTypeId.tList);
 	                method.Add (MandantOid, false);
 	                method.Add (Lang, false);
 	                method.Add (aktCode, false);
@@ -2437,7 +2438,7 @@ namespace DBAdressen.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature method = conn.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (conn, CacheDataType.SYSLIST);
+					method.SetReturnType (conn, ClientTypeId.tList);
 	                method.Add (MandantOid, false);
 	                method.Add (Lang, false);
 	                method.Add (aktCode, false);
@@ -2467,7 +2468,7 @@ namespace DBAdressen.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature method = Connection.GetMtdSignature ();
 				try
 				{
-					method.SetReturnType (Connection, CacheDataType.NONE);
+					method.SetReturnType (Connection, ClientTypeId.tVoid);
 	                method.Add (MandOid, false);
 	                method.Add (Lang, false);
 	                method.Add (Value, false);

@@ -43,16 +43,16 @@ namespace DBAdressen.SD {
             // collection code and its checksum. Object-valued and relationship properties use 0 as
             // the data-type code. The relationship properties are marked with the element-stream
             // code instead.
-            PropertyInfoColn.Add(new PropertyInfo("Adresse", 0, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_NONE, 55784));
-            PropertyInfoColn.Add(new PropertyInfo("AdresseOrganisation", 0, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_RELN_ELEM_STREAM, 48486));
-            PropertyInfoColn.Add(new PropertyInfo("AdresseUnterorganisation", 0, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_RELN_ELEM_STREAM, 48486));
-            PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_NONE, 1518));
-            PropertyInfoColn.Add(new PropertyInfo("Hauptorganisation", 0, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_NONE, 41388));
-            PropertyInfoColn.Add(new PropertyInfo("Konditionen", 0, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_RELN_ELEM_STREAM, 22819));
-            PropertyInfoColn.Add(new PropertyInfo("Kurzbezeichnung", global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_NONE, 1518));
-            PropertyInfoColn.Add(new PropertyInfo("Mandant", global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_NONE, 1518));
-            PropertyInfoColn.Add(new PropertyInfo("PositionsNr", global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_INT, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_NONE, 30524));
-            PropertyInfoColn.Add(new PropertyInfo("Unterorganisation", 0, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_RELN_ELEM_STREAM, 25621));
+            PropertyInfoColn.Add(new PropertyInfo("Adresse", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 55784));
+            PropertyInfoColn.Add(new PropertyInfo("AdresseOrganisation", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 48486));
+            PropertyInfoColn.Add(new PropertyInfo("AdresseUnterorganisation", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 48486));
+            PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("Hauptorganisation", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 41388));
+            PropertyInfoColn.Add(new PropertyInfo("Konditionen", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 22819));
+            PropertyInfoColn.Add(new PropertyInfo("Kurzbezeichnung", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("Mandant", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("PositionsNr", InterSystems.Data.CacheTypes.ClientTypeId.tInt, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("Unterorganisation", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 25621));
             // Method names must match the server-side method names exactly, including the leading
             // percent sign. They are the keys compared during runtime meta-info validation.
             CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -137,7 +137,7 @@ namespace DBAdressen.SD {
             this.Init(conn, ServerClassName);
         }
         
-        public virtual global::DBAdressen.SD.Adresse Adresse {
+        public virtual global::DBAdressen.Adresse Adresse {
             get {
                 try {
                     // Everything from the assert to PostProcessing runs while holding the
@@ -157,12 +157,12 @@ namespace DBAdressen.SD {
                     CacheMethodSignature cacheSig651 = this.Connection.GetMtdSignature();
                     try {
                         // Return Type
-                        cacheSig651.SetReturnType(this.Connection, typeof(global::DBAdressen.SD.Adresse));
+                        cacheSig651.SetReturnType(this.Connection, typeof(global::DBAdressen.Adresse));
                         this.GetPropertyS("Adresse", cacheSig651);
                         // The server returns an object reference. If no address is linked, the
                         // wrapped value is expected to be null rather than an exception being
                         // thrown; callers should check for null.
-                        return ((global::DBAdressen.SD.Adresse)(((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)(cacheSig651.ReturnValue)).Value));
+                        return ((global::DBAdressen.Adresse)(((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)(cacheSig651.ReturnValue)).Value));
                     }
                     finally {
                         cacheSig651.Clear();
@@ -299,7 +299,7 @@ namespace DBAdressen.SD {
                     CacheMethodSignature cacheSig443 = this.Connection.GetMtdSignature();
                     try {
                         // Return Type
-                        cacheSig443.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                        cacheSig443.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Bezeichnung", cacheSig443);
                         return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(cacheSig443.ReturnValue)).Value;
                     }
@@ -431,7 +431,7 @@ namespace DBAdressen.SD {
                     CacheMethodSignature cacheSig437 = this.Connection.GetMtdSignature();
                     try {
                         // Return Type
-                        cacheSig437.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                        cacheSig437.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Kurzbezeichnung", cacheSig437);
                         return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(cacheSig437.ReturnValue)).Value;
                     }
@@ -475,7 +475,7 @@ namespace DBAdressen.SD {
                     CacheMethodSignature cacheSig451 = this.Connection.GetMtdSignature();
                     try {
                         // Return Type
-                        cacheSig451.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                        cacheSig451.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Mandant", cacheSig451);
                         return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(cacheSig451.ReturnValue)).Value;
                     }
@@ -523,7 +523,7 @@ namespace DBAdressen.SD {
                     CacheMethodSignature cacheSig452 = this.Connection.GetMtdSignature();
                     try {
                         // Return Type
-                        cacheSig452.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_INT);
+                        cacheSig452.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("PositionsNr", cacheSig452);
                         return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)(cacheSig452.ReturnValue)).Value;
                     }
@@ -617,7 +617,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig823 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig823.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_VOID);
+                    cacheSig823.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     // Args
                     cacheSig823.Add(id, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cacheSig823);
@@ -644,7 +644,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig822 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig822.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig822.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig822.Add(concurrency, false);
                     cacheSig822.Add(deletecount, true);
@@ -679,7 +679,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig822 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig822.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig822.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig822.Add(concurrency, false);
                     cacheSig822.Add(deletecount, true);
@@ -711,7 +711,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig821 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig821.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_INT);
+                    cacheSig821.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     // Args
                     cacheSig821.Add(isclass, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheSig821);
@@ -739,7 +739,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig818 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig818.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig818.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheSig818);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(cacheSig818.ReturnValue)).Value;
                 }
@@ -760,7 +760,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig817 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig817.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig817.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig817.Add(pStartId, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheSig817);
@@ -783,7 +783,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig816 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig816.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig816.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig816.Add(pStartId, false);
                     cacheSig816.Add(pEndId, false);
@@ -807,7 +807,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig815 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig815.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig815.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig815.Add(pStartId, false);
                     cacheSig815.Add(pEndId, false);
@@ -837,7 +837,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig674 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig674.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig674.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("AdresseGetObject", cacheSig674);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(cacheSig674.ReturnValue)).Value;
                 }
@@ -859,7 +859,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig673 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig673.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig673.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // Args
                     cacheSig673.Add(force, false);
                     this.RunMethodS("AdresseGetObject", cacheSig673);
@@ -887,7 +887,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig30 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig30.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig30.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("AdresseGetObjectId", cacheSig30);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(cacheSig30.ReturnValue)).Value;
                 }
@@ -909,7 +909,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig31 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig31.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig31.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig31.Add(force, false);
                     this.RunMethodS("AdresseGetObjectId", cacheSig31);
@@ -936,7 +936,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig814 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig814.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig814.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig814.Add(value, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", cacheSig814);
@@ -960,7 +960,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig669 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig669.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig669.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("AdresseOrganisationGetObject", cacheSig669);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(cacheSig669.ReturnValue)).Value;
                 }
@@ -982,7 +982,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig668 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig668.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig668.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // Args
                     cacheSig668.Add(force, false);
                     this.RunMethodS("AdresseOrganisationGetObject", cacheSig668);
@@ -1006,7 +1006,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig32 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig32.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig32.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("AdresseOrganisationGetObjectId", cacheSig32);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(cacheSig32.ReturnValue)).Value;
                 }
@@ -1028,7 +1028,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig33 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig33.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig33.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig33.Add(force, false);
                     this.RunMethodS("AdresseOrganisationGetObjectId", cacheSig33);
@@ -1051,7 +1051,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig813 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig813.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig813.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig813.Add(value, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseOrganisationIsValid", cacheSig813);
@@ -1079,7 +1079,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig660 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig660.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig660.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig660.Add(newvalue, false);
                     this.RunMethodS("AdresseSetObject", cacheSig660);
@@ -1107,7 +1107,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig661 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig661.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig661.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig661.Add(newid, false);
                     this.RunMethodS("AdresseSetObjectId", cacheSig661);
@@ -1131,7 +1131,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig664 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig664.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig664.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("AdresseUnterorganisationGetObject", cacheSig664);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(cacheSig664.ReturnValue)).Value;
                 }
@@ -1153,7 +1153,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig663 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig663.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig663.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // Args
                     cacheSig663.Add(force, false);
                     this.RunMethodS("AdresseUnterorganisationGetObject", cacheSig663);
@@ -1177,7 +1177,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig34 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig34.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig34.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("AdresseUnterorganisationGetObjectId", cacheSig34);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(cacheSig34.ReturnValue)).Value;
                 }
@@ -1199,7 +1199,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig35 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig35.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig35.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig35.Add(force, false);
                     this.RunMethodS("AdresseUnterorganisationGetObjectId", cacheSig35);
@@ -1222,7 +1222,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig812 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig812.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig812.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig812.Add(value, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseUnterorganisationIsValid", cacheSig812);
@@ -1245,7 +1245,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig811 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig811.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig811.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig811.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", cacheSig811);
@@ -1268,7 +1268,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig810 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig810.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig810.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig810.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", cacheSig810);
@@ -1291,7 +1291,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig809 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig809.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig809.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig809.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", cacheSig809);
@@ -1319,7 +1319,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig808 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig808.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig808.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig808.Add(MandantOid, false);
                     cacheSig808.Add(Text, false);
@@ -1347,7 +1347,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig807 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig807.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig807.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig807.Add(MandantOid, false);
                     cacheSig807.Add(PosNr, false);
@@ -1371,7 +1371,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig806 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig806.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig806.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig806.Add(MandantOid, false);
                     cacheSig806.Add(Text, false);
@@ -1399,7 +1399,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig805 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig805.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig805.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig805.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", cacheSig805);
@@ -1422,7 +1422,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig804 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig804.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig804.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig804.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", cacheSig804);
@@ -1445,7 +1445,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig803 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig803.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig803.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig803.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", cacheSig803);
@@ -1468,7 +1468,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig802 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig802.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig802.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig802.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", cacheSig802);
@@ -1491,7 +1491,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig801 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig801.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig801.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig801.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", cacheSig801);
@@ -1514,7 +1514,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig800 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig800.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig800.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig800.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", cacheSig800);
@@ -1537,7 +1537,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig799 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig799.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig799.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig799.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", cacheSig799);
@@ -1560,7 +1560,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig798 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig798.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig798.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig798.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", cacheSig798);
@@ -1610,7 +1610,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig796 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig796.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_INT);
+                    cacheSig796.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     // Args
                     cacheSig796.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", cacheSig796);
@@ -1637,7 +1637,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig795 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig795.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_INT);
+                    cacheSig795.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     // Args
                     cacheSig795.Add(MandantOid, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeCode", cacheSig795);
@@ -1661,7 +1661,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig658 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig658.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig658.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("HauptorganisationGetObject", cacheSig658);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(cacheSig658.ReturnValue)).Value;
                 }
@@ -1683,7 +1683,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig657 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig657.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig657.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // Args
                     cacheSig657.Add(force, false);
                     this.RunMethodS("HauptorganisationGetObject", cacheSig657);
@@ -1707,7 +1707,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig36 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig36.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig36.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("HauptorganisationGetObjectId", cacheSig36);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(cacheSig36.ReturnValue)).Value;
                 }
@@ -1729,7 +1729,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig37 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig37.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig37.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig37.Add(force, false);
                     this.RunMethodS("HauptorganisationGetObjectId", cacheSig37);
@@ -1752,7 +1752,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig794 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig794.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig794.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig794.Add(value, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "HauptorganisationIsValid", cacheSig794);
@@ -1776,7 +1776,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig651 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig651.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig651.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig651.Add(newvalue, false);
                     this.RunMethodS("HauptorganisationSetObject", cacheSig651);
@@ -1800,7 +1800,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig652 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig652.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig652.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig652.Add(newid, false);
                     this.RunMethodS("HauptorganisationSetObjectId", cacheSig652);
@@ -1827,7 +1827,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig793 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig793.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig793.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig793.Add(K1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheSig793);
@@ -1854,7 +1854,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig793 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig793.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig793.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig793.Add(K1, false);
                     cacheSig793.Add(concurrency, false);
@@ -1878,7 +1878,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig792 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig792.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BOOLEAN);
+                    cacheSig792.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // Args
                     cacheSig792.Add(K1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheSig792);
@@ -1905,7 +1905,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig792 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig792.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BOOLEAN);
+                    cacheSig792.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     // Args
                     cacheSig792.Add(K1, false);
                     cacheSig792.Add(id, true);
@@ -2015,7 +2015,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig649 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig649.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig649.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("KonditionenGetObject", cacheSig649);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(cacheSig649.ReturnValue)).Value;
                 }
@@ -2037,7 +2037,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig648 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig648.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig648.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // Args
                     cacheSig648.Add(force, false);
                     this.RunMethodS("KonditionenGetObject", cacheSig648);
@@ -2061,7 +2061,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig38 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig38.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig38.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("KonditionenGetObjectId", cacheSig38);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(cacheSig38.ReturnValue)).Value;
                 }
@@ -2083,7 +2083,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig39 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig39.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig39.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig39.Add(force, false);
                     this.RunMethodS("KonditionenGetObjectId", cacheSig39);
@@ -2106,7 +2106,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig790 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig790.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig790.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig790.Add(value, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KonditionenIsValid", cacheSig790);
@@ -2129,7 +2129,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig789 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig789.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig789.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig789.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungDisplayToLogical", cacheSig789);
@@ -2152,7 +2152,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig788 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig788.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig788.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig788.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungIsValid", cacheSig788);
@@ -2175,7 +2175,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig787 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig787.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig787.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig787.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungLogicalToDisplay", cacheSig787);
@@ -2198,7 +2198,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig786 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig786.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig786.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig786.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", cacheSig786);
@@ -2221,7 +2221,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig785 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig785.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig785.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig785.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", cacheSig785);
@@ -2244,7 +2244,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig784 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig784.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig784.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig784.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", cacheSig784);
@@ -2267,7 +2267,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig783 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig783.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_INT);
+                    cacheSig783.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     // Args
                     cacheSig783.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", cacheSig783);
@@ -2290,7 +2290,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig782 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig782.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig782.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig782.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", cacheSig782);
@@ -2313,7 +2313,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig781 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig781.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig781.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig781.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", cacheSig781);
@@ -2337,7 +2337,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig644 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig644.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig644.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("UnterorganisationGetObject", cacheSig644);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(cacheSig644.ReturnValue)).Value;
                 }
@@ -2359,7 +2359,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig643 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig643.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_BINARY);
+                    cacheSig643.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // Args
                     cacheSig643.Add(force, false);
                     this.RunMethodS("UnterorganisationGetObject", cacheSig643);
@@ -2383,7 +2383,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig40 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig40.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig40.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("UnterorganisationGetObjectId", cacheSig40);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(cacheSig40.ReturnValue)).Value;
                 }
@@ -2405,7 +2405,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig41 = this.Connection.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig41.SetReturnType(this.Connection, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STRING);
+                    cacheSig41.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // Args
                     cacheSig41.Add(force, false);
                     this.RunMethodS("UnterorganisationGetObjectId", cacheSig41);
@@ -2428,7 +2428,7 @@ namespace DBAdressen.SD {
                 CacheMethodSignature cacheSig780 = conn.GetMtdSignature();
                 try {
                     // Return Type
-                    cacheSig780.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDiagCode.DC_STATUS);
+                    cacheSig780.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Args
                     cacheSig780.Add(value, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UnterorganisationIsValid", cacheSig780);

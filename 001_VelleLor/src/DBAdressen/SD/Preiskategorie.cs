@@ -298,7 +298,7 @@ public class Preiskategorie : InterSystems.Data.CacheTypes.CachePersistent {
 					// Beschreibung is a collection on the server, so the return type names both
 					// the collection kind and the element type. The cast below expects a
 					// CacheArrayOfStrings.
-					sig.SetReturnType(Connection, CollectionType.Array, ClientTypeId.tString); // property is a collection
+					sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString); // property is a collection
 					GetPropertyS("Beschreibung", sig);
 					return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -502,7 +502,7 @@ public class Preiskategorie : InterSystems.Data.CacheTypes.CachePersistent {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CollectionType.Array, ClientTypeId.tString); // property is a collection
+					sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString); // property is a collection
 					GetPropertyS("Kategorie", sig);
 					return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
 				} finally {

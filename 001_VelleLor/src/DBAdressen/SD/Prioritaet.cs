@@ -142,7 +142,7 @@ public class Prioritaet : CachePersistent
 
                 try
                 {
-                    _msig.SetReturnType(Connection, (int)CacheReturnType.String);
+                    _msig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
                     GetPropertyS("AktMandant", _msig);
 
@@ -206,7 +206,7 @@ public class Prioritaet : CachePersistent
                 {
                     // A Numeric return type is read back as CacheIntReturnValue, so Code is
                     // carried as a whole number (long).
-                    _msig.SetReturnType(Connection, (int)CacheReturnType.Numeric);
+                    _msig.SetReturnType(Connection, (int)ClientTypeId.tInt);
 
                     GetPropertyS("Code", _msig);
 
@@ -325,7 +325,7 @@ public class Prioritaet : CachePersistent
                 {
                     // Declares an array whose elements are strings, so the reply is read back as
                     // CacheArrayOfStrings.
-                    _msig.SetReturnType(Connection,(int) CacheReturnType.Array, (int)CacheReturnType.String);
+                    _msig.SetReturnType(Connection,(int) ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
 
                     GetPropertyS("Text", _msig);
 
@@ -392,7 +392,7 @@ public class Prioritaet : CachePersistent
             try
             {
                 // _NOTYPE means the call has no return value to read.
-                _msig.SetReturnType(conn, (int)CacheReturnType._NOTYPE);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
                 _msig.Add(id, false);
 
@@ -422,7 +422,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 // The argument order must match the server signature. Out values are read back by
                 // zero-based position: concurrency is 0, deletecount is 1 and instancecount is 2.
@@ -467,7 +467,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(concurrency, false);
     
@@ -510,7 +510,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Numeric);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tInt);
 
                 _msig.Add(isclass, false);
     
@@ -544,7 +544,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 
                 RunClassMethodS(conn, ServerClassName, "%SaveIndices", _msig);
@@ -571,7 +571,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(pStartId, false);
     
@@ -600,7 +600,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(pStartId, false);
     
@@ -631,7 +631,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(pStartId, false);
     
@@ -668,7 +668,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(_argument1, false);
     
@@ -700,7 +700,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tBool);
 
                 _msig.Add(K1, false);
     
@@ -732,7 +732,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tBool);
 
                 _msig.Add(K1, false);
     
@@ -770,7 +770,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(_argument1, false);
     
@@ -799,7 +799,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(_argument1, false);
     
@@ -831,7 +831,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Numeric);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tInt);
 
                 _msig.Add(_argument1, false);
     
@@ -863,7 +863,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(K1, false);
     
@@ -897,7 +897,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(K1, false);
     
@@ -930,7 +930,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tBool);
 
                 _msig.Add(K1, false);
     
@@ -964,7 +964,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tBool);
 
                 _msig.Add(K1, false);
     
@@ -1113,7 +1113,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(_argument1, false);
     
@@ -1142,7 +1142,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(_argument1, false);
     
@@ -1175,7 +1175,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(MandOid, false);
     
@@ -1208,7 +1208,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(MandantOid, false);
     
@@ -1237,7 +1237,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(MandantOid, false);
     
@@ -1266,7 +1266,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(MandantOid, false);
     
@@ -1295,7 +1295,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(MandantOid, false);
     
@@ -1324,7 +1324,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(MandantOid, false);
     
@@ -1353,7 +1353,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(MandantOid, false);
     
@@ -1382,7 +1382,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(MandantOid, false);
     
@@ -1411,7 +1411,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(MandantOid, false);
     
@@ -1477,7 +1477,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Numeric);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tInt);
 
                 _msig.Add(MandantOid, false);
     
@@ -1512,7 +1512,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType.String);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tString);
 
                 // The server expects the arguments in the order MandOid, then Lang.
                 _msig_mtd.Add(MandOid, false);
@@ -1548,7 +1548,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(myID, false);
     
@@ -1584,7 +1584,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(K1, false);
     
@@ -1616,7 +1616,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(K1, false);
     
@@ -1647,7 +1647,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tBool);
 
                 _msig.Add(K1, false);
     
@@ -1679,7 +1679,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Boolean);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tBool);
 
                 _msig.Add(K1, false);
     
@@ -1820,7 +1820,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType.Binary);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tBinary);
     
 
                 RunMethodS("RapportGetObject", _msig_mtd);
@@ -1852,7 +1852,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType.Binary);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tBinary);
     
                 _msig_mtd.Add(force, false);
     
@@ -1886,7 +1886,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType.String);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tString);
     
 
                 RunMethodS("RapportGetObjectId", _msig_mtd);
@@ -1915,7 +1915,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType.String);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tString);
     
                 _msig_mtd.Add(force, false);
     
@@ -1944,7 +1944,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(value, false);
     
@@ -1979,7 +1979,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType._NOTYPE);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
                 _msig_mtd.Add(MandOid, false);
     
@@ -2010,7 +2010,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(_argument1, false);
     
@@ -2044,7 +2044,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType.Binary);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tBinary);
     
 
                 RunMethodS("TextGetObject", _msig_mtd);
@@ -2073,7 +2073,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType.Binary);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tBinary);
     
                 _msig_mtd.Add(force, false);
     
@@ -2104,7 +2104,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType.String);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tString);
     
 
                 RunMethodS("TextGetObjectId", _msig_mtd);
@@ -2133,7 +2133,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig_mtd.SetReturnType(Connection, (int)CacheReturnType.String);
+                _msig_mtd.SetReturnType(Connection, (int)ClientTypeId.tString);
     
                 _msig_mtd.Add(force, false);
     
@@ -2162,7 +2162,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.Status);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
                 _msig.Add(_argument1, false);
     
@@ -2191,7 +2191,7 @@ public class Prioritaet : CachePersistent
 
             try
             {
-                _msig.SetReturnType(conn, (int)CacheReturnType.String);
+                _msig.SetReturnType(conn, (int)ClientTypeId.tString);
 
                 _msig.Add(_argument1, false);
     

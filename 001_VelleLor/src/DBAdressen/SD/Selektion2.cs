@@ -5,7 +5,6 @@ using System.Threading;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBAdressen.SD
 {
@@ -117,7 +116,7 @@ namespace DBAdressen.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("AktMandant", mtdSignature);
             return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
           }
@@ -163,7 +162,7 @@ namespace DBAdressen.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheReturnType.Integer);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Code", mtdSignature);
             // The cast fits only because the return type was set to Integer above; changing one
             // without the other breaks decoding.
@@ -260,7 +259,7 @@ namespace DBAdressen.SD
           {
             // Both collection kind and element type are given, so the reply decodes as an array,
             // not a single string.
-            mtdSignature.SetReturnType(Connection, PropertyCollectionType.Array, CacheReturnType.String);
+            mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Text1", mtdSignature);
             return (CacheArrayOfStrings) ((CacheObjReturnValue) mtdSignature.ReturnValue).Value;
           }
@@ -306,7 +305,7 @@ namespace DBAdressen.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, PropertyCollectionType.Array, CacheReturnType.String);
+            mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Text2", mtdSignature);
             return (CacheArrayOfStrings) ((CacheObjReturnValue) mtdSignature.ReturnValue).Value;
           }
@@ -351,7 +350,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.None);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
           mtdSignature.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
         }
@@ -374,7 +373,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(concurrency, false);
           // The true flag marks this argument as by-reference so the server's value comes back in
           // Arguments.
@@ -407,7 +406,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(concurrency, false);
           mtdSignature.Add(deletecount, true);
           mtdSignature.Add(instancecount, true);
@@ -437,7 +436,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
           return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -461,7 +460,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -484,7 +483,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -508,7 +507,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId, false);
           mtdSignature.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -533,7 +532,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId, false);
           mtdSignature.Add(pEndId, false);
           mtdSignature.Add(lockExtent, false);
@@ -560,7 +559,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("AdresseSelektion2GetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -584,7 +583,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSignature.Add(force, false);
           RunMethodS("AdresseSelektion2GetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -609,7 +608,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("AdresseSelektion2GetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -633,7 +632,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(force, false);
           RunMethodS("AdresseSelektion2GetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -658,7 +657,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseSelektion2IsValid", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -682,7 +681,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -706,7 +705,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", mtdSignature);
           return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -730,7 +729,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", mtdSignature);
@@ -757,7 +756,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -781,7 +780,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -805,7 +804,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", mtdSignature);
           return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -829,7 +828,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", mtdSignature);
@@ -854,7 +853,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           mtdSignature.Add(concurrency, false);
@@ -880,7 +879,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", mtdSignature);
@@ -905,7 +904,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           mtdSignature.Add(id, true);
@@ -1016,7 +1015,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1040,7 +1039,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1065,7 +1064,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.None);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
           mtdSignature.Add(srcMandOid, false);
           mtdSignature.Add(dstMandOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CopySelektion2FromMandant", mtdSignature);
@@ -1090,7 +1089,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("GebindeSelektion2GetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -1114,7 +1113,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSignature.Add(force, false);
           RunMethodS("GebindeSelektion2GetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -1139,7 +1138,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("GebindeSelektion2GetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -1163,7 +1162,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(force, false);
           RunMethodS("GebindeSelektion2GetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1187,7 +1186,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSelektion2IsValid", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1212,7 +1211,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           mtdSignature.Add(Lang, false);
           mtdSignature.Add(Text1, false);
@@ -1238,7 +1237,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           mtdSignature.Add(Lang, false);
           mtdSignature.Add(Text2, false);
@@ -1265,7 +1264,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1289,7 +1288,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1313,7 +1312,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1337,7 +1336,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1361,7 +1360,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1385,7 +1384,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1409,7 +1408,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1433,7 +1432,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1481,7 +1480,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSignature);
           return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -1505,7 +1504,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMaxCode", mtdSignature);
           return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -1529,7 +1528,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           mtdSignature.Add(Code, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByCode", mtdSignature);
@@ -1555,7 +1554,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(MandOid, false);
           mtdSignature.Add(Lang, false);
           RunMethodS("GetText1", mtdSignature);
@@ -1581,7 +1580,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(myID, false);
           mtdSignature.Add(MandOid, false);
           mtdSignature.Add(Lang, false);
@@ -1608,7 +1607,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(MandOid, false);
           mtdSignature.Add(Lang, false);
           RunMethodS("GetText2", mtdSignature);
@@ -1633,7 +1632,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(myID, false);
           mtdSignature.Add(MandOid, false);
           mtdSignature.Add(Lang, false);
@@ -1659,7 +1658,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1683,7 +1682,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1708,7 +1707,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
           return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
@@ -1732,7 +1731,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1834,7 +1833,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", mtdSignature);
           return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -1857,7 +1856,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", mtdSignature);
           return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -1881,7 +1880,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           mtdSignature.Add(verbose, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", mtdSignature);
@@ -1906,7 +1905,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           mtdSignature.Add(verbose, false);
           mtdSignature.Add(DeferIndices, false);
@@ -1932,7 +1931,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           mtdSignature.Add(verbose, false);
           mtdSignature.Add(DeferIndices, false);
@@ -1960,7 +1959,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Integer);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           mtdSignature.Add(verbose, false);
           mtdSignature.Add(DeferIndices, false);
@@ -1989,7 +1988,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -2012,7 +2011,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.None);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
           mtdSignature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RemoveSel2ByMandant", mtdSignature);
         }
@@ -2037,7 +2036,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.None);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
           mtdSignature.Add(MandOid, false);
           mtdSignature.Add(Lang, false);
           mtdSignature.Add(Value, false);
@@ -2063,7 +2062,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.None);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
           mtdSignature.Add(MandOid, false);
           mtdSignature.Add(Lang, false);
           mtdSignature.Add(Value, false);
@@ -2088,7 +2087,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text1DisplayToLogical", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2113,7 +2112,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("Text1GetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -2137,7 +2136,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSignature.Add(force, false);
           RunMethodS("Text1GetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -2162,7 +2161,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("Text1GetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -2186,7 +2185,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(force, false);
           RunMethodS("Text1GetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2210,7 +2209,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text1IsValid", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2234,7 +2233,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text1LogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2258,7 +2257,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text2DisplayToLogical", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2283,7 +2282,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("Text2GetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -2307,7 +2306,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSignature.Add(force, false);
           RunMethodS("Text2GetObject", mtdSignature);
           return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -2332,7 +2331,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("Text2GetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
         }
@@ -2356,7 +2355,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheReturnType.String);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(force, false);
           RunMethodS("Text2GetObjectId", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2380,7 +2379,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text2IsValid", mtdSignature);
           return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -2404,7 +2403,7 @@ namespace DBAdressen.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheReturnType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text2LogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2628,12 +2627,12 @@ namespace DBAdressen.SD
       CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Selektion2));
       // One entry per property above; name, type and collection kind must agree with the property
       // accessors.
-      PropertyInfoColn.Add(new PropertyInfo("AdresseSelektion2", (Int32) CacheReturnType.Object, (Int32) PropertyCollectionType.Relationship, 48486));
-      PropertyInfoColn.Add(new PropertyInfo("AktMandant", (Int32) CacheReturnType.String, (Int32) PropertyCollectionType.None, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("Code", (Int32) CacheReturnType.Integer, (Int32) PropertyCollectionType.None, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("GebindeSelektion2", (Int32) CacheReturnType.Object, (Int32) PropertyCollectionType.Relationship, 25636));
-      PropertyInfoColn.Add(new PropertyInfo("Text1", (Int32) CacheReturnType.Object, (Int32) PropertyCollectionType.Array, 54996));
-      PropertyInfoColn.Add(new PropertyInfo("Text2", (Int32) CacheReturnType.Object, (Int32) PropertyCollectionType.Array, 54996));
+      PropertyInfoColn.Add(new PropertyInfo("AdresseSelektion2", (Int32) ClientTypeId.tObject, (Int32) ClientObjTypeId.tRelationship, 48486));
+      PropertyInfoColn.Add(new PropertyInfo("AktMandant", (Int32) ClientTypeId.tString, (Int32) ClientObjTypeId.tUnknown, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("Code", (Int32) ClientTypeId.tInt, (Int32) ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("GebindeSelektion2", (Int32) ClientTypeId.tObject, (Int32) ClientObjTypeId.tRelationship, 25636));
+      PropertyInfoColn.Add(new PropertyInfo("Text1", (Int32) ClientTypeId.tObject, (Int32) ClientObjTypeId.tArrayOfDT, 54996));
+      PropertyInfoColn.Add(new PropertyInfo("Text2", (Int32) ClientTypeId.tObject, (Int32) ClientObjTypeId.tArrayOfDT, 54996));
       // Method entries are keyed by server method name; a name added twice would throw here and
       // stop the class from loading.
       CheckSumMethodDict.Add("%ComposeOid", 25785);

@@ -6,6 +6,7 @@ namespace DBAdressen.SD {
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	
 	/// <summary>
 	/// Proxy for the server class named in ServerClassName. Every member forwards to the server
@@ -55,16 +56,16 @@ namespace DBAdressen.SD {
 			
 			// The property names here must match the strings passed to GetPropertyS and
 			// SetPropertyS in the property accessors below.
-			PropertyInfoColn.Add(new PropertyInfo("AktMandant", CacheDataType.STRING, 0, 1518));
-			PropertyInfoColn.Add(new PropertyInfo("Code", CacheDataType.INT, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tInt, 0, 30524));
 			// Dokument and Korrespondenz are relationships and are marshalled as relationship
 			// objects, not as plain values. Their accessors pass the connection along when the
 			// value is set.
-			PropertyInfoColn.Add(new PropertyInfo("Dokument", CacheDataType.REGISTEREDOBJECT, MarshalType.RELATIONSHIPOBJECT, 2524));
-			PropertyInfoColn.Add(new PropertyInfo("Korrespondenz", CacheDataType.REGISTEREDOBJECT, MarshalType.RELATIONSHIPOBJECT, 38987));
+			PropertyInfoColn.Add(new PropertyInfo("Dokument", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 2524));
+			PropertyInfoColn.Add(new PropertyInfo("Korrespondenz", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 38987));
 			// Statustext is an array of strings on the server. The property accessor requests the
 			// array marshal type with STRING as the element type to match.
-			PropertyInfoColn.Add(new PropertyInfo("Statustext", CacheDataType.REGISTEREDOBJECT, MarshalType.ARRAYOFDATATYPES, 54996));
+			PropertyInfoColn.Add(new PropertyInfo("Statustext", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
 			
 			// Names beginning with % are server system methods. They are wrapped below as
 			// SysComposeOid, SysDeleteExtent, SysIsA and SysSaveIndices, but the dictionary keys
@@ -163,7 +164,7 @@ namespace DBAdressen.SD {
 					try {
 						// The declared return type must match the cast further down. Here STRING
 						// pairs with CacheStringReturnValue, and a mismatch fails at the cast.
-						proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.STRING);
+						proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 						this.GetPropertyS("AktMandant", proxyClassMethodSig);
 
@@ -209,7 +210,7 @@ namespace DBAdressen.SD {
 					CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 					
 					try {
-						proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.INT);
+						proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tInt);
 
 						this.GetPropertyS("Code", proxyClassMethodSig);
 
@@ -331,7 +332,7 @@ namespace DBAdressen.SD {
 						// Reading yields a CacheArrayOfStrings bound to this object. Use
 						// SetStatustext or GetStatustext to write or read one tenant and language
 						// entry without handling the whole array.
-						proxyClassMethodSig.SetReturnType(this.Connection, MarshalType.ARRAYOFDATATYPES, CacheDataType.STRING);
+						proxyClassMethodSig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 
 						this.GetPropertyS("Statustext", proxyClassMethodSig);
 
@@ -374,7 +375,7 @@ namespace DBAdressen.SD {
 				try {
 					// VOID tells the library to expect no return value, so none is read after the
 					// call.
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.VOID);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tVoid);
 					proxyClassMethodSig.Add(id, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", proxyClassMethodSig);
@@ -396,7 +397,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(concurrency, false);
 					// true marks a by-reference argument. The server's value is written into the
 					// signature's argument list at this argument's position.
@@ -430,7 +431,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(concurrency, false);
 					proxyClassMethodSig.Add(deletecount, true);
 					proxyClassMethodSig.Add(instancecount, true);
@@ -460,7 +461,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.INT);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 					proxyClassMethodSig.Add(isclass, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", proxyClassMethodSig);
@@ -480,7 +481,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", proxyClassMethodSig);
 
@@ -503,7 +504,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(pStartId, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", proxyClassMethodSig);
@@ -523,7 +524,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(pStartId, false);
 					proxyClassMethodSig.Add(pEndId, false);
 
@@ -544,7 +545,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(pStartId, false);
 					proxyClassMethodSig.Add(pEndId, false);
 					proxyClassMethodSig.Add(lockExtent, false);
@@ -566,7 +567,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", proxyClassMethodSig);
@@ -589,7 +590,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tBool);
 					proxyClassMethodSig.Add(K1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", proxyClassMethodSig);
@@ -613,7 +614,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tBool);
 					proxyClassMethodSig.Add(K1, false);
 					proxyClassMethodSig.Add(id, true);
 
@@ -640,7 +641,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", proxyClassMethodSig);
@@ -660,7 +661,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", proxyClassMethodSig);
@@ -684,7 +685,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.INT);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 					proxyClassMethodSig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", proxyClassMethodSig);
@@ -708,7 +709,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(K1, false);
 					proxyClassMethodSig.Add(K2, false);
 
@@ -729,7 +730,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(K1, false);
 					proxyClassMethodSig.Add(K2, false);
 					proxyClassMethodSig.Add(concurrency, false);
@@ -751,7 +752,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tBool);
 					proxyClassMethodSig.Add(K1, false);
 					proxyClassMethodSig.Add(K2, false);
 
@@ -775,7 +776,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tBool);
 					proxyClassMethodSig.Add(K1, false);
 					proxyClassMethodSig.Add(K2, false);
 					proxyClassMethodSig.Add(id, true);
@@ -878,7 +879,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", proxyClassMethodSig);
@@ -898,7 +899,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", proxyClassMethodSig);
@@ -922,7 +923,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.VOID);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tVoid);
 					proxyClassMethodSig.Add(srcMandOid, false);
 					proxyClassMethodSig.Add(dstMandOid, false);
 
@@ -948,7 +949,7 @@ namespace DBAdressen.SD {
 				try {
 					// BINARYSTREAM returns the server's serialized reference as bytes, not the
 					// related object itself.
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("DokumentGetObject", proxyClassMethodSig);
 
 					return ((CacheBinaryReturnValue)proxyClassMethodSig.ReturnValue).Value;
@@ -971,7 +972,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					proxyClassMethodSig.Add(force, false);
 
 					this.RunMethodS("DokumentGetObject", proxyClassMethodSig);
@@ -992,7 +993,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("DokumentGetObjectId", proxyClassMethodSig);
 
 					return ((CacheStringReturnValue)proxyClassMethodSig.ReturnValue).Value;
@@ -1011,7 +1012,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					proxyClassMethodSig.Add(force, false);
 
 					this.RunMethodS("DokumentGetObjectId", proxyClassMethodSig);
@@ -1031,7 +1032,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentIsValid", proxyClassMethodSig);
@@ -1056,7 +1057,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(MandantOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", proxyClassMethodSig);
@@ -1076,7 +1077,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(MandantOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", proxyClassMethodSig);
@@ -1096,7 +1097,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(MandantOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", proxyClassMethodSig);
@@ -1116,7 +1117,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(MandantOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", proxyClassMethodSig);
@@ -1136,7 +1137,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(MandantOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", proxyClassMethodSig);
@@ -1156,7 +1157,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(MandantOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", proxyClassMethodSig);
@@ -1176,7 +1177,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(MandantOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", proxyClassMethodSig);
@@ -1196,7 +1197,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(MandantOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", proxyClassMethodSig);
@@ -1243,7 +1244,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.INT);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 					proxyClassMethodSig.Add(MandantOid, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", proxyClassMethodSig);
@@ -1268,7 +1269,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					proxyClassMethodSig.Add(MandOid, false);
 					proxyClassMethodSig.Add(Lang, false);
 
@@ -1293,7 +1294,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(myID, false);
 					proxyClassMethodSig.Add(MandOid, false);
 					proxyClassMethodSig.Add(Lang, false);
@@ -1319,7 +1320,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(K1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", proxyClassMethodSig);
@@ -1339,7 +1340,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(K1, false);
 					proxyClassMethodSig.Add(concurrency, false);
 
@@ -1360,7 +1361,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tBool);
 					proxyClassMethodSig.Add(K1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", proxyClassMethodSig);
@@ -1383,7 +1384,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tBool);
 					proxyClassMethodSig.Add(K1, false);
 					proxyClassMethodSig.Add(id, true);
 
@@ -1475,7 +1476,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("KorrespondenzGetObject", proxyClassMethodSig);
 
 					return ((CacheBinaryReturnValue)proxyClassMethodSig.ReturnValue).Value;
@@ -1494,7 +1495,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					proxyClassMethodSig.Add(force, false);
 
 					this.RunMethodS("KorrespondenzGetObject", proxyClassMethodSig);
@@ -1515,7 +1516,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("KorrespondenzGetObjectId", proxyClassMethodSig);
 
 					return ((CacheStringReturnValue)proxyClassMethodSig.ReturnValue).Value;
@@ -1534,7 +1535,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					proxyClassMethodSig.Add(force, false);
 
 					this.RunMethodS("KorrespondenzGetObjectId", proxyClassMethodSig);
@@ -1554,7 +1555,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(value, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KorrespondenzIsValid", proxyClassMethodSig);
@@ -1578,7 +1579,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.INT);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", proxyClassMethodSig);
 
@@ -1597,7 +1598,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.INT);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 					proxyClassMethodSig.Add(count, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", proxyClassMethodSig);
@@ -1617,7 +1618,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.INT);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 					proxyClassMethodSig.Add(count, false);
 					proxyClassMethodSig.Add(verbose, false);
 
@@ -1638,7 +1639,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.INT);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 					proxyClassMethodSig.Add(count, false);
 					proxyClassMethodSig.Add(verbose, false);
 					proxyClassMethodSig.Add(DeferIndices, false);
@@ -1660,7 +1661,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.INT);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 					proxyClassMethodSig.Add(count, false);
 					proxyClassMethodSig.Add(verbose, false);
 					proxyClassMethodSig.Add(DeferIndices, false);
@@ -1686,7 +1687,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.INT);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tInt);
 					proxyClassMethodSig.Add(count, false);
 					proxyClassMethodSig.Add(verbose, false);
 					proxyClassMethodSig.Add(DeferIndices, false);
@@ -1714,7 +1715,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", proxyClassMethodSig);
 
@@ -1739,7 +1740,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.VOID);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tVoid);
 					proxyClassMethodSig.Add(MandOid, false);
 					proxyClassMethodSig.Add(Lang, false);
 					proxyClassMethodSig.Add(Value, false);
@@ -1758,7 +1759,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StatustextDisplayToLogical", proxyClassMethodSig);
@@ -1779,7 +1780,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("StatustextGetObject", proxyClassMethodSig);
 
 					return ((CacheBinaryReturnValue)proxyClassMethodSig.ReturnValue).Value;
@@ -1798,7 +1799,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					proxyClassMethodSig.Add(force, false);
 
 					this.RunMethodS("StatustextGetObject", proxyClassMethodSig);
@@ -1819,7 +1820,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("StatustextGetObjectId", proxyClassMethodSig);
 
 					return ((CacheStringReturnValue)proxyClassMethodSig.ReturnValue).Value;
@@ -1838,7 +1839,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = this.Connection.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					proxyClassMethodSig.Add(force, false);
 
 					this.RunMethodS("StatustextGetObjectId", proxyClassMethodSig);
@@ -1858,7 +1859,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STATUS);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					proxyClassMethodSig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StatustextIsValid", proxyClassMethodSig);
@@ -1878,7 +1879,7 @@ namespace DBAdressen.SD {
 				CacheMethodSignature proxyClassMethodSig = conn.GetMtdSignature();
 				
 				try {
-					proxyClassMethodSig.SetReturnType(conn, CacheDataType.STRING);
+					proxyClassMethodSig.SetReturnType(conn, ClientTypeId.tString);
 					proxyClassMethodSig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "StatustextLogicalToDisplay", proxyClassMethodSig);

@@ -6,7 +6,6 @@ using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBAdressen.SD {
 public class SubTour : CachePersistent
@@ -32,7 +31,7 @@ public class SubTour : CachePersistent
 				{
 					// ARRAY with 4 requests the value as a collection of strings. The cast below
 					// depends on it, so changing either line alone breaks the getter.
-					sig.SetReturnType(Connection, CacheReturnType.ARRAY, 4);
+					sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, 4);
 					GetPropertyS("Bezeichnung", sig);
 					return (CacheArrayOfStrings)(((CacheObjReturnValue)(sig.ReturnValue)).Value);
 				}
@@ -99,7 +98,7 @@ public class SubTour : CachePersistent
 				{
 					// The server value arrives as a nullable long. A missing Code comes back as
 					// null, not 0.
-					sig.SetReturnType(Connection, CacheReturnType.BIGINT);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Code", sig);
 					return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
 				}
@@ -275,7 +274,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.VOID);
+				sig.SetReturnType(conn, ClientTypeId.tVoid);
 				sig.Add(id, false);
 				RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 			}
@@ -310,7 +309,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				// Arguments are numbered in the order they are added: concurrency is 0,
 				// deletecount 1, instancecount 2. The reads after the call rely on that order.
 				sig.Add(concurrency, false);
@@ -355,7 +354,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(concurrency, false);
 				sig.Add(deletecount, true);
 				sig.Add(instancecount, true);
@@ -396,7 +395,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.BIGINT);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 				return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -429,7 +428,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 				return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
 			}
@@ -460,7 +459,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 				return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -493,7 +492,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 				sig.Add(pEndId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -528,7 +527,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 				sig.Add(pEndId, false);
 				sig.Add(lockExtent, false);
@@ -558,7 +557,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -588,7 +587,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.BINARY);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("BezeichnungGetObject", sig);
 				return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 			}
@@ -615,7 +614,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.BINARY);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				sig.Add(force, false);
 				RunMethodS("BezeichnungGetObject", sig);
 				return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -645,7 +644,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("BezeichnungGetObjectId", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 			}
@@ -672,7 +671,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(force, false);
 				RunMethodS("BezeichnungGetObjectId", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -700,7 +699,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
 				return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -728,7 +727,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -756,7 +755,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.BIGINT);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", sig);
 				return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -792,7 +791,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", sig);
@@ -827,7 +826,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				sig.Add(concurrency, false);
@@ -864,7 +863,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				RunClassMethodS(conn, ServerClassName, "CodeIndexExists", sig);
@@ -899,7 +898,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				// id is added third, at index 2, after K1 and K2. The read after the call uses
@@ -1049,7 +1048,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "CodeIsValid", sig);
 				return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1077,7 +1076,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1112,7 +1111,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.VOID);
+				sig.SetReturnType(conn, ClientTypeId.tVoid);
 				sig.Add(tourOid, false);
 				RunClassMethodS(conn, ServerClassName, "DeleteRelations", sig);
 			}
@@ -1141,7 +1140,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("GetBezeichnung", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 			}
@@ -1168,7 +1167,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(MandOid, false);
 				RunMethodS("GetBezeichnung", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1196,7 +1195,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(MandOid, false);
 				sig.Add(Lang, false);
 				RunMethodS("GetBezeichnung", sig);
@@ -1229,7 +1228,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(myID, false);
 				sig.Add(MandOid, false);
 				sig.Add(Lang, false);
@@ -1263,7 +1262,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(HauptTourOid, false);
 				sig.Add(Code, false);
 				RunClassMethodS(conn, ServerClassName, "GetOidByCode", sig);
@@ -1294,7 +1293,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.BINARY);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("HauptTourGetObject", sig);
 				return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 			}
@@ -1321,7 +1320,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.BINARY);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				sig.Add(force, false);
 				RunMethodS("HauptTourGetObject", sig);
 				return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -1351,7 +1350,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("HauptTourGetObjectId", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 			}
@@ -1378,7 +1377,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(force, false);
 				RunMethodS("HauptTourGetObjectId", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1412,7 +1411,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				// The key is sent with the TourNr type so the server receives an object reference
 				// to the main tour, not a string.
 				sig.Add(K1, conn, typeof(DBAdressen.SD.TourNr), false);
@@ -1447,7 +1446,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, conn, typeof(DBAdressen.SD.TourNr), false);
 				// id sits at index 1, after K1. The read below depends on it.
 				sig.Add(id, true);
@@ -1478,7 +1477,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "HauptTourIsValid", sig);
 				return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1508,7 +1507,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STATUS);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				// The byte array is sent as the new reference to the main tour. The server's
 				// status is returned, not thrown.
 				sig.Add(newvalue, false);
@@ -1540,7 +1539,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STATUS);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				sig.Add(newid, false);
 				RunMethodS("HauptTourSetObjectId", sig);
 				return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1574,7 +1573,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 				return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1607,7 +1606,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				sig.Add(concurrency, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1642,7 +1641,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 				return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -1675,7 +1674,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				sig.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1814,7 +1813,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.VOID);
+				sig.SetReturnType(Connection, ClientTypeId.tVoid);
 				sig.Add(MandOid, false);
 				sig.Add(Lang, false);
 				sig.Add(Value, false);
@@ -1845,7 +1844,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.BINARY);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TourDetailsGetObject", sig);
 				return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
 			}
@@ -1872,7 +1871,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.BINARY);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				sig.Add(force, false);
 				RunMethodS("TourDetailsGetObject", sig);
 				return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -1902,7 +1901,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TourDetailsGetObjectId", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
 			}
@@ -1929,7 +1928,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheReturnType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(force, false);
 				RunMethodS("TourDetailsGetObjectId", sig);
 				return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1957,7 +1956,7 @@ public class SubTour : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheReturnType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "TourDetailsIsValid", sig);
 				return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2167,10 +2166,10 @@ public class SubTour : CachePersistent
 		CacheConnection.AddClientTypeDescr(ServerClassName, typeof(SubTour));
 		// The four property entries must match the four proxy properties above in name and type.
 		// The list was created with capacity 4 for exactly these entries.
-		PropertyInfoColn.Add(new PropertyInfo("Bezeichnung",CacheDataType.OBJECT,PropertySys.ARRAY_PROPERTY,54996));
-		PropertyInfoColn.Add(new PropertyInfo("Code",CacheDataType.BIGINT,PropertySys.NOOPT_PROPERTY,30524));
-		PropertyInfoColn.Add(new PropertyInfo("HauptTour",CacheDataType.OBJECT,PropertySys.NOOPT_PROPERTY,22649));
-		PropertyInfoColn.Add(new PropertyInfo("TourDetails",CacheDataType.OBJECT,PropertySys.REL_PROPERTY,5077));
+		PropertyInfoColn.Add(new PropertyInfo("Bezeichnung",ClientTypeId.tObject,ClientObjTypeId.tArrayOfDT,54996));
+		PropertyInfoColn.Add(new PropertyInfo("Code",ClientTypeId.tInt,ClientObjTypeId.tUnknown,30524));
+		PropertyInfoColn.Add(new PropertyInfo("HauptTour",ClientTypeId.tObject,ClientObjTypeId.tUnknown,22649));
+		PropertyInfoColn.Add(new PropertyInfo("TourDetails",ClientTypeId.tObject,ClientObjTypeId.tRelationship,5077));
 		// MethodInfo's
 		CheckSumMethodDict.Add("%ComposeOid",25785);
 		// There are 32 method entries, the same as the capacity given to CheckSumMethodDict. Every

@@ -27,7 +27,7 @@ public partial class TourNr : CachePersistent {
 			try {
 				// The declared return type has to match the cast of ReturnValue below. Changing
 				// one without the other makes the cast throw InvalidCastException.
-				mSig.SetReturnType(Connection, CacheType.LongVarBinary);
+				mSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				// In this overload the declared force parameter is not added, so the server runs
 				// the method with its own default for it.
 				RunMethodS("FakturierungAuftragGetObject", mSig);
@@ -60,7 +60,7 @@ public partial class TourNr : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = Connection.GetMtdSignature();
 			try {
-				mSig.SetReturnType(Connection, CacheType.LongVarBinary);
+				mSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				// Passed by value (false): the server cannot change the caller's force. A null
 				// force is still sent as an argument, which is not the same as the overload above
 				// that leaves it out.
@@ -90,7 +90,7 @@ public partial class TourNr : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = Connection.GetMtdSignature();
 			try {
-				mSig.SetReturnType(Connection, CacheType.VarString);
+				mSig.SetReturnType(Connection, ClientTypeId.tString);
 				// Same as the object overload without force: the argument is left out, so the
 				// server default applies. The result is the identifier as a string, not the loaded
 				// object.
@@ -119,7 +119,7 @@ public partial class TourNr : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = Connection.GetMtdSignature();
 			try {
-				mSig.SetReturnType(Connection, CacheType.VarString);
+				mSig.SetReturnType(Connection, ClientTypeId.tString);
 				mSig.Add(force, false);
 				RunMethodS("FakturierungAuftragGetObjectId", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -147,7 +147,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Status);
+				mSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mSig.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "FakturierungAuftragIsValid", mSig);
 				// The validation result comes back as a status object, not an exception. The
@@ -177,7 +177,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Long);
+				mSig.SetReturnType(conn, ClientTypeId.tInt);
 				mSig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "FarbeDisplayToLogical", mSig);
 				return ((CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -203,7 +203,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Status);
+				mSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mSig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "FarbeIsValid", mSig);
 				return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -231,7 +231,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "FarbeLogicalToDisplay", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -259,7 +259,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Long);
+				mSig.SetReturnType(conn, ClientTypeId.tInt);
 				mSig.Add(AdrId, false);
 				RunClassMethodS(conn, ServerClassName, "GetFarbeByAdr", mSig);
 				return ((CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -287,7 +287,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandEMail", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -313,7 +313,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -339,7 +339,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandName", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -365,7 +365,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandOrt", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -391,7 +391,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandPlz", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -417,7 +417,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -443,7 +443,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -469,7 +469,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -523,7 +523,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Long);
+				mSig.SetReturnType(conn, ClientTypeId.tInt);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandantnr", mSig);
 				return ((CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -551,7 +551,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMaxCodeIdOnMandant", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -577,7 +577,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMinCodeIdOnMandant", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -606,7 +606,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				mSig.Add(Code, false);
 				RunClassMethodS(conn, ServerClassName, "GetOidByCode", mSig);
@@ -636,7 +636,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(MandantOid, false);
 				mSig.Add(Kurzname, false);
 				RunClassMethodS(conn, ServerClassName, "GetTourNrIdByKurzname", mSig);
@@ -667,7 +667,7 @@ public partial class TourNr : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = Connection.GetMtdSignature();
 			try {
-				mSig.SetReturnType(Connection, CacheType.VarString);
+				mSig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("GetTourbezeichnung", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
 				
@@ -695,7 +695,7 @@ public partial class TourNr : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = Connection.GetMtdSignature();
 			try {
-				mSig.SetReturnType(Connection, CacheType.VarString);
+				mSig.SetReturnType(Connection, ClientTypeId.tString);
 				mSig.Add(MandOid, false);
 				RunMethodS("GetTourbezeichnung", mSig);
 				return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -723,7 +723,7 @@ public partial class TourNr : CachePersistent {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = Connection.GetMtdSignature();
 			try {
-				mSig.SetReturnType(Connection, CacheType.VarString);
+				mSig.SetReturnType(Connection, ClientTypeId.tString);
 				mSig.Add(MandOid, false);
 				mSig.Add(Lang, false);
 				RunMethodS("GetTourbezeichnung", mSig);
@@ -754,7 +754,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.VarString);
+				mSig.SetReturnType(conn, ClientTypeId.tString);
 				mSig.Add(myID, false);
 				mSig.Add(MandOid, false);
 				mSig.Add(Lang, false);
@@ -784,7 +784,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Status);
+				mSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mSig.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mSig);
 				return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -813,7 +813,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Status);
+				mSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mSig.Add(K1, false);
 				mSig.Add(concurrency, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mSig);
@@ -843,7 +843,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Boolean);
+				mSig.SetReturnType(conn, ClientTypeId.tBool);
 				mSig.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", mSig);
 				return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -872,7 +872,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Boolean);
+				mSig.SetReturnType(conn, ClientTypeId.tBool);
 				mSig.Add(K1, false);
 				mSig.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", mSig);
@@ -1000,7 +1000,7 @@ public partial class TourNr : CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mSig = conn.GetMtdSignature();
 			try {
-				mSig.SetReturnType(conn, CacheType.Boolean);
+				mSig.SetReturnType(conn, ClientTypeId.tBool);
 				mSig.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "IsDienstagBedientDisplayToLogical", mSig);
 				return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;

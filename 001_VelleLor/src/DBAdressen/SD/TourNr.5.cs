@@ -39,7 +39,7 @@ namespace DBAdressen.SD
                 try{
                     // The declared return type must match the cast on the return line. If only one
                     // of them changes, the cast throws InvalidCastException.
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // A class method runs on the server by ServerClassName, so no instance or open
                     // object is needed, only a live connection.
                     RunClassMethodS(conn, ServerClassName, "IsDienstagBedientIsValid", sig);
@@ -67,7 +67,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // False passes the argument by value, so nothing is read back from it after
                     // the call.
                     sig.Add(_argument1, false);
@@ -94,7 +94,7 @@ namespace DBAdressen.SD
                 try{
                     // The string result matches the CacheStringReturnValue cast on the return
                     // line.
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsDienstagBedientLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -119,7 +119,7 @@ namespace DBAdressen.SD
                 try{
                     // The boolean result matches the CacheBooleanReturnValue cast on the return
                     // line.
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsDonnerstagBedientDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -142,7 +142,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "IsDonnerstagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }finally{
@@ -163,7 +163,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsDonnerstagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -185,7 +185,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsDonnerstagBedientLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -207,7 +207,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsFreitagBedientDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -229,7 +229,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "IsFreitagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }finally{
@@ -250,7 +250,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsFreitagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -272,7 +272,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsFreitagBedientLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -294,7 +294,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsMittwochBedientDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -316,7 +316,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "IsMittwochBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }finally{
@@ -337,7 +337,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsMittwochBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -359,7 +359,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsMittwochBedientLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -381,7 +381,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsMontagBedientDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -403,7 +403,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "IsMontagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }finally{
@@ -424,7 +424,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsMontagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -446,7 +446,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsMontagBedientLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -468,7 +468,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsSamstagBedientDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -490,7 +490,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "IsSamstagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }finally{
@@ -511,7 +511,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsSamstagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -533,7 +533,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsSamstagBedientLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -555,7 +555,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsSonntagBedientDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -577,7 +577,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "IsSonntagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }finally{
@@ -598,7 +598,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsSonntagBedientIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -620,7 +620,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IsSonntagBedientLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -643,7 +643,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "KurzBezeichnungDisplayToLogical", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -666,7 +666,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheStatus);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "KurzBezeichnungIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -688,7 +688,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "KurzBezeichnungLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -711,7 +711,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     // K1 goes in at argument position 0 and K2 at position 1. Swapping these two
                     // lines swaps the key parts the server receives.
                     sig.Add(K1, false);
@@ -737,7 +737,7 @@ namespace DBAdressen.SD
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try{
-                    sig.SetReturnType(conn, CacheDataTypeCode.CacheBoolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     // True passes id by reference so the server can write to it. It becomes
@@ -782,7 +782,7 @@ namespace DBAdressen.SD
                 try{
                     // The binary return type must match the CacheBinaryReturnValue cast on the
                     // return line.
-                    sig.SetReturnType(Connection, CacheDataTypeCode.CacheBinary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // RunMethodS runs the method on this object's server instance, unlike
                     // RunClassMethodS, which runs by class name.
                     RunMethodS("LadechefGetObject", sig);
@@ -813,7 +813,7 @@ namespace DBAdressen.SD
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try{
-                    sig.SetReturnType(Connection, CacheDataTypeCode.CacheBinary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // A nullable force is added by value. Null is sent as it is, and nothing is
                     // read back from it.
                     sig.Add(force, false);
@@ -845,7 +845,7 @@ namespace DBAdressen.SD
                 try{
                     // The string return type must match the CacheStringReturnValue cast on the
                     // return line.
-                    sig.SetReturnType(Connection, CacheDataTypeCode.CacheString);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("LadechefGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 }finally{

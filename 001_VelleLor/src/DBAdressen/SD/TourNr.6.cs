@@ -1,6 +1,5 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 

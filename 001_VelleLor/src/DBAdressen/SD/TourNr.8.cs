@@ -1,11 +1,9 @@
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Serialization;
 using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBAdressen.SD
 {

@@ -4,6 +4,7 @@ namespace DBAdressen.SD {
 	using System.Reflection;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using InterSystems.Data.CacheTypes;
 	
 	

@@ -143,7 +143,7 @@ namespace DBAdressen.SD {
                     try {
                         // The return type must be declared before the call so the provider can
                         // decode an array of strings rather than a scalar.
-                        sig.SetReturnType(this.Connection, ClientTypeId.tArrOfDT, ClientTypeId.tString);
+                        sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         this.GetPropertyS("Bezeichnung", sig);
                         // The casts assume the declared return type; a server property of a
                         // different type would fail here with an InvalidCastException.

@@ -32,7 +32,7 @@ namespace DBAdressen.SD
 				{
 					// The return type set here must match the cast below; a mismatch fails at the
 					// cast after the server call has already run.
-					msig.SetReturnType(Connection, CacheTypeCode.BinaryStream);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					msig.Add(force);
 
@@ -66,7 +66,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.String);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("VellaviaDetailGetObjectId", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -94,7 +94,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.String);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 
 					msig.Add(force);
 
@@ -122,7 +122,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					msig.Add(value);
 
@@ -150,7 +150,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.String);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 
 					msig.Add(_argument1);
 
@@ -177,7 +177,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					msig.Add(_argument1);
 
@@ -204,7 +204,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.String);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 
 					msig.Add(_argument1);
 
@@ -234,7 +234,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.BinaryStream);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BasisMitarbeiterGetObject", msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -258,7 +258,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.BinaryStream);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					msig.Add(force);
 
@@ -287,7 +287,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.String);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BasisMitarbeiterGetObjectId", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -311,7 +311,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.String);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 
 					msig.Add(force);
 
@@ -339,7 +339,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Boolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 
 					// The object is sent with its proxy type so the provider can marshal it as a
 					// reference to an existing server object.
@@ -368,7 +368,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Boolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 
 					msig.Add(K1, conn, typeof(DBCore.Mitarbeiter));
 					// The second parameter marks id as passed by reference, so the server can
@@ -398,7 +398,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					msig.Add(value);
 
@@ -428,7 +428,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 
 					msig.Add(newvalue);
 
@@ -457,7 +457,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 
 					msig.Add(newid);
 
@@ -484,7 +484,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.String);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 
 					msig.Add(_argument1);
 
@@ -513,7 +513,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.BinaryStream);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BeschreibungGetObject", msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -537,7 +537,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.BinaryStream);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					msig.Add(force);
 
@@ -566,7 +566,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.String);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BeschreibungGetObjectId", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -590,7 +590,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.String);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 
 					msig.Add(force);
 
@@ -614,7 +614,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					msig.Add(_argument1);
 
@@ -638,7 +638,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.String);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 
 					msig.Add(_argument1);
 
@@ -667,7 +667,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.BinaryStream);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("BestStrgVorschlagGetObject", msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -691,7 +691,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.BinaryStream);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					msig.Add(force);
 
@@ -720,7 +720,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.String);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("BestStrgVorschlagGetObjectId", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -744,7 +744,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(Connection, CacheTypeCode.String);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 
 					msig.Add(force);
 
@@ -768,7 +768,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					msig.Add(value);
 
@@ -796,7 +796,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Int);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 
 					msig.Add(_argument1);
 
@@ -824,7 +824,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					msig.Add(K1);
 					msig.Add(K2);
@@ -852,7 +852,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					msig.Add(K1);
 					msig.Add(K2);
@@ -881,7 +881,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Boolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 
 					msig.Add(K1);
 					msig.Add(K2);
@@ -906,7 +906,7 @@ namespace DBAdressen.SD
 
 				try
 				{
-					msig.SetReturnType(conn, CacheTypeCode.Boolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 
 					msig.Add(K1);
 					msig.Add(K2);

@@ -404,7 +404,7 @@ namespace DBAdressen.SD
 					{
 						// AktMandant is a plain string property, so it uses the string return type
 						// rather than an object return.
-						MethodSig.SetReturnType(Connection, CacheDataType.String);
+						MethodSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("AktMandant", MethodSig);
 						return ((CacheStringReturnValue)(MethodSig.ReturnValue)).Value;
 					}
@@ -516,7 +516,7 @@ namespace DBAdressen.SD
 					{
 						// Beschreibung is an array collection of strings keyed on the server side,
 						// not a single text; it is returned as CacheArrayOfStrings.
-						MethodSig.SetReturnType(Connection, CacheCollectionType.Array, CacheDataType.String);
+						MethodSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Beschreibung", MethodSig);
 						return (CacheArrayOfStrings)(((CacheObjReturnValue)(MethodSig.ReturnValue)).Value);
 					}
@@ -624,7 +624,7 @@ namespace DBAdressen.SD
 					{
 						// The server integer maps to long?, so a missing Code reads as null rather
 						// than zero.
-						MethodSig.SetReturnType(Connection, CacheDataType.Int);
+						MethodSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Code", MethodSig);
 						return ((CacheIntReturnValue)(MethodSig.ReturnValue)).Value;
 					}

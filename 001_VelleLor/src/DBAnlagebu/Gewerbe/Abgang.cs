@@ -85,7 +85,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// three, 15 is four. The overloads of one server method differ only in how many trailing
   /// arguments they send.
   /// </summary>
-  [CacheMethod(MemberName="%ComposeOid", ParameterBitSet=1, ServerReturnValueType=CacheType.Void, CheckSum=42104)]
+  [CacheMethod(MemberName="%ComposeOid", ParameterBitSet=1, ServerReturnValueType=ClientTypeId.tVoid, CheckSum=42104)]
   public static void SysComposeOid(CacheConnection conn, string id)
   {
 	// Every call locks the connection. The signature object from GetMtdSignature belongs to the
@@ -101,7 +101,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
      	{
         	// Set the return type before adding arguments, so the reply is decoded into the
         	// matching ReturnValue subclass.
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Void);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tVoid);
         	mtdSignature.Add(id); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
     	}
@@ -120,7 +120,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// Deletes every stored instance of this class on the server. The two ref strings are sent by
   /// reference and come back with the counts the server reports.
   /// </summary>
-  [CacheMethod(MemberName="%DeleteExtent", ParameterBitSet=7, ServerReturnValueType=CacheType.Status, CheckSum=7439)]
+  [CacheMethod(MemberName="%DeleteExtent", ParameterBitSet=7, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=7439)]
   public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrency, ref string deletecount, ref string instancecount)
   {
 	lock(conn)
@@ -130,7 +130,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
         	mtdSignature.Add(concurrency); 
         	// The second argument true marks the value as by-reference, so the server can write
         	// back into it.
@@ -156,7 +156,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// Same as the overload above, plus pInitializeExtent as the fourth argument. The ref values stay
   /// at indexes 1 and 2.
   /// </summary>
-  [CacheMethod(MemberName="%DeleteExtent", ParameterBitSet=15, ServerReturnValueType=CacheType.Status, CheckSum=7439)]
+  [CacheMethod(MemberName="%DeleteExtent", ParameterBitSet=15, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=7439)]
   public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrency, ref string deletecount, ref string instancecount, long? pInitializeExtent)
   {
 	lock(conn)
@@ -166,7 +166,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
         	mtdSignature.Add(concurrency); 
         	mtdSignature.Add(deletecount, true);
         	mtdSignature.Add(instancecount, true);
@@ -188,7 +188,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// <summary>
   /// Returns the server's integer answer as long?.
   /// </summary>
-  [CacheMethod(MemberName="%IsA", ParameterBitSet=1, ServerReturnValueType=CacheType.Int, CheckSum=24784)]
+  [CacheMethod(MemberName="%IsA", ParameterBitSet=1, ServerReturnValueType=ClientTypeId.tInt, CheckSum=24784)]
   public static long? SysIsA(CacheConnection conn, string isclass)
   {
 	lock(conn)
@@ -198,7 +198,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Int);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
         	mtdSignature.Add(isclass); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 
@@ -216,7 +216,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// Rebuilds the indices of this class on the server. The overloads add a start id, an end id and
   /// a lock flag, in that order. Omitted arguments are not sent at all.
   /// </summary>
-  [CacheMethod(MemberName="%SaveIndices", ParameterBitSet=0, ServerReturnValueType=CacheType.Status, CheckSum=46629)]
+  [CacheMethod(MemberName="%SaveIndices", ParameterBitSet=0, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=46629)]
   public static CacheStatus SysSaveIndices(CacheConnection conn)
   {
 	lock(conn)
@@ -226,7 +226,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 
 		   return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -239,7 +239,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="%SaveIndices", ParameterBitSet=1, ServerReturnValueType=CacheType.Status, CheckSum=46629)]
+  [CacheMethod(MemberName="%SaveIndices", ParameterBitSet=1, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=46629)]
   public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId)
   {
 	lock(conn)
@@ -249,7 +249,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
         	mtdSignature.Add(pStartId); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 
@@ -263,7 +263,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="%SaveIndices", ParameterBitSet=3, ServerReturnValueType=CacheType.Status, CheckSum=46629)]
+  [CacheMethod(MemberName="%SaveIndices", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=46629)]
   public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, string pEndId)
   {
 	lock(conn)
@@ -273,7 +273,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
         	mtdSignature.Add(pStartId); 
         	mtdSignature.Add(pEndId); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -288,7 +288,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="%SaveIndices", ParameterBitSet=7, ServerReturnValueType=CacheType.Status, CheckSum=46629)]
+  [CacheMethod(MemberName="%SaveIndices", ParameterBitSet=7, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=46629)]
   public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, string pEndId, bool? lockExtent)
   {
 	lock(conn)
@@ -298,7 +298,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
         	mtdSignature.Add(pStartId); 
         	mtdSignature.Add(pEndId); 
         	mtdSignature.Add(lockExtent); 
@@ -318,7 +318,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// Deletes the object found through the two-part AbgangIndex key. K1 and K2 are sent in that
   /// order and must stay in that order.
   /// </summary>
-  [CacheMethod(MemberName="AbgangIndexDelete", ParameterBitSet=3, ServerReturnValueType=CacheType.Status, CheckSum=12041)]
+  [CacheMethod(MemberName="AbgangIndexDelete", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=12041)]
   public static CacheStatus AbgangIndexDelete(CacheConnection conn, long? K1, long? K2)
   {
 	lock(conn)
@@ -328,7 +328,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
         	mtdSignature.Add(K1); 
         	mtdSignature.Add(K2); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "AbgangIndexDelete", mtdSignature);
@@ -343,7 +343,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="AbgangIndexDelete", ParameterBitSet=7, ServerReturnValueType=CacheType.Status, CheckSum=12041)]
+  [CacheMethod(MemberName="AbgangIndexDelete", ParameterBitSet=7, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=12041)]
   public static CacheStatus AbgangIndexDelete(CacheConnection conn, long? K1, long? K2, long? concurrency)
   {
 	lock(conn)
@@ -353,7 +353,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
         	mtdSignature.Add(K1); 
         	mtdSignature.Add(K2); 
         	mtdSignature.Add(concurrency); 
@@ -369,7 +369,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="AbgangIndexExists", ParameterBitSet=3, ServerReturnValueType=CacheType.Boolean, CheckSum=59327)]
+  [CacheMethod(MemberName="AbgangIndexExists", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tBool, CheckSum=59327)]
   public static bool? AbgangIndexExists(CacheConnection conn, long? K1, long? K2)
   {
 	lock(conn)
@@ -379,7 +379,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
         	mtdSignature.Add(K1); 
         	mtdSignature.Add(K2); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "AbgangIndexExists", mtdSignature);
@@ -397,7 +397,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// <summary>
   /// On return, id holds the value the server wrote into the third argument, at Arguments index 2.
   /// </summary>
-  [CacheMethod(MemberName="AbgangIndexExists", ParameterBitSet=7, ServerReturnValueType=CacheType.Boolean, CheckSum=59327)]
+  [CacheMethod(MemberName="AbgangIndexExists", ParameterBitSet=7, ServerReturnValueType=ClientTypeId.tBool, CheckSum=59327)]
   public static bool? AbgangIndexExists(CacheConnection conn, long? K1, long? K2, ref string id)
   {
 	lock(conn)
@@ -407,7 +407,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
         	mtdSignature.Add(K1); 
         	mtdSignature.Add(K2); 
         	mtdSignature.Add(id, true);
@@ -429,7 +429,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// Opens the object with the two-part AbgangIndex key. The reply is cast to Abgang because
   /// ReturnClass and SetReturnType both name this type.
   /// </summary>
-  [CacheMethod(MemberName="AbgangIndexOpen", ParameterBitSet=3, ServerReturnValueType=CacheType.OReference, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=20766)]
+  [CacheMethod(MemberName="AbgangIndexOpen", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tObject, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=20766)]
   public static DBAnlagebu.Gewerbe.Abgang AbgangIndexOpen(CacheConnection conn, long? K1, long? K2)
   {
 	lock(conn)
@@ -454,7 +454,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="AbgangIndexOpen", ParameterBitSet=7, ServerReturnValueType=CacheType.OReference, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=20766)]
+  [CacheMethod(MemberName="AbgangIndexOpen", ParameterBitSet=7, ServerReturnValueType=ClientTypeId.tObject, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=20766)]
   public static DBAnlagebu.Gewerbe.Abgang AbgangIndexOpen(CacheConnection conn, long? K1, long? K2, long? concurrency)
   {
 	lock(conn)
@@ -484,7 +484,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// sc is the status the server writes back. It is added with the connection so it can be
   /// marshalled as a status object.
   /// </summary>
-  [CacheMethod(MemberName="AbgangIndexOpen", ParameterBitSet=15, ServerReturnValueType=CacheType.OReference, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=20766)]
+  [CacheMethod(MemberName="AbgangIndexOpen", ParameterBitSet=15, ServerReturnValueType=ClientTypeId.tObject, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=20766)]
   public static DBAnlagebu.Gewerbe.Abgang AbgangIndexOpen(CacheConnection conn, long? K1, long? K2, long? concurrency, ref CacheStatus sc)
   {
 	lock(conn)
@@ -516,7 +516,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// <summary>
   /// Returns the id as a string. The lookup uses the Steuerwert oid and the position number.
   /// </summary>
-  [CacheMethod(MemberName="GetIdBySteuerwertPosNr", ParameterBitSet=3, ServerReturnValueType=CacheType.VarString, CheckSum=44489)]
+  [CacheMethod(MemberName="GetIdBySteuerwertPosNr", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tString, CheckSum=44489)]
   public static string GetIdBySteuerwertPosNr(CacheConnection conn, string SteuerwertOid, long? PosNr)
   {
 	lock(conn)
@@ -526,7 +526,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.VarString);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
         	mtdSignature.Add(SteuerwertOid); 
         	mtdSignature.Add(PosNr); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdBySteuerwertPosNr", mtdSignature);
@@ -545,7 +545,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// Same lookup as GetIdBySteuerwertPosNr, narrowed by SubClass, which is sent between the oid and
   /// PosNr.
   /// </summary>
-  [CacheMethod(MemberName="GetIdFromPosNr", ParameterBitSet=7, ServerReturnValueType=CacheType.VarString, CheckSum=46608)]
+  [CacheMethod(MemberName="GetIdFromPosNr", ParameterBitSet=7, ServerReturnValueType=ClientTypeId.tString, CheckSum=46608)]
   public static string GetIdFromPosNr(CacheConnection conn, string SteuerwertOid, string SubClass, long? PosNr)
   {
 	lock(conn)
@@ -555,7 +555,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.VarString);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
         	mtdSignature.Add(SteuerwertOid); 
         	mtdSignature.Add(SubClass); 
         	mtdSignature.Add(PosNr); 
@@ -575,7 +575,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// Asks the server for the next position number for the given oid and subclass. Nothing is
   /// reserved on the client side, so two callers may get the same value.
   /// </summary>
-  [CacheMethod(MemberName="GetNextPosNr", ParameterBitSet=3, ServerReturnValueType=CacheType.Int, CheckSum=6948)]
+  [CacheMethod(MemberName="GetNextPosNr", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tInt, CheckSum=6948)]
   public static long? GetNextPosNr(CacheConnection conn, string SteuerwertOid, string SubClass)
   {
 	lock(conn)
@@ -585,7 +585,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Int);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
         	mtdSignature.Add(SteuerwertOid); 
         	mtdSignature.Add(SubClass); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextPosNr", mtdSignature);
@@ -604,7 +604,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// Returns a server Number as decimal? so fractional amounts keep their precision. Argument order
   /// is Hauptkonto, MandantJahrOid, then Fibu.
   /// </summary>
-  [CacheMethod(MemberName="GetSumAbgaengeNachKonto", ParameterBitSet=7, ServerReturnValueType=CacheType.Number, CheckSum=30320)]
+  [CacheMethod(MemberName="GetSumAbgaengeNachKonto", ParameterBitSet=7, ServerReturnValueType=ClientTypeId.tInt, CheckSum=30320)]
   public static decimal? GetSumAbgaengeNachKonto(CacheConnection conn, string Hauptkonto, string MandantJahrOid, bool? Fibu)
   {
 	lock(conn)
@@ -614,7 +614,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Number);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tDecimal);
         	mtdSignature.Add(Hauptkonto); 
         	mtdSignature.Add(MandantJahrOid); 
         	mtdSignature.Add(Fibu); 
@@ -633,7 +633,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// <summary>
   /// Deletes by the IDKEY key, which is passed as a string.
   /// </summary>
-  [CacheMethod(MemberName="IDKEYDelete", ParameterBitSet=1, ServerReturnValueType=CacheType.Status, CheckSum=29753)]
+  [CacheMethod(MemberName="IDKEYDelete", ParameterBitSet=1, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=29753)]
   public static CacheStatus IDKEYDelete(CacheConnection conn, string K1)
   {
 	lock(conn)
@@ -643,7 +643,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
         	mtdSignature.Add(K1); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
 
@@ -657,7 +657,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="IDKEYDelete", ParameterBitSet=3, ServerReturnValueType=CacheType.Status, CheckSum=29753)]
+  [CacheMethod(MemberName="IDKEYDelete", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tStatus, CheckSum=29753)]
   public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, long? concurrency)
   {
 	lock(conn)
@@ -667,7 +667,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Status);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
         	mtdSignature.Add(K1); 
         	mtdSignature.Add(concurrency); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -682,7 +682,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="IDKEYExists", ParameterBitSet=1, ServerReturnValueType=CacheType.Boolean, CheckSum=62324)]
+  [CacheMethod(MemberName="IDKEYExists", ParameterBitSet=1, ServerReturnValueType=ClientTypeId.tBool, CheckSum=62324)]
   public static bool? IDKEYExists(CacheConnection conn, string K1)
   {
 	lock(conn)
@@ -692,7 +692,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
         	mtdSignature.Add(K1); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
 
@@ -709,7 +709,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// <summary>
   /// id comes back at Arguments index 1, right after K1.
   /// </summary>
-  [CacheMethod(MemberName="IDKEYExists", ParameterBitSet=3, ServerReturnValueType=CacheType.Boolean, CheckSum=62324)]
+  [CacheMethod(MemberName="IDKEYExists", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tBool, CheckSum=62324)]
   public static bool? IDKEYExists(CacheConnection conn, string K1, ref string id)
   {
 	lock(conn)
@@ -719,7 +719,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
         	mtdSignature.Add(K1); 
         	mtdSignature.Add(id, true);
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -735,7 +735,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="IDKEYOpen", ParameterBitSet=1, ServerReturnValueType=CacheType.OReference, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=30877)]
+  [CacheMethod(MemberName="IDKEYOpen", ParameterBitSet=1, ServerReturnValueType=ClientTypeId.tObject, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=30877)]
   public static DBAnlagebu.Gewerbe.Abgang IDKEYOpen(CacheConnection conn, string K1)
   {
 	lock(conn)
@@ -759,7 +759,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 	}
   }
 
-  [CacheMethod(MemberName="IDKEYOpen", ParameterBitSet=3, ServerReturnValueType=CacheType.OReference, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=30877)]
+  [CacheMethod(MemberName="IDKEYOpen", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tObject, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=30877)]
   public static DBAnlagebu.Gewerbe.Abgang IDKEYOpen(CacheConnection conn, string K1, long? concurrency)
   {
 	lock(conn)
@@ -787,7 +787,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// <summary>
   /// sc is read from index 2, after K1 and concurrency.
   /// </summary>
-  [CacheMethod(MemberName="IDKEYOpen", ParameterBitSet=7, ServerReturnValueType=CacheType.OReference, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=30877)]
+  [CacheMethod(MemberName="IDKEYOpen", ParameterBitSet=7, ServerReturnValueType=ClientTypeId.tObject, ReturnClass=typeof(DBAnlagebu.Gewerbe.Abgang), CheckSum=30877)]
   public static DBAnlagebu.Gewerbe.Abgang IDKEYOpen(CacheConnection conn, string K1, long? concurrency, ref CacheStatus sc)
   {
 	lock(conn)
@@ -818,7 +818,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// Takes a Steuerwert proxy, not an oid. It is added with its type so the server receives an
   /// object reference.
   /// </summary>
-  [CacheMethod(MemberName="SteuerwertIndexExists", ParameterBitSet=3, ServerReturnValueType=CacheType.Boolean, CheckSum=39772)]
+  [CacheMethod(MemberName="SteuerwertIndexExists", ParameterBitSet=3, ServerReturnValueType=ClientTypeId.tBool, CheckSum=39772)]
   public static bool? SteuerwertIndexExists(CacheConnection conn, DBAnlagebu.Gewerbe.Steuerwert K1)
   {
 	lock(conn)
@@ -828,7 +828,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
         	mtdSignature.Add(K1, conn, typeof(DBAnlagebu.Gewerbe.Steuerwert)); 
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerwertIndexExists", mtdSignature);
 
@@ -845,7 +845,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
   /// <summary>
   /// id is written back at index 1, after the Steuerwert reference.
   /// </summary>
-  [CacheMethod(MemberName="SteuerwertIndexExists", ParameterBitSet=7, ServerReturnValueType=CacheType.Boolean, CheckSum=39772)]
+  [CacheMethod(MemberName="SteuerwertIndexExists", ParameterBitSet=7, ServerReturnValueType=ClientTypeId.tBool, CheckSum=39772)]
   public static bool? SteuerwertIndexExists(CacheConnection conn, DBAnlagebu.Gewerbe.Steuerwert K1, ref string id)
   {
 	lock(conn)
@@ -855,7 +855,7 @@ public class Abgang : DBAnlagebu.Gewerbe.Mutation
 
 	    try
      	{
-        	mtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+        	mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
         	mtdSignature.Add(K1, conn, typeof(DBAnlagebu.Gewerbe.Steuerwert)); 
         	mtdSignature.Add(id, true);
  		    CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerwertIndexExists", mtdSignature);

@@ -105,7 +105,7 @@ namespace DBAnlagebu.Gewerbe
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
                     // The server method returns nothing, so no return value is read afterwards.
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.VOID);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tVoid);
                     mtdSignature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
                 } finally {
@@ -153,7 +153,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // Argument index 0. The by-reference arguments read back below depend on this
                     // exact Add order.
                     mtdSignature.Add(concurrency, false);
@@ -203,7 +203,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSignature.Add(concurrency, false);
                     mtdSignature.Add(deletecount, true);
                     mtdSignature.Add(instancecount, true);
@@ -246,7 +246,7 @@ namespace DBAnlagebu.Gewerbe
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
                     // The result arrives as a 64-bit integer, not a boolean.
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.BIGINT);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
                     mtdSignature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
                     return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -269,7 +269,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // Called with no arguments, so the server's own defaults for the range apply.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -298,7 +298,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                     return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -330,7 +330,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     // The range runs from pStartId to pEndId, as described in the summary above.
                     mtdSignature.Add(pEndId, false);
@@ -367,7 +367,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     mtdSignature.Add(pEndId, false);
                     // Passed as a nullable bool; a null value is handed over as given.
@@ -405,7 +405,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     // K1 is a proxy object, so it is passed with the connection and its type to be
                     // marshalled as an object reference rather than as a plain value.
                     mtdSignature.Add(K1, conn, typeof(AnlagePos), false);
@@ -448,7 +448,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSignature.Add(K1, conn, typeof(AnlagePos), false);
                     // By-reference at index 1, after K1 at index 0. On return it holds the found
                     // ID.
@@ -481,7 +481,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.VARCHAR);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     // This overload takes the OID of the asset position as a string, not an
                     // AnlagePos object.
                     mtdSignature.Add(AnlagePosOid, false);
@@ -513,7 +513,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // K1 is the unique key value, not an OID.
                     mtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -543,7 +543,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSignature.Add(K1, false);
                     // Second argument, after the key. Without it the server's default concurrency
                     // applies.
@@ -581,7 +581,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     // Returns the boolean result without opening the object.
                     mtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -623,7 +623,7 @@ namespace DBAnlagebu.Gewerbe
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    mtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     mtdSignature.Add(K1, false);
                     mtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);

@@ -6,6 +6,7 @@ namespace DBAnlagebu.Gewerbe
 	using global::InterSystems.Data.CacheClient;
 	using global::InterSystems.Data.CacheClient.ObjBind;
 	using global::InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	
 	using global::System.Reflection;
 	using global::System.Collections.Generic;
@@ -129,7 +130,7 @@ namespace DBAnlagebu.Gewerbe
 						// The return type must be declared before GetPropertyS; the cast below
 						// assumes a CacheDecimalReturnValue and throws InvalidCastException if the
 						// type code and the cast differ.
-						sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_DECIMAL);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("Betrag", sig);
 						return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 					}
@@ -191,7 +192,7 @@ namespace DBAnlagebu.Gewerbe
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_DATE);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 						GetPropertyS("Datum", sig);
 						return ((CacheDateReturnValue)sig.ReturnValue).Value;
 					}
@@ -218,7 +219,7 @@ namespace DBAnlagebu.Gewerbe
 					{
 						// The type code is given explicitly here; without it the value would not
 						// be marshalled as a server date.
-						sig.Add(value, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_DATE, false);
+						sig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 						SetPropertyS("Datum", sig);
 					}
 					finally
@@ -250,7 +251,7 @@ namespace DBAnlagebu.Gewerbe
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_INT);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("PosNr", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -363,7 +364,7 @@ namespace DBAnlagebu.Gewerbe
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STRING);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Text", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -417,7 +418,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, TYPECODE.CACHE_NOONE);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -446,7 +447,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -483,7 +484,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -518,7 +519,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_INT);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -548,7 +549,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -573,7 +574,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -599,7 +600,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -626,7 +627,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -658,7 +659,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_DOUBLE);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -688,7 +689,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -714,7 +715,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STRING);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -743,7 +744,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_DATE);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", sig);
 					return ((CacheDateReturnValue)sig.ReturnValue).Value;
@@ -769,7 +770,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -799,8 +800,8 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STRING);
-					sig.Add(_argument1, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_DATE, false);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+					sig.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -830,7 +831,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STRING);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(SteuerwertOid, false);
 					sig.Add(SubClass, false);
 					sig.Add(PosNr, false);
@@ -863,7 +864,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_INT);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(SteuerwertOid, false);
 					sig.Add(SubClass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextPosNr", sig);
@@ -894,7 +895,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -920,7 +921,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -947,7 +948,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_BOOLEAN);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -977,7 +978,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_BOOLEAN);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1095,7 +1096,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_INT);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1121,7 +1122,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1147,7 +1148,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STRING);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1178,7 +1179,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_BINARY);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("SteuerwertGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -1207,7 +1208,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_BINARY);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("SteuerwertGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1237,7 +1238,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STRING);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("SteuerwertGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1263,7 +1264,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STRING);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("SteuerwertGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1293,7 +1294,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_BOOLEAN);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(Steuerwert), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerwertIndexExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1319,7 +1320,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_BOOLEAN);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(Steuerwert), false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerwertIndexExists", sig);
@@ -1352,7 +1353,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerwertIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1383,7 +1384,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("SteuerwertSetObject", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1414,7 +1415,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					RunMethodS("SteuerwertSetObjectId", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1440,7 +1441,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STRING);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1466,7 +1467,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STATUS);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1492,7 +1493,7 @@ namespace DBAnlagebu.Gewerbe
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.TYPECODE.CACHE_STRING);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;

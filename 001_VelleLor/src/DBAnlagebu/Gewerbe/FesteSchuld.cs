@@ -45,13 +45,13 @@ namespace DBAnlagebu.Gewerbe
             // Each entry holds the property name, its client-side type code, a collection flag of
             // 0 (scalar) and a checksum. ValidateRuntimeMetaInfo compares these against the server
             // class.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", (int)InterSystems.Data.CacheTypes.CacheType.String, 0, 1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BisDatum", (int)InterSystems.Data.CacheTypes.CacheType.Date, 0, 49942));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VonDatum", (int)InterSystems.Data.CacheTypes.CacheType.Date, 0, 49942));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", (int)InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BisDatum", (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate, 0, 49942));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VonDatum", (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate, 0, 49942));
             // Zinssatz is declared Decimal here and surfaces as Nullable<decimal> on the property.
             // The static ZinssatzDisplayToLogical and ZinssatzLogicalToDisplay methods use Double
             // instead, so values passed between them and the property need an explicit conversion.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Zinssatz", (int)InterSystems.Data.CacheTypes.CacheType.Decimal, 0, 50725));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Zinssatz", (int)InterSystems.Data.CacheTypes.ClientTypeId.tDecimal, 0, 50725));
             CheckSumMethodDict.Add("%ComposeOid", 42104);
             CheckSumMethodDict.Add("%DeleteExtent", 7439);
             CheckSumMethodDict.Add("%IsA", 24784);
@@ -128,7 +128,7 @@ namespace DBAnlagebu.Gewerbe
                 // released.
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheType.String);
+                    mtdsig.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     GetPropertyS("Bemerkung", mtdsig);
                     // The value is read from the return value before Clear runs in the finally
                     // block, because Clear discards the returned data.
@@ -178,7 +178,7 @@ namespace DBAnlagebu.Gewerbe
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheType.Date);
+                    mtdsig.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     GetPropertyS("BisDatum", mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)mtdsig.ReturnValue).Value;
                 }
@@ -200,7 +200,7 @@ namespace DBAnlagebu.Gewerbe
                 try {
                     // Dates are added with an explicit Date type code so the server receives a
                     // date value rather than a generic object.
-                    mtdsig.Add(value, (int)InterSystems.Data.CacheTypes.CacheType.Date, false);
+                    mtdsig.Add(value, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                     SetPropertyS("BisDatum", mtdsig);
                 }
                 finally {
@@ -221,7 +221,7 @@ namespace DBAnlagebu.Gewerbe
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheType.Date);
+                    mtdsig.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     GetPropertyS("VonDatum", mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)mtdsig.ReturnValue).Value;
                 }
@@ -241,7 +241,7 @@ namespace DBAnlagebu.Gewerbe
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.Add(value, (int)InterSystems.Data.CacheTypes.CacheType.Date, false);
+                    mtdsig.Add(value, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                     SetPropertyS("VonDatum", mtdsig);
                 }
                 finally {
@@ -262,7 +262,7 @@ namespace DBAnlagebu.Gewerbe
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                     GetPropertyS("Zinssatz", mtdsig);
                     return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 }
@@ -305,7 +305,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Void);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                 mtdsig.Add(id, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "%ComposeOid", mtdsig);
                 return;
@@ -332,7 +332,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(concurrency, false);
                 mtdsig.Add(deletecount, true);
                 mtdsig.Add(instancecount, true);
@@ -364,7 +364,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(concurrency, false);
                 mtdsig.Add(deletecount, true);
                 mtdsig.Add(instancecount, true);
@@ -395,7 +395,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Int);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 mtdsig.Add(isclass, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "%IsA", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -421,7 +421,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "%SaveIndices", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
             }
@@ -442,7 +442,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(pStartId, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "%SaveIndices", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -464,7 +464,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(pStartId, false);
                 mtdsig.Add(pEndId, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "%SaveIndices", mtdsig);
@@ -487,7 +487,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(pStartId, false);
                 mtdsig.Add(pEndId, false);
                 mtdsig.Add(lockExtent, false);
@@ -514,7 +514,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.String);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "BemerkungDisplayToLogical", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -540,7 +540,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "BemerkungIsValid", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -562,7 +562,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.String);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "BemerkungLogicalToDisplay", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -588,7 +588,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Date);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "BisDatumDisplayToLogical", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)mtdsig.ReturnValue).Value;
@@ -610,7 +610,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "BisDatumIsValid", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -635,8 +635,8 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.String);
-                mtdsig.Add(_argument1, (int)InterSystems.Data.CacheTypes.CacheType.Date, false);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
+                mtdsig.Add(_argument1, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "BisDatumLogicalToDisplay", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
             }
@@ -661,7 +661,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(MandantOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "DeleteAll", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -687,7 +687,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.String);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 mtdsig.Add(myID, false);
                 mtdsig.Add(MandOid, false);
                 mtdsig.Add(Lang, false);
@@ -715,7 +715,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.String);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 mtdsig.Add(PosOid, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "GetHauptkontoByPosID", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -741,7 +741,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Int);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 mtdsig.Add(MandOid, false);
                 mtdsig.Add(KontoNr, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "GetLastPos", mtdsig);
@@ -768,7 +768,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.String);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 mtdsig.Add(Hauptkonto, false);
                 mtdsig.Add(Pos, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "GetOidByNr", mtdsig);
@@ -795,7 +795,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(K1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "IDKEYDelete", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -820,7 +820,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(K1, false);
                 mtdsig.Add(concurrency, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "IDKEYDelete", mtdsig);
@@ -843,7 +843,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Boolean);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 mtdsig.Add(K1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "IDKEYExists", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -869,7 +869,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Boolean);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 mtdsig.Add(K1, false);
                 mtdsig.Add(id, true);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "IDKEYExists", mtdsig);
@@ -978,7 +978,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(K1, false);
                 mtdsig.Add(K2, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "KopfIndexDelete", mtdsig);
@@ -1001,7 +1001,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(K1, false);
                 mtdsig.Add(K2, false);
                 mtdsig.Add(concurrency, false);
@@ -1025,7 +1025,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Boolean);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 mtdsig.Add(K1, false);
                 mtdsig.Add(K2, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "KopfIndexExists", mtdsig);
@@ -1051,7 +1051,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Boolean);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                 mtdsig.Add(K1, false);
                 mtdsig.Add(K2, false);
                 mtdsig.Add(id, true);
@@ -1158,7 +1158,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Date);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "VonDatumDisplayToLogical", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheDateReturnValue)mtdsig.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "VonDatumIsValid", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1202,8 +1202,8 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.String);
-                mtdsig.Add(_argument1, (int)InterSystems.Data.CacheTypes.CacheType.Date, false);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
+                mtdsig.Add(_argument1, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "VonDatumLogicalToDisplay", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;
             }
@@ -1227,7 +1227,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Double);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "ZinssatzDisplayToLogical", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdsig.ReturnValue).Value;
@@ -1249,7 +1249,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.Status);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "ZinssatzIsValid", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1274,7 +1274,7 @@ namespace DBAnlagebu.Gewerbe
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
             try {
-                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.CacheType.String);
+                mtdsig.SetReturnType(conn, (int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 mtdsig.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, FesteSchuld.ServerClassName, "ZinssatzLogicalToDisplay", mtdsig);
                 return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdsig.ReturnValue).Value;

@@ -118,22 +118,22 @@ namespace DBAnlagebu.Gewerbe
 		/// </summary>
 		private static List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo>(16)
 		{
-			new PropertyInfo("Bezeichnung", (int)CacheDbType.NVarChar, 0, 1518L),
-			new PropertyInfo("Bruttoertrag", (int)CacheDbType.Decimal, 0, 50725L),
-			new PropertyInfo("Kaufdatum", (int)CacheDbType.Date, 0, 49942L),
-			new PropertyInfo("KontoNr", (int)CacheDbType.NVarChar, 0, 1518L),
-			new PropertyInfo("MandantJahr", (int)CacheDbType.Object, 0, 54117L),
-			new PropertyInfo("Nennwert", (int)CacheDbType.Decimal, 0, 50725L),
-			new PropertyInfo("Nettoertrag", (int)CacheDbType.Decimal, 0, 50725L),
-			new PropertyInfo("Pos", (int)CacheDbType.Int, 0, 30524L),
-			new PropertyInfo("SteuerwertMenge", (int)CacheDbType.Decimal, 0, 50725L),
-			new PropertyInfo("TotalFranken", (int)CacheDbType.Decimal, 0, 50725L),
-			new PropertyInfo("Verkaufsdatum", (int)CacheDbType.Date, 0, 49942L),
-			new PropertyInfo("Vermoegenstyp", (int)CacheDbType.Int, 0, 30524L),
-			new PropertyInfo("VstAbzug", (int)CacheDbType.Boolean, 0, 56241L),
-			new PropertyInfo("VstAbzugBetrag", (int)CacheDbType.Decimal, 0, 50725L),
-			new PropertyInfo("Waehrung", (int)CacheDbType.NVarChar, 0, 1518L),
-			new PropertyInfo("Wertschriftstyp", (int)CacheDbType.Int, 0, 30524L),
+			new PropertyInfo("Bezeichnung", (int)ClientTypeId.tString, 0, 1518L),
+			new PropertyInfo("Bruttoertrag", (int)ClientTypeId.tDecimal, 0, 50725L),
+			new PropertyInfo("Kaufdatum", (int)ClientTypeId.tDate, 0, 49942L),
+			new PropertyInfo("KontoNr", (int)ClientTypeId.tString, 0, 1518L),
+			new PropertyInfo("MandantJahr", (int)ClientTypeId.tObject, 0, 54117L),
+			new PropertyInfo("Nennwert", (int)ClientTypeId.tDecimal, 0, 50725L),
+			new PropertyInfo("Nettoertrag", (int)ClientTypeId.tDecimal, 0, 50725L),
+			new PropertyInfo("Pos", (int)ClientTypeId.tInt, 0, 30524L),
+			new PropertyInfo("SteuerwertMenge", (int)ClientTypeId.tDecimal, 0, 50725L),
+			new PropertyInfo("TotalFranken", (int)ClientTypeId.tDecimal, 0, 50725L),
+			new PropertyInfo("Verkaufsdatum", (int)ClientTypeId.tDate, 0, 49942L),
+			new PropertyInfo("Vermoegenstyp", (int)ClientTypeId.tInt, 0, 30524L),
+			new PropertyInfo("VstAbzug", (int)ClientTypeId.tBool, 0, 56241L),
+			new PropertyInfo("VstAbzugBetrag", (int)ClientTypeId.tDecimal, 0, 50725L),
+			new PropertyInfo("Waehrung", (int)ClientTypeId.tString, 0, 1518L),
+			new PropertyInfo("Wertschriftstyp", (int)ClientTypeId.tInt, 0, 30524L),
 		};
 
 		/// <summary>
@@ -216,7 +216,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         // CacheDecimalReturnValue, Date with CacheDateReturnValue, Int with
                         // CacheIntReturnValue and Boolean with CacheBooleanReturnValue. A cast
                         // that names a different class throws InvalidCastException.
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", _methodsignatureobj);
 						// The return expression is evaluated before the finally block runs, so the
 						// string is taken out of the signature object before Clear empties it.
@@ -293,7 +293,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         // Decimal is paired with CacheDecimalReturnValue on the return line. The
                         // result is returned as decimal?, not as double like the conversion
                         // methods below.
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Decimal);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						GetPropertyS("Bruttoertrag", _methodsignatureobj);
 						return ((CacheDecimalReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -351,7 +351,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Date);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tDate);
 						GetPropertyS("Kaufdatum", _methodsignatureobj);
 						return ((CacheDateReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -380,7 +380,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						// the string and number setters do not do. The getter decodes the value
 						// with CacheDateReturnValue, so both directions use the Date type.
 						// Verkaufsdatum and the date conversion methods follow the same rule.
-						_methodsignatureobj.Add(value, (int)CacheDbType.Date, false);
+						_methodsignatureobj.Add(value, (int)ClientTypeId.tDate, false);
 						SetPropertyS("Kaufdatum", _methodsignatureobj);
 					}
 					finally
@@ -409,7 +409,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tString);
 						GetPropertyS("KontoNr", _methodsignatureobj);
 						return ((CacheStringReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -527,7 +527,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Decimal);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						GetPropertyS("Nennwert", _methodsignatureobj);
 						return ((CacheDecimalReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -581,7 +581,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Decimal);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						GetPropertyS("Nettoertrag", _methodsignatureobj);
 						return ((CacheDecimalReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -639,7 +639,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Int);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tInt);
 						GetPropertyS("Pos", _methodsignatureobj);
 						return ((CacheIntReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -693,7 +693,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Decimal);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						GetPropertyS("SteuerwertMenge", _methodsignatureobj);
 						return ((CacheDecimalReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -747,7 +747,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Decimal);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						GetPropertyS("TotalFranken", _methodsignatureobj);
 						return ((CacheDecimalReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -801,7 +801,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Date);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tDate);
 						GetPropertyS("Verkaufsdatum", _methodsignatureobj);
 						return ((CacheDateReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -826,7 +826,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-						_methodsignatureobj.Add(value, (int)CacheDbType.Date, false);
+						_methodsignatureobj.Add(value, (int)ClientTypeId.tDate, false);
 						SetPropertyS("Verkaufsdatum", _methodsignatureobj);
 					}
 					finally
@@ -855,7 +855,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Int);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tInt);
 						GetPropertyS("Vermoegenstyp", _methodsignatureobj);
 						return ((CacheIntReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -912,7 +912,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Boolean);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tBool);
 						GetPropertyS("VstAbzug", _methodsignatureobj);
 						return ((CacheBooleanReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -966,7 +966,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Decimal);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 						GetPropertyS("VstAbzugBetrag", _methodsignatureobj);
 						return ((CacheDecimalReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -1020,7 +1020,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tString);
 						GetPropertyS("Waehrung", _methodsignatureobj);
 						return ((CacheStringReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -1074,7 +1074,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 					try
 					{
-                        _methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Int);
+                        _methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tInt);
 						GetPropertyS("Wertschriftstyp", _methodsignatureobj);
 						return ((CacheIntReturnValue)_methodsignatureobj.ReturnValue).Value;
 					}
@@ -1134,7 +1134,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Void);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tVoid);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(id, false);
 					// do static call
@@ -1166,7 +1166,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(concurrency, false);
 					// By-reference arguments are read back by position. concurrency is argument 0,
@@ -1208,7 +1208,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(concurrency, false);
 					_methodsignatureobj.Add(deletecount, true);
@@ -1250,7 +1250,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Int);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tInt);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(isclass, false);
 					// do static call
@@ -1284,7 +1284,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// do static call
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _methodsignatureobj);
 					// return the output value
@@ -1315,7 +1315,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(pStartId, false);
 					// do static call
@@ -1349,7 +1349,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(pStartId, false);
 					_methodsignatureobj.Add(pEndId, false);
@@ -1383,7 +1383,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(pStartId, false);
 					_methodsignatureobj.Add(pEndId, false);
@@ -1419,7 +1419,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -1453,7 +1453,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -1483,7 +1483,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -1518,7 +1518,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Double);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tDouble);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -1548,7 +1548,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -1583,7 +1583,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -1617,7 +1617,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(K1, false);
 					// do static call
@@ -1647,7 +1647,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(K1, false);
 					_methodsignatureobj.Add(concurrency, false);
@@ -1682,7 +1682,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Boolean);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(K1, false);
 					// do static call
@@ -1712,7 +1712,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Boolean);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(K1, false);
 					// K1 is argument 0, so id is argument 1 and is read back from Arguments[1]. It
@@ -1857,7 +1857,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Date);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tDate);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -1887,7 +1887,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -1920,9 +1920,9 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
-					_methodsignatureobj.Add(_argument1, (int)CacheDbType.Date, false);
+					_methodsignatureobj.Add(_argument1, (int)ClientTypeId.tDate, false);
 					// do static call
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KaufdatumLogicalToDisplay", _methodsignatureobj);
 					// return the output value
@@ -1950,7 +1950,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -1980,7 +1980,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2010,7 +2010,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2046,7 +2046,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.VarBinary);
+					_methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					// call the method
 					RunMethodS("MandantJahrGetObject", _methodsignatureobj);
 					// return the output value
@@ -2078,7 +2078,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.VarBinary);
+					_methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(force, false);
 					// call the method
@@ -2113,7 +2113,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tString);
 					// call the method
 					RunMethodS("MandantJahrGetObjectId", _methodsignatureobj);
 					// return the output value
@@ -2142,7 +2142,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(force, false);
 					// call the method
@@ -2175,7 +2175,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(value, false);
 					// do static call
@@ -2209,7 +2209,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(newvalue, false);
 					// call the method
@@ -2243,7 +2243,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = Connection.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(Connection, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(Connection, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(newid, false);
 					// call the method
@@ -2273,7 +2273,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Double);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tDouble);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2303,7 +2303,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2333,7 +2333,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2363,7 +2363,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Double);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tDouble);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2393,7 +2393,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2423,7 +2423,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2456,7 +2456,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Int);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tInt);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2490,7 +2490,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(K1, false);
 					_methodsignatureobj.Add(K2, false);
@@ -2521,7 +2521,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(K1, false);
 					_methodsignatureobj.Add(K2, false);
@@ -2556,7 +2556,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Boolean);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(K1, false);
 					_methodsignatureobj.Add(K2, false);
@@ -2587,7 +2587,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Boolean);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(K1, false);
 					_methodsignatureobj.Add(K2, false);
@@ -2729,7 +2729,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2759,7 +2759,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2789,7 +2789,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Double);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tDouble);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2819,7 +2819,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2849,7 +2849,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2879,7 +2879,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Double);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tDouble);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2909,7 +2909,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2939,7 +2939,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2969,7 +2969,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Date);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tDate);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -2999,7 +2999,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3029,9 +3029,9 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
-					_methodsignatureobj.Add(_argument1, (int)CacheDbType.Date, false);
+					_methodsignatureobj.Add(_argument1, (int)ClientTypeId.tDate, false);
 					// do static call
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VerkaufsdatumLogicalToDisplay", _methodsignatureobj);
 					// return the output value
@@ -3059,7 +3059,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Int);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tInt);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3089,7 +3089,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3119,7 +3119,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3149,7 +3149,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Double);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tDouble);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3179,7 +3179,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3209,7 +3209,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3242,7 +3242,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Boolean);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tBool);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3276,7 +3276,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// do static call
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VstAbzugIsValid", _methodsignatureobj);
 					// return the output value
@@ -3304,7 +3304,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3334,7 +3334,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3364,7 +3364,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3394,7 +3394,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3424,7 +3424,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3454,7 +3454,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Int);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tInt);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3484,7 +3484,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.Status);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call
@@ -3514,7 +3514,7 @@ conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _methodsignatureobj = conn.GetMtdSignature();
 				try
 				{
-					_methodsignatureobj.SetReturnType(conn, (int)CacheDbType.NVarChar);
+					_methodsignatureobj.SetReturnType(conn, (int)ClientTypeId.tString);
 					// copy the argument values to the argument signature object
 					_methodsignatureobj.Add(_argument1, false);
 					// do static call

@@ -250,7 +250,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     {
      // Decimal return type, so the value arrives as a CacheDecimalReturnValue. The
      // DisplayToLogical helpers further down return double for the same fields.
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("BetragAnfang", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -293,7 +293,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("BetragAnfangBebu", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -336,7 +336,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("BetragEnde", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -379,7 +379,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("BetragEndeBebu", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -426,7 +426,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tString);
      GetPropertyS("Einheit", mtdSig);
      return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -515,7 +515,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("MengeAnfang", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -558,7 +558,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("MengeAnfangBebu", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -601,7 +601,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("MengeEnde", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -644,7 +644,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("MengeEndeBebu", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -692,7 +692,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     try
     {
      // The return type is Int, so the getter casts to CacheIntReturnValue.
-     mtdSig.SetReturnType(Connection, CacheDbType.Int);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
      GetPropertyS("Pos", mtdSig);
      return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -735,7 +735,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("PreisAnfang", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -778,7 +778,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("PreisAnfangBebu", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -821,7 +821,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("PreisEnde", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -864,7 +864,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
     try
     {
-     mtdSig.SetReturnType(Connection, CacheDbType.Decimal);
+     mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
      GetPropertyS("PreisEndeBebu", mtdSig);
      return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -913,7 +913,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
     {
      // The list is typed with NVarChar elements. Without the element type, the returned value
      // would not come back as a CacheArrayOfStrings.
-     mtdSig.SetReturnType(Connection, CacheDbType.List, (int)CacheDbType.NVarChar);
+     mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
      GetPropertyS("Text", mtdSig);
      return (CacheArrayOfStrings)((CacheObjReturnValue)mtdSig.ReturnValue).Value;
     }
@@ -958,7 +958,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    try
    {
     // CacheDbType.None: the server method's result is not read, and this proxy returns void.
-    mtdSig.SetReturnType(conn, CacheDbType.None);
+    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
    mtdSig.Add(id, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
    }
@@ -982,7 +982,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(concurrency, false);
    // The true flag marks the argument as by-reference, which makes its updated value available in
    // mtdSig.Arguments after the call.
@@ -1016,7 +1016,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(concurrency, false);
    mtdSig.Add(deletecount, true);
    mtdSig.Add(instancecount, true);
@@ -1046,7 +1046,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Int);
+    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
    mtdSig.Add(isclass, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
     return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1071,7 +1071,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
    }
@@ -1091,7 +1091,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(pStartId, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1112,7 +1112,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(pStartId, false);
    mtdSig.Add(pEndId, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -1134,7 +1134,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(pStartId, false);
    mtdSig.Add(pEndId, false);
    mtdSig.Add(lockExtent, false);
@@ -1161,7 +1161,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.VarBinary);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
     RunMethodS("BestandeskontoGetObject", mtdSig);
     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
    }
@@ -1186,7 +1186,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.VarBinary);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
    mtdSig.Add(force, false);
     RunMethodS("BestandeskontoGetObject", mtdSig);
     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1212,7 +1212,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
     RunMethodS("BestandeskontoGetObjectId", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
    }
@@ -1233,7 +1233,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
    mtdSig.Add(force, false);
     RunMethodS("BestandeskontoGetObjectId", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1258,7 +1258,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(value, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BestandeskontoIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1283,7 +1283,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.Status);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
    mtdSig.Add(newvalue, false);
     RunMethodS("BestandeskontoSetObject", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1308,7 +1308,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.Status);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
    mtdSig.Add(newid, false);
     RunMethodS("BestandeskontoSetObjectId", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1333,7 +1333,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragAnfangBebuDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -1357,7 +1357,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragAnfangBebuIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1381,7 +1381,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragAnfangBebuLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1402,7 +1402,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragAnfangDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -1423,7 +1423,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragAnfangIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1444,7 +1444,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragAnfangLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1465,7 +1465,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEndeBebuDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -1486,7 +1486,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEndeBebuIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1507,7 +1507,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEndeBebuLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1528,7 +1528,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEndeDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -1549,7 +1549,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEndeIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1570,7 +1570,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEndeLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1595,7 +1595,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(MandantJahrOid, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAll", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1616,7 +1616,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitDisplayToLogical", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1637,7 +1637,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1658,7 +1658,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1680,7 +1680,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.VarBinary);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
     RunMethodS("GegenkontoGetObject", mtdSig);
     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
    }
@@ -1701,7 +1701,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.VarBinary);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
    mtdSig.Add(force, false);
     RunMethodS("GegenkontoGetObject", mtdSig);
     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1723,7 +1723,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
     RunMethodS("GegenkontoGetObjectId", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
    }
@@ -1744,7 +1744,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
    mtdSig.Add(force, false);
     RunMethodS("GegenkontoGetObjectId", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1765,7 +1765,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(value, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "GegenkontoIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1787,7 +1787,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.Status);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
    mtdSig.Add(newvalue, false);
     RunMethodS("GegenkontoSetObject", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1809,7 +1809,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.Status);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
    mtdSig.Add(newid, false);
     RunMethodS("GegenkontoSetObjectId", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1835,7 +1835,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
    mtdSig.Add(MandOid, false);
    mtdSig.Add(Lang, false);
     RunMethodS("GetBezeichnung", mtdSig);
@@ -1861,7 +1861,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(myID, false);
    mtdSig.Add(MandOid, false);
    mtdSig.Add(Lang, false);
@@ -1887,7 +1887,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Int);
+    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
    mtdSig.Add(Bestandeskonto, false);
    mtdSig.Add(Gegenkonto, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastPos", mtdSig);
@@ -1913,7 +1913,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(Bestandeskonto, false);
    mtdSig.Add(Gegenkonto, false);
    mtdSig.Add(Pos, false);
@@ -1939,7 +1939,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Decimal);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDecimal);
    mtdSig.Add(Bestandeskonto, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "GetTotalBetragAnfang", mtdSig);
     return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
@@ -1963,7 +1963,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Decimal);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDecimal);
    mtdSig.Add(Bestandeskonto, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "GetTotalBetragEnde", mtdSig);
     return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
@@ -1988,7 +1988,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(K1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2009,7 +2009,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(K1, false);
    mtdSig.Add(concurrency, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -2031,7 +2031,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Boolean);
+    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
    mtdSig.Add(K1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2055,7 +2055,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Boolean);
+    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
    mtdSig.Add(K1, false);
    mtdSig.Add(id, true);
     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -2154,7 +2154,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeAnfangBebuDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2175,7 +2175,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeAnfangBebuIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2196,7 +2196,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeAnfangBebuLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2217,7 +2217,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeAnfangDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2238,7 +2238,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeAnfangIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2259,7 +2259,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeAnfangLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2280,7 +2280,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeEndeBebuDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2301,7 +2301,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeEndeBebuIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2322,7 +2322,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeEndeBebuLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2343,7 +2343,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeEndeDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2364,7 +2364,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeEndeIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2385,7 +2385,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeEndeLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2409,7 +2409,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Int);
+    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PosDisplayToLogical", mtdSig);
     return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -2434,7 +2434,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(K1, false);
    mtdSig.Add(K2, false);
    mtdSig.Add(K3, false);
@@ -2457,7 +2457,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(K1, false);
    mtdSig.Add(K2, false);
    mtdSig.Add(K3, false);
@@ -2481,7 +2481,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Boolean);
+    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
    mtdSig.Add(K1, false);
    mtdSig.Add(K2, false);
    mtdSig.Add(K3, false);
@@ -2507,7 +2507,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Boolean);
+    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
    mtdSig.Add(K1, false);
    mtdSig.Add(K2, false);
    mtdSig.Add(K3, false);
@@ -2610,7 +2610,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PosIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2631,7 +2631,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PosLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2652,7 +2652,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisAnfangBebuDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2673,7 +2673,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisAnfangBebuIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2694,7 +2694,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisAnfangBebuLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2715,7 +2715,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisAnfangDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2736,7 +2736,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisAnfangIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2757,7 +2757,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisAnfangLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2778,7 +2778,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEndeBebuDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2799,7 +2799,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEndeBebuIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2820,7 +2820,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEndeBebuLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2841,7 +2841,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Double);
+    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEndeDisplayToLogical", mtdSig);
     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2862,7 +2862,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEndeIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2883,7 +2883,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEndeLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2908,7 +2908,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.None);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
    mtdSig.Add(MandOid, false);
    mtdSig.Add(Lang, false);
    mtdSig.Add(Value, false);
@@ -2930,7 +2930,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2955,7 +2955,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.VarBinary);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
     RunMethodS("TextGetObject", mtdSig);
     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
    }
@@ -2976,7 +2976,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.VarBinary);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
    mtdSig.Add(force, false);
     RunMethodS("TextGetObject", mtdSig);
     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -2998,7 +2998,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
     RunMethodS("TextGetObjectId", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
    }
@@ -3019,7 +3019,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = Connection.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(Connection, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
    mtdSig.Add(force, false);
     RunMethodS("TextGetObjectId", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3040,7 +3040,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.Status);
+    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdSig);
     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3061,7 +3061,7 @@ public class Vorrat: InterSystems.Data.CacheTypes.CachePersistent
    CacheMethodSignature mtdSig = conn.GetMtdSignature();
    try
    {
-    mtdSig.SetReturnType(conn, CacheDbType.NVarChar);
+    mtdSig.SetReturnType(conn, ClientTypeId.tString);
    mtdSig.Add(_argument1, false);
     CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdSig);
     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;

@@ -45,20 +45,20 @@ namespace DBAnlagebu.Jallero
             // server types: the currency fields all carry 50725 and the integer fields 30524.
             // These are compared during validation, so change them only together with the server
             // class.
-            PropertyInfoColn.Add(new PropertyInfo("Bemerkung", ClientTypeId.tString, CacheAggregatedType.Normal, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("Bemerkung", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
             // Bezeichnung is an array of strings on the server, not a scalar. That is why its
             // getter and setter use the ArrayOf form.
-            PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObj, CacheAggregatedType.ArrayOf, 54996));
-            PropertyInfoColn.Add(new PropertyInfo("Eigenverbrauch", ClientTypeId.tCurrency, CacheAggregatedType.Normal, 50725));
-            PropertyInfoColn.Add(new PropertyInfo("Ertrag", ClientTypeId.tCurrency, CacheAggregatedType.Normal, 50725));
-            PropertyInfoColn.Add(new PropertyInfo("Futterbau", ClientTypeId.tCurrency, CacheAggregatedType.Normal, 50725));
-            PropertyInfoColn.Add(new PropertyInfo("Gesamt", ClientTypeId.tCurrency, CacheAggregatedType.Normal, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+            PropertyInfoColn.Add(new PropertyInfo("Eigenverbrauch", ClientTypeId.tCurrency, ClientObjTypeId.tUnknown, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("Ertrag", ClientTypeId.tCurrency, ClientObjTypeId.tUnknown, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("Futterbau", ClientTypeId.tCurrency, ClientObjTypeId.tUnknown, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("Gesamt", ClientTypeId.tCurrency, ClientObjTypeId.tUnknown, 50725));
             // MandantJahr is an object reference, not a value. It is read and written as a
             // DBCore.MandantJahr proxy, or by id through MandantJahrSetObjectId.
-            PropertyInfoColn.Add(new PropertyInfo("MandantJahr", ClientTypeId.tObj, CacheAggregatedType.Normal, 54117));
-            PropertyInfoColn.Add(new PropertyInfo("Pos", ClientTypeId.tInt, CacheAggregatedType.Normal, 30524));
-            PropertyInfoColn.Add(new PropertyInfo("Totalstufe", ClientTypeId.tInt, CacheAggregatedType.Normal, 30524));
-            PropertyInfoColn.Add(new PropertyInfo("ZwFutterbau", ClientTypeId.tCurrency, CacheAggregatedType.Normal, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("MandantJahr", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 54117));
+            PropertyInfoColn.Add(new PropertyInfo("Pos", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("Totalstufe", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("ZwFutterbau", ClientTypeId.tCurrency, ClientObjTypeId.tUnknown, 50725));
             // Method checksums are keyed by server method name, including the % system methods.
             // Each name here must stay identical to the string passed to RunClassMethodS or
             // RunMethodS below, or validation no longer covers that call.
@@ -159,7 +159,7 @@ namespace DBAnlagebu.Jallero
                     try {
                         // The return type must be declared as ArrayOf tString so the provider can
                         // build a CacheArrayOfStrings for the cast below.
-                        args.SetReturnType(Connection, CacheAggregatedType.ArrayOf, ClientTypeId.tString);
+                        args.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         GetPropertyS("Bezeichnung", args);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)args.ReturnValue).Value;
                     }

@@ -265,7 +265,7 @@ public class Verpflegungstag: CachePersistent
         {
           // The return type has to be set before the call. It must match the CacheIntReturnValue
           // cast below, or that cast throws InvalidCastException.
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Anzahl", mtdSig_);
           // A value of type Nullable<long>, so callers must allow for null.
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -335,7 +335,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           // The property name is a plain string, so a typo here is not caught by the compiler.
           GetPropertyS("AnzahlAbendessen", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -394,7 +394,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("AnzahlFruehstuecke", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -451,7 +451,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("AnzahlMittagessen", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -509,7 +509,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("AnzahlUnterkunft", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -566,7 +566,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("ArbeitstageBetrieb", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -623,7 +623,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("ArbeitstageHaushalt", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -680,7 +680,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("ArbeitstageNebengeschaeft", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -738,7 +738,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("ArbeitstageTotal", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -770,7 +770,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_String);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Bemerkung", mtdSig_);
           return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -831,7 +831,7 @@ public class Verpflegungstag: CachePersistent
         {
           // TypeCode_Numeric is the only type code here that yields CacheDecimalReturnValue. The
           // count getters use TypeCode_int with CacheIntReturnValue.
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_Numeric);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("Faktor", mtdSig_);
           return ((CacheDecimalReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -889,7 +889,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Jahrgang", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1009,7 +1009,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_String);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Person", mtdSig_);
           return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1067,7 +1067,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("PosNr", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1124,7 +1124,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VerpflegungstageBetrieb", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1181,7 +1181,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VerpflegungstageNebengeschaeft", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1238,7 +1238,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VerpflegungstagePrivat", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1295,7 +1295,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VerpflegungstageTotal", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1328,7 +1328,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VorjahrAnzahl", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1385,7 +1385,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VorjahrArbeitstageBetrieb", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1442,7 +1442,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VorjahrArbeitstageHaushalt", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1499,7 +1499,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VorjahrArbeitstageNebengeschaeft", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1556,7 +1556,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VorjahrArbeitstageTotal", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1588,7 +1588,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_String);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("VorjahrBemerkung", mtdSig_);
           return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1648,7 +1648,7 @@ public class Verpflegungstag: CachePersistent
         {
           // Must stay TypeCode_Numeric to match the cast to CacheDecimalReturnValue two lines
           // down.
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_Numeric);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("VorjahrFaktor", mtdSig_);
           return ((CacheDecimalReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1705,7 +1705,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VorjahrVerpflegungstageBetrieb", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1762,7 +1762,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VorjahrVerpflegungstageNebengeschaeft", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1819,7 +1819,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VorjahrVerpflegungstagePrivat", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1876,7 +1876,7 @@ public class Verpflegungstag: CachePersistent
         CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
         try
         {
-          mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_int);
+          mtdSig_.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("VorjahrVerpflegungstageTotal", mtdSig_);
           return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
         }
@@ -1907,7 +1907,7 @@ public class Verpflegungstag: CachePersistent
       try
       {
         // Empty return type, the only one in this class, matching the void signature.
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Empty);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tVoid);
         mtdSig_.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig_);
       }
@@ -1936,7 +1936,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(concurrency, false);
         // True only for the two strings that are copied back into the caller's ref parameters
         // below. concurrency is added with false because nothing reads it back.
@@ -1974,7 +1974,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(concurrency, false);
         mtdSig_.Add(deletecount, true);
         mtdSig_.Add(instancecount, true);
@@ -2012,7 +2012,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2042,7 +2042,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
       }
@@ -2070,7 +2070,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2100,7 +2100,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(pStartId, false);
         mtdSig_.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig_);
@@ -2130,7 +2130,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(pStartId, false);
         mtdSig_.Add(pEndId, false);
         mtdSig_.Add(lockExtent, false);
@@ -2162,7 +2162,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlAbendessenDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2192,7 +2192,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlAbendessenIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2222,7 +2222,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlAbendessenLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2251,7 +2251,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2280,7 +2280,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlFruehstueckeDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2309,7 +2309,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlFruehstueckeIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2339,7 +2339,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlFruehstueckeLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2369,7 +2369,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2398,7 +2398,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2427,7 +2427,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlMittagessenDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2456,7 +2456,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlMittagessenIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2485,7 +2485,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlMittagessenLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2514,7 +2514,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlUnterkunftDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2543,7 +2543,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlUnterkunftIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2572,7 +2572,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlUnterkunftLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2601,7 +2601,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageBetriebDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2630,7 +2630,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageBetriebIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2659,7 +2659,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageBetriebLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2688,7 +2688,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageHaushaltDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2717,7 +2717,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageHaushaltIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2746,7 +2746,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageHaushaltLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2775,7 +2775,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageNebengeschaeftDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2804,7 +2804,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageNebengeschaeftIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2833,7 +2833,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageNebengeschaeftLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2862,7 +2862,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageTotalDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -2891,7 +2891,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageTotalIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -2920,7 +2920,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitstageTotalLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2949,7 +2949,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -2978,7 +2978,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -3007,7 +3007,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -3037,7 +3037,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(MandantJahrOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAll", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -3070,7 +3070,7 @@ public class Verpflegungstag: CachePersistent
       {
         // TypeCode_double here pairs with CacheDoubleReturnValue in the return. Changing one
         // without the other makes the cast throw.
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_double);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tDouble);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorDisplayToLogical", mtdSig_);
         return ((CacheDoubleReturnValue) mtdSig_.ReturnValue).Value;
@@ -3099,7 +3099,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -3129,7 +3129,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -3158,7 +3158,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(MandantJahrOid, false);
         mtdSig_.Add(PosNr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByPosNr", mtdSig_);
@@ -3189,7 +3189,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(First, false);
         mtdSig_.Add(Second, false);
         mtdSig_.Add(Third, false);
@@ -3221,7 +3221,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(MandJahrOid, false);
         mtdSig_.Add(VonPosNr, false);
         mtdSig_.Add(BisPosNr, false);
@@ -3253,7 +3253,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(MandJahrOid, false);
         mtdSig_.Add(VonPosNr, false);
         mtdSig_.Add(BisCode, false);
@@ -3284,7 +3284,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(MandJahrOid, false);
         mtdSig_.Add(VonPosNr, false);
         mtdSig_.Add(BisCode, false);
@@ -3315,7 +3315,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -3344,7 +3344,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(K1, false);
         mtdSig_.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig_);
@@ -3374,7 +3374,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_boolean);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig_.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig_);
         return ((CacheBooleanReturnValue) mtdSig_.ReturnValue).Value;
@@ -3403,7 +3403,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_boolean);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig_.Add(K1, false);
         // True here, unlike for the key, because this is the one argument read back after the
         // call.
@@ -3535,7 +3535,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "JahrgangDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -3564,7 +3564,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "JahrgangIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -3593,7 +3593,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "JahrgangLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -3624,7 +3624,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_Binary);
+        mtdSig_.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("MandantJahrGetObject", mtdSig_);
         return ((CacheBinaryReturnValue) mtdSig_.ReturnValue).Value;
       }
@@ -3653,7 +3653,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_Binary);
+        mtdSig_.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSig_.Add(force, false);
         RunMethodS("MandantJahrGetObject", mtdSig_);
         return ((CacheBinaryReturnValue) mtdSig_.ReturnValue).Value;
@@ -3683,7 +3683,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("MandantJahrGetObjectId", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
       }
@@ -3712,7 +3712,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig_.Add(force, false);
         RunMethodS("MandantJahrGetObjectId", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -3741,7 +3741,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_boolean);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tBool);
         // The object key is added with the connection and its type, unlike the scalar keys
         // elsewhere.
         mtdSig_.Add(K1, conn, typeof(DBCore.MandantJahr), false);
@@ -3772,7 +3772,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_boolean);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig_.Add(K1, conn, typeof(DBCore.MandantJahr), false);
         // Added after the object key with true, so it is read back from slot 1.
         mtdSig_.Add(id, true);
@@ -3805,7 +3805,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJahrIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -3836,7 +3836,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig_.Add(newvalue, false);
         RunMethodS("MandantJahrSetObject", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -3866,7 +3866,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = Connection.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(Connection, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSig_.Add(newid, false);
         RunMethodS("MandantJahrSetObjectId", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -3895,7 +3895,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PersonDisplayToLogical", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -3924,7 +3924,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PersonIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -3953,7 +3953,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PersonLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -3982,7 +3982,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4012,7 +4012,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(K1, false);
         mtdSig_.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIndexDelete", mtdSig_);
@@ -4042,7 +4042,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(K1, false);
         mtdSig_.Add(K2, false);
         mtdSig_.Add(concurrency, false);
@@ -4073,7 +4073,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_boolean);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig_.Add(K1, false);
         mtdSig_.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIndexExists", mtdSig_);
@@ -4103,7 +4103,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_boolean);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig_.Add(K1, false);
         mtdSig_.Add(K2, false);
         // Added after both keys with true, so it is read back from slot 2.
@@ -4237,7 +4237,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -4266,7 +4266,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -4295,7 +4295,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstageBetriebDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4324,7 +4324,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstageBetriebIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -4353,7 +4353,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstageBetriebLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -4382,7 +4382,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstageNebengeschaeftDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4411,7 +4411,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstageNebengeschaeftIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -4440,7 +4440,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstageNebengeschaeftLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -4469,7 +4469,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstagePrivatDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4498,7 +4498,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstagePrivatIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -4527,7 +4527,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstagePrivatLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -4556,7 +4556,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstageTotalDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4585,7 +4585,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstageTotalIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -4614,7 +4614,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VerpflegungstageTotalLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -4644,7 +4644,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrAnzahlDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4673,7 +4673,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrAnzahlIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -4702,7 +4702,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrAnzahlLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -4728,7 +4728,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageBetriebDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4754,7 +4754,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageBetriebIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -4780,7 +4780,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageBetriebLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -4806,7 +4806,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageHaushaltDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4832,7 +4832,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageHaushaltIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -4858,7 +4858,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageHaushaltLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -4884,7 +4884,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageNebengeschaeftDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4910,7 +4910,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageNebengeschaeftIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -4936,7 +4936,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageNebengeschaeftLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -4965,7 +4965,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageTotalDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -4991,7 +4991,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageTotalIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -5017,7 +5017,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrArbeitstageTotalLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -5046,7 +5046,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrBemerkungDisplayToLogical", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -5072,7 +5072,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrBemerkungIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -5098,7 +5098,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrBemerkungLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -5127,7 +5127,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_double);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tDouble);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrFaktorDisplayToLogical", mtdSig_);
         return ((CacheDoubleReturnValue) mtdSig_.ReturnValue).Value;
@@ -5153,7 +5153,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrFaktorIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -5182,7 +5182,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrFaktorLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -5208,7 +5208,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstageBetriebDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -5234,7 +5234,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstageBetriebIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -5260,7 +5260,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstageBetriebLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -5286,7 +5286,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstageNebengeschaeftDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -5312,7 +5312,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstageNebengeschaeftIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -5338,7 +5338,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstageNebengeschaeftLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -5364,7 +5364,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstagePrivatDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -5390,7 +5390,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstagePrivatIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -5416,7 +5416,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstagePrivatLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;
@@ -5445,7 +5445,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_int);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstageTotalDisplayToLogical", mtdSig_);
         return ((CacheIntReturnValue) mtdSig_.ReturnValue).Value;
@@ -5471,7 +5471,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_Status);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstageTotalIsValid", mtdSig_);
         return ((CacheStatusReturnValue) mtdSig_.ReturnValue).Value;
@@ -5497,7 +5497,7 @@ public class Verpflegungstag: CachePersistent
       CacheMethodSignature mtdSig_ = conn.GetMtdSignature();
       try
       {
-        mtdSig_.SetReturnType(conn, CacheTypeCode.TypeCode_String);
+        mtdSig_.SetReturnType(conn, ClientTypeId.tString);
         mtdSig_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VorjahrVerpflegungstageTotalLogicalToDisplay", mtdSig_);
         return ((CacheStringReturnValue) mtdSig_.ReturnValue).Value;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.ClassMapping;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.CacheClient.ObjBind.Callbacks;
 using System.Reflection;
 using System.Reflection.Emit;
 namespace DBAnlagebu.Jallero
@@ -217,7 +215,7 @@ public class Naturallohn : CachePersistent
 				{
 					// The numeric binary type is read back as CacheDecimalReturnValue. Keeping the
 					// two in step matters, because the cast below depends on it.
-					cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.NUMERIC_BINARY_TYPE);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 					
 					GetPropertyS(@"AnzahlAbendessen", cacheMethodSignature);
 					
@@ -269,7 +267,7 @@ public class Naturallohn : CachePersistent
 				
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.NUMERIC_BINARY_TYPE);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 					
 					GetPropertyS(@"AnzahlFruehstueck", cacheMethodSignature);
 					
@@ -317,7 +315,7 @@ public class Naturallohn : CachePersistent
 				
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.NUMERIC_BINARY_TYPE);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 					
 					GetPropertyS(@"AnzahlMittagessen", cacheMethodSignature);
 					
@@ -365,7 +363,7 @@ public class Naturallohn : CachePersistent
 				
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.NUMERIC_BINARY_TYPE);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 					
 					GetPropertyS(@"AnzahlUnterkunft", cacheMethodSignature);
 					
@@ -415,7 +413,7 @@ public class Naturallohn : CachePersistent
 				{
 					// The text is fetched as a string value, and the cast below expects
 					// CacheStringReturnValue to match.
-					cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					
 					GetPropertyS(@"Buchungstext1", cacheMethodSignature);
 					
@@ -465,7 +463,7 @@ public class Naturallohn : CachePersistent
 				
 				try
 				{
-					cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+					cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 					
 					GetPropertyS(@"Buchungstext2", cacheMethodSignature);
 					
@@ -689,7 +687,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(concurrency);
 				// The true marks deletecount as by-reference, so the server can write a value back
 				// into that argument slot.
@@ -724,7 +722,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(concurrency);
 				cacheMethodSignature.Add(deletecount, true);
 				cacheMethodSignature.Add(instancecount, true);
@@ -757,7 +755,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.LONGINT_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 				cacheMethodSignature.Add(isclass);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", cacheMethodSignature);
 				return ((CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -783,7 +781,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -807,7 +805,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(pStartId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -833,7 +831,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(pStartId);
 				cacheMethodSignature.Add(pEndId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", cacheMethodSignature);
@@ -859,7 +857,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(pStartId);
 				cacheMethodSignature.Add(pEndId);
 				cacheMethodSignature.Add(lockExtent);
@@ -888,7 +886,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STREAM_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS(@"AnsatzNaturallohnGetObject", cacheMethodSignature);
 				return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -914,7 +912,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STREAM_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				cacheMethodSignature.Add(force);
 				RunMethodS(@"AnsatzNaturallohnGetObject", cacheMethodSignature);
 				return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -940,7 +938,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS(@"AnsatzNaturallohnGetObjectId", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -962,7 +960,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 				cacheMethodSignature.Add(force);
 				RunMethodS(@"AnsatzNaturallohnGetObjectId", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -988,7 +986,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnsatzNaturallohnIsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1015,7 +1013,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(newvalue);
 				RunMethodS(@"AnsatzNaturallohnSetObject", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1042,7 +1040,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(newid);
 				RunMethodS(@"AnsatzNaturallohnSetObjectId", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1068,7 +1066,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.DOUBLE_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlAbendessenDisplayToLogical", cacheMethodSignature);
 				return ((CacheDoubleReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1093,7 +1091,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlAbendessenIsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1119,7 +1117,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlAbendessenLogicalToDisplay", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1141,7 +1139,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.DOUBLE_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlFruehstueckDisplayToLogical", cacheMethodSignature);
 				return ((CacheDoubleReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1163,7 +1161,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlFruehstueckIsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1185,7 +1183,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlFruehstueckLogicalToDisplay", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1207,7 +1205,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.DOUBLE_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlMittagessenDisplayToLogical", cacheMethodSignature);
 				return ((CacheDoubleReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1229,7 +1227,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlMittagessenIsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1251,7 +1249,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlMittagessenLogicalToDisplay", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1273,7 +1271,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.DOUBLE_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlUnterkunftDisplayToLogical", cacheMethodSignature);
 				return ((CacheDoubleReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1295,7 +1293,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlUnterkunftIsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1317,7 +1315,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlUnterkunftLogicalToDisplay", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1343,7 +1341,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"Buchungstext1DisplayToLogical", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1365,7 +1363,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"Buchungstext1IsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1387,7 +1385,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"Buchungstext1LogicalToDisplay", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1409,7 +1407,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"Buchungstext2DisplayToLogical", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1431,7 +1429,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"Buchungstext2IsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1453,7 +1451,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheMethodSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"Buchungstext2LogicalToDisplay", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1479,7 +1477,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheMethodSignature.Add(MandantJahrOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetOidByMandantJahrOid", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1505,7 +1503,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STREAM_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS(@"HabenKontoGetObject", cacheMethodSignature);
 				return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -1527,7 +1525,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STREAM_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				cacheMethodSignature.Add(force);
 				RunMethodS(@"HabenKontoGetObject", cacheMethodSignature);
 				return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1550,7 +1548,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS(@"HabenKontoGetObjectId", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -1572,7 +1570,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 				cacheMethodSignature.Add(force);
 				RunMethodS(@"HabenKontoGetObjectId", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1594,7 +1592,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"HabenKontoIsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1620,7 +1618,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(newvalue);
 				RunMethodS(@"HabenKontoSetObject", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1643,7 +1641,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(newid);
 				RunMethodS(@"HabenKontoSetObjectId", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1669,7 +1667,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1694,7 +1692,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(K1);
 				cacheMethodSignature.Add(concurrency);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", cacheMethodSignature);
@@ -1720,7 +1718,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.BOOLEAN_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 				cacheMethodSignature.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", cacheMethodSignature);
 				return ((CacheBooleanReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1746,7 +1744,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.BOOLEAN_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 				cacheMethodSignature.Add(K1);
 				cacheMethodSignature.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", cacheMethodSignature);
@@ -1854,7 +1852,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STREAM_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS(@"MandantJahrGetObject", cacheMethodSignature);
 				return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -1876,7 +1874,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STREAM_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				cacheMethodSignature.Add(force);
 				RunMethodS(@"MandantJahrGetObject", cacheMethodSignature);
 				return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1899,7 +1897,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS(@"MandantJahrGetObjectId", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -1921,7 +1919,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 				cacheMethodSignature.Add(force);
 				RunMethodS(@"MandantJahrGetObjectId", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1947,7 +1945,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				// The typeof argument fixes the server type of the key, so a proxy of another type
 				// is not passed silently as a MandantJahr.
 				cacheMethodSignature.Add(K1, conn, typeof(DBCore.MandantJahr));
@@ -1971,7 +1969,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(K1, conn, typeof(DBCore.MandantJahr));
 				cacheMethodSignature.Add(concurrency);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantJahrIndexDelete", cacheMethodSignature);
@@ -1997,7 +1995,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.BOOLEAN_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 				cacheMethodSignature.Add(K1, conn, typeof(DBCore.MandantJahr));
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantJahrIndexExists", cacheMethodSignature);
 				return ((CacheBooleanReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -2019,7 +2017,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.BOOLEAN_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 				cacheMethodSignature.Add(K1, conn, typeof(DBCore.MandantJahr));
 				cacheMethodSignature.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantJahrIndexExists", cacheMethodSignature);
@@ -2130,7 +2128,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantJahrIsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -2157,7 +2155,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(newvalue);
 				RunMethodS(@"MandantJahrSetObject", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -2180,7 +2178,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(newid);
 				RunMethodS(@"MandantJahrSetObjectId", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -2206,7 +2204,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STREAM_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS(@"SollKontoGetObject", cacheMethodSignature);
 				return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -2228,7 +2226,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STREAM_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				cacheMethodSignature.Add(force);
 				RunMethodS(@"SollKontoGetObject", cacheMethodSignature);
 				return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -2251,7 +2249,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS(@"SollKontoGetObjectId", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 			}
@@ -2273,7 +2271,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.STRING_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 				cacheMethodSignature.Add(force);
 				RunMethodS(@"SollKontoGetObjectId", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -2295,7 +2293,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(conn, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"SollKontoIsValid", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -2321,7 +2319,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(newvalue);
 				RunMethodS(@"SollKontoSetObject", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -2347,7 +2345,7 @@ public class Naturallohn : CachePersistent
 			
 			try
 			{
-				cacheMethodSignature.SetReturnType(Connection, CacheDataBinaryTypeMap.CACHESTATUS_BINARY_TYPE);
+				cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				cacheMethodSignature.Add(newid);
 				RunMethodS(@"SollKontoSetObjectId", cacheMethodSignature);
 				return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;

@@ -148,7 +148,7 @@ public class Naturallohnabzug : CachePersistent
           // Read as DECIMAL, while the conversion helpers AnzahlDisplayToLogical and
           // AnzahlLogicalToDisplay take or return double, so values passed through those helpers
           // go through double.
-          MethodSignature.SetReturnType( Connection, CacheDataType.DECIMAL );
+          MethodSignature.SetReturnType( Connection, ClientTypeId.tDecimal );
 
           GetPropertyS("Anzahl", MethodSignature);
 
@@ -219,7 +219,7 @@ public class Naturallohnabzug : CachePersistent
           try
           {
 
-          MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+          MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 
           GetPropertyS("Buchungstext1", MethodSignature);
 
@@ -292,7 +292,7 @@ public class Naturallohnabzug : CachePersistent
           try
           {
 
-          MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+          MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 
           GetPropertyS("Buchungstext2", MethodSignature);
 
@@ -757,7 +757,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.EMPTY );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tVoid );
             MethodSignature.Add( id, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", MethodSignature);
@@ -789,7 +789,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( concurrency, false );
             // true marks a by-reference argument whose server value is copied back after the call.
             MethodSignature.Add( deletecount, true );
@@ -831,7 +831,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( concurrency, false );
             MethodSignature.Add( deletecount, true );
             MethodSignature.Add( instancecount, true );
@@ -873,7 +873,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.INT );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tInt );
             MethodSignature.Add( isclass, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", MethodSignature);
@@ -907,7 +907,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", MethodSignature);
 
@@ -939,7 +939,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( pStartId, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", MethodSignature);
@@ -972,7 +972,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( pStartId, false );
             MethodSignature.Add( pEndId, false );
 
@@ -1006,7 +1006,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( pStartId, false );
             MethodSignature.Add( pEndId, false );
             MethodSignature.Add( lockExtent, false );
@@ -1046,7 +1046,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 
       RunMethodS("AnsatzNaturallohnabzugGetObject", MethodSignature);
 
@@ -1081,7 +1081,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
       MethodSignature.Add( force, false );
 
 
@@ -1118,7 +1118,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 
       RunMethodS("AnsatzNaturallohnabzugGetObjectId", MethodSignature);
 
@@ -1153,7 +1153,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
       MethodSignature.Add( force, false );
 
 
@@ -1188,7 +1188,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( value, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "AnsatzNaturallohnabzugIsValid", MethodSignature);
@@ -1224,7 +1224,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
       MethodSignature.Add( newvalue, false );
 
 
@@ -1261,7 +1261,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
       MethodSignature.Add( newid, false );
 
 
@@ -1296,7 +1296,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.DOUBLE );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tDouble );
             MethodSignature.Add( _argument1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "AnzahlDisplayToLogical", MethodSignature);
@@ -1329,7 +1329,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( _argument1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "AnzahlIsValid", MethodSignature);
@@ -1363,7 +1363,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STRING );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tString );
             MethodSignature.Add( _argument1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "AnzahlLogicalToDisplay", MethodSignature);
@@ -1396,7 +1396,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STRING );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tString );
             MethodSignature.Add( _argument1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "Buchungstext1DisplayToLogical", MethodSignature);
@@ -1429,7 +1429,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( _argument1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "Buchungstext1IsValid", MethodSignature);
@@ -1462,7 +1462,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STRING );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tString );
             MethodSignature.Add( _argument1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "Buchungstext1LogicalToDisplay", MethodSignature);
@@ -1495,7 +1495,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STRING );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tString );
             MethodSignature.Add( _argument1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "Buchungstext2DisplayToLogical", MethodSignature);
@@ -1528,7 +1528,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( _argument1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "Buchungstext2IsValid", MethodSignature);
@@ -1561,7 +1561,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STRING );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tString );
             MethodSignature.Add( _argument1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "Buchungstext2LogicalToDisplay", MethodSignature);
@@ -1594,7 +1594,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STRING );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tString );
             MethodSignature.Add( MandantJahrOid, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "GetOidByMandantJahrOid", MethodSignature);
@@ -1630,7 +1630,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 
       RunMethodS("HabenKontoGetObject", MethodSignature);
 
@@ -1665,7 +1665,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
       MethodSignature.Add( force, false );
 
 
@@ -1702,7 +1702,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 
       RunMethodS("HabenKontoGetObjectId", MethodSignature);
 
@@ -1737,7 +1737,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
       MethodSignature.Add( force, false );
 
 
@@ -1771,7 +1771,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( value, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "HabenKontoIsValid", MethodSignature);
@@ -1807,7 +1807,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
       MethodSignature.Add( newvalue, false );
 
 
@@ -1844,7 +1844,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
       MethodSignature.Add( newid, false );
 
 
@@ -1878,7 +1878,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( K1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", MethodSignature);
@@ -1910,7 +1910,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( K1, false );
             MethodSignature.Add( concurrency, false );
 
@@ -1944,7 +1944,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.BOOLEAN );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tBool );
             MethodSignature.Add( K1, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", MethodSignature);
@@ -1976,7 +1976,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.BOOLEAN );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tBool );
             MethodSignature.Add( K1, false );
             MethodSignature.Add( id, true );
 
@@ -2124,7 +2124,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 
       RunMethodS("MandantJahrGetObject", MethodSignature);
 
@@ -2159,7 +2159,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
       MethodSignature.Add( force, false );
 
 
@@ -2196,7 +2196,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 
       RunMethodS("MandantJahrGetObjectId", MethodSignature);
 
@@ -2231,7 +2231,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
       MethodSignature.Add( force, false );
 
 
@@ -2266,7 +2266,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             // Passing the type tells the signature how to send K1 as a reference to a
             // DBCore.MandantJahr object.
             MethodSignature.Add( K1, conn, typeof(DBCore.MandantJahr), false );
@@ -2300,7 +2300,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( K1, conn, typeof(DBCore.MandantJahr), false );
             MethodSignature.Add( concurrency, false );
 
@@ -2334,7 +2334,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.BOOLEAN );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tBool );
             MethodSignature.Add( K1, conn, typeof(DBCore.MandantJahr), false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "MandantJahrIndexExists", MethodSignature);
@@ -2366,7 +2366,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.BOOLEAN );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tBool );
             MethodSignature.Add( K1, conn, typeof(DBCore.MandantJahr), false );
             MethodSignature.Add( id, true );
 
@@ -2508,7 +2508,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( value, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "MandantJahrIsValid", MethodSignature);
@@ -2544,7 +2544,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
       MethodSignature.Add( newvalue, false );
 
 
@@ -2581,7 +2581,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
       MethodSignature.Add( newid, false );
 
 
@@ -2618,7 +2618,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 
       RunMethodS("SollKontoGetObject", MethodSignature);
 
@@ -2653,7 +2653,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
       MethodSignature.Add( force, false );
 
 
@@ -2690,7 +2690,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
 
       RunMethodS("SollKontoGetObjectId", MethodSignature);
 
@@ -2725,7 +2725,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STRING );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tString );
       MethodSignature.Add( force, false );
 
 
@@ -2759,7 +2759,7 @@ public class Naturallohnabzug : CachePersistent
 
        try
        {
-            MethodSignature.SetReturnType( conn, CacheDataType.STATUS );
+            MethodSignature.SetReturnType( conn, ClientTypeId.tStatus );
             MethodSignature.Add( value, false );
 
             CacheObject.RunClassMethodS( conn, ServerClassName, "SollKontoIsValid", MethodSignature);
@@ -2795,7 +2795,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
       MethodSignature.Add( newvalue, false );
 
 
@@ -2832,7 +2832,7 @@ public class Naturallohnabzug : CachePersistent
       try
       {
 
-      MethodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+      MethodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
       MethodSignature.Add( newid, false );
 
 

@@ -259,7 +259,7 @@ namespace DBAnlagebu.Jallero
 						// The return type must be set before GetPropertyS and must agree with the
 						// cast below. INT pairs with CacheIntReturnValue, and any other pairing
 						// fails that cast with InvalidCastException.
-						msig.SetReturnType(Connection, CacheFieldType.INT);
+						msig.SetReturnType(Connection, ClientTypeId.tInt);
 						base.GetPropertyS("Anzahl", msig);
 						// The return expression is evaluated before the finally block runs
 						// msig.Clear(), so the value is taken while the signature still holds it.
@@ -298,7 +298,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.INT);
+						msig.SetReturnType(Connection, ClientTypeId.tInt);
 						base.GetPropertyS("AnzahlBebu", msig);
 						return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
 					}
@@ -332,7 +332,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.INT);
+						msig.SetReturnType(Connection, ClientTypeId.tInt);
 						base.GetPropertyS("AnzahlEB", msig);
 						return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
 					}
@@ -366,7 +366,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.INT);
+						msig.SetReturnType(Connection, ClientTypeId.tInt);
 						base.GetPropertyS("AnzahlEBBebu", msig);
 						return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
 					}
@@ -442,7 +442,7 @@ namespace DBAnlagebu.Jallero
 						// CURRENCY on the wire pairs with CacheDecimalReturnValue and the decimal
 						// property type. Changing one of the three without the others breaks the
 						// cast.
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("Betrag", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -477,7 +477,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("BetragBebu", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -511,7 +511,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("BetragEB", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -545,7 +545,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("BetragEBBebu", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -579,7 +579,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("DGVE", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -613,7 +613,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("DGVEOriginal", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -647,7 +647,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.INT);
+						msig.SetReturnType(Connection, ClientTypeId.tInt);
 						base.GetPropertyS("Futtertage", msig);
 						return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
 					}
@@ -681,7 +681,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("GVE", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -715,7 +715,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("GVEOriginal", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -784,7 +784,7 @@ namespace DBAnlagebu.Jallero
 					try
 					{
 						// BOOLEAN pairs with CacheBooleanReturnValue, and the result may be null.
-						msig.SetReturnType(Connection, CacheFieldType.BOOLEAN);
+						msig.SetReturnType(Connection, ClientTypeId.tBool);
 						base.GetPropertyS("InPension", msig);
 						return ((CacheTypes.CacheBooleanReturnValue) msig.ReturnValue).Value;
 					}
@@ -819,7 +819,7 @@ namespace DBAnlagebu.Jallero
 					try
 					{
 						// DATE pairs with CacheDateReturnValue and the CacheDate property type.
-						msig.SetReturnType(Connection, CacheFieldType.DATE);
+						msig.SetReturnType(Connection, ClientTypeId.tDate);
 						base.GetPropertyS("Kaufdatum", msig);
 						return ((CacheTypes.CacheDateReturnValue) msig.ReturnValue).Value;
 					}
@@ -837,7 +837,7 @@ namespace DBAnlagebu.Jallero
 					{
 						// The DATE field type is given explicitly so the CacheDate is sent as a
 						// date. It mirrors the DATE return type used in the getter.
-						msig.Add(value, CacheFieldType.DATE, false);
+						msig.Add(value, ClientTypeId.tDate, false);
 						base.SetPropertyS("Kaufdatum", msig);
 					}
 					finally { msig.Clear();	this.Connection.PostProcessing(); }
@@ -855,7 +855,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("KgLg", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -889,7 +889,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("KgLgBebu", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -923,7 +923,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("KgLgEB", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -957,7 +957,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("KgLgEBBebu", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -991,7 +991,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.INT);
+						msig.SetReturnType(Connection, ClientTypeId.tInt);
 						base.GetPropertyS("Pos", msig);
 						return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
 					}
@@ -1025,7 +1025,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("Preis", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -1059,7 +1059,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("PreisBebu", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -1093,7 +1093,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("PreisEB", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -1127,7 +1127,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.CURRENCY);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						base.GetPropertyS("PreisEBBebu", msig);
 						return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
 					}
@@ -1164,7 +1164,7 @@ namespace DBAnlagebu.Jallero
 						// For this array property both the collection kind (ARRAY) and the element
 						// type (STRING) are set. The result comes as CacheObjReturnValue and is
 						// cast to CacheArrayOfStrings.
-						msig.SetReturnType(Connection, CacheCollectionType.ARRAY, CacheFieldType.STRING);
+						msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						base.GetPropertyS("Text", msig);
 						return (CacheArrayOfStrings) ((CacheTypes.CacheObjReturnValue) msig.ReturnValue).Value;
 					}
@@ -1236,7 +1236,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.SetReturnType(Connection, CacheFieldType.DATE);
+						msig.SetReturnType(Connection, ClientTypeId.tDate);
 						base.GetPropertyS("Verkaufsdatum", msig);
 						return ((CacheTypes.CacheDateReturnValue) msig.ReturnValue).Value;
 					}
@@ -1252,7 +1252,7 @@ namespace DBAnlagebu.Jallero
 					CacheMethodSignature msig = this.Connection.GetMtdSignature();
 					try
 					{
-						msig.Add(value, CacheFieldType.DATE, false);
+						msig.Add(value, ClientTypeId.tDate, false);
 						base.SetPropertyS("Verkaufsdatum", msig);
 					}
 					finally { msig.Clear();	this.Connection.PostProcessing(); }
@@ -1287,7 +1287,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The NONE return type means the call runs only for its server-side effect,
 					// and nothing is read back.
-					msig.SetReturnType(conn, CacheFieldType.NONE);
+					msig.SetReturnType(conn, ClientTypeId.tVoid);
 					msig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
 				}
@@ -1310,7 +1310,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The server's status comes back as the return value, so callers must inspect
 					// it to learn whether the extent was deleted.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					// deal with optional argument for concurrency: null value means not-specified; but legacy methods have default specified, e.g. -1
 					msig.Add(concurrency, false);
 					// Argument indexes count every Add from zero, so concurrency is 0, deletecount
@@ -1344,7 +1344,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					// deal with optional argument for concurrency: null value means not-specified; but legacy methods have default specified, e.g. -1
 					msig.Add(concurrency, false);
 					msig.Add(deletecount, true);
@@ -1377,7 +1377,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -1398,7 +1398,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// With no arguments added, the server applies its own handling to the whole
 					// range.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
 				}
@@ -1417,7 +1417,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// Only pStartId is sent. The later optional arguments are left to the server.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1437,7 +1437,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// pStartId and pEndId are sent in that order. lockExtent is not sent.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(pStartId, false);
 					msig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -1459,7 +1459,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// All three optional arguments are sent in server parameter order: start, end,
 					// lockExtent.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(pStartId, false);
 					msig.Add(pEndId, false);
 					msig.Add(lockExtent, false);
@@ -1482,7 +1482,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The display string goes in and the server's INT result comes out as a
 					// nullable long. Validation and conversion rules live on the server.
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlBebuDisplayToLogical", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -1503,7 +1503,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The check runs on the server and reports its outcome as a CacheStatus rather
 					// than a bool.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlBebuIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1524,7 +1524,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The nullable long goes in and a STRING comes back, so a null argument is
 					// sent as is.
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlBebuLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1543,7 +1543,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlDisplayToLogical", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -1562,7 +1562,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEBBebuDisplayToLogical", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -1581,7 +1581,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEBBebuIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1600,7 +1600,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEBBebuLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1619,7 +1619,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEBDisplayToLogical", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -1638,7 +1638,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEBIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1657,7 +1657,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlEBLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1676,7 +1676,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1695,7 +1695,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1720,7 +1720,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// OREF is read back as raw bytes through CacheBinaryReturnValue, not as a
 					// proxy object.
-					msig.SetReturnType(Connection, CacheFieldType.OREF);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("BestandeskontoGetObject", msig);
 					return ((CacheTypes.CacheBinaryReturnValue) msig.ReturnValue).Value;
 				}
@@ -1739,7 +1739,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.OREF);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// force is sent only by this overload. The parameterless form leaves it to the
 					// server.
 					msig.Add(force, false);
@@ -1762,7 +1762,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// Returns the referenced object's id as a string.
-					msig.SetReturnType(Connection, CacheFieldType.STRING);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("BestandeskontoGetObjectId", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
 				}
@@ -1781,7 +1781,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STRING);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force, false);
 					base.RunMethodS("BestandeskontoGetObjectId", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1802,7 +1802,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The argument is named value here, unlike the _argument1 of the data-type
 					// validators, but it is passed the same way.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BestandeskontoIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1822,7 +1822,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STATUS);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// Takes the object as bytes, matching what the OREF getter returns.
 					msig.Add(newvalue, false);
 					base.RunMethodS("BestandeskontoSetObject", msig);
@@ -1843,7 +1843,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STATUS);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// Sets the reference by id string. The returned status tells whether the
 					// server accepted it.
 					msig.Add(newid, false);
@@ -1867,7 +1867,7 @@ namespace DBAnlagebu.Jallero
 					// Returns double, while the Betrag property itself uses decimal with CURRENCY.
 					// A caller storing the result back into the property must convert it
 					// explicitly.
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragBebuDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -1886,7 +1886,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragBebuIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1907,7 +1907,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// Takes a nullable double, not the decimal that the property returns, so
 					// callers convert before calling.
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragBebuLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1926,7 +1926,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -1945,7 +1945,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEBBebuDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -1964,7 +1964,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEBBebuIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1983,7 +1983,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEBBebuLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2002,7 +2002,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEBDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -2021,7 +2021,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEBIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2040,7 +2040,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragEBLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2059,7 +2059,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2078,7 +2078,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2097,7 +2097,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DGVEDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -2116,7 +2116,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DGVEIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2135,7 +2135,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DGVELogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2154,7 +2154,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DGVEOriginalDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -2173,7 +2173,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DGVEOriginalIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2192,7 +2192,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DGVEOriginalLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2213,7 +2213,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// MandantJahrOid is sent unchanged. What gets deleted is decided by the server
 					// method, and the status reports the outcome.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(MandantJahrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAll", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2232,7 +2232,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FuttertageDisplayToLogical", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -2251,7 +2251,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FuttertageIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2270,7 +2270,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FuttertageLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2289,7 +2289,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GVEDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -2308,7 +2308,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GVEIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2327,7 +2327,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GVELogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2346,7 +2346,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GVEOriginalDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -2365,7 +2365,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GVEOriginalIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2384,7 +2384,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GVEOriginalLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2404,7 +2404,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.OREF);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("GegenkontoGetObject", msig);
 					return ((CacheTypes.CacheBinaryReturnValue) msig.ReturnValue).Value;
 				}
@@ -2423,7 +2423,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.OREF);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					msig.Add(force, false);
 					base.RunMethodS("GegenkontoGetObject", msig);
 					return ((CacheTypes.CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -2443,7 +2443,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STRING);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("GegenkontoGetObjectId", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
 				}
@@ -2462,7 +2462,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STRING);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force, false);
 					base.RunMethodS("GegenkontoGetObjectId", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2481,7 +2481,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GegenkontoIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2501,7 +2501,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STATUS);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newvalue, false);
 					base.RunMethodS("GegenkontoSetObject", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2521,7 +2521,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STATUS);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newid, false);
 					base.RunMethodS("GegenkontoSetObjectId", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2542,7 +2542,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// Runs on this instance. MandOid and Lang are sent in that order.
-					msig.SetReturnType(Connection, CacheFieldType.STRING);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(MandOid, false);
 					msig.Add(Lang, false);
 					base.RunMethodS("GetBezeichnung", msig);
@@ -2564,7 +2564,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// Static form of GetBezeichnung. myID comes first, then MandOid and Lang, in
 					// server parameter order.
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(myID, false);
 					msig.Add(MandOid, false);
 					msig.Add(Lang, false);
@@ -2587,7 +2587,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The Bestandeskonto string goes in, and the server's INT result comes back as
 					// a nullable long.
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(Bestandeskonto, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastPos", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -2608,7 +2608,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The argument order is Bestandeskonto, then Pos, and it must match the server
 					// method. The OID comes back as a string.
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(Bestandeskonto, false);
 					msig.Add(Pos, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByNr", msig);
@@ -2629,7 +2629,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// Totals of head counts come back as INT.
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(BestandeskontoOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetTotalAnzahlByKontoJahr", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -2648,7 +2648,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(BestandeskontoOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetTotalAnzahlEBByKontoJahr", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -2669,7 +2669,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The GVE total comes back as CURRENCY, and so as decimal, unlike the INT
 					// head-count totals.
-					msig.SetReturnType(conn, CacheFieldType.CURRENCY);
+					msig.SetReturnType(conn, ClientTypeId.tDecimal);
 					msig.Add(BestandeskontoOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetTotalGVEByKontoJahr", msig);
 					return ((CacheTypes.CacheDecimalReturnValue) msig.ReturnValue).Value;
@@ -2689,7 +2689,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// Sends only K1, so the concurrency used is the server's own.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2709,7 +2709,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(K1, false);
 					// deal with optional argument for concurrency: null value means not-specified; but legacy methods have default specified, e.g. -1
 					msig.Add(concurrency, false);
@@ -2732,7 +2732,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// Returns the existence flag as a nullable bool. This overload has no id
 					// read-back.
-					msig.SetReturnType(conn, CacheFieldType.BOOLEAN);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
 					return ((CacheTypes.CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -2751,7 +2751,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.BOOLEAN);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					// id is index 1, after K1, and is written back from Arguments[1] once the call
 					// returns.
@@ -2845,7 +2845,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.BOOLEAN);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InPensionDisplayToLogical", msig);
 					return ((CacheTypes.CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -2865,7 +2865,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// Sends no argument at all. The overload below sends one string.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InPensionIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
 				}
@@ -2883,7 +2883,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InPensionIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2902,7 +2902,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "InPensionLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2921,7 +2921,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DATE);
+					msig.SetReturnType(conn, ClientTypeId.tDate);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KaufdatumDisplayToLogical", msig);
 					return ((CacheTypes.CacheDateReturnValue) msig.ReturnValue).Value;
@@ -2940,7 +2940,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KaufdatumIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2959,10 +2959,10 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					// The DATE field type is given explicitly so the CacheDate argument is sent as
 					// a date.
-					msig.Add(_argument1, CacheFieldType.DATE, false);
+					msig.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KaufdatumLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
 				}
@@ -2980,7 +2980,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgBebuDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -2999,7 +2999,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgBebuIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3018,7 +3018,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgBebuLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3037,7 +3037,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -3056,7 +3056,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgEBBebuDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -3075,7 +3075,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgEBBebuIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3094,7 +3094,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgEBBebuLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3113,7 +3113,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgEBDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -3132,7 +3132,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgEBIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3151,7 +3151,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgEBLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3170,7 +3170,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3189,7 +3189,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KgLgLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3208,7 +3208,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.BOOLEAN);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(Bestandeskonto, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontoHasMultipleTiergattung", msig);
 					return ((CacheTypes.CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -3227,7 +3227,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.INT);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PosDisplayToLogical", msig);
 					return ((CacheTypes.CacheIntReturnValue) msig.ReturnValue).Value;
@@ -3247,7 +3247,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// K1, K2 and K3 are sent in index key order, and none is read back.
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(K1, false);
 					msig.Add(K2, false);
 					msig.Add(K3, false);
@@ -3269,7 +3269,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(K1, false);
 					msig.Add(K2, false);
 					msig.Add(K3, false);
@@ -3293,7 +3293,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// Existence check by the three index keys, with no id read-back.
-					msig.SetReturnType(conn, CacheFieldType.BOOLEAN);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					msig.Add(K2, false);
 					msig.Add(K3, false);
@@ -3314,7 +3314,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.BOOLEAN);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1, false);
 					msig.Add(K2, false);
 					msig.Add(K3, false);
@@ -3414,7 +3414,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PosIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3433,7 +3433,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PosLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3452,7 +3452,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisBebuDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -3471,7 +3471,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisBebuIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3490,7 +3490,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisBebuLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3509,7 +3509,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -3528,7 +3528,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEBBebuDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -3547,7 +3547,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEBBebuIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3566,7 +3566,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEBBebuLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3585,7 +3585,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DOUBLE);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEBDisplayToLogical", msig);
 					return ((CacheTypes.CacheDoubleReturnValue) msig.ReturnValue).Value;
@@ -3604,7 +3604,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEBIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3623,7 +3623,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisEBLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3642,7 +3642,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3661,7 +3661,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PreisLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3683,7 +3683,7 @@ namespace DBAnlagebu.Jallero
 				{
 					// The NONE return type means nothing comes back. MandOid, Lang and Value are
 					// sent in server parameter order.
-					msig.SetReturnType(Connection, CacheFieldType.NONE);
+					msig.SetReturnType(Connection, ClientTypeId.tVoid);
 					msig.Add(MandOid, false);
 					msig.Add(Lang, false);
 					msig.Add(Value, false);
@@ -3704,7 +3704,7 @@ namespace DBAnlagebu.Jallero
 				try
 				{
 					// Both directions of the Text conversion work on plain strings.
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3724,7 +3724,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.OREF);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("TextGetObject", msig);
 					return ((CacheTypes.CacheBinaryReturnValue) msig.ReturnValue).Value;
 				}
@@ -3743,7 +3743,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.OREF);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					msig.Add(force, false);
 					base.RunMethodS("TextGetObject", msig);
 					return ((CacheTypes.CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -3763,7 +3763,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STRING);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("TextGetObjectId", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
 				}
@@ -3782,7 +3782,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STRING);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force, false);
 					base.RunMethodS("TextGetObjectId", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3801,7 +3801,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3820,7 +3820,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3840,7 +3840,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.OREF);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("TiergattungGetObject", msig);
 					return ((CacheTypes.CacheBinaryReturnValue) msig.ReturnValue).Value;
 				}
@@ -3859,7 +3859,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.OREF);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					msig.Add(force, false);
 					base.RunMethodS("TiergattungGetObject", msig);
 					return ((CacheTypes.CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -3879,7 +3879,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STRING);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("TiergattungGetObjectId", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
 				}
@@ -3898,7 +3898,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STRING);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force, false);
 					base.RunMethodS("TiergattungGetObjectId", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -3917,7 +3917,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TiergattungIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3937,7 +3937,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STATUS);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newvalue, false);
 					base.RunMethodS("TiergattungSetObject", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3957,7 +3957,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = this.Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheFieldType.STATUS);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newid, false);
 					base.RunMethodS("TiergattungSetObjectId", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -3976,7 +3976,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.DATE);
+					msig.SetReturnType(conn, ClientTypeId.tDate);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VerkaufsdatumDisplayToLogical", msig);
 					return ((CacheTypes.CacheDateReturnValue) msig.ReturnValue).Value;
@@ -3995,7 +3995,7 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STATUS);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VerkaufsdatumIsValid", msig);
 					return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -4014,8 +4014,8 @@ namespace DBAnlagebu.Jallero
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(conn, CacheFieldType.STRING);
-					msig.Add(_argument1, CacheFieldType.DATE, false);
+					msig.SetReturnType(conn, ClientTypeId.tString);
+					msig.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VerkaufsdatumLogicalToDisplay", msig);
 					return ((CacheStringReturnValue) msig.ReturnValue).Value;
 				}

@@ -4,6 +4,7 @@ namespace DBCore.AF
     using System.Reflection;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
 
     /// <summary>
@@ -64,7 +65,7 @@ namespace DBCore.AF
             CacheMethodSignature cargs = conn.GetMtdSignature();
             try
             {
-              cargs.SetReturnType(conn, CacheObject.STRING);
+              cargs.SetReturnType(conn, ClientTypeId.tString);
               cargs.Add(fullname, false);
               RunClassMethodS(conn, ServerClassName, "%ClassName", cargs);
               return ((CacheStringReturnValue)cargs.ReturnValue).Value;
@@ -85,7 +86,7 @@ namespace DBCore.AF
             CacheMethodSignature cargs = conn.GetMtdSignature();
             try
             {
-              cargs.SetReturnType(conn, CacheObject.LONG);
+              cargs.SetReturnType(conn, ClientTypeId.tInt);
               cargs.Add(isclass, false);
               RunClassMethodS(conn, ServerClassName, "%IsA", cargs);
               return ((CacheIntReturnValue)cargs.ReturnValue).Value;

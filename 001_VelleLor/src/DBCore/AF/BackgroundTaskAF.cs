@@ -4,6 +4,7 @@ namespace DBCore.AF
     using System.Reflection;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
 
     /// <summary>
@@ -67,7 +68,7 @@ namespace DBCore.AF
             CacheMethodSignature cargs = conn.GetMtdSignature();
             try
             {
-              cargs.SetReturnType(conn, CacheObject.STRING);
+              cargs.SetReturnType(conn, ClientTypeId.tString);
               cargs.Add(fullname, false);
               RunClassMethodS(conn, ServerClassName, "%ClassName", cargs);
               // Cast only valid while the return type stays STRING.
@@ -87,7 +88,7 @@ namespace DBCore.AF
             CacheMethodSignature cargs = conn.GetMtdSignature();
             try
             {
-              cargs.SetReturnType(conn, CacheObject.LONG);
+              cargs.SetReturnType(conn, ClientTypeId.tInt);
               cargs.Add(isclass, false);
               RunClassMethodS(conn, ServerClassName, "%IsA", cargs);
               // Cast only valid while the return type stays LONG; the value may be null.

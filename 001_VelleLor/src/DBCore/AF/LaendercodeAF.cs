@@ -75,7 +75,7 @@ namespace DBCore.AF{
             CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-               _signature.SetReturnType(conn, CacheDbtype.VarChar);
+               _signature.SetReturnType(conn, ClientTypeId.tString);
                _signature.Add(fullname, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", _signature);
                return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -98,7 +98,7 @@ namespace DBCore.AF{
             CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-               _signature.SetReturnType(conn, CacheDbtype.TinyInt);
+               _signature.SetReturnType(conn, ClientTypeId.tInt);
                _signature.Add(isclass, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _signature);
                return ((CacheIntReturnValue)_signature.ReturnValue).Value;

@@ -86,7 +86,7 @@ namespace DBCore.AF{
             {
                // Return type must be set before the call so the driver can read the reply as a
                // string.
-               _signature.SetReturnType(conn, CacheDbtype.VarChar);
+               _signature.SetReturnType(conn, ClientTypeId.tString);
                _signature.Add(fullname, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", _signature);
                return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -109,7 +109,7 @@ namespace DBCore.AF{
             CacheMethodSignature _signature = conn.GetMtdSignature();
             try
             {
-               _signature.SetReturnType(conn, CacheDbtype.TinyInt);
+               _signature.SetReturnType(conn, ClientTypeId.tInt);
                _signature.Add(isclass, false);
                CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _signature);
                return ((CacheIntReturnValue)_signature.ReturnValue).Value;

@@ -6,6 +6,7 @@ namespace DBCore.AF
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
   /// <summary>
   /// Client proxy for the server class of the same name. It exposes a single stored query that

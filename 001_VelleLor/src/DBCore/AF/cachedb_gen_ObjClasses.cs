@@ -3,6 +3,7 @@ namespace DBCore.AF
 	using  System.Collections.Generic;
 	using  System.Reflection;
 	using  InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using  InterSystems.Data.CacheTypes;
 	using  InterSystems.Data.CacheClient;
 

@@ -1,9 +1,7 @@
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheTypes;
 using System;
 using System.Collections.Generic;
-using InterSystems.Data.CacheClient.ObjBind.Attr;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 
@@ -165,7 +163,7 @@ namespace DBDebiKredi.AF
             try
             {
                 // The cast of ReturnValue below relies on this return type being CacheString.
-                METHODSIGNATURE.SetReturnType(conn, CacheReturnType.CacheString);
+                METHODSIGNATURE.SetReturnType(conn, ClientTypeId.tString);
                 METHODSIGNATURE.Add(fullname, false);
                 RunClassMethodS(conn, ServerClassName, "%ClassName", METHODSIGNATURE);
                 return ((CacheStringReturnValue)METHODSIGNATURE.ReturnValue).Value;
@@ -192,7 +190,7 @@ namespace DBDebiKredi.AF
             try
             {
                 // The cast to CacheIntReturnValue below relies on this return type.
-                METHODSIGNATURE.SetReturnType(conn, CacheReturnType.CacheInt);
+                METHODSIGNATURE.SetReturnType(conn, ClientTypeId.tInt);
                 METHODSIGNATURE.Add(isclass, false);
                 RunClassMethodS(conn, ServerClassName, "%IsA", METHODSIGNATURE);
                 return ((CacheIntReturnValue)METHODSIGNATURE.ReturnValue).Value;

@@ -10,6 +10,7 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 /// <summary>
 /// Client proxy for the server class named in ServerClassName. Every property access and method
 /// call is a round trip on the owning CacheConnection, and each one is serialized by locking that

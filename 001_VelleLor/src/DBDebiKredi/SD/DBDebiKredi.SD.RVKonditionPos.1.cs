@@ -125,7 +125,7 @@ namespace DBDebiKredi.SD
                         this.GetPropertyS("ProzentSatz", sig);
                         // A null result means the server property has no value; it is not
                         // converted to zero.
-                        return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                        return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                     }
                     finally
                     {
@@ -191,7 +191,7 @@ namespace DBDebiKredi.SD
                         sig.SetReturnType(this.Connection, typeof(DBDebiKredi.SD.RVKondition));
                         this.GetPropertyS("RVKondition", sig);
                         // The result is null when no parent condition is linked.
-                        return (DBDebiKredi.SD.RVKondition)(object)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                        return (DBDebiKredi.SD.RVKondition)(object)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                     }
                     finally
                     {
@@ -252,7 +252,7 @@ namespace DBDebiKredi.SD
                     {
                         sig.SetReturnType(this.Connection, 14);
                         this.GetPropertyS("Umsatz", sig);
-                        return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                        return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                     }
                     finally
                     {
@@ -353,7 +353,7 @@ namespace DBDebiKredi.SD
                     // Afterwards their values are gone.
                     deletecount = ((global::InterSystems.Data.CacheTypes.CacheStringArgument)sig.Arguments[1]).Value;
                     instancecount = ((global::InterSystems.Data.CacheTypes.CacheStringArgument)sig.Arguments[2]).Value;
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -389,7 +389,7 @@ namespace DBDebiKredi.SD
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", sig);
                     deletecount = ((global::InterSystems.Data.CacheTypes.CacheStringArgument)sig.Arguments[1]).Value;
                     instancecount = ((global::InterSystems.Data.CacheTypes.CacheStringArgument)sig.Arguments[2]).Value;
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -422,7 +422,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(conn, 1);
                     sig.Add(isclass, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -455,7 +455,7 @@ namespace DBDebiKredi.SD
                 {
                     sig.SetReturnType(conn, 5);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -484,7 +484,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(conn, 5);
                     sig.Add(pStartId, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -514,7 +514,7 @@ namespace DBDebiKredi.SD
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -545,7 +545,7 @@ namespace DBDebiKredi.SD
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -579,7 +579,7 @@ namespace DBDebiKredi.SD
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -610,7 +610,7 @@ namespace DBDebiKredi.SD
                     sig.Add(K2, false);
                     sig.Add(concurrency, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -644,7 +644,7 @@ namespace DBDebiKredi.SD
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -678,7 +678,7 @@ namespace DBDebiKredi.SD
                     sig.Add(id, true);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                     id = ((global::InterSystems.Data.CacheTypes.CacheStringArgument)sig.Arguments[2]).Value;
-                    return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -712,7 +712,7 @@ namespace DBDebiKredi.SD
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYOpen", sig);
-                    return (DBDebiKredi.SD.RVKonditionPos)(object)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return (DBDebiKredi.SD.RVKonditionPos)(object)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -743,7 +743,7 @@ namespace DBDebiKredi.SD
                     sig.Add(K2, false);
                     sig.Add(concurrency, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYOpen", sig);
-                    return (DBDebiKredi.SD.RVKonditionPos)(object)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return (DBDebiKredi.SD.RVKonditionPos)(object)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -782,7 +782,7 @@ namespace DBDebiKredi.SD
                     sig.Add(sc, conn, true);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYOpen", sig);
                     sc = ((global::InterSystems.Data.CacheTypes.CacheStatusArgument)sig.Arguments[3]).Value;
-                    return (DBDebiKredi.SD.RVKonditionPos)(object)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return (DBDebiKredi.SD.RVKonditionPos)(object)((global::InterSystems.Data.CacheTypes.CacheObjReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -815,7 +815,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(conn, 2);
                     sig.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentSatzDisplayToLogical", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -848,7 +848,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(conn, 5);
                     sig.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentSatzIsValid", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -881,7 +881,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(conn, 4);
                     sig.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentSatzLogicalToDisplay", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -914,7 +914,7 @@ namespace DBDebiKredi.SD
                 {
                     sig.SetReturnType(this.Connection, 3);
                     this.RunMethodS("RVKonditionGetObject", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -948,7 +948,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(this.Connection, 3);
                     sig.Add(force, false); 
                     this.RunMethodS("RVKonditionGetObject", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -980,7 +980,7 @@ namespace DBDebiKredi.SD
                 {
                     sig.SetReturnType(this.Connection, 4);
                     this.RunMethodS("RVKonditionGetObjectId", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -1010,7 +1010,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(this.Connection, 4);
                     sig.Add(force, false); 
                     this.RunMethodS("RVKonditionGetObjectId", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -1042,7 +1042,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(conn, 5);
                     sig.Add(value, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RVKonditionIsValid", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -1076,7 +1076,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(this.Connection, 5);
                     sig.Add(newvalue, false); 
                     this.RunMethodS("RVKonditionSetObject", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -1109,7 +1109,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(this.Connection, 5);
                     sig.Add(newid, false); 
                     this.RunMethodS("RVKonditionSetObjectId", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -1142,7 +1142,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(conn, 2);
                     sig.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzDisplayToLogical", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -1171,7 +1171,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(conn, 5);
                     sig.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzIsValid", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {
@@ -1200,7 +1200,7 @@ namespace DBDebiKredi.SD
                     sig.SetReturnType(conn, 4);
                     sig.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzLogicalToDisplay", sig);
-                    return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)((global::InterSystems.Data.CacheTypes.ICacheMethodSignature)sig).ReturnValue).Value;
+                    return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)((global::InterSystems.Data.CacheTypes.CacheMethodSignature)sig).ReturnValue).Value;
                 }
                 finally
                 {

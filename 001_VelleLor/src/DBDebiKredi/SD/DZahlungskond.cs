@@ -76,18 +76,18 @@ public class DZahlungskond : CachePersistent
 		PropertyInfoColn.Add(new PropertyInfo("AKZahlungskondition", 0, 5, 44762));
 		PropertyInfoColn.Add(new PropertyInfo("BCheck", 0, 0, 44908));
 		PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, 2, 54996));
-		PropertyInfoColn.Add(new PropertyInfo("Code", BasicValueType.CacheInteger, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tInt, 0, 30524));
 		PropertyInfoColn.Add(new PropertyInfo("DebitorZahlungskondition", 0, 5, 20738));
 		PropertyInfoColn.Add(new PropertyInfo("FaktAKZahlungskondition", 0, 5, 8502));
 		PropertyInfoColn.Add(new PropertyInfo("FibuKonto", 0, 0, 60028));
-		PropertyInfoColn.Add(new PropertyInfo("Mandant", BasicValueType.CacheString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518));
 		PropertyInfoColn.Add(new PropertyInfo("OPDebiZKond", 0, 5, 37064));
-		PropertyInfoColn.Add(new PropertyInfo("ProzentSatz1", BasicValueType.CacheDecimal, 0, 50725));
-		PropertyInfoColn.Add(new PropertyInfo("ProzentSatz2", BasicValueType.CacheDecimal, 0, 50725));
+		PropertyInfoColn.Add(new PropertyInfo("ProzentSatz1", ClientTypeId.tDecimal, 0, 50725));
+		PropertyInfoColn.Add(new PropertyInfo("ProzentSatz2", ClientTypeId.tDecimal, 0, 50725));
 		PropertyInfoColn.Add(new PropertyInfo("RgKopf", 0, 5, 57602));
-		PropertyInfoColn.Add(new PropertyInfo("TageNetto", BasicValueType.CacheInteger, 0, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("TageSatz1", BasicValueType.CacheInteger, 0, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("TageSatz2", BasicValueType.CacheInteger, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("TageNetto", ClientTypeId.tInt, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("TageSatz1", ClientTypeId.tInt, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("TageSatz2", ClientTypeId.tInt, 0, 30524));
 	
 		// Method checksums are keyed by the exact server method name, including the % prefix. A
 		// name that differs from the server by case or prefix is treated as a missing method.
@@ -373,7 +373,7 @@ public class DZahlungskond : CachePersistent
 				{
 					// Bezeichnung is a server array of strings. GetBezeichnung and SetBezeichnung
 					// below read and write single entries by client company and language.
-					ms.SetReturnType(this.Connection, BasicValueType.ArrayOfStrings, 4);
+					ms.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, 4);
 					this.GetPropertyS("Bezeichnung", ms);
 					CacheObjReturnValue rv = (CacheObjReturnValue) ms.ReturnValue;
 					return (CacheArrayOfStrings) rv.Value;
@@ -435,7 +435,7 @@ public class DZahlungskond : CachePersistent
 				{
 					// A null Code comes back as a null long?, so callers must handle HasValue
 					// being false.
-					ms.SetReturnType(this.Connection, BasicValueType.CacheInteger);
+					ms.SetReturnType(this.Connection, ClientTypeId.tInt);
 					this.GetPropertyS("Code", ms);
 					CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
 					return rv.Value;
@@ -679,7 +679,7 @@ public class DZahlungskond : CachePersistent
 				{
 					// Mandant is the client company key stored as a string. The class-level
 					// methods below take the same company as a separate Oid string.
-					ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+					ms.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.GetPropertyS("Mandant", ms);
 					CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
 					return rv.Value;
@@ -802,7 +802,7 @@ public class DZahlungskond : CachePersistent
 					// The percentage properties are decimal here, while
 					// ProzentSatz1DisplayToLogical and LogicalToDisplay work in double. Converting
 					// between the two can change the last digits.
-					ms.SetReturnType(this.Connection, BasicValueType.CacheDecimal);
+					ms.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 					this.GetPropertyS("ProzentSatz1", ms);
 					CacheDecimalReturnValue rv = (CacheDecimalReturnValue) ms.ReturnValue;
 					return rv.Value;
@@ -862,7 +862,7 @@ public class DZahlungskond : CachePersistent
 				CacheMethodSignature ms = this.Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(this.Connection, BasicValueType.CacheDecimal);
+					ms.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 					this.GetPropertyS("ProzentSatz2", ms);
 					CacheDecimalReturnValue rv = (CacheDecimalReturnValue) ms.ReturnValue;
 					return rv.Value;
@@ -982,7 +982,7 @@ public class DZahlungskond : CachePersistent
 				CacheMethodSignature ms = this.Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(this.Connection, BasicValueType.CacheInteger);
+					ms.SetReturnType(this.Connection, ClientTypeId.tInt);
 					this.GetPropertyS("TageNetto", ms);
 					CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
 					return rv.Value;
@@ -1042,7 +1042,7 @@ public class DZahlungskond : CachePersistent
 				CacheMethodSignature ms = this.Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(this.Connection, BasicValueType.CacheInteger);
+					ms.SetReturnType(this.Connection, ClientTypeId.tInt);
 					this.GetPropertyS("TageSatz1", ms);
 					CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
 					return rv.Value;
@@ -1102,7 +1102,7 @@ public class DZahlungskond : CachePersistent
 				CacheMethodSignature ms = this.Connection.GetMtdSignature();
 				try
 				{
-					ms.SetReturnType(this.Connection, BasicValueType.CacheInteger);
+					ms.SetReturnType(this.Connection, ClientTypeId.tInt);
 					this.GetPropertyS("TageSatz2", ms);
 					CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
 					return rv.Value;
@@ -1192,7 +1192,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(concurrency, false);
 				// The second flag marks the argument as by-reference, so the server can write back
 				// into it.
@@ -1232,7 +1232,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(concurrency, false);
 				ms.Add(deletecount, true);
 				ms.Add(instancecount, true);
@@ -1268,7 +1268,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheInteger);
+				ms.SetReturnType(conn, ClientTypeId.tInt);
 				ms.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", ms);
 				CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
@@ -1299,7 +1299,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -1329,7 +1329,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(pStartId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -1360,7 +1360,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(pStartId, false);
 				ms.Add(pEndId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", ms);
@@ -1392,7 +1392,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(pStartId, false);
 				ms.Add(pEndId, false);
 				ms.Add(lockExtent, false);
@@ -1427,7 +1427,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				// The GetObject methods return the serialised reference to the related object as
 				// bytes, not a proxy.
 				this.RunMethodS("AKZahlungskonditionGetObject", ms);
@@ -1461,7 +1461,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				ms.Add(force, false);
 				this.RunMethodS("AKZahlungskonditionGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
@@ -1494,7 +1494,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("AKZahlungskonditionGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -1526,7 +1526,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				ms.Add(force, false);
 				this.RunMethodS("AKZahlungskonditionGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -1557,7 +1557,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "AKZahlungskonditionIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -1590,7 +1590,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS("BCheckGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -1622,7 +1622,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				ms.Add(force, false);
 				this.RunMethodS("BCheckGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
@@ -1655,7 +1655,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("BCheckGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -1687,7 +1687,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				ms.Add(force, false);
 				this.RunMethodS("BCheckGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -1718,7 +1718,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				// Passing the type tells the binding which server class the key object belongs to.
 				// A null K1 is sent as an empty reference.
 				ms.Add(K1, conn, typeof(FenreRa.SD.BCheck), false);
@@ -1751,7 +1751,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(K1, conn, typeof(FenreRa.SD.BCheck), false);
 				ms.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "BCheckIndexExists", ms);
@@ -1786,7 +1786,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "BCheckIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -1819,7 +1819,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheStatus);
+				ms.SetReturnType(this.Connection, ClientTypeId.tStatus);
 				ms.Add(newvalue, false);
 				this.RunMethodS("BCheckSetObject", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -1852,7 +1852,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheStatus);
+				ms.SetReturnType(this.Connection, ClientTypeId.tStatus);
 				ms.Add(newid, false);
 				this.RunMethodS("BCheckSetObjectId", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -1883,7 +1883,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -1916,7 +1916,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS("BezeichnungGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -1948,7 +1948,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				ms.Add(force, false);
 				this.RunMethodS("BezeichnungGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
@@ -1981,7 +1981,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("BezeichnungGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -2013,7 +2013,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				ms.Add(force, false);
 				this.RunMethodS("BezeichnungGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -2044,7 +2044,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -2075,7 +2075,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -2106,7 +2106,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheInteger);
+				ms.SetReturnType(conn, ClientTypeId.tInt);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", ms);
 				CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
@@ -2137,7 +2137,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				// The code index has two long keys. Both must be supplied in the same order that
 				// the server index declares them.
 				ms.Add(K1, false);
@@ -2171,7 +2171,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(K1, false);
 				ms.Add(K2, false);
 				ms.Add(concurrency, false);
@@ -2204,7 +2204,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(K1, false);
 				ms.Add(K2, false);
 				RunClassMethodS(conn, ServerClassName, "CodeIndexExists", ms);
@@ -2236,7 +2236,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(K1, false);
 				ms.Add(K2, false);
 				ms.Add(id, true);
@@ -2383,7 +2383,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "CodeIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -2414,7 +2414,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -2480,7 +2480,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS("DebitorZahlungskonditionGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -2512,7 +2512,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				ms.Add(force, false);
 				this.RunMethodS("DebitorZahlungskonditionGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
@@ -2545,7 +2545,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("DebitorZahlungskonditionGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -2577,7 +2577,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				ms.Add(force, false);
 				this.RunMethodS("DebitorZahlungskonditionGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -2608,7 +2608,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "DebitorZahlungskonditionIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -2639,7 +2639,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				// This acts only on the payment terms of the company given. KillExtent below
 				// removes every company's terms.
 				ms.Add(MandantOid, false);
@@ -2674,7 +2674,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS("FaktAKZahlungskonditionGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -2706,7 +2706,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				ms.Add(force, false);
 				this.RunMethodS("FaktAKZahlungskonditionGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
@@ -2739,7 +2739,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("FaktAKZahlungskonditionGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -2771,7 +2771,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				ms.Add(force, false);
 				this.RunMethodS("FaktAKZahlungskonditionGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -2802,7 +2802,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "FaktAKZahlungskonditionIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -2835,7 +2835,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS("FibuKontoGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -2867,7 +2867,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				ms.Add(force, false);
 				this.RunMethodS("FibuKontoGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
@@ -2900,7 +2900,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("FibuKontoGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -2932,7 +2932,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				ms.Add(force, false);
 				this.RunMethodS("FibuKontoGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -2963,7 +2963,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(K1, conn, typeof(FenreRa.Konto), false);
 				RunClassMethodS(conn, ServerClassName, "FibuKontoIndexExists", ms);
 				CacheBooleanReturnValue rv = (CacheBooleanReturnValue) ms.ReturnValue;
@@ -2994,7 +2994,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(K1, conn, typeof(FenreRa.Konto), false);
 				ms.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "FibuKontoIndexExists", ms);
@@ -3027,7 +3027,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "FibuKontoIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -3060,7 +3060,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheStatus);
+				ms.SetReturnType(this.Connection, ClientTypeId.tStatus);
 				ms.Add(newvalue, false);
 				this.RunMethodS("FibuKontoSetObject", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -3093,7 +3093,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheStatus);
+				ms.SetReturnType(this.Connection, ClientTypeId.tStatus);
 				ms.Add(newid, false);
 				this.RunMethodS("FibuKontoSetObjectId", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -3128,7 +3128,7 @@ public class DZahlungskond : CachePersistent
 			{
 				// This is an instance method, so it needs an open proxy. GetBezeichnungClass gives
 				// the same lookup by ID without opening the object.
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				ms.Add(MandOid, false);
 				ms.Add(Lang, false);
 				this.RunMethodS("GetBezeichnung", ms);
@@ -3160,7 +3160,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				// myID identifies the payment term. MandOid and Lang then pick the entry inside
 				// its Bezeichnung array.
 				ms.Add(myID, false);
@@ -3197,7 +3197,7 @@ public class DZahlungskond : CachePersistent
 			{
 				// The lookup is scoped to one company, so the same Oid under a different
 				// MandantOid may give no code.
-				ms.SetReturnType(conn, BasicValueType.CacheInteger);
+				ms.SetReturnType(conn, ClientTypeId.tInt);
 				ms.Add(MandantOid, false);
 				ms.Add(Oid, false);
 				RunClassMethodS(conn, ServerClassName, "GetKondCodeByOid", ms);
@@ -3231,7 +3231,7 @@ public class DZahlungskond : CachePersistent
 			{
 				// This is the inverse of GetKondCodeByOid. Codes are only unique within a company,
 				// which is why MandantOid is required.
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(MandantOid, false);
 				ms.Add(Code, false);
 				RunClassMethodS(conn, ServerClassName, "GetKondOidByCode", ms);
@@ -3263,7 +3263,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandEMail", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -3294,7 +3294,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandKurzname", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -3325,7 +3325,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandName", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -3356,7 +3356,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandOrt", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -3387,7 +3387,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandPlz", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -3418,7 +3418,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandStrasse", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -3449,7 +3449,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandTelefon", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -3480,7 +3480,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -3544,7 +3544,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheInteger);
+				ms.SetReturnType(conn, ClientTypeId.tInt);
 				ms.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetMandantnr", ms);
 				CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
@@ -3575,7 +3575,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -3606,7 +3606,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(K1, false);
 				ms.Add(concurrency, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", ms);
@@ -3638,7 +3638,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", ms);
 				CacheBooleanReturnValue rv = (CacheBooleanReturnValue) ms.ReturnValue;
@@ -3669,7 +3669,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(K1, false);
 				ms.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", ms);
@@ -3806,7 +3806,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(zahlkondOid, false);
 				RunClassMethodS(conn, ServerClassName, "IsZahlkondCheck", ms);
 				CacheBooleanReturnValue rv = (CacheBooleanReturnValue) ms.ReturnValue;
@@ -3871,7 +3871,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -3902,7 +3902,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "MandantIdxExists", ms);
 				CacheBooleanReturnValue rv = (CacheBooleanReturnValue) ms.ReturnValue;
@@ -3933,7 +3933,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheBoolean);
+				ms.SetReturnType(conn, ClientTypeId.tBool);
 				ms.Add(K1, false);
 				ms.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "MandantIdxExists", ms);
@@ -3966,7 +3966,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "MandantIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -3997,7 +3997,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -4030,7 +4030,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS("OPDebiZKondGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -4062,7 +4062,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				ms.Add(force, false);
 				this.RunMethodS("OPDebiZKondGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
@@ -4095,7 +4095,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("OPDebiZKondGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -4127,7 +4127,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				ms.Add(force, false);
 				this.RunMethodS("OPDebiZKondGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -4158,7 +4158,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "OPDebiZKondIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -4191,7 +4191,7 @@ public class DZahlungskond : CachePersistent
 			{
 				// This returns double although the property itself is decimal. See the note on
 				// ProzentSatz1.
-				ms.SetReturnType(conn, BasicValueType.CacheDouble);
+				ms.SetReturnType(conn, ClientTypeId.tDouble);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "ProzentSatz1DisplayToLogical", ms);
 				CacheDoubleReturnValue rv = (CacheDoubleReturnValue) ms.ReturnValue;
@@ -4222,7 +4222,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "ProzentSatz1IsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -4253,7 +4253,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "ProzentSatz1LogicalToDisplay", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -4284,7 +4284,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheDouble);
+				ms.SetReturnType(conn, ClientTypeId.tDouble);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "ProzentSatz2DisplayToLogical", ms);
 				CacheDoubleReturnValue rv = (CacheDoubleReturnValue) ms.ReturnValue;
@@ -4315,7 +4315,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "ProzentSatz2IsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -4346,7 +4346,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "ProzentSatz2LogicalToDisplay", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -4379,7 +4379,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS("RgKopfGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -4411,7 +4411,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheBinary);
+				ms.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				ms.Add(force, false);
 				this.RunMethodS("RgKopfGetObject", ms);
 				CacheBinaryReturnValue rv = (CacheBinaryReturnValue) ms.ReturnValue;
@@ -4444,7 +4444,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("RgKopfGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
 				return rv.Value;
@@ -4476,7 +4476,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = this.Connection.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(this.Connection, BasicValueType.CacheString);
+				ms.SetReturnType(this.Connection, ClientTypeId.tString);
 				ms.Add(force, false);
 				this.RunMethodS("RgKopfGetObjectId", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -4507,7 +4507,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "RgKopfIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -4574,7 +4574,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheInteger);
+				ms.SetReturnType(conn, ClientTypeId.tInt);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TageNettoDisplayToLogical", ms);
 				CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
@@ -4605,7 +4605,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TageNettoIsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -4636,7 +4636,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TageNettoLogicalToDisplay", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -4667,7 +4667,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheInteger);
+				ms.SetReturnType(conn, ClientTypeId.tInt);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TageSatz1DisplayToLogical", ms);
 				CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
@@ -4698,7 +4698,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TageSatz1IsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -4729,7 +4729,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TageSatz1LogicalToDisplay", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;
@@ -4760,7 +4760,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheInteger);
+				ms.SetReturnType(conn, ClientTypeId.tInt);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TageSatz2DisplayToLogical", ms);
 				CacheIntReturnValue rv = (CacheIntReturnValue) ms.ReturnValue;
@@ -4791,7 +4791,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheStatus);
+				ms.SetReturnType(conn, ClientTypeId.tStatus);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TageSatz2IsValid", ms);
 				CacheStatusReturnValue rv = (CacheStatusReturnValue) ms.ReturnValue;
@@ -4822,7 +4822,7 @@ public class DZahlungskond : CachePersistent
 			CacheMethodSignature ms = conn.GetMtdSignature();
 			try
 			{
-				ms.SetReturnType(conn, BasicValueType.CacheString);
+				ms.SetReturnType(conn, ClientTypeId.tString);
 				ms.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TageSatz2LogicalToDisplay", ms);
 				CacheStringReturnValue rv = (CacheStringReturnValue) ms.ReturnValue;

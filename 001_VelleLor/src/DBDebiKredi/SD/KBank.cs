@@ -313,7 +313,7 @@ public class KBank : CachePersistent
             try {
                // BIGINT must stay paired with the CacheIntReturnValue cast on the next read line;
                // changing one without the other throws InvalidCastException at run time.
-               mtdSig.SetReturnType(Connection, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tInt); // setreturntype(CacheDataType)
                GetPropertyS("BankNr", mtdSig);
                return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -355,7 +355,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tInt); // setreturntype(CacheDataType)
                GetPropertyS("Bankclearing", mtdSig);
                return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -396,7 +396,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
                GetPropertyS("Bankname", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -470,7 +470,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
                GetPropertyS("Bezeichnung", mtdSig);
                return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -548,7 +548,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBool); // setreturntype(CacheDataType)
                GetPropertyS("Faktoring", mtdSig);
                return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -631,7 +631,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tInt); // setreturntype(CacheDataType)
                GetPropertyS("IBANTyp", mtdSig);
                return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -672,7 +672,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tInt); // setreturntype(CacheDataType)
                GetPropertyS("KontennrBank", mtdSig);
                return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -709,7 +709,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tInt); // setreturntype(CacheDataType)
                GetPropertyS("Kostenschluessel", mtdSig);
                return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -750,7 +750,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
                GetPropertyS("KtoBankIBAN", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -787,7 +787,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
                GetPropertyS("KtoBankPost", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -824,7 +824,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
                GetPropertyS("KtoBankPostClear", mtdSig);
                return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -861,7 +861,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
                GetPropertyS("KtoBesrBic", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -901,7 +901,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tInt); // setreturntype(CacheDataType)
                GetPropertyS("LaengeBelegNr", mtdSig);
                return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -975,7 +975,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
                GetPropertyS("Ort", mtdSig);
                return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -1016,7 +1016,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBool); // setreturntype(CacheDataType)
                GetPropertyS("SaveKonto", mtdSig);
                return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -1056,7 +1056,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tBool); // setreturntype(CacheDataType)
                GetPropertyS("SaveText", mtdSig);
                return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -1096,7 +1096,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tInt); // setreturntype(CacheDataType)
                GetPropertyS("StartBelegNr", mtdSig);
                return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -1137,7 +1137,7 @@ public class KBank : CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-               mtdSig.SetReturnType(Connection, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+               mtdSig.SetReturnType(Connection, ClientTypeId.tInt); // setreturntype(CacheDataType)
                GetPropertyS("Verguetungscode", mtdSig);
                return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
             } 
@@ -1174,7 +1174,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.LONGVARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tVoid); // setreturntype(CacheDataType)
             mtdSig.Add(id, false);
             RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
          }
@@ -1196,7 +1196,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(concurrency, false);
             mtdSig.Add(deletecount, true);
             mtdSig.Add(instancecount, true);
@@ -1225,7 +1225,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(concurrency, false);
             mtdSig.Add(deletecount, true);
             mtdSig.Add(instancecount, true);
@@ -1251,7 +1251,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(isclass, false);
             RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1274,7 +1274,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -1291,7 +1291,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(pStartId, false);
             RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1309,7 +1309,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(pStartId, false);
             mtdSig.Add(pEndId, false);
             RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -1331,7 +1331,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(pStartId, false);
             mtdSig.Add(pEndId, false);
             mtdSig.Add(lockExtent, false);
@@ -1357,7 +1357,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             RunMethodS("AdresseGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -1379,7 +1379,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("AdresseGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1401,7 +1401,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             RunMethodS("AdresseGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -1419,7 +1419,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("AdresseGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1442,7 +1442,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(K1,conn, typeof(Kreditor), false);
             RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", mtdSig);
             return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1465,7 +1465,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(K1,conn, typeof(Kreditor), false);
             // As with every ref parameter in this class, id is added with true and read back from
             // Arguments after the call. Adding it with false would leave the caller's variable
@@ -1491,7 +1491,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(value, false);
             RunClassMethodS(conn, ServerClassName, "AdresseIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1514,7 +1514,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(newvalue, false);
             RunMethodS("AdresseSetObject", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1537,7 +1537,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(newid, false);
             RunMethodS("AdresseSetObjectId", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1560,7 +1560,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             RunMethodS("BankBuchunungenGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -1578,7 +1578,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("BankBuchunungenGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1597,7 +1597,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             RunMethodS("BankBuchunungenGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -1615,7 +1615,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("BankBuchunungenGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1637,7 +1637,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(value, false);
             RunClassMethodS(conn, ServerClassName, "BankBuchunungenIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1659,7 +1659,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BankNrDisplayToLogical", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1682,7 +1682,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(K1, false);
             mtdSig.Add(K2, false);
             RunClassMethodS(conn, ServerClassName, "BankNrIndexDelete", mtdSig);
@@ -1701,7 +1701,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(K1, false);
             mtdSig.Add(K2, false);
             mtdSig.Add(concurrency, false);
@@ -1725,7 +1725,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(K1, false);
             mtdSig.Add(K2, false);
             RunClassMethodS(conn, ServerClassName, "BankNrIndexExists", mtdSig);
@@ -1748,7 +1748,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(K1, false);
             mtdSig.Add(K2, false);
             mtdSig.Add(id, true);
@@ -1844,7 +1844,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BankNrIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1865,7 +1865,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BankNrLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1883,7 +1883,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BankclearingDisplayToLogical", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1901,7 +1901,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BankclearingIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1919,7 +1919,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BankclearingLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1940,7 +1940,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BanknameDisplayToLogical", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1958,7 +1958,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BanknameIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1976,7 +1976,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BanknameLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1999,7 +1999,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             RunMethodS("BestKopfGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -2017,7 +2017,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("BestKopfGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -2036,7 +2036,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             RunMethodS("BestKopfGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -2054,7 +2054,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("BestKopfGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2072,7 +2072,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(value, false);
             RunClassMethodS(conn, ServerClassName, "BestKopfIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2090,7 +2090,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2108,7 +2108,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2126,7 +2126,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2149,7 +2149,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             RunMethodS("DebitorRVGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -2167,7 +2167,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("DebitorRVGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -2186,7 +2186,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             RunMethodS("DebitorRVGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -2204,7 +2204,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("DebitorRVGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2222,7 +2222,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(value, false);
             RunClassMethodS(conn, ServerClassName, "DebitorRVIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2244,7 +2244,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(BankOid, false);
             RunClassMethodS(conn, ServerClassName, "DeleteKBankBuch", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2267,7 +2267,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             RunMethodS("FaktoringAdresseGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -2285,7 +2285,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("FaktoringAdresseGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -2304,7 +2304,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             RunMethodS("FaktoringAdresseGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -2322,7 +2322,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("FaktoringAdresseGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2340,7 +2340,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(value, false);
             RunClassMethodS(conn, ServerClassName, "FaktoringAdresseIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2363,7 +2363,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(newvalue, false);
             RunMethodS("FaktoringAdresseSetObject", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2385,7 +2385,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(newid, false);
             RunMethodS("FaktoringAdresseSetObjectId", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2407,7 +2407,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "FaktoringDisplayToLogical", mtdSig);
             return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2429,7 +2429,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             RunClassMethodS(conn, ServerClassName, "FaktoringIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -2446,7 +2446,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "FaktoringIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2467,7 +2467,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "FaktoringLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2490,7 +2490,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(aktAdresse, false);
             RunClassMethodS(conn, ServerClassName, "FirstBank", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2513,7 +2513,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(MandantOid, false);
             mtdSig.Add(Konto, false);
             mtdSig.Add(BankTyp1, false);
@@ -2540,7 +2540,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(MandantOid, false);
             mtdSig.Add(Konto, false);
             mtdSig.Add(ESR, false);
@@ -2566,7 +2566,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(Oid, false);
             RunClassMethodS(conn, ServerClassName, "GetBankNrByBankOid", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -2587,7 +2587,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(KrediOid, false);
             RunClassMethodS(conn, ServerClassName, "GetFirstIbanOid", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2605,7 +2605,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(krediOid, false);
             RunClassMethodS(conn, ServerClassName, "GetFirstOidByKrediOid", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2626,7 +2626,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(krediOid, false);
             RunClassMethodS(conn, ServerClassName, "GetNextBankNrByKreditor", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -2648,7 +2648,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(MandantOid, false);
             mtdSig.Add(Konto, false);
             mtdSig.Add(BankTyp1, false);
@@ -2674,7 +2674,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(MandantOid, false);
             mtdSig.Add(Konto, false);
             mtdSig.Add(ESR, false);
@@ -2701,7 +2701,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(krediOid, false);
             mtdSig.Add(BankNr, false);
             RunClassMethodS(conn, ServerClassName, "GetOidByKrediOidBankNr", mtdSig);
@@ -2724,7 +2724,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(KreditorOid, false);
             mtdSig.Add(Konto, false);
             mtdSig.Add(BankTyp1, false);
@@ -2749,7 +2749,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(KrediOid, false);
             mtdSig.Add(BankTyp1, false);
             mtdSig.Add(BankTyp2, false);
@@ -2774,7 +2774,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(BankOid, false);
             RunClassMethodS(conn, ServerClassName, "HasOpenZahlungen", mtdSig);
             return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2795,7 +2795,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(BankOid, false);
             RunClassMethodS(conn, ServerClassName, "HasZahlungen", mtdSig);
             return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2817,7 +2817,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "IBANTypDisplayToLogical", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -2835,7 +2835,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "IBANTypIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2853,7 +2853,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "IBANTypLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2875,7 +2875,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(K1, false);
             RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2896,7 +2896,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(K1, false);
             mtdSig.Add(concurrency, false);
             RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -2915,7 +2915,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(K1, false);
             RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
             return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2937,7 +2937,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(K1, false);
             mtdSig.Add(id, true);
             RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -3026,7 +3026,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KontennrBankDisplayToLogical", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -3044,7 +3044,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KontennrBankIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3062,7 +3062,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KontennrBankLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3080,7 +3080,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KostenschluesselDisplayToLogical", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -3098,7 +3098,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KostenschluesselIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3116,7 +3116,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KostenschluesselLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3137,7 +3137,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBankIBANDisplayToLogical", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3155,7 +3155,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBankIBANIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3173,7 +3173,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBankIBANLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3191,7 +3191,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBankPostClearDisplayToLogical", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3209,7 +3209,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBankPostClearIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3227,7 +3227,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBankPostClearLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3245,7 +3245,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBankPostDisplayToLogical", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3263,7 +3263,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBankPostIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3281,7 +3281,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBankPostLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3299,7 +3299,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBesrBicDisplayToLogical", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3317,7 +3317,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBesrBicIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3335,7 +3335,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "KtoBesrBicLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3356,7 +3356,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "LaengeBelegNrDisplayToLogical", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -3374,7 +3374,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "LaengeBelegNrIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3392,7 +3392,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "LaengeBelegNrLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3410,7 +3410,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(aktAdresse, false);
             RunClassMethodS(conn, ServerClassName, "LastBank", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3431,7 +3431,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(aktAdresse, false);
             mtdSig.Add(Banknr, false);
             RunClassMethodS(conn, ServerClassName, "NextBank", mtdSig);
@@ -3455,7 +3455,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             RunMethodS("OPKrediGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -3473,7 +3473,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARBINARY); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tBinary); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("OPKrediGetObject", mtdSig);
             return((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -3492,7 +3492,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             RunMethodS("OPKrediGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -3510,7 +3510,7 @@ public class KBank : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(Connection, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(Connection, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(force, false);
             RunMethodS("OPKrediGetObjectId", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3528,7 +3528,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(value, false);
             RunClassMethodS(conn, ServerClassName, "OPKrediIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3546,7 +3546,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "OrtDisplayToLogical", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3564,7 +3564,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "OrtIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3582,7 +3582,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "OrtLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3603,7 +3603,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(aktAdresse, false);
             mtdSig.Add(Banknr, false);
             RunClassMethodS(conn, ServerClassName, "PrevBank", mtdSig);
@@ -3625,7 +3625,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "SaveKontoDisplayToLogical", mtdSig);
             return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -3643,7 +3643,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             RunClassMethodS(conn, ServerClassName, "SaveKontoIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -3660,7 +3660,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "SaveKontoIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3681,7 +3681,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "SaveKontoLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3699,7 +3699,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "SaveTextDisplayToLogical", mtdSig);
             return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -3717,7 +3717,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             RunClassMethodS(conn, ServerClassName, "SaveTextIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
          } 
@@ -3734,7 +3734,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "SaveTextIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3752,7 +3752,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "SaveTextLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3774,7 +3774,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tBool); // setreturntype(CacheDataType)
             mtdSig.Add(BankOid, false);
             RunClassMethodS(conn, ServerClassName, "SetBankAtZahlungenNull", mtdSig);
             return((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -3795,7 +3795,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "StartBelegNrDisplayToLogical", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -3813,7 +3813,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "StartBelegNrIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3831,7 +3831,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "StartBelegNrLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -3849,7 +3849,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.BIGINT); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tInt); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "VerguetungscodeDisplayToLogical", mtdSig);
             return((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -3867,7 +3867,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.STATUS); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tStatus); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "VerguetungscodeIsValid", mtdSig);
             return((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -3885,7 +3885,7 @@ public class KBank : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType(conn, CacheDataType.VARCHAR); // setreturntype(CacheDataType)
+            mtdSig.SetReturnType(conn, ClientTypeId.tString); // setreturntype(CacheDataType)
             mtdSig.Add(_argument1, false);
             RunClassMethodS(conn, ServerClassName, "VerguetungscodeLogicalToDisplay", mtdSig);
             return((CacheStringReturnValue)mtdSig.ReturnValue).Value;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace DBDebiKredi.SD
 {
 public class KBankBuch : CachePersistent
@@ -167,7 +166,7 @@ public class KBankBuch : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType( Connection, CacheConstants.CST_STRING );
+					mtdSig.SetReturnType( Connection, ClientTypeId.tString );
 					GetPropertyS( "Buchungstext1", mtdSig );
 					return ( ( CacheStringReturnValue )( mtdSig.ReturnValue ) ).Value;
 				}
@@ -212,7 +211,7 @@ public class KBankBuch : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType( Connection, CacheConstants.CST_STRING );
+					mtdSig.SetReturnType( Connection, ClientTypeId.tString );
 					GetPropertyS( "Buchungstext2", mtdSig );
 					return ( ( CacheStringReturnValue )( mtdSig.ReturnValue ) ).Value;
 				}
@@ -306,7 +305,7 @@ public class KBankBuch : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType( Connection, CacheConstants.CST_INTEGER );
+					mtdSig.SetReturnType( Connection, ClientTypeId.tInt );
 					GetPropertyS( "Nummer", mtdSig );
 					return ( ( CacheIntReturnValue )( mtdSig.ReturnValue ) ).Value;
 				}
@@ -359,7 +358,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_UNDEFINED );
+				mtdSig.SetReturnType( conn, ClientTypeId.tVoid );
 
 				// Add input/output parameters
 				mtdSig.Add( id, false );
@@ -387,7 +386,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( concurrency, false );
@@ -421,7 +420,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( concurrency, false );
@@ -457,7 +456,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_INTEGER );
+				mtdSig.SetReturnType( conn, ClientTypeId.tInt );
 
 				// Add input/output parameters
 				mtdSig.Add( isclass, false );
@@ -483,7 +482,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSig );
@@ -507,7 +506,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( pStartId, false );
@@ -532,7 +531,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( pStartId, false );
@@ -558,7 +557,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( pStartId, false );
@@ -591,7 +590,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_BINARY );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
 
 				// Add input/output parameters
 				RunMethodS( "BankGetObject", mtdSig );
@@ -616,7 +615,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_BINARY );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
 
 				// Add input/output parameters
 				mtdSig.Add( force, false );
@@ -643,7 +642,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tString );
 
 				// Add input/output parameters
 				RunMethodS( "BankGetObjectId", mtdSig );
@@ -668,7 +667,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tString );
 
 				// Add input/output parameters
 				mtdSig.Add( force, false );
@@ -698,7 +697,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( value, false );
@@ -725,7 +724,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( newvalue, false );
@@ -751,7 +750,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( newid, false );
@@ -777,7 +776,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( conn, ClientTypeId.tString );
 
 				// Add input/output parameters
 				mtdSig.Add( _argument1, false );
@@ -803,7 +802,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( _argument1, false );
@@ -829,7 +828,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( conn, ClientTypeId.tString );
 
 				// Add input/output parameters
 				mtdSig.Add( _argument1, false );
@@ -855,7 +854,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( conn, ClientTypeId.tString );
 
 				// Add input/output parameters
 				mtdSig.Add( _argument1, false );
@@ -881,7 +880,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( _argument1, false );
@@ -907,7 +906,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( conn, ClientTypeId.tString );
 
 				// Add input/output parameters
 				mtdSig.Add( _argument1, false );
@@ -934,7 +933,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_BINARY );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
 
 				// Add input/output parameters
 				RunMethodS( "FibuKontoGetObject", mtdSig );
@@ -959,7 +958,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_BINARY );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
 
 				// Add input/output parameters
 				mtdSig.Add( force, false );
@@ -986,7 +985,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tString );
 
 				// Add input/output parameters
 				RunMethodS( "FibuKontoGetObjectId", mtdSig );
@@ -1011,7 +1010,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tString );
 
 				// Add input/output parameters
 				mtdSig.Add( force, false );
@@ -1037,7 +1036,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( value, false );
@@ -1064,7 +1063,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( newvalue, false );
@@ -1090,7 +1089,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( Connection, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( Connection, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( newid, false );
@@ -1120,7 +1119,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_INTEGER );
+				mtdSig.SetReturnType( conn, ClientTypeId.tInt );
 
 				// Add input/output parameters
 				mtdSig.Add( BankOid, false );
@@ -1150,7 +1149,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( conn, ClientTypeId.tString );
 
 				// Add input/output parameters
 				mtdSig.Add( BankOid, false );
@@ -1180,7 +1179,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( K1, false );
@@ -1205,7 +1204,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( K1, false );
@@ -1235,7 +1234,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_BOOLEAN );
+				mtdSig.SetReturnType( conn, ClientTypeId.tBool );
 
 				// Add input/output parameters
 				mtdSig.Add( K1, false );
@@ -1260,7 +1259,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_BOOLEAN );
+				mtdSig.SetReturnType( conn, ClientTypeId.tBool );
 
 				// Add input/output parameters
 				mtdSig.Add( K1, false );
@@ -1383,7 +1382,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_INTEGER );
+				mtdSig.SetReturnType( conn, ClientTypeId.tInt );
 
 				// Add input/output parameters
 				mtdSig.Add( _argument1, false );
@@ -1409,7 +1408,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STATUS );
+				mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
 
 				// Add input/output parameters
 				mtdSig.Add( _argument1, false );
@@ -1435,7 +1434,7 @@ public class KBankBuch : CachePersistent
 			try
 			{
 				// build return type
-				mtdSig.SetReturnType( conn, CacheConstants.CST_STRING );
+				mtdSig.SetReturnType( conn, ClientTypeId.tString );
 
 				// Add input/output parameters
 				mtdSig.Add( _argument1, false );

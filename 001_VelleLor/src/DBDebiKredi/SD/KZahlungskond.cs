@@ -174,7 +174,7 @@ namespace DBDebiKredi.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 					try {
-						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.ARRAYOF, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS ("Bezeichnung", _sign);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)(object)((InterSystems.Data.CacheTypes.CacheObjReturnValue)(object)(_sign.ReturnValue)).Value;
 					} // try 
@@ -218,7 +218,7 @@ namespace DBDebiKredi.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 					try {
-						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS ("Code", _sign);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
 					} // try 
@@ -394,7 +394,7 @@ namespace DBDebiKredi.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 					try {
-						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS ("Mandant", _sign);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
 					} // try 
@@ -482,7 +482,7 @@ namespace DBDebiKredi.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 					try {
-						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.CURRENCY);
+						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS ("ProzentSatz1", _sign);
 						return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(object)(_sign.ReturnValue)).Value;
 					} // try 
@@ -526,7 +526,7 @@ namespace DBDebiKredi.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 					try {
-						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.CURRENCY);
+						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS ("ProzentSatz2", _sign);
 						return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(object)(_sign.ReturnValue)).Value;
 					} // try 
@@ -570,7 +570,7 @@ namespace DBDebiKredi.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 					try {
-						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS ("TageNetto", _sign);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
 					} // try 
@@ -614,7 +614,7 @@ namespace DBDebiKredi.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 					try {
-						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS ("TageSatz1", _sign);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
 					} // try 
@@ -658,7 +658,7 @@ namespace DBDebiKredi.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 					try {
-						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+						_sign.SetReturnType (Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS ("TageSatz2", _sign);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
 					} // try 
@@ -704,7 +704,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.VOID);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_sign.Add(id, false);
 					RunClassMethodS(conn, ServerClassName, "%ComposeOid", _sign);
 				} // try 
@@ -729,7 +729,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(concurrency, false);
 					_sign.Add(deletecount, true);
 					_sign.Add(instancecount, true);
@@ -760,7 +760,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(concurrency, false);
 					_sign.Add(deletecount, true);
 					_sign.Add(instancecount, true);
@@ -789,7 +789,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_sign.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -812,7 +812,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -835,7 +835,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(pStartId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -860,7 +860,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(pStartId, false);
 					_sign.Add(pEndId, false);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sign);
@@ -887,7 +887,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(pStartId, false);
 					_sign.Add(pEndId, false);
 					_sign.Add(lockExtent, false);
@@ -915,7 +915,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("BestellungsKopfGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -938,7 +938,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_sign.Add(force, false);
 					RunMethodS("BestellungsKopfGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -961,7 +961,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("BestellungsKopfGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -984,7 +984,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(force, false);
 					RunMethodS("BestellungsKopfGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1008,7 +1008,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "BestellungsKopfIsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1032,7 +1032,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1055,7 +1055,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("BezeichnungGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -1078,7 +1078,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_sign.Add(force, false);
 					RunMethodS("BezeichnungGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1101,7 +1101,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("BezeichnungGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -1124,7 +1124,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(force, false);
 					RunMethodS("BezeichnungGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1148,7 +1148,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1172,7 +1172,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1196,7 +1196,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1221,7 +1221,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(K1, false);
 					_sign.Add(K2, false);
 					RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", _sign);
@@ -1248,7 +1248,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(K1, false);
 					_sign.Add(K2, false);
 					_sign.Add(concurrency, false);
@@ -1275,7 +1275,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sign.Add(K1, false);
 					_sign.Add(K2, false);
 					RunClassMethodS(conn, ServerClassName, "CodeIndexExists", _sign);
@@ -1302,7 +1302,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sign.Add(K1, false);
 					_sign.Add(K2, false);
 					_sign.Add(id, true);
@@ -1414,7 +1414,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "CodeIsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1438,7 +1438,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1463,7 +1463,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.VOID);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_sign.Add(OldMandOid, false);
 					_sign.Add(NewMandOid, false);
 					RunClassMethodS(conn, ServerClassName, "CopyKondFromMandant", _sign);
@@ -1487,7 +1487,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "DeleteAll", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1510,7 +1510,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FaktEKAKZahlungsKondGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -1533,7 +1533,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_sign.Add(force, false);
 					RunMethodS("FaktEKAKZahlungsKondGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1556,7 +1556,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FaktEKAKZahlungsKondGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -1579,7 +1579,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(force, false);
 					RunMethodS("FaktEKAKZahlungsKondGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1603,7 +1603,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "FaktEKAKZahlungsKondIsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1626,7 +1626,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FibuKontoGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -1649,7 +1649,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_sign.Add(force, false);
 					RunMethodS("FibuKontoGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1672,7 +1672,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FibuKontoGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -1695,7 +1695,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(force, false);
 					RunMethodS("FibuKontoGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1719,7 +1719,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sign.Add(K1, conn, typeof(FenreRa.Konto), false);
 					RunClassMethodS(conn, ServerClassName, "FibuKontoIndexExists", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1744,7 +1744,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sign.Add(K1, conn, typeof(FenreRa.Konto), false);
 					_sign.Add(id, true);
 					RunClassMethodS(conn, ServerClassName, "FibuKontoIndexExists", _sign);
@@ -1770,7 +1770,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "FibuKontoIsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1794,7 +1794,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(newvalue, false);
 					RunMethodS("FibuKontoSetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1818,7 +1818,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(newid, false);
 					RunMethodS("FibuKontoSetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1843,7 +1843,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandOid, false);
 					_sign.Add(Lang, false);
 					RunMethodS("GetBezeichnung", _sign);
@@ -1870,7 +1870,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(myID, false);
 					_sign.Add(MandOid, false);
 					_sign.Add(Lang, false);
@@ -1897,7 +1897,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_sign.Add(MandantOid, false);
 					_sign.Add(Oid, false);
 					RunClassMethodS(conn, ServerClassName, "GetKondCodeByOid", _sign);
@@ -1923,7 +1923,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandantOid, false);
 					_sign.Add(Code, false);
 					RunClassMethodS(conn, ServerClassName, "GetKondOidByCode", _sign);
@@ -1948,7 +1948,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetMandEMail", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1972,7 +1972,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -1996,7 +1996,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetMandName", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2020,7 +2020,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetMandOrt", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2044,7 +2044,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetMandPlz", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2068,7 +2068,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2092,7 +2092,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2116,7 +2116,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2164,7 +2164,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_sign.Add(MandantOid, false);
 					RunClassMethodS(conn, ServerClassName, "GetMandantnr", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2188,7 +2188,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(K1, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2213,7 +2213,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(K1, false);
 					_sign.Add(concurrency, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sign);
@@ -2238,7 +2238,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sign.Add(K1, false);
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2263,7 +2263,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sign.Add(K1, false);
 					_sign.Add(id, true);
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sign);
@@ -2367,7 +2367,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("KreditorZahlungskonditionGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -2390,7 +2390,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_sign.Add(force, false);
 					RunMethodS("KreditorZahlungskonditionGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2413,7 +2413,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("KreditorZahlungskonditionGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -2436,7 +2436,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(force, false);
 					RunMethodS("KreditorZahlungskonditionGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2460,7 +2460,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "KreditorZahlungskonditionIsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2510,7 +2510,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2534,7 +2534,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sign.Add(K1, false);
 					RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2559,7 +2559,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sign.Add(K1, false);
 					_sign.Add(id, true);
 					RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _sign);
@@ -2585,7 +2585,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "MandantIsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2609,7 +2609,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2632,7 +2632,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("OPKrediZKondGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -2655,7 +2655,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.OREF);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_sign.Add(force, false);
 					RunMethodS("OPKrediZKondGetObject", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2678,7 +2678,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("OPKrediZKondGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
 				} // try 
@@ -2701,7 +2701,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(force, false);
 					RunMethodS("OPKrediZKondGetObjectId", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2725,7 +2725,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(value, false);
 					RunClassMethodS(conn, ServerClassName, "OPKrediZKondIsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2749,7 +2749,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "ProzentSatz1DisplayToLogical", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2773,7 +2773,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "ProzentSatz1IsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2797,7 +2797,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "ProzentSatz1LogicalToDisplay", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2821,7 +2821,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "ProzentSatz2DisplayToLogical", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2845,7 +2845,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "ProzentSatz2IsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2869,7 +2869,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "ProzentSatz2LogicalToDisplay", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2895,7 +2895,7 @@ namespace DBDebiKredi.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = Connection.GetMtdSignature();
 				try {
-					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.VOID);
+					_sign.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_sign.Add(MandOid, false);
 					_sign.Add(Lang, false);
 					_sign.Add(Value, false);
@@ -2920,7 +2920,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageNettoDisplayToLogical", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2944,7 +2944,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageNettoIsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2968,7 +2968,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageNettoLogicalToDisplay", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -2992,7 +2992,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageSatz1DisplayToLogical", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -3016,7 +3016,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageSatz1IsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -3040,7 +3040,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageSatz1LogicalToDisplay", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -3064,7 +3064,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageSatz2DisplayToLogical", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -3088,7 +3088,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageSatz2IsValid", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(_sign.ReturnValue)).Value;
@@ -3112,7 +3112,7 @@ namespace DBDebiKredi.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sign = conn.GetMtdSignature();
 				try {
-					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_sign.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sign.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageSatz2LogicalToDisplay", _sign);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(_sign.ReturnValue)).Value;

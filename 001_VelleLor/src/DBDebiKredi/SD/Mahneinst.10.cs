@@ -31,7 +31,7 @@ namespace DBDebiKredi.SD
 				try {
 					// NoReturnValue means there is nothing in sig.ReturnValue to read after the
 					// call.
-					sig.SetReturnType(Connection, (int)CacheReturnType.NoReturnValue);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);
@@ -67,7 +67,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.NoReturnValue);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);
@@ -92,7 +92,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.NoReturnValue);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);
@@ -117,7 +117,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.NoReturnValue);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);
@@ -142,7 +142,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.NoReturnValue);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);
@@ -167,7 +167,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.NoReturnValue);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);
@@ -195,7 +195,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					// ServerClassName selects the server class. The method name string must match
 					// the server method exactly, because it is resolved at run time, not at
@@ -225,7 +225,7 @@ namespace DBDebiKredi.SD
 				try {
 					// The declared return type must match the cast below. A CacheBinaryStream
 					// return value is read as CacheBinaryReturnValue.
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("SituationsrechnungGetObject", sig);
 					// The cast has to agree with SetReturnType above. Changing one without the
 					// other throws InvalidCastException at run time.
@@ -252,7 +252,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("SituationsrechnungGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -276,7 +276,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("SituationsrechnungGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -299,7 +299,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("SituationsrechnungGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -323,7 +323,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "SituationsrechnungIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -347,7 +347,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "SituationsrechnungLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -371,7 +371,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -395,7 +395,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("TageGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -415,7 +415,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("TageGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -439,7 +439,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("TageGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -459,7 +459,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("TageGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -482,7 +482,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -505,7 +505,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TageLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -529,7 +529,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TeilrechnungDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -553,7 +553,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("TeilrechnungGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -573,7 +573,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("TeilrechnungGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -597,7 +597,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("TeilrechnungGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -617,7 +617,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("TeilrechnungGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -640,7 +640,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TeilrechnungIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -663,7 +663,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TeilrechnungLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -686,7 +686,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TeuerungsrechnungDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -711,7 +711,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("TeuerungsrechnungGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -731,7 +731,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("TeuerungsrechnungGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -755,7 +755,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("TeuerungsrechnungGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -775,7 +775,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("TeuerungsrechnungGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -798,7 +798,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheStatus);
+					sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TeuerungsrechnungIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -821,7 +821,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TeuerungsrechnungLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -845,7 +845,7 @@ namespace DBDebiKredi.SD
 				conn.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(conn, (int)ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "TotalOPDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -869,7 +869,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("TotalOPGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -889,7 +889,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheBinaryStream);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("TotalOPGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -913,7 +913,7 @@ namespace DBDebiKredi.SD
 				Connection.GeneratedAssembly = MethodBase.GetCurrentMethod().Module.Assembly;
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, (int)CacheReturnType.CacheString);
+					sig.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("TotalOPGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}

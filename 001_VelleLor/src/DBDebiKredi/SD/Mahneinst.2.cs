@@ -78,7 +78,7 @@ namespace DBDebiKredi.SD {
             // The property is a server collection object whose elements are strings. Both type ids
             // are needed so the client can build a CacheArrayOfStrings; with only tObj, the cast
             // below would not match.
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Rechnung", sig);
             // The returned collection is a proxy object bound to this connection, not a detached
             // list of strings.
@@ -125,7 +125,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Regierechnung", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -213,7 +213,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Schlussrechnung", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -349,7 +349,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Seite", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -392,7 +392,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Situationsrechnung", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -435,7 +435,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Tage", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -478,7 +478,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Teilrechnung", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -521,7 +521,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Teuerungsrechnung", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -564,7 +564,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("TotalOP", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -607,7 +607,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Uebertrag", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -650,7 +650,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("VerfalleneOP", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -693,7 +693,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Verzug", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -736,7 +736,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Vorauszahlung", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }
@@ -779,7 +779,7 @@ namespace DBDebiKredi.SD {
           this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, ClientTypeId.tObj, ClientTypeId.tString);
+            sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("ZahlungenBis", sig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
           }

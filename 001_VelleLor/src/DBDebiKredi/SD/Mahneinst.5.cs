@@ -19,7 +19,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 				// The return type must be declared before any argument is added; the cast below
 				// assumes a string return, and a mismatch fails with an invalid cast rather than a
 				// conversion.
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(_argument1, false);
 				// Class methods run without an instance, so no connection check against an opened
 				// object is made here, unlike the instance methods.
@@ -40,7 +40,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FaelligDisplayToLogical", cm_sig);
 				return ((CacheStringReturnValue)cm_sig.ReturnValue).Value;
@@ -62,7 +62,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_BINARYSTREAM);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				RunMethodS("FaelligGetObject", cm_sig);
 				return ((CacheBinaryReturnValue)cm_sig.ReturnValue).Value;
 			}
@@ -81,7 +81,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_BINARYSTREAM);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				cm_sig.Add(force, false);
 				RunMethodS("FaelligGetObject", cm_sig);
 				return ((CacheBinaryReturnValue)cm_sig.ReturnValue).Value;
@@ -101,7 +101,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				RunMethodS("FaelligGetObjectId", cm_sig);
 				return ((CacheStringReturnValue)cm_sig.ReturnValue).Value;
 			}
@@ -116,7 +116,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				cm_sig.Add(force, false);
 				RunMethodS("FaelligGetObjectId", cm_sig);
 				return ((CacheStringReturnValue)cm_sig.ReturnValue).Value;
@@ -135,7 +135,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STATUS);
+				cm_sig.SetReturnType(conn, ClientTypeId.tStatus);
 				cm_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FaelligIsValid", cm_sig);
 				return ((CacheStatusReturnValue)cm_sig.ReturnValue).Value;
@@ -154,7 +154,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FaelligLogicalToDisplay", cm_sig);
 				return ((CacheStringReturnValue)cm_sig.ReturnValue).Value;
@@ -174,7 +174,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_BINARYSTREAM);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				RunMethodS("FaktAuftragstypGetObject", cm_sig);
 				return ((CacheBinaryReturnValue)cm_sig.ReturnValue).Value;
 			}
@@ -189,7 +189,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_BINARYSTREAM);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				cm_sig.Add(force, false);
 				RunMethodS("FaktAuftragstypGetObject", cm_sig);
 				return ((CacheBinaryReturnValue)cm_sig.ReturnValue).Value;
@@ -208,7 +208,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				RunMethodS("FaktAuftragstypGetObjectId", cm_sig);
 				return ((CacheStringReturnValue)cm_sig.ReturnValue).Value;
 			}
@@ -223,7 +223,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				cm_sig.Add(force, false);
 				RunMethodS("FaktAuftragstypGetObjectId", cm_sig);
 				return ((CacheStringReturnValue)cm_sig.ReturnValue).Value;
@@ -242,7 +242,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_BOOLEAN);
+				cm_sig.SetReturnType(conn, ClientTypeId.tBool);
 				// The order type proxy is marshalled with its type and connection so the server
 				// receives the object reference, not a copy of its fields.
 				cm_sig.Add(((DBFakturierung.SD.Auftragstyp)K1),conn,typeof(DBFakturierung.SD.Auftragstyp), false);
@@ -262,7 +262,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_BOOLEAN);
+				cm_sig.SetReturnType(conn, ClientTypeId.tBool);
 				cm_sig.Add(((DBFakturierung.SD.Auftragstyp)K1),conn,typeof(DBFakturierung.SD.Auftragstyp), false);
 				// Passed by reference (true), so the server may overwrite it; the incoming value
 				// can be null when the caller only wants the id back.
@@ -287,7 +287,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STATUS);
+				cm_sig.SetReturnType(conn, ClientTypeId.tStatus);
 				cm_sig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FaktAuftragstypIsValid", cm_sig);
 				return ((CacheStatusReturnValue)cm_sig.ReturnValue).Value;
@@ -307,7 +307,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STATUS);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 				cm_sig.Add(newvalue, false);
 				RunMethodS("FaktAuftragstypSetObject", cm_sig);
 				return ((CacheStatusReturnValue)cm_sig.ReturnValue).Value;
@@ -327,7 +327,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STATUS);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 				cm_sig.Add(newid, false);
 				RunMethodS("FaktAuftragstypSetObjectId", cm_sig);
 				return ((CacheStatusReturnValue)cm_sig.ReturnValue).Value;
@@ -347,7 +347,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
 				RunMethodS("GetAkontorechnung", cm_sig);
@@ -366,7 +366,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(debiID, false);
 				cm_sig.Add(auftragstypOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetAkontorechnungByDebi", cm_sig);
@@ -386,7 +386,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(myID, false);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
@@ -407,7 +407,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
 				RunMethodS("GetAkontozahlungsgesuch", cm_sig);
@@ -423,7 +423,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(debiID, false);
 				cm_sig.Add(auftragstypOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetAkontozahlungsgesuchByDebi", cm_sig);
@@ -439,7 +439,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(myID, false);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
@@ -460,7 +460,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
 				RunMethodS("GetBelegArt", cm_sig);
@@ -476,7 +476,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(debiID, false);
 				cm_sig.Add(auftragstypOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetBelegArtByDebi", cm_sig);
@@ -492,7 +492,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(myID, false);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
@@ -513,7 +513,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
 				RunMethodS("GetBelegNr", cm_sig);
@@ -529,7 +529,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(debiID, false);
 				cm_sig.Add(auftragstypOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetBelegNrByDebi", cm_sig);
@@ -545,7 +545,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(myID, false);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
@@ -566,7 +566,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
 				RunMethodS("GetBelegdatum", cm_sig);
@@ -582,7 +582,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(debiID, false);
 				cm_sig.Add(auftragstypOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetBelegdatumByDebi", cm_sig);
@@ -598,7 +598,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(myID, false);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
@@ -619,7 +619,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=this.Connection.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(this.Connection, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(this.Connection, ClientTypeId.tString);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);
 				RunMethodS("GetBetrag", cm_sig);
@@ -635,7 +635,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(debiID, false);
 				cm_sig.Add(auftragstypOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetBetragByDebi", cm_sig);
@@ -651,7 +651,7 @@ public partial class @Mahneinst:InterSystems.Data.CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature cm_sig=conn.GetMtdSignature();
 			try {
-				cm_sig.SetReturnType(conn, CacheDataType.T_STRING);
+				cm_sig.SetReturnType(conn, ClientTypeId.tString);
 				cm_sig.Add(myID, false);
 				cm_sig.Add(MandOid, false);
 				cm_sig.Add(Lang, false);

@@ -54,12 +54,6 @@ public virtual string GetSchlussrechnung(string MandOid,string Lang)
 		}
 	}
 }
-
-/// <summary>
-/// Every static lookup names this server class explicitly. It must equal the server class name, or
-/// all the class-method calls below fail.
-/// </summary>
-public const string ServerClassName = "DBDebiKredi.SD.Mahneinst";
 /// <summary>
 /// Static lookup by debtor ID and order-type OID. It needs no loaded object, only an open
 /// connection. The caller owns conn and must have opened it, because no connection check is made

@@ -38,7 +38,7 @@ namespace DBDebiKredi.SD
 					{
 						// The return type is set before the fetch. Decimal here must match the
 						// CacheDecimalReturnValue cast below, or the cast throws.
-						signature.SetReturnType( base.Connection, CacheObjectValue.Decimal );
+						signature.SetReturnType( base.Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "AdressePositionLinks", signature );
 						// The return expression is evaluated before the finally block runs, so the
 						// value is copied out of the signature before Clear wipes it. Moving the
@@ -114,7 +114,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.Decimal );
+						signature.SetReturnType( base.Connection, ClientTypeId.tDecimal );
 						GetPropertyS( "AdressePositionOben", signature );
 						return ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -173,7 +173,7 @@ namespace DBDebiKredi.SD
 						// Two types are given: the collection kind and the element type. Both must
 						// agree with the cast below, or that cast fails after the remote read has
 						// already happened.
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "Akontorechnung", signature );
 						// If the server sends something other than a string array, this cast
 						// throws InvalidCastException, and both finally blocks still clean up and
@@ -235,7 +235,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "Akontozahlungsgesuch", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -293,7 +293,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "BelegArt", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -349,7 +349,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "BelegNr", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -405,7 +405,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "Belegdatum", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -463,7 +463,7 @@ namespace DBDebiKredi.SD
 					{
 						// Amounts come back as strings in the array. Any numeric parsing or range
 						// check is left to the caller; nothing here converts or validates them.
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "Betrag", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -519,7 +519,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientTypeId.tString );
 						GetPropertyS( "DruckerFremdwaehrung", signature );
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					}
@@ -577,7 +577,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "Einschreiben", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -635,7 +635,7 @@ namespace DBDebiKredi.SD
 					{
 						// The property is a nullable bool, so it has three states. A caller that
 						// tests for true treats null the same as false.
-						signature.SetReturnType( base.Connection, CacheObjectValue.Boolean );
+						signature.SetReturnType( base.Connection, ClientTypeId.tBool );
 						GetPropertyS( "EzDruckAufNeueSeite", signature );
 						return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					}
@@ -693,7 +693,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientTypeId.tString );
 						GetPropertyS( "EzDrucker", signature );
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					}
@@ -749,7 +749,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientTypeId.tString );
 						GetPropertyS( "EzSchacht", signature );
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					}
@@ -807,7 +807,7 @@ namespace DBDebiKredi.SD
 					{
 						// Due values arrive as strings, not as dates or numbers. Interpreting them
 						// is left to the caller.
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "Faellig", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -926,7 +926,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "Gutschrift", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -982,7 +982,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "KundenNr", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -1038,7 +1038,7 @@ namespace DBDebiKredi.SD
 					CacheMethodSignature signature = base.Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "MahnArt", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -1096,7 +1096,7 @@ namespace DBDebiKredi.SD
 					{
 						// Fees are held as strings, one entry per element. Parsing them into
 						// numbers is left to whoever reads the array.
-						signature.SetReturnType( base.Connection, CacheObjectValue.ArrayOfDataTypes, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
 						GetPropertyS( "Mahngebuehr", signature );
 						return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 					}
@@ -1154,7 +1154,7 @@ namespace DBDebiKredi.SD
 					{
 						// The string return type must match the CacheStringReturnValue cast below,
 						// or the cast throws after the remote read.
-						signature.SetReturnType( base.Connection, CacheObjectValue.String );
+						signature.SetReturnType( base.Connection, ClientTypeId.tString );
 						GetPropertyS( "Mandant", signature );
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					}

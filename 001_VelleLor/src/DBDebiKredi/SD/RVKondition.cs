@@ -633,7 +633,7 @@ namespace DBDebiKredi.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", mtdSignature);
@@ -656,7 +656,7 @@ namespace DBDebiKredi.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           mtdSignature.Add(id, true);
@@ -1141,7 +1141,7 @@ namespace DBDebiKredi.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
           return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1161,7 +1161,7 @@ namespace DBDebiKredi.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1260,7 +1260,7 @@ namespace DBDebiKredi.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSignature);
           return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1277,7 +1277,7 @@ namespace DBDebiKredi.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSignature);

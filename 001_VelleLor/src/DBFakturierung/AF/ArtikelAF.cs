@@ -5,6 +5,7 @@ namespace DBFakturierung.AF {
     using InterSystems.Data.CacheClient;
     using System.Reflection;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     
     /// <summary>

@@ -3,7 +3,7 @@ namespace DBFakturierung.AF
 using System;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Runtime;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System.Reflection;

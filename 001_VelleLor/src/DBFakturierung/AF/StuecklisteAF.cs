@@ -7,6 +7,7 @@ namespace DBFakturierung.AF
    using System.Reflection;
 
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     /// 
     /// DBFakturierung.AF.StuecklisteAF<br>
@@ -68,7 +69,7 @@ namespace DBFakturierung.AF
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature sig = conn.GetMtdSignature();
          try {
-            sig.SetReturnType(conn, CacheDataTypes.CLIENT_STRING); // return type of the server method
+            sig.SetReturnType(conn, ClientTypeId.tString); // return type of the server method
             sig.Add(fullname, false);
             RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
             return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -87,7 +88,7 @@ namespace DBFakturierung.AF
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature sig = conn.GetMtdSignature();
          try {
-            sig.SetReturnType(conn, CacheDataTypes.CLIENT_BOOLEAN); // return type of the server method
+            sig.SetReturnType(conn, ClientTypeId.tInt); // return type of the server method
             sig.Add(isclass, false);
             RunClassMethodS(conn, ServerClassName, "%IsA", sig);
             // The boolean result arrives as an integer return value; a caller treats nonzero as

@@ -7,6 +7,7 @@ namespace DBFakturierung.AF
    using System.Reflection;
 
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     /// 
     /// DBFakturierung.AF.TempAusgangAF<br>
@@ -73,7 +74,7 @@ namespace DBFakturierung.AF
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature sig = conn.GetMtdSignature();
          try {
-            sig.SetReturnType(conn, CacheDataTypes.CLIENT_STRING); // return type of the server method
+            sig.SetReturnType(conn, ClientTypeId.tString); // return type of the server method
             // A null flag is passed through to the server unchanged.
             sig.Add(fullname, false);
             RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
@@ -93,7 +94,7 @@ namespace DBFakturierung.AF
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature sig = conn.GetMtdSignature();
          try {
-            sig.SetReturnType(conn, CacheDataTypes.CLIENT_BOOLEAN); // return type of the server method
+            sig.SetReturnType(conn, ClientTypeId.tInt); // return type of the server method
             sig.Add(isclass, false);
             RunClassMethodS(conn, ServerClassName, "%IsA", sig);
             // The server boolean comes back as an integer value, which is why the method returns

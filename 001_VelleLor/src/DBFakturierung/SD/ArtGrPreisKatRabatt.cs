@@ -45,7 +45,7 @@ namespace DBFakturierung.SD
             // before that first call.
             PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikelgruppe", 0, 0, 47998L));
             PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Preiskategorie", 0, 0, 59109L));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("RabattProzent", InterSystems.Data.CacheTypes.DataType.NUMERIC, 0, 50725L));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("RabattProzent", InterSystems.Data.CacheTypes.ClientTypeId.tDecimal, 0, 50725L));
             // Dictionary.Add throws on a duplicate key, so each server method name may appear only
             // once. A repeated name would make the static constructor fail, and the type would
             // then be unusable for the life of the process.
@@ -224,7 +224,7 @@ namespace DBFakturierung.SD
                     InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                     try
                     {
-                        cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.NUMERIC);
+                        cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         GetPropertyS("RabattProzent", cacheSignature);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)cacheSignature.ReturnValue).Value;
                     }
@@ -273,7 +273,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.VOID);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     cacheSignature.Add(id, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cacheSignature);
                 }
@@ -299,7 +299,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(concurrency, false);
                     cacheSignature.Add(deletecount, true);
                     cacheSignature.Add(instancecount, true);
@@ -330,7 +330,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(concurrency, false);
                     cacheSignature.Add(deletecount, true);
                     cacheSignature.Add(instancecount, true);
@@ -360,7 +360,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.INT);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     cacheSignature.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheSignature.ReturnValue).Value;
@@ -385,7 +385,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
                 }
@@ -405,7 +405,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -426,7 +426,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(pStartId, false);
                     cacheSignature.Add(pEndId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheSignature);
@@ -448,7 +448,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(pStartId, false);
                     cacheSignature.Add(pEndId, false);
                     cacheSignature.Add(lockExtent, false);
@@ -479,7 +479,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.BINARYSTREAM);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("ArtikelgruppeGetObject", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cacheSignature.ReturnValue).Value;
                 }
@@ -504,7 +504,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.BINARYSTREAM);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     cacheSignature.Add(force, false);
                     RunMethodS("ArtikelgruppeGetObject", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cacheSignature.ReturnValue).Value;
@@ -530,7 +530,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.STRING);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("ArtikelgruppeGetObjectId", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheSignature.ReturnValue).Value;
                 }
@@ -552,7 +552,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.STRING);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     cacheSignature.Add(force, false);
                     RunMethodS("ArtikelgruppeGetObjectId", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -577,7 +577,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.BOOLEAN);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     cacheSignature.Add(K1, conn, typeof(Artikelgrp), false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cacheSignature.ReturnValue).Value;
@@ -603,7 +603,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.BOOLEAN);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     cacheSignature.Add(K1, conn, typeof(Artikelgrp), false);
                     cacheSignature.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", cacheSignature);
@@ -630,7 +630,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIsValid", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -657,7 +657,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(newvalue, false);
                     RunMethodS("ArtikelgruppeSetObject", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -683,7 +683,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(newid, false);
                     RunMethodS("ArtikelgruppeSetObjectId", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -709,7 +709,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.NUMERIC);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                     cacheSignature.Add(ArtGrpOid, false);
                     cacheSignature.Add(PreisKatOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetRabatt", cacheSignature);
@@ -736,7 +736,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -760,7 +760,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(K1, false);
                     cacheSignature.Add(concurrency, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheSignature);
@@ -785,7 +785,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.BOOLEAN);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     cacheSignature.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cacheSignature.ReturnValue).Value;
@@ -809,7 +809,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.BOOLEAN);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     cacheSignature.Add(K1, false);
                     cacheSignature.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheSignature);
@@ -911,7 +911,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.BINARYSTREAM);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("PreiskategorieGetObject", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cacheSignature.ReturnValue).Value;
                 }
@@ -933,7 +933,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.BINARYSTREAM);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     cacheSignature.Add(force, false);
                     RunMethodS("PreiskategorieGetObject", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cacheSignature.ReturnValue).Value;
@@ -956,7 +956,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.STRING);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("PreiskategorieGetObjectId", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheSignature.ReturnValue).Value;
                 }
@@ -978,7 +978,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.STRING);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     cacheSignature.Add(force, false);
                     RunMethodS("PreiskategorieGetObjectId", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -1002,7 +1002,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.BOOLEAN);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     cacheSignature.Add(K1, conn, typeof(DBAdressen.SD.Preiskategorie), false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PreiskategorieIndexExists", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cacheSignature.ReturnValue).Value;
@@ -1026,7 +1026,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.BOOLEAN);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     cacheSignature.Add(K1, conn, typeof(DBAdressen.SD.Preiskategorie), false);
                     cacheSignature.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PreiskategorieIndexExists", cacheSignature);
@@ -1049,7 +1049,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PreiskategorieIsValid", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -1072,7 +1072,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(newvalue, false);
                     RunMethodS("PreiskategorieSetObject", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -1095,7 +1095,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(newid, false);
                     RunMethodS("PreiskategorieSetObjectId", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -1121,7 +1121,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.DOUBLE);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     cacheSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RabattProzentDisplayToLogical", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)cacheSignature.ReturnValue).Value;
@@ -1145,7 +1145,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STATUS);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     cacheSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RabattProzentIsValid", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -1169,7 +1169,7 @@ namespace DBFakturierung.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature cacheSignature = conn.GetMtdSignature();
                 try
                 {
-                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.DataType.STRING);
+                    cacheSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     cacheSignature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RabattProzentLogicalToDisplay", cacheSignature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheSignature.ReturnValue).Value;

@@ -136,7 +136,7 @@ namespace DBFakturierung.SD
 								// The Int descriptor pairs with the CacheIntReturnValue cast
 								// below. The property surfaces as a nullable long, so callers must
 								// handle null.
-								c_gs.SetReturnType(Connection, CacheDataTypeDescriptor.Int);
+								c_gs.SetReturnType(Connection, ClientTypeId.tInt);
 								GetPropertyS("PreisselektionCode", c_gs);
 								return (System.Nullable<Int64>) ((InterSystems.Data.CacheTypes.CacheIntReturnValue)c_gs.ReturnValue).Value;
 							}
@@ -513,7 +513,7 @@ namespace DBFakturierung.SD
 							try {
 								// A return type is declared, but no return value is read, so the
 								// composed value never reaches the caller.
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.VariantString);
+								c_ms.SetReturnType(conn, ClientTypeId.tVoid);
 								c_ms.Add(id, false)
 							
 							;
@@ -539,13 +539,13 @@ namespace DBFakturierung.SD
 						conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature c_ms = conn.GetMtdSignature();
 							try {
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Status);
+								c_ms.SetReturnType(conn, ClientTypeId.tStatus);
 								// The argument order must match the server signature: concurrency,
 								// then deletecount and instancecount as by-reference arguments
 								// (true). The indexes read back below depend on this order.
-								c_ms.Add(concurrency, false)
-							.Add(deletecount, true)
-							.Add(instancecount, true)
+								c_ms.Add(concurrency, false);
+							c_ms.Add(deletecount, true);
+							c_ms.Add(instancecount, true);
 							
 							;
 								CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", c_ms);
@@ -575,14 +575,14 @@ namespace DBFakturierung.SD
 						conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature c_ms = conn.GetMtdSignature();
 							try {
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Status);
+								c_ms.SetReturnType(conn, ClientTypeId.tStatus);
 								// This is the same call as the overload above with
 								// pInitializeExtent appended last. The by-reference positions 1
 								// and 2 are unchanged.
-								c_ms.Add(concurrency, false)
-							.Add(deletecount, true)
-							.Add(instancecount, true)
-							.Add(pInitializeExtent, false)
+								c_ms.Add(concurrency, false);
+							c_ms.Add(deletecount, true);
+							c_ms.Add(instancecount, true);
+							c_ms.Add(pInitializeExtent, false);
 							
 							;
 								CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", c_ms);
@@ -611,7 +611,7 @@ namespace DBFakturierung.SD
 							try {
 								// The result is an integer, not a bool, so it is returned as a
 								// nullable long.
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Int);
+								c_ms.SetReturnType(conn, ClientTypeId.tInt);
 								c_ms.Add(isclass, false)
 							
 							;
@@ -638,7 +638,7 @@ namespace DBFakturierung.SD
 							try {
 								// With no arguments, the server's own defaults decide the id range
 								// that is reindexed.
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Status);
+								c_ms.SetReturnType(conn, ClientTypeId.tStatus);
 								
 								// This empty statement stands where the argument chain would go;
 								// no arguments are sent.
@@ -664,7 +664,7 @@ namespace DBFakturierung.SD
 						conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature c_ms = conn.GetMtdSignature();
 							try {
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Status);
+								c_ms.SetReturnType(conn, ClientTypeId.tStatus);
 								// Only a start id is given; the end of the range is left to the
 								// server default.
 								c_ms.Add(pStartId, false)
@@ -691,11 +691,11 @@ namespace DBFakturierung.SD
 						conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature c_ms = conn.GetMtdSignature();
 							try {
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Status);
+								c_ms.SetReturnType(conn, ClientTypeId.tStatus);
 								// Both ids are sent as strings in start-then-end order; swapping
 								// them changes the range passed to the server.
-								c_ms.Add(pStartId, false)
-							.Add(pEndId, false)
+								c_ms.Add(pStartId, false);
+							c_ms.Add(pEndId, false);
 							
 							;
 								CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", c_ms);
@@ -719,12 +719,12 @@ namespace DBFakturierung.SD
 						conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature c_ms = conn.GetMtdSignature();
 							try {
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Status);
+								c_ms.SetReturnType(conn, ClientTypeId.tStatus);
 								// lockExtent is a nullable bool passed by value after the two
 								// range bounds. The argument order must stay start, end, lock.
-								c_ms.Add(pStartId, false)
-							.Add(pEndId, false)
-							.Add(lockExtent, false)
+								c_ms.Add(pStartId, false);
+							c_ms.Add(pEndId, false);
+							c_ms.Add(lockExtent, false);
 							
 							;
 								CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", c_ms);
@@ -748,12 +748,12 @@ namespace DBFakturierung.SD
 						conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature c_ms = conn.GetMtdSignature();
 							try {
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Status);
+								c_ms.SetReturnType(conn, ClientTypeId.tStatus);
 								// K1 and K2 are the two parts of the group-number index key, in
 								// that order. Both are nullable longs and are sent as they are,
 								// including null.
-								c_ms.Add(K1, false)
-							.Add(K2, false)
+								c_ms.Add(K1, false);
+							c_ms.Add(K2, false)
 							
 							;
 								// Deletion goes through the index key rather than an object id.
@@ -779,12 +779,12 @@ namespace DBFakturierung.SD
 						conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature c_ms = conn.GetMtdSignature();
 							try {
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Status);
+								c_ms.SetReturnType(conn, ClientTypeId.tStatus);
 								// concurrency is appended after the key parts; omitting it uses
 								// the other overload and leaves the server default in force.
-								c_ms.Add(K1, false)
-							.Add(K2, false)
-							.Add(concurrency, false)
+								c_ms.Add(K1, false);
+							c_ms.Add(K2, false);
+							c_ms.Add(concurrency, false);
 							
 							;
 								CacheObject.RunClassMethodS(conn, ServerClassName, "ArtGrpNrIndexDelete", c_ms);
@@ -810,9 +810,9 @@ namespace DBFakturierung.SD
 							try {
 								// The Boolean descriptor pairs with the CacheBooleanReturnValue
 								// cast below. The result is a nullable bool.
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Boolean);
-								c_ms.Add(K1, false)
-							.Add(K2, false)
+								c_ms.SetReturnType(conn, ClientTypeId.tBool);
+								c_ms.Add(K1, false);
+							c_ms.Add(K2, false)
 							
 							;
 								CacheObject.RunClassMethodS(conn, ServerClassName, "ArtGrpNrIndexExists", c_ms);
@@ -836,12 +836,12 @@ namespace DBFakturierung.SD
 						conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature c_ms = conn.GetMtdSignature();
 							try {
-								c_ms.SetReturnType(conn, CacheDataTypeDescriptor.Boolean);
+								c_ms.SetReturnType(conn, ClientTypeId.tBool);
 								// id is added third and by reference, so the server can fill in
 								// the matching object id.
-								c_ms.Add(K1, false)
-							.Add(K2, false)
-							.Add(id, true)
+								c_ms.Add(K1, false);
+							c_ms.Add(K2, false);
+							c_ms.Add(id, true);
 							
 							;
 								CacheObject.RunClassMethodS(conn, ServerClassName, "ArtGrpNrIndexExists", c_ms);
@@ -873,8 +873,8 @@ namespace DBFakturierung.SD
 								// Declaring the proxy type as return type lets the reply be cast
 								// straight to Artikelgrp below.
 								c_ms.SetReturnType(conn, typeof(DBFakturierung.SD.Artikelgrp));
-								c_ms.Add(K1, false)
-							.Add(K2, false)
+								c_ms.Add(K1, false);
+							c_ms.Add(K2, false)
 							
 							;
 								CacheObject.RunClassMethodS(conn, ServerClassName, "ArtGrpNrIndexOpen", c_ms);
@@ -904,9 +904,9 @@ namespace DBFakturierung.SD
 								c_ms.SetReturnType(conn, typeof(DBFakturierung.SD.Artikelgrp));
 								// Same key order as the other index methods, K1 then K2, with
 								// concurrency last.
-								c_ms.Add(K1, false)
-							.Add(K2, false)
-							.Add(concurrency, false)
+								c_ms.Add(K1, false);
+							c_ms.Add(K2, false);
+							c_ms.Add(concurrency, false);
 							
 							;
 								CacheObject.RunClassMethodS(conn, ServerClassName, "ArtGrpNrIndexOpen", c_ms);

@@ -290,7 +290,7 @@ public partial class Artikelgrp : CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature argsig = conn.GetMtdSignature();
 		try {
-		 argsig.SetReturnType(conn,ClientTypeId.tBoolean);
+		 argsig.SetReturnType(conn,ClientTypeId.tBool);
 		 argsig.Add(K1,false);
 		 CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists", argsig);
 		 return((CacheBooleanReturnValue)argsig.ReturnValue).Value;
@@ -314,7 +314,7 @@ public partial class Artikelgrp : CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature argsig = conn.GetMtdSignature();
 		try {
-		 argsig.SetReturnType(conn,ClientTypeId.tBoolean);
+		 argsig.SetReturnType(conn,ClientTypeId.tBool);
 		 argsig.Add(K1,false);
 		 // The true flag marks id as a by-reference argument. It takes position 1, after K1 at
 		 // position 0.
@@ -676,7 +676,7 @@ public partial class Artikelgrp : CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature argsig = conn.GetMtdSignature();
 		try {
-		 argsig.SetReturnType(conn,ClientTypeId.tBoolean);
+		 argsig.SetReturnType(conn,ClientTypeId.tBool);
 		 argsig.Add(K1,false);
 		 CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIdxExists", argsig);
 		 return((CacheBooleanReturnValue)argsig.ReturnValue).Value;
@@ -697,7 +697,7 @@ public partial class Artikelgrp : CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature argsig = conn.GetMtdSignature();
 		try {
-		 argsig.SetReturnType(conn,ClientTypeId.tBoolean);
+		 argsig.SetReturnType(conn,ClientTypeId.tBool);
 		 argsig.Add(K1,false);
 		 // As in IDKEYExists, id goes by reference at index 1 and is read back before the
 		 // signature is cleared.
@@ -853,7 +853,7 @@ public partial class Artikelgrp : CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature argsig = conn.GetMtdSignature();
 		try {
-		 argsig.SetReturnType(conn,ClientTypeId.tBoolean);
+		 argsig.SetReturnType(conn,ClientTypeId.tBool);
 		 // This Add form takes the connection and the declared type. The key is sent by value.
 		 argsig.Add(K1,conn,typeof(MargenStaf),false);
 		 CacheObject.RunClassMethodS(conn,ServerClassName,"MargenStaffelIndexExists", argsig);

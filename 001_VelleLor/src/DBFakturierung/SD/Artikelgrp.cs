@@ -5,10 +5,9 @@ namespace DBFakturierung.SD
     using System.Collections.Generic;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
-    using InterSystems.Data.CacheClient.Direct;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheClient.ObjBind.QueryCache;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
     public partial class Artikelgrp:CachePersistent
     {

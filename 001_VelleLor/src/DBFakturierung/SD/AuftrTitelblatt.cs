@@ -5,7 +5,6 @@ using System.Threading;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.Adapter;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 namespace DBFakturierung.SD
@@ -47,15 +46,15 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
 
     // Property names and their checksums are compared with the server class definition during
     // ValidateRuntimeMetaInfo. A name here must match the server property exactly.
-    PropertyInfoColn.Add(new PropertyInfo("Auftragskopf", PropertyType.Object, PropertyCollectionType.Relationship, 38971));
-    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", PropertyType.Object, PropertyCollectionType.List, 54996));
-    PropertyInfoColn.Add(new PropertyInfo("Code", PropertyType.Integer, PropertyCollectionType.None, 30524));
-    PropertyInfoColn.Add(new PropertyInfo("FormularStream", PropertyType.Object, PropertyCollectionType.Relationship, 42588));
-    PropertyInfoColn.Add(new PropertyInfo("Fusstext", PropertyType.Object, PropertyCollectionType.List, 54996));
-    PropertyInfoColn.Add(new PropertyInfo("Konditionen", PropertyType.Object, PropertyCollectionType.List, 54996));
-    PropertyInfoColn.Add(new PropertyInfo("Kopftext", PropertyType.Object, PropertyCollectionType.List, 54996));
-    PropertyInfoColn.Add(new PropertyInfo("Mandant", PropertyType.RelationshipCache, PropertyCollectionType.None, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Spezifikationen", PropertyType.Object, PropertyCollectionType.List, 54996));
+    PropertyInfoColn.Add(new PropertyInfo("Auftragskopf", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 38971));
+    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+    PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+    PropertyInfoColn.Add(new PropertyInfo("FormularStream", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 42588));
+    PropertyInfoColn.Add(new PropertyInfo("Fusstext", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+    PropertyInfoColn.Add(new PropertyInfo("Konditionen", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+    PropertyInfoColn.Add(new PropertyInfo("Kopftext", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+    PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Spezifikationen", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
 
     // Each key must equal the method name string used in the RunMethodS or RunClassMethodS call
     // for that method. Several methods share a checksum value, so the value alone does not
@@ -225,7 +224,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
           // These list properties are string lists on the server and arrive as
           // CacheArrayOfStrings. The same applies to Fusstext, Konditionen, Kopftext and
           // Spezifikationen.
-          sig.SetReturnType(Connection, CacheCollectionType.LIST, CacheDataType.STRING);
+          sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Bezeichnung", sig);
           return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
         }
@@ -267,7 +266,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheDataType.INT);
+          sig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Code", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
         }
@@ -343,7 +342,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheCollectionType.LIST, CacheDataType.STRING);
+          sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Fusstext", sig);
           return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
         }
@@ -381,7 +380,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheCollectionType.LIST, CacheDataType.STRING);
+          sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Konditionen", sig);
           return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
         }
@@ -419,7 +418,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheCollectionType.LIST, CacheDataType.STRING);
+          sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Kopftext", sig);
           return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
         }
@@ -461,7 +460,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheDataType.STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -499,7 +498,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheCollectionType.LIST, CacheDataType.STRING);
+          sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Spezifikationen", sig);
           return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
         }
@@ -563,7 +562,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(concurrency);
         sig.Add(deletecount, true);
         sig.Add(instancecount, true);
@@ -590,7 +589,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(concurrency);
         sig.Add(deletecount, true);
         sig.Add(instancecount, true);
@@ -621,7 +620,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.INT) ;
+        sig.SetReturnType(conn, ClientTypeId.tInt) ;
         sig.Add(isclass);
         RunClassMethodS(conn, ServerClassName, "%IsA", sig);
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -646,7 +645,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
       }
@@ -666,7 +665,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(pStartId);
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -687,7 +686,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(pStartId);
         sig.Add(pEndId);
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -709,7 +708,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(pStartId);
         sig.Add(pEndId);
         sig.Add(lockExtent);
@@ -738,7 +737,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         this.RunMethodS("AuftragskopfGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -762,7 +761,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         sig.Add(force);
         this.RunMethodS("AuftragskopfGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -784,7 +783,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         this.RunMethodS("AuftragskopfGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -805,7 +804,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(force);
         this.RunMethodS("AuftragskopfGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -830,7 +829,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "AuftragskopfIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -854,7 +853,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -876,7 +875,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         this.RunMethodS("BezeichnungGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -897,7 +896,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         sig.Add(force);
         this.RunMethodS("BezeichnungGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -919,7 +918,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         this.RunMethodS("BezeichnungGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -940,7 +939,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(force);
         this.RunMethodS("BezeichnungGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -961,7 +960,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -982,7 +981,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1003,7 +1002,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.INT) ;
+        sig.SetReturnType(conn, ClientTypeId.tInt) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", sig);
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1027,7 +1026,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(K1);
         sig.Add(K2);
         RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", sig);
@@ -1049,7 +1048,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(K1);
         sig.Add(K2);
         sig.Add(concurrency);
@@ -1075,7 +1074,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN) ;
+        sig.SetReturnType(conn, ClientTypeId.tBool) ;
         sig.Add(K1);
         sig.Add(K2);
         RunClassMethodS(conn, ServerClassName, "CodeIndexExists", sig);
@@ -1097,7 +1096,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN) ;
+        sig.SetReturnType(conn, ClientTypeId.tBool) ;
         sig.Add(K1);
         sig.Add(K2);
         sig.Add(id, true);
@@ -1199,7 +1198,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "CodeIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1220,7 +1219,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1242,7 +1241,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         this.RunMethodS("FormularStreamGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -1263,7 +1262,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         sig.Add(force);
         this.RunMethodS("FormularStreamGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1285,7 +1284,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         this.RunMethodS("FormularStreamGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -1306,7 +1305,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(force);
         this.RunMethodS("FormularStreamGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1327,7 +1326,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "FormularStreamIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1348,7 +1347,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "FusstextDisplayToLogical", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1370,7 +1369,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         this.RunMethodS("FusstextGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -1391,7 +1390,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         sig.Add(force);
         this.RunMethodS("FusstextGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1413,7 +1412,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         this.RunMethodS("FusstextGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -1434,7 +1433,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(force);
         this.RunMethodS("FusstextGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1455,7 +1454,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "FusstextIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1476,7 +1475,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "FusstextLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1502,7 +1501,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(MandOid);
         sig.Add(Lang);
         this.RunMethodS("GetBezeichnung", sig);
@@ -1528,7 +1527,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(Oid);
         sig.Add(MandOid);
         sig.Add(Lang);
@@ -1554,7 +1553,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandOid);
         RunClassMethodS(conn, ServerClassName, "GetFirstOid", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1576,7 +1575,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(MandOid);
         sig.Add(Lang);
         this.RunMethodS("GetFusstext", sig);
@@ -1598,7 +1597,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(Oid);
         sig.Add(MandOid);
         sig.Add(Lang);
@@ -1625,7 +1624,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandOid);
         sig.Add(Code);
         RunClassMethodS(conn, ServerClassName, "GetIdByCode", sig);
@@ -1651,7 +1650,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(Key);
         this.RunMethodS("GetKondition", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1672,7 +1671,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(Oid);
         sig.Add(Key);
         RunClassMethodS(conn, ServerClassName, "GetKonditionClass", sig);
@@ -1695,7 +1694,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(MandOid);
         sig.Add(Lang);
         this.RunMethodS("GetKopftext", sig);
@@ -1717,7 +1716,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(Oid);
         sig.Add(MandOid);
         sig.Add(Lang);
@@ -1744,7 +1743,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandantOid);
         RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1765,7 +1764,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandantOid);
         RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1786,7 +1785,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandantOid);
         RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1807,7 +1806,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandantOid);
         RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1828,7 +1827,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandantOid);
         RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1849,7 +1848,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandantOid);
         RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1870,7 +1869,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandantOid);
         RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1891,7 +1890,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(MandantOid);
         RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1939,7 +1938,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.INT) ;
+        sig.SetReturnType(conn, ClientTypeId.tInt) ;
         sig.Add(MandantOid);
         RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1961,7 +1960,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(Key);
         this.RunMethodS("GetSpezifikation", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1982,7 +1981,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(Oid);
         sig.Add(Key);
         RunClassMethodS(conn, ServerClassName, "GetSpezifikationClass", sig);
@@ -2007,7 +2006,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(K1);
         RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2028,7 +2027,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(K1);
         sig.Add(concurrency);
         RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -2050,7 +2049,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN) ;
+        sig.SetReturnType(conn, ClientTypeId.tBool) ;
         sig.Add(K1);
         RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -2071,7 +2070,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.BOOLEAN) ;
+        sig.SetReturnType(conn, ClientTypeId.tBool) ;
         sig.Add(K1);
         sig.Add(id, true);
         RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -2172,7 +2171,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.BOOLEAN) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBool) ;
         sig.Add((ICacheObject)Stream, Connection, typeof (CacheBinaryStream));
         sig.Add(Sprache);
         this.RunMethodS("InputStream", sig);
@@ -2194,7 +2193,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "KonditionenDisplayToLogical", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2216,7 +2215,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         this.RunMethodS("KonditionenGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -2237,7 +2236,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         sig.Add(force);
         this.RunMethodS("KonditionenGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2259,7 +2258,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         this.RunMethodS("KonditionenGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -2280,7 +2279,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(force);
         this.RunMethodS("KonditionenGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2301,7 +2300,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "KonditionenIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2322,7 +2321,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "KonditionenLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2343,7 +2342,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "KopftextDisplayToLogical", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2365,7 +2364,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         this.RunMethodS("KopftextGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -2386,7 +2385,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         sig.Add(force);
         this.RunMethodS("KopftextGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2408,7 +2407,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         this.RunMethodS("KopftextGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -2429,7 +2428,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(force);
         this.RunMethodS("KopftextGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2450,7 +2449,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "KopftextIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2471,7 +2470,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "KopftextLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2492,7 +2491,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2513,7 +2512,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2534,7 +2533,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2700,7 +2699,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "SpezifikationenDisplayToLogical", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2722,7 +2721,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         this.RunMethodS("SpezifikationenGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -2743,7 +2742,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.VAR_STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
         sig.Add(force);
         this.RunMethodS("SpezifikationenGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2765,7 +2764,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         this.RunMethodS("SpezifikationenGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -2786,7 +2785,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheDataType.STRING) ;
+        sig.SetReturnType(Connection, ClientTypeId.tString) ;
         sig.Add(force);
         this.RunMethodS("SpezifikationenGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2807,7 +2806,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STATUS) ;
+        sig.SetReturnType(conn, ClientTypeId.tStatus) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "SpezifikationenIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2828,7 +2827,7 @@ public class AuftrTitelblatt : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheDataType.STRING) ;
+        sig.SetReturnType(conn, ClientTypeId.tString) ;
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "SpezifikationenLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;

@@ -244,7 +244,7 @@ public class Auftragstyp : InterSystems.Data.CacheTypes.CachePersistent
   /// The getter returns a DBFakturierung.SD.Artikel proxy. The setter sends the given proxy along
   /// with the connection.
   /// </summary>
-  public virtual DBFakturierung.SD.Artikel ArtikelJahresbeitrag {
+  public virtual DBFakturierung.Artikel ArtikelJahresbeitrag {
     get {
       try {
         Monitor.Enter(Connection);
@@ -252,9 +252,9 @@ public class Auftragstyp : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature _signature = Connection.GetMtdSignature();
         try {
-          _signature.SetReturnType(Connection, typeof(DBFakturierung.SD.Artikel));
+          _signature.SetReturnType(Connection, typeof(DBFakturierung.Artikel));
           GetPropertyS("ArtikelJahresbeitrag",_signature);
-          return (DBFakturierung.SD.Artikel)((CacheObjReturnValue)_signature.ReturnValue).Value;
+          return (DBFakturierung.Artikel)((CacheObjReturnValue)_signature.ReturnValue).Value;
         }
         finally {
           _signature.Clear();

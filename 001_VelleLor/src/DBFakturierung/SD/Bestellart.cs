@@ -16,10 +16,9 @@ namespace DBFakturierung.SD {
 	using InterSystems.Data.CacheClient.ObjBind;
 
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
-	using InterSystems.Data.CacheTypes.Dynamic;
 
-	using InterSystems.Data.CacheTypes.Schema.Introspection;
 
 	/// <summary>
 	/// Bestellart

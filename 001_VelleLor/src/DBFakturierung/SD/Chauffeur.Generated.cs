@@ -62,7 +62,7 @@ namespace DBFakturierung.SD
           {
             // The return type must be set before the property call so the value is unpacked as a
             // string return value; the cast below depends on it.
-            _tgm.SetReturnType( Connection, CacheDataType.CacheString );
+            _tgm.SetReturnType( Connection, ClientTypeId.tString );
             GetPropertyS( "BenutzerOid", _tgm );
             retRslt = ((CacheStringReturnValue)_tgm.ReturnValue).Value;
           }
@@ -184,7 +184,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature _tgm = Connection.GetMtdSignature();
           try
           {
-            _tgm.SetReturnType( Connection, CacheDataType.CacheString );
+            _tgm.SetReturnType( Connection, ClientTypeId.tString );
             GetPropertyS( "Handy", _tgm );
             retRslt = ((CacheStringReturnValue)_tgm.ReturnValue).Value;
           }
@@ -239,7 +239,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheVoid );
+          args.SetReturnType( conn, ClientTypeId.tVoid );
                    args.Add( id, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", args );
         }
@@ -269,7 +269,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheStatus );
+          args.SetReturnType( conn, ClientTypeId.tStatus );
                    args.Add( concurrency, false );
                    args.Add( deletecount, true );
                    args.Add( instancecount, true );
@@ -307,7 +307,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheStatus );
+          args.SetReturnType( conn, ClientTypeId.tStatus );
                    args.Add( concurrency, false );
                    args.Add( deletecount, true );
                    args.Add( instancecount, true );
@@ -344,7 +344,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheInt );
+          args.SetReturnType( conn, ClientTypeId.tInt );
                    args.Add( isclass, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", args );
           retRslt = ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -376,7 +376,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheStatus );
+          args.SetReturnType( conn, ClientTypeId.tStatus );
           CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", args );
           retRslt = ((CacheStatusReturnValue)args.ReturnValue).Value;
         }
@@ -403,7 +403,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheStatus );
+          args.SetReturnType( conn, ClientTypeId.tStatus );
                    args.Add( pStartId, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", args );
           retRslt = ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -431,7 +431,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheStatus );
+          args.SetReturnType( conn, ClientTypeId.tStatus );
                    args.Add( pStartId, false );
                    args.Add( pEndId, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", args );
@@ -460,7 +460,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheStatus );
+          args.SetReturnType( conn, ClientTypeId.tStatus );
                    args.Add( pStartId, false );
                    args.Add( pEndId, false );
                    args.Add( lockExtent, false );
@@ -494,7 +494,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( _argument1, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "BenutzerOidDisplayToLogical", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -526,7 +526,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheStatus );
+          args.SetReturnType( conn, ClientTypeId.tStatus );
                    args.Add( _argument1, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "BenutzerOidIsValid", args );
           retRslt = ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -554,7 +554,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( _argument1, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "BenutzerOidLogicalToDisplay", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -584,7 +584,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheVoid );
+          args.SetReturnType( conn, ClientTypeId.tVoid );
                    args.Add( HilfstextOid, false );
                    args.Add( Lang, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "DeleteTextFromId", args );
@@ -615,7 +615,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType( Connection, CacheDataType.CacheLongVarBinary );
+          args.SetReturnType( Connection, ClientTypeId.tBinary );
           RunMethodS( "EinsatzPosGetObject", args );
           retRslt = ((CacheBinaryReturnValue)args.ReturnValue).Value;
         }
@@ -647,7 +647,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType( Connection, CacheDataType.CacheLongVarBinary );
+          args.SetReturnType( Connection, ClientTypeId.tBinary );
                    args.Add( force, false );
           RunMethodS( "EinsatzPosGetObject", args );
           retRslt = ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -676,7 +676,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType( Connection, CacheDataType.CacheString );
+          args.SetReturnType( Connection, ClientTypeId.tString );
           RunMethodS( "EinsatzPosGetObjectId", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
         }
@@ -704,7 +704,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType( Connection, CacheDataType.CacheString );
+          args.SetReturnType( Connection, ClientTypeId.tString );
                    args.Add( force, false );
           RunMethodS( "EinsatzPosGetObjectId", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -735,7 +735,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheStatus );
+          args.SetReturnType( conn, ClientTypeId.tStatus );
                    args.Add( value, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "EinsatzPosIsValid", args );
           retRslt = ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -767,7 +767,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheInt );
+          args.SetReturnType( conn, ClientTypeId.tInt );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetFirstNumber", args );
           retRslt = ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -799,7 +799,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
                    args.Add( BenutzerOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetIdByMandantBenutzer", args );
@@ -832,7 +832,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
                    args.Add( PosNr, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetIdByPosNrOnMandant", args );
@@ -861,7 +861,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheInt );
+          args.SetReturnType( conn, ClientTypeId.tInt );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetLastNumber", args );
           retRslt = ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -889,7 +889,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandEMail", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -917,7 +917,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandKurzname", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -945,7 +945,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandName", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -973,7 +973,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandOrt", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1001,7 +1001,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandPlz", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1029,7 +1029,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandStrasse", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1057,7 +1057,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandTelefon", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1085,7 +1085,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandTelefon2", args );
           retRslt = ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1145,7 +1145,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheInt );
+          args.SetReturnType( conn, ClientTypeId.tInt );
                    args.Add( MandantOid, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandantnr", args );
           retRslt = ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -1173,7 +1173,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheInt );
+          args.SetReturnType( conn, ClientTypeId.tInt );
                    args.Add( MandantOid, false );
                    args.Add( _Id, false );
           CacheObject.RunClassMethodS( conn, ServerClassName, "GetNrByIdOnMandant", args );
@@ -1206,7 +1206,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType( conn, CacheDataType.CacheString );
+          args.SetReturnType( conn, ClientTypeId.tString );
                    args.Add( myID, false );
                    args.Add( MandOid, false );
                    args.Add( Lang, false );
@@ -1242,7 +1242,7 @@ namespace DBFakturierung.SD
 
         try
         {
-          args.SetReturnType(conn, CacheDataType.CacheString);
+          args.SetReturnType(conn, ClientTypeId.tString);
 
           args.Add(_argument1, false);
 
@@ -1285,7 +1285,7 @@ namespace DBFakturierung.SD
 
         try
         {
-          args.SetReturnType(conn, CacheDataType.CacheStatus);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
 
           args.Add(_argument1, false);
 
@@ -1328,7 +1328,7 @@ namespace DBFakturierung.SD
 
         try
         {
-          args.SetReturnType(conn, CacheDataType.CacheString);
+          args.SetReturnType(conn, ClientTypeId.tString);
 
           args.Add(_argument1, false);
 
@@ -1375,7 +1375,7 @@ namespace DBFakturierung.SD
 
         try
         {
-          args.SetReturnType(conn, CacheDataType.CacheStatus);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
 
           args.Add(K1, false);
 
@@ -1418,7 +1418,7 @@ namespace DBFakturierung.SD
 
         try
         {
-          args.SetReturnType(conn, CacheDataType.CacheStatus);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
 
           args.Add(K1, false);
 
@@ -1463,7 +1463,7 @@ namespace DBFakturierung.SD
 
         try
         {
-          args.SetReturnType(conn, CacheDataType.CacheBoolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
 
           args.Add(K1, false);
 
@@ -1509,7 +1509,7 @@ namespace DBFakturierung.SD
 
         try
         {
-          args.SetReturnType(conn, CacheDataType.CacheBoolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
 
           args.Add(K1, false);
 
@@ -1703,7 +1703,7 @@ namespace DBFakturierung.SD
 
         try
         {
-          args.SetReturnType(conn, CacheDataType.CacheBoolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
 
           args.Add(K1, false);
 
@@ -1749,7 +1749,7 @@ namespace DBFakturierung.SD
 
         try
         {
-          args.SetReturnType(conn, CacheDataType.CacheBoolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
 
           args.Add(K1, false);
 
@@ -2043,9 +2043,9 @@ namespace DBFakturierung.SD
         CacheConnection.AddClientTypeDescr( ServerClassName, typeof(DBFakturierung.SD.Chauffeur));
         // Order and count of these entries must match the three properties exposed above; the list
         // was sized for exactly three.
-        PropertyInfoColn.Add( new PropertyInfo("BenutzerOid", CacheDataType.CacheString, 0, 1518));
-        PropertyInfoColn.Add( new PropertyInfo("EinsatzPos", CacheDataType.CacheObject, 5, 45161));
-        PropertyInfoColn.Add( new PropertyInfo("Handy", CacheDataType.CacheString, 0, 1518));
+        PropertyInfoColn.Add( new PropertyInfo("BenutzerOid", ClientTypeId.tString, 0, 1518));
+        PropertyInfoColn.Add( new PropertyInfo("EinsatzPos", ClientTypeId.tObject, 5, 45161));
+        PropertyInfoColn.Add( new PropertyInfo("Handy", ClientTypeId.tString, 0, 1518));
         // Every server method called by name in this class has an entry here, 34 in all, matching
         // the dictionary capacity; adding a new server call without an entry leaves it out of the
         // metadata check.

@@ -3,7 +3,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 namespace DBFakturierung.SD {
 	public partial class Drucktyp : Hilfstexte {
-		public const string ServerClassName = "DBFakturierung.SD.Drucktyp";
 		/// <summary>
 		/// Static class-method call: it needs no instance and no open-object check, only a
 		/// connection. The status comes back as a value and is not thrown, so the caller has to

@@ -9,12 +9,6 @@ namespace DBFakturierung.SD
 public partial class FormDrucker : CachePersistent
 {
 
-		/// <summary>
-		/// Name of the server class that every routine here calls. It must match the class on the
-		/// database server, and a change here redirects all calls at once.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
-
 		// ------------------------------------------------------------------------
 		public static CacheStatus RzKSchachtSeite1IsValid(CacheConnection conn, string _argument1)
 		{
@@ -32,11 +26,11 @@ public partial class FormDrucker : CachePersistent
 				try {
 					// Set before any argument is added and before the call, so the server's answer
 					// is read back as a status.
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// Arguments are positional: the order of Add calls is the order the server
 					// method receives them. The string goes on unchecked, so null or empty reaches
 					// the server.
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					// Class and method are found by name at run time. The string must match the
 					// server method exactly. The compiler does not link it to this C# method's
 					// name, so renaming only one side fails only when the call runs.
@@ -65,8 +59,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzKSchachtSeite1LogicalToDisplay", cacheMethodSignature);
 					// String return type goes with CacheStringReturnValue. Keep the cast and
 					// SetReturnType in step, or the cast throws.
@@ -86,8 +80,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzODruckerFolgeDisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -105,8 +99,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzODruckerFolgeIsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -123,8 +117,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzODruckerFolgeLogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -141,8 +135,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzODruckerSeite1DisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -160,8 +154,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzODruckerSeite1IsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -178,8 +172,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzODruckerSeite1LogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -196,8 +190,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzOSchachtFolgeDisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -215,8 +209,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzOSchachtFolgeIsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -233,8 +227,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzOSchachtFolgeLogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -251,8 +245,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzOSchachtSeite1DisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -270,8 +264,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzOSchachtSeite1IsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -288,8 +282,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "RzOSchachtSeite1LogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -310,8 +304,8 @@ public partial class FormDrucker : CachePersistent
 					// The Boolean return type goes with the CacheBooleanReturnValue cast below.
 					// The result is a nullable bool, so callers must handle null as well as true
 					// and false.
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Boolean);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SREndlosDisplayToLogical", cacheMethodSignature);
 					// Must stay a CacheBooleanReturnValue cast while the return type set above is
 					// Boolean. If the two are changed apart, the cast throws InvalidCastException.
@@ -330,7 +324,7 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// This overload adds no argument, so the server method SREndlosIsValid runs
 					// with an empty argument list. It calls the same server name as the
 					// one-argument overload below, and only the number of arguments sent tells the
@@ -351,8 +345,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SREndlosIsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -370,10 +364,10 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					// The nullable bool is handed on without a check. Whatever the server method
 					// does with null is decided there, not here.
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SREndlosLogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -390,8 +384,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrEDruckerDisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -408,8 +402,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrEDruckerIsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -426,8 +420,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrEDruckerLogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -444,8 +438,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrESchachtDisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -462,8 +456,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrESchachtIsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -480,8 +474,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrESchachtLogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -498,8 +492,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKDruckerFolgeDisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -517,8 +511,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKDruckerFolgeIsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -535,8 +529,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKDruckerFolgeLogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -553,8 +547,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKDruckerSeite1DisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -572,8 +566,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKDruckerSeite1IsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -590,8 +584,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKDruckerSeite1LogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -608,8 +602,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKSchachtFolgeDisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -627,8 +621,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKSchachtFolgeIsValid", cacheMethodSignature);
 					return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -645,8 +639,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKSchachtFolgeLogicalToDisplay", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {
@@ -664,8 +658,8 @@ public partial class FormDrucker : CachePersistent
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 				try {
-					cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
-					cacheMethodSignature.Add(_argument1, convertSID : false);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
+					cacheMethodSignature.Add(_argument1, byRef : false);
 					CacheObject.RunClassMethodS(conn, FormDrucker.ServerClassName, "SrKSchachtSeite1DisplayToLogical", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
 				} finally {

@@ -4,19 +4,12 @@ using System.Reflection;
 using System.Threading;
 using DBFakturierung.SD;
 using InterSystems.Data;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 namespace DBFakturierung.SD
 {
   public partial class FormDrucker : CachePersistent
   {
-    /// <summary>
-    /// Name of the server class that every method in this class calls. Because it is a const,
-    /// assemblies that read it are compiled with a copy of the value, so changing it means
-    /// rebuilding them as well.
-    /// </summary>
-    public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
 
     #region Constructors
     #endregion

@@ -9,7 +9,7 @@ namespace DBFakturierung.SD
 	/// connection object, sends the call, and in finally clears the signature and runs
 	/// PostProcessing, so the connection is left ready for the next call even when the call throws.
 	/// </summary>
-	public class Produktgruppe : DBCore.Hilfstexte
+	public class Produktgruppe : DBFakturierung.SD.Hilfstexte
 	{
 		public new const string ServerClassName = "DBFakturierung.SD.Produktgruppe";
 		public new const long ClassCheckSum = 61338L;
@@ -1329,7 +1329,7 @@ namespace DBFakturierung.SD
 			// This class is added before its base, so the list runs from the most derived class to
 			// DBCore.Hilfstexte.
 			list.Add(DBFakturierung.SD.Produktgruppe.ServerClassName);
-			DBCore.Hilfstexte.AddToRuntimeMetaInfoClassList(list);
+			DBFakturierung.SD.Hilfstexte.AddToRuntimeMetaInfoClassList(list);
 		}
 
 		public override void AddToRuntimeMetaInfoClassListWrapper(System.Collections.Generic.List<string> list)
@@ -1349,7 +1349,7 @@ namespace DBFakturierung.SD
 			{
 				return;
 			}
-			DBCore.Hilfstexte.ValidateRuntimeMetaInfo(conn);
+			DBFakturierung.SD.Hilfstexte.ValidateRuntimeMetaInfo(conn);
 		}
 
 		public override void ValidateRuntimeMetaInfoWrapper(InterSystems.Data.CacheClient.CacheConnection conn)
@@ -1370,7 +1370,7 @@ namespace DBFakturierung.SD
 			// Own properties come first, then the inherited ones. With the single Artikel entry
 			// and, say, 4 base entries, Artikel is at index 0 and the base entries are at 1 to 4.
 			AllPropertiesInfoColn = new System.Collections.Generic.List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo>(PropertyInfoColn);
-			AllPropertiesInfoColn.InsertRange(AllPropertiesInfoColn.Count, DBCore.Hilfstexte.GetAllPropertiesInfoColn());
+			AllPropertiesInfoColn.InsertRange(AllPropertiesInfoColn.Count, DBFakturierung.SD.Hilfstexte.GetAllPropertiesInfoColn());
 			return AllPropertiesInfoColn;
 		}
 

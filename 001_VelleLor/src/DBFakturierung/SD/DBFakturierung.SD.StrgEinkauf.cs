@@ -237,7 +237,7 @@ public class StrgEinkauf : CachePersistent {
                 {
                     // The value is nullable because the server value can be empty. Callers must
                     // handle null as distinct from false.
-                    sig.SetReturnType(Connection, CacheType.Boolean);
+                    sig.SetReturnType(Connection, ClientTypeId.tBool);
 
                     GetPropertyS("Brutto", sig);
                     return (Boolean?) ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -290,7 +290,7 @@ public class StrgEinkauf : CachePersistent {
                 {
                     // The value is requested as Float on the wire but exposed as Decimal.
                     // Fractional digits may therefore not match an exact decimal literal.
-                    sig.SetReturnType(Connection, CacheType.Float);
+                    sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 
                     GetPropertyS("BruttoMargeEK", sig);
                     // Null is returned when the server value is empty.
@@ -343,7 +343,7 @@ public class StrgEinkauf : CachePersistent {
 
                 try
                 {
-                    sig.SetReturnType(Connection, CacheType.String);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
 
                     GetPropertyS("Mandant", sig);
                     // Mandant is a plain string, not an object reference. The static GetMand*
@@ -398,7 +398,7 @@ public class StrgEinkauf : CachePersistent {
 
                 try
                 {
-                    sig.SetReturnType(Connection, CacheType.Boolean);
+                    sig.SetReturnType(Connection, ClientTypeId.tBool);
 
                     GetPropertyS("Netto", sig);
                     return (Boolean?) ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -556,7 +556,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Void);
+                sig.SetReturnType(conn, ClientTypeId.tVoid);
                 sig.Add( id, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
             }
@@ -583,7 +583,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(concurrency, false );
                 sig.Add(deletecount, true );
                 sig.Add(instancecount, true );
@@ -616,7 +616,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(concurrency, false );
                 sig.Add(deletecount, true );
                 sig.Add(instancecount, true );
@@ -647,7 +647,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Id);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add( isclass, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                 return (Int64?) ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -670,7 +670,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -696,7 +696,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add( pStartId, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -719,7 +719,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add( pStartId, false);
                 sig.Add( pEndId, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -743,7 +743,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add( pStartId, false);
                 sig.Add( pEndId, false);
                 sig.Add(lockExtent, false);
@@ -777,7 +777,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Stream);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("ArtikelgruppeGetObject", sig);
                 return (byte []) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
             }
@@ -800,7 +800,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Stream);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 sig.Add(force, false );
                 RunMethodS("ArtikelgruppeGetObject", sig);
                 return (byte []) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -824,7 +824,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("ArtikelgruppeGetObjectId", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -847,7 +847,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 sig.Add(force, false );
                 RunMethodS("ArtikelgruppeGetObjectId", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -870,7 +870,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Boolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(Artikelgrp), false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", sig);
                 return (Boolean?) ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -896,7 +896,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Boolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, conn, typeof(Artikelgrp), false);
                 sig.Add(id, true );
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", sig);
@@ -922,7 +922,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(value, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIsValid", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -946,7 +946,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Status);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add( newvalue, false);
                 RunMethodS("ArtikelgruppeSetObject", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -970,7 +970,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Status);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add( newid, false);
                 RunMethodS("ArtikelgruppeSetObjectId", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -993,7 +993,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Boolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BruttoDisplayToLogical", sig);
                 return (Boolean?) ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1016,7 +1016,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BruttoIsValid", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -1038,7 +1038,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BruttoIsValid", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1061,7 +1061,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BruttoLogicalToDisplay", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1084,7 +1084,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Double);
+                sig.SetReturnType(conn, ClientTypeId.tDouble);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BruttoMargeEKDisplayToLogical", sig);
                 return (Double?) ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -1107,7 +1107,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BruttoMargeEKIsValid", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1130,7 +1130,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BruttoMargeEKLogicalToDisplay", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1157,7 +1157,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( MandantOid, false);
                 sig.Add( ArtGrpOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByArtGrpOnMandant", sig);
@@ -1181,7 +1181,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1227,7 +1227,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1250,7 +1250,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1273,7 +1273,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1296,7 +1296,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1319,7 +1319,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1342,7 +1342,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1388,7 +1388,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Id);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add( MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
                 return (Int64?) ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1415,7 +1415,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Float);
+                sig.SetReturnType(conn, ClientTypeId.tDecimal);
                 sig.Add( StrgOid, false);
                 sig.Add(Betrag, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMarge", sig);
@@ -1443,7 +1443,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add( K1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1466,7 +1466,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add( K1, false);
                 sig.Add(concurrency, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1490,7 +1490,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Boolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add( K1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                 return (Boolean?) ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1516,7 +1516,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Boolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add( K1, false);
                 sig.Add(id, true );
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1622,7 +1622,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1645,7 +1645,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Boolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add( K1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
                 return (Boolean?) ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1668,7 +1668,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Boolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add( K1, false);
                 sig.Add(id, true );
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1693,7 +1693,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1716,7 +1716,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1739,7 +1739,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Boolean);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NettoDisplayToLogical", sig);
                 return (Boolean?) ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1762,7 +1762,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NettoIsValid", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
             }
@@ -1784,7 +1784,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NettoIsValid", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1807,7 +1807,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.String);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add( _argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NettoLogicalToDisplay", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1831,7 +1831,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Stream);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("VKMargeGetObject", sig);
                 return (byte []) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
             }
@@ -1854,7 +1854,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Stream);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 sig.Add(force, false );
                 RunMethodS("VKMargeGetObject", sig);
                 return (byte []) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1878,7 +1878,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("VKMargeGetObjectId", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -1901,7 +1901,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 sig.Add(force, false );
                 RunMethodS("VKMargeGetObjectId", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1924,7 +1924,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(value, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "VKMargeIsValid", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1948,7 +1948,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Stream);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("WaehrungEKGetObject", sig);
                 return (byte []) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
             }
@@ -1971,7 +1971,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Stream);
+                sig.SetReturnType(Connection, ClientTypeId.tBinary);
                 sig.Add(force, false );
                 RunMethodS("WaehrungEKGetObject", sig);
                 return (byte []) ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1995,7 +1995,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("WaehrungEKGetObjectId", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
             }
@@ -2018,7 +2018,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.String);
+                sig.SetReturnType(Connection, ClientTypeId.tString);
                 sig.Add(force, false );
                 RunMethodS("WaehrungEKGetObjectId", sig);
                 return (String) ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2041,7 +2041,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(conn, CacheType.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(value, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "WaehrungEKIsValid", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2065,7 +2065,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Status);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add( newvalue, false);
                 RunMethodS("WaehrungEKSetObject", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2089,7 +2089,7 @@ public class StrgEinkauf : CachePersistent {
 
             try
             {
-                sig.SetReturnType(Connection, CacheType.Status);
+                sig.SetReturnType(Connection, ClientTypeId.tStatus);
                 sig.Add( newid, false);
                 RunMethodS("WaehrungEKSetObjectId", sig);
                 return (CacheStatus) ((CacheStatusReturnValue)sig.ReturnValue).Value;

@@ -201,7 +201,7 @@ namespace DBFakturierung.SD {
                    try {
                        // Read as an integer and returned as long?, so an unset server value can
                        // come back as null instead of 0.
-                       ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+                       ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                        this.GetPropertyS("FormularTyp", ms);
                        return ((System.Nullable<long>)(((InterSystems.Data.CacheTypes.CacheIntReturnValue)(ms.ReturnValue)).Value));
                    }
@@ -242,7 +242,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.VOID);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     ms.Add(id, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", ms);
                 }
@@ -264,7 +264,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(concurrency, false);
                     // The second argument true marks the value as by reference, so the server can
                     // write it back and it can be read from Arguments after the call.
@@ -295,7 +295,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(concurrency, false);
                     ms.Add(deletecount, true);
                     ms.Add(instancecount, true);
@@ -324,7 +324,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     ms.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", ms);
                     return ((System.Nullable<long>)(((InterSystems.Data.CacheTypes.CacheIntReturnValue)(ms.ReturnValue)).Value));
@@ -347,7 +347,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ms);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
                 }
@@ -365,7 +365,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ms);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -384,7 +384,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(pStartId, false);
                     ms.Add(pEndId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ms);
@@ -404,7 +404,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(pStartId, false);
                     ms.Add(pEndId, false);
                     ms.Add(lockExtent, false);
@@ -430,7 +430,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.VOID);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     ms.Add(drucktypOid, false);
                     ms.Add(formularTyp, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteByDrucktyp", ms);
@@ -454,7 +454,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                    this.RunMethodS("DrucktypGetObject", ms);
                    return ((byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(ms.ReturnValue)).Value));
                }
@@ -476,7 +476,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                    ms.Add(force, false);
                    this.RunMethodS("DrucktypGetObject", ms);
                    return ((byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(ms.ReturnValue)).Value));
@@ -499,7 +499,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                    this.RunMethodS("DrucktypGetObjectId", ms);
                    return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)(ms.ReturnValue)).Value));
                }
@@ -518,7 +518,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                    ms.Add(force, false);
                    this.RunMethodS("DrucktypGetObjectId", ms);
                    return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)(ms.ReturnValue)).Value));
@@ -541,7 +541,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ms.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(DBFakturierung.SD.Drucktyp), false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DrucktypIndexExists", ms);
                     return ((System.Nullable<bool>)(((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(ms.ReturnValue)).Value));
@@ -560,7 +560,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ms.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(DBFakturierung.SD.Drucktyp), false);
                     ms.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DrucktypIndexExists", ms);
@@ -583,7 +583,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DrucktypIsValid", ms);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -607,7 +607,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                    ms.Add(newvalue, false);
                    this.RunMethodS("DrucktypSetObject", ms);
                    return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -630,7 +630,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                    ms.Add(newid, false);
                    this.RunMethodS("DrucktypSetObjectId", ms);
                    return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -650,7 +650,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                    this.RunMethodS("FormularGetObject", ms);
                    return ((byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(ms.ReturnValue)).Value));
                }
@@ -669,7 +669,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                    ms.Add(force, false);
                    this.RunMethodS("FormularGetObject", ms);
                    return ((byte[])(((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(ms.ReturnValue)).Value));
@@ -689,7 +689,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                    this.RunMethodS("FormularGetObjectId", ms);
                    return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)(ms.ReturnValue)).Value));
                }
@@ -708,7 +708,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                    ms.Add(force, false);
                    this.RunMethodS("FormularGetObjectId", ms);
                    return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)(ms.ReturnValue)).Value));
@@ -731,7 +731,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ms.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(DBFakturierung.SD.Formular), false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormularIndexExists", ms);
                     return ((System.Nullable<bool>)(((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(ms.ReturnValue)).Value));
@@ -750,7 +750,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ms.Add(((InterSystems.Data.CacheTypes.ICacheObject)(K1)), conn, typeof(DBFakturierung.SD.Formular), false);
                     ms.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormularIndexExists", ms);
@@ -773,7 +773,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormularIsValid", ms);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -793,7 +793,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                    ms.Add(newvalue, false);
                    this.RunMethodS("FormularSetObject", ms);
                    return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -813,7 +813,7 @@ namespace DBFakturierung.SD {
                this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                InterSystems.Data.CacheTypes.CacheMethodSignature ms = this.Connection.GetMtdSignature();
                try {
-                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                   ms.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                    ms.Add(newid, false);
                    this.RunMethodS("FormularSetObjectId", ms);
                    return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -836,7 +836,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     ms.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormularTypDisplayToLogical", ms);
                     return ((System.Nullable<long>)(((InterSystems.Data.CacheTypes.CacheIntReturnValue)(ms.ReturnValue)).Value));
@@ -859,7 +859,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormularTypIsValid", ms);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -878,7 +878,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     ms.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormularTypLogicalToDisplay", ms);
                     return ((string)(((InterSystems.Data.CacheTypes.CacheStringReturnValue)(ms.ReturnValue)).Value));
@@ -901,7 +901,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     ms.Add(drucktypOid, false);
                     ms.Add(formularTyp, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetFormularNrByDrucktyp", ms);
@@ -925,7 +925,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     ms.Add(drucktypOid, false);
                     ms.Add(formularTyp, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetFormularOidByDrucktyp", ms);
@@ -949,7 +949,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     ms.Add(drucktypOid, false);
                     ms.Add(formularTyp, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByDrucktyp", ms);
@@ -973,7 +973,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", ms);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -992,7 +992,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     ms.Add(K1, false);
                     ms.Add(concurrency, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", ms);
@@ -1015,7 +1015,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ms.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", ms);
                     return ((System.Nullable<bool>)(((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(ms.ReturnValue)).Value));
@@ -1034,7 +1034,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ms.Add(K1, false);
                     ms.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", ms);
@@ -1156,7 +1156,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ms.Add(K1, false);
                     ms.Add(K2, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PKeyExists", ms);
@@ -1176,7 +1176,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
                 try {
-                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    ms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     ms.Add(K1, false);
                     ms.Add(K2, false);
                     ms.Add(id, true);

@@ -235,7 +235,7 @@ namespace DBFakturierung.SD {
                try {
                   // The return type is an object whose elements are strings. This must agree with
                   // the CacheArrayOfStrings cast below.
-                  sig.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tString);
+                  sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                   base.GetPropertyS("KopieText", sig);
                   return (CacheArrayOfStrings) ((CacheObjReturnValue)sig.ReturnValue).Value;
                } finally {
@@ -376,7 +376,7 @@ namespace DBFakturierung.SD {
                Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tString);
+                  sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                   base.GetPropertyS("TextTotalOhneGebinde", sig);
                   return (CacheArrayOfStrings) ((CacheObjReturnValue)sig.ReturnValue).Value;
                } finally {
@@ -410,7 +410,7 @@ namespace DBFakturierung.SD {
                Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                CacheMethodSignature sig = Connection.GetMtdSignature();
                try {
-                  sig.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tString);
+                  sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                   base.GetPropertyS("TextUebertrag", sig);
                   return (CacheArrayOfStrings) ((CacheObjReturnValue)sig.ReturnValue).Value;
                } finally {

@@ -6,10 +6,6 @@ using InterSystems.Data.CacheTypes;
 
 using DBFakturierung;
 
-using DBFakturierung.Enums;
-using DBFakturierung.Consts;
-using DBCore.Enums;
-using DBCore.Consts;
 namespace DBFakturierung.SD
 {
 /// <summary>
@@ -18,13 +14,8 @@ namespace DBFakturierung.SD
 /// connection passed in. Virtual methods run on the server object this instance is bound to,
 /// through its own Connection.
 /// </summary>
-public class Drucktyp : Hilfstexte
+public partial class Drucktyp : Hilfstexte
 {
-/// <summary>
-/// Every static method passes this name to the server, so it must match the server class name
-/// exactly.
-/// </summary>
-public const string ServerClassName = "DBFakturierung.SD.Drucktyp";
 public static CacheStatus GenRahmenAktivUntenIsValid(CacheConnection conn, string _argument1)
 {
 // The lock covers the whole call, from fetching the signature to clearing it. Two threads sharing

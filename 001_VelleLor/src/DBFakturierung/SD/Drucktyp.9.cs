@@ -39,7 +39,7 @@ namespace DBFakturierung.SD
 					// pairs with CacheStringReturnValue, STATUS with CacheStatusReturnValue,
 					// STREAM with CacheBinaryReturnValue and BOOLEAN with CacheBooleanReturnValue.
 					// A mismatch fails with InvalidCastException.
-					__mtdSignature.SetReturnType(base.Connection, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(base.Connection, ClientTypeId.tString);
 					// Arguments are positional. With more than one Add, the order must match the
 					// server method's parameter order. A null force is still added as an argument.
 					__mtdSignature.Add(force, false);
@@ -71,7 +71,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STATUS);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__mtdSignature.Add(value, false);
 
 					// The status is returned, not thrown. The caller must inspect it to learn
@@ -97,7 +97,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					__mtdSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextTotalOhneGebindeDisplayToLogical", __mtdSignature);
@@ -127,7 +127,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(base.Connection, CacheMethodSignature.ReturnTypeEnum.STREAM);
+					__mtdSignature.SetReturnType(base.Connection, ClientTypeId.tBinary);
 
 					RunMethodS("TextTotalOhneGebindeGetObject", __mtdSignature);
 
@@ -152,7 +152,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(base.Connection, CacheMethodSignature.ReturnTypeEnum.STREAM);
+					__mtdSignature.SetReturnType(base.Connection, ClientTypeId.tBinary);
 					__mtdSignature.Add(force, false);
 
 					RunMethodS("TextTotalOhneGebindeGetObject", __mtdSignature);
@@ -178,7 +178,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(base.Connection, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(base.Connection, ClientTypeId.tString);
 
 					RunMethodS("TextTotalOhneGebindeGetObjectId", __mtdSignature);
 
@@ -203,7 +203,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(base.Connection, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(base.Connection, ClientTypeId.tString);
 					__mtdSignature.Add(force, false);
 
 					RunMethodS("TextTotalOhneGebindeGetObjectId", __mtdSignature);
@@ -227,7 +227,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STATUS);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__mtdSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextTotalOhneGebindeIsValid", __mtdSignature);
@@ -251,7 +251,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					__mtdSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextTotalOhneGebindeLogicalToDisplay", __mtdSignature);
@@ -275,7 +275,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					__mtdSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextUebertragDisplayToLogical", __mtdSignature);
@@ -301,7 +301,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(base.Connection, CacheMethodSignature.ReturnTypeEnum.STREAM);
+					__mtdSignature.SetReturnType(base.Connection, ClientTypeId.tBinary);
 
 					RunMethodS("TextUebertragGetObject", __mtdSignature);
 
@@ -326,7 +326,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(base.Connection, CacheMethodSignature.ReturnTypeEnum.STREAM);
+					__mtdSignature.SetReturnType(base.Connection, ClientTypeId.tBinary);
 					__mtdSignature.Add(force, false);
 
 					RunMethodS("TextUebertragGetObject", __mtdSignature);
@@ -352,7 +352,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(base.Connection, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(base.Connection, ClientTypeId.tString);
 
 					RunMethodS("TextUebertragGetObjectId", __mtdSignature);
 
@@ -377,7 +377,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(base.Connection, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(base.Connection, ClientTypeId.tString);
 					__mtdSignature.Add(force, false);
 
 					RunMethodS("TextUebertragGetObjectId", __mtdSignature);
@@ -401,7 +401,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STATUS);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__mtdSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextUebertragIsValid", __mtdSignature);
@@ -425,7 +425,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					__mtdSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextUebertragLogicalToDisplay", __mtdSignature);
@@ -453,7 +453,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.BOOLEAN);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					__mtdSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WarenwertTotalDisplayToLogical", __mtdSignature);
@@ -481,7 +481,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STATUS);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WarenwertTotalIsValid", __mtdSignature);
 
@@ -504,7 +504,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STATUS);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					__mtdSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WarenwertTotalIsValid", __mtdSignature);
@@ -528,7 +528,7 @@ namespace DBFakturierung.SD
 
 				try
 				{
-					__mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeEnum.STRING);
+					__mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					__mtdSignature.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "WarenwertTotalLogicalToDisplay", __mtdSignature);

@@ -4,18 +4,12 @@ using System.Reflection;
 
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.CacheClient.Internal;
 
 namespace DBFakturierung.SD
 {
   /// Generated for Class DBFakturierung.SD.FormDrucker
   public partial class FormDrucker : CachePersistent
   {
-    /// <summary>
-    /// This is the server class name passed with every call in this file. It must match the class
-    /// on the server.
-    /// </summary>
-    public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
     
     public static string GuKSchachtSeite1DisplayToLogical(CacheConnection conn, string _argument1)
     {
@@ -37,7 +31,7 @@ namespace DBFakturierung.SD
           // The return type set here must match the cast on the result: String pairs with
           // CacheStringReturnValue. Changing one without the other raises an InvalidCastException
           // after the server call has already run.
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           // The false flag passes the value by value. Nothing is copied back into the argument.
           mtdSignature.Add(_argument1, false);
           // The server method name is a literal and must match the server class exactly. A
@@ -72,7 +66,7 @@ namespace DBFakturierung.SD
         {
           // A Status return is paired with CacheStatusReturnValue below. A failed check comes back
           // as a status value, not as an exception.
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuKSchachtSeite1IsValid", mtdSignature);
           
@@ -98,7 +92,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuKSchachtSeite1LogicalToDisplay", mtdSignature);
           
@@ -121,7 +115,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuODruckerFolgeDisplayToLogical", mtdSignature);
           
@@ -144,7 +138,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuODruckerFolgeIsValid", mtdSignature);
           
@@ -166,7 +160,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuODruckerFolgeLogicalToDisplay", mtdSignature);
           
@@ -188,7 +182,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuODruckerSeite1DisplayToLogical", mtdSignature);
           
@@ -210,7 +204,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuODruckerSeite1IsValid", mtdSignature);
           
@@ -232,7 +226,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuODruckerSeite1LogicalToDisplay", mtdSignature);
           
@@ -255,7 +249,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuOSchachtFolgeDisplayToLogical", mtdSignature);
           
@@ -278,7 +272,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuOSchachtFolgeIsValid", mtdSignature);
           
@@ -300,7 +294,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuOSchachtFolgeLogicalToDisplay", mtdSignature);
           
@@ -322,7 +316,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuOSchachtSeite1DisplayToLogical", mtdSignature);
           
@@ -344,7 +338,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuOSchachtSeite1IsValid", mtdSignature);
           
@@ -366,7 +360,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GuOSchachtSeite1LogicalToDisplay", mtdSignature);
           
@@ -391,7 +385,7 @@ namespace DBFakturierung.SD
         {
           // The record is deleted by K1 alone. The outcome is reported in the returned status, so
           // callers must inspect it.
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
 
@@ -416,7 +410,7 @@ namespace DBFakturierung.SD
         {
           // This variant sends concurrency as a second argument. A null value is still added, so
           // the argument count stays the same.
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -442,7 +436,7 @@ namespace DBFakturierung.SD
         {
           // The result is a nullable bool. Callers should not treat null the same as false without
           // checking.
-          mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
           
@@ -465,7 +459,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           // The true flag marks id as passed by reference, so the server's value is written back
           // into the signature. Passing false would leave the caller's id unchanged.
@@ -588,7 +582,7 @@ namespace DBFakturierung.SD
         {
           // The display-to-logical conversion for LSEndlos yields a Boolean rather than a String.
           // The Boolean return type and the matching cast must stay paired.
-          mtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LSEndlosDisplayToLogical", mtdSignature);
           
@@ -613,7 +607,7 @@ namespace DBFakturierung.SD
         {
           // This overload adds no argument at all. The server method is called with an empty
           // argument list, unlike the one-argument overload that follows.
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LSEndlosIsValid", mtdSignature);
           
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -634,7 +628,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LSEndlosIsValid", mtdSignature);
           
@@ -659,7 +653,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LSEndlosLogicalToDisplay", mtdSignature);
           
@@ -685,7 +679,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LsKDruckerFolgeDisplayToLogical", mtdSignature);
           
@@ -708,7 +702,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LsKDruckerFolgeIsValid", mtdSignature);
           
@@ -730,7 +724,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LsKDruckerFolgeLogicalToDisplay", mtdSignature);
           
@@ -752,7 +746,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LsKDruckerSeite1DisplayToLogical", mtdSignature);
           
@@ -774,7 +768,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LsKDruckerSeite1IsValid", mtdSignature);
           
@@ -796,7 +790,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LsKDruckerSeite1LogicalToDisplay", mtdSignature);
           
@@ -819,7 +813,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.String);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LsKSchachtFolgeDisplayToLogical", mtdSignature);
           
@@ -842,7 +836,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheDataType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LsKSchachtFolgeIsValid", mtdSignature);
           

@@ -7,12 +7,6 @@ namespace DBFakturierung.SD
 {
   public partial class FormDrucker : InterSystems.Data.CacheTypes.CachePersistent 
   {
-    /// <summary>
-    /// The server-side class that every call in this proxy targets. Each method passes its own name
-    /// as the method name, so renaming a method on the server breaks only that wrapper, and only
-    /// when it runs.
-    /// </summary>
-    public const string ServerClassName = "DBFakturierung.SD.FormDrucker"; 
 
     /// <summary>
     /// Turns a stored value into its display form on the server. All of the conversion logic runs
@@ -37,7 +31,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           // The false flag passes the argument by value; the server's changes to it are not read
           // back.
           sig.Add(_argument1, false);
@@ -76,7 +70,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -106,7 +100,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -134,7 +128,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -164,7 +158,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -193,7 +187,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -219,7 +213,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -245,7 +239,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -271,7 +265,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -297,7 +291,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -323,7 +317,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -349,7 +343,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -375,7 +369,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -401,7 +395,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -427,7 +421,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -453,7 +447,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -482,7 +476,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -512,7 +506,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
 
           // Runs classmethod 
@@ -538,7 +532,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);      
           // The true flag marks id as passed by reference, so the server can write a new value
           // into it; K1 above is passed with false and is only read.
@@ -575,7 +569,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -604,7 +598,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -634,7 +628,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -665,7 +659,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
 
           // Runs classmethod 
           CacheObject.RunClassMethodS(conn,ServerClassName, "OFEndlosIsValid", sig);
@@ -694,7 +688,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -724,7 +718,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           // Adds a nullable Boolean argument; the Caché provider picks the argument type from the
           // .NET type of the value.
           sig.Add(_argument1, false);
@@ -755,7 +749,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -784,7 +778,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -813,7 +807,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -839,7 +833,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -865,7 +859,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -891,7 +885,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -920,7 +914,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -949,7 +943,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
 
           // Runs classmethod 
@@ -978,7 +972,7 @@ namespace DBFakturierung.SD
         {
 
           // Method arguments 
-          sig.SetReturnType(conn, CacheVariableType.CacheString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
 
           // Runs classmethod 

@@ -5,12 +5,6 @@ using InterSystems.Data.CacheClient;
 namespace DBFakturierung.SD{
 public partial class FormDrucker : CachePersistent{
 /// <summary>
-/// These static proxies keep no state between calls; each call runs a server class method over the
-/// given connection. This name must match the server class exactly, because a mismatch fails only
-/// at run time, and it fails in every method below.
-/// </summary>
-public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
-/// <summary>
 /// Converts a display value into stored form using a rule that lives on the server. A null
 /// connection throws at the lock before any server work starts.
 /// </summary>

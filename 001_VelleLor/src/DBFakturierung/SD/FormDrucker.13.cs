@@ -12,8 +12,6 @@ namespace DBFakturierung.SD
 	/// </summary>
 	public partial class FormDrucker : CachePersistent
 	{
-		/// <summary>This is the name of this class as known by the server.</summary>
-		public const String ServerClassName = "DBFakturierung.SD.FormDrucker";
 
 		/// <summary>
 		/// Invokes the class method <code>RgKDruckerFolgeDisplayToLogical</code>, as defined by Cach&eacute; ObjectScript class <code>DBFakturierung.SD.FormDrucker</code>.<br/>

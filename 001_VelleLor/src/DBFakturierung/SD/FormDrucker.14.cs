@@ -2,13 +2,6 @@ namespace DBFakturierung.SD
 {
   public partial class FormDrucker : InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// Every call below passes this name to RunClassMethodS, so it must equal the server class name
-    /// exactly. A mismatch only shows up at run time, when a call fails. The new modifier hides an
-    /// inherited member of the same name, so code that reaches it through the base type sees the
-    /// base value instead.
-    /// </summary>
-    public new const string ServerClassName = "DBFakturierung.SD.FormDrucker";
 
     /// <summary>
     /// Asks the server whether _argument1 is acceptable for SrKSchachtSeite1 and returns its status
@@ -35,7 +28,7 @@ namespace DBFakturierung.SD
           // goes with CacheStatusReturnValue, and String goes with CacheStringReturnValue.
           // Changing one without the other makes the cast throw InvalidCastException after the
           // server call has already run.
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           // The server method is matched by this string, so renaming either side breaks only at
           // run time. Exceptions from the call reach the caller after the finally block has run.
@@ -68,7 +61,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrKSchachtSeite1LogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -93,7 +86,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrODruckerFolgeDisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -118,7 +111,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrODruckerFolgeIsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -142,7 +135,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrODruckerFolgeLogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -167,7 +160,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrODruckerSeite1DisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -192,7 +185,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrODruckerSeite1IsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -216,7 +209,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrODruckerSeite1LogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -241,7 +234,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrOSchachtFolgeDisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -266,7 +259,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrOSchachtFolgeIsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -290,7 +283,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrOSchachtFolgeLogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -315,7 +308,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrOSchachtSeite1DisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -340,7 +333,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrOSchachtSeite1IsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -364,7 +357,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrOSchachtSeite1LogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -389,7 +382,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKDruckerFolgeDisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -414,7 +407,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKDruckerFolgeIsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -438,7 +431,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKDruckerFolgeLogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -463,7 +456,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKDruckerSeite1DisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -488,7 +481,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKDruckerSeite1IsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -512,7 +505,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKDruckerSeite1LogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -537,7 +530,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKSchachtFolgeDisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -562,7 +555,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKSchachtFolgeIsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -586,7 +579,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKSchachtFolgeLogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -611,7 +604,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKSchachtSeite1DisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -636,7 +629,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKSchachtSeite1IsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -660,7 +653,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpKSchachtSeite1LogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -685,7 +678,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpODruckerFolgeDisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -710,7 +703,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpODruckerFolgeIsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -734,7 +727,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpODruckerFolgeLogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -759,7 +752,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpODruckerSeite1DisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -784,7 +777,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpODruckerSeite1IsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -808,7 +801,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpODruckerSeite1LogicalToDisplay",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -832,7 +825,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.String);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpOSchachtFolgeDisplayToLogical",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -857,7 +850,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
         try
         {
-          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.Status);
+          _signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _signature.Add(_argument1,false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"SrpOSchachtFolgeIsValid",_signature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;

@@ -9,7 +9,6 @@ namespace DBFakturierung.SD
 {
 public partial class FormDrucker : InterSystems.Data.CacheTypes.CachePersistent
 {
-  public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
   public static string SrpOSchachtFolgeLogicalToDisplay(CacheConnection conn, string _argument1)
   {
     // All calls on one connection are serialized here because the connection's shared

@@ -4,7 +4,6 @@ namespace DBFakturierung.SD
 {
     public partial class FormDrucker : InterSystems.Data.CacheTypes.CachePersistent
     {
-        public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
         /// <summary>
         /// Compared with the server's layout checksum during validation.
         /// </summary>

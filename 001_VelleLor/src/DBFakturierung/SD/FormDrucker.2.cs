@@ -76,7 +76,7 @@ namespace DBFakturierung.SD
                         // The return type has to be declared before the read. The cast to
                         // CacheBooleanReturnValue below depends on it, and any other type here
                         // would make that cast throw InvalidCastException.
-                        sig.SetReturnType(Connection, CacheType.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         // The string is the server property name, not the C# name, and must match
                         // the server exactly, case included. The setter below uses the same
                         // string, and the two must stay identical or a written value is not the
@@ -141,7 +141,7 @@ namespace DBFakturierung.SD
                     try {
                         // String here because the cast two lines down is to
                         // CacheStringReturnValue.
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         // The server name is written in mixed case and differs in capitals from
                         // AUEndlos. Each string must match its own server property as written, so
                         // the names must not be brought into one style.
@@ -197,7 +197,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("AuKDruckerSeite1", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -243,7 +243,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("AuKSchachtFolge", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -290,7 +290,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("AuKSchachtSeite1", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -337,7 +337,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("AuODruckerFolge", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -383,7 +383,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("AuODruckerSeite1", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -429,7 +429,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("AuOSchachtFolge", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -476,7 +476,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("AuOSchachtSeite1", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -524,7 +524,7 @@ namespace DBFakturierung.SD
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
                         // Boolean here because the cast below is to CacheBooleanReturnValue.
-                        sig.SetReturnType(Connection, CacheType.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         // Must match the server name as written, with BZ in capitals.
                         this.GetPropertyS("BZEndlos", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -572,7 +572,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         // The server name uses Bz in mixed case, unlike BZEndlos.
                         this.GetPropertyS("BzKDruckerFolge", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -619,7 +619,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("BzKDruckerSeite1", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -665,7 +665,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("BzKSchachtFolge", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -711,7 +711,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("BzKSchachtSeite1", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -757,7 +757,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("BzODruckerFolge", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -803,7 +803,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("BzODruckerSeite1", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -849,7 +849,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("BzOSchachtFolge", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -896,7 +896,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("BzOSchachtSeite1", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -943,7 +943,7 @@ namespace DBFakturierung.SD
                     base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheType.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         // Must match the server name exactly.
                         this.GetPropertyS("FaxDrucker", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -992,7 +992,7 @@ namespace DBFakturierung.SD
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
                         // Boolean here because the cast below is to CacheBooleanReturnValue.
-                        sig.SetReturnType(Connection, CacheType.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         this.GetPropertyS("GAEndlos", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -1039,7 +1039,7 @@ namespace DBFakturierung.SD
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
                         // Boolean here because the cast below is to CacheBooleanReturnValue.
-                        sig.SetReturnType(Connection, CacheType.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         this.GetPropertyS("GSEndlos", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -1086,7 +1086,7 @@ namespace DBFakturierung.SD
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
                         // Boolean here because the cast below is to CacheBooleanReturnValue.
-                        sig.SetReturnType(Connection, CacheType.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         this.GetPropertyS("GUEndlos", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }

@@ -5,13 +5,6 @@ namespace DBFakturierung.SD {
 
 	public partial class FormDrucker : CachePersistent {
 
-		/// <summary>
-		/// Name of the server-side class every static call below is dispatched to; it must match
-		/// the stored class exactly, or each class-method call targets a different or missing
-		/// class.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
-
 		// Properties
 
 		public virtual string SrpKDruckerSeite1 {
@@ -699,7 +692,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try {
-					methodSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AUEndlosDisplayToLogical", methodSignature);
 					return ((CacheBooleanReturnValue) methodSignature.ReturnValue).Value;

@@ -7,11 +7,6 @@ namespace DBFakturierung.SD
     
     public partial class FormDrucker : CachePersistent
     {
-    	/// <summary>
-    	/// This must match the server class name exactly. Every static call in this class sends it
-    	/// as the target, so a mismatch breaks all of them at run time, not at compile time.
-    	/// </summary>
-    	public  const string ServerClassName = "DBFakturierung.SD.FormDrucker";
 		/// <summary>
 		/// Sends a stored value to the server and returns the server's display form of it. The
 		/// server method decides what happens with null or unknown values.

@@ -8,13 +8,6 @@ namespace DBFakturierung.SD {
     public partial class FormDrucker : CachePersistent {
         
         /// <summary>
-        /// Every call in this class is dispatched by this name. It must match the server class
-        /// exactly, including the package prefix, or each call fails at run time rather than at
-        /// compile time.
-        /// </summary>
-        public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
-        
-        /// <summary>
         /// Turns a value as entered or shown into the stored logical form of the GaKDruckerFolge
         /// setting. Folge is the following-page variant and Seite1 the first-page one. The same
         /// trio of DisplayToLogical, IsValid and LogicalToDisplay repeats for the printer (Drucker)

@@ -6,12 +6,6 @@ namespace DBFakturierung.SD
 /// <remarks>This class represents the persistent class <b>DBFakturierung.SD.FormDrucker</b>.</remarks>
 public partial class FormDrucker : InterSystems.Data.CacheTypes.CachePersistent
 {
-	/// <summary>
-	/// Being a const, this value is copied into every assembly that references it, so changing it
-	/// means rebuilding those callers too. It has to match the server class exactly, because every
-	/// call below names it.
-	/// </summary>
-	public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
 
 	/// <summary>
 	/// Looks up the client number for the given client object id on the server. The result is a

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
@@ -39,12 +38,6 @@ namespace DBFakturierung.SD
 		{
 		    connection.ExecuteNonQuery("delete from SD.FormDrucker");
 		}
-
-		/// <summary>
-		/// Must match the server class name exactly; the constructor registers this type under it
-		/// so the provider maps server objects to FormDrucker.
-		/// </summary>
-		public const string ServerClassName = "DBFakturierung.SD.FormDrucker";
 
 		#endregion
 		#region ClassInit

@@ -43,17 +43,17 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 		InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(FormSpezText));
 			// One entry per server property, 11 in all, to match the capacity of PropertyInfoColn.
 			// The two references share the same type code and checksum.
-			PropertyInfoColn.Add(new PropertyInfo("AuftrStrg", PropertyInfo.PropertyType.Reference, 5, 12537));
-			PropertyInfoColn.Add(new PropertyInfo("AuftrStrg2", PropertyInfo.PropertyType.Reference, 5, 12537));
-			PropertyInfoColn.Add(new PropertyInfo("Code", PropertyInfo.PropertyType.Int, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Mandant", PropertyInfo.PropertyType.String, 0, 1518));
-			PropertyInfoColn.Add(new PropertyInfo("Text", PropertyInfo.PropertyType.String, 0, 1518));
-			PropertyInfoColn.Add(new PropertyInfo("isAU", PropertyInfo.PropertyType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("isBZ", PropertyInfo.PropertyType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("isLS", PropertyInfo.PropertyType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("isOF", PropertyInfo.PropertyType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("isRG", PropertyInfo.PropertyType.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("isRZ", PropertyInfo.PropertyType.Boolean, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("AuftrStrg", ClientTypeId.tObject, 5, 12537));
+			PropertyInfoColn.Add(new PropertyInfo("AuftrStrg2", ClientTypeId.tObject, 5, 12537));
+			PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("isAU", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("isBZ", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("isLS", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("isOF", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("isRG", ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("isRZ", ClientTypeId.tBool, 0, 56241));
 			// One checksum per server method, 56 in all, to match the capacity of
 			// CheckSumMethodDict. Adding a server method means adding an entry here. A repeated
 			// key would make the static constructor throw.
@@ -318,7 +318,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 				
 				try
 				{
-					methodSig.SetReturnType(Connection, CacheTypeCode.Int);
+					methodSig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Code", methodSig);
 					return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -380,7 +380,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 				
 				try
 				{
-					methodSig.SetReturnType(Connection, CacheTypeCode.String);
+					methodSig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Mandant", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -440,7 +440,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 				
 				try
 				{
-					methodSig.SetReturnType(Connection, CacheTypeCode.String);
+					methodSig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Text", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -504,7 +504,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 				
 				try
 				{
-					methodSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+					methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("isAU", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -564,7 +564,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 				
 				try
 				{
-					methodSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+					methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("isBZ", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -624,7 +624,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 				
 				try
 				{
-					methodSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+					methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("isLS", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -684,7 +684,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 				
 				try
 				{
-					methodSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+					methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("isOF", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -744,7 +744,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 				
 				try
 				{
-					methodSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+					methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("isRG", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -804,7 +804,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 				
 				try
 				{
-					methodSig.SetReturnType(Connection, CacheTypeCode.Boolean);
+					methodSig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("isRZ", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -867,7 +867,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Void);
+				methodSig.SetReturnType(conn, ClientTypeId.tVoid);
 					methodSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSig);
 					return;
@@ -900,7 +900,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The argument order here fixes the indexes read back below: concurrency is 0,
 					// deletecount is 1 and instancecount is 2.
 					methodSig.Add(concurrency, false);
@@ -941,7 +941,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(concurrency, false);
 					methodSig.Add(deletecount, true);
 					methodSig.Add(instancecount, true);
@@ -979,7 +979,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Int);
+				methodSig.SetReturnType(conn, ClientTypeId.tInt);
 					methodSig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSig);
 					return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -1012,7 +1012,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -1040,7 +1040,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -1069,7 +1069,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(pStartId, false);
 					methodSig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSig);
@@ -1099,7 +1099,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(pStartId, false);
 					methodSig.Add(pEndId, false);
 					methodSig.Add(lockExtent, false);
@@ -1138,7 +1138,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(Connection, CacheTypeCode.Binary);
+				methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("AuftrStrg2GetObject", methodSig);
 				return (byte[])((CacheBinaryReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -1170,7 +1170,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(Connection, CacheTypeCode.Binary);
+				methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				methodSig.Add(force, false);
 				RunMethodS("AuftrStrg2GetObject", methodSig);
 				return (byte[])((CacheBinaryReturnValue)methodSig.ReturnValue).Value;
@@ -1203,7 +1203,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(Connection, CacheTypeCode.String);
+				methodSig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("AuftrStrg2GetObjectId", methodSig);
 				return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -1232,7 +1232,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(Connection, CacheTypeCode.String);
+				methodSig.SetReturnType(Connection, ClientTypeId.tString);
 				methodSig.Add(force, false);
 				RunMethodS("AuftrStrg2GetObjectId", methodSig);
 				return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1265,7 +1265,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AuftrStrg2IsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -1295,7 +1295,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(Connection, CacheTypeCode.Binary);
+				methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("AuftrStrgGetObject", methodSig);
 				return (byte[])((CacheBinaryReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -1324,7 +1324,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(Connection, CacheTypeCode.Binary);
+				methodSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				methodSig.Add(force, false);
 				RunMethodS("AuftrStrgGetObject", methodSig);
 				return (byte[])((CacheBinaryReturnValue)methodSig.ReturnValue).Value;
@@ -1354,7 +1354,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(Connection, CacheTypeCode.String);
+				methodSig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("AuftrStrgGetObjectId", methodSig);
 				return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -1383,7 +1383,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(Connection, CacheTypeCode.String);
+				methodSig.SetReturnType(Connection, ClientTypeId.tString);
 				methodSig.Add(force, false);
 				RunMethodS("AuftrStrgGetObjectId", methodSig);
 				return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1412,7 +1412,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AuftrStrgIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -1444,7 +1444,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Int);
+				methodSig.SetReturnType(conn, ClientTypeId.tInt);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", methodSig);
 					return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -1476,7 +1476,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(K1, false);
 					methodSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", methodSig);
@@ -1506,7 +1506,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(K1, false);
 					methodSig.Add(K2, false);
 					methodSig.Add(concurrency, false);
@@ -1537,7 +1537,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(K1, false);
 					methodSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", methodSig);
@@ -1571,7 +1571,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(K1, false);
 					methodSig.Add(K2, false);
 					methodSig.Add(id, true);
@@ -1707,7 +1707,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -1736,7 +1736,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1768,7 +1768,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(MandantOid, false);
 					methodSig.Add(Code, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByCode", methodSig);
@@ -1798,7 +1798,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1827,7 +1827,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1856,7 +1856,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1885,7 +1885,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1914,7 +1914,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1943,7 +1943,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -1972,7 +1972,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -2001,7 +2001,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -2063,7 +2063,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Int);
+				methodSig.SetReturnType(conn, ClientTypeId.tInt);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", methodSig);
 					return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -2095,7 +2095,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Int);
+				methodSig.SetReturnType(conn, ClientTypeId.tInt);
 					methodSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextNr", methodSig);
 					return ((CacheIntReturnValue)methodSig.ReturnValue).Value;
@@ -2124,7 +2124,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2153,7 +2153,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(K1, false);
 					methodSig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSig);
@@ -2183,7 +2183,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -2215,7 +2215,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(K1, false);
 					methodSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSig);
@@ -2341,7 +2341,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -2370,7 +2370,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -2402,7 +2402,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(K1, false);
 					methodSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSig);
@@ -2433,7 +2433,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2462,7 +2462,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -2491,7 +2491,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -2520,7 +2520,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2549,7 +2549,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -2578,7 +2578,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isAUDisplayToLogical", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -2611,7 +2611,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isAUIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -2639,7 +2639,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isAUIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2668,7 +2668,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isAULogicalToDisplay", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -2697,7 +2697,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isBZDisplayToLogical", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -2726,7 +2726,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isBZIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -2754,7 +2754,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isBZIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2783,7 +2783,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isBZLogicalToDisplay", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -2812,7 +2812,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isLSDisplayToLogical", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -2841,7 +2841,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isLSIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -2869,7 +2869,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isLSIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -2898,7 +2898,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isLSLogicalToDisplay", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -2927,7 +2927,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isOFDisplayToLogical", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -2956,7 +2956,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isOFIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -2984,7 +2984,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isOFIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -3013,7 +3013,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isOFLogicalToDisplay", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -3042,7 +3042,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isRGDisplayToLogical", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -3071,7 +3071,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isRGIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -3099,7 +3099,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isRGIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -3128,7 +3128,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isRGLogicalToDisplay", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;
@@ -3157,7 +3157,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Boolean);
+				methodSig.SetReturnType(conn, ClientTypeId.tBool);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isRZDisplayToLogical", methodSig);
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
@@ -3186,7 +3186,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isRZIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
 			}
@@ -3214,7 +3214,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.Status);
+				methodSig.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isRZIsValid", methodSig);
 					return ((CacheStatusReturnValue)methodSig.ReturnValue).Value;
@@ -3243,7 +3243,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
 			
 			try
 			{
-				methodSig.SetReturnType(conn, CacheTypeCode.String);
+				methodSig.SetReturnType(conn, ClientTypeId.tString);
 					methodSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "isRZLogicalToDisplay", methodSig);
 					return ((CacheStringReturnValue)methodSig.ReturnValue).Value;

@@ -1,6 +1,7 @@
 namespace DBFakturierung.SD {
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
     using System.Collections.Generic;
     using System.Reflection;
@@ -52,37 +53,37 @@ namespace DBFakturierung.SD {
         CacheConnection.AddClientTypeDescr(ServerClassName, typeof(DBFakturierung.SD.Fusstext));
 
         // Poperty mapping infos
-        PropertyInfoColn.Add(new PropertyInfo("AKFusstext", BindCase.Object, BindFlags.Variable | BindFlags.Relationship | BindFlags.DiskBased, 8502L));
+        PropertyInfoColn.Add(new PropertyInfo("AKFusstext", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 8502L));
         // Mandant is bound as a string. Together with PositionsNr it identifies a footer-text
         // record, as the GetIdByPosNrOnMandant entry in the method table also suggests.
-        PropertyInfoColn.Add(new PropertyInfo("Mandant", BindCase.String, BindFlags.Variable, 1518L));
+        PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
         // The property is bound as BindCase.Int, but the client property is long?, so a server
         // value that is not set comes back as null rather than 0.
-        PropertyInfoColn.Add(new PropertyInfo("PositionsNr", BindCase.Int, BindFlags.Variable, 30524L));
+        PropertyInfoColn.Add(new PropertyInfo("PositionsNr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
         // The seven Steuerung...Fusstext entries are all relationships stored on disk and share
         // one checksum, 12537. That shared value means they have the same server-side definition,
         // which differs from AKFusstext at 8502.
-        PropertyInfoColn.Add(new PropertyInfo("SteuerungAuftragsbestFusstext", BindCase.Object, BindFlags.Variable | BindFlags.Relationship | BindFlags.DiskBased, 12537L));
-        PropertyInfoColn.Add(new PropertyInfo("SteuerungBarzahlungFusstext", BindCase.Object, BindFlags.Variable | BindFlags.Relationship | BindFlags.DiskBased, 12537L));
-        PropertyInfoColn.Add(new PropertyInfo("SteuerungGAFusstext", BindCase.Object, BindFlags.Variable | BindFlags.Relationship | BindFlags.DiskBased, 12537L));
-        PropertyInfoColn.Add(new PropertyInfo("SteuerungLieferscheinFusstext", BindCase.Object, BindFlags.Variable | BindFlags.Relationship | BindFlags.DiskBased, 12537L));
-        PropertyInfoColn.Add(new PropertyInfo("SteuerungOffertenFusstext", BindCase.Object, BindFlags.Variable | BindFlags.Relationship | BindFlags.DiskBased, 12537L));
-        PropertyInfoColn.Add(new PropertyInfo("SteuerungRechnungFusstext", BindCase.Object, BindFlags.Variable | BindFlags.Relationship | BindFlags.DiskBased, 12537L));
-        PropertyInfoColn.Add(new PropertyInfo("SteuerungRuestscheinFusstext", BindCase.Object, BindFlags.Variable | BindFlags.Relationship | BindFlags.DiskBased, 12537L));
-        PropertyInfoColn.Add(new PropertyInfo("SteuerungSammelrechnungFusstext", BindCase.Object, BindFlags.Variable | BindFlags.Relationship | BindFlags.DiskBased, 12537L));
+        PropertyInfoColn.Add(new PropertyInfo("SteuerungAuftragsbestFusstext", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12537L));
+        PropertyInfoColn.Add(new PropertyInfo("SteuerungBarzahlungFusstext", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12537L));
+        PropertyInfoColn.Add(new PropertyInfo("SteuerungGAFusstext", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12537L));
+        PropertyInfoColn.Add(new PropertyInfo("SteuerungLieferscheinFusstext", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12537L));
+        PropertyInfoColn.Add(new PropertyInfo("SteuerungOffertenFusstext", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12537L));
+        PropertyInfoColn.Add(new PropertyInfo("SteuerungRechnungFusstext", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12537L));
+        PropertyInfoColn.Add(new PropertyInfo("SteuerungRuestscheinFusstext", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12537L));
+        PropertyInfoColn.Add(new PropertyInfo("SteuerungSammelrechnungFusstext", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12537L));
         // Text1 to Text10 are bound as arrays, not scalars. The entries follow ordinal string
         // order of the names, so Text10 comes directly after Text1 and before Text2. Keep that
         // order when adding entries next to these.
-        PropertyInfoColn.Add(new PropertyInfo("Text1", BindCase.Object, BindFlags.Array, 54996L));
-        PropertyInfoColn.Add(new PropertyInfo("Text10", BindCase.Object, BindFlags.Array, 54996L));
-        PropertyInfoColn.Add(new PropertyInfo("Text2", BindCase.Object, BindFlags.Array, 54996L));
-        PropertyInfoColn.Add(new PropertyInfo("Text3", BindCase.Object, BindFlags.Array, 54996L));
-        PropertyInfoColn.Add(new PropertyInfo("Text4", BindCase.Object, BindFlags.Array, 54996L));
-        PropertyInfoColn.Add(new PropertyInfo("Text5", BindCase.Object, BindFlags.Array, 54996L));
-        PropertyInfoColn.Add(new PropertyInfo("Text6", BindCase.Object, BindFlags.Array, 54996L));
-        PropertyInfoColn.Add(new PropertyInfo("Text7", BindCase.Object, BindFlags.Array, 54996L));
-        PropertyInfoColn.Add(new PropertyInfo("Text8", BindCase.Object, BindFlags.Array, 54996L));
-        PropertyInfoColn.Add(new PropertyInfo("Text9", BindCase.Object, BindFlags.Array, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text1", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text10", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text2", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text3", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text4", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text5", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text6", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text7", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text8", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
+        PropertyInfoColn.Add(new PropertyInfo("Text9", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
 
 
         // There are 134 entries from here to the end of the list, which matches the capacity
@@ -325,7 +326,7 @@ namespace DBFakturierung.SD {
                         // The type is declared as String so the reply is read as
                         // CacheStringReturnValue. Changing one without the other makes the cast
                         // throw InvalidCastException.
-                        cacheMethodSignature.SetReturnType(Connection, CacheCurrentType.String);
+                        cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Mandant", cacheMethodSignature);
                         return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
                     }
@@ -369,7 +370,7 @@ namespace DBFakturierung.SD {
                         // The type is declared as Int, and the result is read as
                         // CacheIntReturnValue. Its nullable Value goes straight to the long?
                         // return type, so a missing number stays null.
-                        cacheMethodSignature.SetReturnType(Connection, CacheCurrentType.Int);
+                        cacheMethodSignature.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("PositionsNr", cacheMethodSignature);
                         return ((CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;
                     }

@@ -314,7 +314,7 @@ namespace DBFakturierung.SD {
 					try	{
 						// A string return type matches the (4, 0) descriptor registered for this
 						// property.
-						mtdSig.SetReturnType(Connection, CacheReturnType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("IsoKennzeichen", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 					} finally {
@@ -398,7 +398,7 @@ namespace DBFakturierung.SD {
 				try	{
 					// The void return means nothing comes back to the client. Only server errors
 					// surface, through the provider.
-					mtdSig.SetReturnType(conn, CacheReturnType.Void);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 				} finally {
@@ -420,7 +420,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Argument order is fixed: 0 is concurrency, 1 is deletecount, 2 is
 					// instancecount. The reads of Arguments[1] and Arguments[2] below depend on
 					// this order.
@@ -452,7 +452,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(concurrency, false);
 					mtdSig.Add(deletecount, true);
 					mtdSig.Add(instancecount, true);
@@ -480,7 +480,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -503,7 +503,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -521,7 +521,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -544,7 +544,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -567,7 +567,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					mtdSig.Add(lockExtent, false);
@@ -595,7 +595,7 @@ namespace DBFakturierung.SD {
 				try	{
 					// The result comes back as raw bytes, read from the binary return value, with
 					// no conversion on the client.
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ArtikelHerkunftGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -617,7 +617,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("ArtikelHerkunftGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -641,7 +641,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ArtikelHerkunftGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -660,7 +660,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("ArtikelHerkunftGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -683,7 +683,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelHerkunftIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -706,7 +706,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AuftragExportinfoGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -725,7 +725,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("AuftragExportinfoGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -745,7 +745,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AuftragExportinfoGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -764,7 +764,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("AuftragExportinfoGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -783,7 +783,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragExportinfoIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -806,7 +806,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AuftragspositionHerkunftGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -825,7 +825,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("AuftragspositionHerkunftGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -845,7 +845,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AuftragspositionHerkunftGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -864,7 +864,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("AuftragspositionHerkunftGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -883,7 +883,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragspositionHerkunftIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -906,7 +906,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BestellungsPosHerkunftGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -925,7 +925,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("BestellungsPosHerkunftGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -945,7 +945,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BestellungsPosHerkunftGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -964,7 +964,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("BestellungsPosHerkunftGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -983,7 +983,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsPosHerkunftIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1005,7 +1005,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Void);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(HilfstextOid, false);
 					mtdSig.Add(Lang, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", mtdSig);
@@ -1028,7 +1028,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid, false);
 					mtdSig.Add(PosNr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", mtdSig);
@@ -1052,7 +1052,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1071,7 +1071,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1090,7 +1090,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1109,7 +1109,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1128,7 +1128,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1147,7 +1147,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1166,7 +1166,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1185,7 +1185,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1230,7 +1230,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1253,7 +1253,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(myID, false);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Lang, false);
@@ -1277,7 +1277,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftExists", mtdSig);
 					return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1300,7 +1300,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1322,7 +1322,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1342,7 +1342,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
 					return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1365,7 +1365,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1458,7 +1458,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsoKennzeichenDisplayToLogical", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1481,7 +1481,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsoKennzeichenIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1500,7 +1500,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IsoKennzeichenLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1522,7 +1522,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
 					return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1544,7 +1544,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
@@ -1569,7 +1569,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("VPreisHerkunftGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -1588,7 +1588,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					RunMethodS("VPreisHerkunftGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1608,7 +1608,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("VPreisHerkunftGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				} finally {
@@ -1627,7 +1627,7 @@ namespace DBFakturierung.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					RunMethodS("VPreisHerkunftGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1649,7 +1649,7 @@ namespace DBFakturierung.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try	{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VPreisHerkunftIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;

@@ -131,7 +131,7 @@ public class Hilfstexte: CachePersistent
                     // The return type must be declared before the call, so that ReturnValue can be
                     // cast to CacheStringReturnValue afterwards. A mismatch makes the cast below
                     // throw.
-                    mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     GetPropertyS("Mandant", mtdSignature);
 
                 // The return sits inside try, so Clear and PostProcessing still run after the
@@ -178,7 +178,7 @@ public class Hilfstexte: CachePersistent
                 try {
                     // PositionsNr travels as a server integer and comes back as a nullable Int64,
                     // so an absent value can surface as null instead of 0.
-                    mtdSignature.SetReturnType(Connection, CacheTypeCode.Integer);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
                     GetPropertyS("PositionsNr", mtdSignature);
 
                 return (Int64?)((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -221,7 +221,7 @@ public class Hilfstexte: CachePersistent
                 try {
                     // Text is declared as an object return whose element type is String, which is
                     // why the value is cast to CacheArrayOfStrings.
-                    mtdSignature.SetReturnType(Connection, CacheTypeCode.Object, (object) CacheTypeCode.String);
+                    mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, (object) ClientTypeId.tString);
                     GetPropertyS("Text", mtdSignature);
 
                 return (CacheArrayOfStrings)(CacheArrayOfStrings)((CacheObjReturnValue)mtdSignature.ReturnValue).Value;
@@ -287,7 +287,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Void);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
 
                 mtdSignature.Add(id, false);
 
@@ -316,7 +316,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(concurrency, false);
 
@@ -358,7 +358,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(concurrency, false);
 
@@ -398,7 +398,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Integer);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 
                 mtdSignature.Add(isclass, false);
 
@@ -428,7 +428,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", mtdSignature);
 
@@ -450,7 +450,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(pStartId, false);
 
@@ -475,7 +475,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(pStartId, false);
 
@@ -503,7 +503,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(pStartId, false);
 
@@ -537,7 +537,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Void);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
 
                 mtdSignature.Add(HilfstextOid, false);
 
@@ -568,7 +568,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -600,7 +600,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -626,7 +626,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -652,7 +652,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -678,7 +678,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -704,7 +704,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -730,7 +730,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -756,7 +756,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -782,7 +782,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -841,7 +841,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Integer);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 
                 mtdSignature.Add(MandantOid, false);
 
@@ -872,7 +872,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 
                 mtdSignature.Add(MandOid, false);
 
@@ -906,7 +906,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(myID, false);
 
@@ -941,7 +941,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(K1, false);
 
@@ -967,7 +967,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(K1, false);
 
@@ -995,7 +995,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 
                 mtdSignature.Add(K1, false);
 
@@ -1025,7 +1025,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 
                 mtdSignature.Add(K1, false);
 
@@ -1158,7 +1158,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(_argument1, false);
 
@@ -1188,7 +1188,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 
                 mtdSignature.Add(K1, false);
 
@@ -1214,7 +1214,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Boolean);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 
                 mtdSignature.Add(K1, false);
 
@@ -1244,7 +1244,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(_argument1, false);
 
@@ -1270,7 +1270,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(_argument1, false);
 
@@ -1300,7 +1300,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Integer);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 
                 mtdSignature.Add(_argument1, false);
 
@@ -1326,7 +1326,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(_argument1, false);
 
@@ -1356,7 +1356,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(_argument1, false);
 
@@ -1387,7 +1387,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(Connection, CacheTypeCode.Void);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
 
                 mtdSignature.Add(MandOid, false);
 
@@ -1416,7 +1416,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(_argument1, false);
 
@@ -1446,7 +1446,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(Connection, CacheTypeCode.Stream);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 
                 RunMethodS("TextGetObject", mtdSignature);
@@ -1474,7 +1474,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(Connection, CacheTypeCode.Stream);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
                 mtdSignature.Add(force, false);
 
@@ -1504,7 +1504,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 
                 RunMethodS("TextGetObjectId", mtdSignature);
@@ -1528,7 +1528,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(Connection, CacheTypeCode.String);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 
                 mtdSignature.Add(force, false);
 
@@ -1554,7 +1554,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.Status);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                 mtdSignature.Add(_argument1, false);
 
@@ -1580,7 +1580,7 @@ public class Hilfstexte: CachePersistent
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try 
             {
-                mtdSignature.SetReturnType(conn, CacheTypeCode.String);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
                 mtdSignature.Add(_argument1, false);
 

@@ -226,7 +226,7 @@ namespace DBFakturierung.SD
             {
               // Mandant travels as a plain string, not as an object reference. It is the id form
               // that the GetMand* helpers accept as MandantOid.
-              mtdSignature.SetReturnType(Connection, CacheCmdDataType.VARCHAR_STRING);
+              mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("Mandant", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
             } finally {
@@ -272,7 +272,7 @@ namespace DBFakturierung.SD
             {
               // The value is read as a decimal, so it keeps the exact server digits. The
               // DisplayToLogical and LogicalToDisplay helpers further down use double instead.
-              mtdSignature.SetReturnType(Connection, CacheCmdDataType.DECIMAL);
+              mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
               GetPropertyS("Rabatt", mtdSignature);
               return ((CacheDecimalReturnValue)mtdSignature.ReturnValue).Value;
             } finally {
@@ -319,7 +319,7 @@ namespace DBFakturierung.SD
           try
           {
             // The call returns void, so nothing is read back here. Any result stays on the server.
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VOID);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
             mtdSignature.Add(id, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
           } finally {
@@ -343,7 +343,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(concurrency, false);
             mtdSignature.Add(deletecount, true);
             mtdSignature.Add(instancecount, true);
@@ -373,7 +373,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(concurrency, false);
             mtdSignature.Add(deletecount, true);
             mtdSignature.Add(instancecount, true);
@@ -402,7 +402,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.INTEGER);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
             mtdSignature.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
             return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -426,7 +426,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
           } finally {
@@ -445,7 +445,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(pStartId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -465,7 +465,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(pStartId, false);
             mtdSignature.Add(pEndId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -490,7 +490,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(pStartId, false);
             mtdSignature.Add(pEndId, false);
             mtdSignature.Add(lockExtent, false);
@@ -517,7 +517,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.BINARY_STREAM);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("ArtikelgruppeGetObject", mtdSignature);
             return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
           } finally {
@@ -540,7 +540,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.BINARY_STREAM);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
             mtdSignature.Add(force, false);
             RunMethodS("ArtikelgruppeGetObject", mtdSignature);
             return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -564,7 +564,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("ArtikelgruppeGetObjectId", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
           } finally {
@@ -583,7 +583,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             mtdSignature.Add(force, false);
             RunMethodS("ArtikelgruppeGetObjectId", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -607,7 +607,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.BOOLEAN);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
             mtdSignature.Add(K1, conn, typeof(DBFakturierung.SD.Artikelgrp), false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", mtdSignature);
             return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -630,7 +630,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.BOOLEAN);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
             mtdSignature.Add(K1, conn, typeof(DBFakturierung.SD.Artikelgrp), false);
             mtdSignature.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", mtdSignature);
@@ -657,7 +657,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIsValid", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -682,7 +682,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdSignature.Add(newvalue, false);
             RunMethodS("ArtikelgruppeSetObject", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -707,7 +707,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdSignature.Add(newid, false);
             RunMethodS("ArtikelgruppeSetObjectId", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -733,7 +733,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             // The Add order sets the positional order on the server, so it must match the
             // parameter order of the server method.
             mtdSignature.Add(KundenGrp, false);
@@ -761,7 +761,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -781,7 +781,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -801,7 +801,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -821,7 +821,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -841,7 +841,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -861,7 +861,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -881,7 +881,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -901,7 +901,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -949,7 +949,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.INTEGER);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
             mtdSignature.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSignature);
             return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -974,7 +974,7 @@ namespace DBFakturierung.SD
           try
           {
             // DECIMAL keeps the discount exact. This matches the type of the Rabatt property.
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.DECIMAL);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tDecimal);
             mtdSignature.Add(KundenGrp, false);
             mtdSignature.Add(ArtikelGrp, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetRabattByArtGrpOnKundenGrp", mtdSignature);
@@ -999,7 +999,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(K1, false);
             mtdSignature.Add(concurrency, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1043,7 +1043,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.BOOLEAN);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
             mtdSignature.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
             return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1066,7 +1066,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.BOOLEAN);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
             mtdSignature.Add(K1, false);
             mtdSignature.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1164,7 +1164,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.BINARY_STREAM);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("KundengruppeGetObject", mtdSignature);
             return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
           } finally {
@@ -1183,7 +1183,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.BINARY_STREAM);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
             mtdSignature.Add(force, false);
             RunMethodS("KundengruppeGetObject", mtdSignature);
             return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("KundengruppeGetObjectId", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
           } finally {
@@ -1223,7 +1223,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             mtdSignature.Add(force, false);
             RunMethodS("KundengruppeGetObjectId", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1247,7 +1247,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.BOOLEAN);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
             mtdSignature.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "KundengruppeIndexExists", mtdSignature);
             return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1266,7 +1266,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.BOOLEAN);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
             mtdSignature.Add(K1, conn, typeof(DBAdressen.SD.Kundengruppe), false);
             mtdSignature.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "KundengruppeIndexExists", mtdSignature);
@@ -1289,7 +1289,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "KundengruppeIsValid", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1310,7 +1310,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdSignature.Add(newvalue, false);
             RunMethodS("KundengruppeSetObject", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1331,7 +1331,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
             mtdSignature.Add(newid, false);
             RunMethodS("KundengruppeSetObjectId", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1355,7 +1355,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1375,7 +1375,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1395,7 +1395,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1420,7 +1420,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.DOUBLE_FLOAT);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
             mtdSignature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "RabattDisplayToLogical", mtdSignature);
             return ((CacheDoubleReturnValue)mtdSignature.ReturnValue).Value;
@@ -1440,7 +1440,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.STATUS);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
             mtdSignature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "RabattIsValid", mtdSignature);
             return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1464,7 +1464,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(conn, CacheCmdDataType.VARCHAR_STRING);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "RabattLogicalToDisplay", mtdSignature);
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;

@@ -90,12 +90,12 @@ namespace DBFakturierung.SD
         /// </summary>
         private static List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo>(6)
         {
-            new PropertyInfo("AuftragPos", RuntimePropertyType.TypeObject, RuntimeCollectionType.Relationship, 33952),
-            new PropertyInfo("Kilometer", RuntimePropertyType.TypeInt, RuntimeCollectionType.Undefined, 30524),
-            new PropertyInfo("Mandant", RuntimePropertyType.TypeString, RuntimeCollectionType.Undefined, 1518),
-            new PropertyInfo("Ort", RuntimePropertyType.TypeString, RuntimeCollectionType.Undefined, 1518),
-            new PropertyInfo("Plz", RuntimePropertyType.TypeString, RuntimeCollectionType.Undefined, 1518),
-            new PropertyInfo("PlzInklZusatz", RuntimePropertyType.TypeString, RuntimeCollectionType.Undefined, 1518)
+            new PropertyInfo("AuftragPos", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 33952),
+            new PropertyInfo("Kilometer", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524),
+            new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518),
+            new PropertyInfo("Ort", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518),
+            new PropertyInfo("Plz", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518),
+            new PropertyInfo("PlzInklZusatz", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518)
         }
         /// <summary>
         /// The names, types and checksums in this list are compared against the server in
@@ -226,7 +226,7 @@ namespace DBFakturierung.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheReturnType.Integer);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
 
                         GetPropertyS("Kilometer", sig);
 
@@ -293,7 +293,7 @@ namespace DBFakturierung.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheReturnType.Character);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
 
                         GetPropertyS("Mandant", sig);
 
@@ -357,7 +357,7 @@ namespace DBFakturierung.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheReturnType.Character);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
 
                         GetPropertyS("Ort", sig);
 
@@ -419,7 +419,7 @@ namespace DBFakturierung.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheReturnType.Character);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
 
                         GetPropertyS("Plz", sig);
 
@@ -481,7 +481,7 @@ namespace DBFakturierung.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheReturnType.Character);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
 
                         GetPropertyS("PlzInklZusatz", sig);
 
@@ -539,7 +539,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.DynamicObject);
+                    sig.SetReturnType(conn, ClientTypeId.tVoid);
                     sig.Add(id, false);
 
                     // The return type is set to DynamicObject, but the value is never read. Only
@@ -573,7 +573,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     // true marks this as a by-reference argument. Its position in sig.Arguments,
                     // index 1, is what is read back after the call. Reordering the Add calls would
@@ -615,7 +615,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -655,7 +655,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Integer);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "%IsA", sig);
@@ -687,7 +687,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "%SaveIndices", sig);
 
@@ -718,7 +718,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "%SaveIndices", sig);
@@ -750,7 +750,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
 
@@ -783,7 +783,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
@@ -822,7 +822,7 @@ namespace DBFakturierung.SD
                 {
                     // Returns the related order line's OID as raw bytes, not an opened object. The
                     // byte array can be passed to an Open overload that takes byte[].
-                    sig.SetReturnType(Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("AuftragPosGetObject", sig);
 
@@ -855,7 +855,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // Passed through to the server unchanged. A null value sends no value, leaving
                     // the server default to decide.
                     sig.Add(force, false);
@@ -891,7 +891,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheReturnType.Character);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("AuftragPosGetObjectId", sig);
 
@@ -924,7 +924,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheReturnType.Character);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force, false);
 
                     RunMethodS("AuftragPosGetObjectId", sig);
@@ -956,7 +956,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "AuftragPosIsValid", sig);
@@ -990,7 +990,7 @@ namespace DBFakturierung.SD
                     // The distance comes back as a string, not an Int64 like the Kilometer
                     // property. Callers must parse it themselves and handle an empty or null
                     // result, for example when a postcode has no record.
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     // The key here is the full postcode including the suffix, matching the
                     // PlzInklZusatz property, not the Plz property.
                     sig.Add(plzInklZusatz, false);
@@ -1024,7 +1024,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     // All the GetMand* methods take the client OID as a string and run a server
                     // method. The shown code checks neither null nor empty before the round trip.
                     sig.Add(MandantOid, false);
@@ -1058,7 +1058,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "GetMandKurzname", sig);
@@ -1090,7 +1090,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "GetMandName", sig);
@@ -1122,7 +1122,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "GetMandOrt", sig);
@@ -1154,7 +1154,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "GetMandPlz", sig);
@@ -1186,7 +1186,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "GetMandStrasse", sig);
@@ -1218,7 +1218,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "GetMandTelefon", sig);
@@ -1250,7 +1250,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "GetMandTelefon2", sig);
@@ -1316,7 +1316,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Integer);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "GetMandantnr", sig);
@@ -1348,7 +1348,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "IDKEYDelete", sig);
@@ -1379,7 +1379,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     // Concurrency is passed unchanged. Its meaning is defined on the server, and
                     // null leaves it to the server default.
@@ -1414,7 +1414,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "IDKEYExists", sig);
@@ -1445,7 +1445,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     // By-reference argument at index 1, read back after the call. On return, the
                     // value passed in is replaced with whatever the server wrote, which can be
@@ -1588,7 +1588,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Integer);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "KilometerDisplayToLogical", sig);
@@ -1622,7 +1622,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "KilometerIsValid", sig);
@@ -1654,7 +1654,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "KilometerLogicalToDisplay", sig);
@@ -1686,7 +1686,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "MandantDisplayToLogical", sig);
@@ -1717,7 +1717,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "MandantIdxExists", sig);
@@ -1748,7 +1748,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     // By-reference argument at index 1. When the returned flag is true, the server
                     // writes the matching row id here.
@@ -1785,7 +1785,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "MandantIsValid", sig);
@@ -1817,7 +1817,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "MandantLogicalToDisplay", sig);
@@ -1849,7 +1849,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "OrtDisplayToLogical", sig);
@@ -1881,7 +1881,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "OrtIsValid", sig);
@@ -1913,7 +1913,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "OrtLogicalToDisplay", sig);
@@ -1945,7 +1945,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "PlzDisplayToLogical", sig);
@@ -1977,7 +1977,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "PlzInklZusatzDisplayToLogical", sig);
@@ -2009,7 +2009,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "PlzInklZusatzIsValid", sig);
@@ -2041,7 +2041,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "PlzInklZusatzLogicalToDisplay", sig);
@@ -2073,7 +2073,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "PlzIsValid", sig);
@@ -2105,7 +2105,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Character);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, LSVADist.ServerClassName, "PlzLogicalToDisplay", sig);

@@ -40,11 +40,11 @@ namespace DBFakturierung.SD
       // Each property entry carries the server property name, a type code and a check value.
       // ValidateRuntimeMetaInfo compares these against the server definition, so the names must
       // stay spelled exactly as on the server.
-      PropertyInfoColn.Add(new PropertyInfo("AuftragPos", 0, ObjClassType.RelationshipType, 33952L));
-      PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, ObjClassType.ListType, 54996L));
-      PropertyInfoColn.Add(new PropertyInfo("Gewicht", 1, ObjClassType.DataType, 30524L));
-      PropertyInfoColn.Add(new PropertyInfo("Mandant", 4, ObjClassType.DataType, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo("Nummer", 1, ObjClassType.DataType, 30524L));
+      PropertyInfoColn.Add(new PropertyInfo("AuftragPos", 0, ClientObjTypeId.tRelationship, 33952L));
+      PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, ClientObjTypeId.tArrayOfDT, 54996L));
+      PropertyInfoColn.Add(new PropertyInfo("Gewicht", 1, ClientObjTypeId.tUnknown, 30524L));
+      PropertyInfoColn.Add(new PropertyInfo("Mandant", 4, ClientObjTypeId.tUnknown, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo("Nummer", 1, ClientObjTypeId.tUnknown, 30524L));
       // Keys are server method names, including the leading percent sign where present. A key that
       // differs from the name used in the RunMethodS or RunClassMethodS call stops that method
       // from being checked against the server.
@@ -186,7 +186,7 @@ namespace DBFakturierung.SD
           {
             // The return type is declared as an array of long strings so the provider builds a
             // CacheArrayOfStrings rather than a scalar.
-            args.SetReturnType(Connection, CacheType.Vararray, CacheType.Longvarchar);
+            args.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Bezeichnung", args);
             return (CacheArrayOfStrings)((CacheObjReturnValue)args.ReturnValue).Value;
           }
@@ -232,7 +232,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature args = Connection.GetMtdSignature();
           try
           {
-            args.SetReturnType(Connection, CacheType.Integer);
+            args.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Gewicht", args);
             return ((CacheIntReturnValue)args.ReturnValue).Value;
           }
@@ -279,7 +279,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature args = Connection.GetMtdSignature();
           try
           {
-            args.SetReturnType(Connection, CacheType.Longvarchar);
+            args.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Mandant", args);
             return ((CacheStringReturnValue)args.ReturnValue).Value;
           }
@@ -325,7 +325,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature args = Connection.GetMtdSignature();
           try
           {
-            args.SetReturnType(Connection, CacheType.Integer);
+            args.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nummer", args);
             return ((CacheIntReturnValue)args.ReturnValue).Value;
           }
@@ -373,7 +373,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Void);
+          args.SetReturnType(conn, ClientTypeId.tVoid);
           args.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
         }
@@ -395,7 +395,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(concurrency, false);
           // The counts are passed by reference. After the call they are read back from argument
           // slots 1 and 2, which is their position in the Add order (concurrency is at 0).
@@ -425,7 +425,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(concurrency, false);
           args.Add(deletecount, true);
           args.Add(instancecount, true);
@@ -453,7 +453,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Integer);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", args);
           return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -476,7 +476,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
         }
@@ -498,7 +498,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -521,7 +521,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(pStartId, false);
           args.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -545,7 +545,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(pStartId, false);
           args.Add(pEndId, false);
           args.Add(lockExtent, false);
@@ -571,7 +571,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("AuftragPosGetObject", args);
           return ((CacheBinaryReturnValue)args.ReturnValue).Value;
         }
@@ -594,7 +594,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           args.Add(force, false);
           RunMethodS("AuftragPosGetObject", args);
           return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -618,7 +618,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Longvarchar);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("AuftragPosGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
         }
@@ -641,7 +641,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Longvarchar);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           args.Add(force, false);
           RunMethodS("AuftragPosGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -664,7 +664,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragPosIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -687,7 +687,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -711,7 +711,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BezeichnungGetObject", args);
           return ((CacheBinaryReturnValue)args.ReturnValue).Value;
         }
@@ -734,7 +734,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           args.Add(force, false);
           RunMethodS("BezeichnungGetObject", args);
           return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -758,7 +758,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Longvarchar);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BezeichnungGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
         }
@@ -781,7 +781,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Longvarchar);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           args.Add(force, false);
           RunMethodS("BezeichnungGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -804,7 +804,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -827,7 +827,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -851,7 +851,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Longvarchar);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           args.Add(MandOid, false);
           args.Add(Lang, false);
           RunMethodS("GetBezeichnung", args);
@@ -876,7 +876,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(myID, false);
           args.Add(MandOid, false);
           args.Add(Lang, false);
@@ -902,7 +902,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -926,7 +926,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -950,7 +950,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -974,7 +974,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -998,7 +998,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1070,7 +1070,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1118,7 +1118,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Integer);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", args);
           return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -1141,7 +1141,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Integer);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtDisplayToLogical", args);
           return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -1164,7 +1164,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1187,7 +1187,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1210,7 +1210,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1233,7 +1233,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(K1, false);
           args.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
@@ -1257,7 +1257,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
           return ((CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -1280,7 +1280,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1, false);
           args.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
@@ -1380,7 +1380,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1403,7 +1403,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", args);
           return ((CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -1426,7 +1426,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1, false);
           args.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", args);
@@ -1451,7 +1451,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1474,7 +1474,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1497,7 +1497,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Integer);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", args);
           return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -1520,7 +1520,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1543,7 +1543,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Longvarchar);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1566,7 +1566,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(K1, false);
           args.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerMandantIndexDelete", args);
@@ -1590,7 +1590,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(K1, false);
           args.Add(K2, false);
           args.Add(concurrency, false);
@@ -1615,7 +1615,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1, false);
           args.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerMandantIndexExists", args);
@@ -1639,7 +1639,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try
         {
-          args.SetReturnType(conn, CacheType.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1, false);
           args.Add(K2, false);
           args.Add(id, true);
@@ -1742,7 +1742,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature args = Connection.GetMtdSignature();
         try
         {
-          args.SetReturnType(Connection, CacheType.Void);
+          args.SetReturnType(Connection, ClientTypeId.tVoid);
           args.Add(MandOid, false);
           args.Add(Lang, false);
           args.Add(Value, false);

@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBFakturierung.SD
 {
@@ -443,7 +442,7 @@ namespace DBFakturierung.SD
 					try
 					{
 						// Fax and Telefon are plain strings, read without object wrapping.
-						methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+						methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 						GetPropertyS( "Fax", methodSignature );
 						return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 					}
@@ -801,7 +800,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+						methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 						GetPropertyS( "Telefon", methodSignature );
 						return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 					}
@@ -850,7 +849,7 @@ namespace DBFakturierung.SD
 				{
 					// The return type is set before the arguments are added, the order every call
 					// in this class follows.
-					methodSignature.SetReturnType( conn, CacheDataType.VOID );
+					methodSignature.SetReturnType( conn, ClientTypeId.tVoid );
 					methodSignature.Add(id, false );
 					RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature);
 				}
@@ -870,7 +869,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(concurrency, false );
 					// The true flag marks a by-reference argument; its value is read back from
 					// Arguments after the call.
@@ -899,7 +898,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(concurrency, false );
 					methodSignature.Add(deletecount, true );
 					methodSignature.Add(instancecount, true );
@@ -930,7 +929,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.INT );
+					methodSignature.SetReturnType( conn, ClientTypeId.tInt );
 					methodSignature.Add(isclass, false );
 					RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value ;
@@ -955,7 +954,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -975,7 +974,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(pStartId, false );
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -996,7 +995,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(pStartId, false );
 					methodSignature.Add(pEndId, false );
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -1018,7 +1017,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(pStartId, false );
 					methodSignature.Add(pEndId, false );
 					methodSignature.Add(lockExtent, false );
@@ -1050,7 +1049,7 @@ namespace DBFakturierung.SD
 				{
 					// GetObject returns the referenced object's serialised id as raw bytes, and
 					// GetObjectId returns it as a string.
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("ArtikelGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1075,7 +1074,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("ArtikelGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -1097,7 +1096,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("ArtikelGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1118,7 +1117,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("ArtikelGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -1143,7 +1142,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1165,7 +1164,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("ArtikelLagerGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1186,7 +1185,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("ArtikelLagerGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -1208,7 +1207,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("ArtikelLagerGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1229,7 +1228,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("ArtikelLagerGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -1250,7 +1249,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "ArtikelLagerIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1272,7 +1271,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("AuftragskopfGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1293,7 +1292,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("AuftragskopfGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -1315,7 +1314,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("AuftragskopfGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1336,7 +1335,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("AuftragskopfGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -1357,7 +1356,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "AuftragskopfIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1379,7 +1378,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("AuftragspositionGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1400,7 +1399,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("AuftragspositionGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -1422,7 +1421,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("AuftragspositionGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1443,7 +1442,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("AuftragspositionGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -1464,7 +1463,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "AuftragspositionIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1486,7 +1485,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("BestellungsspositionGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1507,7 +1506,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("BestellungsspositionGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -1529,7 +1528,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("BestellungsspositionGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1550,7 +1549,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("BestellungsspositionGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -1571,7 +1570,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "BestellungsspositionIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1596,7 +1595,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.VOID );
+					methodSignature.SetReturnType( conn, ClientTypeId.tVoid );
 					methodSignature.Add(HilfstextOid, false );
 					methodSignature.Add(Lang, false );
 					RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", methodSignature);
@@ -1618,7 +1617,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("FaktEKBestellungskopfGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1639,7 +1638,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("FaktEKBestellungskopfGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -1661,7 +1660,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("FaktEKBestellungskopfGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1682,7 +1681,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("FaktEKBestellungskopfGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -1703,7 +1702,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "FaktEKBestellungskopfIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1728,7 +1727,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(_argument1, false );
 					RunClassMethodS(conn, ServerClassName, "FaxDisplayToLogical", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -1749,7 +1748,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(_argument1, false );
 					RunClassMethodS(conn, ServerClassName, "FaxIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1770,7 +1769,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(_argument1, false );
 					RunClassMethodS(conn, ServerClassName, "FaxLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -1792,7 +1791,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("FibuKontoKasseGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1813,7 +1812,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("FibuKontoKasseGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -1835,7 +1834,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("FibuKontoKasseGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1856,7 +1855,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("FibuKontoKasseGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -1877,7 +1876,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "FibuKontoKasseIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1903,7 +1902,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 					methodSignature.Add(newvalue, false );
 					RunMethodS("FibuKontoKasseSetObject", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1925,7 +1924,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STATUS );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tStatus );
 					methodSignature.Add(newid, false );
 					RunMethodS("FibuKontoKasseSetObjectId", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -1947,7 +1946,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("GeraetGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -1968,7 +1967,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("GeraetGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -1990,7 +1989,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("GeraetGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -2011,7 +2010,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("GeraetGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2032,7 +2031,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "GeraetIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -2056,7 +2055,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					methodSignature.Add(PosNr, false );
 					RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", methodSignature);
@@ -2078,7 +2077,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					methodSignature.Add(Lang, false );
 					methodSignature.Add(Text, false );
@@ -2101,7 +2100,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetMandEMail", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2122,7 +2121,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetMandKurzname", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2143,7 +2142,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetMandName", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2164,7 +2163,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetMandOrt", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2185,7 +2184,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetMandPlz", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2206,7 +2205,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetMandStrasse", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2227,7 +2226,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetMandTelefon", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2248,7 +2247,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2294,7 +2293,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.INT );
+					methodSignature.SetReturnType( conn, ClientTypeId.tInt );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetMandantnr", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value ;
@@ -2319,7 +2318,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.INT );
+					methodSignature.SetReturnType( conn, ClientTypeId.tInt );
 					methodSignature.Add(MandantOid, false );
 					RunClassMethodS(conn, ServerClassName, "GetNextFreeCode", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value ;
@@ -2340,7 +2339,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(myID, false );
 					methodSignature.Add(MandOid, false );
 					methodSignature.Add(Lang, false );
@@ -2363,7 +2362,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(K1, false );
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -2384,7 +2383,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(K1, false );
 					methodSignature.Add(concurrency, false );
 					RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
@@ -2410,7 +2409,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.BOOLEAN );
+					methodSignature.SetReturnType( conn, ClientTypeId.tBool );
 					methodSignature.Add(K1, false );
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value ;
@@ -2431,7 +2430,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.BOOLEAN );
+					methodSignature.SetReturnType( conn, ClientTypeId.tBool );
 					methodSignature.Add(K1, false );
 					methodSignature.Add(id, true );
 					RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
@@ -2527,7 +2526,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("InventarGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -2548,7 +2547,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("InventarGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -2570,7 +2569,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("InventarGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -2591,7 +2590,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("InventarGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2612,7 +2611,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "InventarIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -2634,7 +2633,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("LagerauftragPosNachGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -2655,7 +2654,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("LagerauftragPosNachGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -2677,7 +2676,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("LagerauftragPosNachGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -2698,7 +2697,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("LagerauftragPosNachGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2719,7 +2718,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "LagerauftragPosNachIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -2741,7 +2740,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("LagerauftragPosVonGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -2762,7 +2761,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("LagerauftragPosVonGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -2784,7 +2783,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("LagerauftragPosVonGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -2805,7 +2804,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("LagerauftragPosVonGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2826,7 +2825,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "LagerauftragPosVonIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -2848,7 +2847,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("LagerbewegungGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -2869,7 +2868,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("LagerbewegungGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -2891,7 +2890,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("LagerbewegungGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -2912,7 +2911,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("LagerbewegungGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -2933,7 +2932,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "LagerbewegungIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -2958,7 +2957,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.BOOLEAN );
+					methodSignature.SetReturnType( conn, ClientTypeId.tBool );
 					methodSignature.Add(K1, false );
 					RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value ;
@@ -2979,7 +2978,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.BOOLEAN );
+					methodSignature.SetReturnType( conn, ClientTypeId.tBool );
 					methodSignature.Add(K1, false );
 					methodSignature.Add(id, true );
 					RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSignature);
@@ -3003,7 +3002,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					RunMethodS("MitarbeiterGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -3024,7 +3023,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.BINARY );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tBinary );
 					methodSignature.Add(force, false );
 					RunMethodS("MitarbeiterGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value ;
@@ -3046,7 +3045,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					RunMethodS("MitarbeiterGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
 				}
@@ -3067,7 +3066,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( Connection, CacheDataType.STRING );
+					methodSignature.SetReturnType( Connection, ClientTypeId.tString );
 					methodSignature.Add(force, false );
 					RunMethodS("MitarbeiterGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -3088,7 +3087,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(value, false );
 					RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -3109,7 +3108,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(_argument1, false );
 					RunClassMethodS(conn, ServerClassName, "TelefonDisplayToLogical", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;
@@ -3130,7 +3129,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STATUS );
+					methodSignature.SetReturnType( conn, ClientTypeId.tStatus );
 					methodSignature.Add(_argument1, false );
 					RunClassMethodS(conn, ServerClassName, "TelefonIsValid", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value ;
@@ -3151,7 +3150,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType( conn, CacheDataType.STRING );
+					methodSignature.SetReturnType( conn, ClientTypeId.tString );
 					methodSignature.Add(_argument1, false );
 					RunClassMethodS(conn, ServerClassName, "TelefonLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value ;

@@ -47,13 +47,13 @@ namespace DBFakturierung.SD
             // returns such an object.
             CacheConnection.AddClientTypeDescr(Lieferart.ServerClassName, typeof(Lieferart));
             //-----Setup Property metainfo
-            PropertyInfoColn.Add(new PropertyInfo("AKLieferart", PropertyInfo.PropertyType.ObjectValued, PropertyInfo.CollectionType.Relationship, 8502L));
-            PropertyInfoColn.Add(new PropertyInfo("AdressVorschlag", PropertyInfo.PropertyType.ObjectValued, PropertyInfo.CollectionType.Relationship, 20738L));
-            PropertyInfoColn.Add(new PropertyInfo("AuftrStrgLieferart", PropertyInfo.PropertyType.ObjectValued, PropertyInfo.CollectionType.Relationship, 12537L));
-            PropertyInfoColn.Add(new PropertyInfo("BKLieferart", PropertyInfo.PropertyType.ObjectValued, PropertyInfo.CollectionType.Relationship, 2599L));
-            PropertyInfoColn.Add(new PropertyInfo("BestStrgLieferart", PropertyInfo.PropertyType.ObjectValued, PropertyInfo.CollectionType.Relationship, 2759L));
-            PropertyInfoColn.Add(new PropertyInfo("Transporteur", PropertyInfo.PropertyType.ObjectValued, PropertyInfo.CollectionType.None, 55784L));
-            PropertyInfoColn.Add(new PropertyInfo("Verrechnen", PropertyInfo.PropertyType.BooleanValued, PropertyInfo.CollectionType.None, 56241L));
+            PropertyInfoColn.Add(new PropertyInfo("AKLieferart", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 8502L));
+            PropertyInfoColn.Add(new PropertyInfo("AdressVorschlag", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 20738L));
+            PropertyInfoColn.Add(new PropertyInfo("AuftrStrgLieferart", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12537L));
+            PropertyInfoColn.Add(new PropertyInfo("BKLieferart", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 2599L));
+            PropertyInfoColn.Add(new PropertyInfo("BestStrgLieferart", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 2759L));
+            PropertyInfoColn.Add(new PropertyInfo("Transporteur", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 55784L));
+            PropertyInfoColn.Add(new PropertyInfo("Verrechnen", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241L));
 
             //--Setup Method Checksums
             CheckSumMethodDict.Add("%ComposeOid",42104);
@@ -428,7 +428,7 @@ namespace DBFakturierung.SD
                     try {
                         // The nullable boolean return type lets an unset value on the server come
                         // back as null rather than false.
-                        mtdSig.SetReturnType(Connection, CacheReturnType.cbooleanstar);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                     	GetPropertyS("Verrechnen", mtdSig);
                         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -471,7 +471,7 @@ namespace DBFakturierung.SD
                 try {
                     // The return type is declared as void; only the side effect of the server call
                     // is used.
-                    mtdSig.SetReturnType(conn, CacheReturnType.voidstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(id);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "%ComposeOid", mtdSig);
                 } finally {
@@ -492,7 +492,7 @@ namespace DBFakturierung.SD
                 try {
                     // The server status is returned to the caller rather than thrown, so the
                     // caller must check it.
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(concurrency);
                     // The `true` marks this argument as by-reference, so the server can write into
                     // it.
@@ -519,7 +519,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(concurrency);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -550,7 +550,7 @@ namespace DBFakturierung.SD
                 try {
                     // The result is a nullable integer, so a missing value from the server comes
                     // back as null.
-                    mtdSig.SetReturnType(conn, CacheReturnType.intstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(isclass);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "%IsA", mtdSig);
                     return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -572,7 +572,7 @@ namespace DBFakturierung.SD
                 try {
                     // With no arguments, the server's own defaults decide which range of ids is
                     // indexed.
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "%SaveIndices", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -589,7 +589,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // Only a start id is passed; the end of the range is left to the server
                     // default.
                     mtdSig.Add(pStartId);
@@ -609,7 +609,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // Start and end ids are passed in that order to match the server parameter
                     // order.
                     mtdSig.Add(pStartId);
@@ -630,7 +630,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(pStartId);
                     mtdSig.Add(pEndId);
                     // The lock flag comes third, after both ids. Passing null leaves it for the
@@ -659,7 +659,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("AKLieferartGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -679,7 +679,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is sent as a nullable integer; null is passed through to the server as
                     // it is.
                     mtdSig.Add(force);
@@ -706,7 +706,7 @@ namespace DBFakturierung.SD
                 try {
                     // This is the string form of the related object's id, in contrast to the byte
                     // form returned by AKLieferartGetObject.
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("AKLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -726,7 +726,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force);
                     RunMethodS("AKLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -750,7 +750,7 @@ namespace DBFakturierung.SD
                 try {
                     // The result is a status, not a bool. Callers have to inspect it, because a
                     // failed validation does not throw here.
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "AKLieferartIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -774,7 +774,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("AdressVorschlagGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -794,7 +794,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force);
                     RunMethodS("AdressVorschlagGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -817,7 +817,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("AdressVorschlagGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -837,7 +837,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force);
                     RunMethodS("AdressVorschlagGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -859,7 +859,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "AdressVorschlagIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -883,7 +883,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("AuftrStrgLieferartGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -903,7 +903,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force);
                     RunMethodS("AuftrStrgLieferartGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -926,7 +926,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("AuftrStrgLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -946,7 +946,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force);
                     RunMethodS("AuftrStrgLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -968,7 +968,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "AuftrStrgLieferartIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -992,7 +992,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("BKLieferartGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1012,7 +1012,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force);
                     RunMethodS("BKLieferartGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1035,7 +1035,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("BKLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1055,7 +1055,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force);
                     RunMethodS("BKLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1077,7 +1077,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "BKLieferartIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1101,7 +1101,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("BestStrgLieferartGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1121,7 +1121,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force);
                     RunMethodS("BestStrgLieferartGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1144,7 +1144,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("BestStrgLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1164,7 +1164,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force);
                     RunMethodS("BestStrgLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1186,7 +1186,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "BestStrgLieferartIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1208,7 +1208,7 @@ namespace DBFakturierung.SD
                 try {
                     // The return type is void, so any failure on the server surfaces only as an
                     // exception from the call.
-                    mtdSig.SetReturnType(conn, CacheReturnType.voidstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     // The text id goes first and the language second, matching the server
                     // parameter order.
                     mtdSig.Add(HilfstextOid);
@@ -1231,7 +1231,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
                     // The id comes back as a string. No check is made here for an empty result.
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid);
                     // PosNr is a nullable integer and is passed through even when it is null.
                     mtdSig.Add(PosNr);
@@ -1255,7 +1255,7 @@ namespace DBFakturierung.SD
                 try {
                     // All the GetMand* helpers below follow this shape: one mandant id in, one
                     // string out, run as server class methods under a lock on the connection.
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "GetMandEMail", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1275,7 +1275,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "GetMandKurzname", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1295,7 +1295,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "GetMandName", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1315,7 +1315,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "GetMandOrt", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1335,7 +1335,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "GetMandPlz", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1355,7 +1355,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "GetMandStrasse", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1375,7 +1375,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "GetMandTelefon", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1395,7 +1395,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "GetMandTelefon2", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1438,7 +1438,7 @@ namespace DBFakturierung.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
                     // The result is a nullable integer, so an absent number comes back as null.
-                    mtdSig.SetReturnType(conn, CacheReturnType.intstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "GetMandantnr", mtdSig);
                     return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     // The order of the three string arguments is id, mandant id and language.
                     // Swapping them would still compile.
                     mtdSig.Add(myID);
@@ -1484,7 +1484,7 @@ namespace DBFakturierung.SD
                 try {
                     // The delete runs by the IDKEY index value K1, not by object id. The result is
                     // a status that has to be checked.
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "IDKEYDelete", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1502,7 +1502,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1);
                     // concurrency is appended after the key, and null leaves it to the server.
                     mtdSig.Add(concurrency);
@@ -1526,7 +1526,7 @@ namespace DBFakturierung.SD
                 try {
                     // The return is a nullable boolean, so an undetermined result comes back as
                     // null rather than false.
-                    mtdSig.SetReturnType(conn, CacheReturnType.cbooleanstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "IDKEYExists", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1544,7 +1544,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.cbooleanstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1);
                     // id is passed by reference at index 1, after the key at index 0. The server
                     // fills it with the matching object id.
@@ -1638,7 +1638,7 @@ namespace DBFakturierung.SD
                 try {
                     // The lookup goes by the mandant index value; otherwise this works like
                     // IDKEYExists.
-                    mtdSig.SetReturnType(conn, CacheReturnType.cbooleanstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "MandantIdxExists", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1656,7 +1656,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.cbooleanstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "MandantIdxExists", mtdSig);
@@ -1683,7 +1683,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("TransporteurGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1703,7 +1703,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.binary);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force);
                     RunMethodS("TransporteurGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1726,7 +1726,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("TransporteurGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1746,7 +1746,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.@string);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force);
                     RunMethodS("TransporteurGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1766,7 +1766,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.cbooleanstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     // The address is passed by reference with its type given explicitly, so the
                     // server receives an Adresse object rather than a plain value.
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
@@ -1786,7 +1786,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.cbooleanstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "TransporteurIndexExists", mtdSig);
@@ -1809,7 +1809,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "TransporteurIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1832,7 +1832,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.status);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The raw id bytes are sent as they are. The returned status reports whether
                     // the server accepted them.
                     mtdSig.Add(newvalue);
@@ -1857,7 +1857,7 @@ namespace DBFakturierung.SD
 
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheReturnType.status);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     // The string id is sent as it is. The returned status reports whether the
                     // server accepted it.
                     mtdSig.Add(newid);
@@ -1879,7 +1879,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.cbooleanstar);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     // This converts a display string to the stored boolean. The result is
                     // nullable, so an unrecognized input can come back as null.
                     mtdSig.Add(_argument1);
@@ -1901,7 +1901,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // The overload without an argument leaves the value to the server's default.
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "VerrechnenIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1919,7 +1919,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.status);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "VerrechnenIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1939,7 +1939,7 @@ namespace DBFakturierung.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheReturnType.@string);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     // A null flag is passed through, and the server decides the display text.
                     mtdSig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, Lieferart.ServerClassName, "VerrechnenLogicalToDisplay", mtdSig);

@@ -47,15 +47,15 @@ namespace DBFakturierung.SD
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(PLDataEntry));
 			// One entry per exposed property, in alphabetical order. The names must equal the
 			// strings passed to GetPropertyS and SetPropertyS in the property accessors.
-			PropertyInfoColn.Add(new PropertyInfo("Aktiv", CacheDataType._Boolean, CacheDataClass.Standard, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", CacheDataType._Integer, CacheDataClass.Standard, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Breite", CacheDataType._Integer, CacheDataClass.Standard, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Font", CacheDataType._Object, CacheDataClass.Standard, 35799));
-			PropertyInfoColn.Add(new PropertyInfo("Format", CacheDataType._Object, CacheDataClass.Standard, 54443));
-			PropertyInfoColn.Add(new PropertyInfo("Index", CacheDataType._Integer, CacheDataClass.Standard, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheDataType._Integer, CacheDataClass.Standard, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Preislistenkopf", CacheDataType._Object, CacheDataClass.Standard, 47880));
-			PropertyInfoColn.Add(new PropertyInfo("Rahmen", CacheDataType._Object, CacheDataClass.Standard, 48308));
+			PropertyInfoColn.Add(new PropertyInfo("Aktiv", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Breite", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Font", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799));
+			PropertyInfoColn.Add(new PropertyInfo("Format", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 54443));
+			PropertyInfoColn.Add(new PropertyInfo("Index", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Preislistenkopf", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 47880));
+			PropertyInfoColn.Add(new PropertyInfo("Rahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308));
 			// The keys are the server method names called through RunClassMethodS or RunMethodS
 			// further down. Overloads share a single entry because they call the same server
 			// method.
@@ -150,7 +150,7 @@ namespace DBFakturierung.SD
 				    {
 				        // The return type must be declared before the call. The cast two lines
 				        // below depends on it producing a CacheBooleanReturnValue.
-				        argPcs.SetReturnType(Connection, CacheDataType._Boolean);
+				        argPcs.SetReturnType(Connection, ClientTypeId.tBool);
 				        GetPropertyS("Aktiv", argPcs);
 				        // Returns bool? so that an unset server value can come back without being
 				        // forced to false.
@@ -207,7 +207,7 @@ namespace DBFakturierung.SD
 				        // Integer properties are declared as _Integer and read as
 				        // CacheIntReturnValue. A different declared type here would make the cast
 				        // fail.
-				        argPcs.SetReturnType(Connection, CacheDataType._Integer);
+				        argPcs.SetReturnType(Connection, ClientTypeId.tInt);
 				        GetPropertyS("Ausrichtung", argPcs);
 				        return ((CacheIntReturnValue)argPcs.ReturnValue).Value;
 				    }
@@ -257,7 +257,7 @@ namespace DBFakturierung.SD
 				    CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				    try
 				    {
-				        argPcs.SetReturnType(Connection, CacheDataType._Integer);
+				        argPcs.SetReturnType(Connection, ClientTypeId.tInt);
 				        GetPropertyS("Breite", argPcs);
 				        return ((CacheIntReturnValue)argPcs.ReturnValue).Value;
 				    }
@@ -409,7 +409,7 @@ namespace DBFakturierung.SD
 				    {
 				        // Index is a plain integer property. Nothing shown here ties it to the
 				        // Nummer index used by NummerIndexExists.
-				        argPcs.SetReturnType(Connection, CacheDataType._Integer);
+				        argPcs.SetReturnType(Connection, ClientTypeId.tInt);
 				        GetPropertyS("Index", argPcs);
 				        return ((CacheIntReturnValue)argPcs.ReturnValue).Value;
 				    }
@@ -459,7 +459,7 @@ namespace DBFakturierung.SD
 				    {
 				        // Nummer is the key looked up by NummerIndexExists and
 				        // NummerLogicalToDisplay on the server side.
-				        argPcs.SetReturnType(Connection, CacheDataType._Integer);
+				        argPcs.SetReturnType(Connection, ClientTypeId.tInt);
 				        GetPropertyS("Nummer", argPcs);
 				        return ((CacheIntReturnValue)argPcs.ReturnValue).Value;
 				    }
@@ -612,7 +612,7 @@ namespace DBFakturierung.SD
 				try
 				{
 					// Declared void, so no return value is read after the call.
-					argPcs.SetReturnType(conn, CacheDataType._Void);
+					argPcs.SetReturnType(conn, ClientTypeId.tVoid);
 					argPcs.Add(id, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", argPcs);
@@ -637,7 +637,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					// Argument positions follow Add order: concurrency is 0, deletecount is 1,
 					// instancecount is 2. The reads at index 1 and 2 below depend on this order.
 					argPcs.Add(concurrency, false);
@@ -670,7 +670,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(concurrency, false);
 					argPcs.Add(deletecount, true);
 					argPcs.Add(instancecount, true);
@@ -700,7 +700,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Integer);
+					argPcs.SetReturnType(conn, ClientTypeId.tInt);
 					argPcs.Add(isclass, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", argPcs);
@@ -726,7 +726,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argPcs);
 		            return ((CacheStatusReturnValue)argPcs.ReturnValue).Value;
@@ -749,7 +749,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(pStartId, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argPcs);
@@ -770,7 +770,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(pStartId, false);
 					argPcs.Add(pEndId, false);
 
@@ -796,7 +796,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(pStartId, false);
 					argPcs.Add(pEndId, false);
 					argPcs.Add(lockExtent, false);
@@ -824,7 +824,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Boolean);
+					argPcs.SetReturnType(conn, ClientTypeId.tBool);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", argPcs);
@@ -850,7 +850,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", argPcs);
 		            return ((CacheStatusReturnValue)argPcs.ReturnValue).Value;
@@ -870,7 +870,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", argPcs);
@@ -895,7 +895,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._String);
+					argPcs.SetReturnType(conn, ClientTypeId.tString);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", argPcs);
@@ -917,7 +917,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Integer);
+					argPcs.SetReturnType(conn, ClientTypeId.tInt);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", argPcs);
@@ -939,7 +939,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", argPcs);
@@ -961,7 +961,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._String);
+					argPcs.SetReturnType(conn, ClientTypeId.tString);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", argPcs);
@@ -983,7 +983,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Integer);
+					argPcs.SetReturnType(conn, ClientTypeId.tInt);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", argPcs);
@@ -1005,7 +1005,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", argPcs);
@@ -1027,7 +1027,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._String);
+					argPcs.SetReturnType(conn, ClientTypeId.tString);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", argPcs);
@@ -1056,7 +1056,7 @@ namespace DBFakturierung.SD
 				{
 					// Returns the stored reference in serialized binary form, not as a proxy. Use
 					// the Font property to get a proxy.
-					argPcs.SetReturnType(Connection, CacheDataType._Binary);
+					argPcs.SetReturnType(Connection, ClientTypeId.tBinary);
 
 		            RunMethodS("FontGetObject", argPcs);
 		            return ((CacheBinaryReturnValue)argPcs.ReturnValue).Value;
@@ -1080,7 +1080,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Binary);
+					argPcs.SetReturnType(Connection, ClientTypeId.tBinary);
 					argPcs.Add(force, false);
 
 		            RunMethodS("FontGetObject", argPcs);
@@ -1106,7 +1106,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._String);
+					argPcs.SetReturnType(Connection, ClientTypeId.tString);
 
 		            RunMethodS("FontGetObjectId", argPcs);
 		            return ((CacheStringReturnValue)argPcs.ReturnValue).Value;
@@ -1127,7 +1127,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._String);
+					argPcs.SetReturnType(Connection, ClientTypeId.tString);
 					argPcs.Add(force, false);
 
 		            RunMethodS("FontGetObjectId", argPcs);
@@ -1153,7 +1153,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(value, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", argPcs);
@@ -1180,7 +1180,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Status);
+					argPcs.SetReturnType(Connection, ClientTypeId.tStatus);
 					argPcs.Add(newvalue, false);
 
 		            RunMethodS("FontSetObject", argPcs);
@@ -1206,7 +1206,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Status);
+					argPcs.SetReturnType(Connection, ClientTypeId.tStatus);
 					argPcs.Add(newid, false);
 
 		            RunMethodS("FontSetObjectId", argPcs);
@@ -1232,7 +1232,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Binary);
+					argPcs.SetReturnType(Connection, ClientTypeId.tBinary);
 
 		            RunMethodS("FormatGetObject", argPcs);
 		            return ((CacheBinaryReturnValue)argPcs.ReturnValue).Value;
@@ -1253,7 +1253,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Binary);
+					argPcs.SetReturnType(Connection, ClientTypeId.tBinary);
 					argPcs.Add(force, false);
 
 		            RunMethodS("FormatGetObject", argPcs);
@@ -1276,7 +1276,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._String);
+					argPcs.SetReturnType(Connection, ClientTypeId.tString);
 
 		            RunMethodS("FormatGetObjectId", argPcs);
 		            return ((CacheStringReturnValue)argPcs.ReturnValue).Value;
@@ -1297,7 +1297,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._String);
+					argPcs.SetReturnType(Connection, ClientTypeId.tString);
 					argPcs.Add(force, false);
 
 		            RunMethodS("FormatGetObjectId", argPcs);
@@ -1319,7 +1319,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(value, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", argPcs);
@@ -1342,7 +1342,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Status);
+					argPcs.SetReturnType(Connection, ClientTypeId.tStatus);
 					argPcs.Add(newvalue, false);
 
 		            RunMethodS("FormatSetObject", argPcs);
@@ -1365,7 +1365,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Status);
+					argPcs.SetReturnType(Connection, ClientTypeId.tStatus);
 					argPcs.Add(newid, false);
 
 		            RunMethodS("FormatSetObjectId", argPcs);
@@ -1391,7 +1391,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._String);
+					argPcs.SetReturnType(conn, ClientTypeId.tString);
 					argPcs.Add(myID, false);
 					argPcs.Add(MandOid, false);
 					argPcs.Add(Lang, false);
@@ -1418,7 +1418,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._String);
+					argPcs.SetReturnType(conn, ClientTypeId.tString);
 					argPcs.Add(myID, false);
 					argPcs.Add(MandOid, false);
 					argPcs.Add(Lang, false);
@@ -1446,7 +1446,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._String);
+					argPcs.SetReturnType(conn, ClientTypeId.tString);
 					// PLKopfOid goes in position 0 and PLDataEntryNr in position 1. Swapping them
 					// would still compile, because the types differ only on the client side.
 					argPcs.Add(PLKopfOid, false);
@@ -1475,7 +1475,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(K1, false);
 					argPcs.Add(K2, false);
 
@@ -1500,7 +1500,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(K1, false);
 					argPcs.Add(K2, false);
 					argPcs.Add(concurrency, false);
@@ -1524,7 +1524,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Boolean);
+					argPcs.SetReturnType(conn, ClientTypeId.tBool);
 					argPcs.Add(K1, false);
 					argPcs.Add(K2, false);
 
@@ -1550,7 +1550,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Boolean);
+					argPcs.SetReturnType(conn, ClientTypeId.tBool);
 					argPcs.Add(K1, false);
 					argPcs.Add(K2, false);
 					argPcs.Add(id, true);
@@ -1660,7 +1660,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Integer);
+					argPcs.SetReturnType(conn, ClientTypeId.tInt);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", argPcs);
@@ -1682,7 +1682,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", argPcs);
@@ -1704,7 +1704,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._String);
+					argPcs.SetReturnType(conn, ClientTypeId.tString);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", argPcs);
@@ -1726,7 +1726,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Integer);
+					argPcs.SetReturnType(conn, ClientTypeId.tInt);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", argPcs);
@@ -1752,7 +1752,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Boolean);
+					argPcs.SetReturnType(conn, ClientTypeId.tBool);
 					argPcs.Add(K1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", argPcs);
@@ -1776,7 +1776,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Boolean);
+					argPcs.SetReturnType(conn, ClientTypeId.tBool);
 					argPcs.Add(K1, false);
 					argPcs.Add(id, true);
 
@@ -1800,7 +1800,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", argPcs);
@@ -1822,7 +1822,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._String);
+					argPcs.SetReturnType(conn, ClientTypeId.tString);
 					argPcs.Add(_argument1, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", argPcs);
@@ -1848,7 +1848,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Binary);
+					argPcs.SetReturnType(Connection, ClientTypeId.tBinary);
 
 		            RunMethodS("PreislistenkopfGetObject", argPcs);
 		            return ((CacheBinaryReturnValue)argPcs.ReturnValue).Value;
@@ -1869,7 +1869,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Binary);
+					argPcs.SetReturnType(Connection, ClientTypeId.tBinary);
 					argPcs.Add(force, false);
 
 		            RunMethodS("PreislistenkopfGetObject", argPcs);
@@ -1892,7 +1892,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._String);
+					argPcs.SetReturnType(Connection, ClientTypeId.tString);
 
 		            RunMethodS("PreislistenkopfGetObjectId", argPcs);
 		            return ((CacheStringReturnValue)argPcs.ReturnValue).Value;
@@ -1913,7 +1913,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._String);
+					argPcs.SetReturnType(Connection, ClientTypeId.tString);
 					argPcs.Add(force, false);
 
 		            RunMethodS("PreislistenkopfGetObjectId", argPcs);
@@ -1935,7 +1935,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(value, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "PreislistenkopfIsValid", argPcs);
@@ -1958,7 +1958,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Status);
+					argPcs.SetReturnType(Connection, ClientTypeId.tStatus);
 					argPcs.Add(newvalue, false);
 
 		            RunMethodS("PreislistenkopfSetObject", argPcs);
@@ -1981,7 +1981,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Status);
+					argPcs.SetReturnType(Connection, ClientTypeId.tStatus);
 					argPcs.Add(newid, false);
 
 		            RunMethodS("PreislistenkopfSetObjectId", argPcs);
@@ -2007,7 +2007,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Binary);
+					argPcs.SetReturnType(Connection, ClientTypeId.tBinary);
 
 		            RunMethodS("RahmenGetObject", argPcs);
 		            return ((CacheBinaryReturnValue)argPcs.ReturnValue).Value;
@@ -2028,7 +2028,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Binary);
+					argPcs.SetReturnType(Connection, ClientTypeId.tBinary);
 					argPcs.Add(force, false);
 
 		            RunMethodS("RahmenGetObject", argPcs);
@@ -2051,7 +2051,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._String);
+					argPcs.SetReturnType(Connection, ClientTypeId.tString);
 
 		            RunMethodS("RahmenGetObjectId", argPcs);
 		            return ((CacheStringReturnValue)argPcs.ReturnValue).Value;
@@ -2072,7 +2072,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._String);
+					argPcs.SetReturnType(Connection, ClientTypeId.tString);
 					argPcs.Add(force, false);
 
 		            RunMethodS("RahmenGetObjectId", argPcs);
@@ -2094,7 +2094,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = conn.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(conn, CacheDataType._Status);
+					argPcs.SetReturnType(conn, ClientTypeId.tStatus);
 					argPcs.Add(value, false);
 
 		            CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", argPcs);
@@ -2117,7 +2117,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Status);
+					argPcs.SetReturnType(Connection, ClientTypeId.tStatus);
 					argPcs.Add(newvalue, false);
 
 		            RunMethodS("RahmenSetObject", argPcs);
@@ -2140,7 +2140,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature argPcs = Connection.GetMtdSignature();
 				try
 				{
-					argPcs.SetReturnType(Connection, CacheDataType._Status);
+					argPcs.SetReturnType(Connection, ClientTypeId.tStatus);
 					argPcs.Add(newid, false);
 
 		            RunMethodS("RahmenSetObjectId", argPcs);

@@ -132,7 +132,7 @@ namespace DBFakturierung.SD
 					{
 						// Bezeichnung is a server-side array of strings; the getter returns the
 						// proxy collection, not a local copy of its values.
-						sig.SetReturnType(Connection, CacheType.Array, CacheType.String);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", sig); // CacheArrayOfStrings
 						return (CacheArrayOfStrings)(((CacheObjReturnValue)sig.ReturnValue).Value);
 					}
@@ -275,7 +275,7 @@ namespace DBFakturierung.SD
 
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", sig); // String
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -324,7 +324,7 @@ namespace DBFakturierung.SD
 
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Int);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Nummer", sig); // Int64?
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -366,7 +366,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.VoidClass);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -386,7 +386,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -414,7 +414,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -442,7 +442,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -463,7 +463,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -483,7 +483,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -504,7 +504,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -526,7 +526,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					sig.Add(lockExtent);
@@ -549,7 +549,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -572,7 +572,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BezeichnungGetObject", sig); // byte[]
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -594,7 +594,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force);
 					RunMethodS("BezeichnungGetObject", sig); // byte[]
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -617,7 +617,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BezeichnungGetObjectId", sig); // String
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -639,7 +639,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					RunMethodS("BezeichnungGetObjectId", sig); // String
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -660,7 +660,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -681,7 +681,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -704,7 +704,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("DrucktypGetObject", sig); // byte[]
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -726,7 +726,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force);
 					RunMethodS("DrucktypGetObject", sig); // byte[]
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -749,7 +749,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("DrucktypGetObjectId", sig); // String
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -771,7 +771,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					RunMethodS("DrucktypGetObjectId", sig); // String
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -792,7 +792,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DrucktypIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -815,7 +815,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("FormularFileGetObject", sig); // byte[]
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -837,7 +837,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.ObjectId);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force);
 					RunMethodS("FormularFileGetObject", sig); // byte[]
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -860,7 +860,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("FormularFileGetObjectId", sig); // String
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -882,7 +882,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					RunMethodS("FormularFileGetObjectId", sig); // String
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -903,7 +903,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FormularFileIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -926,7 +926,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(MandOid);
 					sig.Add(Lang);
 					RunMethodS("GetBezeichnung", sig); // String
@@ -952,7 +952,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(myID);
 					sig.Add(MandOid);
 					sig.Add(Lang);
@@ -975,7 +975,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandOid);
 					sig.Add(FormularNr);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetFormularOidByCode", sig);
@@ -997,7 +997,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1018,7 +1018,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1039,7 +1039,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1060,7 +1060,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1081,7 +1081,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1102,7 +1102,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1123,7 +1123,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1144,7 +1144,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1186,7 +1186,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1211,7 +1211,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1232,7 +1232,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1253,7 +1253,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					sig.Add(concurrency);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1275,7 +1275,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1296,7 +1296,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1396,7 +1396,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.Boolean);
+					sig.SetReturnType(Connection, ClientTypeId.tBool);
 					// The stream is passed with its proxy type so the server receives it as a
 					// binary stream object; Sprache selects the language slot it is stored under.
 					sig.Add(Stream, Connection, typeof(CacheBinaryStream));
@@ -1420,7 +1420,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1441,7 +1441,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1462,7 +1462,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1487,7 +1487,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1508,7 +1508,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1533,7 +1533,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					sig.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexDelete", sig);
@@ -1555,7 +1555,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					sig.Add(K2);
 					sig.Add(concurrency);
@@ -1578,7 +1578,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexExists", sig);
@@ -1600,7 +1600,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(K2);
 					sig.Add(id, true);
@@ -1699,7 +1699,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1720,7 +1720,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1741,7 +1741,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
@@ -1765,7 +1765,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1786,7 +1786,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1840,7 +1840,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheType.VoidClass);
+					sig.SetReturnType(Connection, ClientTypeId.tVoid);
 					sig.Add(MandOid);
 					sig.Add(Lang);
 					sig.Add(Value);

@@ -5,7 +5,9 @@ namespace DBFakturierung.SD
 	using System.Reflection;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheTypes;
+	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	/// <summary>
 	/// Client proxy for the server class named in ServerClassName. It holds no field values of its
@@ -50,7 +52,7 @@ namespace DBFakturierung.SD
 		private static readonly List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo>(20);
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinarySimple, 
-                BaseCacheType = CacheType.adBigInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
 		public virtual System.Int64? AbstandDetail
 		{
 		  get
@@ -69,7 +71,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adBigInt);
+						_ms.SetReturnType(Connection, ClientTypeId.tInt);
 										// The property is read on the server by name, so the
 										// string must match the server property name, including
 										// case.
@@ -111,7 +113,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinarySimple, 
-                BaseCacheType = CacheType.adBigInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
 		public virtual System.Int64? AbstandNachGK
 		{
 		  get
@@ -122,7 +124,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adBigInt);
+						_ms.SetReturnType(Connection, ClientTypeId.tInt);
 										GetPropertyS(@"AbstandNachGK", _ms); 
 						return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
 					}
@@ -154,7 +156,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinarySimple, 
-                BaseCacheType = CacheType.adBigInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
 		public virtual System.Int64? AbstandVorAuflistung
 		{
 		  get
@@ -165,7 +167,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adBigInt);
+						_ms.SetReturnType(Connection, ClientTypeId.tInt);
 										GetPropertyS(@"AbstandVorAuflistung", _ms); 
 						return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
 					}
@@ -197,7 +199,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinarySimple, 
-                BaseCacheType = CacheType.adBigInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
 		public virtual System.Int64? AbstandVorGK
 		{
 		  get
@@ -208,7 +210,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adBigInt);
+						_ms.SetReturnType(Connection, ClientTypeId.tInt);
 										GetPropertyS(@"AbstandVorGK", _ms); 
 						return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
 					}
@@ -244,7 +246,7 @@ namespace DBFakturierung.SD
 		/// the connection along so that the object reference can be sent.
 		/// </summary>
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinaryObject, 
-                BaseCacheType = CacheType.adInteger, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.COFont")]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.COFont")]
 		public virtual DBCore.COFont AktionFont
 		{
 		  get
@@ -293,7 +295,7 @@ namespace DBFakturierung.SD
 		/// so changes to it go back to the server through that proxy.
 		/// </summary>
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinaryObject, 
-                BaseCacheType = CacheType.adLongVarWChar, BaseCacheTypeCollection = CacheTypeCollection.ctcArray, RefClassServerName="%Library.String", MaxLen = 3641144)]
+                BaseCacheType = ClientTypeId.tString, BaseCacheTypeCollection = CacheTypeCollection.ctcArray, RefClassServerName="%Library.String", MaxLen = 3641144)]
 		public virtual CacheArrayOfStrings AktionPreText
 		{
 		  get
@@ -304,7 +306,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adLongVarWChar, CacheTypeCollection.ctcArray);
+						_ms.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 										GetPropertyS(@"AktionPreText", _ms); 
 						return  (CacheArrayOfStrings) ((CacheObjReturnValue) _ms.ReturnValue).Value;
 					}
@@ -336,7 +338,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinarySimple, 
-                BaseCacheType = CacheType.adBigInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
 		public virtual System.Int64? AnzahlSpalten
 		{
 		  get
@@ -347,7 +349,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adBigInt);
+						_ms.SetReturnType(Connection, ClientTypeId.tInt);
 										GetPropertyS(@"AnzahlSpalten", _ms); 
 						return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
 					}
@@ -383,7 +385,7 @@ namespace DBFakturierung.SD
 		/// tenant oid and language.
 		/// </summary>
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinaryObject, 
-                BaseCacheType = CacheType.adLongVarWChar, BaseCacheTypeCollection = CacheTypeCollection.ctcArray, RefClassServerName="%Library.String", MaxLen = 3641144)]
+                BaseCacheType = ClientTypeId.tString, BaseCacheTypeCollection = CacheTypeCollection.ctcArray, RefClassServerName="%Library.String", MaxLen = 3641144)]
 		public virtual CacheArrayOfStrings Bezeichnung
 		{
 		  get
@@ -394,7 +396,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adLongVarWChar, CacheTypeCollection.ctcArray);
+						_ms.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 										GetPropertyS(@"Bezeichnung", _ms); 
 						return  (CacheArrayOfStrings) ((CacheObjReturnValue) _ms.ReturnValue).Value;
 					}
@@ -426,7 +428,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinaryObject, 
-                BaseCacheType = CacheType.adInteger, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.COFont")]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.COFont")]
 		public virtual DBCore.COFont DataGenFont
 		{
 		  get
@@ -469,7 +471,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinaryObject, 
-                BaseCacheType = CacheType.adInteger, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.CORahmen")]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.CORahmen")]
 		public virtual DBCore.CORahmen DataGenRahmen
 		{
 		  get
@@ -515,7 +517,7 @@ namespace DBFakturierung.SD
 		/// CaptionMethod names a server method with the same name as the property.
 		/// </summary>
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinarySimple, 
-                BaseCacheType = CacheType.adBoolean, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, CaptionMethod = "GKArtGrAktiv")]
+                BaseCacheType = ClientTypeId.tBool, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, CaptionMethod = "GKArtGrAktiv")]
 		public virtual System.Boolean? GKArtGrAktiv
 		{
 		  get
@@ -526,7 +528,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adBoolean);
+						_ms.SetReturnType(Connection, ClientTypeId.tBool);
 										GetPropertyS(@"GKArtGrAktiv", _ms); 
 						return  ((CacheBooleanReturnValue) _ms.ReturnValue).Value;
 					}
@@ -558,7 +560,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinaryObject, 
-                BaseCacheType = CacheType.adInteger, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.COFont")]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.COFont")]
 		public virtual DBCore.COFont GenFont
 		{
 		  get
@@ -601,7 +603,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinaryObject, 
-                BaseCacheType = CacheType.adInteger, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.CORahmen")]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, RefClassServerName="DBCore.CORahmen")]
 		public virtual DBCore.CORahmen GenRahmen
 		{
 		  get
@@ -647,7 +649,7 @@ namespace DBFakturierung.SD
 		/// MaxLen = 0 here, unlike the string arrays, which carry an explicit MaxLen.
 		/// </summary>
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinarySimple, 
-                BaseCacheType = CacheType.adLongVarChar, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, MaxLen = 0)]
+                BaseCacheType = ClientTypeId.tString, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain, MaxLen = 0)]
 		public virtual System.String Mandant
 		{
 		  get
@@ -658,7 +660,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+						_ms.SetReturnType(Connection, ClientTypeId.tString);
 										GetPropertyS(@"Mandant", _ms); 
 						return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 					}
@@ -690,7 +692,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinarySimple, 
-                BaseCacheType = CacheType.adBigInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
 		public virtual System.Int64? Nummer
 		{
 		  get
@@ -701,7 +703,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adBigInt);
+						_ms.SetReturnType(Connection, ClientTypeId.tInt);
 										GetPropertyS(@"Nummer", _ms); 
 						return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
 					}
@@ -912,7 +914,7 @@ namespace DBFakturierung.SD
 		}
 
 		[CacheServerPropertyAttribute(GetMethod = true, SetMethod = true, RuntimePropertyType = RuntimePropertyType.rptOrdinarySimple, 
-                BaseCacheType = CacheType.adBigInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
+                BaseCacheType = ClientTypeId.tInt, BaseCacheTypeCollection = CacheTypeCollection.ctcPlain)]
 		public virtual System.Int64? SpaltenAbstand
 		{
 		  get
@@ -923,7 +925,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature _ms = Connection.GetMtdSignature();
 					try
 					{
-						_ms.SetReturnType(Connection, CacheType.adBigInt);
+						_ms.SetReturnType(Connection, ClientTypeId.tInt);
 										GetPropertyS(@"SpaltenAbstand", _ms); 
 						return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
 					}
@@ -1122,7 +1124,7 @@ namespace DBFakturierung.SD
 		/// Class method: it runs on the server without an instance, so it takes the connection
 		/// explicitly and locks that instead of Connection.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=false, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarWChar })]
+		[CacheServerMethodAttribute(HasReturnType=false, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString })]
 		public static void SysComposeOid(CacheConnection conn, System.String id)
 		{
 			lock(conn){
@@ -1130,7 +1132,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adEmpty);
+					_ms.SetReturnType(conn, ClientTypeId.tVoid);
 					_ms.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%ComposeOid", _ms);
 				}
@@ -1146,7 +1148,7 @@ namespace DBFakturierung.SD
 		/// Deletes the whole extent. deletecount and instancecount are by reference and are written
 		/// back from the server after the call.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adLongVarChar, CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tString, ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus SysDeleteExtent(CacheConnection conn, System.Int64? concurrency, ref System.String deletecount, ref System.String instancecount)
 		{
 			lock(conn){
@@ -1154,7 +1156,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(concurrency, false);
 					_ms.Add(deletecount, true);
 					_ms.Add(instancecount, true);
@@ -1178,7 +1180,7 @@ namespace DBFakturierung.SD
 		/// Same as the overload above plus pInitializeExtent, which is added last so that the
 		/// indices 1 and 2 read back below stay valid.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adLongVarChar, CacheType.adLongVarChar, CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tString, ClientTypeId.tString, ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus SysDeleteExtent(CacheConnection conn, System.Int64? concurrency, ref System.String deletecount, ref System.String instancecount, System.Int64? pInitializeExtent)
 		{
 			lock(conn){
@@ -1186,7 +1188,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(concurrency, false);
 					_ms.Add(deletecount, true);
 					_ms.Add(instancecount, true);
@@ -1208,7 +1210,7 @@ namespace DBFakturierung.SD
 		/// Asks the server whether this class is, or derives from, isclass; the answer comes back
 		/// as an integer.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? SysIsA(CacheConnection conn, System.String isclass)
 		{
 			lock(conn){
@@ -1216,7 +1218,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -1233,7 +1235,7 @@ namespace DBFakturierung.SD
 		/// The overloads differ only in how many optional server arguments are sent: none, a start
 		/// id, an id range, or a range plus lockExtent.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus SysSaveIndices(CacheConnection conn)
 		{
 			lock(conn){
@@ -1241,7 +1243,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
 				}
@@ -1253,7 +1255,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus SysSaveIndices(CacheConnection conn, System.String pStartId)
 		{
 			lock(conn){
@@ -1261,7 +1263,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1274,7 +1276,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus SysSaveIndices(CacheConnection conn, System.String pStartId, System.String pEndId)
 		{
 			lock(conn){
@@ -1282,7 +1284,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(pStartId, false);
 					_ms.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", _ms);
@@ -1296,7 +1298,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar, CacheType.adBoolean }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString, ClientTypeId.tBool }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus SysSaveIndices(CacheConnection conn, System.String pStartId, System.String pEndId, System.Boolean? lockExtent)
 		{
 			lock(conn){
@@ -1304,7 +1306,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(pStartId, false);
 					_ms.Add(pEndId, false);
 					_ms.Add(lockExtent, false);
@@ -1323,7 +1325,7 @@ namespace DBFakturierung.SD
 		/// Display/logical converters and validators for each simple property. They run as class
 		/// methods, so no instance is needed.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? AbstandDetailDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1331,7 +1333,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandDetailDisplayToLogical", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -1344,7 +1346,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus AbstandDetailIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1352,7 +1354,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandDetailIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1365,7 +1367,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public static System.String AbstandDetailLogicalToDisplay(CacheConnection conn, System.Int64? _argument1)
 		{
 			lock(conn){
@@ -1373,7 +1375,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandDetailLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1386,7 +1388,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? AbstandNachGKDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1394,7 +1396,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandNachGKDisplayToLogical", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -1407,7 +1409,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus AbstandNachGKIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1415,7 +1417,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandNachGKIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1428,7 +1430,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public static System.String AbstandNachGKLogicalToDisplay(CacheConnection conn, System.Int64? _argument1)
 		{
 			lock(conn){
@@ -1436,7 +1438,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandNachGKLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1449,7 +1451,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? AbstandVorAuflistungDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1457,7 +1459,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandVorAuflistungDisplayToLogical", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -1470,7 +1472,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus AbstandVorAuflistungIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1478,7 +1480,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandVorAuflistungIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1491,7 +1493,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public static System.String AbstandVorAuflistungLogicalToDisplay(CacheConnection conn, System.Int64? _argument1)
 		{
 			lock(conn){
@@ -1499,7 +1501,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandVorAuflistungLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1512,7 +1514,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? AbstandVorGKDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1520,7 +1522,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandVorGKDisplayToLogical", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -1533,7 +1535,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus AbstandVorGKIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1541,7 +1543,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandVorGKIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1554,7 +1556,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public static System.String AbstandVorGKLogicalToDisplay(CacheConnection conn, System.Int64? _argument1)
 		{
 			lock(conn){
@@ -1562,7 +1564,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AbstandVorGKLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1579,7 +1581,7 @@ namespace DBFakturierung.SD
 		/// Returns the referenced object's stored id in binary form; force is passed through to the
 		/// server unchanged.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] AktionFontGetObject()
 		{
 			lock(Connection){
@@ -1588,7 +1590,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"AktionFontGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -1600,7 +1602,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] AktionFontGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -1609,7 +1611,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"AktionFontGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -1625,7 +1627,7 @@ namespace DBFakturierung.SD
 		/// <summary>
 		/// Same reference as AktionFontGetObject, returned as a string id.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String AktionFontGetObjectId()
 		{
 			lock(Connection){
@@ -1634,7 +1636,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"AktionFontGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -1646,7 +1648,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String AktionFontGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -1655,7 +1657,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"AktionFontGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1668,7 +1670,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus AktionFontIsValid(CacheConnection conn, System.String value)
 		{
 			lock(conn){
@@ -1676,7 +1678,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AktionFontIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1692,7 +1694,7 @@ namespace DBFakturierung.SD
 		/// <summary>
 		/// Sets the reference from a binary id; the server's status is returned and not thrown.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarBinary }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tBinary }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus AktionFontSetObject(byte[] newvalue)
 		{
 			lock(Connection){
@@ -1701,7 +1703,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newvalue, false);
 					RunMethodS(@"AktionFontSetObject", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1714,7 +1716,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus AktionFontSetObjectId(System.String newid)
 		{
 			lock(Connection){
@@ -1723,7 +1725,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newid, false);
 					RunMethodS(@"AktionFontSetObjectId", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1736,7 +1738,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String AktionPreTextDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1744,7 +1746,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AktionPreTextDisplayToLogical", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1757,7 +1759,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] AktionPreTextGetObject()
 		{
 			lock(Connection){
@@ -1766,7 +1768,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"AktionPreTextGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -1778,7 +1780,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] AktionPreTextGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -1787,7 +1789,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"AktionPreTextGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -1800,7 +1802,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String AktionPreTextGetObjectId()
 		{
 			lock(Connection){
@@ -1809,7 +1811,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"AktionPreTextGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -1821,7 +1823,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String AktionPreTextGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -1830,7 +1832,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"AktionPreTextGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1843,7 +1845,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus AktionPreTextIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1851,7 +1853,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AktionPreTextIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1864,7 +1866,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String AktionPreTextLogicalToDisplay(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1872,7 +1874,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AktionPreTextLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1885,7 +1887,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? AnzahlSpaltenDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1893,7 +1895,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlSpaltenDisplayToLogical", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -1906,7 +1908,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus AnzahlSpaltenIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1914,7 +1916,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlSpaltenIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -1927,7 +1929,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public static System.String AnzahlSpaltenLogicalToDisplay(CacheConnection conn, System.Int64? _argument1)
 		{
 			lock(conn){
@@ -1935,7 +1937,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"AnzahlSpaltenLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1948,7 +1950,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String BezeichnungDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -1956,7 +1958,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"BezeichnungDisplayToLogical", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -1969,7 +1971,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] BezeichnungGetObject()
 		{
 			lock(Connection){
@@ -1978,7 +1980,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"BezeichnungGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -1990,7 +1992,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] BezeichnungGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -1999,7 +2001,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"BezeichnungGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -2012,7 +2014,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String BezeichnungGetObjectId()
 		{
 			lock(Connection){
@@ -2021,7 +2023,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"BezeichnungGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2033,7 +2035,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String BezeichnungGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -2042,7 +2044,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"BezeichnungGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2055,7 +2057,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus BezeichnungIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -2063,7 +2065,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"BezeichnungIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2076,7 +2078,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String BezeichnungLogicalToDisplay(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -2084,7 +2086,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"BezeichnungLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2102,7 +2104,7 @@ namespace DBFakturierung.SD
 		/// returns a string from the server. Arguments are sent in this order, as the server method
 		/// expects.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adBigInt, CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tInt, ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String CopyPLKopf(CacheConnection conn, System.String SrcOid, System.Int64? newNr, System.String MandOid)
 		{
 			lock(conn){
@@ -2110,7 +2112,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(SrcOid, false);
 					_ms.Add(newNr, false);
 					_ms.Add(MandOid, false);
@@ -2125,7 +2127,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] DataGenFontGetObject()
 		{
 			lock(Connection){
@@ -2134,7 +2136,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"DataGenFontGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2146,7 +2148,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] DataGenFontGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -2155,7 +2157,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"DataGenFontGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -2168,7 +2170,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String DataGenFontGetObjectId()
 		{
 			lock(Connection){
@@ -2177,7 +2179,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"DataGenFontGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2189,7 +2191,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String DataGenFontGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -2198,7 +2200,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"DataGenFontGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2211,7 +2213,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus DataGenFontIsValid(CacheConnection conn, System.String value)
 		{
 			lock(conn){
@@ -2219,7 +2221,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"DataGenFontIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2232,7 +2234,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarBinary }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tBinary }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus DataGenFontSetObject(byte[] newvalue)
 		{
 			lock(Connection){
@@ -2241,7 +2243,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newvalue, false);
 					RunMethodS(@"DataGenFontSetObject", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2254,7 +2256,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus DataGenFontSetObjectId(System.String newid)
 		{
 			lock(Connection){
@@ -2263,7 +2265,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newid, false);
 					RunMethodS(@"DataGenFontSetObjectId", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2276,7 +2278,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] DataGenRahmenGetObject()
 		{
 			lock(Connection){
@@ -2285,7 +2287,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"DataGenRahmenGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2297,7 +2299,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] DataGenRahmenGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -2306,7 +2308,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"DataGenRahmenGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -2319,7 +2321,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String DataGenRahmenGetObjectId()
 		{
 			lock(Connection){
@@ -2328,7 +2330,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"DataGenRahmenGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2340,7 +2342,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String DataGenRahmenGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -2349,7 +2351,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"DataGenRahmenGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2362,7 +2364,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus DataGenRahmenIsValid(CacheConnection conn, System.String value)
 		{
 			lock(conn){
@@ -2370,7 +2372,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"DataGenRahmenIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2383,7 +2385,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarBinary }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tBinary }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus DataGenRahmenSetObject(byte[] newvalue)
 		{
 			lock(Connection){
@@ -2392,7 +2394,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newvalue, false);
 					RunMethodS(@"DataGenRahmenSetObject", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2405,7 +2407,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus DataGenRahmenSetObjectId(System.String newid)
 		{
 			lock(Connection){
@@ -2414,7 +2416,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newid, false);
 					RunMethodS(@"DataGenRahmenSetObjectId", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2427,7 +2429,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBoolean)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tBool)]
 		public static System.Boolean? GKArtGrAktivDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -2435,7 +2437,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBoolean);
+					_ms.SetReturnType(conn, ClientTypeId.tBool);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GKArtGrAktivDisplayToLogical", _ms);
 					return  ((CacheBooleanReturnValue) _ms.ReturnValue).Value;
@@ -2451,7 +2453,7 @@ namespace DBFakturierung.SD
 		/// <summary>
 		/// This overload sends no argument; the one below sends a single value.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus GKArtGrAktivIsValid(CacheConnection conn)
 		{
 			lock(conn){
@@ -2459,7 +2461,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GKArtGrAktivIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2471,7 +2473,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBoolean }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tBool }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus GKArtGrAktivIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -2479,7 +2481,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GKArtGrAktivIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2492,7 +2494,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBoolean }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tBool }, ReturnType = ClientTypeId.tString)]
 		public static System.String GKArtGrAktivLogicalToDisplay(CacheConnection conn, System.Boolean? _argument1)
 		{
 			lock(conn){
@@ -2500,7 +2502,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GKArtGrAktivLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2513,7 +2515,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] GenFontGetObject()
 		{
 			lock(Connection){
@@ -2522,7 +2524,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"GenFontGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2534,7 +2536,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] GenFontGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -2543,7 +2545,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"GenFontGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -2556,7 +2558,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String GenFontGetObjectId()
 		{
 			lock(Connection){
@@ -2565,7 +2567,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"GenFontGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2577,7 +2579,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String GenFontGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -2586,7 +2588,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"GenFontGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2599,7 +2601,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus GenFontIsValid(CacheConnection conn, System.String value)
 		{
 			lock(conn){
@@ -2607,7 +2609,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GenFontIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2620,7 +2622,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarBinary }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tBinary }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus GenFontSetObject(byte[] newvalue)
 		{
 			lock(Connection){
@@ -2629,7 +2631,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newvalue, false);
 					RunMethodS(@"GenFontSetObject", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2642,7 +2644,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus GenFontSetObjectId(System.String newid)
 		{
 			lock(Connection){
@@ -2651,7 +2653,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newid, false);
 					RunMethodS(@"GenFontSetObjectId", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2664,7 +2666,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] GenRahmenGetObject()
 		{
 			lock(Connection){
@@ -2673,7 +2675,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"GenRahmenGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2685,7 +2687,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] GenRahmenGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -2694,7 +2696,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"GenRahmenGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -2707,7 +2709,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String GenRahmenGetObjectId()
 		{
 			lock(Connection){
@@ -2716,7 +2718,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"GenRahmenGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -2728,7 +2730,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String GenRahmenGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -2737,7 +2739,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"GenRahmenGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2750,7 +2752,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus GenRahmenIsValid(CacheConnection conn, System.String value)
 		{
 			lock(conn){
@@ -2758,7 +2760,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GenRahmenIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2771,7 +2773,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarBinary }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tBinary }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus GenRahmenSetObject(byte[] newvalue)
 		{
 			lock(Connection){
@@ -2780,7 +2782,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newvalue, false);
 					RunMethodS(@"GenRahmenSetObject", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2793,7 +2795,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public virtual CacheStatus GenRahmenSetObjectId(System.String newid)
 		{
 			lock(Connection){
@@ -2802,7 +2804,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adInteger);
+					_ms.SetReturnType(Connection, ClientTypeId.tStatus);
 					_ms.Add(newid, false);
 					RunMethodS(@"GenRahmenSetObjectId", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -2819,7 +2821,7 @@ namespace DBFakturierung.SD
 		/// Reads one title entry for a tenant oid and a language. The Class variant below does the
 		/// same for the record whose id is given in myID, without opening a proxy.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String GetAktionPreText(System.String MandOid, System.String Lang)
 		{
 			lock(Connection){
@@ -2828,7 +2830,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(MandOid, false);
 					_ms.Add(Lang, false);
 					RunMethodS(@"GetAktionPreText", _ms);
@@ -2842,7 +2844,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar, CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString, ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetAktionPreTextClass(CacheConnection conn, System.String myID, System.String MandOid, System.String Lang)
 		{
 			lock(conn){
@@ -2850,7 +2852,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(myID, false);
 					_ms.Add(MandOid, false);
 					_ms.Add(Lang, false);
@@ -2865,7 +2867,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String GetBezeichnung(System.String MandOid, System.String Lang)
 		{
 			lock(Connection){
@@ -2874,7 +2876,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(MandOid, false);
 					_ms.Add(Lang, false);
 					RunMethodS(@"GetBezeichnung", _ms);
@@ -2888,7 +2890,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar, CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString, ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetBezeichnungClass(CacheConnection conn, System.String myID, System.String MandOid, System.String Lang)
 		{
 			lock(conn){
@@ -2896,7 +2898,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(myID, false);
 					_ms.Add(MandOid, false);
 					_ms.Add(Lang, false);
@@ -2914,7 +2916,7 @@ namespace DBFakturierung.SD
 		/// <summary>
 		/// Each tenant lookup takes the tenant's oid and returns one field as a string.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetMandEMail(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -2922,7 +2924,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandEMail", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2935,7 +2937,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetMandKurzname(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -2943,7 +2945,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandKurzname", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2956,7 +2958,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetMandName(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -2964,7 +2966,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandName", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2977,7 +2979,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetMandOrt(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -2985,7 +2987,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandOrt", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -2998,7 +3000,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetMandPlz(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -3006,7 +3008,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandPlz", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -3019,7 +3021,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetMandStrasse(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -3027,7 +3029,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandStrasse", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -3040,7 +3042,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetMandTelefon(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -3048,7 +3050,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -3061,7 +3063,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetMandTelefon2(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -3069,7 +3071,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon2", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -3086,7 +3088,7 @@ namespace DBFakturierung.SD
 		/// Returns a DBCore.Mandant proxy rather than a string; the declared return type adInteger
 		/// is replaced by typeof(DBCore.Mandant) in SetReturnType.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static DBCore.Mandant GetMandant(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -3107,7 +3109,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? GetMandantnr(CacheConnection conn, System.String MandantOid)
 		{
 			lock(conn){
@@ -3115,7 +3117,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandantnr", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -3132,7 +3134,7 @@ namespace DBFakturierung.SD
 		/// The next free number is computed on the server for the tenant given; nothing is reserved
 		/// here, so two callers may receive the same value before either saves.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? GetNextFreeNumber(CacheConnection conn, System.String MandOid)
 		{
 			lock(conn){
@@ -3140,7 +3142,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(MandOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetNextFreeNumber", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -3156,7 +3158,7 @@ namespace DBFakturierung.SD
 		/// <summary>
 		/// Looks up a header oid from a tenant oid and a header number.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public static System.String GetPLKopfOidByCode(CacheConnection conn, System.String MandOid, System.Int64? PLKopfNr)
 		{
 			lock(conn){
@@ -3164,7 +3166,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(MandOid, false);
 					_ms.Add(PLKopfNr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"GetPLKopfOidByCode", _ms);
@@ -3181,7 +3183,7 @@ namespace DBFakturierung.SD
 		/// <summary>
 		/// Deletes by the IDKEY index key K1; the overload below adds a concurrency value.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus IDKEYDelete(CacheConnection conn, System.String K1)
 		{
 			lock(conn){
@@ -3189,7 +3191,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -3202,7 +3204,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus IDKEYDelete(CacheConnection conn, System.String K1, System.Int64? concurrency)
 		{
 			lock(conn){
@@ -3210,7 +3212,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(K1, false);
 					_ms.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", _ms);
@@ -3224,7 +3226,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBoolean)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tBool)]
 		public static System.Boolean? IDKEYExists(CacheConnection conn, System.String K1)
 		{
 			lock(conn){
@@ -3232,7 +3234,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBoolean);
+					_ms.SetReturnType(conn, ClientTypeId.tBool);
 					_ms.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", _ms);
 					return  ((CacheBooleanReturnValue) _ms.ReturnValue).Value;
@@ -3249,7 +3251,7 @@ namespace DBFakturierung.SD
 		/// id is by reference and is read back from index 1 after the call. It receives the id
 		/// found for K1.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar }, ReturnType = CacheType.adBoolean)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString }, ReturnType = ClientTypeId.tBool)]
 		public static System.Boolean? IDKEYExists(CacheConnection conn, System.String K1, ref System.String id)
 		{
 			lock(conn){
@@ -3257,7 +3259,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBoolean);
+					_ms.SetReturnType(conn, ClientTypeId.tBool);
 					_ms.Add(K1, false);
 					_ms.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", _ms);
@@ -3276,7 +3278,7 @@ namespace DBFakturierung.SD
 		/// Opens by IDKEY. The proxy comes back as the object return value, so a failed open shows
 		/// up as null unless the overload with sc is used.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static DBFakturierung.SD.PLKopf IDKEYOpen(CacheConnection conn, System.String K1)
 		{
 			lock(conn){
@@ -3297,7 +3299,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static DBFakturierung.SD.PLKopf IDKEYOpen(CacheConnection conn, System.String K1, System.Int64? concurrency)
 		{
 			lock(conn){
@@ -3319,7 +3321,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adBigInt, CacheType.adInteger }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tInt, ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static DBFakturierung.SD.PLKopf IDKEYOpen(CacheConnection conn, System.String K1, System.Int64? concurrency, ref CacheStatus sc)
 		{
 			lock(conn){
@@ -3344,7 +3346,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String MandantDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -3352,7 +3354,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantDisplayToLogical", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -3365,7 +3367,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBoolean)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tBool)]
 		public static System.Boolean? MandantIdxExists(CacheConnection conn, System.String K1)
 		{
 			lock(conn){
@@ -3373,7 +3375,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBoolean);
+					_ms.SetReturnType(conn, ClientTypeId.tBool);
 					_ms.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", _ms);
 					return  ((CacheBooleanReturnValue) _ms.ReturnValue).Value;
@@ -3386,7 +3388,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar }, ReturnType = CacheType.adBoolean)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString }, ReturnType = ClientTypeId.tBool)]
 		public static System.Boolean? MandantIdxExists(CacheConnection conn, System.String K1, ref System.String id)
 		{
 			lock(conn){
@@ -3394,7 +3396,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBoolean);
+					_ms.SetReturnType(conn, ClientTypeId.tBool);
 					_ms.Add(K1, false);
 					_ms.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", _ms);
@@ -3409,7 +3411,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus MandantIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -3417,7 +3419,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -3430,7 +3432,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tString)]
 		public static System.String MandantLogicalToDisplay(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -3438,7 +3440,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -3454,7 +3456,7 @@ namespace DBFakturierung.SD
 		/// <summary>
 		/// Index on two numeric keys, K1 then K2; the key order must match the server index.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus MandantNummerIndexDelete(CacheConnection conn, System.Int64? K1, System.Int64? K2)
 		{
 			lock(conn){
@@ -3462,7 +3464,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(K1, false);
 					_ms.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantNummerIndexDelete", _ms);
@@ -3476,7 +3478,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adBigInt, CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tInt, ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus MandantNummerIndexDelete(CacheConnection conn, System.Int64? K1, System.Int64? K2, System.Int64? concurrency)
 		{
 			lock(conn){
@@ -3484,7 +3486,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(K1, false);
 					_ms.Add(K2, false);
 					_ms.Add(concurrency, false);
@@ -3499,7 +3501,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adBigInt }, ReturnType = CacheType.adBoolean)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tInt }, ReturnType = ClientTypeId.tBool)]
 		public static System.Boolean? MandantNummerIndexExists(CacheConnection conn, System.Int64? K1, System.Int64? K2)
 		{
 			lock(conn){
@@ -3507,7 +3509,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBoolean);
+					_ms.SetReturnType(conn, ClientTypeId.tBool);
 					_ms.Add(K1, false);
 					_ms.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantNummerIndexExists", _ms);
@@ -3521,7 +3523,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adBigInt, CacheType.adLongVarChar }, ReturnType = CacheType.adBoolean)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tInt, ClientTypeId.tString }, ReturnType = ClientTypeId.tBool)]
 		public static System.Boolean? MandantNummerIndexExists(CacheConnection conn, System.Int64? K1, System.Int64? K2, ref System.String id)
 		{
 			lock(conn){
@@ -3529,7 +3531,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBoolean);
+					_ms.SetReturnType(conn, ClientTypeId.tBool);
 					_ms.Add(K1, false);
 					_ms.Add(K2, false);
 					_ms.Add(id, true);
@@ -3546,7 +3548,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static DBFakturierung.SD.PLKopf MandantNummerIndexOpen(CacheConnection conn, System.Int64? K1, System.Int64? K2)
 		{
 			lock(conn){
@@ -3568,7 +3570,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adBigInt, CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tInt, ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static DBFakturierung.SD.PLKopf MandantNummerIndexOpen(CacheConnection conn, System.Int64? K1, System.Int64? K2, System.Int64? concurrency)
 		{
 			lock(conn){
@@ -3591,7 +3593,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adBigInt, CacheType.adBigInt, CacheType.adInteger }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tInt, ClientTypeId.tInt, ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static DBFakturierung.SD.PLKopf MandantNummerIndexOpen(CacheConnection conn, System.Int64? K1, System.Int64? K2, System.Int64? concurrency, ref CacheStatus sc)
 		{
 			lock(conn){
@@ -3617,7 +3619,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? NummerDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -3625,7 +3627,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerDisplayToLogical", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -3638,7 +3640,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adBoolean)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBool)]
 		public static System.Boolean? NummerIndexExists(CacheConnection conn, System.Int64? K1)
 		{
 			lock(conn){
@@ -3646,7 +3648,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBoolean);
+					_ms.SetReturnType(conn, ClientTypeId.tBool);
 					_ms.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerIndexExists", _ms);
 					return  ((CacheBooleanReturnValue) _ms.ReturnValue).Value;
@@ -3659,7 +3661,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt, CacheType.adLongVarChar }, ReturnType = CacheType.adBoolean)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt, ClientTypeId.tString }, ReturnType = ClientTypeId.tBool)]
 		public static System.Boolean? NummerIndexExists(CacheConnection conn, System.Int64? K1, ref System.String id)
 		{
 			lock(conn){
@@ -3667,7 +3669,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBoolean);
+					_ms.SetReturnType(conn, ClientTypeId.tBool);
 					_ms.Add(K1, false);
 					_ms.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerIndexExists", _ms);
@@ -3682,7 +3684,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus NummerIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -3690,7 +3692,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -3703,7 +3705,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public static System.String NummerLogicalToDisplay(CacheConnection conn, System.Int64? _argument1)
 		{
 			lock(conn){
@@ -3711,7 +3713,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -3724,7 +3726,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] PLDataEntryGetObject()
 		{
 			lock(Connection){
@@ -3733,7 +3735,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"PLDataEntryGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -3745,7 +3747,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] PLDataEntryGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -3754,7 +3756,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"PLDataEntryGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -3767,7 +3769,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String PLDataEntryGetObjectId()
 		{
 			lock(Connection){
@@ -3776,7 +3778,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"PLDataEntryGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -3788,7 +3790,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String PLDataEntryGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -3797,7 +3799,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"PLDataEntryGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -3810,7 +3812,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus PLDataEntryIsValid(CacheConnection conn, System.String value)
 		{
 			lock(conn){
@@ -3818,7 +3820,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"PLDataEntryIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -3831,7 +3833,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] PLGrupKopfEntryGetObject()
 		{
 			lock(Connection){
@@ -3840,7 +3842,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"PLGrupKopfEntryGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -3852,7 +3854,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] PLGrupKopfEntryGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -3861,7 +3863,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"PLGrupKopfEntryGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -3874,7 +3876,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String PLGrupKopfEntryGetObjectId()
 		{
 			lock(Connection){
@@ -3883,7 +3885,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"PLGrupKopfEntryGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -3895,7 +3897,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String PLGrupKopfEntryGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -3904,7 +3906,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"PLGrupKopfEntryGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -3917,7 +3919,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus PLGrupKopfEntryIsValid(CacheConnection conn, System.String value)
 		{
 			lock(conn){
@@ -3925,7 +3927,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"PLGrupKopfEntryIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -3938,7 +3940,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] PLKopfEntryGetObject()
 		{
 			lock(Connection){
@@ -3947,7 +3949,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"PLKopfEntryGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -3959,7 +3961,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] PLKopfEntryGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -3968,7 +3970,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"PLKopfEntryGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -3981,7 +3983,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String PLKopfEntryGetObjectId()
 		{
 			lock(Connection){
@@ -3990,7 +3992,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"PLKopfEntryGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -4002,7 +4004,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String PLKopfEntryGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -4011,7 +4013,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"PLKopfEntryGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -4024,7 +4026,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus PLKopfEntryIsValid(CacheConnection conn, System.String value)
 		{
 			lock(conn){
@@ -4032,7 +4034,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"PLKopfEntryIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -4045,7 +4047,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] PreislistenTypGetObject()
 		{
 			lock(Connection){
@@ -4054,7 +4056,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS(@"PreislistenTypGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
 				}
@@ -4066,7 +4068,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarBinary)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tBinary)]
 		public virtual byte[] PreislistenTypGetObject(System.Int64? force)
 		{
 			lock(Connection){
@@ -4075,7 +4077,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarBinary);
+					_ms.SetReturnType(Connection, ClientTypeId.tBinary);
 					_ms.Add(force, false);
 					RunMethodS(@"PreislistenTypGetObject", _ms);
 					return  ((CacheBinaryReturnValue) _ms.ReturnValue).Value;
@@ -4088,7 +4090,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=false, ReturnType = ClientTypeId.tString)]
 		public virtual System.String PreislistenTypGetObjectId()
 		{
 			lock(Connection){
@@ -4097,7 +4099,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS(@"PreislistenTypGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
 				}
@@ -4109,7 +4111,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public virtual System.String PreislistenTypGetObjectId(System.Int64? force)
 		{
 			lock(Connection){
@@ -4118,7 +4120,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adLongVarChar);
+					_ms.SetReturnType(Connection, ClientTypeId.tString);
 					_ms.Add(force, false);
 					RunMethodS(@"PreislistenTypGetObjectId", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;
@@ -4131,7 +4133,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus PreislistenTypIsValid(CacheConnection conn, System.String value)
 		{
 			lock(conn){
@@ -4139,7 +4141,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"PreislistenTypIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -4156,7 +4158,7 @@ namespace DBFakturierung.SD
 		/// Writes one entry of AktionPreText for a tenant oid and a language; the server returns
 		/// nothing, so success is not reported here.
 		/// </summary>
-		[CacheServerMethodAttribute(HasReturnType=false, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar, CacheType.adLongVarChar })]
+		[CacheServerMethodAttribute(HasReturnType=false, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString, ClientTypeId.tString })]
 		public virtual void SetAktionPreText(System.String MandOid, System.String Lang, System.String Value)
 		{
 			lock(Connection){
@@ -4165,7 +4167,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adEmpty);
+					_ms.SetReturnType(Connection, ClientTypeId.tVoid);
 					_ms.Add(MandOid, false);
 					_ms.Add(Lang, false);
 					_ms.Add(Value, false);
@@ -4179,7 +4181,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=false, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar, CacheType.adLongVarChar, CacheType.adLongVarChar })]
+		[CacheServerMethodAttribute(HasReturnType=false, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString, ClientTypeId.tString, ClientTypeId.tString })]
 		public virtual void SetBezeichnung(System.String MandOid, System.String Lang, System.String Value)
 		{
 			lock(Connection){
@@ -4188,7 +4190,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = Connection.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(Connection, CacheType.adEmpty);
+					_ms.SetReturnType(Connection, ClientTypeId.tVoid);
 					_ms.Add(MandOid, false);
 					_ms.Add(Lang, false);
 					_ms.Add(Value, false);
@@ -4202,7 +4204,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adLongVarChar }, ReturnType = CacheType.adBigInt)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tString }, ReturnType = ClientTypeId.tInt)]
 		public static System.Int64? SpaltenAbstandDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -4210,7 +4212,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adBigInt);
+					_ms.SetReturnType(conn, ClientTypeId.tInt);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"SpaltenAbstandDisplayToLogical", _ms);
 					return  ((CacheIntReturnValue) _ms.ReturnValue).Value;
@@ -4223,7 +4225,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adInteger)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tInt)]
 		public static CacheStatus SpaltenAbstandIsValid(CacheConnection conn, System.String _argument1)
 		{
 			lock(conn){
@@ -4231,7 +4233,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adInteger);
+					_ms.SetReturnType(conn, ClientTypeId.tStatus);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"SpaltenAbstandIsValid", _ms);
 					return  ((CacheStatusReturnValue) _ms.ReturnValue).Value;
@@ -4244,7 +4246,7 @@ namespace DBFakturierung.SD
 			}
 		}
 
-		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new CacheType[] { CacheType.adBigInt }, ReturnType = CacheType.adLongVarChar)]
+		[CacheServerMethodAttribute(HasReturnType=true, HasArguments=true, ArgumentTypes = new ClientTypeId[] { ClientTypeId.tInt }, ReturnType = ClientTypeId.tString)]
 		public static System.String SpaltenAbstandLogicalToDisplay(CacheConnection conn, System.Int64? _argument1)
 		{
 			lock(conn){
@@ -4252,7 +4254,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature _ms = conn.GetMtdSignature();
 				try
 				{
-					_ms.SetReturnType(conn, CacheType.adLongVarChar);
+					_ms.SetReturnType(conn, ClientTypeId.tString);
 					_ms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, @"SpaltenAbstandLogicalToDisplay", _ms);
 					return  ((CacheStringReturnValue) _ms.ReturnValue).Value;

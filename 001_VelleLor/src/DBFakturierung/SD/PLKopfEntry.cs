@@ -147,7 +147,7 @@ namespace DBFakturierung.SD
             // The return type must be set before GetPropertyS, because the cast on the next line
             // expects a CacheBooleanReturnValue. Changing one without the other makes that cast
             // fail at run time.
-            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheBoolean);
+            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             GetPropertyS("Aktiv",ms);
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) ms.ReturnValue).Value;
           }
@@ -202,7 +202,7 @@ namespace DBFakturierung.SD
           {
             // Ausrichtung, Breite, Index and Nummer all read as CacheInt into long?. Widening them
             // on the server needs no change here, but a non-integer type does.
-            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheInt);
+            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             GetPropertyS("Ausrichtung",ms);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
           }
@@ -251,7 +251,7 @@ namespace DBFakturierung.SD
           InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
           try
           {
-            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheInt);
+            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             GetPropertyS("Breite",ms);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
           }
@@ -353,7 +353,7 @@ namespace DBFakturierung.SD
           InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
           try
           {
-            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheInt);
+            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             GetPropertyS("Index",ms);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
           }
@@ -402,7 +402,7 @@ namespace DBFakturierung.SD
           InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
           try
           {
-            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheInt);
+            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             GetPropertyS("Nummer",ms);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
           }
@@ -553,7 +553,7 @@ namespace DBFakturierung.SD
           {
             // Text needs both the collection type and the element type, CacheString. With only the
             // first, the result could not be cast to CacheArrayOfStrings on line 519.
-            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheArrayOfDataTypes,InterSystems.Data.CacheTypes.CacheType.CacheString);
+            ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT,InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("Text",ms);
             // The array returned is a proxy for the server collection. Changes made through it
             // belong to this entry's Text, not to a copy held on the client.
@@ -607,7 +607,7 @@ namespace DBFakturierung.SD
         try
         {
           // The call returns nothing, so no return value is read after RunClassMethodS.
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheVoid);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           ms.Add(id,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"%ComposeOid",ms);
         }
@@ -632,7 +632,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(concurrency,false); 
           // Passing true marks deletecount as a by-reference argument. The server's value is read
           // back from Arguments[1] after the call.
@@ -669,7 +669,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(concurrency,false); 
           ms.Add(deletecount,true); 
           ms.Add(instancecount,true); 
@@ -702,7 +702,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheInt);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           ms.Add(isclass,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",ms);
           // %IsA returns an integer, not a bool. Callers compare against a number.
@@ -729,7 +729,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The overload with no arguments sends no start or end id, so the server's defaults for
           // the range apply.
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",ms);
@@ -756,7 +756,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // pStartId alone sends only the lower bound. The server's default applies to the end of
           // the range.
           ms.Add(pStartId,false); 
@@ -784,7 +784,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(pStartId,false); 
           ms.Add(pEndId,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",ms);
@@ -811,7 +811,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(pStartId,false); 
           ms.Add(pEndId,false); 
           // lockExtent is sent as the third argument, after both bounds, to match the server's
@@ -841,7 +841,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheBoolean);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // Converts a display string to the logical bool that Aktiv holds, using the server's own
           // rule. The client applies no parsing of its own.
           ms.Add(_argument1,false); 
@@ -869,7 +869,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // With no argument, the value to check is not sent. The outcome depends entirely on the
           // server's default for the missing argument.
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"AktivIsValid",ms);
@@ -896,7 +896,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The value is sent as a string even though Aktiv is a bool, so display-form input can
           // be checked before conversion.
           ms.Add(_argument1,false); 
@@ -924,7 +924,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // Takes the logical bool and returns the server's display string. This is the reverse of
           // AktivDisplayToLogical.
           ms.Add(_argument1,false); 
@@ -952,7 +952,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheInt);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           // The four integer properties each have their own converter name on the server. Use the
           // one that matches the property.
           ms.Add(_argument1,false); 
@@ -980,7 +980,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // Validation returns a CacheStatus instead of throwing, so callers must inspect the
           // status for failure.
           ms.Add(_argument1,false); 
@@ -1008,7 +1008,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"AusrichtungLogicalToDisplay",ms);
           return (string) ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
@@ -1034,7 +1034,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheInt);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"BreiteDisplayToLogical",ms);
           return (System.Nullable<long>) ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
@@ -1060,7 +1060,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"BreiteIsValid",ms);
           return (InterSystems.Data.CacheTypes.CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -1086,7 +1086,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"BreiteLogicalToDisplay",ms);
           return (string) ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
@@ -1113,7 +1113,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           // RunMethodS runs on this instance, unlike the static calls that use RunClassMethodS
           // with the class name. This proxy therefore has to be connected.
           RunMethodS("FontGetObject",ms);
@@ -1143,7 +1143,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           // force is sent as the method's only argument. Leaving it out, as in the overload above,
           // uses the server's default.
           ms.Add(force,false); 
@@ -1172,7 +1172,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           RunMethodS("FontGetObjectId",ms);
           // Returns only the id of the referenced font, not the object itself.
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1199,7 +1199,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(force,false); 
           RunMethodS("FontGetObjectId",ms);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1225,7 +1225,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The candidate reference is passed as a string and checked on the server only. Nothing
           // on this proxy is changed.
           ms.Add(value,false); 
@@ -1254,7 +1254,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The bytes are sent unchanged. They are expected in the form FontGetObject returns.
           ms.Add(newvalue,false); 
           RunMethodS("FontSetObject",ms);
@@ -1282,7 +1282,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // Sets the reference by id. The status tells whether the server accepted it.
           ms.Add(newid,false); 
           RunMethodS("FontSetObjectId",ms);
@@ -1309,7 +1309,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // Argument order is header oid first, then the entry number. Swapping them changes what
           // the server looks up.
           ms.Add(PLKopfOid,false); 
@@ -1341,7 +1341,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // MandOid and Lang are sent in this order and select which text is returned.
           ms.Add(MandOid,false); 
           ms.Add(Lang,false); 
@@ -1369,7 +1369,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // This static form needs the entry id, myID, first. It fetches the same kind of text
           // without first opening a proxy.
           ms.Add(myID,false); 
@@ -1399,7 +1399,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // K1 and K2 together form the id key and must be given in this order. The same applies
           // to IDKEYExists and IDKEYOpen.
           ms.Add(K1,false); 
@@ -1428,7 +1428,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(K1,false); 
           ms.Add(K2,false); 
           // concurrency is sent as the third argument, after both key parts.
@@ -1457,7 +1457,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheBoolean);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           ms.Add(K1,false); 
           ms.Add(K2,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",ms);
@@ -1484,7 +1484,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheBoolean);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           ms.Add(K1,false); 
           ms.Add(K2,false); 
           // id is by reference. On a match, the server writes the object id into it, and it is
@@ -1607,7 +1607,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheInt);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IndexDisplayToLogical",ms);
           return (System.Nullable<long>) ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
@@ -1633,7 +1633,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IndexIsValid",ms);
           return (InterSystems.Data.CacheTypes.CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -1659,7 +1659,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IndexLogicalToDisplay",ms);
           return (string) ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
@@ -1685,7 +1685,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheInt);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NummerDisplayToLogical",ms);
           return (System.Nullable<long>) ((InterSystems.Data.CacheTypes.CacheIntReturnValue) ms.ReturnValue).Value;
@@ -1711,7 +1711,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheBoolean);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // K1 is the Nummer value and is sent as a long. It is not an object id.
           ms.Add(K1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NummerIndexExists",ms);
@@ -1738,7 +1738,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheBoolean);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           ms.Add(K1,false); 
           // id is filled by the server when the number is found and is read back from
           // Arguments[1].
@@ -1768,7 +1768,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NummerIsValid",ms);
           return (InterSystems.Data.CacheTypes.CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -1794,7 +1794,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NummerLogicalToDisplay",ms);
           return (string) ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
@@ -1821,7 +1821,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           // Same pattern as FontGetObject, but for the owning header reference.
           RunMethodS("PreislistenkopfGetObject",ms);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1848,7 +1848,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           ms.Add(force,false); 
           RunMethodS("PreislistenkopfGetObject",ms);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -1875,7 +1875,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           RunMethodS("PreislistenkopfGetObjectId",ms);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)ms.ReturnValue).Value;
         }
@@ -1901,7 +1901,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(force,false); 
           RunMethodS("PreislistenkopfGetObjectId",ms);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)ms.ReturnValue).Value;
@@ -1927,7 +1927,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(value,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"PreislistenkopfIsValid",ms);
           return (InterSystems.Data.CacheTypes.CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -1954,7 +1954,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(newvalue,false); 
           RunMethodS("PreislistenkopfSetObject",ms);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -1981,7 +1981,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(newid,false); 
           // Changing the header id changes which header this entry belongs to, once the object is
           // saved.
@@ -2010,7 +2010,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           RunMethodS("RahmenGetObject",ms);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)ms.ReturnValue).Value;
         }
@@ -2036,7 +2036,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           ms.Add(force,false); 
           RunMethodS("RahmenGetObject",ms);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -2063,7 +2063,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           RunMethodS("RahmenGetObjectId",ms);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)ms.ReturnValue).Value;
         }
@@ -2089,7 +2089,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(force,false); 
           RunMethodS("RahmenGetObjectId",ms);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2115,7 +2115,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(value,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RahmenIsValid",ms);
           return (InterSystems.Data.CacheTypes.CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -2142,7 +2142,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(newvalue,false); 
           RunMethodS("RahmenSetObject",ms);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2169,7 +2169,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(newid,false); 
           RunMethodS("RahmenSetObjectId",ms);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)ms.ReturnValue).Value;
@@ -2196,7 +2196,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheVoid);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           ms.Add(MandOid,false); 
           ms.Add(Lang,false); 
           // Value is the third argument, after MandOid and Lang. Putting them in a different order
@@ -2227,7 +2227,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"TextDisplayToLogical",ms);
           return (string) ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;
@@ -2254,7 +2254,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           RunMethodS("TextGetObject",ms);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)ms.ReturnValue).Value;
         }
@@ -2280,7 +2280,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheBinaryStream);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           ms.Add(force,false); 
           RunMethodS("TextGetObject",ms);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)ms.ReturnValue).Value;
@@ -2307,7 +2307,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           RunMethodS("TextGetObjectId",ms);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)ms.ReturnValue).Value;
         }
@@ -2333,7 +2333,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = Connection.GetMtdSignature();
         try
         {
-          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(force,false); 
           RunMethodS("TextGetObjectId",ms);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)ms.ReturnValue).Value;
@@ -2359,7 +2359,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheStatus);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"TextIsValid",ms);
           return (InterSystems.Data.CacheTypes.CacheStatus) ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) ms.ReturnValue).Value;
@@ -2385,7 +2385,7 @@ namespace DBFakturierung.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature ms = conn.GetMtdSignature();
         try
         {
-          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheType.CacheString);
+          ms.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           ms.Add(_argument1,false); 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"TextLogicalToDisplay",ms);
           return (string) ((InterSystems.Data.CacheTypes.CacheStringReturnValue) ms.ReturnValue).Value;

@@ -7,7 +7,7 @@ namespace DBFakturierung.SD
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
 
-	public partial class PLPreislistenTyp : global::DBFakturierung.Shared.Hilfstexte
+	public partial class PLPreislistenTyp : global::DBFakturierung.SD.Hilfstexte
 	{
 		/// <summary>
 		/// Deletes every stored record of this class on the server through the %DeleteExtent class
@@ -27,7 +27,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					// Arguments are added in the server method's parameter order. Adding them in a
 					// different order would silently bind values to the wrong parameters.
 					methodSignature.Add( concurrency, false );
@@ -68,7 +68,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Integer );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tInt );
 					methodSignature.Add( isclass, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "%IsA", methodSignature  );
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -92,7 +92,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "%SaveIndices", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -117,7 +117,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( pStartId, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "%SaveIndices", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -138,7 +138,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( pStartId, false );
 					methodSignature.Add( pEndId, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "%SaveIndices", methodSignature  );
@@ -164,7 +164,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( pStartId, false );
 					methodSignature.Add( pEndId, false );
 					methodSignature.Add( lockExtent, false );
@@ -190,7 +190,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Boolean );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tBool );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionHintergrundAktivDisplayToLogical", methodSignature  );
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -214,7 +214,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionHintergrundAktivIsValid", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -238,7 +238,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionHintergrundAktivIsValid", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -262,7 +262,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tString );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionHintergrundAktivLogicalToDisplay", methodSignature  );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -286,7 +286,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tString );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionNachTextDisplayToLogical", methodSignature  );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -306,7 +306,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionNachTextIsValid", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -326,7 +326,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tString );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionNachTextLogicalToDisplay", methodSignature  );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -346,7 +346,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tString );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionVorgestellterTextDisplayToLogical", methodSignature  );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -366,7 +366,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionVorgestellterTextIsValid", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -386,7 +386,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tString );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionVorgestellterTextLogicalToDisplay", methodSignature  );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -410,7 +410,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Integer );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tInt );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionsFarbeDisplayToLogical", methodSignature  );
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -430,7 +430,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionsFarbeIsValid", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -453,7 +453,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tString );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionsFarbeLogicalToDisplay", methodSignature  );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -482,7 +482,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.Binary );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tBinary );
 					// RunMethodS targets this object's own server instance. For that reason no
 					// class name is passed, unlike with RunClassMethodS.
 					RunMethodS("AktionsFontGetObject", methodSignature );
@@ -509,7 +509,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.Binary );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tBinary );
 					methodSignature.Add( force, false );
 					RunMethodS("AktionsFontGetObject", methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -533,7 +533,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tString );
 					RunMethodS("AktionsFontGetObjectId", methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -554,7 +554,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tString );
 					methodSignature.Add( force, false );
 					RunMethodS("AktionsFontGetObjectId", methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -577,7 +577,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( value, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionsFontIsValid", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -602,7 +602,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tStatus );
 					methodSignature.Add( newvalue, false );
 					RunMethodS("AktionsFontSetObject", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -627,7 +627,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tStatus );
 					methodSignature.Add( newid, false );
 					RunMethodS("AktionsFontSetObjectId", methodSignature );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -651,7 +651,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Boolean );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tBool );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionspreiseMarkierenDisplayToLogical", methodSignature  );
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -675,7 +675,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionspreiseMarkierenIsValid", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -695,7 +695,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionspreiseMarkierenIsValid", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -715,7 +715,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tString );
 					methodSignature.Add( _argument1, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AktionspreiseMarkierenLogicalToDisplay", methodSignature  );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -740,7 +740,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.Binary );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tBinary );
 					RunMethodS("AuftragsStrgPreislistenTypGetObject", methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -764,7 +764,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.Binary );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tBinary );
 					methodSignature.Add( force, false );
 					RunMethodS("AuftragsStrgPreislistenTypGetObject", methodSignature );
 					return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -788,7 +788,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tString );
 					RunMethodS("AuftragsStrgPreislistenTypGetObjectId", methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -809,7 +809,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  Connection,  CacheObject.CacheType.String );
+					methodSignature.SetReturnType(  Connection,  ClientTypeId.tString );
 					methodSignature.Add( force, false );
 					RunMethodS("AuftragsStrgPreislistenTypGetObjectId", methodSignature );
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -832,7 +832,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(  conn,  CacheObject.CacheType.Status );
+					methodSignature.SetReturnType(  conn,  ClientTypeId.tStatus );
 					methodSignature.Add( value, false );
 					CacheObject.RunClassMethodS( conn , ServerClassName , "AuftragsStrgPreislistenTypIsValid", methodSignature  );
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;

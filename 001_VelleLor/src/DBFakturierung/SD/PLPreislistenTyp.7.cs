@@ -32,7 +32,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Boolean);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					// K1 is marshalled as a DBCore.ReportHeader reference through the connection,
 					// not as a plain value.
 					sig.Add(K1, conn, typeof(DBCore.ReportHeader));
@@ -78,7 +78,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Boolean);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(DBCore.ReportHeader));
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PLKopfSeite1FMIndexExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -108,7 +108,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Boolean);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(DBCore.ReportHeader));
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PLKopfSeite1FMIndexExists", sig);
@@ -141,7 +141,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Boolean);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(DBCore.ReportHeader));
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PLKopfSeite1IndexExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -171,7 +171,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Boolean);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(DBCore.ReportHeader));
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PLKopfSeite1IndexExists", sig);
@@ -206,7 +206,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Boolean);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungFarbeAktivDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -237,7 +237,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungFarbeAktivIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -267,7 +267,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungFarbeAktivIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -297,7 +297,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.String);
+					sig.SetReturnType(conn,ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungFarbeAktivLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -327,7 +327,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Integer);
+					sig.SetReturnType(conn,ClientTypeId.tInt);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungFarbeDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -357,7 +357,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungFarbeIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -387,7 +387,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.String);
+					sig.SetReturnType(conn,ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungFarbeLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -419,7 +419,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection,CacheDataType.Binary);
+					sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					// RunMethodS calls the method on this instance's server object. The static
 					// methods use RunClassMethodS with ServerClassName instead.
 					RunMethodS("PreisaenderungFontGetObject", sig);
@@ -450,7 +450,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection,CacheDataType.Binary);
+					sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					sig.Add(force);
 					RunMethodS("PreisaenderungFontGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -481,7 +481,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection,CacheDataType.String);
+					sig.SetReturnType(Connection,ClientTypeId.tString);
 					RunMethodS("PreisaenderungFontGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -510,7 +510,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection,CacheDataType.String);
+					sig.SetReturnType(Connection,ClientTypeId.tString);
 					sig.Add(force);
 					RunMethodS("PreisaenderungFontGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -539,7 +539,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungFontIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -571,7 +571,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection,CacheDataType.Status);
+					sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					sig.Add(newvalue);
 					RunMethodS("PreisaenderungFontSetObject", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -602,7 +602,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection,CacheDataType.Status);
+					sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					sig.Add(newid);
 					RunMethodS("PreisaenderungFontSetObjectId", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -632,7 +632,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Boolean);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungMarkierenDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -663,7 +663,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungMarkierenIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -692,7 +692,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungMarkierenIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -722,7 +722,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.String);
+					sig.SetReturnType(conn,ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungMarkierenLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -752,7 +752,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.String);
+					sig.SetReturnType(conn,ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungNachTextDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -782,7 +782,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungNachTextIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -812,7 +812,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.String);
+					sig.SetReturnType(conn,ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungNachTextLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -842,7 +842,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.String);
+					sig.SetReturnType(conn,ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungVorTextDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -872,7 +872,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungVorTextIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -902,7 +902,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.String);
+					sig.SetReturnType(conn,ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "PreisaenderungVorTextLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -933,7 +933,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Boolean);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "SortArtikelBezDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -963,7 +963,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "SortArtikelBezIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -992,7 +992,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.Status);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "SortArtikelBezIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn,CacheDataType.String);
+					sig.SetReturnType(conn,ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  "SortArtikelBezLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;

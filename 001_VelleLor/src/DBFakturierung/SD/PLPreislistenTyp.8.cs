@@ -4,17 +4,11 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.CacheClient.Direct;
 using InterSystems.Data.CacheClient.ObjBind;
-using DBRentetec;
-using DBMaterialwirtschaft.MM;
-using DBFakturierung.CommonBO;
-using DBFakturierung.KD;
-using DBFakturierung.AR;
 using DBFakturierung.SD;
 namespace DBFakturierung.SD
 {
-	public partial class PLPreislistenTyp : DBFakturierung.Hilfstexte
+	public partial class PLPreislistenTyp : DBFakturierung.SD.Hilfstexte
 	{
 		public static System.Nullable<System.Boolean> UseVonBisHauptgruppeDisplayToLogical(CacheConnection conn, System.String _argument1)
 		{
@@ -617,7 +611,7 @@ namespace DBFakturierung.SD
 					PLPreislistenTyp.GetAllPropertiesInfoColn()) == true)
 				return;
 			// Loop up class hierarchy
-			DBFakturierung.Hilfstexte.ValidateRuntimeMetaInfo(conn);                       
+			DBFakturierung.SD.Hilfstexte.ValidateRuntimeMetaInfo(conn);                       
 		}
 		/// <summary>
 		/// Lets a base-typed reference reach this class's static validation.
@@ -635,7 +629,7 @@ namespace DBFakturierung.SD
 			AllPropertiesInfoColn = new List<PropertyInfo>(PropertyInfoColn);
 			// This class's own properties come first and the base class properties are appended
 			// after them, so positions in the list follow that order.
-			AllPropertiesInfoColn.InsertRange(AllPropertiesInfoColn.Count, DBFakturierung.Hilfstexte.GetAllPropertiesInfoColn());
+			AllPropertiesInfoColn.InsertRange(AllPropertiesInfoColn.Count, DBFakturierung.SD.Hilfstexte.GetAllPropertiesInfoColn());
 			return AllPropertiesInfoColn;
 		}
 		/// <summary>

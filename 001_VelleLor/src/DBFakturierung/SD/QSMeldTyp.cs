@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.Mappings;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 

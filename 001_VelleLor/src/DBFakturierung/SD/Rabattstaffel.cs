@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 using System.Reflection;
 using System.Collections.Generic;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBFakturierung.SD
 {
@@ -186,7 +185,7 @@ public class Rabattstaffel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataType.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Bezeichnung", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -228,7 +227,7 @@ public class Rabattstaffel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataType.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -273,7 +272,7 @@ public class Rabattstaffel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataType.Integer);
+          msig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("PositionsNr", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
         }
@@ -319,7 +318,7 @@ public class Rabattstaffel : CachePersistent
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheDataType.Currency);
+          msig.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("Rabatt", msig);
           return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
         }
@@ -361,7 +360,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Void);
+        msig.SetReturnType(conn, ClientTypeId.tVoid);
         msig.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
       }
@@ -384,7 +383,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(concurrency, false);
         msig.Add(deletecount, true);
         msig.Add(instancecount, true);
@@ -413,7 +412,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(concurrency, false);
         msig.Add(deletecount, true);
         msig.Add(instancecount, true);
@@ -441,7 +440,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Integer);
+        msig.SetReturnType(conn, ClientTypeId.tInt);
         msig.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
         return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -461,7 +460,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
       }
@@ -484,7 +483,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -504,7 +503,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(pStartId, false);
         msig.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -525,7 +524,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(pStartId, false);
         msig.Add(pEndId, false);
         msig.Add(lockExtent, false);
@@ -552,7 +551,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = Connection.GetMtdSignature();
       try
       {
-        msig.SetReturnType(Connection, CacheDataType.Binary);
+        msig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("ArtikelGetObject", msig);
         return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
       }
@@ -572,7 +571,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = Connection.GetMtdSignature();
       try
       {
-        msig.SetReturnType(Connection, CacheDataType.Binary);
+        msig.SetReturnType(Connection, ClientTypeId.tBinary);
         msig.Add(force, false);
         RunMethodS("ArtikelGetObject", msig);
         return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -593,7 +592,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = Connection.GetMtdSignature();
       try
       {
-        msig.SetReturnType(Connection, CacheDataType.String);
+        msig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("ArtikelGetObjectId", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
       }
@@ -613,7 +612,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = Connection.GetMtdSignature();
       try
       {
-        msig.SetReturnType(Connection, CacheDataType.String);
+        msig.SetReturnType(Connection, ClientTypeId.tString);
         msig.Add(force, false);
         RunMethodS("ArtikelGetObjectId", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -636,7 +635,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", msig);
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -656,7 +655,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -676,7 +675,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", msig);
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -696,7 +695,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -719,7 +718,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -739,7 +738,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -759,7 +758,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -779,7 +778,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -799,7 +798,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -819,7 +818,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -839,7 +838,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -859,7 +858,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -902,7 +901,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Integer);
+        msig.SetReturnType(conn, ClientTypeId.tInt);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
         return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -926,7 +925,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Integer);
+        msig.SetReturnType(conn, ClientTypeId.tInt);
         msig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextPosNr", msig);
         return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -949,7 +948,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(MandantOid, false);
         msig.Add(PosNr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByPosNr", msig);
@@ -973,7 +972,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -993,7 +992,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(K1, false);
         msig.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1014,7 +1013,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Boolean);
+        msig.SetReturnType(conn, ClientTypeId.tBool);
         msig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
         return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1038,7 +1037,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Boolean);
+        msig.SetReturnType(conn, ClientTypeId.tBool);
         msig.Add(K1, false);
         msig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -1129,7 +1128,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1152,7 +1151,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Boolean);
+        msig.SetReturnType(conn, ClientTypeId.tBool);
         msig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msig);
         return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1172,7 +1171,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Boolean);
+        msig.SetReturnType(conn, ClientTypeId.tBool);
         msig.Add(K1, false);
         msig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msig);
@@ -1194,7 +1193,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", msig);
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1214,7 +1213,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1234,7 +1233,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Integer);
+        msig.SetReturnType(conn, ClientTypeId.tInt);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", msig);
         return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1254,7 +1253,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", msig);
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1274,7 +1273,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1297,7 +1296,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Double);
+        msig.SetReturnType(conn, ClientTypeId.tDouble);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "RabattDisplayToLogical", msig);
         return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -1317,7 +1316,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.Status);
+        msig.SetReturnType(conn, ClientTypeId.tStatus);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "RabattIsValid", msig);
         return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1337,7 +1336,7 @@ public class Rabattstaffel : CachePersistent
       CacheMethodSignature msig = conn.GetMtdSignature();
       try
       {
-        msig.SetReturnType(conn, CacheDataType.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "RabattLogicalToDisplay", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;

@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient;
 using System.Reflection;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 
 namespace DBFakturierung.SD {

@@ -5,17 +5,11 @@ namespace DBFakturierung.SD {
  using System.Collections.Generic;
  using System.Dynamic;
  using InterSystems.Data.CacheTypes;
- using CInt = InterSystems.Data.CacheTypes.CacheInt;
- using CByte = InterSystems.Data.CacheTypes.CacheByte;
- using CBigInt = InterSystems.Data.CacheTypes.CacheBigInt;
- using CTinyInt = InterSystems.Data.CacheTypes.CacheTinyInt;
- using CSmallInt = InterSystems.Data.CacheTypes.CacheSmallInt;
- using CId = InterSystems.Data.CacheTypes.CacheId;
- using CPosixTimeInts = InterSystems.Data.CacheTypes.CachePosixTimeInts;
 
  using InterSystems.Data.CacheClient;
  using InterSystems.Data.CacheClient.ObjBind;
  using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+ using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
  using InterSystems.Data.CacheTypes;
 
 /// <summary>
@@ -105,15 +99,15 @@ public class TblDataE : CachePersistent {
 	/// </summary>
 	private static List<PropertyInfo> PropertyInfoColn = 
 		new List<PropertyInfo>(9) {
-		new PropertyInfo("Aktiv", ClientTypeId.tBool, PropertyInfo.kind_Attribute, 56241),
-		new PropertyInfo("Ausrichtung", ClientTypeId.tInt, PropertyInfo.kind_Attribute, 30524),
-		new PropertyInfo("Breite", ClientTypeId.tInt, PropertyInfo.kind_Attribute, 30524),
-		new PropertyInfo("Font", ClientTypeId.tObject, PropertyInfo.kind_Attribute, 35799),
-		new PropertyInfo("Format", ClientTypeId.tObject, PropertyInfo.kind_Attribute, 54443),
-		new PropertyInfo("Index", ClientTypeId.tInt, PropertyInfo.kind_Attribute, 30524),
-		new PropertyInfo("Nummer", ClientTypeId.tInt, PropertyInfo.kind_Attribute, 30524),
-		new PropertyInfo("Rahmen", ClientTypeId.tObject, PropertyInfo.kind_Attribute, 48308),
-		new PropertyInfo("Tabellenkopf", ClientTypeId.tObject, PropertyInfo.kind_Attribute, 51626)
+		new PropertyInfo("Aktiv", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241),
+		new PropertyInfo("Ausrichtung", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524),
+		new PropertyInfo("Breite", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524),
+		new PropertyInfo("Font", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799),
+		new PropertyInfo("Format", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 54443),
+		new PropertyInfo("Index", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524),
+		new PropertyInfo("Nummer", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524),
+		new PropertyInfo("Rahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308),
+		new PropertyInfo("Tabellenkopf", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 51626)
 	};
 
 	/// <summary>

@@ -150,7 +150,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheType.Boolean);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Aktiv", mtdSignature);
             // Nullable, so a server value that does not map to a boolean comes back as null rather
             // than false. Callers must handle null.
@@ -201,7 +201,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheType.Number);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Ausrichtung", mtdSignature);
             return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
           }
@@ -247,7 +247,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheType.Number);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Breite", mtdSignature);
             return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
           }
@@ -345,7 +345,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheType.Number);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Index", mtdSignature);
             return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
           }
@@ -392,7 +392,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
           try
           {
-            mtdSignature.SetReturnType(Connection, CacheType.Number);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nummer", mtdSignature);
             return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
           }
@@ -533,9 +533,9 @@ namespace DBFakturierung.SD
           {
             // Sets the element type StringT so the list arrives as CacheArrayOfStrings. Without
             // it, the cast on the next lines would fail.
-            mtdSignature.SetReturnType(Connection, CacheType.List, CacheType.StringT);
+            mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Text", mtdSignature);
-            return (CacheArrayOfStrings)(CacheObject)((CacheObjReturnValue)mtdSignature.ReturnValue).Value;
+            return (CacheArrayOfStrings)(ICacheObject)((CacheObjReturnValue)mtdSignature.ReturnValue).Value;
           }
           finally
           {
@@ -577,7 +577,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Void);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
           mtdSignature.Add(id);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
         }
@@ -602,7 +602,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(concurrency);
           // The second argument true marks the parameter as by-reference. Its result is read back
           // from Arguments[1] below, so the order of these Add calls fixes the argument indices.
@@ -635,7 +635,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(concurrency);
           mtdSignature.Add(deletecount, true);
           mtdSignature.Add(instancecount, true);
@@ -664,7 +664,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Number);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(isclass);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -690,7 +690,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -710,7 +710,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -731,7 +731,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId);
           mtdSignature.Add(pEndId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -753,7 +753,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId);
           mtdSignature.Add(pEndId);
           mtdSignature.Add(lockExtent);
@@ -780,7 +780,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", mtdSignature);
           return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -805,7 +805,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -829,7 +829,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -850,7 +850,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.StringT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -876,7 +876,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Number);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", mtdSignature);
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -897,7 +897,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -918,7 +918,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.StringT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -939,7 +939,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Number);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", mtdSignature);
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -960,7 +960,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -981,7 +981,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.StringT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1007,7 +1007,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("FontGetObject", mtdSignature);
           return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -1028,7 +1028,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSignature.Add(force);
           RunMethodS("FontGetObject", mtdSignature);
           return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1054,7 +1054,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.StringT);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("FontGetObjectId", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -1075,7 +1075,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.StringT);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(force);
           RunMethodS("FontGetObjectId", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1099,7 +1099,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1125,7 +1125,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Status);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdSignature.Add(newvalue);
           RunMethodS("FontSetObject", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1150,7 +1150,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Status);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdSignature.Add(newid);
           RunMethodS("FontSetObjectId", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1176,7 +1176,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.StringT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(TblFussOid);
           mtdSignature.Add(TblFussSkontoEntryNr);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblFussSkontoEntryOidByNr", mtdSignature);
@@ -1202,7 +1202,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.StringT);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(MandOid);
           mtdSignature.Add(Lang);
           RunMethodS("GetText", mtdSignature);
@@ -1228,7 +1228,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.StringT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(myID);
           mtdSignature.Add(MandOid);
           mtdSignature.Add(Lang);
@@ -1255,7 +1255,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1);
           mtdSignature.Add(K2);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1280,7 +1280,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1);
           mtdSignature.Add(K2);
           mtdSignature.Add(concurrency);
@@ -1306,7 +1306,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1);
           mtdSignature.Add(K2);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1332,7 +1332,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1);
           mtdSignature.Add(K2);
           mtdSignature.Add(id, true);
@@ -1433,7 +1433,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Number);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", mtdSignature);
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1454,7 +1454,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1475,7 +1475,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.StringT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1496,7 +1496,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Number);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSignature);
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1520,7 +1520,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSignature);
           return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1544,7 +1544,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Boolean);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1);
           mtdSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSignature);
@@ -1567,7 +1567,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1588,7 +1588,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.StringT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1613,7 +1613,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("RahmenGetObject", mtdSignature);
           return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -1634,7 +1634,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSignature.Add(force);
           RunMethodS("RahmenGetObject", mtdSignature);
           return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1656,7 +1656,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.StringT);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("RahmenGetObjectId", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -1677,7 +1677,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.StringT);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(force);
           RunMethodS("RahmenGetObjectId", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1698,7 +1698,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1720,7 +1720,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Status);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdSignature.Add(newvalue);
           RunMethodS("RahmenSetObject", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1742,7 +1742,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Status);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdSignature.Add(newid);
           RunMethodS("RahmenSetObjectId", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1768,7 +1768,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Void);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
           mtdSignature.Add(MandOid);
           mtdSignature.Add(Lang);
           mtdSignature.Add(Value);
@@ -1794,7 +1794,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TabellenfussGetObject", mtdSignature);
           return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -1815,7 +1815,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSignature.Add(force);
           RunMethodS("TabellenfussGetObject", mtdSignature);
           return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1837,7 +1837,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.StringT);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TabellenfussGetObjectId", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -1858,7 +1858,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.StringT);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(force);
           RunMethodS("TabellenfussGetObjectId", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1879,7 +1879,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenfussIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1901,7 +1901,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Status);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdSignature.Add(newvalue);
           RunMethodS("TabellenfussSetObject", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1923,7 +1923,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Status);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdSignature.Add(newid);
           RunMethodS("TabellenfussSetObjectId", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1948,7 +1948,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.StringT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1970,7 +1970,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TextGetObject", mtdSignature);
           return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -1991,7 +1991,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.Binary);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSignature.Add(force);
           RunMethodS("TextGetObject", mtdSignature);
           return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -2013,7 +2013,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.StringT);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TextGetObjectId", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
         }
@@ -2034,7 +2034,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(Connection, CacheType.StringT);
+          mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
           mtdSignature.Add(force);
           RunMethodS("TextGetObjectId", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2055,7 +2055,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.Status);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdSignature);
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2076,7 +2076,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, CacheType.StringT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdSignature);
           return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;

@@ -231,7 +231,7 @@ namespace DBFakturierung.SD
 						// The return type must be declared before the call so that the reply is
 						// decoded as a string array. The cast below throws InvalidCastException if
 						// the reply has another shape.
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.String);
+						mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", mtdSig);
 						return (CacheArrayOfStrings) ((CacheObjReturnValue) mtdSig.ReturnValue).Value;
 					}
@@ -535,7 +535,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", mtdSig);
 						// "as string" yields null instead of throwing when Value is not a string.
 						// The cast to CacheStringReturnValue before it can still throw.
@@ -588,7 +588,7 @@ namespace DBFakturierung.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, CacheTypeCode.Integer);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Nummer", mtdSig);
 						// "as long?" gives null rather than throwing when Value is not a long.
 						return ((CacheIntReturnValue) mtdSig.ReturnValue).Value as long?;
@@ -1081,7 +1081,7 @@ namespace DBFakturierung.SD
 				try
 				{
 					// A Void return type means nothing is read back after the call.
-					mtdSig.SetReturnType(conn, CacheTypeCode.Void);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 				}
@@ -1105,7 +1105,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(concurrency);
 					// The true flag adds the argument by reference, so the server can write to it.
 					// The value read back after the call replaces the caller's variable.
@@ -1138,7 +1138,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(concurrency);
 					mtdSig.Add(deletecount, true);
 					mtdSig.Add(instancecount, true);
@@ -1170,7 +1170,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Integer);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 					return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -1194,7 +1194,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -1217,7 +1217,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1241,7 +1241,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId);
 					mtdSig.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -1266,7 +1266,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId);
 					mtdSig.Add(pEndId);
 					mtdSig.Add(lockExtent);
@@ -1293,7 +1293,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1320,7 +1320,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BezeichnungGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -1346,7 +1346,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("BezeichnungGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1372,7 +1372,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BezeichnungGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -1397,7 +1397,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("BezeichnungGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1422,7 +1422,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1446,7 +1446,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1471,7 +1471,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(SrcOid);
 					mtdSig.Add(newNr);
 					mtdSig.Add(Mandant);
@@ -1500,7 +1500,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("DataGenFontGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -1525,7 +1525,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("DataGenFontGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1551,7 +1551,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("DataGenFontGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -1576,7 +1576,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("DataGenFontGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1601,7 +1601,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DataGenFontIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1628,7 +1628,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue);
 					RunMethodS("DataGenFontSetObject", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1655,7 +1655,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid);
 					RunMethodS("DataGenFontSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1681,7 +1681,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("DataGenRahmenGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -1706,7 +1706,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("DataGenRahmenGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1732,7 +1732,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("DataGenRahmenGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -1757,7 +1757,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("DataGenRahmenGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1781,7 +1781,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DataGenRahmenIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1807,7 +1807,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue);
 					RunMethodS("DataGenRahmenSetObject", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1833,7 +1833,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid);
 					RunMethodS("DataGenRahmenSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1860,7 +1860,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("DrucktypGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -1885,7 +1885,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("DrucktypGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -1911,7 +1911,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("DrucktypGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -1936,7 +1936,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("DrucktypGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1960,7 +1960,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DrucktypIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1986,7 +1986,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("GenFontGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -2011,7 +2011,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("GenFontGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -2037,7 +2037,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("GenFontGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -2062,7 +2062,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("GenFontGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2086,7 +2086,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GenFontIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2112,7 +2112,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue);
 					RunMethodS("GenFontSetObject", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2138,7 +2138,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid);
 					RunMethodS("GenFontSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2164,7 +2164,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("GenRahmenGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -2189,7 +2189,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("GenRahmenGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -2215,7 +2215,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("GenRahmenGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -2240,7 +2240,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("GenRahmenGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2264,7 +2264,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2290,7 +2290,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue);
 					RunMethodS("GenRahmenSetObject", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2316,7 +2316,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid);
 					RunMethodS("GenRahmenSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2343,7 +2343,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(MandOid);
 					mtdSig.Add(Lang);
 					RunMethodS("GetBezeichnung", mtdSig);
@@ -2369,7 +2369,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(myID);
 					mtdSig.Add(MandOid);
 					mtdSig.Add(Lang);
@@ -2396,7 +2396,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2420,7 +2420,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2444,7 +2444,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2468,7 +2468,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2492,7 +2492,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2516,7 +2516,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2540,7 +2540,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2565,7 +2565,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2614,7 +2614,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Integer);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
 					return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -2639,7 +2639,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Integer);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(MandOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", mtdSig);
 					return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -2664,7 +2664,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandOid);
 					mtdSig.Add(TblKopfNr);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblKopfOidByCode", mtdSig);
@@ -2689,7 +2689,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2713,7 +2713,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1);
 					mtdSig.Add(concurrency);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -2739,7 +2739,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
 					return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -2760,7 +2760,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					mtdSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -2870,7 +2870,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2894,7 +2894,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -2918,7 +2918,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -2943,7 +2943,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1);
 					mtdSig.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexDelete", mtdSig);
@@ -2968,7 +2968,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1);
 					mtdSig.Add(K2);
 					mtdSig.Add(concurrency);
@@ -2994,7 +2994,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					mtdSig.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexExists", mtdSig);
@@ -3019,7 +3019,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					mtdSig.Add(K2);
 					mtdSig.Add(id, true);
@@ -3129,7 +3129,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Integer);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSig);
 					return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -3153,7 +3153,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSig);
 					return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -3177,7 +3177,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					mtdSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSig);
@@ -3205,7 +3205,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3229,7 +3229,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -3256,7 +3256,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Void);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
 					mtdSig.Add(MandOid);
 					mtdSig.Add(Lang);
 					mtdSig.Add(Value);
@@ -3283,7 +3283,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SrGenFontGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -3308,7 +3308,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("SrGenFontGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -3334,7 +3334,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("SrGenFontGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -3359,7 +3359,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("SrGenFontGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -3383,7 +3383,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SrGenFontIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3409,7 +3409,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue);
 					RunMethodS("SrGenFontSetObject", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3435,7 +3435,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid);
 					RunMethodS("SrGenFontSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3461,7 +3461,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SrGenRahmenGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -3486,7 +3486,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("SrGenRahmenGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -3512,7 +3512,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("SrGenRahmenGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -3537,7 +3537,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("SrGenRahmenGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -3561,7 +3561,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SrGenRahmenIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3587,7 +3587,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue);
 					RunMethodS("SrGenRahmenSetObject", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3613,7 +3613,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid);
 					RunMethodS("SrGenRahmenSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3639,7 +3639,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SrKopfGenFontGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -3664,7 +3664,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("SrKopfGenFontGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -3690,7 +3690,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("SrKopfGenFontGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -3715,7 +3715,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("SrKopfGenFontGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -3739,7 +3739,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SrKopfGenFontIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3765,7 +3765,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue);
 					RunMethodS("SrKopfGenFontSetObject", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3791,7 +3791,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid);
 					RunMethodS("SrKopfGenFontSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3817,7 +3817,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SrKopfGenRahmenGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -3842,7 +3842,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("SrKopfGenRahmenGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -3868,7 +3868,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("SrKopfGenRahmenGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -3893,7 +3893,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("SrKopfGenRahmenGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -3917,7 +3917,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SrKopfGenRahmenIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3943,7 +3943,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue);
 					RunMethodS("SrKopfGenRahmenSetObject", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3969,7 +3969,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid);
 					RunMethodS("SrKopfGenRahmenSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -3996,7 +3996,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TabellenSREntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4021,7 +4021,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("TabellenSREntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -4047,7 +4047,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TabellenSREntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4072,7 +4072,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("TabellenSREntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -4096,7 +4096,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenSREntryIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -4123,7 +4123,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TabellenSRgfEntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4148,7 +4148,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("TabellenSRgfEntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -4174,7 +4174,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TabellenSRgfEntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4199,7 +4199,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("TabellenSRgfEntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -4223,7 +4223,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenSRgfEntryIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -4250,7 +4250,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TabellenSRgkEntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4275,7 +4275,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("TabellenSRgkEntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -4301,7 +4301,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TabellenSRgkEntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4326,7 +4326,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("TabellenSRgkEntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -4350,7 +4350,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenSRgkEntryIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -4377,7 +4377,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TabellendataEntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4402,7 +4402,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("TabellendataEntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -4428,7 +4428,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TabellendataEntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4453,7 +4453,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("TabellendataEntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -4477,7 +4477,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TabellendataEntryIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -4504,7 +4504,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TabellenkopfEntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4529,7 +4529,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.Binary);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("TabellenkopfEntryGetObject", mtdSig);
 					return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -4555,7 +4555,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TabellenkopfEntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 				}
@@ -4580,7 +4580,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheTypeCode.String);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("TabellenkopfEntryGetObjectId", mtdSig);
 					return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -4604,7 +4604,7 @@ namespace DBFakturierung.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.CacheStatus);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfEntryIsValid", mtdSig);
 					return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;

@@ -165,7 +165,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("Aktiv", sig);
 						// Nullable because the server value can be empty, in which case null is
 						// returned rather than false.
@@ -212,7 +212,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Ausrichtung", sig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -255,7 +255,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Breite", sig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -347,7 +347,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("FontColor", sig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -390,7 +390,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Index", sig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -433,7 +433,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Nummer", sig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
 					}
@@ -573,7 +573,7 @@ namespace DBFakturierung.SD
 					{
 						// The return type must be declared as an array-of-string collection.
 						// Otherwise the cast to CacheArrayOfStrings below fails.
-						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheCollectionType.Array,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+						sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Text", sig);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)sig.ReturnValue).Value;
 					}
@@ -618,7 +618,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Void);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 				sig.Add(id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -642,7 +642,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(concurrency, false);
 				sig.Add(deletecount, true);
 				sig.Add(instancecount, true);
@@ -670,7 +670,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(concurrency, false);
 				sig.Add(deletecount, true);
 				sig.Add(instancecount, true);
@@ -698,7 +698,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				sig.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -722,7 +722,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -741,7 +741,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -761,7 +761,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 				sig.Add(pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -782,7 +782,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 				sig.Add(pEndId, false);
 				sig.Add(lockExtent, false);
@@ -809,7 +809,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -833,7 +833,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -852,7 +852,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -872,7 +872,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -892,7 +892,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -912,7 +912,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -932,7 +932,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -952,7 +952,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -972,7 +972,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -992,7 +992,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1012,7 +1012,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FontColorDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1032,7 +1032,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FontColorIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1052,7 +1052,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FontColorLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1077,7 +1077,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Stream);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FontGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -1100,7 +1100,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Stream);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				sig.Add(force, false);
 					RunMethodS("FontGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1121,7 +1121,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FontGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1141,7 +1141,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(force, false);
 					RunMethodS("FontGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1161,7 +1161,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1185,7 +1185,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newvalue, false);
 					RunMethodS("FontSetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1206,7 +1206,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newid, false);
 					RunMethodS("FontSetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1230,7 +1230,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(TblKopfOid, false);
 				sig.Add(TblKopfENr, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblKopfEOidByNr", sig);
@@ -1256,7 +1256,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(MandOid, false);
 				sig.Add(Lang, false);
 					RunMethodS("GetText", sig);
@@ -1280,7 +1280,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(myID, false);
 				sig.Add(MandOid, false);
 				sig.Add(Lang, false);
@@ -1306,7 +1306,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1327,7 +1327,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				sig.Add(concurrency, false);
@@ -1349,7 +1349,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1374,7 +1374,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(K1, false);
 				sig.Add(K2, false);
 				sig.Add(id, true);
@@ -1469,7 +1469,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1489,7 +1489,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1509,7 +1509,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1529,7 +1529,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Integer);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1549,7 +1549,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1572,7 +1572,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Boolean);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				sig.Add(K1, false);
 				sig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
@@ -1594,7 +1594,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1614,7 +1614,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1635,7 +1635,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Stream);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("RahmenGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -1655,7 +1655,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Stream);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				sig.Add(force, false);
 					RunMethodS("RahmenGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1676,7 +1676,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("RahmenGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1696,7 +1696,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(force, false);
 					RunMethodS("RahmenGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1716,7 +1716,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1737,7 +1737,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newvalue, false);
 					RunMethodS("RahmenSetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1758,7 +1758,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newid, false);
 					RunMethodS("RahmenSetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1783,7 +1783,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Void);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 				sig.Add(MandOid, false);
 				sig.Add(Lang, false);
 				sig.Add(Value, false);
@@ -1805,7 +1805,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Stream);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("TabellenkopfGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -1825,7 +1825,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Stream);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				sig.Add(force, false);
 					RunMethodS("TabellenkopfGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1846,7 +1846,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("TabellenkopfGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1866,7 +1866,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(force, false);
 					RunMethodS("TabellenkopfGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1886,7 +1886,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1907,7 +1907,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newvalue, false);
 					RunMethodS("TabellenkopfSetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1928,7 +1928,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(newid, false);
 					RunMethodS("TabellenkopfSetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1948,7 +1948,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1969,7 +1969,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Stream);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("TextGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -1989,7 +1989,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.Stream);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				sig.Add(force, false);
 					RunMethodS("TextGetObject", sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2010,7 +2010,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("TextGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -2030,7 +2030,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(force, false);
 					RunMethodS("TextGetObjectId", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2050,7 +2050,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.Status);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2070,7 +2070,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheTypeCode.String);
+				sig.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				sig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;

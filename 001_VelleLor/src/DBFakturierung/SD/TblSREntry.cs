@@ -376,7 +376,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_VOID);
+          msig.SetReturnType(conn, ClientTypeId.tVoid);
           msig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
         }
@@ -406,7 +406,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency, false);
           // The second argument, true, marks the value as by-reference so the server can write it
           // back.
@@ -444,7 +444,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency, false);
           msig.Add(deletecount, true);
           msig.Add(instancecount, true);
@@ -478,7 +478,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_INTEGER);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -507,7 +507,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
         }
@@ -535,7 +535,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -564,7 +564,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId, false);
           msig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -594,7 +594,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId, false);
           msig.Add(pEndId, false);
           msig.Add(lockExtent, false);
@@ -626,7 +626,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -655,7 +655,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
         }
@@ -680,7 +680,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -709,7 +709,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -739,7 +739,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_INTEGER);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -765,7 +765,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -791,7 +791,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -817,7 +817,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_INTEGER);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -843,7 +843,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -869,7 +869,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -901,7 +901,7 @@ namespace DBFakturierung.SD
         try
         {
           // Returns the related object's OID as binary, not as a proxy.
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("DetailFontGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -930,7 +930,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("DetailFontGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -960,7 +960,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("DetailFontGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -986,7 +986,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("DetailFontGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1015,7 +1015,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newvalue, false);
           RunMethodS("DetailFontSetObject", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1076,7 +1076,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newid, false);
           RunMethodS("DetailFontSetObjectId", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1107,7 +1107,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("DetailFormatGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -1133,7 +1133,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("DetailFormatGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1160,7 +1160,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("DetailFormatGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1186,7 +1186,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("DetailFormatGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1212,7 +1212,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFormatIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1239,7 +1239,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newvalue, false);
           RunMethodS("DetailFormatSetObject", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1266,7 +1266,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newid, false);
           RunMethodS("DetailFormatSetObjectId", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1293,7 +1293,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("DetailRahmenGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -1319,7 +1319,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("DetailRahmenGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1346,7 +1346,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("DetailRahmenGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1372,7 +1372,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("DetailRahmenGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1398,7 +1398,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailRahmenIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1425,7 +1425,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newvalue, false);
           RunMethodS("DetailRahmenSetObject", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1452,7 +1452,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newid, false);
           RunMethodS("DetailRahmenSetObjectId", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1479,7 +1479,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("FontGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -1505,7 +1505,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("FontGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1532,7 +1532,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("FontGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1558,7 +1558,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("FontGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1584,7 +1584,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1611,7 +1611,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newvalue, false);
           RunMethodS("FontSetObject", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1638,7 +1638,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newid, false);
           RunMethodS("FontSetObjectId", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1665,7 +1665,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("FormatGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -1691,7 +1691,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("FormatGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1718,7 +1718,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("FormatGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -1744,7 +1744,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("FormatGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1770,7 +1770,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1797,7 +1797,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newvalue, false);
           RunMethodS("FormatSetObject", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1824,7 +1824,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newid, false);
           RunMethodS("FormatSetObjectId", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1855,7 +1855,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
           RunMethodS("GetDetailFormatTextLeer", msig);
@@ -1886,7 +1886,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(myID, false);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
@@ -1918,7 +1918,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
           RunMethodS("GetFormatTextFallsLeer", msig);
@@ -1948,7 +1948,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(myID, false);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
@@ -1980,7 +1980,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(TblKopfOid, false);
           msig.Add(TblSREntryNr, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblSREntryOidByNr", msig);
@@ -2011,7 +2011,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
           RunMethodS("GetText", msig);
@@ -2041,7 +2041,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(myID, false);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
@@ -2072,7 +2072,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1, false);
           msig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -2102,7 +2102,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1, false);
           msig.Add(K2, false);
           msig.Add(concurrency, false);
@@ -2130,7 +2130,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           msig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -2160,7 +2160,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           msig.Add(K2, false);
           msig.Add(id, true);
@@ -2282,7 +2282,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_INTEGER);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -2308,7 +2308,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2334,7 +2334,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2360,7 +2360,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_INTEGER);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", msig);
           return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -2389,7 +2389,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -2418,7 +2418,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           msig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", msig);
@@ -2446,7 +2446,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2472,7 +2472,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2499,7 +2499,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("RahmenGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -2525,7 +2525,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("RahmenGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -2552,7 +2552,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("RahmenGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -2578,7 +2578,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("RahmenGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2604,7 +2604,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2631,7 +2631,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newvalue, false);
           RunMethodS("RahmenSetObject", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2658,7 +2658,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newid, false);
           RunMethodS("RahmenSetObjectId", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2688,7 +2688,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_VOID);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
           msig.Add(Value, false);
@@ -2719,7 +2719,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_VOID);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
           msig.Add(Value, false);
@@ -2750,7 +2750,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_VOID);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
           msig.Add(Value, false);
@@ -2778,7 +2778,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TabellenkopfGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -2804,7 +2804,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("TabellenkopfGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -2831,7 +2831,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TabellenkopfGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -2857,7 +2857,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("TabellenkopfGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2883,7 +2883,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2910,7 +2910,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newvalue, false);
           RunMethodS("TabellenkopfSetObject", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2937,7 +2937,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(Connection, ClientTypeId.tStatus);
           msig.Add(newid, false);
           RunMethodS("TabellenkopfSetObjectId", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2966,7 +2966,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2993,7 +2993,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TextGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
         }
@@ -3019,7 +3019,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_BINARY_STREAM);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           RunMethodS("TextGetObject", msig);
           return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -3046,7 +3046,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TextGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
         }
@@ -3072,7 +3072,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force, false);
           RunMethodS("TextGetObjectId", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3098,7 +3098,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -3124,7 +3124,7 @@ namespace DBFakturierung.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, Constants.CACHETYPE_STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -3157,7 +3157,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, Constants.CACHETYPE_BOOLEAN);
+            msig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("Aktiv", msig);
             return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
           }
@@ -3211,7 +3211,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, Constants.CACHETYPE_INTEGER);
+            msig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Ausrichtung", msig);
             return ((CacheIntReturnValue)msig.ReturnValue).Value;
           }
@@ -3264,7 +3264,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, Constants.CACHETYPE_INTEGER);
+            msig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Breite", msig);
             return ((CacheIntReturnValue)msig.ReturnValue).Value;
           }
@@ -3586,7 +3586,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, Constants.CACHETYPE_INTEGER);
+            msig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Index", msig);
             return ((CacheIntReturnValue)msig.ReturnValue).Value;
           }
@@ -3639,7 +3639,7 @@ namespace DBFakturierung.SD
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, Constants.CACHETYPE_INTEGER);
+            msig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nummer", msig);
             return ((CacheIntReturnValue)msig.ReturnValue).Value;
           }
@@ -3806,7 +3806,7 @@ namespace DBFakturierung.SD
           try
           {
             // The 2 here must stay in step with the Text entry in PropertyInfoColn.
-            msig.SetReturnType(Connection, 2, Constants.CACHETYPE_STRING);
+            msig.SetReturnType(Connection, 2, ClientTypeId.tString);
             GetPropertyS("Text", msig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)msig.ReturnValue).Value;
           }

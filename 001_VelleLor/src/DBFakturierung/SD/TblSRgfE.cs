@@ -176,7 +176,7 @@ namespace DBFakturierung.SD {
                         // The return type must be set before the call. The cast on the next line
                         // assumes the boolean return value class, so a different return type here
                         // throws InvalidCastException.
-                        args.SetReturnType(Connection, CacheDataType.Boolean);
+                        args.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Aktiv", args);
                         return (((CacheBooleanReturnValue)(args.ReturnValue)).Value);
                     }
@@ -214,7 +214,7 @@ namespace DBFakturierung.SD {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature args = Connection.GetMtdSignature();
                     try {
-                        args.SetReturnType(Connection, CacheDataType.Integer);
+                        args.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Ausrichtung", args);
                         return (((CacheIntReturnValue)(args.ReturnValue)).Value);
                     }
@@ -251,7 +251,7 @@ namespace DBFakturierung.SD {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature args = Connection.GetMtdSignature();
                     try {
-                        args.SetReturnType(Connection, CacheDataType.Integer);
+                        args.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Breite", args);
                         return (((CacheIntReturnValue)(args.ReturnValue)).Value);
                     }
@@ -365,7 +365,7 @@ namespace DBFakturierung.SD {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature args = Connection.GetMtdSignature();
                     try {
-                        args.SetReturnType(Connection, CacheDataType.Integer);
+                        args.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Index", args);
                         return (((CacheIntReturnValue)(args.ReturnValue)).Value);
                     }
@@ -402,7 +402,7 @@ namespace DBFakturierung.SD {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature args = Connection.GetMtdSignature();
                     try {
-                        args.SetReturnType(Connection, CacheDataType.Integer);
+                        args.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Nummer", args);
                         return (((CacheIntReturnValue)(args.ReturnValue)).Value);
                     }
@@ -517,7 +517,7 @@ namespace DBFakturierung.SD {
                     try {
                         // Declares an object return whose elements are strings. A plain String
                         // return type here would fail the cast to CacheArrayOfStrings.
-                        args.SetReturnType(Connection, CacheDataType.Object, CacheDataType.String);
+                        args.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         GetPropertyS("Text", args);
                         return ((CacheArrayOfStrings)(((CacheObjReturnValue)(args.ReturnValue)).Value));
                     }
@@ -554,7 +554,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Void);
+                    args.SetReturnType(conn, ClientTypeId.tVoid);
                     args.Add(id, false);
                     RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
                 }
@@ -574,7 +574,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(concurrency, false);
                     // true marks a by-reference argument. Its position in Add order is the index
                     // used to read it back below.
@@ -605,7 +605,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(concurrency, false);
                     args.Add(deletecount, true);
                     args.Add(instancecount, true);
@@ -631,7 +631,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Integer);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", args);
                     return (((CacheIntReturnValue)(args.ReturnValue)).Value);
@@ -651,7 +651,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
                 }
@@ -670,7 +670,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -690,7 +690,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     args.Add(pEndId, false);
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -711,7 +711,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     args.Add(pEndId, false);
                     args.Add(lockExtent, false);
@@ -733,7 +733,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Boolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", args);
                     return (((CacheBooleanReturnValue)(args.ReturnValue)).Value);
@@ -753,7 +753,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "AktivIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
                 }
@@ -773,7 +773,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AktivIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -793,7 +793,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -814,7 +814,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Integer);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", args);
                     return (((CacheIntReturnValue)(args.ReturnValue)).Value);
@@ -831,7 +831,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -848,7 +848,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -865,7 +865,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Integer);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", args);
                     return (((CacheIntReturnValue)(args.ReturnValue)).Value);
@@ -882,7 +882,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "BreiteIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -899,7 +899,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -921,7 +921,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("FontGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
                 }
@@ -941,7 +941,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     RunMethodS("FontGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
@@ -962,7 +962,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("FontGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
                 }
@@ -979,7 +979,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     RunMethodS("FontGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -999,7 +999,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(value, false);
                     RunClassMethodS(conn, ServerClassName, "FontIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1021,7 +1021,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Status);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     RunMethodS("FontSetObject", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1042,7 +1042,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Status);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newid, false);
                     RunMethodS("FontSetObjectId", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1064,7 +1064,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("FormatGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
                 }
@@ -1081,7 +1081,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     RunMethodS("FormatGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
@@ -1099,7 +1099,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("FormatGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
                 }
@@ -1116,7 +1116,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     RunMethodS("FormatGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -1133,7 +1133,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(value, false);
                     RunClassMethodS(conn, ServerClassName, "FormatIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1151,7 +1151,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Status);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     RunMethodS("FormatSetObject", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1169,7 +1169,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Status);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newid, false);
                     RunMethodS("FormatSetObjectId", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1191,7 +1191,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
                     RunMethodS("GetFormatTextFallsLeer", args);
@@ -1213,7 +1213,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(myID, false);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
@@ -1236,7 +1236,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(TblKopfOid, false);
                     args.Add(TblSRgkENr, false);
                     RunClassMethodS(conn, ServerClassName, "GetTblSRgfEOidByNr", args);
@@ -1258,7 +1258,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
                     RunMethodS("GetText", args);
@@ -1279,7 +1279,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(myID, false);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
@@ -1302,7 +1302,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(K1, false);
                     args.Add(K2, false);
                     RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
@@ -1323,7 +1323,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(K1, false);
                     args.Add(K2, false);
                     args.Add(concurrency, false);
@@ -1345,7 +1345,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Boolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     args.Add(K2, false);
                     RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
@@ -1367,7 +1367,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Boolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     args.Add(K2, false);
                     args.Add(id, true);
@@ -1457,7 +1457,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Integer);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", args);
                     return (((CacheIntReturnValue)(args.ReturnValue)).Value);
@@ -1474,7 +1474,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IndexIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1491,7 +1491,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -1508,7 +1508,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Integer);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", args);
                     return (((CacheIntReturnValue)(args.ReturnValue)).Value);
@@ -1528,7 +1528,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Boolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     RunClassMethodS(conn, ServerClassName, "NummerIndexExists", args);
                     return (((CacheBooleanReturnValue)(args.ReturnValue)).Value);
@@ -1548,7 +1548,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Boolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     args.Add(id, true);
                     RunClassMethodS(conn, ServerClassName, "NummerIndexExists", args);
@@ -1567,7 +1567,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "NummerIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1584,7 +1584,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -1602,7 +1602,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("RahmenGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
                 }
@@ -1619,7 +1619,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     RunMethodS("RahmenGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
@@ -1637,7 +1637,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("RahmenGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
                 }
@@ -1654,7 +1654,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     RunMethodS("RahmenGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -1671,7 +1671,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(value, false);
                     RunClassMethodS(conn, ServerClassName, "RahmenIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1689,7 +1689,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Status);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     RunMethodS("RahmenSetObject", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1707,7 +1707,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Status);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newid, false);
                     RunMethodS("RahmenSetObjectId", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1729,7 +1729,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Void);
+                    args.SetReturnType(Connection, ClientTypeId.tVoid);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
                     args.Add(Value, false);
@@ -1751,7 +1751,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Void);
+                    args.SetReturnType(Connection, ClientTypeId.tVoid);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
                     args.Add(Value, false);
@@ -1773,7 +1773,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("TabellenkopfGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
                 }
@@ -1790,7 +1790,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     RunMethodS("TabellenkopfGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
@@ -1808,7 +1808,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("TabellenkopfGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
                 }
@@ -1825,7 +1825,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     RunMethodS("TabellenkopfGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -1842,7 +1842,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(value, false);
                     RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1860,7 +1860,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Status);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     RunMethodS("TabellenkopfSetObject", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1878,7 +1878,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Status);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newid, false);
                     RunMethodS("TabellenkopfSetObjectId", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -1898,7 +1898,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -1920,7 +1920,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("TextGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
                 }
@@ -1937,7 +1937,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.Binary);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     RunMethodS("TextGetObject", args);
                     return (((CacheBinaryReturnValue)(args.ReturnValue)).Value);
@@ -1955,7 +1955,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("TextGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
                 }
@@ -1972,7 +1972,7 @@ namespace DBFakturierung.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try {
-                    args.SetReturnType(Connection, CacheDataType.String);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     RunMethodS("TextGetObjectId", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);
@@ -1989,7 +1989,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.Status);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "TextIsValid", args);
                     return (((CacheStatusReturnValue)(args.ReturnValue)).Value);
@@ -2006,7 +2006,7 @@ namespace DBFakturierung.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try {
-                    args.SetReturnType(conn, CacheDataType.String);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", args);
                     return (((CacheStringReturnValue)(args.ReturnValue)).Value);

@@ -53,7 +53,7 @@ namespace DBFakturierung.SD
 			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Tabellenkopf", 0, 0, 51626L));
 			// Text is the only array-valued property. Its kind uses the ObjBind.MetaInfo enum,
 			// which matches the Array return type the Text getter requests.
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text", 0, InterSystems.Data.CacheClient.ObjBind.MetaInfo.CacheVariableType.Array, 54996L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text", 0, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, 54996L));
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
 			CheckSumMethodDict.Add("%DeleteExtent", 56782);
 			CheckSumMethodDict.Add("%IsA", 40977);
@@ -152,7 +152,7 @@ namespace DBFakturierung.SD
 						// The requested return type decides which return-value class comes back.
 						// It must match the CacheBooleanReturnValue cast below, or the cast
 						// throws.
-						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Boolean);
+						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						base.GetPropertyS("Aktiv", mtdSig);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -203,7 +203,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Integer);
+						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						base.GetPropertyS("Ausrichtung", mtdSig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -248,7 +248,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Integer);
+						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						base.GetPropertyS("Breite", mtdSig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -386,7 +386,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Integer);
+						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						base.GetPropertyS("Index", mtdSig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -432,7 +432,7 @@ namespace DBFakturierung.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Integer);
+						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						base.GetPropertyS("Nummer", mtdSig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -572,7 +572,7 @@ namespace DBFakturierung.SD
 						// Two different CacheVariableType enums meet here. The collection kind
 						// comes from ObjBind.MetaInfo and the element type from CacheTypes. They
 						// are separate types, so one cannot stand in for the other.
-						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheClient.ObjBind.MetaInfo.CacheVariableType.Array, InterSystems.Data.CacheTypes.CacheVariableType.String);
+						mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						base.GetPropertyS("Text", mtdSig);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)mtdSig.ReturnValue).Value;
 					}
@@ -617,7 +617,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.None);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					mtdSig.Add(id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 				}
@@ -640,7 +640,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(concurrency, false);
 					// The true flag passes deletecount by reference. Whatever the caller holds is
 					// sent, and after the call it is replaced with the value the server leaves in
@@ -674,7 +674,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(concurrency, false);
 					mtdSig.Add(deletecount, true);
 					mtdSig.Add(instancecount, true);
@@ -704,7 +704,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Integer);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSig.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -728,7 +728,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -750,7 +750,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -773,7 +773,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -794,7 +794,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					// lockExtent is a bool?, but it is added with the same by-value flag as the
@@ -821,7 +821,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Boolean);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -844,7 +844,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -866,7 +866,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -889,7 +889,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -912,7 +912,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Integer);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -935,7 +935,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -958,7 +958,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -981,7 +981,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Integer);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1001,7 +1001,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1024,7 +1024,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1049,7 +1049,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					base.RunMethodS("FontGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1072,7 +1072,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					base.RunMethodS("FontGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1093,7 +1093,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					base.RunMethodS("FontGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1113,7 +1113,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					base.RunMethodS("FontGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1137,7 +1137,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1161,7 +1161,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					base.RunMethodS("FontSetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1185,7 +1185,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					base.RunMethodS("FontSetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1209,7 +1209,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					base.RunMethodS("FormatGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1229,7 +1229,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					base.RunMethodS("FormatGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1250,7 +1250,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					base.RunMethodS("FormatGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1270,7 +1270,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					base.RunMethodS("FormatGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1290,7 +1290,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1314,7 +1314,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					base.RunMethodS("FormatSetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1335,7 +1335,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					base.RunMethodS("FormatSetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1360,7 +1360,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Lang, false);
 					base.RunMethodS("GetFormatTextFallsLeer", mtdSig);
@@ -1384,7 +1384,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(myID, false);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Lang, false);
@@ -1409,7 +1409,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(TblKopfOid, false);
 					mtdSig.Add(TblSRgkENr, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblSRgkEOidByNr", mtdSig);
@@ -1435,7 +1435,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Lang, false);
 					base.RunMethodS("GetText", mtdSig);
@@ -1460,7 +1460,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(myID, false);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Lang, false);
@@ -1486,7 +1486,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1510,7 +1510,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					mtdSig.Add(concurrency, false);
@@ -1535,7 +1535,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Boolean);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1559,7 +1559,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Boolean);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					mtdSig.Add(id, true);
@@ -1667,7 +1667,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Integer);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1690,7 +1690,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1710,7 +1710,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1733,7 +1733,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Integer);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Boolean);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1779,7 +1779,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Boolean);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSig);
@@ -1802,7 +1802,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1822,7 +1822,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1846,7 +1846,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					base.RunMethodS("RahmenGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1866,7 +1866,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					base.RunMethodS("RahmenGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1887,7 +1887,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					base.RunMethodS("RahmenGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1907,7 +1907,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					base.RunMethodS("RahmenGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1927,7 +1927,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1951,7 +1951,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					base.RunMethodS("RahmenSetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1972,7 +1972,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					base.RunMethodS("RahmenSetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1996,7 +1996,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.None);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Lang, false);
 					mtdSig.Add(Value, false);
@@ -2022,7 +2022,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.None);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Lang, false);
 					mtdSig.Add(Value, false);
@@ -2047,7 +2047,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					base.RunMethodS("TabellenkopfGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -2067,7 +2067,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					base.RunMethodS("TabellenkopfGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -2088,7 +2088,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					base.RunMethodS("TabellenkopfGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -2108,7 +2108,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					base.RunMethodS("TabellenkopfGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2128,7 +2128,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2152,7 +2152,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					base.RunMethodS("TabellenkopfSetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2173,7 +2173,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					base.RunMethodS("TabellenkopfSetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2196,7 +2196,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2220,7 +2220,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					base.RunMethodS("TextGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -2240,7 +2240,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.Binary);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					base.RunMethodS("TextGetObject", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -2261,7 +2261,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					base.RunMethodS("TextGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -2281,7 +2281,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					base.RunMethodS("TextGetObjectId", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2304,7 +2304,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.Status);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2324,7 +2324,7 @@ namespace DBFakturierung.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();				
 				try
 				{
-					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVariableType.String);
+					mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdSig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;

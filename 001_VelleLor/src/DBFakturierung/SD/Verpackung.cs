@@ -203,7 +203,7 @@ namespace DBFakturierung.SD
               {
                   // Decoded as a string; the value is the oid text of the referenced tenant, not a
                   // loaded object.
-                  mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_STRING);
+                  mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 
                   GetPropertyS("Mandant", mtdSignature);
                   return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -260,7 +260,7 @@ namespace DBFakturierung.SD
               {
                   // The server integer is returned as Int64?, so an unset number comes back as
                   // null rather than 0.
-                  mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_INT);
+                  mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 
                   GetPropertyS("Nummer", mtdSignature);
                   return (Int64?)((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -322,7 +322,7 @@ namespace DBFakturierung.SD
             try
             {
                 // Declared void, so nothing from the server call comes back to the caller.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_VOID);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
                 mtdSignature.Add(id, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
 
@@ -351,7 +351,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(concurrency, false);
                 // true marks the argument as by-reference, which is what lets its new value be
                 // read back from Arguments[1] below.
@@ -387,7 +387,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(concurrency, false);
                 mtdSignature.Add(deletecount, true);
                 mtdSignature.Add(instancecount, true);
@@ -424,7 +424,7 @@ namespace DBFakturierung.SD
             {
                 // The server result comes back as an integer, not a bool, so callers compare it
                 // with 0 or 1.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_INT);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSignature.Add(isclass, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
                 return (long?)((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -454,7 +454,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                 return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 
@@ -483,7 +483,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 // With only a start id, the range end is left to the server's default.
                 mtdSignature.Add(pStartId, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -514,7 +514,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(pStartId, false);
                 mtdSignature.Add(pEndId, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -545,7 +545,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(pStartId, false);
                 mtdSignature.Add(pEndId, false);
                 // lockExtent is passed after both range bounds; the argument order must follow the
@@ -582,7 +582,7 @@ namespace DBFakturierung.SD
             try
             {
                 // The reply is decoded as a binary id, hence the byte[] return.
-                mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_ID);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("ArtikelGetObject", mtdSignature);
                 return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value ;
             }
@@ -608,7 +608,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_ID);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                 // force is sent as given, null included; its meaning is decided by the server
                 // method.
                 mtdSignature.Add(force, false);
@@ -643,7 +643,7 @@ namespace DBFakturierung.SD
             {
                 // Returns the referenced object's oid as text, unlike ArtikelGetObject, which
                 // returns it in binary form.
-                mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("ArtikelGetObjectId", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
             }
@@ -669,7 +669,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSignature.Add(force, false);
                 RunMethodS("ArtikelGetObjectId", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -694,7 +694,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(value, false);
                 // Checks a candidate value against the server's rules for Artikel without touching
                 // any instance; the outcome is in the returned status, not an exception.
@@ -723,7 +723,7 @@ namespace DBFakturierung.SD
             {
                 // Converts display text to the stored form on the server; nothing is converted
                 // locally.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -754,7 +754,7 @@ namespace DBFakturierung.SD
             try
             {
                 // Same binary-id form as ArtikelGetObject, for the collection property.
-                mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_ID);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("BezeichnungGetObject", mtdSignature);
                 return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value ;
             }
@@ -778,7 +778,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_ID);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                 mtdSignature.Add(force, false);
                 RunMethodS("BezeichnungGetObject", mtdSignature);
                 return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value ;
@@ -807,7 +807,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("BezeichnungGetObjectId", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
             }
@@ -831,7 +831,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSignature.Add(force, false);
                 RunMethodS("BezeichnungGetObjectId", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -856,7 +856,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 // Validation runs on the server; a failure shows up in the returned status.
                 mtdSignature.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdSignature);
@@ -882,7 +882,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -911,7 +911,7 @@ namespace DBFakturierung.SD
               {
                   // Reads one description entry chosen by tenant oid and language on this
                   // instance; both keys are sent as given.
-                  mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_STRING);
+                  mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                   mtdSignature.Add(MandOid, false);
                   mtdSignature.Add(Lang, false);
                   // Runs on the server object this proxy is bound to, so unsaved changes there are
@@ -940,7 +940,7 @@ namespace DBFakturierung.SD
             {
                 // Static form of GetBezeichnung: myID picks the record, so no instance needs to be
                 // opened first.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(myID, false);
                 mtdSignature.Add(MandOid, false);
                 mtdSignature.Add(Lang, false);
@@ -969,7 +969,7 @@ namespace DBFakturierung.SD
             {
                 // Looks up a record id by tenant and number; the id comes back as text, ready for
                 // OpenId.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandantOid, false);
                 mtdSignature.Add(Nr, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNummer", mtdSignature);
@@ -997,7 +997,7 @@ namespace DBFakturierung.SD
             {
                 // Each GetMand* call is a separate round trip under the lock; reading several
                 // contact fields costs one call each.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1047,7 +1047,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1072,7 +1072,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1097,7 +1097,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1122,7 +1122,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1147,7 +1147,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1172,7 +1172,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1225,7 +1225,7 @@ namespace DBFakturierung.SD
             try
             {
                 // Tenant number comes back as Int64?; null means the server returned no value.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_INT);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSignature.Add(MandantOid, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSignature);
                 return (Int64?)((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1252,7 +1252,7 @@ namespace DBFakturierung.SD
             {
                 // Deletes by the IDKEY key value K1, not by object id; the outcome is only in the
                 // returned status.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(K1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
                 return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1277,7 +1277,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(K1, false);
                 // The concurrency value goes second, after the key.
                 mtdSignature.Add(concurrency, false);
@@ -1305,7 +1305,7 @@ namespace DBFakturierung.SD
             try
             {
                 // Returned as bool?, so an absent server value is null rather than false.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_BOOLEAN);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSignature.Add(K1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
                 return (bool?)((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1330,7 +1330,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_BOOLEAN);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSignature.Add(K1, false);
                 // id is by-reference: after the call it holds the id the server set for the found
                 // key, read back from Arguments[1].
@@ -1441,7 +1441,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1466,7 +1466,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_BOOLEAN);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                 // Checks the Mandant index by key K1; the same key may map to a record id through
                 // the ref overload.
                 mtdSignature.Add(K1, false);
@@ -1493,7 +1493,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_BOOLEAN);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSignature.Add(K1, false);
                 mtdSignature.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSignature);
@@ -1521,7 +1521,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSignature);
                 return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1546,7 +1546,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSignature);
                 return (string)((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1573,7 +1573,7 @@ namespace DBFakturierung.SD
             {
                 // Display text is converted to the stored integer on the server; the conversion
                 // result is null if the server returns no value.
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_INT);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSignature.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSignature);
                 return (Int64?)((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1598,7 +1598,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STATUS);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSignature);
                 return (CacheStatus)((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1623,7 +1623,7 @@ namespace DBFakturierung.SD
             CacheMethodSignature mtdSignature = conn.GetMtdSignature();
             try
             {
-                mtdSignature.SetReturnType(conn, CacheUtils.TYPE_STRING);
+                mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 // Takes the stored integer and returns its display text; null is sent unchanged.
                 mtdSignature.Add(_argument1, false);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSignature);
@@ -1656,7 +1656,7 @@ namespace DBFakturierung.SD
               {
                   // Void call: nothing confirms the write, and it changes only this in-memory
                   // instance until it is saved.
-                  mtdSignature.SetReturnType(Connection, CacheUtils.TYPE_VOID);
+                  mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
                   // Arguments must stay in the order tenant oid, language, value to match the
                   // server method.
                   mtdSignature.Add(MandOid, false);

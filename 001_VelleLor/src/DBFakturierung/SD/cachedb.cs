@@ -5,6 +5,7 @@ namespace DBFakturierung.SD {
     using System.Threading;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
     
     

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;

@@ -4,6 +4,7 @@ namespace DBMarktdaten.SD
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using System.Reflection;
     using System.Collections.Generic;
     /// <summary>

@@ -164,7 +164,7 @@ namespace DBMarktdaten.SD
 					try {
 						// The return type must be set before the call so the reply is decoded as a
 						// boolean; a mismatched cast below would throw InvalidCastException.
-						msig.SetReturnType(Connection, CacheDataType.CacheBoolean);
+						msig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("AufBulletin",msig);
 						// Nullable because the server property can be empty; callers must handle
 						// null as well as true and false.
@@ -217,7 +217,7 @@ namespace DBMarktdaten.SD
 						// Bezeichnung is a server array of strings keyed by subscript;
 						// GetBezeichnung and SetBezeichnung address single entries by client and
 						// language.
-						msig.SetReturnType(Connection, CacheColType.ArrayOfStrings, CacheDataType.CacheString);
+						msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung",msig);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)msig.ReturnValue).Value;
 					}
@@ -403,7 +403,7 @@ namespace DBMarktdaten.SD
 					try {
 						// Packkosten is stored as a server currency value and surfaces as a
 						// nullable decimal.
-						msig.SetReturnType(Connection, CacheDataType.CacheCurrency);
+						msig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Packkosten",msig);
 						return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
 					}
@@ -448,7 +448,7 @@ namespace DBMarktdaten.SD
 
 					CacheMethodSignature msig = Connection.GetMtdSignature();
 					try {
-						msig.SetReturnType(Connection, CacheDataType.CacheBoolean);
+						msig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("PackkostenAbziehen",msig);
 						return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
 					}
@@ -493,7 +493,7 @@ namespace DBMarktdaten.SD
 
 					CacheMethodSignature msig = Connection.GetMtdSignature();
 					try {
-						msig.SetReturnType(Connection, CacheDataType.CacheBoolean);
+						msig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("PackkostenBulletin",msig);
 						return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
 					}
@@ -538,7 +538,7 @@ namespace DBMarktdaten.SD
 
 					CacheMethodSignature msig = Connection.GetMtdSignature();
 					try {
-						msig.SetReturnType(Connection, CacheDataType.CacheBoolean);
+						msig.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("PreisCalcHauptartikel",msig);
 						return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
 					}
@@ -671,7 +671,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
 					// No return value is expected; only the server-side effect matters.
-					msig.SetReturnType(conn, CacheDataType.NoSpecifiedType);
+					msig.SetReturnType(conn, ClientTypeId.tVoid);
 					msig.Add(id,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"%ComposeOid",msig);
 				}
@@ -693,7 +693,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(concurrency,false);
 					// Marked true as an output argument; its value after the call is read back
 					// from the signature by position.
@@ -726,7 +726,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(concurrency,false);
 					msig.Add(deletecount,true);
 					msig.Add(instancecount,true);
@@ -758,7 +758,7 @@ namespace DBMarktdaten.SD
 				try {
 					// Returned as an integer, not a boolean, because that is how the server method
 					// declares it.
-					msig.SetReturnType(conn, CacheDataType.Int);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(isclass,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",msig);
 					return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -781,7 +781,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					// With no arguments the server rebuilds indices for the whole extent; the
 					// overloads below narrow the range by start and end id.
 					CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",msig);
@@ -805,7 +805,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(pStartId,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -828,7 +828,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(pStartId,false);
 					msig.Add(pEndId,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",msig);
@@ -852,7 +852,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(pStartId,false);
 					msig.Add(pEndId,false);
 					// lockExtent is passed as the third argument; the range ids must come first in
@@ -879,7 +879,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"AufBulletinDisplayToLogical",msig);
 					return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -902,7 +902,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"AufBulletinIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
 				}
@@ -924,7 +924,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"AufBulletinIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -947,7 +947,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"AufBulletinLogicalToDisplay",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -970,7 +970,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungDisplayToLogical",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -996,7 +996,7 @@ namespace DBMarktdaten.SD
 				try {
 					// Returns the referenced object's serialized id as bytes, not a proxy; use the
 					// matching property to get an object.
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BezeichnungGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 				}
@@ -1019,7 +1019,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// force is passed through unchanged; null leaves the server default in effect.
 					msig.Add(force,false);
 					RunMethodS("BezeichnungGetObject",msig);
@@ -1044,7 +1044,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BezeichnungGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
 				}
@@ -1067,7 +1067,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force,false);
 					RunMethodS("BezeichnungGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1090,7 +1090,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1113,7 +1113,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungLogicalToDisplay",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1137,7 +1137,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BulletinGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 				}
@@ -1160,7 +1160,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					msig.Add(force,false);
 					RunMethodS("BulletinGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1184,7 +1184,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BulletinGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
 				}
@@ -1207,7 +1207,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force,false);
 					RunMethodS("BulletinGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1230,7 +1230,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"BulletinIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1254,7 +1254,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EinheitGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 				}
@@ -1277,7 +1277,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					msig.Add(force,false);
 					RunMethodS("EinheitGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1301,7 +1301,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EinheitGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
 				}
@@ -1324,7 +1324,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force,false);
 					RunMethodS("EinheitGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1347,7 +1347,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"EinheitIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1371,7 +1371,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// Replaces the reference with a serialized id; the returned status must be
 					// checked, since failures do not throw here.
 					msig.Add(newvalue,false);
@@ -1397,7 +1397,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					// Sets the reference by its id string rather than by an opened object.
 					msig.Add(newid,false);
 					RunMethodS("EinheitSetObjectId",msig);
@@ -1424,7 +1424,7 @@ namespace DBMarktdaten.SD
 				try {
 					// Reads one name entry for the given client and language; the result is a
 					// string, possibly empty, as returned by the server.
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(MandOid,false);
 					msig.Add(Lang,false);
 					RunMethodS("GetBezeichnung",msig);
@@ -1448,7 +1448,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(myID,false);
 					msig.Add(MandOid,false);
 					msig.Add(Lang,false);
@@ -1473,7 +1473,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(ProduktLanretixOid,false);
 					msig.Add(ProduktionsartOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetHauptIdByProduktLanretix",msig);
@@ -1497,7 +1497,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(MandantOid,false);
 					msig.Add(Bez,false);
 					msig.Add(Lang,false);
@@ -1524,7 +1524,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("GruppierungGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 				}
@@ -1547,7 +1547,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					msig.Add(force,false);
 					RunMethodS("GruppierungGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1571,7 +1571,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("GruppierungGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
 				}
@@ -1594,7 +1594,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force,false);
 					RunMethodS("GruppierungGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1617,7 +1617,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					// The key object is passed with its declared type so the server receives a
 					// reference of the indexed class.
 					msig.Add(K1,conn,typeof(Gruppierung),false);
@@ -1642,7 +1642,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1,conn,typeof(Gruppierung),false);
 					// Optional output: on return it receives the id found through the index, read
 					// from argument position 1.
@@ -1669,7 +1669,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GruppierungIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1693,7 +1693,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newvalue,false);
 					RunMethodS("GruppierungSetObject",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1717,7 +1717,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newid,false);
 					RunMethodS("GruppierungSetObjectId",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1740,7 +1740,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Deletes by the key value without opening the object first.
 					msig.Add(K1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",msig);
@@ -1764,7 +1764,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(K1,false);
 					msig.Add(concurrency,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",msig);
@@ -1788,7 +1788,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",msig);
 					return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1811,7 +1811,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1,false);
 					// The id output receives the matching id; it sits at argument position 1.
 					msig.Add(id,true);
@@ -1914,7 +1914,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenAbziehenDisplayToLogical",msig);
 					return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1937,7 +1937,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenAbziehenIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
 				}
@@ -1959,7 +1959,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenAbziehenIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1982,7 +1982,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenAbziehenLogicalToDisplay",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2005,7 +2005,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenBulletinDisplayToLogical",msig);
 					return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -2028,7 +2028,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenBulletinIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
 				}
@@ -2050,7 +2050,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenBulletinIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2073,7 +2073,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenBulletinLogicalToDisplay",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2098,7 +2098,7 @@ namespace DBMarktdaten.SD
 				try {
 					// Converts to double, while the Packkosten property returns decimal; values
 					// crossing between the two may lose precision.
-					msig.SetReturnType(conn, CacheDataType.Double);
+					msig.SetReturnType(conn, ClientTypeId.tDouble);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenDisplayToLogical",msig);
 					return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -2121,7 +2121,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2144,7 +2144,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PackkostenLogicalToDisplay",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2167,7 +2167,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PreisCalcHauptartikelDisplayToLogical",msig);
 					return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -2190,7 +2190,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PreisCalcHauptartikelIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
 				}
@@ -2212,7 +2212,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PreisCalcHauptartikelIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2235,7 +2235,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheString);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"PreisCalcHauptartikelLogicalToDisplay",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2259,7 +2259,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ProduktLANRETIXGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 				}
@@ -2282,7 +2282,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					msig.Add(force,false);
 					RunMethodS("ProduktLANRETIXGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -2306,7 +2306,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ProduktLANRETIXGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
 				}
@@ -2329,7 +2329,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force,false);
 					RunMethodS("ProduktLANRETIXGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2352,7 +2352,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1,conn,typeof(ProduktLANRETIX),false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"ProduktLANRETIXIndexExists",msig);
 					return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -2375,7 +2375,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.CacheBoolean);
+					msig.SetReturnType(conn, ClientTypeId.tBool);
 					msig.Add(K1,conn,typeof(ProduktLANRETIX),false);
 					msig.Add(id,true);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"ProduktLANRETIXIndexExists",msig);
@@ -2400,7 +2400,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"ProduktLANRETIXIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2424,7 +2424,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newvalue,false);
 					RunMethodS("ProduktLANRETIXSetObject",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2448,7 +2448,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newid,false);
 					RunMethodS("ProduktLANRETIXSetObjectId",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2472,7 +2472,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ProduktionsartGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 				}
@@ -2495,7 +2495,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CachePersistent);
+					msig.SetReturnType(Connection, ClientTypeId.tBinary);
 					msig.Add(force,false);
 					RunMethodS("ProduktionsartGetObject",msig);
 					return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -2519,7 +2519,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ProduktionsartGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
 				}
@@ -2542,7 +2542,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.CacheString);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					msig.Add(force,false);
 					RunMethodS("ProduktionsartGetObjectId",msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2565,7 +2565,7 @@ namespace DBMarktdaten.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try {
-					msig.SetReturnType(conn, CacheDataType.Status);
+					msig.SetReturnType(conn, ClientTypeId.tStatus);
 					msig.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"ProduktionsartIsValid",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2589,7 +2589,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newvalue,false);
 					RunMethodS("ProduktionsartSetObject",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2613,7 +2613,7 @@ namespace DBMarktdaten.SD
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType(Connection, CacheDataType.Status);
+					msig.SetReturnType(Connection, ClientTypeId.tStatus);
 					msig.Add(newid,false);
 					RunMethodS("ProduktionsartSetObjectId",msig);
 					return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2639,7 +2639,7 @@ namespace DBMarktdaten.SD
 				try {
 					// The server call returns nothing; errors come back only as exceptions raised
 					// by the call.
-					msig.SetReturnType(Connection, CacheDataType.NoSpecifiedType);
+					msig.SetReturnType(Connection, ClientTypeId.tVoid);
 					msig.Add(MandOid,false);
 					msig.Add(Lang,false);
 					// Argument order is client, language, then the text; swapping them writes the

@@ -25,7 +25,7 @@ namespace DBMarktdaten.SD
                     // The declared return type must match the cast on the return line. Declaring
                     // String and then casting to another return-value class throws
                     // InvalidCastException.
-                    signatureb.SetReturnType(conn, GarlaRio.String);
+                    signatureb.SetReturnType(conn, ClientTypeId.tString);
                     // The false flag passes the argument by value, so nothing is read back from it
                     // after the call.
                     signatureb.Add(_argument1, false);
@@ -51,7 +51,7 @@ namespace DBMarktdaten.SD
                     // The return type is declared as Number but read back as a
                     // CacheIntReturnValue. The long? result can be null, so callers must handle a
                     // missing value.
-                    signatureb.SetReturnType(conn, GarlaRio.Number);
+                    signatureb.SetReturnType(conn, ClientTypeId.tInt);
                     signatureb.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "CodeDisplayToLogical", signatureb);
                     // This narrows to long? through the int return-value class. Keep the declared
@@ -73,7 +73,7 @@ namespace DBMarktdaten.SD
                 try {
                     // Status results come back as a CacheStatus rather than as an exception. A
                     // failed check is reported in the returned status, so callers must inspect it.
-                    signatureb.SetReturnType(conn, GarlaRio.Status);
+                    signatureb.SetReturnType(conn, ClientTypeId.tStatus);
                     signatureb.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "CodeIsValid", signatureb);
                     return ((CacheStatusReturnValue) signatureb.ReturnValue).Value;
@@ -91,7 +91,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.String);
+                    signatureb.SetReturnType(conn, ClientTypeId.tString);
                     // The long? argument may be null. It goes to the server as given, with no
                     // check on the client.
                     signatureb.Add(_argument1, false);
@@ -113,7 +113,7 @@ namespace DBMarktdaten.SD
                 try {
                     // Unlike Code, the logical form of DatenImportCode is a string, so both
                     // directions of this conversion are string to string.
-                    signatureb.SetReturnType(conn, GarlaRio.String);
+                    signatureb.SetReturnType(conn, ClientTypeId.tString);
                     signatureb.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "DatenImportCodeDisplayToLogical", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
@@ -131,7 +131,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.Status);
+                    signatureb.SetReturnType(conn, ClientTypeId.tStatus);
                     signatureb.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "DatenImportCodeIsValid", signatureb);
                     return ((CacheStatusReturnValue) signatureb.ReturnValue).Value;
@@ -149,7 +149,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.String);
+                    signatureb.SetReturnType(conn, ClientTypeId.tString);
                     signatureb.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "DatenImportCodeLogicalToDisplay", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
@@ -179,7 +179,7 @@ namespace DBMarktdaten.SD
                 try {
                     // The linked object comes back as raw bytes in Binary form. Interpreting them
                     // is left to the caller.
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Binary);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     // RunMethodS runs the method on this object's server instance. The static
                     // methods instead use RunClassMethodS with the server class name.
                     this.RunMethodS("EinheitGetObject", signatureb);
@@ -203,7 +203,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Binary);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     // force is nullable and is sent as given. A null value is not replaced with a
                     // default on the client.
                     signatureb.Add(force, false);
@@ -227,7 +227,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.String);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("EinheitGetObjectId", signatureb);
                     // The result may be null or empty when no unit is linked. Nothing here turns
                     // that into an exception.
@@ -247,7 +247,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.String);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tString);
                     signatureb.Add(force, false);
                     this.RunMethodS("EinheitGetObjectId", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
@@ -269,7 +269,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.Status);
+                    signatureb.SetReturnType(conn, ClientTypeId.tStatus);
                     signatureb.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "EinheitIsValid", signatureb);
                     return ((CacheStatusReturnValue) signatureb.ReturnValue).Value;
@@ -291,7 +291,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Status);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     // Passing a null array is not checked here; what happens then is decided by
                     // the marshaller and the server.
                     signatureb.Add(newvalue, false);
@@ -315,7 +315,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Status);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     signatureb.Add(newid, false);
                     this.RunMethodS("EinheitSetObjectId", signatureb);
                     return ((CacheStatusReturnValue) signatureb.ReturnValue).Value;
@@ -333,7 +333,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.String);
+                    signatureb.SetReturnType(conn, ClientTypeId.tString);
                     signatureb.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "FlaechenCodeDisplayToLogical", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
@@ -355,7 +355,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.Boolean);
+                    signatureb.SetReturnType(conn, ClientTypeId.tBool);
                     // K1 and K2 are added in this order and must match the order of the server
                     // method's keys.
                     signatureb.Add(K1, false);
@@ -379,7 +379,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.Boolean);
+                    signatureb.SetReturnType(conn, ClientTypeId.tBool);
                     signatureb.Add(K1, false);
                     signatureb.Add(K2, false);
                     // The id is added with the by-reference flag set, so the server can write the
@@ -409,7 +409,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.Status);
+                    signatureb.SetReturnType(conn, ClientTypeId.tStatus);
                     signatureb.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "FlaechenCodeIsValid", signatureb);
                     return ((CacheStatusReturnValue) signatureb.ReturnValue).Value;
@@ -427,7 +427,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.String);
+                    signatureb.SetReturnType(conn, ClientTypeId.tString);
                     signatureb.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "FlaechenCodeLogicalToDisplay", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
@@ -450,7 +450,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Binary);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("FlaechenHauptProduktGetObject", signatureb);
                     return ((CacheBinaryReturnValue) signatureb.ReturnValue).Value;
                 }
@@ -471,7 +471,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Binary);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     signatureb.Add(force, false);
                     this.RunMethodS("FlaechenHauptProduktGetObject", signatureb);
                     return ((CacheBinaryReturnValue) signatureb.ReturnValue).Value;
@@ -493,7 +493,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.String);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("FlaechenHauptProduktGetObjectId", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
                 }
@@ -511,7 +511,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.String);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tString);
                     signatureb.Add(force, false);
                     this.RunMethodS("FlaechenHauptProduktGetObjectId", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
@@ -532,7 +532,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.Boolean);
+                    signatureb.SetReturnType(conn, ClientTypeId.tBool);
                     // K1 is passed as an object argument with its connection and proxy type, not
                     // as a plain string. The overload taking the type lets the signature marshal a
                     // ProduktLANRETIX reference rather than a literal.
@@ -557,7 +557,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.Boolean);
+                    signatureb.SetReturnType(conn, ClientTypeId.tBool);
                     // As in the overload above, K1 travels as a ProduktLANRETIX object reference, so it
                     // must belong to the same connection's object space.
                     signatureb.Add(K1, conn, typeof(ProduktLANRETIX), false);
@@ -587,7 +587,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.Status);
+                    signatureb.SetReturnType(conn, ClientTypeId.tStatus);
                     signatureb.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "FlaechenHauptProduktIsValid", signatureb);
                     return ((CacheStatusReturnValue) signatureb.ReturnValue).Value;
@@ -609,7 +609,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Status);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     signatureb.Add(newvalue, false);
                     this.RunMethodS("FlaechenHauptProduktSetObject", signatureb);
                     return ((CacheStatusReturnValue) signatureb.ReturnValue).Value;
@@ -631,7 +631,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Status);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     signatureb.Add(newid, false);
                     this.RunMethodS("FlaechenHauptProduktSetObjectId", signatureb);
                     return ((CacheStatusReturnValue) signatureb.ReturnValue).Value;
@@ -654,7 +654,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Binary);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("FlaechenMeldungenGetObject", signatureb);
                     return ((CacheBinaryReturnValue) signatureb.ReturnValue).Value;
                 }
@@ -675,7 +675,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Binary);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     signatureb.Add(force, false);
                     this.RunMethodS("FlaechenMeldungenGetObject", signatureb);
                     return ((CacheBinaryReturnValue) signatureb.ReturnValue).Value;
@@ -697,7 +697,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.String);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("FlaechenMeldungenGetObjectId", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
                 }
@@ -718,7 +718,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.String);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tString);
                     signatureb.Add(force, false);
                     this.RunMethodS("FlaechenMeldungenGetObjectId", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
@@ -739,7 +739,7 @@ namespace DBMarktdaten.SD
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = conn.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(conn, GarlaRio.Status);
+                    signatureb.SetReturnType(conn, ClientTypeId.tStatus);
                     signatureb.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ProduktLANRETIX.ServerClassName, "FlaechenMeldungenIsValid", signatureb);
                     return ((CacheStatusReturnValue) signatureb.ReturnValue).Value;
@@ -761,7 +761,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Binary);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("FlaechenSubProdukteGetObject", signatureb);
                     return ((CacheBinaryReturnValue) signatureb.ReturnValue).Value;
                 }
@@ -782,7 +782,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.Binary);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     signatureb.Add(force, false);
                     this.RunMethodS("FlaechenSubProdukteGetObject", signatureb);
                     return ((CacheBinaryReturnValue) signatureb.ReturnValue).Value;
@@ -804,7 +804,7 @@ namespace DBMarktdaten.SD
                 this.Connection.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 InterSystems.Data.CacheTypes.CacheMethodSignature signatureb = this.Connection.GetMtdSignature();
                 try {
-                    signatureb.SetReturnType(this.Connection, GarlaRio.String);
+                    signatureb.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("FlaechenSubProdukteGetObjectId", signatureb);
                     return ((CacheStringReturnValue) signatureb.ReturnValue).Value;
                 }

@@ -28,7 +28,7 @@ namespace DBMarktdaten.SD
 					// The return type must be declared before the call so the provider knows how
 					// to unpack the reply. The cast when reading it must match this choice, here
 					// ARG_DOUBLE with CacheDoubleReturnValue.
-					Signature.SetReturnType(conn, CacheArgument.ARG_DOUBLE);
+					Signature.SetReturnType(conn, ClientTypeId.tDouble);
 					// The false flag passes the display string by value, so the server cannot
 					// write back into it.
 					Signature.Add(_argument1,false);
@@ -58,7 +58,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(conn, ClientTypeId.tStatus);
 					Signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"UmrechnungsfaktorKgIsValid",Signature);
 						return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
@@ -80,7 +80,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(conn, ClientTypeId.tString);
 					Signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"UmrechnungsfaktorKgLogicalToDisplay",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
@@ -107,7 +107,7 @@ namespace DBMarktdaten.SD
 				try {
 					// The linked object comes back in serialized form as a byte array, not as a
 					// proxy instance. VerarbeitungHauptProduktSetObject accepts the same form.
-					Signature.SetReturnType(Connection, CacheArgument.ARG_BINARYSTREAM);
+					Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("VerarbeitungHauptProduktGetObject",Signature);
 					// As with the static calls, the value must be taken before the finally block
 					// clears the signature.
@@ -132,7 +132,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_BINARYSTREAM);
+					Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					Signature.Add(force,false);
 					RunMethodS("VerarbeitungHauptProduktGetObject",Signature);
 					return ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
@@ -155,7 +155,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("VerarbeitungHauptProduktGetObjectId",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
 					}
@@ -173,7 +173,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(Connection, ClientTypeId.tString);
 					Signature.Add(force,false);
 					RunMethodS("VerarbeitungHauptProduktGetObjectId",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
@@ -195,7 +195,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_BOOLEAN);
+					Signature.SetReturnType(conn, ClientTypeId.tBool);
 					Signature.Add(K1,conn,typeof(ProduktLANRETIX),false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerarbeitungHauptProduktIndexExists",Signature);
 						return ((CacheBooleanReturnValue)Signature.ReturnValue).Value;
@@ -217,7 +217,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_BOOLEAN);
+					Signature.SetReturnType(conn, ClientTypeId.tBool);
 					Signature.Add(K1,conn,typeof(ProduktLANRETIX),false);
 					// The true flag sends id by reference, so the server can write the found id
 					// into this slot.
@@ -246,7 +246,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(conn, ClientTypeId.tStatus);
 					Signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerarbeitungHauptProduktIsValid",Signature);
 						return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
@@ -269,7 +269,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					Signature.Add(newvalue,false);
 					RunMethodS("VerarbeitungHauptProduktSetObject",Signature);
 					return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
@@ -292,7 +292,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					Signature.Add(newid,false);
 					RunMethodS("VerarbeitungHauptProduktSetObjectId",Signature);
 					return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
@@ -314,7 +314,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_BINARYSTREAM);
+					Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("VerarbeitungKantonGetObject",Signature);
 					return ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
 				}
@@ -332,7 +332,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_BINARYSTREAM);
+					Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					Signature.Add(force,false);
 					RunMethodS("VerarbeitungKantonGetObject",Signature);
 					return ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
@@ -351,7 +351,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("VerarbeitungKantonGetObjectId",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
 					}
@@ -369,7 +369,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(Connection, ClientTypeId.tString);
 					Signature.Add(force,false);
 					RunMethodS("VerarbeitungKantonGetObjectId",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
@@ -387,7 +387,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(conn, ClientTypeId.tStatus);
 					Signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerarbeitungKantonIsValid",Signature);
 						return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
@@ -410,7 +410,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_BINARYSTREAM);
+					Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("VerarbeitungSubProdukteGetObject",Signature);
 					return ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
 				}
@@ -428,7 +428,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_BINARYSTREAM);
+					Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					Signature.Add(force,false);
 					RunMethodS("VerarbeitungSubProdukteGetObject",Signature);
 					return ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
@@ -447,7 +447,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("VerarbeitungSubProdukteGetObjectId",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
 					}
@@ -465,7 +465,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(Connection, ClientTypeId.tString);
 					Signature.Add(force,false);
 					RunMethodS("VerarbeitungSubProdukteGetObjectId",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
@@ -483,7 +483,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(conn, ClientTypeId.tStatus);
 					Signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerarbeitungSubProdukteIsValid",Signature);
 						return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
@@ -505,7 +505,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_BINARYSTREAM);
+					Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("VerarbeitungTotalGetObject",Signature);
 					return ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
 				}
@@ -523,7 +523,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_BINARYSTREAM);
+					Signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					Signature.Add(force,false);
 					RunMethodS("VerarbeitungTotalGetObject",Signature);
 					return ((CacheBinaryReturnValue)Signature.ReturnValue).Value;
@@ -542,7 +542,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("VerarbeitungTotalGetObjectId",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
 					}
@@ -560,7 +560,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = Connection.GetMtdSignature();
 				try {
-					Signature.SetReturnType(Connection, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(Connection, ClientTypeId.tString);
 					Signature.Add(force,false);
 					RunMethodS("VerarbeitungTotalGetObjectId",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
@@ -578,7 +578,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(conn, ClientTypeId.tStatus);
 					Signature.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerarbeitungTotalIsValid",Signature);
 						return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
@@ -600,7 +600,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_BOOLEAN);
+					Signature.SetReturnType(conn, ClientTypeId.tBool);
 					Signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerwendFlaecheIgnorierenDisplayToLogical",Signature);
 						return ((CacheBooleanReturnValue)Signature.ReturnValue).Value;
@@ -622,7 +622,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerwendFlaecheIgnorierenIsValid",Signature);
 						return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
 					}
@@ -639,7 +639,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(conn, ClientTypeId.tStatus);
 					Signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerwendFlaecheIgnorierenIsValid",Signature);
 						return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
@@ -661,7 +661,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(conn, ClientTypeId.tString);
 					Signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerwendFlaecheIgnorierenLogicalToDisplay",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;
@@ -682,7 +682,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_BOOLEAN);
+					Signature.SetReturnType(conn, ClientTypeId.tBool);
 					Signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerwendNurAnzeigenDisplayToLogical",Signature);
 						return ((CacheBooleanReturnValue)Signature.ReturnValue).Value;
@@ -703,7 +703,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerwendNurAnzeigenIsValid",Signature);
 						return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
 					}
@@ -720,7 +720,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STATUS);
+					Signature.SetReturnType(conn, ClientTypeId.tStatus);
 					Signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerwendNurAnzeigenIsValid",Signature);
 						return ((CacheStatusReturnValue)Signature.ReturnValue).Value;
@@ -741,7 +741,7 @@ namespace DBMarktdaten.SD
 
 				CacheMethodSignature Signature = conn.GetMtdSignature();
 				try {
-					Signature.SetReturnType(conn, CacheArgument.ARG_STRING_DYNAMIC);
+					Signature.SetReturnType(conn, ClientTypeId.tString);
 					Signature.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"VerwendNurAnzeigenLogicalToDisplay",Signature);
 						return ((CacheStringReturnValue)Signature.ReturnValue).Value;

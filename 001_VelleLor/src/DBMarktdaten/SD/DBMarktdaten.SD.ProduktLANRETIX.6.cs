@@ -27,7 +27,7 @@ public partial class ProduktLANRETIX : InterSystems.Data.CacheTypes.CachePersist
         // The return type must be set before the arguments are added and before the call; the cast
         // below has to match it, tBoolean to CacheBooleanReturnValue, or it throws
         // InvalidCastException.
-        mSig.SetReturnType(conn, ClientTypeId.tBoolean); 
+        mSig.SetReturnType(conn, ClientTypeId.tBool); 
         // The second argument false marks the value as passed by value, so the server's changes to
         // it are not copied back.
         mSig.Add(_argument1, false); 

@@ -62,7 +62,7 @@ namespace DBMarktdaten.SD
             // tArrayOfDT with tString as the element type means the server sends an array of
             // string values. That is why the result arrives as an object return value and not a
             // string one.
-            msig.SetReturnType(Connection, ClientTypeId.tArrayOfDT, ClientTypeId.tString);    // property type
+            msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);    // property type
             // The name here must equal the one in the setter above. The two accessors are tied
             // only by this string.
             GetPropertyS("Bezeichnung", msig);
@@ -114,7 +114,7 @@ namespace DBMarktdaten.SD
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, ClientTypeId.tArrayOfDT, ClientTypeId.tString);    // property type
+            msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);    // property type
             GetPropertyS("BezeichnungZoll", msig);
             return (CacheArrayOfStrings) ((CacheObjReturnValue) (msig.ReturnValue)).Value;
           }
@@ -866,7 +866,7 @@ namespace DBMarktdaten.SD
           {
             // tBoolean, CacheBooleanReturnValue and Nullable<bool> must agree, as for the other
             // scalar getters.
-            msig.SetReturnType(Connection, ClientTypeId.tBoolean);     // property type
+            msig.SetReturnType(Connection, ClientTypeId.tBool);     // property type
             GetPropertyS("MvIgnorieren", msig);
             return ((CacheBooleanReturnValue) (msig.ReturnValue)).Value;
           }

@@ -29,7 +29,7 @@ namespace DBMarktdaten.SD {
                     // The return type set here has to agree with the cast on the return line
                     // (String to CacheStringReturnValue). Changing one without the other gives an
                     // InvalidCastException after the server call has already run.
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		// Arguments are positional: each Add appends to the list, so the order of Add calls must
 		// match the parameter order of the server method. The false flag passes the value by
 		// value.
@@ -71,7 +71,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		// MandantOid goes first and Code second, which matches the server signature. Swapping them
 		// would still compile, because the order is only checked by the server.
 		sig.Add(MandantOid, false);
@@ -107,7 +107,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		// Tenant first, then the import code. Both are strings, so the compiler cannot catch them
 		// being swapped.
 		sig.Add(MandantOid, false);
@@ -141,7 +141,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		// The three arguments go in the order tenant, WarenNr, WarenSchluessel. WarenNr and
 		// WarenSchluessel are both strings, so their order is not checked here.
 		sig.Add(MandantOid, false);
@@ -176,7 +176,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetLastOidByMandant",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -207,7 +207,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandEMail",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -238,7 +238,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandKurzname",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -269,7 +269,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandName",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -300,7 +300,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandOrt",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -331,7 +331,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandPlz",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -362,7 +362,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandStrasse",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -393,7 +393,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -424,7 +424,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon2",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -492,7 +492,7 @@ namespace DBMarktdaten.SD {
             try {
                     // The Int type code pairs with CacheIntReturnValue below. The result is a
                     // nullable Int64, so callers must handle a missing value.
-                    sig.SetReturnType(conn,CacheTypeCode.Int);
+                    sig.SetReturnType(conn,ClientTypeId.tInt);
 		sig.Add(MandantOid, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandantnr",sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -523,7 +523,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.String);
+                    sig.SetReturnType(conn,ClientTypeId.tString);
 		// This takes the OID of a ProduktSEA record, not a tenant OID as the neighbouring methods
 		// do.
 		sig.Add(ProduktSEAOid, false);
@@ -559,7 +559,7 @@ namespace DBMarktdaten.SD {
                     // This has the same argument order as GetIdByTarifOnMandant, but it returns an
                     // integer, so the Int type code and the CacheIntReturnValue cast belong
                     // together.
-                    sig.SetReturnType(conn,CacheTypeCode.Int);
+                    sig.SetReturnType(conn,ClientTypeId.tInt);
 		sig.Add(MandantOid, false);
 		sig.Add(WarenNr, false);
 		sig.Add(WarenSchluessel, false);
@@ -604,7 +604,7 @@ namespace DBMarktdaten.SD {
             try {
                     // The Binary type code pairs with the CacheBinaryReturnValue cast, and the
                     // caller receives the raw bytes.
-                    sig.SetReturnType(Connection,CacheTypeCode.Binary);
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary);
 		// RunMethodS runs the method on this object's server instance. No object id is added to
 		// the signature, because the instance is the target.
 		RunMethodS("Gruppierung1GetObject",sig);
@@ -637,7 +637,7 @@ namespace DBMarktdaten.SD {
              Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=Connection.GetMtdSignature();
             try {
-                    sig.SetReturnType(Connection,CacheTypeCode.Binary);
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary);
 		// force is the only argument and is forwarded even when null. This overload differs from
 		// the one above only by sending that argument.
 		sig.Add(force, false);
@@ -673,7 +673,7 @@ namespace DBMarktdaten.SD {
             try {
                     // The String type code pairs with the CacheStringReturnValue cast. This
                     // overload sends no arguments.
-                    sig.SetReturnType(Connection,CacheTypeCode.String);
+                    sig.SetReturnType(Connection,ClientTypeId.tString);
 		RunMethodS("Gruppierung1GetObjectId",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
 		
@@ -704,7 +704,7 @@ namespace DBMarktdaten.SD {
              Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=Connection.GetMtdSignature();
             try {
-                    sig.SetReturnType(Connection,CacheTypeCode.String);
+                    sig.SetReturnType(Connection,ClientTypeId.tString);
 		// force is forwarded as is. The same pattern applies to the Gruppierung2 accessors further
 		// down.
 		sig.Add(force, false);
@@ -739,7 +739,7 @@ namespace DBMarktdaten.SD {
             try {
                     // The Boolean type code pairs with CacheBooleanReturnValue, and the result is
                     // a nullable bool.
-                    sig.SetReturnType(conn,CacheTypeCode.Boolean);
+                    sig.SetReturnType(conn,ClientTypeId.tBool);
 		// Each key is added with its proxy type, so the server receives an object reference rather
 		// than a plain value. K1 must come before K2.
 		sig.Add((ICacheObject)K1,conn,typeof(Gruppierung), false);
@@ -773,7 +773,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.Boolean);
+                    sig.SetReturnType(conn,ClientTypeId.tBool);
 		sig.Add((ICacheObject)K1,conn,typeof(Gruppierung), false);
 		sig.Add((ICacheObject)K2,conn,typeof(Gruppierung), false);
 			// The true flag marks id as passed by reference. It is the third argument added, which
@@ -818,7 +818,7 @@ namespace DBMarktdaten.SD {
                     // The Status type code pairs with CacheStatusReturnValue. The server's verdict
                     // comes back as a status value rather than an exception, so the caller has to
                     // inspect it.
-                    sig.SetReturnType(conn,CacheTypeCode.Status);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
 		// value is passed as a plain string. No object is opened for the check.
 		sig.Add(value, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"Gruppierung1IsValid",sig);
@@ -851,7 +851,7 @@ namespace DBMarktdaten.SD {
              Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=Connection.GetMtdSignature();
             try {
-                    sig.SetReturnType(Connection,CacheTypeCode.Status);
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus);
 		// newvalue is sent as a byte array and replaces the link on this instance. The returned
 		// status must be checked to know whether the server accepted it.
 		sig.Add(newvalue, false);
@@ -885,7 +885,7 @@ namespace DBMarktdaten.SD {
              Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=Connection.GetMtdSignature();
             try {
-                    sig.SetReturnType(Connection,CacheTypeCode.Status);
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus);
 		// newid is sent as a string id. The returned status reports the outcome, and nothing is
 		// thrown for a rejected id.
 		sig.Add(newid, false);
@@ -921,7 +921,7 @@ namespace DBMarktdaten.SD {
             try {
                     // This is the same pattern as Gruppierung1GetObject, but it targets the second
                     // grouping's server method.
-                    sig.SetReturnType(Connection,CacheTypeCode.Binary);
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary);
 		RunMethodS("Gruppierung2GetObject",sig);
 			return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
 		
@@ -952,7 +952,7 @@ namespace DBMarktdaten.SD {
              Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=Connection.GetMtdSignature();
             try {
-                    sig.SetReturnType(Connection,CacheTypeCode.Binary);
+                    sig.SetReturnType(Connection,ClientTypeId.tBinary);
 		sig.Add(force, false);
 		RunMethodS("Gruppierung2GetObject",sig);
 			return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -984,7 +984,7 @@ namespace DBMarktdaten.SD {
              Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=Connection.GetMtdSignature();
             try {
-                    sig.SetReturnType(Connection,CacheTypeCode.String);
+                    sig.SetReturnType(Connection,ClientTypeId.tString);
 		RunMethodS("Gruppierung2GetObjectId",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
 		
@@ -1015,7 +1015,7 @@ namespace DBMarktdaten.SD {
              Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=Connection.GetMtdSignature();
             try {
-                    sig.SetReturnType(Connection,CacheTypeCode.String);
+                    sig.SetReturnType(Connection,ClientTypeId.tString);
 		sig.Add(force, false);
 		RunMethodS("Gruppierung2GetObjectId",sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.Boolean);
+                    sig.SetReturnType(conn,ClientTypeId.tBool);
 		sig.Add((ICacheObject)K1,conn,typeof(Gruppierung), false);
 		sig.Add((ICacheObject)K2,conn,typeof(Gruppierung), false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"Gruppierung2IndexExists",sig);
@@ -1078,7 +1078,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.Boolean);
+                    sig.SetReturnType(conn,ClientTypeId.tBool);
 		// K1 and K2 are sent as object references in this order, as in the Gruppierung1 variant.
 		sig.Add((ICacheObject)K1,conn,typeof(Gruppierung), false);
 		sig.Add((ICacheObject)K2,conn,typeof(Gruppierung), false);
@@ -1118,7 +1118,7 @@ namespace DBMarktdaten.SD {
                 conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=conn.GetMtdSignature();
             try {
-                    sig.SetReturnType(conn,CacheTypeCode.Status);
+                    sig.SetReturnType(conn,ClientTypeId.tStatus);
 		sig.Add(value, false);
 		CacheObject.RunClassMethodS(conn,ServerClassName,"Gruppierung2IsValid",sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1150,7 +1150,7 @@ namespace DBMarktdaten.SD {
              Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=Connection.GetMtdSignature();
             try {
-                    sig.SetReturnType(Connection,CacheTypeCode.Status);
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus);
 		// The bytes are sent unchanged. The status result tells whether the second grouping link
 		// was set.
 		sig.Add(newvalue, false);
@@ -1184,7 +1184,7 @@ namespace DBMarktdaten.SD {
              Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
             CacheMethodSignature sig=Connection.GetMtdSignature();
             try {
-                    sig.SetReturnType(Connection,CacheTypeCode.Status);
+                    sig.SetReturnType(Connection,ClientTypeId.tStatus);
 		// This sets the second grouping by id. The status result carries any server-side
 		// rejection.
 		sig.Add(newid, false);

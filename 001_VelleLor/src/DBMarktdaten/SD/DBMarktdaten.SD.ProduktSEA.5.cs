@@ -23,7 +23,7 @@ public virtual byte[] MarktvolumenGetObject ( long? force )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.Bytes);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			mtdsig.Add(force);
 			RunMethodS("MarktvolumenGetObject", mtdsig);
 			return ((CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
@@ -45,7 +45,7 @@ public virtual string MarktvolumenGetObjectId (  )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.String);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("MarktvolumenGetObjectId", mtdsig);
 			return ((CacheStringReturnValue) mtdsig.ReturnValue).Value;
 		} 
@@ -67,7 +67,7 @@ public virtual string MarktvolumenGetObjectId ( long? force )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.String);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 			mtdsig.Add(force);
 			RunMethodS("MarktvolumenGetObjectId", mtdsig);
 			return ((CacheStringReturnValue) mtdsig.ReturnValue).Value;
@@ -89,7 +89,7 @@ public static CacheStatus MarktvolumenIsValid ( CacheConnection conn, string val
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Status);
+		mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdsig.Add(value);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"MarktvolumenIsValid", 
 			mtdsig);
@@ -111,7 +111,7 @@ public static double? MinMengePreisBerechnungDisplayToLogical ( CacheConnection 
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Double);
+		mtdsig.SetReturnType(conn, ClientTypeId.tDouble);
 		mtdsig.Add(_argument1);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"MinMengePreisBerechnungDisplayToLogical", 
 			mtdsig);
@@ -133,7 +133,7 @@ public static CacheStatus MinMengePreisBerechnungIsValid ( CacheConnection conn,
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Status);
+		mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdsig.Add(_argument1);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"MinMengePreisBerechnungIsValid", 
 			mtdsig);
@@ -155,7 +155,7 @@ public static string MinMengePreisBerechnungLogicalToDisplay ( CacheConnection c
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.String);
+		mtdsig.SetReturnType(conn, ClientTypeId.tString);
 		mtdsig.Add(_argument1);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"MinMengePreisBerechnungLogicalToDisplay", 
 			mtdsig);
@@ -177,7 +177,7 @@ public static bool? MvIgnorierenDisplayToLogical ( CacheConnection conn, string 
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Boolean);
+		mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 		mtdsig.Add(_argument1);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"MvIgnorierenDisplayToLogical", 
 			mtdsig);
@@ -199,7 +199,7 @@ public static CacheStatus MvIgnorierenIsValid ( CacheConnection conn)
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Status);
+		mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"MvIgnorierenIsValid", 
 			mtdsig);
 		return ((CacheStatusReturnValue) mtdsig.ReturnValue).Value;
@@ -220,7 +220,7 @@ public static CacheStatus MvIgnorierenIsValid ( CacheConnection conn, string _ar
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Status);
+		mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdsig.Add(_argument1);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"MvIgnorierenIsValid", 
 			mtdsig);
@@ -242,7 +242,7 @@ public static string MvIgnorierenLogicalToDisplay ( CacheConnection conn, bool? 
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.String);
+		mtdsig.SetReturnType(conn, ClientTypeId.tString);
 		mtdsig.Add(_argument1);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"MvIgnorierenLogicalToDisplay", 
 			mtdsig);
@@ -265,7 +265,7 @@ public virtual byte[] MvKorrekturGetObject (  )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.Bytes);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("MvKorrekturGetObject", mtdsig);
 			return ((CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
 		} 
@@ -286,7 +286,7 @@ public virtual byte[] MvKorrekturGetObject ( long? force )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.Bytes);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			mtdsig.Add(force);
 			RunMethodS("MvKorrekturGetObject", mtdsig);
 			return ((CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
@@ -308,7 +308,7 @@ public virtual string MvKorrekturGetObjectId (  )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.String);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("MvKorrekturGetObjectId", mtdsig);
 			return ((CacheStringReturnValue) mtdsig.ReturnValue).Value;
 		} 
@@ -330,7 +330,7 @@ public virtual string MvKorrekturGetObjectId ( long? force )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.String);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 			mtdsig.Add(force);
 			RunMethodS("MvKorrekturGetObjectId", mtdsig);
 			return ((CacheStringReturnValue) mtdsig.ReturnValue).Value;
@@ -352,7 +352,7 @@ public static CacheStatus MvKorrekturIsValid ( CacheConnection conn, string valu
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Status);
+		mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdsig.Add(value);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"MvKorrekturIsValid", 
 			mtdsig);
@@ -375,7 +375,7 @@ public virtual byte[] ProduktAktWocheGetObject (  )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.Bytes);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("ProduktAktWocheGetObject", mtdsig);
 			return ((CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
 		} 
@@ -396,7 +396,7 @@ public virtual byte[] ProduktAktWocheGetObject ( long? force )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.Bytes);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			mtdsig.Add(force);
 			RunMethodS("ProduktAktWocheGetObject", mtdsig);
 			return ((CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
@@ -418,7 +418,7 @@ public virtual string ProduktAktWocheGetObjectId (  )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.String);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("ProduktAktWocheGetObjectId", mtdsig);
 			return ((CacheStringReturnValue) mtdsig.ReturnValue).Value;
 		} 
@@ -440,7 +440,7 @@ public virtual string ProduktAktWocheGetObjectId ( long? force )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.String);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 			mtdsig.Add(force);
 			RunMethodS("ProduktAktWocheGetObjectId", mtdsig);
 			return ((CacheStringReturnValue) mtdsig.ReturnValue).Value;
@@ -462,7 +462,7 @@ public static CacheStatus ProduktAktWocheIndexDelete ( CacheConnection conn, Pro
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Status);
+		mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdsig.Add(K1, conn, typeof (ProduktSEA));
 		CacheObject.RunClassMethodS(conn, ServerClassName,"ProduktAktWocheIndexDelete", 
 			mtdsig);
@@ -484,7 +484,7 @@ public static CacheStatus ProduktAktWocheIndexDelete ( CacheConnection conn, Pro
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Status);
+		mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdsig.Add(K1, conn, typeof (ProduktSEA));
 		mtdsig.Add(concurrency);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"ProduktAktWocheIndexDelete", 
@@ -507,7 +507,7 @@ public static bool? ProduktAktWocheIndexExists ( CacheConnection conn, ProduktSE
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Boolean);
+		mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 		mtdsig.Add(K1, conn, typeof (ProduktSEA));
 		CacheObject.RunClassMethodS(conn, ServerClassName,"ProduktAktWocheIndexExists", 
 			mtdsig);
@@ -529,7 +529,7 @@ public static bool? ProduktAktWocheIndexExists ( CacheConnection conn, ProduktSE
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Boolean);
+		mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 		mtdsig.Add(K1, conn, typeof (ProduktSEA));
 		mtdsig.Add(id, true);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"ProduktAktWocheIndexExists", 
@@ -623,7 +623,7 @@ public static CacheStatus ProduktAktWocheIsValid ( CacheConnection conn, string 
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Status);
+		mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdsig.Add(value);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"ProduktAktWocheIsValid", 
 			mtdsig);
@@ -646,7 +646,7 @@ public virtual CacheStatus ProduktAktWocheSetObject ( byte[] newvalue )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.Status);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 			mtdsig.Add(newvalue);
 			RunMethodS("ProduktAktWocheSetObject", mtdsig);
 			return ((CacheStatusReturnValue) mtdsig.ReturnValue).Value;
@@ -668,7 +668,7 @@ public virtual CacheStatus ProduktAktWocheSetObjectId ( string newid )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.Status);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 			mtdsig.Add(newid);
 			RunMethodS("ProduktAktWocheSetObjectId", mtdsig);
 			return ((CacheStatusReturnValue) mtdsig.ReturnValue).Value;
@@ -690,7 +690,7 @@ public virtual byte[] ProduktNextWocheGetObject (  )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.Bytes);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			RunMethodS("ProduktNextWocheGetObject", mtdsig);
 			return ((CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
 		} 
@@ -711,7 +711,7 @@ public virtual byte[] ProduktNextWocheGetObject ( long? force )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.Bytes);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 			mtdsig.Add(force);
 			RunMethodS("ProduktNextWocheGetObject", mtdsig);
 			return ((CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
@@ -733,7 +733,7 @@ public virtual string ProduktNextWocheGetObjectId (  )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.String);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 			RunMethodS("ProduktNextWocheGetObjectId", mtdsig);
 			return ((CacheStringReturnValue) mtdsig.ReturnValue).Value;
 		} 
@@ -755,7 +755,7 @@ public virtual string ProduktNextWocheGetObjectId ( long? force )
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try
 		{
-			mtdsig.SetReturnType(Connection, CacheReturnType.String);
+			mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 			mtdsig.Add(force);
 			RunMethodS("ProduktNextWocheGetObjectId", mtdsig);
 			return ((CacheStringReturnValue) mtdsig.ReturnValue).Value;
@@ -777,7 +777,7 @@ public static CacheStatus ProduktNextWocheIsValid ( CacheConnection conn, string
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try 
 		{
-		mtdsig.SetReturnType(conn, CacheReturnType.Status);
+		mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdsig.Add(value);
 		CacheObject.RunClassMethodS(conn, ServerClassName,"ProduktNextWocheIsValid", 
 			mtdsig);

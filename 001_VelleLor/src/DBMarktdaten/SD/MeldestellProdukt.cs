@@ -1,13 +1,13 @@
 namespace DBMarktdaten.SD
 {
 using System;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Threading;
 using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
-using GetAllProperties = InterSystems.Data.CacheClient.ObjBind.MetaInfo.GetAllPropertiesDelegate;
 /// <summary>
 /// Client-side proxy for a stored class on the Caché server; every member forwards over the
 /// connection and holds no field values locally, so each read or write is a round trip.

@@ -7,7 +7,7 @@ namespace DBMarktdaten.SD {
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-	using InterSystems.Data.CacheClient.ObjBind.__impl;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	
 	/// <summary>
 	/// Client proxy for the server class named in ServerClassName. Every member forwards to that
@@ -67,35 +67,35 @@ namespace DBMarktdaten.SD {
 			// Register the client type corresponding to its Caché server class
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Meldestelle));
 			// Runtime property information for 'Adresse'
-			PropertyInfoColn.Add(new PropertyInfo("Adresse", PropertyType.CACHE_OBJECT, PropertyCollType.NONE, 55784));
+			PropertyInfoColn.Add(new PropertyInfo("Adresse", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 55784));
 			// Runtime property information for 'Aktiv'
-			PropertyInfoColn.Add(new PropertyInfo("Aktiv", PropertyType.CACHE_BOOLEAN, PropertyCollType.NONE, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("Aktiv", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
 			// Runtime property information for 'Bezeichnung'
-			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", PropertyType.CACHE_OBJECT, PropertyCollType.ARRAYOF, 54996));
+			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
 			// Runtime property information for 'Code'
-			PropertyInfoColn.Add(new PropertyInfo("Code", PropertyType.CACHE_INTEGER, PropertyCollType.NONE, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
 			// Runtime property information for 'FlaechenMeldungen'
-			PropertyInfoColn.Add(new PropertyInfo("FlaechenMeldungen", PropertyType.CACHE_OBJECT, PropertyCollType.RELATIONSHIPOBJECT, 45252));
+			PropertyInfoColn.Add(new PropertyInfo("FlaechenMeldungen", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 45252));
 			// Runtime property information for 'InlandMeldungen'
-			PropertyInfoColn.Add(new PropertyInfo("InlandMeldungen", PropertyType.CACHE_OBJECT, PropertyCollType.RELATIONSHIPOBJECT, 30121));
+			PropertyInfoColn.Add(new PropertyInfo("InlandMeldungen", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 30121));
 			// Runtime property information for 'Kanton'
-			PropertyInfoColn.Add(new PropertyInfo("Kanton", PropertyType.CACHE_OBJECT, PropertyCollType.NONE, 3086));
+			PropertyInfoColn.Add(new PropertyInfo("Kanton", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 3086));
 			// Runtime property information for 'Kontrollsys'
-			PropertyInfoColn.Add(new PropertyInfo("Kontrollsys", PropertyType.CACHE_OBJECT, PropertyCollType.RELATIONSHIPOBJECT, 46945));
+			PropertyInfoColn.Add(new PropertyInfo("Kontrollsys", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 46945));
 			// Runtime property information for 'LagerMeldungen'
-			PropertyInfoColn.Add(new PropertyInfo("LagerMeldungen", PropertyType.CACHE_OBJECT, PropertyCollType.RELATIONSHIPOBJECT, 64556));
+			PropertyInfoColn.Add(new PropertyInfo("LagerMeldungen", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 64556));
 			// Runtime property information for 'Mandant'
-			PropertyInfoColn.Add(new PropertyInfo("Mandant", PropertyType.CACHE_STRING, PropertyCollType.NONE, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
 			// Runtime property information for 'MeldeProdukt'
-			PropertyInfoColn.Add(new PropertyInfo("MeldeProdukt", PropertyType.CACHE_OBJECT, PropertyCollType.RELATIONSHIPOBJECT, 1798));
+			PropertyInfoColn.Add(new PropertyInfo("MeldeProdukt", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 1798));
 			// Runtime property information for 'Meldetypen'
-			PropertyInfoColn.Add(new PropertyInfo("Meldetypen", PropertyType.CACHE_OBJECT, PropertyCollType.ARRAYOF, 1132));
+			PropertyInfoColn.Add(new PropertyInfo("Meldetypen", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 1132));
 			// Runtime property information for 'Typ'
-			PropertyInfoColn.Add(new PropertyInfo("Typ", PropertyType.CACHE_INTEGER, PropertyCollType.NONE, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Typ", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
 			// Runtime property information for 'VerarbeitungKanton'
-			PropertyInfoColn.Add(new PropertyInfo("VerarbeitungKanton", PropertyType.CACHE_OBJECT, PropertyCollType.RELATIONSHIPOBJECT, 41452));
+			PropertyInfoColn.Add(new PropertyInfo("VerarbeitungKanton", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 41452));
 			// Runtime property information for 'VerarbeitungTotal'
-			PropertyInfoColn.Add(new PropertyInfo("VerarbeitungTotal", PropertyType.CACHE_OBJECT, PropertyCollType.RELATIONSHIPOBJECT, 5526));
+			PropertyInfoColn.Add(new PropertyInfo("VerarbeitungTotal", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 5526));
 			// Add check sum entry for '%ComposeOid'
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
 			// Add check sum entry for '%DeleteExtent'
@@ -421,7 +421,7 @@ namespace DBMarktdaten.SD {
 						// The collection kind and element type must both match PropertyInfoColn's
 						// entry for Bezeichnung (ARRAYOF of strings), or the returned wrapper will
 						// not cast.
-						cachemtdsig.SetReturnType(Connection, PropertyCollType.ARRAYOF, ClientTypeId.tString);
+						cachemtdsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						// Call the Caché server-side method
 						GetPropertyS("Bezeichnung", cachemtdsig);
 						// The result is an ObjBind collection tied to this connection. The shown
@@ -902,7 +902,7 @@ namespace DBMarktdaten.SD {
 					try {
 						// The collection kind and element type must match the PropertyInfoColn
 						// entry for Meldetypen.
-						cachemtdsig.SetReturnType(Connection, PropertyCollType.ARRAYOF, ClientTypeId.tInt);
+						cachemtdsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tInt);
 						// Call the Caché server-side method
 						GetPropertyS("Meldetypen", cachemtdsig);
 						// The cast relies on the collection return type declared above.

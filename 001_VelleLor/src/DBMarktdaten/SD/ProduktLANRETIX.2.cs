@@ -151,7 +151,7 @@ namespace DBMarktdaten.SD
 
         // The flag is nullable: an empty server value comes back as null, not false. Callers
         // should not treat null as "not ignored" without deciding so deliberately.
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.BOOLEAN);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tBool);
 
 
         GetPropertyS("VerwendFlaecheIgnorieren", methodSignature);
@@ -210,7 +210,7 @@ namespace DBMarktdaten.SD
       try
       {
 
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.BOOLEAN);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tBool);
 
 
         GetPropertyS("VerwendNurAnzeigen", methodSignature);
@@ -267,7 +267,7 @@ namespace DBMarktdaten.SD
       try
       {
 
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.BOOLEAN);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tBool);
 
 
         GetPropertyS("VerwendWoMeIgnorieren", methodSignature);
@@ -326,7 +326,7 @@ namespace DBMarktdaten.SD
 
         // The usage type is returned as a nullable long. Null means no usage type is stored, which
         // is different from 0.
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.INT);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tInt);
 
 
         GetPropertyS("Verwendungsart", methodSignature);
@@ -385,7 +385,7 @@ namespace DBMarktdaten.SD
 
         // The Von and Bis dates are read and written independently. Nothing here checks that Von
         // is not after Bis, so a range stays consistent only if callers set both.
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.DATE);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tDate);
 
 
         GetPropertyS("WoMeNichtEinlesenDatumBis", methodSignature);
@@ -413,7 +413,7 @@ namespace DBMarktdaten.SD
 
         // The argument type is given explicitly as DATE so the value is sent as a date rather than
         // inferred from the CacheDate object.
-        methodSignature.Add(value, (int) CacheArgument.CacheArgumentTypeEnum.DATE, false);
+        methodSignature.Add(value, (int) ClientTypeId.tDate, false);
 
         SetPropertyS("WoMeNichtEinlesenDatumBis", methodSignature);
       }
@@ -444,7 +444,7 @@ namespace DBMarktdaten.SD
       try
       {
 
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.DATE);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tDate);
 
 
         GetPropertyS("WoMeNichtEinlesenDatumVon", methodSignature);
@@ -470,7 +470,7 @@ namespace DBMarktdaten.SD
       try
       {
 
-        methodSignature.Add(value, (int) CacheArgument.CacheArgumentTypeEnum.DATE, false);
+        methodSignature.Add(value, (int) ClientTypeId.tDate, false);
 
         SetPropertyS("WoMeNichtEinlesenDatumVon", methodSignature);
       }
@@ -499,7 +499,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.VOID);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tVoid);
 
         methodSignature.Add(id, false);
         
@@ -532,7 +532,7 @@ namespace DBMarktdaten.SD
 
         // The call returns a status value rather than throwing on a server-side failure. Callers
         // must inspect the returned CacheStatus.
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
         methodSignature.Add(concurrency, false);
          
@@ -571,7 +571,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
         methodSignature.Add(concurrency, false);
          
@@ -613,7 +613,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.INT);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tInt);
 
         methodSignature.Add(isclass, false);
         
@@ -646,7 +646,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
         
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
      return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -672,7 +672,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
         methodSignature.Add(pStartId, false);
         
@@ -700,7 +700,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
         // The start and end ids are sent as strings, so an empty string reaches the server as is
         // and is not turned into a number here.
@@ -732,7 +732,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
         methodSignature.Add(pStartId, false);
          
@@ -770,7 +770,7 @@ namespace DBMarktdaten.SD
 
         // The conversion runs on the server. A display string that the server cannot map may come
         // back as null.
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.BOOLEAN);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tBool);
 
         methodSignature.Add(_argument1, false);
         
@@ -798,7 +798,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
         
         // This overload sends no value, so it checks whatever the server treats as its missing
         // argument.
@@ -826,7 +826,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
         methodSignature.Add(_argument1, false);
         
@@ -854,7 +854,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STRING);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tString);
 
         // A null flag is sent as a null argument, and the display text is whatever the server
         // produces for it.
@@ -886,7 +886,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STRING);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tString);
 
         methodSignature.Add(_argument1, false);
         
@@ -914,7 +914,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
         methodSignature.Add(_argument1, false);
         
@@ -942,7 +942,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STRING);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tString);
 
         methodSignature.Add(_argument1, false);
         
@@ -972,7 +972,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STRING);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tString);
 
         methodSignature.Add(_argument1, false);
         
@@ -1004,7 +1004,7 @@ namespace DBMarktdaten.SD
 
         // The stream is returned as a byte array, so the whole content is held in memory on the
         // client.
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.BINARYSTREAM);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
         
         RunMethodS("BezeichnungGetObject", methodSignature);
      return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1031,7 +1031,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.BINARYSTREAM);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 
         // force is forwarded unchanged. A null value lets the server use its default.
         methodSignature.Add(force, false);
@@ -1061,7 +1061,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.STRING);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
         
         // This returns only the stream's id as a string, without loading the stream's content.
         RunMethodS("BezeichnungGetObjectId", methodSignature);
@@ -1089,7 +1089,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(Connection, (int) CacheReturnValue.CacheReturnValueTypeEnum.STRING);
+        methodSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
 
         methodSignature.Add(force, false);
         
@@ -1117,7 +1117,7 @@ namespace DBMarktdaten.SD
    try
    {
 
-        methodSignature.SetReturnType(conn, (int) CacheReturnValue.CacheReturnValueTypeEnum.STATUS);
+        methodSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
         methodSignature.Add(_argument1, false);
         

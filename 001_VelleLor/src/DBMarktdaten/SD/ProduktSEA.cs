@@ -188,7 +188,7 @@ namespace DBMarktdaten.SD
         try
         {
           // Declared void, so this overload returns nothing and any server result is discarded.
-          _methodsignature.SetReturnType(conn, CacheReturnType.Void);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tVoid);
           _methodsignature.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _methodsignature);
         }
@@ -220,7 +220,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           _methodsignature.Add(concurrency, false);
           // The true flag marks this argument as passed by reference, so the server can write the
           // count back into it after the call.
@@ -258,7 +258,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           _methodsignature.Add(concurrency, false);
           _methodsignature.Add(deletecount, true);
           _methodsignature.Add(instancecount, true);
@@ -297,7 +297,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Integer);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tInt);
           _methodsignature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _methodsignature);
           return ((CacheIntReturnValue)_methodsignature.ReturnValue).Value;
@@ -326,7 +326,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _methodsignature);
           return ((CacheStatusReturnValue)_methodsignature.ReturnValue).Value;
         }
@@ -351,7 +351,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           // With only a start id, no end id is sent, so the server decides where the range ends.
           _methodsignature.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _methodsignature);
@@ -379,7 +379,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           _methodsignature.Add(pStartId, false);
           _methodsignature.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _methodsignature);
@@ -408,7 +408,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           _methodsignature.Add(pStartId, false);
           _methodsignature.Add(pEndId, false);
           // A null lockExtent is still sent as an argument, so the server receives a fourth
@@ -442,7 +442,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Boolean);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tBool);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", _methodsignature);
           return ((CacheBooleanReturnValue)_methodsignature.ReturnValue).Value;
@@ -471,7 +471,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", _methodsignature);
           return ((CacheStatusReturnValue)_methodsignature.ReturnValue).Value;
         }
@@ -496,7 +496,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", _methodsignature);
           return ((CacheStatusReturnValue)_methodsignature.ReturnValue).Value;
@@ -522,7 +522,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.String);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tString);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
@@ -552,7 +552,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.String);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tString);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BeinhalteteProdukteDisplayToLogical", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
@@ -580,7 +580,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(Connection, CacheReturnType.Binary);
+          _methodsignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BeinhalteteProdukteGetObject", _methodsignature);
           return ((CacheBinaryReturnValue)_methodsignature.ReturnValue).Value;
         }
@@ -609,7 +609,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(Connection, CacheReturnType.Binary);
+          _methodsignature.SetReturnType(Connection, ClientTypeId.tBinary);
           _methodsignature.Add(force, false);
           RunMethodS("BeinhalteteProdukteGetObject", _methodsignature);
           return ((CacheBinaryReturnValue)_methodsignature.ReturnValue).Value;
@@ -637,7 +637,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(Connection, CacheReturnType.String);
+          _methodsignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BeinhalteteProdukteGetObjectId", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
         }
@@ -662,7 +662,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(Connection, CacheReturnType.String);
+          _methodsignature.SetReturnType(Connection, ClientTypeId.tString);
           _methodsignature.Add(force, false);
           RunMethodS("BeinhalteteProdukteGetObjectId", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
@@ -692,7 +692,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BeinhalteteProdukteIsValid", _methodsignature);
           return ((CacheStatusReturnValue)_methodsignature.ReturnValue).Value;
@@ -718,7 +718,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.String);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tString);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BeinhalteteProdukteLogicalToDisplay", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
@@ -748,7 +748,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.String);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tString);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungenDisplayToLogical", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
@@ -774,7 +774,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungenIsValid", _methodsignature);
           return ((CacheStatusReturnValue)_methodsignature.ReturnValue).Value;
@@ -800,7 +800,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.String);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tString);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungenLogicalToDisplay", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
@@ -830,7 +830,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.String);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tString);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewPeriodeEndeDisplayToLogical", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
@@ -856,7 +856,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewPeriodeEndeIsValid", _methodsignature);
           return ((CacheStatusReturnValue)_methodsignature.ReturnValue).Value;
@@ -882,7 +882,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.String);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tString);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewPeriodeEndeLogicalToDisplay", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
@@ -912,7 +912,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Integer);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tInt);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewPeriodeEndeMonatDisplayToLogical", _methodsignature);
           return ((CacheIntReturnValue)_methodsignature.ReturnValue).Value;
@@ -938,7 +938,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Status);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tStatus);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewPeriodeEndeMonatIsValid", _methodsignature);
           return ((CacheStatusReturnValue)_methodsignature.ReturnValue).Value;
@@ -968,7 +968,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.String);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tString);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewPeriodeEndeMonatLogicalToDisplay", _methodsignature);
           return ((CacheStringReturnValue)_methodsignature.ReturnValue).Value;
@@ -998,7 +998,7 @@ namespace DBMarktdaten.SD
 
         try
         {
-          _methodsignature.SetReturnType(conn, CacheReturnType.Integer);
+          _methodsignature.SetReturnType(conn, ClientTypeId.tInt);
           _methodsignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BewPeriodeEndeTagDisplayToLogical", _methodsignature);
           return ((CacheIntReturnValue)_methodsignature.ReturnValue).Value;

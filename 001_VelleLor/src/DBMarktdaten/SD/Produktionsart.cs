@@ -4,7 +4,6 @@ using InterSystems.Data.CacheTypes;
 using System.Reflection;
 using System.Threading;
 using System.Collections.Generic;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBMarktdaten.SD {
     /*
@@ -176,7 +175,7 @@ namespace DBMarktdaten.SD {
                     try{
                         // tArray with element type tString must agree with the CacheArrayOfStrings
                         // cast below; changing one without the other throws InvalidCastException.
-                        _pmtd.SetReturnType(Connection,ClientTypeId.tArray,ClientTypeId.tString);
+                        _pmtd.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
                         GetPropertyS("Bezeichnung",_pmtd);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)_pmtd.ReturnValue).Value;
                     }finally{

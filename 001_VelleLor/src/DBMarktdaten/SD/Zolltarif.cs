@@ -100,7 +100,7 @@ namespace DBMarktdaten.SD
 						// The declared return type must agree with the cast below. Integer pairs
 						// with CacheIntReturnValue, so changing one without the other makes the
 						// cast throw.
-						sig.SetReturnType(this.Connection, CacheReturnType.Integer);
+						sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 
 						this.GetPropertyS("Art", sig);
 						return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -151,7 +151,7 @@ namespace DBMarktdaten.SD
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, CacheReturnType.String);
+						sig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 						this.GetPropertyS("Nummer", sig);
 						return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -197,7 +197,7 @@ namespace DBMarktdaten.SD
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(this.Connection, CacheReturnType.String);
+						sig.SetReturnType(this.Connection, ClientTypeId.tString);
 
 						this.GetPropertyS("Schluessel", sig);
 						return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -244,7 +244,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(fullname, false);
 					// Runs the server's %ClassName with fullname as its only argument. The server
 					// returns the name as a string.
@@ -273,7 +273,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", sig);
 					return((CacheStatusReturnValue) sig.ReturnValue).Value;
 				}
@@ -294,7 +294,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(oid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", sig);
 					return((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -316,7 +316,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(oid, false);
 					sig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", sig);
@@ -343,7 +343,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteId", sig);
 					return((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -365,7 +365,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(id, false);
 					sig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteId", sig);
@@ -388,7 +388,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Integer);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -518,7 +518,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Integer);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtDisplayToLogical", sig);
 					return((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -544,7 +544,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtIsValid", sig);
 					return((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -566,7 +566,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtLogicalToDisplay", sig);
 					return((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -592,7 +592,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", sig);
 					return((CacheStringReturnValue) sig.ReturnValue).Value;
 				}
@@ -613,7 +613,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", sig);
 					return((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -639,7 +639,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig);
 					return((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -661,7 +661,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig);
 					return((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -683,7 +683,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig);
 					return((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -705,7 +705,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OdbcToLogical", sig);
 					return((CacheStringReturnValue) sig.ReturnValue).Value;
 				}
@@ -726,7 +726,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(val, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OdbcToLogical", sig);
 					return((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -748,7 +748,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SchluesselDisplayToLogical", sig);
 					return((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -770,7 +770,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SchluesselIsValid", sig);
 					return((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -792,7 +792,7 @@ namespace DBMarktdaten.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheReturnType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SchluesselLogicalToDisplay", sig);
 					return((CacheStringReturnValue) sig.ReturnValue).Value;

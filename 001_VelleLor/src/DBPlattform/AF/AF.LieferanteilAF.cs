@@ -5,7 +5,6 @@ using System.Threading;
 using System.Collections;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.XDbc;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 namespace DBPlattform.AF

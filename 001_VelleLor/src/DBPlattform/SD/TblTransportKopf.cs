@@ -6,6 +6,7 @@ namespace DBPlattform.SD {
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 
     /// <summary>
@@ -200,7 +201,7 @@ namespace DBPlattform.SD {
                         // The return type set here and the cast below have to agree: Boolean pairs
                         // with CacheBooleanReturnValue. Changing one without the other makes the
                         // cast fail.
-                        signature.SetReturnType(Connection, CacheType.Boolean);
+                        signature.SetReturnType(Connection, ClientTypeId.tBool);
                         
                         this.GetPropertyS("Aktiv", signature);
                         // The property type is a nullable bool, so code that needs a plain bool
@@ -244,7 +245,7 @@ namespace DBPlattform.SD {
                     try {
                         // Int pairs with CacheIntReturnValue, and the value surfaces as a nullable
                         // long. The same pattern serves Breite, FontColor, Index and Nummer.
-                        signature.SetReturnType(Connection, CacheType.Int);
+                        signature.SetReturnType(Connection, ClientTypeId.tInt);
                         
                         this.GetPropertyS("Ausrichtung", signature);
                         return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -280,7 +281,7 @@ namespace DBPlattform.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.SetReturnType(Connection, CacheType.Int);
+                        signature.SetReturnType(Connection, ClientTypeId.tInt);
                         
                         this.GetPropertyS("Breite", signature);
                         return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -357,7 +358,7 @@ namespace DBPlattform.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.SetReturnType(Connection, CacheType.Int);
+                        signature.SetReturnType(Connection, ClientTypeId.tInt);
                         
                         this.GetPropertyS("FontColor", signature);
                         return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -393,7 +394,7 @@ namespace DBPlattform.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.SetReturnType(Connection, CacheType.Int);
+                        signature.SetReturnType(Connection, ClientTypeId.tInt);
                         
                         this.GetPropertyS("Index", signature);
                         return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -431,7 +432,7 @@ namespace DBPlattform.SD {
                     try {
                         // String pairs with CacheStringReturnValue. Mandant is held as a string
                         // here, while the MandantNummerIndex methods take their key parts as long.
-                        signature.SetReturnType(Connection, CacheType.String);
+                        signature.SetReturnType(Connection, ClientTypeId.tString);
                         
                         this.GetPropertyS("Mandant", signature);
                         return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -467,7 +468,7 @@ namespace DBPlattform.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.SetReturnType(Connection, CacheType.Int);
+                        signature.SetReturnType(Connection, ClientTypeId.tInt);
                         
                         this.GetPropertyS("Nummer", signature);
                         return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -544,7 +545,7 @@ namespace DBPlattform.SD {
                         // Text is a multidimensional array of strings. Both CacheType values are
                         // needed: the first names the array and the second its element type. The
                         // result is cast to CacheArrayOfStrings.
-                        signature.SetReturnType(Connection, CacheType.MultiDimArray, CacheType.String);
+                        signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         
                         this.GetPropertyS("Text", signature);
                         return (CacheArrayOfStrings) ((CacheObjReturnValue) signature.ReturnValue).Value;
@@ -587,7 +588,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Void);
+                    signature.SetReturnType(conn, ClientTypeId.tVoid);
                     
                     signature.Add(id, false);
                     
@@ -613,7 +614,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(concurrency, false);
                     // The true flag marks the argument as by-reference, so the server's value can
@@ -649,7 +650,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(concurrency, false);
                     signature.Add(deletecount, true);
@@ -679,7 +680,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     
                     signature.Add(isclass, false);
                     
@@ -703,7 +704,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                      CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -720,7 +721,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(pStartId, false);
                     
@@ -739,7 +740,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
@@ -759,7 +760,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
@@ -785,7 +786,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     
                     signature.Add(_argument1, false);
                     
@@ -808,7 +809,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                      CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -828,7 +829,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(_argument1, false);
                     
@@ -850,7 +851,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     
@@ -869,7 +870,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     
                     signature.Add(_argument1, false);
                     
@@ -888,7 +889,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(_argument1, false);
                     
@@ -907,7 +908,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     
@@ -926,7 +927,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     
                     signature.Add(_argument1, false);
                     
@@ -945,7 +946,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(_argument1, false);
                     
@@ -964,7 +965,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     
@@ -987,7 +988,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1006,7 +1007,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     
                     signature.Add(_argument1, false);
                     
@@ -1025,7 +1026,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(_argument1, false);
                     
@@ -1044,7 +1045,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     
@@ -1068,7 +1069,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Stream);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     
                     this.RunMethodS("FontGetObject", signature);
                     return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -1086,7 +1087,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Stream);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     
                     signature.Add(force, false);
                     
@@ -1109,7 +1110,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.String);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     
                     this.RunMethodS("FontGetObjectId", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1127,7 +1128,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.String);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     
                     signature.Add(force, false);
                     
@@ -1150,7 +1151,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(value, false);
                     
@@ -1173,7 +1174,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Status);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     
                     signature.Add(newvalue, false);
                     
@@ -1197,7 +1198,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Status);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     
                     signature.Add(newid, false);
                     
@@ -1221,7 +1222,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1240,7 +1241,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1259,7 +1260,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1278,7 +1279,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1297,7 +1298,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1316,7 +1317,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1335,7 +1336,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1354,7 +1355,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1398,7 +1399,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     
                     signature.Add(MandantOid, false);
                     
@@ -1421,7 +1422,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(MandantOid, false);
                     signature.Add(EntryNr, false);
@@ -1446,7 +1447,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.String);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     
                     signature.Add(MandOid, false);
                     signature.Add(Lang, false);
@@ -1470,7 +1471,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(myID, false);
                     signature.Add(MandOid, false);
@@ -1495,7 +1496,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(K1, false);
                     
@@ -1514,7 +1515,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(K1, false);
                     signature.Add(concurrency, false);
@@ -1537,7 +1538,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     
                     signature.Add(K1, false);
                     
@@ -1556,7 +1557,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     
                     signature.Add(K1, false);
                     signature.Add(id, true);
@@ -1652,7 +1653,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     
                     signature.Add(_argument1, false);
                     
@@ -1671,7 +1672,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(_argument1, false);
                     
@@ -1690,7 +1691,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     
@@ -1709,7 +1710,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     
@@ -1728,7 +1729,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(_argument1, false);
                     
@@ -1747,7 +1748,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     
@@ -1769,7 +1770,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(K1, false);
                     signature.Add(K2, false);
@@ -1790,7 +1791,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(K1, false);
                     signature.Add(K2, false);
@@ -1815,7 +1816,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     
                     signature.Add(K1, false);
                     signature.Add(K2, false);
@@ -1836,7 +1837,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     
                     signature.Add(K1, false);
                     signature.Add(K2, false);
@@ -1933,7 +1934,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     
                     signature.Add(_argument1, false);
                     
@@ -1952,7 +1953,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(_argument1, false);
                     
@@ -1971,7 +1972,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     
@@ -1994,7 +1995,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Stream);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     
                     this.RunMethodS("RahmenGetObject", signature);
                     return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -2012,7 +2013,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Stream);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     
                     signature.Add(force, false);
                     
@@ -2035,7 +2036,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.String);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     
                     this.RunMethodS("RahmenGetObjectId", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -2053,7 +2054,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.String);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     
                     signature.Add(force, false);
                     
@@ -2072,7 +2073,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(value, false);
                     
@@ -2095,7 +2096,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Status);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     
                     signature.Add(newvalue, false);
                     
@@ -2115,7 +2116,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Status);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     
                     signature.Add(newid, false);
                     
@@ -2139,7 +2140,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Void);
+                    signature.SetReturnType(Connection, ClientTypeId.tVoid);
                     
                     signature.Add(MandOid, false);
                     signature.Add(Lang, false);
@@ -2159,7 +2160,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     
@@ -2182,7 +2183,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Stream);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     
                     this.RunMethodS("TextGetObject", signature);
                     return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -2200,7 +2201,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.Stream);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     
                     signature.Add(force, false);
                     
@@ -2220,7 +2221,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.String);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     
                     this.RunMethodS("TextGetObjectId", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -2238,7 +2239,7 @@ namespace DBPlattform.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheType.String);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     
                     signature.Add(force, false);
                     
@@ -2257,7 +2258,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     
                     signature.Add(_argument1, false);
                     
@@ -2276,7 +2277,7 @@ namespace DBPlattform.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     
                     signature.Add(_argument1, false);
                     

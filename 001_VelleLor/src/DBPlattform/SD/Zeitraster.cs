@@ -126,7 +126,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			// The declared return type tells the library how to decode the server value. Here it
 			// is an integer, surfaced as a nullable long, so a server value with no content can
 			// arrive as null.
-			sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+			sig.SetReturnType(Connection,ClientTypeId.tInt);
 			GetPropertyS("AngebotErfasst",sig);
 			CacheIntReturnValue _rvar = (CacheIntReturnValue)sig.ReturnValue;
 			return _rvar.Value;
@@ -180,7 +180,7 @@ CheckSumQueryDict.Add("Extent",5240);
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try { 
-			sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+			sig.SetReturnType(Connection,ClientTypeId.tInt);
 			GetPropertyS("AngebotErfasstNB",sig);
 			CacheIntReturnValue _rvar = (CacheIntReturnValue)sig.ReturnValue;
 			return _rvar.Value;
@@ -278,7 +278,7 @@ CheckSumQueryDict.Add("Extent",5240);
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try { 
-			sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheString);
+			sig.SetReturnType(Connection,ClientTypeId.tString);
 			GetPropertyS("Mandant",sig);
 			CacheStringReturnValue _rvar = (CacheStringReturnValue)sig.ReturnValue;
 			return _rvar.Value;
@@ -324,7 +324,7 @@ CheckSumQueryDict.Add("Extent",5240);
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try { 
-			sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+			sig.SetReturnType(Connection,ClientTypeId.tInt);
 			GetPropertyS("Tag",sig);
 			CacheIntReturnValue _rvar = (CacheIntReturnValue)sig.ReturnValue;
 			return _rvar.Value;
@@ -371,7 +371,7 @@ CheckSumQueryDict.Add("Extent",5240);
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try { 
-			sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheTime);
+			sig.SetReturnType(Connection,ClientTypeId.tTime);
 			GetPropertyS("Zeit",sig);
 			CacheTimeReturnValue _rvar = (CacheTimeReturnValue)sig.ReturnValue;
 			return _rvar.Value;
@@ -418,7 +418,7 @@ CheckSumQueryDict.Add("Extent",5240);
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try { 
-			sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheTime);
+			sig.SetReturnType(Connection,ClientTypeId.tTime);
 			GetPropertyS("ZeitNB",sig);
 			CacheTimeReturnValue _rvar = (CacheTimeReturnValue)sig.ReturnValue;
 			return _rvar.Value;
@@ -466,7 +466,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
 				// cacheNone: the server method returns nothing, so no return value is read.
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheNone);
+				sig.SetReturnType(conn,ClientTypeId.tVoid);
 				sig.Add(id,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","%ComposeOid",sig);
 				
@@ -491,7 +491,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(concurrency,false);
 				// The true flag marks the argument as passed by reference, so the server's value
 				// can be read back after the call.
@@ -525,7 +525,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(concurrency,false);
 				sig.Add(deletecount,true);
 				sig.Add(instancecount,true);
@@ -555,7 +555,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+				sig.SetReturnType(conn,ClientTypeId.tInt);
 				sig.Add(isclass,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","%IsA",sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -580,7 +580,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","%SaveIndices",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 			}
@@ -600,7 +600,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(pStartId,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","%SaveIndices",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -621,7 +621,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(pStartId,false);
 				sig.Add(pEndId,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","%SaveIndices",sig);
@@ -647,7 +647,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(pStartId,false);
 				sig.Add(pEndId,false);
 				sig.Add(lockExtent,false);
@@ -672,11 +672,11 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add(type,false);
 				// The date is tagged explicitly as cacheDate so the server receives it in date
 				// form and not as a plain object.
-				sig.Add(Lieferdatum,CacheMethodSignature.CacheMethodArgType.cacheDate,false);
+				sig.Add(Lieferdatum,ClientTypeId.tDate,false);
 				sig.Add(AbnehmerOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","AllowEdit",sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -701,9 +701,9 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add(type,false);
-				sig.Add(Lieferdatum,CacheMethodSignature.CacheMethodArgType.cacheDate,false);
+				sig.Add(Lieferdatum,ClientTypeId.tDate,false);
 				sig.Add(AbnehmerOid,false);
 				sig.Add(IsNachbestellung,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","AllowEdit",sig);
@@ -729,7 +729,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+				sig.SetReturnType(conn,ClientTypeId.tInt);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","AngebotErfasstDisplayToLogical",sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -754,7 +754,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","AngebotErfasstIsValid",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -775,7 +775,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","AngebotErfasstLogicalToDisplay",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -796,7 +796,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+				sig.SetReturnType(conn,ClientTypeId.tInt);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","AngebotErfasstNBDisplayToLogical",sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -817,7 +817,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","AngebotErfasstNBIsValid",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -838,7 +838,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","AngebotErfasstNBLogicalToDisplay",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -866,7 +866,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			try {
 				// The referenced Debitor is returned in serialized form as a byte array, not as a
 				// proxy. Use the Debitor property to get a proxy.
-				sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheBinaryStream);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				RunMethodS("DebitorGetObject",sig);
 				return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}
@@ -890,7 +890,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheBinaryStream);
+				sig.SetReturnType(Connection,ClientTypeId.tBinary);
 				sig.Add(force,false);
 				RunMethodS("DebitorGetObject",sig);
 				return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -915,7 +915,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				RunMethodS("DebitorGetObjectId",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -936,7 +936,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(Connection,ClientTypeId.tString);
 				sig.Add(force,false);
 				RunMethodS("DebitorGetObjectId",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -961,7 +961,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add((ICacheObject)K1,conn,typeof (DBDebiKredi.Debitor),false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","DebitorIndexExists",sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -986,7 +986,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add((ICacheObject)K1,conn,typeof (DBDebiKredi.Debitor),false);
 				sig.Add(id,true);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","DebitorIndexExists",sig);
@@ -1012,7 +1012,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(value,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","DebitorIsValid",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1038,7 +1038,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(Connection,ClientTypeId.tStatus);
 				sig.Add(newvalue,false);
 				RunMethodS("DebitorSetObject",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1064,7 +1064,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(Connection,ClientTypeId.tStatus);
 				sig.Add(newid,false);
 				RunMethodS("DebitorSetObjectId",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1090,7 +1090,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
 				sig.SetReturnType(conn,typeof (DBUtils.DateTime));
-				sig.Add(Lieferdatum,CacheMethodSignature.CacheMethodArgType.cacheDate,false);
+				sig.Add(Lieferdatum,ClientTypeId.tDate,false);
 				sig.Add(AbnehmerOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetEingabefristDateTime",sig);
 				// The double cast through object is needed because the library hands back a
@@ -1118,7 +1118,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
 				sig.SetReturnType(conn,typeof (DBUtils.DateTime));
-				sig.Add(Lieferdatum,CacheMethodSignature.CacheMethodArgType.cacheDate,false);
+				sig.Add(Lieferdatum,ClientTypeId.tDate,false);
 				sig.Add(AbnehmerOid,false);
 				sig.Add(IsNachbestellung,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetEingabefristDateTime",sig);
@@ -1145,7 +1145,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(MandantOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetMandEMail",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1166,7 +1166,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(MandantOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetMandKurzname",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1187,7 +1187,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(MandantOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetMandName",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1208,7 +1208,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(MandantOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetMandOrt",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1229,7 +1229,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(MandantOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetMandPlz",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1250,7 +1250,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(MandantOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetMandStrasse",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1271,7 +1271,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(MandantOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetMandTelefon",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1292,7 +1292,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(MandantOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetMandTelefon2",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1341,7 +1341,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+				sig.SetReturnType(conn,ClientTypeId.tInt);
 				sig.Add(MandantOid,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetMandantnr",sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1367,7 +1367,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(MandantOid,false);
 				sig.Add(Tag,false);
 				sig.Add(DebitorOid,false);
@@ -1393,7 +1393,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+				sig.SetReturnType(conn,ClientTypeId.tInt);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetParamAngebotErfasst",sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
 			}
@@ -1413,7 +1413,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+				sig.SetReturnType(conn,ClientTypeId.tInt);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","GetParamLiefermengeErfasst",sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
 			}
@@ -1437,7 +1437,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheTime);
+				sig.SetReturnType(conn,ClientTypeId.tTime);
 				sig.Add(MandantOid,false);
 				sig.Add(Tag,false);
 				sig.Add(DebitorOid,false);
@@ -1464,7 +1464,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(K1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","IDKEYDelete",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1488,7 +1488,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(K1,false);
 				sig.Add(concurrency,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","IDKEYDelete",sig);
@@ -1510,7 +1510,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add(K1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","IDKEYExists",sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1535,7 +1535,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add(K1,false);
 				sig.Add(id,true);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","IDKEYExists",sig);
@@ -1638,7 +1638,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(K1,false);
 				sig.Add(K2,false);
 				sig.Add(K3,false);
@@ -1661,7 +1661,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(K1,false);
 				sig.Add(K2,false);
 				sig.Add(K3,false);
@@ -1685,7 +1685,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add(K1,false);
 				sig.Add(K2,false);
 				sig.Add(K3,false);
@@ -1711,7 +1711,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add(K1,false);
 				sig.Add(K2,false);
 				sig.Add(K3,false);
@@ -1814,7 +1814,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","MandantDisplayToLogical",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1838,7 +1838,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add(K1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","MandantIdxExists",sig);
 				return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1859,7 +1859,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheBoolean);
+				sig.SetReturnType(conn,ClientTypeId.tBool);
 				sig.Add(K1,false);
 				sig.Add(id,true);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","MandantIdxExists",sig);
@@ -1883,7 +1883,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","MandantIsValid",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1904,7 +1904,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","MandantLogicalToDisplay",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1925,7 +1925,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheInteger);
+				sig.SetReturnType(conn,ClientTypeId.tInt);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","TagDisplayToLogical",sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1946,7 +1946,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","TagIsValid",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1967,7 +1967,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","TagLogicalToDisplay",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1992,7 +1992,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheTime);
+				sig.SetReturnType(conn,ClientTypeId.tTime);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","ZeitDisplayToLogical",sig);
 				return ((CacheTimeReturnValue)sig.ReturnValue).Value;
@@ -2013,7 +2013,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","ZeitIsValid",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2034,7 +2034,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","ZeitLogicalToDisplay",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2055,7 +2055,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheTime);
+				sig.SetReturnType(conn,ClientTypeId.tTime);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","ZeitNBDisplayToLogical",sig);
 				return ((CacheTimeReturnValue)sig.ReturnValue).Value;
@@ -2076,7 +2076,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheStatus);
+				sig.SetReturnType(conn,ClientTypeId.tStatus);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","ZeitNBIsValid",sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2097,7 +2097,7 @@ CheckSumQueryDict.Add("Extent",5240);
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try {
-				sig.SetReturnType(conn,CacheMethodSignature.CacheMethodArgType.cacheString);
+				sig.SetReturnType(conn,ClientTypeId.tString);
 				sig.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn,"DBPlattform.SD.Zeitraster","ZeitNBLogicalToDisplay",sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;

@@ -126,7 +126,7 @@ namespace DBPrint.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("AktMandant", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -176,7 +176,7 @@ namespace DBPrint.SD {
                     try {
                         // The second type says the element type is LongVarChar. Without it, the
                         // returned object could not be cast to CacheArrayOfStrings.
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.Object, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Bezeichnung", sig);
                         return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)(((InterSystems.Data.CacheTypes.CacheObjReturnValue)(sig.ReturnValue)).Value));
                     }
@@ -312,7 +312,7 @@ namespace DBPrint.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.Int);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("Nummer", sig);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -356,7 +356,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.NotDefined);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     sig.Add(id, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
                 }
@@ -381,7 +381,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -410,7 +410,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -440,7 +440,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Int);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -465,7 +465,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -485,7 +485,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -506,7 +506,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -528,7 +528,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
@@ -551,7 +551,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -575,7 +575,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -599,7 +599,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", sig);
@@ -626,7 +626,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -647,7 +647,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -668,7 +668,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -694,7 +694,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("BezeichnungGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -715,7 +715,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("BezeichnungGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -740,7 +740,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("BezeichnungGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -761,7 +761,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("BezeichnungGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -782,7 +782,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -803,7 +803,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -825,7 +825,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("DebitorGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -846,7 +846,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("DebitorGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -868,7 +868,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("DebitorGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -889,7 +889,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("DebitorGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -910,7 +910,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -932,7 +932,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("EtiketteGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -953,7 +953,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.VarBinary);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("EtiketteGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -975,7 +975,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("EtiketteGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -996,7 +996,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("EtiketteGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1017,7 +1017,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EtiketteIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1043,7 +1043,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
                     this.RunMethodS("GetBezeichnung", sig);
@@ -1069,7 +1069,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(myID, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetBezeichnungClass", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1090,7 +1090,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(myID, false);
                     sig.Add(MandOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetBezeichnungClass", sig);
@@ -1112,7 +1112,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(myID, false);
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
@@ -1138,7 +1138,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     sig.Add(Nummer, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", sig);
@@ -1164,7 +1164,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1185,7 +1185,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1206,7 +1206,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1227,7 +1227,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1248,7 +1248,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1269,7 +1269,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1290,7 +1290,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1311,7 +1311,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1357,7 +1357,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Int);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(MandantOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -1381,7 +1381,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1402,7 +1402,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     sig.Add(concurrency, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1424,7 +1424,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -1448,7 +1448,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1546,7 +1546,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Int);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -1570,7 +1570,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
@@ -1595,7 +1595,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     sig.Add(id, true);
@@ -1619,7 +1619,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1640,7 +1640,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.LongVarChar);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1665,7 +1665,7 @@ namespace DBPrint.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheOdbcType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(MandantOid, false);
                     sig.Add(Nummer, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrExists", sig);
@@ -1692,7 +1692,7 @@ namespace DBPrint.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheOdbcType.NotDefined);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
                     sig.Add(Value, false);

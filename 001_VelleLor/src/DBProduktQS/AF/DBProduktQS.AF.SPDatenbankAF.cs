@@ -68,7 +68,7 @@ namespace DBProduktQS.AF
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheExterns.CACHE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(fullname);
           RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -100,7 +100,7 @@ namespace DBProduktQS.AF
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheExterns.CACHE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass);
           RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           // Integer result; nonzero means the class matches or derives from isclass.

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using CacheReadOnly=InterSystems.Data.CacheClient.ObjBind.CacheServerBindAttributes.ReadOnly;
-using CachePublished=InterSystems.Data.CacheClient.ObjBind.CacheServerBindAttributes.Published;
-using ObjNonPersistentAttribute=InterSystems.Data.CacheClient.ObjBind.CacheServerBindAttributes.ObjectPersistAttrAttribute.ObjNonPersistent;
 
 	public class SubProgrammAF : CacheObject {
 

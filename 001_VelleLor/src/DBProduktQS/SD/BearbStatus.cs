@@ -121,7 +121,7 @@ namespace DBProduktQS.SD
 					try
 					{
 						// set return type
-						signature.SetReturnType(Connection, (int) CacheType.String);
+						signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 	
 						// call client-server function
 						GetPropertyS("AktMandant", signature);
@@ -187,7 +187,7 @@ namespace DBProduktQS.SD
 					try
 					{
 						// set return type
-						signature.SetReturnType(Connection, (int) CacheType.Collection, (int) CacheType.String);
+						signature.SetReturnType(Connection, (int) ClientObjTypeId.tArrayOfDT, (int) ClientTypeId.tString);
 	
 						// call client-server function
 						GetPropertyS("Bezeichnung", signature);
@@ -319,7 +319,7 @@ namespace DBProduktQS.SD
 					try
 					{
 						// set return type
-						signature.SetReturnType(Connection, (int) CacheType.Integer);
+						signature.SetReturnType(Connection, (int) ClientTypeId.tInt);
 	
 						// call client-server function
 						GetPropertyS("Nummer", signature);
@@ -446,7 +446,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Empty);
+					signature.SetReturnType(conn, (int) ClientTypeId.tVoid);
 
 					// set up parameters
 					signature.Add(id, false);
@@ -476,7 +476,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(concurrency, false);
@@ -511,7 +511,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(concurrency, false);
@@ -547,7 +547,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Integer);
+					signature.SetReturnType(conn, (int) ClientTypeId.tInt);
 
 					// set up parameters
 					signature.Add(isclass, false);
@@ -579,7 +579,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 
 
@@ -608,7 +608,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(pStartId, false);
@@ -640,7 +640,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(pStartId, false);
@@ -673,7 +673,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(pStartId, false);
@@ -707,7 +707,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(_argument1, false);
@@ -739,7 +739,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Boolean);
+					signature.SetReturnType(conn, (int) ClientTypeId.tBool);
 
 					// set up parameters
 					signature.Add(K1, false);
@@ -771,7 +771,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Boolean);
+					signature.SetReturnType(conn, (int) ClientTypeId.tBool);
 
 					// set up parameters
 					signature.Add(K1, false);
@@ -804,7 +804,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(_argument1, false);
@@ -836,7 +836,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(_argument1, false);
@@ -868,7 +868,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(_argument1, false);
@@ -902,7 +902,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.Stream);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("BezeichnungGetObject", signature);
 
 
@@ -933,7 +933,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.Stream);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 
 					// set up parameters
 					signature.Add(force, false);
@@ -967,7 +967,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.String);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("BezeichnungGetObjectId", signature);
 
 
@@ -998,7 +998,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.String);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(force, false);
@@ -1030,7 +1030,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(_argument1, false);
@@ -1062,7 +1062,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(_argument1, false);
@@ -1096,7 +1096,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.Stream);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("FehlerreportGetObject", signature);
 
 
@@ -1127,7 +1127,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.Stream);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 
 					// set up parameters
 					signature.Add(force, false);
@@ -1161,7 +1161,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.String);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("FehlerreportGetObjectId", signature);
 
 
@@ -1192,7 +1192,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.String);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(force, false);
@@ -1224,7 +1224,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(value, false);
@@ -1258,7 +1258,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.String);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(MandOid, false);
@@ -1291,7 +1291,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(myID, false);
@@ -1325,7 +1325,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(MandantOid, false);
@@ -1357,7 +1357,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(MandantOid, false);
@@ -1389,7 +1389,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(MandantOid, false);
@@ -1421,7 +1421,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(MandantOid, false);
@@ -1453,7 +1453,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(MandantOid, false);
@@ -1485,7 +1485,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(MandantOid, false);
@@ -1517,7 +1517,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(MandantOid, false);
@@ -1549,7 +1549,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(MandantOid, false);
@@ -1613,7 +1613,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Integer);
+					signature.SetReturnType(conn, (int) ClientTypeId.tInt);
 
 					// set up parameters
 					signature.Add(MandantOid, false);
@@ -1645,7 +1645,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Integer);
+					signature.SetReturnType(conn, (int) ClientTypeId.tInt);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", signature);
 
 
@@ -1674,7 +1674,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(K1, false);
@@ -1706,7 +1706,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(K1, false);
@@ -1739,7 +1739,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Boolean);
+					signature.SetReturnType(conn, (int) ClientTypeId.tBool);
 
 					// set up parameters
 					signature.Add(K1, false);
@@ -1771,7 +1771,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Boolean);
+					signature.SetReturnType(conn, (int) ClientTypeId.tBool);
 
 					// set up parameters
 					signature.Add(K1, false);
@@ -1903,7 +1903,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Integer);
+					signature.SetReturnType(conn, (int) ClientTypeId.tInt);
 
 					// set up parameters
 					signature.Add(_argument1, false);
@@ -1935,7 +1935,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(_argument1, false);
@@ -1967,7 +1967,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.String);
+					signature.SetReturnType(conn, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(_argument1, false);
@@ -2001,7 +2001,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.Empty);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 
 					// set up parameters
 					signature.Add(MandOid, false);
@@ -2035,7 +2035,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.Stream);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("SubProgrammGetObject", signature);
 
 
@@ -2066,7 +2066,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.Stream);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 
 					// set up parameters
 					signature.Add(force, false);
@@ -2100,7 +2100,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.String);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("SubProgrammGetObjectId", signature);
 
 
@@ -2131,7 +2131,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(Connection, (int) CacheType.String);
+					signature.SetReturnType(Connection, (int) ClientTypeId.tString);
 
 					// set up parameters
 					signature.Add(force, false);
@@ -2163,7 +2163,7 @@ namespace DBProduktQS.SD
 				try
 				{
 					// set return type
-					signature.SetReturnType(conn, (int) CacheType.Status);
+					signature.SetReturnType(conn, (int) ClientTypeId.tStatus);
 
 					// set up parameters
 					signature.Add(value, false);

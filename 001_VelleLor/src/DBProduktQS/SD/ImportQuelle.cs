@@ -51,13 +51,13 @@ public class ImportQuelle : CachePersistent
     // object of that class can then materialize it as an ImportQuelle rather than as a generic
     // proxy.
     CacheConnection.AddClientTypeDescr(ServerClassName, typeof(ImportQuelle));
-    PropertyInfoColn.Add(new PropertyInfo("AktMandant", CacheRegistrationConstants.ClientType_String, 0, 1518L));
-    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheRegistrationConstants.ClientType_String, 0, 1518L));
+    PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tString, 0, 1518L));
+    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tString, 0, 1518L));
     // ImportFeld is registered with client type 0 and a fifth argument of 5, while the string and
     // integer properties use 0 there. Its getter returns a CacheRelationshipObject rather than a
     // scalar, so this entry must stay in step with that property's type.
     PropertyInfoColn.Add(new PropertyInfo("ImportFeld", 0, 5, 59074L));
-    PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheRegistrationConstants.ClientType_Integer, 0, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524L));
     // Each method checksum must equal the one the server reports for the same method. A wrapper
     // added for a new server method needs a matching entry here, or the runtime check has no value
     // to compare it with.
@@ -147,7 +147,7 @@ public class ImportQuelle : CachePersistent
         {
           // Declares the expected return type before the call, so ReturnValue can be cast to
           // CacheStringReturnValue afterwards.
-          localSignatureIGMLAHODIE.SetReturnType(Connection, CacheRegistrationConstants.ClientType_String);
+          localSignatureIGMLAHODIE.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("AktMandant", localSignatureIGMLAHODIE);
           // The cast must match the return type declared above. Changing one without the other
           // fails at run time.
@@ -203,7 +203,7 @@ public class ImportQuelle : CachePersistent
         CacheMethodSignature localSignatureZGRYNSSFHQ = Connection.GetMtdSignature();
         try
         {
-          localSignatureZGRYNSSFHQ.SetReturnType(Connection, CacheRegistrationConstants.ClientType_String);
+          localSignatureZGRYNSSFHQ.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Bezeichnung", localSignatureZGRYNSSFHQ);
           return ((CacheStringReturnValue)localSignatureZGRYNSSFHQ.ReturnValue).Value;
         } finally {
@@ -303,7 +303,7 @@ public class ImportQuelle : CachePersistent
         CacheMethodSignature localSignatureNIDGCGVOAM = Connection.GetMtdSignature();
         try
         {
-          localSignatureNIDGCGVOAM.SetReturnType(Connection, CacheRegistrationConstants.ClientType_Integer);
+          localSignatureNIDGCGVOAM.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Nummer", localSignatureNIDGCGVOAM);
           // Nummer is registered as ClientType_Integer, so the value arrives as
           // CacheIntReturnValue.
@@ -386,7 +386,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureAZWFGSXDIR = conn.GetMtdSignature();
       try
       {
-        localSignatureAZWFGSXDIR.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureAZWFGSXDIR.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureAZWFGSXDIR.Add(concurrency, false);
         // True marks a by-reference argument. Its position in Arguments has to match the index
         // read back after the call.
@@ -425,7 +425,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureWHNONECWPZ = conn.GetMtdSignature();
       try
       {
-        localSignatureWHNONECWPZ.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureWHNONECWPZ.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureWHNONECWPZ.Add(concurrency, false);
         localSignatureWHNONECWPZ.Add(deletecount, true);
         localSignatureWHNONECWPZ.Add(instancecount, true);
@@ -459,7 +459,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureYSBDWXQBYZ = conn.GetMtdSignature();
       try
       {
-        localSignatureYSBDWXQBYZ.SetReturnType(conn, CacheRegistrationConstants.ClientType_Integer);
+        localSignatureYSBDWXQBYZ.SetReturnType(conn, ClientTypeId.tInt);
         localSignatureYSBDWXQBYZ.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "%IsA", localSignatureYSBDWXQBYZ);
         return ((CacheIntReturnValue)localSignatureYSBDWXQBYZ.ReturnValue).Value;
@@ -488,7 +488,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureHSZEVWBKWI = conn.GetMtdSignature();
       try
       {
-        localSignatureHSZEVWBKWI.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureHSZEVWBKWI.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "%SaveIndices", localSignatureHSZEVWBKWI);
         return ((CacheStatusReturnValue)localSignatureHSZEVWBKWI.ReturnValue).Value;
       } finally {
@@ -516,7 +516,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureBEQBIMYKQD = conn.GetMtdSignature();
       try
       {
-        localSignatureBEQBIMYKQD.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureBEQBIMYKQD.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureBEQBIMYKQD.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "%SaveIndices", localSignatureBEQBIMYKQD);
         return ((CacheStatusReturnValue)localSignatureBEQBIMYKQD.ReturnValue).Value;
@@ -545,7 +545,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureJLYKEDDMOCO = conn.GetMtdSignature();
       try
       {
-        localSignatureJLYKEDDMOCO.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureJLYKEDDMOCO.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureJLYKEDDMOCO.Add(pStartId, false);
         localSignatureJLYKEDDMOCO.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "%SaveIndices", localSignatureJLYKEDDMOCO);
@@ -575,7 +575,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureUQLCOXGZNW = conn.GetMtdSignature();
       try
       {
-        localSignatureUQLCOXGZNW.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureUQLCOXGZNW.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureUQLCOXGZNW.Add(pStartId, false);
         localSignatureUQLCOXGZNW.Add(pEndId, false);
         localSignatureUQLCOXGZNW.Add(lockExtent, false);
@@ -606,7 +606,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureVMVDPXUVQV = conn.GetMtdSignature();
       try
       {
-        localSignatureVMVDPXUVQV.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureVMVDPXUVQV.SetReturnType(conn, ClientTypeId.tString);
         localSignatureVMVDPXUVQV.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "AktMandantDisplayToLogical", localSignatureVMVDPXUVQV);
         return ((CacheStringReturnValue)localSignatureVMVDPXUVQV.ReturnValue).Value;
@@ -635,7 +635,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureBILSXUWWV = conn.GetMtdSignature();
       try
       {
-        localSignatureBILSXUWWV.SetReturnType(conn, CacheRegistrationConstants.ClientType_Boolean);
+        localSignatureBILSXUWWV.SetReturnType(conn, ClientTypeId.tBool);
         localSignatureBILSXUWWV.Add(K1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "AktMandantIdxExists", localSignatureBILSXUWWV);
         return ((CacheBooleanReturnValue)localSignatureBILSXUWWV.ReturnValue).Value;
@@ -664,7 +664,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureBNLSWSYVW_ = conn.GetMtdSignature();
       try
       {
-        localSignatureBNLSWSYVW_.SetReturnType(conn, CacheRegistrationConstants.ClientType_Boolean);
+        localSignatureBNLSWSYVW_.SetReturnType(conn, ClientTypeId.tBool);
         localSignatureBNLSWSYVW_.Add(K1, false);
         localSignatureBNLSWSYVW_.Add(id, true);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "AktMandantIdxExists", localSignatureBNLSWSYVW_);
@@ -695,7 +695,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureGEFOMJOZPF = conn.GetMtdSignature();
       try
       {
-        localSignatureGEFOMJOZPF.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureGEFOMJOZPF.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureGEFOMJOZPF.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "AktMandantIsValid", localSignatureGEFOMJOZPF);
         return ((CacheStatusReturnValue)localSignatureGEFOMJOZPF.ReturnValue).Value;
@@ -724,7 +724,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureHVLQEWGFA = conn.GetMtdSignature();
       try
       {
-        localSignatureHVLQEWGFA.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureHVLQEWGFA.SetReturnType(conn, ClientTypeId.tString);
         localSignatureHVLQEWGFA.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "AktMandantLogicalToDisplay", localSignatureHVLQEWGFA);
         return ((CacheStringReturnValue)localSignatureHVLQEWGFA.ReturnValue).Value;
@@ -753,7 +753,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureOLKSFJVTFQ = conn.GetMtdSignature();
       try
       {
-        localSignatureOLKSFJVTFQ.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureOLKSFJVTFQ.SetReturnType(conn, ClientTypeId.tString);
         localSignatureOLKSFJVTFQ.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "BezeichnungDisplayToLogical", localSignatureOLKSFJVTFQ);
         return ((CacheStringReturnValue)localSignatureOLKSFJVTFQ.ReturnValue).Value;
@@ -782,7 +782,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureQLARTWUCSI = conn.GetMtdSignature();
       try
       {
-        localSignatureQLARTWUCSI.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureQLARTWUCSI.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureQLARTWUCSI.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "BezeichnungIsValid", localSignatureQLARTWUCSI);
         return ((CacheStatusReturnValue)localSignatureQLARTWUCSI.ReturnValue).Value;
@@ -811,7 +811,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureWGVFSQEIBW = conn.GetMtdSignature();
       try
       {
-        localSignatureWGVFSQEIBW.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureWGVFSQEIBW.SetReturnType(conn, ClientTypeId.tString);
         localSignatureWGVFSQEIBW.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "BezeichnungLogicalToDisplay", localSignatureWGVFSQEIBW);
         return ((CacheStringReturnValue)localSignatureWGVFSQEIBW.ReturnValue).Value;
@@ -840,7 +840,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureMNBIKSGCMU = conn.GetMtdSignature();
       try
       {
-        localSignatureMNBIKSGCMU.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureMNBIKSGCMU.SetReturnType(conn, ClientTypeId.tString);
         localSignatureMNBIKSGCMU.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetMandEMail", localSignatureMNBIKSGCMU);
         return ((CacheStringReturnValue)localSignatureMNBIKSGCMU.ReturnValue).Value;
@@ -869,7 +869,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureJWXFZVXHBV_ = conn.GetMtdSignature();
       try
       {
-        localSignatureJWXFZVXHBV_.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureJWXFZVXHBV_.SetReturnType(conn, ClientTypeId.tString);
         localSignatureJWXFZVXHBV_.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetMandKurzname", localSignatureJWXFZVXHBV_);
         return ((CacheStringReturnValue)localSignatureJWXFZVXHBV_.ReturnValue).Value;
@@ -898,7 +898,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureOLEWKWONMWF = conn.GetMtdSignature();
       try
       {
-        localSignatureOLEWKWONMWF.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureOLEWKWONMWF.SetReturnType(conn, ClientTypeId.tString);
         localSignatureOLEWKWONMWF.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetMandName", localSignatureOLEWKWONMWF);
         return ((CacheStringReturnValue)localSignatureOLEWKWONMWF.ReturnValue).Value;
@@ -927,7 +927,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureCRYNANRRW_ = conn.GetMtdSignature();
       try
       {
-        localSignatureCRYNANRRW_.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureCRYNANRRW_.SetReturnType(conn, ClientTypeId.tString);
         localSignatureCRYNANRRW_.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetMandOrt", localSignatureCRYNANRRW_);
         return ((CacheStringReturnValue)localSignatureCRYNANRRW_.ReturnValue).Value;
@@ -956,7 +956,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureIRVIGDETXE = conn.GetMtdSignature();
       try
       {
-        localSignatureIRVIGDETXE.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureIRVIGDETXE.SetReturnType(conn, ClientTypeId.tString);
         localSignatureIRVIGDETXE.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetMandPlz", localSignatureIRVIGDETXE);
         return ((CacheStringReturnValue)localSignatureIRVIGDETXE.ReturnValue).Value;
@@ -985,7 +985,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureRRQWMSWMR_ = conn.GetMtdSignature();
       try
       {
-        localSignatureRRQWMSWMR_.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureRRQWMSWMR_.SetReturnType(conn, ClientTypeId.tString);
         localSignatureRRQWMSWMR_.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetMandStrasse", localSignatureRRQWMSWMR_);
         return ((CacheStringReturnValue)localSignatureRRQWMSWMR_.ReturnValue).Value;
@@ -1014,7 +1014,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureIORSXKMOIU_ = conn.GetMtdSignature();
       try
       {
-        localSignatureIORSXKMOIU_.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureIORSXKMOIU_.SetReturnType(conn, ClientTypeId.tString);
         localSignatureIORSXKMOIU_.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetMandTelefon", localSignatureIORSXKMOIU_);
         return ((CacheStringReturnValue)localSignatureIORSXKMOIU_.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureUZZXNNIVY = conn.GetMtdSignature();
       try
       {
-        localSignatureUZZXNNIVY.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureUZZXNNIVY.SetReturnType(conn, ClientTypeId.tString);
         localSignatureUZZXNNIVY.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetMandTelefon2", localSignatureUZZXNNIVY);
         return ((CacheStringReturnValue)localSignatureUZZXNNIVY.ReturnValue).Value;
@@ -1102,7 +1102,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureLPMNITNUGDI_ = conn.GetMtdSignature();
       try
       {
-        localSignatureLPMNITNUGDI_.SetReturnType(conn, CacheRegistrationConstants.ClientType_Integer);
+        localSignatureLPMNITNUGDI_.SetReturnType(conn, ClientTypeId.tInt);
         localSignatureLPMNITNUGDI_.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetMandantnr", localSignatureLPMNITNUGDI_);
         return ((CacheIntReturnValue)localSignatureLPMNITNUGDI_.ReturnValue).Value;
@@ -1131,7 +1131,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureYCWNWZUKYBA = conn.GetMtdSignature();
       try
       {
-        localSignatureYCWNWZUKYBA.SetReturnType(conn, CacheRegistrationConstants.ClientType_Integer);
+        localSignatureYCWNWZUKYBA.SetReturnType(conn, ClientTypeId.tInt);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "GetNextFreeNumber", localSignatureYCWNWZUKYBA);
         return ((CacheIntReturnValue)localSignatureYCWNWZUKYBA.ReturnValue).Value;
       } finally {
@@ -1159,7 +1159,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureMPJHVUYYAI_ = conn.GetMtdSignature();
       try
       {
-        localSignatureMPJHVUYYAI_.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureMPJHVUYYAI_.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureMPJHVUYYAI_.Add(K1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "IDKEYDelete", localSignatureMPJHVUYYAI_);
         return ((CacheStatusReturnValue)localSignatureMPJHVUYYAI_.ReturnValue).Value;
@@ -1188,7 +1188,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureKZFPHHNOP = conn.GetMtdSignature();
       try
       {
-        localSignatureKZFPHHNOP.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureKZFPHHNOP.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureKZFPHHNOP.Add(K1, false);
         localSignatureKZFPHHNOP.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "IDKEYDelete", localSignatureKZFPHHNOP);
@@ -1218,7 +1218,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureAFLLAUUMUC = conn.GetMtdSignature();
       try
       {
-        localSignatureAFLLAUUMUC.SetReturnType(conn, CacheRegistrationConstants.ClientType_Boolean);
+        localSignatureAFLLAUUMUC.SetReturnType(conn, ClientTypeId.tBool);
         localSignatureAFLLAUUMUC.Add(K1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "IDKEYExists", localSignatureAFLLAUUMUC);
         return ((CacheBooleanReturnValue)localSignatureAFLLAUUMUC.ReturnValue).Value;
@@ -1247,7 +1247,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureVLROYBURUB = conn.GetMtdSignature();
       try
       {
-        localSignatureVLROYBURUB.SetReturnType(conn, CacheRegistrationConstants.ClientType_Boolean);
+        localSignatureVLROYBURUB.SetReturnType(conn, ClientTypeId.tBool);
         localSignatureVLROYBURUB.Add(K1, false);
         localSignatureVLROYBURUB.Add(id, true);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "IDKEYExists", localSignatureVLROYBURUB);
@@ -1371,7 +1371,7 @@ public class ImportQuelle : CachePersistent
       try
       {
         // Binary return type, so the value comes back as a byte array.
-        localSignatureARMEZYZFRII.SetReturnType(Connection, CacheRegistrationConstants.ClientType_Binary);
+        localSignatureARMEZYZFRII.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("ImportFeldGetObject", localSignatureARMEZYZFRII);
         return ((CacheBinaryReturnValue)localSignatureARMEZYZFRII.ReturnValue).Value;
       } finally {
@@ -1400,7 +1400,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureWTLQSLDGX_ = Connection.GetMtdSignature();
       try
       {
-        localSignatureWTLQSLDGX_.SetReturnType(Connection, CacheRegistrationConstants.ClientType_Binary);
+        localSignatureWTLQSLDGX_.SetReturnType(Connection, ClientTypeId.tBinary);
         localSignatureWTLQSLDGX_.Add(force, false);
         RunMethodS("ImportFeldGetObject", localSignatureWTLQSLDGX_);
         return ((CacheBinaryReturnValue)localSignatureWTLQSLDGX_.ReturnValue).Value;
@@ -1430,7 +1430,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureXHSRRIVFAM_ = Connection.GetMtdSignature();
       try
       {
-        localSignatureXHSRRIVFAM_.SetReturnType(Connection, CacheRegistrationConstants.ClientType_String);
+        localSignatureXHSRRIVFAM_.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("ImportFeldGetObjectId", localSignatureXHSRRIVFAM_);
         return ((CacheStringReturnValue)localSignatureXHSRRIVFAM_.ReturnValue).Value;
       } finally {
@@ -1459,7 +1459,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureJPVWKISLYT = Connection.GetMtdSignature();
       try
       {
-        localSignatureJPVWKISLYT.SetReturnType(Connection, CacheRegistrationConstants.ClientType_String);
+        localSignatureJPVWKISLYT.SetReturnType(Connection, ClientTypeId.tString);
         localSignatureJPVWKISLYT.Add(force, false);
         RunMethodS("ImportFeldGetObjectId", localSignatureJPVWKISLYT);
         return ((CacheStringReturnValue)localSignatureJPVWKISLYT.ReturnValue).Value;
@@ -1488,7 +1488,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureFXVCBMLC_ = conn.GetMtdSignature();
       try
       {
-        localSignatureFXVCBMLC_.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureFXVCBMLC_.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureFXVCBMLC_.Add(value, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "ImportFeldIsValid", localSignatureFXVCBMLC_);
         return ((CacheStatusReturnValue)localSignatureFXVCBMLC_.ReturnValue).Value;
@@ -1517,7 +1517,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureAASFKPIKDWQ = conn.GetMtdSignature();
       try
       {
-        localSignatureAASFKPIKDWQ.SetReturnType(conn, CacheRegistrationConstants.ClientType_Integer);
+        localSignatureAASFKPIKDWQ.SetReturnType(conn, ClientTypeId.tInt);
         localSignatureAASFKPIKDWQ.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "NummerDisplayToLogical", localSignatureAASFKPIKDWQ);
         return ((CacheIntReturnValue)localSignatureAASFKPIKDWQ.ReturnValue).Value;
@@ -1546,7 +1546,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureYYILLQXLIW_ = conn.GetMtdSignature();
       try
       {
-        localSignatureYYILLQXLIW_.SetReturnType(conn, CacheRegistrationConstants.ClientType_Boolean);
+        localSignatureYYILLQXLIW_.SetReturnType(conn, ClientTypeId.tBool);
         localSignatureYYILLQXLIW_.Add(K1, false);
         localSignatureYYILLQXLIW_.Add(K2, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "NummerIndexExists", localSignatureYYILLQXLIW_);
@@ -1576,7 +1576,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureUYTUSVDICK_ = conn.GetMtdSignature();
       try
       {
-        localSignatureUYTUSVDICK_.SetReturnType(conn, CacheRegistrationConstants.ClientType_Boolean);
+        localSignatureUYTUSVDICK_.SetReturnType(conn, ClientTypeId.tBool);
         localSignatureUYTUSVDICK_.Add(K1, false);
         localSignatureUYTUSVDICK_.Add(K2, false);
         localSignatureUYTUSVDICK_.Add(id, true);
@@ -1608,7 +1608,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureQWHKZLCGOV_ = conn.GetMtdSignature();
       try
       {
-        localSignatureQWHKZLCGOV_.SetReturnType(conn, CacheRegistrationConstants.ClientType_Status);
+        localSignatureQWHKZLCGOV_.SetReturnType(conn, ClientTypeId.tStatus);
         localSignatureQWHKZLCGOV_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "NummerIsValid", localSignatureQWHKZLCGOV_);
         return ((CacheStatusReturnValue)localSignatureQWHKZLCGOV_.ReturnValue).Value;
@@ -1637,7 +1637,7 @@ public class ImportQuelle : CachePersistent
       CacheMethodSignature localSignatureXFWIEIDFEG_ = conn.GetMtdSignature();
       try
       {
-        localSignatureXFWIEIDFEG_.SetReturnType(conn, CacheRegistrationConstants.ClientType_String);
+        localSignatureXFWIEIDFEG_.SetReturnType(conn, ClientTypeId.tString);
         localSignatureXFWIEIDFEG_.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, "DBProduktQS.SD.ImportQuelle", "NummerLogicalToDisplay", localSignatureXFWIEIDFEG_);
         return ((CacheStringReturnValue)localSignatureXFWIEIDFEG_.ReturnValue).Value;

@@ -122,7 +122,7 @@ namespace DBProduktQS.SD {
           Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
           InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
           try {
-            _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.String);
+            _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             this.GetPropertyS("AktMandant", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
           }
@@ -204,7 +204,7 @@ namespace DBProduktQS.SD {
           try {
             // Bezeichnung is an array-type collection of strings on the server, so the return type
             // needs both the collection kind and the element type.
-            _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheCollectionType.Array, InterSystems.Data.CacheTypes.CacheDbType.String);
+            _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             this.GetPropertyS("Bezeichnung", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdsig.ReturnValue).Value);
           }
@@ -280,7 +280,7 @@ namespace DBProduktQS.SD {
           try {
             // The value travels as a server Int and comes back as a nullable long, so callers must
             // handle a null Nummer.
-            _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Int);
+            _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             this.GetPropertyS("Nummer", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
           }
@@ -315,7 +315,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Void);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           _mtdsig.Add(id, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdsig);
         }
@@ -333,7 +333,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(concurrency, false);
           // Both counts are passed by reference (true). After the call, their updated values are
           // read back from Arguments, indexed by argument position without the return value.
@@ -360,7 +360,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(concurrency, false);
           _mtdsig.Add(deletecount, true);
           _mtdsig.Add(instancecount, true);
@@ -384,7 +384,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Int);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           _mtdsig.Add(isclass, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -403,7 +403,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -421,7 +421,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(pStartId, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -440,7 +440,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(pStartId, false);
           _mtdsig.Add(pEndId, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
@@ -460,7 +460,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(pStartId, false);
           _mtdsig.Add(pEndId, false);
           _mtdsig.Add(lockExtent, false);
@@ -481,7 +481,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -500,7 +500,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -519,7 +519,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(id, true);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", _mtdsig);
@@ -541,7 +541,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -560,7 +560,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -580,7 +580,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           this.RunMethodS("BeschriebGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -599,7 +599,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("BeschriebGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -619,7 +619,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.RunMethodS("BeschriebGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -638,7 +638,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("BeschriebGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -657,7 +657,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BeschriebIsValid", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -676,7 +676,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -696,7 +696,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           this.RunMethodS("BezeichnungGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -715,7 +715,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("BezeichnungGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -735,7 +735,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.RunMethodS("BezeichnungGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -754,7 +754,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("BezeichnungGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -773,7 +773,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -792,7 +792,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -811,7 +811,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Void);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           _mtdsig.Add(oid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteRelations", _mtdsig);
         }
@@ -829,7 +829,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FirstProgFunkt", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -849,7 +849,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
           this.RunMethodS("GetBezeichnung", _mtdsig);
@@ -869,7 +869,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(myID, false);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
@@ -890,7 +890,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -909,7 +909,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -928,7 +928,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -947,7 +947,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -966,7 +966,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -985,7 +985,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1004,7 +1004,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1023,7 +1023,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1063,7 +1063,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Int);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -1082,7 +1082,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Int);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -1100,7 +1100,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           _mtdsig.Add(Lang, false);
           _mtdsig.Add(Bezeichnung, false);
@@ -1121,7 +1121,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(K1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1140,7 +1140,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(concurrency, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
@@ -1160,7 +1160,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -1179,7 +1179,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(id, true);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdsig);
@@ -1267,7 +1267,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           this.RunMethodS("IconGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -1286,7 +1286,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("IconGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1306,7 +1306,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.RunMethodS("IconGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -1325,7 +1325,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("IconGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1344,7 +1344,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IconIsValid", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1364,7 +1364,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // The stream goes across as a server binary-stream object, with the connection and type
           // given so it can be bound on the server side.
           _mtdsig.Add(Stream, Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), false);
@@ -1387,7 +1387,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           _mtdsig.Add(Stream, Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), false);
           this.RunMethodS("InputIcon", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -1406,7 +1406,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LastProgFunkt", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1427,7 +1427,7 @@ namespace DBProduktQS.SD {
         try {
           // The result is a server list value ($List), returned to the caller as a CacheSysList
           // rather than being unpacked here.
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.SysList);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
           _mtdsig.Add(MandOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnProgFunktNr", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheSysListReturnValue)_mtdsig.ReturnValue).Value;
@@ -1446,7 +1446,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.SysList);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
           _mtdsig.Add(MandOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnProgFunktNr", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheSysListReturnValue)_mtdsig.ReturnValue).Value;
@@ -1465,7 +1465,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.SysList);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(ProgFunktNr, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveNextOnProgFunktNr", _mtdsig);
@@ -1485,7 +1485,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.SysList);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(ProgFunktNr, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MovePrevOnProgFunktNr", _mtdsig);
@@ -1505,7 +1505,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(ProgFunktNr, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NextProgFunkt", _mtdsig);
@@ -1525,7 +1525,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Int);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -1544,7 +1544,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(K2, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", _mtdsig);
@@ -1564,7 +1564,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(K2, false);
           _mtdsig.Add(concurrency, false);
@@ -1585,7 +1585,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(K2, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _mtdsig);
@@ -1605,7 +1605,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Boolean);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(K2, false);
           _mtdsig.Add(id, true);
@@ -1693,7 +1693,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Status);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1712,7 +1712,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1770,7 +1770,7 @@ namespace DBProduktQS.SD {
         conn.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.String);
+          _mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(ProgFunktNr, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PrevProgFunkt", _mtdsig);
@@ -1791,7 +1791,7 @@ namespace DBProduktQS.SD {
         Connection.GeneratedAssembly  = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = this.Connection.GetMtdSignature();
         try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDbType.Void);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
           _mtdsig.Add(Value, false);

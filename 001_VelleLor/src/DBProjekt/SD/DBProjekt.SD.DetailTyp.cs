@@ -50,13 +50,13 @@ namespace DBProjekt.SD
       // this proxy type.
       CacheConnection.AddClientTypeDescr(ServerClassName, typeof(DetailTyp));
 
-      PropertyInfoColn.Add(new PropertyInfo("AktMandant", CacheTypeCode.String, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tString, 0, 1518));
       // Bezeichnung uses type code 0 with flag 2, unlike the three scalar properties. It is read
       // and written as an array of strings.
       PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, 2, 54996));
-      PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheTypeCode.String, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tString, 0, 1518));
       // ViewTyp is stored as Int32 on the server but exposed as long? on the client.
-      PropertyInfoColn.Add(new PropertyInfo("ViewTyp", CacheTypeCode.Int32, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("ViewTyp", ClientTypeId.tInt, 0, 30524));
 
       #region Method CheckSums
 
@@ -140,7 +140,7 @@ namespace DBProjekt.SD
           {
             // The return type must be set before the property is read. The cast below depends on
             // it being String.
-            signature.SetReturnType(Connection, CacheTypeCode.String);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("AktMandant", signature);
             return ((CacheStringReturnValue)signature.ReturnValue).Value;
           }
@@ -190,7 +190,7 @@ namespace DBProjekt.SD
           {
             // The array holds objects whose element type is String, which is why the cast below to
             // CacheArrayOfStrings is valid.
-            signature.SetReturnType(Connection, CacheTypeCode.ArrayOfObjects, CacheTypeCode.String);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Bezeichnung", signature);
             return (CacheArrayOfStrings) ((CacheObjReturnValue)signature.ReturnValue).Value;
           }
@@ -235,7 +235,7 @@ namespace DBProjekt.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheTypeCode.String);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Nummer", signature);
             return ((CacheStringReturnValue)signature.ReturnValue).Value;
           }
@@ -279,7 +279,7 @@ namespace DBProjekt.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheTypeCode.Int32);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("ViewTyp", signature);
             // The server sends a 32-bit integer, which is widened here to long?.
             return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -326,7 +326,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Void);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           signature.Add(id);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
         }
@@ -348,7 +348,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(concurrency);
           // Passing true marks this as a by-reference argument, so the server's value can be read
           // back after the call.
@@ -379,7 +379,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(concurrency);
           signature.Add(deletecount, true);
           signature.Add(instancecount, true);
@@ -409,7 +409,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Int32);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(isclass);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
           return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -432,7 +432,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
         }
@@ -454,7 +454,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -477,7 +477,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId);
           signature.Add(pEndId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -501,7 +501,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId);
           signature.Add(pEndId);
           signature.Add(lockExtent);
@@ -526,7 +526,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -553,7 +553,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", signature);
           return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -580,7 +580,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", signature);
@@ -607,7 +607,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -630,7 +630,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -653,7 +653,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -677,7 +677,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.List);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BezeichnungGetObject", signature);
           // The result is declared as a List and read as raw bytes. It is not turned into an
           // object on the client.
@@ -702,7 +702,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.List);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add(force);
           // force is sent as the only argument after the return type has been set.
           RunMethodS("BezeichnungGetObject", signature);
@@ -727,7 +727,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BezeichnungGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -750,7 +750,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add(force);
           RunMethodS("BezeichnungGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -773,7 +773,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -796,7 +796,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -820,7 +820,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add(MandOid);
           signature.Add(Lang);
           // This is an instance call, so it runs against the server object this proxy is bound to.
@@ -846,7 +846,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(myID);
           signature.Add(MandOid);
           signature.Add(Lang);
@@ -873,7 +873,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -896,7 +896,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -919,7 +919,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -942,7 +942,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -965,7 +965,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -988,7 +988,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1011,7 +1011,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1034,7 +1034,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1082,7 +1082,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Int32);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", signature);
           return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1105,7 +1105,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Int32);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", signature);
           // Each call asks the server again. The number is not held on the client.
           return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1130,7 +1130,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1155,7 +1155,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1);
           signature.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -1183,7 +1183,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
           return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1210,7 +1210,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -1321,7 +1321,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1344,7 +1344,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1367,7 +1367,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1391,7 +1391,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.Void);
+          signature.SetReturnType(Connection, ClientTypeId.tVoid);
           signature.Add(MandOid);
           signature.Add(Lang);
           signature.Add(Value);
@@ -1417,7 +1417,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Int32);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ViewTypDisplayToLogical", signature);
           return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1440,7 +1440,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ViewTypIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1463,7 +1463,7 @@ namespace DBProjekt.SD
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ViewTypLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;

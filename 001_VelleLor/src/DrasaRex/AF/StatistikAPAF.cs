@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace DrasaRex.AF { 
 /// <summary>
 /// Client binding for the server class named in ServerClassName; it has no properties and exposes

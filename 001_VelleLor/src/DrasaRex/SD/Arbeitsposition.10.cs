@@ -29,7 +29,7 @@ namespace DrasaRex.SD {
         // The return type is declared before any argument is added. The cast in the return
         // statement below must match this STATUS type, or the call fails with an
         // InvalidCastException after the server has already run.
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         // The second argument false passes the value by value, so the server's copy is never read
         // back. A null string is handed to the provider as it stands.
         _new.Add(_argument1, false);
@@ -65,7 +65,7 @@ namespace DrasaRex.SD {
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
         // The CACHESTRING return type must match the CacheStringReturnValue cast below.
-        _new.SetReturnType(conn, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(conn, (int) ClientTypeId.tString);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitDauerLogicalToDisplay", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;
@@ -93,7 +93,7 @@ namespace DrasaRex.SD {
       try {
         // The NUMERIC return type is read back as a CacheDoubleReturnValue. The two must change
         // together.
-        _new.SetReturnType(conn, (int) CacheDataType.NUMERIC);
+        _new.SetReturnType(conn, (int) ClientTypeId.tDouble);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitTotalDisplayToLogical", _new);
         return ((CacheDoubleReturnValue) _new.ReturnValue).Value;
@@ -119,7 +119,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitTotalIsValid", _new);
         return ((CacheStatusReturnValue) _new.ReturnValue).Value;
@@ -145,7 +145,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(conn, (int) ClientTypeId.tString);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitTotalLogicalToDisplay", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;
@@ -171,7 +171,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.NUMERIC);
+        _new.SetReturnType(conn, (int) ClientTypeId.tDouble);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitVonDisplayToLogical", _new);
         return ((CacheDoubleReturnValue) _new.ReturnValue).Value;
@@ -197,7 +197,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitVonIsValid", _new);
         return ((CacheStatusReturnValue) _new.ReturnValue).Value;
@@ -223,7 +223,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(conn, (int) ClientTypeId.tString);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitVonLogicalToDisplay", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;
@@ -251,7 +251,7 @@ namespace DrasaRex.SD {
       try {
         // The BOOLEAN return type pairs with the CacheBooleanReturnValue cast. The result is a
         // nullable bool, so callers must handle a null value as well as true and false.
-        _new.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+        _new.SetReturnType(conn, (int) ClientTypeId.tBool);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeiterfassungDisplayToLogical", _new);
         return ((CacheBooleanReturnValue) _new.ReturnValue).Value;
@@ -281,7 +281,7 @@ namespace DrasaRex.SD {
       try {
         // No Add call follows here, so the signature carries only the return type when it reaches
         // the server.
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeiterfassungIsValid", _new);
         return ((CacheStatusReturnValue) _new.ReturnValue).Value;
       }
@@ -306,7 +306,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeiterfassungIsValid", _new);
         return ((CacheStatusReturnValue) _new.ReturnValue).Value;
@@ -332,7 +332,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(conn, (int) ClientTypeId.tString);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeiterfassungLogicalToDisplay", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;
@@ -356,7 +356,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.NUMERIC);
+        _new.SetReturnType(conn, (int) ClientTypeId.tDouble);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitzuschlagBisDisplayToLogical", _new);
         return ((CacheDoubleReturnValue) _new.ReturnValue).Value;
@@ -380,7 +380,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitzuschlagBisIsValid", _new);
         return ((CacheStatusReturnValue) _new.ReturnValue).Value;
@@ -404,7 +404,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(conn, (int) ClientTypeId.tString);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitzuschlagBisLogicalToDisplay", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;
@@ -430,7 +430,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.NUMERIC);
+        _new.SetReturnType(conn, (int) ClientTypeId.tDouble);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitzuschlagInProzentDisplayToLogical", _new);
         return ((CacheDoubleReturnValue) _new.ReturnValue).Value;
@@ -456,7 +456,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitzuschlagInProzentIsValid", _new);
         return ((CacheStatusReturnValue) _new.ReturnValue).Value;
@@ -482,7 +482,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(conn, (int) ClientTypeId.tString);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitzuschlagInProzentLogicalToDisplay", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;
@@ -508,7 +508,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.NUMERIC);
+        _new.SetReturnType(conn, (int) ClientTypeId.tDouble);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitzuschlagVonDisplayToLogical", _new);
         return ((CacheDoubleReturnValue) _new.ReturnValue).Value;
@@ -534,7 +534,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitzuschlagVonIsValid", _new);
         return ((CacheStatusReturnValue) _new.ReturnValue).Value;
@@ -558,7 +558,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(conn, (int) ClientTypeId.tString);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZeitzuschlagVonLogicalToDisplay", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;
@@ -590,7 +590,7 @@ namespace DrasaRex.SD {
       try {
         // The result is returned as raw bytes, the CACHEBINARY form. Callers must not treat it as
         // text.
-        _new.SetReturnType(Connection, (int) CacheDataType.CACHEBINARY);
+        _new.SetReturnType(Connection, (int) ClientTypeId.tBinary);
         // RunMethodS calls the method on this server instance, unlike the class methods above,
         // which go through ServerClassName.
         RunMethodS("ZusatzpositionGetObject", _new);
@@ -615,7 +615,7 @@ namespace DrasaRex.SD {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = Connection.GetMtdSignature();
       try {
-        _new.SetReturnType(Connection, (int) CacheDataType.CACHEBINARY);
+        _new.SetReturnType(Connection, (int) ClientTypeId.tBinary);
         // The force value is sent by value. A null long reaches the server as a null argument, not
         // as zero.
         _new.Add(force, false);
@@ -644,7 +644,7 @@ namespace DrasaRex.SD {
       try {
         // The identifier is returned as a string. Whether it is empty when no additional entry is
         // linked depends on the server method.
-        _new.SetReturnType(Connection, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(Connection, (int) ClientTypeId.tString);
         RunMethodS("ZusatzpositionGetObjectId", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;
       }
@@ -667,7 +667,7 @@ namespace DrasaRex.SD {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = Connection.GetMtdSignature();
       try {
-        _new.SetReturnType(Connection, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(Connection, (int) ClientTypeId.tString);
         _new.Add(force, false);
         RunMethodS("ZusatzpositionGetObjectId", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;
@@ -692,7 +692,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+        _new.SetReturnType(conn, (int) ClientTypeId.tBool);
         // K1 is passed as an Arbeitsposition proxy with its type, so the provider sends an object
         // reference, not a string. It becomes argument index 0.
         _new.Add(K1, conn, typeof(Arbeitsposition), false);
@@ -721,7 +721,7 @@ namespace DrasaRex.SD {
       try {
         // This overload takes id by reference so that the server can write the matching identifier
         // back.
-        _new.SetReturnType(conn, (int) CacheDataType.BOOLEAN);
+        _new.SetReturnType(conn, (int) ClientTypeId.tBool);
         _new.Add(K1, conn, typeof(Arbeitsposition), false);
         // Passing true marks id as by-reference. Since K1 was added first, id sits at index 1 of
         // Arguments.
@@ -753,7 +753,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         _new.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzpositionIsValid", _new);
         return ((CacheStatusReturnValue) _new.ReturnValue).Value;
@@ -779,7 +779,7 @@ namespace DrasaRex.SD {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = Connection.GetMtdSignature();
       try {
-        _new.SetReturnType(Connection, (int) CacheDataType.STATUS);
+        _new.SetReturnType(Connection, (int) ClientTypeId.tStatus);
         // The bytes are sent by value. Whether a null or empty array clears the link is up to the
         // server method.
         _new.Add(newvalue, false);
@@ -807,7 +807,7 @@ namespace DrasaRex.SD {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = Connection.GetMtdSignature();
       try {
-        _new.SetReturnType(Connection, (int) CacheDataType.STATUS);
+        _new.SetReturnType(Connection, (int) ClientTypeId.tStatus);
         // The identifier is sent as a plain string. The returned status carries any failure, so
         // callers must check it, because no exception is raised for a server-side error status.
         _new.Add(newid, false);
@@ -835,7 +835,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.NUMERIC);
+        _new.SetReturnType(conn, (int) ClientTypeId.tDouble);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZuschlagHDisplayToLogical", _new);
         return ((CacheDoubleReturnValue) _new.ReturnValue).Value;
@@ -861,7 +861,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.STATUS);
+        _new.SetReturnType(conn, (int) ClientTypeId.tStatus);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZuschlagHIsValid", _new);
         return ((CacheStatusReturnValue) _new.ReturnValue).Value;
@@ -887,7 +887,7 @@ namespace DrasaRex.SD {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature _new = conn.GetMtdSignature();
       try {
-        _new.SetReturnType(conn, (int) CacheDataType.CACHESTRING);
+        _new.SetReturnType(conn, (int) ClientTypeId.tString);
         _new.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ZuschlagHLogicalToDisplay", _new);
         return ((CacheStringReturnValue) _new.ReturnValue).Value;

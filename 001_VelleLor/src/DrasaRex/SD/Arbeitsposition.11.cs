@@ -8,7 +8,6 @@ namespace DrasaRex.SD
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheConnect;
     
     
     public partial class Arbeitsposition : CachePersistent

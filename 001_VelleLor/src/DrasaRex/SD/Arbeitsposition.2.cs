@@ -284,7 +284,7 @@ public partial class Arbeitsposition : CachePersistent
             // Two type ids are given here: the outer one is the array and the second is its
             // element type. Both have to agree with the CacheArrayOfStrings cast in the return
             // line.
-            exch.SetReturnType(Connection, ClientTypeId.tArray, ClientTypeId.tString);
+            exch.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Bezeichnung", exch);
             return (CacheArrayOfStrings)((CacheObjReturnValue)exch.ReturnValue).Value ;
           }finally

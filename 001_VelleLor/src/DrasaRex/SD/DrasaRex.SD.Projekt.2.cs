@@ -7,11 +7,6 @@ namespace DrasaRex.SD
 {
     public partial class Projekt : CachePersistent
     {
-        /// <summary>
-        /// Name of the server class that every static call targets; it must match the server class
-        /// exactly or every class method call fails.
-        /// </summary>
-        public const string ServerClassName = "DrasaRex.SD.Projekt";
 
         /// <summary>
         /// Asks the server whether the given text is a valid project number; the answer is a
@@ -34,7 +29,7 @@ namespace DrasaRex.SD
                     // The declared return type must match the cast below: a Status return is read
                     // as CacheStatusReturnValue, and any mismatch fails with an
                     // InvalidCastException at runtime.
-                    msig.SetReturnType(conn, CacheMethodReturnType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "NummerIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -64,7 +59,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -89,7 +84,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1);
                     msig.Add(K2);
                     RunClassMethodS(conn, ServerClassName, "NummerMandantIndexDelete", msig);
@@ -115,7 +110,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1);
                     msig.Add(K2);
                     msig.Add(concurrency);
@@ -142,7 +137,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1);
                     msig.Add(K2);
                     RunClassMethodS(conn, ServerClassName, "NummerMandantIndexExists", msig);
@@ -167,7 +162,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Boolean);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1);
                     msig.Add(K2);
                     // Passing true marks this argument as by-reference so the server can write the
@@ -289,7 +284,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "NummerNumDisplayToLogical", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -313,7 +308,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "NummerNumIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -334,7 +329,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "NummerNumLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -364,7 +359,7 @@ namespace DrasaRex.SD
                 {
                     // The related receivable record comes back as a stream return and is read as
                     // raw bytes rather than as a typed object.
-                    msig.SetReturnType(Connection, CacheMethodReturnType.Stream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("OPDebiZusatzProjektGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -389,7 +384,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.Stream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force);
                     RunMethodS("OPDebiZusatzProjektGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -414,7 +409,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("OPDebiZusatzProjektGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -435,7 +430,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force);
                     RunMethodS("OPDebiZusatzProjektGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -460,7 +455,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value);
                     RunClassMethodS(conn, ServerClassName, "OPDebiZusatzProjektIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -486,7 +481,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.Stream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("OPKrediZusatzProjektGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -507,7 +502,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.Stream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force);
                     RunMethodS("OPKrediZusatzProjektGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -529,7 +524,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("OPKrediZusatzProjektGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -550,7 +545,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force);
                     RunMethodS("OPKrediZusatzProjektGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -574,7 +569,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value);
                     RunClassMethodS(conn, ServerClassName, "OPKrediZusatzProjektIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -628,7 +623,7 @@ namespace DrasaRex.SD
                 try
                 {
                     // A Number return is read as CacheDoubleReturnValue; the two must agree.
-                    msig.SetReturnType(conn, CacheMethodReturnType.Number);
+                    msig.SetReturnType(conn, ClientTypeId.tDouble);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "PersonalBudgetDisplayToLogical", msig);
                     return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -649,7 +644,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "PersonalBudgetIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -674,7 +669,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "PersonalBudgetLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -698,7 +693,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Number);
+                    msig.SetReturnType(conn, ClientTypeId.tDouble);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "PersonalEffektivDisplayToLogical", msig);
                     return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -722,7 +717,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "PersonalEffektivIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -743,7 +738,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.String);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "PersonalEffektivLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -768,7 +763,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.Stream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("PlanLeistungProjektGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -789,7 +784,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.Stream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force);
                     RunMethodS("PlanLeistungProjektGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -811,7 +806,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("PlanLeistungProjektGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -832,7 +827,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force);
                     RunMethodS("PlanLeistungProjektGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -856,7 +851,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheMethodReturnType.Status);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value);
                     RunClassMethodS(conn, ServerClassName, "PlanLeistungProjektIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -882,7 +877,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheMethodReturnType.Stream);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ProjektPendenzGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }

@@ -2,7 +2,6 @@ namespace DrasaRex.SD {
 
 	#region SQLProjection
 public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
-		public const string ServerClassName = "DrasaRex.SD.Projekt";
 	#endregion
 
 	// Remaining methods in class definition
@@ -27,7 +26,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		        // Boolean with CacheBooleanReturnValue, Stream with CacheBinaryReturnValue. A
 		        // mismatch throws InvalidCastException after the server has already run the
 		        // method.
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 RunMethodS("SachbearbeiterGetObjectId", mtd);
 		        // The value is read before finally runs, because Clear discards the return value
 		        // held by the signature.
@@ -57,7 +56,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 // Passed by value. The server cannot change the caller's force.
                 mtd.Add(force, false);
                 RunMethodS("SachbearbeiterGetObjectId", mtd);
@@ -81,7 +80,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Boolean );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool );
                 // The employee goes over as an object reference typed as DBCore.Mitarbeiter. The
                 // cast to ICacheObject throws InvalidCastException if K1 is non-null but does not
                 // implement it, before anything is sent.
@@ -109,7 +108,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Boolean );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool );
                 mtd.Add((InterSystems.Data.CacheTypes.ICacheObject)K1, conn, typeof(DBCore.Mitarbeiter), false);
                 // Passed with true, unlike the other arguments, so the server can write back into
                 // it. A null id is passed as is, and the server's value replaces it after the
@@ -140,7 +139,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(value, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterIsValid", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -164,7 +163,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(newvalue, false);
                 RunMethodS("SachbearbeiterSetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -188,7 +187,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(newid, false);
                 RunMethodS("SachbearbeiterSetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -211,7 +210,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 mtd.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SeriennummerDisplayToLogical", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -234,7 +233,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SeriennummerIsValid", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -257,7 +256,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 mtd.Add(_argument1, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "SeriennummerLogicalToDisplay", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -282,7 +281,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Void);
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                 // Argument order must match the server method's parameter order. The signature is
                 // positional.
                 mtd.Add(MandOid, false);
@@ -308,7 +307,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Void);
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                 mtd.Add(MandOid, false);
                 mtd.Add(Lang, false);
                 mtd.Add(Value, false);
@@ -334,7 +333,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
 		        // Stream pairs with CacheBinaryReturnValue in the cast below.
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Stream );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary );
                 RunMethodS("StatistikGetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		    }
@@ -357,7 +356,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Stream );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary );
                 mtd.Add(force, false);
                 RunMethodS("StatistikGetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -381,7 +380,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 RunMethodS("StatistikGetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 		    }
@@ -400,7 +399,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 mtd.Add(force, false);
                 RunMethodS("StatistikGetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -423,7 +422,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(value, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatistikIsValid", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -447,7 +446,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Stream );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary );
                 RunMethodS("TarifProjektleiterGetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		    }
@@ -466,7 +465,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Stream );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary );
                 mtd.Add(force, false);
                 RunMethodS("TarifProjektleiterGetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -489,7 +488,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 RunMethodS("TarifProjektleiterGetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 		    }
@@ -508,7 +507,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 mtd.Add(force, false);
                 RunMethodS("TarifProjektleiterGetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -531,7 +530,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(value, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TarifProjektleiterIsValid", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -555,7 +554,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(newvalue, false);
                 RunMethodS("TarifProjektleiterSetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -579,7 +578,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(newid, false);
                 RunMethodS("TarifProjektleiterSetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -602,7 +601,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Stream );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary );
                 RunMethodS("TarifSachbearbeiterGetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		    }
@@ -621,7 +620,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Stream );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary );
                 mtd.Add(force, false);
                 RunMethodS("TarifSachbearbeiterGetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -641,7 +640,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 RunMethodS("TarifSachbearbeiterGetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 		    }
@@ -660,7 +659,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 mtd.Add(force, false);
                 RunMethodS("TarifSachbearbeiterGetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -683,7 +682,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(value, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TarifSachbearbeiterIsValid", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -707,7 +706,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(newvalue, false);
                 RunMethodS("TarifSachbearbeiterSetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -730,7 +729,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(newid, false);
                 RunMethodS("TarifSachbearbeiterSetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -753,7 +752,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Stream );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary );
                 RunMethodS("TeilbuchungGegenkontoGetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		    }
@@ -772,7 +771,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Stream );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary );
                 mtd.Add(force, false);
                 RunMethodS("TeilbuchungGegenkontoGetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -795,7 +794,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 RunMethodS("TeilbuchungGegenkontoGetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
 		    }
@@ -814,7 +813,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.String );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString );
                 mtd.Add(force, false);
                 RunMethodS("TeilbuchungGegenkontoGetObjectId", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -836,7 +835,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Status );
+		        mtd.SetReturnType(conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus );
                 mtd.Add(value, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TeilbuchungGegenkontoIsValid", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -860,7 +859,7 @@ public partial class Projekt : InterSystems.Data.CacheTypes.CachePersistent {
 		    Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		    InterSystems.Data.CacheTypes.CacheMethodSignature mtd = Connection.GetMtdSignature();
 		    try {
-		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.CacheSimpleType.Stream );
+		        mtd.SetReturnType(Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBinary );
                 RunMethodS("TeilbuchungKostenstelleGetObject", mtd);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)mtd.ReturnValue).Value;
 		    }

@@ -5,8 +5,6 @@ namespace DrasaRex.SD {
 
     /// <include file="documentation.xml" path="doc/class[@name='Projekt']/description/*"/>
     public partial class Projekt : CachePersistent {
-        /// <summary>The runtime name of this class as known by the server.</summary>
-        public const string ServerClassName = "DrasaRex.SD.Projekt";
 
         /// <include file="documentation.xml" path="doc/class[@name='Projekt']/method[@name='APVorschlagGetObjectId']/*"/>
         public virtual String APVorschlagGetObjectId() {

@@ -9,8 +9,6 @@ namespace DrasaRex.SD
 /// <summary>Database class DrasaRex.SD.Projekt<BR /></summary>
 public partial class Projekt : CachePersistent
 {
-	/// <summary>This member is for internal use only.</summary>
-	public new const string ServerClassName = "DrasaRex.SD.Projekt";
 
 	#region properties
 	/// <summary>

@@ -292,7 +292,7 @@ namespace DrasaRex.SD
 					{
 						// Both type ids are needed. With tArray alone the element type would be
 						// left unspecified for the provider.
-						oid_sig.SetReturnType(Connection, ClientTypeId.tArray, ClientTypeId.tString);
+						oid_sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Beschreibung", oid_sig);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)oid_sig.ReturnValue).Value;
 					}
@@ -351,7 +351,7 @@ namespace DrasaRex.SD
 					CacheMethodSignature oid_sig = Connection.GetMtdSignature();
 					try
 					{
-						oid_sig.SetReturnType(Connection, ClientTypeId.tArray, ClientTypeId.tString);
+						oid_sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", oid_sig);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)oid_sig.ReturnValue).Value;
 					}

@@ -7,12 +7,6 @@ namespace DrasaRex.SD
 {
 public partial class Projekt : CachePersistent {
 
-/// <summary>
-/// Every call below names this server class by string, so renaming it on the server breaks all of
-/// them at run time, not at compile time.
-/// </summary>
-public const string ServerClassName = "DrasaRex.SD.Projekt";
-
 public static double? DiverseBudgetDisplayToLogical(CacheConnection conn, string _argument1) {
 	// The lock is on the shared connection because the method signature from GetMtdSignature
 	// belongs to the connection and is reused. Two threads filling it at once would mix their

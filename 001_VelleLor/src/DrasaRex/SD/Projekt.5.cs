@@ -7,7 +7,6 @@ namespace DrasaRex.SD
 {
 	public partial class Projekt : CachePersistent
 	{
-		public const string ServerClassName = "DrasaRex.SD.Projekt";
 		public virtual byte[] HauptprojektGetObject()
 		{
 			// Every call locks the connection because the method signature taken from it is shared
@@ -27,7 +26,7 @@ namespace DrasaRex.SD
 				{
 					// The return type must be set before RunMethodS; the cast below expects a
 					// binary return value and fails if the type does not match.
-					_as.SetReturnType(Connection,CacheDbType.VarBinary);
+					_as.SetReturnType(Connection,ClientTypeId.tBinary);
 					RunMethodS("HauptprojektGetObject",_as);
 					return ((CacheBinaryReturnValue)_as.ReturnValue).Value;
 				}
@@ -53,7 +52,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = Connection.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(Connection,CacheDbType.VarBinary);
+					_as.SetReturnType(Connection,ClientTypeId.tBinary);
 					_as.Add((object)force,false);
 					RunMethodS("HauptprojektGetObject",_as);
 					return ((CacheBinaryReturnValue)_as.ReturnValue).Value;
@@ -74,7 +73,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = Connection.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(Connection,CacheDbType.VarChar);
+					_as.SetReturnType(Connection,ClientTypeId.tString);
 					RunMethodS("HauptprojektGetObjectId",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
 				}
@@ -94,7 +93,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = Connection.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(Connection,CacheDbType.VarChar);
+					_as.SetReturnType(Connection,ClientTypeId.tString);
 					_as.Add((object)force,false);
 					RunMethodS("HauptprojektGetObjectId",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -120,7 +119,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					// Arguments are positional: MandantOid must come before Kurzbez to match the
 					// server method's parameter order, and swapping them silently looks up the
 					// wrong value.
@@ -144,7 +143,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetLastProjekt",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -164,7 +163,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandEMail",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -184,7 +183,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandKurzname",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -204,7 +203,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandName",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -224,7 +223,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandOrt",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -244,7 +243,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandPlz",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -264,7 +263,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandStrasse",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -284,7 +283,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -304,7 +303,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon2",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -353,7 +352,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.BigInt);
+					_as.SetReturnType(conn,ClientTypeId.tInt);
 					_as.Add((object)MandantOid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandantnr",_as);
 					return ((CacheIntReturnValue)_as.ReturnValue).Value;
@@ -373,7 +372,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					_as.Add((object)Hauptnummer,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetNextFreeTeilNummer",_as);
@@ -398,7 +397,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)Hauptnummer,false);
 					_as.Add((object)Teilnummer,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetNummer",_as);
@@ -423,7 +422,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.BigInt);
+					_as.SetReturnType(conn,ClientTypeId.tInt);
 					_as.Add((object)Nummer,false);
 					_as.Add((object)Teilnummer,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetNummerNum",_as);
@@ -448,7 +447,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					_as.Add((object)Bezeichnung,false);
 					_as.Add((object)Lang,false);
@@ -470,7 +469,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					_as.Add((object)Nummer,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetOidByHauptNummer",_as);
@@ -491,7 +490,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					_as.Add((object)Kurzbezeichnung,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetOidByKurzbezeichnung",_as);
@@ -512,7 +511,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					_as.Add((object)Nummer,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetOidByNummer",_as);
@@ -533,7 +532,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)MandantOid,false);
 					_as.Add((object)Hauptnummer,false);
 					_as.Add((object)Teilnummer,false);
@@ -559,12 +558,12 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.Decimal);
+					_as.SetReturnType(conn,ClientTypeId.tDecimal);
 					_as.Add((object)ProjektOid,false);
 					// The date arguments use the typed Add overload, unlike the untyped object
 					// arguments; removing the type would leave the conversion to the provider.
-					_as.Add(vonDatum,CacheDbType.Date,false);
-					_as.Add(bisDatum,CacheDbType.Date,false);
+					_as.Add(vonDatum,ClientTypeId.tDate,false);
+					_as.Add(bisDatum,ClientTypeId.tDate,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetSaldovortrag",_as);
 					return ((CacheDecimalReturnValue)_as.ReturnValue).Value;
 				}
@@ -587,10 +586,10 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.Decimal);
+					_as.SetReturnType(conn,ClientTypeId.tDecimal);
 					_as.Add((object)ProjektOid,false);
-					_as.Add(vonDatum,CacheDbType.Date,false);
-					_as.Add(bisDatum,CacheDbType.Date,false);
+					_as.Add(vonDatum,ClientTypeId.tDate,false);
+					_as.Add(bisDatum,ClientTypeId.tDate,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetSaldovortragUmsatzHaben",_as);
 					return ((CacheDecimalReturnValue)_as.ReturnValue).Value;
 				}
@@ -613,10 +612,10 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.Decimal);
+					_as.SetReturnType(conn,ClientTypeId.tDecimal);
 					_as.Add((object)ProjektOid,false);
-					_as.Add(vonDatum,CacheDbType.Date,false);
-					_as.Add(bisDatum,CacheDbType.Date,false);
+					_as.Add(vonDatum,ClientTypeId.tDate,false);
+					_as.Add(bisDatum,ClientTypeId.tDate,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetSaldovortragUmsatzSoll",_as);
 					return ((CacheDecimalReturnValue)_as.ReturnValue).Value;
 				}
@@ -635,7 +634,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)Oid,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GetTeilNrByOid",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -659,7 +658,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.Bit);
+					_as.SetReturnType(conn,ClientTypeId.tBool);
 					_as.Add((object)MandantOid,false);
 					_as.Add((object)Hauptnummer,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"HasProjektTeilprojekte",_as);
@@ -684,7 +683,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"HauptnummerDisplayToLogical",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -710,7 +709,7 @@ namespace DrasaRex.SD
 				{
 					// Status is a distinct return type; the cast below requires
 					// CacheStatusReturnValue and would fail if the return type were set to Bit.
-					_as.SetReturnType(conn,CacheDbType.Status);
+					_as.SetReturnType(conn,ClientTypeId.tStatus);
 					_as.Add((object)_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"HauptnummerIsValid",_as);
 					return ((CacheStatusReturnValue)_as.ReturnValue).Value;
@@ -730,7 +729,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.VarChar);
+					_as.SetReturnType(conn,ClientTypeId.tString);
 					_as.Add((object)_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"HauptnummerLogicalToDisplay",_as);
 					return ((CacheStringReturnValue)_as.ReturnValue).Value;
@@ -754,7 +753,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.Bit);
+					_as.SetReturnType(conn,ClientTypeId.tBool);
 					// K1 is sent as an object reference of the server class DrasaRex.SD.Projekt
 					// rather than as a plain value, so the server receives the persistent object
 					// itself.
@@ -781,7 +780,7 @@ namespace DrasaRex.SD
 				CacheMethodSignature _as = conn.GetMtdSignature();
 				try
 				{
-					_as.SetReturnType(conn,CacheDbType.Bit);
+					_as.SetReturnType(conn,ClientTypeId.tBool);
 					_as.Add((CacheObject)K1,conn,typeof(DrasaRex.SD.Projekt),false);
 					// The second argument of Add marks id as by-reference, so the server can write
 					// a value back into it; the read-back below depends on that flag.

@@ -5,11 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 namespace DrasaRex.SD {
   public partial class Projekt : CachePersistent {
-    /// <summary>
-    /// Name of the server class that every static call below is sent to. It has to match the server
-    /// class exactly, or each RunClassMethodS call fails.
-    /// </summary>
-    public const string ServerClassName = "DrasaRex.SD.Projekt";
     public static CacheStatus HauptprojektIsValid(CacheConnection conn, System.String value) {
       // Holds the connection lock for the whole round trip. The connection hands out one method
       // signature, and other threads must not fill or clear it until this call has read its
@@ -23,7 +18,7 @@ namespace DrasaRex.SD {
         try {
           // The declared return type must match the cast on the result below. A status is read
           // back as CacheStatusReturnValue.
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HauptprojektIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -57,7 +52,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.STATUS);
+          msig.SetReturnType(base.Connection, ClientTypeId.tStatus);
           msig.Add(newvalue);
           RunMethodS("HauptprojektSetObject", msig);
           return ((CacheStatusReturnValue)(object)msig.ReturnValue).Value;
@@ -80,7 +75,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.STATUS);
+          msig.SetReturnType(base.Connection, ClientTypeId.tStatus);
           msig.Add(newid);
           RunMethodS("HauptprojektSetObjectId", msig);
           return ((CacheStatusReturnValue)(object)msig.ReturnValue).Value;
@@ -104,7 +99,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -127,7 +122,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1);
           msig.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -150,7 +145,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -172,7 +167,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           // The true flag marks this argument as by-reference. Without it the server's value would
           // not come back in the signature.
@@ -276,7 +271,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InaktivDisplayToLogical", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -299,7 +294,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InaktivIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
         } finally {
@@ -317,7 +312,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InaktivIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -339,7 +334,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InaktivLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -363,7 +358,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.BOOLEAN);
+          msig.SetReturnType(base.Connection, ClientTypeId.tBool);
           msig.Add(Stream, base.Connection, typeof(CacheBinaryStream));
           msig.Add(Sprache);
           RunMethodS("InputStream", msig);
@@ -386,7 +381,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsExternesProjektDisplayToLogical", msig);
           return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -408,7 +403,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsExternesProjektIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
         } finally {
@@ -426,7 +421,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsExternesProjektIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -445,7 +440,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STRING);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IsExternesProjektLogicalToDisplay", msig);
           return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -468,7 +463,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(MandantOid);
           msig.Add(Hauptnummer);
           msig.Add(Teilnummer);
@@ -494,7 +489,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.BINARY);
+          msig.SetReturnType(base.Connection, ClientTypeId.tBinary);
           RunMethodS("KontoJahrProjektGegenkontoGetObject", msig);
           return ((CacheBinaryReturnValue)(object)msig.ReturnValue).Value;
         } finally {
@@ -516,7 +511,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.BINARY);
+          msig.SetReturnType(base.Connection, ClientTypeId.tBinary);
           msig.Add(force);
           RunMethodS("KontoJahrProjektGegenkontoGetObject", msig);
           return ((CacheBinaryReturnValue)(object)msig.ReturnValue).Value;
@@ -539,7 +534,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.STRING);
+          msig.SetReturnType(base.Connection, ClientTypeId.tString);
           RunMethodS("KontoJahrProjektGegenkontoGetObjectId", msig);
           return ((CacheStringReturnValue)(object)msig.ReturnValue).Value;
         } finally {
@@ -558,7 +553,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.STRING);
+          msig.SetReturnType(base.Connection, ClientTypeId.tString);
           msig.Add(force);
           RunMethodS("KontoJahrProjektGegenkontoGetObjectId", msig);
           return ((CacheStringReturnValue)(object)msig.ReturnValue).Value;
@@ -581,7 +576,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontoJahrProjektGegenkontoIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -605,7 +600,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.BINARY);
+          msig.SetReturnType(base.Connection, ClientTypeId.tBinary);
           RunMethodS("KontoJahrProjektKostenstelleGetObject", msig);
           return ((CacheBinaryReturnValue)(object)msig.ReturnValue).Value;
         } finally {
@@ -624,7 +619,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.BINARY);
+          msig.SetReturnType(base.Connection, ClientTypeId.tBinary);
           msig.Add(force);
           RunMethodS("KontoJahrProjektKostenstelleGetObject", msig);
           return ((CacheBinaryReturnValue)(object)msig.ReturnValue).Value;
@@ -647,7 +642,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.STRING);
+          msig.SetReturnType(base.Connection, ClientTypeId.tString);
           RunMethodS("KontoJahrProjektKostenstelleGetObjectId", msig);
           return ((CacheStringReturnValue)(object)msig.ReturnValue).Value;
         } finally {
@@ -666,7 +661,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.STRING);
+          msig.SetReturnType(base.Connection, ClientTypeId.tString);
           msig.Add(force);
           RunMethodS("KontoJahrProjektKostenstelleGetObjectId", msig);
           return ((CacheStringReturnValue)(object)msig.ReturnValue).Value;
@@ -688,7 +683,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KontoJahrProjektKostenstelleIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -711,7 +706,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.BINARY);
+          msig.SetReturnType(base.Connection, ClientTypeId.tBinary);
           RunMethodS("KorrespondenzGetObject", msig);
           return ((CacheBinaryReturnValue)(object)msig.ReturnValue).Value;
         } finally {
@@ -730,7 +725,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.BINARY);
+          msig.SetReturnType(base.Connection, ClientTypeId.tBinary);
           msig.Add(force);
           RunMethodS("KorrespondenzGetObject", msig);
           return ((CacheBinaryReturnValue)(object)msig.ReturnValue).Value;
@@ -754,7 +749,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.STRING);
+          msig.SetReturnType(base.Connection, ClientTypeId.tString);
           RunMethodS("KorrespondenzGetObjectId", msig);
           return ((CacheStringReturnValue)(object)msig.ReturnValue).Value;
         } finally {
@@ -773,7 +768,7 @@ namespace DrasaRex.SD {
         base.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = base.Connection.GetMtdSignature();
         try {
-          msig.SetReturnType(base.Connection, CacheDataType.STRING);
+          msig.SetReturnType(base.Connection, ClientTypeId.tString);
           msig.Add(force);
           RunMethodS("KorrespondenzGetObjectId", msig);
           return ((CacheStringReturnValue)(object)msig.ReturnValue).Value;
@@ -796,7 +791,7 @@ namespace DrasaRex.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msig = conn.GetMtdSignature();
         try {
-          msig.SetReturnType(conn, CacheDataType.STATUS);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KorrespondenzIsValid", msig);
           return ((CacheStatusReturnValue)msig.ReturnValue).Value;

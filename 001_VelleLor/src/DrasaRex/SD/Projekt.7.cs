@@ -8,12 +8,6 @@ namespace DrasaRex.SD {
 public partial class Projekt : CachePersistent
 {
 
-/// <summary>
-/// Server class name that every static method uses for class-method calls. It must stay equal to
-/// the server-side class name or every static call here fails.
-/// </summary>
-public const string ServerClassName = "DrasaRex.SD.Projekt";
-
 
 /// KundeGetObject
 public 

@@ -5,7 +5,6 @@ namespace DrasaRex.SD
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-  using InterSystems.Data.CacheClient.ObjBind.SystemClasses;
 
   /// <summary>
   /// <strong>.NET proxy class</strong> for Cache persistent object <strong>DrasaRex.SD.Projekt</strong>.<br />

@@ -34,11 +34,11 @@ public class ProjektMitarbeiter : CachePersistent
 		// class come back as ProjektMitarbeiter proxies.
 		CacheConnection.AddClientTypeDescr (ServerClassName, typeof(ProjektMitarbeiter));
 		//Property Info.
-		PropertyInfoColn.Add (new PropertyInfo ("BisDatum", CacheType.DATE, 0, 49942L));
-		PropertyInfoColn.Add (new PropertyInfo ("Mitarbeiter", CacheType.OBJECT, 0, 52094L));
-		PropertyInfoColn.Add (new PropertyInfo ("PositionsNr", CacheType.BIGINT, 0, 30524L));
-		PropertyInfoColn.Add (new PropertyInfo ("Projekt", CacheType.OBJECT, 0, 25792L));
-		PropertyInfoColn.Add (new PropertyInfo ("VonDatum", CacheType.DATE, 0, 49942L));
+		PropertyInfoColn.Add (new PropertyInfo ("BisDatum", ClientTypeId.tDate, 0, 49942L));
+		PropertyInfoColn.Add (new PropertyInfo ("Mitarbeiter", ClientTypeId.tObject, 0, 52094L));
+		PropertyInfoColn.Add (new PropertyInfo ("PositionsNr", ClientTypeId.tInt, 0, 30524L));
+		PropertyInfoColn.Add (new PropertyInfo ("Projekt", ClientTypeId.tObject, 0, 25792L));
+		PropertyInfoColn.Add (new PropertyInfo ("VonDatum", ClientTypeId.tDate, 0, 49942L));
 		//Methods check sum.
 		CheckSumMethodDict.Add ("%ComposeOid", 25785);
 		CheckSumMethodDict.Add ("%DeleteExtent", 56782);
@@ -111,7 +111,7 @@ public class ProjektMitarbeiter : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 				CacheMethodSignature argSign = Connection.GetMtdSignature ();
 				try {
-					argSign.SetReturnType (Connection, (int) CacheType.DATE);
+					argSign.SetReturnType (Connection, (int) ClientTypeId.tDate);
 					GetPropertyS ("BisDatum", argSign);
 					// Casts the return value to the wrapper that matches the DATE return type set
 					// above; both must change together or the cast fails at run time.
@@ -135,7 +135,7 @@ public class ProjektMitarbeiter : CachePersistent
 				try {
 					// The value is sent as a DATE-typed argument, not by reference, so nothing is
 					// read back after SetPropertyS.
-					argSign.Add (value, (int) CacheType.DATE, false);
+					argSign.Add (value, (int) ClientTypeId.tDate, false);
 					SetPropertyS ("BisDatum", argSign);
 				}
 				finally {
@@ -202,7 +202,7 @@ public class ProjektMitarbeiter : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 				CacheMethodSignature argSign = Connection.GetMtdSignature ();
 				try {
-					argSign.SetReturnType (Connection, (int) CacheType.BIGINT);
+					argSign.SetReturnType (Connection, (int) ClientTypeId.tInt);
 					GetPropertyS ("PositionsNr", argSign);
 					// Read as a BIGINT and returned as long?, so a missing server value comes back
 					// as null rather than zero.
@@ -286,7 +286,7 @@ public class ProjektMitarbeiter : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 				CacheMethodSignature argSign = Connection.GetMtdSignature ();
 				try {
-					argSign.SetReturnType (Connection, (int) CacheType.DATE);
+					argSign.SetReturnType (Connection, (int) ClientTypeId.tDate);
 					GetPropertyS ("VonDatum", argSign);
 					return((CacheDateReturnValue) argSign.ReturnValue).Value;
 				}
@@ -303,7 +303,7 @@ public class ProjektMitarbeiter : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 				CacheMethodSignature argSign = Connection.GetMtdSignature ();
 				try {
-					argSign.Add (value, (int) CacheType.DATE, false);
+					argSign.Add (value, (int) ClientTypeId.tDate, false);
 					SetPropertyS ("VonDatum", argSign);
 				}
 				finally {
@@ -324,7 +324,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.UNDEFINED);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tVoid);
 				argSign.Add (id, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%ComposeOid", argSign);
 			}
@@ -348,7 +348,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (concurrency, false);
 				// The count arguments are by-reference, so their incoming values are sent and then
 				// replaced with what the server wrote back.
@@ -383,7 +383,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (concurrency, false);
 				argSign.Add (deletecount, true);
 				argSign.Add (instancecount, true);
@@ -413,7 +413,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.BIGINT);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tInt);
 				argSign.Add (isclass, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", argSign);
 				return((CacheIntReturnValue) argSign.ReturnValue).Value;
@@ -438,7 +438,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
 			}
@@ -462,7 +462,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (pStartId, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -488,7 +488,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (pStartId, false);
 				argSign.Add (pEndId, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", argSign);
@@ -514,7 +514,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (pStartId, false);
 				argSign.Add (pEndId, false);
 				argSign.Add (lockExtent, false);
@@ -541,7 +541,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.DATE);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tDate);
 				argSign.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "BisDatumDisplayToLogical", argSign);
 				return((CacheDateReturnValue) argSign.ReturnValue).Value;
@@ -566,7 +566,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "BisDatumIsValid", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -591,8 +591,8 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STRING);
-				argSign.Add (_argument1, (int) CacheType.DATE, false);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tString);
+				argSign.Add (_argument1, (int) ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "BisDatumLogicalToDisplay", argSign);
 				return((CacheStringReturnValue) argSign.ReturnValue).Value;
 			}
@@ -618,7 +618,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.BIGINT);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tInt);
 				// The project is identified by its object id string, not by a proxy.
 				argSign.Add (ProjektOid, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetNextNummer", argSign);
@@ -644,7 +644,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (K1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -669,7 +669,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (K1, false);
 				argSign.Add (concurrency, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", argSign);
@@ -695,7 +695,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.BOOLEAN);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tBool);
 				argSign.Add (K1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", argSign);
 				return((CacheBooleanReturnValue) argSign.ReturnValue).Value;
@@ -720,7 +720,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.BOOLEAN);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tBool);
 				argSign.Add (K1, false);
 				argSign.Add (id, true);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", argSign);
@@ -831,7 +831,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.BINARY);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tBinary);
 				RunMethodS ("MitarbeiterGetObject", argSign);
 				return((CacheBinaryReturnValue) argSign.ReturnValue).Value;
 			}
@@ -855,7 +855,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.BINARY);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tBinary);
 				argSign.Add (force, false);
 				RunMethodS ("MitarbeiterGetObject", argSign);
 				return((CacheBinaryReturnValue) argSign.ReturnValue).Value;
@@ -880,7 +880,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.STRING);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tString);
 				RunMethodS ("MitarbeiterGetObjectId", argSign);
 				return((CacheStringReturnValue) argSign.ReturnValue).Value;
 			}
@@ -904,7 +904,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.STRING);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tString);
 				argSign.Add (force, false);
 				RunMethodS ("MitarbeiterGetObjectId", argSign);
 				return((CacheStringReturnValue) argSign.ReturnValue).Value;
@@ -929,7 +929,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (value, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "MitarbeiterIsValid", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -954,7 +954,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.STATUS);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tStatus);
 				argSign.Add (newvalue, false);
 				RunMethodS ("MitarbeiterSetObject", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -979,7 +979,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.STATUS);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tStatus);
 				argSign.Add (newid, false);
 				RunMethodS ("MitarbeiterSetObjectId", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -1004,7 +1004,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.BIGINT);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tInt);
 				argSign.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "PositionsNrDisplayToLogical", argSign);
 				return((CacheIntReturnValue) argSign.ReturnValue).Value;
@@ -1029,7 +1029,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "PositionsNrIsValid", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -1054,7 +1054,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STRING);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tString);
 				argSign.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "PositionsNrLogicalToDisplay", argSign);
 				return((CacheStringReturnValue) argSign.ReturnValue).Value;
@@ -1079,7 +1079,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.BINARY);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tBinary);
 				RunMethodS ("ProjektGetObject", argSign);
 				return((CacheBinaryReturnValue) argSign.ReturnValue).Value;
 			}
@@ -1103,7 +1103,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.BINARY);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tBinary);
 				argSign.Add (force, false);
 				RunMethodS ("ProjektGetObject", argSign);
 				return((CacheBinaryReturnValue) argSign.ReturnValue).Value;
@@ -1128,7 +1128,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.STRING);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tString);
 				RunMethodS ("ProjektGetObjectId", argSign);
 				return((CacheStringReturnValue) argSign.ReturnValue).Value;
 			}
@@ -1152,7 +1152,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.STRING);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tString);
 				argSign.Add (force, false);
 				RunMethodS ("ProjektGetObjectId", argSign);
 				return((CacheStringReturnValue) argSign.ReturnValue).Value;
@@ -1177,7 +1177,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (value, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "ProjektIsValid", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -1202,7 +1202,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.STATUS);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tStatus);
 				argSign.Add (newvalue, false);
 				RunMethodS ("ProjektSetObject", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -1227,7 +1227,7 @@ public class ProjektMitarbeiter : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = Connection.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (Connection, (int) CacheType.STATUS);
+				argSign.SetReturnType (Connection, (int) ClientTypeId.tStatus);
 				argSign.Add (newid, false);
 				RunMethodS ("ProjektSetObjectId", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -1254,12 +1254,12 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.BOOLEAN);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tBool);
 				// All three key parts are sent as DATE values, matching the CacheDate parameters;
 				// the server method expects exactly three key parts in this order.
-				argSign.Add (K1, (int) CacheType.DATE, false);
-				argSign.Add (K2, (int) CacheType.DATE, false);
-				argSign.Add (K3, (int) CacheType.DATE, false);
+				argSign.Add (K1, (int) ClientTypeId.tDate, false);
+				argSign.Add (K2, (int) ClientTypeId.tDate, false);
+				argSign.Add (K3, (int) ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "ProjkMitarbExists", argSign);
 				return((CacheBooleanReturnValue) argSign.ReturnValue).Value;
 			}
@@ -1283,10 +1283,10 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.BOOLEAN);
-				argSign.Add (K1, (int) CacheType.DATE, false);
-				argSign.Add (K2, (int) CacheType.DATE, false);
-				argSign.Add (K3, (int) CacheType.DATE, false);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tBool);
+				argSign.Add (K1, (int) ClientTypeId.tDate, false);
+				argSign.Add (K2, (int) ClientTypeId.tDate, false);
+				argSign.Add (K3, (int) ClientTypeId.tDate, false);
 				// Passed by reference so the server can write the matching record's id back into
 				// it.
 				argSign.Add (id, true);
@@ -1317,7 +1317,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.DATE);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tDate);
 				argSign.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "VonDatumDisplayToLogical", argSign);
 				return((CacheDateReturnValue) argSign.ReturnValue).Value;
@@ -1342,7 +1342,7 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STATUS);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tStatus);
 				argSign.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "VonDatumIsValid", argSign);
 				return((CacheStatusReturnValue) argSign.ReturnValue).Value;
@@ -1367,8 +1367,8 @@ public class ProjektMitarbeiter : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly ();
 			CacheMethodSignature argSign = conn.GetMtdSignature ();
 			try {
-				argSign.SetReturnType (conn, (int) CacheType.STRING);
-				argSign.Add (_argument1, (int) CacheType.DATE, false);
+				argSign.SetReturnType (conn, (int) ClientTypeId.tString);
+				argSign.Add (_argument1, (int) ClientTypeId.tDate, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "VonDatumLogicalToDisplay", argSign);
 				return((CacheStringReturnValue) argSign.ReturnValue).Value;
 			}

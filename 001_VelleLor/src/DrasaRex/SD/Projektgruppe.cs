@@ -118,7 +118,7 @@ namespace DrasaRex.SD
                     {
                         // Array of strings on the server. Bezeichnung keyed per tenant and
                         // language is reached through GetBezeichnung and SetBezeichnung instead.
-                        signature.SetReturnType(Connection, CollectionTypeId.tArray, ClientTypeId.tString); 
+                        signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString); 
                         GetPropertyS("Bezeichnung", signature);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
                     }
@@ -1045,7 +1045,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try 
                 {
-                    signature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
                     return ((CacheBooleanReturnValue )signature.ReturnValue).Value;
@@ -1069,7 +1069,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try 
                 {
-                    signature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -1193,7 +1193,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try 
                 {
-                    signature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
                     return ((CacheBooleanReturnValue )signature.ReturnValue).Value;
@@ -1216,7 +1216,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try 
                 {
-                    signature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
@@ -1407,7 +1407,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try 
                 {
-                    signature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerMandantIndexExists", signature);
@@ -1431,7 +1431,7 @@ namespace DrasaRex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try 
                 {
-                    signature.SetReturnType(conn, ClientTypeId.tBoolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(K2, false);
                     signature.Add(id, true);

@@ -6,6 +6,7 @@ namespace DrasaRex.SD
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
     
     
@@ -131,7 +132,7 @@ namespace DrasaRex.SD
                     ptMtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        ptMtdSignature.SetReturnType(this.Connection, CacheDataType.CacheOBJECT, CacheDataType.String);
+                        ptMtdSignature.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         base.GetPropertyS("Bezeichnung", ptMtdSignature);
                         // Bezeichnung comes back as an object holding a string array, hence the
                         // CacheObjReturnValue wrapper and the second data type in SetReturnType.
@@ -198,7 +199,7 @@ namespace DrasaRex.SD
                     ptMtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        ptMtdSignature.SetReturnType(this.Connection, CacheDataType.String);
+                        ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                         base.GetPropertyS("Mandant", ptMtdSignature);
                         return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
                     }
@@ -255,7 +256,7 @@ namespace DrasaRex.SD
                     ptMtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        ptMtdSignature.SetReturnType(this.Connection, CacheDataType.Int32);
+                        ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
                         base.GetPropertyS("Nummer", ptMtdSignature);
                         return ((CacheIntReturnValue)(ptMtdSignature.ReturnValue)).Value;
                     }
@@ -423,7 +424,7 @@ namespace DrasaRex.SD
                 {
                     // A void return type is still declared so the signature has a defined return
                     // slot.
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Void);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
                     ptMtdSignature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", ptMtdSignature);
                 }
@@ -449,7 +450,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     // Arguments must be added in the server method's parameter order, because
                     // matching is by position only.
                     ptMtdSignature.Add(concurrency, false);
@@ -490,7 +491,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(concurrency, false);
                     ptMtdSignature.Add(deletecount, true);
                     ptMtdSignature.Add(instancecount, true);
@@ -528,7 +529,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Int32);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     ptMtdSignature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", ptMtdSignature);
                     return ((CacheIntReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -559,7 +560,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ptMtdSignature);
                     return ((CacheStatusReturnValue)(ptMtdSignature.ReturnValue)).Value;
                 }
@@ -585,7 +586,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ptMtdSignature);
                     return ((CacheStatusReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -616,7 +617,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(pStartId, false);
                     ptMtdSignature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", ptMtdSignature);
@@ -644,7 +645,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(pStartId, false);
                     ptMtdSignature.Add(pEndId, false);
                     ptMtdSignature.Add(lockExtent, false);
@@ -677,7 +678,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -709,7 +710,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.CBinary);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     base.RunMethodS("BezeichnungGetObject", ptMtdSignature);
                     // Returns the binary object reference of the linked Bezeichnung object.
                     return ((CacheBinaryReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -740,7 +741,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.CBinary);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     ptMtdSignature.Add(force, false);
                     base.RunMethodS("BezeichnungGetObject", ptMtdSignature);
                     return ((CacheBinaryReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -768,7 +769,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     base.RunMethodS("BezeichnungGetObjectId", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
                 }
@@ -795,7 +796,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     ptMtdSignature.Add(force, false);
                     base.RunMethodS("BezeichnungGetObjectId", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -822,7 +823,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", ptMtdSignature);
                     return ((CacheStatusReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -849,7 +850,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -881,7 +882,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     ptMtdSignature.Add(MandOid, false);
                     ptMtdSignature.Add(Lang, false);
                     base.RunMethodS("GetBezeichnung", ptMtdSignature);
@@ -913,7 +914,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(myID, false);
                     ptMtdSignature.Add(MandOid, false);
                     ptMtdSignature.Add(Lang, false);
@@ -946,7 +947,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -973,7 +974,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1000,7 +1001,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1027,7 +1028,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1054,7 +1055,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1081,7 +1082,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1108,7 +1109,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1135,7 +1136,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1196,7 +1197,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Int32);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     ptMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", ptMtdSignature);
                     return ((CacheIntReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1227,7 +1228,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", ptMtdSignature);
                     return ((CacheStatusReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1254,7 +1255,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(K1, false);
                     ptMtdSignature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", ptMtdSignature);
@@ -1282,7 +1283,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     ptMtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", ptMtdSignature);
                     return ((CacheBooleanReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1313,7 +1314,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     ptMtdSignature.Add(K1, false);
                     ptMtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", ptMtdSignature);
@@ -1435,7 +1436,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1466,7 +1467,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     ptMtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", ptMtdSignature);
                     return ((CacheBooleanReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1493,7 +1494,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     ptMtdSignature.Add(K1, false);
                     ptMtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", ptMtdSignature);
@@ -1522,7 +1523,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", ptMtdSignature);
                     return ((CacheStatusReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1549,7 +1550,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1576,7 +1577,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Int32);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     ptMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", ptMtdSignature);
                     return ((CacheIntReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1603,7 +1604,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", ptMtdSignature);
                     return ((CacheStatusReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1630,7 +1631,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     ptMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1661,7 +1662,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(K1, false);
                     ptMtdSignature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerMandantIndexDelete", ptMtdSignature);
@@ -1689,7 +1690,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(K1, false);
                     ptMtdSignature.Add(K2, false);
                     ptMtdSignature.Add(concurrency, false);
@@ -1718,7 +1719,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     ptMtdSignature.Add(K1, false);
                     ptMtdSignature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerMandantIndexExists", ptMtdSignature);
@@ -1746,7 +1747,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Boolean);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     ptMtdSignature.Add(K1, false);
                     ptMtdSignature.Add(K2, false);
                     ptMtdSignature.Add(id, true);
@@ -1868,7 +1869,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.CBinary);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     base.RunMethodS("QMeldMeldungGetObject", ptMtdSignature);
                     return ((CacheBinaryReturnValue)(ptMtdSignature.ReturnValue)).Value;
                 }
@@ -1895,7 +1896,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.CBinary);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     ptMtdSignature.Add(force, false);
                     base.RunMethodS("QMeldMeldungGetObject", ptMtdSignature);
                     return ((CacheBinaryReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1923,7 +1924,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     base.RunMethodS("QMeldMeldungGetObjectId", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
                 }
@@ -1950,7 +1951,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     ptMtdSignature.Add(force, false);
                     base.RunMethodS("QMeldMeldungGetObjectId", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -1981,7 +1982,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "QMeldMeldungIsValid", ptMtdSignature);
                     return ((CacheStatusReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -2013,7 +2014,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.Void);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tVoid);
                     ptMtdSignature.Add(MandOid, false);
                     ptMtdSignature.Add(Lang, false);
                     ptMtdSignature.Add(Value, false);
@@ -2042,7 +2043,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.CBinary);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     base.RunMethodS("TelefonatQMeldungGetObject", ptMtdSignature);
                     return ((CacheBinaryReturnValue)(ptMtdSignature.ReturnValue)).Value;
                 }
@@ -2069,7 +2070,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.CBinary);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     ptMtdSignature.Add(force, false);
                     base.RunMethodS("TelefonatQMeldungGetObject", ptMtdSignature);
                     return ((CacheBinaryReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -2097,7 +2098,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     base.RunMethodS("TelefonatQMeldungGetObjectId", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
                 }
@@ -2124,7 +2125,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(this.Connection, CacheDataType.String);
+                    ptMtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     ptMtdSignature.Add(force, false);
                     base.RunMethodS("TelefonatQMeldungGetObjectId", ptMtdSignature);
                     return ((CacheStringReturnValue)(ptMtdSignature.ReturnValue)).Value;
@@ -2151,7 +2152,7 @@ namespace DrasaRex.SD
                 ptMtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    ptMtdSignature.SetReturnType(conn, CacheDataType.Status);
+                    ptMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     ptMtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TelefonatQMeldungIsValid", ptMtdSignature);
                     return ((CacheStatusReturnValue)(ptMtdSignature.ReturnValue)).Value;

@@ -30,7 +30,7 @@ namespace DrasaRex.SD
         {
           // The return type set here must match the cast when the result is read. Declaring BSTR
           // and then casting to a different return-value class would throw InvalidCastException.
-          mtdSig.SetReturnType(conn, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
 
           // The method name is passed as a string and must match the server class method exactly.
@@ -70,7 +70,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSig.SetReturnType(conn, ClientTypeId.tBool);
           mtdSig.Add(K1, false);
           mtdSig.Add(K2, false);
 
@@ -101,7 +101,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSig.SetReturnType(conn, ClientTypeId.tBool);
           mtdSig.Add(K1, false);
           mtdSig.Add(K2, false);
           // The true flag passes id by reference. It must be the third argument added, because the
@@ -139,7 +139,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungDisplayToLogical", mtdSig);
@@ -170,7 +170,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungIsValid", mtdSig);
@@ -197,7 +197,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungLogicalToDisplay", mtdSig);
@@ -230,7 +230,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.Stream);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           // RunMethodS calls the method on the server instance that this proxy refers to, not a
           // class method.
           RunMethodS("LeistungArbeitspositionGetObject", mtdSig);
@@ -263,7 +263,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.Stream);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
 
           RunMethodS("LeistungArbeitspositionGetObject", mtdSig);
@@ -294,7 +294,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("LeistungArbeitspositionGetObjectId", mtdSig);
           return ((CacheStringReturnValue) (mtdSig.ReturnValue)).Value;
         }
@@ -320,7 +320,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
 
           RunMethodS("LeistungArbeitspositionGetObjectId", mtdSig);
@@ -351,7 +351,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "LeistungArbeitspositionIsValid", mtdSig);
@@ -379,7 +379,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.Stream);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("LeistungVorlageGetObject", mtdSig);
           return ((CacheBinaryReturnValue) (mtdSig.ReturnValue)).Value;
         }
@@ -405,7 +405,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.Stream);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
 
           RunMethodS("LeistungVorlageGetObject", mtdSig);
@@ -433,7 +433,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("LeistungVorlageGetObjectId", mtdSig);
           return ((CacheStringReturnValue) (mtdSig.ReturnValue)).Value;
         }
@@ -459,7 +459,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
 
           RunMethodS("LeistungVorlageGetObjectId", mtdSig);
@@ -486,7 +486,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "LeistungVorlageIsValid", mtdSig);
@@ -514,7 +514,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.Stream);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("LohnEinsatzGetObject", mtdSig);
           return ((CacheBinaryReturnValue) (mtdSig.ReturnValue)).Value;
         }
@@ -540,7 +540,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.Stream);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
 
           RunMethodS("LohnEinsatzGetObject", mtdSig);
@@ -568,7 +568,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("LohnEinsatzGetObjectId", mtdSig);
           return ((CacheStringReturnValue) (mtdSig.ReturnValue)).Value;
         }
@@ -594,7 +594,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
 
           RunMethodS("LohnEinsatzGetObjectId", mtdSig);
@@ -621,7 +621,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "LohnEinsatzIsValid", mtdSig);
@@ -649,7 +649,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.Stream);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("LohnartGetObject", mtdSig);
           return ((CacheBinaryReturnValue) (mtdSig.ReturnValue)).Value;
         }
@@ -675,7 +675,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.Stream);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
 
           RunMethodS("LohnartGetObject", mtdSig);
@@ -703,7 +703,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("LohnartGetObjectId", mtdSig);
           return ((CacheStringReturnValue) (mtdSig.ReturnValue)).Value;
         }
@@ -729,7 +729,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
 
           RunMethodS("LohnartGetObjectId", mtdSig);
@@ -756,7 +756,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartIsValid", mtdSig);
@@ -788,7 +788,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdSig.Add(newvalue, false);
 
           RunMethodS("LohnartSetObject", mtdSig);
@@ -820,7 +820,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheReturnType.CacheStatus);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdSig.Add(newid, false);
 
           RunMethodS("LohnartSetObjectId", mtdSig);
@@ -847,7 +847,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
@@ -877,7 +877,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSig.SetReturnType(conn, ClientTypeId.tBool);
           mtdSig.Add(K1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
@@ -904,7 +904,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+          mtdSig.SetReturnType(conn, ClientTypeId.tBool);
           mtdSig.Add(K1, false);
           // Here id is the second argument, so it is read back from Arguments[1], unlike the
           // two-key overload above, which reads Arguments[2].
@@ -936,7 +936,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSig);
@@ -963,7 +963,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
@@ -995,7 +995,7 @@ namespace DrasaRex.SD
         try
         {
           // This return type must match the CacheDoubleReturnValue cast below.
-          mtdSig.SetReturnType(conn, CacheReturnType.Double);
+          mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
           mtdSig.Add(_argument1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "MaxAuslastungWocheDisplayToLogical", mtdSig);
@@ -1022,7 +1022,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.CacheStatus);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "MaxAuslastungWocheIsValid", mtdSig);
@@ -1052,7 +1052,7 @@ namespace DrasaRex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheReturnType.BSTR);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
 
           @CacheObject.RunClassMethodS(conn, ServerClassName, "MaxAuslastungWocheLogicalToDisplay", mtdSig);

@@ -205,7 +205,7 @@ public class Software : CachePersistent
 				CacheMethodSignature arglist=Connection.GetMtdSignature();
 				try
 				{
-					arglist.SetReturnType(Connection, CacheVariantType.CacheVarObject, CacheVariantType.CacheVarString);
+					arglist.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Bezeichnung", arglist);
 				    return (CacheArrayOfStrings) ((CacheObjReturnValue)arglist.ReturnValue).Value;
 				}
@@ -254,7 +254,7 @@ public class Software : CachePersistent
 				try
 				{
 					// Mandant is carried as a string on both read and write.
-					arglist.SetReturnType(Connection, CacheVariantType.CacheVarString);
+					arglist.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Mandant", arglist);
 				    return ((CacheStringReturnValue)arglist.ReturnValue).Value;
 				}
@@ -350,7 +350,7 @@ public class Software : CachePersistent
 				CacheMethodSignature arglist=Connection.GetMtdSignature();
 				try
 				{
-					arglist.SetReturnType(Connection, CacheVariantType.CacheVarInt);
+					arglist.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Nummer", arglist);
 
 				return ((CacheIntReturnValue)arglist.ReturnValue).Value;
@@ -395,7 +395,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarUnknown);
+				arglist.SetReturnType(conn, ClientTypeId.tVoid);
 				arglist.Add(id);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid",  arglist);
 			}
@@ -417,7 +417,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(concurrency);
 				// The true flag marks the argument as by-reference. Without it, the value would
 				// not be written back into Arguments[1].
@@ -449,7 +449,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(concurrency);
 				arglist.Add(deletecount, true);
 				arglist.Add(instancecount, true);
@@ -477,7 +477,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarInt);
+				arglist.SetReturnType(conn, ClientTypeId.tInt);
 				arglist.Add(isclass);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA",  arglist);
 				return ((CacheIntReturnValue)arglist.ReturnValue).Value;
@@ -497,7 +497,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices",  arglist);
 				return ((CacheStatusReturnValue)arglist.ReturnValue).Value;
 			}
@@ -520,7 +520,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(pStartId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices",  arglist);
 				return ((CacheStatusReturnValue)arglist.ReturnValue).Value;
@@ -540,7 +540,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(pStartId);
 				arglist.Add(pEndId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices",  arglist);
@@ -561,7 +561,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(pStartId);
 				arglist.Add(pEndId);
 				arglist.Add(lockExtent);
@@ -583,7 +583,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -608,7 +608,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarBinary);
+				arglist.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("BezeichnungGetObject", arglist);
 				return ((CacheBinaryReturnValue)arglist.ReturnValue).Value;
 			}
@@ -633,7 +633,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarBinary);
+				arglist.SetReturnType(Connection, ClientTypeId.tBinary);
 				arglist.Add(force);
 				RunMethodS("BezeichnungGetObject", arglist);
 				return ((CacheBinaryReturnValue)arglist.ReturnValue).Value;
@@ -655,7 +655,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("BezeichnungGetObjectId", arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
 			}
@@ -676,7 +676,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(Connection, ClientTypeId.tString);
 				arglist.Add(force);
 				RunMethodS("BezeichnungGetObjectId", arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -696,7 +696,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid",  arglist);
 				return ((CacheStatusReturnValue)arglist.ReturnValue).Value;
@@ -716,7 +716,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -742,7 +742,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(Connection, ClientTypeId.tString);
 				arglist.Add(MandOid);
 				arglist.Add(Lang);
 				RunMethodS("GetBezeichnung", arglist);
@@ -767,7 +767,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(myID);
 				arglist.Add(MandOid);
 				arglist.Add(Lang);
@@ -792,7 +792,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarInt);
+				arglist.SetReturnType(conn, ClientTypeId.tInt);
 				arglist.Add(Oid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetCodeByID",  arglist);
 				return ((CacheIntReturnValue)arglist.ReturnValue).Value;
@@ -812,7 +812,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstSoftwareID",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -836,7 +836,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandantOid);
 				arglist.Add(Lang);
 				arglist.Add(Text);
@@ -858,7 +858,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastSoftwareID",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -882,7 +882,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -902,7 +902,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -922,7 +922,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -942,7 +942,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -962,7 +962,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -982,7 +982,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -1002,7 +1002,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -1067,7 +1067,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarInt);
+				arglist.SetReturnType(conn, ClientTypeId.tInt);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr",  arglist);
 				return ((CacheIntReturnValue)arglist.ReturnValue).Value;
@@ -1091,7 +1091,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarInt);
+				arglist.SetReturnType(conn, ClientTypeId.tInt);
 				arglist.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeCode",  arglist);
 				return ((CacheIntReturnValue)arglist.ReturnValue).Value;
@@ -1115,7 +1115,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete",  arglist);
 				return ((CacheStatusReturnValue)arglist.ReturnValue).Value;
@@ -1135,7 +1135,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(K1);
 				arglist.Add(concurrency);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete",  arglist);
@@ -1156,7 +1156,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarBoolean);
+				arglist.SetReturnType(conn, ClientTypeId.tBool);
 				arglist.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists",  arglist);
 				return ((CacheBooleanReturnValue)arglist.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarBoolean);
+				arglist.SetReturnType(conn, ClientTypeId.tBool);
 				arglist.Add(K1);
 				arglist.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists",  arglist);
@@ -1282,7 +1282,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -1306,7 +1306,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarBoolean);
+				arglist.SetReturnType(conn, ClientTypeId.tBool);
 				arglist.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists",  arglist);
 				return ((CacheBooleanReturnValue)arglist.ReturnValue).Value;
@@ -1326,7 +1326,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarBoolean);
+				arglist.SetReturnType(conn, ClientTypeId.tBool);
 				arglist.Add(K1);
 				arglist.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists",  arglist);
@@ -1349,7 +1349,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid",  arglist);
 				return ((CacheStatusReturnValue)arglist.ReturnValue).Value;
@@ -1369,7 +1369,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -1391,7 +1391,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarBinary);
+				arglist.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("MandatskontrolleGetObject", arglist);
 				return ((CacheBinaryReturnValue)arglist.ReturnValue).Value;
 			}
@@ -1412,7 +1412,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarBinary);
+				arglist.SetReturnType(Connection, ClientTypeId.tBinary);
 				arglist.Add(force);
 				RunMethodS("MandatskontrolleGetObject", arglist);
 				return ((CacheBinaryReturnValue)arglist.ReturnValue).Value;
@@ -1434,7 +1434,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("MandatskontrolleGetObjectId", arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
 			}
@@ -1455,7 +1455,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(Connection, ClientTypeId.tString);
 				arglist.Add(force);
 				RunMethodS("MandatskontrolleGetObjectId", arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -1478,7 +1478,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandatskontrolleIsValid",  arglist);
 				return ((CacheStatusReturnValue)arglist.ReturnValue).Value;
@@ -1498,7 +1498,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarInt);
+				arglist.SetReturnType(conn, ClientTypeId.tInt);
 				arglist.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical",  arglist);
 				return ((CacheIntReturnValue)arglist.ReturnValue).Value;
@@ -1518,7 +1518,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid",  arglist);
 				return ((CacheStatusReturnValue)arglist.ReturnValue).Value;
@@ -1538,7 +1538,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarString);
+				arglist.SetReturnType(conn, ClientTypeId.tString);
 				arglist.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay",  arglist);
 				return ((CacheStringReturnValue)arglist.ReturnValue).Value;
@@ -1562,7 +1562,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(K1);
 				arglist.Add(K2);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerMandantIndexDelete",  arglist);
@@ -1583,7 +1583,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+				arglist.SetReturnType(conn, ClientTypeId.tStatus);
 				arglist.Add(K1);
 				arglist.Add(K2);
 				arglist.Add(concurrency);
@@ -1605,7 +1605,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarBoolean);
+				arglist.SetReturnType(conn, ClientTypeId.tBool);
 				arglist.Add(K1);
 				arglist.Add(K2);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerMandantIndexExists",  arglist);
@@ -1626,7 +1626,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=conn.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(conn, CacheVariantType.CacheVarBoolean);
+				arglist.SetReturnType(conn, ClientTypeId.tBool);
 				arglist.Add(K1);
 				arglist.Add(K2);
 				arglist.Add(id, true);
@@ -1729,7 +1729,7 @@ public class Software : CachePersistent
 			CacheMethodSignature arglist=Connection.GetMtdSignature();
 			try
 			{
-				arglist.SetReturnType(Connection, CacheVariantType.CacheVarUnknown);
+				arglist.SetReturnType(Connection, ClientTypeId.tVoid);
 				arglist.Add(MandOid);
 				arglist.Add(Lang);
 				arglist.Add(Value);

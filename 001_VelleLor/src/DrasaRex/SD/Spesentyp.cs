@@ -3,7 +3,6 @@ using InterSystems.Data.CacheClient;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DrasaRex.SD {
 
@@ -167,7 +166,7 @@ namespace DrasaRex.SD {
                         // Declares a string array return, matching the multi-valued description
                         // property. The array comes back as one CacheArrayOfStrings, not as single
                         // strings.
-                        cacheMtdSignature.SetReturnType(Connection, (int) CacheType.String, 4);
+                        cacheMtdSignature.SetReturnType(Connection, (int) ClientObjTypeId.tArrayOfDT, 4);
                         GetPropertyS("Bezeichnung", cacheMtdSignature);
                         return (CacheArrayOfStrings) ((CacheObjReturnValue) cacheMtdSignature.ReturnValue).Value;
                     } finally {
@@ -204,7 +203,7 @@ namespace DrasaRex.SD {
                         // Mandant travels as a string holding the client's object id, not as a
                         // client object. The PropertyInfo for Mandant differs from the plain
                         // string property Bezeichnung accordingly.
-                        cacheMtdSignature.SetReturnType(Connection, (int) CacheType.String);
+                        cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                         GetPropertyS("Mandant", cacheMtdSignature);
                         return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
                     } finally {
@@ -238,7 +237,7 @@ namespace DrasaRex.SD {
                     try {
                         // Nummer is an integer on the server and nullable here. A server value
                         // with no content is expected to arrive as null rather than zero.
-                        cacheMtdSignature.SetReturnType(Connection, (int) CacheType.Integer);
+                        cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tInt);
                         GetPropertyS("Nummer", cacheMtdSignature);
                         return ((CacheIntReturnValue) cacheMtdSignature.ReturnValue).Value;
                     } finally {
@@ -273,7 +272,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.VoidType);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tVoid);
                     cacheMtdSignature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cacheMtdSignature);
                 } finally {
@@ -293,7 +292,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(concurrency, false);
                     cacheMtdSignature.Add(deletecount, true);
                     cacheMtdSignature.Add(instancecount, true);
@@ -319,7 +318,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(concurrency, false);
                     cacheMtdSignature.Add(deletecount, true);
                     cacheMtdSignature.Add(instancecount, true);
@@ -344,7 +343,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Integer);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tInt);
                     cacheMtdSignature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheMtdSignature);
                     return ((CacheIntReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -360,7 +359,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSignature);
                     return ((CacheStatusReturnValue) cacheMtdSignature.ReturnValue).Value;
                 } finally {
@@ -379,7 +378,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSignature);
                     return ((CacheStatusReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -395,7 +394,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(pStartId, false);
                     cacheMtdSignature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSignature);
@@ -412,7 +411,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(pStartId, false);
                     cacheMtdSignature.Add(pEndId, false);
                     cacheMtdSignature.Add(lockExtent, false);
@@ -435,7 +434,7 @@ namespace DrasaRex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.Binary);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     RunMethodS("APSpesentypGetObject", cacheMtdSignature);
                     return ((CacheBinaryReturnValue) cacheMtdSignature.ReturnValue).Value;
                 } finally {
@@ -451,7 +450,7 @@ namespace DrasaRex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.Binary);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     cacheMtdSignature.Add(force, false);
                     RunMethodS("APSpesentypGetObject", cacheMtdSignature);
                     return ((CacheBinaryReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -471,7 +470,7 @@ namespace DrasaRex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                     RunMethodS("APSpesentypGetObjectId", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
                 } finally {
@@ -487,7 +486,7 @@ namespace DrasaRex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(force, false);
                     RunMethodS("APSpesentypGetObjectId", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -507,7 +506,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "APSpesentypIsValid", cacheMtdSignature);
                     return ((CacheStatusReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -528,7 +527,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -545,7 +544,7 @@ namespace DrasaRex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.Binary);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     RunMethodS("BezeichnungGetObject", cacheMtdSignature);
                     return ((CacheBinaryReturnValue) cacheMtdSignature.ReturnValue).Value;
                 } finally {
@@ -561,7 +560,7 @@ namespace DrasaRex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.Binary);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     cacheMtdSignature.Add(force, false);
                     RunMethodS("BezeichnungGetObject", cacheMtdSignature);
                     return ((CacheBinaryReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -578,7 +577,7 @@ namespace DrasaRex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                     RunMethodS("BezeichnungGetObjectId", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
                 } finally {
@@ -594,7 +593,7 @@ namespace DrasaRex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(force, false);
                     RunMethodS("BezeichnungGetObjectId", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -610,7 +609,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", cacheMtdSignature);
                     return ((CacheStatusReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -626,7 +625,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -647,7 +646,7 @@ namespace DrasaRex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandOid, false);
                     cacheMtdSignature.Add(Lang, false);
                     RunMethodS("GetBezeichnung", cacheMtdSignature);
@@ -668,7 +667,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(myID, false);
                     cacheMtdSignature.Add(MandOid, false);
                     cacheMtdSignature.Add(Lang, false);
@@ -690,7 +689,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandantOid, false);
                     cacheMtdSignature.Add(Lang, false);
                     cacheMtdSignature.Add(Text, false);
@@ -713,7 +712,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -729,7 +728,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -745,7 +744,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -761,7 +760,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -777,7 +776,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -793,7 +792,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -809,7 +808,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -825,7 +824,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -865,7 +864,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Integer);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tInt);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", cacheMtdSignature);
                     return ((CacheIntReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -885,7 +884,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Integer);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tInt);
                     cacheMtdSignature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeCode", cacheMtdSignature);
                     return ((CacheIntReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -905,7 +904,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMtdSignature);
                     return ((CacheStatusReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -921,7 +920,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(K1, false);
                     cacheMtdSignature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMtdSignature);
@@ -938,7 +937,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) (CacheType.Boolean));
+                    cacheMtdSignature.SetReturnType(conn, (int) (ClientTypeId.tBool));
                     cacheMtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMtdSignature);
                     return ((CacheBooleanReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -958,7 +957,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) (CacheType.Boolean));
+                    cacheMtdSignature.SetReturnType(conn, (int) (ClientTypeId.tBool));
                     cacheMtdSignature.Add(K1, false);
                     cacheMtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMtdSignature);
@@ -1038,7 +1037,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -1057,7 +1056,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) (CacheType.Boolean));
+                    cacheMtdSignature.SetReturnType(conn, (int) (ClientTypeId.tBool));
                     cacheMtdSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", cacheMtdSignature);
                     return ((CacheBooleanReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -1077,7 +1076,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) (CacheType.Boolean));
+                    cacheMtdSignature.SetReturnType(conn, (int) (ClientTypeId.tBool));
                     cacheMtdSignature.Add(K1, false);
                     cacheMtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", cacheMtdSignature);
@@ -1095,7 +1094,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", cacheMtdSignature);
                     return ((CacheStatusReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -1111,7 +1110,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -1131,7 +1130,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Integer);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tInt);
                     cacheMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", cacheMtdSignature);
                     return ((CacheIntReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -1151,7 +1150,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", cacheMtdSignature);
                     return ((CacheStatusReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -1170,7 +1169,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.String);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tString);
                     cacheMtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", cacheMtdSignature);
                     return ((CacheStringReturnValue) cacheMtdSignature.ReturnValue).Value;
@@ -1191,7 +1190,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(K1, false);
                     cacheMtdSignature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerMandantIndexDelete", cacheMtdSignature);
@@ -1208,7 +1207,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) CacheType.Status);
+                    cacheMtdSignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     cacheMtdSignature.Add(K1, false);
                     cacheMtdSignature.Add(K2, false);
                     cacheMtdSignature.Add(concurrency, false);
@@ -1229,7 +1228,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) (CacheType.Boolean));
+                    cacheMtdSignature.SetReturnType(conn, (int) (ClientTypeId.tBool));
                     cacheMtdSignature.Add(K1, false);
                     cacheMtdSignature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerMandantIndexExists", cacheMtdSignature);
@@ -1249,7 +1248,7 @@ namespace DrasaRex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
                 try {
-                    cacheMtdSignature.SetReturnType(conn, (int) (CacheType.Boolean));
+                    cacheMtdSignature.SetReturnType(conn, (int) (ClientTypeId.tBool));
                     cacheMtdSignature.Add(K1, false);
                     cacheMtdSignature.Add(K2, false);
                     cacheMtdSignature.Add(id, true);
@@ -1338,7 +1337,7 @@ namespace DrasaRex.SD {
                 try {
                     // VoidType return: nothing is read back after the call, and failures surface
                     // as exceptions from RunMethodS.
-                    cacheMtdSignature.SetReturnType(Connection, (int) CacheType.VoidType);
+                    cacheMtdSignature.SetReturnType(Connection, (int) ClientTypeId.tVoid);
                     cacheMtdSignature.Add(MandOid, false);
                     cacheMtdSignature.Add(Lang, false);
                     cacheMtdSignature.Add(Value, false);

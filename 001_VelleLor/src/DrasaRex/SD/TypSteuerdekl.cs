@@ -149,7 +149,7 @@ namespace DrasaRex.SD
         {
           // The return type must be declared before the call. The cast two lines below depends on
           // it being Object here.
-          sig.SetReturnType (Connection, CacheVarType.Object, CacheClasses.Object);
+          sig.SetReturnType (Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tObject);
           GetPropertyS("Bezeichnung", sig);
           return (CacheArrayOfStrings) ((CacheObjReturnValue) sig.ReturnValue).Value;
         }
@@ -211,7 +211,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.String);
+          sig.SetReturnType (Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
         }
@@ -321,7 +321,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.Int);
+          sig.SetReturnType (Connection, ClientTypeId.tInt);
           GetPropertyS("Nummer", sig);
           return ((CacheIntReturnValue) sig.ReturnValue).Value;
         }
@@ -375,7 +375,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.NONE);
+          sig.SetReturnType (conn, ClientTypeId.tVoid);
           sig.Add(id);
           CacheObject.RunClassMethodS (conn, ServerClassName, "%ComposeOid", sig);
         }
@@ -403,7 +403,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(concurrency);
           // The true flag marks the argument as by-reference, so the server's value can be read
           // back after the call.
@@ -440,7 +440,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(concurrency);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -474,7 +474,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Int);
+          sig.SetReturnType (conn, ClientTypeId.tInt);
           sig.Add(isclass);
           CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", sig);
           return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -503,7 +503,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue) sig.ReturnValue).Value;
         }
@@ -527,7 +527,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -552,7 +552,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", sig);
@@ -578,7 +578,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           sig.Add(lockExtent);
@@ -613,7 +613,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -642,7 +642,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.Binary);
+          sig.SetReturnType (Connection, ClientTypeId.tBinary);
           RunMethodS("BezeichnungGetObject", sig);
           return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
         }
@@ -671,7 +671,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.Binary);
+          sig.SetReturnType (Connection, ClientTypeId.tBinary);
           sig.Add(force);
           RunMethodS("BezeichnungGetObject", sig);
           return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -697,7 +697,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.String);
+          sig.SetReturnType (Connection, ClientTypeId.tString);
           RunMethodS("BezeichnungGetObjectId", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
         }
@@ -722,7 +722,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.String);
+          sig.SetReturnType (Connection, ClientTypeId.tString);
           sig.Add(force);
           RunMethodS("BezeichnungGetObjectId", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -751,7 +751,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungIsValid", sig);
           return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -776,7 +776,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -806,7 +806,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.String);
+          sig.SetReturnType (Connection, ClientTypeId.tString);
           sig.Add(MandOid);
           sig.Add(Lang);
           RunMethodS("GetBezeichnung", sig);
@@ -836,7 +836,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(myID);
           sig.Add(MandOid);
           sig.Add(Lang);
@@ -867,7 +867,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           sig.Add(Nr);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetIdByNrOnMandant", sig);
@@ -897,7 +897,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           sig.Add(Lang);
           sig.Add(Text);
@@ -928,7 +928,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandEMail", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -953,7 +953,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandKurzname", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -978,7 +978,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandName", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1003,7 +1003,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandOrt", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1028,7 +1028,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandPlz", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1053,7 +1053,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandStrasse", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1078,7 +1078,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandTelefon", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1103,7 +1103,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandTelefon2", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1157,7 +1157,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Int);
+          sig.SetReturnType (conn, ClientTypeId.tInt);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetMandantnr", sig);
           return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1186,7 +1186,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Int);
+          sig.SetReturnType (conn, ClientTypeId.tInt);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetNextFreeCode", sig);
           return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1214,7 +1214,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(K1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", sig);
           return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1239,7 +1239,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(K1);
           sig.Add(concurrency);
           CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", sig);
@@ -1265,7 +1265,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Boolean);
+          sig.SetReturnType (conn, ClientTypeId.tBool);
           sig.Add(K1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", sig);
           return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -1293,7 +1293,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Boolean);
+          sig.SetReturnType (conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(id, true);
           CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", sig);
@@ -1408,7 +1408,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "MandantDisplayToLogical", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1433,7 +1433,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Boolean);
+          sig.SetReturnType (conn, ClientTypeId.tBool);
           sig.Add(K1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "MandantIdxExists", sig);
           return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -1461,7 +1461,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Boolean);
+          sig.SetReturnType (conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(id, true);
           CacheObject.RunClassMethodS (conn, ServerClassName, "MandantIdxExists", sig);
@@ -1488,7 +1488,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "MandantIsValid", sig);
           return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1513,7 +1513,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "MandantLogicalToDisplay", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1539,7 +1539,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.Binary);
+          sig.SetReturnType (Connection, ClientTypeId.tBinary);
           RunMethodS("MandatskontrolleGetObject", sig);
           return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
         }
@@ -1564,7 +1564,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.Binary);
+          sig.SetReturnType (Connection, ClientTypeId.tBinary);
           sig.Add(force);
           RunMethodS("MandatskontrolleGetObject", sig);
           return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1590,7 +1590,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.String);
+          sig.SetReturnType (Connection, ClientTypeId.tString);
           RunMethodS("MandatskontrolleGetObjectId", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
         }
@@ -1615,7 +1615,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.String);
+          sig.SetReturnType (Connection, ClientTypeId.tString);
           sig.Add(force);
           RunMethodS("MandatskontrolleGetObjectId", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1643,7 +1643,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(value);
           CacheObject.RunClassMethodS (conn, ServerClassName, "MandatskontrolleIsValid", sig);
           return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1672,7 +1672,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Int);
+          sig.SetReturnType (conn, ClientTypeId.tInt);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "NummerDisplayToLogical", sig);
           return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1697,7 +1697,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "NummerIsValid", sig);
           return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1722,7 +1722,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.String);
+          sig.SetReturnType (conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS (conn, ServerClassName, "NummerLogicalToDisplay", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1750,7 +1750,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(K1);
           sig.Add(K2);
           CacheObject.RunClassMethodS (conn, ServerClassName, "NummerMandantIndexDelete", sig);
@@ -1776,7 +1776,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Status);
+          sig.SetReturnType (conn, ClientTypeId.tStatus);
           sig.Add(K1);
           sig.Add(K2);
           sig.Add(concurrency);
@@ -1803,7 +1803,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Boolean);
+          sig.SetReturnType (conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(K2);
           CacheObject.RunClassMethodS (conn, ServerClassName, "NummerMandantIndexExists", sig);
@@ -1832,7 +1832,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType (conn, CacheVarType.Boolean);
+          sig.SetReturnType (conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(K2);
           sig.Add(id, true);
@@ -1950,7 +1950,7 @@ namespace DrasaRex.SD
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType (Connection, CacheVarType.NONE);
+          sig.SetReturnType (Connection, ClientTypeId.tVoid);
           sig.Add(MandOid);
           sig.Add(Lang);
           sig.Add(Value);

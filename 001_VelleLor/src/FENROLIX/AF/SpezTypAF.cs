@@ -62,7 +62,7 @@ public class SpezTypAF : CacheObject
 
 			try
 			{
-				MtdSig.SetReturnType(conn,CacheProcedureParamType.CacheTypeString);
+				MtdSig.SetReturnType(conn,ClientTypeId.tString);
 
 				MtdSig.Add(fullname, false);
 
@@ -92,7 +92,7 @@ public class SpezTypAF : CacheObject
 
 			try
 			{
-				MtdSig.SetReturnType(conn,CacheProcedureParamType.CacheTypeInteger);
+				MtdSig.SetReturnType(conn,ClientTypeId.tInt);
 
 				MtdSig.Add(isclass, false);
 

@@ -65,7 +65,7 @@ public class StammblattAF : CacheObject
 
 			try
 			{
-				MtdSig.SetReturnType(conn,CacheProcedureParamType.CacheTypeString);
+				MtdSig.SetReturnType(conn,ClientTypeId.tString);
 
 				MtdSig.Add(fullname, false);
 
@@ -97,7 +97,7 @@ public class StammblattAF : CacheObject
 
 			try
 			{
-				MtdSig.SetReturnType(conn,CacheProcedureParamType.CacheTypeInteger);
+				MtdSig.SetReturnType(conn,ClientTypeId.tInt);
 
 				MtdSig.Add(isclass, false);
 

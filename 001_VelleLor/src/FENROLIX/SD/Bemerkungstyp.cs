@@ -197,7 +197,7 @@ namespace FENROLIX.SD
           {
             // The collection kind (CacheSymArray) and element type (CacheString) are declared
             // separately. Both must match the server property or the cast below fails.
-            msig.SetReturnType(this.Connection, CacheType.CacheSymArray, CacheType.CacheString);
+            msig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             this.GetPropertyS("Bezeichnung", msig);
             return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)(((InterSystems.Data.CacheTypes.CacheObjReturnValue)(msig.ReturnValue)).Value));
           }
@@ -257,7 +257,7 @@ namespace FENROLIX.SD
           {
             // Booleans travel as TinyInt. The result is read back through CacheBooleanReturnValue,
             // not an integer return value.
-            msig.SetReturnType(this.Connection, CacheType.CacheTinyInt);
+            msig.SetReturnType(this.Connection, ClientTypeId.tBool);
             this.GetPropertyS("InLieferkontrolleAnzeigen", msig);
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
           }
@@ -318,7 +318,7 @@ namespace FENROLIX.SD
           InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(this.Connection, CacheType.CacheString);
+            msig.SetReturnType(this.Connection, ClientTypeId.tString);
             this.GetPropertyS("Mandant", msig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
           }
@@ -376,7 +376,7 @@ namespace FENROLIX.SD
           InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(this.Connection, CacheType.CacheInt);
+            msig.SetReturnType(this.Connection, ClientTypeId.tInt);
             this.GetPropertyS("Nummer", msig);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(msig.ReturnValue)).Value;
           }
@@ -431,7 +431,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheVoid);
+          msig.SetReturnType(conn, ClientTypeId.tVoid);
           msig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
         }
@@ -460,7 +460,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency, false);
           // Passing true marks the argument as output. It sits at position 1, after concurrency at
           // 0, which is why Arguments[1] is read back below.
@@ -498,7 +498,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency, false);
           msig.Add(deletecount, true);
           msig.Add(instancecount, true);
@@ -533,7 +533,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheInt);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(msig.ReturnValue)).Value;
@@ -563,7 +563,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
         }
@@ -588,7 +588,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -614,7 +614,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId, false);
           msig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -641,7 +641,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId, false);
           msig.Add(pEndId, false);
           msig.Add(lockExtent, false);
@@ -675,7 +675,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheBinary);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("BemerkungGetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
         }
@@ -705,7 +705,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheBinary);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           this.RunMethodS("BemerkungGetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
@@ -737,7 +737,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheString);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("BemerkungGetObjectId", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
         }
@@ -764,7 +764,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheString);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           msig.Add(force, false);
           this.RunMethodS("BemerkungGetObjectId", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -794,7 +794,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -824,7 +824,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -852,7 +852,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheBinary);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("BezeichnungGetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
         }
@@ -879,7 +879,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheBinary);
+          msig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           msig.Add(force, false);
           this.RunMethodS("BezeichnungGetObject", msig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(msig.ReturnValue)).Value;
@@ -907,7 +907,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheString);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("BezeichnungGetObjectId", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
         }
@@ -934,7 +934,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheString);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           msig.Add(force, false);
           this.RunMethodS("BezeichnungGetObjectId", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -960,7 +960,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -986,7 +986,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1018,7 +1018,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheString);
+          msig.SetReturnType(this.Connection, ClientTypeId.tString);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
           this.RunMethodS("GetBezeichnung", msig);
@@ -1049,7 +1049,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(myID, false);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
@@ -1080,7 +1080,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandOid, false);
           msig.Add(Nummer, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNummer", msig);
@@ -1111,7 +1111,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1137,7 +1137,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1163,7 +1163,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1189,7 +1189,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1215,7 +1215,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1241,7 +1241,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1267,7 +1267,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1293,7 +1293,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1353,7 +1353,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheInt);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(msig.ReturnValue)).Value;
@@ -1382,7 +1382,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheTinyInt);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(MandOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HasId", msig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -1412,7 +1412,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1438,7 +1438,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1, false);
           msig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1465,7 +1465,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheTinyInt);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -1495,7 +1495,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheTinyInt);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           msig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -1613,7 +1613,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheTinyInt);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InLieferkontrolleAnzeigenDisplayToLogical", msig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -1642,7 +1642,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InLieferkontrolleAnzeigenIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
         }
@@ -1667,7 +1667,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InLieferkontrolleAnzeigenIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1693,7 +1693,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "InLieferkontrolleAnzeigenLogicalToDisplay", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1723,7 +1723,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1, false);
           msig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandNummerDelete", msig);
@@ -1750,7 +1750,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1, false);
           msig.Add(K2, false);
           msig.Add(concurrency, false);
@@ -1778,7 +1778,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheTinyInt);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           msig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandNummerExists", msig);
@@ -1808,7 +1808,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheTinyInt);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           msig.Add(K2, false);
           msig.Add(id, true);
@@ -1926,7 +1926,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1956,7 +1956,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheTinyInt);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", msig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -1982,7 +1982,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheTinyInt);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1, false);
           msig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", msig);
@@ -2010,7 +2010,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -2036,7 +2036,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2065,7 +2065,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheInt);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", msig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(msig.ReturnValue)).Value;
@@ -2091,7 +2091,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheStatus);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", msig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -2117,7 +2117,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheType.CacheString);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", msig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -2149,7 +2149,7 @@ namespace FENROLIX.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature msig = this.Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(this.Connection, CacheType.CacheVoid);
+          msig.SetReturnType(this.Connection, ClientTypeId.tVoid);
           msig.Add(MandOid, false);
           msig.Add(Lang, false);
           msig.Add(Value, false);

@@ -87,13 +87,13 @@ namespace FENROLIX.SD
             global::InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(FENROLIX.SD.StandardmenueProTyp));
             // Property names, Cache types and checksums must match the server class, because they
             // are passed to Validate. Mandant is a string; the other three are object references.
-            PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", global::InterSystems.Data.CacheTypes.CacheType.String, 0, 1518L));
+            PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
             // MenuGanz and MenuHalb share the checksum 45038; both are typed as Artikel in the
             // properties below.
-            PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MenuGanz", global::InterSystems.Data.CacheTypes.CacheType.Object, 0, 45038L));
-            PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MenuHalb", global::InterSystems.Data.CacheTypes.CacheType.Object, 0, 45038L));
+            PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MenuGanz", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 45038L));
+            PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MenuHalb", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 45038L));
             // Typ carries a different checksum, 47998, and is typed as Artikelgrp.
-            PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Typ", global::InterSystems.Data.CacheTypes.CacheType.Object, 0, 47998L));
+            PropertyInfoColn.Add(new global::InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Typ", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 47998L));
             // Each key is the exact server method name used in the RunClassMethodS or RunMethodS
             // calls below. Renaming a call without renaming its entry here leaves the two out of
             // step.
@@ -187,7 +187,7 @@ namespace FENROLIX.SD
                     global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.String);
+                        args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         GetPropertyS("Mandant", args);
                         // The return value is read inside the try, before the finally runs Clear
                         // on args.
@@ -376,7 +376,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.VoidType);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     args.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
                 }
@@ -402,7 +402,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(concurrency, false);
                     args.Add(deletecount, true);
                     args.Add(instancecount, true);
@@ -436,7 +436,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(concurrency, false);
                     args.Add(deletecount, true);
                     args.Add(instancecount, true);
@@ -467,7 +467,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Integer);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     args.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)args.ReturnValue).Value;
@@ -492,7 +492,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
                 }
@@ -512,7 +512,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -534,7 +534,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     args.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -558,7 +558,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     args.Add(pEndId, false);
                     args.Add(lockExtent, false);
@@ -586,7 +586,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(MandOid, false);
                     args.Add(Typ, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByTyp", args);
@@ -612,7 +612,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -633,7 +633,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -654,7 +654,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -675,7 +675,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -696,7 +696,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -717,7 +717,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -738,7 +738,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -759,7 +759,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -808,7 +808,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Integer);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     args.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)args.ReturnValue).Value;
@@ -832,7 +832,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -857,7 +857,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(K1, false);
                     args.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
@@ -882,7 +882,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -904,7 +904,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, false);
                     args.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
@@ -1009,7 +1009,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -1034,7 +1034,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -1056,7 +1056,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, false);
                     args.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIndexExists", args);
@@ -1081,7 +1081,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1102,7 +1102,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -1129,7 +1129,7 @@ namespace FENROLIX.SD
                 try
                 {
                     // The object reference comes back as raw bytes, not a proxy.
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Binary);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("MenuGanzGetObject", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)args.ReturnValue).Value;
                 }
@@ -1153,7 +1153,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Binary);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     args.Add(force, false);
                     RunMethodS("MenuGanzGetObject", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -1178,7 +1178,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("MenuGanzGetObjectId", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
                 }
@@ -1199,7 +1199,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(force, false);
                     RunMethodS("MenuGanzGetObjectId", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -1224,7 +1224,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(global::DBFakturierung.Artikel), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MenuGanzIndexExists", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -1246,7 +1246,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(global::DBFakturierung.Artikel), false);
                     args.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MenuGanzIndexExists", args);
@@ -1274,7 +1274,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MenuGanzIsValid", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1300,7 +1300,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     RunMethodS("MenuGanzSetObject", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1325,7 +1325,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(newid, false);
                     RunMethodS("MenuGanzSetObjectId", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1351,7 +1351,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Binary);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("MenuHalbGetObject", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)args.ReturnValue).Value;
                 }
@@ -1372,7 +1372,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Binary);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     args.Add(force, false);
                     RunMethodS("MenuHalbGetObject", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -1394,7 +1394,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("MenuHalbGetObjectId", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
                 }
@@ -1415,7 +1415,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(force, false);
                     RunMethodS("MenuHalbGetObjectId", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -1436,7 +1436,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(global::DBFakturierung.Artikel), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MenuHalbIndexExists", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(global::DBFakturierung.Artikel), false);
                     args.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MenuHalbIndexExists", args);
@@ -1481,7 +1481,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MenuHalbIsValid", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1503,7 +1503,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     RunMethodS("MenuHalbSetObject", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1525,7 +1525,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(newid, false);
                     RunMethodS("MenuHalbSetObjectId", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1550,7 +1550,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Binary);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("TypGetObject", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)args.ReturnValue).Value;
                 }
@@ -1571,7 +1571,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Binary);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     args.Add(force, false);
                     RunMethodS("TypGetObject", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -1593,7 +1593,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("TypGetObjectId", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
                 }
@@ -1614,7 +1614,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.String);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     args.Add(force, false);
                     RunMethodS("TypGetObjectId", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)args.ReturnValue).Value;
@@ -1635,7 +1635,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(global::DBFakturierung.SD.Artikelgrp), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TypIndexExists", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -1657,7 +1657,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Boolean);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(global::DBFakturierung.SD.Artikelgrp), false);
                     args.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TypIndexExists", args);
@@ -1682,7 +1682,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TypIsValid", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1704,7 +1704,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     RunMethodS("TypSetObject", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1726,7 +1726,7 @@ namespace FENROLIX.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheType.Status);
+                    args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     args.Add(newid, false);
                     RunMethodS("TypSetObjectId", args);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)args.ReturnValue).Value;

@@ -36,7 +36,7 @@ namespace FenreRa.SD
 				// parameters.
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtd.Add(newvalue, false);
 					this.RunMethodS("AuszahlungFuerFontSetObject",mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -57,7 +57,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtd.Add(newid, false);
 					this.RunMethodS("AuszahlungFuerFontSetObjectId",mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -78,7 +78,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.Binary);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("AuszahlungFuerPosGetObject",mtd);
 					return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				}
@@ -98,7 +98,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.Binary);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtd.Add(force, false);
 					this.RunMethodS("AuszahlungFuerPosGetObject",mtd);
 					return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -118,7 +118,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.String);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("AuszahlungFuerPosGetObjectId",mtd);
 					return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 				}
@@ -134,7 +134,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.String);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtd.Add(force, false);
 					this.RunMethodS("AuszahlungFuerPosGetObjectId",mtd);
 					return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -154,7 +154,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtd.Add(newvalue, false);
 					this.RunMethodS("AuszahlungFuerPosSetObject",mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -174,7 +174,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtd.Add(newid, false);
 					this.RunMethodS("AuszahlungFuerPosSetObjectId",mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -194,7 +194,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.Binary);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("AuszahlungVonFontGetObject",mtd);
 					return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				}
@@ -210,7 +210,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.Binary);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtd.Add(force, false);
 					this.RunMethodS("AuszahlungVonFontGetObject",mtd);
 					return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -230,7 +230,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.String);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("AuszahlungVonFontGetObjectId",mtd);
 					return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 				}
@@ -246,7 +246,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.String);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtd.Add(force, false);
 					this.RunMethodS("AuszahlungVonFontGetObjectId",mtd);
 					return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -266,7 +266,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtd.Add(newvalue, false);
 					this.RunMethodS("AuszahlungVonFontSetObject",mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -286,7 +286,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtd.Add(newid, false);
 					this.RunMethodS("AuszahlungVonFontSetObjectId",mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -306,7 +306,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.Binary);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("AuszahlungVonPosGetObject",mtd);
 					return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				}
@@ -322,7 +322,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.Binary);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtd.Add(force, false);
 					this.RunMethodS("AuszahlungVonPosGetObject",mtd);
 					return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -342,7 +342,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.String);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("AuszahlungVonPosGetObjectId",mtd);
 					return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 				}
@@ -358,7 +358,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.String);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtd.Add(force, false);
 					this.RunMethodS("AuszahlungVonPosGetObjectId",mtd);
 					return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -378,7 +378,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtd.Add(newvalue, false);
 					this.RunMethodS("AuszahlungVonPosSetObject",mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -398,7 +398,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtd.Add(newid, false);
 					this.RunMethodS("AuszahlungVonPosSetObjectId",mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -418,7 +418,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.Binary);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("BankGetObject",mtd);
 					return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
 				}
@@ -434,7 +434,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.Binary);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtd.Add(force, false);
 					this.RunMethodS("BankGetObject",mtd);
 					return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -454,7 +454,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.String);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("BankGetObjectId",mtd);
 					return ((CacheStringReturnValue)mtd.ReturnValue).Value;
 				}
@@ -470,7 +470,7 @@ namespace FenreRa.SD
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = this.Connection.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(this.Connection, CacheReturnType.String);
+					mtd.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtd.Add(force, false);
 					this.RunMethodS("BankGetObjectId",mtd);
 					return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -492,7 +492,7 @@ namespace FenreRa.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(conn, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					// The bank key is marshalled as a Bank proxy object, so it must belong to the
 					// same connection as conn.
 					mtd.Add(K1, conn, typeof(Bank), false);
@@ -515,7 +515,7 @@ namespace FenreRa.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(conn, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					mtd.Add(K1, conn, typeof(Bank), false);
 					mtd.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BankIndexDelete", mtd);
@@ -537,7 +537,7 @@ namespace FenreRa.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(conn, CacheReturnType.Boolean);
+					mtd.SetReturnType(conn, ClientTypeId.tBool);
 					mtd.Add(K1, conn, typeof(Bank), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BankIndexExists", mtd);
 					return ((CacheBooleanReturnValue)mtd.ReturnValue).Value;
@@ -554,7 +554,7 @@ namespace FenreRa.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(conn, CacheReturnType.Boolean);
+					mtd.SetReturnType(conn, ClientTypeId.tBool);
 					mtd.Add(K1, conn, typeof(Bank), false);
 					// The id is added as a by-reference argument, so the server can write the
 					// matching record id back into it.
@@ -648,7 +648,7 @@ namespace FenreRa.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(conn, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					mtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungFuerPosIsValid", mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -668,7 +668,7 @@ namespace FenreRa.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(conn, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					mtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungVonFontIsValid", mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -688,7 +688,7 @@ namespace FenreRa.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(conn, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					mtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AuszahlungVonPosIsValid", mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -709,7 +709,7 @@ namespace FenreRa.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtd = conn.GetMtdSignature();
 				try { //finally
-					mtd.SetReturnType(conn, CacheReturnType.CacheStatus);
+					mtd.SetReturnType(conn, ClientTypeId.tStatus);
 					mtd.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BankIsValid", mtd);
 					return ((CacheStatusReturnValue)mtd.ReturnValue).Value;

@@ -2,12 +2,10 @@ using System;
 using System.Threading;
 using System.Collections.Generic;
 using InterSystems.Data;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Helper;
 
 namespace FenreRa.SD
 {
@@ -42,7 +40,7 @@ try
 {
 // The return type must be set before the arguments are added and before RunMethodS, since the cast
 // on ReturnValue below relies on it; a mismatched type makes that cast throw InvalidCastException.
-__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodReturnType.Status);
+__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 __mtd.Add(newid, false);
 
 RunMethodS("WaehrungPosSetObjectId", __mtd);
@@ -71,7 +69,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 InterSystems.Data.CacheTypes.CacheMethodSignature __mtd = conn.GetMtdSignature();
 try
 {
-__mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodReturnType.String);
+__mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 __mtd.Add(_argument1, false);
 
 CacheObject.RunClassMethodS(conn, ServerClassName, "WaehrungscodeDisplayToLogical", __mtd);
@@ -94,7 +92,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 InterSystems.Data.CacheTypes.CacheMethodSignature __mtd = conn.GetMtdSignature();
 try
 {
-__mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodReturnType.Status);
+__mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 __mtd.Add(_argument1, false);
 
 CacheObject.RunClassMethodS(conn, ServerClassName, "WaehrungscodeIsValid", __mtd);
@@ -117,7 +115,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 InterSystems.Data.CacheTypes.CacheMethodSignature __mtd = conn.GetMtdSignature();
 try
 {
-__mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodReturnType.String);
+__mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 __mtd.Add(_argument1, false);
 
 CacheObject.RunClassMethodS(conn, ServerClassName, "WaehrungscodeLogicalToDisplay", __mtd);
@@ -145,7 +143,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 InterSystems.Data.CacheTypes.CacheMethodSignature __mtd = Connection.GetMtdSignature();
 try
 {
-__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodReturnType.Binary);
+__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
 RunMethodS("ZahlungskondGetObject", __mtd);
 
@@ -172,7 +170,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 InterSystems.Data.CacheTypes.CacheMethodSignature __mtd = Connection.GetMtdSignature();
 try
 {
-__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodReturnType.Binary);
+__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 __mtd.Add(force, false);
 
 RunMethodS("ZahlungskondGetObject", __mtd);
@@ -196,7 +194,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 InterSystems.Data.CacheTypes.CacheMethodSignature __mtd = Connection.GetMtdSignature();
 try
 {
-__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodReturnType.String);
+__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
 RunMethodS("ZahlungskondGetObjectId", __mtd);
 
@@ -219,7 +217,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 InterSystems.Data.CacheTypes.CacheMethodSignature __mtd = Connection.GetMtdSignature();
 try
 {
-__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheMethodReturnType.String);
+__mtd.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 __mtd.Add(force, false);
 
 RunMethodS("ZahlungskondGetObjectId", __mtd);
@@ -242,7 +240,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 InterSystems.Data.CacheTypes.CacheMethodSignature __mtd = conn.GetMtdSignature();
 try
 {
-__mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodReturnType.Status);
+__mtd.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 __mtd.Add(value, false);
 
 CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlungskondIsValid", __mtd);

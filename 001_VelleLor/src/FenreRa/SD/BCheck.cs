@@ -13,7 +13,7 @@ namespace FenreRa.SD
     /// check the connection, set the assembly, fetch a signature, make the call, clear,
     /// post-process, unlock. Keep that order if an accessor is added or changed.
     /// </summary>
-    public class BCheck : CachePersistent
+    public partial class BCheck : CachePersistent
     {
 
         /// <summary>

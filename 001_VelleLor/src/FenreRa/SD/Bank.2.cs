@@ -9,13 +9,6 @@ namespace FenreRa.SD
 
     public partial class Bank : CachePersistent
     {
-        /// <summary>
-        /// Constant ServerClassName: <c>FenreRa.SD.Bank</c>
-        /// defines the name of the Caché server-side class or persistent
-        /// object whose interface is being proxied in class
-        /// <c>FenreRa.SD.Bank</c>
-        /// </summary>
-        public const string ServerClassName = "FenreRa.SD.Bank";
 
         /// <summary>
         /// Property <c>Ort</c>, contains

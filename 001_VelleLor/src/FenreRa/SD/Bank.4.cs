@@ -31,7 +31,7 @@ namespace FenreRa.SD
 				// The return type is set before any argument is added. Its type decides which
 				// ReturnValue subclass the cast below expects, so the two must be changed
 				// together.
-				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				// The method name string must match the server method exactly. Renaming the C#
 				// method does not rename the server call.
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTADateiInklDatumLohnIsValid", signature);
@@ -62,7 +62,7 @@ namespace FenreRa.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				// Arguments are positional in the order they are added. The false flag passes the
 				// value in only, so the server cannot change it.
 				signature.Add(_argument1, false);
@@ -90,7 +90,7 @@ public static string DTADateiInklDatumLohnLogicalToDisplay(InterSystems.Data.Cac
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			// A null bool? is added like any other value; what the server does with it decides the
 			// text returned.
 			signature.Add(_argument1, false);
@@ -120,7 +120,7 @@ public virtual byte[] DTAFibuKontoGetObject()
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = Connection.GetMtdSignature();
 		try {
-			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.BINARY);
+			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			// Returns the linked ledger account's object reference as raw bytes. Those bytes can
 			// be passed back unchanged to DTAFibuKontoSetObject.
 			RunMethodS("DTAFibuKontoGetObject", signature);
@@ -146,7 +146,7 @@ public virtual byte[] DTAFibuKontoGetObject(long? force)
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = Connection.GetMtdSignature();
 		try {
-			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.BINARY);
+			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			// force goes in as the only argument, after the return type has been set.
 			signature.Add(force, false);
 			RunMethodS("DTAFibuKontoGetObject", signature);
@@ -171,7 +171,7 @@ public virtual string DTAFibuKontoGetObjectId()
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = Connection.GetMtdSignature();
 		try {
-			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			RunMethodS("DTAFibuKontoGetObjectId", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
 		} finally {
@@ -194,7 +194,7 @@ public virtual string DTAFibuKontoGetObjectId(long? force)
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = Connection.GetMtdSignature();
 		try {
-			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			signature.Add(force, false);
 			RunMethodS("DTAFibuKontoGetObjectId", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -213,17 +213,17 @@ public virtual string DTAFibuKontoGetObjectId(long? force)
 /// Asks the server whether a Bank record exists under the ledger-account index for K1. The result
 /// is bool?, so callers should not assume it is non-null.
 /// </summary>
-public static bool? DTAFibuKontoIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, FenreRa.SD.Konto K1)
+public static bool? DTAFibuKontoIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, FenreRa.Konto K1)
 {
 	try {
 		System.Threading.Monitor.Enter(conn);
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			// K1 is added as a proxy object of type Konto. It needs the connection and the type so
 			// the provider can send its server reference instead of a plain value.
-			signature.Add(K1, conn, typeof(FenreRa.SD.Konto), false);
+			signature.Add(K1, conn, typeof(FenreRa.Konto), false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAFibuKontoIndexExists", signature);
 			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)signature.ReturnValue).Value;
 		} finally {
@@ -240,15 +240,15 @@ public static bool? DTAFibuKontoIndexExists(InterSystems.Data.CacheClient.CacheC
 /// <summary>
 /// Same lookup as above, but also returns the found record's id through the ref parameter.
 /// </summary>
-public static bool? DTAFibuKontoIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, FenreRa.SD.Konto K1, ref string id)
+public static bool? DTAFibuKontoIndexExists(InterSystems.Data.CacheClient.CacheConnection conn, FenreRa.Konto K1, ref string id)
 {
 	try {
 		System.Threading.Monitor.Enter(conn);
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
-			signature.Add(K1, conn, typeof(FenreRa.SD.Konto), false);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
+			signature.Add(K1, conn, typeof(FenreRa.Konto), false);
 			// The true flag marks id as by-reference, so the server may overwrite it.
 			signature.Add(id, true);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAFibuKontoIndexExists", signature);
@@ -279,7 +279,7 @@ public static bool? DTAFibuKontoIndexExists(InterSystems.Data.CacheClient.CacheC
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				signature.Add(value, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAFibuKontoIsValid", signature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -305,7 +305,7 @@ public static bool? DTAFibuKontoIndexExists(InterSystems.Data.CacheClient.CacheC
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+				signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				// newvalue is passed in only; the bytes are sent as given.
 				signature.Add(newvalue, false);
 				RunMethodS("DTAFibuKontoSetObject", signature);
@@ -330,7 +330,7 @@ public static bool? DTAFibuKontoIndexExists(InterSystems.Data.CacheClient.CacheC
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+				signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				// The id goes in as the only argument and is not checked on the client.
 				signature.Add(newid, false);
 				RunMethodS("DTAFibuKontoSetObjectId", signature);
@@ -356,7 +356,7 @@ public static string DTAIdentifikationDisplayToLogical(InterSystems.Data.CacheCl
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAIdentifikationDisplayToLogical", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -379,7 +379,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DTAIdentifikationIsValid(
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAIdentifikationIsValid", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -402,7 +402,7 @@ public static string DTAIdentifikationLogicalToDisplay(InterSystems.Data.CacheCl
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAIdentifikationLogicalToDisplay", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -426,7 +426,7 @@ public static string DTAIdentifikationLohnDisplayToLogical(InterSystems.Data.Cac
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAIdentifikationLohnDisplayToLogical", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -449,7 +449,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DTAIdentifikationLohnIsVa
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAIdentifikationLohnIsValid", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -472,7 +472,7 @@ public static string DTAIdentifikationLohnLogicalToDisplay(InterSystems.Data.Cac
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAIdentifikationLohnLogicalToDisplay", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -497,7 +497,7 @@ public static string DTAIdentifikationLohnLogicalToDisplay(InterSystems.Data.Cac
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAPfadDisplayToLogical", signature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -520,7 +520,7 @@ public static string DTAIdentifikationLohnLogicalToDisplay(InterSystems.Data.Cac
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAPfadIsValid", signature);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -543,7 +543,7 @@ public static string DTAIdentifikationLohnLogicalToDisplay(InterSystems.Data.Cac
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+				signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAPfadLogicalToDisplay", signature);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -567,7 +567,7 @@ public static string DTAPfadLohnDisplayToLogical(InterSystems.Data.CacheClient.C
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAPfadLohnDisplayToLogical", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -590,7 +590,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DTAPfadLohnIsValid(InterS
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAPfadLohnIsValid", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -613,7 +613,7 @@ public static string DTAPfadLohnLogicalToDisplay(InterSystems.Data.CacheClient.C
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTAPfadLohnLogicalToDisplay", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -637,7 +637,7 @@ public static bool? DTATestphaseDisplayToLogical(InterSystems.Data.CacheClient.C
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTATestphaseDisplayToLogical", signature);
 			// The BOOLEAN return type set above is what makes this cast valid.
@@ -661,7 +661,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DTATestphaseIsValid(Inter
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTATestphaseIsValid", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
 		} finally {
@@ -683,7 +683,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DTATestphaseIsValid(Inter
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTATestphaseIsValid", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -706,7 +706,7 @@ public static string DTATestphaseLogicalToDisplay(InterSystems.Data.CacheClient.
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTATestphaseLogicalToDisplay", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -730,7 +730,7 @@ public static bool? DTATestphaseLohnDisplayToLogical(InterSystems.Data.CacheClie
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTATestphaseLohnDisplayToLogical", signature);
 			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -753,7 +753,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DTATestphaseLohnIsValid(I
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTATestphaseLohnIsValid", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
 		} finally {
@@ -775,7 +775,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DTATestphaseLohnIsValid(I
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTATestphaseLohnIsValid", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -798,7 +798,7 @@ public static string DTATestphaseLohnLogicalToDisplay(InterSystems.Data.CacheCli
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 		try {
-			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DTATestphaseLohnLogicalToDisplay", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
@@ -824,7 +824,7 @@ public virtual byte[] DebitorBankGetObject()
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = Connection.GetMtdSignature();
 		try {
-			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.BINARY);
+			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			RunMethodS("DebitorBankGetObject", signature);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)signature.ReturnValue).Value;
 		} finally {
@@ -847,7 +847,7 @@ public virtual byte[] DebitorBankGetObject(long? force)
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = Connection.GetMtdSignature();
 		try {
-			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.BINARY);
+			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			signature.Add(force, false);
 			RunMethodS("DebitorBankGetObject", signature);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -871,7 +871,7 @@ public virtual string DebitorBankGetObjectId()
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature signature = Connection.GetMtdSignature();
 		try {
-			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+			signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			RunMethodS("DebitorBankGetObjectId", signature);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)signature.ReturnValue).Value;
 		} finally {

@@ -148,7 +148,7 @@ namespace FenreRa.SD
                 {
                     // The Boolean return type must match the CacheBooleanReturnValue cast below.
                     // Changing one without the other throws at run time.
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Boolean);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
                     // The order is aktMandant first, then BankNr. The server method receives them
                     // positionally, so swapping these two Adds would swap its parameters.
                     __sig.Add(aktMandant, false);
@@ -182,7 +182,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Boolean);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
                     __sig.Add(bankOid, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -213,7 +213,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Boolean);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -245,7 +245,7 @@ namespace FenreRa.SD
                 try
                 {
                     // The Status return type must match the CacheStatusReturnValue cast below.
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
                         "IsPostIsValid", 
@@ -274,7 +274,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -305,7 +305,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -336,7 +336,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(aktMandant, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -376,7 +376,7 @@ namespace FenreRa.SD
                 {
                     // The Binary return type matches the CacheBinaryReturnValue cast, which yields
                     // a byte array.
-                    __sig.SetReturnType(Connection, (int) CacheReturnType.Binary);
+                    __sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     // RunMethodS runs the method on this instance's server object, not on
                     // ServerClassName as the static calls do.
                     RunMethodS("LohnartBankGetObject", __sig);
@@ -406,7 +406,7 @@ namespace FenreRa.SD
             
                 try
                 {
-                    __sig.SetReturnType(Connection, (int) CacheReturnType.Binary);
+                    __sig.SetReturnType(Connection, (int) ClientTypeId.tBinary);
                     __sig.Add(force, false);
                     RunMethodS("LohnartBankGetObject", __sig);
                     return ((CacheBinaryReturnValue)__sig.ReturnValue).Value;
@@ -437,7 +437,7 @@ namespace FenreRa.SD
                 {
                     // The String return type must agree with the CacheStringReturnValue cast
                     // below.
-                    __sig.SetReturnType(Connection, (int) CacheReturnType.String);
+                    __sig.SetReturnType(Connection, (int) ClientTypeId.tString);
                     RunMethodS("LohnartBankGetObjectId", __sig);
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
                 }
@@ -465,7 +465,7 @@ namespace FenreRa.SD
             
                 try
                 {
-                    __sig.SetReturnType(Connection, (int) CacheReturnType.String);
+                    __sig.SetReturnType(Connection, (int) ClientTypeId.tString);
                     __sig.Add(force, false);
                     RunMethodS("LohnartBankGetObjectId", __sig);
                     return ((CacheStringReturnValue)__sig.ReturnValue).Value;
@@ -493,7 +493,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     __sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -524,7 +524,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Boolean);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -554,7 +554,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
                         "LsvDateiInklDatumIsValid", 
@@ -583,7 +583,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -613,7 +613,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -643,7 +643,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -673,7 +673,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -703,7 +703,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -733,7 +733,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -763,7 +763,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -793,7 +793,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -824,7 +824,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Boolean);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -854,7 +854,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
                         "LsvTestphaseIsValid", 
@@ -883,7 +883,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -913,7 +913,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -943,7 +943,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -974,7 +974,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Boolean);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
                     __sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -1005,7 +1005,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Boolean);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tBool);
                     // K1 is added first, at index 0, so id sits at index 1. The read-back below
                     // depends on this order.
                     __sig.Add(K1, false);
@@ -1043,7 +1043,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.Status);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -1073,7 +1073,7 @@ namespace FenreRa.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                         ServerClassName, 
@@ -1105,7 +1105,7 @@ namespace FenreRa.SD
                 try
                 {
                     // The String return type matches the CacheStringReturnValue cast below.
-                    __sig.SetReturnType(conn, (int) CacheReturnType.String);
+                    __sig.SetReturnType(conn, (int) ClientTypeId.tString);
                     __sig.Add(aktMandant, false);
                     __sig.Add(Banknr, false);
                     CacheObject.RunClassMethodS(conn,

@@ -36,7 +36,7 @@ namespace FenreRa.SD
                     // The return type has to be set before the arguments are added. The provider
                     // builds the typed return value from it, and the cast below depends on it
                     // being STRING.
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     // The false flag passes the value by value, so nothing is copied back from the
                     // server into this argument.
                     _signature.Add(@_argument1, false);
@@ -82,7 +82,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "OrtIsValid", _signature);
                     _returnValue = (CacheStatusReturnValue)_signature.@ReturnValue;
@@ -115,7 +115,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "OrtLogicalToDisplay", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
@@ -148,7 +148,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "PlzDisplayToLogical", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
@@ -181,7 +181,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "PlzInklZusatzDisplayToLogical", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
@@ -214,7 +214,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "PlzInklZusatzIsValid", _signature);
                     _returnValue = (CacheStatusReturnValue)_signature.@ReturnValue;
@@ -246,7 +246,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "PlzInklZusatzLogicalToDisplay", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
@@ -278,7 +278,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "PlzIsValid", _signature);
                     _returnValue = (CacheStatusReturnValue)_signature.@ReturnValue;
@@ -310,7 +310,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "PlzLogicalToDisplay", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
@@ -345,7 +345,7 @@ namespace FenreRa.SD
                 try
                 {
                     // The result is a nullable long, because the server may return no value.
-                    _signature.@SetReturnType(conn, CacheDataType.@INT);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "Populate", _signature);
                     _returnValue = (CacheIntReturnValue)_signature.@ReturnValue;
                     return ((CacheIntReturnValue)_returnValue).@Value;
@@ -377,7 +377,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@INT);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(@count, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "Populate", _signature);
                     _returnValue = (CacheIntReturnValue)_signature.@ReturnValue;
@@ -410,7 +410,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@INT);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(@count, false);
                     _signature.Add(@verbose, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "Populate", _signature);
@@ -443,7 +443,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@INT);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(@count, false);
                     _signature.Add(@verbose, false);
                     _signature.Add(@DeferIndices, false);
@@ -477,7 +477,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@INT);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(@count, false);
                     _signature.Add(@verbose, false);
                     _signature.Add(@DeferIndices, false);
@@ -519,7 +519,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@INT);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(@count, false);
                     _signature.Add(@verbose, false);
                     _signature.Add(@DeferIndices, false);
@@ -558,7 +558,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "PopulateSerial", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
                     return ((CacheStringReturnValue)_returnValue).@Value;
@@ -591,7 +591,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(@aktMandant, false);
                     // A null bank number is passed through as is. How the server treats it is
                     // decided on the server side.
@@ -627,7 +627,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@BOOLEAN);
+                    _signature.@SetReturnType(conn, ClientTypeId.tBool);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRAdressnrPruefenDisplayToLogical", _signature);
                     _returnValue = (CacheBooleanReturnValue)_signature.@ReturnValue;
@@ -660,7 +660,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRAdressnrPruefenIsValid", _signature);
                     _returnValue = (CacheStatusReturnValue)_signature.@ReturnValue;
                     return ((CacheStatusReturnValue)_returnValue).@Value;
@@ -692,7 +692,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRAdressnrPruefenIsValid", _signature);
                     _returnValue = (CacheStatusReturnValue)_signature.@ReturnValue;
@@ -725,7 +725,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRAdressnrPruefenLogicalToDisplay", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
@@ -763,7 +763,7 @@ namespace FenreRa.SD
                 {
                     // BINARYSTREAM makes the return value a byte array. The cast below must match
                     // it.
-                    _signature.@SetReturnType(this.@Connection, CacheDataType.@BINARYSTREAM);
+                    _signature.@SetReturnType(this.@Connection, ClientTypeId.tBinary);
                     // RunMethodS runs the method on this instance on the server, unlike the static
                     // wrappers, which use RunClassMethodS.
                     this.@RunMethodS("VESRFibuKontoGetObject", _signature);
@@ -798,7 +798,7 @@ namespace FenreRa.SD
                 _signature = this.@Connection.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(this.@Connection, CacheDataType.@BINARYSTREAM);
+                    _signature.@SetReturnType(this.@Connection, ClientTypeId.tBinary);
                     _signature.Add(@force, false);
                     this.@RunMethodS("VESRFibuKontoGetObject", _signature);
                     _returnValue = (CacheBinaryReturnValue)_signature.@ReturnValue;
@@ -832,7 +832,7 @@ namespace FenreRa.SD
                 _signature = this.@Connection.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(this.@Connection, CacheDataType.@STRING);
+                    _signature.@SetReturnType(this.@Connection, ClientTypeId.tString);
                     this.@RunMethodS("VESRFibuKontoGetObjectId", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
                     return ((CacheStringReturnValue)_returnValue).@Value;
@@ -864,7 +864,7 @@ namespace FenreRa.SD
                 _signature = this.@Connection.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(this.@Connection, CacheDataType.@STRING);
+                    _signature.@SetReturnType(this.@Connection, ClientTypeId.tString);
                     _signature.Add(@force, false);
                     this.@RunMethodS("VESRFibuKontoGetObjectId", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
@@ -886,7 +886,7 @@ namespace FenreRa.SD
         /// Static check whether an index entry exists for the given ledger account. The account is
         /// passed as a typed object reference on the same connection.
         /// </summary>
-        public static System.Nullable<bool> @VESRFibuKontoIndexExists(CacheConnection conn, FenreRa.SD.@Konto @K1)
+        public static System.Nullable<bool> @VESRFibuKontoIndexExists(CacheConnection conn, FenreRa.Konto @K1)
         {
             CacheMethodSignature _signature;
             CacheBooleanReturnValue _returnValue;
@@ -897,10 +897,10 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@BOOLEAN);
+                    _signature.@SetReturnType(conn, ClientTypeId.tBool);
                     // The object overload of Add passes the connection and the Konto type, so the
                     // provider can send the reference for that class.
-                    _signature.Add(@K1, conn, typeof(FenreRa.SD.@Konto), false);
+                    _signature.Add(@K1, conn, typeof(FenreRa.Konto), false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRFibuKontoIndexExists", _signature);
                     _returnValue = (CacheBooleanReturnValue)_signature.@ReturnValue;
                     return ((CacheBooleanReturnValue)_returnValue).@Value;
@@ -920,7 +920,7 @@ namespace FenreRa.SD
         /// <summary>
         /// Same check, but also returns the id found through the by-reference id argument.
         /// </summary>
-        public static System.Nullable<bool> @VESRFibuKontoIndexExists(CacheConnection conn, FenreRa.SD.@Konto @K1, ref System.String @id)
+        public static System.Nullable<bool> @VESRFibuKontoIndexExists(CacheConnection conn, FenreRa.Konto @K1, ref System.String @id)
         {
             CacheMethodSignature _signature;
             CacheBooleanReturnValue _returnValue;
@@ -931,8 +931,8 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@BOOLEAN);
-                    _signature.Add(@K1, conn, typeof(FenreRa.SD.@Konto), false);
+                    _signature.@SetReturnType(conn, ClientTypeId.tBool);
+                    _signature.Add(@K1, conn, typeof(FenreRa.Konto), false);
                     // The id is added second, so it sits at index 1 of the arguments.
                     _signature.Add(@id, true);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRFibuKontoIndexExists", _signature);
@@ -969,7 +969,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(@value, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRFibuKontoIsValid", _signature);
                     _returnValue = (CacheStatusReturnValue)_signature.@ReturnValue;
@@ -1003,7 +1003,7 @@ namespace FenreRa.SD
                 _signature = this.@Connection.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(this.@Connection, CacheDataType.@STATUS);
+                    _signature.@SetReturnType(this.@Connection, ClientTypeId.tStatus);
                     _signature.Add(@newvalue, false);
                     this.@RunMethodS("VESRFibuKontoSetObject", _signature);
                     _returnValue = (CacheStatusReturnValue)_signature.@ReturnValue;
@@ -1037,7 +1037,7 @@ namespace FenreRa.SD
                 _signature = this.@Connection.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(this.@Connection, CacheDataType.@STATUS);
+                    _signature.@SetReturnType(this.@Connection, ClientTypeId.tStatus);
                     _signature.Add(@newid, false);
                     this.@RunMethodS("VESRFibuKontoSetObjectId", _signature);
                     _returnValue = (CacheStatusReturnValue)_signature.@ReturnValue;
@@ -1070,7 +1070,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@INT);
+                    _signature.@SetReturnType(conn, ClientTypeId.tInt);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRMaxTageVerzugDisplayToLogical", _signature);
                     _returnValue = (CacheIntReturnValue)_signature.@ReturnValue;
@@ -1103,7 +1103,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STATUS);
+                    _signature.@SetReturnType(conn, ClientTypeId.tStatus);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRMaxTageVerzugIsValid", _signature);
                     _returnValue = (CacheStatusReturnValue)_signature.@ReturnValue;
@@ -1136,7 +1136,7 @@ namespace FenreRa.SD
                 _signature = conn.GetMtdSignature();
                 try
                 {
-                    _signature.@SetReturnType(conn, CacheDataType.@STRING);
+                    _signature.@SetReturnType(conn, ClientTypeId.tString);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRMaxTageVerzugLogicalToDisplay", _signature);
                     _returnValue = (CacheStringReturnValue)_signature.@ReturnValue;
@@ -1170,7 +1170,7 @@ namespace FenreRa.SD
                 try
                 {
                     // DOUBLE must match the CacheDoubleReturnValue cast below.
-                    _signature.@SetReturnType(conn, CacheDataType.@DOUBLE);
+                    _signature.@SetReturnType(conn, ClientTypeId.tDouble);
                     _signature.Add(@_argument1, false);
                     CacheObject.@RunClassMethodS(conn, @Bank.@ServerClassName, "VESRMinBetragAbweisungGrOPDisplayToLogical", _signature);
                     _returnValue = (CacheDoubleReturnValue)_signature.@ReturnValue;

@@ -36,7 +36,7 @@ namespace FenreRa.SD
 				{
 					// The return type set here must match the cast below. Changing one without the
 					// other makes the cast fail at run time.
-					methodSignature.SetReturnType(conn, CacheMethodArgType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1);
 					// The server method name is passed as a string. A spelling mistake or a rename
 					// on the server shows up only when the call runs, not at compile time.
@@ -68,7 +68,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinBetragAbweisungGrOPLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -94,7 +94,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.Double);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinBetragAbweisungKlOPDisplayToLogical", methodSignature);
 					return ((CacheDoubleReturnValue) methodSignature.ReturnValue).Value;
@@ -115,7 +115,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinBetragAbweisungKlOPIsValid", methodSignature);
 					return ((CacheStatusReturnValue) methodSignature.ReturnValue).Value;
@@ -136,7 +136,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinBetragAbweisungKlOPLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -162,7 +162,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.Double);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinProzentAbweisungGrOPDisplayToLogical", methodSignature);
 					return ((CacheDoubleReturnValue) methodSignature.ReturnValue).Value;
@@ -183,7 +183,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinProzentAbweisungGrOPIsValid", methodSignature);
 					return ((CacheStatusReturnValue) methodSignature.ReturnValue).Value;
@@ -204,7 +204,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinProzentAbweisungGrOPLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -225,7 +225,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.Double);
+					methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinProzentAbweisungKlOPDisplayToLogical", methodSignature);
 					return ((CacheDoubleReturnValue) methodSignature.ReturnValue).Value;
@@ -246,7 +246,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinProzentAbweisungKlOPIsValid", methodSignature);
 					return ((CacheStatusReturnValue) methodSignature.ReturnValue).Value;
@@ -267,7 +267,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRMinProzentAbweisungKlOPLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -292,7 +292,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRPfadDisplayToLogical", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -313,7 +313,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRPfadIsValid", methodSignature);
 					return ((CacheStatusReturnValue) methodSignature.ReturnValue).Value;
@@ -334,7 +334,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRPfadLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -355,7 +355,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRTeilnehmerNrDisplayToLogical", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -376,7 +376,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRTeilnehmerNrIsValid", methodSignature);
 					return ((CacheStatusReturnValue) methodSignature.ReturnValue).Value;
@@ -397,7 +397,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRTeilnehmerNrLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -422,7 +422,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.Integer);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRVerbuchungsartDisplayToLogical", methodSignature);
 					return ((CacheIntReturnValue) methodSignature.ReturnValue).Value;
@@ -443,7 +443,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRVerbuchungsartIsValid", methodSignature);
 					return ((CacheStatusReturnValue) methodSignature.ReturnValue).Value;
@@ -468,7 +468,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.String);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VESRVerbuchungsartLogicalToDisplay", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -501,7 +501,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheMethodArgType.Binary);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("ZahlungBankGetObject", methodSignature);
 					return ((CacheBinaryReturnValue) methodSignature.ReturnValue).Value;
 				}
@@ -526,7 +526,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheMethodArgType.Binary);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methodSignature.Add(force);
 					RunMethodS("ZahlungBankGetObject", methodSignature);
 					return ((CacheBinaryReturnValue) methodSignature.ReturnValue).Value;
@@ -552,7 +552,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheMethodArgType.String);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("ZahlungBankGetObjectId", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
 				}
@@ -573,7 +573,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheMethodArgType.String);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					methodSignature.Add(force);
 					RunMethodS("ZahlungBankGetObjectId", methodSignature);
 					return ((CacheStringReturnValue) methodSignature.ReturnValue).Value;
@@ -598,7 +598,7 @@ namespace FenreRa.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheMethodArgType.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZahlungBankIsValid", methodSignature);
 					return ((CacheStatusReturnValue) methodSignature.ReturnValue).Value;

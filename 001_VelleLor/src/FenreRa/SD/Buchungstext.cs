@@ -7,6 +7,7 @@ namespace FenreRa.SD {
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo; 
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   
   //---------------------------------------------------------------------
   public class Buchungstext : CachePersistent {
@@ -47,15 +48,15 @@ namespace FenreRa.SD {
        CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Buchungstext));
 
        // static registration of this class's properties
-       PropertyInfoColn.Add(new PropertyInfo("Buchungstext1", CacheDataType.T_STRING, 0, 1518L));
+       PropertyInfoColn.Add(new PropertyInfo("Buchungstext1", ClientTypeId.tString, 0, 1518L));
        // Buchungstext1 is a StringProperty
-       PropertyInfoColn.Add(new PropertyInfo("Buchungstext2", CacheDataType.T_STRING, 0, 1518L));
+       PropertyInfoColn.Add(new PropertyInfo("Buchungstext2", ClientTypeId.tString, 0, 1518L));
        // Buchungstext2 is a StringProperty
-       PropertyInfoColn.Add(new PropertyInfo("Kurzbezeichnung", CacheDataType.T_STRING, 0, 1518L));
+       PropertyInfoColn.Add(new PropertyInfo("Kurzbezeichnung", ClientTypeId.tString, 0, 1518L));
        // Kurzbezeichnung is a StringProperty
-       PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheDataType.T_STRING, 0, 1518L));
+       PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518L));
        // Mandant is a StringProperty
-       PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheDataType.T_INT, 0, 30524L));
+       PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524L));
        // Nummer is a NumberProperty
 
        // static registration of this class's methods (all, including inherited)
@@ -151,7 +152,7 @@ namespace FenreRa.SD {
           try {
             // The return type must be set before the call, because it decides which ReturnValue
             // type the cast below expects.
-            mtdSignature.SetReturnType(Connection, CacheDataType.T_STRING);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Buchungstext1", mtdSignature);
 
             // This cast matches T_STRING above, and changing one without the other fails at run
@@ -204,7 +205,7 @@ namespace FenreRa.SD {
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 
           try {
-            mtdSignature.SetReturnType(Connection, CacheDataType.T_STRING);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Buchungstext2", mtdSignature);
 
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -251,7 +252,7 @@ namespace FenreRa.SD {
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 
           try {
-            mtdSignature.SetReturnType(Connection, CacheDataType.T_STRING);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Kurzbezeichnung", mtdSignature);
 
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -298,7 +299,7 @@ namespace FenreRa.SD {
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 
           try {
-            mtdSignature.SetReturnType(Connection, CacheDataType.T_STRING);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Mandant", mtdSignature);
 
             return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -346,7 +347,7 @@ namespace FenreRa.SD {
           try {
             // Nummer is requested as T_INT, so the value arrives through CacheIntReturnValue as
             // long?. The cast below depends on that type.
-            mtdSignature.SetReturnType(Connection, CacheDataType.T_INT);
+            mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nummer", mtdSignature);
 
             return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -392,7 +393,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_ANY);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
           mtdSignature.Add(id, false);
           // The method is addressed by name on ServerClassName, and the name must match a key
           // registered in CheckSumMethodDict.
@@ -417,7 +418,7 @@ namespace FenreRa.SD {
         
         try {
           // The status comes back as a CacheStatus value rather than as an exception.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(concurrency, false);
           mtdSignature.Add(deletecount, true);
           mtdSignature.Add(instancecount, true);
@@ -448,7 +449,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(concurrency, false);
           mtdSignature.Add(deletecount, true);
           mtdSignature.Add(instancecount, true);
@@ -480,7 +481,7 @@ namespace FenreRa.SD {
         
         try {
           // The server's answer is returned as an integer, not a bool.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 
@@ -506,7 +507,7 @@ namespace FenreRa.SD {
         try {
           // Each SysSaveIndices overload appends one more positional argument: pStartId, then
           // pEndId, then lockExtent. The server receives them in that order.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 
           return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -529,7 +530,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId, false);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 
@@ -553,7 +554,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId, false);
           mtdSignature.Add(pEndId, false);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -578,7 +579,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(pStartId, false);
           mtdSignature.Add(pEndId, false);
           mtdSignature.Add(lockExtent, false);
@@ -606,7 +607,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Buchungstext1DisplayToLogical", mtdSignature);
 
@@ -630,7 +631,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Buchungstext1IsValid", mtdSignature);
 
@@ -654,7 +655,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Buchungstext1LogicalToDisplay", mtdSignature);
 
@@ -678,7 +679,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Buchungstext2DisplayToLogical", mtdSignature);
 
@@ -702,7 +703,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Buchungstext2IsValid", mtdSignature);
 
@@ -726,7 +727,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Buchungstext2LogicalToDisplay", mtdSignature);
 
@@ -752,7 +753,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSignature);
 
@@ -776,7 +777,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSignature);
 
@@ -800,7 +801,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSignature);
 
@@ -824,7 +825,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSignature);
 
@@ -848,7 +849,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSignature);
 
@@ -872,7 +873,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSignature);
 
@@ -896,7 +897,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSignature);
 
@@ -920,7 +921,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSignature);
 
@@ -971,7 +972,7 @@ namespace FenreRa.SD {
         
         try {
           // The client number comes back as T_INT and is returned as long?.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSignature);
 
@@ -1051,7 +1052,7 @@ namespace FenreRa.SD {
         
         try {
           // IDKEY addresses a record by the single key part K1.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
 
@@ -1075,7 +1076,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(concurrency, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1100,7 +1101,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_BOOLEAN);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
 
@@ -1124,7 +1125,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_BOOLEAN);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(id, true);
           RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1231,7 +1232,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "KurzbezeichnungDisplayToLogical", mtdSignature);
 
@@ -1255,7 +1256,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "KurzbezeichnungIsValid", mtdSignature);
 
@@ -1279,7 +1280,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "KurzbezeichnungLogicalToDisplay", mtdSignature);
 
@@ -1303,7 +1304,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSignature);
 
@@ -1328,7 +1329,7 @@ namespace FenreRa.SD {
         
         try {
           // Reports whether an entry exists for K1 in MandantIdx.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_BOOLEAN);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSignature);
 
@@ -1352,7 +1353,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_BOOLEAN);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(id, true);
           RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSignature);
@@ -1379,7 +1380,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSignature);
 
@@ -1403,7 +1404,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSignature);
 
@@ -1429,7 +1430,7 @@ namespace FenreRa.SD {
         try {
           // Browsing results come back as a CacheSysList rather than a proxy, and their layout is
           // set by the server method.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_LIST);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "MoveFirstOnNummer", mtdSignature);
 
@@ -1453,7 +1454,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_LIST);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "MoveLastOnNummer", mtdSignature);
 
@@ -1477,7 +1478,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_LIST);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           // The client id comes first and the current number second. The server steps to the
           // neighbouring number from there.
           mtdSignature.Add(MandantOid, false);
@@ -1504,7 +1505,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_LIST);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           // Same argument order as MoveNextOnNummer, stepping the other way.
           mtdSignature.Add(MandantOid, false);
           mtdSignature.Add(nr, false);
@@ -1531,7 +1532,7 @@ namespace FenreRa.SD {
         
         try {
           // The display text is converted to the logical integer form and returned as long?.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSignature);
 
@@ -1556,7 +1557,7 @@ namespace FenreRa.SD {
         
         try {
           // NummerIndex keys have two parts, K1 and K2, both sent as long? in that order.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", mtdSignature);
@@ -1581,7 +1582,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           mtdSignature.Add(concurrency, false);
@@ -1607,7 +1608,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_BOOLEAN);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSignature);
@@ -1632,7 +1633,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_BOOLEAN);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
           mtdSignature.Add(K1, false);
           mtdSignature.Add(K2, false);
           mtdSignature.Add(id, true);
@@ -1743,7 +1744,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STATUS);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
           // NummerIsValid takes its value as a string even though the property is long?.
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSignature);
@@ -1768,7 +1769,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           // The number goes in as long? and comes back as display text.
           mtdSignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSignature);
@@ -1795,7 +1796,7 @@ namespace FenreRa.SD {
         try {
           // Each Populate overload appends one more positional argument: count, verbose,
           // DeferIndices, objects, tune. The result is returned as long?.
-          mtdSignature.SetReturnType(conn, CacheDataType.T_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           RunClassMethodS(conn, ServerClassName, "Populate", mtdSignature);
 
           return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1818,7 +1819,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           RunClassMethodS(conn, ServerClassName, "Populate", mtdSignature);
 
@@ -1842,7 +1843,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           mtdSignature.Add(verbose, false);
           RunClassMethodS(conn, ServerClassName, "Populate", mtdSignature);
@@ -1867,7 +1868,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           mtdSignature.Add(verbose, false);
           mtdSignature.Add(DeferIndices, false);
@@ -1893,7 +1894,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           mtdSignature.Add(verbose, false);
           mtdSignature.Add(DeferIndices, false);
@@ -1924,7 +1925,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(count, false);
           mtdSignature.Add(verbose, false);
           mtdSignature.Add(DeferIndices, false);
@@ -1955,7 +1956,7 @@ namespace FenreRa.SD {
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         
         try {
-          mtdSignature.SetReturnType(conn, CacheDataType.T_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           // The server's result is returned as a plain string.
           RunClassMethodS(conn, ServerClassName, "PopulateSerial", mtdSignature);
 

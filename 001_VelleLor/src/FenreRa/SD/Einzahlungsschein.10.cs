@@ -13,13 +13,8 @@ namespace FenreRa.SD
     /// to RunClassMethodS must match the server method name exactly, and the return-value cast must
     /// match the type given to SetReturnType.
     /// </summary>
-    public class Einzahlungsschein : CachePersistent
+    public partial class Einzahlungsschein : CachePersistent
     {
-
-    /// <summary>
-    /// The name of the class on the server.
-    /// </summary>
-	public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
 
 	/// <summary>
     /// Runs server class method EsEinbezahltVonFontUnderlineDisplayToLogical<br />
@@ -46,7 +41,7 @@ namespace FenreRa.SD
         try
         {
 			// Set return type
-			mSig.SetReturnType( conn, ClientTypeId.tBoolean );
+			mSig.SetReturnType( conn, ClientTypeId.tBool );
 
             // Setup arguments
             mSig.Add(_argument1, false);
@@ -604,7 +599,7 @@ namespace FenreRa.SD
         try
         {
 			// Set return type
-			mSig.SetReturnType( conn, ClientTypeId.tBoolean );
+			mSig.SetReturnType( conn, ClientTypeId.tBool );
 
             // Setup arguments
             mSig.Add(_argument1, false);
@@ -731,7 +726,7 @@ namespace FenreRa.SD
         try
         {
 			// Set return type
-			mSig.SetReturnType( conn, ClientTypeId.tBoolean );
+			mSig.SetReturnType( conn, ClientTypeId.tBool );
 
             // Setup arguments
             mSig.Add(_argument1, false);
@@ -1062,7 +1057,7 @@ namespace FenreRa.SD
         try
         {
 			// Set return type
-			mSig.SetReturnType( conn, ClientTypeId.tBoolean );
+			mSig.SetReturnType( conn, ClientTypeId.tBool );
 
             // Setup arguments
             mSig.Add(_argument1, false);

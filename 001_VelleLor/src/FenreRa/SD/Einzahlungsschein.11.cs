@@ -3,12 +3,6 @@ namespace FenreRa.SD
 	public partial class Einzahlungsschein : InterSystems.Data.CacheTypes.CachePersistent
 	{
 		/// <summary>
-		/// Each static wrapper in this class runs one class method on the database server under
-		/// this class name. The name must match the server class exactly, because every call
-		/// resolves by this string and not by the C# type.
-		/// </summary>
-		public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
-		/// <summary>
 		/// This converts a stored strikeout flag for the deposit-field font into its display text
 		/// on the server. The argument is Nullable&lt;bool&gt;, so a missing flag can be passed as
 		/// well as true or false.

@@ -8,13 +8,8 @@ namespace FenreRa.SD
 /// one class method on the server under a lock on the connection, so no open object instance is
 /// needed.
 /// </summary>
-public class Einzahlungsschein : CachePersistent
+public partial class Einzahlungsschein : CachePersistent
 {
-  /// <summary>
-  /// The server method names are built on this string. Renaming it without renaming the server
-  /// class makes every call below fail at run time, not at compile time.
-  /// </summary>
-  public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
   //methods
 public static CacheStatus EsKontoFontStrikeoutIsValid
   ( CacheConnection conn,
@@ -107,7 +102,7 @@ public static Nullable<bool> EsKontoFontUnderlineDisplayToLogical
     try
     {
       // tBoolean must pair with CacheBooleanReturnValue in the cast below.
-      mtdSig.SetReturnType (conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType (conn, ClientTypeId.tBool);
       mtdSig.Add (_argument1, false);
       CacheObject.RunClassMethodS (conn, ServerClassName, "EsKontoFontUnderlineDisplayToLogical", mtdSig);
       return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -588,7 +583,7 @@ public static Nullable<bool> EsReferenzNrFontBoldDisplayToLogical
     CacheMethodSignature mtdSig = conn.GetMtdSignature ();
     try
     {
-      mtdSig.SetReturnType (conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType (conn, ClientTypeId.tBool);
       mtdSig.Add (_argument1, false);
       CacheObject.RunClassMethodS (conn, ServerClassName, "EsReferenzNrFontBoldDisplayToLogical", mtdSig);
       return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -706,7 +701,7 @@ public static Nullable<bool> EsReferenzNrFontItalicDisplayToLogical
     CacheMethodSignature mtdSig = conn.GetMtdSignature ();
     try
     {
-      mtdSig.SetReturnType (conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType (conn, ClientTypeId.tBool);
       mtdSig.Add (_argument1, false);
       CacheObject.RunClassMethodS (conn, ServerClassName, "EsReferenzNrFontItalicDisplayToLogical", mtdSig);
       return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -1006,7 +1001,7 @@ public static Nullable<bool> EsReferenzNrFontStrikeoutDisplayToLogical
     CacheMethodSignature mtdSig = conn.GetMtdSignature ();
     try
     {
-      mtdSig.SetReturnType (conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType (conn, ClientTypeId.tBool);
       mtdSig.Add (_argument1, false);
       CacheObject.RunClassMethodS (conn, ServerClassName, "EsReferenzNrFontStrikeoutDisplayToLogical", mtdSig);
       return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;

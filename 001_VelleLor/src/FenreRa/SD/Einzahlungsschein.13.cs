@@ -7,11 +7,6 @@ namespace FenreRa.SD
 
 	public partial class Einzahlungsschein :  CachePersistent
 	{
-		/// <summary>
-		/// Every proxy method in this class sends this name to the server. It has to match the
-		/// server class name exactly, including the package part.
-		/// </summary>
-		public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
 
 		/// <summary>
 		/// Asks the server to validate a strikeout value for the reference number. The outcome

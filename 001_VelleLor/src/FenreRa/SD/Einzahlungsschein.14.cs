@@ -6,12 +6,6 @@ namespace FenreRa.SD
   public partial class Einzahlungsschein : CachePersistent
   {
     /// <summary>
-    /// Every method below passes the server class name as its own string literal, not this
-    /// constant. Changing the constant alone does not redirect any call, so the constant and every
-    /// literal must be kept equal.
-    /// </summary>
-    public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
-    /// <summary>
     /// Status check run on the server. This overload adds no argument, so the server method runs
     /// with its parameter left out. Only the four bool font settings (FontStrikeout, FontUnderline,
     /// and the Rappen FontBold and FontItalic) have this empty overload.

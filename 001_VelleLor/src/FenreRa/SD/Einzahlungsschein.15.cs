@@ -7,11 +7,6 @@ using System;
 public partial class Einzahlungsschein : CachePersistent
 {
   /// <summary>
-  /// Every server call below is made against this name. It must match the server class exactly; a
-  /// change here breaks all the methods at once, and only when they are called.
-  /// </summary>
-  public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
-  /// <summary>
   /// Asks the server to turn a display string into the stored boolean. No conversion happens on the
   /// client.
   /// </summary>

@@ -8,12 +8,8 @@ using InterSystems.Data.CacheTypes;
 /// <summary>
 /// represents the persistent class FenreRa.SD.Einzahlungsschein
 /// </summary>
-public class Einzahlungsschein : InterSystems.Data.CacheTypes.CachePersistent
+public partial class Einzahlungsschein : InterSystems.Data.CacheTypes.CachePersistent
 {
-	/// <summary>
-	/// represents the name of the server-side class corresponding to this client class
-	/// </summary>
-	public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
 
 	/// <summary>
 	/// This wrapper method invokes FenreRa.SD.Einzahlungsschein.EzEinzahlungFuerFontBoldDisplayToLogical(), an Integer()-type projection from Einzahlungsschein.cls.

@@ -5,11 +5,6 @@ namespace FenreRa.SD
 {
     public partial class Einzahlungsschein : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Every method sends this name to the server, so it must equal the server class's full
-		/// name exactly. The compiler cannot check it, so a wrong name only shows when a call runs.
-		/// </summary>
-		public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
 
 		/// <summary>
 		/// Asks the server to turn a stored EzKontoBreite value into its display string. Every

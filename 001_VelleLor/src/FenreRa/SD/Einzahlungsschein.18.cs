@@ -6,11 +6,6 @@ namespace FenreRa.SD
 {
 public partial class Einzahlungsschein : CachePersistent
 {
-  /// <summary>
-  /// Fully qualified name of the server class that every method here calls. Each method repeats
-  /// this string as a literal, so changing the server class means changing all of them.
-  /// </summary>
-  public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
 
   /// <summary>
   /// Converts a stored message-width value to its display string on the server. A null argument is

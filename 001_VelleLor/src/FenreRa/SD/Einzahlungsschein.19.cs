@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 public partial class Einzahlungsschein : CachePersistent {
-new public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
 public static string EzReferenzNrBreiteLogicalToDisplay(CacheConnection conn, double? _argument1) {
 // Every call below takes a lock on the connection, because the signature object fetched from it is
 // shared state; two threads using one connection would otherwise mix their arguments and return

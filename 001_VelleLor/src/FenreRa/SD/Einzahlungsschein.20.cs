@@ -15,12 +15,6 @@ namespace FenreRa.SD {
 public partial class Einzahlungsschein : CachePersistent {
 
     /// <summary>
-    /// The full server class name, package included. Every class-method call and proxy open in this
-    /// file targets this exact string.
-    /// </summary>
-    public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
-
-    /// <summary>
     /// ClassCheckSum for Einzahlungsschein  at time when this Runtime Wrapper Class was created.
     /// </summary>
     public const long ClassCheckSum = 20841;

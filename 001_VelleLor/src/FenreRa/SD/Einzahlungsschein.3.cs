@@ -37,7 +37,7 @@ namespace FenreRa.SD
 					{
 						// The return type must be declared before the property is fetched, so the
 						// value is unpacked as a string; the cast below depends on this matching.
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 	
 						// The property name must match the stored class exactly; a misspelt name
 						// fails only at run time, on the server.
@@ -98,7 +98,7 @@ namespace FenreRa.SD
 					{
 						// Declared as Decimal so the cast to CacheDecimalReturnValue below holds;
 						// changing one without the other throws an InvalidCastException.
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsEinzahlungFuerFontSize", sig);
 	
@@ -149,7 +149,7 @@ namespace FenreRa.SD
 					try
 					{
 						// Declared as Boolean so the cast to CacheBooleanReturnValue below holds.
-						sig.SetReturnType(Connection, CacheType.Boolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 	
 						GetPropertyS("EsEinzahlungFuerFontStrikeout", sig);
 	
@@ -196,7 +196,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 	
 						GetPropertyS("EsEinzahlungFuerFontUnderline", sig);
 	
@@ -245,7 +245,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsEinzahlungFuerHoehe", sig);
 	
@@ -294,7 +294,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsEinzahlungFuerLinks", sig);
 	
@@ -343,7 +343,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsEinzahlungFuerOben", sig);
 	
@@ -392,7 +392,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsKontoBreite", sig);
 	
@@ -441,7 +441,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 	
 						GetPropertyS("EsKontoFontBold", sig);
 	
@@ -486,7 +486,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 	
 						GetPropertyS("EsKontoFontItalic", sig);
 	
@@ -535,7 +535,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 	
 						GetPropertyS("EsKontoFontName", sig);
 	
@@ -584,7 +584,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsKontoFontSize", sig);
 	
@@ -629,7 +629,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 	
 						GetPropertyS("EsKontoFontStrikeout", sig);
 	
@@ -674,7 +674,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 	
 						GetPropertyS("EsKontoFontUnderline", sig);
 	
@@ -722,7 +722,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsKontoHoehe", sig);
 	
@@ -770,7 +770,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsKontoLinks", sig);
 	
@@ -818,7 +818,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsKontoOben", sig);
 	
@@ -866,7 +866,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsReferenzNrBreite", sig);
 	
@@ -915,7 +915,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 	
 						GetPropertyS("EsReferenzNrFontBold", sig);
 	
@@ -960,7 +960,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Boolean);
+						sig.SetReturnType(Connection, ClientTypeId.tBool);
 	
 						GetPropertyS("EsReferenzNrFontItalic", sig);
 	
@@ -1008,7 +1008,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 	
 						GetPropertyS("EsReferenzNrFontName", sig);
 	
@@ -1056,7 +1056,7 @@ namespace FenreRa.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.Decimal);
+						sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 	
 						GetPropertyS("EsReferenzNrFontSize", sig);
 	

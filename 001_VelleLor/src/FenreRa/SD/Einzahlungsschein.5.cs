@@ -9,11 +9,6 @@ namespace FenreRa.SD
 {
 public partial class Einzahlungsschein : CachePersistent
 {
-	/// <summary>
-	/// Every static call in this class uses this server class name to reach the class methods. It
-	/// must match the persistent class name on the server exactly.
-	/// </summary>
-	public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
 
 	#region (server) Properties
 

@@ -13,11 +13,6 @@ namespace FenreRa.SD {
 public partial class Einzahlungsschein : CachePersistent {
 
 	/// <summary>
-	/// Name of server class.
-	/// </summary>
-	public const String ServerClassName = "FenreRa.SD.Einzahlungsschein";
-
-	/// <summary>
 	/// <p> (Class method) Saves indices defined for the class. The method is useful when class
 	/// parameter SAVEMAPSNEEDED is false, for example, if maps are saved via SAVEMAPDATA method.
 	/// <p> Only unlocked instances are saved.

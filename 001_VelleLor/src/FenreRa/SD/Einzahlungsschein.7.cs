@@ -7,14 +7,6 @@ namespace FenreRa.SD
 {
 public partial class Einzahlungsschein : CachePersistent
 {
-
-  /// <summary>
-  /// Server-side class that every method here calls. Each call passes the same name as a literal
-  /// rather than using this constant, so a rename must be repeated in every RunClassMethodS call.
-  /// All methods are static, take an open connection and do their work on the server. Nothing is
-  /// computed locally.
-  /// </summary>
-  public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
   #region _classmethod_EZText5IsValid
   /// <summary>
   /// Asks the server whether the given value is acceptable for EZText5. The verdict comes back as a

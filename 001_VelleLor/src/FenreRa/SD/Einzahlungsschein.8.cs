@@ -7,11 +7,6 @@ namespace FenreRa.SD
 	/// from package <code>FenreRa</code>.</summary>
 	public  partial class Einzahlungsschein : CachePersistent
 	{
-		/// <summary>
-		/// Every method below passes this name to RunClassMethodS, so it must match the server
-		/// class exactly. It is declared new because it hides the inherited ServerClassName.
-		/// </summary>
-		public new const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
 		
 		/// <summary>
 		/// Asks the server to validate a display string for the franc amount's underline flag. The
@@ -35,7 +30,7 @@ namespace FenreRa.SD
 					// read as CacheStatusReturnValue, STRING as CacheStringReturnValue, NUMERIC as
 					// CacheDoubleReturnValue and BOOLEAN as CacheBooleanReturnValue. Changing only
 					// one side makes the cast throw InvalidCastException.
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// This is the only argument, and its position must match the server method's
 					// parameter list.
 					sig.Add(_argument1 , false);
@@ -70,7 +65,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenFontUnderlineLogicalToDisplay", sig);
@@ -97,7 +92,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.NUMERIC);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenHoeheDisplayToLogical", sig);
@@ -124,7 +119,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenHoeheIsValid", sig);
@@ -151,7 +146,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenHoeheLogicalToDisplay", sig);
@@ -178,7 +173,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.NUMERIC);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenLinksDisplayToLogical", sig);
@@ -204,7 +199,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenLinksIsValid", sig);
@@ -230,7 +225,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenLinksLogicalToDisplay", sig);
@@ -257,7 +252,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.NUMERIC);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenObenDisplayToLogical", sig);
@@ -283,7 +278,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenObenIsValid", sig);
@@ -309,7 +304,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragFrankenObenLogicalToDisplay", sig);
@@ -335,7 +330,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.NUMERIC);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenBreiteDisplayToLogical", sig);
@@ -361,7 +356,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenBreiteIsValid", sig);
@@ -387,7 +382,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenBreiteLogicalToDisplay", sig);
@@ -414,7 +409,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontBoldDisplayToLogical", sig);
@@ -441,7 +436,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontBoldIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -467,7 +462,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontBoldIsValid", sig);
@@ -493,7 +488,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontBoldLogicalToDisplay", sig);
@@ -519,7 +514,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontItalicDisplayToLogical", sig);
@@ -545,7 +540,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontItalicIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -570,7 +565,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontItalicIsValid", sig);
@@ -596,7 +591,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontItalicLogicalToDisplay", sig);
@@ -622,7 +617,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontNameDisplayToLogical", sig);
@@ -648,7 +643,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontNameIsValid", sig);
@@ -674,7 +669,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontNameLogicalToDisplay", sig);
@@ -700,7 +695,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.NUMERIC);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontSizeDisplayToLogical", sig);
@@ -726,7 +721,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontSizeIsValid", sig);
@@ -752,7 +747,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontSizeLogicalToDisplay", sig);
@@ -778,7 +773,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontStrikeoutDisplayToLogical", sig);
@@ -804,7 +799,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontStrikeoutIsValid", sig);
 					return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -829,7 +824,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontStrikeoutIsValid", sig);
@@ -855,7 +850,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontStrikeoutLogicalToDisplay", sig);
@@ -881,7 +876,7 @@ namespace FenreRa.SD
 				
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1 , false);
 					
 					RunClassMethodS(conn, ServerClassName, "EsBetragRappenFontUnderlineDisplayToLogical", sig);

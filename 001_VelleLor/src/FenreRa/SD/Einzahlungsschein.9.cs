@@ -7,13 +7,6 @@ namespace FenreRa.SD
 {
 public partial class Einzahlungsschein : CachePersistent
 {
-	/// <summary>
-	/// Static proxy methods for the server class named below. Each one makes a single round trip to
-	/// the database server. Because this is a const, its value is compiled into any assembly that
-	/// references it, so a change also needs those assemblies rebuilt. It must match the server
-	/// class name exactly, because every call sends it.
-	/// </summary>
-	public const string ServerClassName = "FenreRa.SD.Einzahlungsschein";
 
 	/// <summary>
 	/// Overload with no argument: the server method runs with an empty argument list. Every method

@@ -8,7 +8,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using DBCore;
 using FenreRa;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace FenreRa.SD {
 public partial class BCheck : CachePersistent {
 public const String ServerClassName = "FenreRa.SD.BCheck";

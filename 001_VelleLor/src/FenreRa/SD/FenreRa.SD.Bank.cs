@@ -176,7 +176,7 @@ namespace FenreRa.SD {
                     {
                         // Booleans come back through CacheBooleanReturnValue. The result is a
                         // nullable bool, so callers must decide what an unset flag means.
-                        _signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+                        _signature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("DTADateiInklDatum", _signature);
                         return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                     }
@@ -232,7 +232,7 @@ namespace FenreRa.SD {
                     CacheMethodSignature _signature = Connection.GetMtdSignature();
                     try
                     {
-                        _signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+                        _signature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("DTADateiInklDatumLohn", _signature);
                         return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                     }
@@ -571,7 +571,7 @@ namespace FenreRa.SD {
                     CacheMethodSignature _signature = Connection.GetMtdSignature();
                     try
                     {
-                        _signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+                        _signature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("DTATestphase", _signature);
                         return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                     }
@@ -626,7 +626,7 @@ namespace FenreRa.SD {
                     CacheMethodSignature _signature = Connection.GetMtdSignature();
                     try
                     {
-                        _signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+                        _signature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("DTATestphaseLohn", _signature);
                         return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                     }
@@ -908,7 +908,7 @@ namespace FenreRa.SD {
                     CacheMethodSignature _signature = Connection.GetMtdSignature();
                     try
                     {
-                        _signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+                        _signature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("IsPost", _signature);
                         return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                     }
@@ -995,7 +995,7 @@ namespace FenreRa.SD {
                     CacheMethodSignature _signature = Connection.GetMtdSignature();
                     try
                     {
-                        _signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+                        _signature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("LsvDateiInklDatum", _signature);
                         return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                     }
@@ -1160,7 +1160,7 @@ namespace FenreRa.SD {
                     CacheMethodSignature _signature = Connection.GetMtdSignature();
                     try
                     {
-                        _signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+                        _signature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("LsvTestphase", _signature);
                         return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
                     }

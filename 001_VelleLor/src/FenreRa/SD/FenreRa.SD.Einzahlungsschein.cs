@@ -35,7 +35,7 @@ namespace FenreRa.SD
 					{
 						// The return type has to be set before GetPropertyS, because the value is
 						// read from the signature only after the call.
-						signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						// The property name is a plain string that the compiler cannot check. It
 						// must match the stored property exactly, and a misspelling shows up only
 						// when the accessor runs.
@@ -119,7 +119,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.STRING);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("EsBetragRappenFontName", signature);
 						retVal = ((CacheStringReturnValue)signature.ReturnValue).Value;
 					}
@@ -182,7 +182,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsBetragRappenFontSize", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -245,7 +245,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("EsBetragRappenFontStrikeout", signature);
 						retVal = ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					}
@@ -306,7 +306,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("EsBetragRappenFontUnderline", signature);
 						retVal = ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					}
@@ -367,7 +367,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsBetragRappenHoehe", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -428,7 +428,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsBetragRappenLinks", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -489,7 +489,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsBetragRappenOben", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -550,7 +550,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsEinbezahltVonBreite", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -611,7 +611,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("EsEinbezahltVonFontBold", signature);
 						retVal = ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					}
@@ -668,7 +668,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("EsEinbezahltVonFontItalic", signature);
 						retVal = ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					}
@@ -729,7 +729,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.STRING);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("EsEinbezahltVonFontName", signature);
 						retVal = ((CacheStringReturnValue)signature.ReturnValue).Value;
 					}
@@ -789,7 +789,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsEinbezahltVonFontSize", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -846,7 +846,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("EsEinbezahltVonFontStrikeout", signature);
 						retVal = ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					}
@@ -903,7 +903,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("EsEinbezahltVonFontUnderline", signature);
 						retVal = ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					}
@@ -964,7 +964,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsEinbezahltVonHoehe", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -1021,7 +1021,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsEinbezahltVonLinks", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -1078,7 +1078,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsEinbezahltVonOben", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -1139,7 +1139,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.DECIMAL);
+						signature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EsEinzahlungFuerBreite", signature);
 						retVal = ((CacheDecimalReturnValue)signature.ReturnValue).Value;
 					}
@@ -1199,7 +1199,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("EsEinzahlungFuerFontBold", signature);
 						retVal = ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					}
@@ -1260,7 +1260,7 @@ namespace FenreRa.SD
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+						signature.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("EsEinzahlungFuerFontItalic", signature);
 						retVal = ((CacheBooleanReturnValue)signature.ReturnValue).Value;
 					}

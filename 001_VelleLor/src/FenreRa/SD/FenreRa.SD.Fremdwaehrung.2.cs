@@ -1,5 +1,4 @@
 namespace FenreRa.SD {
-    using InterSystems.Data.Common;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using System;

@@ -15,7 +15,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Boolean);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tBool);
           msSQLHelper.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "KursVKAktualisierenDisplayToLogical", msSQLHelper);
           return ((CacheBooleanReturnValue) msSQLHelper.ReturnValue).Value;
@@ -36,7 +36,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Status);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "KursVKAktualisierenIsValid", msSQLHelper);
           return ((CacheStatusReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -56,7 +56,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Status);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tStatus);
           msSQLHelper.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "KursVKAktualisierenIsValid", msSQLHelper);
           return ((CacheStatusReturnValue) msSQLHelper.ReturnValue).Value;
@@ -77,7 +77,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tString);
           msSQLHelper.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "KursVKAktualisierenLogicalToDisplay", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
@@ -98,7 +98,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Double);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tDouble);
           msSQLHelper.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "KursVKDisplayToLogical", msSQLHelper);
           return ((CacheDoubleReturnValue) msSQLHelper.ReturnValue).Value;
@@ -119,7 +119,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Status);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tStatus);
           msSQLHelper.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "KursVKIsValid", msSQLHelper);
           return ((CacheStatusReturnValue) msSQLHelper.ReturnValue).Value;
@@ -140,7 +140,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tString);
           msSQLHelper.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "KursVKLogicalToDisplay", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
@@ -165,7 +165,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.Stream);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("LagerbewFaktWaehrungGetObject", msSQLHelper);
           return ((CacheBinaryReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -189,7 +189,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.Stream);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tBinary);
           msSQLHelper.Add(force, false);
           this.RunMethodS("LagerbewFaktWaehrungGetObject", msSQLHelper);
           return ((CacheBinaryReturnValue) msSQLHelper.ReturnValue).Value;
@@ -214,7 +214,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("LagerbewFaktWaehrungGetObjectId", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -238,7 +238,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tString);
           msSQLHelper.Add(force, false);
           this.RunMethodS("LagerbewFaktWaehrungGetObjectId", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
@@ -262,7 +262,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Status);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tStatus);
           msSQLHelper.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "LagerbewFaktWaehrungIsValid", msSQLHelper);
           return ((CacheStatusReturnValue) msSQLHelper.ReturnValue).Value;
@@ -287,7 +287,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.Stream);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("LagerbewWaehrungGetObject", msSQLHelper);
           return ((CacheBinaryReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -311,7 +311,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.Stream);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tBinary);
           msSQLHelper.Add(force, false);
           this.RunMethodS("LagerbewWaehrungGetObject", msSQLHelper);
           return ((CacheBinaryReturnValue) msSQLHelper.ReturnValue).Value;
@@ -336,7 +336,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("LagerbewWaehrungGetObjectId", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -360,7 +360,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tString);
           msSQLHelper.Add(force, false);
           this.RunMethodS("LagerbewWaehrungGetObjectId", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
@@ -384,7 +384,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Status);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tStatus);
           msSQLHelper.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "LagerbewWaehrungIsValid", msSQLHelper);
           return ((CacheStatusReturnValue) msSQLHelper.ReturnValue).Value;
@@ -405,7 +405,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tString);
           msSQLHelper.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
@@ -426,7 +426,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Boolean);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tBool);
           msSQLHelper.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msSQLHelper);
           return ((CacheBooleanReturnValue) msSQLHelper.ReturnValue).Value;
@@ -447,7 +447,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Boolean);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tBool);
           msSQLHelper.Add(K1, false);
           msSQLHelper.Add(id, true);
           RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msSQLHelper);
@@ -470,7 +470,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Status);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tStatus);
           msSQLHelper.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantIsValid", msSQLHelper);
           return ((CacheStatusReturnValue) msSQLHelper.ReturnValue).Value;
@@ -491,7 +491,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tString);
           msSQLHelper.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
@@ -516,7 +516,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.Stream);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("MonatskursGetObject", msSQLHelper);
           return ((CacheBinaryReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -540,7 +540,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.Stream);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tBinary);
           msSQLHelper.Add(force, false);
           this.RunMethodS("MonatskursGetObject", msSQLHelper);
           return ((CacheBinaryReturnValue) msSQLHelper.ReturnValue).Value;
@@ -565,7 +565,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("MonatskursGetObjectId", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -589,7 +589,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tString);
           msSQLHelper.Add(force, false);
           this.RunMethodS("MonatskursGetObjectId", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
@@ -613,7 +613,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Status);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tStatus);
           msSQLHelper.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "MonatskursIsValid", msSQLHelper);
           return ((CacheStatusReturnValue) msSQLHelper.ReturnValue).Value;
@@ -638,7 +638,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.Stream);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("OPWaehrungGetObject", msSQLHelper);
           return ((CacheBinaryReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -662,7 +662,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.Stream);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tBinary);
           msSQLHelper.Add(force, false);
           this.RunMethodS("OPWaehrungGetObject", msSQLHelper);
           return ((CacheBinaryReturnValue) msSQLHelper.ReturnValue).Value;
@@ -687,7 +687,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("OPWaehrungGetObjectId", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -711,7 +711,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = this.Connection.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(this.Connection, CacheMethodArgType.String);
+          msSQLHelper.SetReturnType(this.Connection, ClientTypeId.tString);
           msSQLHelper.Add(force, false);
           this.RunMethodS("OPWaehrungGetObjectId", msSQLHelper);
           return ((CacheStringReturnValue) msSQLHelper.ReturnValue).Value;
@@ -735,7 +735,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Status);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tStatus);
           msSQLHelper.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "OPWaehrungIsValid", msSQLHelper);
           return ((CacheStatusReturnValue) msSQLHelper.ReturnValue).Value;
@@ -756,7 +756,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Int);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tInt);
           RunClassMethodS(conn, ServerClassName, "Populate", msSQLHelper);
           return ((CacheIntReturnValue) msSQLHelper.ReturnValue).Value;
         }
@@ -776,7 +776,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Int);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tInt);
           msSQLHelper.Add(count, false);
           RunClassMethodS(conn, ServerClassName, "Populate", msSQLHelper);
           return ((CacheIntReturnValue) msSQLHelper.ReturnValue).Value;
@@ -797,7 +797,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Int);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tInt);
           msSQLHelper.Add(count, false);
           msSQLHelper.Add(verbose, false);
           RunClassMethodS(conn, ServerClassName, "Populate", msSQLHelper);
@@ -819,7 +819,7 @@ namespace FenreRa.SD
         CacheMethodSignature msSQLHelper = conn.GetMtdSignature();
         try
         {
-          msSQLHelper.SetReturnType(conn, CacheMethodArgType.Int);
+          msSQLHelper.SetReturnType(conn, ClientTypeId.tInt);
           msSQLHelper.Add(count, false);
           msSQLHelper.Add(verbose, false);
           msSQLHelper.Add(DeferIndices, false);

@@ -41,7 +41,7 @@ public partial class MwstJahr : CachePersistent
 				// The declared return type must match the cast below: STRING pairs with
 				// CacheStringReturnValue, and any other pairing fails with an
 				// InvalidCastException.
-				_sig.SetReturnType(conn, CacheDataType.STRING);
+				_sig.SetReturnType(conn, ClientTypeId.tString);
 				// Arguments are positional. The order client oid, then year, must match the server
 				// method's parameter list, because nothing here binds them by name.
 				_sig.Add(MandantOid, false);
@@ -86,7 +86,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STRING);
+				_sig.SetReturnType(conn, ClientTypeId.tString);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				// The method name is passed as a string, so a typo only shows up as a server error
@@ -131,7 +131,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STRING);
+				_sig.SetReturnType(conn, ClientTypeId.tString);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				// Must stay third, after the year, to match the server parameter order.
@@ -169,7 +169,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STRING);
+				_sig.SetReturnType(conn, ClientTypeId.tString);
 				_sig.Add(Jahr, false);
 				// The rate is a string, so its exact text goes to the server without any numeric
 				// conversion on this side.
@@ -215,7 +215,7 @@ public partial class MwstJahr : CachePersistent
 			try {
 				// If NUMERIC were changed here, the CacheDecimalReturnValue cast below would also
 				// have to change.
-				_sig.SetReturnType(conn, CacheDataType.NUMERIC);
+				_sig.SetReturnType(conn, ClientTypeId.tDecimal);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				// The form line number is the third argument, after client oid and year, and is
@@ -255,7 +255,7 @@ public partial class MwstJahr : CachePersistent
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
 				// STATUS pairs with CacheStatusReturnValue below.
-				_sig.SetReturnType(conn, CacheDataType.STATUS);
+				_sig.SetReturnType(conn, ClientTypeId.tStatus);
 				_sig.Add(K1, false);
 				_sig.Add(K2, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sig);
@@ -294,7 +294,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STATUS);
+				_sig.SetReturnType(conn, ClientTypeId.tStatus);
 				_sig.Add(K1, false);
 				_sig.Add(K2, false);
 				// Placed after both key parts, to match the server parameter order.
@@ -331,7 +331,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+				_sig.SetReturnType(conn, ClientTypeId.tBool);
 				_sig.Add(K1, false);
 				_sig.Add(K2, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sig);
@@ -370,7 +370,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+				_sig.SetReturnType(conn, ClientTypeId.tBool);
 				_sig.Add(K1, false);
 				_sig.Add(K2, false);
 				// The second argument of Add marks this as a by-reference parameter, so the
@@ -543,7 +543,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.INT);
+				_sig.SetReturnType(conn, ClientTypeId.tInt);
 				_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", _sig);
 				CacheIntReturnValue _returnValue = (CacheIntReturnValue)_sig.ReturnValue;
@@ -575,7 +575,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STATUS);
+				_sig.SetReturnType(conn, ClientTypeId.tStatus);
 				_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIsValid", _sig);
 				CacheStatusReturnValue _returnValue = (CacheStatusReturnValue)_sig.ReturnValue;
@@ -607,7 +607,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STRING);
+				_sig.SetReturnType(conn, ClientTypeId.tString);
 				_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", _sig);
 				CacheStringReturnValue _returnValue = (CacheStringReturnValue)_sig.ReturnValue;
@@ -638,7 +638,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STRING);
+				_sig.SetReturnType(conn, ClientTypeId.tString);
 				_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungDisplayToLogical", _sig);
 				CacheStringReturnValue _returnValue = (CacheStringReturnValue)_sig.ReturnValue;
@@ -671,7 +671,7 @@ public partial class MwstJahr : CachePersistent
 			try {
 				// STREAM comes back through CacheBinaryReturnValue as a byte array, not as a .NET
 				// Stream, despite what the doc comment says.
-				_sig.SetReturnType(Connection, CacheDataType.STREAM);
+				_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				// RunMethodS runs on this instance, unlike the static helpers, which name
 				// ServerClassName explicitly.
 				RunMethodS("KurzbezeichnungGetObject", _sig);
@@ -704,7 +704,7 @@ public partial class MwstJahr : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = Connection.GetMtdSignature();
 			try {
-				_sig.SetReturnType(Connection, CacheDataType.STREAM);
+				_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				_sig.Add(force, false);
 				RunMethodS("KurzbezeichnungGetObject", _sig);
 				CacheBinaryReturnValue _returnValue = (CacheBinaryReturnValue)_sig.ReturnValue;
@@ -733,7 +733,7 @@ public partial class MwstJahr : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = Connection.GetMtdSignature();
 			try {
-				_sig.SetReturnType(Connection, CacheDataType.STRING);
+				_sig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("KurzbezeichnungGetObjectId", _sig);
 				CacheStringReturnValue _returnValue = (CacheStringReturnValue)_sig.ReturnValue;
 				return _returnValue.Value;
@@ -763,7 +763,7 @@ public partial class MwstJahr : CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = Connection.GetMtdSignature();
 			try {
-				_sig.SetReturnType(Connection, CacheDataType.STRING);
+				_sig.SetReturnType(Connection, ClientTypeId.tString);
 				_sig.Add(force, false);
 				RunMethodS("KurzbezeichnungGetObjectId", _sig);
 				CacheStringReturnValue _returnValue = (CacheStringReturnValue)_sig.ReturnValue;
@@ -794,7 +794,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STATUS);
+				_sig.SetReturnType(conn, ClientTypeId.tStatus);
 				_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungIsValid", _sig);
 				CacheStatusReturnValue _returnValue = (CacheStatusReturnValue)_sig.ReturnValue;
@@ -825,7 +825,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STRING);
+				_sig.SetReturnType(conn, ClientTypeId.tString);
 				_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungLogicalToDisplay", _sig);
 				CacheStringReturnValue _returnValue = (CacheStringReturnValue)_sig.ReturnValue;
@@ -856,7 +856,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STRING);
+				_sig.SetReturnType(conn, ClientTypeId.tString);
 				_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _sig);
 				CacheStringReturnValue _returnValue = (CacheStringReturnValue)_sig.ReturnValue;
@@ -887,7 +887,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STATUS);
+				_sig.SetReturnType(conn, ClientTypeId.tStatus);
 				_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", _sig);
 				CacheStatusReturnValue _returnValue = (CacheStatusReturnValue)_sig.ReturnValue;
@@ -918,7 +918,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.STRING);
+				_sig.SetReturnType(conn, ClientTypeId.tString);
 				_sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _sig);
 				CacheStringReturnValue _returnValue = (CacheStringReturnValue)_sig.ReturnValue;
@@ -954,7 +954,7 @@ public partial class MwstJahr : CachePersistent
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
 				// LIST must stay paired with the CacheSysListReturnValue cast.
-				_sig.SetReturnType(conn, CacheDataType.LIST);
+				_sig.SetReturnType(conn, ClientTypeId.tList);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnMwstCode", _sig);
@@ -993,7 +993,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.LIST);
+				_sig.SetReturnType(conn, ClientTypeId.tList);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				_sig.Add(codeIE, false);
@@ -1029,7 +1029,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.LIST);
+				_sig.SetReturnType(conn, ClientTypeId.tList);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnMwstCode", _sig);
@@ -1068,7 +1068,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.LIST);
+				_sig.SetReturnType(conn, ClientTypeId.tList);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				_sig.Add(codeIE, false);
@@ -1108,7 +1108,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.LIST);
+				_sig.SetReturnType(conn, ClientTypeId.tList);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				_sig.Add(mwstCode, false);
@@ -1151,7 +1151,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.LIST);
+				_sig.SetReturnType(conn, ClientTypeId.tList);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				_sig.Add(codeIE, false);
@@ -1192,7 +1192,7 @@ public partial class MwstJahr : CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature _sig = conn.GetMtdSignature();
 			try {
-				_sig.SetReturnType(conn, CacheDataType.LIST);
+				_sig.SetReturnType(conn, ClientTypeId.tList);
 				_sig.Add(MandantOid, false);
 				_sig.Add(Jahr, false);
 				_sig.Add(mwstCode, false);

@@ -220,7 +220,7 @@ namespace FenreRa.SD
         /// Unlike the relationship properties, this one is typed as FenreRa.FIBU.Konto.
         /// SetReturnType and the cast on the return line must both name that type.
         /// </summary>
-        public virtual FenreRa.FIBU.Konto FibuKontoKursdifferenz
+        public virtual FenreRa.Konto FibuKontoKursdifferenz
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
@@ -234,12 +234,12 @@ namespace FenreRa.SD
                         InterSystems.Data.CacheTypes.CacheMethodSignature mthSig = this.Connection.GetMtdSignature();
                         try
                         {
-                            mthSig.SetReturnType(this.Connection, typeof(FenreRa.FIBU.Konto));
+                            mthSig.SetReturnType(this.Connection, typeof(FenreRa.Konto));
                             this.GetPropertyS("FibuKontoKursdifferenz", mthSig);
                             // A Konto-incompatible object coming back makes this cast throw
                             // InvalidCastException. A null reference comes back as null, so
                             // callers must check for an unset account.
-                            return (FenreRa.FIBU.Konto)((InterSystems.Data.CacheTypes.CacheObjReturnValue)mthSig.ReturnValue).Value;
+                            return (FenreRa.Konto)((InterSystems.Data.CacheTypes.CacheObjReturnValue)mthSig.ReturnValue).Value;
                         }
                         finally
                         {

@@ -67,7 +67,7 @@ namespace FenreRa.SD {
           this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection, CacheDataType.STRING);
+            sig.SetReturnType(this.Connection, ClientTypeId.tString);
             // The property value is read from the server on every access and is not cached in this
             // proxy. Two reads can differ if the record changes in between.
             this.GetPropertyS("Waehrung", sig);
@@ -161,7 +161,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.NOFUNCTIONALITY);
+          sig.SetReturnType(conn, ClientTypeId.tVoid);
           sig.Add(id, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
         }
@@ -184,7 +184,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           // Arguments are positional. concurrency is index 0, so deletecount and instancecount
           // land at indices 1 and 2, as read below. Reordering these Add calls breaks the
           // read-back.
@@ -217,7 +217,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -246,7 +246,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -270,7 +270,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
         }
@@ -289,7 +289,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           // Only the start ID is sent. The server's default supplies the end of the range.
           sig.Add(pStartId, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -310,7 +310,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -331,7 +331,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           // lockExtent travels as a nullable bool. A null value is handed to the provider
@@ -360,7 +360,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("AKWaehrungGetObject", sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
         }
@@ -384,7 +384,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           this.RunMethodS("AKWaehrungGetObject", sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -408,7 +408,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("AKWaehrungGetObjectId", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
         }
@@ -428,7 +428,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           sig.Add(force, false);
           this.RunMethodS("AKWaehrungGetObjectId", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -452,7 +452,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AKWaehrungIsValid", sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -473,7 +473,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("BKWaehrungGetObject", sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
         }
@@ -493,7 +493,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           this.RunMethodS("BKWaehrungGetObject", sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -514,7 +514,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("BKWaehrungGetObjectId", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
         }
@@ -534,7 +534,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           sig.Add(force, false);
           this.RunMethodS("BKWaehrungGetObjectId", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -554,7 +554,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BKWaehrungIsValid", sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -578,7 +578,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -599,7 +599,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("BezeichnungGetObject", sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
         }
@@ -619,7 +619,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           this.RunMethodS("BezeichnungGetObject", sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -640,7 +640,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("BezeichnungGetObjectId", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
         }
@@ -660,7 +660,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           sig.Add(force, false);
           this.RunMethodS("BezeichnungGetObjectId", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -680,7 +680,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -700,7 +700,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -725,7 +725,7 @@ namespace FenreRa.SD {
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheDataType.NOFUNCTIONALITY);
+          sig.SetReturnType(conn, ClientTypeId.tVoid);
           sig.Add(OldMandOid, false);
           sig.Add(NewMandOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "CopyFWFromMandant", sig);
@@ -746,7 +746,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("DebitorFremdwaehrungGetObject", sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
         }
@@ -766,7 +766,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+          sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           sig.Add(force, false);
           this.RunMethodS("DebitorFremdwaehrungGetObject", sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -787,7 +787,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("DebitorFremdwaehrungGetObjectId", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
         }
@@ -807,7 +807,7 @@ namespace FenreRa.SD {
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection, CacheDataType.STRING);
+          sig.SetReturnType(this.Connection, ClientTypeId.tString);
           sig.Add(force, false);
           this.RunMethodS("DebitorFremdwaehrungGetObjectId", sig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;

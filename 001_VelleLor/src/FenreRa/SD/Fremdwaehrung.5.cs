@@ -2,8 +2,6 @@ namespace FenreRa.SD {
     using System.Collections.Generic;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheClient.ObjBind.Serial;
-    using InterSystems.Data.CacheClient.Ext;
     using InterSystems.Data.CacheTypes;
 
     public partial class Fremdwaehrung:CachePersistent {
@@ -126,7 +124,7 @@ namespace FenreRa.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tObj);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     RunMethodS("RgWaehrungGetObject", mtdSignature);
                     // tObj is read back as a byte array; the return type set above and this cast
                     // must agree.
@@ -152,7 +150,7 @@ namespace FenreRa.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tObj);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     RunMethodS("RgWaehrungGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue)(object)(mtdSignature.ReturnValue)).Value;
@@ -276,7 +274,7 @@ namespace FenreRa.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tObj);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     RunMethodS("TeilbuchungWaehrungGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue)(object)(mtdSignature.ReturnValue)).Value;
                 }
@@ -300,7 +298,7 @@ namespace FenreRa.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tObj);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     RunMethodS("TeilbuchungWaehrungGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue)(object)(mtdSignature.ReturnValue)).Value;
@@ -468,7 +466,7 @@ namespace FenreRa.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tObj);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     RunMethodS("ZahlungWaehrungGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue)(object)(mtdSignature.ReturnValue)).Value;
                 }
@@ -492,7 +490,7 @@ namespace FenreRa.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tObj);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     RunMethodS("ZahlungWaehrungGetObject", mtdSignature);
                     return ((CacheBinaryReturnValue)(object)(mtdSignature.ReturnValue)).Value;

@@ -36,10 +36,10 @@ namespace FenreRa.SD
             // in ValidateRuntimeMetaInfo. Keep them in step with the server class, or validation
             // fails. Jahr and Monat share a checksum, as do the IsValid methods below, because
             // they carry the same numeric type.
-            FwMonatskurs.PropertyInfoColn.Add(new PropertyInfo("Fremdwaehrung", PropertyInfo.PropertyType.Object, 0L, 19858L));
-            FwMonatskurs.PropertyInfoColn.Add(new PropertyInfo("Jahr", PropertyInfo.PropertyType.Int, 0L, 30524L));
-            FwMonatskurs.PropertyInfoColn.Add(new PropertyInfo("KursVK", PropertyInfo.PropertyType.Decimal, 0L, 50725L));
-            FwMonatskurs.PropertyInfoColn.Add(new PropertyInfo("Monat", PropertyInfo.PropertyType.Int, 0L, 30524L));
+            FwMonatskurs.PropertyInfoColn.Add(new PropertyInfo("Fremdwaehrung", ClientTypeId.tObject, 0L, 19858L));
+            FwMonatskurs.PropertyInfoColn.Add(new PropertyInfo("Jahr", ClientTypeId.tInt, 0L, 30524L));
+            FwMonatskurs.PropertyInfoColn.Add(new PropertyInfo("KursVK", ClientTypeId.tDecimal, 0L, 50725L));
+            FwMonatskurs.PropertyInfoColn.Add(new PropertyInfo("Monat", ClientTypeId.tInt, 0L, 30524L));
             // Maps each server method this proxy calls to its checksum. A method that is called
             // but has no entry here will not be covered by ValidateRuntimeMetaInfo.
             FwMonatskurs.CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -184,7 +184,7 @@ namespace FenreRa.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheDataType.INTEGER);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Jahr", mtdSig);
                         return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -245,7 +245,7 @@ namespace FenreRa.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("KursVK", mtdSig);
                         return ((CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -302,7 +302,7 @@ namespace FenreRa.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, CacheDataType.INTEGER);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Monat", mtdSig);
                         return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -358,7 +358,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "%ComposeOid", mtdSig);
                 }
@@ -387,7 +387,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -421,7 +421,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -456,7 +456,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "%IsA", mtdSig);
                     return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -487,7 +487,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "%SaveIndices", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value));
                 }
@@ -517,7 +517,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "%SaveIndices", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value));
@@ -548,7 +548,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "%SaveIndices", mtdSig);
@@ -581,7 +581,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     mtdSig.Add(lockExtent, false);
@@ -615,7 +615,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     // Arguments are matched to server parameters by position, so this order must
                     // match the server signature.
                     mtdSig.Add(FwOid, false);
@@ -650,7 +650,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, CacheDataType.BINARY);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("FremdwaehrungGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -681,7 +681,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, CacheDataType.BINARY);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS("FremdwaehrungGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -713,7 +713,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, CacheDataType.VARIANTSTRING);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("FremdwaehrungGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -741,7 +741,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, CacheDataType.VARIANTSTRING);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS("FremdwaehrungGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -772,7 +772,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "FremdwaehrungIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value));
@@ -805,7 +805,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     RunMethodS("FremdwaehrungSetObject", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value));
@@ -837,7 +837,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     RunMethodS("FremdwaehrungSetObjectId", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value));
@@ -868,7 +868,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.VARIANTSTRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(FwOid, false);
                     mtdSig.Add(Jahr, false);
                     mtdSig.Add(Monat, false);
@@ -901,7 +901,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.DECIMAL);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tDecimal);
                     mtdSig.Add(FwOid, false);
                     mtdSig.Add(Jahr, false);
                     mtdSig.Add(Monat, false);
@@ -935,7 +935,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "IDKEYDelete", mtdSig);
@@ -968,7 +968,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(concurrency, false);
@@ -1000,7 +1000,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "IDKEYExists", mtdSig);
@@ -1031,7 +1031,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(id, true);
@@ -1170,7 +1170,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "JahrDisplayToLogical", mtdSig);
                     return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1204,7 +1204,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "JahrIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value));
@@ -1238,7 +1238,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.VARIANTSTRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "JahrLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1268,7 +1268,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(K3, false);
@@ -1302,7 +1302,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(K3, false);
@@ -1335,7 +1335,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(K3, false);
@@ -1367,7 +1367,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(K3, false);
@@ -1507,7 +1507,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.DOUBLE);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "KursVKDisplayToLogical", mtdSig);
                     return ((CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1541,7 +1541,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "KursVKIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value));
@@ -1575,7 +1575,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.VARIANTSTRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "KursVKLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1609,7 +1609,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "MonatDisplayToLogical", mtdSig);
                     return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1643,7 +1643,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "MonatIsValid", mtdSig);
                     return ((InterSystems.Data.CacheTypes.CacheStatus)(((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value));
@@ -1677,7 +1677,7 @@ namespace FenreRa.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, CacheDataType.VARIANTSTRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, FwMonatskurs.ServerClassName, "MonatLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;

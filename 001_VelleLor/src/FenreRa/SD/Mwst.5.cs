@@ -350,7 +350,7 @@ namespace FenreRa.SD
                 CacheMethodSignature CacheStackedPartitionMethodSignature__ = conn.GetMtdSignature();
                 try
                 {
-                    CacheStackedPartitionMethodSignature__.SetReturnType(conn, ClientTypeId.tBoolean);
+                    CacheStackedPartitionMethodSignature__.SetReturnType(conn, ClientTypeId.tBool);
                     CacheStackedPartitionMethodSignature__.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", CacheStackedPartitionMethodSignature__);
                     return ((CacheBooleanReturnValue)CacheStackedPartitionMethodSignature__.ReturnValue).Value;
@@ -375,7 +375,7 @@ namespace FenreRa.SD
                 CacheMethodSignature CacheStackedPartitionMethodSignature__ = conn.GetMtdSignature();
                 try
                 {
-                    CacheStackedPartitionMethodSignature__.SetReturnType(conn, ClientTypeId.tBoolean);
+                    CacheStackedPartitionMethodSignature__.SetReturnType(conn, ClientTypeId.tBool);
                     CacheStackedPartitionMethodSignature__.Add(K1, false);
                     // true marks id as by-reference, which is what lets the server hand a value
                     // back in it.

@@ -1,7 +1,6 @@
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using global::System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace FenreRa.SD
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;

@@ -99,7 +99,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 					// The flag pattern reads with tBoolean and casts to CacheBooleanReturnValue.
 					// These two must match, just like the tInt and CacheIntReturnValue pair in the
 					// amount accessors.
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer1SteuerAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -186,7 +186,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSig = this.Connection.GetMtdSignature();
 				try{
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer1UmsatzAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -272,7 +272,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSig = this.Connection.GetMtdSignature();
 				try{
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer2SteuerAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -353,7 +353,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSig = this.Connection.GetMtdSignature();
 				try{
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer2UmsatzAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -438,7 +438,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSig = this.Connection.GetMtdSignature();
 				try{
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer3SteuerAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -519,7 +519,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSig = this.Connection.GetMtdSignature();
 				try{
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer3UmsatzAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -603,7 +603,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSig = this.Connection.GetMtdSignature();
 				try{
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer4SteuerAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -684,7 +684,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSig = this.Connection.GetMtdSignature();
 				try{
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer4UmsatzAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -768,7 +768,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSig = this.Connection.GetMtdSignature();
 				try{
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer5SteuerAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}
@@ -849,7 +849,7 @@ public partial class MwstJahr : InterSystems.Data.CacheTypes.CachePersistent{
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methodSig = this.Connection.GetMtdSignature();
 				try{
-					methodSig.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+					methodSig.SetReturnType(this.Connection,ClientTypeId.tBool);
 					this.GetPropertyS("FormZiffer5UmsatzAddieren" , methodSig );
 					return ((CacheBooleanReturnValue)methodSig.ReturnValue).Value;
 				}

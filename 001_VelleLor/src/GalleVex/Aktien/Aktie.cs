@@ -140,7 +140,7 @@ namespace GalleVex.Aktien {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     sgn = Connection.GetMtdSignature();
                     try {
-                        sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.Boolean);
+                        sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         GetPropertyS("Aktiv",sgn);
                         // Nullable, so a missing server value reaches the caller as null and not
                         // as false.
@@ -177,7 +177,7 @@ namespace GalleVex.Aktien {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     sgn = Connection.GetMtdSignature();
                     try {
-                        sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.Date);
+                        sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                         GetPropertyS("Kaufdatum",sgn);
                         return ((CacheDateReturnValue)sgn.ReturnValue).Value;
                     }
@@ -196,7 +196,7 @@ namespace GalleVex.Aktien {
                     try {
                         // The explicit Date type code makes the CacheDate travel as a date value.
                         // The same pattern is used in KaufdatumLogicalToDisplay.
-                        sgn.Add(value,(int)InterSystems.Data.CacheTypeCode.Date,false);
+                        sgn.Add(value,(int)InterSystems.Data.CacheTypes.ClientTypeId.tDate,false);
                         SetPropertyS("Kaufdatum",sgn);
                     }
                     finally {
@@ -214,7 +214,7 @@ namespace GalleVex.Aktien {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     sgn = Connection.GetMtdSignature();
                     try {
-                        sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.Decimal);
+                        sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         GetPropertyS("Nominalwert",sgn);
                         // Nullable decimal. A caller summing these values has to handle null.
                         return ((CacheDecimalReturnValue)sgn.ReturnValue).Value;
@@ -250,7 +250,7 @@ namespace GalleVex.Aktien {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     sgn = Connection.GetMtdSignature();
                     try {
-                        sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.String);
+                        sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         GetPropertyS("Nr",sgn);
                         return ((CacheStringReturnValue)sgn.ReturnValue).Value;
                     }
@@ -286,7 +286,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Void);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     sgn.Add(id,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"%ComposeOid",sgn);
                     return;
@@ -307,7 +307,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(concurrency,false);
                     // The true flag marks the argument as by-reference, so the server's value can
                     // be read back from sgn.Arguments afterwards.
@@ -337,7 +337,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(concurrency,false);
                     sgn.Add(deletecount,true);
                     sgn.Add(instancecount,true);
@@ -362,7 +362,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Long);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sgn.Add(isclass,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",sgn);
                     return ((CacheIntReturnValue)sgn.ReturnValue).Value;
@@ -384,7 +384,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
                 }
@@ -400,7 +400,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(pStartId,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -417,7 +417,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(pStartId,false);
                     sgn.Add(pEndId,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",sgn);
@@ -435,7 +435,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(pStartId,false);
                     sgn.Add(pEndId,false);
                     sgn.Add(lockExtent,false);
@@ -456,7 +456,7 @@ namespace GalleVex.Aktien {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = Connection.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.Binary);
+                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("AdresseGetObject",sgn);
                     return ((CacheBinaryReturnValue)sgn.ReturnValue).Value;
                 }
@@ -473,7 +473,7 @@ namespace GalleVex.Aktien {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = Connection.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.Binary);
+                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sgn.Add(force,false);
                     RunMethodS("AdresseGetObject",sgn);
                     return ((CacheBinaryReturnValue)sgn.ReturnValue).Value;
@@ -494,7 +494,7 @@ namespace GalleVex.Aktien {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = Connection.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.String);
+                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("AdresseGetObjectId",sgn);
                     return ((CacheStringReturnValue)sgn.ReturnValue).Value;
                 }
@@ -511,7 +511,7 @@ namespace GalleVex.Aktien {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = Connection.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.String);
+                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sgn.Add(force,false);
                     RunMethodS("AdresseGetObjectId",sgn);
                     return ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -532,7 +532,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Boolean);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sgn.Add(K1,conn,typeof(DBAdressen.Adresse),false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AdresseIndexExists",sgn);
                     return ((CacheBooleanReturnValue)sgn.ReturnValue).Value;
@@ -553,7 +553,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Boolean);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sgn.Add(K1,conn,typeof(DBAdressen.Adresse),false);
                     sgn.Add(id,true);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AdresseIndexExists",sgn);
@@ -572,7 +572,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(value,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AdresseIsValid",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -594,7 +594,7 @@ namespace GalleVex.Aktien {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = Connection.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(newvalue,false);
                     RunMethodS("AdresseSetObject",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -612,7 +612,7 @@ namespace GalleVex.Aktien {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = Connection.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(Connection,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(newid,false);
                     RunMethodS("AdresseSetObjectId",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -632,7 +632,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Boolean);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AktivDisplayToLogical",sgn);
                     return ((CacheBooleanReturnValue)sgn.ReturnValue).Value;
@@ -652,7 +652,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AktivIsValid",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
                 }
@@ -668,7 +668,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AktivIsValid",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -688,7 +688,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.String);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"AktivLogicalToDisplay",sgn);
                     return ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -709,7 +709,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Boolean);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sgn.Add(MandantOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"DeleteAll",sgn);
                     return ((CacheBooleanReturnValue)sgn.ReturnValue).Value;
@@ -730,7 +730,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Decimal);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                     sgn.Add(MandantOid,false);
                     sgn.Add(AdressOid,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetGesNominalwertByAdr",sgn);
@@ -753,7 +753,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Long);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sgn.Add(MandantOid,false);
                     sgn.Add(AdressOid,false);
                     sgn.Add(VonNominalwert,false);
@@ -776,7 +776,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(K1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -796,7 +796,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(K1,false);
                     sgn.Add(concurrency,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",sgn);
@@ -814,7 +814,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Boolean);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sgn.Add(K1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",sgn);
                     return ((CacheBooleanReturnValue)sgn.ReturnValue).Value;
@@ -834,7 +834,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Boolean);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sgn.Add(K1,false);
                     sgn.Add(id,true);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",sgn);
@@ -919,7 +919,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Date);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KaufdatumDisplayToLogical",sgn);
                     return ((CacheDateReturnValue)sgn.ReturnValue).Value;
@@ -936,7 +936,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KaufdatumIsValid",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -953,8 +953,8 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.String);
-                    sgn.Add(_argument1,(int)InterSystems.Data.CacheTypeCode.Date,false);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
+                    sgn.Add(_argument1,(int)InterSystems.Data.CacheTypes.ClientTypeId.tDate,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KaufdatumLogicalToDisplay",sgn);
                     return ((CacheStringReturnValue)sgn.ReturnValue).Value;
                 }
@@ -974,7 +974,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Double);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"NominalwertDisplayToLogical",sgn);
                     return ((CacheDoubleReturnValue)sgn.ReturnValue).Value;
@@ -991,7 +991,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"NominalwertIsValid",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -1012,7 +1012,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.String);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"NominalwertLogicalToDisplay",sgn);
                     return ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -1033,7 +1033,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.String);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"NrDisplayToLogical",sgn);
                     return ((CacheStringReturnValue)sgn.ReturnValue).Value;
@@ -1050,7 +1050,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.Status);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"NrIsValid",sgn);
                     return ((CacheStatusReturnValue)sgn.ReturnValue).Value;
@@ -1067,7 +1067,7 @@ namespace GalleVex.Aktien {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 sgn = conn.GetMtdSignature();
                 try {
-                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypeCode.String);
+                    sgn.SetReturnType(conn,(int)InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sgn.Add(_argument1,false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"NrLogicalToDisplay",sgn);
                     return ((CacheStringReturnValue)sgn.ReturnValue).Value;

@@ -8,6 +8,7 @@ namespace GalleVex.Detailkomm
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	/// <summary>
 	/// Client-side proxy for the server class named in ServerClassName. Every member forwards to
@@ -48,7 +49,7 @@ namespace GalleVex.Detailkomm
 			// CacheRelationshipObject return type. Debitor uses 0, which matches a plain object
 			// reference.
 			PropertyInfoColn.Add(new PropertyInfo("AuftragsPos", 0, 5, 3458));
-			PropertyInfoColn.Add(new PropertyInfo("Datum", CacheTypeDefine.CACHE_DATE_CLASS_IDX, 0, 49942));
+			PropertyInfoColn.Add(new PropertyInfo("Datum", ClientTypeId.tDate, 0, 49942));
 			PropertyInfoColn.Add(new PropertyInfo("Debitor", 0, 0, 23359));
 			PropertyInfoColn.Add(new PropertyInfo("Verteilung", 0, 5, 32580));
 			// A few methods share a checksum, such as the three GetObject methods at 44394,
@@ -219,7 +220,7 @@ namespace GalleVex.Detailkomm
 					CacheMethodSignature _argslist = Connection.GetMtdSignature();
 					try
 					{
-						_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_DATE_CLASS_IDX);
+						_argslist.SetReturnType(Connection, ClientTypeId.tDate);
 						this.GetPropertyS("Datum", _argslist);
 						return ((CacheDateReturnValue)_argslist.ReturnValue).Value;
 					}
@@ -241,7 +242,7 @@ namespace GalleVex.Detailkomm
 					{
 						// Date arguments are added with an explicit type code. Without it, the
 						// value would not be marked as a Caché date.
-						_argslist.Add(value, CacheTypeDefine.CACHE_DATE_CLASS_IDX, false);
+						_argslist.Add(value, ClientTypeId.tDate, false);
 						this.SetPropertyS("Datum", _argslist);
 					}
 					finally
@@ -383,7 +384,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(concurrency, false);
 					_argslist.Add(deletecount, true);
 					_argslist.Add(instancecount, true);
@@ -413,7 +414,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(concurrency, false);
 					_argslist.Add(deletecount, true);
 					_argslist.Add(instancecount, true);
@@ -468,7 +469,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _argslist);
 					return ((CacheStatusReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -488,7 +489,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _argslist);
 					return ((CacheStatusReturnValue)_argslist.ReturnValue).Value;
@@ -509,7 +510,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(pStartId, false);
 					_argslist.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _argslist);
@@ -531,7 +532,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(pStartId, false);
 					_argslist.Add(pEndId, false);
 					_argslist.Add(lockExtent, false);
@@ -559,7 +560,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_BINARYSTREAM_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("AuftragsPosGetObject", _argslist);
 					return ((CacheBinaryReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -580,7 +581,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_BINARYSTREAM_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tBinary);
 					_argslist.Add(force, false);
 					this.RunMethodS("AuftragsPosGetObject", _argslist);
 					return ((CacheBinaryReturnValue)_argslist.ReturnValue).Value;
@@ -606,7 +607,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_STRING_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("AuftragsPosGetObjectId", _argslist);
 					return ((CacheStringReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -627,7 +628,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_STRING_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tString);
 					_argslist.Add(force, false);
 					this.RunMethodS("AuftragsPosGetObjectId", _argslist);
 					return ((CacheStringReturnValue)_argslist.ReturnValue).Value;
@@ -652,7 +653,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsPosIsValid", _argslist);
 					return ((CacheStatusReturnValue)_argslist.ReturnValue).Value;
@@ -676,7 +677,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_DATE_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tDate);
 					_argslist.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", _argslist);
 					return ((CacheDateReturnValue)_argslist.ReturnValue).Value;
@@ -702,7 +703,7 @@ namespace GalleVex.Detailkomm
 				try
 				{
 					_argslist.SetReturnType(conn, 9);
-					_argslist.Add(K1, CacheTypeDefine.CACHE_DATE_CLASS_IDX, false);
+					_argslist.Add(K1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumExists", _argslist);
 					return ((CacheBooleanReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -727,7 +728,7 @@ namespace GalleVex.Detailkomm
 				try
 				{
 					_argslist.SetReturnType(conn, 9);
-					_argslist.Add(K1, CacheTypeDefine.CACHE_DATE_CLASS_IDX, false);
+					_argslist.Add(K1, ClientTypeId.tDate, false);
 					_argslist.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumExists", _argslist);
 					id = ((CacheStringArgument)_argslist.Arguments[1]).Value;
@@ -749,7 +750,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", _argslist);
 					return ((CacheStatusReturnValue)_argslist.ReturnValue).Value;
@@ -774,8 +775,8 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STRING_CLASS_IDX);
-					_argslist.Add(_argument1, CacheTypeDefine.CACHE_DATE_CLASS_IDX, false);
+					_argslist.SetReturnType(conn, ClientTypeId.tString);
+					_argslist.Add(_argument1, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", _argslist);
 					return ((CacheStringReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -796,7 +797,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_BINARYSTREAM_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("DebitorGetObject", _argslist);
 					return ((CacheBinaryReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -817,7 +818,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_BINARYSTREAM_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tBinary);
 					_argslist.Add(force, false);
 					this.RunMethodS("DebitorGetObject", _argslist);
 					return ((CacheBinaryReturnValue)_argslist.ReturnValue).Value;
@@ -839,7 +840,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_STRING_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("DebitorGetObjectId", _argslist);
 					return ((CacheStringReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -860,7 +861,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_STRING_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tString);
 					_argslist.Add(force, false);
 					this.RunMethodS("DebitorGetObjectId", _argslist);
 					return ((CacheStringReturnValue)_argslist.ReturnValue).Value;
@@ -881,7 +882,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DebitorIsValid", _argslist);
 					return ((CacheStatusReturnValue)_argslist.ReturnValue).Value;
@@ -907,7 +908,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tStatus);
 					_argslist.Add(newvalue, false);
 					this.RunMethodS("DebitorSetObject", _argslist);
 					return ((CacheStatusReturnValue)_argslist.ReturnValue).Value;
@@ -933,7 +934,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tStatus);
 					_argslist.Add(newid, false);
 					this.RunMethodS("DebitorSetObjectId", _argslist);
 					return ((CacheStatusReturnValue)_argslist.ReturnValue).Value;
@@ -959,7 +960,7 @@ namespace GalleVex.Detailkomm
 				try
 				{
 					_argslist.SetReturnType(conn, 9);
-					_argslist.Add(Datum, CacheTypeDefine.CACHE_DATE_CLASS_IDX, false);
+					_argslist.Add(Datum, ClientTypeId.tDate, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAllByDay", _argslist);
 					return ((CacheBooleanReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -1008,7 +1009,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _argslist);
 					return ((CacheStatusReturnValue)_argslist.ReturnValue).Value;
@@ -1029,7 +1030,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(K1, false);
 					_argslist.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _argslist);
@@ -1342,7 +1343,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STRING_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", _argslist);
 					return ((CacheStringReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -1363,7 +1364,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_BINARYSTREAM_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tBinary);
 					this.RunMethodS("VerteilungGetObject", _argslist);
 					return ((CacheBinaryReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -1384,7 +1385,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_BINARYSTREAM_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tBinary);
 					_argslist.Add(force, false);
 					this.RunMethodS("VerteilungGetObject", _argslist);
 					return ((CacheBinaryReturnValue)_argslist.ReturnValue).Value;
@@ -1406,7 +1407,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_STRING_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tString);
 					this.RunMethodS("VerteilungGetObjectId", _argslist);
 					return ((CacheStringReturnValue)_argslist.ReturnValue).Value;
 				}
@@ -1427,7 +1428,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = Connection.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(Connection, CacheTypeDefine.CACHE_STRING_CLASS_IDX);
+					_argslist.SetReturnType(Connection, ClientTypeId.tString);
 					_argslist.Add(force, false);
 					this.RunMethodS("VerteilungGetObjectId", _argslist);
 					return ((CacheStringReturnValue)_argslist.ReturnValue).Value;
@@ -1448,7 +1449,7 @@ namespace GalleVex.Detailkomm
 				CacheMethodSignature _argslist = conn.GetMtdSignature();
 				try
 				{
-					_argslist.SetReturnType(conn, CacheTypeDefine.CACHE_STATUS_CLASS_IDX);
+					_argslist.SetReturnType(conn, ClientTypeId.tStatus);
 					_argslist.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VerteilungIsValid", _argslist);
 					return ((CacheStatusReturnValue)_argslist.ReturnValue).Value;

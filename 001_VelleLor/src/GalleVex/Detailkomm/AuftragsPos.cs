@@ -1,6 +1,7 @@
 namespace GalleVex.Detailkomm {
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
     using System;
     using System.Collections.Generic;

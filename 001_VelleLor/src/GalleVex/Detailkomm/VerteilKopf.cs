@@ -145,7 +145,7 @@ namespace GalleVex.Detailkomm {
                         // The return type has to be declared before the call so the library knows
                         // how to decode the reply. A nullable long is returned, so a missing
                         // server value comes back as null.
-                        signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_INT);
+                        signature.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("AnzKarton", signature);
                         // Return value processing
                         return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
@@ -278,7 +278,7 @@ namespace GalleVex.Detailkomm {
                     try {
                         // Gefuellt is read as a nullable bool, so three states are possible: true,
                         // false or unset.
-                        signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_BOOLEAN);
+                        signature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Gefuellt", signature);
                         // Return value processing
                         return ((CacheBooleanReturnValue)(signature.ReturnValue)).Value;
@@ -365,7 +365,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_VOID);
+                    signature.SetReturnType(conn, ClientTypeId.tVoid);
                     {                        
                         signature.Add(id, false);
                         RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
@@ -390,7 +390,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         // The arguments must be added in exactly the server parameter order. The
                         // out values are read back by index 1 and 2, so inserting an argument
@@ -429,7 +429,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         signature.Add(concurrency, false);
                         signature.Add(deletecount, true);
@@ -462,7 +462,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_INT);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     {                        
                         // The server answers with an integer, not a bool. Callers compare it with
                         // zero.
@@ -490,7 +490,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {
                         // With no range arguments the server handles its whole default range in
                         // one call.
@@ -517,7 +517,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         signature.Add(pStartId, false);
                         RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -543,7 +543,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         // The start and end ids are sent as strings in this order. Swapping them
                         // changes the range the server processes.
@@ -572,7 +572,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         signature.Add(pStartId, false);
                         signature.Add(pEndId, false);
@@ -600,7 +600,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_INT);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     {                        
                         // The display string is converted on the server. An invalid input shows up
                         // only in what the server returns, never as a client-side exception.
@@ -628,7 +628,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         // The validity check returns a status instead of a bool. A failure carries
                         // the server's error inside the status.
@@ -656,7 +656,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     {                        
                         signature.Add(_argument1, false);
                         RunClassMethodS(conn, ServerClassName, "AnzKartonLogicalToDisplay", signature);
@@ -687,7 +687,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_OID);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     {
                         // Without arguments the server uses its own default for force. The
                         // overload that follows sends it explicitly.
@@ -719,7 +719,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_OID);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     {                        
                         // A null force is still sent as an argument, so it can behave differently
                         // from leaving the argument out.
@@ -749,7 +749,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     {
                         RunMethodS("AuftragskopfGetObjectId", signature);
                         return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -776,7 +776,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     {                        
                         signature.Add(force, false);
                         RunMethodS("AuftragskopfGetObjectId", signature);
@@ -803,7 +803,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     {                        
                         // The key object is passed together with its expected type, so the server
                         // can resolve it as an order header reference.
@@ -832,7 +832,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     {                        
                         signature.Add(((ICacheObject)(K1)), conn, typeof(GalleVex.Detailkomm.AuftragsKopf), false);
                         // The id slot is by reference. After the call, index 1 holds the id of the
@@ -864,7 +864,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         signature.Add(value, false);
                         RunClassMethodS(conn, ServerClassName, "AuftragskopfIsValid", signature);
@@ -895,7 +895,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     {                        
                         // The new value is an object id in binary form, such as the one returned
                         // from the GetObject methods. A wrong format is reported only through the
@@ -926,7 +926,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     {                        
                         // The link is set by a string id, which avoids opening the linked object
                         // first.
@@ -959,7 +959,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_OID);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     {
                         RunMethodS("GebindeGetObject", signature);
                         return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
@@ -989,7 +989,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_OID);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     {                        
                         signature.Add(force, false);
                         RunMethodS("GebindeGetObject", signature);
@@ -1017,7 +1017,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     {
                         RunMethodS("GebindeGetObjectId", signature);
                         return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -1044,7 +1044,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     {                        
                         signature.Add(force, false);
                         RunMethodS("GebindeGetObjectId", signature);
@@ -1071,7 +1071,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     {                        
                         // The container reference is resolved on the server as the Gebinde type
                         // given here.
@@ -1100,7 +1100,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     {                        
                         signature.Add(((ICacheObject)(K1)), conn, typeof(VelleLor.SD.Gebinde), false);
                         // On return, id carries the matching record's id if one was found.
@@ -1129,7 +1129,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         signature.Add(value, false);
                         RunClassMethodS(conn, ServerClassName, "GebindeIsValid", signature);
@@ -1160,7 +1160,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     {                        
                         signature.Add(newvalue, false);
                         RunMethodS("GebindeSetObject", signature);
@@ -1188,7 +1188,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     {                        
                         signature.Add(newid, false);
                         RunMethodS("GebindeSetObjectId", signature);
@@ -1214,7 +1214,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     {                        
                         signature.Add(_argument1, false);
                         RunClassMethodS(conn, ServerClassName, "GefuelltDisplayToLogical", signature);
@@ -1240,7 +1240,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {
                         // This overload sends no argument, so the server checks its own default
                         // value.
@@ -1267,7 +1267,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         signature.Add(_argument1, false);
                         RunClassMethodS(conn, ServerClassName, "GefuelltIsValid", signature);
@@ -1293,7 +1293,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     {                        
                         signature.Add(_argument1, false);
                         RunClassMethodS(conn, ServerClassName, "GefuelltLogicalToDisplay", signature);
@@ -1349,7 +1349,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         // Without concurrency the server's default for this parameter applies.
                         signature.Add(K1, false);
@@ -1376,7 +1376,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         signature.Add(K1, false);
                         // The concurrency value is passed straight through. Its meaning follows
@@ -1405,7 +1405,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     {                        
                         // K1 is the key value used by the IDKEY index, sent as a string.
                         signature.Add(K1, false);
@@ -1432,7 +1432,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     {                        
                         signature.Add(K1, false);
                         // The by-reference id slot receives the object id when the key exists.
@@ -1563,7 +1563,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_OID);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     {
                         RunMethodS("VerteilPosGetObject", signature);
                         return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
@@ -1593,7 +1593,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_OID);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     {                        
                         signature.Add(force, false);
                         RunMethodS("VerteilPosGetObject", signature);
@@ -1621,7 +1621,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     {
                         RunMethodS("VerteilPosGetObjectId", signature);
                         return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -1648,7 +1648,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(Connection, CacheMethodSignatureType.TYPE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     {                        
                         signature.Add(force, false);
                         RunMethodS("VerteilPosGetObjectId", signature);
@@ -1674,7 +1674,7 @@ namespace GalleVex.Detailkomm {
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
                     // Return value processing:
-                    signature.SetReturnType(conn, CacheMethodSignatureType.TYPE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     {                        
                         signature.Add(value, false);
                         RunClassMethodS(conn, ServerClassName, "VerteilPosIsValid", signature);

@@ -1264,7 +1264,7 @@ public class VerteilPos : CachePersistent
       Monitor.Enter( conn);
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       // The double cast goes through ICachePooled, because OpenProxyObj returns an untyped object.
-      return(VerteilPos) (ICachePooled) conn.OpenProxyObj( ServerClassName, id, concurrency, typeof(VerteilPos), out status);
+      return(VerteilPos) (ICacheObject) conn.OpenProxyObj( ServerClassName, id, concurrency, typeof(VerteilPos), out status);
     }
     finally
     {
@@ -1281,7 +1281,7 @@ public class VerteilPos : CachePersistent
     {
       Monitor.Enter( conn);
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-      return(VerteilPos) (ICachePooled) conn.OpenProxyObj( ServerClassName, id, typeof(VerteilPos), out status);
+      return(VerteilPos) (ICacheObject) conn.OpenProxyObj( ServerClassName, id, typeof(VerteilPos), out status);
     }
     finally
     {
@@ -1299,7 +1299,7 @@ public class VerteilPos : CachePersistent
     {
       Monitor.Enter( conn);
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-      return(VerteilPos) (ICachePooled) conn.OpenProxyObj( ServerClassName, id, typeof(VerteilPos));
+      return(VerteilPos) (ICacheObject) conn.OpenProxyObj( ServerClassName, id, typeof(VerteilPos));
     }
     finally
     {
@@ -1316,7 +1316,7 @@ public class VerteilPos : CachePersistent
     {
       Monitor.Enter( conn);
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-      return(VerteilPos) (ICachePooled) conn.OpenProxyObj( ServerClassName, id, concurrency, timeout, typeof(VerteilPos), out status);
+      return(VerteilPos) (ICacheObject) conn.OpenProxyObj( ServerClassName, id, concurrency, timeout, typeof(VerteilPos), out status);
     }
     finally
     {
@@ -1334,7 +1334,7 @@ public class VerteilPos : CachePersistent
     {
       Monitor.Enter( conn);
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-      return(VerteilPos) (ICachePooled) conn.OpenProxyObj( ServerClassName, id, concurrency, typeof(VerteilPos), out status);
+      return(VerteilPos) (ICacheObject) conn.OpenProxyObj( ServerClassName, id, concurrency, typeof(VerteilPos), out status);
     }
     finally
     {
@@ -1348,7 +1348,7 @@ public class VerteilPos : CachePersistent
     {
       Monitor.Enter( conn);
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-      return(VerteilPos) (ICachePooled) conn.OpenProxyObj( ServerClassName, id, typeof(VerteilPos), out status);
+      return(VerteilPos) (ICacheObject) conn.OpenProxyObj( ServerClassName, id, typeof(VerteilPos), out status);
     }
     finally
     {
@@ -1362,7 +1362,7 @@ public class VerteilPos : CachePersistent
     {
       Monitor.Enter( conn);
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-      return(VerteilPos) (ICachePooled) conn.OpenProxyObj( ServerClassName, id, typeof(VerteilPos));
+      return(VerteilPos) (ICacheObject) conn.OpenProxyObj( ServerClassName, id, typeof(VerteilPos));
     }
     finally
     {
@@ -1376,7 +1376,7 @@ public class VerteilPos : CachePersistent
     {
       Monitor.Enter( conn);
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-      return(VerteilPos) (ICachePooled) conn.OpenProxyObj( ServerClassName, id, concurrency, timeout, typeof(VerteilPos), out status);
+      return(VerteilPos) (ICacheObject) conn.OpenProxyObj( ServerClassName, id, concurrency, timeout, typeof(VerteilPos), out status);
     }
     finally
     {

@@ -219,7 +219,7 @@ namespace GalleVex.Eier
 
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           sig = Connection.GetMtdSignature();
-          sig.SetReturnType(Connection, DataType.COS_DATATYPE_STRING);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
 
           GetPropertyS("Bemerkung", sig);
 
@@ -278,7 +278,7 @@ namespace GalleVex.Eier
 
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           sig = Connection.GetMtdSignature();
-          sig.SetReturnType(Connection, DataType.COS_DATATYPE_BOOLEAN);
+          sig.SetReturnType(Connection, ClientTypeId.tBool);
 
           GetPropertyS("EingeschraenkteTour", sig);
 
@@ -395,7 +395,7 @@ namespace GalleVex.Eier
 
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           sig = Connection.GetMtdSignature();
-          sig.SetReturnType(Connection, DataType.COS_DATATYPE_DATE);
+          sig.SetReturnType(Connection, ClientTypeId.tDate);
 
           GetPropertyS("LieferunterbruchBis", sig);
 
@@ -423,7 +423,7 @@ namespace GalleVex.Eier
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           sig = Connection.GetMtdSignature();
           // Without the explicit date type tag, the value would not be sent as a server date.
-          sig.Add(value, DataType.COS_DATATYPE_DATE);
+          sig.Add(value, ClientTypeId.tDate);
 
           SetPropertyS("LieferunterbruchBis", sig);
         }
@@ -451,7 +451,7 @@ namespace GalleVex.Eier
 
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           sig = Connection.GetMtdSignature();
-          sig.SetReturnType(Connection, DataType.COS_DATATYPE_DATE);
+          sig.SetReturnType(Connection, ClientTypeId.tDate);
 
           GetPropertyS("LieferunterbruchVon", sig);
 
@@ -478,7 +478,7 @@ namespace GalleVex.Eier
 
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           sig = Connection.GetMtdSignature();
-          sig.Add(value, DataType.COS_DATATYPE_DATE);
+          sig.Add(value, ClientTypeId.tDate);
 
           SetPropertyS("LieferunterbruchVon", sig);
         }
@@ -570,7 +570,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_NULL);
+        sig.SetReturnType(conn, ClientTypeId.tVoid);
         sig.Add(id);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
@@ -599,7 +599,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(concurrency);
         sig.Add(deletecount, true);
         sig.Add(instancecount, true);
@@ -636,7 +636,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(concurrency);
         sig.Add(deletecount, true);
         sig.Add(instancecount, true);
@@ -673,7 +673,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_INTEGER);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(isclass);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
@@ -703,7 +703,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 
@@ -732,7 +732,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -762,7 +762,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId);
         sig.Add(pEndId);
 
@@ -793,7 +793,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId);
         sig.Add(pEndId);
         sig.Add(lockExtent);
@@ -830,7 +830,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_BINARY);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
         RunMethodS("AdresseGetObject", sig);
 
@@ -860,7 +860,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_BINARY);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force);
 
         RunMethodS("AdresseGetObject", sig);
@@ -891,7 +891,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
 
         RunMethodS("AdresseGetObjectId", sig);
 
@@ -918,7 +918,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force);
 
         RunMethodS("AdresseGetObjectId", sig);
@@ -949,7 +949,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse));
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexDelete", sig);
@@ -976,7 +976,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse));
         sig.Add(concurrency);
 
@@ -1007,7 +1007,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_BOOLEAN);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse));
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", sig);
@@ -1038,7 +1038,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_BOOLEAN);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse));
         sig.Add(id, true);
 
@@ -1165,7 +1165,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", sig);
@@ -1197,7 +1197,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newvalue);
 
         RunMethodS("AdresseSetObject", sig);
@@ -1228,7 +1228,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newid);
 
         RunMethodS("AdresseSetObjectId", sig);
@@ -1258,7 +1258,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", sig);
@@ -1285,7 +1285,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", sig);
@@ -1312,7 +1312,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", sig);
@@ -1342,7 +1342,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_BOOLEAN);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "EingeschraenkteTourDisplayToLogical", sig);
@@ -1372,7 +1372,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "EingeschraenkteTourIsValid", sig);
 
@@ -1398,7 +1398,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "EingeschraenkteTourIsValid", sig);
@@ -1425,7 +1425,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "EingeschraenkteTourLogicalToDisplay", sig);
@@ -1456,7 +1456,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(AdressOid);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByAdressOid", sig);
@@ -1486,7 +1486,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1516,7 +1516,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1);
         sig.Add(concurrency);
 
@@ -1547,7 +1547,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_BOOLEAN);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1577,7 +1577,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_BOOLEAN);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1);
         sig.Add(id, true);
 
@@ -1703,7 +1703,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_BINARY);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
         RunMethodS("KundengruppeGetObject", sig);
 
@@ -1730,7 +1730,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_BINARY);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force);
 
         RunMethodS("KundengruppeGetObject", sig);
@@ -1758,7 +1758,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
 
         RunMethodS("KundengruppeGetObjectId", sig);
 
@@ -1785,7 +1785,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force);
 
         RunMethodS("KundengruppeGetObjectId", sig);
@@ -1815,7 +1815,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_BOOLEAN);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add((ICacheObject)K1, conn, typeof(DBAdressen.SD.Kundengruppe));
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "KundengruppeIndexExists", sig);
@@ -1845,7 +1845,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_BOOLEAN);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add((ICacheObject)K1, conn, typeof(DBAdressen.SD.Kundengruppe));
         sig.Add(id, true);
 
@@ -1875,7 +1875,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "KundengruppeIsValid", sig);
@@ -1906,7 +1906,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newvalue);
 
         RunMethodS("KundengruppeSetObject", sig);
@@ -1937,7 +1937,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(Connection, ClientTypeId.tStatus);
         sig.Add(newid);
 
         RunMethodS("KundengruppeSetObjectId", sig);
@@ -1967,7 +1967,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_DATE);
+        sig.SetReturnType(conn, ClientTypeId.tDate);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferunterbruchBisDisplayToLogical", sig);
@@ -1994,7 +1994,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferunterbruchBisIsValid", sig);
@@ -2024,8 +2024,8 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STRING);
-        sig.Add(_argument1, DataType.COS_DATATYPE_DATE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
+        sig.Add(_argument1, ClientTypeId.tDate);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferunterbruchBisLogicalToDisplay", sig);
 
@@ -2051,7 +2051,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_DATE);
+        sig.SetReturnType(conn, ClientTypeId.tDate);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferunterbruchVonDisplayToLogical", sig);
@@ -2078,7 +2078,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferunterbruchVonIsValid", sig);
@@ -2105,8 +2105,8 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STRING);
-        sig.Add(_argument1, DataType.COS_DATATYPE_DATE);
+        sig.SetReturnType(conn, ClientTypeId.tString);
+        sig.Add(_argument1, ClientTypeId.tDate);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferunterbruchVonLogicalToDisplay", sig);
 
@@ -2136,7 +2136,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_BINARY);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
         RunMethodS("PositionenGetObject", sig);
 
@@ -2163,7 +2163,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_BINARY);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force);
 
         RunMethodS("PositionenGetObject", sig);
@@ -2191,7 +2191,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
 
         RunMethodS("PositionenGetObjectId", sig);
 
@@ -2218,7 +2218,7 @@ namespace GalleVex.Eier
 
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = Connection.GetMtdSignature();
-        sig.SetReturnType(Connection, DataType.COS_DATATYPE_STRING);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force);
 
         RunMethodS("PositionenGetObjectId", sig);
@@ -2248,7 +2248,7 @@ namespace GalleVex.Eier
 
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         sig = conn.GetMtdSignature();
-        sig.SetReturnType(conn, DataType.COS_DATATYPE_STATUS);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
 
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionenIsValid", sig);

@@ -2,7 +2,6 @@ using System;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.QueryInvoke;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Reflection;

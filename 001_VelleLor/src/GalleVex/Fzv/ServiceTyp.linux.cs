@@ -51,12 +51,12 @@ PropertyInfoColn = new List<InterSystems.Data.CacheClient.ObjBind.MetaInfo.Prope
 CacheConnection.AddClientTypeDescr(ServerClassName, typeof(ServiceTyp));
 // Entries are in alphabetical order of name, not declaration order. Each one carries the name, the
 // ODBC type and a per-property checksum used during validation.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Anzahl", CacheODBCTypes.Integer, 0, 30524));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikel", CacheODBCTypes.Object, 0, 45038));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", CacheODBCTypes.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PosNr", CacheODBCTypes.Integer, 0, 30524));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Preis", CacheODBCTypes.Currency, 0, 50725));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("STKopf", CacheODBCTypes.Object, 0, 59866));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Anzahl", ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikel", ClientTypeId.tObject, 0, 45038));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PosNr", ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Preis", ClientTypeId.tCurrency, 0, 50725));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("STKopf", ClientTypeId.tObject, 0, 59866));
 CheckSumMethodDict.Add("%ComposeOid", 25785);
 CheckSumMethodDict.Add("%DeleteExtent", 56782);
 CheckSumMethodDict.Add("%IsA", 40977);
@@ -116,7 +116,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature retvalsc = Connection.GetMtdSignature();
 try {
-retvalsc.SetReturnType(Connection, CacheODBCTypes.Integer);
+retvalsc.SetReturnType(Connection, ClientTypeId.tInt);
 this.GetPropertyS("Anzahl", retvalsc);
 // The cast assumes the return type was set to Integer just above. If SetReturnType and this cast
 // disagree, an InvalidCastException is thrown.
@@ -205,7 +205,7 @@ CacheMethodSignature retvalsc = Connection.GetMtdSignature();
 try {
 // Currency maps to Nullable<decimal> here. The DisplayToLogical helpers for Betrag and Preis
 // return double instead.
-retvalsc.SetReturnType(Connection, CacheODBCTypes.Currency);
+retvalsc.SetReturnType(Connection, ClientTypeId.tDecimal);
 this.GetPropertyS("Betrag", retvalsc);
 return ((CacheDecimalReturnValue)retvalsc.ReturnValue).Value;
 } finally {
@@ -243,7 +243,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature retvalsc = Connection.GetMtdSignature();
 try {
-retvalsc.SetReturnType(Connection, CacheODBCTypes.Integer);
+retvalsc.SetReturnType(Connection, ClientTypeId.tInt);
 this.GetPropertyS("PosNr", retvalsc);
 return ((CacheIntReturnValue)retvalsc.ReturnValue).Value;
 } finally {
@@ -281,7 +281,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature retvalsc = Connection.GetMtdSignature();
 try {
-retvalsc.SetReturnType(Connection, CacheODBCTypes.Currency);
+retvalsc.SetReturnType(Connection, ClientTypeId.tDecimal);
 this.GetPropertyS("Preis", retvalsc);
 return ((CacheDecimalReturnValue)retvalsc.ReturnValue).Value;
 } finally {
@@ -359,7 +359,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Void);
+sc.SetReturnType(conn, ClientTypeId.tVoid);
 sc.Add(id, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sc);
 return;
@@ -380,7 +380,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(concurrency, false);
 sc.Add(deletecount, true);
 sc.Add(instancecount, true);
@@ -408,7 +408,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(concurrency, false);
 sc.Add(deletecount, true);
 sc.Add(instancecount, true);
@@ -434,7 +434,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Integer);
+sc.SetReturnType(conn, ClientTypeId.tInt);
 sc.Add(isclass, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sc);
 return ((System.Nullable<System.Int64>)((CacheIntReturnValue)sc.ReturnValue).Value);
@@ -456,7 +456,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sc);
 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value;
 } finally {
@@ -473,7 +473,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(pStartId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sc);
 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -491,7 +491,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(pStartId, false);
 sc.Add(pEndId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sc);
@@ -510,7 +510,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(pStartId, false);
 sc.Add(pEndId, false);
 sc.Add(lockExtent, false);
@@ -534,7 +534,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Integer);
+sc.SetReturnType(conn, ClientTypeId.tInt);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlDisplayToLogical", sc);
 return ((System.Nullable<System.Int64>)((CacheIntReturnValue)sc.ReturnValue).Value);
@@ -556,7 +556,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlIsValid", sc);
 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -574,7 +574,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlLogicalToDisplay", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -594,7 +594,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Binary);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 this.RunMethodS("ArtikelGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 } finally {
@@ -613,7 +613,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Binary);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 this.RunMethodS("ArtikelGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -633,7 +633,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Varchar);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 this.RunMethodS("ArtikelGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 } finally {
@@ -652,7 +652,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Varchar);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 this.RunMethodS("ArtikelGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -674,7 +674,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Boolean);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, conn, typeof(DBFakturierung.Artikel), false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", sc);
 return ((CacheBooleanReturnValue)sc.ReturnValue).Value;
@@ -692,7 +692,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Boolean);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, conn, typeof(DBFakturierung.Artikel), false);
 sc.Add(id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", sc);
@@ -713,7 +713,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", sc);
 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -733,7 +733,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Status);
+sc.SetReturnType(Connection, ClientTypeId.tStatus);
 sc.Add(newvalue, false);
 this.RunMethodS("ArtikelSetObject", sc);
 return ((InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value);
@@ -753,7 +753,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Status);
+sc.SetReturnType(Connection, ClientTypeId.tStatus);
 sc.Add(newid, false);
 this.RunMethodS("ArtikelSetObjectId", sc);
 return ((InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value);
@@ -775,7 +775,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Double);
+sc.SetReturnType(conn, ClientTypeId.tDouble);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", sc);
 return ((System.Nullable<System.Double>)((CacheDoubleReturnValue)sc.ReturnValue).Value);
@@ -793,7 +793,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BetragIsValid", sc);
 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -811,7 +811,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -833,7 +833,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(STKopfOid, false);
 sc.Add(PosNr, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNr", sc);
@@ -856,7 +856,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -874,7 +874,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -892,7 +892,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -910,7 +910,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -928,7 +928,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -946,7 +946,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -964,7 +964,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -982,7 +982,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1021,7 +1021,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Integer);
+sc.SetReturnType(conn, ClientTypeId.tInt);
 sc.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sc);
 return ((System.Nullable<System.Int64>)((CacheIntReturnValue)sc.ReturnValue).Value);
@@ -1042,7 +1042,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(K1, false);
 sc.Add(K2, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sc);
@@ -1061,7 +1061,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(K1, false);
 sc.Add(K2, false);
 sc.Add(concurrency, false);
@@ -1081,7 +1081,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Boolean);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, false);
 sc.Add(K2, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sc);
@@ -1103,7 +1103,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Boolean);
+sc.SetReturnType(conn, ClientTypeId.tBool);
 sc.Add(K1, false);
 sc.Add(K2, false);
 sc.Add(id, true);
@@ -1194,7 +1194,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Integer);
+sc.SetReturnType(conn, ClientTypeId.tInt);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrDisplayToLogical", sc);
 return ((System.Nullable<System.Int64>)((CacheIntReturnValue)sc.ReturnValue).Value);
@@ -1212,7 +1212,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIsValid", sc);
 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1230,7 +1230,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrLogicalToDisplay", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1251,7 +1251,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Double);
+sc.SetReturnType(conn, ClientTypeId.tDouble);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "PreisDisplayToLogical", sc);
 return ((System.Nullable<System.Double>)((CacheDoubleReturnValue)sc.ReturnValue).Value);
@@ -1269,7 +1269,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsValid", sc);
 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1287,7 +1287,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Varchar);
+sc.SetReturnType(conn, ClientTypeId.tString);
 sc.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "PreisLogicalToDisplay", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1307,7 +1307,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Binary);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 this.RunMethodS("STKopfGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
 } finally {
@@ -1326,7 +1326,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Binary);
+sc.SetReturnType(Connection, ClientTypeId.tBinary);
 sc.Add(force, false);
 this.RunMethodS("STKopfGetObject", sc);
 return ((CacheBinaryReturnValue)sc.ReturnValue).Value;
@@ -1346,7 +1346,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Varchar);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 this.RunMethodS("STKopfGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
 } finally {
@@ -1365,7 +1365,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Varchar);
+sc.SetReturnType(Connection, ClientTypeId.tString);
 sc.Add(force, false);
 this.RunMethodS("STKopfGetObjectId", sc);
 return ((CacheStringReturnValue)sc.ReturnValue).Value;
@@ -1383,7 +1383,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = conn.GetMtdSignature();
 try {
-sc.SetReturnType(conn, CacheODBCTypes.Status);
+sc.SetReturnType(conn, ClientTypeId.tStatus);
 sc.Add(value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "STKopfIsValid", sc);
 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value;
@@ -1403,7 +1403,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Status);
+sc.SetReturnType(Connection, ClientTypeId.tStatus);
 sc.Add(newvalue, false);
 this.RunMethodS("STKopfSetObject", sc);
 return ((InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value);
@@ -1423,7 +1423,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature sc = Connection.GetMtdSignature();
 try {
-sc.SetReturnType(Connection, CacheODBCTypes.Status);
+sc.SetReturnType(Connection, ClientTypeId.tStatus);
 sc.Add(newid, false);
 this.RunMethodS("STKopfSetObjectId", sc);
 return ((InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)sc.ReturnValue).Value);

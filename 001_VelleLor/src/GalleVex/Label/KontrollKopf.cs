@@ -8,6 +8,7 @@ namespace GalleVex.Label
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
     
     
@@ -67,19 +68,19 @@ namespace GalleVex.Label
             // ValidateRuntimeMetaInfo. The property names, including the spellings Organistaion
             // and OelnBewiligt, are the same strings the accessors send to the server. A rename
             // has to change both places.
-            PropertyInfoColn.Add(new PropertyInfo("Adresse", CacheMetaType.cObject, 0x00000000, 0x0000d9e8));
-            PropertyInfoColn.Add(new PropertyInfo("Anmeldedatum", CacheMetaType.cDate, 0x00000000, 0x0000c316));
-            PropertyInfoColn.Add(new PropertyInfo("Betriebsnummer", CacheMetaType.cInt, 0x00000000, 0x0000773c));
-            PropertyInfoColn.Add(new PropertyInfo("Detail", CacheMetaType.cObject, 0x00000005, 0x00006282));
-            PropertyInfoColn.Add(new PropertyInfo("Jahr", CacheMetaType.cInt, 0x00000000, 0x0000773c));
-            PropertyInfoColn.Add(new PropertyInfo("Kontrolldatum1", CacheMetaType.cDate, 0x00000000, 0x0000c316));
-            PropertyInfoColn.Add(new PropertyInfo("Kontrolldatum2", CacheMetaType.cDate, 0x00000000, 0x0000c316));
-            PropertyInfoColn.Add(new PropertyInfo("Kontrolleur1", CacheMetaType.cObject, 0x00000000, 0x00004602));
-            PropertyInfoColn.Add(new PropertyInfo("Kontrolleur2", CacheMetaType.cObject, 0x00000000, 0x00004602));
-            PropertyInfoColn.Add(new PropertyInfo("OelnBeantragt", CacheMetaType.cBoolean, 0x00000000, 0x0000dbb1));
-            PropertyInfoColn.Add(new PropertyInfo("OelnBewiligt", CacheMetaType.cBoolean, 0x00000000, 0x0000dbb1));
-            PropertyInfoColn.Add(new PropertyInfo("Organistaion", CacheMetaType.cInt, 0x00000000, 0x0000773c));
-            PropertyInfoColn.Add(new PropertyInfo("TotalNutzflaeche", CacheMetaType.cDecimal, 0x00000000, 0x0000c625));
+            PropertyInfoColn.Add(new PropertyInfo("Adresse", ClientTypeId.tObject, 0x00000000, 0x0000d9e8));
+            PropertyInfoColn.Add(new PropertyInfo("Anmeldedatum", ClientTypeId.tDate, 0x00000000, 0x0000c316));
+            PropertyInfoColn.Add(new PropertyInfo("Betriebsnummer", ClientTypeId.tInt, 0x00000000, 0x0000773c));
+            PropertyInfoColn.Add(new PropertyInfo("Detail", ClientTypeId.tObject, 0x00000005, 0x00006282));
+            PropertyInfoColn.Add(new PropertyInfo("Jahr", ClientTypeId.tInt, 0x00000000, 0x0000773c));
+            PropertyInfoColn.Add(new PropertyInfo("Kontrolldatum1", ClientTypeId.tDate, 0x00000000, 0x0000c316));
+            PropertyInfoColn.Add(new PropertyInfo("Kontrolldatum2", ClientTypeId.tDate, 0x00000000, 0x0000c316));
+            PropertyInfoColn.Add(new PropertyInfo("Kontrolleur1", ClientTypeId.tObject, 0x00000000, 0x00004602));
+            PropertyInfoColn.Add(new PropertyInfo("Kontrolleur2", ClientTypeId.tObject, 0x00000000, 0x00004602));
+            PropertyInfoColn.Add(new PropertyInfo("OelnBeantragt", ClientTypeId.tBool, 0x00000000, 0x0000dbb1));
+            PropertyInfoColn.Add(new PropertyInfo("OelnBewiligt", ClientTypeId.tBool, 0x00000000, 0x0000dbb1));
+            PropertyInfoColn.Add(new PropertyInfo("Organistaion", ClientTypeId.tInt, 0x00000000, 0x0000773c));
+            PropertyInfoColn.Add(new PropertyInfo("TotalNutzflaeche", ClientTypeId.tDecimal, 0x00000000, 0x0000c625));
             // Dictionary.Add throws on a duplicate key. Here that would happen inside the static
             // constructor, which leaves the type unusable with TypeInitializationException for the
             // rest of the application domain. Entries for methods of the same shape carry the same
@@ -268,7 +269,7 @@ namespace GalleVex.Label
                     {
                         // The date comes back through CacheDateReturnValue. That cast has to stay
                         // in step with the cDate return type.
-                        mtdSignature.SetReturnType(this.Connection, CacheMetaType.cDate);
+                        mtdSignature.SetReturnType(this.Connection, ClientTypeId.tDate);
                         this.GetPropertyS("Anmeldedatum", mtdSignature);
                         return ((CacheDate)(((CacheDateReturnValue)(mtdSignature.ReturnValue)).Value));
                     }
@@ -295,7 +296,7 @@ namespace GalleVex.Label
                     {
                         // The meta type is named explicitly here, unlike the Nullable setters,
                         // where the Add overload picks it from the argument type.
-                        mtdSignature.Add(value, CacheMetaType.cDate, false);
+                        mtdSignature.Add(value, ClientTypeId.tDate, false);
                         this.SetPropertyS("Anmeldedatum", mtdSignature);
                     }
                     finally
@@ -327,7 +328,7 @@ namespace GalleVex.Label
                     CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(this.Connection, CacheMetaType.cInt);
+                        mtdSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Betriebsnummer", mtdSignature);
                         // The server %Integer is read as a 64-bit long. A caller that narrows it
                         // to int can overflow: 3000000000 becomes -1294967296 in an unchecked
@@ -449,7 +450,7 @@ namespace GalleVex.Label
                     CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(this.Connection, CacheMetaType.cInt);
+                        mtdSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Jahr", mtdSignature);
                         // Jahr is read as a 64-bit long like the other integer properties, so the
                         // same narrowing rule applies to callers.
@@ -508,7 +509,7 @@ namespace GalleVex.Label
                     CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(this.Connection, CacheMetaType.cDate);
+                        mtdSignature.SetReturnType(this.Connection, ClientTypeId.tDate);
                         this.GetPropertyS("Kontrolldatum1", mtdSignature);
                         // This follows the same pattern as Anmeldedatum: the cDate return type and
                         // the CacheDateReturnValue cast go together.
@@ -535,7 +536,7 @@ namespace GalleVex.Label
                     CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.Add(value, CacheMetaType.cDate, false);
+                        mtdSignature.Add(value, ClientTypeId.tDate, false);
                         this.SetPropertyS("Kontrolldatum1", mtdSignature);
                     }
                     finally
@@ -567,7 +568,7 @@ namespace GalleVex.Label
                     CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(this.Connection, CacheMetaType.cDate);
+                        mtdSignature.SetReturnType(this.Connection, ClientTypeId.tDate);
                         this.GetPropertyS("Kontrolldatum2", mtdSignature);
                         // This follows the same pattern as Kontrolldatum1; the two dates are
                         // separate server properties with identical handling.
@@ -594,7 +595,7 @@ namespace GalleVex.Label
                     CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.Add(value, CacheMetaType.cDate, false);
+                        mtdSignature.Add(value, ClientTypeId.tDate, false);
                         this.SetPropertyS("Kontrolldatum2", mtdSignature);
                     }
                     finally
@@ -744,7 +745,7 @@ namespace GalleVex.Label
                     CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBoolean);
+                        mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("OelnBeantragt", mtdSignature);
                         // A Nullable bool is read through CacheBooleanReturnValue, so the cast has
                         // to follow the cBoolean return type set above.
@@ -803,7 +804,7 @@ namespace GalleVex.Label
                     CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBoolean);
+                        mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("OelnBewiligt", mtdSignature);
                         // This is handled like OelnBeantragt; only the server property name
                         // differs.
@@ -862,7 +863,7 @@ namespace GalleVex.Label
                     CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdSignature.SetReturnType(this.Connection, CacheMetaType.cInt);
+                        mtdSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Organistaion", mtdSignature);
                         // This is read as a 64-bit long like Betriebsnummer and Jahr.
                         return ((Nullable<long>)(((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -919,7 +920,7 @@ namespace GalleVex.Label
                         // This is read as decimal through CacheDecimalReturnValue, so digits sent
                         // by the server come to the client without passing through a binary
                         // floating type.
-                        mtdSignature.SetReturnType(this.Connection, CacheMetaType.cDecimal);
+                        mtdSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("TotalNutzflaeche", mtdSignature);
                         return ((Nullable<decimal>)(((CacheDecimalReturnValue)(mtdSignature.ReturnValue)).Value));
                     }
@@ -980,7 +981,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cVoid);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSignature.Add(id, false);
                     // This runs as a class method, so no open object and no AssertIsConnected are
                     // involved, only the connection. With no return type set, the caller gets
@@ -1011,7 +1012,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(concurrency, false);
                     mtdSignature.Add(deletecount, true);
                     mtdSignature.Add(instancecount, true);
@@ -1051,7 +1052,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(concurrency, false);
                     mtdSignature.Add(deletecount, true);
                     mtdSignature.Add(instancecount, true);
@@ -1087,7 +1088,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cInt);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSignature.Add(isclass, false);
                     // isclass is the name of a server class. The test itself runs on the server,
                     // and the answer comes back as an integer.
@@ -1118,7 +1119,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     // No arguments are added, so the server defaults shown above apply to all
                     // three parameters: $c(0) for both ids and 1 for lockExtent.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -1150,7 +1151,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1179,7 +1180,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     mtdSignature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -1209,7 +1210,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(pStartId, false);
                     mtdSignature.Add(pEndId, false);
                     mtdSignature.Add(lockExtent, false);
@@ -1241,7 +1242,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBinary);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     // force is not added, so the server default of 0 from the signature above
                     // applies.
                     this.RunMethodS("AdresseGetObject", mtdSignature);
@@ -1273,7 +1274,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBinary);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("AdresseGetObject", mtdSignature);
                     return ((byte[])(((CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -1303,7 +1304,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     // force is not added here either, so the server default of 0 applies.
                     this.RunMethodS("AdresseGetObjectId", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -1333,7 +1334,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("AdresseGetObjectId", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -1365,7 +1366,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1397,7 +1398,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newvalue, false);
                     this.RunMethodS("AdresseSetObject", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1429,7 +1430,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newid, false);
                     this.RunMethodS("AdresseSetObjectId", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1460,7 +1461,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cDate);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tDate);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnmeldedatumDisplayToLogical", mtdSignature);
                     return ((CacheDate)(((CacheDateReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -1489,7 +1490,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnmeldedatumIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1518,11 +1519,11 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     // The meta type is named explicitly for the date argument, as in the date
                     // setters. The conversions that take string or integer arguments rely on the
                     // Add overload chosen by the argument type.
-                    mtdSignature.Add(_argument1, CacheMetaType.cDate, false);
+                    mtdSignature.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnmeldedatumLogicalToDisplay", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
                 }
@@ -1550,7 +1551,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cInt);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     // The display string goes over unchanged, so any trimming or parsing happens
                     // on the server.
                     mtdSignature.Add(_argument1, false);
@@ -1581,7 +1582,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetriebsnummerIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1610,7 +1611,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     // The argument is sent as a 64-bit integer, to match how the property is read.
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetriebsnummerLogicalToDisplay", mtdSignature);
@@ -1641,7 +1642,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBinary);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     // No force argument is sent, so the server default of 0 applies.
                     this.RunMethodS("DetailGetObject", mtdSignature);
                     return ((byte[])(((CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -1668,7 +1669,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBinary);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("DetailGetObject", mtdSignature);
                     return ((byte[])(((CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -1698,7 +1699,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     // No force argument is sent, so the server default of 0 applies.
                     this.RunMethodS("DetailGetObjectId", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -1725,7 +1726,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("DetailGetObjectId", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -1756,7 +1757,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DetailIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1787,7 +1788,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(AdrId, false);
                     mtdSignature.Add(Jahr, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByAdrIdJahr", mtdSignature);
@@ -1820,7 +1821,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cInt);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSignature.Add(KopfOid, false);
                     mtdSignature.Add(AbNummer, false);
                     mtdSignature.Add(BisNumber, false);
@@ -1850,7 +1851,7 @@ namespace GalleVex.Label
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, KontrollKopf.ServerClassName, "IDKEYDelete", mtdSignature);
 					return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1873,7 +1874,7 @@ namespace GalleVex.Label
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, KontrollKopf.ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1898,7 +1899,7 @@ namespace GalleVex.Label
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheMetaType.cBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, KontrollKopf.ServerClassName, "IDKEYExists", mtdSignature);
 					return ((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1922,7 +1923,7 @@ namespace GalleVex.Label
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(conn, CacheMetaType.cBoolean);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, KontrollKopf.ServerClassName, "IDKEYExists", mtdSignature);
@@ -2031,7 +2032,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cInt);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", mtdSignature);
                     return ((Nullable<long>)(((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2060,7 +2061,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2089,7 +2090,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2118,7 +2119,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cDate);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tDate);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Kontrolldatum1DisplayToLogical", mtdSignature);
                     return ((CacheDate)(((CacheDateReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2147,7 +2148,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Kontrolldatum1IsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2176,8 +2177,8 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
-                    mtdSignature.Add(_argument1, CacheMetaType.cDate, false);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
+                    mtdSignature.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Kontrolldatum1LogicalToDisplay", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
                 }
@@ -2205,7 +2206,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cDate);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tDate);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Kontrolldatum2DisplayToLogical", mtdSignature);
                     return ((CacheDate)(((CacheDateReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2234,7 +2235,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Kontrolldatum2IsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2263,8 +2264,8 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
-                    mtdSignature.Add(_argument1, CacheMetaType.cDate, false);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
+                    mtdSignature.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Kontrolldatum2LogicalToDisplay", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
                 }
@@ -2293,7 +2294,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBinary);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("Kontrolleur1GetObject", mtdSignature);
                     return ((byte[])(((CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value));
                 }
@@ -2319,7 +2320,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBinary);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("Kontrolleur1GetObject", mtdSignature);
                     return ((byte[])(((CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2349,7 +2350,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("Kontrolleur1GetObjectId", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
                 }
@@ -2375,7 +2376,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("Kontrolleur1GetObjectId", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2404,7 +2405,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Kontrolleur1IsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2434,7 +2435,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newvalue, false);
                     this.RunMethodS("Kontrolleur1SetObject", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2464,7 +2465,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newid, false);
                     this.RunMethodS("Kontrolleur1SetObjectId", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2494,7 +2495,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBinary);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("Kontrolleur2GetObject", mtdSignature);
                     return ((byte[])(((CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value));
                 }
@@ -2520,7 +2521,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cBinary);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("Kontrolleur2GetObject", mtdSignature);
                     return ((byte[])(((CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2550,7 +2551,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("Kontrolleur2GetObjectId", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
                 }
@@ -2576,7 +2577,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdSignature.Add(force, false);
                     this.RunMethodS("Kontrolleur2GetObjectId", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2605,7 +2606,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Kontrolleur2IsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2635,7 +2636,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newvalue, false);
                     this.RunMethodS("Kontrolleur2SetObject", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2665,7 +2666,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(this.Connection, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     mtdSignature.Add(newid, false);
                     this.RunMethodS("Kontrolleur2SetObjectId", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2694,7 +2695,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cBoolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OelnBeantragtDisplayToLogical", mtdSignature);
                     return ((Nullable<bool>)(((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2723,7 +2724,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OelnBeantragtIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
                 }
@@ -2748,7 +2749,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OelnBeantragtIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2777,7 +2778,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OelnBeantragtLogicalToDisplay", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2806,7 +2807,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cBoolean);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OelnBewiligtDisplayToLogical", mtdSignature);
                     return ((Nullable<bool>)(((CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2835,7 +2836,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OelnBewiligtIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
                 }
@@ -2860,7 +2861,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OelnBewiligtIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2889,7 +2890,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OelnBewiligtLogicalToDisplay", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2918,7 +2919,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cInt);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OrganistaionDisplayToLogical", mtdSignature);
                     return ((Nullable<long>)(((CacheIntReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -2947,7 +2948,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OrganistaionIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2976,7 +2977,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OrganistaionLogicalToDisplay", mtdSignature);
                     return ((string)(((CacheStringReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -3007,7 +3008,7 @@ namespace GalleVex.Label
                 {
                     // The return type set here and the CacheDoubleReturnValue cast below must stay
                     // paired.
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cDouble);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TotalNutzflaecheDisplayToLogical", mtdSignature);
                     return ((Nullable<double>)(((CacheDoubleReturnValue)(mtdSignature.ReturnValue)).Value));
@@ -3036,7 +3037,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cStatus);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TotalNutzflaecheIsValid", mtdSignature);
                     return ((CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -3065,7 +3066,7 @@ namespace GalleVex.Label
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try
                 {
-                    mtdSignature.SetReturnType(conn, CacheMetaType.cString);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                     // The argument goes through the Add overload for Nullable double.
                     mtdSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TotalNutzflaecheLogicalToDisplay", mtdSignature);

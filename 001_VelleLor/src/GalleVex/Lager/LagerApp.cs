@@ -5,7 +5,6 @@ using System.Threading;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.MetaInfo.Gen;
 using InterSystems.Data.CacheTypes;
 
 namespace GalleVex.Lager

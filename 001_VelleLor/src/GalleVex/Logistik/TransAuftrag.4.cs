@@ -35,7 +35,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(this.Connection, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdsig.Add(newvalue, false);
 					RunMethodS("ChauffeurSetObject", mtdsig);
 					// The cast must match the return type declared above (Status). If the two were
@@ -69,7 +69,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(this.Connection, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdsig.Add(newid, false);
 					RunMethodS("ChauffeurSetObjectId", mtdsig);
 					return ((ST.CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -91,7 +91,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Time);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTime);
 					mtdsig.Add(_argument1, false);
 					// This runs as a class method on the server, so no object needs to be open.
 					// Only the class name and the string argument are sent.
@@ -117,7 +117,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivAnkuftszeitIsValid", mtdsig);
 					return ((ST.CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -141,7 +141,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivAnkuftszeitLogicalToDisplay", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -165,7 +165,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Int);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivAnzFuhrenDisplayToLogical", mtdsig);
 					return ((ST.CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -185,7 +185,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivAnzFuhrenIsValid", mtdsig);
 					return ((ST.CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -208,7 +208,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivAnzFuhrenLogicalToDisplay", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -232,7 +232,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Date);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivDatumDisplayToLogical", mtdsig);
 					return ((ST.CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
@@ -252,7 +252,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivDatumIsValid", mtdsig);
 					return ((ST.CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -272,11 +272,11 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The declared type Date is passed explicitly here, unlike the other calls.
 					// The provider is told how to marshal the CacheDate argument rather than
 					// inferring it.
-					mtdsig.Add(_argument1, ST.CacheDeclaredType.Date, false);
+					mtdsig.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivDatumLogicalToDisplay", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -299,7 +299,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Double);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivDistanzDisplayToLogical", mtdsig);
 					return ((ST.CacheDoubleReturnValue)(mtdsig.ReturnValue)).Value;
@@ -319,7 +319,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivDistanzIsValid", mtdsig);
 					return ((ST.CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -339,7 +339,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivDistanzLogicalToDisplay", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -362,7 +362,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Int);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivGewichtDisplayToLogical", mtdsig);
 					return ((ST.CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -382,7 +382,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivGewichtIsValid", mtdsig);
 					return ((ST.CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -402,7 +402,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivGewichtLogicalToDisplay", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -425,7 +425,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Int);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivZeitbedarfDisplayToLogical", mtdsig);
 					return ((ST.CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -445,7 +445,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivZeitbedarfIsValid", mtdsig);
 					return ((ST.CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -465,7 +465,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(_argument1, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "EffektivZeitbedarfLogicalToDisplay", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -496,7 +496,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(this.Connection, ST.CacheDeclaredType.Binary);
+					mtdsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("FahrzeugGetObject", mtdsig);
 					return ((ST.CacheBinaryReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -525,7 +525,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(this.Connection, ST.CacheDeclaredType.Binary);
+					mtdsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// This overload adds force as a single argument. The overload without it sends
 					// no argument at all, so the two produce different server calls.
 					mtdsig.Add(force, false);
@@ -552,7 +552,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(this.Connection, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("FahrzeugGetObjectId", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
 				}
@@ -576,7 +576,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(this.Connection, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The force value is passed through even when null. The server receives it as
 					// an argument either way.
 					mtdsig.Add(force, false);
@@ -601,7 +601,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdsig.Add(value, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "FahrzeugIsValid", mtdsig);
 					return ((ST.CacheStatusReturnValue)(mtdsig.ReturnValue)).Value;
@@ -628,7 +628,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(this.Connection, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// The bytes are sent unchanged. The status result reports whether the server
 					// accepted them.
 					mtdsig.Add(newvalue, false);
@@ -655,7 +655,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(this.Connection, ST.CacheDeclaredType.Status);
+					mtdsig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// The new id is sent as a string. Success or failure is reported only through
 					// the returned status.
 					mtdsig.Add(newid, false);
@@ -681,7 +681,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Int);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdsig.Add(MandantOid, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "GetAktuelleAuftragsNr", mtdsig);
 					return ((ST.CacheIntReturnValue)(mtdsig.ReturnValue)).Value;
@@ -705,7 +705,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.Date);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					mtdsig.Add(AuftragOid, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "GetDatumByOid", mtdsig);
 					return ((ST.CacheDateReturnValue)(mtdsig.ReturnValue)).Value;
@@ -729,7 +729,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(MandantOid, false);
 					// Arguments are positional. MandantOid must be added before AuftragNr to match
 					// the server method's parameter order. Swapping them would send the number as
@@ -757,7 +757,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(MandantOid, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "GetMandEMail", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -777,7 +777,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(MandantOid, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "GetMandKurzname", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -797,7 +797,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(MandantOid, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "GetMandName", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -817,7 +817,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(MandantOid, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "GetMandOrt", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;
@@ -840,7 +840,7 @@ namespace GalleVex.Logistik
 				ST.CacheMethodSignature mtdsig = conn.GetMtdSignature();
 				try
 				{
-					mtdsig.SetReturnType(conn, ST.CacheDeclaredType.String);
+					mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdsig.Add(MandantOid, false);
 					ST.CacheObject.RunClassMethodS(conn, TransAuftrag.ServerClassName, "GetMandPlz", mtdsig);
 					return ((ST.CacheStringReturnValue)(mtdsig.ReturnValue)).Value;

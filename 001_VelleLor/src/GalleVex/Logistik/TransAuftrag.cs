@@ -388,7 +388,7 @@ namespace GalleVex.Logistik
           {        
             // Declares a string return before the call, which the cast to CacheStringReturnValue
             // below depends on.
-            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("AbladestelleBemerkung", sig );
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -446,7 +446,7 @@ namespace GalleVex.Logistik
           InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {        
-            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("AbladestelleName", sig );
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -502,7 +502,7 @@ namespace GalleVex.Logistik
           InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {        
-            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("AbladestelleOrt", sig );
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -559,7 +559,7 @@ namespace GalleVex.Logistik
           InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {        
-            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("AbladestellePlz", sig );
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -615,7 +615,7 @@ namespace GalleVex.Logistik
           InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {        
-            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+            sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("AbladestellePlzZusatz", sig );
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
           }

@@ -354,7 +354,7 @@ namespace GalleVex.Logistik {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();;
                 try {
-                    mtdsig.SetReturnType(conn,  ClientTypeId.tBoolean);
+                    mtdsig.SetReturnType(conn,  ClientTypeId.tBool);
                     //add arguments
                     mtdsig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "StellenDisplayToLogical", mtdsig);

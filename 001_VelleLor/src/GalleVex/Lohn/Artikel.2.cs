@@ -35,7 +35,7 @@ namespace GalleVex.Lohn
 				// is released.
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					// Only deletecount and instancecount are added with the by-reference flag set.
 					// This is what makes the server's updated values come back in sig.Arguments so
@@ -85,7 +85,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -110,7 +110,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -135,7 +135,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -162,7 +162,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -191,7 +191,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -220,7 +220,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzKoernerProDoseDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -246,7 +246,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzKoernerProDoseIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -268,7 +268,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnzKoernerProDoseLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -297,7 +297,7 @@ namespace GalleVex.Lohn
 				try {
 					// The return type is declared as a stream, and the value is handed back as a
 					// byte array. A large linked object is fully buffered in memory.
-					sig.SetReturnType(Connection, CacheTypeCode.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ArbeitsPosArtikelGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -322,7 +322,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("ArbeitsPosArtikelGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -347,7 +347,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ArbeitsPosArtikelGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -368,7 +368,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("ArbeitsPosArtikelGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -394,7 +394,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitsPosArtikelIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -415,7 +415,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ArbeitsPositionenGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -436,7 +436,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("ArbeitsPositionenGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -457,7 +457,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ArbeitsPositionenGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -478,7 +478,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("ArbeitsPositionenGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -500,7 +500,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitsPositionenIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -526,7 +526,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsActiveDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -551,7 +551,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsActiveIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -572,7 +572,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsActiveIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -598,7 +598,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsActiveLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -624,7 +624,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsActiveDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -649,7 +649,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsActiveIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -670,7 +670,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsActiveIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -692,7 +692,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsActiveLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -717,7 +717,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EinsatzPosDetailArtGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -738,7 +738,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("EinsatzPosDetailArtGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -759,7 +759,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EinsatzPosDetailArtGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -780,7 +780,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("EinsatzPosDetailArtGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -802,7 +802,7 @@ namespace GalleVex.Lohn
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EinsatzPosDetailArtIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -827,7 +827,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("Einsatzpos1GetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -848,7 +848,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("Einsatzpos1GetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -872,7 +872,7 @@ namespace GalleVex.Lohn
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("Einsatzpos1GetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {

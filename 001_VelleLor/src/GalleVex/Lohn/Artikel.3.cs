@@ -27,7 +27,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.String);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
 
           RunMethodS ("Einsatzpos1GetObjectId", mtdSig);
@@ -56,7 +56,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Boolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "Einsatzpos1IsValid", mtdSig);
@@ -87,7 +87,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.Binary);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tBinary);
 
           RunMethodS ("FaktArtikelGetObject", mtdSig);
 
@@ -114,7 +114,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.Binary);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
 
           RunMethodS ("FaktArtikelGetObject", mtdSig);
@@ -141,7 +141,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.String);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tString);
 
           RunMethodS ("FaktArtikelGetObjectId", mtdSig);
 
@@ -165,7 +165,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.String);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
 
           RunMethodS ("FaktArtikelGetObjectId", mtdSig);
@@ -194,7 +194,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Boolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
           // K1 is sent as a proxy object of the billing item class, so it must belong to the same
           // connection.
           mtdSig.Add(K1, conn, typeof(DBFakturierung.Artikel), false);
@@ -224,7 +224,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Boolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
           mtdSig.Add(K1, conn, typeof(DBFakturierung.Artikel), false);
           mtdSig.Add(concurrency, false);
 
@@ -254,7 +254,7 @@ namespace GalleVex.Lohn
         {
           // IntegerBoolean maps the server's integer truth value to a nullable Boolean, so callers
           // must handle null as well as true and false.
-          mtdSig.SetReturnType (conn, CacheTypes.IntegerBoolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tBool);
           mtdSig.Add(K1, conn, typeof(DBFakturierung.Artikel), false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "FaktArtikelIdxExists", mtdSig);
@@ -281,7 +281,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.IntegerBoolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tBool);
           mtdSig.Add(K1, conn, typeof(DBFakturierung.Artikel), false);
           // Passed by reference (true) so the server can write the found id back; the value sent
           // in is whatever the caller held, including null.
@@ -408,7 +408,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Boolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "FaktArtikelIsValid", mtdSig);
@@ -437,7 +437,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.Boolean);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tStatus);
           mtdSig.Add(newvalue, false);
 
           RunMethodS ("FaktArtikelSetObject", mtdSig);
@@ -466,7 +466,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.Boolean);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tStatus);
           mtdSig.Add(newid, false);
 
           RunMethodS ("FaktArtikelSetObjectId", mtdSig);
@@ -492,7 +492,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.String);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tString);
 
           RunMethodS ("FotoStreamGetObjectId", mtdSig);
 
@@ -519,7 +519,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.String);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
 
           RunMethodS ("FotoStreamGetObjectId", mtdSig);
@@ -546,7 +546,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Boolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "FotoStreamIsValid", mtdSig);
@@ -574,7 +574,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.Boolean);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tStatus);
           mtdSig.Add(newvalue, false);
 
           RunMethodS ("FotoStreamSet", mtdSig);
@@ -602,7 +602,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.Boolean);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tStatus);
           mtdSig.Add(newvalue, false);
 
           RunMethodS ("FotoStreamSetObject", mtdSig);
@@ -631,7 +631,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (this.Connection, CacheTypes.Boolean);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tStatus);
           mtdSig.Add(newid, false);
 
           RunMethodS ("FotoStreamSetObjectId", mtdSig);
@@ -689,7 +689,7 @@ namespace GalleVex.Lohn
         {
           // Currency is read back as a nullable decimal; a null key or an empty server result
           // reaches the caller as null rather than zero.
-          mtdSig.SetReturnType (this.Connection, CacheTypes.Currency);
+          mtdSig.SetReturnType (this.Connection, ClientTypeId.tDecimal);
           mtdSig.Add(KeyKalkstaffel, false);
 
           RunMethodS ("GetKalkstaffel", mtdSig);
@@ -717,7 +717,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Currency);
+          mtdSig.SetReturnType (conn, ClientTypeId.tDecimal);
           // myID goes first and KeyKalkstaffel second; this order must match the server method.
           mtdSig.Add(myID, false);
           mtdSig.Add(KeyKalkstaffel, false);
@@ -747,7 +747,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.String);
+          mtdSig.SetReturnType (conn, ClientTypeId.tString);
           mtdSig.Add(ArtikelOid, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "GetOidByArtOid", mtdSig);
@@ -774,7 +774,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.IntegerBoolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "GpsGradIsActiveDisplayToLogical", mtdSig);
@@ -801,7 +801,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Boolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "GpsGradIsActiveIsValid", mtdSig);
 
@@ -824,7 +824,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Boolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "GpsGradIsActiveIsValid", mtdSig);
@@ -851,7 +851,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.String);
+          mtdSig.SetReturnType (conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "GpsGradIsActiveLogicalToDisplay", mtdSig);
@@ -878,7 +878,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.IntegerBoolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "GpsIsActiveDisplayToLogical", mtdSig);
@@ -905,7 +905,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Boolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "GpsIsActiveIsValid", mtdSig);
 
@@ -928,7 +928,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.Boolean);
+          mtdSig.SetReturnType (conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "GpsIsActiveIsValid", mtdSig);
@@ -955,7 +955,7 @@ namespace GalleVex.Lohn
 
         try
         {
-          mtdSig.SetReturnType (conn, CacheTypes.String);
+          mtdSig.SetReturnType (conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
 
           CacheObject.RunClassMethodS (conn, ServerClassName, "GpsIsActiveLogicalToDisplay", mtdSig);

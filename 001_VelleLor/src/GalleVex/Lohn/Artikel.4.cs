@@ -39,7 +39,7 @@ namespace GalleVex.Lohn
 					// The declared return type must agree with the cast on the return line; a
 					// STATUS here is read back as CacheStatusReturnValue. Changing one without the
 					// other makes the cast fail after the server call has already run.
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Arguments are positional and must follow the server method's parameter
 					// order: first key part, then second key part. Swapping K1 and K2 addresses a
 					// different record.
@@ -85,7 +85,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					// concurrency is nullable and is added as it stands, so null is passed through
@@ -123,7 +123,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -161,7 +161,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					// Passing true marks id as a by-reference argument, so the server's value is
@@ -331,7 +331,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.BOOLEAN);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBool);
 					// The stream is passed with the connection and its declared type so the
 					// provider can send it as a binary stream argument. false marks it as input
 					// only.
@@ -371,7 +371,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.NUMBER);
+					sig.SetReturnType(conn, ClientTypeId.tDouble);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KalkstaffelDisplayToLogical", sig);
 					return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -405,7 +405,7 @@ namespace GalleVex.Lohn
 				{
 					// BINARYSTREAM returns the whole linked object as a byte array in one piece,
 					// not as a stream to read in parts.
-					sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS(@"KalkstaffelGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -437,7 +437,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					// force is nullable and is passed through unchanged. The overload without it
 					// sends no second argument at all, so the server applies its own default.
 					sig.Add(force, false);
@@ -471,7 +471,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.STRING);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					// The id is returned as the server formats it, as a string.
 					RunMethodS(@"KalkstaffelGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -504,7 +504,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.STRING);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS(@"KalkstaffelGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -537,7 +537,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The argument is sent as a string even though the server parameter is
 					// described as numeric. Conversion and any rejection happen on the server, and
 					// are reported through the returned status.
@@ -573,7 +573,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					// A null Double is handed to the provider as it is, with no default value
 					// applied here.
 					sig.Add(_argument1, false);
@@ -607,7 +607,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS(@"LohnArtikelGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -639,7 +639,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS(@"LohnArtikelGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -671,7 +671,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.STRING);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS(@"LohnArtikelGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -703,7 +703,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.STRING);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS(@"LohnArtikelGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -736,7 +736,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The value is taken as a string and checked on the server; the result is a
 					// status, not an exception.
 					sig.Add(value, false);
@@ -771,7 +771,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MaschinistIsActiveDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -805,7 +805,7 @@ namespace GalleVex.Lohn
 				{
 					// This overload sends no argument and only declares the return type. The
 					// server-side parameter is therefore left to its default.
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MaschinistIsActiveIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -837,7 +837,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Despite the boolean parameter description, the value is passed as a string,
 					// so the server sees the caller's text unchanged.
 					sig.Add(_argument1, false);
@@ -872,7 +872,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					// The nullable Boolean is passed as it stands; the display text comes back
 					// from the server as a string.
 					sig.Add(_argument1, false);
@@ -941,7 +941,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS(@"ParzArtikelGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -973,7 +973,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.BINARYSTREAM);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS(@"ParzArtikelGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1005,7 +1005,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.STRING);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS(@"ParzArtikelGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1037,7 +1037,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(this.Connection, CacheDataType.STRING);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS(@"ParzArtikelGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1070,7 +1070,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ParzArtikelIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1103,7 +1103,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ParzelleIsActiveDisplayToLogical", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1135,7 +1135,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// This has the same argument-less form as MaschinistIsActiveIsValid; only the
 					// server method name differs.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ParzelleIsActiveIsValid", sig);
@@ -1169,7 +1169,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ParzelleIsActiveIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1202,7 +1202,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ParzelleIsActiveLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1235,7 +1235,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 					// The method name string must match the server method exactly, because the
 					// call is resolved by name at run time.

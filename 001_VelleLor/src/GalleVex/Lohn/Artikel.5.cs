@@ -27,7 +27,7 @@ namespace GalleVex.Lohn
               // The requested return type and the cast on the return line must match: CacheStatus
               // here pairs with CacheStatusReturnValue. Changing one without the other makes the
               // cast throw InvalidCastException at run time.
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               // A class method runs on the server class named by ServerClassName and needs no
               // opened object. That is why this method is static and calls no AssertIsConnected.
               CacheObject.RunClassMethodS(conn, ServerClassName, "ParzellenerfassungIsValid", _cms_);
@@ -60,7 +60,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               // This overload differs from the one above only by sending _argument1 by value. The
               // parameterless form sends no argument at all, so the server method runs without
               // one.
@@ -91,7 +91,7 @@ namespace GalleVex.Lohn
             {
               // The conversion from the logical value to its display string happens entirely on
               // the server; the client keeps no mapping of its own.
-              _cms_.SetReturnType(conn, CacheReturnType.String);
+              _cms_.SetReturnType(conn, ClientTypeId.tString);
               // The parameter is Nullable<bool>, so null can be passed here as well as true and
               // false.
               _cms_.Add(_argument1, false);
@@ -121,7 +121,7 @@ namespace GalleVex.Lohn
             {
               // The Boolean return type arrives as Nullable<bool>, so callers must handle a null
               // result besides true and false.
-              _cms_.SetReturnType(conn, CacheReturnType.Boolean);
+              _cms_.SetReturnType(conn, ClientTypeId.tBool);
               _cms_.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsActiveDisplayToLogical", _cms_);
 
@@ -147,7 +147,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsActiveIsValid", _cms_);
 
               return ((CacheStatusReturnValue)_cms_.ReturnValue).Value;
@@ -172,7 +172,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               _cms_.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsActiveIsValid", _cms_);
 
@@ -198,7 +198,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.String);
+              _cms_.SetReturnType(conn, ClientTypeId.tString);
               _cms_.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "PreisIsActiveLogicalToDisplay", _cms_);
 
@@ -230,7 +230,7 @@ namespace GalleVex.Lohn
             {
               // None means the server method returns nothing. No return value is read, and this
               // method is void.
-              _cms_.SetReturnType(Connection, CacheReturnType.None);
+              _cms_.SetReturnType(Connection, ClientTypeId.tVoid);
               // Arguments are positional: KeyKalkstaffel must be added before Value. Both are
               // nullable decimals, so swapping them would still compile but send the key in the
               // value's place.
@@ -264,7 +264,7 @@ namespace GalleVex.Lohn
             {
               // The linked object comes back as raw bytes under the Binary return type, not as a
               // proxy. Any further decoding is left to the caller.
-              _cms_.SetReturnType(Connection, CacheReturnType.Binary);
+              _cms_.SetReturnType(Connection, ClientTypeId.tBinary);
               RunMethodS("StkListeHauptArtikelGetObject", _cms_);
 
               return ((CacheBinaryReturnValue)_cms_.ReturnValue).Value;
@@ -290,7 +290,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.Binary);
+              _cms_.SetReturnType(Connection, ClientTypeId.tBinary);
               // This is the only difference from the parameterless GetObject above: force is sent
               // as a by-value Nullable<long>. The parameterless form sends no argument.
               _cms_.Add(force, false);
@@ -321,7 +321,7 @@ namespace GalleVex.Lohn
             {
               // This returns the linked object's id as a string, while GetObject returns the
               // object itself as bytes; both read the same link.
-              _cms_.SetReturnType(Connection, CacheReturnType.String);
+              _cms_.SetReturnType(Connection, ClientTypeId.tString);
               RunMethodS("StkListeHauptArtikelGetObjectId", _cms_);
 
               return ((CacheStringReturnValue)_cms_.ReturnValue).Value;
@@ -347,7 +347,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.String);
+              _cms_.SetReturnType(Connection, ClientTypeId.tString);
               _cms_.Add(force, false);
               RunMethodS("StkListeHauptArtikelGetObjectId", _cms_);
 
@@ -373,7 +373,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               // The result is a CacheStatus handed back to the caller; this method does not act on
               // it, so the caller has to inspect it.
               _cms_.Add(value, false);
@@ -402,7 +402,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.Binary);
+              _cms_.SetReturnType(Connection, ClientTypeId.tBinary);
               RunMethodS("StkListeUnterArtikelGetObject", _cms_);
 
               return ((CacheBinaryReturnValue)_cms_.ReturnValue).Value;
@@ -428,7 +428,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.Binary);
+              _cms_.SetReturnType(Connection, ClientTypeId.tBinary);
               _cms_.Add(force, false);
               RunMethodS("StkListeUnterArtikelGetObject", _cms_);
 
@@ -455,7 +455,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.String);
+              _cms_.SetReturnType(Connection, ClientTypeId.tString);
               RunMethodS("StkListeUnterArtikelGetObjectId", _cms_);
 
               return ((CacheStringReturnValue)_cms_.ReturnValue).Value;
@@ -481,7 +481,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.String);
+              _cms_.SetReturnType(Connection, ClientTypeId.tString);
               _cms_.Add(force, false);
               RunMethodS("StkListeUnterArtikelGetObjectId", _cms_);
 
@@ -507,7 +507,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               _cms_.Add(value, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "StkListeUnterArtikelIsValid", _cms_);
 
@@ -535,7 +535,7 @@ namespace GalleVex.Lohn
             {
               // The Double return type arrives as Nullable<double>, so a null result must be
               // handled as well as a number.
-              _cms_.SetReturnType(conn, CacheReturnType.Double);
+              _cms_.SetReturnType(conn, ClientTypeId.tDouble);
               _cms_.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "TausendkornGewichtDisplayToLogical", _cms_);
 
@@ -561,7 +561,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               _cms_.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "TausendkornGewichtIsValid", _cms_);
 
@@ -587,7 +587,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.String);
+              _cms_.SetReturnType(conn, ClientTypeId.tString);
               // The weight goes to the server as a nullable double and comes back as its display
               // string. This is the reverse of TausendkornGewichtDisplayToLogical, which takes a
               // string and returns a nullable double.
@@ -617,7 +617,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.Binary);
+              _cms_.SetReturnType(Connection, ClientTypeId.tBinary);
               RunMethodS("UmsatzArbeitseinsatzGetObject", _cms_);
 
               return ((CacheBinaryReturnValue)_cms_.ReturnValue).Value;
@@ -643,7 +643,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.Binary);
+              _cms_.SetReturnType(Connection, ClientTypeId.tBinary);
               _cms_.Add(force, false);
               RunMethodS("UmsatzArbeitseinsatzGetObject", _cms_);
 
@@ -670,7 +670,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.String);
+              _cms_.SetReturnType(Connection, ClientTypeId.tString);
               RunMethodS("UmsatzArbeitseinsatzGetObjectId", _cms_);
 
               return ((CacheStringReturnValue)_cms_.ReturnValue).Value;
@@ -696,7 +696,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.String);
+              _cms_.SetReturnType(Connection, ClientTypeId.tString);
               _cms_.Add(force, false);
               RunMethodS("UmsatzArbeitseinsatzGetObjectId", _cms_);
 
@@ -722,7 +722,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               _cms_.Add(value, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzArbeitseinsatzIsValid", _cms_);
 
@@ -750,7 +750,7 @@ namespace GalleVex.Lohn
             {
               // This is the same pattern as PreisIsActiveDisplayToLogical: a display string goes
               // in and a Nullable<bool> comes out, with the conversion done on the server.
-              _cms_.SetReturnType(conn, CacheReturnType.Boolean);
+              _cms_.SetReturnType(conn, ClientTypeId.tBool);
               _cms_.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "WegZeitIsActiveDisplayToLogical", _cms_);
 
@@ -776,7 +776,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               CacheObject.RunClassMethodS(conn, ServerClassName, "WegZeitIsActiveIsValid", _cms_);
 
               return ((CacheStatusReturnValue)_cms_.ReturnValue).Value;
@@ -801,7 +801,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.CacheStatus);
+              _cms_.SetReturnType(conn, ClientTypeId.tStatus);
               _cms_.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "WegZeitIsActiveIsValid", _cms_);
 
@@ -827,7 +827,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(conn, CacheReturnType.String);
+              _cms_.SetReturnType(conn, ClientTypeId.tString);
               _cms_.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "WegZeitIsActiveLogicalToDisplay", _cms_);
 
@@ -854,7 +854,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.Binary);
+              _cms_.SetReturnType(Connection, ClientTypeId.tBinary);
               RunMethodS("WegzeitArtikelGetObject", _cms_);
 
               return ((CacheBinaryReturnValue)_cms_.ReturnValue).Value;
@@ -880,7 +880,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.Binary);
+              _cms_.SetReturnType(Connection, ClientTypeId.tBinary);
               _cms_.Add(force, false);
               RunMethodS("WegzeitArtikelGetObject", _cms_);
 
@@ -907,7 +907,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.String);
+              _cms_.SetReturnType(Connection, ClientTypeId.tString);
               RunMethodS("WegzeitArtikelGetObjectId", _cms_);
 
               return ((CacheStringReturnValue)_cms_.ReturnValue).Value;
@@ -933,7 +933,7 @@ namespace GalleVex.Lohn
 
             try
             {
-              _cms_.SetReturnType(Connection, CacheReturnType.String);
+              _cms_.SetReturnType(Connection, ClientTypeId.tString);
               _cms_.Add(force, false);
               RunMethodS("WegzeitArtikelGetObjectId", _cms_);
 
@@ -961,7 +961,7 @@ namespace GalleVex.Lohn
             {
               // The answer is a Nullable<bool>, so a null result must be handled besides true and
               // false.
-              _cms_.SetReturnType(conn, CacheReturnType.Boolean);
+              _cms_.SetReturnType(conn, ClientTypeId.tBool);
               // K1 is passed as an Artikel object, not as an id string, so the caller needs a
               // proxy to ask whether the index entry exists.
               _cms_.Add(K1, conn, typeof(Artikel), false);
@@ -991,7 +991,7 @@ namespace GalleVex.Lohn
             {
               // Same call as the overload above, plus id sent by reference. The server's value for
               // id replaces the caller's after the call returns.
-              _cms_.SetReturnType(conn, CacheReturnType.Boolean);
+              _cms_.SetReturnType(conn, ClientTypeId.tBool);
               // The Artikel proxy is added together with the connection and its type, unlike the
               // plain values elsewhere in this class, so it is marshalled as an object of type
               // Artikel rather than as a scalar.

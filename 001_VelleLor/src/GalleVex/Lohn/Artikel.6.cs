@@ -17,7 +17,7 @@ namespace GalleVex.Lohn {
      // The return type must be declared before the argument is added. The cast below must match
      // this declared type, so Status here pairs with CacheStatusReturnValue.
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Status); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); mtdSig.Add(
      value, false);
      // This runs as a class method on the server under ServerClassName, so no opened instance is
      // needed. The method name string must match the server method exactly.
@@ -49,7 +49,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     this.Connection.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+     this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
      // The byte array is sent as one argument. The method is named for setting a referenced
      // object, and that reference is then set from the byte array.
      mtdSig.Add(newvalue, false);
@@ -74,7 +74,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     this.Connection.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     this.Connection, InterSystems.Data.CacheTypes.CacheType.Status);
+     this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
      // This is the string-id counterpart of WegzeitArtikelSetObject. Both return a status rather
      // than throwing on a rejected value.
      mtdSig.Add(newid, false);
@@ -102,7 +102,7 @@ namespace GalleVex.Lohn {
     conn.GetMtdSignature(); try {
      // Number is declared as the return type, so the result is read as a CacheDoubleReturnValue.
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Number); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "WegzeitDisplayToLogical", mtdSig);
@@ -124,7 +124,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Status); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "WegzeitIsValid", mtdSig);
@@ -150,7 +150,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.String); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "WegzeitLogicalToDisplay", mtdSig);
@@ -177,7 +177,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Boolean); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitIsActiveDisplayToLogical", mtdSig);
@@ -204,7 +204,7 @@ namespace GalleVex.Lohn {
     conn.GetMtdSignature(); try {
      // No mtdSig.Add follows. The signature carries only the return type.
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Status);
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitIsActiveIsValid", mtdSig);
      return (((InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -229,7 +229,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Status); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitIsActiveIsValid", mtdSig);
@@ -255,7 +255,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.String); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitIsActiveLogicalToDisplay", mtdSig);
@@ -278,7 +278,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Number); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitbedarfDisplayToLogical", mtdSig);
@@ -301,7 +301,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Boolean); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitbedarfIsActiveDisplayToLogical", mtdSig);
@@ -327,7 +327,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Status);
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitbedarfIsActiveIsValid", mtdSig);
      return (((InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -349,7 +349,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Status); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitbedarfIsActiveIsValid", mtdSig);
@@ -372,7 +372,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.String); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitbedarfIsActiveLogicalToDisplay", mtdSig);
@@ -398,7 +398,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Status); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitbedarfIsValid", mtdSig);
@@ -421,7 +421,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.String); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZeitbedarfLogicalToDisplay", mtdSig);
@@ -448,7 +448,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Boolean); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZusatzArtikelIsActiveDisplayToLogical", mtdSig);
@@ -470,7 +470,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Status);
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZusatzArtikelIsActiveIsValid", mtdSig);
      return (((InterSystems.Data.CacheTypes.CacheStatusReturnValue)
@@ -492,7 +492,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.Status); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZusatzArtikelIsActiveIsValid", mtdSig);
@@ -515,7 +515,7 @@ namespace GalleVex.Lohn {
     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig =
     conn.GetMtdSignature(); try {
      mtdSig.SetReturnType(
-     conn, InterSystems.Data.CacheTypes.CacheType.String); mtdSig.Add(
+     conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); mtdSig.Add(
      _argument1, false);
      InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(
      conn, ServerClassName, "ZusatzArtikelIsActiveLogicalToDisplay", mtdSig);

@@ -37,7 +37,7 @@ namespace GalleVex.Lohn
 									// The declared type has to match the cast below: tBoolean
 									// leads to CacheBooleanReturnValue. If one changes without the
 									// other, an InvalidCastException is thrown at runtime.
-									siggetGpsIsActive.SetReturnType(Connection,ClientTypeId.tBoolean);
+									siggetGpsIsActive.SetReturnType(Connection,ClientTypeId.tBool);
 GetPropertyS("GpsIsActive", siggetGpsIsActive);
 					// The result is nullable, so a property the server has left unset comes back
 					// as null rather than false.
@@ -91,7 +91,7 @@ SetPropertyS("GpsIsActive", siggetGpsIsActive);
                     try {
 									// An object return needs its element type as well; tDecimal
 									// has to agree with CacheArrayOfDecimals in the cast.
-									siggetKalkstaffel.SetReturnType(Connection,ClientTypeId.tObject,ClientTypeId.tDecimal);
+									siggetKalkstaffel.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tDecimal);
 GetPropertyS("Kalkstaffel", siggetKalkstaffel);
 					return (CacheArrayOfDecimals)((CacheObjReturnValue)siggetKalkstaffel.ReturnValue).Value;
                     } finally {
@@ -185,7 +185,7 @@ SetPropertyS("LohnArtikel", siggetLohnArtikel);
 				CacheMethodSignature siggetMaschinistIsActive;
 				siggetMaschinistIsActive = Connection.GetMtdSignature();
                     try {
-									siggetMaschinistIsActive.SetReturnType(Connection,ClientTypeId.tBoolean);
+									siggetMaschinistIsActive.SetReturnType(Connection,ClientTypeId.tBool);
 GetPropertyS("MaschinistIsActive", siggetMaschinistIsActive);
 					return ((CacheBooleanReturnValue)siggetMaschinistIsActive.ReturnValue).Value;
                     } finally {
@@ -269,7 +269,7 @@ SetPropertyS("ParzArtikel", siggetParzArtikel);
 				CacheMethodSignature siggetParzelleIsActive;
 				siggetParzelleIsActive = Connection.GetMtdSignature();
                     try {
-									siggetParzelleIsActive.SetReturnType(Connection,ClientTypeId.tBoolean);
+									siggetParzelleIsActive.SetReturnType(Connection,ClientTypeId.tBool);
 GetPropertyS("ParzelleIsActive", siggetParzelleIsActive);
 					return ((CacheBooleanReturnValue)siggetParzelleIsActive.ReturnValue).Value;
                     } finally {
@@ -311,7 +311,7 @@ SetPropertyS("ParzelleIsActive", siggetParzelleIsActive);
 				CacheMethodSignature siggetParzellenerfassung;
 				siggetParzellenerfassung = Connection.GetMtdSignature();
                     try {
-									siggetParzellenerfassung.SetReturnType(Connection,ClientTypeId.tBoolean);
+									siggetParzellenerfassung.SetReturnType(Connection,ClientTypeId.tBool);
 GetPropertyS("Parzellenerfassung", siggetParzellenerfassung);
 					return ((CacheBooleanReturnValue)siggetParzellenerfassung.ReturnValue).Value;
                     } finally {
@@ -353,7 +353,7 @@ SetPropertyS("Parzellenerfassung", siggetParzellenerfassung);
 				CacheMethodSignature siggetPreisIsActive;
 				siggetPreisIsActive = Connection.GetMtdSignature();
                     try {
-									siggetPreisIsActive.SetReturnType(Connection,ClientTypeId.tBoolean);
+									siggetPreisIsActive.SetReturnType(Connection,ClientTypeId.tBool);
 GetPropertyS("PreisIsActive", siggetPreisIsActive);
 					return ((CacheBooleanReturnValue)siggetPreisIsActive.ReturnValue).Value;
                     } finally {
@@ -568,7 +568,7 @@ SetPropertyS("UmsatzArbeitseinsatz", siggetUmsatzArbeitseinsatz);
 				CacheMethodSignature siggetWegZeitIsActive;
 				siggetWegZeitIsActive = Connection.GetMtdSignature();
                     try {
-									siggetWegZeitIsActive.SetReturnType(Connection,ClientTypeId.tBoolean);
+									siggetWegZeitIsActive.SetReturnType(Connection,ClientTypeId.tBool);
 GetPropertyS("WegZeitIsActive", siggetWegZeitIsActive);
 					return ((CacheBooleanReturnValue)siggetWegZeitIsActive.ReturnValue).Value;
                     } finally {
@@ -703,7 +703,7 @@ SetPropertyS("WegzeitArtikel", siggetWegzeitArtikel);
 				CacheMethodSignature siggetZeitIsActive;
 				siggetZeitIsActive = Connection.GetMtdSignature();
                     try {
-									siggetZeitIsActive.SetReturnType(Connection,ClientTypeId.tBoolean);
+									siggetZeitIsActive.SetReturnType(Connection,ClientTypeId.tBool);
 GetPropertyS("ZeitIsActive", siggetZeitIsActive);
 					return ((CacheBooleanReturnValue)siggetZeitIsActive.ReturnValue).Value;
                     } finally {
@@ -792,7 +792,7 @@ SetPropertyS("Zeitbedarf", siggetZeitbedarf);
 				CacheMethodSignature siggetZeitbedarfIsActive;
 				siggetZeitbedarfIsActive = Connection.GetMtdSignature();
                     try {
-									siggetZeitbedarfIsActive.SetReturnType(Connection,ClientTypeId.tBoolean);
+									siggetZeitbedarfIsActive.SetReturnType(Connection,ClientTypeId.tBool);
 GetPropertyS("ZeitbedarfIsActive", siggetZeitbedarfIsActive);
 					return ((CacheBooleanReturnValue)siggetZeitbedarfIsActive.ReturnValue).Value;
                     } finally {
@@ -838,7 +838,7 @@ SetPropertyS("ZeitbedarfIsActive", siggetZeitbedarfIsActive);
 				CacheMethodSignature siggetZusatzArtikelIsActive;
 				siggetZusatzArtikelIsActive = Connection.GetMtdSignature();
                     try {
-									siggetZusatzArtikelIsActive.SetReturnType(Connection,ClientTypeId.tBoolean);
+									siggetZusatzArtikelIsActive.SetReturnType(Connection,ClientTypeId.tBool);
 GetPropertyS("ZusatzArtikelIsActive", siggetZusatzArtikelIsActive);
 					return ((CacheBooleanReturnValue)siggetZusatzArtikelIsActive.ReturnValue).Value;
                     } finally {

@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace GalleVex.Lohn
 {

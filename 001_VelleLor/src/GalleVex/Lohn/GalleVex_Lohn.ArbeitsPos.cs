@@ -1,5 +1,4 @@
 using System;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
@@ -420,7 +419,7 @@ namespace GalleVex.Lohn {
      Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSignature=Connection.GetMtdSignature();
      try{
-      mtdSignature.SetReturnType(Connection, ClientTypeId.tBoolean);
+      mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
       GetPropertyS("Vorschlag",mtdSignature);
       return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
     } finally{mtdSignature.Clear(); Connection.PostProcessing();}
@@ -744,7 +743,7 @@ namespace GalleVex.Lohn {
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSignature=conn.GetMtdSignature();
      try{
-      mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
       mtdSignature.Add(K1, false);
       mtdSignature.Add(K2, false);
       CacheObject.RunClassMethodS(conn,ServerClassName, "ArtikelPositionsNrIndexExists", mtdSignature);
@@ -762,7 +761,7 @@ namespace GalleVex.Lohn {
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSignature=conn.GetMtdSignature();
      try{
-      mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
       mtdSignature.Add(K1, false);
       mtdSignature.Add(K2, false);
       mtdSignature.Add(id, true);
@@ -1281,7 +1280,7 @@ namespace GalleVex.Lohn {
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSignature=conn.GetMtdSignature();
      try{
-      mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
       mtdSignature.Add(K1, false);
       CacheObject.RunClassMethodS(conn,ServerClassName, "IDKEYExists", mtdSignature);
       return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1297,7 +1296,7 @@ namespace GalleVex.Lohn {
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSignature=conn.GetMtdSignature();
      try{
-      mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
       mtdSignature.Add(K1, false);
       mtdSignature.Add(id, true);
       CacheObject.RunClassMethodS(conn,ServerClassName, "IDKEYExists", mtdSignature);
@@ -1449,7 +1448,7 @@ namespace GalleVex.Lohn {
      conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSignature=conn.GetMtdSignature();
      try{
-      mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
       mtdSignature.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn,ServerClassName, "VorschlagDisplayToLogical", mtdSignature);
       return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;

@@ -198,7 +198,7 @@ public virtual string Bezeichnung {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+        sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         GetPropertyS("Bezeichnung", sig);  
         return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -245,7 +245,7 @@ public virtual Nullable<decimal> Flaeche {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Decimal);
+        sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
         GetPropertyS("Flaeche", sig);  
         return (Nullable<decimal>)((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
       }
@@ -380,7 +380,7 @@ public virtual string ParzellenCode {
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
       try {
-        sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+        sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         GetPropertyS("ParzellenCode", sig);  
         return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -424,7 +424,7 @@ public static void SysComposeOid(InterSystems.Data.CacheClient.CacheConnection c
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Void);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
       sig.Add(id, false);
       // This class method runs with an empty void signature plus id. Nothing comes back, so any
       // result the server computes is discarded on the client.
@@ -452,7 +452,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(InterSyst
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       // A null concurrency is still sent as an argument. It is not omitted, so the server receives
       // an explicit empty value rather than its own default.
       sig.Add(concurrency, false);
@@ -489,7 +489,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(InterSyst
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(concurrency, false);
       sig.Add(deletecount, true);
       sig.Add(instancecount, true);
@@ -523,7 +523,7 @@ public static Nullable<long> SysIsA(InterSystems.Data.CacheClient.CacheConnectio
     try {
       // The result comes back as an integer, not a boolean. Callers should treat 1 as true and
       // other values as false, in line with $CLASSISA semantics.
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Integer);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
       sig.Add(isclass, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
       return (Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -548,7 +548,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
       return (InterSystems.Data.CacheTypes.CacheStatus)((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
     }
@@ -574,7 +574,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(pStartId, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
       return (InterSystems.Data.CacheTypes.CacheStatus)((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -596,7 +596,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(pStartId, false);
       sig.Add(pEndId, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -619,7 +619,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(pStartId, false);
       sig.Add(pEndId, false);
       sig.Add(lockExtent, false);
@@ -649,7 +649,7 @@ public virtual byte[] AuftragsposGetObject()
     try {
       // The List return type yields the server's raw serialized reference as a byte array, not a
       // proxy object. Use the Auftragspos property for a usable object.
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.List);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
       RunMethodS("AuftragsposGetObject", sig);  
       return (byte[])((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
     }
@@ -674,7 +674,7 @@ public virtual byte[] AuftragsposGetObject(Nullable<long> force)
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.List);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
       sig.Add(force, false);
       RunMethodS("AuftragsposGetObject", sig);  
       return (byte[])((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -700,7 +700,7 @@ public virtual string AuftragsposGetObjectId()
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       // This returns only the id of the related object, as a string, without opening it on the
       // client.
       RunMethodS("AuftragsposGetObjectId", sig);  
@@ -723,7 +723,7 @@ public virtual string AuftragsposGetObjectId(Nullable<long> force)
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       sig.Add(force, false);
       RunMethodS("AuftragsposGetObjectId", sig);  
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -748,7 +748,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus AuftragsposIsValid(InterS
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(value, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsposIsValid", sig);
       return (InterSystems.Data.CacheTypes.CacheStatus)((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -773,7 +773,7 @@ public static string BezeichnungDisplayToLogical(InterSystems.Data.CacheClient.C
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       sig.Add(_argument1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -798,7 +798,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus BezeichnungIsValid(InterS
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(_argument1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
       return (InterSystems.Data.CacheTypes.CacheStatus)((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -823,7 +823,7 @@ public static string BezeichnungLogicalToDisplay(InterSystems.Data.CacheClient.C
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       sig.Add(_argument1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -848,7 +848,7 @@ public static Nullable<double> FlaecheDisplayToLogical(InterSystems.Data.CacheCl
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Number);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
       sig.Add(_argument1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FlaecheDisplayToLogical", sig);
       // The logical value comes back as a double even though the Flaeche property is decimal. A
@@ -875,7 +875,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus FlaecheIsValid(InterSyste
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(_argument1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FlaecheIsValid", sig);
       return (InterSystems.Data.CacheTypes.CacheStatus)((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -902,7 +902,7 @@ public static string FlaecheLogicalToDisplay(InterSystems.Data.CacheClient.Cache
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       sig.Add(_argument1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FlaecheLogicalToDisplay", sig);
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -927,7 +927,7 @@ public static string GetFirstCode(InterSystems.Data.CacheClient.CacheConnection 
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       // MandantOid selects the scope on the server. The code is returned as a plain string and may
       // be empty when nothing matches.
       sig.Add(MandantOid, false);
@@ -954,7 +954,7 @@ public static string GetIdByParzelleLieferant(InterSystems.Data.CacheClient.Cach
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       // The arguments are sent in the order Parzellenbez, then Lieferant. Swapping them would
       // still compile, because both are strings.
       sig.Add(Parzellenbez, false);
@@ -982,7 +982,7 @@ public static string GetLastCode(InterSystems.Data.CacheClient.CacheConnection c
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       sig.Add(MandantOid, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastCode", sig);
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1007,7 +1007,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(InterSystems.
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       // K1 is the IDKEY value, not the object id. Look it up with IDKEYExists(conn, K1, ref id)
       // when the id is needed.
       sig.Add(K1, false);
@@ -1034,7 +1034,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(InterSystems.
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(K1, false);
       // concurrency is sent after K1. A null value is sent as an empty argument.
       sig.Add(concurrency, false);
@@ -1061,7 +1061,7 @@ public static Nullable<bool> IDKEYExists(InterSystems.Data.CacheClient.CacheConn
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
       sig.Add(K1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
       // The return type is nullable, so a null result is possible as well as true and false. Treat
@@ -1085,7 +1085,7 @@ public static Nullable<bool> IDKEYExists(InterSystems.Data.CacheClient.CacheConn
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
       sig.Add(K1, false);
       sig.Add(id, true);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1194,7 +1194,7 @@ public virtual byte[] LieferantGetObject()
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.List);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
       RunMethodS("LieferantGetObject", sig);  
       return (byte[])((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
     }
@@ -1215,7 +1215,7 @@ public virtual byte[] LieferantGetObject(Nullable<long> force)
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.List);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
       sig.Add(force, false);
       RunMethodS("LieferantGetObject", sig);  
       return (byte[])((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1241,7 +1241,7 @@ public virtual string LieferantGetObjectId()
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       RunMethodS("LieferantGetObjectId", sig);  
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
     }
@@ -1262,7 +1262,7 @@ public virtual string LieferantGetObjectId(Nullable<long> force)
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       sig.Add(force, false);
       RunMethodS("LieferantGetObjectId", sig);  
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1287,7 +1287,7 @@ public static Nullable<bool> LieferantIndexExists(InterSystems.Data.CacheClient.
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
       // The Adresse is passed with its type explicitly given. An object argument needs the
       // connection and its client type to be sent, unlike the plain string keys in IDKEYExists.
       sig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
@@ -1311,7 +1311,7 @@ public static Nullable<bool> LieferantIndexExists(InterSystems.Data.CacheClient.
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
       // The supplier is passed as an object, so it must be bound to this same connection.
       sig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
       sig.Add(id, true);
@@ -1341,7 +1341,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus LieferantIsValid(InterSys
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(value, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", sig);
       return (InterSystems.Data.CacheTypes.CacheStatus)((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1367,7 +1367,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus LieferantSetObject(byte[
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       // newvalue is a serialized reference in the same byte form that LieferantGetObject returns.
       sig.Add(newvalue, false);
       RunMethodS("LieferantSetObject", sig);  
@@ -1394,7 +1394,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus LieferantSetObjectId(str
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       // newid is the related object's id. The returned status reports whether the server accepted
       // it.
       sig.Add(newid, false);
@@ -1422,7 +1422,7 @@ public virtual byte[] ParzArtikelGetObject()
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.List);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
       RunMethodS("ParzArtikelGetObject", sig);  
       return (byte[])((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
     }
@@ -1443,7 +1443,7 @@ public virtual byte[] ParzArtikelGetObject(Nullable<long> force)
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.List);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
       sig.Add(force, false);
       RunMethodS("ParzArtikelGetObject", sig);  
       return (byte[])((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1469,7 +1469,7 @@ public virtual string ParzArtikelGetObjectId()
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       RunMethodS("ParzArtikelGetObjectId", sig);  
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
     }
@@ -1490,7 +1490,7 @@ public virtual string ParzArtikelGetObjectId(Nullable<long> force)
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       sig.Add(force, false);
       RunMethodS("ParzArtikelGetObjectId", sig);  
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1515,7 +1515,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ParzArtikelIsValid(InterS
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(value, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ParzArtikelIsValid", sig);
       return (InterSystems.Data.CacheTypes.CacheStatus)((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1540,7 +1540,7 @@ public static string ParzellenCodeDisplayToLogical(InterSystems.Data.CacheClient
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       sig.Add(_argument1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ParzellenCodeDisplayToLogical", sig);
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1565,7 +1565,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ParzellenCodeIsValid(Inte
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
       sig.Add(_argument1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ParzellenCodeIsValid", sig);
       return (InterSystems.Data.CacheTypes.CacheStatus)((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1590,7 +1590,7 @@ public static string ParzellenCodeLogicalToDisplay(InterSystems.Data.CacheClient
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly(); 
     InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+      sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
       sig.Add(_argument1, false);
       InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ParzellenCodeLogicalToDisplay", sig);
       return (string)((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;

@@ -6,7 +6,7 @@ namespace GalleVex.Lohn {
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient.ObjBind;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-  using InterSystems.Data.CacheClient.ObjBind.Serialization;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
   public partial class Stueckliste : CachePersistent  {
     public Stueckliste(){}
@@ -91,7 +91,7 @@ namespace GalleVex.Lohn {
             // The server value comes back as a binary double and is read through
             // CacheDecimalReturnValue, so a fractional quantity can carry the rounding of a binary
             // double. A null return gives a null Anzahl.
-            mSig.SetReturnType(Connection, CacheReturnType.BINARYDOUBLE);
+            mSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Anzahl", mSig);
             return ((CacheDecimalReturnValue)mSig.ReturnValue).Value;
           }
@@ -183,7 +183,7 @@ namespace GalleVex.Lohn {
           try {
             // PosNr is read as an integer, so a stored position number has no fraction on the
             // client.
-            mSig.SetReturnType(Connection, CacheReturnType.INTEGER);
+            mSig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("PosNr", mSig);
             return ((CacheIntReturnValue)mSig.ReturnValue).Value;
           }
@@ -271,7 +271,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.VOID);
+          mSig.SetReturnType(conn, ClientTypeId.tVoid);
           mSig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mSig);
         }
@@ -296,7 +296,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(concurrency, false);
           mSig.Add(deletecount, true);
           mSig.Add(instancecount, true);
@@ -324,7 +324,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(concurrency, false);
           mSig.Add(deletecount, true);
           mSig.Add(instancecount, true);
@@ -350,7 +350,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.INTEGER);
+          mSig.SetReturnType(conn, ClientTypeId.tInt);
           mSig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mSig);
           return ((CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -375,7 +375,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
         }
@@ -394,7 +394,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -414,7 +414,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(pStartId, false);
           mSig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mSig);
@@ -435,7 +435,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(pStartId, false);
           mSig.Add(pEndId, false);
           mSig.Add(lockExtent, false);
@@ -462,7 +462,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.NUMBER);
+          mSig.SetReturnType(conn, ClientTypeId.tDouble);
           mSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlDisplayToLogical", mSig);
           return ((CacheDoubleReturnValue)mSig.ReturnValue).Value;
@@ -486,7 +486,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlIsValid", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -507,7 +507,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STRING);
+          mSig.SetReturnType(conn, ClientTypeId.tString);
           mSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlLogicalToDisplay", mSig);
           return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -532,7 +532,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+          mSig.SetReturnType(conn, ClientTypeId.tBool);
           mSig.Add(ArtikelOid, false);
           mSig.Add(UnterArtikelOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ContainsSubArtikel", mSig);
@@ -558,7 +558,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(FromLohnArtikel, false);
           mSig.Add(ToLohnArtikel, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CopyToLohnArtikel", mSig);
@@ -584,7 +584,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.INTEGER);
+          mSig.SetReturnType(conn, ClientTypeId.tInt);
           mSig.Add(ArtikelOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextPosNrByArtikel", mSig);
           return ((CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -610,7 +610,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.BINARYSTREAM);
+          mSig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("HauptArtikelGetObject", mSig);
           return ((CacheBinaryReturnValue)mSig.ReturnValue).Value;
         }
@@ -633,7 +633,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.BINARYSTREAM);
+          mSig.SetReturnType(Connection, ClientTypeId.tBinary);
           mSig.Add(force, false);
           RunMethodS("HauptArtikelGetObject", mSig);
           return ((CacheBinaryReturnValue)mSig.ReturnValue).Value;
@@ -655,7 +655,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.STRING);
+          mSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("HauptArtikelGetObjectId", mSig);
           return ((CacheStringReturnValue)mSig.ReturnValue).Value;
         }
@@ -675,7 +675,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.STRING);
+          mSig.SetReturnType(Connection, ClientTypeId.tString);
           mSig.Add(force, false);
           RunMethodS("HauptArtikelGetObjectId", mSig);
           return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -700,7 +700,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+          mSig.SetReturnType(conn, ClientTypeId.tBool);
           mSig.Add((ICacheObject)K1, conn, typeof(Artikel), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HauptArtikelIndexExists", mSig);
           return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -720,7 +720,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+          mSig.SetReturnType(conn, ClientTypeId.tBool);
           mSig.Add((ICacheObject)K1, conn, typeof(Artikel), false);
           mSig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HauptArtikelIndexExists", mSig);
@@ -744,7 +744,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HauptArtikelIsValid", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -770,7 +770,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.STATUS);
+          mSig.SetReturnType(Connection, ClientTypeId.tStatus);
           mSig.Add(newvalue, false);
           RunMethodS("HauptArtikelSetObject", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -796,7 +796,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.STATUS);
+          mSig.SetReturnType(Connection, ClientTypeId.tStatus);
           mSig.Add(newid, false);
           RunMethodS("HauptArtikelSetObjectId", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -821,7 +821,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -841,7 +841,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(K1, false);
           mSig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mSig);
@@ -863,7 +863,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+          mSig.SetReturnType(conn, ClientTypeId.tBool);
           mSig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mSig);
           return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -886,7 +886,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+          mSig.SetReturnType(conn, ClientTypeId.tBool);
           mSig.Add(K1, false);
           mSig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mSig);
@@ -982,7 +982,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.VOID);
+          mSig.SetReturnType(conn, ClientTypeId.tVoid);
           mSig.Add(LohnArtikelOid, false);
           mSig.Add(PosNr, false);
           mSig.Add(StkListeOid, false);
@@ -1004,7 +1004,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.INTEGER);
+          mSig.SetReturnType(conn, ClientTypeId.tInt);
           mSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrDisplayToLogical", mSig);
           return ((CacheIntReturnValue)mSig.ReturnValue).Value;
@@ -1025,7 +1025,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrIsValid", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STRING);
+          mSig.SetReturnType(conn, ClientTypeId.tString);
           mSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PosNrLogicalToDisplay", mSig);
           return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -1071,7 +1071,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.VOID);
+          mSig.SetReturnType(conn, ClientTypeId.tVoid);
           mSig.Add(LohnArtikelOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RenumberStkListe", mSig);
         }
@@ -1092,7 +1092,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.BINARYSTREAM);
+          mSig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("UnterArtikelGetObject", mSig);
           return ((CacheBinaryReturnValue)mSig.ReturnValue).Value;
         }
@@ -1112,7 +1112,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.BINARYSTREAM);
+          mSig.SetReturnType(Connection, ClientTypeId.tBinary);
           mSig.Add(force, false);
           RunMethodS("UnterArtikelGetObject", mSig);
           return ((CacheBinaryReturnValue)mSig.ReturnValue).Value;
@@ -1134,7 +1134,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.STRING);
+          mSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("UnterArtikelGetObjectId", mSig);
           return ((CacheStringReturnValue)mSig.ReturnValue).Value;
         }
@@ -1154,7 +1154,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.STRING);
+          mSig.SetReturnType(Connection, ClientTypeId.tString);
           mSig.Add(force, false);
           RunMethodS("UnterArtikelGetObjectId", mSig);
           return ((CacheStringReturnValue)mSig.ReturnValue).Value;
@@ -1175,7 +1175,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+          mSig.SetReturnType(conn, ClientTypeId.tBool);
           mSig.Add((ICacheObject)K1, conn, typeof(Artikel), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "UnterArtikelIndexExists", mSig);
           return ((CacheBooleanReturnValue)mSig.ReturnValue).Value;
@@ -1195,7 +1195,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.BOOLEAN);
+          mSig.SetReturnType(conn, ClientTypeId.tBool);
           mSig.Add((ICacheObject)K1, conn, typeof(Artikel), false);
           mSig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "UnterArtikelIndexExists", mSig);
@@ -1218,7 +1218,7 @@ namespace GalleVex.Lohn {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = conn.GetMtdSignature();
         try {
-          mSig.SetReturnType(conn, CacheReturnType.STATUS);
+          mSig.SetReturnType(conn, ClientTypeId.tStatus);
           mSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "UnterArtikelIsValid", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -1240,7 +1240,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.STATUS);
+          mSig.SetReturnType(Connection, ClientTypeId.tStatus);
           mSig.Add(newvalue, false);
           RunMethodS("UnterArtikelSetObject", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;
@@ -1262,7 +1262,7 @@ namespace GalleVex.Lohn {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mSig = Connection.GetMtdSignature();
         try {
-          mSig.SetReturnType(Connection, CacheReturnType.STATUS);
+          mSig.SetReturnType(Connection, ClientTypeId.tStatus);
           mSig.Add(newid, false);
           RunMethodS("UnterArtikelSetObjectId", mSig);
           return ((CacheStatusReturnValue)mSig.ReturnValue).Value;

@@ -53,13 +53,13 @@ namespace GalleVex.Lohn
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(UmsatzArbeitseinsatz));
 			
 			// Initialize CacheProperty definition dictionary
-			PropertyInfoColn.Add(new PropertyInfo("BetragExkl", CacheReturnType.Decimal, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("BetragExkl", ClientTypeId.tDecimal, 0, 50725L));
 			// Object-valued properties are registered as Object, not by their proxy type. Their
 			// getters cast the returned object to Artikel or DBCore.MandantJahr.
-			PropertyInfoColn.Add(new PropertyInfo("LohnArtikel", CacheReturnType.Object, 0, 9511L));
+			PropertyInfoColn.Add(new PropertyInfo("LohnArtikel", ClientTypeId.tObject, 0, 9511L));
 			// Same registration as LohnArtikel, with its own checksum value.
-			PropertyInfoColn.Add(new PropertyInfo("MandantJahr", CacheReturnType.Object, 0, 54117L));
-			PropertyInfoColn.Add(new PropertyInfo("Menge", CacheReturnType.Decimal, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("MandantJahr", ClientTypeId.tObject, 0, 54117L));
+			PropertyInfoColn.Add(new PropertyInfo("Menge", ClientTypeId.tDecimal, 0, 50725L));
 			
 			// Initialize method checksum dictionary
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -138,7 +138,7 @@ namespace GalleVex.Lohn
 					{
 						// The return type must be set before the call so the result comes back as
 						// a CacheDecimalReturnValue. The cast on the next line depends on it.
-						mtdSig.SetReturnType(this.Connection, CacheReturnType.Decimal);
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 						this.GetPropertyS("BetragExkl", mtdSig);
 						// The result is nullable, so an unset server value can come back as null
 						// rather than zero.
@@ -311,7 +311,7 @@ namespace GalleVex.Lohn
 					CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(this.Connection, CacheReturnType.Decimal);
+						mtdSig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 						this.GetPropertyS("Menge", mtdSig);
 						// Same null handling as BetragExkl.
 						return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
@@ -365,7 +365,7 @@ namespace GalleVex.Lohn
 				try
 				{
 					// The return type is Void, so no result is read after the call.
-					mtdSig.SetReturnType(conn, CacheReturnType.Void);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 				}
@@ -394,7 +394,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(concurrency, false);
 					// The true flag marks the argument as by-reference, so the server's value can
 					// be read back from Arguments after the call.
@@ -432,7 +432,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(concurrency, false);
 					mtdSig.Add(deletecount, true);
 					mtdSig.Add(instancecount, true);
@@ -468,7 +468,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -498,7 +498,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -523,7 +523,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -549,7 +549,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -576,7 +576,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					mtdSig.Add(lockExtent, false);
@@ -608,7 +608,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Double);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragExklDisplayToLogical", mtdSig);
 					return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -638,7 +638,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragExklIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -668,7 +668,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetragExklLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -698,7 +698,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Void);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(MandantJahrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAll", mtdSig);
 				}
@@ -727,7 +727,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(LohnArtikelOid, false);
 					mtdSig.Add(MandantJahrOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByArtOidJahr", mtdSig);
@@ -758,7 +758,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -788,7 +788,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					mtdSig.Add(concurrency, false);
@@ -819,7 +819,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -846,7 +846,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					// The incoming value of id is sent too. Callers get the server's value back in
@@ -981,7 +981,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.List);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("LohnArtikelGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1010,7 +1010,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.List);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					this.RunMethodS("LohnArtikelGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1040,7 +1040,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("LohnArtikelGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1066,7 +1066,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					this.RunMethodS("LohnArtikelGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1096,7 +1096,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LohnArtikelIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1127,7 +1127,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.Status);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					this.RunMethodS("LohnArtikelSetObject", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1157,7 +1157,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.Status);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					this.RunMethodS("LohnArtikelSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1187,7 +1187,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.List);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("MandantJahrGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1213,7 +1213,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.List);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force, false);
 					this.RunMethodS("MandantJahrGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1243,7 +1243,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("MandantJahrGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1269,7 +1269,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.String);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtdSig.Add(force, false);
 					this.RunMethodS("MandantJahrGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1298,7 +1298,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantJahrIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1328,7 +1328,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.Status);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newvalue, false);
 					this.RunMethodS("MandantJahrSetObject", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1358,7 +1358,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheReturnType.Status);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					mtdSig.Add(newid, false);
 					this.RunMethodS("MandantJahrSetObjectId", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1387,7 +1387,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Double);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", mtdSig);
 					return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -1413,7 +1413,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.Status);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1439,7 +1439,7 @@ namespace GalleVex.Lohn
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheReturnType.String);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;

@@ -977,7 +977,7 @@ namespace GalleVex.Oblevex
                 try
                 {
                     // setup return type
-                    _SIGNATURE.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _SIGNATURE.SetReturnType(conn, ClientTypeId.tBool);
 
                     // Setup parameters
                     _SIGNATURE.Add(K1, conn, typeof(DBFakturierung.Artikel), false);
@@ -1008,7 +1008,7 @@ namespace GalleVex.Oblevex
                 try
                 {
                     // setup return type
-                    _SIGNATURE.SetReturnType(conn, ClientTypeId.tBoolean);
+                    _SIGNATURE.SetReturnType(conn, ClientTypeId.tBool);
 
                     // Setup arguments
                     _SIGNATURE.Add(K1, conn, typeof(DBFakturierung.Artikel), false);

@@ -136,7 +136,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 mtdsig = conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdsig.Add(((ICacheObject)(K1)), conn, typeof(GalleVex.Oblevex.SD.Geschlecht), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GeschlechtIndexExists", mtdsig);
                     return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;
@@ -162,7 +162,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 mtdsig = conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdsig.Add(((ICacheObject)(K1)), conn, typeof(GalleVex.Oblevex.SD.Geschlecht), false);
                     // The true flag marks id as a by-reference argument, so the server can write a
                     // value back into it.
@@ -498,7 +498,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 mtdsig = conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdsig.Add(K1, false);
                     mtdsig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
@@ -524,7 +524,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 mtdsig = conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdsig.Add(K1, false);
                     mtdsig.Add(K2, false);
                     mtdsig.Add(id, true);
@@ -645,7 +645,7 @@ namespace GalleVex.Oblevex {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 mtdsig = this.Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(this.Connection, ClientTypeId.tBoolean);
+                    mtdsig.SetReturnType(this.Connection, ClientTypeId.tBool);
                     mtdsig.Add(((ICacheObject)(Stream)), this.Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream), false);
                     this.RunMethodS("InputFotoStream", mtdsig);
                     return ((CacheBooleanReturnValue)(mtdsig.ReturnValue)).Value;

@@ -56,40 +56,40 @@ public partial class Artikel : CachePersistent
 		// Each entry holds the server property name, its wire type and two numbers passed on to
 		// PropertyInfo; names must match the server property names exactly, as the accessors below
 		// also pass them as strings.
-		PropertyInfoColn.Add(new PropertyInfo("Absatz", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("ArtikelNrLieferant", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("Beschreibung", CacheType.String, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Absatz", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("ArtikelNrLieferant", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Beschreibung", ClientTypeId.tString, 0, 1518));
 		// BestPos, Foto and LagerInfo carry 5 in the third field where every other ObjId entry
 		// carries 0, and they are also the only ObjId properties with no SetObject or SetObjectId
 		// entry in the method checksums below.
-		PropertyInfoColn.Add(new PropertyInfo("BestPos", CacheType.ObjId, 5, 41566));
-		PropertyInfoColn.Add(new PropertyInfo("EANLaufnummer", CacheType.Integer, 0, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("ErfassungsDatum", CacheType.Date, 0, 49942));
+		PropertyInfoColn.Add(new PropertyInfo("BestPos", ClientTypeId.tInt, 5, 41566));
+		PropertyInfoColn.Add(new PropertyInfo("EANLaufnummer", ClientTypeId.tInt, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("ErfassungsDatum", ClientTypeId.tDate, 0, 49942));
 		// FaktArtikel is the link to the invoicing article; it is the only property with IdxOpen,
 		// IdxExists and IdxDelete checksums, which sets it apart from the other references that
 		// only have IndexExists.
-		PropertyInfoColn.Add(new PropertyInfo("FaktArtikel", CacheType.ObjId, 0, 45038));
-		PropertyInfoColn.Add(new PropertyInfo("Farbe", CacheType.ObjId, 0, 57015));
-		PropertyInfoColn.Add(new PropertyInfo("Form", CacheType.ObjId, 0, 8885));
-		PropertyInfoColn.Add(new PropertyInfo("Foto", CacheType.ObjId, 5, 51305));
-		PropertyInfoColn.Add(new PropertyInfo("Futter", CacheType.ObjId, 0, 57136));
-		PropertyInfoColn.Add(new PropertyInfo("Geschlecht", CacheType.ObjId, 0, 56909));
-		PropertyInfoColn.Add(new PropertyInfo("KapitelBeschreibung", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("KapitelTitel", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("LagerInfo", CacheType.ObjId, 5, 12621));
-		PropertyInfoColn.Add(new PropertyInfo("Laufnummer", CacheType.Integer, 0, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("Leiste", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("Obermaterial", CacheType.ObjId, 0, 18366));
-		PropertyInfoColn.Add(new PropertyInfo("Positionstext", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("Saison", CacheType.ObjId, 0, 13715));
-		PropertyInfoColn.Add(new PropertyInfo("Schuhgroessentyp", CacheType.ObjId, 0, 39813));
-		PropertyInfoColn.Add(new PropertyInfo("Schuhtyp", CacheType.ObjId, 0, 63319));
-		PropertyInfoColn.Add(new PropertyInfo("Sohle", CacheType.ObjId, 0, 4131));
-		PropertyInfoColn.Add(new PropertyInfo("Unterkapitel1Beschreibung", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("Unterkapitel2Beschreibung", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("Unterkapitel3Beschreibung", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("Unterkapitel3Titel", CacheType.String, 0, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("Weite", CacheType.Integer, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("FaktArtikel", ClientTypeId.tInt, 0, 45038));
+		PropertyInfoColn.Add(new PropertyInfo("Farbe", ClientTypeId.tInt, 0, 57015));
+		PropertyInfoColn.Add(new PropertyInfo("Form", ClientTypeId.tInt, 0, 8885));
+		PropertyInfoColn.Add(new PropertyInfo("Foto", ClientTypeId.tInt, 5, 51305));
+		PropertyInfoColn.Add(new PropertyInfo("Futter", ClientTypeId.tInt, 0, 57136));
+		PropertyInfoColn.Add(new PropertyInfo("Geschlecht", ClientTypeId.tInt, 0, 56909));
+		PropertyInfoColn.Add(new PropertyInfo("KapitelBeschreibung", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("KapitelTitel", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("LagerInfo", ClientTypeId.tInt, 5, 12621));
+		PropertyInfoColn.Add(new PropertyInfo("Laufnummer", ClientTypeId.tInt, 0, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("Leiste", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Obermaterial", ClientTypeId.tInt, 0, 18366));
+		PropertyInfoColn.Add(new PropertyInfo("Positionstext", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Saison", ClientTypeId.tInt, 0, 13715));
+		PropertyInfoColn.Add(new PropertyInfo("Schuhgroessentyp", ClientTypeId.tInt, 0, 39813));
+		PropertyInfoColn.Add(new PropertyInfo("Schuhtyp", ClientTypeId.tInt, 0, 63319));
+		PropertyInfoColn.Add(new PropertyInfo("Sohle", ClientTypeId.tInt, 0, 4131));
+		PropertyInfoColn.Add(new PropertyInfo("Unterkapitel1Beschreibung", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Unterkapitel2Beschreibung", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Unterkapitel3Beschreibung", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Unterkapitel3Titel", ClientTypeId.tString, 0, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Weite", ClientTypeId.tInt, 0, 30524));
 		// Method checksums keyed by server method name, covering the generated accessors and the
 		// class methods such as GetNextEanLaufnr and GetOidByEanLaufnummer; a method called
 		// through this proxy needs an entry here that matches the server.
@@ -255,7 +255,7 @@ get
 	  {
       // The return type must be declared before GetPropertyS so the server value is decoded as a
       // string; the cast on the next line relies on it.
-      sig.SetReturnType(Connection, CacheType.String);
+      sig.SetReturnType(Connection, ClientTypeId.tString);
       GetPropertyS("Absatz", sig);
       return ((CacheStringReturnValue)sig.ReturnValue).Value;
 	  }
@@ -305,7 +305,7 @@ get
 	  CacheMethodSignature sig=Connection.GetMtdSignature();
 	  try
 	  {
-      sig.SetReturnType(Connection, CacheType.String);
+      sig.SetReturnType(Connection, ClientTypeId.tString);
       GetPropertyS("ArtikelNrLieferant", sig);
       return ((CacheStringReturnValue)sig.ReturnValue).Value;
 	  }
@@ -351,7 +351,7 @@ get
 	  CacheMethodSignature sig=Connection.GetMtdSignature();
 	  try
 	  {
-      sig.SetReturnType(Connection, CacheType.String);
+      sig.SetReturnType(Connection, ClientTypeId.tString);
       GetPropertyS("Beschreibung", sig);
       return ((CacheStringReturnValue)sig.ReturnValue).Value;
 	  }
@@ -445,7 +445,7 @@ get
 	  CacheMethodSignature sig=Connection.GetMtdSignature();
 	  try
 	  {
-      sig.SetReturnType(Connection, CacheType.Integer);
+      sig.SetReturnType(Connection, ClientTypeId.tInt);
       GetPropertyS("EANLaufnummer", sig);
       // The Integer return type declared above has to match the CacheIntReturnValue cast here, or
       // the cast throws.
@@ -493,7 +493,7 @@ get
 	  CacheMethodSignature sig=Connection.GetMtdSignature();
 	  try
 	  {
-      sig.SetReturnType(Connection, CacheType.Date);
+      sig.SetReturnType(Connection, ClientTypeId.tDate);
       GetPropertyS("ErfassungsDatum", sig);
       return ((CacheDateReturnValue)sig.ReturnValue).Value;
 	  }
@@ -515,7 +515,7 @@ set
         {
         // Unlike the other scalar setters, this one passes CacheType.Date explicitly, so the
         // CacheDate is sent as a server date and not as an untyped value.
-        sig.Add(value, CacheType.Date, false);
+        sig.Add(value, ClientTypeId.tDate, false);
 	    SetPropertyS("ErfassungsDatum", sig);
 	    }
 	    finally

@@ -50,7 +50,7 @@ namespace GalleVex.Oblevex
 					CacheMethodSignature retSig = Connection.GetMtdSignature();
 	                try 
 	                {
-                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     	base.GetPropertyS("Annahmedatum", retSig);                    
                     	// The cast assumes the server replied with a date return value. If the
                     	// return type set above were changed without changing this cast, an
@@ -85,7 +85,7 @@ namespace GalleVex.Oblevex
 					{
 						// Dates are sent with an explicit DATE type tag. Integer properties pass
 						// only the value.
-						argSig.Add(value, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+						argSig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 						base.SetPropertyS("Annahmedatum", argSig);
 					}
 					finally
@@ -172,7 +172,7 @@ namespace GalleVex.Oblevex
 					CacheMethodSignature retSig = Connection.GetMtdSignature();
 	                try 
 	                {
-                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     	base.GetPropertyS("Bestelldatum", retSig);                    
                     	propertyValue = ((CacheDateReturnValue)retSig.ReturnValue).Value; 
 					}
@@ -197,7 +197,7 @@ namespace GalleVex.Oblevex
 					CacheMethodSignature argSig = Connection.GetMtdSignature();
 					try
 					{
-						argSig.Add(value, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+						argSig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 						base.SetPropertyS("Bestelldatum", argSig);
 					}
 					finally
@@ -227,7 +227,7 @@ namespace GalleVex.Oblevex
 					CacheMethodSignature retSig = Connection.GetMtdSignature();
 	                try 
 	                {
-                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     	base.GetPropertyS("BestellungGedruckt", retSig);                    
                     	// The Nullable type allows the server to report no value. Callers must
                     	// handle null as well as numbers.
@@ -286,7 +286,7 @@ namespace GalleVex.Oblevex
 					CacheMethodSignature retSig = Connection.GetMtdSignature();
 	                try 
 	                {
-                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     	base.GetPropertyS("BestellungsNr", retSig);                    
                     	propertyValue = ((CacheIntReturnValue)retSig.ReturnValue).Value; 
 					}
@@ -337,7 +337,7 @@ namespace GalleVex.Oblevex
 					CacheMethodSignature retSig = Connection.GetMtdSignature();
 	                try 
 	                {
-                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     	base.GetPropertyS("BestellungsTyp", retSig);                    
                     	propertyValue = ((CacheIntReturnValue)retSig.ReturnValue).Value; 
 					}
@@ -447,7 +447,7 @@ namespace GalleVex.Oblevex
 					CacheMethodSignature retSig = Connection.GetMtdSignature();
 	                try 
 	                {
-                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     	base.GetPropertyS("Liefertermin", retSig);                    
                     	propertyValue = ((CacheDateReturnValue)retSig.ReturnValue).Value; 
 					}
@@ -472,7 +472,7 @@ namespace GalleVex.Oblevex
 					CacheMethodSignature argSig = Connection.GetMtdSignature();
 					try
 					{
-						argSig.Add(value, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+						argSig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 						base.SetPropertyS("Liefertermin", argSig);
 					}
 					finally
@@ -502,7 +502,7 @@ namespace GalleVex.Oblevex
 					CacheMethodSignature retSig = Connection.GetMtdSignature();
 	                try 
 	                {
-                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+                    	retSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     	base.GetPropertyS("Status", retSig);                    
                     	propertyValue = ((CacheIntReturnValue)retSig.ReturnValue).Value; 
 					}
@@ -560,7 +560,7 @@ namespace GalleVex.Oblevex
 				{
 					// Setting VOID tells the provider not to expect a return value. Reading
 					// ReturnValue here would have nothing to read.
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.VOID); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid); 
 					argSig.Add(@id);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", argSig);
 				}
@@ -589,7 +589,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(concurrency);
 					argSig.Add(deletecount, true);
 					argSig.Add(instancecount, true);
@@ -624,7 +624,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(concurrency);
 					argSig.Add(deletecount, true);
 					argSig.Add(instancecount, true);
@@ -658,7 +658,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
 					argSig.Add(@isclass);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", argSig);
 					return ((CacheIntReturnValue)argSig.ReturnValue).Value;
@@ -687,7 +687,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
 				}
@@ -711,7 +711,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(pStartId);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -736,7 +736,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(pStartId);
 					argSig.Add(pEndId);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argSig);
@@ -765,7 +765,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(pStartId);
 					argSig.Add(pEndId);
 					argSig.Add(lockExtent);
@@ -797,7 +797,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.DATE); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmedatumDisplayToLogical", argSig);
 					return ((CacheDateReturnValue)argSig.ReturnValue).Value;
@@ -822,7 +822,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmedatumIsValid", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -850,8 +850,8 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
-					argSig.Add(@_argument1, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
+					argSig.Add(@_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmedatumLogicalToDisplay", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
 				}
@@ -883,7 +883,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STREAM); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); 
 					base.RunMethodS("BestPosGetObject", argSig);
 					return ((CacheBinaryReturnValue)argSig.ReturnValue).Value;
 				}
@@ -911,7 +911,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STREAM); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); 
 					argSig.Add(force);
 					base.RunMethodS("BestPosGetObject", argSig);
 					return ((CacheBinaryReturnValue)argSig.ReturnValue).Value;
@@ -937,7 +937,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
 					base.RunMethodS("BestPosGetObjectId", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
 				}
@@ -962,7 +962,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
 					argSig.Add(force);
 					base.RunMethodS("BestPosGetObjectId", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
@@ -993,7 +993,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestPosIsValid", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1018,7 +1018,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.DATE); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestelldatumDisplayToLogical", argSig);
 					return ((CacheDateReturnValue)argSig.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestelldatumIsValid", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1068,8 +1068,8 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
-					argSig.Add(@_argument1, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
+					argSig.Add(@_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestelldatumLogicalToDisplay", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
 				}
@@ -1093,7 +1093,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungGedrucktDisplayToLogical", argSig);
 					return ((CacheIntReturnValue)argSig.ReturnValue).Value;
@@ -1118,7 +1118,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungGedrucktIsValid", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1143,7 +1143,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungGedrucktLogicalToDisplay", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
@@ -1168,7 +1168,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsNrDisplayToLogical", argSig);
 					return ((CacheIntReturnValue)argSig.ReturnValue).Value;
@@ -1193,7 +1193,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsNrIsValid", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1218,7 +1218,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsNrLogicalToDisplay", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
@@ -1243,7 +1243,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsTypDisplayToLogical", argSig);
 					return ((CacheIntReturnValue)argSig.ReturnValue).Value;
@@ -1268,7 +1268,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsTypIsValid", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1293,7 +1293,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BestellungsTypLogicalToDisplay", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
@@ -1322,7 +1322,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
 					argSig.Add(@BestellungsNr);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetBestellungByBestellungsNr", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
@@ -1352,7 +1352,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
 					argSig.Add(@MandantOid);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextBestellungsNr", argSig);
 					return ((CacheIntReturnValue)argSig.ReturnValue).Value;
@@ -1381,7 +1381,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@K1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1409,7 +1409,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@K1);
 					argSig.Add(concurrency);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", argSig);
@@ -1438,7 +1438,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
 					argSig.Add(@K1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", argSig);
 					return ((CacheBooleanReturnValue)argSig.ReturnValue).Value;
@@ -1467,7 +1467,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
 					argSig.Add(@K1);
 					argSig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", argSig);
@@ -1588,7 +1588,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STREAM); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); 
 					base.RunMethodS("LieferantGetObject", argSig);
 					return ((CacheBinaryReturnValue)argSig.ReturnValue).Value;
 				}
@@ -1613,7 +1613,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STREAM); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); 
 					argSig.Add(force);
 					base.RunMethodS("LieferantGetObject", argSig);
 					return ((CacheBinaryReturnValue)argSig.ReturnValue).Value;
@@ -1639,7 +1639,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
 					base.RunMethodS("LieferantGetObjectId", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
 				}
@@ -1664,7 +1664,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
 					argSig.Add(force);
 					base.RunMethodS("LieferantGetObjectId", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
@@ -1689,7 +1689,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
 					// The key is passed as an object of type Adresse bound to this connection, not
 					// as a string.
 					argSig.Add(@K1, conn, typeof(DBAdressen.Adresse));
@@ -1720,7 +1720,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); 
 					argSig.Add(@K1, conn, typeof(DBAdressen.Adresse));
 					argSig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIndexExists", argSig);
@@ -1747,7 +1747,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1777,7 +1777,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(newvalue);
 					base.RunMethodS("LieferantSetObject", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1806,7 +1806,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = this.Connection.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(newid);
 					base.RunMethodS("LieferantSetObjectId", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1831,7 +1831,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.DATE); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferterminDisplayToLogical", argSig);
 					return ((CacheDateReturnValue)argSig.ReturnValue).Value;
@@ -1856,7 +1856,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferterminIsValid", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1881,8 +1881,8 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
-					argSig.Add(@_argument1, InterSystems.Data.CacheTypes.CacheReturnType.DATE);
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
+					argSig.Add(@_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LieferterminLogicalToDisplay", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
 				}
@@ -1906,7 +1906,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusDisplayToLogical", argSig);
 					return ((CacheIntReturnValue)argSig.ReturnValue).Value;
@@ -1931,7 +1931,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", argSig);
 					return ((CacheStatusReturnValue)argSig.ReturnValue).Value;
@@ -1956,7 +1956,7 @@ namespace GalleVex.Oblevex
 				CacheMethodSignature argSig = conn.GetMtdSignature();
 				try
 				{
-					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING); 
+					argSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
 					argSig.Add(@_argument1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "StatusLogicalToDisplay", argSig);
 					return ((CacheStringReturnValue)argSig.ReturnValue).Value;
@@ -2183,18 +2183,18 @@ namespace GalleVex.Oblevex
 			// Each entry names a property and its transfer type, followed by two numbers. The
 			// names and types must match the getters and setters above. Otherwise the metadata
 			// check no longer describes what the accessors actually send.
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Annahmedatum", InterSystems.Data.CacheTypes.CacheReturnType.DATE , 0 , 49942L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Annahmedatum", InterSystems.Data.CacheTypes.ClientTypeId.tDate , 0 , 49942L));
 			// BestPos is the only property registered with a nonzero value in the third slot. It
 			// is also the only one exposed as a CacheRelationshipObject rather than a plain object
 			// reference.
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestPos", InterSystems.Data.CacheTypes.CacheReturnType.OBJECT , 5 , 41566L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bestelldatum", InterSystems.Data.CacheTypes.CacheReturnType.DATE , 0 , 49942L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestellungGedruckt", InterSystems.Data.CacheTypes.CacheReturnType.INTEGER , 0 , 30524L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestellungsNr", InterSystems.Data.CacheTypes.CacheReturnType.INTEGER , 0 , 30524L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestellungsTyp", InterSystems.Data.CacheTypes.CacheReturnType.INTEGER , 0 , 30524L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Lieferant", InterSystems.Data.CacheTypes.CacheReturnType.OBJECT , 0 , 55784L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Liefertermin", InterSystems.Data.CacheTypes.CacheReturnType.DATE , 0 , 49942L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Status", InterSystems.Data.CacheTypes.CacheReturnType.INTEGER , 0 , 30524L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestPos", InterSystems.Data.CacheTypes.ClientTypeId.tObject , 5 , 41566L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bestelldatum", InterSystems.Data.CacheTypes.ClientTypeId.tDate , 0 , 49942L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestellungGedruckt", InterSystems.Data.CacheTypes.ClientTypeId.tInt , 0 , 30524L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestellungsNr", InterSystems.Data.CacheTypes.ClientTypeId.tInt , 0 , 30524L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestellungsTyp", InterSystems.Data.CacheTypes.ClientTypeId.tInt , 0 , 30524L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Lieferant", InterSystems.Data.CacheTypes.ClientTypeId.tObject , 0 , 55784L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Liefertermin", InterSystems.Data.CacheTypes.ClientTypeId.tDate , 0 , 49942L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Status", InterSystems.Data.CacheTypes.ClientTypeId.tInt , 0 , 30524L));
 			// Method names are the dictionary keys, and Dictionary.Add throws on a duplicate key.
 			// Registering the same server method twice would make the static constructor fail,
 			// which then makes the whole type unusable.

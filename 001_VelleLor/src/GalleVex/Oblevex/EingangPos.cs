@@ -112,7 +112,7 @@ namespace GalleVex.Oblevex {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.SetReturnType(Connection, CacheDataType.DateT);
+                        signature.SetReturnType(Connection, ClientTypeId.tDate);
                         GetPropertyS(@"Annahmedatum", signature);
                         return ((CacheDateReturnValue)(signature.ReturnValue)).Value;
                     }
@@ -132,7 +132,7 @@ namespace GalleVex.Oblevex {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.Add(value, CacheDataType.DateT, false);
+                        signature.Add(value, ClientTypeId.tDate, false);
                         SetPropertyS(@"Annahmedatum", signature);
                     }
                     finally {
@@ -235,7 +235,7 @@ namespace GalleVex.Oblevex {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try {
-                        signature.SetReturnType(Connection, CacheDataType.BigInt);
+                        signature.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS(@"EingangVerbucht", signature);
                         return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
                     }
@@ -274,7 +274,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Void);
+                    signature.SetReturnType(conn, ClientTypeId.tVoid);
                     signature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
                 }
@@ -293,7 +293,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(concurrency, false);
                     signature.Add(deletecount, true);
                     signature.Add(instancecount, true);
@@ -317,7 +317,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(concurrency, false);
                     signature.Add(deletecount, true);
                     signature.Add(instancecount, true);
@@ -342,7 +342,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.BigInt);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
                     return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
@@ -362,7 +362,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
                     return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
                 }
@@ -381,7 +381,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
                     return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -401,7 +401,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -422,7 +422,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
                     signature.Add(lockExtent, false);
@@ -444,7 +444,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.DateT);
+                    signature.SetReturnType(conn, ClientTypeId.tDate);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmedatumDisplayToLogical", signature);
                     return ((CacheDateReturnValue)(signature.ReturnValue)).Value;
@@ -464,7 +464,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmedatumIsValid", signature);
                     return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -484,8 +484,8 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.VarChar);
-                    signature.Add(_argument1, CacheDataType.DateT, false);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
+                    signature.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmedatumLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
                 }
@@ -505,7 +505,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.Binary);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("BestPosGetObject", signature);
                     return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
                 }
@@ -525,7 +525,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.Binary);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     signature.Add(force, false);
                     RunMethodS("BestPosGetObject", signature);
                     return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
@@ -546,7 +546,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.VarChar);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("BestPosGetObjectId", signature);
                     return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
                 }
@@ -566,7 +566,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.VarChar);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     signature.Add(force, false);
                     RunMethodS("BestPosGetObjectId", signature);
                     return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -586,7 +586,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BestPosIsValid", signature);
                     return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -607,7 +607,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.Status);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     signature.Add(newvalue, false);
                     RunMethodS("BestPosSetObject", signature);
                     return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -628,7 +628,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.Status);
+                    signature.SetReturnType(Connection, ClientTypeId.tStatus);
                     signature.Add(newid, false);
                     RunMethodS("BestPosSetObjectId", signature);
                     return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -649,7 +649,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.Binary);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("EingangGroesseGetObject", signature);
                     return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
                 }
@@ -669,7 +669,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.Binary);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     signature.Add(force, false);
                     RunMethodS("EingangGroesseGetObject", signature);
                     return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
@@ -690,7 +690,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.VarChar);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("EingangGroesseGetObjectId", signature);
                     return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
                 }
@@ -710,7 +710,7 @@ namespace GalleVex.Oblevex {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = Connection.GetMtdSignature();
                 try {
-                    signature.SetReturnType(Connection, CacheDataType.VarChar);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     signature.Add(force, false);
                     RunMethodS("EingangGroesseGetObjectId", signature);
                     return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -730,7 +730,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EingangGroesseIsValid", signature);
                     return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -750,7 +750,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.BigInt);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EingangVerbuchtDisplayToLogical", signature);
                     return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
@@ -770,7 +770,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EingangVerbuchtIsValid", signature);
                     return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -790,7 +790,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.VarChar);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "EingangVerbuchtLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -810,7 +810,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
                     return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -830,7 +830,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     signature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -851,7 +851,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
                     return ((CacheBooleanReturnValue)(signature.ReturnValue)).Value;
@@ -871,7 +871,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -957,7 +957,7 @@ namespace GalleVex.Oblevex {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try {
-                    signature.SetReturnType(conn, CacheDataType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(posOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IsEingangVerbucht", signature);
                     return ((CacheBooleanReturnValue)(signature.ReturnValue)).Value;

@@ -78,7 +78,7 @@ public virtual System.Nullable<long> Bestellvorschlag
 				try {
 					// The return type must be set before GetPropertyS, so the result can be read
 					// back as a CacheIntReturnValue below.
-					sig.SetReturnType(Connection, CacheTypeCode.IntegerObject);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 				    GetPropertyS("Bestellvorschlag", sig);
 				    return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -158,7 +158,7 @@ public virtual System.Nullable<long> Lagerbestand
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.IntegerObject);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 				    GetPropertyS("Lagerbestand", sig);
 				    return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -205,7 +205,7 @@ public virtual System.Nullable<long> Mindestbestand
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.IntegerObject);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 				    GetPropertyS("Mindestbestand", sig);
 				    return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -250,7 +250,7 @@ public virtual System.Nullable<long> Nachbestellung
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.IntegerObject);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 				    GetPropertyS("Nachbestellung", sig);
 				    return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -295,7 +295,7 @@ public virtual System.Nullable<long> OffeneBestellung
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.IntegerObject);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 				    GetPropertyS("OffeneBestellung", sig);
 				    return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -388,7 +388,7 @@ public virtual System.Nullable<long> Reserviert
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.IntegerObject);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 				    GetPropertyS("Reserviert", sig);
 				    return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -433,7 +433,7 @@ public virtual System.Nullable<long> Umsatz
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.IntegerObject);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 				    GetPropertyS("Umsatz", sig);
 				    return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -482,7 +482,7 @@ public virtual System.Nullable<long> Verfuegbar
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.IntegerObject);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 				    GetPropertyS("Verfuegbar", sig);
 				    return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -507,7 +507,7 @@ public virtual System.Nullable<long> Vorbestellung
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheTypeCode.IntegerObject);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 				    GetPropertyS("Vorbestellung", sig);
 				    return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -552,7 +552,7 @@ public static void SysComposeOid(CacheConnection conn, string id)
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = conn.GetMtdSignature();			
 			try {
-				sig.SetReturnType(conn, CacheTypeCode.VoidObject);
+				sig.SetReturnType(conn, ClientTypeId.tVoid);
 				sig.Add(id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 			}
@@ -578,7 +578,7 @@ public static CacheStatus SysDeleteExtent( CacheConnection conn, System.Nullable
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(concurrency, false);
 			// true marks the argument as by reference. Its position in the signature decides which
 			// Arguments index is read back later.
@@ -613,7 +613,7 @@ public static CacheStatus SysDeleteExtent( CacheConnection conn, System.Nullable
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(concurrency, false);
 			sig.Add(deletecount, true);
 			sig.Add(instancecount, true);
@@ -644,7 +644,7 @@ public static System.Nullable<long> SysIsA( CacheConnection conn, string isclass
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(isclass, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -670,7 +670,7 @@ public static CacheStatus SysSaveIndices( CacheConnection conn)
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 		}
@@ -691,7 +691,7 @@ public static CacheStatus SysSaveIndices( CacheConnection conn, string pStartId)
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(pStartId, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -713,7 +713,7 @@ public static CacheStatus SysSaveIndices( CacheConnection conn, string pStartId,
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(pStartId, false);
 			sig.Add(pEndId, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -736,7 +736,7 @@ public static CacheStatus SysSaveIndices( CacheConnection conn, string pStartId,
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(pStartId, false);
 			sig.Add(pEndId, false);
 			sig.Add(lockExtent, false);
@@ -764,7 +764,7 @@ public static System.Nullable<long> BestellvorschlagDisplayToLogical( CacheConne
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "BestellvorschlagDisplayToLogical", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -788,7 +788,7 @@ public static CacheStatus BestellvorschlagIsValid( CacheConnection conn, string 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "BestellvorschlagIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -809,7 +809,7 @@ public static string BestellvorschlagLogicalToDisplay( CacheConnection conn, Sys
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "BestellvorschlagLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -835,7 +835,7 @@ public static System.Nullable<long> GetBestellvorschlagClass( CacheConnection co
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(Lagerbestand, false);
 			sig.Add(Reserviert, false);
 			sig.Add(Mindestbest, false);
@@ -862,7 +862,7 @@ public static string GetLagerinfoOid( CacheConnection conn, string OblevexArtike
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(OblevexArtikelOid, false);
 			sig.Add(GroesseOid, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetLagerinfoOid", sig);
@@ -887,7 +887,7 @@ public static System.Nullable<long> GetVerfuegbarClass( CacheConnection conn, Sy
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(Lagerbestand, false);
 			sig.Add(Reserviert, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetVerfuegbarClass", sig);
@@ -914,7 +914,7 @@ public virtual  byte[] GroesseGetObject()
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.BinaryObject);	
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);	
 				RunMethodS("GroesseGetObject", sig);
 				return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}				
@@ -936,7 +936,7 @@ public virtual  byte[] GroesseGetObject(System.Nullable<long> force)
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.BinaryObject);	
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);	
 				sig.Add(force, false);
 				RunMethodS("GroesseGetObject", sig);
 				return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -962,7 +962,7 @@ public virtual  string GroesseGetObjectId()
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.StringObject);	
+				sig.SetReturnType(Connection, ClientTypeId.tString);	
 				RunMethodS("GroesseGetObjectId", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
 			}				
@@ -984,7 +984,7 @@ public virtual  string GroesseGetObjectId(System.Nullable<long> force)
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.StringObject);	
+				sig.SetReturnType(Connection, ClientTypeId.tString);	
 				sig.Add(force, false);
 				RunMethodS("GroesseGetObjectId", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1009,7 +1009,7 @@ public static System.Nullable<bool> GroesseIndexExists( CacheConnection conn, Ga
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.BooleanObject);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add((ICacheObject)K1, conn, typeof(GalleVex.Oblevex.SD.Groesse), false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GroesseIndexExists", sig);
 			return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1035,7 +1035,7 @@ public static System.Nullable<bool> GroesseIndexExists( CacheConnection conn, Ga
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.BooleanObject);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add((ICacheObject)K1, conn, typeof(GalleVex.Oblevex.SD.Groesse), false);
 			sig.Add(id, true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GroesseIndexExists", sig);
@@ -1059,7 +1059,7 @@ public static CacheStatus GroesseIsValid( CacheConnection conn, string value)
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GroesseIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1086,7 +1086,7 @@ public virtual  CacheStatus GroesseSetObject( byte[] newvalue)
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.Status);	
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);	
 				sig.Add(newvalue, false);
 				RunMethodS("GroesseSetObject", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1112,7 +1112,7 @@ public virtual  CacheStatus GroesseSetObjectId( string newid)
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.Status);	
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);	
 				sig.Add(newid, false);
 				RunMethodS("GroesseSetObjectId", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1137,7 +1137,7 @@ public static CacheStatus IDKEYDelete( CacheConnection conn, string K1)
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(K1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1159,7 +1159,7 @@ public static CacheStatus IDKEYDelete( CacheConnection conn, string K1, System.N
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(K1, false);
 			sig.Add(concurrency, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1185,7 +1185,7 @@ public static System.Nullable<bool> IDKEYExists( CacheConnection conn, string K1
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.BooleanObject);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add(K1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 			return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1207,7 +1207,7 @@ public static System.Nullable<bool> IDKEYExists( CacheConnection conn, string K1
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.BooleanObject);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add(K1, false);
 			sig.Add(id, true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1311,7 +1311,7 @@ public static System.Nullable<long> LagerbestandDisplayToLogical( CacheConnectio
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "LagerbestandDisplayToLogical", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1332,7 +1332,7 @@ public static CacheStatus LagerbestandIsValid( CacheConnection conn, string _arg
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "LagerbestandIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1353,7 +1353,7 @@ public static string LagerbestandLogicalToDisplay( CacheConnection conn, System.
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "LagerbestandLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1374,7 +1374,7 @@ public static System.Nullable<long> MindestbestandDisplayToLogical( CacheConnect
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MindestbestandDisplayToLogical", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1395,7 +1395,7 @@ public static CacheStatus MindestbestandIsValid( CacheConnection conn, string _a
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MindestbestandIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1416,7 +1416,7 @@ public static string MindestbestandLogicalToDisplay( CacheConnection conn, Syste
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "MindestbestandLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1437,7 +1437,7 @@ public static System.Nullable<long> NachbestellungDisplayToLogical( CacheConnect
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "NachbestellungDisplayToLogical", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ public static CacheStatus NachbestellungIsValid( CacheConnection conn, string _a
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "NachbestellungIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1479,7 +1479,7 @@ public static string NachbestellungLogicalToDisplay( CacheConnection conn, Syste
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "NachbestellungLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1500,7 +1500,7 @@ public static System.Nullable<long> OffeneBestellungDisplayToLogical( CacheConne
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "OffeneBestellungDisplayToLogical", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1521,7 +1521,7 @@ public static CacheStatus OffeneBestellungIsValid( CacheConnection conn, string 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "OffeneBestellungIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1542,7 +1542,7 @@ public static string OffeneBestellungLogicalToDisplay( CacheConnection conn, Sys
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "OffeneBestellungLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1567,7 +1567,7 @@ public virtual  byte[] OblevexArtikelGetObject()
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.BinaryObject);	
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);	
 				RunMethodS("OblevexArtikelGetObject", sig);
 				return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}				
@@ -1589,7 +1589,7 @@ public virtual  byte[] OblevexArtikelGetObject(System.Nullable<long> force)
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.BinaryObject);	
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);	
 				sig.Add(force, false);
 				RunMethodS("OblevexArtikelGetObject", sig);
 				return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1612,7 +1612,7 @@ public virtual  string OblevexArtikelGetObjectId()
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.StringObject);	
+				sig.SetReturnType(Connection, ClientTypeId.tString);	
 				RunMethodS("OblevexArtikelGetObjectId", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
 			}				
@@ -1634,7 +1634,7 @@ public virtual  string OblevexArtikelGetObjectId(System.Nullable<long> force)
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.StringObject);	
+				sig.SetReturnType(Connection, ClientTypeId.tString);	
 				sig.Add(force, false);
 				RunMethodS("OblevexArtikelGetObjectId", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1659,7 +1659,7 @@ public static System.Nullable<bool> OblevexArtikelIndexExists( CacheConnection c
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.BooleanObject);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add((ICacheObject)K1, conn, typeof(GalleVex.Oblevex.Artikel), false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "OblevexArtikelIndexExists", sig);
 			return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1684,7 +1684,7 @@ public static System.Nullable<bool> OblevexArtikelIndexExists( CacheConnection c
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.BooleanObject);
+			sig.SetReturnType(conn, ClientTypeId.tBool);
 			sig.Add((ICacheObject)K1, conn, typeof(GalleVex.Oblevex.Artikel), false);
 			sig.Add(id, true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "OblevexArtikelIndexExists", sig);
@@ -1708,7 +1708,7 @@ public static CacheStatus OblevexArtikelIsValid( CacheConnection conn, string va
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(value, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "OblevexArtikelIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1731,7 +1731,7 @@ public virtual  CacheStatus OblevexArtikelSetObject( byte[] newvalue)
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.Status);	
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);	
 				sig.Add(newvalue, false);
 				RunMethodS("OblevexArtikelSetObject", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1754,7 +1754,7 @@ public virtual  CacheStatus OblevexArtikelSetObjectId( string newid)
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try {
-				sig.SetReturnType(Connection, CacheTypeCode.Status);	
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);	
 				sig.Add(newid, false);
 				RunMethodS("OblevexArtikelSetObjectId", sig);
 				return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1776,7 +1776,7 @@ public static System.Nullable<long> ReserviertDisplayToLogical( CacheConnection 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ReserviertDisplayToLogical", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1797,7 +1797,7 @@ public static CacheStatus ReserviertIsValid( CacheConnection conn, string _argum
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ReserviertIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1818,7 +1818,7 @@ public static string ReserviertLogicalToDisplay( CacheConnection conn, System.Nu
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "ReserviertLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1839,7 +1839,7 @@ public static System.Nullable<long> UmsatzDisplayToLogical( CacheConnection conn
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzDisplayToLogical", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1860,7 +1860,7 @@ public static CacheStatus UmsatzIsValid( CacheConnection conn, string _argument1
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1881,7 +1881,7 @@ public static string UmsatzLogicalToDisplay( CacheConnection conn, System.Nullab
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "UmsatzLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1902,7 +1902,7 @@ public static System.Nullable<long> VerfuegbarDisplayToLogical( CacheConnection 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VerfuegbarDisplayToLogical", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1923,7 +1923,7 @@ public static CacheStatus VerfuegbarIsValid( CacheConnection conn, string _argum
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VerfuegbarIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1944,7 +1944,7 @@ public static string VerfuegbarLogicalToDisplay( CacheConnection conn, System.Nu
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VerfuegbarLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1965,7 +1965,7 @@ public static System.Nullable<long> VorbestellungDisplayToLogical( CacheConnecti
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.IntegerObject);
+			sig.SetReturnType(conn, ClientTypeId.tInt);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VorbestellungDisplayToLogical", sig);
 			return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1986,7 +1986,7 @@ public static CacheStatus VorbestellungIsValid( CacheConnection conn, string _ar
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.Status);
+			sig.SetReturnType(conn, ClientTypeId.tStatus);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VorbestellungIsValid", sig);
 			return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2007,7 +2007,7 @@ public static string VorbestellungLogicalToDisplay( CacheConnection conn, System
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature sig = conn.GetMtdSignature();
 		try {
-			sig.SetReturnType(conn, CacheTypeCode.StringObject);
+			sig.SetReturnType(conn, ClientTypeId.tString);
 			sig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VorbestellungLogicalToDisplay", sig);
 			return ((CacheStringReturnValue)sig.ReturnValue).Value;

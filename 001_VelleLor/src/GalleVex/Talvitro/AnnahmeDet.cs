@@ -58,17 +58,17 @@ namespace GalleVex.Talvitro
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(GalleVex.Talvitro.AnnahmeDet));
 			
 			// Begin Adding Property Info
-			PropertyInfoColn.Add(new PropertyInfo("Abzug", (int) CacheDataTypes.CACHEOBJECTREF, 0, (uint) 59728));
-			PropertyInfoColn.Add(new PropertyInfo("AbzugEinheit", (int) CacheDataTypes.STRING, 0, (uint) 1518));
-			PropertyInfoColn.Add(new PropertyInfo("AbzugMenge", (int) CacheDataTypes.DECIMAL, 0, (uint) 50725));
-			PropertyInfoColn.Add(new PropertyInfo("Abzugsart", (int) CacheDataTypes.INT64, 0, (uint) 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Annahme", (int) CacheDataTypes.CACHEOBJECTREF, 0, (uint) 44009));
-			PropertyInfoColn.Add(new PropertyInfo("Einheit", (int) CacheDataTypes.STRING, 0, (uint) 1518));
-			PropertyInfoColn.Add(new PropertyInfo("Menge", (int) CacheDataTypes.DECIMAL, 0, (uint) 50725));
-			PropertyInfoColn.Add(new PropertyInfo("PositionsNr", (int) CacheDataTypes.INT64, 0, (uint) 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Prozent", (int) CacheDataTypes.DECIMAL, 0, (uint) 50725));
-			PropertyInfoColn.Add(new PropertyInfo("Text", (int) CacheDataTypes.STRING, 0, (uint) 1518));
-			PropertyInfoColn.Add(new PropertyInfo("Text2", (int) CacheDataTypes.STRING, 0, (uint) 1518));
+			PropertyInfoColn.Add(new PropertyInfo("Abzug", (int) ClientTypeId.tObject, 0, (uint) 59728));
+			PropertyInfoColn.Add(new PropertyInfo("AbzugEinheit", (int) ClientTypeId.tString, 0, (uint) 1518));
+			PropertyInfoColn.Add(new PropertyInfo("AbzugMenge", (int) ClientTypeId.tDecimal, 0, (uint) 50725));
+			PropertyInfoColn.Add(new PropertyInfo("Abzugsart", (int) ClientTypeId.tInt, 0, (uint) 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Annahme", (int) ClientTypeId.tObject, 0, (uint) 44009));
+			PropertyInfoColn.Add(new PropertyInfo("Einheit", (int) ClientTypeId.tString, 0, (uint) 1518));
+			PropertyInfoColn.Add(new PropertyInfo("Menge", (int) ClientTypeId.tDecimal, 0, (uint) 50725));
+			PropertyInfoColn.Add(new PropertyInfo("PositionsNr", (int) ClientTypeId.tInt, 0, (uint) 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Prozent", (int) ClientTypeId.tDecimal, 0, (uint) 50725));
+			PropertyInfoColn.Add(new PropertyInfo("Text", (int) ClientTypeId.tString, 0, (uint) 1518));
+			PropertyInfoColn.Add(new PropertyInfo("Text2", (int) ClientTypeId.tString, 0, (uint) 1518));
 			// End Adding Property Info
 			
 			// Begin Adding Method Checksum
@@ -231,7 +231,7 @@ namespace GalleVex.Talvitro
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheDataTypes.STRING);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						//GetPropertyS
 						GetPropertyS("AbzugEinheit", mtdSignature);
 						return ((CacheStringReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -283,7 +283,7 @@ namespace GalleVex.Talvitro
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheDataTypes.DECIMAL);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						//GetPropertyS
 						GetPropertyS("AbzugMenge", mtdSignature);
 						// Nullable, so an empty value on the server can reach the caller as null.
@@ -335,7 +335,7 @@ namespace GalleVex.Talvitro
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheDataTypes.INT64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						//GetPropertyS
 						GetPropertyS("Abzugsart", mtdSignature);
 						// Server integers come back as long?; callers narrowing to int must handle
@@ -442,7 +442,7 @@ namespace GalleVex.Talvitro
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheDataTypes.STRING);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						//GetPropertyS
 						GetPropertyS("Einheit", mtdSignature);
 						return ((CacheStringReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -492,7 +492,7 @@ namespace GalleVex.Talvitro
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheDataTypes.DECIMAL);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						//GetPropertyS
 						GetPropertyS("Menge", mtdSignature);
 						return ((CacheDecimalReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -545,7 +545,7 @@ namespace GalleVex.Talvitro
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheDataTypes.INT64);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						//GetPropertyS
 						GetPropertyS("PositionsNr", mtdSignature);
 						return ((CacheIntReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -595,7 +595,7 @@ namespace GalleVex.Talvitro
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheDataTypes.DECIMAL);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						//GetPropertyS
 						GetPropertyS("Prozent", mtdSignature);
 						return ((CacheDecimalReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -645,7 +645,7 @@ namespace GalleVex.Talvitro
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheDataTypes.STRING);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						//GetPropertyS
 						GetPropertyS("Text", mtdSignature);
 						return ((CacheStringReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -695,7 +695,7 @@ namespace GalleVex.Talvitro
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						mtdSignature.SetReturnType(Connection, CacheDataTypes.STRING);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						//GetPropertyS
 						GetPropertyS("Text2", mtdSignature);
 						return ((CacheStringReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -748,7 +748,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.NOTYPE);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSignature.Add(id, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
@@ -776,7 +776,7 @@ namespace GalleVex.Talvitro
 				{
 					// The status is returned rather than thrown, so callers must check it
 					// themselves.
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(concurrency, false);
 					// The true flag marks the argument as passed by reference, so the server can
 					// write a new value into it that is read back after the call.
@@ -808,7 +808,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(concurrency, false);
 					mtdSignature.Add(deletecount, true);
 					mtdSignature.Add(instancecount, true);
@@ -841,7 +841,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.INT64);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSignature.Add(isclass, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
@@ -868,7 +868,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 					return ((CacheStatusReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -890,7 +890,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(pStartId, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -913,7 +913,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(pStartId, false);
 					mtdSignature.Add(pEndId, false);
 					//RunClassMethodS
@@ -937,7 +937,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(pStartId, false);
 					mtdSignature.Add(pEndId, false);
 					mtdSignature.Add(lockExtent, false);
@@ -966,7 +966,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugEinheitDisplayToLogical", mtdSignature);
@@ -992,7 +992,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugEinheitIsValid", mtdSignature);
@@ -1015,7 +1015,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugEinheitLogicalToDisplay", mtdSignature);
@@ -1044,7 +1044,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.BINARY);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					//RunMethodS
 					RunMethodS("AbzugGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -1071,7 +1071,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.BINARY);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSignature.Add(force, false);
 					//RunMethodS
 					RunMethodS("AbzugGetObject", mtdSignature);
@@ -1099,7 +1099,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					//RunMethodS
 					RunMethodS("AbzugGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -1123,7 +1123,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSignature.Add(force, false);
 					//RunMethodS
 					RunMethodS("AbzugGetObjectId", mtdSignature);
@@ -1149,7 +1149,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(value, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugIsValid", mtdSignature);
@@ -1176,7 +1176,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.DOUBLE);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugMengeDisplayToLogical", mtdSignature);
@@ -1199,7 +1199,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugMengeIsValid", mtdSignature);
@@ -1226,7 +1226,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugMengeLogicalToDisplay", mtdSignature);
@@ -1254,7 +1254,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSignature.Add(newvalue, false);
 					//RunMethodS
 					RunMethodS("AbzugSetObject", mtdSignature);
@@ -1282,7 +1282,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSignature.Add(newid, false);
 					//RunMethodS
 					RunMethodS("AbzugSetObjectId", mtdSignature);
@@ -1308,7 +1308,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.INT64);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugsartDisplayToLogical", mtdSignature);
@@ -1331,7 +1331,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugsartIsValid", mtdSignature);
@@ -1354,7 +1354,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugsartLogicalToDisplay", mtdSignature);
@@ -1382,7 +1382,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.BINARY);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					//RunMethodS
 					RunMethodS("AnnahmeGetObject", mtdSignature);
 					return ((CacheBinaryReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -1406,7 +1406,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.BINARY);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 					mtdSignature.Add(force, false);
 					//RunMethodS
 					RunMethodS("AnnahmeGetObject", mtdSignature);
@@ -1434,7 +1434,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					//RunMethodS
 					RunMethodS("AnnahmeGetObjectId", mtdSignature);
 					return ((CacheStringReturnValue) (mtdSignature.ReturnValue)).Value;
@@ -1458,7 +1458,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 					mtdSignature.Add(force, false);
 					//RunMethodS
 					RunMethodS("AnnahmeGetObjectId", mtdSignature);
@@ -1481,7 +1481,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(value, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnnahmeIsValid", mtdSignature);
@@ -1506,7 +1506,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSignature.Add(newvalue, false);
 					//RunMethodS
 					RunMethodS("AnnahmeSetObject", mtdSignature);
@@ -1531,7 +1531,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(Connection, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 					mtdSignature.Add(newid, false);
 					//RunMethodS
 					RunMethodS("AnnahmeSetObjectId", mtdSignature);
@@ -1554,7 +1554,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitDisplayToLogical", mtdSignature);
@@ -1577,7 +1577,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitIsValid", mtdSignature);
@@ -1600,7 +1600,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitLogicalToDisplay", mtdSignature);
@@ -1627,7 +1627,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.DECIMAL);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tDecimal);
 					mtdSignature.Add(AnnahmeOid, false);
 					mtdSignature.Add(PosNr, false);
 					//RunClassMethodS
@@ -1654,7 +1654,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					//RunClassMethodS
@@ -1681,7 +1681,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					mtdSignature.Add(concurrency, false);
@@ -1709,7 +1709,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					//RunClassMethodS
@@ -1733,7 +1733,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					// The incoming value of id is sent too, but only the value read back after the
@@ -1855,7 +1855,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.DOUBLE);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", mtdSignature);
@@ -1878,7 +1878,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", mtdSignature);
@@ -1904,7 +1904,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", mtdSignature);
@@ -1927,7 +1927,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.INT64);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", mtdSignature);
@@ -1950,7 +1950,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", mtdSignature);
@@ -1973,7 +1973,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", mtdSignature);
@@ -1999,7 +1999,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.DOUBLE);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentDisplayToLogical", mtdSignature);
@@ -2022,7 +2022,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentIsValid", mtdSignature);
@@ -2048,7 +2048,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentLogicalToDisplay", mtdSignature);
@@ -2071,7 +2071,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Text2DisplayToLogical", mtdSignature);
@@ -2094,7 +2094,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Text2IsValid", mtdSignature);
@@ -2117,7 +2117,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Text2LogicalToDisplay", mtdSignature);
@@ -2140,7 +2140,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdSignature);
@@ -2163,7 +2163,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STATUS);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdSignature);
@@ -2186,7 +2186,7 @@ namespace GalleVex.Talvitro
 				CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-					mtdSignature.SetReturnType(conn, CacheDataTypes.STRING);
+					mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					//RunClassMethodS
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdSignature);

@@ -2,11 +2,9 @@ using System.Reflection;
 using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.Reflection;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 using GalleVex.Valrorex;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace GalleVex.Valrorex
 {
 	public class Nachkalk : CachePersistent
@@ -37,7 +35,7 @@ namespace GalleVex.Valrorex
 			// Of the four properties, only Datum is declared with a primitive type (CACHE_DATE).
 			// The other three are registered with 0 as the type. NachkalkDet is the only one with
 			// 5 as its third argument, while the others use 0.
-			PropertyInfoColn.Add(new PropertyInfo("Datum", CachePrimitivesType.CACHE_DATE, 0, 49942L));
+			PropertyInfoColn.Add(new PropertyInfo("Datum", ClientTypeId.tDate, 0, 49942L));
 			PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", 0, 0, 52094L));
 			PropertyInfoColn.Add(new PropertyInfo("NachkalkDet", 0, 5, 57361L));
 			PropertyInfoColn.Add(new PropertyInfo("ProdAuftrag", 0, 0, 40404L));
@@ -136,7 +134,7 @@ namespace GalleVex.Valrorex
 						// cast on the next line expects a CacheDateReturnValue. Declaring a
 						// different primitive type here would make that cast throw an
 						// InvalidCastException.
-						sig.SetReturnType(Connection,CachePrimitivesType.CACHE_DATE);
+						sig.SetReturnType(Connection,ClientTypeId.tDate);
 						this.GetPropertyS("Datum", sig);
 						return ((CacheDateReturnValue )sig.ReturnValue).Value;
 					}
@@ -170,7 +168,7 @@ namespace GalleVex.Valrorex
 					
 					try
 					{
-						sig.Add(value, CachePrimitivesType.CACHE_DATE);
+						sig.Add(value, ClientTypeId.tDate);
 						this.SetPropertyS("Datum", sig);
 					}
 					finally
@@ -399,7 +397,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_VOID);
+					sig.SetReturnType(conn,ClientTypeId.tVoid);
 					sig.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -433,7 +431,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					// Passing true marks this argument as by-reference, so the server's value is
 					// copied back into the signature.
@@ -472,7 +470,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					sig.Add(deletecount,true);
 					sig.Add(instancecount,true);
@@ -510,7 +508,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_INTEGER);
+					sig.SetReturnType(conn,ClientTypeId.tInt);
 					sig.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue )sig.ReturnValue).Value;
@@ -544,7 +542,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
 				}
@@ -572,7 +570,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -601,7 +599,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -631,7 +629,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					sig.Add(lockExtent);
@@ -666,7 +664,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_DATE);
+					sig.SetReturnType(conn,ClientTypeId.tDate);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumDisplayToLogical", sig);
 					return ((CacheDateReturnValue )sig.ReturnValue).Value;
@@ -695,7 +693,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumIsValid", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -728,8 +726,8 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STRING);
-					sig.Add(_argument1,CachePrimitivesType.CACHE_DATE);
+					sig.SetReturnType(conn,ClientTypeId.tString);
+					sig.Add(_argument1,ClientTypeId.tDate);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DatumLogicalToDisplay", sig);
 					return ((CacheStringReturnValue )sig.ReturnValue).Value;
 				}
@@ -762,10 +760,10 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STRING);
+					sig.SetReturnType(conn,ClientTypeId.tString);
 					sig.Add(MitarbeiterOid);
 					sig.Add(ProdAuftragOid);
-					sig.Add(Datum,CachePrimitivesType.CACHE_DATE);
+					sig.Add(Datum,ClientTypeId.tDate);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNachkalk", sig);
 					return ((CacheStringReturnValue )sig.ReturnValue).Value;
 				}
@@ -796,7 +794,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -825,7 +823,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(K1);
 					sig.Add(concurrency);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -855,7 +853,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_BOOLEAN);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return ((CacheBooleanReturnValue )sig.ReturnValue).Value;
@@ -888,7 +886,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_BOOLEAN);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(id,true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1024,7 +1022,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_BINARY);
+					sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					this.RunMethodS("MitarbeiterGetObject", sig);
 					return ((CacheBinaryReturnValue )sig.ReturnValue).Value;
 				}
@@ -1054,7 +1052,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_BINARY);
+					sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					sig.Add(force);
 					this.RunMethodS("MitarbeiterGetObject", sig);
 					return ((CacheBinaryReturnValue )sig.ReturnValue).Value;
@@ -1085,7 +1083,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STRING);
+					sig.SetReturnType(Connection,ClientTypeId.tString);
 					this.RunMethodS("MitarbeiterGetObjectId", sig);
 					return ((CacheStringReturnValue )sig.ReturnValue).Value;
 				}
@@ -1115,7 +1113,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STRING);
+					sig.SetReturnType(Connection,ClientTypeId.tString);
 					sig.Add(force);
 					this.RunMethodS("MitarbeiterGetObjectId", sig);
 					return ((CacheStringReturnValue )sig.ReturnValue).Value;
@@ -1148,7 +1146,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_BOOLEAN);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1,conn,typeof(DBCore.Mitarbeiter));
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIndexExists", sig);
 					return ((CacheBooleanReturnValue )sig.ReturnValue).Value;
@@ -1181,7 +1179,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_BOOLEAN);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1,conn,typeof(DBCore.Mitarbeiter));
 					sig.Add(id,true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIndexExists", sig);
@@ -1212,7 +1210,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -1247,7 +1245,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					sig.Add(newvalue);
 					this.RunMethodS("MitarbeiterSetObject", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -1278,7 +1276,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					sig.Add(newid);
 					this.RunMethodS("MitarbeiterSetObjectId", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -1309,7 +1307,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_BINARY);
+					sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					this.RunMethodS("NachkalkDetGetObject", sig);
 					return ((CacheBinaryReturnValue )sig.ReturnValue).Value;
 				}
@@ -1339,7 +1337,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_BINARY);
+					sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					sig.Add(force);
 					this.RunMethodS("NachkalkDetGetObject", sig);
 					return ((CacheBinaryReturnValue )sig.ReturnValue).Value;
@@ -1370,7 +1368,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STRING);
+					sig.SetReturnType(Connection,ClientTypeId.tString);
 					this.RunMethodS("NachkalkDetGetObjectId", sig);
 					return ((CacheStringReturnValue )sig.ReturnValue).Value;
 				}
@@ -1400,7 +1398,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STRING);
+					sig.SetReturnType(Connection,ClientTypeId.tString);
 					sig.Add(force);
 					this.RunMethodS("NachkalkDetGetObjectId", sig);
 					return ((CacheStringReturnValue )sig.ReturnValue).Value;
@@ -1429,7 +1427,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NachkalkDetIsValid", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -1460,7 +1458,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_BINARY);
+					sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					this.RunMethodS("ProdAuftragGetObject", sig);
 					return ((CacheBinaryReturnValue )sig.ReturnValue).Value;
 				}
@@ -1490,7 +1488,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_BINARY);
+					sig.SetReturnType(Connection,ClientTypeId.tBinary);
 					sig.Add(force);
 					this.RunMethodS("ProdAuftragGetObject", sig);
 					return ((CacheBinaryReturnValue )sig.ReturnValue).Value;
@@ -1521,7 +1519,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STRING);
+					sig.SetReturnType(Connection,ClientTypeId.tString);
 					this.RunMethodS("ProdAuftragGetObjectId", sig);
 					return ((CacheStringReturnValue )sig.ReturnValue).Value;
 				}
@@ -1551,7 +1549,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STRING);
+					sig.SetReturnType(Connection,ClientTypeId.tString);
 					sig.Add(force);
 					this.RunMethodS("ProdAuftragGetObjectId", sig);
 					return ((CacheStringReturnValue )sig.ReturnValue).Value;
@@ -1580,7 +1578,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_BOOLEAN);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1,conn,typeof(ProdKopf));
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProdAuftragIndexExists", sig);
 					return ((CacheBooleanReturnValue )sig.ReturnValue).Value;
@@ -1613,7 +1611,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_BOOLEAN);
+					sig.SetReturnType(conn,ClientTypeId.tBool);
 					sig.Add(K1,conn,typeof(ProdKopf));
 					sig.Add(id,true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProdAuftragIndexExists", sig);
@@ -1644,7 +1642,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(conn,ClientTypeId.tStatus);
 					sig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProdAuftragIsValid", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -1675,7 +1673,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					sig.Add(newvalue);
 					this.RunMethodS("ProdAuftragSetObject", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -1706,7 +1704,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(Connection,CachePrimitivesType.CACHE_STATUS);
+					sig.SetReturnType(Connection,ClientTypeId.tStatus);
 					sig.Add(newid);
 					this.RunMethodS("ProdAuftragSetObjectId", sig);
 					return ((CacheStatusReturnValue )sig.ReturnValue).Value;
@@ -1739,7 +1737,7 @@ namespace GalleVex.Valrorex
 				
 				try
 				{
-					sig.SetReturnType(conn,CachePrimitivesType.CACHE_VOID);
+					sig.SetReturnType(conn,ClientTypeId.tVoid);
 					sig.Add(NachkalkOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TryDelete", sig);
 				}

@@ -5,6 +5,7 @@ namespace GalleVex.Valrorex
    using InterSystems.Data.CacheTypes;
    using InterSystems.Data.CacheClient;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
    public class NachkalkArbeit : CachePersistent
    {

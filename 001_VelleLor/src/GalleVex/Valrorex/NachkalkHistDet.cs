@@ -89,15 +89,15 @@ namespace GalleVex.Valrorex
     /// </summary>
     static List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo>(9)
     {
-      { new PropertyInfo("Ansatz", (int)CachePrimitiveType.Double, 0, 50725) },
-      { new PropertyInfo("Arbeitsposition", (int)CachePrimitiveType.Object, 0, 22780) },
-      { new PropertyInfo("Code", (int)CachePrimitiveType.String, 0, 1518) },
-      { new PropertyInfo("FixBetrag", (int)CachePrimitiveType.Double, 0, 50725) },
-      { new PropertyInfo("IstZeit", (int)CachePrimitiveType.Double, 0, 50725) },
-      { new PropertyInfo("Kopf", (int)CachePrimitiveType.Object, 0, 54397) },
-      { new PropertyInfo("LetzteKalkulation", (int)CachePrimitiveType.Date, 0, 49942) },
-      { new PropertyInfo("Mitarbeiter", (int)CachePrimitiveType.Object, 0, 52094) },
-      { new PropertyInfo("Typ", (int)CachePrimitiveType.Int, 0, 30524) },
+      { new PropertyInfo("Ansatz", (int)ClientTypeId.tDouble, 0, 50725) },
+      { new PropertyInfo("Arbeitsposition", (int)ClientTypeId.tObject, 0, 22780) },
+      { new PropertyInfo("Code", (int)ClientTypeId.tString, 0, 1518) },
+      { new PropertyInfo("FixBetrag", (int)ClientTypeId.tDouble, 0, 50725) },
+      { new PropertyInfo("IstZeit", (int)ClientTypeId.tDouble, 0, 50725) },
+      { new PropertyInfo("Kopf", (int)ClientTypeId.tObject, 0, 54397) },
+      { new PropertyInfo("LetzteKalkulation", (int)ClientTypeId.tDate, 0, 49942) },
+      { new PropertyInfo("Mitarbeiter", (int)ClientTypeId.tObject, 0, 52094) },
+      { new PropertyInfo("Typ", (int)ClientTypeId.tInt, 0, 30524) },
     };
 
     static NachkalkHistDet()
@@ -146,7 +146,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature methodSignature = Connection.GetMtdSignature();
           try
           {
-            methodSignature.SetReturnType(Connection, CachePrimitiveType.Double);
+            methodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Ansatz", methodSignature);
             // The return type is declared as Double, but the reply is read as
             // CacheDecimalReturnValue, so the property yields Decimal?. AnsatzDisplayToLogical
@@ -270,7 +270,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature methodSignature = Connection.GetMtdSignature();
           try
           {
-            methodSignature.SetReturnType(Connection, CachePrimitiveType.String);
+            methodSignature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Code", methodSignature);
             return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
           }
@@ -326,7 +326,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature methodSignature = Connection.GetMtdSignature();
           try
           {
-            methodSignature.SetReturnType(Connection, CachePrimitiveType.Double);
+            methodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("FixBetrag", methodSignature);
             return ((CacheDecimalReturnValue)methodSignature.ReturnValue).Value;
           }
@@ -382,7 +382,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature methodSignature = Connection.GetMtdSignature();
           try
           {
-            methodSignature.SetReturnType(Connection, CachePrimitiveType.Double);
+            methodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("IstZeit", methodSignature);
             return ((CacheDecimalReturnValue)methodSignature.ReturnValue).Value;
           }
@@ -496,7 +496,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature methodSignature = Connection.GetMtdSignature();
           try
           {
-            methodSignature.SetReturnType(Connection, CachePrimitiveType.Date);
+            methodSignature.SetReturnType(Connection, ClientTypeId.tDate);
             GetPropertyS("LetzteKalkulation", methodSignature);
             return ((CacheDateReturnValue)methodSignature.ReturnValue).Value;
           }
@@ -523,7 +523,7 @@ namespace GalleVex.Valrorex
           {
             // The CacheDate is added with its primitive type given explicitly. The getter reads it
             // back as Date, so the two types must stay the same.
-            methodSignature.Add(value, CachePrimitiveType.Date, false);
+            methodSignature.Add(value, ClientTypeId.tDate, false);
             SetPropertyS("LetzteKalkulation", methodSignature);
           }
           finally
@@ -611,7 +611,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature methodSignature = Connection.GetMtdSignature();
           try
           {
-            methodSignature.SetReturnType(Connection, CachePrimitiveType.Int);
+            methodSignature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Typ", methodSignature);
             return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
           }
@@ -667,7 +667,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Unknown);
+          methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
           methodSignature.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature);
           return;
@@ -698,7 +698,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(concurrency, false);
           // true marks a by-reference argument that the server may overwrite. Its new value is
           // read back from Arguments after the call and before Clear empties the signature.
@@ -737,7 +737,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(concurrency, false);
           methodSignature.Add(deletecount, true);
           methodSignature.Add(instancecount, true);
@@ -771,7 +771,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Int);
+          methodSignature.SetReturnType(conn, ClientTypeId.tInt);
           methodSignature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -801,7 +801,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -829,7 +829,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -858,7 +858,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(pStartId, false);
           methodSignature.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -888,7 +888,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(pStartId, false);
           methodSignature.Add(pEndId, false);
           methodSignature.Add(lockExtent, false);
@@ -920,7 +920,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Number);
+          methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzDisplayToLogical", methodSignature);
           return ((CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -950,7 +950,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -980,7 +980,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.String);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1011,7 +1011,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Binary);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS(@"ArbeitspositionGetObject", methodSignature);
           return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -1040,7 +1040,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Binary);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           methodSignature.Add(force, false);
           RunMethodS(@"ArbeitspositionGetObject", methodSignature);
           return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1070,7 +1070,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.String);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS(@"ArbeitspositionGetObjectId", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -1099,7 +1099,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.String);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString);
           methodSignature.Add(force, false);
           RunMethodS(@"ArbeitspositionGetObjectId", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1128,7 +1128,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Boolean);
+          methodSignature.SetReturnType(conn, ClientTypeId.tBool);
           methodSignature.Add(K1, conn, typeof(DrasaRex.SD.Arbeitsposition), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitspositionIndexExists", methodSignature);
           return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1157,7 +1157,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Boolean);
+          methodSignature.SetReturnType(conn, ClientTypeId.tBool);
           methodSignature.Add(K1, conn, typeof(DrasaRex.SD.Arbeitsposition), false);
           methodSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitspositionIndexExists", methodSignature);
@@ -1189,7 +1189,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitspositionIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1220,7 +1220,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           methodSignature.Add(newvalue, false);
           RunMethodS(@"ArbeitspositionSetObject", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1250,7 +1250,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           methodSignature.Add(newid, false);
           RunMethodS(@"ArbeitspositionSetObjectId", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1279,7 +1279,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.String);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1305,7 +1305,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1331,7 +1331,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.String);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1357,7 +1357,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Number);
+          methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FixBetragDisplayToLogical", methodSignature);
           return ((CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -1383,7 +1383,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FixBetragIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1409,7 +1409,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.String);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FixBetragLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1439,7 +1439,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(K1, false);
           methodSignature.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
@@ -1469,7 +1469,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(K1, false);
           methodSignature.Add(K2, false);
           methodSignature.Add(concurrency, false);
@@ -1500,7 +1500,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Boolean);
+          methodSignature.SetReturnType(conn, ClientTypeId.tBool);
           methodSignature.Add(K1, false);
           methodSignature.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
@@ -1530,7 +1530,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Boolean);
+          methodSignature.SetReturnType(conn, ClientTypeId.tBool);
           methodSignature.Add(K1, false);
           methodSignature.Add(K2, false);
           methodSignature.Add(id, true);
@@ -1662,7 +1662,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Number);
+          methodSignature.SetReturnType(conn, ClientTypeId.tDouble);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IstZeitDisplayToLogical", methodSignature);
           return ((CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -1688,7 +1688,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IstZeitIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1714,7 +1714,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.String);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IstZeitLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1744,7 +1744,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Binary);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS(@"KopfGetObject", methodSignature);
           return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -1770,7 +1770,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Binary);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           methodSignature.Add(force, false);
           RunMethodS(@"KopfGetObject", methodSignature);
           return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1797,7 +1797,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.String);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS(@"KopfGetObjectId", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -1823,7 +1823,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.String);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString);
           methodSignature.Add(force, false);
           RunMethodS(@"KopfGetObjectId", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1852,7 +1852,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KopfIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1882,7 +1882,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           methodSignature.Add(newvalue, false);
           RunMethodS(@"KopfSetObject", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1912,7 +1912,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           methodSignature.Add(newid, false);
           RunMethodS(@"KopfSetObjectId", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1941,7 +1941,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Date);
+          methodSignature.SetReturnType(conn, ClientTypeId.tDate);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteKalkulationDisplayToLogical", methodSignature);
           return ((CacheDateReturnValue)methodSignature.ReturnValue).Value;
@@ -1967,7 +1967,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteKalkulationIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1996,8 +1996,8 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.String);
-          methodSignature.Add(_argument1, CachePrimitiveType.Date, false);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
+          methodSignature.Add(_argument1, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteKalkulationLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -2023,7 +2023,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Binary);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS(@"MitarbeiterGetObject", methodSignature);
           return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -2049,7 +2049,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Binary);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tBinary);
           methodSignature.Add(force, false);
           RunMethodS(@"MitarbeiterGetObject", methodSignature);
           return ((CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -2076,7 +2076,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.String);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS(@"MitarbeiterGetObjectId", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -2102,7 +2102,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.String);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tString);
           methodSignature.Add(force, false);
           RunMethodS(@"MitarbeiterGetObjectId", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2131,7 +2131,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Boolean);
+          methodSignature.SetReturnType(conn, ClientTypeId.tBool);
           methodSignature.Add(K1, conn, typeof(DBCore.Mitarbeiter), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIndexExists", methodSignature);
           return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -2157,7 +2157,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Boolean);
+          methodSignature.SetReturnType(conn, ClientTypeId.tBool);
           methodSignature.Add(K1, conn, typeof(DBCore.Mitarbeiter), false);
           methodSignature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIndexExists", methodSignature);
@@ -2186,7 +2186,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2213,7 +2213,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           methodSignature.Add(newvalue, false);
           RunMethodS(@"MitarbeiterSetObject", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2240,7 +2240,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(Connection, ClientTypeId.tStatus);
           methodSignature.Add(newid, false);
           RunMethodS(@"MitarbeiterSetObjectId", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2269,7 +2269,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Int);
+          methodSignature.SetReturnType(conn, ClientTypeId.tInt);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TypDisplayToLogical", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -2295,7 +2295,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.Status);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TypIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2321,7 +2321,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn, CachePrimitiveType.String);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TypLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;

@@ -36,22 +36,22 @@ namespace GalleVex.Valrorex
       // These descriptors, with the method and query tables below, are what
       // ValidateRuntimeMetaInfo compares against the server's class definition. Names must match
       // the server member names exactly.
-      PropertyInfoColn.Add(new PropertyInfo(@"Auftrag", CacheType.Object,
-                                            CollectionType.None, 5586L));
-      PropertyInfoColn.Add(new PropertyInfo(@"Datum", CacheType.Date,
-                                            CollectionType.None, 49942L));
-      PropertyInfoColn.Add(new PropertyInfo(@"Erstelldatum", CacheType.Date,
-                                            CollectionType.None, 49942L));
-      PropertyInfoColn.Add(new PropertyInfo(@"Mandant", CacheType.String,
-                                            CollectionType.None, 1518L));
-      PropertyInfoColn.Add(new PropertyInfo(@"Nachkalk", CacheType.Object,
-                                            CollectionType.Relationship, 53638L));
-      PropertyInfoColn.Add(new PropertyInfo(@"Nr", CacheType.Integer,
-                                            CollectionType.None, 30524L));
-      PropertyInfoColn.Add(new PropertyInfo(@"ProdAuftragsNrKombiniert", CacheType.String,
-                                            CollectionType.None, 63983L));
-      PropertyInfoColn.Add(new PropertyInfo(@"ProdDetail", CacheType.Object,
-                                            CollectionType.Relationship, 207L));
+      PropertyInfoColn.Add(new PropertyInfo(@"Auftrag", ClientTypeId.tObject,
+                                            ClientObjTypeId.tUnknown, 5586L));
+      PropertyInfoColn.Add(new PropertyInfo(@"Datum", ClientTypeId.tDate,
+                                            ClientObjTypeId.tUnknown, 49942L));
+      PropertyInfoColn.Add(new PropertyInfo(@"Erstelldatum", ClientTypeId.tDate,
+                                            ClientObjTypeId.tUnknown, 49942L));
+      PropertyInfoColn.Add(new PropertyInfo(@"Mandant", ClientTypeId.tString,
+                                            ClientObjTypeId.tUnknown, 1518L));
+      PropertyInfoColn.Add(new PropertyInfo(@"Nachkalk", ClientTypeId.tObject,
+                                            ClientObjTypeId.tRelationship, 53638L));
+      PropertyInfoColn.Add(new PropertyInfo(@"Nr", ClientTypeId.tInt,
+                                            ClientObjTypeId.tUnknown, 30524L));
+      PropertyInfoColn.Add(new PropertyInfo(@"ProdAuftragsNrKombiniert", ClientTypeId.tString,
+                                            ClientObjTypeId.tUnknown, 63983L));
+      PropertyInfoColn.Add(new PropertyInfo(@"ProdDetail", ClientTypeId.tObject,
+                                            ClientObjTypeId.tRelationship, 207L));
       
       // Each server method called below needs an entry here under its exact server name, including
       // the percent prefix. Overloads share one entry because the server sees a single method.
@@ -205,7 +205,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheType.Date);
+            signature.SetReturnType(Connection, ClientTypeId.tDate);
             GetPropertyS(@"Datum", signature);
             return ((CacheDateReturnValue)signature.ReturnValue).Value;
           }
@@ -226,7 +226,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.Add(value, CacheType.Date, false);
+            signature.Add(value, ClientTypeId.tDate, false);
             SetPropertyS(@"Datum", signature);
           }
           finally
@@ -249,7 +249,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheType.Date);
+            signature.SetReturnType(Connection, ClientTypeId.tDate);
             GetPropertyS(@"Erstelldatum", signature);
             return ((CacheDateReturnValue)signature.ReturnValue).Value;
           }
@@ -270,7 +270,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.Add(value, CacheType.Date, false);
+            signature.Add(value, ClientTypeId.tDate, false);
             SetPropertyS(@"Erstelldatum", signature);
           }
           finally
@@ -293,7 +293,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheType.String);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS(@"Mandant", signature);
             return ((CacheStringReturnValue)signature.ReturnValue).Value;
           }
@@ -389,7 +389,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheType.Integer);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS(@"Nr", signature);
             return ((CacheIntReturnValue)signature.ReturnValue).Value;
           }
@@ -438,7 +438,7 @@ namespace GalleVex.Valrorex
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheType.String);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS(@"ProdAuftragsNrKombiniert", signature);
             return ((CacheStringReturnValue)signature.ReturnValue).Value;
           }
@@ -516,7 +516,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.VoidType);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           signature.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"%ComposeOid", signature);
         }
@@ -544,7 +544,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(concurrency, false);
           signature.Add(deletecount, true);
           signature.Add(instancecount, true);
@@ -576,7 +576,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(concurrency, false);
           signature.Add(deletecount, true);
           signature.Add(instancecount, true);
@@ -610,7 +610,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Integer);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", signature);
           return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -636,7 +636,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
         }
@@ -658,7 +658,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -682,7 +682,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           signature.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", signature);
@@ -708,7 +708,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           signature.Add(pEndId, false);
           signature.Add(lockExtent, false);
@@ -740,7 +740,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS(@"AuftragGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -766,7 +766,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           RunMethodS(@"AuftragGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -793,7 +793,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS(@"AuftragGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -816,7 +816,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add(force, false);
           RunMethodS(@"AuftragGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -842,7 +842,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add((ICacheObject)K1, conn, typeof(DBFakturierung.Auftragskopf), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"AuftragIndexExists", signature);
           return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -866,7 +866,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add((ICacheObject)K1, conn, typeof(DBFakturierung.Auftragskopf), false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"AuftragIndexExists", signature);
@@ -897,7 +897,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"AuftragIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -923,7 +923,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.Status);
+          signature.SetReturnType(Connection, ClientTypeId.tStatus);
           signature.Add(newvalue, false);
           RunMethodS(@"AuftragSetObject", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -949,7 +949,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.Status);
+          signature.SetReturnType(Connection, ClientTypeId.tStatus);
           signature.Add(newid, false);
           RunMethodS(@"AuftragSetObjectId", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -977,7 +977,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(Auftrag, false);
           signature.Add(Nr, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"CalcNr", signature);
@@ -1005,7 +1005,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Date);
+          signature.SetReturnType(conn, ClientTypeId.tDate);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"DatumDisplayToLogical", signature);
           return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -1028,7 +1028,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"DatumIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1054,8 +1054,8 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
-          signature.Add(_argument1, CacheType.Date, false);
+          signature.SetReturnType(conn, ClientTypeId.tString);
+          signature.Add(_argument1, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"DatumLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -1077,7 +1077,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Date);
+          signature.SetReturnType(conn, ClientTypeId.tDate);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"ErstelldatumDisplayToLogical", signature);
           return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -1100,7 +1100,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"ErstelldatumIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1123,8 +1123,8 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
-          signature.Add(_argument1, CacheType.Date, false);
+          signature.SetReturnType(conn, ClientTypeId.tString);
+          signature.Add(_argument1, ClientTypeId.tDate, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"ErstelldatumLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -1151,7 +1151,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           signature.Add(AuftragsOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GenerateNr", signature);
@@ -1179,7 +1179,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandEMail", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1202,7 +1202,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandKurzname", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1225,7 +1225,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandName", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1248,7 +1248,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandOrt", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1271,7 +1271,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandPlz", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1294,7 +1294,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandStrasse", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1317,7 +1317,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1340,7 +1340,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon2", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1389,7 +1389,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Integer);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandantnr", signature);
           return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1416,7 +1416,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           signature.Add(Nr, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"GetProdKopfByNr", signature);
@@ -1443,7 +1443,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1467,7 +1467,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           signature.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", signature);
@@ -1491,7 +1491,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", signature);
           return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1515,7 +1515,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", signature);
@@ -1623,7 +1623,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantDisplayToLogical", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1649,7 +1649,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", signature);
           return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1673,7 +1673,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", signature);
@@ -1700,7 +1700,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1723,7 +1723,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1746,7 +1746,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS(@"NachkalkGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -1769,7 +1769,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           RunMethodS(@"NachkalkGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -1792,7 +1792,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS(@"NachkalkGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -1815,7 +1815,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add(force, false);
           RunMethodS(@"NachkalkGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1838,7 +1838,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"NachkalkIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1861,7 +1861,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Integer);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"NrDisplayToLogical", signature);
           return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1889,7 +1889,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           signature.Add(K2, false);
           signature.Add(K3, false);
@@ -1917,7 +1917,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           signature.Add(K2, false);
           signature.Add(K3, false);
@@ -1945,7 +1945,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(K2, false);
           signature.Add(K3, false);
@@ -1973,7 +1973,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(K2, false);
           signature.Add(K3, false);
@@ -2096,7 +2096,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"NrIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2119,7 +2119,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"NrLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2142,7 +2142,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"ProdAuftragsNrKombiniertDisplayToLogical", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2165,7 +2165,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"ProdAuftragsNrKombiniertIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2188,7 +2188,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"ProdAuftragsNrKombiniertLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2211,7 +2211,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS(@"ProdDetailGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -2234,7 +2234,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           RunMethodS(@"ProdDetailGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -2257,7 +2257,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS(@"ProdDetailGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -2280,7 +2280,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add(force, false);
           RunMethodS(@"ProdDetailGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2303,7 +2303,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"ProdDetailIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2330,7 +2330,7 @@ namespace GalleVex.Valrorex
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheType.VoidType);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           signature.Add(MandantOid, false);
           signature.Add(AuftragsOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, @"ResetProdKopfNrAuftrag", signature);

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.Direct;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
@@ -55,20 +54,20 @@ public class Vorkalk : CachePersistent
 		CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Vorkalk));
 
 		// for this user defined class, set the info for each of its properties
-		PropertyInfoColn.Add(new PropertyInfo("AbDatum", CacheDbType.Date, 0, 49942L));
+		PropertyInfoColn.Add(new PropertyInfo("AbDatum", ClientTypeId.tDate, 0, 49942L));
 		// Each entry holds the property name, its server type, its kind and a checksum. Validate
 		// compares all four, so renaming a property or changing its type here without matching the
 		// server makes validation throw.
-		PropertyInfoColn.Add(new PropertyInfo("Artikel", CacheDbType.Object, 0, 32301L));
-		PropertyInfoColn.Add(new PropertyInfo("Bemerkung", CacheDbType.LongVarChar, 0, 1518L));
+		PropertyInfoColn.Add(new PropertyInfo("Artikel", ClientTypeId.tObject, 0, 32301L));
+		PropertyInfoColn.Add(new PropertyInfo("Bemerkung", ClientTypeId.tString, 0, 1518L));
 		// CollRelationship marks the five relationship properties. Their accessors return
 		// CacheRelationshipObject rather than a typed collection.
-		PropertyInfoColn.Add(new PropertyInfo("Fremdarbeit", CacheDbType.Object, CachePropertyType.CollRelationship , 57087L));
-		PropertyInfoColn.Add(new PropertyInfo("Material", CacheDbType.Object, CachePropertyType.CollRelationship , 21855L));
-		PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheDbType.Integer, 0, 30524L));
-		PropertyInfoColn.Add(new PropertyInfo("Position", CacheDbType.Object, CachePropertyType.CollRelationship , 18749L));
-		PropertyInfoColn.Add(new PropertyInfo("ProdDetail", CacheDbType.Object, CachePropertyType.CollRelationship , 207L));
-		PropertyInfoColn.Add(new PropertyInfo("Zeichnung", CacheDbType.Object, CachePropertyType.CollRelationship , 5712L));
+		PropertyInfoColn.Add(new PropertyInfo("Fremdarbeit", ClientTypeId.tObject, ClientObjTypeId.tRelationship , 57087L));
+		PropertyInfoColn.Add(new PropertyInfo("Material", ClientTypeId.tObject, ClientObjTypeId.tRelationship , 21855L));
+		PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524L));
+		PropertyInfoColn.Add(new PropertyInfo("Position", ClientTypeId.tObject, ClientObjTypeId.tRelationship , 18749L));
+		PropertyInfoColn.Add(new PropertyInfo("ProdDetail", ClientTypeId.tObject, ClientObjTypeId.tRelationship , 207L));
+		PropertyInfoColn.Add(new PropertyInfo("Zeichnung", ClientTypeId.tObject, ClientObjTypeId.tRelationship , 5712L));
 		// for this user defined class, set the info for each of its regular, non inherited, methods
 		CheckSumMethodDict.Add("%ComposeOid", 25785);
 		CheckSumMethodDict.Add("%DeleteExtent", 56782);
@@ -166,7 +165,7 @@ public class Vorkalk : CachePersistent
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType(Connection, CacheDbType.Date);
+					msig.SetReturnType(Connection, ClientTypeId.tDate);
 					GetPropertyS("AbDatum", msig);
 					// The cast must match the type given to SetReturnType on line 127. Changing
 					// one without the other throws InvalidCastException at this point instead of
@@ -197,7 +196,7 @@ public class Vorkalk : CachePersistent
 				{
 					// The Date type is stated explicitly, so the CacheDate value is sent as a
 					// server date rather than inferred from its .NET type.
-					msig.Add(value, CacheDbType.Date);
+					msig.Add(value, ClientTypeId.tDate);
 					SetPropertyS("AbDatum", msig);
 				}
 				finally
@@ -279,7 +278,7 @@ public class Vorkalk : CachePersistent
 				{
 					// Bemerkung travels as LongVarChar in both directions. The setter on line 248
 					// relies on the string overload of Add.
-					msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+					msig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Bemerkung", msig);
 					return ((CacheStringReturnValue)msig.ReturnValue).Value;
 				}
@@ -431,7 +430,7 @@ public class Vorkalk : CachePersistent
 				{
 					// The server integer maps to long?, so a missing Nummer is returned as null
 					// rather than 0.
-					msig.SetReturnType(Connection, CacheDbType.Integer);
+					msig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Nummer", msig);
 					return ((CacheIntReturnValue)msig.ReturnValue).Value;
 				}
@@ -630,7 +629,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Variant);
+				msig.SetReturnType(conn, ClientTypeId.tVoid);
 				msig.Add(id);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
 				return ;
@@ -656,7 +655,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(concurrency);
 				msig.Add(deletecount, true);
 				msig.Add(instancecount, true);
@@ -686,7 +685,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(concurrency);
 				// The true flag passes deletecount and instancecount by reference, so the server
 				// can write them and lines 622–623 can copy them back into the caller's ref
@@ -719,7 +718,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Integer);
+				msig.SetReturnType(conn, ClientTypeId.tInt);
 				msig.Add(isclass);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
 				return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -745,7 +744,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
 			}
@@ -766,7 +765,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(pStartId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -788,7 +787,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(pStartId);
 				msig.Add(pEndId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -811,7 +810,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(pStartId);
 				msig.Add(pEndId);
 				msig.Add(lockExtent);
@@ -837,7 +836,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Date);
+				msig.SetReturnType(conn, ClientTypeId.tDate);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumDisplayToLogical", msig);
 				return ((CacheDateReturnValue)msig.ReturnValue).Value;
@@ -863,7 +862,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumIsValid", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -885,10 +884,10 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.LongVarChar);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				// Date is stated explicitly, as in the AbDatum setter, so the argument goes to the
 				// server as a date.
-				msig.Add(_argument1, CacheDbType.Date);
+				msig.Add(_argument1, ClientTypeId.tDate);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumLogicalToDisplay", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
 			}
@@ -914,7 +913,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("ArtikelGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 			}
@@ -935,7 +934,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				msig.Add(force);
 				RunMethodS("ArtikelGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -958,7 +957,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("ArtikelGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
 			}
@@ -979,7 +978,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				msig.Add(force);
 				RunMethodS("ArtikelGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1005,7 +1004,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Boolean);
+				msig.SetReturnType(conn, ClientTypeId.tBool);
 				msig.Add((ICacheObject)K1, conn, typeof(Artikel));
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", msig);
 				return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1026,7 +1025,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Boolean);
+				msig.SetReturnType(conn, ClientTypeId.tBool);
 				msig.Add((ICacheObject)K1, conn, typeof(Artikel));
 				msig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIndexExists", msig);
@@ -1052,7 +1051,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1079,7 +1078,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Status);
+				msig.SetReturnType(Connection, ClientTypeId.tStatus);
 				msig.Add(newvalue);
 				RunMethodS("ArtikelSetObject", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1102,7 +1101,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Status);
+				msig.SetReturnType(Connection, ClientTypeId.tStatus);
 				msig.Add(newid);
 				RunMethodS("ArtikelSetObjectId", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1124,7 +1123,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.LongVarChar);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1146,7 +1145,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1168,7 +1167,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.LongVarChar);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1194,7 +1193,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.LongVarChar);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				msig.Add(SrcVorkalkOid);
 				msig.Add(DstMecArtOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CopyVorkalk", msig);
@@ -1218,7 +1217,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("FremdarbeitGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 			}
@@ -1239,7 +1238,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				msig.Add(force);
 				RunMethodS("FremdarbeitGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1262,7 +1261,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("FremdarbeitGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
 			}
@@ -1283,7 +1282,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				msig.Add(force);
 				RunMethodS("FremdarbeitGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1305,7 +1304,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FremdarbeitIsValid", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1331,7 +1330,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.LongVarChar);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				msig.Add(ArtikelOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastVorkalkByArtikel", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1358,7 +1357,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Integer);
+				msig.SetReturnType(conn, ClientTypeId.tInt);
 				msig.Add(ArtikelOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNr", msig);
 				return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1383,7 +1382,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1404,7 +1403,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(K1);
 				msig.Add(concurrency);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1427,7 +1426,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Boolean);
+				msig.SetReturnType(conn, ClientTypeId.tBool);
 				msig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
 				return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1448,7 +1447,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Boolean);
+				msig.SetReturnType(conn, ClientTypeId.tBool);
 				msig.Add(K1);
 				msig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -1554,7 +1553,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Boolean);
+				msig.SetReturnType(Connection, ClientTypeId.tBool);
 				msig.Add((ICacheObject)Stream, Connection, typeof(CacheBinaryStream));
 				msig.Add(Filename);
 				RunMethodS("InputZeichnungStream", msig);
@@ -1581,7 +1580,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.Boolean);
+				msig.SetReturnType(Connection, ClientTypeId.tBool);
 				msig.Add((ICacheObject)Stream, Connection, typeof(CacheBinaryStream));
 				msig.Add(Filename);
 				msig.Add(ZeichnungOid);
@@ -1606,7 +1605,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("MaterialGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 			}
@@ -1627,7 +1626,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				msig.Add(force);
 				RunMethodS("MaterialGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1650,7 +1649,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("MaterialGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
 			}
@@ -1671,7 +1670,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				msig.Add(force);
 				RunMethodS("MaterialGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1693,7 +1692,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MaterialIsValid", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1718,7 +1717,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Integer);
+				msig.SetReturnType(conn, ClientTypeId.tInt);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", msig);
 				return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1740,7 +1739,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1762,7 +1761,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.LongVarChar);
+				msig.SetReturnType(conn, ClientTypeId.tString);
 				msig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1811,7 +1810,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("PositionGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 			}
@@ -1832,7 +1831,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				msig.Add(force);
 				RunMethodS("PositionGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1855,7 +1854,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("PositionGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
 			}
@@ -1876,7 +1875,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				msig.Add(force);
 				RunMethodS("PositionGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1898,7 +1897,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "PositionIsValid", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1921,7 +1920,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("ProdDetailGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 			}
@@ -1942,7 +1941,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				msig.Add(force);
 				RunMethodS("ProdDetailGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1965,7 +1964,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("ProdDetailGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
 			}
@@ -1986,7 +1985,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				msig.Add(force);
 				RunMethodS("ProdDetailGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2008,7 +2007,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ProdDetailIsValid", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2031,7 +2030,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("ZeichnungGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
 			}
@@ -2052,7 +2051,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.VarBinary);
+				msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				msig.Add(force);
 				RunMethodS("ZeichnungGetObject", msig);
 				return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -2075,7 +2074,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("ZeichnungGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
 			}
@@ -2096,7 +2095,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(Connection, CacheDbType.LongVarChar);
+				msig.SetReturnType(Connection, ClientTypeId.tString);
 				msig.Add(force);
 				RunMethodS("ZeichnungGetObjectId", msig);
 				return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2118,7 +2117,7 @@ public class Vorkalk : CachePersistent
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try
 			{
-				msig.SetReturnType(conn, CacheDbType.Status);
+				msig.SetReturnType(conn, ClientTypeId.tStatus);
 				msig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ZeichnungIsValid", msig);
 				return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2149,7 +2148,7 @@ public class Vorkalk : CachePersistent
 
 	public static Vorkalk Open(CacheConnection conn, byte[] id, int concurrency, out CacheStatus status)
 	{
-		CacheProxyObject rep;
+		ICacheObject rep;
 
 		try
                 {
@@ -2174,7 +2173,7 @@ public class Vorkalk : CachePersistent
 
 	public static Vorkalk Open(CacheConnection conn, byte[] id, out CacheStatus status)
 	{
-		CacheProxyObject rep;
+		ICacheObject rep;
 
 		try
                 {
@@ -2193,7 +2192,7 @@ public class Vorkalk : CachePersistent
 
 	public static Vorkalk Open(CacheConnection conn, byte[] id)
 	{
-		CacheProxyObject rep;
+		ICacheObject rep;
 
 		try
                 {
@@ -2212,7 +2211,7 @@ public class Vorkalk : CachePersistent
 
 	public static Vorkalk Open(CacheConnection conn, byte[] id, int concurrency, int timeout, out CacheStatus status)
 	{
-		CacheProxyObject rep;
+		ICacheObject rep;
 
 		try
                 {
@@ -2236,7 +2235,7 @@ public class Vorkalk : CachePersistent
 	/// </summary>
 	public static Vorkalk OpenId(CacheConnection conn, string id, int concurrency, out CacheStatus status)
 	{
-		CacheProxyObject rep;
+		ICacheObject rep;
 
 		try
                 {
@@ -2255,7 +2254,7 @@ public class Vorkalk : CachePersistent
 	
 	public static Vorkalk OpenId(CacheConnection conn, string id, out CacheStatus status)
 	{
-		CacheProxyObject rep;
+		ICacheObject rep;
 
 		try
                 {
@@ -2274,7 +2273,7 @@ public class Vorkalk : CachePersistent
 
 	public static Vorkalk OpenId(CacheConnection conn, string id)
 	{
-		CacheProxyObject rep;
+		ICacheObject rep;
 
 		try
                 {
@@ -2293,7 +2292,7 @@ public class Vorkalk : CachePersistent
 
 	public static Vorkalk OpenId(CacheConnection conn, string id, int concurrency, int timeout, out CacheStatus status)
 	{
-		CacheProxyObject rep;
+		ICacheObject rep;
 
 		try
                 {

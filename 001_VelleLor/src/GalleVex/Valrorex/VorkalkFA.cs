@@ -34,14 +34,14 @@ public class VorkalkFA : CachePersistent
     // The capacity of 5 matches the five simple properties added below. The entries are passed to
     // ValidateRuntimeMetaInfo, so any property added to the server class needs a matching entry
     // here.
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", (CacheDataType) 14, (CacheExternalType) 0, (long) 50725));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bezeichnung", (CacheDataType) 4, (CacheExternalType) 0, (long) 1518));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Betrag", (ClientTypeId) 14, (ClientObjTypeId) 0, (long) 50725));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bezeichnung", (ClientTypeId) 4, (ClientObjTypeId) 0, (long) 1518));
     // Type and external type codes are handed straight to PropertyInfo. These entries are compared
     // against the server definition during validation, so they should only be changed in step with
     // the server class.
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NachkalkFA", (CacheDataType) 0, (CacheExternalType) 5, (long) 31689));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PositionsNr", (CacheDataType) 1, (CacheExternalType) 0, (long) 30524));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Vorkalkulation", (CacheDataType) 0, (CacheExternalType) 0, (long) 37407));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NachkalkFA", (ClientTypeId) 0, (ClientObjTypeId) 5, (long) 31689));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PositionsNr", (ClientTypeId) 1, (ClientObjTypeId) 0, (long) 30524));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Vorkalkulation", (ClientTypeId) 0, (ClientObjTypeId) 0, (long) 37407));
     // The capacity of 26 matches the number of method entries added below. Dictionary.Add throws
     // on a duplicate key, and an exception here surfaces as a TypeInitializationException that
     // makes the whole type unusable.

@@ -125,7 +125,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				// throws.
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Decimal);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tDecimal);
 				GetPropertyS("Betrag", __msig);
 				// The value is nullable, so callers must handle a null amount.
 				return ((CacheDecimalReturnValue)__msig.ReturnValue).Value;
@@ -137,7 +137,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
 				// nullOutArg: false marks this as an input argument and not an output argument.
-				__msig.Add(value, nullOutArg: false);
+				__msig.Add(value, byRef: false);
 				SetPropertyS("Betrag", __msig);
 				
 			    } finally { __msig.Clear();
@@ -152,7 +152,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.String);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				GetPropertyS("Bezeichnung", __msig);
 				return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -162,7 +162,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.Add(value, nullOutArg: false);
+				__msig.Add(value, byRef: false);
 				SetPropertyS("Bezeichnung", __msig);
 				
 			    } finally { __msig.Clear();
@@ -192,7 +192,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				try {
 				// Object values are passed along with Connection so the reference is resolved on
 				// the same connection as this object.
-				__msig.Add(value, Connection, null, nullOutArg: false);
+				__msig.Add(value, Connection, null, byRef: false);
 				SetPropertyS("Lieferant", __msig);
 				
 			    } finally { __msig.Clear();
@@ -221,7 +221,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.Add(value, Connection, null, nullOutArg: false);
+				__msig.Add(value, Connection, null, byRef: false);
 				SetPropertyS("NachkalkMat", __msig);
 				
 			    } finally { __msig.Clear();
@@ -239,7 +239,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Int);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tInt);
 				GetPropertyS("PositionsNr", __msig);
 				return ((CacheIntReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -249,7 +249,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.Add(value, nullOutArg: false);
+				__msig.Add(value, byRef: false);
 				SetPropertyS("PositionsNr", __msig);
 				
 			    } finally { __msig.Clear();
@@ -277,7 +277,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.Add(value, Connection, null, nullOutArg: false);
+				__msig.Add(value, Connection, null, byRef: false);
 				SetPropertyS("Vorkalkulation", __msig);
 				
 			    } finally { __msig.Clear();
@@ -295,7 +295,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
 			__msig.SetReturnType(conn, -1);
-			__msig.Add(id, nullOutArg: false);
+			__msig.Add(id, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", __msig);
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
 	}
@@ -309,10 +309,10 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(concurrency, nullOutArg: false);
-			__msig.Add(deletecount, nullOutArg: true);
-			__msig.Add(instancecount, nullOutArg: true);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(concurrency, byRef: false);
+			__msig.Add(deletecount, byRef: true);
+			__msig.Add(instancecount, byRef: true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", __msig);
 	// Index 1 is deletecount and index 2 is instancecount, following the order they were added
 	// after concurrency at index 0.
@@ -331,11 +331,11 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(concurrency, nullOutArg: false);
-			__msig.Add(deletecount, nullOutArg: true);
-			__msig.Add(instancecount, nullOutArg: true);
-			__msig.Add(pInitializeExtent, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(concurrency, byRef: false);
+			__msig.Add(deletecount, byRef: true);
+			__msig.Add(instancecount, byRef: true);
+			__msig.Add(pInitializeExtent, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", __msig);
 	deletecount = ((CacheStringArgument)__msig.Arguments[1]).Value;
 	instancecount = ((CacheStringArgument)__msig.Arguments[2]).Value;
@@ -351,8 +351,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Int);
-			__msig.Add(isclass, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tInt);
+			__msig.Add(isclass, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", __msig);
 			return ((CacheIntReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -367,7 +367,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -378,8 +378,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(pStartId, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(pStartId, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -390,9 +390,9 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(pStartId, nullOutArg: false);
-			__msig.Add(pEndId, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(pStartId, byRef: false);
+			__msig.Add(pEndId, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -403,10 +403,10 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(pStartId, nullOutArg: false);
-			__msig.Add(pEndId, nullOutArg: false);
-			__msig.Add(lockExtent, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(pStartId, byRef: false);
+			__msig.Add(pEndId, byRef: false);
+			__msig.Add(lockExtent, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -421,8 +421,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Double);
-			__msig.Add(_argument1, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tDouble);
+			__msig.Add(_argument1, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", __msig);
 			return ((CacheDoubleReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -437,8 +437,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(_argument1, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(_argument1, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "BetragIsValid", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -449,8 +449,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.String);
-			__msig.Add(_argument1, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tString);
+			__msig.Add(_argument1, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", __msig);
 			return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -461,8 +461,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.String);
-			__msig.Add(_argument1, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tString);
+			__msig.Add(_argument1, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", __msig);
 			return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -473,8 +473,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(_argument1, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(_argument1, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -485,8 +485,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.String);
-			__msig.Add(_argument1, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tString);
+			__msig.Add(_argument1, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", __msig);
 			return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -500,8 +500,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.String);
-			__msig.Add(Vorkalk, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tString);
+			__msig.Add(Vorkalk, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstMatTextByVorkalk", __msig);
 			return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -515,9 +515,9 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.String);
-			__msig.Add(VorkalkOid, nullOutArg: false);
-			__msig.Add(PosNr, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tString);
+			__msig.Add(VorkalkOid, byRef: false);
+			__msig.Add(PosNr, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrVorkalk", __msig);
 			return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -532,8 +532,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Int);
-			__msig.Add(KalkOid, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tInt);
+			__msig.Add(KalkOid, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNr", __msig);
 			return ((CacheIntReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -548,9 +548,9 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(K1, nullOutArg: false);
-			__msig.Add(K2, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(K1, byRef: false);
+			__msig.Add(K2, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -564,10 +564,10 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(K1, nullOutArg: false);
-			__msig.Add(K2, nullOutArg: false);
-			__msig.Add(concurrency, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(K1, byRef: false);
+			__msig.Add(K2, byRef: false);
+			__msig.Add(concurrency, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -578,9 +578,9 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Boolean);
-			__msig.Add(K1, nullOutArg: false);
-			__msig.Add(K2, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tBool);
+			__msig.Add(K1, byRef: false);
+			__msig.Add(K2, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __msig);
 			return ((CacheBooleanReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -594,10 +594,10 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Boolean);
-			__msig.Add(K1, nullOutArg: false);
-			__msig.Add(K2, nullOutArg: false);
-			__msig.Add(id, nullOutArg: true);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tBool);
+			__msig.Add(K1, byRef: false);
+			__msig.Add(K2, byRef: false);
+			__msig.Add(id, byRef: true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __msig);
 	id = ((CacheStringArgument)__msig.Arguments[2]).Value;
 			return ((CacheBooleanReturnValue)__msig.ReturnValue).Value;
@@ -614,8 +614,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
 			__msig.SetReturnType(conn, typeof(GalleVex.Valrorex.VorkalkMat));
-			__msig.Add(K1, nullOutArg: false);
-			__msig.Add(K2, nullOutArg: false);
+			__msig.Add(K1, byRef: false);
+			__msig.Add(K2, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYOpen", __msig);
 			return (GalleVex.Valrorex.VorkalkMat)((CacheObjReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -627,9 +627,9 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
 			__msig.SetReturnType(conn, typeof(GalleVex.Valrorex.VorkalkMat));
-			__msig.Add(K1, nullOutArg: false);
-			__msig.Add(K2, nullOutArg: false);
-			__msig.Add(concurrency, nullOutArg: false);
+			__msig.Add(K1, byRef: false);
+			__msig.Add(K2, byRef: false);
+			__msig.Add(concurrency, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYOpen", __msig);
 			return (GalleVex.Valrorex.VorkalkMat)((CacheObjReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -645,10 +645,10 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
 			__msig.SetReturnType(conn, typeof(GalleVex.Valrorex.VorkalkMat));
-			__msig.Add(K1, nullOutArg: false);
-			__msig.Add(K2, nullOutArg: false);
-			__msig.Add(concurrency, nullOutArg: false);
-			__msig.Add(sc, conn, nullOutArg: true);
+			__msig.Add(K1, byRef: false);
+			__msig.Add(K2, byRef: false);
+			__msig.Add(concurrency, byRef: false);
+			__msig.Add(sc, conn, byRef: true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYOpen", __msig);
 	sc = ((CacheStatusArgument)__msig.Arguments[3]).Value;
 			return (GalleVex.Valrorex.VorkalkMat)((CacheObjReturnValue)__msig.ReturnValue).Value;
@@ -665,7 +665,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Binary);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				RunMethodS("LieferantGetObject", __msig);
 				return ((CacheBinaryReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -681,8 +681,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Binary);
-				__msig.Add(force, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
+				__msig.Add(force, byRef: false);
 				RunMethodS("LieferantGetObject", __msig);
 				return ((CacheBinaryReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -695,7 +695,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.String);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				RunMethodS("LieferantGetObjectId", __msig);
 				return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -708,8 +708,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.String);
-				__msig.Add(force, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tString);
+				__msig.Add(force, byRef: false);
 				RunMethodS("LieferantGetObjectId", __msig);
 				return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -724,9 +724,9 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Boolean);
-			__msig.Add(K1, conn, typeof(GalleVex.Valrorex.Vorkalk), nullOutArg: false);
-			__msig.Add(K2, conn, typeof(GalleVex.Valrorex.Vorkalk), nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tBool);
+			__msig.Add(K1, conn, typeof(GalleVex.Valrorex.Vorkalk), byRef: false);
+			__msig.Add(K2, conn, typeof(GalleVex.Valrorex.Vorkalk), byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIndexExists", __msig);
 			return ((CacheBooleanReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -737,10 +737,10 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Boolean);
-			__msig.Add(K1, conn, typeof(GalleVex.Valrorex.Vorkalk), nullOutArg: false);
-			__msig.Add(K2, conn, typeof(GalleVex.Valrorex.Vorkalk), nullOutArg: false);
-			__msig.Add(id, nullOutArg: true);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tBool);
+			__msig.Add(K1, conn, typeof(GalleVex.Valrorex.Vorkalk), byRef: false);
+			__msig.Add(K2, conn, typeof(GalleVex.Valrorex.Vorkalk), byRef: false);
+			__msig.Add(id, byRef: true);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIndexExists", __msig);
 	// Index 2 follows K1 and K2.
 	id = ((CacheStringArgument)__msig.Arguments[2]).Value;
@@ -753,8 +753,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(value, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(value, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -770,8 +770,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Status);
-				__msig.Add(newvalue, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
+				__msig.Add(newvalue, byRef: false);
 				RunMethodS("LieferantSetObject", __msig);
 				return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -787,8 +787,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Status);
-				__msig.Add(newid, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
+				__msig.Add(newid, byRef: false);
 				RunMethodS("LieferantSetObjectId", __msig);
 				return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -801,7 +801,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Binary);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				RunMethodS("NachkalkMatGetObject", __msig);
 				return ((CacheBinaryReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -814,8 +814,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Binary);
-				__msig.Add(force, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
+				__msig.Add(force, byRef: false);
 				RunMethodS("NachkalkMatGetObject", __msig);
 				return ((CacheBinaryReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -828,7 +828,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.String);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				RunMethodS("NachkalkMatGetObjectId", __msig);
 				return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -841,8 +841,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.String);
-				__msig.Add(force, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tString);
+				__msig.Add(force, byRef: false);
 				RunMethodS("NachkalkMatGetObjectId", __msig);
 				return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -853,8 +853,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(value, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(value, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "NachkalkMatIsValid", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -865,8 +865,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Int);
-			__msig.Add(_argument1, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tInt);
+			__msig.Add(_argument1, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", __msig);
 			return ((CacheIntReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -877,8 +877,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(_argument1, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(_argument1, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -889,8 +889,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.String);
-			__msig.Add(_argument1, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tString);
+			__msig.Add(_argument1, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", __msig);
 			return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -903,7 +903,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Binary);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 				RunMethodS("VorkalkulationGetObject", __msig);
 				return ((CacheBinaryReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -916,8 +916,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Binary);
-				__msig.Add(force, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
+				__msig.Add(force, byRef: false);
 				RunMethodS("VorkalkulationGetObject", __msig);
 				return ((CacheBinaryReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -930,7 +930,7 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.String);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tString);
 				RunMethodS("VorkalkulationGetObjectId", __msig);
 				return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -943,8 +943,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.String);
-				__msig.Add(force, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tString);
+				__msig.Add(force, byRef: false);
 				RunMethodS("VorkalkulationGetObjectId", __msig);
 				return ((CacheStringReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -955,8 +955,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature __msig = conn.GetMtdSignature();
 		try {
-			__msig.SetReturnType(conn, (int)CacheTypes.VarType.Status);
-			__msig.Add(value, nullOutArg: false);
+			__msig.SetReturnType(conn, (int)ClientTypeId.tStatus);
+			__msig.Add(value, byRef: false);
 			CacheObject.RunClassMethodS(conn, ServerClassName, "VorkalkulationIsValid", __msig);
 			return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 		} finally { __msig.Clear(); conn.PostProcessing(); } }
@@ -969,8 +969,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Status);
-				__msig.Add(newvalue, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
+				__msig.Add(newvalue, byRef: false);
 				RunMethodS("VorkalkulationSetObject", __msig);
 				return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }
@@ -983,8 +983,8 @@ public class VorkalkMat : InterSystems.Data.CacheTypes.CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __msig = Connection.GetMtdSignature();
 				try {
-				__msig.SetReturnType(Connection, (int)VarType.Status);
-				__msig.Add(newid, nullOutArg: false);
+				__msig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
+				__msig.Add(newid, byRef: false);
 				RunMethodS("VorkalkulationSetObjectId", __msig);
 				return ((CacheStatusReturnValue)__msig.ReturnValue).Value;
 			    } finally { __msig.Clear(); Connection.PostProcessing(); } }

@@ -1,7 +1,5 @@
 using System;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.ClientProxy;
-using InterSystems.Data.CacheClient.ObjBind.RtClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
@@ -158,7 +156,7 @@ namespace GalleVex.Valrorex
 						// The return type has to be set before GetPropertyS, because the cast two
 						// lines down expects a CacheDecimalReturnValue. If the type set here and
 						// the cast disagree, the cast throws InvalidCastException.
-						_sig.SetReturnType(Connection, CacheType.Decimal);
+						_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Ansatz", _sig);
 						return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
 					}
@@ -284,7 +282,7 @@ namespace GalleVex.Valrorex
 					CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try
 					{
-						_sig.SetReturnType(Connection, CacheType.String);
+						_sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", _sig);
 						return ((CacheStringReturnValue)_sig.ReturnValue).Value;
 					}
@@ -391,7 +389,7 @@ namespace GalleVex.Valrorex
 					CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try
 					{
-						_sig.SetReturnType(Connection, CacheType.Decimal);
+						_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("EinrichtZeit", _sig);
 						return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
 					}
@@ -504,7 +502,7 @@ namespace GalleVex.Valrorex
 					{
 						// CacheType.Integer pairs with CacheIntReturnValue in the cast below.
 						// Changing one of the two without the other throws InvalidCastException.
-						_sig.SetReturnType(Connection, CacheType.Integer);
+						_sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("PositionsNr", _sig);
 						return ((CacheIntReturnValue)_sig.ReturnValue).Value;
 					}
@@ -559,7 +557,7 @@ namespace GalleVex.Valrorex
 					CacheMethodSignature _sig = Connection.GetMtdSignature();
 					try
 					{
-						_sig.SetReturnType(Connection, CacheType.Decimal);
+						_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("SollZeit", _sig);
 						return ((CacheDecimalReturnValue)_sig.ReturnValue).Value;
 					}
@@ -673,7 +671,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Void);
+					_sig.SetReturnType(conn, ClientTypeId.tVoid);
 					_sig.Add(id,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _sig);
 				}
@@ -701,7 +699,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(concurrency,false);
 					_sig.Add(deletecount, true);
 					_sig.Add(instancecount, true);
@@ -737,7 +735,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(concurrency,false);
 					_sig.Add(deletecount, true);
 					_sig.Add(instancecount, true);
@@ -770,7 +768,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(isclass,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _sig);
 					return (long ? )((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -799,7 +797,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
 				}
@@ -823,7 +821,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(pStartId,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -848,7 +846,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(pStartId,false);
 					_sig.Add(pEndId,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
@@ -874,7 +872,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(pStartId,false);
 					_sig.Add(pEndId,false);
 					_sig.Add(lockExtent,false);
@@ -906,7 +904,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Double);
+					_sig.SetReturnType(conn, ClientTypeId.tDouble);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzDisplayToLogical", _sig);
 					return (double ? )((CacheDoubleReturnValue)_sig.ReturnValue).Value;
@@ -935,7 +933,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzIsValid", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -960,7 +958,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AnsatzLogicalToDisplay", _sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -990,7 +988,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ArbeitspositionGetObject",_sig);
 					return (byte[])((CacheBinaryReturnValue)_sig.ReturnValue).Value;
 				}
@@ -1019,7 +1017,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_sig.Add(force,false);
 					RunMethodS("ArbeitspositionGetObject",_sig);
 					return (byte[])((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -1049,7 +1047,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ArbeitspositionGetObjectId",_sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
 				}
@@ -1074,7 +1072,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					_sig.Add(force,false);
 					RunMethodS("ArbeitspositionGetObjectId",_sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -1103,7 +1101,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArbeitspositionIsValid", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -1133,7 +1131,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newvalue,false);
 					RunMethodS("ArbeitspositionSetObject",_sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -1162,7 +1160,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newid,false);
 					RunMethodS("ArbeitspositionSetObjectId",_sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -1190,7 +1188,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", _sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -1215,7 +1213,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -1240,7 +1238,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", _sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -1266,7 +1264,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("EinheitGetObject",_sig);
 					return (byte[])((CacheBinaryReturnValue)_sig.ReturnValue).Value;
 				}
@@ -1291,7 +1289,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_sig.Add(force,false);
 					RunMethodS("EinheitGetObject",_sig);
 					return (byte[])((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -1317,7 +1315,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("EinheitGetObjectId",_sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
 				}
@@ -1342,7 +1340,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					_sig.Add(force,false);
 					RunMethodS("EinheitGetObjectId",_sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -1367,7 +1365,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EinheitIsValid", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -1393,7 +1391,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newvalue,false);
 					RunMethodS("EinheitSetObject",_sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -1419,7 +1417,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newid,false);
 					RunMethodS("EinheitSetObjectId",_sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -1448,7 +1446,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Double);
+					_sig.SetReturnType(conn, ClientTypeId.tDouble);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EinrichtZeitDisplayToLogical", _sig);
 					return (double ? )((CacheDoubleReturnValue)_sig.ReturnValue).Value;
@@ -1473,7 +1471,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EinrichtZeitIsValid", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -1498,7 +1496,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "EinrichtZeitLogicalToDisplay", _sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -1527,7 +1525,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(VorkalkOid,false);
 					_sig.Add(APOid,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByAPVorkalk", _sig);
@@ -1557,7 +1555,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(ArtikelOid,false);
 					_sig.Add(KalkNr,false);
 					_sig.Add(PosNr,false);
@@ -1588,7 +1586,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(KalkOid,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNr", _sig);
 					return (long ? )((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -1617,7 +1615,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(K1,false);
 					_sig.Add(K2,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sig);
@@ -1643,7 +1641,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(K1,false);
 					_sig.Add(K2,false);
 					_sig.Add(concurrency,false);
@@ -1673,7 +1671,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1,false);
 					_sig.Add(K2,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sig);
@@ -1703,7 +1701,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Boolean);
+					_sig.SetReturnType(conn, ClientTypeId.tBool);
 					_sig.Add(K1,false);
 					_sig.Add(K2,false);
 					_sig.Add(id, true);
@@ -1829,7 +1827,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("NachkalkArbeitGetObject",_sig);
 					return (byte[])((CacheBinaryReturnValue)_sig.ReturnValue).Value;
 				}
@@ -1854,7 +1852,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_sig.Add(force,false);
 					RunMethodS("NachkalkArbeitGetObject",_sig);
 					return (byte[])((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -1880,7 +1878,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("NachkalkArbeitGetObjectId",_sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
 				}
@@ -1905,7 +1903,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					_sig.Add(force,false);
 					RunMethodS("NachkalkArbeitGetObjectId",_sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -1930,7 +1928,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NachkalkArbeitIsValid", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -1958,7 +1956,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Integer);
+					_sig.SetReturnType(conn, ClientTypeId.tInt);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", _sig);
 					return (long ? )((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -1983,7 +1981,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -2008,7 +2006,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", _sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -2037,7 +2035,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Double);
+					_sig.SetReturnType(conn, ClientTypeId.tDouble);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SollZeitDisplayToLogical", _sig);
 					return (double ? )((CacheDoubleReturnValue)_sig.ReturnValue).Value;
@@ -2062,7 +2060,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SollZeitIsValid", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -2087,7 +2085,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.String);
+					_sig.SetReturnType(conn, ClientTypeId.tString);
 					_sig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SollZeitLogicalToDisplay", _sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -2117,7 +2115,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("VorkalkulationGetObject",_sig);
 					return (byte[])((CacheBinaryReturnValue)_sig.ReturnValue).Value;
 				}
@@ -2142,7 +2140,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Binary);
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_sig.Add(force,false);
 					RunMethodS("VorkalkulationGetObject",_sig);
 					return (byte[])((CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -2168,7 +2166,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("VorkalkulationGetObjectId",_sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
 				}
@@ -2193,7 +2191,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.String);
+					_sig.SetReturnType(Connection, ClientTypeId.tString);
 					_sig.Add(force,false);
 					RunMethodS("VorkalkulationGetObjectId",_sig);
 					return (string)((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -2218,7 +2216,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = conn.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(conn, CacheType.Status);
+					_sig.SetReturnType(conn, ClientTypeId.tStatus);
 					_sig.Add(value,false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VorkalkulationIsValid", _sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -2248,7 +2246,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newvalue,false);
 					RunMethodS("VorkalkulationSetObject",_sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -2274,7 +2272,7 @@ namespace GalleVex.Valrorex
 				CacheMethodSignature _sig = Connection.GetMtdSignature();
 				try
 				{
-					_sig.SetReturnType(Connection, CacheType.Status);
+					_sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_sig.Add(newid,false);
 					RunMethodS("VorkalkulationSetObjectId",_sig);
 					return (CacheStatus)((CacheStatusReturnValue)_sig.ReturnValue).Value;

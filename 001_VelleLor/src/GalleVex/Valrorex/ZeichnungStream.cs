@@ -279,7 +279,7 @@ public class ZeichnungStream : CachePersistent
             var _value_p = conn.GetMtdSignature();
             try
             {
-                _value_p.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tNull);
+                _value_p.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                 _value_p.Add(id, false);
                 InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _value_p);
             }

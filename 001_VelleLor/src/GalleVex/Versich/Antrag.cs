@@ -2,6 +2,7 @@ namespace GalleVex.Versich {
 using System;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System.Reflection;

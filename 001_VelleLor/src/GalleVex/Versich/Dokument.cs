@@ -94,7 +94,7 @@ namespace GalleVex.Versich
 						mtdsig.SetReturnType(Connection, typeof(CacheRelationshipObject) );
 						GetPropertyS( @"DokumentStream", mtdsig);
 						// Returns null when the server value is null.
-						ICacheBuiltIn ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
+						ICacheObject ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
 						return ((CacheRelationshipObject) (object) ret);
 					}
 					finally
@@ -145,7 +145,7 @@ namespace GalleVex.Versich
 					{
 						mtdsig.SetReturnType(Connection, typeof(VersichObjekt) );
 						GetPropertyS( @"VersichObjekt", mtdsig);
-						ICacheBuiltIn ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
+						ICacheObject ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
 						return ((VersichObjekt) (object) ret);
 					}
 					finally
@@ -631,7 +631,7 @@ namespace GalleVex.Versich
 					mtdsig.SetReturnType(conn, typeof(Dokument));
 					mtdsig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  @"IDKEYOpen", mtdsig);
-					ICacheBuiltIn ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
+					ICacheObject ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
 					return ((Dokument) (object) ret);
 				}
 				finally
@@ -655,7 +655,7 @@ namespace GalleVex.Versich
 					mtdsig.Add(K1, false);
 					mtdsig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName,  @"IDKEYOpen", mtdsig);
-					ICacheBuiltIn ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
+					ICacheObject ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
 					return ((Dokument) (object) ret);
 				}
 				finally
@@ -693,7 +693,7 @@ namespace GalleVex.Versich
 					mtdsig.Add(sc, conn, true );
 					CacheObject.RunClassMethodS(conn, ServerClassName,  @"IDKEYOpen", mtdsig);
 					sc = ((CacheStatusArgument) mtdsig.Arguments[2]).Value;
-					ICacheBuiltIn ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
+					ICacheObject ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
 					return ((Dokument) (object) ret);
 				}
 				finally
@@ -716,7 +716,7 @@ namespace GalleVex.Versich
 				{
 					mtdsig.SetReturnType(Connection, typeof(CacheBinaryStream) );
 					RunMethodS( @"OutputFirstStream", mtdsig);
-					ICacheBuiltIn ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
+					ICacheObject ret = ((CacheObjReturnValue) mtdsig.ReturnValue).Value;
 					return ((CacheBinaryStream) (object) ret);
 				}
 				finally
@@ -962,7 +962,7 @@ namespace GalleVex.Versich
 				// that is not held, which raises SynchronizationLockException.
 				Monitor.Enter(conn);
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				ICacheBuiltIn ret = conn.OpenProxyObj(ServerClassName, id, concurrency, typeof(Dokument), out status);
+				ICacheObject ret = conn.OpenProxyObj(ServerClassName, id, concurrency, typeof(Dokument), out status);
 				return ((Dokument) (object) ret);
 			}
 			finally 
@@ -979,7 +979,7 @@ namespace GalleVex.Versich
 			{
 				Monitor.Enter(conn);
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				ICacheBuiltIn ret = conn.OpenProxyObj(ServerClassName, id, typeof(Dokument), out status);
+				ICacheObject ret = conn.OpenProxyObj(ServerClassName, id, typeof(Dokument), out status);
 				return ((Dokument) (object) ret);
 			}
 			finally 
@@ -996,7 +996,7 @@ namespace GalleVex.Versich
 			{
 				Monitor.Enter(conn);
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				ICacheBuiltIn ret = conn.OpenProxyObj(ServerClassName, id, typeof(Dokument));
+				ICacheObject ret = conn.OpenProxyObj(ServerClassName, id, typeof(Dokument));
 				return ((Dokument) (object) ret);
 			}
 			finally 
@@ -1013,7 +1013,7 @@ namespace GalleVex.Versich
 			{
 				Monitor.Enter(conn);
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				ICacheBuiltIn ret = conn.OpenProxyObj(ServerClassName, id, concurrency, timeout, typeof(Dokument), out status);
+				ICacheObject ret = conn.OpenProxyObj(ServerClassName, id, concurrency, timeout, typeof(Dokument), out status);
 				return ((Dokument) (object) ret);
 			}
 			finally 
@@ -1034,7 +1034,7 @@ namespace GalleVex.Versich
 			{
 				Monitor.Enter(conn);
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				ICacheBuiltIn ret = conn.OpenProxyObj(ServerClassName, id, concurrency, typeof(Dokument), out status);
+				ICacheObject ret = conn.OpenProxyObj(ServerClassName, id, concurrency, typeof(Dokument), out status);
 				return ((Dokument) (object) ret);
 			}
 			finally 
@@ -1051,7 +1051,7 @@ namespace GalleVex.Versich
 			{
 				Monitor.Enter(conn);
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				ICacheBuiltIn ret = conn.OpenProxyObj(ServerClassName, id, typeof(Dokument), out status);
+				ICacheObject ret = conn.OpenProxyObj(ServerClassName, id, typeof(Dokument), out status);
 				return ((Dokument) (object) ret);
 			}
 			finally 
@@ -1068,7 +1068,7 @@ namespace GalleVex.Versich
 			{
 				Monitor.Enter(conn);
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				ICacheBuiltIn ret = conn.OpenProxyObj(ServerClassName, id, typeof(Dokument));
+				ICacheObject ret = conn.OpenProxyObj(ServerClassName, id, typeof(Dokument));
 				return ((Dokument) (object) ret);
 			}
 			finally 
@@ -1085,7 +1085,7 @@ namespace GalleVex.Versich
 			{
 				Monitor.Enter(conn);
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-				ICacheBuiltIn ret = conn.OpenProxyObj(ServerClassName, id, concurrency, timeout, typeof(Dokument), out status);
+				ICacheObject ret = conn.OpenProxyObj(ServerClassName, id, concurrency, timeout, typeof(Dokument), out status);
 				return ((Dokument) (object) ret);
 			}
 			finally 

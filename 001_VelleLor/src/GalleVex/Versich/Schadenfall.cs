@@ -37,10 +37,10 @@ namespace GalleVex.Versich {
             // Registration uses the same string as ServerClassName. Both must change together or
             // the connection will not map server objects onto this type.
             CacheConnection.AddClientTypeDescr("GalleVex.Versich.Schadenfall", typeof(GalleVex.Versich.Schadenfall));
-            PropertyInfoColn.Add(new PropertyInfo("Beschreibung", 4, PropertyCollection.None, 1518L));
-            PropertyInfoColn.Add(new PropertyInfo("Kurztext", 4, PropertyCollection.None, 1518L));
-            PropertyInfoColn.Add(new PropertyInfo("Police", 0, PropertyCollection.None, 30144L));
-            PropertyInfoColn.Add(new PropertyInfo("Schadendatum", 7, PropertyCollection.None, 49942L));
+            PropertyInfoColn.Add(new PropertyInfo("Beschreibung", 4, ClientObjTypeId.tUnknown, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Kurztext", 4, ClientObjTypeId.tUnknown, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Police", 0, ClientObjTypeId.tUnknown, 30144L));
+            PropertyInfoColn.Add(new PropertyInfo("Schadendatum", 7, ClientObjTypeId.tUnknown, 49942L));
             // Each method name maps to the checksum of its server signature. Overloads in this
             // class share one entry per server method name, so %DeleteExtent, %SaveIndices,
             // IDKEYDelete, IDKEYExists, IDKEYOpen and the GetObject methods each appear only once.
@@ -99,7 +99,7 @@ namespace GalleVex.Versich {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature _sig = this.Connection.GetMtdSignature();
                     try {
-                        _sig.SetReturnType(this.Connection, CacheODBCType.LONGVARCHAR);
+                        _sig.SetReturnType(this.Connection, ClientTypeId.tString);
                         // The return type must be set before the call so the reply is decoded as a
                         // string. The cast below depends on this LONGVARCHAR setting.
                         this.GetPropertyS("Beschreibung", _sig);
@@ -153,7 +153,7 @@ namespace GalleVex.Versich {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature _sig = this.Connection.GetMtdSignature();
                     try {
-                        _sig.SetReturnType(this.Connection, CacheODBCType.LONGVARCHAR);
+                        _sig.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Kurztext", _sig);
                         return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
                     }
@@ -244,7 +244,7 @@ namespace GalleVex.Versich {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature _sig = this.Connection.GetMtdSignature();
                     try {
-                        _sig.SetReturnType(this.Connection, CacheODBCType.DATE);
+                        _sig.SetReturnType(this.Connection, ClientTypeId.tDate);
                         this.GetPropertyS("Schadendatum", _sig);
                         return ((CacheDateReturnValue)(_sig.ReturnValue)).Value;
                     }
@@ -267,7 +267,7 @@ namespace GalleVex.Versich {
                     try {
                         // The date is sent with the DATE type stated explicitly rather than
                         // inferred.
-                        _sig.Add(value, CacheODBCType.DATE, false);
+                        _sig.Add(value, ClientTypeId.tDate, false);
                         this.SetPropertyS("Schadendatum", _sig);
                     }
                     finally {
@@ -318,7 +318,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(concurrency, false);
                     _sig.Add(deletecount, true);
                     _sig.Add(instancecount, true);
@@ -350,7 +350,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(concurrency, false);
                     _sig.Add(deletecount, true);
                     _sig.Add(instancecount, true);
@@ -380,7 +380,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.BIGINT);
+                    _sig.SetReturnType(conn, ClientTypeId.tInt);
                     _sig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "%IsA", _sig);
                     return ((CacheIntReturnValue)(_sig.ReturnValue)).Value;
@@ -406,7 +406,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "%SaveIndices", _sig);
                     return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
                 }
@@ -427,7 +427,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "%SaveIndices", _sig);
                     return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -449,7 +449,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(pStartId, false);
                     _sig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "%SaveIndices", _sig);
@@ -476,7 +476,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(pStartId, false);
                     _sig.Add(pEndId, false);
                     _sig.Add(lockExtent, false);
@@ -504,7 +504,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.LONGVARCHAR);
+                    _sig.SetReturnType(conn, ClientTypeId.tString);
                     _sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "BeschreibungDisplayToLogical", _sig);
                     return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -530,7 +530,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "BeschreibungIsValid", _sig);
                     return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -552,7 +552,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.LONGVARCHAR);
+                    _sig.SetReturnType(conn, ClientTypeId.tString);
                     _sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "BeschreibungLogicalToDisplay", _sig);
                     return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -577,7 +577,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "IDKEYDelete", _sig);
                     return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -599,7 +599,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(K1, false);
                     _sig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "IDKEYDelete", _sig);
@@ -625,7 +625,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.BOOLEAN);
+                    _sig.SetReturnType(conn, ClientTypeId.tBool);
                     _sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "IDKEYExists", _sig);
                     return ((CacheBooleanReturnValue)(_sig.ReturnValue)).Value;
@@ -651,7 +651,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.BOOLEAN);
+                    _sig.SetReturnType(conn, ClientTypeId.tBool);
                     _sig.Add(K1, false);
                     _sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "IDKEYExists", _sig);
@@ -754,7 +754,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.LONGVARCHAR);
+                    _sig.SetReturnType(conn, ClientTypeId.tString);
                     _sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "KurztextDisplayToLogical", _sig);
                     return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -776,7 +776,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "KurztextIsValid", _sig);
                     return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -798,7 +798,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.LONGVARCHAR);
+                    _sig.SetReturnType(conn, ClientTypeId.tString);
                     _sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "KurztextLogicalToDisplay", _sig);
                     return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -825,7 +825,7 @@ namespace GalleVex.Versich {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = this.Connection.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(this.Connection, CacheODBCType.VARBINARY);
+                    _sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("PoliceGetObject", _sig);
                     return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
                 }
@@ -851,7 +851,7 @@ namespace GalleVex.Versich {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = this.Connection.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(this.Connection, CacheODBCType.VARBINARY);
+                    _sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     _sig.Add(force, false);
                     this.RunMethodS("PoliceGetObject", _sig);
                     return ((CacheBinaryReturnValue)(_sig.ReturnValue)).Value;
@@ -877,7 +877,7 @@ namespace GalleVex.Versich {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = this.Connection.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(this.Connection, CacheODBCType.LONGVARCHAR);
+                    _sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("PoliceGetObjectId", _sig);
                     return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
                 }
@@ -899,7 +899,7 @@ namespace GalleVex.Versich {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = this.Connection.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(this.Connection, CacheODBCType.LONGVARCHAR);
+                    _sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     _sig.Add(force, false);
                     this.RunMethodS("PoliceGetObjectId", _sig);
                     return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
@@ -925,7 +925,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.BOOLEAN);
+                    _sig.SetReturnType(conn, ClientTypeId.tBool);
                     _sig.Add(((ICacheObject)(K1)), conn, typeof(GalleVex.Versich.Police), false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "PoliceIndexExists", _sig);
                     return ((CacheBooleanReturnValue)(_sig.ReturnValue)).Value;
@@ -951,7 +951,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.BOOLEAN);
+                    _sig.SetReturnType(conn, ClientTypeId.tBool);
                     _sig.Add(((ICacheObject)(K1)), conn, typeof(GalleVex.Versich.Police), false);
                     _sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "PoliceIndexExists", _sig);
@@ -975,7 +975,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "PoliceIsValid", _sig);
                     return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1002,7 +1002,7 @@ namespace GalleVex.Versich {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = this.Connection.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(this.Connection, CacheODBCType.STATUS);
+                    _sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     _sig.Add(newvalue, false);
                     this.RunMethodS("PoliceSetObject", _sig);
                     return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1028,7 +1028,7 @@ namespace GalleVex.Versich {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = this.Connection.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(this.Connection, CacheODBCType.STATUS);
+                    _sig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     _sig.Add(newid, false);
                     this.RunMethodS("PoliceSetObjectId", _sig);
                     return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1053,7 +1053,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.DATE);
+                    _sig.SetReturnType(conn, ClientTypeId.tDate);
                     _sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "SchadendatumDisplayToLogical", _sig);
                     return ((CacheDateReturnValue)(_sig.ReturnValue)).Value;
@@ -1075,7 +1075,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.STATUS);
+                    _sig.SetReturnType(conn, ClientTypeId.tStatus);
                     _sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "SchadendatumIsValid", _sig);
                     return ((CacheStatusReturnValue)(_sig.ReturnValue)).Value;
@@ -1100,8 +1100,8 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.LONGVARCHAR);
-                    _sig.Add(_argument1, CacheODBCType.DATE, false);
+                    _sig.SetReturnType(conn, ClientTypeId.tString);
+                    _sig.Add(_argument1, ClientTypeId.tDate, false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "SchadendatumLogicalToDisplay", _sig);
                     return ((CacheStringReturnValue)(_sig.ReturnValue)).Value;
                 }
@@ -1125,7 +1125,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.BOOLEAN);
+                    _sig.SetReturnType(conn, ClientTypeId.tBool);
                     _sig.Add(((ICacheObject)(K1)), conn, typeof(GalleVex.Versich.VersichObjekt), false);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "VersichObjektIndexExists", _sig);
                     return ((CacheBooleanReturnValue)(_sig.ReturnValue)).Value;
@@ -1147,7 +1147,7 @@ namespace GalleVex.Versich {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature _sig = conn.GetMtdSignature();
                 try {
-                    _sig.SetReturnType(conn, CacheODBCType.BOOLEAN);
+                    _sig.SetReturnType(conn, ClientTypeId.tBool);
                     _sig.Add(((ICacheObject)(K1)), conn, typeof(GalleVex.Versich.VersichObjekt), false);
                     _sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, GalleVex.Versich.Schadenfall.ServerClassName, "VersichObjektIndexExists", _sig);

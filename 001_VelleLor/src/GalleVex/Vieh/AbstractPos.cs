@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Reflection;
 using System.Collections.Generic;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace GalleVex.Vieh{
 /// <summary>
 /// Client proxy for the server serial class named in ServerClassName. Every member runs as a round
@@ -400,7 +399,7 @@ public class AbstractPos : InterSystems.Data.CacheTypes.CacheSerialObject {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         __mtdSig = Connection.GetMtdSignature();
         try {
-          __mtdSig.SetReturnType( Connection, ClientTypeId.tBoolean );
+          __mtdSig.SetReturnType( Connection, ClientTypeId.tBool );
           GetPropertyS("KeineViehhandelskontrolle",__mtdSig);
           return (((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value);
         } finally {
@@ -1352,7 +1351,7 @@ public class AbstractPos : InterSystems.Data.CacheTypes.CacheSerialObject {
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       __mtdSig = conn.GetMtdSignature();
       try {
-        __mtdSig.SetReturnType( conn, ClientTypeId.tBoolean );
+        __mtdSig.SetReturnType( conn, ClientTypeId.tBool );
         __mtdSig.Add(_argument1,false);
         RunClassMethodS(conn, ServerClassName,"KeineViehhandelskontrolleDisplayToLogical", __mtdSig);
         return (((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value);

@@ -191,7 +191,7 @@ namespace GalleVex.Vieh
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
 					// None is set because the server result is ignored here.
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.None);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_sig.Add(id);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _sig);
 				} finally {
@@ -227,7 +227,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(concurrency);
 					// The true flag marks the argument as by-reference so the server can write
 					// back into it.
@@ -276,7 +276,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(concurrency);
 					_sig.Add(deletecount, true);
 					_sig.Add(instancecount, true);
@@ -310,7 +310,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Int);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_sig.Add(isclass);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -336,7 +336,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_sig.ReturnValue).Value;
 				} finally {
@@ -363,7 +363,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(pStartId);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -393,7 +393,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(pStartId);
 					_sig.Add(pEndId);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
@@ -427,7 +427,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(pStartId);
 					_sig.Add(pEndId);
 					_sig.Add(lockExtent);
@@ -454,7 +454,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.Binary);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					base.RunMethodS("AkPosGetObject", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_sig.ReturnValue).Value;
 				} finally {
@@ -477,7 +477,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.Binary);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_sig.Add(force);
 					base.RunMethodS("AkPosGetObject", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -501,7 +501,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					base.RunMethodS("AkPosGetObjectId", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_sig.ReturnValue).Value;
 				} finally {
@@ -523,7 +523,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sig.Add(force);
 					base.RunMethodS("AkPosGetObjectId", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -549,7 +549,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AkPosIsValid", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -574,7 +574,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(newvalue);
 					base.RunMethodS("AkPosSetObject", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -599,7 +599,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(newid);
 					base.RunMethodS("AkPosSetObjectId", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -624,7 +624,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(K1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -651,7 +651,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(K1);
 					_sig.Add(concurrency);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sig);
@@ -677,7 +677,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sig.Add(K1);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_sig.ReturnValue).Value;
@@ -706,7 +706,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_sig.Add(K1);
 					_sig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sig);
@@ -830,7 +830,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.Binary);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					base.RunMethodS("VkPosGetObject", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_sig.ReturnValue).Value;
 				} finally {
@@ -853,7 +853,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.Binary);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_sig.Add(force);
 					base.RunMethodS("VkPosGetObject", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_sig.ReturnValue).Value;
@@ -877,7 +877,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					base.RunMethodS("VkPosGetObjectId", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_sig.ReturnValue).Value;
 				} finally {
@@ -900,7 +900,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_sig.Add(force);
 					base.RunMethodS("VkPosGetObjectId", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -926,7 +926,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = conn.GetMtdSignature();
 				try {
-					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(value);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "VkPosIsValid", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -950,7 +950,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(newvalue);
 					base.RunMethodS("VkPosSetObject", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -975,7 +975,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _sig = this.Connection.GetMtdSignature();
 				try {
-					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					_sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_sig.Add(newid);
 					base.RunMethodS("VkPosSetObjectId", _sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_sig.ReturnValue).Value;

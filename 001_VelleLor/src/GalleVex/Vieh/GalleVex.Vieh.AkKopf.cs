@@ -666,7 +666,7 @@ public class AkKopf : CachePersistent
         try
         {
           // Import has three states on the client: true, false and null.
-          sigImport.SetReturnType(Connection, ClientTypeId.tBoolean);
+          sigImport.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS(@"Import", sigImport);
           return ((CacheBooleanReturnValue) sigImport.ReturnValue).Value;
         }
@@ -852,7 +852,7 @@ public class AkKopf : CachePersistent
         try
         {
           // Three states, as with Import: true, false and null.
-          sigSelbstAufgezogen.SetReturnType(Connection, ClientTypeId.tBoolean);
+          sigSelbstAufgezogen.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS(@"SelbstAufgezogen", sigSelbstAufgezogen);
           return ((CacheBooleanReturnValue) sigSelbstAufgezogen.ReturnValue).Value;
         }
@@ -913,7 +913,7 @@ public class AkKopf : CachePersistent
         try
         {
           // Three states, as with Import: true, false and null.
-          sigTiereImStall.SetReturnType(Connection, ClientTypeId.tBoolean);
+          sigTiereImStall.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS(@"TiereImStall", sigTiereImStall);
           return ((CacheBooleanReturnValue) sigTiereImStall.ReturnValue).Value;
         }
@@ -2952,7 +2952,7 @@ public class AkKopf : CachePersistent
       CacheMethodSignature sigReturnHasFakturierungAuftrag = conn.GetMtdSignature();
       try
       {
-        sigReturnHasFakturierungAuftrag.SetReturnType(conn, ClientTypeId.tBoolean);
+        sigReturnHasFakturierungAuftrag.SetReturnType(conn, ClientTypeId.tBool);
         sigReturnHasFakturierungAuftrag.Add(AkKopfOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"HasFakturierungAuftrag", sigReturnHasFakturierungAuftrag);
         return ((CacheBooleanReturnValue) sigReturnHasFakturierungAuftrag.ReturnValue).Value;
@@ -3056,7 +3056,7 @@ public class AkKopf : CachePersistent
       CacheMethodSignature sigReturnIDKEYExists = conn.GetMtdSignature();
       try
       {
-        sigReturnIDKEYExists.SetReturnType(conn, ClientTypeId.tBoolean);
+        sigReturnIDKEYExists.SetReturnType(conn, ClientTypeId.tBool);
         sigReturnIDKEYExists.Add(K1);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", sigReturnIDKEYExists);
         return ((CacheBooleanReturnValue) sigReturnIDKEYExists.ReturnValue).Value;
@@ -3081,7 +3081,7 @@ public class AkKopf : CachePersistent
       CacheMethodSignature sigReturnIDKEYExists = conn.GetMtdSignature();
       try
       {
-        sigReturnIDKEYExists.SetReturnType(conn, ClientTypeId.tBoolean);
+        sigReturnIDKEYExists.SetReturnType(conn, ClientTypeId.tBool);
         sigReturnIDKEYExists.Add(K1);
         // The true flag passes id by reference. The incoming id is sent as it is, and whatever the
         // server leaves in this slot is copied back into id below.
@@ -3226,7 +3226,7 @@ public class AkKopf : CachePersistent
       CacheMethodSignature sigReturnImportDisplayToLogical = conn.GetMtdSignature();
       try
       {
-        sigReturnImportDisplayToLogical.SetReturnType(conn, ClientTypeId.tBoolean);
+        sigReturnImportDisplayToLogical.SetReturnType(conn, ClientTypeId.tBool);
         sigReturnImportDisplayToLogical.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"ImportDisplayToLogical", sigReturnImportDisplayToLogical);
         return ((CacheBooleanReturnValue) sigReturnImportDisplayToLogical.ReturnValue).Value;
@@ -3433,7 +3433,7 @@ public class AkKopf : CachePersistent
       CacheMethodSignature sigReturnMandantAuftragsNrExists = conn.GetMtdSignature();
       try
       {
-        sigReturnMandantAuftragsNrExists.SetReturnType(conn, ClientTypeId.tBoolean);
+        sigReturnMandantAuftragsNrExists.SetReturnType(conn, ClientTypeId.tBool);
         sigReturnMandantAuftragsNrExists.Add(K1);
         sigReturnMandantAuftragsNrExists.Add(K2);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantAuftragsNrExists", sigReturnMandantAuftragsNrExists);
@@ -3460,7 +3460,7 @@ public class AkKopf : CachePersistent
       CacheMethodSignature sigReturnMandantAuftragsNrExists = conn.GetMtdSignature();
       try
       {
-        sigReturnMandantAuftragsNrExists.SetReturnType(conn, ClientTypeId.tBoolean);
+        sigReturnMandantAuftragsNrExists.SetReturnType(conn, ClientTypeId.tBool);
         sigReturnMandantAuftragsNrExists.Add(K1);
         sigReturnMandantAuftragsNrExists.Add(K2);
         // id goes in third, as a by-reference argument. The copy-back below depends on it staying
@@ -3875,7 +3875,7 @@ public class AkKopf : CachePersistent
       CacheMethodSignature sigReturnSelbstAufgezogenDisplayToLogical = conn.GetMtdSignature();
       try
       {
-        sigReturnSelbstAufgezogenDisplayToLogical.SetReturnType(conn, ClientTypeId.tBoolean);
+        sigReturnSelbstAufgezogenDisplayToLogical.SetReturnType(conn, ClientTypeId.tBool);
         sigReturnSelbstAufgezogenDisplayToLogical.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"SelbstAufgezogenDisplayToLogical", sigReturnSelbstAufgezogenDisplayToLogical);
         return ((CacheBooleanReturnValue) sigReturnSelbstAufgezogenDisplayToLogical.ReturnValue).Value;
@@ -4014,7 +4014,7 @@ public class AkKopf : CachePersistent
       CacheMethodSignature sigReturnTiereImStallDisplayToLogical = conn.GetMtdSignature();
       try
       {
-        sigReturnTiereImStallDisplayToLogical.SetReturnType(conn, ClientTypeId.tBoolean);
+        sigReturnTiereImStallDisplayToLogical.SetReturnType(conn, ClientTypeId.tBool);
         sigReturnTiereImStallDisplayToLogical.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"TiereImStallDisplayToLogical", sigReturnTiereImStallDisplayToLogical);
         return ((CacheBooleanReturnValue) sigReturnTiereImStallDisplayToLogical.ReturnValue).Value;

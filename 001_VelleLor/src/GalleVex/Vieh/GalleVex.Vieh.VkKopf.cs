@@ -48,21 +48,21 @@ public class VkKopf : CachePersistent
     // Thirteen entries, matching the capacity given above. Each entry names a server property
     // exactly as the accessors pass it to GetPropertyS and SetPropertyS, followed by its type code
     // and a checksum.
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresse", ((int)(CacheDbType.Object)), ((int)(0)), 55784));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AuftragsDatum", ((int)(CacheDbType.Date)), ((int)(0)), 49942));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AuftragsNr", ((int)(CacheDbType.Int)), ((int)(0)), 30524));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", ((int)(CacheDbType.NVarChar)), ((int)(0)), 1518));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EigenerBetrieb", ((int)(CacheDbType.Boolean)), ((int)(0)), 56241));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Export", ((int)(CacheDbType.Boolean)), ((int)(0)), 56241));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LieferscheinDatum", ((int)(CacheDbType.Date)), ((int)(0)), 49942));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LieferscheinNr", ((int)(CacheDbType.Int)), ((int)(0)), 30524));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", ((int)(CacheDbType.NVarChar)), ((int)(0)), 1518));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresse", ((int)(ClientTypeId.tObject)), ((int)(0)), 55784));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AuftragsDatum", ((int)(ClientTypeId.tDate)), ((int)(0)), 49942));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AuftragsNr", ((int)(ClientTypeId.tInt)), ((int)(0)), 30524));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", ((int)(ClientTypeId.tString)), ((int)(0)), 1518));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EigenerBetrieb", ((int)(ClientTypeId.tBool)), ((int)(0)), 56241));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Export", ((int)(ClientTypeId.tBool)), ((int)(0)), 56241));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LieferscheinDatum", ((int)(ClientTypeId.tDate)), ((int)(0)), 49942));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LieferscheinNr", ((int)(ClientTypeId.tInt)), ((int)(0)), 30524));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", ((int)(ClientTypeId.tString)), ((int)(0)), 1518));
     // Positionen and VkKopfFaktAuftragspos carry 5 in the third field, where the scalar properties
     // carry 0. Their accessors return CacheRelationshipObject.
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Positionen", ((int)(CacheDbType.Object)), ((int)(5)), 2700));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SelbstGeschlachtet", ((int)(CacheDbType.Boolean)), ((int)(0)), 56241));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Umgestanden", ((int)(CacheDbType.Boolean)), ((int)(0)), 56241));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VkKopfFaktAuftragspos", ((int)(CacheDbType.Object)), ((int)(5)), 40906));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Positionen", ((int)(ClientTypeId.tObject)), ((int)(5)), 2700));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SelbstGeschlachtet", ((int)(ClientTypeId.tBool)), ((int)(0)), 56241));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Umgestanden", ((int)(ClientTypeId.tBool)), ((int)(0)), 56241));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VkKopfFaktAuftragspos", ((int)(ClientTypeId.tObject)), ((int)(5)), 40906));
     // classmethod map
     CheckSumMethodDict = new Dictionary<string, int>(71);
     // Seventy-one entries, matching the capacity. A renamed server method needs its key changed
@@ -247,7 +247,7 @@ public class VkKopf : CachePersistent
         try {
           // The getter asks for the Date type, so the return value must be read as
           // CacheDateReturnValue.
-          cms.SetReturnType(Connection, ((int)(CacheDbType.Date)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tDate)));
           GetPropertyS("AuftragsDatum", cms);
           return ((CacheDateReturnValue)cms.ReturnValue).Value;
         }
@@ -269,7 +269,7 @@ public class VkKopf : CachePersistent
         try {
           // The Date type code is passed explicitly here, whereas the integer, string and boolean
           // setters add the bare value.
-          cms.Add(value, ((int)(CacheDbType.Date)), false);
+          cms.Add(value, ((int)(ClientTypeId.tDate)), false);
           SetPropertyS("AuftragsDatum", cms);
         }
         finally {
@@ -295,7 +295,7 @@ public class VkKopf : CachePersistent
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
           // The integer type code set here is what makes the CacheIntReturnValue cast below hold.
-          cms.SetReturnType(Connection, ((int)(CacheDbType.Int)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tInt)));
           GetPropertyS("AuftragsNr", cms);
           return ((CacheIntReturnValue)cms.ReturnValue).Value;
         }
@@ -341,7 +341,7 @@ public class VkKopf : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
-          cms.SetReturnType(Connection, ((int)(CacheDbType.NVarChar)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tString)));
           GetPropertyS("Bemerkung", cms);
           return ((CacheStringReturnValue)cms.ReturnValue).Value;
         }
@@ -387,7 +387,7 @@ public class VkKopf : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
-          cms.SetReturnType(Connection, ((int)(CacheDbType.Boolean)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tBool)));
           GetPropertyS("EigenerBetrieb", cms);
           return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
         }
@@ -432,7 +432,7 @@ public class VkKopf : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
-          cms.SetReturnType(Connection, ((int)(CacheDbType.Boolean)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tBool)));
           GetPropertyS("Export", cms);
           return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
         }
@@ -478,7 +478,7 @@ public class VkKopf : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
-          cms.SetReturnType(Connection, ((int)(CacheDbType.Date)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tDate)));
           GetPropertyS("LieferscheinDatum", cms);
           return ((CacheDateReturnValue)cms.ReturnValue).Value;
         }
@@ -498,7 +498,7 @@ public class VkKopf : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
-          cms.Add(value, ((int)(CacheDbType.Date)), false);
+          cms.Add(value, ((int)(ClientTypeId.tDate)), false);
           SetPropertyS("LieferscheinDatum", cms);
         }
         finally {
@@ -523,7 +523,7 @@ public class VkKopf : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
-          cms.SetReturnType(Connection, ((int)(CacheDbType.Int)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tInt)));
           GetPropertyS("LieferscheinNr", cms);
           return ((CacheIntReturnValue)cms.ReturnValue).Value;
         }
@@ -569,7 +569,7 @@ public class VkKopf : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
-          cms.SetReturnType(Connection, ((int)(CacheDbType.NVarChar)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tString)));
           GetPropertyS("Mandant", cms);
           return ((CacheStringReturnValue)cms.ReturnValue).Value;
         }
@@ -661,7 +661,7 @@ public class VkKopf : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
-          cms.SetReturnType(Connection, ((int)(CacheDbType.Boolean)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tBool)));
           GetPropertyS("SelbstGeschlachtet", cms);
           return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
         }
@@ -706,7 +706,7 @@ public class VkKopf : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature cms = Connection.GetMtdSignature();
         try {
-          cms.SetReturnType(Connection, ((int)(CacheDbType.Boolean)));
+          cms.SetReturnType(Connection, ((int)(ClientTypeId.tBool)));
           GetPropertyS("Umgestanden", cms);
           return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
         }
@@ -817,7 +817,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         // concurrency has to be added first, because the by-reference indexes read below assume it
         // sits at position 0.
         cms.Add(concurrency, false);
@@ -853,7 +853,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(concurrency, false);
         cms.Add(deletecount, true);
         cms.Add(instancecount, true);
@@ -884,7 +884,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Int)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
         cms.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cms);
         return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -909,7 +909,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
       }
@@ -931,7 +931,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -954,7 +954,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         // pStartId goes in before pEndId; the server matches arguments by position.
         cms.Add(pStartId, false);
         cms.Add(pEndId, false);
@@ -979,7 +979,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(pStartId, false);
         cms.Add(pEndId, false);
         // lockExtent is added last, after both ids.
@@ -1007,7 +1007,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.Binary)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tBinary)));
         RunMethodS("AdresseGetObject", cms);
         return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
       }
@@ -1030,7 +1030,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.Binary)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tBinary)));
         // force is sent as the only argument. The overload above sends none.
         cms.Add(force, false);
         RunMethodS("AdresseGetObject", cms);
@@ -1056,7 +1056,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tString)));
         RunMethodS("AdresseGetObjectId", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
       }
@@ -1079,7 +1079,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tString)));
         cms.Add(force, false);
         RunMethodS("AdresseGetObjectId", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1104,7 +1104,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1130,7 +1130,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tStatus)));
         cms.Add(newvalue, false);
         RunMethodS("AdresseSetObject", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1155,7 +1155,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tStatus)));
         cms.Add(newid, false);
         RunMethodS("AdresseSetObjectId", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Date)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tDate)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsDatumDisplayToLogical", cms);
         return ((CacheDateReturnValue)cms.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsDatumIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1227,9 +1227,9 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         // The date is sent with an explicit Date type code, as in the AuftragsDatum setter.
-        cms.Add(_argument1, ((int)(CacheDbType.Date)), false);
+        cms.Add(_argument1, ((int)(ClientTypeId.tDate)), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsDatumLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
       }
@@ -1253,7 +1253,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Int)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsNrDisplayToLogical", cms);
         return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -1277,7 +1277,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsNrIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1301,7 +1301,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AuftragsNrLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1325,7 +1325,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1349,7 +1349,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1372,7 +1372,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1396,7 +1396,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Boolean)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EigenerBetriebDisplayToLogical", cms);
         return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1420,7 +1420,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         CacheObject.RunClassMethodS(conn, ServerClassName, "EigenerBetriebIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
       }
@@ -1442,7 +1442,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EigenerBetriebIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1466,7 +1466,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EigenerBetriebLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1490,7 +1490,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Boolean)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ExportDisplayToLogical", cms);
         return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1514,7 +1514,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         CacheObject.RunClassMethodS(conn, ServerClassName, "ExportIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
       }
@@ -1536,7 +1536,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ExportIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1559,7 +1559,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ExportLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1584,7 +1584,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Decimal)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tDecimal)));
         cms.Add(VkKopfOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetDurchschnittsgewicht", cms);
         return ((CacheDecimalReturnValue)cms.ReturnValue).Value;
@@ -1609,7 +1609,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Decimal)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tDecimal)));
         cms.Add(VkKopfOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetDurchschnittspreis", cms);
         return ((CacheDecimalReturnValue)cms.ReturnValue).Value;
@@ -1633,7 +1633,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(VkKopfOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetFakturierungAuftragOid", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1657,7 +1657,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Date)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tDate)));
         cms.Add(VkKopfOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetFakturierungRechnungsdatum", cms);
         return ((CacheDateReturnValue)cms.ReturnValue).Value;
@@ -1682,7 +1682,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Int)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
         cms.Add(VkKopfOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetFakturierungRechnungsnummer", cms);
         return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -1707,7 +1707,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         cms.Add(AuftragsNr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByAuftragNr", cms);
@@ -1732,7 +1732,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         cms.Add(LieferscheinNr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByLieferscheinNr", cms);
@@ -1757,7 +1757,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1780,7 +1780,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1803,7 +1803,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1826,7 +1826,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1849,7 +1849,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1872,7 +1872,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1895,7 +1895,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1918,7 +1918,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1967,7 +1967,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Int)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", cms);
         return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -1991,7 +1991,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMaxAuftragsNrId", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2016,7 +2016,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Int)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
         cms.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextAuftragsNr", cms);
         return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -2040,7 +2040,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Boolean)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
         cms.Add(VkKopfOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "HasFakturierungAuftrag", cms);
         return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -2064,7 +2064,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -2088,7 +2088,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(K1, false);
         cms.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cms);
@@ -2113,7 +2113,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Boolean)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
         cms.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cms);
         return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -2136,7 +2136,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Boolean)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
         cms.Add(K1, false);
         cms.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cms);
@@ -2244,7 +2244,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Date)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tDate)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinDatumDisplayToLogical", cms);
         return ((CacheDateReturnValue)cms.ReturnValue).Value;
@@ -2268,7 +2268,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinDatumIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -2292,8 +2292,8 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
-        cms.Add(_argument1, ((int)(CacheDbType.Date)), false);
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
+        cms.Add(_argument1, ((int)(ClientTypeId.tDate)), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinDatumLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
       }
@@ -2316,7 +2316,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Int)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tInt)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinNrDisplayToLogical", cms);
         return ((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -2340,7 +2340,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinNrIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -2364,7 +2364,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LieferscheinNrLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2389,7 +2389,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(K1, false);
         cms.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantAuftragsNrDelete", cms);
@@ -2413,7 +2413,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(K1, false);
         cms.Add(K2, false);
         cms.Add(concurrency, false);
@@ -2439,7 +2439,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Boolean)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
         cms.Add(K1, false);
         cms.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantAuftragsNrExists", cms);
@@ -2463,7 +2463,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Boolean)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
         cms.Add(K1, false);
         cms.Add(K2, false);
         cms.Add(id, true);
@@ -2570,7 +2570,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2594,7 +2594,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -2617,7 +2617,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2642,7 +2642,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.Binary)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tBinary)));
         RunMethodS("PositionenGetObject", cms);
         return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
       }
@@ -2665,7 +2665,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.Binary)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tBinary)));
         cms.Add(force, false);
         RunMethodS("PositionenGetObject", cms);
         return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -2690,7 +2690,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tString)));
         RunMethodS("PositionenGetObjectId", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
       }
@@ -2713,7 +2713,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tString)));
         cms.Add(force, false);
         RunMethodS("PositionenGetObjectId", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2737,7 +2737,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionenIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -2761,7 +2761,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Boolean)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SelbstGeschlachtetDisplayToLogical", cms);
         return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -2785,7 +2785,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         CacheObject.RunClassMethodS(conn, ServerClassName, "SelbstGeschlachtetIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
       }
@@ -2807,7 +2807,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SelbstGeschlachtetIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -2830,7 +2830,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SelbstGeschlachtetLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2854,7 +2854,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Boolean)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tBool)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "UmgestandenDisplayToLogical", cms);
         return ((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -2878,7 +2878,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         CacheObject.RunClassMethodS(conn, ServerClassName, "UmgestandenIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
       }
@@ -2900,7 +2900,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "UmgestandenIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -2923,7 +2923,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tString)));
         cms.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "UmgestandenLogicalToDisplay", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2948,7 +2948,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.Binary)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tBinary)));
         RunMethodS("VkKopfFaktAuftragsposGetObject", cms);
         return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
       }
@@ -2971,7 +2971,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.Binary)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tBinary)));
         cms.Add(force, false);
         RunMethodS("VkKopfFaktAuftragsposGetObject", cms);
         return ((CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -2996,7 +2996,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tString)));
         RunMethodS("VkKopfFaktAuftragsposGetObjectId", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
       }
@@ -3019,7 +3019,7 @@ public class VkKopf : CachePersistent
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = Connection.GetMtdSignature();
       try {
-        cms.SetReturnType(Connection, ((int)(CacheDbType.NVarChar)));
+        cms.SetReturnType(Connection, ((int)(ClientTypeId.tString)));
         cms.Add(force, false);
         RunMethodS("VkKopfFaktAuftragsposGetObjectId", cms);
         return ((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -3043,7 +3043,7 @@ public class VkKopf : CachePersistent
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature cms = conn.GetMtdSignature();
       try {
-        cms.SetReturnType(conn, ((int)(CacheDbType.Status)));
+        cms.SetReturnType(conn, ((int)(ClientTypeId.tStatus)));
         cms.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "VkKopfFaktAuftragsposIsValid", cms);
         return ((CacheStatusReturnValue)cms.ReturnValue).Value;

@@ -250,7 +250,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.VOID);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					signature.Add(id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "%ComposeOid", signature);
 				}
@@ -275,7 +275,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					signature.Add(deletecount, true); // pass by reference
 					signature.Add(instancecount, true); // pass by reference
@@ -306,7 +306,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					signature.Add(deletecount, true); // pass by reference
 					signature.Add(instancecount, true); // pass by reference
@@ -338,7 +338,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					signature.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "%IsA", signature);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(object)(signature.ReturnValue)).Value;
@@ -364,7 +364,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "%SaveIndices", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
 				}
@@ -385,7 +385,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "%SaveIndices", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -407,7 +407,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "%SaveIndices", signature);
@@ -430,7 +430,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
 					signature.Add(lockExtent, false);
@@ -458,7 +458,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature.Add(AuftragOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "FakturierungAuftragHasVerkauf", signature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(object)(signature.ReturnValue)).Value;
@@ -485,7 +485,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("FakturierungAuftragsposGetObject", signature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(signature.ReturnValue)).Value;
 				}
@@ -508,7 +508,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					signature.Add(force, false);
 					this.RunMethodS("FakturierungAuftragsposGetObject", signature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(signature.ReturnValue)).Value;
@@ -536,7 +536,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.INTID);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("FakturierungAuftragsposGetObjectId", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(signature.ReturnValue)).Value;
 				}
@@ -559,7 +559,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.INTID);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature.Add(force, false);
 					this.RunMethodS("FakturierungAuftragsposGetObjectId", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(signature.ReturnValue)).Value;
@@ -586,7 +586,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "FakturierungAuftragsposIsValid", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -612,7 +612,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 					this.RunMethodS("FakturierungAuftragsposSetObject", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -636,7 +636,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					this.RunMethodS("FakturierungAuftragsposSetObjectId", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -662,7 +662,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INTID);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature.Add(AuftragposOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "GetAuftragPosOidByFaktPosOid", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(signature.ReturnValue)).Value;
@@ -688,7 +688,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "IDKEYDelete", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -710,7 +710,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					signature.Add(concurrency, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "IDKEYDelete", signature);
@@ -733,7 +733,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "IDKEYExists", signature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(object)(signature.ReturnValue)).Value;
@@ -759,7 +759,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(id, true); // pass by reference
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "IDKEYExists", signature);
@@ -866,7 +866,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(K1, conn, typeof(DBFakturierung.Auftragspos), false);
 					signature.Add(K2, conn, typeof(DBFakturierung.Auftragspos), false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "KopfPosIdxDelete", signature);
@@ -889,7 +889,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(K1, conn, typeof(DBFakturierung.Auftragspos), false);
 					signature.Add(K2, conn, typeof(DBFakturierung.Auftragspos), false);
 					signature.Add(concurrency, false);
@@ -913,7 +913,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature.Add(K1, conn, typeof(DBFakturierung.Auftragspos), false);
 					signature.Add(K2, conn, typeof(DBFakturierung.Auftragspos), false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "KopfPosIdxExists", signature);
@@ -936,7 +936,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					signature.Add(K1, conn, typeof(DBFakturierung.Auftragspos), false);
 					signature.Add(K2, conn, typeof(DBFakturierung.Auftragspos), false);
 					signature.Add(id, true); // pass by reference
@@ -1037,7 +1037,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("VkKopfGetObject", signature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(signature.ReturnValue)).Value;
 				}
@@ -1060,7 +1060,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					signature.Add(force, false);
 					this.RunMethodS("VkKopfGetObject", signature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(signature.ReturnValue)).Value;
@@ -1084,7 +1084,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.INTID);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("VkKopfGetObjectId", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(signature.ReturnValue)).Value;
 				}
@@ -1107,7 +1107,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.INTID);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature.Add(force, false);
 					this.RunMethodS("VkKopfGetObjectId", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(signature.ReturnValue)).Value;
@@ -1130,7 +1130,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "VkKopfIsValid", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -1153,7 +1153,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 					this.RunMethodS("VkKopfSetObject", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -1177,7 +1177,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					this.RunMethodS("VkKopfSetObjectId", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -1201,7 +1201,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					this.RunMethodS("VkPosGetObject", signature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(signature.ReturnValue)).Value;
 				}
@@ -1224,7 +1224,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					signature.Add(force, false);
 					this.RunMethodS("VkPosGetObject", signature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(object)(signature.ReturnValue)).Value;
@@ -1248,7 +1248,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.INTID);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					this.RunMethodS("VkPosGetObjectId", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(signature.ReturnValue)).Value;
 				}
@@ -1271,7 +1271,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.INTID);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					signature.Add(force, false);
 					this.RunMethodS("VkPosGetObjectId", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(object)(signature.ReturnValue)).Value;
@@ -1294,7 +1294,7 @@ namespace GalleVex.Vieh
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = conn.GetMtdSignature();
 				try {
-					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, GalleVex.Vieh.VkKopfFaktAuftragspos.ServerClassName, "VkPosIsValid", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -1317,7 +1317,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 					this.RunMethodS("VkPosSetObject", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;
@@ -1341,7 +1341,7 @@ namespace GalleVex.Vieh
 				this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); 
 				InterSystems.Data.CacheTypes.CacheMethodSignature signature = this.Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.CACHESTATUS);
+					signature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					this.RunMethodS("VkPosSetObjectId", signature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(object)(signature.ReturnValue)).Value;

@@ -1,4 +1,5 @@
 namespace GalleVex.Wartung {
+using InterSystems.Data.CacheTypes;
     
     
     /// <summary>
@@ -60,21 +61,21 @@ namespace GalleVex.Wartung {
             InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Detail));
             // Artikel and Kopf are registered as OBJECT because they hold references to other
             // persistent objects rather than plain values.
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikel", ((int)(InterSystems.Data.CacheTypes.CacheDataType.OBJECT)), 0, 45038L));
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", ((int)(InterSystems.Data.CacheTypes.CacheDataType.STRING)), 0, 1518L));
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bezeichnung", ((int)(InterSystems.Data.CacheTypes.CacheDataType.STRING)), 0, 1518L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Artikel", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tObject)), 0, 45038L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), 0, 1518L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bezeichnung", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tString)), 0, 1518L));
             // BisDatum and VonDatum share the DATE type and the same checksum. The checksum
             // therefore reflects the property type, not the property name.
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BisDatum", ((int)(InterSystems.Data.CacheTypes.CacheDataType.DATE)), 0, 49942L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BisDatum", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tDate)), 0, 49942L));
             // The three amounts, Kaufpreis, WartungBetrag and WartungProzent, are DECIMAL with an
             // identical checksum, so they travel as decimal through the properties below.
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kaufpreis", ((int)(InterSystems.Data.CacheTypes.CacheDataType.DECIMAL)), 0, 50725L));
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kopf", ((int)(InterSystems.Data.CacheTypes.CacheDataType.OBJECT)), 0, 65483L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kaufpreis", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tDecimal)), 0, 50725L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kopf", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tObject)), 0, 65483L));
             // Nummer is INT on the server and surfaces as long? on the client.
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer", ((int)(InterSystems.Data.CacheTypes.CacheDataType.INT)), 0, 30524L));
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VonDatum", ((int)(InterSystems.Data.CacheTypes.CacheDataType.DATE)), 0, 49942L));
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("WartungBetrag", ((int)(InterSystems.Data.CacheTypes.CacheDataType.DECIMAL)), 0, 50725L));
-            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("WartungProzent", ((int)(InterSystems.Data.CacheTypes.CacheDataType.DECIMAL)), 0, 50725L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tInt)), 0, 30524L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("VonDatum", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tDate)), 0, 49942L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("WartungBetrag", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tDecimal)), 0, 50725L));
+            Detail.PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("WartungProzent", ((int)(InterSystems.Data.CacheTypes.ClientTypeId.tDecimal)), 0, 50725L));
             // Method checksums are keyed by the exact server method name, including the leading %.
             // A key that differs from the server name is treated as a missing method when
             // validating.
@@ -260,7 +261,7 @@ namespace GalleVex.Wartung {
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                     try {
                         // Decoded as STRING; the value is read from CacheStringReturnValue.
-                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Bemerkung", mtdSig);
                         result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -308,7 +309,7 @@ namespace GalleVex.Wartung {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Bezeichnung", mtdSig);
                         result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -356,7 +357,7 @@ namespace GalleVex.Wartung {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.DATE);
+                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                         this.GetPropertyS("BisDatum", mtdSig);
                         result = ((InterSystems.Data.CacheTypes.CacheDateReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -380,7 +381,7 @@ namespace GalleVex.Wartung {
                         // DATE is stated on the argument as well as on the return. Without it, a
                         // CacheDate would not be marked for date encoding on the way to the
                         // server.
-                        mtdSig.Add(value, InterSystems.Data.CacheTypes.CacheDataType.DATE, false);
+                        mtdSig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                         this.SetPropertyS("BisDatum", mtdSig);
                     }
                     finally {
@@ -406,7 +407,7 @@ namespace GalleVex.Wartung {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.DECIMAL);
+                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         this.GetPropertyS("Kaufpreis", mtdSig);
                         // The cast to CacheDecimalReturnValue matches the DECIMAL type set just
                         // above. Changing one without the other throws InvalidCastException.
@@ -510,7 +511,7 @@ namespace GalleVex.Wartung {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("Nummer", mtdSig);
                         result = ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -559,7 +560,7 @@ namespace GalleVex.Wartung {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.DATE);
+                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                         this.GetPropertyS("VonDatum", mtdSig);
                         result = ((InterSystems.Data.CacheTypes.CacheDateReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -581,7 +582,7 @@ namespace GalleVex.Wartung {
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                     try {
                         // DATE is stated explicitly for the same reason as in BisDatum.
-                        mtdSig.Add(value, InterSystems.Data.CacheTypes.CacheDataType.DATE, false);
+                        mtdSig.Add(value, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                         this.SetPropertyS("VonDatum", mtdSig);
                     }
                     finally {
@@ -608,7 +609,7 @@ namespace GalleVex.Wartung {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.DECIMAL);
+                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         this.GetPropertyS("WartungBetrag", mtdSig);
                         result = ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -656,7 +657,7 @@ namespace GalleVex.Wartung {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.DECIMAL);
+                        mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         this.GetPropertyS("WartungProzent", mtdSig);
                         result = ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(mtdSig.ReturnValue)).Value;
                     }
@@ -703,7 +704,7 @@ namespace GalleVex.Wartung {
                 try {
                     // The return type must still be declared so the reply can be decoded, even
                     // though it is discarded.
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.SYSVAR);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     mtdSig.Add(id, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
                     // This return inside try still runs both finally blocks, so the signature is
@@ -731,7 +732,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // Argument order defines the indexes read back below: concurrency is 0,
                     // deletecount is 1, instancecount is 2.
                     mtdSig.Add(concurrency, false);
@@ -770,7 +771,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -804,7 +805,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mtdSig.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -831,7 +832,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -857,7 +858,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -884,7 +885,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -912,7 +913,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     mtdSig.Add(lockExtent, false);
@@ -942,7 +943,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // An instance method, so RunMethodS acts on this object rather than on the
                     // class.
                     this.RunMethodS("ArtikelGetObject", mtdSig);
@@ -971,7 +972,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     this.RunMethodS("ArtikelGetObject", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -998,7 +999,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("ArtikelGetObjectId", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -1024,7 +1025,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     this.RunMethodS("ArtikelGetObjectId", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1055,7 +1056,7 @@ namespace GalleVex.Wartung {
                 try {
                     // The result is a status rather than an exception, so callers must test it; an
                     // invalid value does not throw here.
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1083,7 +1084,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     this.RunMethodS("ArtikelSetObject", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1111,7 +1112,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     this.RunMethodS("ArtikelSetObjectId", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1140,7 +1141,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1168,7 +1169,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1197,7 +1198,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1225,7 +1226,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1254,7 +1255,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1282,7 +1283,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1312,7 +1313,7 @@ namespace GalleVex.Wartung {
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
                     // The return is declared as DATE so the reply is decoded into a CacheDate.
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DATE);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumDisplayToLogical", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheDateReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1341,7 +1342,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1370,8 +1371,8 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
-                    mtdSig.Add(_argument1, InterSystems.Data.CacheTypes.CacheDataType.DATE, false);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+                    mtdSig.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumLogicalToDisplay", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -1397,7 +1398,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     // The header is identified by its OID as a string, not by a Kopf proxy;
                     // callers pass the header's OID.
                     mtdSig.Add(KopfOid, false);
@@ -1426,7 +1427,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mtdSig.Add(KopfOid, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNr", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1452,7 +1453,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // K1 is added before K2 because the server maps the arguments by position.
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
@@ -1480,7 +1481,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     mtdSig.Add(concurrency, false);
@@ -1508,7 +1509,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1536,7 +1537,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(K2, false);
                     // The true flag makes id an in-out argument, so the server can fill it in.
@@ -1663,7 +1664,7 @@ namespace GalleVex.Wartung {
                 try {
                     // Declared as DOUBLE, matching the CacheDoubleReturnValue cast below; the two
                     // must change together.
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KaufpreisDisplayToLogical", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1691,7 +1692,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KaufpreisIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1720,7 +1721,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KaufpreisLogicalToDisplay", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1747,7 +1748,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("KopfGetObject", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -1773,7 +1774,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     this.RunMethodS("KopfGetObject", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1800,7 +1801,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("KopfGetObjectId", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -1826,7 +1827,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     this.RunMethodS("KopfGetObjectId", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1855,7 +1856,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopfIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1883,7 +1884,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     this.RunMethodS("KopfSetObject", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1910,7 +1911,7 @@ namespace GalleVex.Wartung {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     this.RunMethodS("KopfSetObjectId", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1939,7 +1940,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1967,7 +1968,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1995,7 +1996,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2023,7 +2024,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DATE);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDate);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "VonDatumDisplayToLogical", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheDateReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2051,7 +2052,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "VonDatumIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2079,8 +2080,8 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
-                    mtdSig.Add(_argument1, InterSystems.Data.CacheTypes.CacheDataType.DATE, false);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
+                    mtdSig.Add(_argument1, InterSystems.Data.CacheTypes.ClientTypeId.tDate, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "VonDatumLogicalToDisplay", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                 }
@@ -2108,7 +2109,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WartungBetragDisplayToLogical", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2136,7 +2137,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WartungBetragIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2164,7 +2165,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WartungBetragLogicalToDisplay", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2193,7 +2194,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WartungProzentDisplayToLogical", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2221,7 +2222,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WartungProzentIsValid", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -2249,7 +2250,7 @@ namespace GalleVex.Wartung {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WartungProzentLogicalToDisplay", mtdSig);
                     result = ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSig.ReturnValue)).Value;

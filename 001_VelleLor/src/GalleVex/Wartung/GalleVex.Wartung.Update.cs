@@ -30,13 +30,13 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
     // expect.
     CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Update));
     // build meta info descriptions
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ablaufdatum", CacheTypeId.Date, 0, 49942));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresse", CacheTypeId.Oref, 0, 55784));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", CacheTypeId.String, 0, 1518));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erstellungsdatum", CacheTypeId.Date, 0, 49942));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ablaufdatum", ClientTypeId.tDate, 0, 49942));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresse", ClientTypeId.tObject, 0, 55784));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung", ClientTypeId.tString, 0, 1518));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Erstellungsdatum", ClientTypeId.tDate, 0, 49942));
     // UpdatePakete is the only entry with 5 in the third field. Its accessor returns a
     // CacheRelationshipObject rather than a single object like Adresse.
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("UpdatePakete", CacheTypeId.Oref, 5, 55046));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("UpdatePakete", ClientTypeId.tObject, 5, 55046));
 
     // Every server method this proxy calls by name is listed with its checksum. A method added
     // below with no matching entry here would not be covered by ValidateRuntimeMetaInfo.
@@ -115,7 +115,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
             // throws.
             InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-              sig.SetReturnType(Connection, CacheTypeId.Date);
+              sig.SetReturnType(Connection, ClientTypeId.tDate);
               GetPropertyS("Ablaufdatum", sig);
               // The cast assumes the return type was set to Date above. Changing one without the
               // other makes this throw InvalidCastException.
@@ -143,7 +143,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
             try {
               // Dates go over with an explicit Date type id, so they are not sent as plain
               // strings.
-              sig.Add(value, CacheTypeId.Date);
+              sig.Add(value, ClientTypeId.tDate);
               SetPropertyS("Ablaufdatum", sig);
             }
             finally
@@ -226,7 +226,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-              sig.SetReturnType(Connection, CacheTypeId.String);
+              sig.SetReturnType(Connection, ClientTypeId.tString);
               GetPropertyS("Bemerkung", sig);
               return ((CacheStringReturnValue) sig.ReturnValue).Value;
             }
@@ -278,7 +278,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-              sig.SetReturnType(Connection, CacheTypeId.Date);
+              sig.SetReturnType(Connection, ClientTypeId.tDate);
               GetPropertyS("Erstellungsdatum", sig);
               return ((CacheDateReturnValue) sig.ReturnValue).Value;
             }
@@ -302,7 +302,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
             Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
             try {
-              sig.Add(value, CacheTypeId.Date);
+              sig.Add(value, ClientTypeId.tDate);
               SetPropertyS("Erstellungsdatum", sig);
             }
             finally
@@ -398,7 +398,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Void);
+        sig.SetReturnType(conn, ClientTypeId.tVoid);
         // id is the only argument. The void return type means this wrapper returns nothing to the
         // caller, even though the server method has a status.
         sig.Add(id);
@@ -433,7 +433,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(concurrency);
         // The second argument true marks deletecount as by-reference. The server writes into it,
         // and the value is read back from Arguments[1] after the call.
@@ -482,7 +482,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(concurrency);
         sig.Add(deletecount, true);
         sig.Add(instancecount, true);
@@ -525,7 +525,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       try {
         // The result comes back as an integer, not a Boolean, so callers test it for nonzero. It
         // is null when the server returns no value.
-        sig.SetReturnType(conn, CacheTypeId.Integer);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(isclass);
         RunClassMethodS(conn, ServerClassName, "%IsA", sig);
         return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -556,7 +556,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         // Without start or end ids, the server handles the full range of its own defaults.
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -588,7 +588,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         // Only the start id is given, so the end falls to the server default.
         sig.Add(pStartId);
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -622,7 +622,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId);
         sig.Add(pEndId);
         RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -657,7 +657,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId);
         sig.Add(pEndId);
         // A null lockExtent is still sent as an argument, so position 3 is kept.
@@ -693,7 +693,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Date);
+        sig.SetReturnType(conn, ClientTypeId.tDate);
         // The display string is sent as-is, and parsing it into a date happens on the server.
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "AblaufdatumDisplayToLogical", sig);
@@ -727,7 +727,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         // The value is sent as a string, even though the server parameter accepts any type.
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "AblaufdatumIsValid", sig);
@@ -761,9 +761,9 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         // The logical date is sent with the Date type id so the server gets its internal form.
-        sig.Add(_argument1, CacheTypeId.Date);
+        sig.Add(_argument1, ClientTypeId.tDate);
         RunClassMethodS(conn, ServerClassName, "AblaufdatumLogicalToDisplay", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
       }
@@ -798,7 +798,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         try {
           // The return type is Binary, so the caller gets the raw value of the reference as bytes
           // and not a proxy.
-          sig.SetReturnType(Connection, CacheTypeId.Binary);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("AdresseGetObject", sig);
           return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
         }
@@ -832,7 +832,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheTypeId.Binary);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           // force is a nullable long standing in for a server Boolean. Null still takes up the
           // argument slot.
           sig.Add(force);
@@ -869,7 +869,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
           // The id of the linked Adresse comes back as a string.
-          sig.SetReturnType(Connection, CacheTypeId.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("AdresseGetObjectId", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
         }
@@ -903,7 +903,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheTypeId.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force);
           RunMethodS("AdresseGetObjectId", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -936,7 +936,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "AdresseIsValid", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -971,7 +971,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheTypeId.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           // This sets the reference from a binary value, in the same form that AdresseGetObject
           // returns.
           sig.Add(newvalue);
@@ -1008,7 +1008,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheTypeId.Status);
+          sig.SetReturnType(Connection, ClientTypeId.tStatus);
           // This links the Adresse by its id, so no proxy object needs to be opened first.
           sig.Add(newid);
           RunMethodS("AdresseSetObjectId", sig);
@@ -1042,7 +1042,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1076,7 +1076,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
         // This checks the remark on the server without changing any object.
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1109,7 +1109,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1142,7 +1142,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Date);
+        sig.SetReturnType(conn, ClientTypeId.tDate);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "ErstellungsdatumDisplayToLogical", sig);
         return ((CacheDateReturnValue) sig.ReturnValue).Value;
@@ -1175,7 +1175,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1);
         RunClassMethodS(conn, ServerClassName, "ErstellungsdatumIsValid", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1208,8 +1208,8 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.String);
-        sig.Add(_argument1, CacheTypeId.Date);
+        sig.SetReturnType(conn, ClientTypeId.tString);
+        sig.Add(_argument1, ClientTypeId.tDate);
         RunClassMethodS(conn, ServerClassName, "ErstellungsdatumLogicalToDisplay", sig);
         return ((CacheStringReturnValue) sig.ReturnValue).Value;
       }
@@ -1244,7 +1244,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1);
         sig.Add(K2);
         RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1280,7 +1280,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1);
         sig.Add(K2);
         // concurrency comes after the keys. Null leaves the choice to the server.
@@ -1317,7 +1317,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1);
         sig.Add(K2);
         RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1354,7 +1354,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1);
         sig.Add(K2);
         // id is by-reference at index 2. After the call it holds the value the server wrote back.
@@ -1514,7 +1514,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         try {
           // This is the binary form of the UpdatePakete relationship reference, returned as in
           // AdresseGetObject.
-          sig.SetReturnType(Connection, CacheTypeId.Binary);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("UpdatePaketeGetObject", sig);
           return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
         }
@@ -1548,7 +1548,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheTypeId.Binary);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force);
           RunMethodS("UpdatePaketeGetObject", sig);
           return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1582,7 +1582,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheTypeId.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("UpdatePaketeGetObjectId", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
         }
@@ -1616,7 +1616,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(Connection, CacheTypeId.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force);
           RunMethodS("UpdatePaketeGetObjectId", sig);
           return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1649,7 +1649,7 @@ public class Update : InterSystems.Data.CacheTypes.CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
       try {
-        sig.SetReturnType(conn, CacheTypeId.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(value);
         RunClassMethodS(conn, ServerClassName, "UpdatePaketeIsValid", sig);
         return ((CacheStatusReturnValue) sig.ReturnValue).Value;

@@ -109,7 +109,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Int);
+						signature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("AnzArbeitsplaetze", signature);
 						// The value is unboxed straight from the integer return value. Callers
 						// must handle null before using it as a long.
@@ -161,7 +161,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+						signature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Bemerkung", signature);
 						return ((CacheStringReturnValue)signature.ReturnValue).Value;
 					}
@@ -257,7 +257,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Date);
+						signature.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Erstellungsdatum", signature);
 						return ((CacheDateReturnValue)signature.ReturnValue).Value;
 					}
@@ -280,7 +280,7 @@ namespace GalleVex.Wartung
 					{
 						// Dropping the CacheDataTypes.Date argument would leave the wire type up
 						// to the overload the value happens to match.
-						signature.Add(value, CacheDataTypes.Date, false);
+						signature.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Erstellungsdatum", signature);
 					}
 					finally
@@ -303,7 +303,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Date);
+						signature.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("GekuendigtDatum", signature);
 						return ((CacheDateReturnValue)signature.ReturnValue).Value;
 					}
@@ -324,7 +324,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.Add(value, CacheDataTypes.Date, false);
+						signature.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("GekuendigtDatum", signature);
 					}
 					finally
@@ -347,7 +347,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Date);
+						signature.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("GueltigAb", signature);
 						return ((CacheDateReturnValue)signature.ReturnValue).Value;
 					}
@@ -368,7 +368,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.Add(value, CacheDataTypes.Date, false);
+						signature.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("GueltigAb", signature);
 					}
 					finally
@@ -395,7 +395,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Int);
+						signature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("LetzteAuftragsNr", signature);
 						return ((CacheIntReturnValue)signature.ReturnValue).Value;
 					}
@@ -439,7 +439,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Date);
+						signature.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("LetzteVerrechnung", signature);
 						return ((CacheDateReturnValue)signature.ReturnValue).Value;
 					}
@@ -460,7 +460,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.Add(value, CacheDataTypes.Date, false);
+						signature.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("LetzteVerrechnung", signature);
 					}
 					finally
@@ -535,7 +535,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Int);
+						signature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Status", signature);
 						return ((CacheIntReturnValue)signature.ReturnValue).Value;
 					}
@@ -579,7 +579,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Date);
+						signature.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Statusaenderung", signature);
 						return ((CacheDateReturnValue)signature.ReturnValue).Value;
 					}
@@ -600,7 +600,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.Add(value, CacheDataTypes.Date, false);
+						signature.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Statusaenderung", signature);
 					}
 					finally
@@ -623,7 +623,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Date);
+						signature.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("VerrechnetBis", signature);
 						return ((CacheDateReturnValue)signature.ReturnValue).Value;
 					}
@@ -644,7 +644,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.Add(value, CacheDataTypes.Date, false);
+						signature.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("VerrechnetBis", signature);
 					}
 					finally
@@ -671,7 +671,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Int);
+						signature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Verrechnungsperiode", signature);
 						return ((CacheIntReturnValue)signature.ReturnValue).Value;
 					}
@@ -719,7 +719,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Int);
+						signature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("VertragsNr", signature);
 						return ((CacheIntReturnValue)signature.ReturnValue).Value;
 					}
@@ -810,7 +810,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.SetReturnType(Connection, CacheDataTypes.Date);
+						signature.SetReturnType(Connection, ClientTypeId.tDate);
 						GetPropertyS("Vertragseingang", signature);
 						return ((CacheDateReturnValue)signature.ReturnValue).Value;
 					}
@@ -831,7 +831,7 @@ namespace GalleVex.Wartung
 					CacheMethodSignature signature = Connection.GetMtdSignature();
 					try
 					{
-						signature.Add(value, CacheDataTypes.Date, false);
+						signature.Add(value, ClientTypeId.tDate, false);
 						SetPropertyS("Vertragseingang", signature);
 					}
 					finally
@@ -903,7 +903,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Void);
+					signature.SetReturnType(conn, ClientTypeId.tVoid);
 					signature.Add(id, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
 				}
@@ -928,7 +928,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					signature.Add(deletecount, true);
 					signature.Add(instancecount, true);
@@ -961,7 +961,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(concurrency, false);
 					signature.Add(deletecount, true);
 					signature.Add(instancecount, true);
@@ -991,7 +991,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Int);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(isclass, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
 				        return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1016,7 +1016,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 				}
@@ -1040,7 +1040,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1062,7 +1062,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -1088,7 +1088,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(pStartId, false);
 					signature.Add(pEndId, false);
 					signature.Add(lockExtent, false);
@@ -1115,7 +1115,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.BooleanValue);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, conn, typeof(GalleVex.Wartung.SD.Vertrag), false);
 					signature.Add(K2, conn, typeof(GalleVex.Wartung.SD.Vertrag), false);
 					signature.Add(K3, conn, typeof(GalleVex.Wartung.SD.Vertrag), false);
@@ -1143,7 +1143,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.BooleanValue);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, conn, typeof(GalleVex.Wartung.SD.Vertrag), false);
 					signature.Add(K2, conn, typeof(GalleVex.Wartung.SD.Vertrag), false);
 					signature.Add(K3, conn, typeof(GalleVex.Wartung.SD.Vertrag), false);
@@ -1175,7 +1175,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AdresseGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 				}
@@ -1201,7 +1201,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					signature.Add(force, false);
 					RunMethodS("AdresseGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -1226,7 +1226,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AdresseGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -1248,7 +1248,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					signature.Add(force, false);
 					RunMethodS("AdresseGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1273,7 +1273,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.BooleanValue);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", signature);
 				        return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1295,7 +1295,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.BooleanValue);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
 					signature.Add(id, true);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIndexExists", signature);
@@ -1323,7 +1323,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "AdresseIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1349,7 +1349,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Status);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 					RunMethodS("AdresseSetObject", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1374,7 +1374,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Status);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					RunMethodS("AdresseSetObjectId", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1401,7 +1401,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Int);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "AnzArbeitsplaetzeDisplayToLogical", signature);
 				        return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1422,7 +1422,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "AnzArbeitsplaetzeIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1446,7 +1446,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "AnzArbeitsplaetzeLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1467,7 +1467,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1488,7 +1488,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1509,7 +1509,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1535,7 +1535,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("DetailGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 				}
@@ -1557,7 +1557,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					signature.Add(force, false);
 					RunMethodS("DetailGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -1579,7 +1579,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("DetailGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -1601,7 +1601,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					signature.Add(force, false);
 					RunMethodS("DetailGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1622,7 +1622,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "DetailIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1647,7 +1647,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Date);
+					signature.SetReturnType(conn, ClientTypeId.tDate);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "ErstellungsdatumDisplayToLogical", signature);
 				        return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -1668,7 +1668,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "ErstellungsdatumIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1693,8 +1693,8 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
-					signature.Add(_argument1, CacheDataTypes.Date, false);
+					signature.SetReturnType(conn, ClientTypeId.tString);
+					signature.Add(_argument1, ClientTypeId.tDate, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "ErstellungsdatumLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -1714,7 +1714,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Date);
+					signature.SetReturnType(conn, ClientTypeId.tDate);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "GekuendigtDatumDisplayToLogical", signature);
 				        return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -1735,7 +1735,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "GekuendigtDatumIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1756,8 +1756,8 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
-					signature.Add(_argument1, CacheDataTypes.Date, false);
+					signature.SetReturnType(conn, ClientTypeId.tString);
+					signature.Add(_argument1, ClientTypeId.tDate, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "GekuendigtDatumLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -1781,7 +1781,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(MandantOid, false);
 					signature.Add(VertragsNr, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNrOnMandant", signature);
@@ -1807,7 +1807,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(AdrOid, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "GetNewestIdByAdrOid", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1832,7 +1832,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Int);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(MandOid, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeVertragsNr", signature);
 				        return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1853,7 +1853,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Date);
+					signature.SetReturnType(conn, ClientTypeId.tDate);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "GueltigAbDisplayToLogical", signature);
 				        return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -1874,7 +1874,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "GueltigAbIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1895,8 +1895,8 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
-					signature.Add(_argument1, CacheDataTypes.Date, false);
+					signature.SetReturnType(conn, ClientTypeId.tString);
+					signature.Add(_argument1, ClientTypeId.tDate, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "GueltigAbLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -1920,7 +1920,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(K1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1942,7 +1942,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(K1, false);
 					signature.Add(concurrency, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -1968,7 +1968,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.BooleanValue);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
 				        return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1990,7 +1990,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.BooleanValue);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(id, true);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -2090,7 +2090,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Int);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteAuftragsNrDisplayToLogical", signature);
 				        return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -2111,7 +2111,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteAuftragsNrIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2132,7 +2132,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteAuftragsNrLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2153,7 +2153,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Date);
+					signature.SetReturnType(conn, ClientTypeId.tDate);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteVerrechnungDisplayToLogical", signature);
 				        return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -2174,7 +2174,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteVerrechnungIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2195,8 +2195,8 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
-					signature.Add(_argument1, CacheDataTypes.Date, false);
+					signature.SetReturnType(conn, ClientTypeId.tString);
+					signature.Add(_argument1, ClientTypeId.tDate, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "LetzteVerrechnungLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -2220,7 +2220,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SachbearbeiterGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 				}
@@ -2242,7 +2242,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					signature.Add(force, false);
 					RunMethodS("SachbearbeiterGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -2264,7 +2264,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("SachbearbeiterGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -2286,7 +2286,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					signature.Add(force, false);
 					RunMethodS("SachbearbeiterGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2307,7 +2307,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "SachbearbeiterIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2329,7 +2329,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Status);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 					RunMethodS("SachbearbeiterSetObject", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2351,7 +2351,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Status);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					RunMethodS("SachbearbeiterSetObjectId", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2375,7 +2375,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Int);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "StatusDisplayToLogical", signature);
 				        return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -2396,7 +2396,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "StatusIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2417,7 +2417,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "StatusLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2438,7 +2438,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Date);
+					signature.SetReturnType(conn, ClientTypeId.tDate);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "StatusaenderungDisplayToLogical", signature);
 				        return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -2459,7 +2459,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "StatusaenderungIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2480,8 +2480,8 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
-					signature.Add(_argument1, CacheDataTypes.Date, false);
+					signature.SetReturnType(conn, ClientTypeId.tString);
+					signature.Add(_argument1, ClientTypeId.tDate, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "StatusaenderungLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -2501,7 +2501,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Date);
+					signature.SetReturnType(conn, ClientTypeId.tDate);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnetBisDisplayToLogical", signature);
 				        return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -2522,7 +2522,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnetBisIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2543,8 +2543,8 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
-					signature.Add(_argument1, CacheDataTypes.Date, false);
+					signature.SetReturnType(conn, ClientTypeId.tString);
+					signature.Add(_argument1, ClientTypeId.tDate, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnetBisLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -2564,7 +2564,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Int);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungsperiodeDisplayToLogical", signature);
 				        return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -2585,7 +2585,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungsperiodeIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2606,7 +2606,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungsperiodeLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2627,7 +2627,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Int);
+					signature.SetReturnType(conn, ClientTypeId.tInt);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VertragsNrDisplayToLogical", signature);
 				        return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -2652,7 +2652,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.BooleanValue);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(MandantOid, false);
 					signature.Add(VertragsNr, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VertragsNrExists", signature);
@@ -2674,7 +2674,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VertragsNrIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2695,7 +2695,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
+					signature.SetReturnType(conn, ClientTypeId.tString);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VertragsNrLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2720,7 +2720,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("VertragsartGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 				}
@@ -2742,7 +2742,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					signature.Add(force, false);
 					RunMethodS("VertragsartGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -2764,7 +2764,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("VertragsartGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -2786,7 +2786,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					signature.Add(force, false);
 					RunMethodS("VertragsartGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2807,7 +2807,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VertragsartIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2829,7 +2829,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Status);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 					RunMethodS("VertragsartSetObject", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2851,7 +2851,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Status);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					RunMethodS("VertragsartSetObjectId", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2872,7 +2872,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Date);
+					signature.SetReturnType(conn, ClientTypeId.tDate);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VertragseingangDisplayToLogical", signature);
 				        return ((CacheDateReturnValue)signature.ReturnValue).Value;
@@ -2893,7 +2893,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(_argument1, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VertragseingangIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2914,8 +2914,8 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.CharVar);
-					signature.Add(_argument1, CacheDataTypes.Date, false);
+					signature.SetReturnType(conn, ClientTypeId.tString);
+					signature.Add(_argument1, ClientTypeId.tDate, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "VertragseingangLogicalToDisplay", signature);
 				        return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -2939,7 +2939,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ZahladresseGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 				}
@@ -2961,7 +2961,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Binary);
+					signature.SetReturnType(Connection, ClientTypeId.tBinary);
 					signature.Add(force, false);
 					RunMethodS("ZahladresseGetObject", signature);
 					return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -2983,7 +2983,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ZahladresseGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
 				}
@@ -3005,7 +3005,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.CharVar);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					signature.Add(force, false);
 					RunMethodS("ZahladresseGetObjectId", signature);
 					return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -3026,7 +3026,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, CacheDataTypes.Status);
+					signature.SetReturnType(conn, ClientTypeId.tStatus);
 					signature.Add(value, false);
 				        CacheObject.RunClassMethodS(conn, ServerClassName, "ZahladresseIsValid", signature);
 				        return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -3048,7 +3048,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Status);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newvalue, false);
 					RunMethodS("ZahladresseSetObject", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -3070,7 +3070,7 @@ namespace GalleVex.Wartung
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataTypes.Status);
+					signature.SetReturnType(Connection, ClientTypeId.tStatus);
 					signature.Add(newid, false);
 					RunMethodS("ZahladresseSetObjectId", signature);
 					return ((CacheStatusReturnValue)signature.ReturnValue).Value;

@@ -75,7 +75,7 @@ public static string SysClassName(InterSystems.Data.CacheClient.CacheConnection 
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.STRING_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             // A null fullname is passed through as it is; the second argument to Add is false.
             parms.Add(fullname, false);
             RunClassMethodS(conn, ServerClassName, "%ClassName", parms);
@@ -102,7 +102,7 @@ public static long? SysIsA(InterSystems.Data.CacheClient.CacheConnection conn, s
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             parms.Add(isclass, false);
             RunClassMethodS(conn, ServerClassName, "%IsA", parms);
             
@@ -130,7 +130,7 @@ public static long? AbrCodeAConto(InterSystems.Data.CacheClient.CacheConnection 
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             // No parameters are added, which matches Parameters(number=0) in the method remarks;
             // adding one here would no longer match the server method.
             RunClassMethodS(conn, ServerClassName, "AbrCodeAConto", parms);
@@ -159,7 +159,7 @@ public static long? AbrCodeElektronisch(InterSystems.Data.CacheClient.CacheConne
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             RunClassMethodS(conn, ServerClassName, "AbrCodeElektronisch", parms);
             
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)parms.ReturnValue).Value;
@@ -184,7 +184,7 @@ public static long? AbrCodeErsterfassung(InterSystems.Data.CacheClient.CacheConn
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             RunClassMethodS(conn, ServerClassName, "AbrCodeErsterfassung", parms);
             
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)parms.ReturnValue).Value;
@@ -209,7 +209,7 @@ public static long? AbrCodeManuell(InterSystems.Data.CacheClient.CacheConnection
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             RunClassMethodS(conn, ServerClassName, "AbrCodeManuell", parms);
             
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)parms.ReturnValue).Value;
@@ -234,7 +234,7 @@ public static long? AbrCodeNeuInstallation(InterSystems.Data.CacheClient.CacheCo
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             RunClassMethodS(conn, ServerClassName, "AbrCodeNeuInstallation", parms);
             
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)parms.ReturnValue).Value;
@@ -259,7 +259,7 @@ public static long? AbrCodeZaehlerwechsel(InterSystems.Data.CacheClient.CacheCon
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             RunClassMethodS(conn, ServerClassName, "AbrCodeZaehlerwechsel", parms);
             
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)parms.ReturnValue).Value;
@@ -284,7 +284,7 @@ public static long? AbrCodeZwischenablesung(InterSystems.Data.CacheClient.CacheC
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             RunClassMethodS(conn, ServerClassName, "AbrCodeZwischenablesung", parms);
             
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)parms.ReturnValue).Value;
@@ -309,7 +309,7 @@ public static long? StatusBestandErfasst(InterSystems.Data.CacheClient.CacheConn
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             RunClassMethodS(conn, ServerClassName, "StatusBestandErfasst", parms);
             
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)parms.ReturnValue).Value;
@@ -334,7 +334,7 @@ public static long? StatusBestandVerrechnet(InterSystems.Data.CacheClient.CacheC
         InterSystems.Data.CacheTypes.CacheMethodSignature parms = conn.GetMtdSignature();
         try
         {
-            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodSignature.ReturnTypeEnum.INTEGER_RETURNVALUE);
+            parms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             RunClassMethodS(conn, ServerClassName, "StatusBestandVerrechnet", parms);
             
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)parms.ReturnValue).Value;

@@ -8,6 +8,7 @@ namespace GarlaRio.AF
    using InterSystems.Data.CacheTypes;
    using InterSystems.Data.CacheClient.ObjBind;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
    /// <summary>
    /// Client proxy for the tool inspection server class, in the GarlaRio.AF namespace rather than

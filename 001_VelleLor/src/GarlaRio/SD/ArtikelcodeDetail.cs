@@ -4,7 +4,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Tools;
 
 namespace GarlaRio.SD
 {
@@ -57,9 +56,9 @@ namespace GarlaRio.SD
             
             // Artikelcode travels as an integer, matching the Nullable<Int64> property and the
             // tInt return type used in its getter.
-            PropertyInfoColn.Add(new PropertyInfo("Artikelcode", (Int32)ClientTypeId.tInt, (Int32)CachePropAttrbts.None, (Int64)30524));
+            PropertyInfoColn.Add(new PropertyInfo("Artikelcode", (Int32)ClientTypeId.tInt, (Int32)ClientObjTypeId.tUnknown, (Int64)30524));
             // Mandant travels as a string, matching the String property.
-            PropertyInfoColn.Add(new PropertyInfo("Mandant", (Int32)ClientTypeId.tString, (Int32)CachePropAttrbts.None, (Int64)1518));
+            PropertyInfoColn.Add(new PropertyInfo("Mandant", (Int32)ClientTypeId.tString, (Int32)ClientObjTypeId.tUnknown, (Int64)1518));
 
             // Every server method invoked through RunClassMethodS below has an entry here. A call
             // added without an entry would not be covered by validation.

@@ -261,8 +261,8 @@ namespace GarlaRio.SD
             this.Connection.GetMtdSignature();
           try
           {
-            _mtdsig.SetReturnType(this.Connection, CacheType.ArrayOfStrings,
-              CacheType.String);
+            _mtdsig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT,
+              ClientTypeId.tString);
             this.GetPropertyS("Bezeichnung", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdsig.ReturnValue).Value);
           }
@@ -307,7 +307,7 @@ namespace GarlaRio.SD
             this.Connection.GetMtdSignature();
           try
           {
-            _mtdsig.SetReturnType(this.Connection, CacheType.Integer);
+            _mtdsig.SetReturnType(this.Connection, ClientTypeId.tInt);
             this.GetPropertyS("Code", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
           }
@@ -399,8 +399,8 @@ namespace GarlaRio.SD
             this.Connection.GetMtdSignature();
           try
           {
-            _mtdsig.SetReturnType(this.Connection, CacheType.ArrayOfStrings,
-              CacheType.String);
+            _mtdsig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT,
+              ClientTypeId.tString);
             this.GetPropertyS("Fusstext", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdsig.ReturnValue).Value);
           }
@@ -445,8 +445,8 @@ namespace GarlaRio.SD
             this.Connection.GetMtdSignature();
           try
           {
-            _mtdsig.SetReturnType(this.Connection, CacheType.ArrayOfStrings,
-              CacheType.String);
+            _mtdsig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT,
+              ClientTypeId.tString);
             this.GetPropertyS("Konditionen", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdsig.ReturnValue).Value);
           }
@@ -491,8 +491,8 @@ namespace GarlaRio.SD
             this.Connection.GetMtdSignature();
           try
           {
-            _mtdsig.SetReturnType(this.Connection, CacheType.ArrayOfStrings,
-              CacheType.String);
+            _mtdsig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT,
+              ClientTypeId.tString);
             this.GetPropertyS("Kopftext", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdsig.ReturnValue).Value);
           }
@@ -537,7 +537,7 @@ namespace GarlaRio.SD
             this.Connection.GetMtdSignature();
           try
           {
-            _mtdsig.SetReturnType(this.Connection, CacheType.String);
+            _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
             this.GetPropertyS("Mandant", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
           }
@@ -583,8 +583,8 @@ namespace GarlaRio.SD
             this.Connection.GetMtdSignature();
           try
           {
-            _mtdsig.SetReturnType(this.Connection, CacheType.ArrayOfStrings,
-              CacheType.String);
+            _mtdsig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT,
+              ClientTypeId.tString);
             this.GetPropertyS("Spezifikationen", _mtdsig);
             return ((InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdsig.ReturnValue).Value);
           }
@@ -631,7 +631,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Void);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
           _mtdsig.Add(id, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "%ComposeOid", _mtdsig);
@@ -660,7 +660,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(concurrency, false);
           _mtdsig.Add(deletecount, true);
           _mtdsig.Add(instancecount, true);
@@ -698,7 +698,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(concurrency, false);
           _mtdsig.Add(deletecount, true);
           _mtdsig.Add(instancecount, true);
@@ -730,7 +730,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Integer);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           _mtdsig.Add(isclass, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "%IsA", _mtdsig);
@@ -757,7 +757,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "%SaveIndices", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -779,7 +779,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(pStartId, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "%SaveIndices", _mtdsig);
@@ -802,7 +802,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(pStartId, false);
           _mtdsig.Add(pEndId, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
@@ -826,7 +826,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(pStartId, false);
           _mtdsig.Add(pEndId, false);
           _mtdsig.Add(lockExtent, false);
@@ -852,7 +852,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("BestellungskopfGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -878,7 +878,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("BestellungskopfGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -901,7 +901,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("BestellungskopfGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -923,7 +923,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("BestellungskopfGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -949,7 +949,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "BestellungskopfIsValid", _mtdsig);
@@ -972,7 +972,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "BezeichnungDisplayToLogical", _mtdsig);
@@ -996,7 +996,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("BezeichnungGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -1018,7 +1018,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("BezeichnungGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1041,7 +1041,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("BezeichnungGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -1063,7 +1063,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("BezeichnungGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1085,7 +1085,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "BezeichnungIsValid", _mtdsig);
@@ -1108,7 +1108,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "BezeichnungLogicalToDisplay", _mtdsig);
@@ -1131,7 +1131,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Integer);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "CodeDisplayToLogical", _mtdsig);
@@ -1158,7 +1158,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(K2, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
@@ -1183,7 +1183,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(K2, false);
           _mtdsig.Add(concurrency, false);
@@ -1208,7 +1208,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Boolean);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(K2, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
@@ -1236,7 +1236,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Boolean);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(K2, false);
           _mtdsig.Add(id, true);
@@ -1349,7 +1349,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "CodeIsValid", _mtdsig);
@@ -1372,7 +1372,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "CodeLogicalToDisplay", _mtdsig);
@@ -1396,7 +1396,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("FormularStreamGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -1418,7 +1418,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("FormularStreamGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1441,7 +1441,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("FormularStreamGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -1463,7 +1463,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("FormularStreamGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1485,7 +1485,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "FormularStreamIsValid", _mtdsig);
@@ -1508,7 +1508,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "FusstextDisplayToLogical", _mtdsig);
@@ -1532,7 +1532,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("FusstextGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -1554,7 +1554,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("FusstextGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1577,7 +1577,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("FusstextGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -1599,7 +1599,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("FusstextGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1621,7 +1621,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "FusstextIsValid", _mtdsig);
@@ -1644,7 +1644,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "FusstextLogicalToDisplay", _mtdsig);
@@ -1672,7 +1672,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
           this.RunMethodS("GetBezeichnung", _mtdsig);
@@ -1700,7 +1700,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(Oid, false);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
@@ -1729,7 +1729,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetFirstOid", _mtdsig);
@@ -1753,7 +1753,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
           this.RunMethodS("GetFusstext", _mtdsig);
@@ -1777,7 +1777,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(Oid, false);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
@@ -1806,7 +1806,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Code, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
@@ -1835,7 +1835,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(Key, false);
           this.RunMethodS("GetKondition", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1858,7 +1858,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(Oid, false);
           _mtdsig.Add(Key, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
@@ -1883,7 +1883,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
           this.RunMethodS("GetKopftext", _mtdsig);
@@ -1907,7 +1907,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(Oid, false);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
@@ -1937,7 +1937,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetMandEMail", _mtdsig);
@@ -1960,7 +1960,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetMandKurzname", _mtdsig);
@@ -1983,7 +1983,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetMandName", _mtdsig);
@@ -2006,7 +2006,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetMandOrt", _mtdsig);
@@ -2029,7 +2029,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetMandPlz", _mtdsig);
@@ -2052,7 +2052,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetMandStrasse", _mtdsig);
@@ -2075,7 +2075,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetMandTelefon", _mtdsig);
@@ -2098,7 +2098,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetMandTelefon2", _mtdsig);
@@ -2150,7 +2150,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Integer);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           _mtdsig.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "GetMandantnr", _mtdsig);
@@ -2174,7 +2174,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(Key, false);
           this.RunMethodS("GetSpezifikation", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2197,7 +2197,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(Oid, false);
           _mtdsig.Add(Key, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
@@ -2221,7 +2221,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(K1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "IDKEYDelete", _mtdsig);
@@ -2244,7 +2244,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(concurrency, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
@@ -2268,7 +2268,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Boolean);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "IDKEYExists", _mtdsig);
@@ -2294,7 +2294,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Boolean);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           _mtdsig.Add(K1, false);
           _mtdsig.Add(id, true);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
@@ -2407,7 +2407,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Boolean);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBool);
           // The stream is passed typed as CacheBinaryStream so the provider marshals it as a
           // stream object, not as a string.
           _mtdsig.Add(Stream, this.Connection, typeof(CacheBinaryStream), false);
@@ -2432,7 +2432,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "KonditionenDisplayToLogical", _mtdsig);
@@ -2456,7 +2456,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("KonditionenGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -2478,7 +2478,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("KonditionenGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -2501,7 +2501,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("KonditionenGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -2523,7 +2523,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("KonditionenGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2545,7 +2545,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "KonditionenIsValid", _mtdsig);
@@ -2568,7 +2568,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "KonditionenLogicalToDisplay", _mtdsig);
@@ -2591,7 +2591,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "KopftextDisplayToLogical", _mtdsig);
@@ -2615,7 +2615,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("KopftextGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -2637,7 +2637,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("KopftextGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -2660,7 +2660,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("KopftextGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -2682,7 +2682,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("KopftextGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2704,7 +2704,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "KopftextIsValid", _mtdsig);
@@ -2727,7 +2727,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "KopftextLogicalToDisplay", _mtdsig);
@@ -2750,7 +2750,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "MandantDisplayToLogical", _mtdsig);
@@ -2773,7 +2773,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "MandantIsValid", _mtdsig);
@@ -2796,7 +2796,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "MandantLogicalToDisplay", _mtdsig);
@@ -2850,7 +2850,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Void);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tVoid);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
           _mtdsig.Add(Value, false);
@@ -2874,7 +2874,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Void);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tVoid);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
           _mtdsig.Add(Value, false);
@@ -2902,7 +2902,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Void);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tVoid);
           _mtdsig.Add(Key, false);
           _mtdsig.Add(Value, false);
           this.RunMethodS("SetKondition", _mtdsig);
@@ -2925,7 +2925,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Void);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tVoid);
           _mtdsig.Add(MandOid, false);
           _mtdsig.Add(Lang, false);
           _mtdsig.Add(Value, false);
@@ -2949,7 +2949,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Void);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tVoid);
           _mtdsig.Add(Key, false);
           _mtdsig.Add(Value, false);
           this.RunMethodS("SetSpezifikation", _mtdsig);
@@ -2971,7 +2971,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "SpezifikationenDisplayToLogical", _mtdsig);
@@ -2995,7 +2995,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("SpezifikationenGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -3017,7 +3017,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.Binary);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
           this.RunMethodS("SpezifikationenGetObject", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -3040,7 +3040,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("SpezifikationenGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
         }
@@ -3062,7 +3062,7 @@ namespace GarlaRio.SD
           this.Connection.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(this.Connection, CacheType.String);
+          _mtdsig.SetReturnType(this.Connection, ClientTypeId.tString);
           _mtdsig.Add(force, false);
           this.RunMethodS("SpezifikationenGetObjectId", _mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -3084,7 +3084,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.Status);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "SpezifikationenIsValid", _mtdsig);
@@ -3107,7 +3107,7 @@ namespace GarlaRio.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
         try
         {
-          _mtdsig.SetReturnType(conn, CacheType.String);
+          _mtdsig.SetReturnType(conn, ClientTypeId.tString);
           _mtdsig.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, 
             ServerClassName, "SpezifikationenLogicalToDisplay", _mtdsig);

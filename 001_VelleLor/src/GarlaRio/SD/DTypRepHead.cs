@@ -35,8 +35,8 @@ public virtual Drucktyp Drucktyp {
                 // below relies on this being an object type.
                 _mtdSig.SetReturnType(this.Connection, typeof(GarlaRio.SD.Drucktyp));
                 this.GetPropertyS(
-                    propertyName: "Drucktyp"
-                    , mtdSig: _mtdSig);
+                    propName: "Drucktyp"
+                    , s: _mtdSig);
                 // The reply can be an object or null when no Drucktyp is linked. The cast to
                 // Drucktyp holds only if the server returns that class or a subclass.
                 return (GarlaRio.SD.Drucktyp)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdSig.ReturnValue).Value;
@@ -69,8 +69,8 @@ public virtual Drucktyp Drucktyp {
                 // the type from the value itself. The false flag marks it as input only.
                 _mtdSig.Add((InterSystems.Data.CacheTypes.ICacheObject)value, this.Connection, (System.Type)null, false);
                 this.SetPropertyS(
-                    propertyName: "Drucktyp"
-                    , mtdSig: _mtdSig);
+                    propName: "Drucktyp"
+                    , s: _mtdSig);
             }
             finally {
                 _mtdSig.Clear();
@@ -99,8 +99,8 @@ public virtual Nullable<long> FormularTyp {
                 // cast below fails at run time.
                 _mtdSig.SetReturnType(this.Connection, ClientTypeId.tInt);
                 this.GetPropertyS(
-                    propertyName: "FormularTyp"
-                    , mtdSig: _mtdSig);
+                    propName: "FormularTyp"
+                    , s: _mtdSig);
                 return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdSig.ReturnValue).Value;
             }
             finally {
@@ -123,8 +123,8 @@ public virtual Nullable<long> FormularTyp {
                 // rather than 0.
                 _mtdSig.Add(value, false);
                 this.SetPropertyS(
-                    propertyName: "FormularTyp"
-                    , mtdSig: _mtdSig);
+                    propName: "FormularTyp"
+                    , s: _mtdSig);
             }
             finally {
                 _mtdSig.Clear();
@@ -149,8 +149,8 @@ public virtual DBCore.ReportHeader ReportHeader {
                 // to the connection, which the GeneratedAssembly setting above allows.
                 _mtdSig.SetReturnType(this.Connection, typeof(DBCore.ReportHeader));
                 this.GetPropertyS(
-                    propertyName: "ReportHeader"
-                    , mtdSig: _mtdSig);
+                    propName: "ReportHeader"
+                    , s: _mtdSig);
                 return (DBCore.ReportHeader)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdSig.ReturnValue).Value;
             }
             finally {
@@ -173,8 +173,8 @@ public virtual DBCore.ReportHeader ReportHeader {
                 // its type comes from the value, and it is input only.
                 _mtdSig.Add((InterSystems.Data.CacheTypes.ICacheObject)value, this.Connection, (System.Type)null, false);
                 this.SetPropertyS(
-                    propertyName: "ReportHeader"
-                    , mtdSig: _mtdSig);
+                    propName: "ReportHeader"
+                    , s: _mtdSig);
             }
             finally {
                 _mtdSig.Clear();
@@ -198,8 +198,8 @@ public virtual Nullable<long> SeitenTyp {
                 // SeitenTyp follows the same integer rules as FormularTyp.
                 _mtdSig.SetReturnType(this.Connection, ClientTypeId.tInt);
                 this.GetPropertyS(
-                    propertyName: "SeitenTyp"
-                    , mtdSig: _mtdSig);
+                    propName: "SeitenTyp"
+                    , s: _mtdSig);
                 return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdSig.ReturnValue).Value;
             }
             finally {
@@ -220,8 +220,8 @@ public virtual Nullable<long> SeitenTyp {
             try { 
                 _mtdSig.Add(value, false);
                 this.SetPropertyS(
-                    propertyName: "SeitenTyp"
-                    , mtdSig: _mtdSig);
+                    propName: "SeitenTyp"
+                    , s: _mtdSig);
             }
             finally {
                 _mtdSig.Clear();
@@ -246,9 +246,9 @@ public static void SysComposeOid(InterSystems.Data.CacheClient.CacheConnection c
             _mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
             _mtdSig.Add(id, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "%ComposeOid"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "%ComposeOid"
+                , s: _mtdSig);
         }
         finally {
             _mtdSig.Clear();
@@ -274,9 +274,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(InterSyst
             _mtdSig.Add(deletecount, true);
             _mtdSig.Add(instancecount, true);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "%DeleteExtent"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "%DeleteExtent"
+                , s: _mtdSig);
             // Index 1 is deletecount because concurrency took index 0. Adding or reordering an
             // argument above shifts these indexes.
             deletecount = ((InterSystems.Data.CacheTypes.CacheStringArgument)_mtdSig.Arguments[1]).Value;
@@ -312,9 +312,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(InterSyst
             // refer to the counts.
             _mtdSig.Add(pInitializeExtent, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "%DeleteExtent"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "%DeleteExtent"
+                , s: _mtdSig);
             deletecount = ((InterSystems.Data.CacheTypes.CacheStringArgument)_mtdSig.Arguments[1]).Value;
             instancecount = ((InterSystems.Data.CacheTypes.CacheStringArgument)_mtdSig.Arguments[2]).Value;
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -342,9 +342,9 @@ public static Nullable<long> SysIsA(InterSystems.Data.CacheClient.CacheConnectio
             _mtdSig.SetReturnType(conn, ClientTypeId.tInt);
             _mtdSig.Add(isclass, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "%IsA"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "%IsA"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -369,9 +369,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
         try { 
             _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "%SaveIndices"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "%SaveIndices"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -393,9 +393,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
             _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(pStartId, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "%SaveIndices"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "%SaveIndices"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -418,9 +418,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
             _mtdSig.Add(pStartId, false);
             _mtdSig.Add(pEndId, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "%SaveIndices"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "%SaveIndices"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -446,9 +446,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
             // as false.
             _mtdSig.Add(lockExtent, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "%SaveIndices"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "%SaveIndices"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -476,9 +476,9 @@ public static void DeleteByDrucktyp(InterSystems.Data.CacheClient.CacheConnectio
             _mtdSig.Add(formularTyp, false);
             _mtdSig.Add(seitenTyp, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "DeleteByDrucktyp"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "DeleteByDrucktyp"
+                , s: _mtdSig);
         }
         finally {
             _mtdSig.Clear();
@@ -502,8 +502,8 @@ public virtual byte[] DrucktypGetObject() {
         try { 
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
             this.RunMethodS(
-                methodName: "DrucktypGetObject"
-                , mtdSig: _mtdSig);
+                mtdName: "DrucktypGetObject"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -529,8 +529,8 @@ public virtual byte[] DrucktypGetObject(Nullable<long> force) {
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
             _mtdSig.Add(force, false);
             this.RunMethodS(
-                methodName: "DrucktypGetObject"
-                , mtdSig: _mtdSig);
+                mtdName: "DrucktypGetObject"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -555,8 +555,8 @@ public virtual string DrucktypGetObjectId() {
         try { 
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
             this.RunMethodS(
-                methodName: "DrucktypGetObjectId"
-                , mtdSig: _mtdSig);
+                mtdName: "DrucktypGetObjectId"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -579,8 +579,8 @@ public virtual string DrucktypGetObjectId(Nullable<long> force) {
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
             _mtdSig.Add(force, false);
             this.RunMethodS(
-                methodName: "DrucktypGetObjectId"
-                , mtdSig: _mtdSig);
+                mtdName: "DrucktypGetObjectId"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -606,9 +606,9 @@ public static Nullable<bool> DrucktypIndexExists(InterSystems.Data.CacheClient.C
             _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig.Add((InterSystems.Data.CacheTypes.ICacheObject)(K1), conn, typeof(GarlaRio.SD.Drucktyp), false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "DrucktypIndexExists"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "DrucktypIndexExists"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -635,9 +635,9 @@ public static Nullable<bool> DrucktypIndexExists(InterSystems.Data.CacheClient.C
             _mtdSig.Add((InterSystems.Data.CacheTypes.ICacheObject)(K1), conn, typeof(GarlaRio.SD.Drucktyp), false);
             _mtdSig.Add(id, true);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "DrucktypIndexExists"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "DrucktypIndexExists"
+                , s: _mtdSig);
             // This readback has to match the Add order above.
             id = ((InterSystems.Data.CacheTypes.CacheStringArgument)_mtdSig.Arguments[1]).Value;
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -664,9 +664,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus DrucktypIsValid(InterSyst
             _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(value, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "DrucktypIsValid"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "DrucktypIsValid"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -692,8 +692,8 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus DrucktypSetObject(byte[]
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
             _mtdSig.Add(newvalue, false);
             this.RunMethodS(
-                methodName: "DrucktypSetObject"
-                , mtdSig: _mtdSig);
+                mtdName: "DrucktypSetObject"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -719,8 +719,8 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus DrucktypSetObjectId(stri
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
             _mtdSig.Add(newid, false);
             this.RunMethodS(
-                methodName: "DrucktypSetObjectId"
-                , mtdSig: _mtdSig);
+                mtdName: "DrucktypSetObjectId"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -745,9 +745,9 @@ public static Nullable<long> FormularTypDisplayToLogical(InterSystems.Data.Cache
             _mtdSig.SetReturnType(conn, ClientTypeId.tInt);
             _mtdSig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "FormularTypDisplayToLogical"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "FormularTypDisplayToLogical"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -769,9 +769,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus FormularTypIsValid(InterS
             _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "FormularTypIsValid"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "FormularTypIsValid"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -796,9 +796,9 @@ public static string FormularTypLogicalToDisplay(InterSystems.Data.CacheClient.C
             _mtdSig.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "FormularTypLogicalToDisplay"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "FormularTypLogicalToDisplay"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -826,9 +826,9 @@ public static string GetOidByDrucktyp(InterSystems.Data.CacheClient.CacheConnect
             _mtdSig.Add(formularTyp, false);
             _mtdSig.Add(seitenTyp, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "GetOidByDrucktyp"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "GetOidByDrucktyp"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -855,9 +855,9 @@ public static Nullable<long> GetReportHeaderNrByDrucktyp(InterSystems.Data.Cache
             _mtdSig.Add(formularTyp, false);
             _mtdSig.Add(seitenTyp, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "GetReportHeaderNrByDrucktyp"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "GetReportHeaderNrByDrucktyp"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -884,9 +884,9 @@ public static string GetReportHeaderOidByDrucktyp(InterSystems.Data.CacheClient.
             _mtdSig.Add(formularTyp, false);
             _mtdSig.Add(seitenTyp, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "GetReportHeaderOidByDrucktyp"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "GetReportHeaderOidByDrucktyp"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -911,9 +911,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(InterSystems.
             _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(K1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "IDKEYDelete"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "IDKEYDelete"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -936,9 +936,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(InterSystems.
             _mtdSig.Add(K1, false);
             _mtdSig.Add(concurrency, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "IDKEYDelete"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "IDKEYDelete"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -963,9 +963,9 @@ public static Nullable<bool> IDKEYExists(InterSystems.Data.CacheClient.CacheConn
             _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig.Add(K1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "IDKEYExists"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "IDKEYExists"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -988,9 +988,9 @@ public static Nullable<bool> IDKEYExists(InterSystems.Data.CacheClient.CacheConn
             _mtdSig.Add(K1, false);
             _mtdSig.Add(id, true);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "IDKEYExists"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "IDKEYExists"
+                , s: _mtdSig);
             // Index 1 is id because K1 took index 0.
             id = ((InterSystems.Data.CacheTypes.CacheStringArgument)_mtdSig.Arguments[1]).Value;
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -1017,9 +1017,9 @@ public static GarlaRio.SD.DTypRepHead IDKEYOpen(InterSystems.Data.CacheClient.Ca
             _mtdSig.SetReturnType(conn, typeof(GarlaRio.SD.DTypRepHead));
             _mtdSig.Add(K1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "IDKEYOpen"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "IDKEYOpen"
+                , s: _mtdSig);
             return (GarlaRio.SD.DTypRepHead)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1042,9 +1042,9 @@ public static GarlaRio.SD.DTypRepHead IDKEYOpen(InterSystems.Data.CacheClient.Ca
             _mtdSig.Add(K1, false);
             _mtdSig.Add(concurrency, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "IDKEYOpen"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "IDKEYOpen"
+                , s: _mtdSig);
             return (GarlaRio.SD.DTypRepHead)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1072,9 +1072,9 @@ public static GarlaRio.SD.DTypRepHead IDKEYOpen(InterSystems.Data.CacheClient.Ca
             _mtdSig.Add(concurrency, false);
             _mtdSig.Add(sc, conn, true);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "IDKEYOpen"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "IDKEYOpen"
+                , s: _mtdSig);
             // Reads the status at index 2, matching the third Add above.
             sc = ((InterSystems.Data.CacheTypes.CacheStatusArgument)_mtdSig.Arguments[2]).Value;
             return (GarlaRio.SD.DTypRepHead)((InterSystems.Data.CacheTypes.CacheObjReturnValue)_mtdSig.ReturnValue).Value;
@@ -1103,9 +1103,9 @@ public static Nullable<bool> PKeyExists(InterSystems.Data.CacheClient.CacheConne
             _mtdSig.Add(K2, false);
             _mtdSig.Add(K3, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "PKeyExists"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "PKeyExists"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1130,9 +1130,9 @@ public static Nullable<bool> PKeyExists(InterSystems.Data.CacheClient.CacheConne
             _mtdSig.Add(K3, false);
             _mtdSig.Add(id, true);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "PKeyExists"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "PKeyExists"
+                , s: _mtdSig);
             // Index 3 is id because K1, K2 and K3 took indexes 0 to 2.
             id = ((InterSystems.Data.CacheTypes.CacheStringArgument)_mtdSig.Arguments[3]).Value;
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -1159,8 +1159,8 @@ public virtual byte[] ReportHeaderGetObject() {
         try { 
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
             this.RunMethodS(
-                methodName: "ReportHeaderGetObject"
-                , mtdSig: _mtdSig);
+                mtdName: "ReportHeaderGetObject"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1183,8 +1183,8 @@ public virtual byte[] ReportHeaderGetObject(Nullable<long> force) {
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
             _mtdSig.Add(force, false);
             this.RunMethodS(
-                methodName: "ReportHeaderGetObject"
-                , mtdSig: _mtdSig);
+                mtdName: "ReportHeaderGetObject"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1206,8 +1206,8 @@ public virtual string ReportHeaderGetObjectId() {
         try { 
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
             this.RunMethodS(
-                methodName: "ReportHeaderGetObjectId"
-                , mtdSig: _mtdSig);
+                mtdName: "ReportHeaderGetObjectId"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1230,8 +1230,8 @@ public virtual string ReportHeaderGetObjectId(Nullable<long> force) {
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
             _mtdSig.Add(force, false);
             this.RunMethodS(
-                methodName: "ReportHeaderGetObjectId"
-                , mtdSig: _mtdSig);
+                mtdName: "ReportHeaderGetObjectId"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1256,9 +1256,9 @@ public static Nullable<bool> ReportHeaderIndexExists(InterSystems.Data.CacheClie
             _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
             _mtdSig.Add((InterSystems.Data.CacheTypes.ICacheObject)(K1), conn, typeof(DBCore.ReportHeader), false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "ReportHeaderIndexExists"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "ReportHeaderIndexExists"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1281,9 +1281,9 @@ public static Nullable<bool> ReportHeaderIndexExists(InterSystems.Data.CacheClie
             _mtdSig.Add((InterSystems.Data.CacheTypes.ICacheObject)(K1), conn, typeof(DBCore.ReportHeader), false);
             _mtdSig.Add(id, true);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "ReportHeaderIndexExists"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "ReportHeaderIndexExists"
+                , s: _mtdSig);
             // The id readback is at index 1, after K1.
             id = ((InterSystems.Data.CacheTypes.CacheStringArgument)_mtdSig.Arguments[1]).Value;
             return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdSig.ReturnValue).Value;
@@ -1307,9 +1307,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus ReportHeaderIsValid(Inter
             _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(value, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "ReportHeaderIsValid"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "ReportHeaderIsValid"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1332,8 +1332,8 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus ReportHeaderSetObject(by
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
             _mtdSig.Add(newvalue, false);
             this.RunMethodS(
-                methodName: "ReportHeaderSetObject"
-                , mtdSig: _mtdSig);
+                mtdName: "ReportHeaderSetObject"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1356,8 +1356,8 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus ReportHeaderSetObjectId(
             _mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
             _mtdSig.Add(newid, false);
             this.RunMethodS(
-                methodName: "ReportHeaderSetObjectId"
-                , mtdSig: _mtdSig);
+                mtdName: "ReportHeaderSetObjectId"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1382,9 +1382,9 @@ public static Nullable<long> SeitenTypDisplayToLogical(InterSystems.Data.CacheCl
             _mtdSig.SetReturnType(conn, ClientTypeId.tInt);
             _mtdSig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "SeitenTypDisplayToLogical"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "SeitenTypDisplayToLogical"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1406,9 +1406,9 @@ public static InterSystems.Data.CacheTypes.CacheStatus SeitenTypIsValid(InterSys
             _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
             _mtdSig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "SeitenTypIsValid"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "SeitenTypIsValid"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1430,9 +1430,9 @@ public static string SeitenTypLogicalToDisplay(InterSystems.Data.CacheClient.Cac
             _mtdSig.SetReturnType(conn, ClientTypeId.tString);
             _mtdSig.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn: conn
-                , className: ServerClassName
-                , methodName: "SeitenTypLogicalToDisplay"
-                , mtdSig: _mtdSig);
+                , clsName: ServerClassName
+                , mtdName: "SeitenTypLogicalToDisplay"
+                , s: _mtdSig);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdSig.ReturnValue).Value;
         }
         finally {
@@ -1450,8 +1450,8 @@ public static string SeitenTypLogicalToDisplay(InterSystems.Data.CacheClient.Cac
 /// command, including executing and disposing it. The cast needs conn to be a CacheADOConnection.
 /// </summary>
 public static InterSystems.Data.CacheClient.CacheCommand Extent(InterSystems.Data.CacheClient.CacheConnection conn) {
-    InterSystems.Data.CacheClient.CacheCommand cmd = new InterSystems.Data.CacheClient.CacheCommand(sCmd: "{ call GarlaRio_SD.DTypRepHead_Extent}"
-        , conn: ((InterSystems.Data.CacheClient.CacheADOConnection)(conn)));
+    InterSystems.Data.CacheClient.CacheCommand cmd = new InterSystems.Data.CacheClient.CacheCommand(cmdText: "{ call GarlaRio_SD.DTypRepHead_Extent}"
+        , connection: ((InterSystems.Data.CacheClient.CacheADOConnection)(conn)));
     return cmd;
 }
 
@@ -1465,7 +1465,7 @@ public DTypRepHead() {
 public DTypRepHead(InterSystems.Data.CacheClient.CacheConnection conn, params object[] args) {
     this.Init(
         conn: conn
-        , className: ServerClassName
+        , clsName: ServerClassName
         , args: args);
 }
 
@@ -1475,7 +1475,7 @@ public DTypRepHead(InterSystems.Data.CacheClient.CacheConnection conn, params ob
 public DTypRepHead(InterSystems.Data.CacheClient.CacheConnection conn) {
     this.Init(
         conn: conn
-        , className: ServerClassName);
+        , clsName: ServerClassName);
 }
 
 // Methods 
@@ -1486,10 +1486,10 @@ public static GarlaRio.SD.DTypRepHead Open(InterSystems.Data.CacheClient.CacheCo
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         // OpenProxyObj builds the proxy for ServerClassName and casts it to this type. The status
         // out parameter carries failures instead of throwing.
-        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(className: ServerClassName
+        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(srvClassName: ServerClassName
             , id: id
             , concurrency: concurrency
-            , type: typeof(GarlaRio.SD.DTypRepHead)
+            , clientType: typeof(GarlaRio.SD.DTypRepHead)
             , status: out status));
     }
     finally {
@@ -1503,9 +1503,9 @@ public static GarlaRio.SD.DTypRepHead Open(InterSystems.Data.CacheClient.CacheCo
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(className: ServerClassName
+        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(srvClassName: ServerClassName
             , id: id
-            , type: typeof(GarlaRio.SD.DTypRepHead)
+            , clientType: typeof(GarlaRio.SD.DTypRepHead)
             , status: out status));
     }
     finally {
@@ -1518,9 +1518,9 @@ public static GarlaRio.SD.DTypRepHead Open(InterSystems.Data.CacheClient.CacheCo
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(className: ServerClassName
+        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(srvClassName: ServerClassName
             , id: id
-            , type: typeof(GarlaRio.SD.DTypRepHead)));
+            , clientType: typeof(GarlaRio.SD.DTypRepHead)));
     }
     finally {
         conn.PostProcessing();
@@ -1535,11 +1535,11 @@ public static GarlaRio.SD.DTypRepHead Open(InterSystems.Data.CacheClient.CacheCo
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(className: ServerClassName
+        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(srvClassName: ServerClassName
             , id: id
             , concurrency: concurrency
             , timeout: timeout
-            , type: typeof(GarlaRio.SD.DTypRepHead)
+            , clientType: typeof(GarlaRio.SD.DTypRepHead)
             , status: out status));
     }
     finally {
@@ -1552,10 +1552,10 @@ public static GarlaRio.SD.DTypRepHead OpenId(InterSystems.Data.CacheClient.Cache
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(className: ServerClassName
+        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(srvClassName: ServerClassName
             , id: id
             , concurrency: concurrency
-            , type: typeof(GarlaRio.SD.DTypRepHead)
+            , clientType: typeof(GarlaRio.SD.DTypRepHead)
             , status: out status));
     }
     finally {
@@ -1568,9 +1568,9 @@ public static GarlaRio.SD.DTypRepHead OpenId(InterSystems.Data.CacheClient.Cache
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(className: ServerClassName
+        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(srvClassName: ServerClassName
             , id: id
-            , type: typeof(GarlaRio.SD.DTypRepHead)
+            , clientType: typeof(GarlaRio.SD.DTypRepHead)
             , status: out status));
     }
     finally {
@@ -1583,9 +1583,9 @@ public static GarlaRio.SD.DTypRepHead OpenId(InterSystems.Data.CacheClient.Cache
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(className: ServerClassName
+        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(srvClassName: ServerClassName
             , id: id
-            , type: typeof(GarlaRio.SD.DTypRepHead)));
+            , clientType: typeof(GarlaRio.SD.DTypRepHead)));
     }
     finally {
         conn.PostProcessing();
@@ -1597,11 +1597,11 @@ public static GarlaRio.SD.DTypRepHead OpenId(InterSystems.Data.CacheClient.Cache
     try {
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(className: ServerClassName
+        return (GarlaRio.SD.DTypRepHead)(conn.OpenProxyObj(srvClassName: ServerClassName
             , id: id
             , concurrency: concurrency
             , timeout: timeout
-            , type: typeof(GarlaRio.SD.DTypRepHead)
+            , clientType: typeof(GarlaRio.SD.DTypRepHead)
             , status: out status));
     }
     finally {
@@ -1647,10 +1647,10 @@ public override void AddToRuntimeMetaInfoClassListWrapper(List<string> list) {
 public static void ValidateRuntimeMetaInfo(InterSystems.Data.CacheClient.CacheConnection conn) {
     GenRuntimeClassDef classDef = conn.GetGenRuntimeClassDef(className: ServerClassName);
     if (classDef.Validate(classCheckSum: ClassCheckSum
-        , propertyInfoColn: PropertyInfoColn
+        , properties: PropertyInfoColn
         , methodCheckSums: CheckSumMethodDict
         , queryCheckSums: CheckSumQueryDict
-        , allPropertiesInfoColn: GetAllPropertiesInfoColn())) {
+        , allProperties: GetAllPropertiesInfoColn())) {
     }
 }
 
@@ -1698,32 +1698,32 @@ static DTypRepHead() {
 
     // Registers this proxy type for the server class name, so the connection returns DTypRepHead
     // instances for that class.
-    InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(serverClassName: ServerClassName, clientType: typeof(GarlaRio.SD.DTypRepHead));
+    InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(srvClassName: ServerClassName, clientType: typeof(GarlaRio.SD.DTypRepHead));
 
     PropertyInfoColn.Add(item: new PropertyInfo(
         name: "Drucktyp"
-        , isRelationship: 0
-        , collectionType: 0
-        , dataType: 23598));
+        , typeId: 0
+        , objTypeId: 0
+        , checksum: 23598));
 
     // The isRelationship flag and dataType are passed to validation unchanged.
     PropertyInfoColn.Add(item: new PropertyInfo(
         name: "FormularTyp"
-        , isRelationship: 1
-        , collectionType: 0
-        , dataType: 30524));
+        , typeId: 1
+        , objTypeId: 0
+        , checksum: 30524));
 
     PropertyInfoColn.Add(item: new PropertyInfo(
         name: "ReportHeader"
-        , isRelationship: 0
-        , collectionType: 0
-        , dataType: 18728));
+        , typeId: 0
+        , objTypeId: 0
+        , checksum: 18728));
 
     PropertyInfoColn.Add(item: new PropertyInfo(
         name: "SeitenTyp"
-        , isRelationship: 1
-        , collectionType: 0
-        , dataType: 30524));
+        , typeId: 1
+        , objTypeId: 0
+        , checksum: 30524));
 
     // The keys must match the method names passed to RunClassMethodS and RunMethodS exactly, or
     // validation sees a mismatch.

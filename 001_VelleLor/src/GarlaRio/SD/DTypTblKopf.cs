@@ -44,9 +44,9 @@ namespace GarlaRio.SD {
             // the server class name back to this CLR type when it materialises objects, for
             // example the result of IDKEYOpen.
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(DTypTblKopf));
-            PropertyInfoColn.Add(new PropertyInfo("Drucktyp", 0, (int)PropertyInfo.AttributeSet.None, 23598L));
-            PropertyInfoColn.Add(new PropertyInfo("FormularTyp", 1, (int)PropertyInfo.AttributeSet.None, 30524L));
-            PropertyInfoColn.Add(new PropertyInfo("TblKopf", 0, (int)PropertyInfo.AttributeSet.None, 37993L));
+            PropertyInfoColn.Add(new PropertyInfo("Drucktyp", 0, (int)ClientObjTypeId.tUnknown, 23598L));
+            PropertyInfoColn.Add(new PropertyInfo("FormularTyp", 1, (int)ClientObjTypeId.tUnknown, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("TblKopf", 0, (int)ClientObjTypeId.tUnknown, 37993L));
             // Each method checksum must equal the one the server reports for that method, or
             // runtime metadata validation sees the proxy as out of step. Keys are the server-side
             // method names, including the leading % of system methods, not the C# names such as
@@ -183,7 +183,7 @@ namespace GarlaRio.SD {
                     try {
                         // FormularTyp travels as a server INTEGER and is exposed as long?, so an
                         // unset value can come back as null rather than 0.
-                        cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.INTEGER);
+                        cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tInt);
                         this.GetPropertyS("FormularTyp", cacheMethodSignature);
                         return ((CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;
                     }
@@ -266,7 +266,7 @@ namespace GarlaRio.SD {
                 try {
                     // The return type is VOID, so nothing comes back from the server and the id
                     // argument only has an effect on the server side.
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.VOID);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tVoid);
                     cacheMethodSignature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cacheMethodSignature);
                 }
@@ -289,7 +289,7 @@ namespace GarlaRio.SD {
                     // The server returns a status that the caller must inspect. A failure on the
                     // server is reported in the returned CacheStatus, not necessarily as an
                     // exception.
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cacheMethodSignature.Add(concurrency, false);
                     // deletecount and instancecount are added with true, which marks them as
                     // by-reference. Their positions in the argument list are 1 and 2, counted from
@@ -320,7 +320,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cacheMethodSignature.Add(concurrency, false);
                     cacheMethodSignature.Add(deletecount, true);
                     cacheMethodSignature.Add(instancecount, true);
@@ -350,7 +350,7 @@ namespace GarlaRio.SD {
                 try {
                     // The answer comes back as an INTEGER, not a Boolean, so callers get a long?
                     // to test for non-zero rather than a bool.
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.INTEGER);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
                     cacheMethodSignature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheMethodSignature);
                     return ((CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -371,7 +371,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // With no range arguments the server method is called with only its defaults.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMethodSignature);
                     return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -392,7 +392,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // The overloads differ only in how many arguments are added. An argument left
                     // out here is not sent, so the server applies its own default for it.
                     cacheMethodSignature.Add(pStartId, false);
@@ -415,7 +415,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cacheMethodSignature.Add(pStartId, false);
                     cacheMethodSignature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMethodSignature);
@@ -437,7 +437,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cacheMethodSignature.Add(pStartId, false);
                     cacheMethodSignature.Add(pEndId, false);
                     // lockExtent is a nullable bool, and a null value is still added as an
@@ -464,7 +464,7 @@ namespace GarlaRio.SD {
                 try {
                     // Deletion reports no status here. With a VOID return type, the caller cannot
                     // tell from this call whether a matching record existed or was removed.
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.VOID);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tVoid);
                     // The print type is passed as an object id string, not as a Drucktyp proxy.
                     // The form type is the second argument, and the order must match the server
                     // method's parameters.
@@ -492,7 +492,7 @@ namespace GarlaRio.SD {
                     // The referenced object comes back as a binary stream of bytes, not as a
                     // proxy. Callers needing a proxy can pass these bytes to the Open overloads of
                     // the referenced class.
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.SDSBINARYSTREAM);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("DrucktypGetObject", cacheMethodSignature);
                     return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
                 }
@@ -513,7 +513,7 @@ namespace GarlaRio.SD {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.SDSBINARYSTREAM);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     // force is sent only when this overload is used. The parameterless overload
                     // leaves it to the server default.
                     cacheMethodSignature.Add(force, false);
@@ -539,7 +539,7 @@ namespace GarlaRio.SD {
                 try {
                     // Returns the id of the referenced print type as a string, without opening it
                     // on the client.
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.STRING);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("DrucktypGetObjectId", cacheMethodSignature);
                     return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
                 }
@@ -560,7 +560,7 @@ namespace GarlaRio.SD {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.STRING);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     cacheMethodSignature.Add(force, false);
                     this.RunMethodS("DrucktypGetObjectId", cacheMethodSignature);
                     return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -581,7 +581,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     // K1 is sent as a typed object reference, with typeof(Drucktyp) telling the
                     // library which proxy class it is, rather than as an id string.
                     cacheMethodSignature.Add(K1, conn, typeof(GarlaRio.SD.Drucktyp), false);
@@ -606,7 +606,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     cacheMethodSignature.Add(K1, conn, typeof(GarlaRio.SD.Drucktyp), false);
                     // id is added with true, so it is passed by reference at argument position 1
                     // and read back below.
@@ -633,7 +633,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // The value is validated on the server only. Nothing here stores it or changes
                     // any instance.
                     cacheMethodSignature.Add(value, false);
@@ -657,7 +657,7 @@ namespace GarlaRio.SD {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tStatus);
                     // The byte array is sent as is. The returned status tells whether the server
                     // accepted it as the new reference.
                     cacheMethodSignature.Add(newvalue, false);
@@ -681,7 +681,7 @@ namespace GarlaRio.SD {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tStatus);
                     // Sets the reference by id only. The referenced object is not loaded or
                     // checked here beyond what the server reports in the status.
                     cacheMethodSignature.Add(newid, false);
@@ -707,7 +707,7 @@ namespace GarlaRio.SD {
                     // Converts a display string to the stored INTEGER form of FormularTyp. A value
                     // the server cannot convert comes back as whatever the server returns for it,
                     // possibly null.
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.INTEGER);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
                     cacheMethodSignature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FormularTypDisplayToLogical", cacheMethodSignature);
                     return ((CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -728,7 +728,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // The form-type value is passed as a string even though the property itself is
                     // an integer.
                     cacheMethodSignature.Add(_argument1, false);
@@ -751,7 +751,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STRING);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     // The reverse of FormularTypDisplayToLogical: an integer goes in and its
                     // display text comes back.
                     cacheMethodSignature.Add(_argument1, false);
@@ -776,7 +776,7 @@ namespace GarlaRio.SD {
                 try {
                     // Returns a number, not an object or id, for the table header matching the
                     // print type and form type.
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.INTEGER);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
                     cacheMethodSignature.Add(drucktypOid, false);
                     cacheMethodSignature.Add(formularTyp, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetKopfNrByDrucktyp", cacheMethodSignature);
@@ -799,7 +799,7 @@ namespace GarlaRio.SD {
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
                     // Same inputs as GetKopfNrByDrucktyp, but the result is a string id.
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STRING);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     cacheMethodSignature.Add(drucktypOid, false);
                     cacheMethodSignature.Add(formularTyp, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetKopfOidByDrucktyp", cacheMethodSignature);
@@ -823,7 +823,7 @@ namespace GarlaRio.SD {
                 try {
                     // Same inputs and return type as GetKopfOidByDrucktyp, but a different server
                     // method is called.
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STRING);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
                     cacheMethodSignature.Add(drucktypOid, false);
                     cacheMethodSignature.Add(formularTyp, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByDrucktyp", cacheMethodSignature);
@@ -847,7 +847,7 @@ namespace GarlaRio.SD {
                 try {
                     // Deletes by the IDKEY value K1 without opening an instance. The result is a
                     // status and is not thrown.
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cacheMethodSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMethodSignature);
                     return ((CacheStatusReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -868,7 +868,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     cacheMethodSignature.Add(K1, false);
                     // concurrency is added only in this overload. The shorter overload leaves the
                     // concurrency mode to the server default.
@@ -892,7 +892,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     cacheMethodSignature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMethodSignature);
                     return ((CacheBooleanReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -913,7 +913,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     cacheMethodSignature.Add(K1, false);
                     // id is by-reference at position 1 and is copied back after the call.
                     cacheMethodSignature.Add(id, true);
@@ -1012,7 +1012,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     // The two key parts are sent in this order, K1 then K2. Swapping them checks a
                     // different key.
                     cacheMethodSignature.Add(K1, false);
@@ -1036,7 +1036,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     cacheMethodSignature.Add(K1, false);
                     cacheMethodSignature.Add(K2, false);
                     cacheMethodSignature.Add(id, true);
@@ -1065,7 +1065,7 @@ namespace GarlaRio.SD {
                 try {
                     // Like DrucktypGetObject, the referenced table header comes back as a binary
                     // stream, not as a proxy.
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.SDSBINARYSTREAM);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("TblKopfGetObject", cacheMethodSignature);
                     return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
                 }
@@ -1086,7 +1086,7 @@ namespace GarlaRio.SD {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.SDSBINARYSTREAM);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     cacheMethodSignature.Add(force, false);
                     this.RunMethodS("TblKopfGetObject", cacheMethodSignature);
                     return ((CacheBinaryReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1110,7 +1110,7 @@ namespace GarlaRio.SD {
                 try {
                     // Returns only the id of the referenced table header. Nothing is opened on the
                     // client.
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.STRING);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("TblKopfGetObjectId", cacheMethodSignature);
                     return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
                 }
@@ -1131,7 +1131,7 @@ namespace GarlaRio.SD {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.STRING);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     cacheMethodSignature.Add(force, false);
                     this.RunMethodS("TblKopfGetObjectId", cacheMethodSignature);
                     return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -1152,7 +1152,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     // K1 is passed as a typed TblKopf reference, so the lookup is by the
                     // referenced object, not by an id string.
                     cacheMethodSignature.Add(K1, conn, typeof(GarlaRio.SD.TblKopf), false);
@@ -1175,7 +1175,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
                     cacheMethodSignature.Add(K1, conn, typeof(GarlaRio.SD.TblKopf), false);
                     cacheMethodSignature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TblKopfIndexExists", cacheMethodSignature);
@@ -1200,7 +1200,7 @@ namespace GarlaRio.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // Validation only. No instance state is read or changed.
                     cacheMethodSignature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TblKopfIsValid", cacheMethodSignature);
@@ -1223,7 +1223,7 @@ namespace GarlaRio.SD {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tStatus);
                     // The bytes are sent unchanged. Whether they form a valid reference is decided
                     // and reported by the server.
                     cacheMethodSignature.Add(newvalue, false);
@@ -1247,7 +1247,7 @@ namespace GarlaRio.SD {
                 this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature cacheMethodSignature = this.Connection.GetMtdSignature();
                 try {
-                    cacheMethodSignature.SetReturnType(this.Connection, (int)CacheDataType.STATUS);
+                    cacheMethodSignature.SetReturnType(this.Connection, (int)ClientTypeId.tStatus);
                     // Replaces the reference by id. The returned status is the only indication of
                     // success.
                     cacheMethodSignature.Add(newid, false);

@@ -41,7 +41,7 @@ public virtual InterSystems.Data.CacheTypes.CacheRelationshipObject ASBestellung
         // The return expression, including the casts, is evaluated before the finally block runs,
         // so the value is already out of the signature when Clear empties it. Moving the read
         // after Clear, or into the finally, would read a cleared signature.
-        return (InterSystems.Data.CacheTypes.CacheRelationshipObject)((CacheObjReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return (InterSystems.Data.CacheTypes.CacheRelationshipObject)((CacheObjReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -98,7 +98,7 @@ public virtual InterSystems.Data.CacheTypes.CacheRelationshipObject ASOffertanDr
       {
         __sig.SetReturnType(Connection, typeof(InterSystems.Data.CacheTypes.CacheRelationshipObject));
         GetPropertyS("ASOffertanDrucktyp", __sig);
-        return (InterSystems.Data.CacheTypes.CacheRelationshipObject)((CacheObjReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return (InterSystems.Data.CacheTypes.CacheRelationshipObject)((CacheObjReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -146,7 +146,7 @@ public virtual System.Nullable<bool> CheckDrucken
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("CheckDrucken", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -196,7 +196,7 @@ public virtual System.Nullable<long> EzDrucken
         // use it too, so that it matches the CacheIntReturnValue cast.
         __sig.SetReturnType(Connection, ClientTypeId.tInt);
         GetPropertyS("EzDrucken", __sig);
-        return ((CacheIntReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheIntReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -244,7 +244,7 @@ public virtual InterSystems.Data.CacheTypes.CacheRelationshipObject Formular
       {
         __sig.SetReturnType(Connection, typeof(InterSystems.Data.CacheTypes.CacheRelationshipObject));
         GetPropertyS("Formular", __sig);
-        return (InterSystems.Data.CacheTypes.CacheRelationshipObject)((CacheObjReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return (InterSystems.Data.CacheTypes.CacheRelationshipObject)((CacheObjReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -293,7 +293,7 @@ public virtual System.Nullable<bool> GenFontAktiv
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("GenFontAktiv", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -337,7 +337,7 @@ public virtual System.Nullable<bool> GenFontBold
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("GenFontBold", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -385,7 +385,7 @@ public virtual System.Nullable<long> GenFontColor
       {
         __sig.SetReturnType(Connection, ClientTypeId.tInt);
         GetPropertyS("GenFontColor", __sig);
-        return ((CacheIntReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheIntReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -429,7 +429,7 @@ public virtual System.Nullable<bool> GenFontItalic
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("GenFontItalic", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -473,7 +473,7 @@ public virtual System.Nullable<bool> GenFontStrikeout
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("GenFontStrikeout", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -517,7 +517,7 @@ public virtual System.Nullable<bool> GenFontUnderline
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("GenFontUnderline", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -565,7 +565,7 @@ public virtual System.Nullable<decimal> GenFontSize
       {
         __sig.SetReturnType(Connection, ClientTypeId.tDecimal);
         GetPropertyS("GenFontSize", __sig);
-        return ((CacheDecimalReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheDecimalReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -613,7 +613,7 @@ public virtual string GenFontName
       {
         __sig.SetReturnType(Connection, ClientTypeId.tString);
         GetPropertyS("GenFontName", __sig);
-        return ((CacheStringReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheStringReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -661,7 +661,7 @@ public virtual System.Nullable<long> GenRahmenAbstandLinks
       {
         __sig.SetReturnType(Connection, ClientTypeId.tInt);
         GetPropertyS("GenRahmenAbstandLinks", __sig);
-        return ((CacheIntReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheIntReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -705,7 +705,7 @@ public virtual System.Nullable<long> GenRahmenAbstandOben
       {
         __sig.SetReturnType(Connection, ClientTypeId.tInt);
         GetPropertyS("GenRahmenAbstandOben", __sig);
-        return ((CacheIntReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheIntReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -749,7 +749,7 @@ public virtual System.Nullable<long> GenRahmenAbstandRechts
       {
         __sig.SetReturnType(Connection, ClientTypeId.tInt);
         GetPropertyS("GenRahmenAbstandRechts", __sig);
-        return ((CacheIntReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheIntReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -793,7 +793,7 @@ public virtual System.Nullable<long> GenRahmenAbstandUnten
       {
         __sig.SetReturnType(Connection, ClientTypeId.tInt);
         GetPropertyS("GenRahmenAbstandUnten", __sig);
-        return ((CacheIntReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheIntReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -841,7 +841,7 @@ public virtual System.Nullable<bool> GenRahmenAktiv
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("GenRahmenAktiv", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -889,7 +889,7 @@ public virtual System.Nullable<bool> GenRahmenAktivLinks
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("GenRahmenAktivLinks", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -933,7 +933,7 @@ public virtual System.Nullable<bool> GenRahmenAktivOben
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("GenRahmenAktivOben", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {
@@ -977,7 +977,7 @@ public virtual System.Nullable<bool> GenRahmenAktivRechts
       {
         __sig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("GenRahmenAktivRechts", __sig);
-        return ((CacheBooleanReturnValue)((CacheMethodReturnValue)__sig.ReturnValue)).Value;
+        return ((CacheBooleanReturnValue)((CacheReturnValue)__sig.ReturnValue)).Value;
       }
       finally
       {

@@ -2,7 +2,6 @@ namespace GarlaRio.SD
 {
 	using System;
 	using System.Threading;
-	using InterSystems.Data.Common;
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
 	using System.Reflection;
@@ -37,7 +36,7 @@ namespace GarlaRio.SD
 					// The declared return type must match the cast below. Declaring String and
 					// casting to another return value class would throw InvalidCastException after
 					// the server call has already run.
-					mtdSig.SetReturnType(Connection,CacheBasicType.String);
+					mtdSig.SetReturnType(Connection,ClientTypeId.tString);
 					this.RunMethodS ("ASOffertanDrucktypGetObjectId",mtdSig);
 					// The return expression is evaluated before the finally block runs, so the
 					// value is copied out of the signature before Clear empties it.
@@ -76,7 +75,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,CacheBasicType.String);
+					mtdSig.SetReturnType(Connection,ClientTypeId.tString);
 					// Arguments are positional. The order of the Add calls must match the
 					// parameter order of the server method.
 					mtdSig.Add(force,false);
@@ -108,7 +107,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					mtdSig.Add(value,false);
 					// Class methods run against ServerClassName rather than an instance, so no
 					// open object is needed, only the connection.
@@ -140,7 +139,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Boolean);
+					mtdSig.SetReturnType(conn,ClientTypeId.tBool);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"CheckDruckenDisplayToLogical",mtdSig);
 					return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -170,7 +169,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"CheckDruckenIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 				}
@@ -195,7 +194,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"CheckDruckenIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -225,7 +224,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.String);
+					mtdSig.SetReturnType(conn,ClientTypeId.tString);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"CheckDruckenLogicalToDisplay",mtdSig);
 					return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -255,7 +254,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.String);
+					mtdSig.SetReturnType(conn,ClientTypeId.tString);
 					mtdSig.Add(SrcOid,false);
 					mtdSig.Add(newNr,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"CopyDrucktyp",mtdSig);
@@ -288,7 +287,7 @@ namespace GarlaRio.SD
 				{
 					// The return type is still declared as Void so the signature states that no
 					// result is expected.
-					mtdSig.SetReturnType(conn,CacheBasicType.Void);
+					mtdSig.SetReturnType(conn,ClientTypeId.tVoid);
 					mtdSig.Add(HilfstextOid,false);
 					mtdSig.Add(Lang,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"DeleteTextFromId",mtdSig);
@@ -318,7 +317,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Int);
+					mtdSig.SetReturnType(conn,ClientTypeId.tInt);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"EzDruckenDisplayToLogical",mtdSig);
 					// The cast must be to CacheIntReturnValue to match the Int return type
@@ -346,7 +345,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"EzDruckenIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -376,7 +375,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.String);
+					mtdSig.SetReturnType(conn,ClientTypeId.tString);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"EzDruckenLogicalToDisplay",mtdSig);
 					return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -407,7 +406,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,CacheBasicType.Binary);
+					mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
 					this.RunMethodS ("FormularGetObject",mtdSig);
 					return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
 				}
@@ -437,7 +436,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,CacheBasicType.Binary);
+					mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);
 					mtdSig.Add(force,false);
 					this.RunMethodS ("FormularGetObject",mtdSig);
 					return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -468,7 +467,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,CacheBasicType.String);
+					mtdSig.SetReturnType(Connection,ClientTypeId.tString);
 					this.RunMethodS ("FormularGetObjectId",mtdSig);
 					return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
 				}
@@ -494,7 +493,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,CacheBasicType.String);
+					mtdSig.SetReturnType(Connection,ClientTypeId.tString);
 					mtdSig.Add(force,false);
 					this.RunMethodS ("FormularGetObjectId",mtdSig);
 					return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -524,7 +523,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					mtdSig.Add(value,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"FormularIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -554,7 +553,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.String);
+					mtdSig.SetReturnType(conn,ClientTypeId.tString);
 					mtdSig.Add(myID,false);
 					mtdSig.Add(MandOid,false);
 					mtdSig.Add(Lang,false);
@@ -586,7 +585,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Boolean);
+					mtdSig.SetReturnType(conn,ClientTypeId.tBool);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontAktivDisplayToLogical",mtdSig);
 					return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -616,7 +615,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontAktivIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 				}
@@ -641,7 +640,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontAktivIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -667,7 +666,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.String);
+					mtdSig.SetReturnType(conn,ClientTypeId.tString);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontAktivLogicalToDisplay",mtdSig);
 					return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -693,7 +692,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Boolean);
+					mtdSig.SetReturnType(conn,ClientTypeId.tBool);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontBoldDisplayToLogical",mtdSig);
 					return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -719,7 +718,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontBoldIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 				}
@@ -744,7 +743,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontBoldIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -770,7 +769,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.String);
+					mtdSig.SetReturnType(conn,ClientTypeId.tString);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontBoldLogicalToDisplay",mtdSig);
 					return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -799,7 +798,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Int);
+					mtdSig.SetReturnType(conn,ClientTypeId.tInt);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontColorDisplayToLogical",mtdSig);
 					return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -825,7 +824,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontColorIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -851,7 +850,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.String);
+					mtdSig.SetReturnType(conn,ClientTypeId.tString);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontColorLogicalToDisplay",mtdSig);
 					return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -877,7 +876,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Boolean);
+					mtdSig.SetReturnType(conn,ClientTypeId.tBool);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontItalicDisplayToLogical",mtdSig);
 					return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -903,7 +902,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontItalicIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
 				}
@@ -928,7 +927,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontItalicIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -954,7 +953,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.String);
+					mtdSig.SetReturnType(conn,ClientTypeId.tString);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontItalicLogicalToDisplay",mtdSig);
 					return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -984,7 +983,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.String);
+					mtdSig.SetReturnType(conn,ClientTypeId.tString);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontNameDisplayToLogical",mtdSig);
 					return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1010,7 +1009,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,CacheBasicType.Status);
+					mtdSig.SetReturnType(conn,ClientTypeId.tStatus);
 					mtdSig.Add(_argument1,false);
 					CacheObject.RunClassMethodS(conn,ServerClassName,"GenFontNameIsValid",mtdSig);
 					return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;

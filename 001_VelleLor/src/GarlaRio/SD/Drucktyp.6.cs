@@ -8,11 +8,6 @@ namespace GarlaRio.SD
 {
   public partial class Drucktyp : Hilfstexte
   {
-    /// <summary>
-    /// Name of the server class every static call below is dispatched to; it has to match the
-    /// server class exactly, or each RunClassMethodS call targets a class that does not exist.
-    /// </summary>
-    public const string ServerClassName = "GarlaRio.SD.Drucktyp";
 
     /// <summary>
     /// Every static wrapper in this class follows the same order: lock the connection, point it at
@@ -34,7 +29,7 @@ namespace GarlaRio.SD
         {
           // The return type has to be declared before the call; the cast when reading ReturnValue
           // must match it, or the cast throws InvalidCastException.
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeStatus);
+          cstargs.SetReturnType(conn,ClientTypeId.tStatus);
           // Arguments are positional, and the false flag passes the value by value rather than by
           // reference, so the server cannot write back into it.
           cstargs.Add(_argument1, false);
@@ -67,7 +62,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenAktivObenLogicalToDisplay", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -92,7 +87,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeBoolean);
+          cstargs.SetReturnType(conn,ClientTypeId.tBool);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenAktivRechtsDisplayToLogical", cstargs);
           return((CacheBooleanReturnValue)cstargs.ReturnValue).Value;
@@ -117,7 +112,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeStatus);
+          cstargs.SetReturnType(conn,ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenAktivRechtsIsValid", cstargs);
           return((CacheStatusReturnValue)cstargs.ReturnValue).Value;
         }
@@ -141,7 +136,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeStatus);
+          cstargs.SetReturnType(conn,ClientTypeId.tStatus);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenAktivRechtsIsValid", cstargs);
           return((CacheStatusReturnValue)cstargs.ReturnValue).Value;
@@ -162,7 +157,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenAktivRechtsLogicalToDisplay", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -187,7 +182,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeBoolean);
+          cstargs.SetReturnType(conn,ClientTypeId.tBool);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenAktivUntenDisplayToLogical", cstargs);
           return((CacheBooleanReturnValue)cstargs.ReturnValue).Value;
@@ -212,7 +207,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeStatus);
+          cstargs.SetReturnType(conn,ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenAktivUntenIsValid", cstargs);
           return((CacheStatusReturnValue)cstargs.ReturnValue).Value;
         }
@@ -232,7 +227,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeStatus);
+          cstargs.SetReturnType(conn,ClientTypeId.tStatus);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenAktivUntenIsValid", cstargs);
           return((CacheStatusReturnValue)cstargs.ReturnValue).Value;
@@ -253,7 +248,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenAktivUntenLogicalToDisplay", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -280,7 +275,7 @@ namespace GarlaRio.SD
         {
           // If this return type is changed, the CacheIntReturnValue cast below must change with
           // it.
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeInteger);
+          cstargs.SetReturnType(conn,ClientTypeId.tInt);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteLinksDisplayToLogical", cstargs);
           return((CacheIntReturnValue)cstargs.ReturnValue).Value;
@@ -301,7 +296,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeStatus);
+          cstargs.SetReturnType(conn,ClientTypeId.tStatus);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteLinksIsValid", cstargs);
           return((CacheStatusReturnValue)cstargs.ReturnValue).Value;
@@ -326,7 +321,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteLinksLogicalToDisplay", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -347,7 +342,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeInteger);
+          cstargs.SetReturnType(conn,ClientTypeId.tInt);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteObenDisplayToLogical", cstargs);
           return((CacheIntReturnValue)cstargs.ReturnValue).Value;
@@ -368,7 +363,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeStatus);
+          cstargs.SetReturnType(conn,ClientTypeId.tStatus);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteObenIsValid", cstargs);
           return((CacheStatusReturnValue)cstargs.ReturnValue).Value;
@@ -389,7 +384,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteObenLogicalToDisplay", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -410,7 +405,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeInteger);
+          cstargs.SetReturnType(conn,ClientTypeId.tInt);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteRechtsDisplayToLogical", cstargs);
           return((CacheIntReturnValue)cstargs.ReturnValue).Value;
@@ -431,7 +426,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeStatus);
+          cstargs.SetReturnType(conn,ClientTypeId.tStatus);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteRechtsIsValid", cstargs);
           return((CacheStatusReturnValue)cstargs.ReturnValue).Value;
@@ -452,7 +447,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteRechtsLogicalToDisplay", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -473,7 +468,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeInteger);
+          cstargs.SetReturnType(conn,ClientTypeId.tInt);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteUntenDisplayToLogical", cstargs);
           return((CacheIntReturnValue)cstargs.ReturnValue).Value;
@@ -494,7 +489,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeStatus);
+          cstargs.SetReturnType(conn,ClientTypeId.tStatus);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteUntenIsValid", cstargs);
           return((CacheStatusReturnValue)cstargs.ReturnValue).Value;
@@ -515,7 +510,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenBreiteUntenLogicalToDisplay", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -541,7 +536,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstIdOnMandant", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -566,7 +561,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           // A null position number is sent as an unset value, not as 0.
           cstargs.Add(PosNr, false);
@@ -596,7 +591,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = Connection.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(Connection,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(Connection,ClientTypeId.tString);
           // Tenant oid first, language second; swapping them would pass the language code as the
           // tenant id.
           cstargs.Add(MandOid, false);
@@ -629,7 +624,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -650,7 +645,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -671,7 +666,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -692,7 +687,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -713,7 +708,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -734,7 +729,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -755,7 +750,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;
@@ -780,7 +775,7 @@ namespace GarlaRio.SD
         CacheMethodSignature cstargs = conn.GetMtdSignature();
         try
         {
-          cstargs.SetReturnType(conn,CacheReturnTypes.ReturnTypeString);
+          cstargs.SetReturnType(conn,ClientTypeId.tString);
           cstargs.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", cstargs);
           return((CacheStringReturnValue)cstargs.ReturnValue).Value;

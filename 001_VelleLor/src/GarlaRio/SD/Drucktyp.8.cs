@@ -1,7 +1,6 @@
 namespace GarlaRio.SD {
     using System;
     using System.Collections.Generic;
-    using InterSystems.Data.Common;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
@@ -15,7 +14,7 @@ namespace GarlaRio.SD {
         /// Delegates to the inherited list builder so callers holding a base reference reach it.
         /// </summary>
         public override void AddToRuntimeMetaInfoClassListWrapper(List<string> list) {
-            this.AddToRuntimeMetaInfoClassList(list);
+            AddToRuntimeMetaInfoClassList(list);
         }
         
         public static void ValidateRuntimeMetaInfo(CacheConnection conn) {

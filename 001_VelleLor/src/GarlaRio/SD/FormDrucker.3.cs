@@ -15,7 +15,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Void);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           mtd.Add( id, false);
           // This call returns no status, so a failure on the server can only reach the caller as
           // an exception.
@@ -41,7 +41,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Status);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // Arguments are positional and must match the server signature order: concurrency, then
           // deletecount, then instancecount. The read-back indexes 1 and 2 below depend on this
           // order.
@@ -74,7 +74,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Status);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtd.Add( concurrency, false);
           mtd.Add( deletecount, true);
           mtd.Add( instancecount, true);
@@ -104,7 +104,7 @@ namespace GarlaRio.SD{
         try {
           // The return type is set to Numeric, which is why the result is read as a
           // CacheIntReturnValue below. The two must change together.
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Numeric);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtd.Add( isclass, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue) mtd.ReturnValue).Value;
@@ -125,7 +125,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Status);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtd.ReturnValue).Value;
         }
@@ -144,7 +144,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Status);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtd.Add( pStartId, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtd.ReturnValue).Value;
@@ -165,7 +165,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Status);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtd.Add( pStartId, false);
           mtd.Add( pEndId, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtd);
@@ -187,7 +187,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Status);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtd.Add( pStartId, false);
           mtd.Add( pEndId, false);
           mtd.Add( lockExtent, false);
@@ -217,7 +217,7 @@ namespace GarlaRio.SD{
         try {
           // The return type must be set before GetPropertyS so the result arrives as a string
           // return value. The cast below depends on it.
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // The property name string must match the server property name exactly. Renaming the C#
           // property alone would not change the server side.
           this.GetPropertyS( "BzODruckerSeite1", mtd);
@@ -259,7 +259,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "BzOSchachtFolge", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -295,7 +295,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "BzOSchachtSeite1", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -330,7 +330,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "FaxDrucker", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -365,7 +365,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "Mandant", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -401,7 +401,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "OfKDruckerFolge", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -433,7 +433,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "OfKDruckerSeite1", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -468,7 +468,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "OfKSchachtFolge", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -500,7 +500,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "OfKSchachtSeite1", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -535,7 +535,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "OfODruckerFolge", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -567,7 +567,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "OfODruckerSeite1", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -602,7 +602,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "OfOSchachtFolge", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -634,7 +634,7 @@ namespace GarlaRio.SD{
         this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = this.Connection.GetMtdSignature();
         try {
-          mtd.SetReturnType( this.Connection, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           this.GetPropertyS( "OfOSchachtSeite1", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value; }
         finally {
@@ -670,7 +670,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtd.Add( _argument1, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "ArKDruckerFolgeDisplayToLogical", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value;
@@ -691,7 +691,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Status);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtd.Add( _argument1, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "ArKDruckerFolgeIsValid", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtd.ReturnValue).Value;
@@ -712,7 +712,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtd.Add( _argument1, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "ArKDruckerFolgeLogicalToDisplay", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value;
@@ -732,7 +732,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtd.Add( _argument1, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "ArKDruckerSeite1DisplayToLogical", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value;
@@ -753,7 +753,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.Status);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtd.Add( _argument1, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "ArKDruckerSeite1IsValid", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtd.ReturnValue).Value;
@@ -773,7 +773,7 @@ namespace GarlaRio.SD{
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         global::InterSystems.Data.CacheTypes.CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-          mtd.SetReturnType( conn, global::InterSystems.Data.CacheTypes.CacheReturnType.String);
+          mtd.SetReturnType( conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtd.Add( _argument1, false);
           global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS( conn, ServerClassName, "ArKDruckerSeite1LogicalToDisplay", mtd);
           return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue) mtd.ReturnValue).Value;

@@ -32,7 +32,7 @@ namespace GarlaRio.SD
 	            {
 	                // The return type must be set before the call runs, because the cast below
 	                // expects a string return value.
-	                CacheMtdSignature.SetReturnType(conn, CacheReturnType.String);
+	                CacheMtdSignature.SetReturnType(conn, ClientTypeId.tString);
 	                // The argument is passed as a string. The false flag is handed to the provider
 	                // unchanged.
 	                CacheMtdSignature.Add(_argument1, false);
@@ -72,7 +72,7 @@ namespace GarlaRio.SD
 	            {
 	                // This converts a displayed page value to its stored form. It is the reverse
 	                // of OfOSchachtSeite1LogicalToDisplay.
-	                CacheMtdSignature.SetReturnType(conn, CacheReturnType.String);
+	                CacheMtdSignature.SetReturnType(conn, ClientTypeId.tString);
 	                CacheMtdSignature.Add(_argument1, false);
 	                CacheObject.RunClassMethodS(conn, ServerClassName, "OfOSchachtSeite1DisplayToLogical", CacheMtdSignature);
 	                return ((CacheStringReturnValue)CacheMtdSignature.ReturnValue).Value;
@@ -102,7 +102,7 @@ namespace GarlaRio.SD
 	            {
 	                // A status return rather than a string is requested here, and the cast below
 	                // must stay CacheStatusReturnValue to match.
-	                CacheMtdSignature.SetReturnType(conn, CacheReturnType.Status);
+	                CacheMtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 	                CacheMtdSignature.Add(_argument1, false);
 	                CacheObject.RunClassMethodS(conn, ServerClassName, "OfOSchachtSeite1IsValid", CacheMtdSignature);
 	                return ((CacheStatusReturnValue)CacheMtdSignature.ReturnValue).Value;
@@ -130,7 +130,7 @@ namespace GarlaRio.SD
 	            CacheMtdSignature = conn.GetMtdSignature();
 	            try
 	            {
-	                CacheMtdSignature.SetReturnType(conn, CacheReturnType.String);
+	                CacheMtdSignature.SetReturnType(conn, ClientTypeId.tString);
 	                CacheMtdSignature.Add(_argument1, false);
 	                CacheObject.RunClassMethodS(conn, ServerClassName, "OfOSchachtSeite1LogicalToDisplay", CacheMtdSignature);
 	                return ((CacheStringReturnValue)CacheMtdSignature.ReturnValue).Value;

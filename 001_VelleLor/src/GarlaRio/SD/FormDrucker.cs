@@ -2,9 +2,7 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using System.Reflection;
 using System.Collections.Generic;
-using InterSystems.Data.CacheClient.ObjBind.BindInfoOPL;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace GarlaRio.SD {
   public partial class FormDrucker : CachePersistent { 

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Collections.Generic;
 using System.IO;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 
 namespace GarlaRio.SD
@@ -184,7 +183,7 @@ namespace GarlaRio.SD
 					{
 						// The return type has to be declared before the property is fetched,
 						// because the cast below assumes an object return value.
-						sig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.String);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", sig);
 						return (CacheArrayOfStrings) ((CacheObjReturnValue) sig.ReturnValue).Value;             
 					}
@@ -329,7 +328,7 @@ namespace GarlaRio.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", sig);
 						return ((CacheStringReturnValue) sig.ReturnValue).Value;             
 					}
@@ -379,7 +378,7 @@ namespace GarlaRio.SD
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try
 					{
-						sig.SetReturnType(Connection, CacheTypeCode.Int);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Nummer", sig);
 						// Returns the Int64? as delivered by the return-value wrapper, so an empty
 						// value reaches the caller as null.
@@ -435,7 +434,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Unknown);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -461,7 +460,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					// The true flag marks the argument as by-reference, so the server writes it
 					// back into sig.Arguments.
@@ -501,7 +500,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -535,7 +534,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);  
 					
@@ -564,7 +563,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig); 
 					
 					
@@ -588,7 +587,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig); 
 					
@@ -613,7 +612,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig); 
@@ -639,7 +638,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -666,7 +665,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);  
 
@@ -694,7 +693,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BezeichnungGetObject", sig);
 			   
 
@@ -721,7 +720,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("BezeichnungGetObject", sig);
 			   
@@ -749,7 +748,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BezeichnungGetObjectId", sig);
 			   
 
@@ -776,7 +775,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("BezeichnungGetObjectId", sig);
 			   
@@ -803,7 +802,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);  
 
@@ -827,7 +826,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);  
 
@@ -852,7 +851,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("DrucktypGetObject", sig);
 			   
 
@@ -879,7 +878,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("DrucktypGetObject", sig);
 			   
@@ -907,7 +906,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("DrucktypGetObjectId", sig);
 			   
 
@@ -934,7 +933,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("DrucktypGetObjectId", sig);
 			   
@@ -961,7 +960,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DrucktypIsValid", sig);  
 
@@ -986,7 +985,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("FormularFileGetObject", sig);
 			   
 
@@ -1013,7 +1012,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.Binary);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("FormularFileGetObject", sig);
 			   
@@ -1041,7 +1040,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("FormularFileGetObjectId", sig);
 			   
 
@@ -1068,7 +1067,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("FormularFileGetObjectId", sig);
 			   
@@ -1095,7 +1094,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FormularFileIsValid", sig);  
 
@@ -1124,7 +1123,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					RunMethodS("GetBezeichnung", sig);
@@ -1152,7 +1151,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(myID, false);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
@@ -1181,7 +1180,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandOid, false);
 					sig.Add(FormularNr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetFormularOidByCode", sig);  
@@ -1210,7 +1209,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);  
 
@@ -1234,7 +1233,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);  
 
@@ -1258,7 +1257,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);  
 
@@ -1282,7 +1281,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);  
 
@@ -1306,7 +1305,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);  
 
@@ -1330,7 +1329,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);  
 
@@ -1354,7 +1353,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);  
 
@@ -1378,7 +1377,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);  
 
@@ -1430,7 +1429,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);  
 
@@ -1458,7 +1457,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", sig);  
 
@@ -1486,7 +1485,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig); 
 					
@@ -1511,7 +1510,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig); 
@@ -1537,7 +1536,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);  
 					
@@ -1566,7 +1565,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig); 
@@ -1690,7 +1689,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.Boolean);
+					sig.SetReturnType(Connection, ClientTypeId.tBool);
 					// The explicit CacheBinaryStream type tells the signature how to marshal the
 					// object. A Stream that is not an ICacheObject fails on this cast.
 					sig.Add((ICacheObject) Stream, Connection, typeof(CacheBinaryStream), false);
@@ -1719,7 +1718,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);  
 
@@ -1747,7 +1746,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);  
 					
@@ -1772,7 +1771,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig); 
@@ -1800,7 +1799,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);  
 
@@ -1824,7 +1823,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);  
 
@@ -1852,7 +1851,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexDelete", sig); 
@@ -1878,7 +1877,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(concurrency, false);
@@ -1905,7 +1904,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexExists", sig);  
@@ -1934,7 +1933,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(K2, false);
 					sig.Add(id, true);
@@ -2055,7 +2054,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig);  
 
@@ -2079,7 +2078,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);  
 					
@@ -2104,7 +2103,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig); 
@@ -2132,7 +2131,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig);  
 
@@ -2156,7 +2155,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheTypeCode.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig);  
 
@@ -2217,7 +2216,7 @@ namespace GarlaRio.SD
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheTypeCode.Unknown);
+					sig.SetReturnType(Connection, ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);

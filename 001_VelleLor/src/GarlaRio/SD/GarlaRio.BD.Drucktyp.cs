@@ -25,7 +25,7 @@ namespace GarlaRio.SD
                 {
                     // The cast below must match this return type. If the type is changed here
                     // without changing the cast, an InvalidCastException is thrown at run time.
-                    __sig.SetReturnType(conn,GarlaRio.INT);
+                    __sig.SetReturnType(conn,ClientTypeId.tInt);
                     __sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandantnr",__sig);
 
@@ -57,7 +57,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(myID, false);
                     __sig.Add(MandOid, false);
                     __sig.Add(Lang, false);
@@ -89,7 +89,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = Connection.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(Connection,GarlaRio.STRING);
+                    __sig.SetReturnType(Connection,ClientTypeId.tString);
                     __sig.Add(MandOid, false);
                     __sig.Add(Lang, false);
                     // RunMethodS calls the method on this open server object, not on the class,
@@ -119,7 +119,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(myID, false);
                     __sig.Add(MandOid, false);
                     __sig.Add(Lang, false);
@@ -149,7 +149,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = Connection.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(Connection,GarlaRio.STRING);
+                    __sig.SetReturnType(Connection,ClientTypeId.tString);
                     __sig.Add(MandOid, false);
                     __sig.Add(Lang, false);
                     RunMethodS("GetTextUebertrag",__sig);
@@ -176,7 +176,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(myID, false);
                     __sig.Add(MandOid, false);
                     __sig.Add(Lang, false);
@@ -205,7 +205,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",__sig);
 
@@ -232,7 +232,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(K1, false);
                     __sig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",__sig);
@@ -259,7 +259,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.BOOLEAN);
+                    __sig.SetReturnType(conn,ClientTypeId.tBool);
                     __sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",__sig);
 
@@ -286,7 +286,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.BOOLEAN);
+                    __sig.SetReturnType(conn,ClientTypeId.tBool);
                     __sig.Add(K1, false);
                     // Passing true marks id as by-reference, so the server can write into it and
                     // the value is read back from the signature after the call.
@@ -410,7 +410,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.INT);
+                    __sig.SetReturnType(conn,ClientTypeId.tInt);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieDrehungDisplayToLogical",__sig);
 
@@ -437,7 +437,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieDrehungIsValid",__sig);
 
@@ -463,7 +463,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieDrehungLogicalToDisplay",__sig);
 
@@ -489,7 +489,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.BOOLEAN);
+                    __sig.SetReturnType(conn,ClientTypeId.tBool);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieEindruckenDisplayToLogical",__sig);
 
@@ -515,7 +515,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieEindruckenIsValid",__sig);
 
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -540,7 +540,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieEindruckenIsValid",__sig);
 
@@ -566,7 +566,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieEindruckenLogicalToDisplay",__sig);
 
@@ -592,7 +592,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.BOOLEAN);
+                    __sig.SetReturnType(conn,ClientTypeId.tBool);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontBoldDisplayToLogical",__sig);
 
@@ -619,7 +619,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontBoldIsValid",__sig);
 
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -644,7 +644,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontBoldIsValid",__sig);
 
@@ -670,7 +670,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontBoldLogicalToDisplay",__sig);
 
@@ -696,7 +696,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.INT);
+                    __sig.SetReturnType(conn,ClientTypeId.tInt);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontColorDisplayToLogical",__sig);
 
@@ -722,7 +722,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontColorIsValid",__sig);
 
@@ -748,7 +748,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontColorLogicalToDisplay",__sig);
 
@@ -774,7 +774,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.BOOLEAN);
+                    __sig.SetReturnType(conn,ClientTypeId.tBool);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontItalicDisplayToLogical",__sig);
 
@@ -800,7 +800,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontItalicIsValid",__sig);
 
                     return ((CacheStatusReturnValue)__sig.ReturnValue).Value;
@@ -825,7 +825,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontItalicIsValid",__sig);
 
@@ -851,7 +851,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontItalicLogicalToDisplay",__sig);
 
@@ -878,7 +878,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontNameDisplayToLogical",__sig);
 
@@ -904,7 +904,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STATUS);
+                    __sig.SetReturnType(conn,ClientTypeId.tStatus);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontNameIsValid",__sig);
 
@@ -930,7 +930,7 @@ namespace GarlaRio.SD
                 CacheMethodSignature __sig = conn.GetMtdSignature();
                 try
                 {
-                    __sig.SetReturnType(conn,GarlaRio.STRING);
+                    __sig.SetReturnType(conn,ClientTypeId.tString);
                     __sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,"KopieFontNameLogicalToDisplay",__sig);
 

@@ -30,7 +30,7 @@ namespace GarlaRio.SD
 				// Set the return type before running the method. The cast on the return line must
 				// name the ReturnValue class that matches this type, here CacheStringReturnValue
 				// for CacheString, or it throws InvalidCastException.
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				// Arguments are sent in the order they are added. This method takes exactly one.
 				mtdSig.Add(_argument1, false);
 				// The server method name is passed as a literal and is matched on the server side.
@@ -65,7 +65,7 @@ namespace GarlaRio.SD
 			{
 				// The CacheDouble return type pairs with the CacheDoubleReturnValue cast below.
 				// Changing one without the other breaks the cast.
-				mtdSig.SetReturnType(conn, CacheOREType.CacheDouble);
+				mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontSizeDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -90,7 +90,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontSizeIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -115,7 +115,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontSizeLogicalToDisplay", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -140,7 +140,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheBoolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontStrikeoutDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -165,7 +165,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				// There is no Add call before the run, because this signature carries only the
 				// return type.
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontStrikeoutIsValid", mtdSig);
@@ -191,7 +191,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontStrikeoutIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -215,7 +215,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontStrikeoutLogicalToDisplay", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -239,7 +239,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheBoolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontUnderlineDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -263,7 +263,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontUnderlineIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 			}
@@ -286,7 +286,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontUnderlineIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -310,7 +310,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenFontUnderlineLogicalToDisplay", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -336,7 +336,7 @@ namespace GarlaRio.SD
 			try
 			{
 				// CacheInt pairs with the CacheIntReturnValue cast on the return line.
-				mtdSig.SetReturnType(conn, CacheOREType.CacheInt);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandLinksDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -361,7 +361,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandLinksIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -385,7 +385,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandLinksLogicalToDisplay", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -409,7 +409,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheInt);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandObenDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -433,7 +433,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandObenIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -457,7 +457,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandObenLogicalToDisplay", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -481,7 +481,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheInt);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandRechtsDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -505,7 +505,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandRechtsIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -529,7 +529,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandRechtsLogicalToDisplay", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -553,7 +553,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheInt);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandUntenDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -577,7 +577,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandUntenIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -601,7 +601,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAbstandUntenLogicalToDisplay", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -625,7 +625,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheBoolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -649,7 +649,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 			}
@@ -672,7 +672,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -696,7 +696,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheBoolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivLinksDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -720,7 +720,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivLinksIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 			}
@@ -743,7 +743,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivLinksIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -767,7 +767,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivLinksLogicalToDisplay", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -791,7 +791,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivLogicalToDisplay", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -815,7 +815,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheBoolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivObenDisplayToLogical", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -840,7 +840,7 @@ namespace GarlaRio.SD
 			InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheOREType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GenRahmenAktivObenIsValid", mtdSig);
 				return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 			}

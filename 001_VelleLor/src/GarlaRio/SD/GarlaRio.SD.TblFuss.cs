@@ -62,20 +62,20 @@ CacheConnection.AddClientTypeDescr(ServerClassName, typeof(TblFuss));
 
 // The label is an array of data types on the server, which is why the Bezeichnung property returns
 // a CacheArrayOfStrings rather than a string.
-PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, PropertyInfo.PropertyType.ArrayOfDataTypes, 54996));
+PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, ClientObjTypeId.tArrayOfDT, 54996));
 // Relationship properties are exposed as CacheRelationshipObject rather than as typed proxies.
-PropertyInfoColn.Add(new PropertyInfo("Drucktyp", 0, PropertyInfo.PropertyType.Relationship, 63840));
+PropertyInfoColn.Add(new PropertyInfo("Drucktyp", 0, ClientObjTypeId.tRelationship, 63840));
 // Type 0 with no relationship kind is used for the referenced objects GenFont and GenRahmen, which
 // are read as DBCore proxies.
 PropertyInfoColn.Add(new PropertyInfo("GenFont", 0, 0, 35799));
 PropertyInfoColn.Add(new PropertyInfo("GenRahmen", 0, 0, 48308));
 // Only Mandant, Nummer and PrintEW carry a scalar CacheType; their getters unwrap string, int and
 // boolean return values to match.
-PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheType.STRING, 0, 1518));
-PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheType.INT, 0, 30524));
-PropertyInfoColn.Add(new PropertyInfo("PrintEW", CacheType.BOOLEAN, 0, 56241));
-PropertyInfoColn.Add(new PropertyInfo("TabellenfussEntry", 0, PropertyInfo.PropertyType.Relationship, 10969));
-PropertyInfoColn.Add(new PropertyInfo("TabellenfussSkontoEntry", 0, PropertyInfo.PropertyType.Relationship, 31419));
+PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518));
+PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524));
+PropertyInfoColn.Add(new PropertyInfo("PrintEW", ClientTypeId.tBool, 0, 56241));
+PropertyInfoColn.Add(new PropertyInfo("TabellenfussEntry", 0, ClientObjTypeId.tRelationship, 10969));
+PropertyInfoColn.Add(new PropertyInfo("TabellenfussSkontoEntry", 0, ClientObjTypeId.tRelationship, 31419));
 
 // Methods the server inherits from its persistence base class keep their "%" prefix here, matching
 // the names passed to RunClassMethodS, not the C# wrapper names such as SysComposeOid.
@@ -175,7 +175,7 @@ public virtual CacheArrayOfStrings Bezeichnung {
 			{
 	        // The return kind must match the cast below; a CacheArrayOfStrings is declared as an
 	        // array of strings.
-	        _cacheCallSignature.SetReturnType(Connection, PropertyInfo.PropertyType.ArrayOfDataTypes, CacheType.STRING);
+	        _cacheCallSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 
 			
 			this.GetPropertyS("Bezeichnung", _cacheCallSignature);
@@ -388,7 +388,7 @@ public virtual string Mandant {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			try
 			{
-	        _cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	        _cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 			
 			this.GetPropertyS("Mandant", _cacheCallSignature);
@@ -441,7 +441,7 @@ public virtual long ? Nummer {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			try
 			{
-	        _cacheCallSignature.SetReturnType(Connection, CacheType.INT);
+	        _cacheCallSignature.SetReturnType(Connection, ClientTypeId.tInt);
 
 			
 			this.GetPropertyS("Nummer", _cacheCallSignature);
@@ -495,7 +495,7 @@ public virtual bool ? PrintEW {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			try
 			{
-	        _cacheCallSignature.SetReturnType(Connection, CacheType.BOOLEAN);
+	        _cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBool);
 
 			
 			this.GetPropertyS("PrintEW", _cacheCallSignature);
@@ -646,7 +646,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	try
 	{
 	// UNDEFINED means no return value is read, which matches the void result.
-	_cacheCallSignature.SetReturnType(conn, CacheType.UNDEFINED);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tVoid);
 
 	_cacheCallSignature.Add((string)id);
 	
@@ -674,7 +674,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((long ? )concurrency);
 	// true marks the argument as by-reference, so the server can write it back. Its position fixes
@@ -709,7 +709,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((long ? )concurrency);
 	_cacheCallSignature.Add((string)deletecount, true);
@@ -741,7 +741,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.INT);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tInt);
 
 	_cacheCallSignature.Add((string)isclass);
 	
@@ -769,7 +769,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	
 	 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _cacheCallSignature);
@@ -791,7 +791,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)pStartId);
 	
@@ -814,7 +814,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)pStartId);
 	_cacheCallSignature.Add((string)pEndId);
@@ -842,7 +842,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)pStartId);
 	_cacheCallSignature.Add((string)pEndId);
@@ -871,7 +871,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -899,7 +899,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	
 	this.RunMethodS("BezeichnungGetObject", _cacheCallSignature);
@@ -925,7 +925,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -952,7 +952,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	
 	this.RunMethodS("BezeichnungGetObjectId", _cacheCallSignature);
@@ -975,7 +975,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -1002,7 +1002,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -1025,7 +1025,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -1053,7 +1053,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((string)SrcOid);
 	_cacheCallSignature.Add((long ? )newNr);
@@ -1082,7 +1082,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	
 	this.RunMethodS("DrucktypGetObject", _cacheCallSignature);
@@ -1105,7 +1105,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -1129,7 +1129,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	
 	this.RunMethodS("DrucktypGetObjectId", _cacheCallSignature);
@@ -1152,7 +1152,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -1178,7 +1178,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)value);
 	
@@ -1202,7 +1202,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	
 	this.RunMethodS("GenFontGetObject", _cacheCallSignature);
@@ -1225,7 +1225,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -1249,7 +1249,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	
 	this.RunMethodS("GenFontGetObjectId", _cacheCallSignature);
@@ -1272,7 +1272,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -1295,7 +1295,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)value);
 	
@@ -1323,7 +1323,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add(newvalue);
 	
@@ -1350,7 +1350,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)newid);
 	
@@ -1374,7 +1374,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	
 	this.RunMethodS("GenRahmenGetObject", _cacheCallSignature);
@@ -1397,7 +1397,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -1421,7 +1421,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	
 	this.RunMethodS("GenRahmenGetObjectId", _cacheCallSignature);
@@ -1444,7 +1444,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -1467,7 +1467,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)value);
 	
@@ -1494,7 +1494,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add(newvalue);
 	
@@ -1518,7 +1518,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)newid);
 	
@@ -1546,7 +1546,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((string)MandOid);
 	_cacheCallSignature.Add((string)Lang);
@@ -1574,7 +1574,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((string)myID);
 	_cacheCallSignature.Add((string)MandOid);
@@ -1603,7 +1603,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.INT);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tInt);
 
 	_cacheCallSignature.Add((string)MandOid);
 	
@@ -1630,7 +1630,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((string)MandOid);
 	_cacheCallSignature.Add((long ? )TblFussNr);
@@ -1658,7 +1658,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)K1);
 	
@@ -1681,7 +1681,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)K1);
 	_cacheCallSignature.Add((long ? )concurrency);
@@ -1705,7 +1705,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.BOOLEAN);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tBool);
 
 	_cacheCallSignature.Add((string)K1);
 	
@@ -1731,7 +1731,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.BOOLEAN);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tBool);
 
 	_cacheCallSignature.Add((string)K1);
 	_cacheCallSignature.Add((string)id, true);
@@ -1841,7 +1841,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -1864,7 +1864,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -1887,7 +1887,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -1914,7 +1914,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((long ? )K1);
 	_cacheCallSignature.Add((long ? )K2);
@@ -1938,7 +1938,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((long ? )K1);
 	_cacheCallSignature.Add((long ? )K2);
@@ -1963,7 +1963,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.BOOLEAN);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tBool);
 
 	_cacheCallSignature.Add((long ? )K1);
 	_cacheCallSignature.Add((long ? )K2);
@@ -1987,7 +1987,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.BOOLEAN);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tBool);
 
 	_cacheCallSignature.Add((long ? )K1);
 	_cacheCallSignature.Add((long ? )K2);
@@ -2094,7 +2094,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.INT);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tInt);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -2117,7 +2117,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.BOOLEAN);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tBool);
 
 	_cacheCallSignature.Add((long ? )K1);
 	
@@ -2143,7 +2143,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.BOOLEAN);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tBool);
 
 	_cacheCallSignature.Add((long ? )K1);
 	_cacheCallSignature.Add((string)id, true);
@@ -2168,7 +2168,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -2194,7 +2194,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((long ? )_argument1);
 	
@@ -2217,7 +2217,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.BOOLEAN);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tBool);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -2243,7 +2243,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	
 	 CacheObject.RunClassMethodS(conn, ServerClassName, "PrintEWIsValid", _cacheCallSignature);
@@ -2265,7 +2265,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)_argument1);
 	
@@ -2288,7 +2288,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((bool ? )_argument1);
 	
@@ -2318,7 +2318,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	try
 	{
 	// UNDEFINED tells the binding to expect no return value.
-	_cacheCallSignature.SetReturnType(Connection, CacheType.UNDEFINED);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tVoid);
 
 	_cacheCallSignature.Add((string)MandOid);
 	_cacheCallSignature.Add((string)Lang);
@@ -2345,7 +2345,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	
 	this.RunMethodS("TabellenfussEntryGetObject", _cacheCallSignature);
@@ -2368,7 +2368,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -2392,7 +2392,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	
 	this.RunMethodS("TabellenfussEntryGetObjectId", _cacheCallSignature);
@@ -2415,7 +2415,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -2438,7 +2438,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)value);
 	
@@ -2465,7 +2465,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	
 	this.RunMethodS("TabellenfussSkontoEntryGetObject", _cacheCallSignature);
@@ -2488,7 +2488,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STREAM);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -2512,7 +2512,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	
 	this.RunMethodS("TabellenfussSkontoEntryGetObjectId", _cacheCallSignature);
@@ -2535,7 +2535,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 	CacheMethodSignature _cacheCallSignature = Connection.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(Connection, CacheType.STRING);
+	_cacheCallSignature.SetReturnType(Connection, ClientTypeId.tString);
 
 	_cacheCallSignature.Add((long ? )force);
 	
@@ -2558,7 +2558,7 @@ public virtual CacheRelationshipObject TabellenfussSkontoEntry {
 		CacheMethodSignature _cacheCallSignature = conn.GetMtdSignature();
 	try
 	{
-	_cacheCallSignature.SetReturnType(conn, CacheType.STATUS);
+	_cacheCallSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
 	_cacheCallSignature.Add((string)value);
 	

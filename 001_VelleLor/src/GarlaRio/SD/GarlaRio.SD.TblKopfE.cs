@@ -5,7 +5,6 @@ using System;
 using System.Reflection;
 using System.Threading;
 using System.Collections.Generic;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace GarlaRio.SD {
 
 public class TblKopfE : CachePersistent

@@ -222,7 +222,7 @@ namespace GarlaRio.SD {
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
 					// The return type is set to none, so nothing is read back after the call.
-					sig.SetReturnType(conn, CacheMethodSignature.CacheNone);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);	
 				} finally {
@@ -243,7 +243,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					// The second argument true marks deletecount as passed by reference. The
 					// server can then write to it, and the value is read back after the call.
@@ -276,7 +276,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -307,7 +307,7 @@ namespace GarlaRio.SD {
 				try {
 					// The result comes back as a nullable long, not a bool, so callers have to
 					// compare it against a numeric value themselves.
-					sig.SetReturnType(conn, CacheMethodSignature.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);	
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -329,7 +329,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Without start and end ids, only the signature's return type is set before
 					// the call. The overloads below append pStartId, pEndId and lockExtent in that
 					// fixed order.
@@ -353,7 +353,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Arguments are matched by position. Passing only pStartId leaves the later
 					// server parameters unset.
 					sig.Add(pStartId);
@@ -377,7 +377,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);	
@@ -400,7 +400,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					// A null lockExtent is still sent as the third positional argument.
@@ -427,7 +427,7 @@ namespace GarlaRio.SD {
 				try {
 					// Nothing is returned. The server call reports no status back to the caller
 					// here.
-					sig.SetReturnType(conn, CacheMethodSignature.CacheNone);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(HilfstextOid);
 					sig.Add(Lang);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", sig);	
@@ -449,7 +449,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					// A null PosNr is still sent as the second positional argument.
 					sig.Add(PosNr);
@@ -477,7 +477,7 @@ namespace GarlaRio.SD {
 				try {
 					// All GetMand methods follow the same pattern: one MandantOid argument in, one
 					// string out. They also share one method checksum in the static table.
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);	
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -499,7 +499,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);	
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -521,7 +521,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);	
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -543,7 +543,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);	
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -565,7 +565,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);	
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -587,7 +587,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);	
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -609,7 +609,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);	
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -631,7 +631,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);	
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -678,7 +678,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheInt);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);	
 					// The value is nullable, so callers have to handle a null result as well as a
@@ -704,7 +704,7 @@ namespace GarlaRio.SD {
 				try {
 					// The three arguments are positional: myID, then MandOid, then Lang. Swapping
 					// the two string ids would still compile.
-					sig.SetReturnType(conn, CacheMethodSignature.CacheString);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(myID);
 					sig.Add(MandOid);
 					sig.Add(Lang);
@@ -728,7 +728,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);	
 					// The delete outcome is returned as a status, not thrown as an exception.
@@ -751,7 +751,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					// A null concurrency is still sent as the second positional argument.
 					sig.Add(concurrency);
@@ -775,7 +775,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);	
 					// The result is a nullable bool. Callers have to decide how to treat null.
@@ -798,7 +798,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					// The id is passed by reference as the second argument, index 1. The server's
 					// value is copied back into the caller's variable before the status is
@@ -907,7 +907,7 @@ namespace GarlaRio.SD {
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
 					// The related object comes back as raw bytes, not as a proxy object.
-					sig.SetReturnType(Connection, CacheMethodSignature.CacheClass);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("KrediVellaviaEKGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -929,7 +929,7 @@ namespace GarlaRio.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.CacheClass);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// force is the only argument. A null value is still sent in that position.
 					sig.Add(force);
 					RunMethodS("KrediVellaviaEKGetObject", sig);
@@ -954,7 +954,7 @@ namespace GarlaRio.SD {
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
 					// The oid is returned as a string, without opening the related object.
-					sig.SetReturnType(Connection, CacheMethodSignature.CacheString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("KrediVellaviaEKGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -976,7 +976,7 @@ namespace GarlaRio.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.CacheString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					RunMethodS("KrediVellaviaEKGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -998,7 +998,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The value to check is a string id. The result is reported as a status, not
 					// as a bool or an exception.
 					sig.Add(value);
@@ -1022,7 +1022,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					// This checks only an index entry for K1. It does not open the record.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);	
@@ -1045,7 +1045,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					// As with IDKEYExists, the id is read back from index 1 after the call.
 					sig.Add(id, true);
@@ -1072,7 +1072,7 @@ namespace GarlaRio.SD {
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
 					// The related object comes back as raw bytes, not as a proxy object.
-					sig.SetReturnType(Connection, CacheMethodSignature.CacheClass);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TypBestellungStrgTypGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -1094,7 +1094,7 @@ namespace GarlaRio.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.CacheClass);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					// force is the only argument. A null value is still sent in that position.
 					sig.Add(force);
 					RunMethodS("TypBestellungStrgTypGetObject", sig);
@@ -1119,7 +1119,7 @@ namespace GarlaRio.SD {
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
 					// The oid is returned as a string, without opening the related object.
-					sig.SetReturnType(Connection, CacheMethodSignature.CacheString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TypBestellungStrgTypGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -1141,7 +1141,7 @@ namespace GarlaRio.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.CacheString);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					RunMethodS("TypBestellungStrgTypGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1163,7 +1163,7 @@ namespace GarlaRio.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.CacheStatus);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The value to check is a string id. The result is reported as a status, not
 					// as a bool or an exception.
 					sig.Add(value);

@@ -52,20 +52,20 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
     // the string passed to GetPropertyS and SetPropertyS in the matching property, and the type
     // must match the return type set there. For example, the BOOLEAN here pairs with
     // CacheBooleanReturnValue in the Aktiv getter.
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Aktiv", InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN, 0, 56241)); 
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Aktiv", InterSystems.Data.CacheTypes.ClientTypeId.tBool, 0, 56241)); 
     // The four INT properties (Ausrichtung, Breite, Index, Nummer) all carry the same checksum,
     // 30524. The same applies to their DisplayToLogical, IsValid and LogicalToDisplay entries
     // further down. Identical numbers therefore do not mean a copy error.
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ausrichtung", InterSystems.Data.CacheTypes.CacheDataType.INT, 0, 30524)); 
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Breite", InterSystems.Data.CacheTypes.CacheDataType.INT, 0, 30524)); 
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ausrichtung", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524)); 
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Breite", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524)); 
     // OBJECT properties are marshalled as proxies. Their getters cast the result to the referenced
     // proxy type, so that type's own registration must also be present on the connection.
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Font", InterSystems.Data.CacheTypes.CacheDataType.OBJECT, 0, 35799)); 
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Format", InterSystems.Data.CacheTypes.CacheDataType.OBJECT, 0, 54443)); 
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Index", InterSystems.Data.CacheTypes.CacheDataType.INT, 0, 30524)); 
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer", InterSystems.Data.CacheTypes.CacheDataType.INT, 0, 30524)); 
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Rahmen", InterSystems.Data.CacheTypes.CacheDataType.OBJECT, 0, 48308)); 
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Tabellenkopf", InterSystems.Data.CacheTypes.CacheDataType.OBJECT, 0, 37993)); 
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Font", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 35799)); 
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Format", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 54443)); 
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Index", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524)); 
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524)); 
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Rahmen", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 48308)); 
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Tabellenkopf", InterSystems.Data.CacheTypes.ClientTypeId.tObject, 0, 37993)); 
     // One entry per server method this proxy calls by name. The key must equal the string passed
     // to RunClassMethodS or RunMethodS exactly, including the leading percent sign on system
     // methods.
@@ -164,7 +164,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
           // ReturnType
-          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           GetPropertyS("Aktiv", mtdsig);
           // The value is read while the signature is still populated. The finally block clears it,
           // so this read cannot move after it.
@@ -217,7 +217,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
           // ReturnType
-          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.INT);
+          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           GetPropertyS("Ausrichtung", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
         } finally {
@@ -260,7 +260,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
           // ReturnType
-          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.INT);
+          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           GetPropertyS("Breite", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
         } finally {
@@ -394,7 +394,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
           // ReturnType
-          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.INT);
+          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           GetPropertyS("Index", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
         } finally {
@@ -437,7 +437,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
         try {
           // ReturnType
-          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.INT);
+          mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           GetPropertyS("Nummer", mtdsig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdsig.ReturnValue).Value;
         } finally {
@@ -566,7 +566,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.VOID);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
         // Args
         mtdsig.Add(id);
         InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdsig);
@@ -597,7 +597,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(concurrency);
         // The true flag marks deletecount as a by-reference argument. The server writes into it
@@ -642,7 +642,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(concurrency);
         mtdsig.Add(deletecount, true);
@@ -680,7 +680,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
         // Args
         mtdsig.Add(isclass);
         
@@ -719,7 +719,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         
         // With no range arguments this covers the whole extent. The overloads below narrow it by
         // start and end id.
@@ -757,7 +757,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(pStartId);
         
@@ -795,7 +795,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(pStartId);
         mtdsig.Add(pEndId);
@@ -835,7 +835,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(pStartId);
         mtdsig.Add(pEndId);
@@ -865,7 +865,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         // Args
         mtdsig.Add(_argument1);
         
@@ -895,7 +895,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         
         InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", mtdsig);
         
@@ -920,7 +920,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(_argument1);
         
@@ -950,7 +950,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(_argument1);
         
@@ -977,7 +977,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1007,7 +1007,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1037,7 +1037,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1064,7 +1064,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1094,7 +1094,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1124,7 +1124,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1154,7 +1154,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.POINTER);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         
         RunMethodS("FontGetObject", mtdsig);
         
@@ -1180,7 +1180,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.POINTER);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         // Args
         mtdsig.Add(force);
         
@@ -1211,7 +1211,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         
         RunMethodS("FontGetObjectId", mtdsig);
         
@@ -1233,7 +1233,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(force);
         
@@ -1263,7 +1263,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(value);
         
@@ -1291,7 +1291,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(newvalue);
         RunMethodS("FontSetObject", mtdsig);
@@ -1318,7 +1318,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(newid);
         RunMethodS("FontSetObjectId", mtdsig);
@@ -1347,7 +1347,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.POINTER);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         
         RunMethodS("FormatGetObject", mtdsig);
         
@@ -1369,7 +1369,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.POINTER);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         // Args
         mtdsig.Add(force);
         
@@ -1400,7 +1400,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         
         RunMethodS("FormatGetObjectId", mtdsig);
         
@@ -1422,7 +1422,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(force);
         
@@ -1452,7 +1452,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(value);
         
@@ -1480,7 +1480,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(newvalue);
         RunMethodS("FormatSetObject", mtdsig);
@@ -1507,7 +1507,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(newid);
         RunMethodS("FormatSetObjectId", mtdsig);
@@ -1539,7 +1539,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(myID);
         // The three strings must be added in the server's parameter order: myID, MandOid, Lang.
@@ -1572,7 +1572,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(TblKopfOid);
         mtdsig.Add(TblDataENr);
@@ -1608,7 +1608,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(K1);
         mtdsig.Add(K2);
@@ -1644,7 +1644,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(K1);
         mtdsig.Add(K2);
@@ -1678,7 +1678,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         // Args
         mtdsig.Add(K1);
         mtdsig.Add(K2);
@@ -1706,7 +1706,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         // Args
         mtdsig.Add(K1);
         mtdsig.Add(K2);
@@ -1833,7 +1833,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1863,7 +1863,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1893,7 +1893,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1920,7 +1920,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
         // Args
         mtdsig.Add(_argument1);
         
@@ -1951,7 +1951,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         // Args
         mtdsig.Add(K1);
         
@@ -1975,7 +1975,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         // Args
         mtdsig.Add(K1);
         // Here id is the second argument, so it is read back from index 1, unlike IDKEYExists
@@ -2010,7 +2010,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(_argument1);
         
@@ -2040,7 +2040,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(_argument1);
         
@@ -2070,7 +2070,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.POINTER);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         
         RunMethodS("RahmenGetObject", mtdsig);
         
@@ -2092,7 +2092,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.POINTER);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         // Args
         mtdsig.Add(force);
         
@@ -2123,7 +2123,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         
         RunMethodS("RahmenGetObjectId", mtdsig);
         
@@ -2145,7 +2145,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(force);
         
@@ -2175,7 +2175,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(value);
         
@@ -2203,7 +2203,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(newvalue);
         RunMethodS("RahmenSetObject", mtdsig);
@@ -2230,7 +2230,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(newid);
         RunMethodS("RahmenSetObjectId", mtdsig);
@@ -2259,7 +2259,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.POINTER);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         
         RunMethodS("TabellenkopfGetObject", mtdsig);
         
@@ -2281,7 +2281,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.POINTER);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
         // Args
         mtdsig.Add(force);
         
@@ -2312,7 +2312,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         
         RunMethodS("TabellenkopfGetObjectId", mtdsig);
         
@@ -2334,7 +2334,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         // Args
         mtdsig.Add(force);
         
@@ -2364,7 +2364,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(value);
         
@@ -2392,7 +2392,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(newvalue);
         RunMethodS("TabellenkopfSetObject", mtdsig);
@@ -2419,7 +2419,7 @@ public class TblDataE : InterSystems.Data.CacheTypes.CachePersistent {
       InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = Connection.GetMtdSignature();
       try {
         // ReturnType
-        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+        mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         // Args
         mtdsig.Add(newid);
         RunMethodS("TabellenkopfSetObjectId", mtdsig);

@@ -149,7 +149,7 @@ public  class TblFussSktE : CachePersistent
 					// The return type must be declared before the call, because the provider uses
 					// it to decode the reply. The cast on the next line relies on it being
 					// Boolean.
-					args.SetReturnType(Connection, CacheType.Boolean);
+					args.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Aktiv", args);
 					// Nullable, so a property with no value on the server comes back as null
 					// rather than false.
@@ -205,7 +205,7 @@ public  class TblFussSktE : CachePersistent
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheType.Int);
+					args.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Ausrichtung", args);
 					return ((CacheIntReturnValue)(args.ReturnValue)).Value;
 				}
@@ -255,7 +255,7 @@ public  class TblFussSktE : CachePersistent
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheType.Int);
+					args.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Breite", args);
 					return ((CacheIntReturnValue)(args.ReturnValue)).Value;
 				}
@@ -360,7 +360,7 @@ public  class TblFussSktE : CachePersistent
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheType.Int);
+					args.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Index", args);
 					return ((CacheIntReturnValue)(args.ReturnValue)).Value;
 				}
@@ -410,7 +410,7 @@ public  class TblFussSktE : CachePersistent
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheType.Int);
+					args.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Nummer", args);
 					return ((CacheIntReturnValue)(args.ReturnValue)).Value;
 				}
@@ -566,7 +566,7 @@ public  class TblFussSktE : CachePersistent
 				{
 					// Declares a list whose elements are strings. Without the element type, the
 					// cast to CacheArrayOfStrings would not match the reply.
-					args.SetReturnType(Connection, CacheType.List, CacheType.String);
+					args.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Text", args);
 					return (CacheArrayOfStrings) ((CacheObjReturnValue)(args.ReturnValue)).Value;
 				}
@@ -617,7 +617,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Void);
+				args.SetReturnType(conn, ClientTypeId.tVoid);
 				args.Add(id);
 				RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
 			}
@@ -643,7 +643,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(concurrency);
 				// The second argument true marks the argument as by-reference, so the server's
 				// value can be read back after the call.
@@ -675,7 +675,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(concurrency);
 				args.Add(deletecount, true);
 				args.Add(instancecount, true);
@@ -708,7 +708,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Int);
+				args.SetReturnType(conn, ClientTypeId.tInt);
 				args.Add(isclass);
 				RunClassMethodS(conn, ServerClassName, "%IsA", args);
 				return ((CacheIntReturnValue)(args.ReturnValue)).Value;
@@ -735,7 +735,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
 			}
@@ -757,7 +757,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(pStartId);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -780,7 +780,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(pStartId);
 				args.Add(pEndId);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -804,7 +804,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(pStartId);
 				args.Add(pEndId);
 				args.Add(lockExtent);
@@ -833,7 +833,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Boolean);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", args);
 				return ((CacheBooleanReturnValue)(args.ReturnValue)).Value;
@@ -860,7 +860,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				RunClassMethodS(conn, ServerClassName, "AktivIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
 			}
@@ -882,7 +882,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "AktivIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -905,7 +905,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -928,7 +928,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Int);
+				args.SetReturnType(conn, ClientTypeId.tInt);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", args);
 				return ((CacheIntReturnValue)(args.ReturnValue)).Value;
@@ -951,7 +951,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -974,7 +974,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -997,7 +997,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Int);
+				args.SetReturnType(conn, ClientTypeId.tInt);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", args);
 				return ((CacheIntReturnValue)(args.ReturnValue)).Value;
@@ -1020,7 +1020,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "BreiteIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -1043,7 +1043,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -1071,7 +1071,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Binary);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("FontGetObject", args);
 				return ((CacheBinaryReturnValue)(args.ReturnValue)).Value;
 			}
@@ -1097,7 +1097,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Binary);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				args.Add(force);
 				RunMethodS("FontGetObject", args);
 				return ((CacheBinaryReturnValue)(args.ReturnValue)).Value;
@@ -1124,7 +1124,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("FontGetObjectId", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
 			}
@@ -1147,7 +1147,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add(force);
 				RunMethodS("FontGetObjectId", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -1170,7 +1170,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(value);
 				RunClassMethodS(conn, ServerClassName, "FontIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -1198,7 +1198,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Status);
+				args.SetReturnType(Connection, ClientTypeId.tStatus);
 				args.Add(newvalue);
 				RunMethodS("FontSetObject", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -1222,7 +1222,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Status);
+				args.SetReturnType(Connection, ClientTypeId.tStatus);
 				args.Add(newid);
 				RunMethodS("FontSetObjectId", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -1249,7 +1249,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(TblFussOid);
 				args.Add(TblFussSkontoEntryNr);
 				RunClassMethodS(conn, ServerClassName, "GetTblFussSkontoEntryOidByNr", args);
@@ -1277,7 +1277,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add(MandOid);
 				args.Add(Lang);
 				RunMethodS("GetText", args);
@@ -1304,7 +1304,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(myID);
 				args.Add(MandOid);
 				args.Add(Lang);
@@ -1332,7 +1332,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(K1);
 				args.Add(K2);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
@@ -1356,7 +1356,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(K1);
 				args.Add(K2);
 				args.Add(concurrency);
@@ -1381,7 +1381,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Boolean);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(K1);
 				args.Add(K2);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
@@ -1405,7 +1405,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Boolean);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(K1);
 				args.Add(K2);
 				// id is sent and received by reference. After the call it holds the server's
@@ -1515,7 +1515,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Int);
+				args.SetReturnType(conn, ClientTypeId.tInt);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", args);
 				return ((CacheIntReturnValue)(args.ReturnValue)).Value;
@@ -1538,7 +1538,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "IndexIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -1561,7 +1561,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -1584,7 +1584,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Int);
+				args.SetReturnType(conn, ClientTypeId.tInt);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", args);
 				return ((CacheIntReturnValue)(args.ReturnValue)).Value;
@@ -1610,7 +1610,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Boolean);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(K1);
 				RunClassMethodS(conn, ServerClassName, "NummerIndexExists", args);
 				return ((CacheBooleanReturnValue)(args.ReturnValue)).Value;
@@ -1633,7 +1633,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Boolean);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(K1);
 				args.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "NummerIndexExists", args);
@@ -1659,7 +1659,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "NummerIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -1682,7 +1682,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -1706,7 +1706,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Binary);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("RahmenGetObject", args);
 				return ((CacheBinaryReturnValue)(args.ReturnValue)).Value;
 			}
@@ -1729,7 +1729,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Binary);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				args.Add(force);
 				RunMethodS("RahmenGetObject", args);
 				return ((CacheBinaryReturnValue)(args.ReturnValue)).Value;
@@ -1753,7 +1753,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("RahmenGetObjectId", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
 			}
@@ -1776,7 +1776,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add(force);
 				RunMethodS("RahmenGetObjectId", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -1799,7 +1799,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(value);
 				RunClassMethodS(conn, ServerClassName, "RahmenIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -1823,7 +1823,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Status);
+				args.SetReturnType(Connection, ClientTypeId.tStatus);
 				args.Add(newvalue);
 				RunMethodS("RahmenSetObject", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -1847,7 +1847,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Status);
+				args.SetReturnType(Connection, ClientTypeId.tStatus);
 				args.Add(newid);
 				RunMethodS("RahmenSetObjectId", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -1875,7 +1875,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Void);
+				args.SetReturnType(Connection, ClientTypeId.tVoid);
 				args.Add(MandOid);
 				args.Add(Lang);
 				args.Add(Value);
@@ -1900,7 +1900,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Binary);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TabellenfussGetObject", args);
 				return ((CacheBinaryReturnValue)(args.ReturnValue)).Value;
 			}
@@ -1923,7 +1923,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Binary);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				args.Add(force);
 				RunMethodS("TabellenfussGetObject", args);
 				return ((CacheBinaryReturnValue)(args.ReturnValue)).Value;
@@ -1947,7 +1947,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TabellenfussGetObjectId", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
 			}
@@ -1970,7 +1970,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add(force);
 				RunMethodS("TabellenfussGetObjectId", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -1993,7 +1993,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(value);
 				RunClassMethodS(conn, ServerClassName, "TabellenfussIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -2017,7 +2017,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Status);
+				args.SetReturnType(Connection, ClientTypeId.tStatus);
 				args.Add(newvalue);
 				RunMethodS("TabellenfussSetObject", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -2041,7 +2041,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Status);
+				args.SetReturnType(Connection, ClientTypeId.tStatus);
 				args.Add(newid);
 				RunMethodS("TabellenfussSetObjectId", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -2064,7 +2064,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -2088,7 +2088,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Binary);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TextGetObject", args);
 				return ((CacheBinaryReturnValue)(args.ReturnValue)).Value;
 			}
@@ -2111,7 +2111,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.Binary);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				args.Add(force);
 				RunMethodS("TextGetObject", args);
 				return ((CacheBinaryReturnValue)(args.ReturnValue)).Value;
@@ -2135,7 +2135,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TextGetObjectId", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
 			}
@@ -2158,7 +2158,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheType.String);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add(force);
 				RunMethodS("TextGetObjectId", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;
@@ -2181,7 +2181,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.Status);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "TextIsValid", args);
 				return ((CacheStatusReturnValue)(args.ReturnValue)).Value;
@@ -2204,7 +2204,7 @@ public  class TblFussSktE : CachePersistent
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheType.String);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(_argument1);
 				RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", args);
 				return ((CacheStringReturnValue)(args.ReturnValue)).Value;

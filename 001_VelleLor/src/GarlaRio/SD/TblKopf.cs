@@ -35,22 +35,22 @@ public class TblKopf : CachePersistent
 		CacheConnection.AddClientTypeDescr(ServerClassName, typeof(TblKopf));
 		// There is one entry per server property: name, variable type, a kind code, and a
 		// checksum. The 16 entries here match the capacity 16 given to PropertyInfoColn.
-		PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheVarType.OBJECT, 2, 54996L));
-		PropertyInfoColn.Add(new PropertyInfo("DataGenFont", CacheVarType.OBJECT, 0, 35799L));
-		PropertyInfoColn.Add(new PropertyInfo("DataGenRahmen", CacheVarType.OBJECT, 0, 48308L));
-		PropertyInfoColn.Add(new PropertyInfo("Drucktyp", CacheVarType.OBJECT, 5, 46918L));
-		PropertyInfoColn.Add(new PropertyInfo("GenFont", CacheVarType.OBJECT, 0, 35799L));
-		PropertyInfoColn.Add(new PropertyInfo("GenRahmen", CacheVarType.OBJECT, 0, 48308L));
-		PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheVarType.STRING, 0, 1518L));
-		PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheVarType.INT, 0, 30524L));
-		PropertyInfoColn.Add(new PropertyInfo("SrGenFont", CacheVarType.OBJECT, 0, 35799L));
-		PropertyInfoColn.Add(new PropertyInfo("SrGenRahmen", CacheVarType.OBJECT, 0, 48308L));
-		PropertyInfoColn.Add(new PropertyInfo("SrKopfGenFont", CacheVarType.OBJECT, 0, 35799L));
-		PropertyInfoColn.Add(new PropertyInfo("SrKopfGenRahmen", CacheVarType.OBJECT, 0, 48308L));
-		PropertyInfoColn.Add(new PropertyInfo("TabellenSREntry", CacheVarType.OBJECT, 5, 47972L));
-		PropertyInfoColn.Add(new PropertyInfo("TabellenSRgkEntry", CacheVarType.OBJECT, 5, 15571L));
-		PropertyInfoColn.Add(new PropertyInfo("TabellendataEntry", CacheVarType.OBJECT, 5, 14132L));
-		PropertyInfoColn.Add(new PropertyInfo("TabellenkopfEntry", CacheVarType.OBJECT, 5, 61462L));
+		PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, 2, 54996L));
+		PropertyInfoColn.Add(new PropertyInfo("DataGenFont", ClientTypeId.tObject, 0, 35799L));
+		PropertyInfoColn.Add(new PropertyInfo("DataGenRahmen", ClientTypeId.tObject, 0, 48308L));
+		PropertyInfoColn.Add(new PropertyInfo("Drucktyp", ClientTypeId.tObject, 5, 46918L));
+		PropertyInfoColn.Add(new PropertyInfo("GenFont", ClientTypeId.tObject, 0, 35799L));
+		PropertyInfoColn.Add(new PropertyInfo("GenRahmen", ClientTypeId.tObject, 0, 48308L));
+		PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518L));
+		PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524L));
+		PropertyInfoColn.Add(new PropertyInfo("SrGenFont", ClientTypeId.tObject, 0, 35799L));
+		PropertyInfoColn.Add(new PropertyInfo("SrGenRahmen", ClientTypeId.tObject, 0, 48308L));
+		PropertyInfoColn.Add(new PropertyInfo("SrKopfGenFont", ClientTypeId.tObject, 0, 35799L));
+		PropertyInfoColn.Add(new PropertyInfo("SrKopfGenRahmen", ClientTypeId.tObject, 0, 48308L));
+		PropertyInfoColn.Add(new PropertyInfo("TabellenSREntry", ClientTypeId.tObject, 5, 47972L));
+		PropertyInfoColn.Add(new PropertyInfo("TabellenSRgkEntry", ClientTypeId.tObject, 5, 15571L));
+		PropertyInfoColn.Add(new PropertyInfo("TabellendataEntry", ClientTypeId.tObject, 5, 14132L));
+		PropertyInfoColn.Add(new PropertyInfo("TabellenkopfEntry", ClientTypeId.tObject, 5, 61462L));
 
 
 		// Each key must be the exact server method name. Its checksum must match the server's, or
@@ -191,7 +191,7 @@ public class TblKopf : CachePersistent
 				try {
 				// The caption comes back by reference as an array of strings, not as a single
 				// value.
-				mtdSignature.SetReturnType(Connection, CacheVarType.REF, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 				this.GetPropertyS("Bezeichnung", mtdSignature);
 				// The "as" cast yields null instead of throwing if the returned value is not a
 				// CacheArrayOfStrings.
@@ -397,7 +397,7 @@ public class TblKopf : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.GetPropertyS("Mandant", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 				} finally {
@@ -435,7 +435,7 @@ public class TblKopf : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 				try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.INT);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 				this.GetPropertyS("Nummer", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
 				} finally {
@@ -741,7 +741,7 @@ public class TblKopf : CachePersistent
 			try {
 				// There is no return value, so any result of %ComposeOid is discarded on the
 				// client.
-				mtdSignature.SetReturnType(conn, CacheVarType.NONE);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
 				mtdSignature.Add(id);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
 			} finally {
@@ -761,7 +761,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(concurrency);
 				// The "true" flag marks the argument as by-reference. Without it the updated value
 				// would not be returned.
@@ -790,7 +790,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(concurrency);
 				mtdSignature.Add(deletecount, true);
 				mtdSignature.Add(instancecount, true);
@@ -815,7 +815,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.INT);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(isclass);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -836,7 +836,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -852,7 +852,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(pStartId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -869,7 +869,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(pStartId);
 				mtdSignature.Add(pEndId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -887,7 +887,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(pStartId);
 				mtdSignature.Add(pEndId);
 				mtdSignature.Add(lockExtent);
@@ -906,7 +906,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -928,7 +928,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("BezeichnungGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -945,7 +945,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("BezeichnungGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -967,7 +967,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("BezeichnungGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -984,7 +984,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("BezeichnungGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1005,7 +1005,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				// The order must stay SrcOid, newNr, Mandant, because the server matches the
 				// arguments by position.
 				mtdSignature.Add(SrcOid);
@@ -1065,7 +1065,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("DataGenFontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1082,7 +1082,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("DataGenFontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1100,7 +1100,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("DataGenFontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1117,7 +1117,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("DataGenFontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1134,7 +1134,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DataGenFontIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1156,7 +1156,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue);
 				this.RunMethodS("DataGenFontSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1177,7 +1177,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid);
 				this.RunMethodS("DataGenFontSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1195,7 +1195,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("DataGenRahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1212,7 +1212,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("DataGenRahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1230,7 +1230,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("DataGenRahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1247,7 +1247,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("DataGenRahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1264,7 +1264,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DataGenRahmenIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1282,7 +1282,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue);
 				this.RunMethodS("DataGenRahmenSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1300,7 +1300,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid);
 				this.RunMethodS("DataGenRahmenSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1318,7 +1318,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("DrucktypGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1335,7 +1335,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("DrucktypGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1353,7 +1353,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("DrucktypGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1370,7 +1370,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("DrucktypGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1387,7 +1387,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DrucktypIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1405,7 +1405,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("GenFontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1422,7 +1422,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("GenFontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1440,7 +1440,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("GenFontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1457,7 +1457,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("GenFontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1474,7 +1474,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GenFontIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1492,7 +1492,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue);
 				this.RunMethodS("GenFontSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1510,7 +1510,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid);
 				this.RunMethodS("GenFontSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1528,7 +1528,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("GenRahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1545,7 +1545,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("GenRahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1563,7 +1563,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("GenRahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -1580,7 +1580,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("GenRahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1597,7 +1597,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1615,7 +1615,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue);
 				this.RunMethodS("GenRahmenSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1633,7 +1633,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid);
 				this.RunMethodS("GenRahmenSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1655,7 +1655,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(MandOid);
 				mtdSignature.Add(Lang);
 				this.RunMethodS("GetBezeichnung", mtdSignature);
@@ -1677,7 +1677,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(myID);
 				mtdSignature.Add(MandOid);
 				mtdSignature.Add(Lang);
@@ -1700,7 +1700,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1717,7 +1717,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1734,7 +1734,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1751,7 +1751,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1768,7 +1768,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1785,7 +1785,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1802,7 +1802,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1819,7 +1819,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1859,7 +1859,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.INT);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(MandantOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1880,7 +1880,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.INT);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(MandOid);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1900,7 +1900,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(MandOid);
 				mtdSignature.Add(TblKopfNr);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblKopfOidByCode", mtdSignature);
@@ -1922,7 +1922,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1939,7 +1939,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(K1);
 				mtdSignature.Add(concurrency);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1957,7 +1957,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
 				return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1977,7 +1977,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1);
 				mtdSignature.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -2059,7 +2059,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2076,7 +2076,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2093,7 +2093,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2114,7 +2114,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(K1);
 				mtdSignature.Add(K2);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexDelete", mtdSignature);
@@ -2132,7 +2132,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(K1);
 				mtdSignature.Add(K2);
 				mtdSignature.Add(concurrency);
@@ -2151,7 +2151,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1);
 				mtdSignature.Add(K2);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexExists", mtdSignature);
@@ -2172,7 +2172,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1);
 				mtdSignature.Add(K2);
 				mtdSignature.Add(id, true);
@@ -2256,7 +2256,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.INT);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -2277,7 +2277,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSignature);
 				return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -2294,7 +2294,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1);
 				mtdSignature.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSignature);
@@ -2313,7 +2313,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2330,7 +2330,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2352,7 +2352,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.NONE);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
 				mtdSignature.Add(MandOid);
 				mtdSignature.Add(Lang);
 				mtdSignature.Add(Value);
@@ -2371,7 +2371,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("SrGenFontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2388,7 +2388,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("SrGenFontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -2406,7 +2406,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("SrGenFontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2423,7 +2423,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("SrGenFontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2440,7 +2440,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SrGenFontIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2458,7 +2458,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue);
 				this.RunMethodS("SrGenFontSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2476,7 +2476,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid);
 				this.RunMethodS("SrGenFontSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2494,7 +2494,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("SrGenRahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2511,7 +2511,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("SrGenRahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -2529,7 +2529,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("SrGenRahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2546,7 +2546,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("SrGenRahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2563,7 +2563,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SrGenRahmenIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2581,7 +2581,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue);
 				this.RunMethodS("SrGenRahmenSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2599,7 +2599,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid);
 				this.RunMethodS("SrGenRahmenSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2617,7 +2617,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("SrKopfGenFontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2634,7 +2634,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("SrKopfGenFontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -2652,7 +2652,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("SrKopfGenFontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2669,7 +2669,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("SrKopfGenFontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2686,7 +2686,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SrKopfGenFontIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2704,7 +2704,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue);
 				this.RunMethodS("SrKopfGenFontSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2722,7 +2722,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid);
 				this.RunMethodS("SrKopfGenFontSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2740,7 +2740,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("SrKopfGenRahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2757,7 +2757,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("SrKopfGenRahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -2775,7 +2775,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("SrKopfGenRahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2792,7 +2792,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("SrKopfGenRahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2809,7 +2809,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SrKopfGenRahmenIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2827,7 +2827,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue);
 				this.RunMethodS("SrKopfGenRahmenSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2845,7 +2845,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid);
 				this.RunMethodS("SrKopfGenRahmenSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2863,7 +2863,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("TabellenSREntryGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2880,7 +2880,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("TabellenSREntryGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -2898,7 +2898,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("TabellenSREntryGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2915,7 +2915,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("TabellenSREntryGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -2932,7 +2932,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenSREntryIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -2950,7 +2950,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("TabellenSRgkEntryGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -2967,7 +2967,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("TabellenSRgkEntryGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -2985,7 +2985,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("TabellenSRgkEntryGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -3002,7 +3002,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("TabellenSRgkEntryGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3019,7 +3019,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenSRgkEntryIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3037,7 +3037,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("TabellendataEntryGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -3054,7 +3054,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("TabellendataEntryGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -3072,7 +3072,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("TabellendataEntryGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -3089,7 +3089,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("TabellendataEntryGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3106,7 +3106,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TabellendataEntryIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -3124,7 +3124,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				this.RunMethodS("TabellenkopfEntryGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -3141,7 +3141,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force);
 				this.RunMethodS("TabellenkopfEntryGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -3159,7 +3159,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				this.RunMethodS("TabellenkopfEntryGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			} finally {
@@ -3176,7 +3176,7 @@ public class TblKopf : CachePersistent
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(Connection, CacheVarType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force);
 				this.RunMethodS("TabellenkopfEntryGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -3193,7 +3193,7 @@ public class TblKopf : CachePersistent
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try {
-				mtdSignature.SetReturnType(conn, CacheVarType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfEntryIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;

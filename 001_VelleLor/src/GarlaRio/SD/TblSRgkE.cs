@@ -147,7 +147,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 				try {
 					// The return type has to be set before the call so the reply is decoded as a
 					// boolean. A null reply gives a null Nullable<bool>.
-					mtdSignature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS(@"Aktiv", mtdSignature);
 					// The value is read inside the try block, before the finally clears the
 					// signature and its ReturnValue.
@@ -192,7 +192,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 				try {
 					// Ausrichtung, Breite, Index and Nummer are all read as INTEGER into
 					// Nullable<long>. A value stored with a fraction would not fit this mapping.
-					mtdSignature.SetReturnType(Connection, CacheDataType.INTEGER);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS(@"Ausrichtung", mtdSignature);
 					return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -227,7 +227,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				var mtdSignature = Connection.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(Connection, CacheDataType.INTEGER);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS(@"Breite", mtdSignature);
 					return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -338,7 +338,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				var mtdSignature = Connection.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(Connection, CacheDataType.INTEGER);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS(@"Index", mtdSignature);
 					return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -373,7 +373,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				var mtdSignature = Connection.GetMtdSignature();
 				try {
-					mtdSignature.SetReturnType(Connection, CacheDataType.INTEGER);
+					mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS(@"Nummer", mtdSignature);
 					return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
 				}
@@ -483,7 +483,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 					// Text is declared as an enumerable collection of strings. The returned
 					// CacheArrayOfStrings is a proxy for the server collection, not a detached
 					// list.
-					mtdSignature.SetReturnType(Connection, CacheConstant.COL_ENUMERABLE, CacheDataType.STRING);
+					mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS(@"Text", mtdSignature);
 					return ((CacheObjReturnValue)mtdSignature.ReturnValue).Value as CacheArrayOfStrings;
 				}
@@ -524,7 +524,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			try {
 				// %ComposeOid is declared VOID here, so any value it produces on the server is not
 				// returned to the caller.
-				mtdSignature.SetReturnType(conn, CacheDataType.VOID);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
 				mtdSignature.Add(id, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
 			}
@@ -541,7 +541,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(concurrency, false);
 				// The two strings are added with byRef true. Whatever the caller passes in is
 				// overwritten by the server's values after the call.
@@ -565,7 +565,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(concurrency, false);
 				mtdSignature.Add(deletecount, true);
 				mtdSignature.Add(instancecount, true);
@@ -590,7 +590,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(isclass, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -608,7 +608,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -625,7 +625,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(pStartId, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -643,7 +643,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(pStartId, false);
 				mtdSignature.Add(pEndId, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -662,7 +662,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(pStartId, false);
 				mtdSignature.Add(pEndId, false);
 				mtdSignature.Add(lockExtent, false);
@@ -682,7 +682,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", mtdSignature);
 				return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -700,7 +700,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "AktivIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -717,7 +717,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "AktivIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -735,7 +735,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -753,7 +753,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -771,7 +771,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -789,7 +789,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -807,7 +807,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -825,7 +825,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -843,7 +843,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -862,7 +862,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS(@"FontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -880,7 +880,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"FontGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -899,7 +899,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS(@"FontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -917,7 +917,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"FontGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -935,7 +935,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "FontIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -954,7 +954,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue, false);
 				RunMethodS(@"FontSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -973,7 +973,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid, false);
 				RunMethodS(@"FontSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -992,7 +992,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS(@"FormatGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -1010,7 +1010,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"FormatGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1029,7 +1029,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS(@"FormatGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -1047,7 +1047,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"FormatGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1065,7 +1065,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "FormatIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1084,7 +1084,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue, false);
 				RunMethodS(@"FormatSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1103,7 +1103,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid, false);
 				RunMethodS(@"FormatSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1122,7 +1122,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(MandOid, false);
 				mtdSignature.Add(Lang, false);
 				RunMethodS(@"GetFormatTextFallsLeer", mtdSignature);
@@ -1141,7 +1141,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(myID, false);
 				mtdSignature.Add(MandOid, false);
 				mtdSignature.Add(Lang, false);
@@ -1161,7 +1161,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(TblKopfOid, false);
 				mtdSignature.Add(TblSRgkENr, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "GetTblSRgkEOidByNr", mtdSignature);
@@ -1181,7 +1181,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(MandOid, false);
 				mtdSignature.Add(Lang, false);
 				RunMethodS(@"GetText", mtdSignature);
@@ -1200,7 +1200,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(myID, false);
 				mtdSignature.Add(MandOid, false);
 				mtdSignature.Add(Lang, false);
@@ -1220,7 +1220,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(K1, false);
 				mtdSignature.Add(K2, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1239,7 +1239,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(K1, false);
 				mtdSignature.Add(K2, false);
 				mtdSignature.Add(concurrency, false);
@@ -1259,7 +1259,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1, false);
 				mtdSignature.Add(K2, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1278,7 +1278,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1, false);
 				mtdSignature.Add(K2, false);
 				mtdSignature.Add(id, true);
@@ -1365,7 +1365,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1383,7 +1383,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "IndexIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1401,7 +1401,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1419,7 +1419,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.INTEGER);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSignature);
 				return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -1437,7 +1437,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSignature);
 				return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1455,7 +1455,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.BOOLEAN);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSignature.Add(K1, false);
 				mtdSignature.Add(id, true);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSignature);
@@ -1476,7 +1476,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1494,7 +1494,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1513,7 +1513,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS(@"RahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -1531,7 +1531,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"RahmenGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1550,7 +1550,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS(@"RahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -1571,7 +1571,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"RahmenGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1589,7 +1589,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1608,7 +1608,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue, false);
 				RunMethodS(@"RahmenSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1627,7 +1627,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid, false);
 				RunMethodS(@"RahmenSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1646,7 +1646,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.VOID);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
 				mtdSignature.Add(MandOid, false);
 				mtdSignature.Add(Lang, false);
 				mtdSignature.Add(Value, false);
@@ -1666,7 +1666,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.VOID);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
 				mtdSignature.Add(MandOid, false);
 				mtdSignature.Add(Lang, false);
 				mtdSignature.Add(Value, false);
@@ -1686,7 +1686,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS(@"TabellenkopfGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -1704,7 +1704,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"TabellenkopfGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1723,7 +1723,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS(@"TabellenkopfGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -1741,7 +1741,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"TabellenkopfGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1759,7 +1759,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(value, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1778,7 +1778,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newvalue, false);
 				RunMethodS(@"TabellenkopfSetObject", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1797,7 +1797,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
 				mtdSignature.Add(newid, false);
 				RunMethodS(@"TabellenkopfSetObjectId", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1815,7 +1815,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1834,7 +1834,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS(@"TextGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -1852,7 +1852,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"TextGetObject", mtdSignature);
 				return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1871,7 +1871,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS(@"TextGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 			}
@@ -1889,7 +1889,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = Connection.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(Connection, CacheDataType.STRING);
+				mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSignature.Add(force, false);
 				RunMethodS(@"TextGetObjectId", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1907,7 +1907,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STATUS);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdSignature);
 				return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1925,7 +1925,7 @@ private static List<PropertyInfo> AllPropertiesInfoColn;
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var mtdSignature = conn.GetMtdSignature();;
 			try {
-				mtdSignature.SetReturnType(conn, CacheDataType.STRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(_argument1, false);
 				CachePersistent.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdSignature);
 				return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;

@@ -8,6 +8,7 @@ namespace GarlaRio.SD
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   using InterSystems.Data.CacheTypes;
 
   /// <summary>
@@ -267,7 +268,7 @@ namespace GarlaRio.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try {
             // The value is requested as Int and read back as long?.
-            signature.SetReturnType(Connection, CacheDataType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Code", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           } finally {
@@ -309,7 +310,7 @@ namespace GarlaRio.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try {
-            signature.SetReturnType(Connection, CacheDataType.String);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Mandant", signature);
             return ((CacheStringReturnValue) signature.ReturnValue).Value;
           } finally {
@@ -350,7 +351,7 @@ namespace GarlaRio.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try {
-            signature.SetReturnType(Connection, CacheDataType.String);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Text", signature);
             return ((CacheStringReturnValue) signature.ReturnValue).Value;
           } finally {
@@ -392,7 +393,7 @@ namespace GarlaRio.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try {
-            signature.SetReturnType(Connection, CacheDataType.Boolean);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("isAB", signature);
             return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
           } finally {
@@ -430,7 +431,7 @@ namespace GarlaRio.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try {
-            signature.SetReturnType(Connection, CacheDataType.Boolean);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("isAN", signature);
             return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
           } finally {
@@ -468,7 +469,7 @@ namespace GarlaRio.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try {
-            signature.SetReturnType(Connection, CacheDataType.Boolean);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("isBE", signature);
             return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
           } finally {
@@ -506,7 +507,7 @@ namespace GarlaRio.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try {
-            signature.SetReturnType(Connection, CacheDataType.Boolean);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("isBZ", signature);
             return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
           } finally {
@@ -544,7 +545,7 @@ namespace GarlaRio.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try {
-            signature.SetReturnType(Connection, CacheDataType.Boolean);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("isOA", signature);
             return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
           } finally {
@@ -585,7 +586,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.None);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           signature.Add(id, false);
           RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
         } finally {
@@ -608,7 +609,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add((long?)(concurrency), false);
           signature.Add(deletecount, true);
           signature.Add(instancecount, true);
@@ -639,7 +640,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add((long?)(concurrency), false);
           signature.Add(deletecount, true);
           signature.Add(instancecount, true);
@@ -668,7 +669,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Int);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", signature);
           return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -693,7 +694,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -712,7 +713,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -732,7 +733,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           signature.Add(pEndId, false);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -756,7 +757,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           signature.Add(pEndId, false);
           signature.Add((bool?)(lockExtent), false);
@@ -783,7 +784,7 @@ namespace GarlaRio.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, CacheDataType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BestStrg2GetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -806,7 +807,7 @@ namespace GarlaRio.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, CacheDataType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add((long?)(force), false);
           RunMethodS("BestStrg2GetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -831,7 +832,7 @@ namespace GarlaRio.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, CacheDataType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BestStrg2GetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -851,7 +852,7 @@ namespace GarlaRio.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, CacheDataType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add((long?)(force), false);
           RunMethodS("BestStrg2GetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -875,7 +876,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "BestStrg2IsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -899,7 +900,7 @@ namespace GarlaRio.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, CacheDataType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BestStrgGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -919,7 +920,7 @@ namespace GarlaRio.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, CacheDataType.Binary);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add((long?)(force), false);
           RunMethodS("BestStrgGetObject", signature);
           return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -940,7 +941,7 @@ namespace GarlaRio.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, CacheDataType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BestStrgGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -960,7 +961,7 @@ namespace GarlaRio.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, CacheDataType.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add((long?)(force), false);
           RunMethodS("BestStrgGetObjectId", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -983,7 +984,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "BestStrgIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1007,7 +1008,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Int);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", signature);
           return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -1031,7 +1032,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add((long?)(K1), false);
           signature.Add((long?)(K2), false);
           RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", signature);
@@ -1055,7 +1056,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add((long?)(K1), false);
           signature.Add((long?)(K2), false);
           signature.Add((long?)(concurrency), false);
@@ -1080,7 +1081,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add((long?)(K1), false);
           signature.Add((long?)(K2), false);
           RunClassMethodS(conn, ServerClassName, "CodeIndexExists", signature);
@@ -1104,7 +1105,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add((long?)(K1), false);
           signature.Add((long?)(K2), false);
           signature.Add(id, true);
@@ -1214,7 +1215,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "CodeIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1238,7 +1239,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add((long?)(_argument1), false);
           RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1261,7 +1262,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           signature.Add((long?)(Code), false);
           RunClassMethodS(conn, ServerClassName, "GetIdByCode", signature);
@@ -1287,7 +1288,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandEMail", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1307,7 +1308,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandKurzname", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1327,7 +1328,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandName", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1347,7 +1348,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandOrt", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1367,7 +1368,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandPlz", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1387,7 +1388,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandStrasse", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1407,7 +1408,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1427,7 +1428,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1474,7 +1475,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Int);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandantnr", signature);
           return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -1498,7 +1499,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Int);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetNextNr", signature);
           return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -1521,7 +1522,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1544,7 +1545,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           signature.Add((long?)(concurrency), false);
           RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -1568,7 +1569,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -1591,7 +1592,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(id, true);
           RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -1695,7 +1696,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1718,7 +1719,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -1741,7 +1742,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(id, true);
           RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
@@ -1767,7 +1768,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1787,7 +1788,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1811,7 +1812,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1831,7 +1832,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "TextIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1851,7 +1852,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1875,7 +1876,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isABDisplayToLogical", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -1898,7 +1899,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "isABIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -1917,7 +1918,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isABIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1940,7 +1941,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add((bool?)(_argument1), false);
           RunClassMethodS(conn, ServerClassName, "isABLogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1960,7 +1961,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isANDisplayToLogical", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -1980,7 +1981,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "isANIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -1999,7 +2000,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isANIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2019,7 +2020,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add((bool?)(_argument1), false);
           RunClassMethodS(conn, ServerClassName, "isANLogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -2039,7 +2040,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isBEDisplayToLogical", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -2059,7 +2060,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "isBEIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -2078,7 +2079,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isBEIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2098,7 +2099,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add((bool?)(_argument1), false);
           RunClassMethodS(conn, ServerClassName, "isBELogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -2118,7 +2119,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isBZDisplayToLogical", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -2138,7 +2139,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "isBZIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -2157,7 +2158,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isBZIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2177,7 +2178,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add((bool?)(_argument1), false);
           RunClassMethodS(conn, ServerClassName, "isBZLogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -2197,7 +2198,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isOADisplayToLogical", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -2217,7 +2218,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           RunClassMethodS(conn, ServerClassName, "isOAIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -2236,7 +2237,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "isOAIsValid", signature);
           return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -2256,7 +2257,7 @@ namespace GarlaRio.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = conn.GetMtdSignature();
         try {
-          signature.SetReturnType(conn, CacheDataType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add((bool?)(_argument1), false);
           RunClassMethodS(conn, ServerClassName, "isOALogicalToDisplay", signature);
           return ((CacheStringReturnValue) signature.ReturnValue).Value;

@@ -1787,7 +1787,7 @@ namespace RalsaTor.SD
         {
           // tSysList returns a Caché $List. Its element layout is defined by the server method and
           // must be unpacked by the caller.
-          mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add((MandantJahrOid), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnBuchungertragsartNummer", mtdSignature);
           return (CacheSysList) ((CacheSysListReturnValue)mtdSignature.ReturnValue).Value;
@@ -1806,7 +1806,7 @@ namespace RalsaTor.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add((MandantJahrOid), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnNummer", mtdSignature);
           return (CacheSysList) ((CacheSysListReturnValue)mtdSignature.ReturnValue).Value;
@@ -1825,7 +1825,7 @@ namespace RalsaTor.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add((MandantJahrOid), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnBuchungertragsartNummer", mtdSignature);
           return (CacheSysList) ((CacheSysListReturnValue)mtdSignature.ReturnValue).Value;
@@ -1844,7 +1844,7 @@ namespace RalsaTor.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add((MandantJahrOid), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnNummer", mtdSignature);
           return (CacheSysList) ((CacheSysListReturnValue)mtdSignature.ReturnValue).Value;
@@ -1863,7 +1863,7 @@ namespace RalsaTor.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add((MandantJahrOid), false);
           // Nummer is the position to move from. The result depends on that record's neighbours in
           // the index.
@@ -1885,7 +1885,7 @@ namespace RalsaTor.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add((MandantJahrOid), false);
           mtdSignature.Add((Nummer), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MoveNextOnNummer", mtdSignature);
@@ -1905,7 +1905,7 @@ namespace RalsaTor.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add((MandantJahrOid), false);
           mtdSignature.Add((Nummer), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MovePrevOnBuchungertragsartNummer", mtdSignature);
@@ -1925,7 +1925,7 @@ namespace RalsaTor.SD
         CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try
         {
-          mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tList);
           mtdSignature.Add((MandantJahrOid), false);
           mtdSignature.Add((Nummer), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MovePrevOnNummer", mtdSignature);

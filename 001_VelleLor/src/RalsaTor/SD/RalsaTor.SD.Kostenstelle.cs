@@ -196,7 +196,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.DECIMAL);
+					arguments.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Anzahl", arguments);
 				// This cast must match the type given to SetReturnType above: DECIMAL pairs with
 				// CacheDecimalReturnValue. If only one of the two is changed, the call still
@@ -299,7 +299,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+					arguments.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Bemerkung", arguments);
 					return ((CacheStringReturnValue) arguments.ReturnValue).Value;
 				}
@@ -345,7 +345,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+					arguments.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Bezeichnung", arguments);
 					return ((CacheStringReturnValue) arguments.ReturnValue).Value;
 				}
@@ -392,7 +392,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.INT);
+					arguments.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("FATReferenz", arguments);
 					return ((CacheIntReturnValue) arguments.ReturnValue).Value;
 				}
@@ -624,7 +624,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+					arguments.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mengeneinheit", arguments);
 						return ((CacheStringReturnValue) arguments.ReturnValue).Value;
 				}
@@ -671,7 +671,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.INT);
+					arguments.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Nummer", arguments);
 					return ((CacheIntReturnValue) arguments.ReturnValue).Value;
 				}
@@ -717,7 +717,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.INT);
+					arguments.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Typ", arguments);
 					return ((CacheIntReturnValue) arguments.ReturnValue).Value;
 				}
@@ -809,7 +809,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.INT);
+					arguments.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Umlageart", arguments);
 					return ((CacheIntReturnValue) arguments.ReturnValue).Value;
 				}
@@ -855,7 +855,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.INT);
+					arguments.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Verbuchungsart", arguments);
 					return ((CacheIntReturnValue) arguments.ReturnValue).Value;
 				}
@@ -902,7 +902,7 @@ public class Kostenstelle : CachePersistent
 				CacheMethodSignature arguments = Connection.GetMtdSignature();
 				try
 				{
-					arguments.SetReturnType(Connection, CacheTypeReflect.BOOLEAN);
+					arguments.SetReturnType(Connection, ClientTypeId.tBool);
 						GetPropertyS("Verteilkonto", arguments);
 					return ((CacheBooleanReturnValue) arguments.ReturnValue).Value;
 				}
@@ -946,7 +946,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.UNDEFINED);
+				arguments.SetReturnType(conn, ClientTypeId.tVoid);
 				arguments.Add(id, false);
 				RunClassMethodS(conn, ServerClassName, "%ComposeOid", arguments);
 			}
@@ -970,7 +970,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(concurrency, false);
 				arguments.Add(deletecount, true);
 				arguments.Add(instancecount, true);
@@ -999,7 +999,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(concurrency, false);
 				arguments.Add(deletecount, true);
 				arguments.Add(instancecount, true);
@@ -1031,7 +1031,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.INT);
+				arguments.SetReturnType(conn, ClientTypeId.tInt);
 				arguments.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", arguments);
 				return ((CacheIntReturnValue) arguments.ReturnValue).Value;
@@ -1056,7 +1056,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
 			}
@@ -1079,7 +1079,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(pStartId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -1104,7 +1104,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(pStartId, false);
 				arguments.Add(pEndId, false);
 				RunClassMethodS(conn, ServerClassName, "%SaveIndices", arguments);
@@ -1129,7 +1129,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(pStartId, false);
 				arguments.Add(pEndId, false);
 				arguments.Add(lockExtent, false);
@@ -1155,7 +1155,7 @@ public class Kostenstelle : CachePersistent
 				// The logical value travels as double, while the Anzahl property uses decimal?. A
 				// number like 0.1 is exact as decimal but only approximated as double, so
 				// converting through here may not return the same decimal.
-				arguments.SetReturnType(conn, CacheTypeReflect.DOUBLE);
+				arguments.SetReturnType(conn, ClientTypeId.tDouble);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "AnzahlDisplayToLogical", arguments);
 				return ((CacheDoubleReturnValue) arguments.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "AnzahlIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -1205,7 +1205,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "AnzahlLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -1231,7 +1231,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("BebuStammKostenstelleGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
 			}
@@ -1255,7 +1255,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				arguments.Add(force, false);
 				RunMethodS("BebuStammKostenstelleGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
@@ -1281,7 +1281,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("BebuStammKostenstelleGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
 			}
@@ -1305,7 +1305,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				arguments.Add(force, false);
 				RunMethodS("BebuStammKostenstelleGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -1330,7 +1330,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "BebuStammKostenstelleIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -1354,7 +1354,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -1378,7 +1378,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -1402,7 +1402,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -1426,7 +1426,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -1450,7 +1450,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -1474,7 +1474,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -1499,7 +1499,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.BOOLEAN);
+				arguments.SetReturnType(conn, ClientTypeId.tBool);
 				arguments.Add(MandantJahrOid, false);
 				RunClassMethodS(conn, ServerClassName, "DeleteAllByMandantJahr", arguments);
 				return ((CacheBooleanReturnValue) arguments.ReturnValue).Value;
@@ -1523,7 +1523,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.INT);
+				arguments.SetReturnType(conn, ClientTypeId.tInt);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "FATReferenzDisplayToLogical", arguments);
 				return ((CacheIntReturnValue) arguments.ReturnValue).Value;
@@ -1547,7 +1547,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "FATReferenzIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -1571,7 +1571,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "FATReferenzLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -1596,7 +1596,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("FontGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
 			}
@@ -1620,7 +1620,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				arguments.Add(force, false);
 				RunMethodS("FontGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
@@ -1645,7 +1645,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("FontGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
 			}
@@ -1669,7 +1669,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				arguments.Add(force, false);
 				RunMethodS("FontGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -1693,7 +1693,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "FontIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -1719,7 +1719,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(Connection, ClientTypeId.tStatus);
 				arguments.Add(newvalue, false);
 				RunMethodS("FontSetObject", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -1744,7 +1744,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(Connection, ClientTypeId.tStatus);
 				arguments.Add(newid, false);
 				RunMethodS("FontSetObjectId", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -1768,7 +1768,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(MandantJahrOid, false);
 				arguments.Add(Nummer, false);
 				RunClassMethodS(conn, ServerClassName, "GetBezeichnungByNummer", arguments);
@@ -1793,7 +1793,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(MandantJahrOid, false);
 				arguments.Add(Typ, false);
 				RunClassMethodS(conn, ServerClassName, "GetFirstIdByTyp", arguments);
@@ -1818,7 +1818,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.INT);
+				arguments.SetReturnType(conn, ClientTypeId.tInt);
 				arguments.Add(MandantJahrOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetFirstNr", arguments);
 				return ((CacheIntReturnValue) arguments.ReturnValue).Value;
@@ -1842,7 +1842,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(MandantJahrOid, false);
 				arguments.Add(Bezeichnung, false);
 				RunClassMethodS(conn, ServerClassName, "GetIdByBezeichnung", arguments);
@@ -1867,7 +1867,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(MandantJahrOid, false);
 				arguments.Add(Nummer, false);
 				RunClassMethodS(conn, ServerClassName, "GetIdByNummer", arguments);
@@ -1892,7 +1892,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.INT);
+				arguments.SetReturnType(conn, ClientTypeId.tInt);
 				arguments.Add(MandantJahrOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetLastNr", arguments);
 				return ((CacheIntReturnValue) arguments.ReturnValue).Value;
@@ -1917,7 +1917,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.INT);
+				arguments.SetReturnType(conn, ClientTypeId.tInt);
 				arguments.Add(MandantJahrOid, false);
 				RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", arguments);
 				return ((CacheIntReturnValue) arguments.ReturnValue).Value;
@@ -1942,7 +1942,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("HauptKostenstelleGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
 			}
@@ -1966,7 +1966,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				arguments.Add(force, false);
 				RunMethodS("HauptKostenstelleGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
@@ -1991,7 +1991,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("HauptKostenstelleGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
 			}
@@ -2015,7 +2015,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				arguments.Add(force, false);
 				RunMethodS("HauptKostenstelleGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -2039,7 +2039,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "HauptKostenstelleIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -2063,7 +2063,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -2087,7 +2087,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(K1, false);
 				arguments.Add(concurrency, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", arguments);
@@ -2112,7 +2112,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.BOOLEAN);
+				arguments.SetReturnType(conn, ClientTypeId.tBool);
 				arguments.Add(K1, false);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", arguments);
 				return ((CacheBooleanReturnValue) arguments.ReturnValue).Value;
@@ -2136,7 +2136,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.BOOLEAN);
+				arguments.SetReturnType(conn, ClientTypeId.tBool);
 				arguments.Add(K1, false);
 				arguments.Add(id, true);
 				RunClassMethodS(conn, ServerClassName, "IDKEYExists", arguments);
@@ -2244,7 +2244,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("KontoJahrBebuKostenstelleGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
 			}
@@ -2268,7 +2268,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				arguments.Add(force, false);
 				RunMethodS("KontoJahrBebuKostenstelleGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
@@ -2293,7 +2293,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("KontoJahrBebuKostenstelleGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
 			}
@@ -2317,7 +2317,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				arguments.Add(force, false);
 				RunMethodS("KontoJahrBebuKostenstelleGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -2341,7 +2341,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "KontoJahrBebuKostenstelleIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -2366,7 +2366,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("MandantJahrGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
 			}
@@ -2390,7 +2390,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				arguments.Add(force, false);
 				RunMethodS("MandantJahrGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
@@ -2415,7 +2415,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("MandantJahrGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
 			}
@@ -2439,7 +2439,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				arguments.Add(force, false);
 				RunMethodS("MandantJahrGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -2463,7 +2463,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "MandantJahrIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -2488,7 +2488,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(Connection, ClientTypeId.tStatus);
 				arguments.Add(newvalue, false);
 				RunMethodS("MandantJahrSetObject", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -2513,7 +2513,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(Connection, ClientTypeId.tStatus);
 				arguments.Add(newid, false);
 				RunMethodS("MandantJahrSetObjectId", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -2537,7 +2537,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "MengeneinheitDisplayToLogical", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -2561,7 +2561,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "MengeneinheitIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -2585,7 +2585,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "MengeneinheitLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -2609,7 +2609,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.SYSLIST);
+				arguments.SetReturnType(conn, ClientTypeId.tList);
 				arguments.Add(MandantJahrOid, false);
 				RunClassMethodS(conn, ServerClassName, "MoveFirstOnBuchungkostenstelleNummer", arguments);
 				return ((CacheSysListReturnValue) arguments.ReturnValue).Value;
@@ -2633,7 +2633,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.SYSLIST);
+				arguments.SetReturnType(conn, ClientTypeId.tList);
 				arguments.Add(MandantJahrOid, false);
 				RunClassMethodS(conn, ServerClassName, "MoveFirstOnNummer", arguments);
 				return ((CacheSysListReturnValue) arguments.ReturnValue).Value;
@@ -2657,7 +2657,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.SYSLIST);
+				arguments.SetReturnType(conn, ClientTypeId.tList);
 				arguments.Add(MandantJahrOid, false);
 				RunClassMethodS(conn, ServerClassName, "MoveLastOnBuchungkostenstelleNummer", arguments);
 				return ((CacheSysListReturnValue) arguments.ReturnValue).Value;
@@ -2681,7 +2681,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.SYSLIST);
+				arguments.SetReturnType(conn, ClientTypeId.tList);
 				arguments.Add(MandantJahrOid, false);
 				RunClassMethodS(conn, ServerClassName, "MoveLastOnNummer", arguments);
 				return ((CacheSysListReturnValue) arguments.ReturnValue).Value;
@@ -2705,7 +2705,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.SYSLIST);
+				arguments.SetReturnType(conn, ClientTypeId.tList);
 				arguments.Add(MandantJahrOid, false);
 				arguments.Add(Nummer, false);
 				RunClassMethodS(conn, ServerClassName, "MoveNextOnBuchungkostenstelleNummer", arguments);
@@ -2730,7 +2730,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.SYSLIST);
+				arguments.SetReturnType(conn, ClientTypeId.tList);
 				arguments.Add(MandantJahrOid, false);
 				arguments.Add(Nummer, false);
 				RunClassMethodS(conn, ServerClassName, "MoveNextOnNummer", arguments);
@@ -2755,7 +2755,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.SYSLIST);
+				arguments.SetReturnType(conn, ClientTypeId.tList);
 				arguments.Add(MandantJahrOid, false);
 				arguments.Add(Nummer, false);
 				RunClassMethodS(conn, ServerClassName, "MovePrevOnBuchungkostenstelleNummer", arguments);
@@ -2780,7 +2780,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.SYSLIST);
+				arguments.SetReturnType(conn, ClientTypeId.tList);
 				arguments.Add(MandantJahrOid, false);
 				arguments.Add(Nummer, false);
 				RunClassMethodS(conn, ServerClassName, "MovePrevOnNummer", arguments);
@@ -2805,7 +2805,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.INT);
+				arguments.SetReturnType(conn, ClientTypeId.tInt);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", arguments);
 				return ((CacheIntReturnValue) arguments.ReturnValue).Value;
@@ -2829,7 +2829,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(K1, false);
 				arguments.Add(K2, false);
 				RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", arguments);
@@ -2854,7 +2854,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(K1, false);
 				arguments.Add(K2, false);
 				arguments.Add(concurrency, false);
@@ -2880,7 +2880,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.BOOLEAN);
+				arguments.SetReturnType(conn, ClientTypeId.tBool);
 				arguments.Add(K1, false);
 				arguments.Add(K2, false);
 				RunClassMethodS(conn, ServerClassName, "NummerIndexExists", arguments);
@@ -2905,7 +2905,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.BOOLEAN);
+				arguments.SetReturnType(conn, ClientTypeId.tBool);
 				arguments.Add(K1, false);
 				arguments.Add(K2, false);
 				arguments.Add(id, true);
@@ -3015,7 +3015,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "NummerIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -3039,7 +3039,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -3063,7 +3063,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.INT);
+				arguments.SetReturnType(conn, ClientTypeId.tInt);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TypDisplayToLogical", arguments);
 				return ((CacheIntReturnValue) arguments.ReturnValue).Value;
@@ -3087,7 +3087,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TypIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -3111,7 +3111,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "TypLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -3136,7 +3136,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("UmlageKostenstelleGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
 			}
@@ -3160,7 +3160,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.BINARY);
+				arguments.SetReturnType(Connection, ClientTypeId.tBinary);
 				arguments.Add(force, false);
 				RunMethodS("UmlageKostenstelleGetObject", arguments);
 				return ((CacheBinaryReturnValue) arguments.ReturnValue).Value;
@@ -3185,7 +3185,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("UmlageKostenstelleGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
 			}
@@ -3209,7 +3209,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = Connection.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(Connection, CacheTypeReflect.STRING);
+				arguments.SetReturnType(Connection, ClientTypeId.tString);
 				arguments.Add(force, false);
 				RunMethodS("UmlageKostenstelleGetObjectId", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -3233,7 +3233,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(value, false);
 				RunClassMethodS(conn, ServerClassName, "UmlageKostenstelleIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -3257,7 +3257,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.INT);
+				arguments.SetReturnType(conn, ClientTypeId.tInt);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "UmlageartDisplayToLogical", arguments);
 				return ((CacheIntReturnValue) arguments.ReturnValue).Value;
@@ -3281,7 +3281,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "UmlageartIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -3305,7 +3305,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "UmlageartLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -3329,7 +3329,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.INT);
+				arguments.SetReturnType(conn, ClientTypeId.tInt);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "VerbuchungsartDisplayToLogical", arguments);
 				return ((CacheIntReturnValue) arguments.ReturnValue).Value;
@@ -3353,7 +3353,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "VerbuchungsartIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -3377,7 +3377,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "VerbuchungsartLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;
@@ -3401,7 +3401,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.BOOLEAN);
+				arguments.SetReturnType(conn, ClientTypeId.tBool);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "VerteilkontoDisplayToLogical", arguments);
 				return ((CacheBooleanReturnValue) arguments.ReturnValue).Value;
@@ -3425,7 +3425,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				RunClassMethodS(conn, ServerClassName, "VerteilkontoIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
 			}
@@ -3448,7 +3448,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STATUS);
+				arguments.SetReturnType(conn, ClientTypeId.tStatus);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "VerteilkontoIsValid", arguments);
 				return ((CacheStatusReturnValue) arguments.ReturnValue).Value;
@@ -3472,7 +3472,7 @@ public class Kostenstelle : CachePersistent
 			CacheMethodSignature arguments = conn.GetMtdSignature();
 			try
 			{
-				arguments.SetReturnType(conn, CacheTypeReflect.STRING);
+				arguments.SetReturnType(conn, ClientTypeId.tString);
 				arguments.Add(_argument1, false);
 				RunClassMethodS(conn, ServerClassName, "VerteilkontoLogicalToDisplay", arguments);
 				return ((CacheStringReturnValue) arguments.ReturnValue).Value;

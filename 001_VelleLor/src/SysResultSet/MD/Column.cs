@@ -223,7 +223,7 @@ namespace SysResultSet.MD
                         // The expected return type is set on the signature before the call,
                         // because the same signature object carries both the arguments and the
                         // result through GetPropertyS.
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Int);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS( "ODBCType", cacheInvocation);
                         // This cast must agree with the type code set two lines up. Int goes with
                         // CacheIntReturnValue, String with CacheStringReturnValue, Boolean with
@@ -287,7 +287,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Int);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS( "clientType", cacheInvocation);
                         return ((CacheIntReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -336,7 +336,7 @@ namespace SysResultSet.MD
                     {
                         // String code here pairs with the CacheStringReturnValue cast two lines
                         // down.
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.String);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS( "colName", cacheInvocation);
                         return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -385,7 +385,7 @@ namespace SysResultSet.MD
                     {
                         // Boolean code here pairs with the CacheBooleanReturnValue cast two lines
                         // down.
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isAliased", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -431,7 +431,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isAutoIncrement", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -478,7 +478,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isCaseSensitive", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -525,7 +525,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isCurrency", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -572,7 +572,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isExpression", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -618,7 +618,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isHidden", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -665,7 +665,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isIdentity", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -712,7 +712,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isKeyColumn", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -758,7 +758,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isNullable", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -805,7 +805,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isReadOnly", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -852,7 +852,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isRowId", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -899,7 +899,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isRowVersion", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -946,7 +946,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS( "isUnique", cacheInvocation);
                         return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -992,7 +992,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.String);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS( "label", cacheInvocation);
                         return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -1039,7 +1039,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Int);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS( "precision", cacheInvocation);
                         return ((CacheIntReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -1086,7 +1086,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.String);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS( "propertyId", cacheInvocation);
                         return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -1132,7 +1132,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.String);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS( "qualifier", cacheInvocation);
                         return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -1178,7 +1178,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.Int);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS( "scale", cacheInvocation);
                         return ((CacheIntReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -1225,7 +1225,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.String);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS( "schemaName", cacheInvocation);
                         return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -1271,7 +1271,7 @@ namespace SysResultSet.MD
                     CacheMethodSignature cacheInvocation = Connection.GetMtdSignature();
                     try
                     {
-                        cacheInvocation.SetReturnType(Connection, CacheTypeCode.String);
+                        cacheInvocation.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS( "tableName", cacheInvocation);
                         return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
                     }
@@ -1316,7 +1316,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     // Arguments reach the server in the order they are added. fullname is the only
                     // one here.
                     cacheInvocation.Add(fullname, false);
@@ -1343,7 +1343,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -1366,7 +1366,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(oid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1390,7 +1390,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(oid, false);
                     cacheInvocation.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%Delete", cacheInvocation);
@@ -1416,7 +1416,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteId", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1440,7 +1440,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(id, false);
                     cacheInvocation.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteId", cacheInvocation);
@@ -1466,7 +1466,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Int);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tInt);
                     cacheInvocation.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheInvocation);
                     return ((CacheIntReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1604,7 +1604,7 @@ namespace SysResultSet.MD
                 try
                 {
                     // Boolean code here must pair with the CacheBooleanReturnValue cast below.
-                    cacheInvocation.SetReturnType(Connection, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(Connection, ClientTypeId.tBool);
                     RunMethodS("IsNumeric", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -1628,7 +1628,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -1651,7 +1651,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(val, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LogicalToOdbc", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1676,7 +1676,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Int);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tInt);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ODBCTypeDisplayToLogical", cacheInvocation);
                     return ((CacheIntReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1701,7 +1701,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ODBCTypeIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1726,7 +1726,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ODBCTypeLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1751,7 +1751,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OdbcToLogical", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -1774,7 +1774,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(val, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OdbcToLogical", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1798,7 +1798,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Int);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tInt);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "clientTypeDisplayToLogical", cacheInvocation);
                     return ((CacheIntReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1822,7 +1822,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "clientTypeIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1846,7 +1846,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "clientTypeLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1870,7 +1870,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "colNameDisplayToLogical", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1894,7 +1894,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "colNameIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1918,7 +1918,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "colNameLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1943,7 +1943,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAliasedDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -1968,7 +1968,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAliasedIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -1992,7 +1992,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAliasedIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2016,7 +2016,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAliasedLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2040,7 +2040,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAutoIncrementDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2064,7 +2064,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAutoIncrementIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2087,7 +2087,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAutoIncrementIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2111,7 +2111,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAutoIncrementLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2135,7 +2135,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isCaseSensitiveDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2159,7 +2159,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isCaseSensitiveIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2182,7 +2182,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isCaseSensitiveIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2206,7 +2206,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isCaseSensitiveLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2230,7 +2230,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isCurrencyDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2254,7 +2254,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isCurrencyIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2277,7 +2277,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isCurrencyIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2301,7 +2301,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isCurrencyLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2325,7 +2325,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isExpressionDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2349,7 +2349,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isExpressionIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2372,7 +2372,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isExpressionIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2396,7 +2396,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isExpressionLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2420,7 +2420,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isHiddenDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2444,7 +2444,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isHiddenIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2467,7 +2467,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isHiddenIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2491,7 +2491,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isHiddenLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2515,7 +2515,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isIdentityDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2539,7 +2539,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isIdentityIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2562,7 +2562,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isIdentityIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2586,7 +2586,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isIdentityLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2610,7 +2610,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isKeyColumnDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2634,7 +2634,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isKeyColumnIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2657,7 +2657,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isKeyColumnIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2681,7 +2681,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isKeyColumnLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2705,7 +2705,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isNullableDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2729,7 +2729,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isNullableIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2752,7 +2752,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isNullableIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2776,7 +2776,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isNullableLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2800,7 +2800,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isReadOnlyDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2824,7 +2824,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isReadOnlyIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2847,7 +2847,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isReadOnlyIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2871,7 +2871,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isReadOnlyLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2895,7 +2895,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRowIdDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2919,7 +2919,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRowIdIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -2942,7 +2942,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRowIdIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2966,7 +2966,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRowIdLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -2990,7 +2990,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRowVersionDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3014,7 +3014,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRowVersionIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -3037,7 +3037,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRowVersionIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3061,7 +3061,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRowVersionLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3085,7 +3085,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Boolean);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tBool);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isUniqueDisplayToLogical", cacheInvocation);
                     return ((CacheBooleanReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3109,7 +3109,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isUniqueIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
                 }
@@ -3132,7 +3132,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isUniqueIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3156,7 +3156,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isUniqueLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3180,7 +3180,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "labelDisplayToLogical", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3205,7 +3205,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "labelIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3229,7 +3229,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "labelLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3253,7 +3253,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Int);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tInt);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "precisionDisplayToLogical", cacheInvocation);
                     return ((CacheIntReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3277,7 +3277,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "precisionIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3301,7 +3301,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "precisionLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3325,7 +3325,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "propertyIdDisplayToLogical", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3349,7 +3349,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "propertyIdIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3373,7 +3373,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "propertyIdLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3397,7 +3397,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "qualifierDisplayToLogical", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3421,7 +3421,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "qualifierIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3445,7 +3445,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "qualifierLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3469,7 +3469,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Int);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tInt);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "scaleDisplayToLogical", cacheInvocation);
                     return ((CacheIntReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3493,7 +3493,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "scaleIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3517,7 +3517,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "scaleLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3541,7 +3541,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "schemaNameDisplayToLogical", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3565,7 +3565,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "schemaNameIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3589,7 +3589,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "schemaNameLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3613,7 +3613,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "tableNameDisplayToLogical", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3637,7 +3637,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.Status);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tStatus);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "tableNameIsValid", cacheInvocation);
                     return ((CacheStatusReturnValue)cacheInvocation.ReturnValue).Value;
@@ -3661,7 +3661,7 @@ namespace SysResultSet.MD
                 CacheMethodSignature cacheInvocation = conn.GetMtdSignature();
                 try
                 {
-                    cacheInvocation.SetReturnType(conn, CacheTypeCode.String);
+                    cacheInvocation.SetReturnType(conn, ClientTypeId.tString);
                     cacheInvocation.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "tableNameLogicalToDisplay", cacheInvocation);
                     return ((CacheStringReturnValue)cacheInvocation.ReturnValue).Value;

@@ -66,7 +66,7 @@ namespace SysResultSet.MD
             // The return type has to be set before GetPropertyS, because the value is read back as
             // the matching return-value class. If SetReturnType and the cast below disagree, the
             // cast throws InvalidCastException.
-            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.Type.NormInt);
+            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
             GetPropertyS ("ODBCType", mtdSignature );
 
@@ -134,7 +134,7 @@ namespace SysResultSet.MD
           InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
           try 
           {
-            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.Type.NormInt);
+            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
             GetPropertyS ("clientType", mtdSignature );
 
@@ -193,7 +193,7 @@ namespace SysResultSet.MD
           InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
           try 
           {
-            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.Type.Boolean);
+            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 
             GetPropertyS ("isNullable", mtdSignature );
 
@@ -252,7 +252,7 @@ namespace SysResultSet.MD
           InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
           try 
           {
-            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.Type.String);
+            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
             GetPropertyS ("label", mtdSignature );
 
@@ -310,7 +310,7 @@ namespace SysResultSet.MD
           InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
           try 
           {
-            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.Type.NormInt);
+            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
             GetPropertyS ("precision", mtdSignature );
 
@@ -368,7 +368,7 @@ namespace SysResultSet.MD
           InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature ();
           try 
           {
-            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.Type.NormInt);
+            mtdSignature.SetReturnType (Connection, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
             GetPropertyS ("scale", mtdSignature );
 
@@ -425,7 +425,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // Arguments are sent by position, so the order of the Add calls must match the server
           // method's parameter list.
           mtdSignature.Add (fullname, false);
@@ -458,7 +458,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "%Delete", mtdSignature);
 
@@ -484,7 +484,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // oid is sent as a byte array, exactly as given.
           mtdSignature.Add (oid, false);
 
@@ -512,7 +512,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSignature.Add (oid, false);
           // concurrency follows oid. Swapping the two Add calls would send them to the wrong
           // server parameters.
@@ -546,7 +546,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSignature.Add (id, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "%DeleteId", mtdSignature);
@@ -573,7 +573,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSignature.Add (id, false);
           mtdSignature.Add (concurrency, false);
 
@@ -604,7 +604,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.NormInt);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtdSignature.Add (isclass, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", mtdSignature);
@@ -756,7 +756,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "LogicalToOdbc", mtdSignature);
 
@@ -782,7 +782,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSignature.Add (val, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "LogicalToOdbc", mtdSignature);
@@ -812,7 +812,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.NormInt);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "ODBCTypeDisplayToLogical", mtdSignature);
@@ -843,7 +843,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "ODBCTypeIsValid", mtdSignature);
@@ -873,7 +873,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "ODBCTypeLogicalToDisplay", mtdSignature);
@@ -903,7 +903,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "OdbcToLogical", mtdSignature);
 
@@ -929,7 +929,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSignature.Add (val, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "OdbcToLogical", mtdSignature);
@@ -960,7 +960,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.NormInt);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "clientTypeDisplayToLogical", mtdSignature);
@@ -987,7 +987,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "clientTypeIsValid", mtdSignature);
@@ -1014,7 +1014,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "clientTypeLogicalToDisplay", mtdSignature);
@@ -1044,7 +1044,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Boolean);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "isNullableDisplayToLogical", mtdSignature);
@@ -1074,7 +1074,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "isNullableIsValid", mtdSignature);
 
@@ -1100,7 +1100,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "isNullableIsValid", mtdSignature);
@@ -1130,7 +1130,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "isNullableLogicalToDisplay", mtdSignature);
@@ -1160,7 +1160,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "labelDisplayToLogical", mtdSignature);
@@ -1187,7 +1187,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "labelIsValid", mtdSignature);
@@ -1214,7 +1214,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "labelLogicalToDisplay", mtdSignature);
@@ -1245,7 +1245,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.NormInt);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "precisionDisplayToLogical", mtdSignature);
@@ -1272,7 +1272,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "precisionIsValid", mtdSignature);
@@ -1299,7 +1299,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "precisionLogicalToDisplay", mtdSignature);
@@ -1326,7 +1326,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.NormInt);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "scaleDisplayToLogical", mtdSignature);
@@ -1353,7 +1353,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.Status);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "scaleIsValid", mtdSignature);
@@ -1380,7 +1380,7 @@ namespace SysResultSet.MD
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
         try 
         {
-          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.Type.String);
+          mtdSignature.SetReturnType (conn, (int) InterSystems.Data.CacheTypes.ClientTypeId.tString);
           mtdSignature.Add (_argument1, false);
 
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS (conn, ServerClassName, "scaleLogicalToDisplay", mtdSignature);

@@ -98,7 +98,7 @@ namespace SysSYS.Task
 						GetPropertyS("%RunDate", msig);
 						// The cast assumes the server returned the type requested by
 						// SetReturnType; if they differ, this line throws InvalidCastException.
-						return ((CacheDateReturnValue)((CacheMethodArg)msig.ReturnValue)).Value;
+						return ((CacheDateReturnValue)((CacheReturnValue)msig.ReturnValue)).Value;
 					}
 					finally
 					{
@@ -157,7 +157,7 @@ namespace SysSYS.Task
 					{
 						msig.SetReturnType(Connection, 6); // Time(PROPERTY)
 						GetPropertyS("%RunTime", msig);
-						return ((CacheTimeReturnValue)((CacheMethodArg)msig.ReturnValue)).Value;
+						return ((CacheTimeReturnValue)((CacheReturnValue)msig.ReturnValue)).Value;
 					}
 					finally
 					{
@@ -214,7 +214,7 @@ namespace SysSYS.Task
 					// value rather than falling back to its default of 0.
 					msig.Add(fullname, false); 
 					RunClassMethodS(conn, ServerClassName, "%ClassName", msig);
-					return ((CacheStringReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStringReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -242,7 +242,7 @@ namespace SysSYS.Task
 					msig.SetReturnType(conn, 1) ; // Integer
 					msig.Add(isclass, false); 
 					RunClassMethodS(conn, ServerClassName, "%IsA", msig);
-					return ((CacheIntReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheIntReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -268,7 +268,7 @@ namespace SysSYS.Task
 					msig.SetReturnType(conn, 7) ; // Date
 					msig.Add(_argument1, false); 
 					RunClassMethodS(conn, ServerClassName, "%RunDateDisplayToLogical", msig);
-					return ((CacheDateReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheDateReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -294,7 +294,7 @@ namespace SysSYS.Task
 					msig.SetReturnType(conn, 5) ; // %Status
 					msig.Add(_argument1, false); 
 					RunClassMethodS(conn, ServerClassName, "%RunDateIsValid", msig);
-					return ((CacheStatusReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStatusReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -320,7 +320,7 @@ namespace SysSYS.Task
 					msig.SetReturnType(conn, 4); // String
 					msig.Add(_argument1, 7, false); 
 					RunClassMethodS(conn, ServerClassName, "%RunDateLogicalToDisplay", msig);
-					return ((CacheStringReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStringReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -346,7 +346,7 @@ namespace SysSYS.Task
 					msig.SetReturnType(conn, 6) ; // Time
 					msig.Add(_argument1, false); 
 					RunClassMethodS(conn, ServerClassName, "%RunTimeDisplayToLogical", msig);
-					return ((CacheTimeReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheTimeReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -372,7 +372,7 @@ namespace SysSYS.Task
 					msig.SetReturnType(conn, 5) ; // %Status
 					msig.Add(_argument1, false); 
 					RunClassMethodS(conn, ServerClassName, "%RunTimeIsValid", msig);
-					return ((CacheStatusReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStatusReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -398,7 +398,7 @@ namespace SysSYS.Task
 					msig.SetReturnType(conn, 4); // String
 					msig.Add(_argument1, false); 
 					RunClassMethodS(conn, ServerClassName, "%RunTimeLogicalToDisplay", msig);
-					return ((CacheStringReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStringReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -430,7 +430,7 @@ namespace SysSYS.Task
 					// The index follows the order of the Add calls above; reordering them would
 					// read back the wrong argument.
 					tCollection = ((CacheStringArgument)msig.Arguments[1]).Value;
-					return ((CacheStringReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStringReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -456,7 +456,7 @@ namespace SysSYS.Task
 					msig.SetReturnType(conn, 4); // String
 					msig.Add(propertyName, false); 
 					RunClassMethodS(conn, ServerClassName, "GetPropertyName", msig);
-					return ((CacheStringReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStringReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -483,7 +483,7 @@ namespace SysSYS.Task
 					// Type code 11 asks for a %List, which comes back as a CacheSysList.
 					msig.SetReturnType(Connection, 11); // List
 					RunMethodS("GetSettings", msig);
-					return ((CacheSysListReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheSysListReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -508,7 +508,7 @@ namespace SysSYS.Task
 				{
 					msig.SetReturnType(conn, 4); // String
 					RunClassMethodS(conn, ServerClassName, "GetTaskName", msig);
-					return ((CacheStringReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStringReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -539,7 +539,7 @@ namespace SysSYS.Task
 					msig.Add(pSubmit, false); 
 					RunMethodS("OnSubmit", msig);
 					pID = ((CacheStringArgument)msig.Arguments[0]).Value;
-					return ((CacheStatusReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStatusReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -565,7 +565,7 @@ namespace SysSYS.Task
 				{
 					msig.SetReturnType(Connection, 5) ; // %Status
 					RunMethodS("OnTask", msig);
-					return ((CacheStatusReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStatusReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{
@@ -594,7 +594,7 @@ namespace SysSYS.Task
 					// which the signature takes on their own.
 					msig.Add(pState, Connection, false); 
 					RunMethodS("SetSettings", msig);
-					return ((CacheStatusReturnValue)(CacheMethodArg)msig.ReturnValue).Value;
+					return ((CacheStatusReturnValue)(CacheReturnValue)msig.ReturnValue).Value;
 				}
 				finally
 				{

@@ -8,19 +8,12 @@ namespace SysXSQL.DS
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
-	using IClassNameHandler = InterSystems.Data.CacheClient.IClassNameHandler;
 	using Connection = InterSystems.Data.CacheClient.CacheConnection;
 	using Command = InterSystems.Data.CacheClient.CacheCommand;
 	using Transaction = InterSystems.Data.CacheClient.CacheTransaction;
 	using DataAdapter = InterSystems.Data.CacheClient.CacheDataAdapter;
 	using Parameter = InterSystems.Data.CacheClient.CacheParameter;
 	using Exception = InterSystems.Data.CacheClient.CacheException;
-	using BitArray = InterSystems.Data.CacheTypes.CacheBitArray;
-	using BitString = InterSystems.Data.CacheTypes.CacheBitString;
-	using MvString = InterSystems.Data.CacheTypes.CacheMvString;
-	using MvSubString = InterSystems.Data.CacheTypes.CacheMvSubString;
-	using MvNumeric = InterSystems.Data.CacheTypes.CacheMvNumeric;
-	using MvDate = InterSystems.Data.CacheTypes.CacheMvDate;
 	using BitStatus = InterSystems.Data.CacheTypes.CacheStatus;
 
 	/// <summary>Client proxy for the server class %XSQL.DS.Statement.</summary>

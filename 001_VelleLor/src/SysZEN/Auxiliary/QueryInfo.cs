@@ -179,7 +179,7 @@ namespace SysZEN.Auxiliary
 						// The return type must be set before GetPropertyS runs. The cast on the
 						// return line has to name the matching return-value class, here
 						// CacheStringReturnValue for String. If you change one, change the other.
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("columnExpression", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -229,7 +229,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("columnName", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -268,7 +268,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("columns", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -307,7 +307,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("filterOps", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -346,7 +346,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("filterTypes", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -385,7 +385,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("filters", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -424,7 +424,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("groupByClause", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -463,7 +463,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("orderByClause", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -502,7 +502,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("parms", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -545,7 +545,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("queryExecuted", sig);
 						return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -586,7 +586,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("queryText", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -629,7 +629,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("rowCount", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -672,7 +672,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Int);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("rows", sig);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -711,7 +711,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("sortColumn", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -750,7 +750,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("sortOrder", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -789,7 +789,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("tableName", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -828,7 +828,7 @@ namespace SysZEN.Auxiliary
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+						sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("whereClause", sig);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -870,7 +870,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(fullname, false);
 					// fullname is passed through unchanged, including null. The server class name
 					// is always ServerClassName, not the runtime type of any instance.
@@ -900,7 +900,7 @@ namespace SysZEN.Auxiliary
 				try {
 					// The objectstatus return type pairs with the CacheStatusReturnValue cast
 					// below.
-					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(pComputeRowCount, false);
 					// pInfo is added together with its client type, so it goes to the server as a
 					// QueryInfo object reference, not as a plain value.
@@ -926,7 +926,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Int);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
@@ -949,7 +949,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.AsStringObject);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					sig.Add(pVal, false);
 					RunClassMethodS(conn, ServerClassName, "QuoteSQL", sig);
 				} finally {
@@ -971,7 +971,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.AsStringObject);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					sig.Add(pVal, false);
 					sig.Add(pType, false);
 					RunClassMethodS(conn, ServerClassName, "QuoteSQL", sig);
@@ -996,7 +996,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "columnExpressionDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1019,7 +1019,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "columnExpressionIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1038,7 +1038,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "columnExpressionLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1057,7 +1057,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "columnNameDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1076,7 +1076,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "columnNameIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1095,7 +1095,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "columnNameLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1114,7 +1114,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "columnsDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1133,7 +1133,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "columnsIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1152,7 +1152,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "columnsLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1171,7 +1171,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterOpsDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1190,7 +1190,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterOpsIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1209,7 +1209,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterOpsLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1228,7 +1228,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterTypesDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1247,7 +1247,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterTypesIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1266,7 +1266,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterTypesLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1285,7 +1285,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filtersDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1304,7 +1304,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filtersIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1323,7 +1323,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filtersLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1342,7 +1342,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "groupByClauseDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1361,7 +1361,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "groupByClauseIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1380,7 +1380,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "groupByClauseLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1399,7 +1399,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "orderByClauseDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1418,7 +1418,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "orderByClauseIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1437,7 +1437,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "orderByClauseLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1456,7 +1456,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "parmsDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1475,7 +1475,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "parmsIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1494,7 +1494,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "parmsLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1517,7 +1517,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunClassMethodS(conn, ServerClassName, "queryExecutedDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -1539,7 +1539,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "queryExecutedDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1558,7 +1558,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "queryExecutedIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1577,7 +1577,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "queryExecutedLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1596,7 +1596,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "queryTextDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1615,7 +1615,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "queryTextIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1634,7 +1634,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "queryTextLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1653,7 +1653,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "rowCountDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1672,7 +1672,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "rowCountIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1691,7 +1691,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "rowCountLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1710,7 +1710,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "rowsDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1729,7 +1729,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "rowsIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1748,7 +1748,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "rowsLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1767,7 +1767,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "sortColumnDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1786,7 +1786,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "sortColumnIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1805,7 +1805,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "sortColumnLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1824,7 +1824,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "sortOrderDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1843,7 +1843,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "sortOrderIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1862,7 +1862,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "sortOrderLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1881,7 +1881,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "tableNameDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1900,7 +1900,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "tableNameIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1919,7 +1919,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "tableNameLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1938,7 +1938,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "whereClauseDisplayToLogical", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1957,7 +1957,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.objectstatus);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "whereClauseIsValid", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1976,7 +1976,7 @@ namespace SysZEN.Auxiliary
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "whereClauseLogicalToDisplay", sig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;

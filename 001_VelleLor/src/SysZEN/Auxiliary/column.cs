@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace SysZEN.Auxiliary
 {
@@ -250,7 +249,7 @@ namespace SysZEN.Auxiliary
 					{
 						// The return type must be declared before the call so the reply is read as
 						// a string and the cast that follows holds.
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("OnDrawCell", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -298,7 +297,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("OnDrawFilter", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -342,7 +341,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("actualColName", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -386,7 +385,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("cellTitle", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -430,7 +429,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("colExpression", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -474,7 +473,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("colName", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -518,7 +517,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("filterEnum", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -562,7 +561,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("filterEnumDisplay", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -606,7 +605,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("filterLabel", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -650,7 +649,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("filterOp", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -694,7 +693,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("filterQuery", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -738,7 +737,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("filterTitle", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -782,7 +781,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("filterType", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -826,7 +825,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("filterValue", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -870,7 +869,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("header", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -921,7 +920,7 @@ namespace SysZEN.Auxiliary
 					{
 						// If this type were changed to string, the cast to CacheBooleanReturnValue
 						// on the next lines would fail.
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_BOOLEAN);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tBool);
 						GetPropertyS("hidden", MtdSig);
 						return ((CacheBooleanReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -965,7 +964,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("link", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -1009,7 +1008,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("linkCaption", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -1053,7 +1052,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("linkConfirm", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -1097,7 +1096,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("onclick", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -1141,7 +1140,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("seed", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -1185,7 +1184,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("style", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -1229,7 +1228,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("title", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -1273,7 +1272,7 @@ namespace SysZEN.Auxiliary
 					CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 					try
 					{
-						MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_STRING);
+						MtdSig.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("width", MtdSig);
 						return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 					}
@@ -1318,7 +1317,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(fullname, false);
 					// Runs against ServerClassName, so the call reaches this server class even
 					// though the method hides the base version.
@@ -1341,7 +1340,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%DrawClassDefinition", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
 				}
@@ -1361,7 +1360,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%DrawJSGetSettings", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
 				}
@@ -1381,7 +1380,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%DrawJSSerialize", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
 				}
@@ -1405,7 +1404,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(pVisited, true);
 					RunClassMethodS(conn, ServerClassName, "%DrawJSStrings", MtdSig);
 					// The index is the argument's position in the order it was added. Adding
@@ -1429,7 +1428,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					RunClassMethodS(conn, ServerClassName, "%DrawSVGDef", MtdSig);
 				}
 				finally
@@ -1448,7 +1447,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					RunClassMethodS(conn, ServerClassName, "%DrawStyleHTML", MtdSig);
 				}
 				finally
@@ -1471,7 +1470,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					MtdSig.Add(pLevel, false);
 					RunClassMethodS(conn, ServerClassName, "%DrawStyleHTML", MtdSig);
 				}
@@ -1491,7 +1490,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					RunClassMethodS(conn, ServerClassName, "%DrawStyleSVG", MtdSig);
 				}
 				finally
@@ -1510,7 +1509,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%GetClassCRC", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
 				}
@@ -1530,7 +1529,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_INT);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tInt);
 					RunClassMethodS(conn, ServerClassName, "%GetClassDepth", MtdSig);
 					return ((CacheIntReturnValue) MtdSig.ReturnValue).Value;
 				}
@@ -1550,7 +1549,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					RunClassMethodS(conn, ServerClassName, "%GetIncludeFiles", MtdSig);
 				}
 				finally
@@ -1569,7 +1568,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					MtdSig.Add(pMode, false);
 					RunClassMethodS(conn, ServerClassName, "%GetIncludeFiles", MtdSig);
 				}
@@ -1594,7 +1593,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					MtdSig.Add(pModules, true);
 					MtdSig.Add(pHasJS, true);
 					MtdSig.Add(pCSSType, true);
@@ -1626,7 +1625,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(pList, true);
 					RunClassMethodS(conn, ServerClassName, "%GetSuperClassList", MtdSig);
 					pList = ((CacheStringArgument) MtdSig.Arguments[0]).Value;
@@ -1651,7 +1650,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_INT);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tInt);
 					MtdSig.Add(pNamespace, true);
 					MtdSig.Add(pName, true);
 					RunClassMethodS(conn, ServerClassName, "%GetXMLName", MtdSig);
@@ -1675,7 +1674,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_INT);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tInt);
 					MtdSig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", MtdSig);
 					return ((CacheIntReturnValue) MtdSig.ReturnValue).Value;
@@ -1696,7 +1695,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					RunClassMethodS(conn, ServerClassName, "%PostCompile", MtdSig);
 				}
 				finally
@@ -1719,7 +1718,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					MtdSig.Add(pValue, false);
 					RunClassMethodS(conn, ServerClassName, "%QuoteValue", MtdSig);
 				}
@@ -1739,7 +1738,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					MtdSig.Add(pValue, false);
 					RunClassMethodS(conn, ServerClassName, "%QuoteValueL10N", MtdSig);
 				}
@@ -1763,7 +1762,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "OnDrawCellDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -1788,7 +1787,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "OnDrawCellIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -1809,7 +1808,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "OnDrawCellLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -1830,7 +1829,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "OnDrawFilterDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -1851,7 +1850,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "OnDrawFilterIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -1872,7 +1871,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "OnDrawFilterLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -1897,7 +1896,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(top, false);
 					MtdSig.Add(format, false);
 					MtdSig.Add(input, false);
@@ -1923,7 +1922,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "actualColNameDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -1944,7 +1943,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "actualColNameIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -1965,7 +1964,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "actualColNameLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -1986,7 +1985,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "cellTitleDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2007,7 +2006,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "cellTitleIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2028,7 +2027,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "cellTitleLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2049,7 +2048,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "colExpressionDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2070,7 +2069,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "colExpressionIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2091,7 +2090,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "colExpressionLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2112,7 +2111,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "colNameDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2133,7 +2132,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "colNameIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2154,7 +2153,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "colNameLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2175,7 +2174,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterEnumDisplayDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2196,7 +2195,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterEnumDisplayIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2217,7 +2216,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterEnumDisplayLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2242,7 +2241,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterEnumDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2263,7 +2262,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterEnumIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2284,7 +2283,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterEnumLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2305,7 +2304,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterLabelDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2326,7 +2325,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterLabelIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2347,7 +2346,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterLabelLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2368,7 +2367,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterOpDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2389,7 +2388,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterOpIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2410,7 +2409,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterOpLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2431,7 +2430,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterQueryDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2452,7 +2451,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterQueryIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2473,7 +2472,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterQueryLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2494,7 +2493,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterTitleDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2515,7 +2514,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterTitleIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2536,7 +2535,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterTitleLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2557,7 +2556,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterTypeDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2578,7 +2577,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterTypeIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2599,7 +2598,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterTypeLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2620,7 +2619,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterValueDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2641,7 +2640,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterValueIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2662,7 +2661,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "filterValueLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2689,7 +2688,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = Connection.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(Connection, (int) SetType.INT_TYPE_VOID);
+					MtdSig.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 					RunMethodS("getColName", MtdSig);
 				}
 				finally
@@ -2708,7 +2707,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "headerDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2729,7 +2728,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "headerIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2750,7 +2749,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "headerLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2775,7 +2774,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					RunClassMethodS(conn, ServerClassName, "hiddenDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
 				}
@@ -2795,7 +2794,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "hiddenDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2816,7 +2815,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "hiddenIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2837,7 +2836,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "hiddenLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2861,7 +2860,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "hiddenLogicalToXSD", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2882,7 +2881,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "hiddenXSDToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2903,7 +2902,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "linkCaptionDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2924,7 +2923,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "linkCaptionIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -2945,7 +2944,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "linkCaptionLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2966,7 +2965,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "linkConfirmDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -2987,7 +2986,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "linkConfirmIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -3008,7 +3007,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "linkConfirmLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3029,7 +3028,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "linkDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3050,7 +3049,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "linkIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -3071,7 +3070,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "linkLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3092,7 +3091,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "onclickDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3113,7 +3112,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "onclickIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -3134,7 +3133,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "onclickLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3155,7 +3154,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "seedDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3176,7 +3175,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "seedIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -3197,7 +3196,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "seedLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3218,7 +3217,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "styleDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3239,7 +3238,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "styleIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -3260,7 +3259,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "styleLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3281,7 +3280,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "titleDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3302,7 +3301,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "titleIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -3323,7 +3322,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "titleLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3344,7 +3343,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "widthDisplayToLogical", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;
@@ -3365,7 +3364,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STATUS);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "widthIsValid", MtdSig);
 					return ((CacheStatusReturnValue) MtdSig.ReturnValue).Value;
@@ -3386,7 +3385,7 @@ namespace SysZEN.Auxiliary
 				CacheMethodSignature MtdSig = conn.GetMtdSignature();
 				try
 				{
-					MtdSig.SetReturnType(conn, (int) SetType.INT_TYPE_STRING);
+					MtdSig.SetReturnType(conn, (int) ClientTypeId.tString);
 					MtdSig.Add(_argument1, false);
 					RunClassMethodS(conn, ServerClassName, "widthLogicalToDisplay", MtdSig);
 					return ((CacheStringReturnValue) MtdSig.ReturnValue).Value;

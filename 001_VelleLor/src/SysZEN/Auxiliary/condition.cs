@@ -18,7 +18,6 @@ namespace SysZEN.Auxiliary
 
     using SysZEN.Component;
 
-    using SysZEN.Layout;
 
     using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 

@@ -3,9 +3,6 @@ namespace SysZEN.Component
     using System;
     using System.ComponentModel;
     using System.Threading;
-    using SysZWEB;
-    using SysZEN.GUI;
-    using SysZEN.layout;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient.ObjBind;

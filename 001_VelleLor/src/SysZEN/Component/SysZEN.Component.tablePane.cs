@@ -59,40 +59,40 @@ namespace SysZEN.Component
          // Each entry is name, server base type, list kind and checksum. The name must match the
          // server property exactly, including case, because it is the key for the property calls
          // below.
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("autoExecute", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("bodyHeight", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 28593L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("caption", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 36266L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("clearSnapshot", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("autoExecute", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("bodyHeight", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 28593L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("caption", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 36266L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("clearSnapshot", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
          // The columns, conditions and parameters entries are Object with ListOfObjects. This is
          // why their accessors exchange a CacheListOfObjects and not a scalar.
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("columns", InterSystems.Data.CacheTypes.CacheBasicTypes.Object, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.ListOfObjects, 62048L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("conditions", InterSystems.Data.CacheTypes.CacheBasicTypes.Object, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.ListOfObjects, 236L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("currColumn", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 58134L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("columns", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tListOfObj, 62048L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("conditions", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tListOfObj, 236L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("currColumn", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 58134L));
          // Int properties surface in .NET as Nullable<long>; currPage is one example.
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("currPage", InterSystems.Data.CacheTypes.CacheBasicTypes.Int, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 37316L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("dataSource", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 58134L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("extraColumnWidth", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 28593L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("filtersDisabled", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("fixedHeaders", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("headerLayout", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 58134L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("invalidMessage", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 36266L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("lastFilter", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 58134L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("lastUpdate", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 58134L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("nowrap", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("onheaderClick", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 37839L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("onkeypress", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 37839L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("pageSize", InterSystems.Data.CacheTypes.CacheBasicTypes.Int, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 37316L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("parameters", InterSystems.Data.CacheTypes.CacheBasicTypes.Object, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.ListOfObjects, 7454L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("refreshRequired", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("rowCount", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 58134L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("showFilters", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("showQuery", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("showValueInTooltip", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("snapshotId", InterSystems.Data.CacheTypes.CacheBasicTypes.Int, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 37316L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("sortOrder", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 58134L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("useKeys", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("useSnapshot", InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 22870L));
-         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("valueColumn", InterSystems.Data.CacheTypes.CacheBasicTypes.String, InterSystems.Data.CacheClient.ObjBind.MetaInfo.PiContextualTypeEnum.None, 58134L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("currPage", InterSystems.Data.CacheTypes.ClientTypeId.tInt, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 37316L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("dataSource", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 58134L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("extraColumnWidth", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 28593L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("filtersDisabled", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("fixedHeaders", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("headerLayout", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 58134L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("invalidMessage", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 36266L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("lastFilter", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 58134L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("lastUpdate", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 58134L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("nowrap", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("onheaderClick", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 37839L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("onkeypress", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 37839L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("pageSize", InterSystems.Data.CacheTypes.ClientTypeId.tInt, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 37316L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("parameters", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tListOfObj, 7454L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("refreshRequired", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("rowCount", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 58134L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("showFilters", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("showQuery", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("showValueInTooltip", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("snapshotId", InterSystems.Data.CacheTypes.ClientTypeId.tInt, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 37316L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("sortOrder", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 58134L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("useKeys", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("useSnapshot", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 22870L));
+         PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("valueColumn", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 58134L));
          // Names starting with % are server system members. They are kept as written because
          // lookups use the exact string.
          CheckSumMethodDict.Add("%AddColumn", 50713);
@@ -326,7 +326,7 @@ namespace SysZEN.Component
                {
                   // The return type has to be declared before the call. The cast to
                   // CacheBooleanReturnValue on the next lines depends on it.
-                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean);
+                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                   this.GetPropertyS("autoExecute", mtdSignature);
                   // The value is read here, before the finally clause clears the signature.
                   // Reading it after Clear would lose it.
@@ -394,7 +394,7 @@ namespace SysZEN.Component
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheBasicTypes.String);
+                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   this.GetPropertyS("bodyHeight", mtdSignature);
                   // The cast must match the String return type declared two lines above. A
                   // mismatch throws InvalidCastException inside the lock, and the finally clauses
@@ -450,7 +450,7 @@ namespace SysZEN.Component
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheBasicTypes.String);
+                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   this.GetPropertyS("caption", mtdSignature);
                   return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
                }
@@ -507,7 +507,7 @@ namespace SysZEN.Component
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheBasicTypes.Boolean);
+                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                   this.GetPropertyS("clearSnapshot", mtdSignature);
                   return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
                }
@@ -682,7 +682,7 @@ namespace SysZEN.Component
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheBasicTypes.String);
+                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   this.GetPropertyS("currColumn", mtdSignature);
                   return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
                }
@@ -738,7 +738,7 @@ namespace SysZEN.Component
                InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheBasicTypes.Int);
+                  mtdSignature.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                   this.GetPropertyS("currPage", mtdSignature);
                   return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
                }

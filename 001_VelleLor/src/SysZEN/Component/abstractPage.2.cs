@@ -12,7 +12,6 @@ namespace SysZEN.Component
 	using global::System.Threading;
 	using global::InterSystems.Data.CacheTypes;
 	using global::InterSystems.Data.CacheClient;
-	using global::InterSystems.Data.CacheClient.Direct;
 	
 	public partial class abstractPage : global::SysZEN.Component.group {
 		

@@ -8,11 +8,6 @@ namespace SysZEN.Component
 {
 	public partial class abstractPage : global::SysZEN.Component.group
 	{
-		/// <summary>
-		/// Server-side class name that every static wrapper here passes to RunClassMethodS;
-		/// renaming it redirects all of them to a different class.
-		/// </summary>
-		public new const string ServerClassName = "%ZEN.Component.abstractPage";
 
 		/// <summary>
 		/// Static proxy for %CompositeListLogicalToDisplay, run as a class method, so no instance
@@ -58,7 +53,7 @@ namespace SysZEN.Component
 		/// pStatus is passed by reference; the server sets it and the new value is copied back
 		/// after the call.
 		/// </summary>
-		public static SysZEN.Component.application SysCreateApplication(CacheConnection conn, ref CacheStatus pStatus)
+		public static SysZEN.application SysCreateApplication(CacheConnection conn, ref CacheStatus pStatus)
 		{
 			lock(conn)
 			{
@@ -66,7 +61,7 @@ namespace SysZEN.Component
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, typeof(global::SysZEN.Component.application)); // SysZEN.Component.application
+					signature.SetReturnType(conn, typeof(global::SysZEN.application)); // SysZEN.Component.application
 					// The true flag marks the status as an output argument so the provider returns
 					// its updated value in Arguments[0].
 					signature.Add(pStatus, conn, true);
@@ -77,7 +72,7 @@ namespace SysZEN.Component
 					pStatus = ((CacheStatusArgument)signature.Arguments[0]).Value;	// InterSystems.Data.CacheTypes.CacheStatus
 					// The returned object is cast to the application proxy type declared in
 					// SetReturnType.
-					return (SysZEN.Component.application)((CacheObjReturnValue)signature.ReturnValue).Value;	// SysZEN.Component.application
+					return (SysZEN.application)((CacheObjReturnValue)signature.ReturnValue).Value;	// SysZEN.Component.application
 				}
 				finally
 				{

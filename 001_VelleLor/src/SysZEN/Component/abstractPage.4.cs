@@ -12,13 +12,8 @@ namespace SysZEN.Component
     /// connection, fill one method signature, run, read results, then clear the signature and
     /// post-process before releasing the lock.
     /// </summary>
-    public class abstractPage: global::SysZEN.Component.group
+    public partial class abstractPage: global::SysZEN.Component.group
     {
-        /// <summary>
-        /// Every static member passes this name to RunClassMethodS, so it must match the server
-        /// class exactly, including the leading percent sign.
-        /// </summary>
-        public const string ServerClassName = @"%ZEN.Component.abstractPage";
 
         /// <summary>
         /// The lock is taken on the connection object itself. Every call that shares the connection
@@ -35,7 +30,7 @@ namespace SysZEN.Component
                 // same connection.
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsEmbedded", mtdSig);
                     // The cast must match the type set in SetReturnType. BOOLEAN yields a
                     // CacheBooleanReturnValue, and a null result comes back as a null bool? rather
@@ -62,7 +57,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     // The false flag passes pFile by value. The server cannot change the caller's
                     // string.
                     mtdSig.Add(pFile, false);
@@ -86,7 +81,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(pFile, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%LinkScript", mtdSig);
                     return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -112,7 +107,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%NotifyListDisplayToLogical", mtdSig);
                     return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -138,7 +133,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%NotifyListIsValid", mtdSig);
                     return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -160,7 +155,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%NotifyListLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -189,7 +184,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     // RunMethodS targets the server object behind this proxy, unlike the static
                     // members, which name the class through ServerClassName.
                     base.RunMethodS("%OnAfterCreatePage", mtdSig);
@@ -212,7 +207,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%OnBeforeCreatePage", mtdSig);
                     return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
                 }
@@ -232,13 +227,13 @@ namespace SysZEN.Component
         /// the call. Adding the application name before it would make line 200 cast the wrong
         /// argument.
         /// </summary>
-        public static SysZEN.Component.application SysOnCreateApplication(CacheConnection conn, ref CacheStatus pStatus, string pApplicationName) {
+        public static SysZEN.application SysOnCreateApplication(CacheConnection conn, ref CacheStatus pStatus, string pApplicationName) {
             try {
                 System.Threading.Monitor.Enter(conn);
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, typeof(global::SysZEN.Component.application));
+                    mtdSig.SetReturnType(conn, typeof(global::SysZEN.application));
                     // The true flag passes the status by reference, so the server can write a new
                     // value into it. The value the caller passed in is also sent.
                     mtdSig.Add(pStatus, conn, true);
@@ -248,7 +243,7 @@ namespace SysZEN.Component
                     // value is read. The finally block clears the signature, so neither value can
                     // be read after it runs.
                     pStatus = ((CacheStatusArgument) mtdSig.Arguments[0]).Value;
-                    return (global::SysZEN.Component.application) ((CacheObjReturnValue)mtdSig.ReturnValue).Value;
+                    return (global::SysZEN.application) ((CacheObjReturnValue)mtdSig.ReturnValue).Value;
                 }
                 finally {
                     mtdSig.Clear();
@@ -268,7 +263,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     base.RunMethodS("%OnCreatePage", mtdSig);
                     return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
                 }
@@ -294,7 +289,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.INTEGER);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tInt);
                     base.RunMethodS("%OnDetermineCSSLevel", mtdSig);
                     return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
                 }
@@ -316,7 +311,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     base.RunMethodS("%OnDrawHTMLBody", mtdSig);
                     return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
                 }
@@ -338,7 +333,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
                     base.RunMethodS("%OnDrawHTMLHead", mtdSig);
                     return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
                 }
@@ -363,7 +358,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(pTaskID, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%OnFinishBackgroundTask", mtdSig);
                 }
@@ -388,7 +383,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(pTaskID, false);
                     mtdSig.Add(pStatus, false);
                     // pPercentComplete is nullable. A null is handed to the signature as-is, and
@@ -412,14 +407,14 @@ namespace SysZEN.Component
         /// flag means the server gets the object reference but cannot replace the caller's
         /// variable.
         /// </summary>
-        public static CacheStatus SysOnSubmit(CacheConnection conn, global::SysZEN.Component.Submit pSubmit) {
+        public static CacheStatus SysOnSubmit(CacheConnection conn, global::SysZEN.Submit pSubmit) {
             try {
                 System.Threading.Monitor.Enter(conn);
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STATUS);
-                    mtdSig.Add((ICacheObject) pSubmit, conn, typeof(global::SysZEN.Component.Submit), false);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
+                    mtdSig.Add((ICacheObject) pSubmit, conn, typeof(global::SysZEN.Submit), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%OnSubmit", mtdSig);
                     return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
                 }
@@ -440,7 +435,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%PostCompile", mtdSig);
                 }
                 finally {
@@ -463,7 +458,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(pValue, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%QuoteValue", mtdSig);
                 }
@@ -484,7 +479,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(pValue, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%QuoteValueL10N", mtdSig);
                 }
@@ -509,7 +504,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(pMethod, false);
                     mtdSig.Add(_argument2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%RunBackgroundMethod", mtdSig);
@@ -537,7 +532,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SetBackgroundMethodStatus", mtdSig);
                 }
                 finally {
@@ -557,7 +552,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(pStatus, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SetBackgroundMethodStatus", mtdSig);
                 }
@@ -581,7 +576,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(pStatus, false);
                     mtdSig.Add(pPercentComplete, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SetBackgroundMethodStatus", mtdSig);
@@ -608,7 +603,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tVoid);
                     mtdSig.Add(pID, false);
                     mtdSig.Add(pError, false);
                     base.RunMethodS("%SetErrorById", mtdSig);
@@ -631,7 +626,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tVoid);
                     mtdSig.Add(pName, false);
                     mtdSig.Add(pError, false);
                     base.RunMethodS("%SetErrorByName", mtdSig);
@@ -658,7 +653,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tVoid);
                     mtdSig.Add(pID, false);
                     mtdSig.Add(pValue, false);
                     base.RunMethodS("%SetValueById", mtdSig);
@@ -681,7 +676,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tVoid);
                     mtdSig.Add(pName, false);
                     mtdSig.Add(pValue, false);
                     base.RunMethodS("%SetValueByName", mtdSig);
@@ -708,7 +703,7 @@ namespace SysZEN.Component
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(this.Connection, CacheCansDataType.VOID);
+                    mtdSig.SetReturnType(this.Connection, ClientTypeId.tVoid);
                     // The true flag marks the argument as by-reference. Without it, the server's
                     // change would not come back through Arguments[0].
                     mtdSig.Add(pValues, true);
@@ -738,7 +733,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%StartScript", mtdSig);
                     return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
                 }
@@ -759,7 +754,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%UserPackageListDisplayToLogical", mtdSig);
                     return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -781,7 +776,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%UserPackageListIsValid", mtdSig);
                     return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -803,7 +798,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%UserPackageListLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -825,7 +820,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ZENVersion", mtdSig);
                     return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
                 }
@@ -850,7 +845,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.BOOLEAN);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%xmlOutputModeDisplayToLogical", mtdSig);
                     return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -876,7 +871,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%xmlOutputModeIsValid", mtdSig);
                     return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
                 }
@@ -897,7 +892,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STATUS);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%xmlOutputModeIsValid", mtdSig);
                     return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -922,7 +917,7 @@ namespace SysZEN.Component
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheCansDataType.STRING);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%xmlOutputModeLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;

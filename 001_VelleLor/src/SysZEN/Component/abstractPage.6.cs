@@ -20,7 +20,7 @@ public virtual void endModal() {
   try {
   // A void return type is set before the server call, and nothing is read back from the signature
   // afterwards.
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   // The method name is a string that is resolved on the server. A rename on either side is not
   // caught at compile time and fails only when the call runs.
   RunMethodS("endModal", _sig);
@@ -46,7 +46,7 @@ public virtual void fireOnLoadEvent() {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   RunMethodS("fireOnLoadEvent", _sig);
   }
   finally {
@@ -64,7 +64,7 @@ public virtual void fireOnResizeEvent() {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   RunMethodS("fireOnResizeEvent", _sig);
   }
   finally {
@@ -82,7 +82,7 @@ public virtual void fireOnUnloadEvent() {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   RunMethodS("fireOnUnloadEvent", _sig);
   }
   finally {
@@ -101,7 +101,7 @@ public virtual void firePopupAction(string action, string value, string close) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   // Arguments are positional, so the Add order must match the parameter order of the server
   // method. Because all three are strings, swapping two of these lines silently swaps the values.
   _sig.Add(action, false);
@@ -125,7 +125,7 @@ public virtual void getComponent(string index) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(index, false);
   RunMethodS("getComponent", _sig);
   }
@@ -144,7 +144,7 @@ public virtual void getComponentById(string id, string tuple) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(id, false);
   _sig.Add(tuple, false);
   RunMethodS("getComponentById", _sig);
@@ -164,7 +164,7 @@ public virtual void getTargetPage() {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   RunMethodS("getTargetPage", _sig);
   }
   finally {
@@ -183,7 +183,7 @@ public virtual void gotoPage(string url) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(url, false);
   RunMethodS("gotoPage", _sig);
   }
@@ -204,7 +204,7 @@ public static string inlineSVGDisplayToLogical(CacheConnection conn) {
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   // Runs as a class method, so only the class name and the method name are sent, with no object
   // reference.
   CacheObject.RunClassMethodS(conn, ServerClassName, "inlineSVGDisplayToLogical", _sig);
@@ -229,7 +229,7 @@ public static string inlineSVGDisplayToLogical(CacheConnection conn, string _arg
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "inlineSVGDisplayToLogical", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -252,7 +252,7 @@ public static CacheStatus inlineSVGIsValid(CacheConnection conn, string _argumen
   try {
   // ReturnStatus here pairs with the CacheStatusReturnValue cast below, and changing one without
   // the other makes the cast throw.
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnStatus);
+  _sig.SetReturnType(conn, ClientTypeId.tStatus);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "inlineSVGIsValid", _sig);
   // As with the string helpers, the status is read before the finally block clears the signature.
@@ -270,7 +270,7 @@ public static string inlineSVGLogicalToDisplay(CacheConnection conn, string _arg
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "inlineSVGLogicalToDisplay", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -287,7 +287,7 @@ public static string inlineSVGLogicalToXSD(CacheConnection conn, string _argumen
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "inlineSVGLogicalToXSD", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -304,7 +304,7 @@ public static string inlineSVGXSDToLogical(CacheConnection conn, string _argumen
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "inlineSVGXSDToLogical", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -325,7 +325,7 @@ public static string isPopupDisplayToLogical(CacheConnection conn) {
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   CacheObject.RunClassMethodS(conn, ServerClassName, "isPopupDisplayToLogical", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
   }
@@ -341,7 +341,7 @@ public static string isPopupDisplayToLogical(CacheConnection conn, string _argum
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "isPopupDisplayToLogical", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -358,7 +358,7 @@ public static CacheStatus isPopupIsValid(CacheConnection conn, string _argument1
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnStatus);
+  _sig.SetReturnType(conn, ClientTypeId.tStatus);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "isPopupIsValid", _sig);
   return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -375,7 +375,7 @@ public static string isPopupLogicalToDisplay(CacheConnection conn, string _argum
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "isPopupLogicalToDisplay", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -392,7 +392,7 @@ public static string isPopupLogicalToXSD(CacheConnection conn, string _argument1
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "isPopupLogicalToXSD", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -409,7 +409,7 @@ public static string isPopupXSDToLogical(CacheConnection conn, string _argument1
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "isPopupXSDToLogical", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -430,7 +430,7 @@ public static string lastModalIndexDisplayToLogical(CacheConnection conn, string
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "lastModalIndexDisplayToLogical", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -447,7 +447,7 @@ public static CacheStatus lastModalIndexIsValid(CacheConnection conn, string _ar
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnStatus);
+  _sig.SetReturnType(conn, ClientTypeId.tStatus);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "lastModalIndexIsValid", _sig);
   return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -464,7 +464,7 @@ public static string lastModalIndexLogicalToDisplay(CacheConnection conn, string
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "lastModalIndexLogicalToDisplay", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -485,7 +485,7 @@ public virtual void launchPopupWindow(string url, string pageName, string featur
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   // The order is url, pageName, features, parms, parent. All five are strings, so a misordered Add
   // still compiles and runs.
   _sig.Add(url, false);
@@ -507,7 +507,7 @@ public static string nextIndexDisplayToLogical(CacheConnection conn, string _arg
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "nextIndexDisplayToLogical", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -524,7 +524,7 @@ public static CacheStatus nextIndexIsValid(CacheConnection conn, string _argumen
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnStatus);
+  _sig.SetReturnType(conn, ClientTypeId.tStatus);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "nextIndexIsValid", _sig);
   return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -541,7 +541,7 @@ public static string nextIndexLogicalToDisplay(CacheConnection conn, string _arg
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "nextIndexLogicalToDisplay", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -562,7 +562,7 @@ public virtual void onServerMethodCall(string method) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(method, false);
   RunMethodS("onServerMethodCall", _sig);
   }
@@ -578,7 +578,7 @@ public virtual void onServerMethodError(string err) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(err, false);
   RunMethodS("onServerMethodError", _sig);
   }
@@ -594,7 +594,7 @@ public virtual void onServerMethodReturn(string method) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(method, false);
   RunMethodS("onServerMethodReturn", _sig);
   }
@@ -614,7 +614,7 @@ public virtual void onkeydownHandler(string evt) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(evt, false);
   RunMethodS("onkeydownHandler", _sig);
   }
@@ -630,7 +630,7 @@ public virtual void onkeyupHandler(string evt) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(evt, false);
   RunMethodS("onkeyupHandler", _sig);
   }
@@ -646,7 +646,7 @@ public virtual void onlayoutHandler(string load) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(load, false);
   RunMethodS("onlayoutHandler", _sig);
   }
@@ -665,7 +665,7 @@ public virtual void onlogoutHandler() {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   RunMethodS("onlogoutHandler", _sig);
   }
   finally {
@@ -680,7 +680,7 @@ public static string onoverlayDisplayToLogical(CacheConnection conn, string _arg
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "onoverlayDisplayToLogical", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -701,7 +701,7 @@ public virtual void onoverlayHandler(string index) {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   _sig.Add(index, false);
   RunMethodS("onoverlayHandler", _sig);
   }
@@ -717,7 +717,7 @@ public static CacheStatus onoverlayIsValid(CacheConnection conn, string _argumen
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnStatus);
+  _sig.SetReturnType(conn, ClientTypeId.tStatus);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "onoverlayIsValid", _sig);
   return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -734,7 +734,7 @@ public static string onoverlayLogicalToDisplay(CacheConnection conn, string _arg
   conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = conn.GetMtdSignature();
   try {
-  _sig.SetReturnType(conn, CacheMethodSignature.ReturnString);
+  _sig.SetReturnType(conn, ClientTypeId.tString);
   _sig.Add(_argument1, false);
   CacheObject.RunClassMethodS(conn, ServerClassName, "onoverlayLogicalToDisplay", _sig);
   return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -754,7 +754,7 @@ public virtual void onresizeHandler() {
   Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
   CacheMethodSignature _sig = Connection.GetMtdSignature();
   try {
-  _sig.SetReturnType(Connection, CacheMethodSignature.ReturnVoid);
+  _sig.SetReturnType(Connection, ClientTypeId.tVoid);
   RunMethodS("onresizeHandler", _sig);
   }
   finally {

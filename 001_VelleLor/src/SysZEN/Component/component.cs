@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace SysZEN.Component
 {
@@ -152,91 +151,91 @@ namespace SysZEN.Component
 		{
 			
 			// align
-			new PropertyInfo("align", (int)eCacheType.String, 0, 41514),
+			new PropertyInfo("align", (int)ClientTypeId.tString, 0, 41514),
 			
 			// containerStyle
-			new PropertyInfo("containerStyle", (int)eCacheType.String, 0, 17765),
+			new PropertyInfo("containerStyle", (int)ClientTypeId.tString, 0, 17765),
 			
 			// dragEnabled
-			new PropertyInfo("dragEnabled", (int)eCacheType.Boolean, 0, 22870),
+			new PropertyInfo("dragEnabled", (int)ClientTypeId.tBool, 0, 22870),
 			
 			// dropEnabled
-			new PropertyInfo("dropEnabled", (int)eCacheType.Boolean, 0, 22870),
+			new PropertyInfo("dropEnabled", (int)ClientTypeId.tBool, 0, 22870),
 			
 			// dynamic
-			new PropertyInfo("dynamic", (int)eCacheType.Boolean, 0, 22870),
+			new PropertyInfo("dynamic", (int)ClientTypeId.tBool, 0, 22870),
 			
 			// enclosingClass
-			new PropertyInfo("enclosingClass", (int)eCacheType.String, 0, 30615),
+			new PropertyInfo("enclosingClass", (int)ClientTypeId.tString, 0, 30615),
 			
 			// enclosingStyle
-			new PropertyInfo("enclosingStyle", (int)eCacheType.String, 0, 17765),
+			new PropertyInfo("enclosingStyle", (int)ClientTypeId.tString, 0, 17765),
 			
 			// error
-			new PropertyInfo("error", (int)eCacheType.String, 0, 58134),
+			new PropertyInfo("error", (int)ClientTypeId.tString, 0, 58134),
 			
 			// height
-			new PropertyInfo("height", (int)eCacheType.String, 0, 28593),
+			new PropertyInfo("height", (int)ClientTypeId.tString, 0, 28593),
 			
 			// hidden
-			new PropertyInfo("hidden", (int)eCacheType.Boolean, 0, 22870),
+			new PropertyInfo("hidden", (int)ClientTypeId.tBool, 0, 22870),
 			
 			// hint
-			new PropertyInfo("hint", (int)eCacheType.String, 0, 36266),
+			new PropertyInfo("hint", (int)ClientTypeId.tString, 0, 36266),
 			
 			// hintClass
-			new PropertyInfo("hintClass", (int)eCacheType.String, 0, 30615),
+			new PropertyInfo("hintClass", (int)ClientTypeId.tString, 0, 30615),
 			
 			// hintStyle
-			new PropertyInfo("hintStyle", (int)eCacheType.String, 0, 17765),
+			new PropertyInfo("hintStyle", (int)ClientTypeId.tString, 0, 17765),
 			
 			// label
-			new PropertyInfo("label", (int)eCacheType.String, 0, 36266),
+			new PropertyInfo("label", (int)ClientTypeId.tString, 0, 36266),
 			
 			// labelClass
-			new PropertyInfo("labelClass", (int)eCacheType.String, 0, 30615),
+			new PropertyInfo("labelClass", (int)ClientTypeId.tString, 0, 30615),
 			
 			// labelStyle
-			new PropertyInfo("labelStyle", (int)eCacheType.String, 0, 17765),
+			new PropertyInfo("labelStyle", (int)ClientTypeId.tString, 0, 17765),
 			
 			// onafterdrag
-			new PropertyInfo("onafterdrag", (int)eCacheType.String, 0, 37839),
+			new PropertyInfo("onafterdrag", (int)ClientTypeId.tString, 0, 37839),
 			
 			// onbeforedrag
-			new PropertyInfo("onbeforedrag", (int)eCacheType.String, 0, 37839),
+			new PropertyInfo("onbeforedrag", (int)ClientTypeId.tString, 0, 37839),
 			
 			// ondrag
-			new PropertyInfo("ondrag", (int)eCacheType.String, 0, 37839),
+			new PropertyInfo("ondrag", (int)ClientTypeId.tString, 0, 37839),
 			
 			// ondrop
-			new PropertyInfo("ondrop", (int)eCacheType.String, 0, 37839),
+			new PropertyInfo("ondrop", (int)ClientTypeId.tString, 0, 37839),
 			
 			// onhide
-			new PropertyInfo("onhide", (int)eCacheType.String, 0, 37839),
+			new PropertyInfo("onhide", (int)ClientTypeId.tString, 0, 37839),
 			
 			// onrefresh
-			new PropertyInfo("onrefresh", (int)eCacheType.String, 0, 37839),
+			new PropertyInfo("onrefresh", (int)ClientTypeId.tString, 0, 37839),
 			
 			// onshow
-			new PropertyInfo("onshow", (int)eCacheType.String, 0, 37839),
+			new PropertyInfo("onshow", (int)ClientTypeId.tString, 0, 37839),
 			
 			// overlayMode
-			new PropertyInfo("overlayMode", (int)eCacheType.Int, 0, 37316),
+			new PropertyInfo("overlayMode", (int)ClientTypeId.tInt, 0, 37316),
 			
 			// showLabel
-			new PropertyInfo("showLabel", (int)eCacheType.Boolean, 0, 22870),
+			new PropertyInfo("showLabel", (int)ClientTypeId.tBool, 0, 22870),
 			
 			// slice
-			new PropertyInfo("slice", (int)eCacheType.Int, 0, 37316),
+			new PropertyInfo("slice", (int)ClientTypeId.tInt, 0, 37316),
 			
 			// title
-			new PropertyInfo("title", (int)eCacheType.String, 0, 36266),
+			new PropertyInfo("title", (int)ClientTypeId.tString, 0, 36266),
 			
 			// valign
-			new PropertyInfo("valign", (int)eCacheType.String, 0, 9395),
+			new PropertyInfo("valign", (int)ClientTypeId.tString, 0, 9395),
 			
 			// width
-			new PropertyInfo("width", (int)eCacheType.String, 0, 28593)		
+			new PropertyInfo("width", (int)ClientTypeId.tString, 0, 28593)		
 		};
 
 		/// <summary>
@@ -276,7 +275,7 @@ namespace SysZEN.Component
 						// The return type must be declared before the call so the reply is decoded
 						// into a CacheStringReturnValue; a mismatch here would make the cast below
 						// fail.
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("align", mtdSig);
 
@@ -335,7 +334,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("containerStyle", mtdSig);
 
@@ -394,7 +393,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.Boolean);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 
 						GetPropertyS("dragEnabled", mtdSig);
 
@@ -449,7 +448,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.Boolean);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 
 						GetPropertyS("dropEnabled", mtdSig);
 
@@ -504,7 +503,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.Boolean);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 
 						GetPropertyS("dynamic", mtdSig);
 
@@ -559,7 +558,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("enclosingClass", mtdSig);
 
@@ -614,7 +613,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("enclosingStyle", mtdSig);
 
@@ -669,7 +668,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("error", mtdSig);
 
@@ -724,7 +723,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("height", mtdSig);
 
@@ -779,7 +778,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.Boolean);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 
 						GetPropertyS("hidden", mtdSig);
 
@@ -834,7 +833,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("hint", mtdSig);
 
@@ -889,7 +888,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("hintClass", mtdSig);
 
@@ -944,7 +943,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("hintStyle", mtdSig);
 
@@ -999,7 +998,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("label", mtdSig);
 
@@ -1054,7 +1053,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("labelClass", mtdSig);
 
@@ -1109,7 +1108,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("labelStyle", mtdSig);
 
@@ -1164,7 +1163,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("onafterdrag", mtdSig);
 
@@ -1219,7 +1218,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("onbeforedrag", mtdSig);
 
@@ -1274,7 +1273,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("ondrag", mtdSig);
 
@@ -1329,7 +1328,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("ondrop", mtdSig);
 
@@ -1384,7 +1383,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("onhide", mtdSig);
 
@@ -1439,7 +1438,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("onrefresh", mtdSig);
 
@@ -1494,7 +1493,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("onshow", mtdSig);
 
@@ -1552,7 +1551,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.Int);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tInt);
 
 						GetPropertyS("overlayMode", mtdSig);
 
@@ -1607,7 +1606,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.Boolean);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
 
 						GetPropertyS("showLabel", mtdSig);
 
@@ -1665,7 +1664,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.Int);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tInt);
 
 						GetPropertyS("slice", mtdSig);
 
@@ -1720,7 +1719,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("title", mtdSig);
 
@@ -1775,7 +1774,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("valign", mtdSig);
 
@@ -1830,7 +1829,7 @@ namespace SysZEN.Component
 
 					try
 					{
-						mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+						mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 						GetPropertyS("width", mtdSig);
 
@@ -1889,7 +1888,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(fullname);
 
@@ -1916,7 +1915,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawClassDefinition", mtdSig);
 
@@ -1941,7 +1940,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawJSGetSettings", mtdSig);
 
@@ -1966,7 +1965,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawJSSerialize", mtdSig);
 
@@ -1995,7 +1994,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(pVisited, true);
 
@@ -2026,7 +2025,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawSVGDef", mtdSig);
 				}
@@ -2049,7 +2048,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawStyleHTML", mtdSig);
 				}
@@ -2072,7 +2071,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(pLevel);
 
@@ -2097,7 +2096,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawStyleSVG", mtdSig);
 				}
@@ -2126,7 +2125,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("%EnclosingDivId", mtdSig);
 				}
@@ -2149,7 +2148,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetClassCRC", mtdSig);
 
@@ -2174,7 +2173,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Int);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetClassDepth", mtdSig);
 
@@ -2199,7 +2198,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetIncludeFiles", mtdSig);
 				}
@@ -2222,7 +2221,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(pMode);
 
@@ -2251,7 +2250,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(pModules, true);
 
@@ -2290,7 +2289,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(pList, true);
 
@@ -2323,7 +2322,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Int);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
 
 					mtdSig.Add(pNamespace, true);
 
@@ -2356,7 +2355,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Int);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
 
 					mtdSig.Add(isclass);
 
@@ -2385,7 +2384,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 					RunMethodS("%OnDrawEnclosingDiv", mtdSig);
 
@@ -2410,7 +2409,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%PostCompile", mtdSig);
 				}
@@ -2433,7 +2432,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(pValue);
 
@@ -2458,7 +2457,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Void);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(pValue);
 
@@ -2485,7 +2484,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("ReallyRefreshContents", mtdSig);
 				}
@@ -2512,7 +2511,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(top);
 
@@ -2595,7 +2594,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -2626,7 +2625,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -2653,7 +2652,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -2680,7 +2679,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -2707,7 +2706,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -2734,7 +2733,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -2765,7 +2764,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "dragEnabledDisplayToLogical", mtdSig);
 
@@ -2793,7 +2792,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -2820,7 +2819,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -2847,7 +2846,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -2874,7 +2873,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -2901,7 +2900,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -2930,7 +2929,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(dragData);
 
@@ -2957,7 +2956,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("dragHandler", mtdSig);
 				}
@@ -2982,7 +2981,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(dragData);
 
@@ -3009,7 +3008,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(dragData);
 
@@ -3034,7 +3033,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "dropEnabledDisplayToLogical", mtdSig);
 
@@ -3059,7 +3058,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3086,7 +3085,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -3113,7 +3112,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3140,7 +3139,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3167,7 +3166,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3196,7 +3195,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("dropHandler", mtdSig);
 				}
@@ -3221,7 +3220,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(dragData);
 
@@ -3246,7 +3245,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "dynamicDisplayToLogical", mtdSig);
 
@@ -3271,7 +3270,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3298,7 +3297,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -3325,7 +3324,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3352,7 +3351,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3379,7 +3378,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3406,7 +3405,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3433,7 +3432,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -3460,7 +3459,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3487,7 +3486,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3514,7 +3513,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -3541,7 +3540,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3568,7 +3567,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3595,7 +3594,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -3622,7 +3621,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3651,7 +3650,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("exposeComponent", mtdSig);
 				}
@@ -3676,7 +3675,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("getEnclosingDiv", mtdSig);
 				}
@@ -3705,7 +3704,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.String);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
 
 					RunMethodS("getHidden", mtdSig);
 
@@ -3732,7 +3731,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("getHintElement", mtdSig);
 				}
@@ -3757,7 +3756,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("getLabelElement", mtdSig);
 				}
@@ -3780,7 +3779,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3807,7 +3806,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -3834,7 +3833,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3861,7 +3860,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "hiddenDisplayToLogical", mtdSig);
 
@@ -3886,7 +3885,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3913,7 +3912,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -3940,7 +3939,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3967,7 +3966,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -3994,7 +3993,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4021,7 +4020,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4048,7 +4047,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4075,7 +4074,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4102,7 +4101,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4129,7 +4128,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4156,7 +4155,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4183,7 +4182,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4210,7 +4209,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4237,7 +4236,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4264,7 +4263,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4291,7 +4290,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4318,7 +4317,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4345,7 +4344,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4372,7 +4371,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4399,7 +4398,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4426,7 +4425,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4453,7 +4452,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4480,7 +4479,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4509,7 +4508,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("onDisplayHandler", mtdSig);
 				}
@@ -4534,7 +4533,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(zindex);
 
@@ -4565,7 +4564,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(popupName);
 
@@ -4596,7 +4595,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("onRefreshContents", mtdSig);
 				}
@@ -4621,7 +4620,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(zindex);
 
@@ -4646,7 +4645,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4673,7 +4672,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4700,7 +4699,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4727,7 +4726,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4754,7 +4753,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4781,7 +4780,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4808,7 +4807,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4835,7 +4834,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4862,7 +4861,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4889,7 +4888,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4916,7 +4915,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -4943,7 +4942,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4970,7 +4969,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -4997,7 +4996,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -5024,7 +5023,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5051,7 +5050,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5078,7 +5077,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -5105,7 +5104,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5132,7 +5131,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5159,7 +5158,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -5186,7 +5185,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5213,7 +5212,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5240,7 +5239,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -5267,7 +5266,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5296,7 +5295,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("progressBarHandler", mtdSig);
 				}
@@ -5321,7 +5320,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(sync);
 
@@ -5351,7 +5350,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(flag);
 
@@ -5378,7 +5377,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(mode);
 
@@ -5403,7 +5402,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "showLabelDisplayToLogical", mtdSig);
 
@@ -5428,7 +5427,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5455,7 +5454,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -5482,7 +5481,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5509,7 +5508,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5536,7 +5535,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5563,7 +5562,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5590,7 +5589,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -5617,7 +5616,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5646,7 +5645,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					mtdSig.Add(div);
 
@@ -5673,7 +5672,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(Connection, (int)eCacheType.Void);
+					mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 
 					RunMethodS("stopProgressBar", mtdSig);
 				}
@@ -5696,7 +5695,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5723,7 +5722,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -5750,7 +5749,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5777,7 +5776,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5804,7 +5803,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -5831,7 +5830,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5858,7 +5857,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 
@@ -5885,7 +5884,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.Status);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
 
 					mtdSig.Add(_argument1);
 
@@ -5912,7 +5911,7 @@ namespace SysZEN.Component
 
 				try
 				{
-					mtdSig.SetReturnType(conn, (int)eCacheType.String);
+					mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
 
 					mtdSig.Add(_argument1);
 

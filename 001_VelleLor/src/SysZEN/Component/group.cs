@@ -53,15 +53,15 @@ namespace SysZEN.Component
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof(group));
 			// One entry for each property declared at this level, all typed as CString to match
 			// the string accessors below. The count of 9 matches the list's initial capacity.
-			PropertyInfoColn.Add(new PropertyInfo("cellAlign", CacheReturnType.CString, 0, 58134));
-			PropertyInfoColn.Add(new PropertyInfo("cellSize", CacheReturnType.CString, 0, 58134));
-			PropertyInfoColn.Add(new PropertyInfo("cellStyle", CacheReturnType.CString, 0, 17765));
-			PropertyInfoColn.Add(new PropertyInfo("cellVAlign", CacheReturnType.CString, 0, 58134));
-			PropertyInfoColn.Add(new PropertyInfo("groupClass", CacheReturnType.CString, 0, 30615));
-			PropertyInfoColn.Add(new PropertyInfo("groupStyle", CacheReturnType.CString, 0, 17765));
-			PropertyInfoColn.Add(new PropertyInfo("labelPosition", CacheReturnType.CString, 0, 58134));
-			PropertyInfoColn.Add(new PropertyInfo("layout", CacheReturnType.CString, 0, 58134));
-			PropertyInfoColn.Add(new PropertyInfo("onclick", CacheReturnType.CString, 0, 37839));
+			PropertyInfoColn.Add(new PropertyInfo("cellAlign", ClientTypeId.tString, 0, 58134));
+			PropertyInfoColn.Add(new PropertyInfo("cellSize", ClientTypeId.tString, 0, 58134));
+			PropertyInfoColn.Add(new PropertyInfo("cellStyle", ClientTypeId.tString, 0, 17765));
+			PropertyInfoColn.Add(new PropertyInfo("cellVAlign", ClientTypeId.tString, 0, 58134));
+			PropertyInfoColn.Add(new PropertyInfo("groupClass", ClientTypeId.tString, 0, 30615));
+			PropertyInfoColn.Add(new PropertyInfo("groupStyle", ClientTypeId.tString, 0, 17765));
+			PropertyInfoColn.Add(new PropertyInfo("labelPosition", ClientTypeId.tString, 0, 58134));
+			PropertyInfoColn.Add(new PropertyInfo("layout", ClientTypeId.tString, 0, 58134));
+			PropertyInfoColn.Add(new PropertyInfo("onclick", ClientTypeId.tString, 0, 37839));
 			// Each server method this proxy calls is listed with its checksum. A server method
 			// absent from this table, or carrying a different checksum, is what the runtime
 			// validation would detect. The 46 entries match the dictionary capacity, and duplicate
@@ -168,7 +168,7 @@ namespace SysZEN.Component
 						// The return type has to be set before the call, and the cast below has to
 						// match it. A CString declared here is read back as a
 						// CacheStringReturnValue.
-						aCacheMethodSignature.SetReturnType(Connection, CacheReturnType.CString);
+						aCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("cellAlign", aCacheMethodSignature);
 						return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
 						
@@ -226,7 +226,7 @@ namespace SysZEN.Component
 					CacheMethodSignature aCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						aCacheMethodSignature.SetReturnType(Connection, CacheReturnType.CString);
+						aCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("cellSize", aCacheMethodSignature);
 						return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
 						
@@ -277,7 +277,7 @@ namespace SysZEN.Component
 					CacheMethodSignature aCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						aCacheMethodSignature.SetReturnType(Connection, CacheReturnType.CString);
+						aCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("cellStyle", aCacheMethodSignature);
 						return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
 						
@@ -328,7 +328,7 @@ namespace SysZEN.Component
 					CacheMethodSignature aCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						aCacheMethodSignature.SetReturnType(Connection, CacheReturnType.CString);
+						aCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("cellVAlign", aCacheMethodSignature);
 						return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
 						
@@ -379,7 +379,7 @@ namespace SysZEN.Component
 					CacheMethodSignature aCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						aCacheMethodSignature.SetReturnType(Connection, CacheReturnType.CString);
+						aCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("groupClass", aCacheMethodSignature);
 						return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
 						
@@ -430,7 +430,7 @@ namespace SysZEN.Component
 					CacheMethodSignature aCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						aCacheMethodSignature.SetReturnType(Connection, CacheReturnType.CString);
+						aCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("groupStyle", aCacheMethodSignature);
 						return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
 						
@@ -481,7 +481,7 @@ namespace SysZEN.Component
 					CacheMethodSignature aCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						aCacheMethodSignature.SetReturnType(Connection, CacheReturnType.CString);
+						aCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("labelPosition", aCacheMethodSignature);
 						return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
 						
@@ -532,7 +532,7 @@ namespace SysZEN.Component
 					CacheMethodSignature aCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						aCacheMethodSignature.SetReturnType(Connection, CacheReturnType.CString);
+						aCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("layout", aCacheMethodSignature);
 						return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
 						
@@ -583,7 +583,7 @@ namespace SysZEN.Component
 					CacheMethodSignature aCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						aCacheMethodSignature.SetReturnType(Connection, CacheReturnType.CString);
+						aCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tString);
 						base.GetPropertyS("onclick", aCacheMethodSignature);
 						return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
 						
@@ -638,7 +638,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					// A null fullname is passed as a null nullable. How the server treats it
 					// depends on the server method's default.
 					aCacheMethodSignature.Add(fullname);
@@ -674,7 +674,7 @@ namespace SysZEN.Component
 				{
 					// The status is returned rather than thrown, so the caller has to check it for
 					// failure.
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%DrawClassDefinition", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
 					
@@ -705,7 +705,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%DrawJSGetSettings", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
 					
@@ -734,7 +734,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%DrawJSSerialize", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
 					
@@ -764,7 +764,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					// The second argument marks pVisited as by-reference, so the server may change
 					// it. The new value is read back after the call.
 					aCacheMethodSignature.Add(pVisited, true);
@@ -801,7 +801,7 @@ namespace SysZEN.Component
 				try
 				{
 					// The server method returns nothing here, so no return value is read.
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%DrawSVGDef", aCacheMethodSignature);
 					
 				}
@@ -830,7 +830,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%DrawStyleHTML", aCacheMethodSignature);
 					
 				}
@@ -861,7 +861,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					// A null pLevel is sent as null, which selects this overload rather than the
 					// parameterless one above. Both call the same server method name.
 					aCacheMethodSignature.Add(pLevel);
@@ -893,7 +893,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%DrawStyleSVG", aCacheMethodSignature);
 					
 				}
@@ -916,7 +916,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%GetClassCRC", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
 					
@@ -942,7 +942,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CInt);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%GetClassDepth", aCacheMethodSignature);
 					return ((CacheIntReturnValue)aCacheMethodSignature.ReturnValue).Value;
 					
@@ -972,7 +972,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%GetIncludeFiles", aCacheMethodSignature);
 					
 				}
@@ -1001,7 +1001,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					// pMode is sent as a plain input. Nothing the server returns is read back.
 					aCacheMethodSignature.Add(pMode);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%GetIncludeFiles", aCacheMethodSignature);
@@ -1035,7 +1035,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					// The four by-reference arguments go in at indexes 0 through 3 in this order,
 					// and the read-back below depends on that order. Swapping two Add calls would
 					// assign values to the wrong outputs or fail the casts.
@@ -1076,7 +1076,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					// pList goes in by reference and is read back from index 0. The return value
 					// carries the method's string result separately.
 					aCacheMethodSignature.Add(pList, true);
@@ -1109,7 +1109,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CInt);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					// pNamespace is index 0 and pName is index 1. The read-back below uses that
 					// order.
 					aCacheMethodSignature.Add(pNamespace, true);
@@ -1140,7 +1140,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CInt);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					// The class name is passed as given. The integer result comes from the server
 					// and is returned unchanged.
 					aCacheMethodSignature.Add(isclass);
@@ -1172,7 +1172,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%PostCompile", aCacheMethodSignature);
 					
 				}
@@ -1201,7 +1201,7 @@ namespace SysZEN.Component
 				{
 					// No return type is read. Any quoted result the server produces is not passed
 					// back to the caller through this method.
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					aCacheMethodSignature.Add(pValue);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%QuoteValue", aCacheMethodSignature);
 					
@@ -1231,7 +1231,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.None);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					aCacheMethodSignature.Add(pValue);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "%QuoteValueL10N", aCacheMethodSignature);
 					
@@ -1256,7 +1256,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(top);
 					aCacheMethodSignature.Add(format);
 					aCacheMethodSignature.Add(input);
@@ -1291,7 +1291,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					// Every conversion and validation wrapper below follows this pattern: one
 					// string input, one typed result, with the server method named from the
@@ -1322,7 +1322,7 @@ namespace SysZEN.Component
 				{
 					// The IsValid wrappers return the server status without throwing, so an
 					// invalid value shows up only in the returned status.
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellAlignIsValid", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1350,7 +1350,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellAlignLogicalToDisplay", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1378,7 +1378,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellSizeDisplayToLogical", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1403,7 +1403,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellSizeIsValid", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1431,7 +1431,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellSizeLogicalToDisplay", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1459,7 +1459,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellStyleDisplayToLogical", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1484,7 +1484,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellStyleIsValid", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1512,7 +1512,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellStyleLogicalToDisplay", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1540,7 +1540,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellVAlignDisplayToLogical", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1565,7 +1565,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellVAlignIsValid", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1593,7 +1593,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "cellVAlignLogicalToDisplay", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1621,7 +1621,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "groupClassDisplayToLogical", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1646,7 +1646,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "groupClassIsValid", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1674,7 +1674,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "groupClassLogicalToDisplay", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1702,7 +1702,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "groupStyleDisplayToLogical", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1727,7 +1727,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "groupStyleIsValid", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1755,7 +1755,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "groupStyleLogicalToDisplay", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1783,7 +1783,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "labelPositionDisplayToLogical", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1808,7 +1808,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "labelPositionIsValid", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "labelPositionLogicalToDisplay", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1864,7 +1864,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "layoutDisplayToLogical", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1889,7 +1889,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "layoutIsValid", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1917,7 +1917,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "layoutLogicalToDisplay", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1945,7 +1945,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "onclickDisplayToLogical", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1970,7 +1970,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CStatus);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "onclickIsValid", aCacheMethodSignature);
 					return ((CacheStatusReturnValue)aCacheMethodSignature.ReturnValue).Value;
@@ -1998,7 +1998,7 @@ namespace SysZEN.Component
 				CacheMethodSignature aCacheMethodSignature = conn.GetMtdSignature();
 				try
 				{
-					aCacheMethodSignature.SetReturnType(conn, CacheReturnType.CString);
+					aCacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					aCacheMethodSignature.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, group.ServerClassName, "onclickLogicalToDisplay", aCacheMethodSignature);
 					return ((CacheStringReturnValue)aCacheMethodSignature.ReturnValue).Value;

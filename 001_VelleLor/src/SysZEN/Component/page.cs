@@ -116,7 +116,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(fullname, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
 					// The return value has to be read before the finally block clears the
@@ -189,7 +189,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawClassDefinition", sig);
 					return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
 				}
@@ -209,7 +209,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawJSGetSettings", sig);
 					return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
 				}
@@ -229,7 +229,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawJSSerialize", sig);
 					return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
 				}
@@ -249,7 +249,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pVisited, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawJSStrings", sig);
 					// The updated visited string replaces the caller's value, so repeated calls
@@ -275,7 +275,7 @@ namespace SysZEN.Component
 				{
 					// A NULL return type is used for server methods that return nothing; these
 					// proxies give the caller no status to check.
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawSVGDef", sig);
 				}
 				finally
@@ -294,7 +294,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawStyleHTML", sig);
 				}
 				finally
@@ -315,7 +315,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					// A null level is still sent as an argument, unlike the overload without it.
 					sig.Add(pLevel, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawStyleHTML", sig);
@@ -336,7 +336,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%DrawStyleSVG", sig);
 				}
 				finally
@@ -355,7 +355,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%EndBackgroundMethod", sig);
 				}
 				finally
@@ -374,7 +374,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%EndScript", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -394,7 +394,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetClassCRC", sig);
 					return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
 				}
@@ -414,7 +414,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.INTEGER);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetClassDepth", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -434,7 +434,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pPage, conn, typeof(page), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetDependentComponents", sig);
 					return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -455,7 +455,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetIncludeFiles", sig);
 				}
 				finally
@@ -474,7 +474,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(pMode, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetIncludeFiles", sig);
 				}
@@ -494,7 +494,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					// All four are by-reference; the values read back at indexes 0 to 3 follow the
 					// order of these Adds.
 					sig.Add(pModules, true);
@@ -523,7 +523,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetLinks", sig);
 					return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
 				}
@@ -543,7 +543,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetPageName", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -563,7 +563,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					// The group is passed as an object argument typed as group, by value, while
 					// only the pane-exists flag comes back.
 					sig.Add(pGroup, conn, typeof(group), false);
@@ -591,7 +591,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(pList, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetSuperClassList", sig);
 					// This method returns a string and also writes the updated list back through
@@ -615,7 +615,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.INTEGER);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(pNamespace, true);
 					sig.Add(pName, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%GetXMLName", sig);
@@ -641,7 +641,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.INTEGER);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -662,7 +662,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsEmbedded", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
 				}
@@ -682,7 +682,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(pFile, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%LinkCSS", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -703,7 +703,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(pFile, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%LinkScript", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -724,7 +724,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%OnBeforeCreatePage", sig);
 					return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
 				}
@@ -769,7 +769,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(pTaskID, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%OnFinishBackgroundTask", sig);
 				}
@@ -789,7 +789,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(pTaskID, false);
 					sig.Add(pStatus, false);
 					sig.Add(pPercentComplete, false);
@@ -811,7 +811,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pSubmit, conn, typeof(Submit), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%OnSubmit", sig);
 					return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -832,7 +832,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%PostCompile", sig);
 				}
 				finally
@@ -851,7 +851,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(pValue, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%QuoteValue", sig);
 				}
@@ -871,7 +871,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(pValue, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%QuoteValueL10N", sig);
 				}
@@ -891,7 +891,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pMethod, false);
 					// The second argument is passed through as a string without interpretation on
 					// this side.
@@ -915,7 +915,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SetBackgroundMethodStatus", sig);
 				}
 				finally
@@ -934,7 +934,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(pStatus, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SetBackgroundMethodStatus", sig);
 				}
@@ -954,7 +954,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(pStatus, false);
 					sig.Add(pPercentComplete, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SetBackgroundMethodStatus", sig);
@@ -975,7 +975,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%StartScript", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -995,7 +995,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%XMLGenerate", sig);
 				}
 				finally
@@ -1014,7 +1014,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ZENVersion", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1034,7 +1034,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(pNamespace, false);
 					sig.Add(pName, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LoadZenComponent", sig);
@@ -1056,7 +1056,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(pNamespace, false);
 					sig.Add(pName, false);
 					sig.Add(pClassName, false);
@@ -1081,7 +1081,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(pNamespace, false);
 					sig.Add(pName, false);
 					sig.Add(pClassName, false);
@@ -1108,7 +1108,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.NULL);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(pTaskID, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MonitorBackgroundTask", sig);
 				}
@@ -1132,7 +1132,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OnPage", sig);
 					return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
 				}
@@ -1152,7 +1152,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(top, false);
 					sig.Add(format, false);
 					sig.Add(input, false);
@@ -1179,7 +1179,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(imports, true);
 					sig.Add(classes, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "XMLGetSchemaImports", sig);
@@ -1205,7 +1205,7 @@ namespace SysZEN.Component
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataTypes.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(top, false);
 					sig.Add(format, false);
 					sig.Add(namespacePrefix, false);

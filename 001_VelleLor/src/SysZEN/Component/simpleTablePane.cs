@@ -9,6 +9,7 @@ using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using SysLibrary;
 using SysZEN.Auxiliary;
+using CacheObject = InterSystems.Data.CacheTypes.CacheObject;
 
 namespace SysZEN.Component
 {

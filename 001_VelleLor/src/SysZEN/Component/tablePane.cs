@@ -26,7 +26,7 @@ namespace SysZEN.Component {
                         // The return type must be set before the get call so the reply is read as
                         // a string. If it does not match, the cast on the return line throws
                         // InvalidCastException.
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         // The quoted name is the server-side property name and must match it
                         // exactly. Renaming the C# property does not change it, and the same holds
                         // for every property below.
@@ -78,7 +78,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("extraColumnWidth", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -116,7 +116,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CBOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("filtersDisabled", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -156,7 +156,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CBOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("fixedHeaders", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -194,7 +194,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("headerLayout", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -231,7 +231,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("invalidMessage", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -269,7 +269,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("lastFilter", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -307,7 +307,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("lastUpdate", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -345,7 +345,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CBOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("nowrap", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -383,7 +383,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("onheaderClick", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -421,7 +421,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("onkeypress", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -461,7 +461,7 @@ namespace SysZEN.Component {
                     try {
                         // The integer type set here must match the CacheIntReturnValue cast on the
                         // return line. Changing one without the other breaks the read.
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CINT);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("pageSize", sig);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -549,7 +549,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CBOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("refreshRequired", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -587,7 +587,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("rowCount", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -625,7 +625,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CBOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("showFilters", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -663,7 +663,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CBOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("showQuery", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -700,7 +700,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CBOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("showValueInTooltip", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -739,7 +739,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CINT);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("snapshotId", sig);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -779,7 +779,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CSTRING);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("sortOrder", sig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -817,7 +817,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CBOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("useKeys", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -855,7 +855,7 @@ namespace SysZEN.Component {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheTypeNames.CBOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("useSnapshot", sig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }

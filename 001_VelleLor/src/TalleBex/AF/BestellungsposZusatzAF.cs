@@ -88,7 +88,7 @@ namespace TalleBex.AF
         // throws. This leaves the connection's reusable signature empty for the next call.
         try
         {
-          sig.SetReturnType(conn, CacheDataType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           // method expects a %Integer from object, no implicit typecast by client
           sig.Add(fullname, false); // nullable
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
@@ -115,7 +115,7 @@ namespace TalleBex.AF
         CacheMethodSignature sig = conn.GetMtdSignature(); // input & output arguments
         try
         {
-          sig.SetReturnType(conn, CacheDataType.INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           // method expects a %String from object, no implicit typecast by client
           sig.Add(isclass, false); // nullable
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);

@@ -102,7 +102,7 @@ CheckSumQueryDict.Add("VbGebindedetails", 59745);
           CacheMethodSignature mtdsig = conn.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(conn, CacheTypeCode.String);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             // A null fullname is passed through as is. The second argument marks the parameter as
             // not by-reference.
             mtdsig.Add(fullname, false);
@@ -134,7 +134,7 @@ CheckSumQueryDict.Add("VbGebindedetails", 59745);
           CacheMethodSignature mtdsig = conn.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(conn, CacheTypeCode.Int64);
+            mtdsig.SetReturnType(conn, ClientTypeId.tInt);
             mtdsig.Add(isclass, false);
             RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
             return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;

@@ -76,7 +76,7 @@ CheckSumQueryDict.Add("ListeVergleichDirekt", 63977);
           CacheMethodSignature mtdsig = conn.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(conn, CacheTypeCode.String);
+            mtdsig.SetReturnType(conn, ClientTypeId.tString);
             mtdsig.Add(fullname, false);
             RunClassMethodS(conn, ServerClassName, "%ClassName", mtdsig);
             return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -105,7 +105,7 @@ CheckSumQueryDict.Add("ListeVergleichDirekt", 63977);
           CacheMethodSignature mtdsig = conn.GetMtdSignature();
           try
           {
-            mtdsig.SetReturnType(conn, CacheTypeCode.Int64);
+            mtdsig.SetReturnType(conn, ClientTypeId.tInt);
             mtdsig.Add(isclass, false);
             RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
             return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;

@@ -5,8 +5,8 @@ namespace TalleBex.AF
     using System.Reflection;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
-    using InterSystems.Data.ConstList;
     
     /// <summary>
     /// Proxy for the server class of the same full name. Unlike GebPreisAF it derives from

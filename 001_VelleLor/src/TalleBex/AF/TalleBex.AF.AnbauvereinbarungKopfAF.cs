@@ -3,8 +3,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.SQLTypes;
-using InterSystems.Data.IsolationLevels;
 using System.Reflection;
 
 namespace TalleBex.AF {

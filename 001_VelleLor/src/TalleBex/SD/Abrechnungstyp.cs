@@ -6,6 +6,7 @@ namespace TalleBex.SD
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
   public class Abrechnungstyp : Hilfstexte
   {
@@ -178,7 +179,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheUndefinedType);
+      signature.SetReturnType(conn, ClientTypeId.tVoid);
       signature.Add(id);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "%ComposeOid", signature);
       }
@@ -196,7 +197,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       signature.Add(concurrency);
       // The second argument, true, marks this as a by-reference argument, so the server can write
       // a value back into it after the call.
@@ -220,7 +221,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       signature.Add(concurrency);
       signature.Add(deletecount, true);
       signature.Add(instancecount, true);
@@ -246,7 +247,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheInt);
+      signature.SetReturnType(conn, ClientTypeId.tInt);
       signature.Add(isclass);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "%IsA", signature);
       return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -265,7 +266,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "%SaveIndices", signature);
       return ((CacheStatusReturnValue) signature.ReturnValue).Value;
       }
@@ -283,7 +284,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       signature.Add(pStartId);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "%SaveIndices", signature);
       return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -299,7 +300,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       signature.Add(pStartId);
       signature.Add(pEndId);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "%SaveIndices", signature);
@@ -319,7 +320,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       signature.Add(pStartId);
       signature.Add(pEndId);
       signature.Add(lockExtent);
@@ -341,7 +342,7 @@ namespace TalleBex.SD
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(Connection, CacheTypeCode.CacheBinaryType);
+      signature.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("BestellungGetObject", signature);
       return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
       }
@@ -360,7 +361,7 @@ namespace TalleBex.SD
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(Connection, CacheTypeCode.CacheBinaryType);
+      signature.SetReturnType(Connection, ClientTypeId.tBinary);
       signature.Add(force);
       RunMethodS("BestellungGetObject", signature);
       return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -380,7 +381,7 @@ namespace TalleBex.SD
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(Connection, CacheTypeCode.CacheString);
+      signature.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("BestellungGetObjectId", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
       }
@@ -396,7 +397,7 @@ namespace TalleBex.SD
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(Connection, CacheTypeCode.CacheString);
+      signature.SetReturnType(Connection, ClientTypeId.tString);
       signature.Add(force);
       RunMethodS("BestellungGetObjectId", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -416,7 +417,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       signature.Add(value);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "BestellungIsValid", signature);
       return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -435,7 +436,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheUndefinedType);
+      signature.SetReturnType(conn, ClientTypeId.tVoid);
       signature.Add(HilfstextOid);
       signature.Add(Lang);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "DeleteTextFromId", signature);
@@ -455,7 +456,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(MandantOid);
       signature.Add(PosNr);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetIdByPosNrOnMandant", signature);
@@ -472,7 +473,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(MandantOid);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetMandEMail", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -488,7 +489,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(MandantOid);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetMandKurzname", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -504,7 +505,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(MandantOid);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetMandName", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -520,7 +521,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(MandantOid);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetMandOrt", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -536,7 +537,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(MandantOid);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetMandPlz", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -552,7 +553,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(MandantOid);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetMandStrasse", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -568,7 +569,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(MandantOid);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetMandTelefon", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -584,7 +585,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(MandantOid);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetMandTelefon2", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -622,7 +623,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheInt);
+      signature.SetReturnType(conn, ClientTypeId.tInt);
       signature.Add(MandantOid);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetMandantnr", signature);
       return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -641,7 +642,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheString);
+      signature.SetReturnType(conn, ClientTypeId.tString);
       signature.Add(myID);
       signature.Add(MandOid);
       signature.Add(Lang);
@@ -660,7 +661,7 @@ namespace TalleBex.SD
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(Connection, CacheTypeCode.CacheBinaryType);
+      signature.SetReturnType(Connection, ClientTypeId.tBinary);
       RunMethodS("GetreideartGetObject", signature);
       return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
       }
@@ -676,7 +677,7 @@ namespace TalleBex.SD
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(Connection, CacheTypeCode.CacheBinaryType);
+      signature.SetReturnType(Connection, ClientTypeId.tBinary);
       signature.Add(force);
       RunMethodS("GetreideartGetObject", signature);
       return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -693,7 +694,7 @@ namespace TalleBex.SD
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(Connection, CacheTypeCode.CacheString);
+      signature.SetReturnType(Connection, ClientTypeId.tString);
       RunMethodS("GetreideartGetObjectId", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
       }
@@ -709,7 +710,7 @@ namespace TalleBex.SD
       Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = Connection.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(Connection, CacheTypeCode.CacheString);
+      signature.SetReturnType(Connection, ClientTypeId.tString);
       signature.Add(force);
       RunMethodS("GetreideartGetObjectId", signature);
       return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -728,7 +729,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       signature.Add(value);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "GetreideartIsValid", signature);
       return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -747,7 +748,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       signature.Add(K1);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "IDKEYDelete", signature);
       return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -766,7 +767,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheStatusType);
+      signature.SetReturnType(conn, ClientTypeId.tStatus);
       signature.Add(K1);
       signature.Add(concurrency);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "IDKEYDelete", signature);
@@ -787,7 +788,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheBoolean);
+      signature.SetReturnType(conn, ClientTypeId.tBool);
       signature.Add(K1);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "IDKEYExists", signature);
       return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -803,7 +804,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheBoolean);
+      signature.SetReturnType(conn, ClientTypeId.tBool);
       signature.Add(K1);
       signature.Add(id, true);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "IDKEYExists", signature);
@@ -888,7 +889,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheBoolean);
+      signature.SetReturnType(conn, ClientTypeId.tBool);
       signature.Add(K1);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "MandantIdxExists", signature);
       return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -904,7 +905,7 @@ namespace TalleBex.SD
       conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
       CacheMethodSignature signature = conn.GetMtdSignature() as CacheMethodSignature;
       try{
-      signature.SetReturnType(conn, CacheTypeCode.CacheBoolean);
+      signature.SetReturnType(conn, ClientTypeId.tBool);
       signature.Add(K1);
       signature.Add(id, true);
       CacheObject.RunClassMethodS(conn, "TalleBex.SD.Abrechnungstyp", "MandantIdxExists", signature);

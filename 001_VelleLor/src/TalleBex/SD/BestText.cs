@@ -43,12 +43,12 @@ namespace TalleBex.SD
         // One entry per exposed property: the server name, the wire type constant and two further
         // values that are passed on unchanged. The names must match the strings used in the
         // GetPropertyS and SetPropertyS calls.
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kurzbezeichnung", InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING, 0, 1518L));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING, 0, 1518L));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kurzbezeichnung", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
         // Nummer is declared with the integer type constant, so its accessor reads it as a
         // nullable long rather than a string.
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer", InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEINT, 0, 30524L));
-        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text1", InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING, 0, 1518L));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer", InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524L));
+        PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text1", InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
         // Dictionary.Add throws on a duplicate key. Because this runs in the static constructor, a
         // repeated name would make the whole type unusable with a TypeInitializationException.
         CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -141,7 +141,7 @@ namespace TalleBex.SD
                             // The return type must be declared before the property is read.
                             // Otherwise the cast of ReturnValue below does not match the returned
                             // value.
-                            mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+                            mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                             GetPropertyS("Kurzbezeichnung", mtdSignature);
                             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                         }
@@ -191,7 +191,7 @@ namespace TalleBex.SD
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                         try {
-                            mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+                            mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                             GetPropertyS("Mandant", mtdSignature);
                             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                         }
@@ -237,7 +237,7 @@ namespace TalleBex.SD
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                         try {
-                            mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEINT);
+                            mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                             GetPropertyS("Nummer", mtdSignature);
                             // Yields null when the server returns no integer value, so callers
                             // must handle a missing number.
@@ -287,7 +287,7 @@ namespace TalleBex.SD
                         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                         try {
-                            mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+                            mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                             GetPropertyS("Text1", mtdSignature);
                             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature.ReturnValue).Value;
                         }
@@ -327,7 +327,7 @@ public static void SysComposeOid(InterSystems.Data.CacheClient.CacheConnection c
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEINVALID);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
             mtdSignature.Add(id, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
         }
@@ -352,7 +352,7 @@ ref string instancecount)
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(concurrency, false);
             // Arguments are indexed in the order added: 0 is concurrency, 1 is deletecount and 2
             // is instancecount. The reads of Arguments[1] and Arguments[2] below depend on this
@@ -392,7 +392,7 @@ System.Nullable<long> pInitializeExtent)
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(concurrency, false);
             mtdSignature.Add(deletecount, true);
             mtdSignature.Add(instancecount, true);
@@ -422,7 +422,7 @@ public static System.Nullable<long> SysIsA(InterSystems.Data.CacheClient.CacheCo
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEINT);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             mtdSignature.Add(isclass, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -443,7 +443,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", 
                 mtdSignature);
             return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -460,7 +460,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(pStartId, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", 
                 mtdSignature);
@@ -478,7 +478,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(pStartId, false);
             mtdSignature.Add(pEndId, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", 
@@ -497,7 +497,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(pStartId, false);
             mtdSignature.Add(pEndId, false);
             mtdSignature.Add(lockExtent, false);
@@ -521,7 +521,7 @@ public static string GetMandEMail(InterSystems.Data.CacheClient.CacheConnection 
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", 
                 mtdSignature);
@@ -539,7 +539,7 @@ public static string GetMandKurzname(InterSystems.Data.CacheClient.CacheConnecti
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", 
                 mtdSignature);
@@ -557,7 +557,7 @@ public static string GetMandName(InterSystems.Data.CacheClient.CacheConnection c
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", 
                 mtdSignature);
@@ -575,7 +575,7 @@ public static string GetMandOrt(InterSystems.Data.CacheClient.CacheConnection co
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", 
                 mtdSignature);
@@ -593,7 +593,7 @@ public static string GetMandPlz(InterSystems.Data.CacheClient.CacheConnection co
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", 
                 mtdSignature);
@@ -611,7 +611,7 @@ public static string GetMandStrasse(InterSystems.Data.CacheClient.CacheConnectio
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", 
                 mtdSignature);
@@ -629,7 +629,7 @@ public static string GetMandTelefon(InterSystems.Data.CacheClient.CacheConnectio
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", 
                 mtdSignature);
@@ -647,7 +647,7 @@ public static string GetMandTelefon2(InterSystems.Data.CacheClient.CacheConnecti
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", 
                 mtdSignature);
@@ -690,7 +690,7 @@ public static System.Nullable<long> GetMandantnr(InterSystems.Data.CacheClient.C
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEINT);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", 
                 mtdSignature);
@@ -737,7 +737,7 @@ public static string GetTextOidByKurzbez(InterSystems.Data.CacheClient.CacheConn
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(MandOid, false);
             mtdSignature.Add(kbez, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetTextOidByKurzbez", 
@@ -760,7 +760,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(InterSystems.
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(K1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", 
                 mtdSignature);
@@ -778,7 +778,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(InterSystems.
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(K1, false);
             mtdSignature.Add(concurrency, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", 
@@ -800,7 +800,7 @@ public static System.Nullable<bool> IDKEYExists(InterSystems.Data.CacheClient.Ca
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEBOOLEAN);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             mtdSignature.Add(K1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", 
                 mtdSignature);
@@ -818,7 +818,7 @@ public static System.Nullable<bool> IDKEYExists(InterSystems.Data.CacheClient.Ca
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEBOOLEAN);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             mtdSignature.Add(K1, false);
             // The id is added last as a by-reference argument, so it sits at index 1 and is read
             // back from Arguments[1].
@@ -906,7 +906,7 @@ public static string KurzbezeichnungDisplayToLogical(InterSystems.Data.CacheClie
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, 
                 "KurzbezeichnungDisplayToLogical", mtdSignature);
@@ -924,7 +924,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus KurzbezeichnungIsValid(In
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungIsValid", 
                 mtdSignature);
@@ -942,7 +942,7 @@ public static string KurzbezeichnungLogicalToDisplay(InterSystems.Data.CacheClie
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, 
                 "KurzbezeichnungLogicalToDisplay", mtdSignature);
@@ -960,7 +960,7 @@ public static string MandantDisplayToLogical(InterSystems.Data.CacheClient.Cache
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, 
                 "MandantDisplayToLogical", mtdSignature);
@@ -978,7 +978,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus MandantIsValid(InterSyste
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", 
                 mtdSignature);
@@ -996,7 +996,7 @@ public static string MandantLogicalToDisplay(InterSystems.Data.CacheClient.Cache
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, 
                 "MandantLogicalToDisplay", mtdSignature);
@@ -1018,7 +1018,7 @@ public static InterSystems.Data.CacheTypes.CacheSysList MoveFirstOnNummer(InterS
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPE_SYSLIST);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnNummer", 
                 mtdSignature);
@@ -1036,7 +1036,7 @@ public static InterSystems.Data.CacheTypes.CacheSysList MoveLastOnNummer(InterSy
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPE_SYSLIST);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
             mtdSignature.Add(MandantOid, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnNummer", 
                 mtdSignature);
@@ -1058,7 +1058,7 @@ public static InterSystems.Data.CacheTypes.CacheSysList MoveNextOnNummer(InterSy
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPE_SYSLIST);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
             mtdSignature.Add(MandantOid, false);
             mtdSignature.Add(nr, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveNextOnNummer", 
@@ -1077,7 +1077,7 @@ public static InterSystems.Data.CacheTypes.CacheSysList MovePrevOnNummer(InterSy
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPE_SYSLIST);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
             mtdSignature.Add(MandantOid, false);
             mtdSignature.Add(nr, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MovePrevOnNummer", 
@@ -1096,7 +1096,7 @@ public static System.Nullable<long> NummerDisplayToLogical(InterSystems.Data.Cac
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEINT);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", 
                 mtdSignature);
@@ -1118,7 +1118,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus NummerIndexDelete(InterSy
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(K1, false);
             mtdSignature.Add(K2, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", 
@@ -1137,7 +1137,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus NummerIndexDelete(InterSy
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(K1, false);
             mtdSignature.Add(K2, false);
             mtdSignature.Add(concurrency, false);
@@ -1157,7 +1157,7 @@ public static System.Nullable<bool> NummerIndexExists(InterSystems.Data.CacheCli
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEBOOLEAN);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             mtdSignature.Add(K1, false);
             mtdSignature.Add(K2, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", 
@@ -1176,7 +1176,7 @@ public static System.Nullable<bool> NummerIndexExists(InterSystems.Data.CacheCli
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPEBOOLEAN);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             mtdSignature.Add(K1, false);
             mtdSignature.Add(K2, false);
             // The id is added after K1 and K2, so it is read back from Arguments[2].
@@ -1260,7 +1260,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus NummerIsValid(InterSystem
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", 
                 mtdSignature);
@@ -1278,7 +1278,7 @@ public static string NummerLogicalToDisplay(InterSystems.Data.CacheClient.CacheC
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", 
                 mtdSignature);
@@ -1296,7 +1296,7 @@ public static string Text1DisplayToLogical(InterSystems.Data.CacheClient.CacheCo
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Text1DisplayToLogical", 
                 mtdSignature);
@@ -1314,7 +1314,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus Text1IsValid(InterSystems
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTATUS);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Text1IsValid", 
                 mtdSignature);
@@ -1332,7 +1332,7 @@ public static string Text1LogicalToDisplay(InterSystems.Data.CacheClient.CacheCo
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
         try {
-            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheRtConst.cPROPTYPESTRING);
+            mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
             mtdSignature.Add(_argument1, false);
             InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "Text1LogicalToDisplay", 
                 mtdSignature);

@@ -204,7 +204,7 @@ namespace TalleBex.SD
           {
             // FormularTyp travels as a server integer and comes back as long?, so an unset value
             // on the server can reach the caller as null and not as zero.
-            signature.SetReturnType(this.Connection, CachePrimitiveProxyType.Integer);
+            signature.SetReturnType(this.Connection, ClientTypeId.tInt);
             GetPropertyS("FormularTyp", signature);
             return ((CacheIntReturnValue)signature.ReturnValue).Value;
           }
@@ -250,7 +250,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Void);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           signature.Add(id, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "%ComposeOid", signature);
         }
@@ -270,7 +270,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(concurrency, false);
           // Arguments added with true are by-reference. After the call they are read back by
           // position: deletecount is index 1 and instancecount is index 2, after concurrency at
@@ -300,7 +300,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(concurrency, false);
           signature.Add(deletecount, true);
           signature.Add(instancecount, true);
@@ -326,7 +326,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Integer);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "%IsA", signature);
           return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -347,7 +347,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "%SaveIndices", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
         }
@@ -367,7 +367,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "%SaveIndices", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -388,7 +388,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           signature.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "%SaveIndices", signature);
@@ -410,7 +410,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           signature.Add(pEndId, false);
           signature.Add(lockExtent, false);
@@ -437,7 +437,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Void);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           signature.Add(drucktypOid, false);
           signature.Add(formularTyp, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "DeleteByDrucktyp", signature);
@@ -459,7 +459,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.Binary);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("DrucktypGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -480,7 +480,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.Binary);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           this.RunMethodS("DrucktypGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -502,7 +502,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.String);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("DrucktypGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -523,7 +523,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.String);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add(force, false);
           this.RunMethodS("DrucktypGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -544,7 +544,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add((ICacheObject)K1, conn, typeof(Drucktyp), false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "DrucktypIndexExists", signature);
           return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -565,7 +565,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add((ICacheObject)K1, conn, typeof(Drucktyp), false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "DrucktypIndexExists", signature);
@@ -590,7 +590,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "DrucktypIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -612,7 +612,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newvalue, false);
           this.RunMethodS("DrucktypSetObject", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -634,7 +634,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newid, false);
           this.RunMethodS("DrucktypSetObjectId", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -656,7 +656,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.Binary);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("FormularGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -677,7 +677,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.Binary);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           this.RunMethodS("FormularGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -699,7 +699,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.String);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("FormularGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -720,7 +720,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.String);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add(force, false);
           this.RunMethodS("FormularGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -741,7 +741,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add((ICacheObject)K1, conn, typeof(Formular), false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "FormularIndexExists", signature);
           return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -762,7 +762,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add((ICacheObject)K1, conn, typeof(Formular), false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "FormularIndexExists", signature);
@@ -785,7 +785,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "FormularIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -807,7 +807,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newvalue, false);
           this.RunMethodS("FormularSetObject", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -829,7 +829,7 @@ namespace TalleBex.SD
         var signature = this.Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(this.Connection, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newid, false);
           this.RunMethodS("FormularSetObjectId", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -850,7 +850,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Integer);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "FormularTypDisplayToLogical", signature);
           return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -871,7 +871,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "FormularTypIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -892,7 +892,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "FormularTypLogicalToDisplay", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -917,7 +917,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Integer);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(drucktypOid, false);
           signature.Add(formularTyp, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "GetFormularNrByDrucktyp", signature);
@@ -939,7 +939,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(drucktypOid, false);
           signature.Add(formularTyp, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "GetFormularOidByDrucktyp", signature);
@@ -961,7 +961,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(drucktypOid, false);
           signature.Add(formularTyp, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "GetOidByDrucktyp", signature);
@@ -983,7 +983,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "IDKEYDelete", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1004,7 +1004,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           signature.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "IDKEYDelete", signature);
@@ -1026,7 +1026,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "IDKEYExists", signature);
           return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1047,7 +1047,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "IDKEYExists", signature);
@@ -1173,7 +1173,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(K2, false);
           CacheObject.RunClassMethodS(conn, DTypForm.ServerClassName, "PKeyExists", signature);
@@ -1195,7 +1195,7 @@ namespace TalleBex.SD
         var signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CachePrimitiveProxyType.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(K2, false);
           signature.Add(id, true);

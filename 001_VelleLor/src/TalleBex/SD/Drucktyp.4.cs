@@ -5,9 +5,6 @@ using InterSystems.Data.CacheTypes;
 
 public partial class Drucktyp : TalleBex.SD.Hilfstexte {
 
-/// <summary>TalleBex.SD.Drucktyp</summary>
-new public const string ServerClassName = "TalleBex.SD.Drucktyp";
-
 /// <summary>KopieFontSizeLogicalToDisplay</summary>
 public static string KopieFontSizeLogicalToDisplay(CacheConnection conn, double? _argument1) {
 // The signature object is handed out by the connection, so every call on the same connection takes

@@ -36,7 +36,7 @@ namespace TalleBex.SD {
                     // The return type must be set before RunMethodS. The cast below assumes a
                     // binary return value and throws InvalidCastException if the server sends
                     // another kind.
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_OREF);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("TblFussGetObject", sig);
                     return((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 }
@@ -65,7 +65,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_OREF);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     // The second argument false is the same for every Add in this class.
                     sig.Add(force, false);
                     this.RunMethodS("TblFussGetObject", sig);
@@ -92,7 +92,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("TblFussGetObjectId", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -114,7 +114,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("TblFussGetObjectId", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -141,7 +141,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STATUS);
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     sig.Add(value, false);
                     // Static methods call the class method by ServerClassName because there is no
                     // instance to run on.
@@ -170,7 +170,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_OREF);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("TblKopfGetObject", sig);
                     return((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 }
@@ -192,7 +192,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_OREF);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("TblKopfGetObject", sig);
                     return((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -218,7 +218,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("TblKopfGetObjectId", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -240,7 +240,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("TblKopfGetObjectId", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -266,7 +266,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STATUS);
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TblKopfIsValid", sig);
                     return((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -293,7 +293,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextTotalOhneGebindeDisplayToLogical", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -319,7 +319,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_OREF);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("TextTotalOhneGebindeGetObject", sig);
                     return((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 }
@@ -341,7 +341,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_OREF);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("TextTotalOhneGebindeGetObject", sig);
                     return((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -364,7 +364,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("TextTotalOhneGebindeGetObjectId", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -386,7 +386,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("TextTotalOhneGebindeGetObjectId", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -413,7 +413,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STATUS);
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextTotalOhneGebindeIsValid", sig);
                     return((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -440,7 +440,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextTotalOhneGebindeLogicalToDisplay", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -466,7 +466,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextUebertragDisplayToLogical", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -492,7 +492,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_OREF);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("TextUebertragGetObject", sig);
                     return((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 }
@@ -514,7 +514,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_OREF);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("TextUebertragGetObject", sig);
                     return((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -540,7 +540,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("TextUebertragGetObjectId", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -562,7 +562,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(this.Connection, (int)ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("TextUebertragGetObjectId", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -588,7 +588,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STATUS);
+                    sig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextUebertragIsValid", sig);
                     return((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -614,7 +614,7 @@ namespace TalleBex.SD {
                 
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, (int)CacheAbstractMethodSignature.MethodReturnType.RET_STRING);
+                    sig.SetReturnType(conn, (int)ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextUebertragLogicalToDisplay", sig);
                     return((CacheStringReturnValue)sig.ReturnValue).Value;

@@ -55,7 +55,7 @@ public partial class Drucktyp : Hilfstexte {
 			try {
 			// The return type declared here has to match the cast on the return line; CacheINTEGER
 			// pairs with CacheIntReturnValue, and a mismatch fails the cast at runtime.
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheINTEGER);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 			GetPropertyS("KopieDrehung", mtdSig);
 			return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -78,7 +78,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheBOOLEAN);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("KopieEindrucken", mtdSig);
 			return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -101,7 +101,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheBOOLEAN);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("KopieFontBold", mtdSig);
 			return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -124,7 +124,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheINTEGER);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 			GetPropertyS("KopieFontColor", mtdSig);
 			return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -147,7 +147,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheBOOLEAN);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("KopieFontItalic", mtdSig);
 			return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -170,7 +170,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheSTRING);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 			GetPropertyS("KopieFontName", mtdSig);
 			return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -197,7 +197,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheNUMERIC);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 			GetPropertyS("KopieFontSize", mtdSig);
 			return ((CacheDecimalReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -220,7 +220,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheBOOLEAN);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("KopieFontStrikeout", mtdSig);
 			return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -243,7 +243,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheBOOLEAN);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("KopieFontUnderline", mtdSig);
 			return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -266,7 +266,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheBOOLEAN);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
 			GetPropertyS("KopieNummer", mtdSig);
 			return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -289,7 +289,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheINTEGER);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 			GetPropertyS("KopiePosLinks", mtdSig);
 			return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -312,7 +312,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheINTEGER);
+			mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 			GetPropertyS("KopiePosUnten", mtdSig);
 			return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -341,7 +341,7 @@ public partial class Drucktyp : Hilfstexte {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
 			// Two data types are given here: the container type first, then the element type.
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheARRAYOFDT, CacheDataType.CacheSTRING);
+			mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 			GetPropertyS("KopieText", mtdSig);
 			return (CacheArrayOfStrings)((CacheObjReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -433,7 +433,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheARRAYOFDT, CacheDataType.CacheSTRING);
+			mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 			GetPropertyS("TextTotalOhneGebinde", mtdSig);
 			return (CacheArrayOfStrings)((CacheObjReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -456,7 +456,7 @@ public partial class Drucktyp : Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try {
-			mtdSig.SetReturnType(Connection, CacheDataType.CacheARRAYOFDT, CacheDataType.CacheSTRING);
+			mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 			GetPropertyS("TextUebertrag", mtdSig);
 			return (CacheArrayOfStrings)((CacheObjReturnValue) mtdSig.ReturnValue).Value;
 			} finally { mtdSig.Clear(); Connection.PostProcessing(); } }
@@ -486,7 +486,7 @@ public partial class Drucktyp : Hilfstexte {
 		try {
 		// The return type is declared before the argument is added, the same order every call in
 		// this class follows.
-		mtdSig.SetReturnType(conn, CacheDataType.Void);
+		mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 		mtdSig.Add(id, false);
 		CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 		} finally { mtdSig.Clear(); conn.PostProcessing(); } }
@@ -501,7 +501,7 @@ public partial class Drucktyp : Hilfstexte {
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdSig = conn.GetMtdSignature();
 		try {
-		mtdSig.SetReturnType(conn, CacheDataType.CacheSTATUS);
+		mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdSig.Add(concurrency, false);
 		// Passing true marks the argument as by-reference, so the server can write back into it;
 		// without it the later read of Arguments[1] would only return what was sent.
@@ -524,7 +524,7 @@ public partial class Drucktyp : Hilfstexte {
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdSig = conn.GetMtdSignature();
 		try {
-		mtdSig.SetReturnType(conn, CacheDataType.CacheSTATUS);
+		mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 		mtdSig.Add(concurrency, false);
 		mtdSig.Add(deletecount, true);
 		mtdSig.Add(instancecount, true);

@@ -14,7 +14,6 @@ namespace TalleBex.SD
   {
 
   #region GeneratedCode
-    public const string ServerClassName = @"TalleBex.SD.FormDrucker";
     public const long ClassCheckSum = 20841L;
     static private Dictionary<string, int> CheckSumMethodDict;
     static private Dictionary<string, int> CheckSumQueryDict;

@@ -7,12 +7,6 @@ namespace TalleBex.SD
 {
 	public partial class FormDrucker : CachePersistent
 	{
-		/// <summary>
-		/// Every static method sends this name to pick the server class that runs the method. It
-		/// has to match that class name exactly; a mismatch only shows up when a call runs, not at
-		/// compile time.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.SD.FormDrucker";
 
 		/// <summary>
 		/// Each property below reads or writes one server-side property by its string name. The
@@ -40,7 +34,7 @@ namespace TalleBex.SD
 					{
 						// The requested return type must agree with the cast in the return
 						// statement. Changing one without the other throws InvalidCastException.
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "SARKDruckerFolge", mSig );
 
@@ -105,7 +99,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "SARKDruckerSeite1", mSig );
 
@@ -162,7 +156,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "SARKSchachtFolge", mSig );
 
@@ -219,7 +213,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "SARKSchachtSeite1", mSig );
 
@@ -276,7 +270,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "SARODruckerFolge", mSig );
 
@@ -333,7 +327,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "SARODruckerSeite1", mSig );
 
@@ -390,7 +384,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "SAROSchachtFolge", mSig );
 
@@ -447,7 +441,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "SAROSchachtSeite1", mSig );
 
@@ -506,7 +500,7 @@ namespace TalleBex.SD
 					{
 						// Unlike the string properties, this one is requested and cast as Boolean,
 						// and the C# type is a nullable bool.
-						mSig.SetReturnType( Connection, CacheReturnType.Boolean /* 9 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tBool /* 9 */ );
 
 						base.GetPropertyS( "WSDuplex", mSig );
 
@@ -565,7 +559,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "WSKDruckerFolge", mSig );
 
@@ -622,7 +616,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "WSKDruckerSeite1", mSig );
 
@@ -679,7 +673,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "WSKSchachtFolge", mSig );
 
@@ -736,7 +730,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "WSKSchachtSeite1", mSig );
 
@@ -793,7 +787,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "WSODruckerFolge", mSig );
 
@@ -850,7 +844,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "WSODruckerSeite1", mSig );
 
@@ -907,7 +901,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "WSOSchachtFolge", mSig );
 
@@ -964,7 +958,7 @@ namespace TalleBex.SD
 					CacheMethodSignature mSig = Connection.GetMtdSignature();
 					try
 					{
-						mSig.SetReturnType( Connection, CacheReturnType.String /* 4 */ );
+						mSig.SetReturnType( Connection, ClientTypeId.tString /* 4 */ );
 
 						base.GetPropertyS( "WSOSchachtSeite1", mSig );
 
@@ -1024,7 +1018,7 @@ namespace TalleBex.SD
 				{
 					// The void return type is declared so that no return value is read after the
 					// call.
-					mSig.SetReturnType( conn, CacheReturnType.Void /* -1 */ );
+					mSig.SetReturnType( conn, ClientTypeId.tVoid /* -1 */ );
 					mSig.Add( id, false );
 
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", mSig );
@@ -1054,7 +1048,7 @@ namespace TalleBex.SD
 				CacheMethodSignature mSig = conn.GetMtdSignature();
 				try
 					{
-						mSig.SetReturnType( conn, CacheReturnType.CacheStatus /* 5 */ );
+						mSig.SetReturnType( conn, ClientTypeId.tStatus /* 5 */ );
 					// Arguments are positional: concurrency is at index 0, deletecount at 1 and
 					// instancecount at 2. The read-back after the call uses those indexes, so
 					// reordering the Add calls makes it read the wrong slot or fail the cast.
@@ -1097,7 +1091,7 @@ namespace TalleBex.SD
 				CacheMethodSignature mSig = conn.GetMtdSignature();
 				try
 					{
-						mSig.SetReturnType( conn, CacheReturnType.CacheStatus /* 5 */ );
+						mSig.SetReturnType( conn, ClientTypeId.tStatus /* 5 */ );
 					mSig.Add( concurrency, false );
 					mSig.Add( deletecount, true );
 					mSig.Add( instancecount, true );
@@ -1137,7 +1131,7 @@ namespace TalleBex.SD
 				{
 					// Integer here must match the CacheIntReturnValue cast in the return
 					// statement.
-					mSig.SetReturnType( conn, CacheReturnType.Integer /* 1 */ );
+					mSig.SetReturnType( conn, ClientTypeId.tInt /* 1 */ );
 					mSig.Add( isclass, false );
 
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", mSig );
@@ -1170,7 +1164,7 @@ namespace TalleBex.SD
 				CacheMethodSignature mSig = conn.GetMtdSignature();
 				try
 				{
-					mSig.SetReturnType( conn, CacheReturnType.CacheStatus /* 5 */ );
+					mSig.SetReturnType( conn, ClientTypeId.tStatus /* 5 */ );
 
 					// Nothing but the return type is set before the call, so the server method
 					// runs with no arguments at all.
@@ -1204,7 +1198,7 @@ namespace TalleBex.SD
 				CacheMethodSignature mSig = conn.GetMtdSignature();
 				try
 				{
-					mSig.SetReturnType( conn, CacheReturnType.CacheStatus /* 5 */ );
+					mSig.SetReturnType( conn, ClientTypeId.tStatus /* 5 */ );
 					mSig.Add( pStartId, false );
 
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mSig );
@@ -1236,7 +1230,7 @@ namespace TalleBex.SD
 				CacheMethodSignature mSig = conn.GetMtdSignature();
 				try
 				{
-					mSig.SetReturnType( conn, CacheReturnType.CacheStatus /* 5 */ );
+					mSig.SetReturnType( conn, ClientTypeId.tStatus /* 5 */ );
 					mSig.Add( pStartId, false );
 					mSig.Add( pEndId, false );
 
@@ -1265,7 +1259,7 @@ namespace TalleBex.SD
 				CacheMethodSignature mSig = conn.GetMtdSignature();
 				try
 				{
-					mSig.SetReturnType( conn, CacheReturnType.CacheStatus /* 5 */ );
+					mSig.SetReturnType( conn, ClientTypeId.tStatus /* 5 */ );
 					mSig.Add( pStartId, false );
 					mSig.Add( pEndId, false );
 					// The nullable lock flag goes last and by value, after both id bounds.

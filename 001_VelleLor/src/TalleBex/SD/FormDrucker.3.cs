@@ -4,12 +4,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 public partial class FormDrucker : CachePersistent {
 	/// <summary>
-	/// Client proxy for the server class named here. `new` hides the inherited constant, and every
-	/// call below passes this value to address the server class, so it must match that class's full
-	/// name exactly.
-	/// </summary>
-	public new const string ServerClassName = "TalleBex.SD.FormDrucker";
-	/// <summary>
 	/// Converts a displayed duplex value into its stored boolean form on the server. The result is
 	/// `bool?`, so callers must handle null as well as true and false.
 	/// </summary>
@@ -26,7 +20,7 @@ public partial class FormDrucker : CachePersistent {
 			try {
 				// This return type and the cast in the return statement must be changed together.
 				// A mismatch throws `InvalidCastException` after the server call has already run.
-				__method.SetReturnType(conn, ClientTypeId.tBoolean);
+				__method.SetReturnType(conn, ClientTypeId.tBool);
 				__method.Add(_argument1, false);
 				// The server method is addressed by this string. Renaming the C# method does not
 				// change which server method is called, and a misspelt name only fails at run
@@ -516,7 +510,7 @@ public partial class FormDrucker : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			var __method = conn.GetMtdSignature();
 			try {
-				__method.SetReturnType(conn, ClientTypeId.tBoolean);
+				__method.SetReturnType(conn, ClientTypeId.tBool);
 				__method.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ASDuplexDisplayToLogical", __method);
 				return ((CacheBooleanReturnValue)__method.ReturnValue).Value;

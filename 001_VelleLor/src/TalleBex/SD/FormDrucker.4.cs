@@ -7,9 +7,6 @@ namespace TalleBex.SD
 {
 public partial class FormDrucker : CachePersistent
 {
-// Server class name
-
-public const string ServerClassName = "TalleBex.SD.FormDrucker";
 
 /// <param name="conn">A <see cref="CacheConnection"/> object representing a connection to the Cache instance.</param>
 /// <returns>Result of the invoked method.</returns>
@@ -822,7 +819,7 @@ public static bool? BEDuplexDisplayToLogical(CacheConnection conn, System.String
         {
             // tBoolean pairs with the CacheBooleanReturnValue cast in the return statement; its
             // Value is read as bool?.
-            mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+            mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
 
             mtdSignature.Add(_argument1, false);
 

@@ -9,11 +9,6 @@ namespace TalleBex.SD
 {
   public partial class FormDrucker : CachePersistent
   {
-    /// <summary>
-    /// Every method below runs a class method of this server class. The method name strings must
-    /// match the server's names exactly, because they are resolved only when the call is made.
-    /// </summary>
-    public const string ServerClassName = "TalleBex.SD.FormDrucker";
 
     /// <summary>
     /// Every method in this class follows the same sequence. It locks the connection, runs one
@@ -41,7 +36,7 @@ namespace TalleBex.SD
           // The return type set here decides which return value class the result is cast to.
           // String pairs with CacheStringReturnValue, and changing one without the other makes the
           // cast throw InvalidCastException.
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           // Arguments are sent in the order they are added, and this server method takes one.
           mtdSig.Add(_argument1, false);
           // This is a class method call, so no object is opened. The server class name and method
@@ -79,7 +74,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEKSchachtSeite1DisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -107,7 +102,7 @@ namespace TalleBex.SD
 
         try {
           // Status pairs with the CacheStatusReturnValue cast below; the two must change together.
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEKSchachtSeite1IsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -134,7 +129,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEKSchachtSeite1LogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -161,7 +156,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEODruckerFolgeDisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -187,7 +182,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEODruckerFolgeIsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -214,7 +209,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEODruckerFolgeLogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -240,7 +235,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEODruckerSeite1DisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -266,7 +261,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEODruckerSeite1IsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -292,7 +287,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEODruckerSeite1LogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -318,7 +313,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEOSchachtFolgeDisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -344,7 +339,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEOSchachtFolgeIsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -370,7 +365,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEOSchachtFolgeLogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -396,7 +391,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEOSchachtSeite1DisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -422,7 +417,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEOSchachtSeite1IsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -448,7 +443,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BEOSchachtSeite1LogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -475,7 +470,7 @@ namespace TalleBex.SD
 
         try {
           // Bit pairs with the CacheBooleanReturnValue cast below; the two must change together.
-          mtdSig.SetReturnType(conn, CacheTypeCode.Bit);
+          mtdSig.SetReturnType(conn, ClientTypeId.tBool);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZDuplexDisplayToLogical", mtdSig);
           return (((CacheBooleanReturnValue)mtdSig.ReturnValue).Value);
@@ -502,7 +497,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           // With no Add call, the signature carries only the return type.
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZDuplexIsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -529,7 +524,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZDuplexIsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -555,7 +550,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZDuplexLogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -581,7 +576,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKDruckerFolgeDisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -607,7 +602,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKDruckerFolgeIsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -633,7 +628,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKDruckerFolgeLogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -659,7 +654,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKDruckerSeite1DisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -685,7 +680,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKDruckerSeite1IsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -711,7 +706,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKDruckerSeite1LogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -737,7 +732,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKSchachtFolgeDisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -763,7 +758,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKSchachtFolgeIsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -789,7 +784,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKSchachtFolgeLogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -815,7 +810,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKSchachtSeite1DisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -841,7 +836,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKSchachtSeite1IsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -867,7 +862,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZKSchachtSeite1LogicalToDisplay", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -893,7 +888,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.String);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZODruckerFolgeDisplayToLogical", mtdSig);
           return (((CacheStringReturnValue)mtdSig.ReturnValue).Value);
@@ -919,7 +914,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
 
         try {
-          mtdSig.SetReturnType(conn, CacheTypeCode.Status);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BZODruckerFolgeIsValid", mtdSig);
           return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);

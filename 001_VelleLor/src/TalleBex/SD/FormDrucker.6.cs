@@ -6,11 +6,6 @@ namespace TalleBex.SD
 {
 public partial class FormDrucker : InterSystems.Data.CacheTypes.CachePersistent
 {
-	/// <summary>
-	/// Every proxy method sends this exact string as the server class name. It has to match the
-	/// server class letter for letter, and the compiler cannot check it.
-	/// </summary>
-	public const string ServerClassName = "TalleBex.SD.FormDrucker";
 	
 	/// <summary>
 	/// Asks the server to turn a stored value into its display form. Every method in this class

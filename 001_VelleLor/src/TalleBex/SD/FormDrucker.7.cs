@@ -6,8 +6,6 @@ namespace TalleBex.SD
 
     public partial class FormDrucker : CachePersistent
     {
-        // <summary>Declaration of server side class name for this persistent class</summary>
-        public const string ServerClassName = "TalleBex.SD.FormDrucker";
 
         // <summary>PUBLIC Method The content of this method will be executed on Cache Server and 
         // will return the expected value</summary> <param name="_argument1"></param>

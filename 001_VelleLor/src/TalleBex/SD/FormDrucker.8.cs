@@ -7,11 +7,6 @@ namespace TalleBex.SD
   public partial class FormDrucker : CachePersistent
   {
     /// <summary>
-    /// Every method here calls a class method on the server class named by this string. It must
-    /// match that class name exactly, and a mismatch shows up only when a call is made.
-    /// </summary>
-    public const string ServerClassName = "TalleBex.SD.FormDrucker";
-    /// <summary>
     /// Converts an OAKSchachtFolge display value to its stored logical form on the server. All
     /// methods below follow the same steps, explained once here: lock the connection, set up the
     /// signature, call, copy the result, clean up, unlock.
@@ -480,7 +475,7 @@ namespace TalleBex.SD
         try {
           // tBoolean is paired with the CacheBooleanReturnValue cast on the return line. Changing
           // one without the other breaks the read.
-          sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig_.SetReturnType(conn, ClientTypeId.tBool);
           sig_.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SARDuplexDisplayToLogical", sig_);
           return ((CacheBooleanReturnValue)sig_.ReturnValue).Value;

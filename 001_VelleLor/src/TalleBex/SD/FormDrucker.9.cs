@@ -5,12 +5,6 @@ namespace TalleBex.SD
 {
 	public partial class FormDrucker : CachePersistent
 	{
-		/// <summary>
-		/// Server class every call below is routed to. It must match the class name on the database
-		/// server exactly, together with each method name string, or the calls do not reach the
-		/// intended class.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.SD.FormDrucker";
 
 		/// <summary>
 		/// Converts a display value for SARODruckerFolge to its stored form on the server. Every

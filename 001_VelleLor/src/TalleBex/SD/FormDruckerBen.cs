@@ -7,6 +7,7 @@ namespace TalleBex.SD
     using InterSystems.Data.CacheTypes;
     using System.Collections.Generic;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using DBCore;
     
     public   class FormDruckerBen : TalleBex.SD.FormDrucker
@@ -181,7 +182,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnVoid);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                       __MtdSig.Add(id, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", __MtdSig);
                   }
@@ -210,7 +211,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(concurrency, false);
                       __MtdSig.Add(deletecount, true);
                       __MtdSig.Add(instancecount, true);
@@ -247,7 +248,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(concurrency, false);
                       __MtdSig.Add(deletecount, true);
                       __MtdSig.Add(instancecount, true);
@@ -281,7 +282,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnLong);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tInt);
                       __MtdSig.Add(isclass, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", __MtdSig);
                       return ((CacheIntReturnValue)__MtdSig.ReturnValue).Value;
@@ -311,7 +312,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __MtdSig);
                       return ((CacheStatusReturnValue)__MtdSig.ReturnValue).Value;
                   }
@@ -336,7 +337,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(pStartId, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __MtdSig);
                       return ((CacheStatusReturnValue)__MtdSig.ReturnValue).Value;
@@ -362,7 +363,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(pStartId, false);
                       __MtdSig.Add(pEndId, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __MtdSig);
@@ -389,7 +390,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(pStartId, false);
                       __MtdSig.Add(pEndId, false);
                       __MtdSig.Add(lockExtent, false);
@@ -422,7 +423,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = this.Connection.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(Connection, CacheObject.ReturnBinary);
+                      __MtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                       RunMethodS("BenutzerGetObject", __MtdSig);
                       return ((CacheBinaryReturnValue)__MtdSig.ReturnValue).Value;
                   }
@@ -448,7 +449,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = this.Connection.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(Connection, CacheObject.ReturnBinary);
+                      __MtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                       __MtdSig.Add(force, false);
                       RunMethodS("BenutzerGetObject", __MtdSig);
                       return ((CacheBinaryReturnValue)__MtdSig.ReturnValue).Value;
@@ -478,7 +479,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = this.Connection.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(Connection, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(Connection, ClientTypeId.tString);
                       RunMethodS("BenutzerGetObjectId", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
                   }
@@ -504,7 +505,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = this.Connection.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(Connection, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(Connection, ClientTypeId.tString);
                       __MtdSig.Add(force, false);
                       RunMethodS("BenutzerGetObjectId", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -533,7 +534,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnBoolean);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tBool);
                       __MtdSig.Add(K1, conn, typeof(DBCore.Benutzer), false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "BenutzerIndexExists", __MtdSig);
                       return ((CacheBooleanReturnValue)__MtdSig.ReturnValue).Value;
@@ -563,7 +564,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnBoolean);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tBool);
                       __MtdSig.Add(K1, conn, typeof(DBCore.Benutzer), false);
                       __MtdSig.Add(id, true);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "BenutzerIndexExists", __MtdSig);
@@ -595,7 +596,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(value, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "BenutzerIsValid", __MtdSig);
                       return ((CacheStatusReturnValue)__MtdSig.ReturnValue).Value;
@@ -626,7 +627,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = this.Connection.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(Connection, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                       __MtdSig.Add(newvalue, false);
                       RunMethodS("BenutzerSetObject", __MtdSig);
                       return ((CacheStatusReturnValue)__MtdSig.ReturnValue).Value;
@@ -656,7 +657,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = this.Connection.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(Connection, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                       __MtdSig.Add(newid, false);
                       RunMethodS("BenutzerSetObjectId", __MtdSig);
                       return ((CacheStatusReturnValue)__MtdSig.ReturnValue).Value;
@@ -720,7 +721,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       __MtdSig.Add(BenutzerOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetFormDruckerBenOid", __MtdSig);
@@ -747,7 +748,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetFormDruckerOid", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -777,7 +778,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -803,7 +804,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -829,7 +830,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -855,7 +856,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -881,7 +882,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -907,7 +908,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -933,7 +934,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -959,7 +960,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnString);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tString);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", __MtdSig);
                       return ((CacheStringReturnValue)__MtdSig.ReturnValue).Value;
@@ -1018,7 +1019,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnLong);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tInt);
                       __MtdSig.Add(MandantOid, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", __MtdSig);
                       return ((CacheIntReturnValue)__MtdSig.ReturnValue).Value;
@@ -1047,7 +1048,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(K1, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __MtdSig);
                       return ((CacheStatusReturnValue)__MtdSig.ReturnValue).Value;
@@ -1073,7 +1074,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(K1, false);
                       __MtdSig.Add(concurrency, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __MtdSig);
@@ -1103,7 +1104,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnBoolean);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tBool);
                       __MtdSig.Add(K1, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __MtdSig);
                       return ((CacheBooleanReturnValue)__MtdSig.ReturnValue).Value;
@@ -1132,7 +1133,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnBoolean);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tBool);
                       __MtdSig.Add(K1, false);
                       __MtdSig.Add(id, true);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __MtdSig);
@@ -1253,7 +1254,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(K1, conn, typeof(DBCore.Benutzer), false);
                       __MtdSig.Add(K2, conn, typeof(DBCore.Benutzer), false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "MandantBenutzerIndexDelete", __MtdSig);
@@ -1280,7 +1281,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnStatus);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                       __MtdSig.Add(K1, conn, typeof(DBCore.Benutzer), false);
                       __MtdSig.Add(K2, conn, typeof(DBCore.Benutzer), false);
                       __MtdSig.Add(concurrency, false);
@@ -1308,7 +1309,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnBoolean);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tBool);
                       __MtdSig.Add(K1, conn, typeof(DBCore.Benutzer), false);
                       __MtdSig.Add(K2, conn, typeof(DBCore.Benutzer), false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "MandantBenutzerIndexExists", __MtdSig);
@@ -1338,7 +1339,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnBoolean);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tBool);
                       __MtdSig.Add(K1, conn, typeof(DBCore.Benutzer), false);
                       __MtdSig.Add(K2, conn, typeof(DBCore.Benutzer), false);
                       __MtdSig.Add(id, true);
@@ -1458,7 +1459,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnBoolean);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tBool);
                       __MtdSig.Add(K1, false);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", __MtdSig);
                       return ((CacheBooleanReturnValue)__MtdSig.ReturnValue).Value;
@@ -1484,7 +1485,7 @@ namespace TalleBex.SD
                   CacheMethodSignature __MtdSig = conn.GetMtdSignature();
                   try
                   {
-                      __MtdSig.SetReturnType(conn, CacheObject.ReturnBoolean);
+                      __MtdSig.SetReturnType(conn, ClientTypeId.tBool);
                       __MtdSig.Add(K1, false);
                       __MtdSig.Add(id, true);
                       CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", __MtdSig);

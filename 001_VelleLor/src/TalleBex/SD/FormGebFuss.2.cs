@@ -280,7 +280,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.ValueArray, CacheReturnType.String);
+            _CacheSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Bezeichnung", _CacheSig);
             return (CacheArrayOfStrings)(((CacheObjReturnValue)(_CacheSig.ReturnValue)).Value);
           }
@@ -324,7 +324,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.Boolean);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("DruckAlsFusszeile", _CacheSig);
             return ((CacheBooleanReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -412,7 +412,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.Boolean);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("IfcoGruppieren", _CacheSig);
             return ((CacheBooleanReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -456,7 +456,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.String);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Mandant", _CacheSig);
             return ((CacheStringReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -500,7 +500,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.Integer);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nummer", _CacheSig);
             return ((CacheIntReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -544,7 +544,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.Boolean);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("NurVerrechnendeDrucken", _CacheSig);
             return ((CacheBooleanReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -588,7 +588,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.ValueArray, CacheReturnType.String);
+            _CacheSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("TextTotalGebinde", _CacheSig);
             return (CacheArrayOfStrings)(((CacheObjReturnValue)(_CacheSig.ReturnValue)).Value);
           }
@@ -632,7 +632,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.Boolean);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("TotalGebindeFontBold", _CacheSig);
             return ((CacheBooleanReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -676,7 +676,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.Integer);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("TotalGebindeFontColor", _CacheSig);
             return ((CacheIntReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -720,7 +720,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.Boolean);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("TotalGebindeFontItalic", _CacheSig);
             return ((CacheBooleanReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -764,7 +764,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.String);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("TotalGebindeFontName", _CacheSig);
             return ((CacheStringReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -808,7 +808,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.Decimal);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("TotalGebindeFontSize", _CacheSig);
             return ((CacheDecimalReturnValue)(_CacheSig.ReturnValue)).Value;
           }
@@ -852,7 +852,7 @@ namespace TalleBex.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature _CacheSig = Connection.GetMtdSignature();
           try {
-            _CacheSig.SetReturnType(Connection, CacheReturnType.Boolean);
+            _CacheSig.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("TotalGebindeFontStrikeout", _CacheSig);
             return ((CacheBooleanReturnValue)(_CacheSig.ReturnValue)).Value;
           }

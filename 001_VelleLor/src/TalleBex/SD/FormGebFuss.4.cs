@@ -17,7 +17,7 @@ namespace TalleBex.SD
 		/// would mix their arguments and return values.
 		/// </summary>
 		public static long? AnordnungDisplayToLogical(CacheConnection conn, string _argument1)
-		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,CacheMethodSignature.CSTRetType_IntegerType);	_mtdSig.Add(_argument1, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"AnordnungDisplayToLogical",_mtdSig);	return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
+		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,ClientTypeId.tInt);	_mtdSig.Add(_argument1, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"AnordnungDisplayToLogical",_mtdSig);	return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
 
 
 
@@ -27,7 +27,7 @@ namespace TalleBex.SD
 		/// themselves.
 		/// </summary>
 		public static CacheStatus AnordnungIsValid(CacheConnection conn, string _argument1)
-		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,CacheMethodSignature.CSTRetType_StatusType);	_mtdSig.Add(_argument1, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"AnordnungIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
+		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,ClientTypeId.tStatus);	_mtdSig.Add(_argument1, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"AnordnungIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
 
 
 
@@ -36,7 +36,7 @@ namespace TalleBex.SD
 		/// unchanged to the server as a nullable long.
 		/// </summary>
 		public static string AnordnungLogicalToDisplay(CacheConnection conn, long? _argument1)
-		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,CacheMethodSignature.CSTRetType_StringType);	_mtdSig.Add(_argument1, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"AnordnungLogicalToDisplay",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
+		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,ClientTypeId.tString);	_mtdSig.Add(_argument1, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"AnordnungLogicalToDisplay",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
 
 		/// <summary>
 		/// Fetches the serialized state of the linked order record as a list-typed value, read back
@@ -45,7 +45,7 @@ namespace TalleBex.SD
 		/// rather than a caller-supplied one.
 		/// </summary>
 		public virtual byte[] BestStrgARGebFussGetObject()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	RunMethodS("BestStrgARGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	RunMethodS("BestStrgARGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Same fetch with an explicit force argument added as the only parameter. The
@@ -53,7 +53,7 @@ namespace TalleBex.SD
 		/// effect, which is not the same as passing null here.
 		/// </summary>
 		public virtual byte[] BestStrgARGebFussGetObject(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgARGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	_mtdSig.Add(force, false);	RunMethodS("BestStrgARGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Returns the identifier string of the linked order record without loading it. The finally
@@ -61,14 +61,14 @@ namespace TalleBex.SD
 		/// connection starts with an empty argument list.
 		/// </summary>
 		public virtual string BestStrgARGebFussGetObjectId()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	RunMethodS("BestStrgARGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	RunMethodS("BestStrgARGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier fetch with the force argument. Arguments are added before RunMethodS; adding
 		/// them afterwards would send an empty parameter list.
 		/// </summary>
 		public virtual string BestStrgARGebFussGetObjectId(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgARGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	_mtdSig.Add(force, false);	RunMethodS("BestStrgARGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 
 
@@ -78,32 +78,32 @@ namespace TalleBex.SD
 		/// that connection instead of an instance Connection.
 		/// </summary>
 		public static CacheStatus BestStrgARGebFussIsValid(CacheConnection conn, string value)
-		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,CacheMethodSignature.CSTRetType_StatusType);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgARGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
+		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,ClientTypeId.tStatus);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgARGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
 
 		/// <summary>
 		/// Serialized state of the second linked order record; same contract as the first link's
 		/// object fetch.
 		/// </summary>
 		public virtual byte[] BestStrgASGebFussGetObject()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	RunMethodS("BestStrgASGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	RunMethodS("BestStrgASGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Object fetch for this link with the force argument.
 		/// </summary>
 		public virtual byte[] BestStrgASGebFussGetObject(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgASGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	_mtdSig.Add(force, false);	RunMethodS("BestStrgASGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier of this linked record without loading its state.
 		/// </summary>
 		public virtual string BestStrgASGebFussGetObjectId()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	RunMethodS("BestStrgASGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	RunMethodS("BestStrgASGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier fetch for this link with the force argument.
 		/// </summary>
 		public virtual string BestStrgASGebFussGetObjectId(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgASGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	_mtdSig.Add(force, false);	RunMethodS("BestStrgASGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 
 
@@ -112,31 +112,31 @@ namespace TalleBex.SD
 		/// returned status.
 		/// </summary>
 		public static CacheStatus BestStrgASGebFussIsValid(CacheConnection conn, string value)
-		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,CacheMethodSignature.CSTRetType_StatusType);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgASGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
+		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,ClientTypeId.tStatus);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgASGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
 
 		/// <summary>
 		/// Serialized state of this linked order record, read as bytes.
 		/// </summary>
 		public virtual byte[] BestStrgBZGebFussGetObject()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	RunMethodS("BestStrgBZGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	RunMethodS("BestStrgBZGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Object fetch for this link with the force argument.
 		/// </summary>
 		public virtual byte[] BestStrgBZGebFussGetObject(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgBZGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	_mtdSig.Add(force, false);	RunMethodS("BestStrgBZGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier of this linked record.
 		/// </summary>
 		public virtual string BestStrgBZGebFussGetObjectId()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	RunMethodS("BestStrgBZGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	RunMethodS("BestStrgBZGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier fetch for this link with the force argument.
 		/// </summary>
 		public virtual string BestStrgBZGebFussGetObjectId(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgBZGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	_mtdSig.Add(force, false);	RunMethodS("BestStrgBZGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 
 
@@ -145,32 +145,32 @@ namespace TalleBex.SD
 		/// ServerClassName.
 		/// </summary>
 		public static CacheStatus BestStrgBZGebFussIsValid(CacheConnection conn, string value)
-		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,CacheMethodSignature.CSTRetType_StatusType);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgBZGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
+		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,ClientTypeId.tStatus);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgBZGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
 
 		/// <summary>
 		/// Serialized state of this linked order record. The server method name string must match
 		/// the server exactly; a typo only fails at run time.
 		/// </summary>
 		public virtual byte[] BestStrgBestGebFussGetObject()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	RunMethodS("BestStrgBestGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	RunMethodS("BestStrgBestGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Object fetch for this link with the force argument.
 		/// </summary>
 		public virtual byte[] BestStrgBestGebFussGetObject(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgBestGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	_mtdSig.Add(force, false);	RunMethodS("BestStrgBestGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier of this linked record.
 		/// </summary>
 		public virtual string BestStrgBestGebFussGetObjectId()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	RunMethodS("BestStrgBestGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	RunMethodS("BestStrgBestGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier fetch for this link with the force argument.
 		/// </summary>
 		public virtual string BestStrgBestGebFussGetObjectId(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgBestGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	_mtdSig.Add(force, false);	RunMethodS("BestStrgBestGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 
 
@@ -178,31 +178,31 @@ namespace TalleBex.SD
 		/// Validity check for a reference value of this link.
 		/// </summary>
 		public static CacheStatus BestStrgBestGebFussIsValid(CacheConnection conn, string value)
-		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,CacheMethodSignature.CSTRetType_StatusType);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgBestGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
+		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,ClientTypeId.tStatus);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgBestGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
 
 		/// <summary>
 		/// Serialized state of this linked order record.
 		/// </summary>
 		public virtual byte[] BestStrgGSGebFussGetObject()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	RunMethodS("BestStrgGSGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	RunMethodS("BestStrgGSGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Object fetch for this link with the force argument.
 		/// </summary>
 		public virtual byte[] BestStrgGSGebFussGetObject(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgGSGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	_mtdSig.Add(force, false);	RunMethodS("BestStrgGSGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier of this linked record.
 		/// </summary>
 		public virtual string BestStrgGSGebFussGetObjectId()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	RunMethodS("BestStrgGSGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	RunMethodS("BestStrgGSGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier fetch for this link with the force argument.
 		/// </summary>
 		public virtual string BestStrgGSGebFussGetObjectId(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgGSGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	_mtdSig.Add(force, false);	RunMethodS("BestStrgGSGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 
 
@@ -210,31 +210,31 @@ namespace TalleBex.SD
 		/// Validity check for a reference value of this link.
 		/// </summary>
 		public static CacheStatus BestStrgGSGebFussIsValid(CacheConnection conn, string value)
-		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,CacheMethodSignature.CSTRetType_StatusType);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgGSGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
+		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,ClientTypeId.tStatus);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgGSGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
 
 		/// <summary>
 		/// Serialized state of this linked order record.
 		/// </summary>
 		public virtual byte[] BestStrgOAGebFussGetObject()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	RunMethodS("BestStrgOAGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	RunMethodS("BestStrgOAGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Object fetch for this link with the force argument.
 		/// </summary>
 		public virtual byte[] BestStrgOAGebFussGetObject(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgOAGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	_mtdSig.Add(force, false);	RunMethodS("BestStrgOAGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier of this linked record.
 		/// </summary>
 		public virtual string BestStrgOAGebFussGetObjectId()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	RunMethodS("BestStrgOAGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	RunMethodS("BestStrgOAGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier fetch for this link with the force argument.
 		/// </summary>
 		public virtual string BestStrgOAGebFussGetObjectId(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgOAGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	_mtdSig.Add(force, false);	RunMethodS("BestStrgOAGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 
 
@@ -242,31 +242,31 @@ namespace TalleBex.SD
 		/// Validity check for a reference value of this link.
 		/// </summary>
 		public static CacheStatus BestStrgOAGebFussIsValid(CacheConnection conn, string value)
-		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,CacheMethodSignature.CSTRetType_StatusType);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgOAGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
+		{lock (conn) {conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = conn.GetMtdSignature();try{	_mtdSig.SetReturnType(conn,ClientTypeId.tStatus);	_mtdSig.Add(value, false);	CacheObject.RunClassMethodS(conn,ServerClassName,"BestStrgOAGebFussIsValid",_mtdSig);	return ((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); conn.PostProcessing();}}}
 
 		/// <summary>
 		/// Serialized state of this linked order record. This link has object and identifier
 		/// accessors here but no static validity check among the shown members.
 		/// </summary>
 		public virtual byte[] BestStrgSAGebFussGetObject()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	RunMethodS("BestStrgSAGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	RunMethodS("BestStrgSAGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Object fetch for this link with the force argument.
 		/// </summary>
 		public virtual byte[] BestStrgSAGebFussGetObject(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_ListType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgSAGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tBinary);	_mtdSig.Add(force, false);	RunMethodS("BestStrgSAGebFussGetObject",_mtdSig);	return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier of this linked record.
 		/// </summary>
 		public virtual string BestStrgSAGebFussGetObjectId()
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	RunMethodS("BestStrgSAGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	RunMethodS("BestStrgSAGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 
 		/// <summary>
 		/// Identifier fetch for this link with the force argument.
 		/// </summary>
 		public virtual string BestStrgSAGebFussGetObjectId(long? force)
-		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,CacheMethodSignature.CSTRetType_StringType);	_mtdSig.Add(force, false);	RunMethodS("BestStrgSAGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
+		{lock (Connection) {AssertIsConnected();Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); CacheMethodSignature _mtdSig = Connection.GetMtdSignature();try{	_mtdSig.SetReturnType(Connection,ClientTypeId.tString);	_mtdSig.Add(force, false);	RunMethodS("BestStrgSAGebFussGetObjectId",_mtdSig);	return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;}finally{_mtdSig.Clear(); Connection.PostProcessing();}}}
 	}
 }

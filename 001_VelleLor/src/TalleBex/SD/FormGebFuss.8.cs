@@ -21,7 +21,7 @@ namespace TalleBex.SD
           // The return type is set before the argument is added. It fixes which return value class
           // the cast below must use: STRING pairs with CacheStringReturnValue, and any other
           // pairing throws InvalidCastException.
-          methodSignature.SetReturnType(conn, CacheDataType.STRING);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           // The server method is named by text. A rename on either side fails only at run time,
           // not at compile time.
@@ -45,7 +45,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.INTEGER);
+          methodSignature.SetReturnType(conn, ClientTypeId.tInt);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteLinksDisplayToLogical", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -65,7 +65,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STATUS);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteLinksIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -85,7 +85,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STRING);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteLinksLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -101,7 +101,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.INTEGER);
+          methodSignature.SetReturnType(conn, ClientTypeId.tInt);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteObenDisplayToLogical", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -117,7 +117,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STATUS);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteObenIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -133,7 +133,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STRING);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteObenLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -149,7 +149,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.INTEGER);
+          methodSignature.SetReturnType(conn, ClientTypeId.tInt);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteRechtsDisplayToLogical", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -165,7 +165,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STATUS);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteRechtsIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -181,7 +181,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STRING);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteRechtsLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -197,7 +197,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.INTEGER);
+          methodSignature.SetReturnType(conn, ClientTypeId.tInt);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteUntenDisplayToLogical", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -213,7 +213,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STATUS);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteUntenIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -229,7 +229,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STRING);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TotalGebindeRahmenBreiteUntenLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -249,7 +249,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.INTEGER);
+          methodSignature.SetReturnType(conn, ClientTypeId.tInt);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungDisplayToLogical", methodSignature);
           return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -265,7 +265,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STATUS);
+          methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungIsValid", methodSignature);
           return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -281,7 +281,7 @@ namespace TalleBex.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try {
-          methodSignature.SetReturnType(conn, CacheDataType.STRING);
+          methodSignature.SetReturnType(conn, ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungLogicalToDisplay", methodSignature);
           return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;

@@ -3,14 +3,9 @@ using System.Reflection;
 using System.Collections.Generic;
 using System.Threading;
 using InterSystems.Data.CacheClient;
-using InterSystems.ObjectErrors;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.CacheClient.MimeTypes;
-using InterSystems.Data.CacheClient.DataSetAdapters;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.UDLClient;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 #pragma warning disable 1591
 namespace TalleBex.SD {
 public partial class FormGebFuss : CachePersistent
@@ -74,7 +69,7 @@ public partial class FormGebFuss : CachePersistent
         try {
           // The return type must be set before GetPropertyS so the reply is read as an integer.
           // The cast below depends on this matching CacheTypeCode.Int.
-          _MtdSig.SetReturnType (Connection, CacheTypeCode.Int);
+          _MtdSig.SetReturnType (Connection, ClientTypeId.tInt);
           GetPropertyS ("AbstandOben", _MtdSig);
           return ((CacheIntReturnValue)_MtdSig.ReturnValue).Value;
         }
@@ -132,7 +127,7 @@ public partial class FormGebFuss : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly ();
         CacheMethodSignature _MtdSig = Connection.GetMtdSignature ();
         try {
-          _MtdSig.SetReturnType (Connection, CacheTypeCode.Int);
+          _MtdSig.SetReturnType (Connection, ClientTypeId.tInt);
           GetPropertyS ("Anordnung", _MtdSig);
           return ((CacheIntReturnValue)_MtdSig.ReturnValue).Value;
         }
@@ -352,51 +347,51 @@ public partial class FormGebFuss : CachePersistent
 
     // Scalar properties give their type code in the second argument, while object and array
     // properties pass 0 there and give it in the third. Keep this layout when adding entries.
-    PropertyInfoColn.Add (new PropertyInfo ("AbstandOben", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("Anordnung", CacheTypeCode.Int, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("AbstandOben", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("Anordnung", ClientTypeId.tInt, 0, 30524));
     // Several properties here, such as BestStrgBestGebFuss, have no accessor shown in this class.
     // Their entry still describes the server property.
-    PropertyInfoColn.Add (new PropertyInfo ("BestStrgARGebFuss", 0, CacheTypeCode.Object, 50493));
-    PropertyInfoColn.Add (new PropertyInfo ("BestStrgASGebFuss", 0, CacheTypeCode.Object, 50493));
-    PropertyInfoColn.Add (new PropertyInfo ("BestStrgBZGebFuss", 0, CacheTypeCode.Object, 50493));
-    PropertyInfoColn.Add (new PropertyInfo ("BestStrgBestGebFuss", 0, CacheTypeCode.Object, 50493));
-    PropertyInfoColn.Add (new PropertyInfo ("BestStrgGSGebFuss", 0, CacheTypeCode.Object, 50493));
-    PropertyInfoColn.Add (new PropertyInfo ("BestStrgOAGebFuss", 0, CacheTypeCode.Object, 50493));
-    PropertyInfoColn.Add (new PropertyInfo ("BestStrgSAGebFuss", 0, CacheTypeCode.Object, 50493));
-    PropertyInfoColn.Add (new PropertyInfo ("BestStrgTASGebFuss", 0, CacheTypeCode.Object, 50493));
-    PropertyInfoColn.Add (new PropertyInfo ("BestStrgWSGebFuss", 0, CacheTypeCode.Object, 50493));
+    PropertyInfoColn.Add (new PropertyInfo ("BestStrgARGebFuss", 0, ClientObjTypeId.tRelationship, 50493));
+    PropertyInfoColn.Add (new PropertyInfo ("BestStrgASGebFuss", 0, ClientObjTypeId.tRelationship, 50493));
+    PropertyInfoColn.Add (new PropertyInfo ("BestStrgBZGebFuss", 0, ClientObjTypeId.tRelationship, 50493));
+    PropertyInfoColn.Add (new PropertyInfo ("BestStrgBestGebFuss", 0, ClientObjTypeId.tRelationship, 50493));
+    PropertyInfoColn.Add (new PropertyInfo ("BestStrgGSGebFuss", 0, ClientObjTypeId.tRelationship, 50493));
+    PropertyInfoColn.Add (new PropertyInfo ("BestStrgOAGebFuss", 0, ClientObjTypeId.tRelationship, 50493));
+    PropertyInfoColn.Add (new PropertyInfo ("BestStrgSAGebFuss", 0, ClientObjTypeId.tRelationship, 50493));
+    PropertyInfoColn.Add (new PropertyInfo ("BestStrgTASGebFuss", 0, ClientObjTypeId.tRelationship, 50493));
+    PropertyInfoColn.Add (new PropertyInfo ("BestStrgWSGebFuss", 0, ClientObjTypeId.tRelationship, 50493));
     // Registered as an array type. Bezeichnung and TextTotalGebinde are reached through the
     // Get/Set methods listed in CheckSumMethodDict, not through a scalar property.
-    PropertyInfoColn.Add (new PropertyInfo ("Bezeichnung", 0, CacheTypeCode.Array, 54996));
-    PropertyInfoColn.Add (new PropertyInfo ("DruckAlsFusszeile", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("FormularGebindeFussEntry", 0, CacheTypeCode.Object, 56970));
-    PropertyInfoColn.Add (new PropertyInfo ("IfcoGruppieren", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("Mandant", CacheTypeCode.String, 0, 1518));
-    PropertyInfoColn.Add (new PropertyInfo ("Nummer", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("NurVerrechnendeDrucken", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("TextTotalGebinde", 0, CacheTypeCode.Array, 54996));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontBold", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontColor", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontItalic", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontName", CacheTypeCode.String, 0, 1518));
+    PropertyInfoColn.Add (new PropertyInfo ("Bezeichnung", 0, ClientObjTypeId.tArrayOfDT, 54996));
+    PropertyInfoColn.Add (new PropertyInfo ("DruckAlsFusszeile", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("FormularGebindeFussEntry", 0, ClientObjTypeId.tRelationship, 56970));
+    PropertyInfoColn.Add (new PropertyInfo ("IfcoGruppieren", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("Mandant", ClientTypeId.tString, 0, 1518));
+    PropertyInfoColn.Add (new PropertyInfo ("Nummer", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("NurVerrechnendeDrucken", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("TextTotalGebinde", 0, ClientObjTypeId.tArrayOfDT, 54996));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontBold", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontColor", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontItalic", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontName", ClientTypeId.tString, 0, 1518));
     // The only decimal property. Its checksum differs from the integer ones, so do not copy an Int
     // entry when editing it.
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontSize", CacheTypeCode.Decimal, 0, 50725));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontStrikeout", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontUnderline", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAbstandLinks", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAbstandOben", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAbstandRechts", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAbstandUnten", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAktivLinks", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAktivOben", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAktivRechts", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAktivUnten", CacheTypeCode.Bool, 0, 56241));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenBreiteLinks", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenBreiteOben", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenBreiteRechts", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenBreiteUnten", CacheTypeCode.Int, 0, 30524));
-    PropertyInfoColn.Add (new PropertyInfo ("Verrechnung", CacheTypeCode.Int, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontSize", ClientTypeId.tDecimal, 0, 50725));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontStrikeout", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeFontUnderline", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAbstandLinks", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAbstandOben", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAbstandRechts", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAbstandUnten", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAktivLinks", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAktivOben", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAktivRechts", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenAktivUnten", ClientTypeId.tBool, 0, 56241));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenBreiteLinks", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenBreiteOben", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenBreiteRechts", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("TotalGebindeRahmenBreiteUnten", ClientTypeId.tInt, 0, 30524));
+    PropertyInfoColn.Add (new PropertyInfo ("Verrechnung", ClientTypeId.tInt, 0, 30524));
 
     // The capacity of 152 equals the number of method entries below. A duplicated name throws in
     // Add and breaks type initialization.

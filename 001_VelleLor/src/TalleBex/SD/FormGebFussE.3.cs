@@ -29,7 +29,7 @@ public partial class FormGebFussE : CachePersistent
           // The return type must be declared before the property is fetched, because the provider
           // uses it to decide which return value wrapper to build. The cast below has to match
           // tBoolean, or it throws InvalidCastException.
-          signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+          signature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("FontStrikeout", signature);
           // Value is a nullable bool, so a server property with no value comes back as null and is
           // not turned into false.
@@ -73,7 +73,7 @@ public partial class FormGebFussE : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+          signature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("FontUnderline", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -182,7 +182,7 @@ public partial class FormGebFussE : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+          signature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("FormatKeineAusgabe", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -217,7 +217,7 @@ public partial class FormGebFussE : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+          signature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("FormatTotalisieren", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -510,7 +510,7 @@ public partial class FormGebFussE : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+          signature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("RahmenAktivLinks", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -545,7 +545,7 @@ public partial class FormGebFussE : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+          signature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("RahmenAktivOben", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -580,7 +580,7 @@ public partial class FormGebFussE : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+          signature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("RahmenAktivRechts", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -615,7 +615,7 @@ public partial class FormGebFussE : CachePersistent
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try {
-          signature.SetReturnType(Connection, ClientTypeId.tBoolean);
+          signature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("RahmenAktivUnten", signature);
           return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
         } finally {
@@ -795,7 +795,7 @@ public partial class FormGebFussE : CachePersistent
           // The return type is given as an object whose elements are strings. Both type ids are
           // needed so that the reply is built as a CacheArrayOfStrings. Leaving out the element
           // type would not match the cast below.
-          signature.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tString);
+          signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Text", signature);
           return (CacheArrayOfStrings) ((CacheObjReturnValue) signature.ReturnValue).Value;
         } finally {

@@ -8,7 +8,6 @@ using System.Reflection;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using TalleBex.SD;
 using DBCore;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace TalleBex.SD {
 /// <summary>
 /// Client proxy for the server class named in ServerClassName. Every member makes a round trip over
@@ -227,7 +226,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.Integer);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Code", sig);
                         return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     } finally {
@@ -265,7 +264,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Mandant", sig);
                         return ((CacheStringReturnValue)sig.ReturnValue).Value;
                     } finally {
@@ -301,7 +300,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Text", sig);
                         return ((CacheStringReturnValue)sig.ReturnValue).Value;
                     } finally {
@@ -340,7 +339,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("isAB", sig);
                         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     } finally {
@@ -376,7 +375,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("isAN", sig);
                         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     } finally {
@@ -412,7 +411,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("isBE", sig);
                         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     } finally {
@@ -448,7 +447,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("isOA", sig);
                         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
                     } finally {
@@ -492,7 +491,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Void);
+                        sig.SetReturnType(conn, ClientTypeId.tVoid);
                         sig.Add(id, false);
                     
                         RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
@@ -516,7 +515,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         // Argument positions follow the order of the Add calls. concurrency is 0,
                         // deletecount is 1 and instancecount is 2, and the read-back below depends
                         // on that order.
@@ -547,7 +546,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(concurrency, false);
                         sig.Add(deletecount, true);
                         sig.Add(instancecount, true);
@@ -577,7 +576,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Integer);
+                        sig.SetReturnType(conn, ClientTypeId.tInt);
                         sig.Add(isclass, false);
                     
                         RunClassMethodS(conn, ServerClassName, "%IsA", sig);
@@ -602,7 +601,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                     
                         RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                         
@@ -621,7 +620,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(pStartId, false);
                     
                         RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -641,7 +640,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(pStartId, false);
                         sig.Add(pEndId, false);
                     
@@ -662,7 +661,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(pStartId, false);
                         sig.Add(pEndId, false);
                         sig.Add(lockExtent, false);
@@ -691,7 +690,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.Object);
+                        sig.SetReturnType(Connection, ClientTypeId.tBinary);
                         RunMethodS("BestStrg2GetObject", sig);
                         
                         // The return type was declared as Object but is read as binary. The server
@@ -711,7 +710,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.Object);
+                        sig.SetReturnType(Connection, ClientTypeId.tBinary);
                         sig.Add(force, false);
                         RunMethodS("BestStrg2GetObject", sig);
                         
@@ -730,7 +729,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         RunMethodS("BestStrg2GetObjectId", sig);
                         
                         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -748,7 +747,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         sig.Add(force, false);
                         RunMethodS("BestStrg2GetObjectId", sig);
                         
@@ -769,7 +768,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(value, false);
                     
                         RunClassMethodS(conn, ServerClassName, "BestStrg2IsValid", sig);
@@ -789,7 +788,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.Object);
+                        sig.SetReturnType(Connection, ClientTypeId.tBinary);
                         RunMethodS("BestStrgGetObject", sig);
                         
                         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -807,7 +806,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.Object);
+                        sig.SetReturnType(Connection, ClientTypeId.tBinary);
                         sig.Add(force, false);
                         RunMethodS("BestStrgGetObject", sig);
                         
@@ -826,7 +825,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         RunMethodS("BestStrgGetObjectId", sig);
                         
                         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -844,7 +843,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(Connection, CacheTypeCode.String);
+                        sig.SetReturnType(Connection, ClientTypeId.tString);
                         sig.Add(force, false);
                         RunMethodS("BestStrgGetObjectId", sig);
                         
@@ -862,7 +861,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(value, false);
                     
                         RunClassMethodS(conn, ServerClassName, "BestStrgIsValid", sig);
@@ -881,7 +880,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Integer);
+                        sig.SetReturnType(conn, ClientTypeId.tInt);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", sig);
@@ -903,7 +902,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(K1, false);
                         sig.Add(K2, false);
                     
@@ -923,7 +922,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(K1, false);
                         sig.Add(K2, false);
                         sig.Add(concurrency, false);
@@ -948,7 +947,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(K1, false);
                         sig.Add(K2, false);
                     
@@ -971,7 +970,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(K1, false);
                         sig.Add(K2, false);
                         sig.Add(id, true);
@@ -1067,7 +1066,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "CodeIsValid", sig);
@@ -1086,7 +1085,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", sig);
@@ -1109,7 +1108,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(MandantOid, false);
                         sig.Add(Code, false);
                     
@@ -1133,7 +1132,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
@@ -1152,7 +1151,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
@@ -1171,7 +1170,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
@@ -1190,7 +1189,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
@@ -1209,7 +1208,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
@@ -1228,7 +1227,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
@@ -1247,7 +1246,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
@@ -1266,7 +1265,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
@@ -1312,7 +1311,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Integer);
+                        sig.SetReturnType(conn, ClientTypeId.tInt);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
@@ -1334,7 +1333,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Integer);
+                        sig.SetReturnType(conn, ClientTypeId.tInt);
                         sig.Add(MandantOid, false);
                     
                         RunClassMethodS(conn, ServerClassName, "GetNextNr", sig);
@@ -1357,7 +1356,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(K1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1376,7 +1375,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(K1, false);
                         sig.Add(concurrency, false);
                     
@@ -1396,7 +1395,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(K1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1418,7 +1417,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(K1, false);
                         sig.Add(id, true);
                     
@@ -1503,7 +1502,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
@@ -1526,7 +1525,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(K1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1545,7 +1544,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(K1, false);
                         sig.Add(id, true);
                     
@@ -1566,7 +1565,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
@@ -1585,7 +1584,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
@@ -1604,7 +1603,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", sig);
@@ -1623,7 +1622,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "TextIsValid", sig);
@@ -1642,7 +1641,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", sig);
@@ -1661,7 +1660,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isABDisplayToLogical", sig);
@@ -1683,7 +1682,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                     
                         RunClassMethodS(conn, ServerClassName, "isABIsValid", sig);
                         
@@ -1701,7 +1700,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isABIsValid", sig);
@@ -1723,7 +1722,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isABLogicalToDisplay", sig);
@@ -1742,7 +1741,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isANDisplayToLogical", sig);
@@ -1761,7 +1760,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                     
                         RunClassMethodS(conn, ServerClassName, "isANIsValid", sig);
                         
@@ -1779,7 +1778,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isANIsValid", sig);
@@ -1798,7 +1797,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isANLogicalToDisplay", sig);
@@ -1817,7 +1816,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isBEDisplayToLogical", sig);
@@ -1836,7 +1835,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                     
                         RunClassMethodS(conn, ServerClassName, "isBEIsValid", sig);
                         
@@ -1854,7 +1853,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isBEIsValid", sig);
@@ -1873,7 +1872,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isBELogicalToDisplay", sig);
@@ -1892,7 +1891,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Boolean);
+                        sig.SetReturnType(conn, ClientTypeId.tBool);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isOADisplayToLogical", sig);
@@ -1911,7 +1910,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                     
                         RunClassMethodS(conn, ServerClassName, "isOAIsValid", sig);
                         
@@ -1929,7 +1928,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.Status);
+                        sig.SetReturnType(conn, ClientTypeId.tStatus);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isOAIsValid", sig);
@@ -1948,7 +1947,7 @@ public class FormSpezText : InterSystems.Data.CacheTypes.CachePersistent
                     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                         CacheMethodSignature sig = conn.GetMtdSignature();
                     try {
-                        sig.SetReturnType(conn, CacheTypeCode.String);
+                        sig.SetReturnType(conn, ClientTypeId.tString);
                         sig.Add(_argument1, false);
                     
                         RunClassMethodS(conn, ServerClassName, "isOALogicalToDisplay", sig);

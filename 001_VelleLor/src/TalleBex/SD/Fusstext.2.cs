@@ -32,7 +32,7 @@ public partial class Fusstext : CachePersistent
             // The return type must be set before arguments are added and before the call runs. The
             // cast below expects a status return value, so changing this type without changing the
             // cast fails at runtime with InvalidCastException.
-            mtdSig.SetReturnType( conn, CacheDataType.STATUS );
+            mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
             // Only one argument is sent; the server method receives it by position. A null string
             // is passed on as is, because this code does not check it.
             mtdSig.Add( value, false );
@@ -78,7 +78,7 @@ public partial class Fusstext : CachePersistent
          try {
             // VSTRING is matched by the CacheBinaryReturnValue cast below. The two must change
             // together, or the cast throws after the server call has already run.
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             // RunMethodS invokes the method on this object's server instance, with no arguments in
             // this overload.
             RunMethodS( "BestStrgARFusstextGetObject", mtdSig );
@@ -103,7 +103,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             // force is added after the return type and before the call. Adding it later, or adding
             // a second argument, changes the server signature the call is matched against.
             mtdSig.Add( force, false );
@@ -131,7 +131,7 @@ public partial class Fusstext : CachePersistent
             // STRING pairs with the CacheStringReturnValue cast below. An unset reference on the
             // server comes back as whatever that value holds, and this code does not map it to
             // null.
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             RunMethodS( "BestStrgARFusstextGetObjectId", mtdSig );
 
             CacheStringReturnValue rv = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -154,7 +154,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgARFusstextGetObjectId", mtdSig );
 
@@ -178,7 +178,7 @@ public partial class Fusstext : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( conn, CacheDataType.STATUS );
+            mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
             mtdSig.Add( value, false );
             CacheObject.RunClassMethodS( conn, ServerClassName, "BestStrgARFusstextIsValid", mtdSig );
 
@@ -203,7 +203,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             RunMethodS( "BestStrgASFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
             return rv.Value;
@@ -224,7 +224,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgASFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
@@ -247,7 +247,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             RunMethodS( "BestStrgASFusstextGetObjectId", mtdSig );
 
             CacheStringReturnValue rv = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -269,7 +269,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgASFusstextGetObjectId", mtdSig );
 
@@ -292,7 +292,7 @@ public partial class Fusstext : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( conn, CacheDataType.STATUS );
+            mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
             mtdSig.Add( value, false );
             CacheObject.RunClassMethodS( conn, ServerClassName, "BestStrgASFusstextIsValid", mtdSig );
 
@@ -317,7 +317,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             RunMethodS( "BestStrgBZFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
             return rv.Value;
@@ -338,7 +338,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgBZFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
@@ -361,7 +361,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             RunMethodS( "BestStrgBZFusstextGetObjectId", mtdSig );
 
             CacheStringReturnValue rv = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -383,7 +383,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgBZFusstextGetObjectId", mtdSig );
 
@@ -406,7 +406,7 @@ public partial class Fusstext : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( conn, CacheDataType.STATUS );
+            mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
             mtdSig.Add( value, false );
             CacheObject.RunClassMethodS( conn, ServerClassName, "BestStrgBZFusstextIsValid", mtdSig );
 
@@ -430,7 +430,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             RunMethodS( "BestStrgBestFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
             return rv.Value;
@@ -451,7 +451,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgBestFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
@@ -474,7 +474,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             RunMethodS( "BestStrgBestFusstextGetObjectId", mtdSig );
 
             CacheStringReturnValue rv = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -496,7 +496,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgBestFusstextGetObjectId", mtdSig );
 
@@ -519,7 +519,7 @@ public partial class Fusstext : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( conn, CacheDataType.STATUS );
+            mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
             mtdSig.Add( value, false );
             CacheObject.RunClassMethodS( conn, ServerClassName, "BestStrgBestFusstextIsValid", mtdSig );
 
@@ -543,7 +543,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             RunMethodS( "BestStrgGebindescheinFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
             return rv.Value;
@@ -564,7 +564,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgGebindescheinFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
@@ -587,7 +587,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             RunMethodS( "BestStrgGebindescheinFusstextGetObjectId", mtdSig );
 
             CacheStringReturnValue rv = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -609,7 +609,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgGebindescheinFusstextGetObjectId", mtdSig );
 
@@ -632,7 +632,7 @@ public partial class Fusstext : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( conn, CacheDataType.STATUS );
+            mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
             mtdSig.Add( value, false );
             CacheObject.RunClassMethodS( conn, ServerClassName, "BestStrgGebindescheinFusstextIsValid", mtdSig );
 
@@ -656,7 +656,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             RunMethodS( "BestStrgOAFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
             return rv.Value;
@@ -677,7 +677,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgOAFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
@@ -700,7 +700,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             RunMethodS( "BestStrgOAFusstextGetObjectId", mtdSig );
 
             CacheStringReturnValue rv = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -722,7 +722,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgOAFusstextGetObjectId", mtdSig );
 
@@ -745,7 +745,7 @@ public partial class Fusstext : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( conn, CacheDataType.STATUS );
+            mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
             mtdSig.Add( value, false );
             CacheObject.RunClassMethodS( conn, ServerClassName, "BestStrgOAFusstextIsValid", mtdSig );
 
@@ -769,7 +769,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             RunMethodS( "BestStrgSammelAbrFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
             return rv.Value;
@@ -790,7 +790,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgSammelAbrFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
@@ -813,7 +813,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             RunMethodS( "BestStrgSammelAbrFusstextGetObjectId", mtdSig );
 
             CacheStringReturnValue rv = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -835,7 +835,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.STRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tString );
             mtdSig.Add( force, false );
             RunMethodS( "BestStrgSammelAbrFusstextGetObjectId", mtdSig );
 
@@ -858,7 +858,7 @@ public partial class Fusstext : CachePersistent
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = conn.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( conn, CacheDataType.STATUS );
+            mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
             mtdSig.Add( value, false );
             CacheObject.RunClassMethodS( conn, ServerClassName, "BestStrgSammelAbrFusstextIsValid", mtdSig );
 
@@ -883,7 +883,7 @@ public partial class Fusstext : CachePersistent
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdSig = Connection.GetMtdSignature();
          try {
-            mtdSig.SetReturnType( Connection, CacheDataType.VSTRING );
+            mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
             RunMethodS( "BestStrgTASFusstextGetObject", mtdSig );
             CacheBinaryReturnValue rv = (CacheBinaryReturnValue) mtdSig.ReturnValue;
             return rv.Value;

@@ -6,8 +6,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.QueryPackage;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace TalleBex.SD
 {
@@ -34,7 +32,7 @@ namespace TalleBex.SD
         {
           // The return type must be set before arguments are added. The cast on the return line
           // must match this type, or it throws InvalidCastException.
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_BINARY);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           // The second argument to Add is false for every parameter in this class. A null force is
           // passed through as a null long?, unchanged.
           mtdSig.Add(force, false);
@@ -73,7 +71,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("Text6GetObjectId", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
           
@@ -101,7 +99,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS("Text6GetObjectId", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -133,7 +131,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           // A class routine of ServerClassName runs without an object instance on the server.
           RunClassMethodS(conn, ServerClassName, "Text6IsValid", mtdSig);
@@ -163,7 +161,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text6LogicalToDisplay", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -192,7 +190,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text7DisplayToLogical", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -222,7 +220,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_BINARY);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("Text7GetObject", mtdSig);
           return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
           
@@ -247,7 +245,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_BINARY);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS("Text7GetObject", mtdSig);
           return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -273,7 +271,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("Text7GetObjectId", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
           
@@ -298,7 +296,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS("Text7GetObjectId", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -323,7 +321,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text7IsValid", mtdSig);
           return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -348,7 +346,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text7LogicalToDisplay", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -373,7 +371,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text8DisplayToLogical", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -399,7 +397,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_BINARY);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("Text8GetObject", mtdSig);
           return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
           
@@ -424,7 +422,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_BINARY);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS("Text8GetObject", mtdSig);
           return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -450,7 +448,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("Text8GetObjectId", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
           
@@ -475,7 +473,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS("Text8GetObjectId", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -500,7 +498,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text8IsValid", mtdSig);
           return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -525,7 +523,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text8LogicalToDisplay", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -550,7 +548,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text9DisplayToLogical", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -576,7 +574,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_BINARY);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("Text9GetObject", mtdSig);
           return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
           
@@ -601,7 +599,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_BINARY);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS("Text9GetObject", mtdSig);
           return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value;
@@ -627,7 +625,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("Text9GetObjectId", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
           
@@ -652,7 +650,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS("Text9GetObjectId", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -677,7 +675,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text9IsValid", mtdSig);
           return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -702,7 +700,7 @@ namespace TalleBex.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheMethodRetType.CACHE_STRING);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "Text9LogicalToDisplay", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;

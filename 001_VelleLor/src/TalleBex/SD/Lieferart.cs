@@ -4,6 +4,7 @@ namespace TalleBex.SD {
     using System.Reflection;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
     using DBCore;
     using Decimal = System.Decimal;
@@ -294,7 +295,7 @@ namespace TalleBex.SD {
                     try {
                         // The return type must match the cast below. A decimal property read with
                         // another return type would fail at the CacheDecimalReturnValue cast.
-                        mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheDecimal);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS(@"AgentBetrag", mtdSig);
                         return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -330,7 +331,7 @@ namespace TalleBex.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS(@"AgentVerrechnen", mtdSig);
                         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -468,7 +469,7 @@ namespace TalleBex.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS(@"Diverses", mtdSig);
                         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -502,7 +503,7 @@ namespace TalleBex.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheDecimal);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS(@"DiversesBetrag", mtdSig);
                         return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -536,7 +537,7 @@ namespace TalleBex.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS(@"Transport", mtdSig);
                         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -571,7 +572,7 @@ namespace TalleBex.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheDecimal);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS(@"TransportBetrag", mtdSig);
                         return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -639,7 +640,7 @@ namespace TalleBex.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS(@"Verrechnen", mtdSig);
                         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -673,7 +674,7 @@ namespace TalleBex.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS(@"Zoll", mtdSig);
                         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -707,7 +708,7 @@ namespace TalleBex.SD {
                     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try {
-                        mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheDecimal);
+                        mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS(@"ZollBetrag", mtdSig);
                         return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
                     } finally {
@@ -743,7 +744,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_Void);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"%ComposeOid", mtdSig);
                 } finally {
@@ -762,7 +763,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     // Argument positions follow the order of Add: concurrency is 0, deletecount 1
                     // and instancecount 2. Reordering these calls means changing the Arguments
                     // indexes below as well.
@@ -790,7 +791,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -814,7 +815,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheInteger);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", mtdSig);
                     return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -833,7 +834,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -850,7 +851,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -869,7 +870,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtdSig);
@@ -888,7 +889,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     mtdSig.Add(lockExtent, false);
@@ -910,7 +911,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS(@"AdressVorschlagGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -928,7 +929,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS(@"AdressVorschlagGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -947,7 +948,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS(@"AdressVorschlagGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -965,7 +966,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS(@"AdressVorschlagGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -984,7 +985,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AdressVorschlagIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1003,7 +1004,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AdressVorschlagIndexExists", mtdSig);
@@ -1024,7 +1025,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AdressVorschlagIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1044,7 +1045,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     RunMethodS(@"AdressVorschlagSetObject", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1063,7 +1064,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     RunMethodS(@"AdressVorschlagSetObjectId", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1083,7 +1084,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheNumber);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AgentBetragDisplayToLogical", mtdSig);
                     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -1102,7 +1103,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AgentBetragIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1121,7 +1122,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AgentBetragLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1140,7 +1141,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS(@"AgentGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1158,7 +1159,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS(@"AgentGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1177,7 +1178,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS(@"AgentGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1195,7 +1196,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS(@"AgentGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1213,7 +1214,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AgentIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1232,7 +1233,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     RunMethodS(@"AgentSetObject", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1251,7 +1252,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     RunMethodS(@"AgentSetObjectId", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1269,7 +1270,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AgentVerrechnenDisplayToLogical", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1287,7 +1288,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AgentVerrechnenIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1304,7 +1305,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AgentVerrechnenIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1322,7 +1323,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"AgentVerrechnenLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1341,7 +1342,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS(@"BKLieferartGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1359,7 +1360,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS(@"BKLieferartGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1378,7 +1379,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS(@"BKLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1396,7 +1397,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS(@"BKLieferartGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1414,7 +1415,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"BKLieferartIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1433,7 +1434,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS(@"BestStrgVorschlagGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1451,7 +1452,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS(@"BestStrgVorschlagGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1470,7 +1471,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS(@"BestStrgVorschlagGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1488,7 +1489,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS(@"BestStrgVorschlagGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1506,7 +1507,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"BestStrgVorschlagIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1525,7 +1526,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS(@"BestellungsVorschlagGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1543,7 +1544,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS(@"BestellungsVorschlagGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1562,7 +1563,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS(@"BestellungsVorschlagGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1580,7 +1581,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS(@"BestellungsVorschlagGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1598,7 +1599,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"BestellungsVorschlagIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1617,7 +1618,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_Void);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdSig.Add(HilfstextOid, false);
                     mtdSig.Add(Lang, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"DeleteTextFromId", mtdSig);
@@ -1636,7 +1637,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheNumber);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"DiversesBetragDisplayToLogical", mtdSig);
                     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -1654,7 +1655,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"DiversesBetragIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1672,7 +1673,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"DiversesBetragLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1690,7 +1691,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"DiversesDisplayToLogical", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1708,7 +1709,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"DiversesIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -1725,7 +1726,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"DiversesIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1743,7 +1744,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"DiversesLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1762,7 +1763,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     mtdSig.Add(PosNr, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetIdByPosNrOnMandant", mtdSig);
@@ -1782,7 +1783,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandEMail", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1797,7 +1798,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandKurzname", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1812,7 +1813,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandName", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1827,7 +1828,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandOrt", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1842,7 +1843,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandPlz", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1857,7 +1858,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandStrasse", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1872,7 +1873,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1887,7 +1888,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon2", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1924,7 +1925,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheInteger);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdSig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandantnr", mtdSig);
                     return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1942,7 +1943,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(myID, false);
                     mtdSig.Add(MandOid, false);
                     mtdSig.Add(Lang, false);
@@ -1962,7 +1963,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1980,7 +1981,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", mtdSig);
@@ -1999,7 +2000,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2017,7 +2018,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", mtdSig);
@@ -2096,7 +2097,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2114,7 +2115,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", mtdSig);
@@ -2134,7 +2135,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheNumber);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportBetragDisplayToLogical", mtdSig);
                     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2152,7 +2153,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportBetragIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2170,7 +2171,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportBetragLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2188,7 +2189,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportDisplayToLogical", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2206,7 +2207,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -2223,7 +2224,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2241,7 +2242,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2260,7 +2261,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS(@"TransporteurGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -2278,7 +2279,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheList);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                     mtdSig.Add(force, false);
                     RunMethodS(@"TransporteurGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -2297,7 +2298,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS(@"TransporteurGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -2315,7 +2316,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS(@"TransporteurGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2333,7 +2334,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransporteurIndexExists", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2351,7 +2352,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     mtdSig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransporteurIndexExists", mtdSig);
@@ -2371,7 +2372,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"TransporteurIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2390,7 +2391,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newvalue, false);
                     RunMethodS(@"TransporteurSetObject", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2409,7 +2410,7 @@ namespace TalleBex.SD {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
                     mtdSig.Add(newid, false);
                     RunMethodS(@"TransporteurSetObjectId", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2427,7 +2428,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"VerrechnenDisplayToLogical", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2445,7 +2446,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"VerrechnenIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -2462,7 +2463,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"VerrechnenIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2480,7 +2481,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"VerrechnenLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2498,7 +2499,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheNumber);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"ZollBetragDisplayToLogical", mtdSig);
                     return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2516,7 +2517,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"ZollBetragIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2534,7 +2535,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"ZollBetragLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2552,7 +2553,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheBoolean);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"ZollDisplayToLogical", mtdSig);
                     return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2570,7 +2571,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"ZollIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -2587,7 +2588,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheStatus);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"ZollIsValid", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2605,7 +2606,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(conn, CacheMethodSignature.CacheMethodType_CacheString);
+                    mtdSig.SetReturnType(conn, ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, @"ZollLogicalToDisplay", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;

@@ -94,7 +94,7 @@ namespace TalleBex.SD
                     try {
                         // Read as a string. A missing value comes back as null or an empty string,
                         // as the server returns it.
-                        _msig2.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                        _msig2.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                         GetPropertyS("Mandant", _msig2);
 						#pragma warning disable 618
@@ -197,7 +197,7 @@ namespace TalleBex.SD
                         // The server numeric is read into decimal, which keeps exact decimal
                         // places for a rate. The display-conversion helpers further down use
                         // double instead.
-                        _msig6.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.IN_numeric);
+                        _msig6.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 
                         GetPropertyS("MargenSatz", _msig6);
 						#pragma warning disable 618
@@ -249,7 +249,7 @@ namespace TalleBex.SD
                     try {
                         // The server INTEGER maps to long. A null result means the code is not
                         // set, not that it is 0.
-                        _msig8.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.INTEGER);
+                        _msig8.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 
                         GetPropertyS("Margencode", _msig8);
 						#pragma warning disable 618
@@ -300,7 +300,7 @@ namespace TalleBex.SD
                     try {
                         // Two types are given: the collection kind, and the element type of each
                         // entry (a string).
-                        _msig10.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.STREAM, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                        _msig10.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                         GetPropertyS("Text", _msig10);
 						#pragma warning disable 618
@@ -355,7 +355,7 @@ namespace TalleBex.SD
                 try {
                     // VOID return: nothing is read back after the call, and any server failure can
                     // only surface as an exception.
-                    _msig12.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.VOID);
+                    _msig12.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     _msig12.Add(id);
 
                     RunClassMethodS(conn, ServerClassName, "%ComposeOid", _msig12);
@@ -379,7 +379,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig13 = conn.GetMtdSignature();
                 try {
-                    _msig13.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig13.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig13.Add(concurrency);
                     // The true flag marks the argument as by-reference, so the server can write
                     // into it.
@@ -411,7 +411,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig14 = conn.GetMtdSignature();
                 try {
-                    _msig14.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig14.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig14.Add(concurrency);
                     _msig14.Add(deletecount, true);
                     _msig14.Add(instancecount, true);
@@ -443,7 +443,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig15 = conn.GetMtdSignature();
                 try {
-                    _msig15.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.INTEGER);
+                    _msig15.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _msig15.Add(isclass);
 
                     RunClassMethodS(conn, ServerClassName, "%IsA", _msig15);
@@ -469,7 +469,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig16 = conn.GetMtdSignature();
                 try {
-                    _msig16.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig16.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", _msig16);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_msig16.ReturnValue).Value;
@@ -490,7 +490,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig17 = conn.GetMtdSignature();
                 try {
-                    _msig17.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig17.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig17.Add(pStartId);
 
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", _msig17);
@@ -512,7 +512,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig18 = conn.GetMtdSignature();
                 try {
-                    _msig18.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig18.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig18.Add(pStartId);
                     _msig18.Add(pEndId);
 
@@ -535,7 +535,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig19 = conn.GetMtdSignature();
                 try {
-                    _msig19.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig19.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     // The order start, end, lock must match the server's parameter order, since
                     // arguments are positional.
                     _msig19.Add(pStartId);
@@ -566,7 +566,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig20 = Connection.GetMtdSignature();
                 try {
-                    _msig20.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.LONGVARBINARY);
+                    _msig20.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                     RunMethodS("ArtikelMargeGetObject", _msig20);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_msig20.ReturnValue).Value;
@@ -588,7 +588,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig21 = Connection.GetMtdSignature();
                 try {
-                    _msig21.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.LONGVARBINARY);
+                    _msig21.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     // force is sent as a nullable long, so null passes an empty argument rather
                     // than 0.
                     _msig21.Add(force);
@@ -616,7 +616,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig22 = Connection.GetMtdSignature();
                 try {
-                    _msig22.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig22.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                     RunMethodS("ArtikelMargeGetObjectId", _msig22);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_msig22.ReturnValue).Value;
@@ -638,7 +638,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig23 = Connection.GetMtdSignature();
                 try {
-                    _msig23.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig23.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig23.Add(force);
 
                     RunMethodS("ArtikelMargeGetObjectId", _msig23);
@@ -664,7 +664,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig24 = conn.GetMtdSignature();
                 try {
-                    _msig24.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig24.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig24.Add(value);
 
                     RunClassMethodS(conn, ServerClassName, "ArtikelMargeIsValid", _msig24);
@@ -690,7 +690,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig25 = conn.GetMtdSignature();
                 try {
-                    _msig25.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig25.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // The order MandantOid, MargeNr is positional and must match the server
                     // method.
                     _msig25.Add(MandantOid);
@@ -719,7 +719,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig26 = conn.GetMtdSignature();
                 try {
-                    _msig26.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig26.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig26.Add(MandantOid);
 
                     RunClassMethodS(conn, ServerClassName, "GetMandEMail", _msig26);
@@ -741,7 +741,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig27 = conn.GetMtdSignature();
                 try {
-                    _msig27.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig27.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig27.Add(MandantOid);
 
                     RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _msig27);
@@ -763,7 +763,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig28 = conn.GetMtdSignature();
                 try {
-                    _msig28.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig28.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig28.Add(MandantOid);
 
                     RunClassMethodS(conn, ServerClassName, "GetMandName", _msig28);
@@ -785,7 +785,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig29 = conn.GetMtdSignature();
                 try {
-                    _msig29.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig29.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig29.Add(MandantOid);
 
                     RunClassMethodS(conn, ServerClassName, "GetMandOrt", _msig29);
@@ -807,7 +807,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig30 = conn.GetMtdSignature();
                 try {
-                    _msig30.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig30.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig30.Add(MandantOid);
 
                     RunClassMethodS(conn, ServerClassName, "GetMandPlz", _msig30);
@@ -829,7 +829,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig31 = conn.GetMtdSignature();
                 try {
-                    _msig31.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig31.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig31.Add(MandantOid);
 
                     RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _msig31);
@@ -851,7 +851,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig32 = conn.GetMtdSignature();
                 try {
-                    _msig32.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig32.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig32.Add(MandantOid);
 
                     RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _msig32);
@@ -873,7 +873,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig33 = conn.GetMtdSignature();
                 try {
-                    _msig33.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig33.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig33.Add(MandantOid);
 
                     RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _msig33);
@@ -927,7 +927,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig35 = conn.GetMtdSignature();
                 try {
-                    _msig35.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.INTEGER);
+                    _msig35.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _msig35.Add(MandantOid);
 
                     RunClassMethodS(conn, ServerClassName, "GetMandantnr", _msig35);
@@ -954,7 +954,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig36 = Connection.GetMtdSignature();
                 try {
-                    _msig36.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig36.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig36.Add(MandOid);
                     _msig36.Add(Lang);
 
@@ -981,7 +981,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig37 = conn.GetMtdSignature();
                 try {
-                    _msig37.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig37.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig37.Add(myID);
                     _msig37.Add(MandOid);
                     _msig37.Add(Lang);
@@ -1009,7 +1009,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig38 = conn.GetMtdSignature();
                 try {
-                    _msig38.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig38.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig38.Add(K1);
 
                     RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _msig38);
@@ -1031,7 +1031,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig39 = conn.GetMtdSignature();
                 try {
-                    _msig39.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig39.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig39.Add(K1);
                     _msig39.Add(concurrency);
 
@@ -1057,7 +1057,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig40 = conn.GetMtdSignature();
                 try {
-                    _msig40.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.BIT);
+                    _msig40.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _msig40.Add(K1);
 
                     RunClassMethodS(conn, ServerClassName, "IDKEYExists", _msig40);
@@ -1079,7 +1079,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig41 = conn.GetMtdSignature();
                 try {
-                    _msig41.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.BIT);
+                    _msig41.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _msig41.Add(K1);
                     // id is by-reference at index 1. After the call it holds the matching object
                     // id as the server set it.
@@ -1194,7 +1194,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig45 = conn.GetMtdSignature();
                 try {
-                    _msig45.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig45.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig45.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _msig45);
@@ -1216,7 +1216,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig46 = conn.GetMtdSignature();
                 try {
-                    _msig46.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.BIT);
+                    _msig46.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _msig46.Add(K1);
 
                     RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _msig46);
@@ -1242,7 +1242,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig47 = conn.GetMtdSignature();
                 try {
-                    _msig47.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.BIT);
+                    _msig47.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     _msig47.Add(K1);
                     _msig47.Add(id, true);
 
@@ -1266,7 +1266,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig48 = conn.GetMtdSignature();
                 try {
-                    _msig48.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig48.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig48.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "MandantIsValid", _msig48);
@@ -1288,7 +1288,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig49 = conn.GetMtdSignature();
                 try {
-                    _msig49.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig49.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig49.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _msig49);
@@ -1311,7 +1311,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig50 = Connection.GetMtdSignature();
                 try {
-                    _msig50.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.LONGVARBINARY);
+                    _msig50.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                     RunMethodS("MargeAbtGetObject", _msig50);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_msig50.ReturnValue).Value;
@@ -1333,7 +1333,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig51 = Connection.GetMtdSignature();
                 try {
-                    _msig51.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.LONGVARBINARY);
+                    _msig51.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     _msig51.Add(force);
 
                     RunMethodS("MargeAbtGetObject", _msig51);
@@ -1356,7 +1356,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig52 = Connection.GetMtdSignature();
                 try {
-                    _msig52.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig52.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                     RunMethodS("MargeAbtGetObjectId", _msig52);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_msig52.ReturnValue).Value;
@@ -1378,7 +1378,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig53 = Connection.GetMtdSignature();
                 try {
-                    _msig53.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig53.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig53.Add(force);
 
                     RunMethodS("MargeAbtGetObjectId", _msig53);
@@ -1400,7 +1400,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig54 = conn.GetMtdSignature();
                 try {
-                    _msig54.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig54.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig54.Add(value);
 
                     RunClassMethodS(conn, ServerClassName, "MargeAbtIsValid", _msig54);
@@ -1426,7 +1426,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig55 = conn.GetMtdSignature();
                 try {
-                    _msig55.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.DOUBLE);
+                    _msig55.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     _msig55.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "MargenSatzDisplayToLogical", _msig55);
@@ -1448,7 +1448,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig56 = conn.GetMtdSignature();
                 try {
-                    _msig56.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig56.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig56.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "MargenSatzIsValid", _msig56);
@@ -1473,7 +1473,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig57 = conn.GetMtdSignature();
                 try {
-                    _msig57.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig57.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig57.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "MargenSatzLogicalToDisplay", _msig57);
@@ -1499,7 +1499,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig58 = conn.GetMtdSignature();
                 try {
-                    _msig58.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.INTEGER);
+                    _msig58.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _msig58.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "MargencodeDisplayToLogical", _msig58);
@@ -1521,7 +1521,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig59 = conn.GetMtdSignature();
                 try {
-                    _msig59.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig59.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig59.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "MargencodeIsValid", _msig59);
@@ -1543,7 +1543,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig60 = conn.GetMtdSignature();
                 try {
-                    _msig60.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig60.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig60.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "MargencodeLogicalToDisplay", _msig60);
@@ -1571,7 +1571,7 @@ namespace TalleBex.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig61 = Connection.GetMtdSignature();
                 try {
                     // VOID: there is no status to check, and failures only surface as exceptions.
-                    _msig61.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.VOID);
+                    _msig61.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     _msig61.Add(MandOid);
                     _msig61.Add(Lang);
                     _msig61.Add(Value);
@@ -1594,7 +1594,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig62 = conn.GetMtdSignature();
                 try {
-                    _msig62.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig62.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig62.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", _msig62);
@@ -1621,7 +1621,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig63 = Connection.GetMtdSignature();
                 try {
-                    _msig63.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.LONGVARBINARY);
+                    _msig63.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 
                     RunMethodS("TextGetObject", _msig63);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_msig63.ReturnValue).Value;
@@ -1643,7 +1643,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig64 = Connection.GetMtdSignature();
                 try {
-                    _msig64.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.LONGVARBINARY);
+                    _msig64.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     _msig64.Add(force);
 
                     RunMethodS("TextGetObject", _msig64);
@@ -1666,7 +1666,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig65 = Connection.GetMtdSignature();
                 try {
-                    _msig65.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig65.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 
                     RunMethodS("TextGetObjectId", _msig65);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_msig65.ReturnValue).Value;
@@ -1688,7 +1688,7 @@ namespace TalleBex.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig66 = Connection.GetMtdSignature();
                 try {
-                    _msig66.SetReturnType(Connection, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig66.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig66.Add(force);
 
                     RunMethodS("TextGetObjectId", _msig66);
@@ -1710,7 +1710,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig67 = conn.GetMtdSignature();
                 try {
-                    _msig67.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes._STATUS);
+                    _msig67.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _msig67.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "TextIsValid", _msig67);
@@ -1732,7 +1732,7 @@ namespace TalleBex.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _msig68 = conn.GetMtdSignature();
                 try {
-                    _msig68.SetReturnType(conn, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring);
+                    _msig68.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _msig68.Add(_argument1);
 
                     RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", _msig68);
@@ -1942,12 +1942,12 @@ namespace TalleBex.SD
             // The order and count here must match the six property accessors above. The last
             // number of each entry is that property's checksum, which ValidateRuntimeMetaInfo
             // hands to the server-side definition.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ArtikelMarge", InterSystems.Data.CacheTypes.DBMSTypes.IN_rel, InterSystems.Data.CacheTypes.DBMSTypes.OID, 45935));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring, 1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MargeAbt", InterSystems.Data.CacheTypes.DBMSTypes.IN_rel, InterSystems.Data.CacheTypes.DBMSTypes.OID, 4762));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MargenSatz", InterSystems.Data.CacheTypes.DBMSTypes.IN_numeric, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring, 50725));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Margencode", InterSystems.Data.CacheTypes.DBMSTypes.INTEGER, InterSystems.Data.CacheTypes.DBMSTypes.IN_varstring, 30524));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text", InterSystems.Data.CacheTypes.DBMSTypes.IN_rel, InterSystems.Data.CacheTypes.DBMSTypes.STREAM, 54996));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ArtikelMarge", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 45935));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MargeAbt", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 4762));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MargenSatz", InterSystems.Data.CacheTypes.ClientTypeId.tDecimal, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 50725));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Margencode", InterSystems.Data.CacheTypes.ClientTypeId.tInt, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 30524));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, 54996));
             // Every server method this proxy calls needs one entry, keyed by its exact server
             // name. Overloads share a single key, since they call the same server method with a
             // different number of arguments.

@@ -68,7 +68,7 @@ namespace TalleBex.SD
 	                // The declared return type must stay in step with the cast to
 	                // CacheBooleanReturnValue below. If the property type changes, change both
 	                // together.
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CBoolean);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	                // This is the property name as the server knows it. It is a plain string, so
 	                // renaming the C# property leaves it unchanged, and a misspelling shows up
 	                // only at run time.
@@ -147,7 +147,7 @@ namespace TalleBex.SD
                 try
                 {
 	                // CString here and the CacheStringReturnValue cast below must change together.
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                // The name string must match the server property exactly, and it is
 	                // independent of the C# property name.
 	                this.GetPropertyS("ARKDruckerFolge",  sig);
@@ -208,7 +208,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ARKDruckerSeite1",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -265,7 +265,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ARKSchachtFolge",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -322,7 +322,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ARKSchachtSeite1",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -379,7 +379,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ARODruckerFolge",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -436,7 +436,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ARODruckerSeite1",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -493,7 +493,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("AROSchachtFolge",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -550,7 +550,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("AROSchachtSeite1",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -610,7 +610,7 @@ namespace TalleBex.SD
                 {
 	                // CBoolean here and the CacheBooleanReturnValue cast below must change
 	                // together.
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CBoolean);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	                this.GetPropertyS("ASDuplex",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
                 }
@@ -667,7 +667,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ASKDruckerFolge",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -724,7 +724,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ASKDruckerSeite1",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -781,7 +781,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ASKSchachtFolge",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -838,7 +838,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ASKSchachtSeite1",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -895,7 +895,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ASODruckerFolge",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -952,7 +952,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ASODruckerSeite1",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -1009,7 +1009,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ASOSchachtFolge",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -1066,7 +1066,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("ASOSchachtSeite1",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -1126,7 +1126,7 @@ namespace TalleBex.SD
                 {
 	                // CBoolean here and the CacheBooleanReturnValue cast below must change
 	                // together.
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CBoolean);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 	                this.GetPropertyS("BEDuplex",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
                 }
@@ -1183,7 +1183,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("BEKDruckerFolge",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -1240,7 +1240,7 @@ namespace TalleBex.SD
 	            InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("BEKDruckerSeite1",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -1298,7 +1298,7 @@ namespace TalleBex.SD
                 try
                 {
 	                // CString here and the CacheStringReturnValue cast below must change together.
-	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbTypes.CString);
+	                sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 	                this.GetPropertyS("BEKSchachtFolge",  sig);
 	                return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }

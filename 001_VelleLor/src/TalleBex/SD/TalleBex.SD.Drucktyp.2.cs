@@ -29,7 +29,7 @@ namespace TalleBex.SD
 		try {
         		// The return type set here must match the cast below. If they differ, the cast
         		// throws InvalidCastException after the server call has already run.
-        		_InvokeSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		// Arguments are sent by position, so the Add order must follow the server method's
         		// parameter list.
         		_InvokeSig.Add(MandOid);
@@ -69,7 +69,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(myID);
 			_InvokeSig.Add(MandOid);
 			_InvokeSig.Add(Lang);
@@ -106,7 +106,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = Connection.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(MandOid);
 			_InvokeSig.Add(Lang);
 			RunMethodS("GetTextUebertrag", _InvokeSig);
@@ -138,7 +138,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(myID);
 			_InvokeSig.Add(MandOid);
 			_InvokeSig.Add(Lang);
@@ -172,7 +172,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         		_InvokeSig.Add(K1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
@@ -204,7 +204,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         		_InvokeSig.Add(K1);
 			_InvokeSig.Add(concurrency);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _InvokeSig);
@@ -236,7 +236,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         		_InvokeSig.Add(K1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _InvokeSig.ReturnValue).Value;
@@ -268,7 +268,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         		_InvokeSig.Add(K1);
 			// The true flag sends id by reference so the server's value can be read back. It has
 			// to be copied out before the finally block clears the signature.
@@ -410,7 +410,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Int);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieDrehungDisplayToLogical", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _InvokeSig.ReturnValue).Value;
@@ -441,7 +441,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieDrehungIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
@@ -473,7 +473,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieDrehungLogicalToDisplay", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _InvokeSig.ReturnValue).Value;
@@ -505,7 +505,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieEindruckenDisplayToLogical", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _InvokeSig.ReturnValue).Value;
@@ -537,7 +537,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieEindruckenIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
 		} 
@@ -568,7 +568,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieEindruckenIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
@@ -599,7 +599,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieEindruckenLogicalToDisplay", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _InvokeSig.ReturnValue).Value;
@@ -630,7 +630,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontBoldDisplayToLogical", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _InvokeSig.ReturnValue).Value;
@@ -661,7 +661,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontBoldIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
 		} 
@@ -691,7 +691,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontBoldIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
@@ -722,7 +722,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontBoldLogicalToDisplay", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _InvokeSig.ReturnValue).Value;
@@ -754,7 +754,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Int);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontColorDisplayToLogical", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) _InvokeSig.ReturnValue).Value;
@@ -785,7 +785,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontColorIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
@@ -816,7 +816,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontColorLogicalToDisplay", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _InvokeSig.ReturnValue).Value;
@@ -847,7 +847,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontItalicDisplayToLogical", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) _InvokeSig.ReturnValue).Value;
@@ -878,7 +878,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontItalicIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
 		} 
@@ -908,7 +908,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontItalicIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
@@ -939,7 +939,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontItalicLogicalToDisplay", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _InvokeSig.ReturnValue).Value;
@@ -971,7 +971,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontNameDisplayToLogical", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _InvokeSig.ReturnValue).Value;
@@ -1002,7 +1002,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontNameIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;
@@ -1034,7 +1034,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontNameLogicalToDisplay", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) _InvokeSig.ReturnValue).Value;
@@ -1066,7 +1066,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontSizeDisplayToLogical", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue) _InvokeSig.ReturnValue).Value;
@@ -1097,7 +1097,7 @@ namespace TalleBex.SD
 		InterSystems.Data.CacheTypes.CacheMethodSignature _InvokeSig = conn.GetMtdSignature();
       
 		try {
-        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+        		_InvokeSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
         		_InvokeSig.Add(_argument1);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontSizeIsValid", _InvokeSig);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) _InvokeSig.ReturnValue).Value;

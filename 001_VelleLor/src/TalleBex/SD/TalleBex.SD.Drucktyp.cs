@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Threading;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace TalleBex.SD
 {
@@ -68,39 +67,39 @@ namespace TalleBex.SD
       InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(TalleBex.SD.Drucktyp));
       // Property names must match the server property names exactly. All nine BestStrg relations
       // share the same type checksum, 50493, so they are declared as the same kind of relation.
-      PropertyInfoColn.Add(new PropertyInfo("BestStrgAbrechnung", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 50493));
-      PropertyInfoColn.Add(new PropertyInfo("BestStrgAnnahmeschein", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 50493));
-      PropertyInfoColn.Add(new PropertyInfo("BestStrgBarzahlung", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 50493));
-      PropertyInfoColn.Add(new PropertyInfo("BestStrgBestellung", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 50493));
-      PropertyInfoColn.Add(new PropertyInfo("BestStrgGebindescheinDrucktyp", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 50493));
-      PropertyInfoColn.Add(new PropertyInfo("BestStrgOffertenanfrage", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 50493));
-      PropertyInfoColn.Add(new PropertyInfo("BestStrgSammelabrechnung", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 50493));
-      PropertyInfoColn.Add(new PropertyInfo("BestStrgTeilAnnahmeschein", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 50493));
-      PropertyInfoColn.Add(new PropertyInfo("BestStrgWaagschein", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 50493));
-      PropertyInfoColn.Add(new PropertyInfo("Formular", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 35032));
+      PropertyInfoColn.Add(new PropertyInfo("BestStrgAbrechnung", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 50493));
+      PropertyInfoColn.Add(new PropertyInfo("BestStrgAnnahmeschein", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 50493));
+      PropertyInfoColn.Add(new PropertyInfo("BestStrgBarzahlung", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 50493));
+      PropertyInfoColn.Add(new PropertyInfo("BestStrgBestellung", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 50493));
+      PropertyInfoColn.Add(new PropertyInfo("BestStrgGebindescheinDrucktyp", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 50493));
+      PropertyInfoColn.Add(new PropertyInfo("BestStrgOffertenanfrage", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 50493));
+      PropertyInfoColn.Add(new PropertyInfo("BestStrgSammelabrechnung", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 50493));
+      PropertyInfoColn.Add(new PropertyInfo("BestStrgTeilAnnahmeschein", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 50493));
+      PropertyInfoColn.Add(new PropertyInfo("BestStrgWaagschein", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 50493));
+      PropertyInfoColn.Add(new PropertyInfo("Formular", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 35032));
       // Attribute checksums repeat by data type: INT is 30524, BOOLEAN is 56241, STRING is 1518
       // and CURRENCY is 50725. A property whose server type changes must move to that type's
       // checksum.
-      PropertyInfoColn.Add(new PropertyInfo("KopieDrehung", PropertyType.INT, PropertyCategory.ATTRIBUTE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("KopieEindrucken", PropertyType.BOOLEAN, PropertyCategory.ATTRIBUTE, 56241));
-      PropertyInfoColn.Add(new PropertyInfo("KopieFontBold", PropertyType.BOOLEAN, PropertyCategory.ATTRIBUTE, 56241));
-      PropertyInfoColn.Add(new PropertyInfo("KopieFontColor", PropertyType.INT, PropertyCategory.ATTRIBUTE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("KopieFontItalic", PropertyType.BOOLEAN, PropertyCategory.ATTRIBUTE, 56241));
-      PropertyInfoColn.Add(new PropertyInfo("KopieFontName", PropertyType.STRING, PropertyCategory.ATTRIBUTE, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("KopieFontSize", PropertyType.CURRENCY, PropertyCategory.ATTRIBUTE, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("KopieFontStrikeout", PropertyType.BOOLEAN, PropertyCategory.ATTRIBUTE, 56241));
-      PropertyInfoColn.Add(new PropertyInfo("KopieFontUnderline", PropertyType.BOOLEAN, PropertyCategory.ATTRIBUTE, 56241));
-      PropertyInfoColn.Add(new PropertyInfo("KopieNummer", PropertyType.BOOLEAN, PropertyCategory.ATTRIBUTE, 56241));
-      PropertyInfoColn.Add(new PropertyInfo("KopiePosLinks", PropertyType.INT, PropertyCategory.ATTRIBUTE, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("KopiePosUnten", PropertyType.INT, PropertyCategory.ATTRIBUTE, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("KopieDrehung", InterSystems.Data.CacheTypes.ClientTypeId.tInt, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("KopieEindrucken", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("KopieFontBold", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("KopieFontColor", InterSystems.Data.CacheTypes.ClientTypeId.tInt, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("KopieFontItalic", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("KopieFontName", InterSystems.Data.CacheTypes.ClientTypeId.tString, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("KopieFontSize", InterSystems.Data.CacheTypes.ClientTypeId.tCurrency, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("KopieFontStrikeout", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("KopieFontUnderline", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("KopieNummer", InterSystems.Data.CacheTypes.ClientTypeId.tBool, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 56241));
+      PropertyInfoColn.Add(new PropertyInfo("KopiePosLinks", InterSystems.Data.CacheTypes.ClientTypeId.tInt, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("KopiePosUnten", InterSystems.Data.CacheTypes.ClientTypeId.tInt, InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown, 30524));
       // KopieText, TextTotalOhneGebinde and TextUebertrag are string streams, not plain strings.
       // They share checksum 54996 and are bound as objects.
-      PropertyInfoColn.Add(new PropertyInfo("KopieText", PropertyType.OBJECT, PropertyCategory.STRING_STREAM, 54996));
-      PropertyInfoColn.Add(new PropertyInfo("ReportHeader", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 53244));
-      PropertyInfoColn.Add(new PropertyInfo("TblFuss", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 45856));
-      PropertyInfoColn.Add(new PropertyInfo("TblKopf", PropertyType.OBJECT, PropertyCategory.RELATION_PRIVATE, 64774));
-      PropertyInfoColn.Add(new PropertyInfo("TextTotalOhneGebinde", PropertyType.OBJECT, PropertyCategory.STRING_STREAM, 54996));
-      PropertyInfoColn.Add(new PropertyInfo("TextUebertrag", PropertyType.OBJECT, PropertyCategory.STRING_STREAM, 54996));
+      PropertyInfoColn.Add(new PropertyInfo("KopieText", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, 54996));
+      PropertyInfoColn.Add(new PropertyInfo("ReportHeader", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 53244));
+      PropertyInfoColn.Add(new PropertyInfo("TblFuss", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 45856));
+      PropertyInfoColn.Add(new PropertyInfo("TblKopf", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship, 64774));
+      PropertyInfoColn.Add(new PropertyInfo("TextTotalOhneGebinde", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, 54996));
+      PropertyInfoColn.Add(new PropertyInfo("TextUebertrag", InterSystems.Data.CacheTypes.ClientTypeId.tObject, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, 54996));
 
       // The capacity of 123 equals the number of method entries added below. Dictionary.Add throws
       // on a duplicate key, so every method name may appear only once, or the static constructor

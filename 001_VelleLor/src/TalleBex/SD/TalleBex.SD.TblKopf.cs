@@ -39,7 +39,7 @@ public class TblKopf : CachePersistent
    // Exactly 19 entries, matching the list capacity of 19. Each name is the same string that the
    // property accessors below pass to GetPropertyS and SetPropertyS.
    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, 2, 54996));
-   PropertyInfoColn.Add(new PropertyInfo("BlankZSAZ", ClientTypeId.tBoolean, 0, 56241));
+   PropertyInfoColn.Add(new PropertyInfo("BlankZSAZ", ClientTypeId.tBool, 0, 56241));
    // Properties of the same client type carry the same last value in this table. The four COFont
    // properties all use 35799, the four CORahmen properties 48308, and the two booleans 56241.
    PropertyInfoColn.Add(new PropertyInfo("DataGenFont", ClientTypeId.tObject, 0, 35799));
@@ -53,7 +53,7 @@ public class TblKopf : CachePersistent
    // Nummer is registered as tInt, but the client property is long?.
    PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524));
    PropertyInfoColn.Add(new PropertyInfo("SrGenFont", ClientTypeId.tObject, 0, 35799));
-   PropertyInfoColn.Add(new PropertyInfo("SrGenFontAktiv", ClientTypeId.tBoolean, 0, 56241));
+   PropertyInfoColn.Add(new PropertyInfo("SrGenFontAktiv", ClientTypeId.tBool, 0, 56241));
    PropertyInfoColn.Add(new PropertyInfo("SrGenRahmen", ClientTypeId.tObject, 0, 48308));
    PropertyInfoColn.Add(new PropertyInfo("SrKopfGenFont", ClientTypeId.tObject, 0, 35799));
    PropertyInfoColn.Add(new PropertyInfo("SrKopfGenRahmen", ClientTypeId.tObject, 0, 48308));
@@ -270,7 +270,7 @@ public class TblKopf : CachePersistent
        {
         // tBoolean goes together with the CacheBooleanReturnValue cast two lines down. Change both
         // or neither.
-        MtdSig.SetReturnType(Connection, ClientTypeId.tBoolean);
+        MtdSig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("BlankZSAZ", MtdSig);
         return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value;
        }
@@ -780,7 +780,7 @@ public class TblKopf : CachePersistent
       CacheMethodSignature MtdSig = Connection.GetMtdSignature();
       try
        {
-        MtdSig.SetReturnType(Connection, ClientTypeId.tBoolean);
+        MtdSig.SetReturnType(Connection, ClientTypeId.tBool);
         GetPropertyS("SrGenFontAktiv", MtdSig);
         return ((CacheBooleanReturnValue)MtdSig.ReturnValue).Value;
        }
@@ -1727,7 +1727,7 @@ public class TblKopf : CachePersistent
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try
      {
-      mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType(conn, ClientTypeId.tBool);
       mtdSig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "BlankZSAZDisplayToLogical" , mtdSig);
       return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -2998,7 +2998,7 @@ public class TblKopf : CachePersistent
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try
      {
-      mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType(conn, ClientTypeId.tBool);
       mtdSig.Add(K1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists" , mtdSig);
       return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -3028,7 +3028,7 @@ public class TblKopf : CachePersistent
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try
      {
-      mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType(conn, ClientTypeId.tBool);
       mtdSig.Add(K1, false);
       mtdSig.Add(id, true);
       CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists" , mtdSig);
@@ -3311,7 +3311,7 @@ public class TblKopf : CachePersistent
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try
      {
-      mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType(conn, ClientTypeId.tBool);
       mtdSig.Add(K1, false);
       mtdSig.Add(K2, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexExists" , mtdSig);
@@ -3343,7 +3343,7 @@ public class TblKopf : CachePersistent
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try
      {
-      mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType(conn, ClientTypeId.tBool);
       mtdSig.Add(K1, false);
       mtdSig.Add(K2, false);
       mtdSig.Add(id, true);
@@ -3508,7 +3508,7 @@ public class TblKopf : CachePersistent
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try
      {
-      mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType(conn, ClientTypeId.tBool);
       mtdSig.Add(K1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists" , mtdSig);
       return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -3538,7 +3538,7 @@ public class TblKopf : CachePersistent
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try
      {
-      mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType(conn, ClientTypeId.tBool);
       mtdSig.Add(K1, false);
       mtdSig.Add(id, true);
       CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists" , mtdSig);
@@ -3662,7 +3662,7 @@ public class TblKopf : CachePersistent
     CacheMethodSignature mtdSig = conn.GetMtdSignature();
     try
      {
-      mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+      mtdSig.SetReturnType(conn, ClientTypeId.tBool);
       mtdSig.Add(_argument1, false);
       CacheObject.RunClassMethodS(conn, ServerClassName, "SrGenFontAktivDisplayToLogical" , mtdSig);
       return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;

@@ -147,7 +147,7 @@ namespace TalleBex.SD {
                     try {
                         // The return type must be set before the call so the reply is decoded as a
                         // boolean; the cast below depends on it.
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("Aktiv", sig);
                         // Nullable, so a server value with no content comes back as null instead
                         // of false.
@@ -206,7 +206,7 @@ namespace TalleBex.SD {
                     try {
                         // NUMBER is read back as CacheIntReturnValue, so the value is a long. The
                         // same pattern is used for Breite, Index and Nummer.
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.NUMBER);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("Ausrichtung", sig);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -253,7 +253,7 @@ namespace TalleBex.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.NUMBER);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("Breite", sig);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -399,7 +399,7 @@ namespace TalleBex.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.NUMBER);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("Index", sig);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -446,7 +446,7 @@ namespace TalleBex.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.NUMBER);
+                        sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("Nummer", sig);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -585,7 +585,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.DEFAULT);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     sig.Add(id, false);
                     // The returned %Status is discarded, so a failure on the server does not reach
                     // the caller through a return value.
@@ -632,7 +632,7 @@ namespace TalleBex.SD {
                 try {
                     // The result is a CacheStatus; errors come back in it rather than as an
                     // exception.
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     // true marks the argument as passed by reference, so the server can write a
                     // count back into it.
@@ -685,7 +685,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -719,7 +719,7 @@ namespace TalleBex.SD {
                 try {
                     // The server returns %Boolean but it is read as NUMBER, so the caller gets a
                     // long. Non-zero means true.
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.NUMBER);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -745,7 +745,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -770,7 +770,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -796,7 +796,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -823,7 +823,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
@@ -851,7 +851,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -877,7 +877,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -902,7 +902,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -928,7 +928,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -954,7 +954,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.NUMBER);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -980,7 +980,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1006,7 +1006,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1032,7 +1032,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.NUMBER);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -1058,7 +1058,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1084,7 +1084,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1111,7 +1111,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("FontGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -1137,7 +1137,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("FontGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -1164,7 +1164,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("FontGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -1190,7 +1190,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("FontGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1216,7 +1216,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1243,7 +1243,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     this.RunMethodS("FontSetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1270,7 +1270,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     this.RunMethodS("FontSetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1297,7 +1297,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("FormatGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -1323,7 +1323,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("FormatGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -1350,7 +1350,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("FormatGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -1376,7 +1376,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("FormatGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1402,7 +1402,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1429,7 +1429,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     this.RunMethodS("FormatSetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1456,7 +1456,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     this.RunMethodS("FormatSetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1482,7 +1482,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(myID, false);
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
@@ -1510,7 +1510,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(TblKopfOid, false);
                     sig.Add(TblDataEntryNr, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblDataEntryOidByNr", sig);
@@ -1536,7 +1536,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1562,7 +1562,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     sig.Add(concurrency, false);
@@ -1589,7 +1589,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1615,7 +1615,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     sig.Add(id, true);
@@ -1727,7 +1727,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.NUMBER);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -1753,7 +1753,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1779,7 +1779,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1805,7 +1805,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.NUMBER);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -1831,7 +1831,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -1857,7 +1857,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(id, true);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
@@ -1886,7 +1886,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1912,7 +1912,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -1939,7 +1939,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("RahmenGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -1965,7 +1965,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("RahmenGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -1992,7 +1992,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("RahmenGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -2018,7 +2018,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("RahmenGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -2044,7 +2044,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2071,7 +2071,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     this.RunMethodS("RahmenSetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2098,7 +2098,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     this.RunMethodS("RahmenSetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2125,7 +2125,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("TabellenkopfGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -2151,7 +2151,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.BINARY);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("TabellenkopfGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -2178,7 +2178,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("TabellenkopfGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -2204,7 +2204,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("TabellenkopfGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -2230,7 +2230,7 @@ namespace TalleBex.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(value, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2257,7 +2257,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     this.RunMethodS("TabellenkopfSetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -2284,7 +2284,7 @@ namespace TalleBex.SD {
                 this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    sig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     this.RunMethodS("TabellenkopfSetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;

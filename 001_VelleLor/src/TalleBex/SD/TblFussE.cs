@@ -491,7 +491,7 @@ using System.Reflection;
 				// The return is declared as an array whose elements are strings, which gives a
 				// CacheArrayOfStrings. The metadata below marks Text with collection kind 2, and
 				// the two must agree.
-				cm.SetReturnType(Connection, ClientTypeId.tArray, ClientTypeId.tString);
+				cm.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 		        GetPropertyS("Text", cm);
 		        // The returned array is a proxy collection. Edits to it are server-side edits of
 		        // this entry's Text.
@@ -605,7 +605,7 @@ using System.Reflection;
 			  try {
 				// Same array-of-strings shape as Text. The two properties have identical metadata
 				// entries.
-				cm.SetReturnType(Connection, ClientTypeId.tArray, ClientTypeId.tString);
+				cm.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 		        GetPropertyS("TotalText", cm);
 		        return (CacheArrayOfStrings)((CacheObjReturnValue)cm.ReturnValue).Value;
 			  } finally {

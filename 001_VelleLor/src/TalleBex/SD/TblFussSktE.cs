@@ -202,7 +202,7 @@ namespace TalleBex.SD
                         // The return type has to be declared before the call so the reply is
                         // decoded as a boolean. The cast on the return line has to agree with it,
                         // otherwise the cast throws InvalidCastException.
-                        __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Boolean);
+                        __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
                         this.GetPropertyS("Aktiv", __mtdSig);
                         return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
                     }
@@ -264,7 +264,7 @@ namespace TalleBex.SD
                     CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Int64);
+                        __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tInt);
                         this.GetPropertyS("Ausrichtung", __mtdSig);
                         return ((CacheIntReturnValue)__mtdSig.ReturnValue).Value;
                     }
@@ -321,7 +321,7 @@ namespace TalleBex.SD
                     CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Int64);
+                        __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tInt);
                         this.GetPropertyS("Breite", __mtdSig);
                         return ((CacheIntReturnValue)__mtdSig.ReturnValue).Value;
                     }
@@ -441,7 +441,7 @@ namespace TalleBex.SD
                     CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Int64);
+                        __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tInt);
                         this.GetPropertyS("Index", __mtdSig);
                         return ((CacheIntReturnValue)__mtdSig.ReturnValue).Value;
                     }
@@ -498,7 +498,7 @@ namespace TalleBex.SD
                     CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Int64);
+                        __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tInt);
                         this.GetPropertyS("Nummer", __mtdSig);
                         return ((CacheIntReturnValue)__mtdSig.ReturnValue).Value;
                     }
@@ -678,7 +678,7 @@ namespace TalleBex.SD
                     {
                         // Two type codes are given: an array whose elements are strings. The cast
                         // to CacheArrayOfStrings below depends on that exact pairing.
-                        __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Array, (int)CacheTypeCode.String);
+                        __mtdSig.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
                         this.GetPropertyS("Text", __mtdSig);
                         return (CacheArrayOfStrings)((ICacheObject)((CacheObjReturnValue)__mtdSig.ReturnValue).Value);
                     }
@@ -739,7 +739,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Void);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
                     __mtdSig.Add(id, false);
                     // The server call is made by name. The string must match a key in
                     // CheckSumMethodDict, or the server method will not be found at run time.
@@ -771,7 +771,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(concurrency, false);
                     // Passing true marks the argument as by-ref. Its position, here 1, is the
                     // index read back from Arguments after the call.
@@ -810,7 +810,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(concurrency, false);
                     __mtdSig.Add(deletecount, true);
                     __mtdSig.Add(instancecount, true);
@@ -845,7 +845,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Int64);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
                     __mtdSig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", __mtdSig);
                     return ((CacheIntReturnValue)__mtdSig.ReturnValue).Value;
@@ -875,7 +875,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -900,7 +900,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(pStartId, false);
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -926,7 +926,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(pStartId, false);
                     __mtdSig.Add(pEndId, false);
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", __mtdSig);
@@ -953,7 +953,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(pStartId, false);
                     __mtdSig.Add(pEndId, false);
                     __mtdSig.Add(lockExtent, false);
@@ -985,7 +985,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Boolean);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", __mtdSig);
                     return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1014,7 +1014,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "AktivIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -1039,7 +1039,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AktivIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -1068,7 +1068,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -1098,7 +1098,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Int64);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", __mtdSig);
                     return ((CacheIntReturnValue)__mtdSig.ReturnValue).Value;
@@ -1128,7 +1128,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -1154,7 +1154,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Int64);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", __mtdSig);
                     return ((CacheIntReturnValue)__mtdSig.ReturnValue).Value;
@@ -1206,7 +1206,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "BreiteIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -1232,7 +1232,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -1265,7 +1265,7 @@ namespace TalleBex.SD
                 {
                     // The reply is raw binary, the serialised form of the referenced Font object,
                     // as opposed to the proxy returned by the Font property.
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Binary);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("FontGetObject", __mtdSig);
                     return ((CacheBinaryReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -1295,7 +1295,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Binary);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     __mtdSig.Add(force, false);
                     this.RunMethodS("FontGetObject", __mtdSig);
                     return ((CacheBinaryReturnValue)__mtdSig.ReturnValue).Value;
@@ -1325,7 +1325,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("FontGetObjectId", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -1351,7 +1351,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     __mtdSig.Add(force, false);
                     this.RunMethodS("FontGetObjectId", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -1381,7 +1381,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(value, false);
                     RunClassMethodS(conn, ServerClassName, "FontIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -1412,7 +1412,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(newvalue, false);
                     this.RunMethodS("FontSetObject", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -1442,7 +1442,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(newid, false);
                     this.RunMethodS("FontSetObjectId", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -1473,7 +1473,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     __mtdSig.Add(TblFussOid, false);
                     __mtdSig.Add(TblFussSkontoEntryNr, false);
                     RunClassMethodS(conn, ServerClassName, "GetTblFussSkontoEntryOidByNr", __mtdSig);
@@ -1505,7 +1505,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     __mtdSig.Add(MandOid, false);
                     __mtdSig.Add(Lang, false);
                     this.RunMethodS("GetText", __mtdSig);
@@ -1536,7 +1536,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     __mtdSig.Add(myID, false);
                     __mtdSig.Add(MandOid, false);
                     __mtdSig.Add(Lang, false);
@@ -1567,7 +1567,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(K1, false);
                     __mtdSig.Add(K2, false);
                     RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __mtdSig);
@@ -1597,7 +1597,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(K1, false);
                     __mtdSig.Add(K2, false);
                     __mtdSig.Add(concurrency, false);
@@ -1628,7 +1628,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Boolean);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     __mtdSig.Add(K1, false);
                     __mtdSig.Add(K2, false);
                     RunClassMethodS(conn, ServerClassName, "IDKEYExists", __mtdSig);
@@ -1659,7 +1659,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Boolean);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     __mtdSig.Add(K1, false);
                     __mtdSig.Add(K2, false);
                     __mtdSig.Add(id, true);
@@ -1784,7 +1784,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Int64);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", __mtdSig);
                     return ((CacheIntReturnValue)__mtdSig.ReturnValue).Value;
@@ -1810,7 +1810,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IndexIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -1862,7 +1862,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Int64);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", __mtdSig);
                     return ((CacheIntReturnValue)__mtdSig.ReturnValue).Value;
@@ -1891,7 +1891,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Boolean);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     __mtdSig.Add(K1, false);
                     RunClassMethodS(conn, ServerClassName, "NummerIndexExists", __mtdSig);
                     return ((CacheBooleanReturnValue)__mtdSig.ReturnValue).Value;
@@ -1920,7 +1920,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Boolean);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tBool);
                     __mtdSig.Add(K1, false);
                     __mtdSig.Add(id, true);
                     RunClassMethodS(conn, ServerClassName, "NummerIndexExists", __mtdSig);
@@ -1948,7 +1948,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "NummerIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -1974,7 +1974,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -2004,7 +2004,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Binary);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("RahmenGetObject", __mtdSig);
                     return ((CacheBinaryReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -2030,7 +2030,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Binary);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     __mtdSig.Add(force, false);
                     this.RunMethodS("RahmenGetObject", __mtdSig);
                     return ((CacheBinaryReturnValue)__mtdSig.ReturnValue).Value;
@@ -2057,7 +2057,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("RahmenGetObjectId", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -2083,7 +2083,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     __mtdSig.Add(force, false);
                     this.RunMethodS("RahmenGetObjectId", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -2109,7 +2109,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(value, false);
                     RunClassMethodS(conn, ServerClassName, "RahmenIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -2136,7 +2136,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(newvalue, false);
                     this.RunMethodS("RahmenSetObject", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -2163,7 +2163,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(newid, false);
                     this.RunMethodS("RahmenSetObjectId", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -2194,7 +2194,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Void);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tVoid);
                     __mtdSig.Add(MandOid, false);
                     __mtdSig.Add(Lang, false);
                     __mtdSig.Add(Value, false);
@@ -2227,7 +2227,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Binary);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("TabellenfussGetObject", __mtdSig);
                     return ((CacheBinaryReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -2253,7 +2253,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Binary);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     __mtdSig.Add(force, false);
                     this.RunMethodS("TabellenfussGetObject", __mtdSig);
                     return ((CacheBinaryReturnValue)__mtdSig.ReturnValue).Value;
@@ -2280,7 +2280,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("TabellenfussGetObjectId", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -2306,7 +2306,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     __mtdSig.Add(force, false);
                     this.RunMethodS("TabellenfussGetObjectId", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -2332,7 +2332,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(value, false);
                     RunClassMethodS(conn, ServerClassName, "TabellenfussIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -2359,7 +2359,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(newvalue, false);
                     this.RunMethodS("TabellenfussSetObject", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -2386,7 +2386,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(newid, false);
                     this.RunMethodS("TabellenfussSetObjectId", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -2415,7 +2415,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -2445,7 +2445,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Binary);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     this.RunMethodS("TextGetObject", __mtdSig);
                     return ((CacheBinaryReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -2471,7 +2471,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.Binary);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     __mtdSig.Add(force, false);
                     this.RunMethodS("TextGetObject", __mtdSig);
                     return ((CacheBinaryReturnValue)__mtdSig.ReturnValue).Value;
@@ -2498,7 +2498,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     this.RunMethodS("TextGetObjectId", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
                 }
@@ -2524,7 +2524,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(Connection, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     __mtdSig.Add(force, false);
                     this.RunMethodS("TextGetObjectId", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;
@@ -2550,7 +2550,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.Status);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "TextIsValid", __mtdSig);
                     return ((CacheStatusReturnValue)__mtdSig.ReturnValue).Value;
@@ -2576,7 +2576,7 @@ namespace TalleBex.SD
                 CacheMethodSignature __mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    __mtdSig.SetReturnType(conn, (int)CacheTypeCode.String);
+                    __mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     __mtdSig.Add(_argument1, false);
                     RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", __mtdSig);
                     return ((CacheStringReturnValue)__mtdSig.ReturnValue).Value;

@@ -46,22 +46,22 @@ public class TblSREntry : CachePersistent {
 		// The order and checksums of these entries are what Validate checks against the server.
 		// The integer properties share one checksum, 30524, and the two font properties share
 		// another, 35799, because each checksum follows the property type.
-		PropertyInfoColn.Add(new PropertyInfo("Aktiv", CacheType.Boolean, PropertyAttr.None, 56241L));
-		PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", CacheType.Integer, PropertyAttr.None, 30524L));
-		PropertyInfoColn.Add(new PropertyInfo("Breite", CacheType.Integer, PropertyAttr.None, 30524L));
-		PropertyInfoColn.Add(new PropertyInfo("DetailFont", CacheType.Object, PropertyAttr.None, 35799L));
-		PropertyInfoColn.Add(new PropertyInfo("DetailRahmen", CacheType.Object, PropertyAttr.None, 48308L));
-		PropertyInfoColn.Add(new PropertyInfo("Font", CacheType.Object, PropertyAttr.None, 35799L));
-		PropertyInfoColn.Add(new PropertyInfo("FontColor", CacheType.Integer, PropertyAttr.None, 30524L));
-		PropertyInfoColn.Add(new PropertyInfo("Format", CacheType.Object, PropertyAttr.None, 54443L));
-		PropertyInfoColn.Add(new PropertyInfo("Index", CacheType.Integer, PropertyAttr.None, 30524L));
-		PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheType.Integer, PropertyAttr.None, 30524L));
-		PropertyInfoColn.Add(new PropertyInfo("Rahmen", CacheType.Object, PropertyAttr.None, 48308L));
-		PropertyInfoColn.Add(new PropertyInfo("Tabellenkopf", CacheType.Object, PropertyAttr.None, 51248L));
+		PropertyInfoColn.Add(new PropertyInfo("Aktiv", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241L));
+		PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+		PropertyInfoColn.Add(new PropertyInfo("Breite", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+		PropertyInfoColn.Add(new PropertyInfo("DetailFont", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799L));
+		PropertyInfoColn.Add(new PropertyInfo("DetailRahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308L));
+		PropertyInfoColn.Add(new PropertyInfo("Font", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799L));
+		PropertyInfoColn.Add(new PropertyInfo("FontColor", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+		PropertyInfoColn.Add(new PropertyInfo("Format", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 54443L));
+		PropertyInfoColn.Add(new PropertyInfo("Index", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+		PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
+		PropertyInfoColn.Add(new PropertyInfo("Rahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308L));
+		PropertyInfoColn.Add(new PropertyInfo("Tabellenkopf", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 51248L));
 		// Text is the only multidimensional property. Its getter asks for an object return type
 		// with string elements, and it is read per tenant and language through GetText and
 		// SetText.
-		PropertyInfoColn.Add(new PropertyInfo("Text", CacheType.Object, PropertyAttr.Multidimensional, 54996L));
+		PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996L));
 		// Overloads share one entry, because the checksum is per server method name, not per C#
 		// overload.
 		CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -195,7 +195,7 @@ public class TblSREntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 				try {
-					__cmsig.SetReturnType(Connection, CacheType.Boolean);
+					__cmsig.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Aktiv", __cmsig);
 					// The result is nullable. The server's empty value comes back as null, not
 					// false.
@@ -234,7 +234,7 @@ public class TblSREntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 				try {
-					__cmsig.SetReturnType(Connection, CacheType.Integer);
+					__cmsig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Ausrichtung", __cmsig);
 					// Returns long? although the server type is Integer. Callers narrowing to int
 					// must handle both null and values outside the int range.
@@ -273,7 +273,7 @@ public class TblSREntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 				try {
-					__cmsig.SetReturnType(Connection, CacheType.Integer);
+					__cmsig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Breite", __cmsig);
 					return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
 				} finally {
@@ -424,7 +424,7 @@ public class TblSREntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 				try {
-					__cmsig.SetReturnType(Connection, CacheType.Integer);
+					__cmsig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("FontColor", __cmsig);
 					return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
 				} finally {
@@ -498,7 +498,7 @@ public class TblSREntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 				try {
-					__cmsig.SetReturnType(Connection, CacheType.Integer);
+					__cmsig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Index", __cmsig);
 					return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
 				} finally {
@@ -535,7 +535,7 @@ public class TblSREntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 				try {
-					__cmsig.SetReturnType(Connection, CacheType.Integer);
+					__cmsig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Nummer", __cmsig);
 					return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
 				} finally {
@@ -650,7 +650,7 @@ public class TblSREntry : CachePersistent {
 				try {
 					// Text is requested as an object holding strings. The cast to
 					// CacheArrayOfStrings depends on this return type.
-					__cmsig.SetReturnType(Connection, CacheType.Object, CacheType.String);
+					__cmsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Text", __cmsig);
 					// The returned array is a proxy for the server value. Read single texts with
 					// GetText when the tenant and language are known.
@@ -675,7 +675,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Void);
+				__cmsig.SetReturnType(conn, ClientTypeId.tVoid);
 				__cmsig.Add(id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", __cmsig);
 			} finally {
@@ -693,7 +693,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(concurrency, false);
 				// The true flag marks deletecount and instancecount as by-reference arguments. The
 				// server writes into them.
@@ -722,7 +722,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(concurrency, false);
 				__cmsig.Add(deletecount, true);
 				__cmsig.Add(instancecount, true);
@@ -747,7 +747,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Integer);
+				__cmsig.SetReturnType(conn, ClientTypeId.tInt);
 				__cmsig.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", __cmsig);
 				return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
@@ -767,7 +767,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -784,7 +784,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -802,7 +802,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(pStartId, false);
 				__cmsig.Add(pEndId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", __cmsig);
@@ -821,7 +821,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(pStartId, false);
 				__cmsig.Add(pEndId, false);
 				__cmsig.Add(lockExtent, false);
@@ -843,7 +843,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Boolean);
+				__cmsig.SetReturnType(conn, ClientTypeId.tBool);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", __cmsig);
 				return ((CacheBooleanReturnValue) __cmsig.ReturnValue).Value;
@@ -862,7 +862,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -879,7 +879,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -897,7 +897,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -915,7 +915,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Integer);
+				__cmsig.SetReturnType(conn, ClientTypeId.tInt);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", __cmsig);
 				return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
@@ -935,7 +935,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -953,7 +953,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -971,7 +971,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Integer);
+				__cmsig.SetReturnType(conn, ClientTypeId.tInt);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", __cmsig);
 				return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
@@ -989,7 +989,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1007,7 +1007,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -1028,7 +1028,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("DetailFontGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -1047,7 +1047,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				__cmsig.Add(force, false);
 				RunMethodS("DetailFontGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
@@ -1067,7 +1067,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("DetailFontGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -1085,7 +1085,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				__cmsig.Add(force, false);
 				RunMethodS("DetailFontGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -1103,7 +1103,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1124,7 +1124,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newvalue, false);
 				RunMethodS("DetailFontSetObject", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1144,7 +1144,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newid, false);
 				RunMethodS("DetailFontSetObjectId", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1163,7 +1163,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("DetailRahmenGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -1181,7 +1181,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				__cmsig.Add(force, false);
 				RunMethodS("DetailRahmenGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
@@ -1200,7 +1200,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("DetailRahmenGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -1218,7 +1218,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				__cmsig.Add(force, false);
 				RunMethodS("DetailRahmenGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -1236,7 +1236,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DetailRahmenIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1255,7 +1255,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newvalue, false);
 				RunMethodS("DetailRahmenSetObject", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1274,7 +1274,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newid, false);
 				RunMethodS("DetailRahmenSetObjectId", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1292,7 +1292,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Integer);
+				__cmsig.SetReturnType(conn, ClientTypeId.tInt);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FontColorDisplayToLogical", __cmsig);
 				return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
@@ -1310,7 +1310,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FontColorIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1328,7 +1328,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FontColorLogicalToDisplay", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -1347,7 +1347,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("FontGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -1365,7 +1365,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				__cmsig.Add(force, false);
 				RunMethodS("FontGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
@@ -1384,7 +1384,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("FontGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -1402,7 +1402,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				__cmsig.Add(force, false);
 				RunMethodS("FontGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -1420,7 +1420,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1439,7 +1439,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newvalue, false);
 				RunMethodS("FontSetObject", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newid, false);
 				RunMethodS("FontSetObjectId", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1477,7 +1477,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("FormatGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -1495,7 +1495,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				__cmsig.Add(force, false);
 				RunMethodS("FormatGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
@@ -1514,7 +1514,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("FormatGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -1532,7 +1532,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				__cmsig.Add(force, false);
 				RunMethodS("FormatGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -1550,7 +1550,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1569,7 +1569,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newvalue, false);
 				RunMethodS("FormatSetObject", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1588,7 +1588,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newid, false);
 				RunMethodS("FormatSetObjectId", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1609,7 +1609,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				// MandOid names the tenant and Lang the language. The order of these two arguments
 				// must match the server method.
 				__cmsig.Add(MandOid, false);
@@ -1631,7 +1631,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(myID, false);
 				__cmsig.Add(MandOid, false);
 				__cmsig.Add(Lang, false);
@@ -1653,7 +1653,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(TblKopfOid, false);
 				__cmsig.Add(TblSREntryNr, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblSREntryOidByNr", __cmsig);
@@ -1674,7 +1674,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				__cmsig.Add(MandOid, false);
 				__cmsig.Add(Lang, false);
 				RunMethodS("GetText", __cmsig);
@@ -1694,7 +1694,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(myID, false);
 				__cmsig.Add(MandOid, false);
 				__cmsig.Add(Lang, false);
@@ -1716,7 +1716,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(K1, false);
 				__cmsig.Add(K2, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", __cmsig);
@@ -1735,7 +1735,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(K1, false);
 				__cmsig.Add(K2, false);
 				__cmsig.Add(concurrency, false);
@@ -1757,7 +1757,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Boolean);
+				__cmsig.SetReturnType(conn, ClientTypeId.tBool);
 				__cmsig.Add(K1, false);
 				__cmsig.Add(K2, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", __cmsig);
@@ -1776,7 +1776,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Boolean);
+				__cmsig.SetReturnType(conn, ClientTypeId.tBool);
 				__cmsig.Add(K1, false);
 				__cmsig.Add(K2, false);
 				__cmsig.Add(id, true);
@@ -1865,7 +1865,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Integer);
+				__cmsig.SetReturnType(conn, ClientTypeId.tInt);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", __cmsig);
 				return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
@@ -1883,7 +1883,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1901,7 +1901,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -1919,7 +1919,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Integer);
+				__cmsig.SetReturnType(conn, ClientTypeId.tInt);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", __cmsig);
 				return ((CacheIntReturnValue) __cmsig.ReturnValue).Value;
@@ -1939,7 +1939,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Boolean);
+				__cmsig.SetReturnType(conn, ClientTypeId.tBool);
 				__cmsig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", __cmsig);
 				return ((CacheBooleanReturnValue) __cmsig.ReturnValue).Value;
@@ -1957,7 +1957,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Boolean);
+				__cmsig.SetReturnType(conn, ClientTypeId.tBool);
 				__cmsig.Add(K1, false);
 				__cmsig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", __cmsig);
@@ -1978,7 +1978,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -1996,7 +1996,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -2015,7 +2015,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("RahmenGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -2033,7 +2033,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				__cmsig.Add(force, false);
 				RunMethodS("RahmenGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
@@ -2052,7 +2052,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("RahmenGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -2070,7 +2070,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				__cmsig.Add(force, false);
 				RunMethodS("RahmenGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -2088,7 +2088,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -2107,7 +2107,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newvalue, false);
 				RunMethodS("RahmenSetObject", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -2126,7 +2126,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newid, false);
 				RunMethodS("RahmenSetObjectId", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -2147,7 +2147,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Void);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tVoid);
 				__cmsig.Add(MandOid, false);
 				__cmsig.Add(Lang, false);
 				__cmsig.Add(Value, false);
@@ -2169,7 +2169,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Void);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tVoid);
 				__cmsig.Add(MandOid, false);
 				__cmsig.Add(Lang, false);
 				__cmsig.Add(Value, false);
@@ -2189,7 +2189,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TabellenkopfGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -2207,7 +2207,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				__cmsig.Add(force, false);
 				RunMethodS("TabellenkopfGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
@@ -2226,7 +2226,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TabellenkopfGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -2244,7 +2244,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				__cmsig.Add(force, false);
 				RunMethodS("TabellenkopfGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -2262,7 +2262,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -2281,7 +2281,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newvalue, false);
 				RunMethodS("TabellenkopfSetObject", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -2300,7 +2300,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Status);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tStatus);
 				__cmsig.Add(newid, false);
 				RunMethodS("TabellenkopfSetObjectId", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -2318,7 +2318,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -2337,7 +2337,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TextGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -2355,7 +2355,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.Stream);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tBinary);
 				__cmsig.Add(force, false);
 				RunMethodS("TextGetObject", __cmsig);
 				return ((CacheBinaryReturnValue) __cmsig.ReturnValue).Value;
@@ -2374,7 +2374,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TextGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
 			} finally {
@@ -2392,7 +2392,7 @@ public class TblSREntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = Connection.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(Connection, CacheType.String);
+				__cmsig.SetReturnType(Connection, ClientTypeId.tString);
 				__cmsig.Add(force, false);
 				RunMethodS("TextGetObjectId", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;
@@ -2410,7 +2410,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.Status);
+				__cmsig.SetReturnType(conn, ClientTypeId.tStatus);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", __cmsig);
 				return ((CacheStatusReturnValue) __cmsig.ReturnValue).Value;
@@ -2428,7 +2428,7 @@ public class TblSREntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature __cmsig = conn.GetMtdSignature();
 			try {
-				__cmsig.SetReturnType(conn, CacheType.String);
+				__cmsig.SetReturnType(conn, ClientTypeId.tString);
 				__cmsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", __cmsig);
 				return ((CacheStringReturnValue) __cmsig.ReturnValue).Value;

@@ -6,7 +6,6 @@ namespace TalleBex.SD
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-	using InterSystems.Data.CacheClient.ObjBind.MethodCheckHelpers;
 
 public class TblSRgfEntry : CachePersistent
 {
@@ -41,18 +40,18 @@ public class TblSRgfEntry : CachePersistent
 	/// </summary>
 	static TblSRgfEntry(){
 		CacheConnection.AddClientTypeDescr("TalleBex.SD.TblSRgfEntry",typeof(TalleBex.SD.TblSRgfEntry));
-		PropertyInfoColn.Add(new PropertyInfo("Aktiv", CacheDataType.BOOLEAN, PropertyCollection.EMPTY, 56241));
-		PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", CacheDataType.NUMBER, PropertyCollection.EMPTY, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("Breite", CacheDataType.NUMBER, PropertyCollection.EMPTY, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("Font", CacheDataType.OBJECT, PropertyCollection.EMPTY, 35799));
-		PropertyInfoColn.Add(new PropertyInfo("Format", CacheDataType.OBJECT, PropertyCollection.EMPTY, 54443));
-		PropertyInfoColn.Add(new PropertyInfo("Index", CacheDataType.NUMBER, PropertyCollection.EMPTY, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheDataType.NUMBER, PropertyCollection.EMPTY, 30524));
-		PropertyInfoColn.Add(new PropertyInfo("Rahmen", CacheDataType.OBJECT, PropertyCollection.EMPTY, 48308));
-		PropertyInfoColn.Add(new PropertyInfo("Tabellenkopf", CacheDataType.OBJECT, PropertyCollection.EMPTY, 51248));
+		PropertyInfoColn.Add(new PropertyInfo("Aktiv", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+		PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("Breite", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("Font", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799));
+		PropertyInfoColn.Add(new PropertyInfo("Format", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 54443));
+		PropertyInfoColn.Add(new PropertyInfo("Index", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("Rahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308));
+		PropertyInfoColn.Add(new PropertyInfo("Tabellenkopf", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 51248));
 		// Text is the only collection property. It is an array of strings, and the Text getter
 		// asks for it as ARRAY of STRING.
-		PropertyInfoColn.Add(new PropertyInfo("Text", CacheDataType.OBJECT, PropertyCollection.ARRAY, 54996));
+		PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
 		// Each key is a server method name. Renaming a wrapper's server-side string without
 		// updating this table makes validation compare the wrong entry.
 		CheckSumMethodDict.Add("%ComposeOid",25785);
@@ -162,7 +161,7 @@ public class TblSRgfEntry : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection,CacheDataType.BOOLEAN);
+					signature.SetReturnType(Connection,ClientTypeId.tBool);
 					GetPropertyS("Aktiv", signature);
 					// The cast must match the return type set above. A BOOLEAN return yields a
 					// CacheBooleanReturnValue, and a mismatch throws InvalidCastException.
@@ -211,7 +210,7 @@ public class TblSRgfEntry : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection,CacheDataType.NUMBER);
+					signature.SetReturnType(Connection,ClientTypeId.tInt);
 					GetPropertyS("Ausrichtung", signature);
 					// NUMBER is read as a CacheIntReturnValue, giving a 64-bit integer.
 					// Non-integer server values do not fit this wrapper.
@@ -256,7 +255,7 @@ public class TblSRgfEntry : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection,CacheDataType.NUMBER);
+					signature.SetReturnType(Connection,ClientTypeId.tInt);
 					GetPropertyS("Breite", signature);
 					return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
 				}
@@ -389,7 +388,7 @@ public class TblSRgfEntry : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection,CacheDataType.NUMBER);
+					signature.SetReturnType(Connection,ClientTypeId.tInt);
 					GetPropertyS("Index", signature);
 					return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
 				}
@@ -432,7 +431,7 @@ public class TblSRgfEntry : CachePersistent
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection,CacheDataType.NUMBER);
+					signature.SetReturnType(Connection,ClientTypeId.tInt);
 					GetPropertyS("Nummer", signature);
 					return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
 				}
@@ -563,7 +562,7 @@ public class TblSRgfEntry : CachePersistent
 				{
 					// ARRAY with STRING tells the provider to return the collection as
 					// CacheArrayOfStrings, which the cast below relies on.
-					signature.SetReturnType(Connection,PropertyCollection.ARRAY,CacheDataType.STRING);
+					signature.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 					GetPropertyS("Text", signature);
 					return (CacheArrayOfStrings)(((CacheObjReturnValue)(signature.ReturnValue)).Value);
 				}
@@ -608,7 +607,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.VOID);
+				signature.SetReturnType(conn,ClientTypeId.tVoid);
 				signature.Add(id, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "%ComposeOid", signature);
 			}
@@ -632,7 +631,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(concurrency, false);
 				signature.Add(deletecount, true);
 				signature.Add(instancecount, true);
@@ -664,7 +663,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(concurrency, false);
 				signature.Add(deletecount, true);
 				signature.Add(instancecount, true);
@@ -693,7 +692,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.NUMBER);
+				signature.SetReturnType(conn,ClientTypeId.tInt);
 				signature.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "%IsA", signature);
 				return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
@@ -714,7 +713,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "%SaveIndices", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -738,7 +737,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "%SaveIndices", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -759,7 +758,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				signature.Add(pEndId, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "%SaveIndices", signature);
@@ -781,7 +780,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				signature.Add(pEndId, false);
 				signature.Add(lockExtent, false);
@@ -808,7 +807,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.BOOLEAN);
+				signature.SetReturnType(conn,ClientTypeId.tBool);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "AktivDisplayToLogical", signature);
 				return ((CacheBooleanReturnValue)(signature.ReturnValue)).Value;
@@ -833,7 +832,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "AktivIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -853,7 +852,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "AktivIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -874,7 +873,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "AktivLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -895,7 +894,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.NUMBER);
+				signature.SetReturnType(conn,ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "AusrichtungDisplayToLogical", signature);
 				return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
@@ -916,7 +915,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "AusrichtungIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -937,7 +936,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "AusrichtungLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -958,7 +957,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.NUMBER);
+				signature.SetReturnType(conn,ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "BreiteDisplayToLogical", signature);
 				return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
@@ -979,7 +978,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "BreiteIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1000,7 +999,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "BreiteLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -1026,7 +1025,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				RunMethodS("FontGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -1050,7 +1049,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("FontGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
@@ -1076,7 +1075,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				RunMethodS("FontGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -1097,7 +1096,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("FontGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -1118,7 +1117,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "FontIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1144,7 +1143,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STATUS);
+				signature.SetReturnType(Connection,ClientTypeId.tStatus);
 				signature.Add(newvalue, false);
 				RunMethodS("FontSetObject", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1166,7 +1165,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STATUS);
+				signature.SetReturnType(Connection,ClientTypeId.tStatus);
 				signature.Add(newid, false);
 				RunMethodS("FontSetObjectId", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1188,7 +1187,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				RunMethodS("FormatGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -1209,7 +1208,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("FormatGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
@@ -1231,7 +1230,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				RunMethodS("FormatGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -1252,7 +1251,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("FormatGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -1273,7 +1272,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "FormatIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1295,7 +1294,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STATUS);
+				signature.SetReturnType(Connection,ClientTypeId.tStatus);
 				signature.Add(newvalue, false);
 				RunMethodS("FormatSetObject", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1317,7 +1316,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STATUS);
+				signature.SetReturnType(Connection,ClientTypeId.tStatus);
 				signature.Add(newid, false);
 				RunMethodS("FormatSetObjectId", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1343,7 +1342,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
 				RunMethodS("GetFormatTextFallsLeer", signature);
@@ -1369,7 +1368,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(myID, false);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
@@ -1396,7 +1395,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(TblKopfOid, false);
 				signature.Add(TblSRgfEntryNr, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "GetTblSRgfEntryOidByNr", signature);
@@ -1419,7 +1418,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
 				RunMethodS("GetText", signature);
@@ -1444,7 +1443,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(myID, false);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
@@ -1471,7 +1470,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "IDKEYDelete", signature);
@@ -1493,7 +1492,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(concurrency, false);
@@ -1516,7 +1515,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.BOOLEAN);
+				signature.SetReturnType(conn,ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "IDKEYExists", signature);
@@ -1538,7 +1537,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.BOOLEAN);
+				signature.SetReturnType(conn,ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				// id is added by reference last, at argument index 2 after K1 and K2. The server
@@ -1636,7 +1635,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.NUMBER);
+				signature.SetReturnType(conn,ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "IndexDisplayToLogical", signature);
 				return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
@@ -1657,7 +1656,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "IndexIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1678,7 +1677,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "IndexLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -1699,7 +1698,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.NUMBER);
+				signature.SetReturnType(conn,ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "NummerDisplayToLogical", signature);
 				return ((CacheIntReturnValue)(signature.ReturnValue)).Value;
@@ -1723,7 +1722,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.BOOLEAN);
+				signature.SetReturnType(conn,ClientTypeId.tBool);
 				signature.Add(K1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "NummerIndexExists", signature);
 				return ((CacheBooleanReturnValue)(signature.ReturnValue)).Value;
@@ -1744,7 +1743,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.BOOLEAN);
+				signature.SetReturnType(conn,ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(id, true);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "NummerIndexExists", signature);
@@ -1768,7 +1767,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "NummerIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1789,7 +1788,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "NummerLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -1811,7 +1810,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				RunMethodS("RahmenGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -1832,7 +1831,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("RahmenGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
@@ -1854,7 +1853,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				RunMethodS("RahmenGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -1875,7 +1874,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("RahmenGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -1896,7 +1895,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "RahmenIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1918,7 +1917,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STATUS);
+				signature.SetReturnType(Connection,ClientTypeId.tStatus);
 				signature.Add(newvalue, false);
 				RunMethodS("RahmenSetObject", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1940,7 +1939,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STATUS);
+				signature.SetReturnType(Connection,ClientTypeId.tStatus);
 				signature.Add(newid, false);
 				RunMethodS("RahmenSetObjectId", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -1966,7 +1965,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.VOID);
+				signature.SetReturnType(Connection,ClientTypeId.tVoid);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
 				signature.Add(Value, false);
@@ -1993,7 +1992,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.VOID);
+				signature.SetReturnType(Connection,ClientTypeId.tVoid);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
 				signature.Add(Value, false);
@@ -2016,7 +2015,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				RunMethodS("TabellenkopfGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -2037,7 +2036,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("TabellenkopfGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
@@ -2059,7 +2058,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				RunMethodS("TabellenkopfGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -2080,7 +2079,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("TabellenkopfGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -2101,7 +2100,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(value, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "TabellenkopfIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -2123,7 +2122,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STATUS);
+				signature.SetReturnType(Connection,ClientTypeId.tStatus);
 				signature.Add(newvalue, false);
 				RunMethodS("TabellenkopfSetObject", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -2145,7 +2144,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STATUS);
+				signature.SetReturnType(Connection,ClientTypeId.tStatus);
 				signature.Add(newid, false);
 				RunMethodS("TabellenkopfSetObjectId", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -2166,7 +2165,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "TextDisplayToLogical", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -2188,7 +2187,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				RunMethodS("TextGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -2209,7 +2208,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.ASTREAM);
+				signature.SetReturnType(Connection,ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("TextGetObject", signature);
 				return ((CacheBinaryReturnValue)(signature.ReturnValue)).Value;
@@ -2231,7 +2230,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				RunMethodS("TextGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
 			}
@@ -2252,7 +2251,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection,CacheDataType.STRING);
+				signature.SetReturnType(Connection,ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("TextGetObjectId", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;
@@ -2273,7 +2272,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STATUS);
+				signature.SetReturnType(conn,ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "TextIsValid", signature);
 				return ((CacheStatusReturnValue)(signature.ReturnValue)).Value;
@@ -2294,7 +2293,7 @@ public class TblSRgfEntry : CachePersistent
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn,CacheDataType.STRING);
+				signature.SetReturnType(conn,ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn,ServerClassName, "TextLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)(signature.ReturnValue)).Value;

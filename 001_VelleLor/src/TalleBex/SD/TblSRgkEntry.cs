@@ -72,7 +72,7 @@ namespace TalleBex.SD
                         // Must agree with the cast two lines below: BOOLEAN is read as
                         // CacheBooleanReturnValue. If one is changed without the other, the cast
                         // throws InvalidCastException.
-                        args.SetReturnType(Connection, CacheType.BOOLEAN);
+                        args.SetReturnType(Connection, ClientTypeId.tBool);
 
                         // "Aktiv" is resolved on the server by name, so it must match the property
                         // name registered in the type initializer.
@@ -145,7 +145,7 @@ namespace TalleBex.SD
                     {
                         // INTEGER is read as CacheIntReturnValue. Breite, FontColor, Index and
                         // Nummer use the same pairing.
-                        args.SetReturnType(Connection, CacheType.INTEGER);
+                        args.SetReturnType(Connection, ClientTypeId.tInt);
 
                         this.GetPropertyS("Ausrichtung", args);
                         return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -203,7 +203,7 @@ namespace TalleBex.SD
                     CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, CacheType.INTEGER);
+                        args.SetReturnType(Connection, ClientTypeId.tInt);
 
                         this.GetPropertyS("Breite", args);
                         return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -324,7 +324,7 @@ namespace TalleBex.SD
                     CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, CacheType.INTEGER);
+                        args.SetReturnType(Connection, ClientTypeId.tInt);
 
                         this.GetPropertyS("FontColor", args);
                         return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -440,7 +440,7 @@ namespace TalleBex.SD
                     CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, CacheType.INTEGER);
+                        args.SetReturnType(Connection, ClientTypeId.tInt);
 
                         this.GetPropertyS("Index", args);
                         return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -499,7 +499,7 @@ namespace TalleBex.SD
                     CacheMethodSignature args = Connection.GetMtdSignature();
                     try
                     {
-                        args.SetReturnType(Connection, CacheType.INTEGER);
+                        args.SetReturnType(Connection, ClientTypeId.tInt);
 
                         this.GetPropertyS("Nummer", args);
                         return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -677,7 +677,7 @@ namespace TalleBex.SD
                     {
                         // The 2 is the same value registered for Text in the type initializer; the
                         // element type is STRING.
-                        args.SetReturnType(Connection, 2, CacheType.STRING);
+                        args.SetReturnType(Connection, 2, ClientTypeId.tString);
 
                         this.GetPropertyS("Text", args);
                         // Cast through CacheObjReturnValue, like the object-valued properties, not
@@ -738,7 +738,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.VOID);
+                    args.SetReturnType(conn, ClientTypeId.tVoid);
                     // id is input-only.
                     args.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
@@ -769,7 +769,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(concurrency, false);
                     // true marks a by-reference argument. Positions count from zero in Add order:
                     // concurrency is 0, deletecount 1 and instancecount 2. That is why they are
@@ -811,7 +811,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(concurrency, false);
                     args.Add(deletecount, true);
                     args.Add(instancecount, true);
@@ -847,7 +847,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.INTEGER);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", args);
                     return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -878,7 +878,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
                 }
@@ -907,7 +907,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -937,7 +937,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     args.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -969,7 +969,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(pStartId, false);
                     args.Add(pEndId, false);
                     args.Add(lockExtent, false);
@@ -1002,7 +1002,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.BOOLEAN);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", args);
                     return ((CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -1032,7 +1032,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
                 }
@@ -1061,7 +1061,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1091,7 +1091,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1123,7 +1123,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.INTEGER);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", args);
                     return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -1153,7 +1153,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1183,7 +1183,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1213,7 +1213,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.INTEGER);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", args);
                     return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -1243,7 +1243,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1273,7 +1273,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1303,7 +1303,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.INTEGER);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FontColorDisplayToLogical", args);
                     return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -1333,7 +1333,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FontColorIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1363,7 +1363,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FontColorLogicalToDisplay", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1396,7 +1396,7 @@ namespace TalleBex.SD
                 try
                 {
                     // LIST must stay paired with the CacheBinaryReturnValue cast below.
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("FontGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
                 }
@@ -1426,7 +1426,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     this.RunMethodS("FontGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("FontGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
                 }
@@ -1485,7 +1485,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     this.RunMethodS("FontGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1515,7 +1515,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1546,7 +1546,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STATUS);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     this.RunMethodS("FontSetObject", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1577,7 +1577,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STATUS);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newid, false);
                     this.RunMethodS("FontSetObjectId", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1608,7 +1608,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("FormatGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
                 }
@@ -1635,7 +1635,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     this.RunMethodS("FormatGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -1666,7 +1666,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("FormatGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
                 }
@@ -1693,7 +1693,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     this.RunMethodS("FormatGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1720,7 +1720,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FormatIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1751,7 +1751,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STATUS);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     this.RunMethodS("FormatSetObject", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1782,7 +1782,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STATUS);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newid, false);
                     this.RunMethodS("FormatSetObjectId", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1814,7 +1814,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
                     this.RunMethodS("GetFormatTextFallsLeer", args);
@@ -1847,7 +1847,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(myID, false);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
@@ -1880,7 +1880,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(TblKopfOid, false);
                     args.Add(TblSRgkEntryNr, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblSRgkEntryOidByNr", args);
@@ -1912,7 +1912,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
                     this.RunMethodS("GetText", args);
@@ -1944,7 +1944,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(myID, false);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
@@ -1976,7 +1976,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(K1, false);
                     args.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
@@ -2007,7 +2007,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(K1, false);
                     args.Add(K2, false);
                     args.Add(concurrency, false);
@@ -2039,7 +2039,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.BOOLEAN);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     args.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
@@ -2070,7 +2070,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.BOOLEAN);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     args.Add(K2, false);
                     args.Add(id, true);
@@ -2205,7 +2205,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.INTEGER);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", args);
                     return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -2235,7 +2235,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2265,7 +2265,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2295,7 +2295,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.INTEGER);
+                    args.SetReturnType(conn, ClientTypeId.tInt);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", args);
                     return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -2325,7 +2325,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.BOOLEAN);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", args);
                     return ((CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -2355,7 +2355,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.BOOLEAN);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     args.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", args);
@@ -2389,7 +2389,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2419,7 +2419,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2450,7 +2450,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("RahmenGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
                 }
@@ -2477,7 +2477,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     this.RunMethodS("RahmenGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -2508,7 +2508,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("RahmenGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
                 }
@@ -2535,7 +2535,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     this.RunMethodS("RahmenGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2562,7 +2562,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2593,7 +2593,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STATUS);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     this.RunMethodS("RahmenSetObject", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2624,7 +2624,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STATUS);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newid, false);
                     this.RunMethodS("RahmenSetObjectId", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2656,7 +2656,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.VOID);
+                    args.SetReturnType(Connection, ClientTypeId.tVoid);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
                     args.Add(Value, false);
@@ -2688,7 +2688,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.VOID);
+                    args.SetReturnType(Connection, ClientTypeId.tVoid);
                     args.Add(MandOid, false);
                     args.Add(Lang, false);
                     args.Add(Value, false);
@@ -2720,7 +2720,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("TabellenkopfGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
                 }
@@ -2747,7 +2747,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     this.RunMethodS("TabellenkopfGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -2778,7 +2778,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("TabellenkopfGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
                 }
@@ -2805,7 +2805,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     this.RunMethodS("TabellenkopfGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2832,7 +2832,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2863,7 +2863,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STATUS);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newvalue, false);
                     this.RunMethodS("TabellenkopfSetObject", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2894,7 +2894,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STATUS);
+                    args.SetReturnType(Connection, ClientTypeId.tStatus);
                     args.Add(newid, false);
                     this.RunMethodS("TabellenkopfSetObjectId", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2924,7 +2924,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2955,7 +2955,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("TextGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
                 }
@@ -2982,7 +2982,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.LIST);
+                    args.SetReturnType(Connection, ClientTypeId.tBinary);
                     args.Add(force, false);
                     this.RunMethodS("TextGetObject", args);
                     return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -3013,7 +3013,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("TextGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
                 }
@@ -3040,7 +3040,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = Connection.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(Connection, CacheType.STRING);
+                    args.SetReturnType(Connection, ClientTypeId.tString);
                     args.Add(force, false);
                     this.RunMethodS("TextGetObjectId", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -3071,7 +3071,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STATUS);
+                    args.SetReturnType(conn, ClientTypeId.tStatus);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", args);
                     return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -3101,7 +3101,7 @@ namespace TalleBex.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, CacheType.STRING);
+                    args.SetReturnType(conn, ClientTypeId.tString);
                     args.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", args);
                     return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -3427,19 +3427,19 @@ namespace TalleBex.SD
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(TalleBex.SD.TblSRgkEntry));
             // One entry per accessor property above. The name must equal the string that accessor
             // passes to GetPropertyS and SetPropertyS; the compiler cannot check this.
-            PropertyInfoColn.Add(new PropertyInfo("Aktiv", CacheType.BOOLEAN, 0, 56241L));
-            PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", CacheType.INTEGER, 0, 30524L));
-            PropertyInfoColn.Add(new PropertyInfo("Breite", CacheType.INTEGER, 0, 30524L));
-            PropertyInfoColn.Add(new PropertyInfo("Font", CacheType.OREF, 0, 35799L));
-            PropertyInfoColn.Add(new PropertyInfo("FontColor", CacheType.INTEGER, 0, 30524L));
-            PropertyInfoColn.Add(new PropertyInfo("Format", CacheType.OREF, 0, 54443L));
-            PropertyInfoColn.Add(new PropertyInfo("Index", CacheType.INTEGER, 0, 30524L));
-            PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheType.INTEGER, 0, 30524L));
-            PropertyInfoColn.Add(new PropertyInfo("Rahmen", CacheType.OREF, 0, 48308L));
-            PropertyInfoColn.Add(new PropertyInfo("Tabellenkopf", CacheType.OREF, 0, 51248L));
+            PropertyInfoColn.Add(new PropertyInfo("Aktiv", ClientTypeId.tBool, 0, 56241L));
+            PropertyInfoColn.Add(new PropertyInfo("Ausrichtung", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("Breite", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("Font", ClientTypeId.tObject, 0, 35799L));
+            PropertyInfoColn.Add(new PropertyInfo("FontColor", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("Format", ClientTypeId.tObject, 0, 54443L));
+            PropertyInfoColn.Add(new PropertyInfo("Index", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("Rahmen", ClientTypeId.tObject, 0, 48308L));
+            PropertyInfoColn.Add(new PropertyInfo("Tabellenkopf", ClientTypeId.tObject, 0, 51248L));
             // Text is the only entry with 2 in the third slot. Its getter passes the same 2 to
             // SetReturnType, so change both together.
-            PropertyInfoColn.Add(new PropertyInfo("Text", CacheType.OREF, 2, 54996L));
+            PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tObject, 2, 54996L));
             // Dictionary.Add throws ArgumentException on a duplicate key, so listing a method name
             // twice breaks the type initializer. Each key must be spelled exactly as the string
             // passed to RunMethodS or RunClassMethodS for that method.

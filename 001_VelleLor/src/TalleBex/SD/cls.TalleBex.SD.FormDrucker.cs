@@ -6,11 +6,6 @@ namespace TalleBex.SD
 
 	public partial class FormDrucker : CachePersistent
 	{
-		/// <summary>
-		/// This must match the server class name exactly, because every call in this file is sent
-		/// under this name. A mismatch makes every method fail on the server.
-		/// </summary>
-		public const string ServerClassName = "TalleBex.SD.FormDrucker";
 
 		/// <summary>
 		/// Every method in this class follows one pattern: lock the connection, fill its shared

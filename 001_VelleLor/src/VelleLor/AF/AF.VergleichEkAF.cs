@@ -69,7 +69,7 @@ namespace VelleLor.AF{
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig =conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 						// Declared boolean on the server but read back as an integer return value,

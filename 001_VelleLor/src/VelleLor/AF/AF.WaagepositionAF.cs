@@ -61,7 +61,7 @@ namespace VelleLor.AF{
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature mtdSig =conn.GetMtdSignature();
 				try {
-					mtdSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 						return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;

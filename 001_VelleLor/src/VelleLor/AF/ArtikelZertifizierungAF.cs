@@ -45,7 +45,7 @@ public new static string SysClassName(InterSystems.Data.CacheClient.CacheConnect
 		try {
 			// The return type must be set before arguments are added and before the call, since
 			// the cast after the call expects a string return value.
-			_cacheMtdSig.SetReturnType(conn, InterSystems.Data.CacheClient.ClientTypeId.tString);
+			_cacheMtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_cacheMtdSig.Add(fullname, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "VelleLor.AF.ArtikelZertifizierungAF", "%ClassName", _cacheMtdSig);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_cacheMtdSig.ReturnValue).Value;
@@ -62,7 +62,7 @@ public new static long? SysIsA(InterSystems.Data.CacheClient.CacheConnection con
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature _cacheMtdSig = conn.GetMtdSignature();
 		try {
-			_cacheMtdSig.SetReturnType(conn, InterSystems.Data.CacheClient.ClientTypeId.tInt);
+			_cacheMtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 			_cacheMtdSig.Add(isclass, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "VelleLor.AF.ArtikelZertifizierungAF", "%IsA", _cacheMtdSig);
 			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_cacheMtdSig.ReturnValue).Value;

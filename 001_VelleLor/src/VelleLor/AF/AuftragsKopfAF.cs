@@ -164,7 +164,7 @@ try {
 // The return type has to be declared before RunClassMethodS. The cast to CacheStringReturnValue
 // below only holds because this is CacheString; if either one changes, the other has to change
 // with it.
-mtdSignature.SetReturnType(conn, CacheString.CacheDataType);
+mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
 // Add param fullname
 mtdSignature.Add(fullname);
@@ -201,7 +201,7 @@ CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 try {
 // Declaring CacheInt here is what makes the CacheIntReturnValue cast below valid. The result comes
 // back as a nullable Int64, so callers have to handle a null value and not assume true or false.
-mtdSignature.SetReturnType(conn, CacheInt.CacheDataType);
+mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 
 // Add param isclass
 mtdSignature.Add(isclass);

@@ -6,6 +6,7 @@ namespace VelleLor.AF
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
 
 
@@ -36,7 +37,7 @@ namespace VelleLor.AF
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypes.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(fullname);
                     RunClassMethodS(conn, "VelleLor.AF.AuftragsposInfoAF", "%ClassName", sig);
                     // The cast assumes the return type set above is STRING; changing one without
@@ -64,7 +65,7 @@ namespace VelleLor.AF
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypes.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass);
                     RunClassMethodS(conn, "VelleLor.AF.AuftragsposInfoAF", "%IsA", sig);
                     // %IsA is declared BOOLEAN, yet the value comes back as a nullable long, so

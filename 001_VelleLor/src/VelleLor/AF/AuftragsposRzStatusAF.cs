@@ -6,6 +6,7 @@ namespace VelleLor.AF
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
 
 
@@ -35,7 +36,7 @@ namespace VelleLor.AF
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypes.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(fullname);
                     RunClassMethodS(conn, "VelleLor.AF.AuftragsposRzStatusAF", "%ClassName", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -60,7 +61,7 @@ namespace VelleLor.AF
                 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheTypes.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass);
                     RunClassMethodS(conn, "VelleLor.AF.AuftragsposRzStatusAF", "%IsA", sig);
                     // %IsA is declared BOOLEAN but returns a nullable long; non-zero means the

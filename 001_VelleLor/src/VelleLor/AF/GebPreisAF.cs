@@ -8,7 +8,7 @@ namespace VelleLor.AF {
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-	using InterSystems.Data.CacheClient.Specialized;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	
 	/// <summary>
 	/// Client proxy for the server class named in ServerClassName. It has no properties of its own
@@ -514,7 +514,7 @@ namespace VelleLor.AF {
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-	using InterSystems.Data.CacheClient.Specialized;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	
 	/// <summary>
 	/// Client proxy for the inventory class by date. Only %ClassName, %IsA and one stored query are

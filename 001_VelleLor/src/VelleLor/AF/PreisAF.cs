@@ -101,7 +101,7 @@ public class PreisAF : InterSystems.Data.CacheTypes.CacheObject
         // The inner finally clears the signature and runs post-processing even when the server
         // call throws, and it does so before the outer finally releases the lock.
         try {
-          sig.SetReturnType(conn, CacheMethodSignature.CacheDataType.cstring);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(fullname, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
           
@@ -131,7 +131,7 @@ public class PreisAF : InterSystems.Data.CacheTypes.CacheObject
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
           // The server returns a boolean, which is read back as a nullable Int64.
-          sig.SetReturnType(conn, CacheMethodSignature.CacheDataType.boolean);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           

@@ -66,7 +66,7 @@ public class PreisAktionAF : InterSystems.Data.CacheTypes.CacheObject
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheMethodSignature.CacheDataType.cstring);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(fullname, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
           
@@ -94,7 +94,7 @@ public class PreisAktionAF : InterSystems.Data.CacheTypes.CacheObject
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn, CacheMethodSignature.CacheDataType.boolean);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           

@@ -6,9 +6,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using QCG=InterSystems.Data.CacheClient.CodeGeneration;
-using QCM=InterSystems.Data.CacheClient.CodeGeneration.MetaInfo;
-using PropertyInfo=InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace VelleLor.AF {
 	/// <summary>

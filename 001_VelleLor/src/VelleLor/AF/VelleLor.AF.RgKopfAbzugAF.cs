@@ -8,11 +8,10 @@ namespace VelleLor.AF
 	
 	using IConnection = InterSystems.Data.CacheClient.CacheConnection;
 	using ICacheException = InterSystems.Data.CacheClient.CacheException;
-	using ICachePersistentObject = InterSystems.Data.CacheClient.ObjBind.ICachePersistentObject;
-	using CacheServerMethodAttribute = InterSystems.Data.CacheClient.ObjBind.CacheServerMethodAttribute;
 
 	using System.Reflection;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	[System.CodeDom.Compiler.GeneratedCode( "Intersystems CacheObject Binder Generator", "1.0" )]
 	public class RgKopfAbzugAF : CacheObject // serevr class name: VelleLor.AF.RgKopfAbzugAF

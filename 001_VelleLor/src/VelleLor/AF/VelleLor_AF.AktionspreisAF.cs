@@ -125,7 +125,7 @@ public class AktionspreisAF : CacheObject
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 			try
 			{
-				mtdSignature.SetReturnType(conn, ClientTypeId.tBoolean);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 				CacheIntReturnValue rtnObj = (CacheIntReturnValue) mtdSignature.ReturnValue;

@@ -159,7 +159,7 @@ namespace VelleLor.SD
                         // A collection property: the outer type is an object and the element type
                         // is a string. That is why the cast goes through CacheObjReturnValue to
                         // CacheArrayOfStrings.
-                        msig.SetReturnType(Connection, ClientTypeId.tObject, ClientTypeId.tString);
+                        msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         this.GetPropertyS("Text", msig);
                         return (CacheArrayOfStrings) ((CacheObjReturnValue)msig.ReturnValue).Value;
                     }

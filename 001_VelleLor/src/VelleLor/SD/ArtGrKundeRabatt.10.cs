@@ -18,7 +18,7 @@ namespace VelleLor.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, ClientTypeId.tBoolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     RunClassMethodS(conn, ServerClassName, "KundeIndexExists", args);
                     return ((CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -42,7 +42,7 @@ namespace VelleLor.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, ClientTypeId.tBoolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                     args.Add(id, true);
                     RunClassMethodS(conn, ServerClassName, "KundeIndexExists", args);

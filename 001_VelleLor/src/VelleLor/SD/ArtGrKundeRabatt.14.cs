@@ -18,7 +18,7 @@ namespace VelleLor.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, ClientTypeId.tBoolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
                     return ((CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -42,7 +42,7 @@ namespace VelleLor.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, ClientTypeId.tBoolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, false);
                     args.Add(id, true);
                     RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);

@@ -22,7 +22,7 @@ namespace VelleLor.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, ClientTypeId.tUnknown);
+                    args.SetReturnType(conn, ClientTypeId.tVoid);
                     args.Add(id, false);
                     RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
                 }

@@ -639,7 +639,7 @@ namespace VelleLor.SD
         CacheMethodSignature sign= conn.GetMtdSignature();
         try
         {
-          sign.SetReturnType(conn, ClientTypeId.tBoolean);
+          sign.SetReturnType(conn, ClientTypeId.tBool);
           sign.Add(K1, conn, typeof(Artikelgruppe), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", sign);
           return((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -666,7 +666,7 @@ namespace VelleLor.SD
         CacheMethodSignature sign= conn.GetMtdSignature();
         try
         {
-          sign.SetReturnType(conn, ClientTypeId.tBoolean);
+          sign.SetReturnType(conn, ClientTypeId.tBool);
           sign.Add(K1, conn, typeof(Artikelgruppe), false);
           sign.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", sign);
@@ -861,7 +861,7 @@ namespace VelleLor.SD
         CacheMethodSignature sign= conn.GetMtdSignature();
         try
         {
-          sign.SetReturnType(conn, ClientTypeId.tBoolean);
+          sign.SetReturnType(conn, ClientTypeId.tBool);
           sign.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sign);
           return((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -887,7 +887,7 @@ namespace VelleLor.SD
         CacheMethodSignature sign= conn.GetMtdSignature();
         try
         {
-          sign.SetReturnType(conn, ClientTypeId.tBoolean);
+          sign.SetReturnType(conn, ClientTypeId.tBool);
           sign.Add(K1, false);
           sign.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sign);
@@ -1098,7 +1098,7 @@ namespace VelleLor.SD
         CacheMethodSignature sign= conn.GetMtdSignature();
         try
         {
-          sign.SetReturnType(conn, ClientTypeId.tBoolean);
+          sign.SetReturnType(conn, ClientTypeId.tBool);
           sign.Add(K1, conn, typeof(DBAdressen.SD.Preiskategorie), false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PreiskategorieIndexExists", sign);
           return((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -1121,7 +1121,7 @@ namespace VelleLor.SD
         CacheMethodSignature sign= conn.GetMtdSignature();
         try
         {
-          sign.SetReturnType(conn, ClientTypeId.tBoolean);
+          sign.SetReturnType(conn, ClientTypeId.tBool);
           sign.Add(K1, conn, typeof(DBAdressen.SD.Preiskategorie), false);
           sign.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PreiskategorieIndexExists", sign);

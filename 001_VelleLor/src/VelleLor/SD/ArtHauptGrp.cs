@@ -252,7 +252,7 @@ public virtual string Kurztext {
 			try {
 				// The reply is read as a string through CacheStringReturnValue, whatever type code
 				// is set here.
-				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 				GetPropertyS(@"Kurztext", cms);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
 			}
@@ -294,7 +294,7 @@ public virtual string Mandant {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 			try {
-				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 				GetPropertyS(@"Mandant", cms);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
 			}
@@ -336,7 +336,7 @@ public virtual long? PositionsNr {
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 			try {
-				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Integer); //@[199]vs[y][Clt]
+				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt); //@[199]vs[y][Clt]
 				GetPropertyS(@"PositionsNr", cms);
 				// Null comes back when the server holds no number for this field.
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)cms.ReturnValue).Value;
@@ -465,7 +465,7 @@ public virtual InterSystems.Data.CacheTypes.CacheArrayOfStrings Text {
 			try {
 				// Requests a list whose elements are strings, matching the CacheArrayOfStrings
 				// cast below.
-				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.List, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+				cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tInt); //@[199]vs[y][Clt]
 				GetPropertyS(@"Text", cms);
 				return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)cms.ReturnValue).Value;
 			}
@@ -551,7 +551,7 @@ public static void SysComposeOid(InterSystems.Data.CacheClient.CacheConnection c
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Void); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid); //@[199]vs[y][Clt]
 			cms.Add(id, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"%ComposeOid", cms);
 		}
@@ -575,7 +575,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(InterSyst
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(concurrency, false);
 			cms.Add(deletecount, true);
 			cms.Add(instancecount, true);
@@ -606,7 +606,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent(InterSyst
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(concurrency, false);
 			cms.Add(deletecount, true);
 			cms.Add(instancecount, true);
@@ -636,7 +636,7 @@ public static long? SysIsA(InterSystems.Data.CacheClient.CacheConnection conn, s
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Integer); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); //@[199]vs[y][Clt]
 			cms.Add(isclass, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", cms);
 			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)cms.ReturnValue).Value;
@@ -661,7 +661,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
 		}
@@ -681,7 +681,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(pStartId, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -702,7 +702,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(pStartId, false);
 			cms.Add(pEndId, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", cms);
@@ -724,7 +724,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices(InterSyste
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(pStartId, false);
 			cms.Add(pEndId, false);
 			cms.Add(lockExtent, false);
@@ -751,7 +751,7 @@ public static bool? ArtGrpNrIndexExists(InterSystems.Data.CacheClient.CacheConne
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Boolean); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); //@[199]vs[y][Clt]
 			cms.Add(K1, false);
 			cms.Add(K2, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtGrpNrIndexExists", cms);
@@ -773,7 +773,7 @@ public static bool? ArtGrpNrIndexExists(InterSystems.Data.CacheClient.CacheConne
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Boolean); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); //@[199]vs[y][Clt]
 			cms.Add(K1, false);
 			cms.Add(K2, false);
 			cms.Add(id, true);
@@ -803,7 +803,7 @@ public virtual byte[] DebitorRVPosBisGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			RunMethodS(@"DebitorRVPosBisGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
 		}
@@ -824,7 +824,7 @@ public virtual byte[] DebitorRVPosBisGetObject(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"DebitorRVPosBisGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -849,7 +849,7 @@ public virtual string DebitorRVPosBisGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			RunMethodS(@"DebitorRVPosBisGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
 		}
@@ -870,7 +870,7 @@ public virtual string DebitorRVPosBisGetObjectId(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"DebitorRVPosBisGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -895,7 +895,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DebitorRVPosBisIsValid(In
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(value, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"DebitorRVPosBisIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -917,7 +917,7 @@ public virtual byte[] DebitorRVPosVonGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			RunMethodS(@"DebitorRVPosVonGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
 		}
@@ -938,7 +938,7 @@ public virtual byte[] DebitorRVPosVonGetObject(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"DebitorRVPosVonGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -960,7 +960,7 @@ public virtual string DebitorRVPosVonGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			RunMethodS(@"DebitorRVPosVonGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
 		}
@@ -981,7 +981,7 @@ public virtual string DebitorRVPosVonGetObjectId(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"DebitorRVPosVonGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1002,7 +1002,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DebitorRVPosVonIsValid(In
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(value, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"DebitorRVPosVonIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1027,7 +1027,7 @@ public static void DeleteTextFromId(InterSystems.Data.CacheClient.CacheConnectio
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Void); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid); //@[199]vs[y][Clt]
 			cms.Add(ArtGrpOid, false);
 			cms.Add(Lang, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"DeleteTextFromId", cms);
@@ -1052,7 +1052,7 @@ public static string GetFirstGrpId(InterSystems.Data.CacheClient.CacheConnection
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetFirstGrpId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1077,7 +1077,7 @@ public static string GetIdByPosNrOnMandant(InterSystems.Data.CacheClient.CacheCo
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			cms.Add(PosNr, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetIdByPosNrOnMandant", cms);
@@ -1102,7 +1102,7 @@ public static string GetIdByTextOnMandant(InterSystems.Data.CacheClient.CacheCon
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			cms.Add(Lang, false);
 			cms.Add(Text, false);
@@ -1125,7 +1125,7 @@ public static string GetLastGrpId(InterSystems.Data.CacheClient.CacheConnection 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetLastGrpId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1149,7 +1149,7 @@ public static long? GetNextFreeCode(InterSystems.Data.CacheClient.CacheConnectio
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Integer); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetNextFreeCode", cms);
 			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)cms.ReturnValue).Value;
@@ -1170,7 +1170,7 @@ public static long? GetPosNrById(InterSystems.Data.CacheClient.CacheConnection c
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Integer); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); //@[199]vs[y][Clt]
 			cms.Add(ArtGrpOid, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetPosNrById", cms);
 			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)cms.ReturnValue).Value;
@@ -1195,7 +1195,7 @@ public virtual string GetText(string MandOid, string Lang) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(MandOid, false);
 			cms.Add(Lang, false);
 			RunMethodS(@"GetText", cms);
@@ -1220,7 +1220,7 @@ public static string GetTextClass(InterSystems.Data.CacheClient.CacheConnection 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(myID, false);
 			cms.Add(MandOid, false);
 			cms.Add(Lang, false);
@@ -1247,7 +1247,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(InterSystems.
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(K1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1268,7 +1268,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete(InterSystems.
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(K1, false);
 			cms.Add(concurrency, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", cms);
@@ -1290,7 +1290,7 @@ public static bool? IDKEYExists(InterSystems.Data.CacheClient.CacheConnection co
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Boolean); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); //@[199]vs[y][Clt]
 			cms.Add(K1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1314,7 +1314,7 @@ public static bool? IDKEYExists(InterSystems.Data.CacheClient.CacheConnection co
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Boolean); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); //@[199]vs[y][Clt]
 			cms.Add(K1, false);
 			cms.Add(id, true);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", cms);
@@ -1410,7 +1410,7 @@ public virtual byte[] KonditionGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			RunMethodS(@"KonditionGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
 		}
@@ -1431,7 +1431,7 @@ public virtual byte[] KonditionGetObject(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"KonditionGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -1453,7 +1453,7 @@ public virtual string KonditionGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			RunMethodS(@"KonditionGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
 		}
@@ -1474,7 +1474,7 @@ public virtual string KonditionGetObjectId(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"KonditionGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1495,7 +1495,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus KonditionIsValid(InterSys
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(value, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"KonditionIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1520,7 +1520,7 @@ public static string KurztextDisplayToLogical(InterSystems.Data.CacheClient.Cach
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"KurztextDisplayToLogical", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1541,7 +1541,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus KurztextIsValid(InterSyst
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"KurztextIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1562,7 +1562,7 @@ public static string KurztextLogicalToDisplay(InterSystems.Data.CacheClient.Cach
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"KurztextLogicalToDisplay", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1583,7 +1583,7 @@ public static string MandantDisplayToLogical(InterSystems.Data.CacheClient.Cache
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantDisplayToLogical", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1607,7 +1607,7 @@ public static bool? MandantIdxExists(InterSystems.Data.CacheClient.CacheConnecti
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Boolean); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); //@[199]vs[y][Clt]
 			cms.Add(K1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1628,7 +1628,7 @@ public static bool? MandantIdxExists(InterSystems.Data.CacheClient.CacheConnecti
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Boolean); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); //@[199]vs[y][Clt]
 			cms.Add(K1, false);
 			cms.Add(id, true);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", cms);
@@ -1651,7 +1651,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus MandantIsValid(InterSyste
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1672,7 +1672,7 @@ public static string MandantLogicalToDisplay(InterSystems.Data.CacheClient.Cache
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantLogicalToDisplay", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1697,7 +1697,7 @@ public static string MoveFirstOnNr(InterSystems.Data.CacheClient.CacheConnection
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MoveFirstOnNr", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1722,7 +1722,7 @@ public static void MoveHauptGruppen(InterSystems.Data.CacheClient.CacheConnectio
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Void); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			cms.Add(CurrentPositionsNr, false);
 			cms.Add(TargetPositionsNr, false);
@@ -1744,7 +1744,7 @@ public static string MoveLastOnNr(InterSystems.Data.CacheClient.CacheConnection 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MoveLastOnNr", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1769,7 +1769,7 @@ public static string MoveNextOnNr(InterSystems.Data.CacheClient.CacheConnection 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			cms.Add(AdrNr, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MoveNextOnNr", cms);
@@ -1791,7 +1791,7 @@ public static string MovePrevOnNr(InterSystems.Data.CacheClient.CacheConnection 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			cms.Add(AdrNr, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MovePrevOnNr", cms);
@@ -1813,7 +1813,7 @@ public static long? PositionsNrDisplayToLogical(InterSystems.Data.CacheClient.Ca
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Integer); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"PositionsNrDisplayToLogical", cms);
 			return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)cms.ReturnValue).Value;
@@ -1834,7 +1834,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus PositionsNrIsValid(InterS
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"PositionsNrIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1855,7 +1855,7 @@ public static string PositionsNrLogicalToDisplay(InterSystems.Data.CacheClient.C
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"PositionsNrLogicalToDisplay", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1877,7 +1877,7 @@ public virtual byte[] PreislistenGrpGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			RunMethodS(@"PreislistenGrpGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
 		}
@@ -1898,7 +1898,7 @@ public virtual byte[] PreislistenGrpGetObject(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"PreislistenGrpGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -1920,7 +1920,7 @@ public virtual string PreislistenGrpGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			RunMethodS(@"PreislistenGrpGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
 		}
@@ -1941,7 +1941,7 @@ public virtual string PreislistenGrpGetObjectId(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"PreislistenGrpGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1962,7 +1962,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus PreislistenGrpIsValid(Int
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(value, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"PreislistenGrpIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1986,7 +1986,7 @@ public static bool? Renumber(InterSystems.Data.CacheClient.CacheConnection conn,
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Boolean); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool); //@[199]vs[y][Clt]
 			cms.Add(MandantOid, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"Renumber", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -2008,7 +2008,7 @@ public virtual byte[] RvAbrechnungHgPosGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			RunMethodS(@"RvAbrechnungHgPosGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
 		}
@@ -2029,7 +2029,7 @@ public virtual byte[] RvAbrechnungHgPosGetObject(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"RvAbrechnungHgPosGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -2051,7 +2051,7 @@ public virtual string RvAbrechnungHgPosGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			RunMethodS(@"RvAbrechnungHgPosGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
 		}
@@ -2072,7 +2072,7 @@ public virtual string RvAbrechnungHgPosGetObjectId(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"RvAbrechnungHgPosGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2093,7 +2093,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus RvAbrechnungHgPosIsValid(
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(value, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"RvAbrechnungHgPosIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -2115,7 +2115,7 @@ public virtual void SetText(string MandOid, string Lang, string Value) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Void); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid); //@[199]vs[y][Clt]
 			cms.Add(MandOid, false);
 			cms.Add(Lang, false);
 			cms.Add(Value, false);
@@ -2137,7 +2137,7 @@ public static string TextDisplayToLogical(InterSystems.Data.CacheClient.CacheCon
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"TextDisplayToLogical", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2159,7 +2159,7 @@ public virtual byte[] TextGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			RunMethodS(@"TextGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
 		}
@@ -2180,7 +2180,7 @@ public virtual byte[] TextGetObject(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"TextGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -2202,7 +2202,7 @@ public virtual string TextGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			RunMethodS(@"TextGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
 		}
@@ -2223,7 +2223,7 @@ public virtual string TextGetObjectId(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"TextGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2244,7 +2244,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus TextIsValid(InterSystems.
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"TextIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -2265,7 +2265,7 @@ public static string TextLogicalToDisplay(InterSystems.Data.CacheClient.CacheCon
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"TextLogicalToDisplay", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2287,7 +2287,7 @@ public virtual byte[] UnterGruppenGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			RunMethodS(@"UnterGruppenGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
 		}
@@ -2308,7 +2308,7 @@ public virtual byte[] UnterGruppenGetObject(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Binary); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"UnterGruppenGetObject", cms);
 			return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -2330,7 +2330,7 @@ public virtual string UnterGruppenGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			RunMethodS(@"UnterGruppenGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
 		}
@@ -2351,7 +2351,7 @@ public virtual string UnterGruppenGetObjectId(long? force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = Connection.GetMtdSignature();
 		try {
-			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Number); //@[199]vs[y][Clt]
+			cms.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); //@[199]vs[y][Clt]
 			cms.Add(force, false);
 			RunMethodS(@"UnterGruppenGetObjectId", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cms.ReturnValue).Value;
@@ -2372,7 +2372,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus UnterGruppenIsValid(Inter
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
 		try {
-			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheTypeCodeEnum.Status); //@[199]vs[y][Clt]
+			cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus); //@[199]vs[y][Clt]
 			cms.Add(value, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"UnterGruppenIsValid", cms);
 			return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cms.ReturnValue).Value;

@@ -8,6 +8,7 @@ namespace VelleLor.SD
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using CacheTypes = InterSystems.Data.CacheTypes;
 
 	/// <summary>
@@ -225,7 +226,7 @@ namespace VelleLor.SD
 				{
 					// The return type has to be declared before the call; the cast below depends
 					// on it matching.
-					signature.SetReturnType(Connection, CacheDataType.BOOLEAN);
+					signature.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("InMaskeAnzeigen", signature);
 					return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
 				}
@@ -272,7 +273,7 @@ namespace VelleLor.SD
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataType.INT);
+					signature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Infotyp", signature);
 					return ((CacheIntReturnValue) signature.ReturnValue).Value;
 				}
@@ -315,7 +316,7 @@ namespace VelleLor.SD
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, CacheDataType.INT);
+					signature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Nr", signature);
 					return ((CacheIntReturnValue) signature.ReturnValue).Value;
 				}
@@ -363,7 +364,7 @@ namespace VelleLor.SD
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, 2, CacheDataType.STRING);
+					signature.SetReturnType(Connection, 2, ClientTypeId.tString);
 					GetPropertyS("Text", signature);
 					return (CacheArrayOfStrings) ((CacheObjReturnValue) signature.ReturnValue).Value;
 				}
@@ -409,7 +410,7 @@ namespace VelleLor.SD
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(Connection, 2, CacheDataType.STRING);
+					signature.SetReturnType(Connection, 2, ClientTypeId.tString);
 					GetPropertyS("Wert", signature);
 					return (CacheArrayOfStrings) ((CacheObjReturnValue) signature.ReturnValue).Value;
 				}
@@ -453,7 +454,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.VARIANT);
+				signature.SetReturnType(conn, ClientTypeId.tVoid);
 				signature.Add(id, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
 			}
@@ -478,7 +479,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(concurrency, false);
 				signature.Add(deletecount, true);
 				signature.Add(instancecount, true);
@@ -507,7 +508,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(concurrency, false);
 				signature.Add(deletecount, true);
 				signature.Add(instancecount, true);
@@ -536,7 +537,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.INT);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(isclass, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
 				return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -561,7 +562,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 			}
@@ -581,7 +582,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -602,7 +603,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				signature.Add(pEndId, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -624,7 +625,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				signature.Add(pEndId, false);
 				signature.Add(lockExtent, false);
@@ -652,7 +653,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("ArtInfoTypGetObject", signature);
 				return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
 			}
@@ -673,7 +674,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("ArtInfoTypGetObject", signature);
 				return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -699,7 +700,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("ArtInfoTypGetObjectId", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
 			}
@@ -720,7 +721,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("ArtInfoTypGetObjectId", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -745,7 +746,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(value, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtInfoTypIsValid", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -771,7 +772,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STATUS);
+				signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				signature.Add(newvalue, false);
 				RunMethodS("ArtInfoTypSetObject", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -793,7 +794,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STATUS);
+				signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				signature.Add(newid, false);
 				RunMethodS("ArtInfoTypSetObjectId", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -818,7 +819,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				signature.Add(Nr, false);
 				signature.Add(ArtInfoTyp, false);
@@ -846,7 +847,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -867,7 +868,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -888,7 +889,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -909,7 +910,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -930,7 +931,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -951,7 +952,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -972,7 +973,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -993,7 +994,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1043,7 +1044,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.INT);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(MandantOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", signature);
 				return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -1068,7 +1069,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				signature.Add(ArtInfoTyp, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextNr", signature);
@@ -1094,7 +1095,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
 				RunMethodS("GetText", signature);
@@ -1119,7 +1120,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(myID, false);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
@@ -1143,7 +1144,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
 				RunMethodS("GetWert", signature);
@@ -1165,7 +1166,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(myID, false);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
@@ -1191,7 +1192,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -1213,7 +1214,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(concurrency, false);
@@ -1236,7 +1237,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -1262,7 +1263,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(id, true);
@@ -1367,7 +1368,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InMaskeAnzeigenDisplayToLogical", signature);
 				return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -1391,7 +1392,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InMaskeAnzeigenIsValid", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
 			}
@@ -1411,7 +1412,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InMaskeAnzeigenIsValid", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1432,7 +1433,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InMaskeAnzeigenLogicalToDisplay", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1453,7 +1454,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.INT);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InfotypDisplayToLogical", signature);
 				return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -1474,7 +1475,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InfotypIsValid", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1495,7 +1496,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "InfotypLogicalToDisplay", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1516,7 +1517,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.INT);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", signature);
 				return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -1537,7 +1538,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1558,7 +1559,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1585,7 +1586,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.VARIANT);
+				signature.SetReturnType(Connection, ClientTypeId.tVoid);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
 				signature.Add(Value, false);
@@ -1611,7 +1612,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.VARIANT);
+				signature.SetReturnType(Connection, ClientTypeId.tVoid);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
 				signature.Add(Value, false);
@@ -1633,7 +1634,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1655,7 +1656,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TextGetObject", signature);
 				return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
 			}
@@ -1676,7 +1677,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("TextGetObject", signature);
 				return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -1698,7 +1699,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TextGetObjectId", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
 			}
@@ -1719,7 +1720,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("TextGetObjectId", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1740,7 +1741,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1761,7 +1762,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1782,7 +1783,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WertDisplayToLogical", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1804,7 +1805,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("WertGetObject", signature);
 				return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
 			}
@@ -1825,7 +1826,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("WertGetObject", signature);
 				return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -1847,7 +1848,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("WertGetObjectId", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
 			}
@@ -1868,7 +1869,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(Connection, CacheDataType.STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("WertGetObjectId", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1889,7 +1890,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WertIsValid", signature);
 				return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1910,7 +1911,7 @@ namespace VelleLor.SD
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try
 			{
-				signature.SetReturnType(conn, CacheDataType.STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "WertLogicalToDisplay", signature);
 				return ((CacheStringReturnValue) signature.ReturnValue).Value;

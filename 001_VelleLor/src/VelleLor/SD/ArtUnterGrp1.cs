@@ -195,7 +195,7 @@ public class ArtUnterGrp1 : CachePersistent
 				try {
 					// The declared return type decides which ReturnValue subclass is created, so
 					// the cast below must match it.
-					mtdSignature.SetReturnType (this.Connection, CacheType.CacheBoolean);
+					mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBool);
 					this.GetPropertyS ("BioGruppe", mtdSignature);
 					// Nullable, so an empty value on the server can come back as null rather than
 					// false.
@@ -259,7 +259,7 @@ public class ArtUnterGrp1 : CachePersistent
 				try {
 					// CalcGrpPositionsNr is carried as a string, unlike PositionsNr which is an
 					// integer.
-					mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+					mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 					this.GetPropertyS ("CalcGrpPositionsNr", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 					
@@ -312,7 +312,7 @@ public class ArtUnterGrp1 : CachePersistent
 				CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 				try {
-					mtdSignature.SetReturnType (this.Connection, CacheType.CacheBoolean);
+					mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBool);
 					this.GetPropertyS ("CheckChargenSaldoFix", mtdSignature);
 					return ((CacheBooleanReturnValue) mtdSignature.ReturnValue).Value;
 					
@@ -532,7 +532,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 				try {
 					// Integer properties map to long, and null stands for an unset value.
-					mtdSignature.SetReturnType (this.Connection, CacheType.CacheInt);
+					mtdSignature.SetReturnType (this.Connection, ClientTypeId.tInt);
 					this.GetPropertyS ("KontogruppenNr", mtdSignature);
 					return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
 					
@@ -587,7 +587,7 @@ public class ArtUnterGrp1 : CachePersistent
 				try {
 					// Mandant is the tenant reference kept as a string; the tenant-scoped lookups
 					// below take it as MandantOid.
-					mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+					mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 					this.GetPropertyS ("Mandant", mtdSignature);
 					return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
 					
@@ -640,7 +640,7 @@ public class ArtUnterGrp1 : CachePersistent
 				CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 				try {
-					mtdSignature.SetReturnType (this.Connection, CacheType.CacheInt);
+					mtdSignature.SetReturnType (this.Connection, ClientTypeId.tInt);
 					this.GetPropertyS ("PositionsNr", mtdSignature);
 					return ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
 					
@@ -748,7 +748,7 @@ public class ArtUnterGrp1 : CachePersistent
 				try {
 					// Text is a collection of strings, so both the collection kind and the element
 					// type are declared.
-					mtdSignature.SetReturnType (this.Connection, CacheType.Collection, CacheType.CacheString);
+					mtdSignature.SetReturnType (this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					this.GetPropertyS ("Text", mtdSignature);
 					// Cast to the string array proxy; changes to it are applied through the setter
 					// below.
@@ -856,7 +856,7 @@ public class ArtUnterGrp1 : CachePersistent
 			try {
 				// Void calls still declare a return type so the signature is complete before
 				// sending.
-				mtdSignature.SetReturnType (conn, CacheType.Void);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tVoid);
 
 			mtdSignature.Add (id, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%ComposeOid", mtdSignature);
@@ -885,7 +885,7 @@ public class ArtUnterGrp1 : CachePersistent
 			try {
 				// The server answers with a status value; failures are reported there rather than
 				// thrown, so callers must inspect it.
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 
 			mtdSignature.Add (concurrency, false);
 
@@ -925,7 +925,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 
 			mtdSignature.Add (concurrency, false);
 
@@ -964,7 +964,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.CacheInt);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tInt);
 
 			mtdSignature.Add (isclass, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%IsA", mtdSignature);
@@ -993,7 +993,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 				// Rebuilds the indices for the whole extent; the overloads below narrow it to an
 				// id range.
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -1022,7 +1022,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 
 			mtdSignature.Add (pStartId, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -1051,7 +1051,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 
 			mtdSignature.Add (pStartId, false);
 
@@ -1082,7 +1082,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 
 			mtdSignature.Add (pStartId, false);
 
@@ -1116,7 +1116,7 @@ public class ArtUnterGrp1 : CachePersistent
 			try {
 			// DisplayToLogical converts display text to the stored value, LogicalToDisplay the
 			// other way; both run on the server.
-			mtdSignature.SetReturnType (conn, CacheType.CacheBoolean);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "BioGruppeDisplayToLogical", mtdSignature);
 				
@@ -1144,7 +1144,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 				// The overload without an argument sends no value for the server to check.
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "BioGruppeIsValid", mtdSignature);
 				
 				return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1170,7 +1170,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "BioGruppeIsValid", mtdSignature);
 				
@@ -1197,7 +1197,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "BioGruppeLogicalToDisplay", mtdSignature);
 				
@@ -1226,7 +1226,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 				// K1 and K2 together form the key looked up in the index.
-				mtdSignature.SetReturnType (conn, CacheType.CacheBoolean);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 			mtdSignature.Add (K1, false);
 			mtdSignature.Add (K2, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "CalcGrpNrIndexExists", mtdSignature);
@@ -1255,7 +1255,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.CacheBoolean);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 			mtdSignature.Add (K1, false);
 			mtdSignature.Add (K2, false);
 			mtdSignature.Add (id, true);
@@ -1287,7 +1287,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "CalcGrpPositionsNrDisplayToLogical", mtdSignature);
 				
@@ -1314,7 +1314,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "CalcGrpPositionsNrIsValid", mtdSignature);
 				
@@ -1341,7 +1341,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "CalcGrpPositionsNrLogicalToDisplay", mtdSignature);
 				
@@ -1368,7 +1368,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheBoolean);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "CheckChargenSaldoFixDisplayToLogical", mtdSignature);
 				
@@ -1395,7 +1395,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "CheckChargenSaldoFixIsValid", mtdSignature);
 				
 				return ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -1421,7 +1421,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "CheckChargenSaldoFixIsValid", mtdSignature);
 				
@@ -1448,7 +1448,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "CheckChargenSaldoFixLogicalToDisplay", mtdSignature);
 				
@@ -1475,7 +1475,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Void);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tVoid);
 			// Removes the text for one language from the record with the given id.
 			mtdSignature.Add (ArtGrpOid, false);
 			mtdSignature.Add (Lang, false);
@@ -1503,7 +1503,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 			// Returns the calculation position number of the record with this id as a string.
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (ID, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetCalcPositionsNr", mtdSignature);
 				
@@ -1531,7 +1531,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 			// Returns the id of the first subgroup of the given tenant.
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetFirstGrpId", mtdSignature);
 				
@@ -1559,7 +1559,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 			// Looks up a record id by tenant and calculation position number.
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (MandantOid, false);
 			mtdSignature.Add (CalcPosNr, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetIdByCalcPosNrOnMandant", mtdSignature);
@@ -1588,7 +1588,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 			// Looks up a record id by tenant and position number.
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (MandantOid, false);
 			mtdSignature.Add (PosNr, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetIdByPosNrOnMandant", mtdSignature);
@@ -1618,7 +1618,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 			// Looks up a record id by tenant, language and text.
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (MandantOid, false);
 			mtdSignature.Add (Lang, false);
 			mtdSignature.Add (Text, false);
@@ -1648,7 +1648,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 			// Returns the id of the last subgroup of the given tenant.
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetLastGrpId", mtdSignature);
 				
@@ -1677,7 +1677,7 @@ public class ArtUnterGrp1 : CachePersistent
 			try {
 			// Asks the server for the next free code within the tenant; a number obtained this way
 			// is not reserved until a record using it is saved.
-			mtdSignature.SetReturnType (conn, CacheType.CacheInt);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tInt);
 			mtdSignature.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetNextFreeCode", mtdSignature);
 				
@@ -1705,7 +1705,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 			// Returns the position number of the record with this id.
-			mtdSignature.SetReturnType (conn, CacheType.CacheInt);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tInt);
 			mtdSignature.Add (ArtGrpOid, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "GetPosNrById", mtdSignature);
 				
@@ -1736,7 +1736,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 				// Returns the text for one tenant and language of this record.
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 
 			mtdSignature.Add (MandOid, false);
 
@@ -1769,7 +1769,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 			// Class form of GetText: takes the record id instead of needing an open object.
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (myID, false);
 			mtdSignature.Add (MandOid, false);
 			mtdSignature.Add (Lang, false);
@@ -1801,7 +1801,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 				// Returns the serialized reference as raw bytes, not a proxy object.
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS ("HauptGruppeGetObject", mtdSignature);
 				
 				return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -1829,7 +1829,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 
 			// force is passed through unchanged to the server method.
 			mtdSignature.Add (force, false);
@@ -1861,7 +1861,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 				// Returns only the id of the linked main group, without opening it.
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 				this.RunMethodS ("HauptGruppeGetObjectId", mtdSignature);
 				
 				return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1889,7 +1889,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("HauptGruppeGetObjectId", mtdSignature);
@@ -1917,7 +1917,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (value, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "HauptGruppeIsValid", mtdSignature);
 				
@@ -1946,7 +1946,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Status);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tStatus);
 
 			// Takes the serialized reference form, as returned by HauptGruppeGetObject.
 			mtdSignature.Add (newvalue, false);
@@ -1977,7 +1977,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Status);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tStatus);
 
 			// Links the main group by id; the status reports a failed link.
 			mtdSignature.Add (newid, false);
@@ -2006,7 +2006,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			// K1 is the id key value of the record to delete.
 			mtdSignature.Add (K1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -2034,7 +2034,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (K1, false);
 
 			mtdSignature.Add (concurrency, false);
@@ -2064,7 +2064,7 @@ public class ArtUnterGrp1 : CachePersistent
 
 			try {
 				// Checks existence by id key without opening the record.
-				mtdSignature.SetReturnType (conn, CacheType.CacheBoolean);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 			mtdSignature.Add (K1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", mtdSignature);
 				
@@ -2091,7 +2091,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.CacheBoolean);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 			mtdSignature.Add (K1, false);
 			mtdSignature.Add (id, true);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -2214,7 +2214,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS ("KalkulationsgruppeGetObject", mtdSignature);
 				
 				return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -2241,7 +2241,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("KalkulationsgruppeGetObject", mtdSignature);
@@ -2270,7 +2270,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 				this.RunMethodS ("KalkulationsgruppeGetObjectId", mtdSignature);
 				
 				return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2297,7 +2297,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("KalkulationsgruppeGetObjectId", mtdSignature);
@@ -2325,7 +2325,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (value, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "KalkulationsgruppeIsValid", mtdSignature);
 				
@@ -2353,7 +2353,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Status);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tStatus);
 
 			mtdSignature.Add (newvalue, false);
 				this.RunMethodS ("KalkulationsgruppeSetObject", mtdSignature);
@@ -2382,7 +2382,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Status);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tStatus);
 
 			mtdSignature.Add (newid, false);
 				this.RunMethodS ("KalkulationsgruppeSetObjectId", mtdSignature);
@@ -2411,7 +2411,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS ("KonditionenGetObject", mtdSignature);
 				
 				return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -2438,7 +2438,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("KonditionenGetObject", mtdSignature);
@@ -2467,7 +2467,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 				this.RunMethodS ("KonditionenGetObjectId", mtdSignature);
 				
 				return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -2494,7 +2494,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("KonditionenGetObjectId", mtdSignature);
@@ -2522,7 +2522,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (value, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "KonditionenIsValid", mtdSignature);
 				
@@ -2549,7 +2549,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheInt);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tInt);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "KontogruppenNrDisplayToLogical", mtdSignature);
 				
@@ -2576,7 +2576,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "KontogruppenNrIsValid", mtdSignature);
 				
@@ -2603,7 +2603,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "KontogruppenNrLogicalToDisplay", mtdSignature);
 				
@@ -2630,7 +2630,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "MandantDisplayToLogical", mtdSignature);
 				
@@ -2657,7 +2657,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.CacheBoolean);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 			// Checks whether the tenant index holds an entry for K1.
 			mtdSignature.Add (K1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "MandantIdxExists", mtdSignature);
@@ -2685,7 +2685,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.CacheBoolean);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 			mtdSignature.Add (K1, false);
 			mtdSignature.Add (id, true);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "MandantIdxExists", mtdSignature);
@@ -2716,7 +2716,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "MandantIsValid", mtdSignature);
 				
@@ -2743,7 +2743,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "MandantLogicalToDisplay", mtdSignature);
 				
@@ -2770,7 +2770,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			// Returns the first id in position number order for the tenant.
 			mtdSignature.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "MoveFirstOnNr", mtdSignature);
@@ -2798,7 +2798,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			// Returns the last id in position number order for the tenant.
 			mtdSignature.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "MoveLastOnNr", mtdSignature);
@@ -2826,7 +2826,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			// Returns the id after the one at CalcGrpNr in position order for the tenant.
 			mtdSignature.Add (MandantOid, false);
 			mtdSignature.Add (CalcGrpNr, false);
@@ -2855,7 +2855,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			// Returns the id before the one at CalcGrpNr in position order for the tenant.
 			mtdSignature.Add (MandantOid, false);
 			mtdSignature.Add (CalcGrpNr, false);
@@ -2884,7 +2884,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Void);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tVoid);
 			// Moves a subgroup of the tenant from one position number to another; the server call
 			// returns nothing, so no outcome is reported here.
 			mtdSignature.Add (MandantOid, false);
@@ -2913,7 +2913,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheInt);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tInt);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "PositionsNrDisplayToLogical", mtdSignature);
 				
@@ -2940,7 +2940,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "PositionsNrIsValid", mtdSignature);
 				
@@ -2967,7 +2967,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "PositionsNrLogicalToDisplay", mtdSignature);
 				
@@ -2995,7 +2995,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS ("PreislistenGrpGetObject", mtdSignature);
 				
 				return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -3022,7 +3022,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("PreislistenGrpGetObject", mtdSignature);
@@ -3051,7 +3051,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 				this.RunMethodS ("PreislistenGrpGetObjectId", mtdSignature);
 				
 				return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -3078,7 +3078,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("PreislistenGrpGetObjectId", mtdSignature);
@@ -3106,7 +3106,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (value, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "PreislistenGrpIsValid", mtdSignature);
 				
@@ -3135,7 +3135,7 @@ public class ArtUnterGrp1 : CachePersistent
 			try {
 				// Renumbers the positions of all subgroups of the tenant; the boolean result comes
 				// from the server.
-				mtdSignature.SetReturnType (conn, CacheType.CacheBoolean);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tBool);
 			mtdSignature.Add (MandantOid, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "Renumber", mtdSignature);
 				
@@ -3165,7 +3165,7 @@ public class ArtUnterGrp1 : CachePersistent
 			try {
 				// Writes the text of this record for one tenant and language; this call alone does
 				// not save the record.
-				mtdSignature.SetReturnType (this.Connection, CacheType.Void);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tVoid);
 
 			mtdSignature.Add (MandOid, false);
 
@@ -3195,7 +3195,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "TextDisplayToLogical", mtdSignature);
 				
@@ -3223,7 +3223,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS ("TextGetObject", mtdSignature);
 				
 				return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -3250,7 +3250,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("TextGetObject", mtdSignature);
@@ -3279,7 +3279,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 				this.RunMethodS ("TextGetObjectId", mtdSignature);
 				
 				return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -3306,7 +3306,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("TextGetObjectId", mtdSignature);
@@ -3334,7 +3334,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "TextIsValid", mtdSignature);
 				
@@ -3361,7 +3361,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-			mtdSignature.SetReturnType (conn, CacheType.CacheString);
+			mtdSignature.SetReturnType (conn, ClientTypeId.tString);
 			mtdSignature.Add (_argument1, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "TextLogicalToDisplay", mtdSignature);
 				
@@ -3389,7 +3389,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS ("UnterGruppen2GetObject", mtdSignature);
 				
 				return ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -3416,7 +3416,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.Binary);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tBinary);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("UnterGruppen2GetObject", mtdSignature);
@@ -3445,7 +3445,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 				this.RunMethodS ("UnterGruppen2GetObjectId", mtdSignature);
 				
 				return ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -3472,7 +3472,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = this.Connection.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (this.Connection, CacheType.CacheString);
+				mtdSignature.SetReturnType (this.Connection, ClientTypeId.tString);
 
 			mtdSignature.Add (force, false);
 				this.RunMethodS ("UnterGruppen2GetObjectId", mtdSignature);
@@ -3500,7 +3500,7 @@ public class ArtUnterGrp1 : CachePersistent
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature ();
 
 			try {
-				mtdSignature.SetReturnType (conn, CacheType.Status);
+				mtdSignature.SetReturnType (conn, ClientTypeId.tStatus);
 			mtdSignature.Add (value, false);
 				CacheObject.RunClassMethodS (conn, ServerClassName, "UnterGruppen2IsValid", mtdSignature);
 				

@@ -231,7 +231,7 @@ namespace VelleLor.SD
 
 					try
 					{
-						sig.SetReturnType(Connection, CacheDataType.STRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 
 						GetPropertyS("CalcGrpPositionsNr", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -329,7 +329,7 @@ namespace VelleLor.SD
 
 					try
 					{
-						sig.SetReturnType(Connection, CacheDataType.STRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 
 						GetPropertyS("Mandant", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -380,7 +380,7 @@ namespace VelleLor.SD
 
 					try
 					{
-						sig.SetReturnType(Connection, CacheDataType.INT);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 
 						GetPropertyS("PositionsNr", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -482,7 +482,7 @@ namespace VelleLor.SD
 					{
 						// Both the container kind and the element kind are declared. Changing
 						// either one on its own breaks the cast below.
-						sig.SetReturnType(Connection, CacheDataType.ARRAY, CacheDataType.STRING);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 
 						GetPropertyS("Text", sig);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
@@ -585,7 +585,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.VOID);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 
 					sig.Add(id, false);
 
@@ -613,7 +613,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(concurrency, false);
 					// Passing true marks a by-reference argument. Its position among the Add calls
@@ -652,7 +652,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
@@ -682,7 +682,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.INT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 
 					sig.Add(isclass, false);
 
@@ -711,7 +711,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -734,7 +734,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(pStartId, false);
 
@@ -759,7 +759,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
@@ -785,7 +785,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
@@ -817,7 +817,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("ArtikelArtikeluntergruppe2GetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -841,7 +841,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					sig.Add(force, false);
 
@@ -867,7 +867,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("ArtikelArtikeluntergruppe2GetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -891,7 +891,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					sig.Add(force, false);
 
@@ -916,7 +916,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(value, false);
 
@@ -945,7 +945,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					sig.Add(K1, false);
 					sig.Add(K2, false);
@@ -971,7 +971,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					sig.Add(K1, false);
 					sig.Add(K2, false);
@@ -1004,7 +1004,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(_argument1, false);
 
@@ -1029,7 +1029,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(_argument1, false);
 
@@ -1054,7 +1054,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(_argument1, false);
 
@@ -1083,7 +1083,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.VOID);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 
 					sig.Add(ArtGrpOid, false);
 					sig.Add(Lang, false);
@@ -1112,7 +1112,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(PositionsNr, false);
 					sig.Add(UntrgrpID, false);
@@ -1141,7 +1141,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(MandantOid, false);
 
@@ -1170,7 +1170,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(MandantOid, false);
 					sig.Add(CalcPosNr, false);
@@ -1196,7 +1196,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(MandantOid, false);
 					sig.Add(PosNr, false);
@@ -1226,7 +1226,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(MandantOid, false);
 					sig.Add(Lang, false);
@@ -1253,7 +1253,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(MandantOid, false);
 
@@ -1278,7 +1278,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.INT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 
 					sig.Add(MandantOid, false);
 
@@ -1303,7 +1303,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.INT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 
 					sig.Add(ArtGrpOid, false);
 
@@ -1333,7 +1333,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
@@ -1359,7 +1359,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(myID, false);
 					sig.Add(MandOid, false);
@@ -1390,7 +1390,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(K1, false);
 
@@ -1415,7 +1415,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
@@ -1441,7 +1441,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					sig.Add(K1, false);
 
@@ -1466,7 +1466,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					sig.Add(K1, false);
 					sig.Add(id, true);
@@ -1583,7 +1583,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("KonditionenGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1607,7 +1607,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					sig.Add(force, false);
 
@@ -1633,7 +1633,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("KonditionenGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1657,7 +1657,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					sig.Add(force, false);
 
@@ -1682,7 +1682,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(value, false);
 
@@ -1707,7 +1707,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(_argument1, false);
 
@@ -1735,7 +1735,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					sig.Add(K1, false);
 					sig.Add(K2, false);
@@ -1761,7 +1761,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					sig.Add(K1, false);
 					sig.Add(K2, false);
@@ -1789,7 +1789,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(_argument1, false);
 
@@ -1814,7 +1814,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(_argument1, false);
 
@@ -1839,7 +1839,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(MandantOid, false);
 
@@ -1864,7 +1864,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(MandantOid, false);
 
@@ -1893,7 +1893,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(MandantOid, false);
 					sig.Add(CalcGrpNr, false);
@@ -1919,7 +1919,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(MandantOid, false);
 					sig.Add(CalcGrpNr, false);
@@ -1949,7 +1949,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.VOID);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 
 					sig.Add(MandantOid, false);
 					sig.Add(CurrentPositionsNr, false);
@@ -1975,7 +1975,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.INT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 
 					sig.Add(_argument1, false);
 
@@ -2000,7 +2000,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(_argument1, false);
 
@@ -2025,7 +2025,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(_argument1, false);
 
@@ -2051,7 +2051,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("PreislistenGrpGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2075,7 +2075,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					sig.Add(force, false);
 
@@ -2101,7 +2101,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("PreislistenGrpGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2125,7 +2125,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					sig.Add(force, false);
 
@@ -2150,7 +2150,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(value, false);
 
@@ -2178,7 +2178,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 
 					sig.Add(MandantOid, false);
 
@@ -2208,7 +2208,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.VOID);
+					sig.SetReturnType(Connection, ClientTypeId.tVoid);
 
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
@@ -2234,7 +2234,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(_argument1, false);
 
@@ -2260,7 +2260,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("TextGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2284,7 +2284,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					sig.Add(force, false);
 
@@ -2310,7 +2310,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("TextGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2334,7 +2334,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					sig.Add(force, false);
 
@@ -2359,7 +2359,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(_argument1, false);
 
@@ -2384,7 +2384,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 
 					sig.Add(_argument1, false);
 
@@ -2410,7 +2410,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					RunMethodS("UnterGruppe1GetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2434,7 +2434,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					sig.Add(force, false);
 
@@ -2460,7 +2460,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					RunMethodS("UnterGruppe1GetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2484,7 +2484,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					sig.Add(force, false);
 
@@ -2509,7 +2509,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					sig.Add(value, false);
 
@@ -2539,7 +2539,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STATUS);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 
 					sig.Add(newvalue, false);
 
@@ -2565,7 +2565,7 @@ namespace VelleLor.SD
 
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STATUS);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 
 					sig.Add(newid, false);
 

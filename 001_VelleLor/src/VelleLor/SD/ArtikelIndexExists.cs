@@ -17,7 +17,7 @@ namespace VelleLor.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, ClientTypeId.tBoolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(VelleLor.SD.Artikelgruppe), false);
                     RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", args);
                     return ((CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -42,7 +42,7 @@ namespace VelleLor.SD
                 CacheMethodSignature args = conn.GetMtdSignature();
                 try
                 {
-                    args.SetReturnType(conn, ClientTypeId.tBoolean);
+                    args.SetReturnType(conn, ClientTypeId.tBool);
                     args.Add(K1, conn, typeof(VelleLor.SD.Artikelgruppe), false);
                     args.Add(id, true);
                     RunClassMethodS(conn, ServerClassName, "ArtikelgruppeIndexExists", args);

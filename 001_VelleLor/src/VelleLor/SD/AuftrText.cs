@@ -139,7 +139,7 @@ public class AuftrText : CachePersistent
         {
           // The return type must be set before the property is read. The cast below expects a
           // CacheStringReturnValue.
-          mtdSig.SetReturnType(Connection, CacheDbType.String);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Kurzbezeichnung", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -186,7 +186,7 @@ public class AuftrText : CachePersistent
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheDbType.String);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -237,7 +237,7 @@ public class AuftrText : CachePersistent
         {
           // Integer return type, read back below as CacheIntReturnValue. The cast and this type
           // must change together.
-          mtdSig.SetReturnType(Connection, CacheDbType.Integer);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Nummer", mtdSig);
           return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -283,7 +283,7 @@ public class AuftrText : CachePersistent
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheDbType.String);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Text1", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -329,7 +329,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Void);
+        mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
         mtdSig.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
       }
@@ -354,7 +354,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(concurrency, false);
         mtdSig.Add(deletecount, true);
         mtdSig.Add(instancecount, true);
@@ -386,7 +386,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(concurrency, false);
         mtdSig.Add(deletecount, true);
         mtdSig.Add(instancecount, true);
@@ -416,7 +416,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Integer);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -442,7 +442,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
       }
@@ -463,7 +463,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -485,7 +485,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         mtdSig.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -508,7 +508,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         mtdSig.Add(pEndId, false);
         mtdSig.Add(lockExtent, false);
@@ -536,7 +536,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -558,7 +558,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -580,7 +580,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -602,7 +602,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -624,7 +624,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -646,7 +646,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -668,7 +668,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -690,7 +690,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -742,7 +742,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Integer);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -795,7 +795,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandOid, false);
         mtdSig.Add(kbez, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetTextOidByKurzbez", mtdSig);
@@ -821,7 +821,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -843,7 +843,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         mtdSig.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -866,7 +866,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -892,7 +892,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -998,7 +998,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1024,7 +1024,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "KurzbezeichnungLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1068,7 +1068,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1090,7 +1090,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1112,7 +1112,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1138,7 +1138,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.List);
+        mtdSig.SetReturnType(conn, ClientTypeId.tList);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnNummer", mtdSig);
         return ((CacheSysListReturnValue)mtdSig.ReturnValue).Value;
@@ -1160,7 +1160,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.List);
+        mtdSig.SetReturnType(conn, ClientTypeId.tList);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnNummer", mtdSig);
         return ((CacheSysListReturnValue)mtdSig.ReturnValue).Value;
@@ -1185,7 +1185,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.List);
+        mtdSig.SetReturnType(conn, ClientTypeId.tList);
         mtdSig.Add(MandantOid, false);
         mtdSig.Add(nr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MoveNextOnNummer", mtdSig);
@@ -1208,7 +1208,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.List);
+        mtdSig.SetReturnType(conn, ClientTypeId.tList);
         mtdSig.Add(MandantOid, false);
         mtdSig.Add(nr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MovePrevOnNummer", mtdSig);
@@ -1231,7 +1231,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Integer);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSig);
         return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1257,7 +1257,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         mtdSig.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexDelete", mtdSig);
@@ -1280,7 +1280,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         mtdSig.Add(K2, false);
         mtdSig.Add(concurrency, false);
@@ -1304,7 +1304,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         mtdSig.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSig);
@@ -1327,7 +1327,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Boolean);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         mtdSig.Add(K2, false);
         mtdSig.Add(id, true);
@@ -1427,7 +1427,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1449,7 +1449,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1471,7 +1471,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Text1DisplayToLogical", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1493,7 +1493,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.Status);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Text1IsValid", mtdSig);
         return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1515,7 +1515,7 @@ public class AuftrText : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDbType.String);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Text1LogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;

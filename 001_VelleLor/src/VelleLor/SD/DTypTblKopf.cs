@@ -4,6 +4,7 @@ namespace VelleLor.SD
   using System.Threading;
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   using System.Collections.Generic;
   using InterSystems.Data.CacheTypes;
   

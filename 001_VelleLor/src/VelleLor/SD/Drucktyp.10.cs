@@ -22,7 +22,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			// the order the server method declares them.
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheSignature.Add(_argument1, false);
 				// The method is named by a string, so renaming it on the server breaks this call
 				// only at run time.
@@ -51,7 +51,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontItalicLogicalToDisplay", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -72,7 +72,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontNameDisplayToLogical", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -93,7 +93,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontNameIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -114,7 +114,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontNameLogicalToDisplay", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -137,7 +137,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			try {
 				// The font size comes back as a double. The position methods below come back as
 				// long, so the two conversions are not interchangeable.
-				cacheSignature.SetReturnType(conn, CacheReturnType.Double);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tDouble);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontSizeDisplayToLogical", cacheSignature);
 				return ((CacheDoubleReturnValue)cacheSignature.ReturnValue).Value;
@@ -158,7 +158,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontSizeIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -179,7 +179,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontSizeLogicalToDisplay", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -202,7 +202,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			try {
 				// Display-to-logical for strikeout, underline and numbering yields a nullable
 				// bool, so text the server cannot map may come back as null rather than false.
-				cacheSignature.SetReturnType(conn, CacheReturnType.Boolean);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tBool);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontStrikeoutDisplayToLogical", cacheSignature);
 				return ((CacheBooleanReturnValue)cacheSignature.ReturnValue).Value;
@@ -223,7 +223,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontStrikeoutIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
 			}
@@ -243,7 +243,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontStrikeoutIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -264,7 +264,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontStrikeoutLogicalToDisplay", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -285,7 +285,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.Boolean);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tBool);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontUnderlineDisplayToLogical", cacheSignature);
 				return ((CacheBooleanReturnValue)cacheSignature.ReturnValue).Value;
@@ -306,7 +306,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontUnderlineIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
 			}
@@ -326,7 +326,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontUnderlineIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -347,7 +347,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieFontUnderlineLogicalToDisplay", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -368,7 +368,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.Boolean);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tBool);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieNummerDisplayToLogical", cacheSignature);
 				return ((CacheBooleanReturnValue)cacheSignature.ReturnValue).Value;
@@ -389,7 +389,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieNummerIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
 			}
@@ -409,7 +409,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieNummerIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -430,7 +430,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieNummerLogicalToDisplay", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -453,7 +453,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			try {
 				// The left position is an Integer on the server and maps to long? here. A null
 				// result stays null rather than turning into zero.
-				cacheSignature.SetReturnType(conn, CacheReturnType.Int);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tInt);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopiePosLinksDisplayToLogical", cacheSignature);
 				return ((CacheIntReturnValue)cacheSignature.ReturnValue).Value;
@@ -474,7 +474,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopiePosLinksIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -495,7 +495,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopiePosLinksLogicalToDisplay", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -517,7 +517,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
 				// The bottom position uses the same Integer-to-long mapping as the left position.
-				cacheSignature.SetReturnType(conn, CacheReturnType.Int);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tInt);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopiePosUntenDisplayToLogical", cacheSignature);
 				return ((CacheIntReturnValue)cacheSignature.ReturnValue).Value;
@@ -538,7 +538,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopiePosUntenIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -559,7 +559,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopiePosUntenLogicalToDisplay", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -580,7 +580,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieTextDisplayToLogical", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -605,7 +605,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(Connection, CacheReturnType.Binary);
+				cacheSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				// RunMethodS calls the method on the server instance this object is bound to, not
 				// a class method, so the object must already be open.
 				RunMethodS("KopieTextGetObject", cacheSignature);
@@ -628,7 +628,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(Connection, CacheReturnType.Binary);
+				cacheSignature.SetReturnType(Connection, ClientTypeId.tBinary);
 				cacheSignature.Add(force, false);
 				RunMethodS("KopieTextGetObject", cacheSignature);
 				return ((CacheBinaryReturnValue)cacheSignature.ReturnValue).Value;
@@ -650,7 +650,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(Connection, CacheReturnType.String);
+				cacheSignature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("KopieTextGetObjectId", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
 			}
@@ -671,7 +671,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = Connection.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(Connection, CacheReturnType.String);
+				cacheSignature.SetReturnType(Connection, ClientTypeId.tString);
 				cacheSignature.Add(force, false);
 				RunMethodS("KopieTextGetObjectId", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -692,7 +692,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.CacheStatus);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tStatus);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieTextIsValid", cacheSignature);
 				return ((CacheStatusReturnValue)cacheSignature.ReturnValue).Value;
@@ -713,7 +713,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.String);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tString);
 				cacheSignature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KopieTextLogicalToDisplay", cacheSignature);
 				return ((CacheStringReturnValue)cacheSignature.ReturnValue).Value;
@@ -734,7 +734,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.Boolean);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tBool);
 				cacheSignature.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", cacheSignature);
 				// The result is nullable, so callers must not treat null as false without deciding
@@ -759,7 +759,7 @@ public partial class Drucktyp:VelleLor.SD.Hilfstexte {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 			try {
-				cacheSignature.SetReturnType(conn, CacheReturnType.Boolean);
+				cacheSignature.SetReturnType(conn, ClientTypeId.tBool);
 				cacheSignature.Add(K1, false);
 				// The true flag marks the id as passed by reference, so the server can write into
 				// it. Whatever the caller puts in id on entry is sent along, and on return it is

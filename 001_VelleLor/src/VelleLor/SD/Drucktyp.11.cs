@@ -34,7 +34,7 @@ namespace VelleLor.SD
 				{
 					// The return type is declared before the arguments are added. The cast below
 					// must match it: a tBoolean return comes back as a CacheBooleanReturnValue.
-					sig.SetReturnType(conn, ClientTypeId.tBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					// Arguments are sent by position, so their order must match the server
 					// method's parameter list: client, class name, current position, target
 					// position.
@@ -77,7 +77,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, ClientTypeId.tBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(_argument1, false);
 
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PrintLSwithAUDisplayToLogical", sig);
@@ -185,7 +185,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, ClientTypeId.tBoolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(MandOid, false);
 					sig.Add(ClassName, false);
 

@@ -33,7 +33,7 @@ namespace VelleLor.SD
           // Moving the read after Clear would lose it. The cast must match the type passed to
           // SetReturnType: INTEGER goes with CacheIntReturnValue, and a mismatch fails at run time
           // with InvalidCastException.
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("GenRahmenAbstandLinks",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("GenRahmenAbstandLinks",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -72,7 +72,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("GenRahmenAbstandOben",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("GenRahmenAbstandOben",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -100,7 +100,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("GenRahmenAbstandRechts",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("GenRahmenAbstandRechts",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -128,7 +128,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("GenRahmenAbstandUnten",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("GenRahmenAbstandUnten",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -160,7 +160,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("GenRahmenAktiv",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("GenRahmenAktiv",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -193,7 +193,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("GenRahmenAktivLinks",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("GenRahmenAktivLinks",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -221,7 +221,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("GenRahmenAktivOben",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("GenRahmenAktivOben",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -249,7 +249,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("GenRahmenAktivRechts",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("GenRahmenAktivRechts",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -277,7 +277,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("GenRahmenAktivUnten",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("GenRahmenAktivUnten",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -309,7 +309,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("GenRahmenBreiteLinks",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("GenRahmenBreiteLinks",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -337,7 +337,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("GenRahmenBreiteOben",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("GenRahmenBreiteOben",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -365,7 +365,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("GenRahmenBreiteRechts",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("GenRahmenBreiteRechts",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -393,7 +393,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("GenRahmenBreiteUnten",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("GenRahmenBreiteUnten",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -425,7 +425,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("KopieDrehung",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("KopieDrehung",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -457,7 +457,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("KopieEindrucken",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("KopieEindrucken",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -485,7 +485,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("KopieFontBold",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("KopieFontBold",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -517,7 +517,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.INTEGER); this.GetPropertyS("KopieFontColor",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tInt); this.GetPropertyS("KopieFontColor",proxy); return ((CacheIntReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -545,7 +545,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("KopieFontItalic",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("KopieFontItalic",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -577,7 +577,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.STRING); this.GetPropertyS("KopieFontName",proxy); return ((CacheStringReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tString); this.GetPropertyS("KopieFontName",proxy); return ((CacheStringReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -612,7 +612,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.DECIMAL); this.GetPropertyS("KopieFontSize",proxy); return ((CacheDecimalReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tDecimal); this.GetPropertyS("KopieFontSize",proxy); return ((CacheDecimalReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -645,7 +645,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("KopieFontStrikeout",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("KopieFontStrikeout",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {
@@ -677,7 +677,7 @@ namespace VelleLor.SD
         try 
         {
           System.Threading.Monitor.Enter(this.Connection);  this.AssertIsConnected();
-          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, CacheReturnType.BOOL); this.GetPropertyS("KopieFontUnderline",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
+          this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly(); CacheMethodSignature proxy = this.Connection.GetMtdSignature(); try { proxy.SetReturnType(this.Connection, ClientTypeId.tBool); this.GetPropertyS("KopieFontUnderline",proxy); return ((CacheBooleanReturnValue)proxy.ReturnValue).Value; }finally { proxy.Clear(); this.Connection.PostProcessing(); } 
         }
         finally 
         {

@@ -30,7 +30,7 @@ namespace VelleLor.SD {
                         // The declared return type has to match the cast below. Here it is cbool
                         // for CacheBooleanReturnValue. A mismatch surfaces as an
                         // InvalidCastException on the client.
-                        sig.SetReturnType(this.Connection, CacheReturnType.cbool);
+                        sig.SetReturnType(this.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("KopieNummer", sig);
                         // The value is read out of the signature before the finally block runs
                         // sig.Clear(). Reading it after the clear would no longer find this call's
@@ -86,7 +86,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, CacheReturnType.integer);
+                        sig.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("KopiePosLinks", sig);
                         // The property is typed as a nullable long, so a missing server value can
                         // arrive as null rather than 0.
@@ -130,7 +130,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, CacheReturnType.integer);
+                        sig.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("KopiePosUnten", sig);
                         return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -175,7 +175,7 @@ namespace VelleLor.SD {
                         // An array of character data comes back as a CacheArrayOfStrings object.
                         // The first return type names the collection and the second names its
                         // element type.
-                        sig.SetReturnType(this.Connection, CacheReturnType.array, CacheReturnType.chars);
+                        sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         this.GetPropertyS("KopieText", sig);
                         // The object return is unwrapped twice: first from CacheObjReturnValue,
                         // then cast to the collection type.
@@ -222,7 +222,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, CacheReturnType.cbool);
+                        sig.SetReturnType(this.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("PrintLSwithAU", sig);
                         return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -396,7 +396,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, CacheReturnType.array, CacheReturnType.chars);
+                        sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         this.GetPropertyS("TextTotalOhneGebinde", sig);
                         return ((CacheArrayOfStrings)(((CacheObjReturnValue)(sig.ReturnValue)).Value));
                     }
@@ -438,7 +438,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, CacheReturnType.array, CacheReturnType.chars);
+                        sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         this.GetPropertyS("TextUebertrag", sig);
                         return ((CacheArrayOfStrings)(((CacheObjReturnValue)(sig.ReturnValue)).Value));
                     }
@@ -480,7 +480,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try {
-                        sig.SetReturnType(this.Connection, CacheReturnType.cbool);
+                        sig.SetReturnType(this.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("WarenwertTotal", sig);
                         return ((CacheBooleanReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -526,7 +526,7 @@ namespace VelleLor.SD {
                 try {
                     // The return type is none, so the composed OID is not returned to the caller.
                     // This method only runs %ComposeOid with the given id.
-                    sig.SetReturnType(conn, CacheReturnType.none);
+                    sig.SetReturnType(conn, ClientTypeId.tVoid);
                     sig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, Drucktyp.ServerClassName, "%ComposeOid", sig);
                 }
@@ -552,7 +552,7 @@ namespace VelleLor.SD {
                 try {
                     // A status return type means server-side failures arrive as a CacheStatus to
                     // be checked by the caller, not as an exception from this method.
-                    sig.SetReturnType(conn, CacheReturnType.status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     // The true flag marks this argument as passed by reference. That is what lets
                     // the server write a count back into sig.Arguments[1]. The by-value arguments
@@ -589,7 +589,7 @@ namespace VelleLor.SD {
                 conn.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -623,7 +623,7 @@ namespace VelleLor.SD {
                 conn.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.integer);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, Drucktyp.ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -648,7 +648,7 @@ namespace VelleLor.SD {
                 conn.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, Drucktyp.ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -671,7 +671,7 @@ namespace VelleLor.SD {
                 conn.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, Drucktyp.ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -696,7 +696,7 @@ namespace VelleLor.SD {
                 conn.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, Drucktyp.ServerClassName, "%SaveIndices", sig);
@@ -722,7 +722,7 @@ namespace VelleLor.SD {
                 conn.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
@@ -751,7 +751,7 @@ namespace VelleLor.SD {
                 try {
                     // This call returns binary data, so the return type is binary and the value is
                     // read as CacheBinaryReturnValue.
-                    sig.SetReturnType(this.Connection, CacheReturnType.binary);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("ASAuftragsbestDrucktypGetObject", sig);
                     return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -776,7 +776,7 @@ namespace VelleLor.SD {
                 this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnType.binary);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("ASAuftragsbestDrucktypGetObject", sig);
                     return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -803,7 +803,7 @@ namespace VelleLor.SD {
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
                     // The chars return type pairs with the CacheStringReturnValue cast below.
-                    sig.SetReturnType(this.Connection, CacheReturnType.chars);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("ASAuftragsbestDrucktypGetObjectId", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -824,7 +824,7 @@ namespace VelleLor.SD {
                 this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnType.chars);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     sig.Add(force, false);
                     this.RunMethodS("ASAuftragsbestDrucktypGetObjectId", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -849,7 +849,7 @@ namespace VelleLor.SD {
                 conn.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try {
-                    sig.SetReturnType(conn, CacheReturnType.status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, Drucktyp.ServerClassName, "ASAuftragsbestDrucktypIsValid", sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -875,7 +875,7 @@ namespace VelleLor.SD {
                 this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnType.binary);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("ASBarzahlungDrucktypGetObject", sig);
                     return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -896,7 +896,7 @@ namespace VelleLor.SD {
                 this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnType.binary);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     sig.Add(force, false);
                     this.RunMethodS("ASBarzahlungDrucktypGetObject", sig);
                     return ((CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -922,7 +922,7 @@ namespace VelleLor.SD {
                 this.Connection.GeneratedAssembly = typeof(Drucktyp).Assembly;
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try {
-                    sig.SetReturnType(this.Connection, CacheReturnType.chars);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("ASBarzahlungDrucktypGetObjectId", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }

@@ -47,11 +47,6 @@ namespace VelleLor.SD {
    ///
    ///</remarks>
    public partial class Drucktyp : VelleLor.SD.Hilfstexte {
-      /// <summary>
-      /// "new" hides the base class constant so that class calls made from this type go to Drucktyp
-      /// on the server rather than to Hilfstexte.
-      /// </summary>
-      public new const string ServerClassName = "VelleLor.SD.Drucktyp";    
       public static string GetMandStrasse (InterSystems.Data.CacheClient.CacheConnection conn, string MandantOid ) {
          // Every call locks the connection because the method signature comes from the connection
          // and all calls share it; without the lock, two threads could add arguments to the same

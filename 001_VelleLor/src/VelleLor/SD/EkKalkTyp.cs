@@ -35,11 +35,11 @@ public class EkKalkTyp : CachePersistent
 		// The five property entries must match the server definition by name, core type and
 		// checksum, because ValidateRuntimeMetaInfo sends this list to Validate. They are kept in
 		// alphabetical order, like the method list below.
-		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ArtikelEinkauf",(CacheCoreType.Object),5,55306L));
-		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Code",(CacheCoreType.Integer),0,30524L));
-		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EkKalkTypPos",(CacheCoreType.Object),5,52910L));
-		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant",(CacheCoreType.String),0,1518L));
-		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text",(CacheCoreType.String),0,1518L));
+		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ArtikelEinkauf",(ClientTypeId.tObject),5,55306L));
+		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Code",(ClientTypeId.tInt),0,30524L));
+		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EkKalkTypPos",(ClientTypeId.tObject),5,52910L));
+		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant",(ClientTypeId.tString),0,1518L));
+		PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text",(ClientTypeId.tString),0,1518L));
 
 		
 		// Every method checksum listed here is compared against the server during validation.
@@ -158,7 +158,7 @@ public class EkKalkTyp : CachePersistent
 				CacheMethodSignature getsig = this.Connection.GetMtdSignature();
 				try
 				{
-					getsig.SetReturnType(this.Connection, CacheCoreType.Integer);
+					getsig.SetReturnType(this.Connection, ClientTypeId.tInt);
 					this.GetPropertyS("Code", getsig);
 					// A null Code passed to the setter is sent as it is; this code does not map it
 					// to 0.
@@ -246,7 +246,7 @@ public class EkKalkTyp : CachePersistent
 				CacheMethodSignature getsig = this.Connection.GetMtdSignature();
 				try
 				{
-					getsig.SetReturnType(this.Connection, CacheCoreType.String);
+					getsig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.GetPropertyS("Mandant", getsig);
 					return ((CacheStringReturnValue)getsig.ReturnValue).Value;
 				}
@@ -289,7 +289,7 @@ public class EkKalkTyp : CachePersistent
 				CacheMethodSignature getsig = this.Connection.GetMtdSignature();
 				try
 				{
-					getsig.SetReturnType(this.Connection, CacheCoreType.String);
+					getsig.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.GetPropertyS("Text", getsig);
 					return ((CacheStringReturnValue)getsig.ReturnValue).Value;
 				}
@@ -335,7 +335,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.CacheString);
+				methodsig.SetReturnType(conn, ClientTypeId.tVoid);
 				methodsig.Add(id);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodsig);
 			}
@@ -360,7 +360,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(concurrency);
 				methodsig.Add(deletecount, true);
 				methodsig.Add(instancecount, true);
@@ -389,7 +389,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(concurrency);
 				methodsig.Add(deletecount, true);
 				methodsig.Add(instancecount, true);
@@ -418,7 +418,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Integer);
+				methodsig.SetReturnType(conn, ClientTypeId.tInt);
 				methodsig.Add(isclass);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodsig);
 				return ((CacheIntReturnValue)methodsig.ReturnValue).Value;
@@ -439,7 +439,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodsig);
 				return ((CacheStatusReturnValue)methodsig.ReturnValue).Value;
 			}
@@ -463,7 +463,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(pStartId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodsig);
 				return ((CacheStatusReturnValue)methodsig.ReturnValue).Value;
@@ -484,7 +484,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(pStartId);
 				methodsig.Add(pEndId);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodsig);
@@ -506,7 +506,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(pStartId);
 				methodsig.Add(pEndId);
 				methodsig.Add(lockExtent);
@@ -533,7 +533,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = this.Connection.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(this.Connection, CacheCoreType.ILStream);
+				methodsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS("ArtikelEinkaufGetObject", methodsig);
 				return ((CacheBinaryReturnValue)methodsig.ReturnValue).Value;
 			}
@@ -557,7 +557,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = this.Connection.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(this.Connection, CacheCoreType.ILStream);
+				methodsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				methodsig.Add(force);
 				this.RunMethodS("ArtikelEinkaufGetObject", methodsig);
 				return ((CacheBinaryReturnValue)methodsig.ReturnValue).Value;
@@ -579,7 +579,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = this.Connection.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(this.Connection, CacheCoreType.String);
+				methodsig.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("ArtikelEinkaufGetObjectId", methodsig);
 				return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
 			}
@@ -600,7 +600,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = this.Connection.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(this.Connection, CacheCoreType.String);
+				methodsig.SetReturnType(this.Connection, ClientTypeId.tString);
 				methodsig.Add(force);
 				this.RunMethodS("ArtikelEinkaufGetObjectId", methodsig);
 				return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
@@ -624,7 +624,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelEinkaufIsValid", methodsig);
 				return ((CacheStatusReturnValue)methodsig.ReturnValue).Value;
@@ -649,7 +649,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Integer);
+				methodsig.SetReturnType(conn, ClientTypeId.tInt);
 				methodsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", methodsig);
 				return ((CacheIntReturnValue)methodsig.ReturnValue).Value;
@@ -670,7 +670,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", methodsig);
 				return ((CacheStatusReturnValue)methodsig.ReturnValue).Value;
@@ -691,7 +691,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.String);
+				methodsig.SetReturnType(conn, ClientTypeId.tString);
 				methodsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", methodsig);
 				return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
@@ -713,7 +713,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = this.Connection.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(this.Connection, CacheCoreType.ILStream);
+				methodsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				this.RunMethodS("EkKalkTypPosGetObject", methodsig);
 				return ((CacheBinaryReturnValue)methodsig.ReturnValue).Value;
 			}
@@ -734,7 +734,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = this.Connection.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(this.Connection, CacheCoreType.ILStream);
+				methodsig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 				methodsig.Add(force);
 				this.RunMethodS("EkKalkTypPosGetObject", methodsig);
 				return ((CacheBinaryReturnValue)methodsig.ReturnValue).Value;
@@ -756,7 +756,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = this.Connection.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(this.Connection, CacheCoreType.String);
+				methodsig.SetReturnType(this.Connection, ClientTypeId.tString);
 				this.RunMethodS("EkKalkTypPosGetObjectId", methodsig);
 				return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
 			}
@@ -777,7 +777,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = this.Connection.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(this.Connection, CacheCoreType.String);
+				methodsig.SetReturnType(this.Connection, ClientTypeId.tString);
 				methodsig.Add(force);
 				this.RunMethodS("EkKalkTypPosGetObjectId", methodsig);
 				return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
@@ -798,7 +798,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(value);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "EkKalkTypPosIsValid", methodsig);
 				return ((CacheStatusReturnValue)methodsig.ReturnValue).Value;
@@ -823,7 +823,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.String);
+				methodsig.SetReturnType(conn, ClientTypeId.tString);
 				methodsig.Add(MandantOid);
 				methodsig.Add(Code);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", methodsig);
@@ -848,7 +848,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodsig);
 				return ((CacheStatusReturnValue)methodsig.ReturnValue).Value;
@@ -869,7 +869,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(K1);
 				methodsig.Add(concurrency);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodsig);
@@ -891,7 +891,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Boolean);
+				methodsig.SetReturnType(conn, ClientTypeId.tBool);
 				methodsig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodsig);
 				return ((CacheBooleanReturnValue)methodsig.ReturnValue).Value;
@@ -915,7 +915,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Boolean);
+				methodsig.SetReturnType(conn, ClientTypeId.tBool);
 				methodsig.Add(K1);
 				methodsig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodsig);
@@ -1009,7 +1009,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.String);
+				methodsig.SetReturnType(conn, ClientTypeId.tString);
 				methodsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", methodsig);
 				return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
@@ -1033,7 +1033,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Boolean);
+				methodsig.SetReturnType(conn, ClientTypeId.tBool);
 				methodsig.Add(K1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodsig);
 				return ((CacheBooleanReturnValue)methodsig.ReturnValue).Value;
@@ -1054,7 +1054,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Boolean);
+				methodsig.SetReturnType(conn, ClientTypeId.tBool);
 				methodsig.Add(K1);
 				methodsig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodsig);
@@ -1077,7 +1077,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", methodsig);
 				return ((CacheStatusReturnValue)methodsig.ReturnValue).Value;
@@ -1098,7 +1098,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.String);
+				methodsig.SetReturnType(conn, ClientTypeId.tString);
 				methodsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", methodsig);
 				return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
@@ -1119,7 +1119,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.String);
+				methodsig.SetReturnType(conn, ClientTypeId.tString);
 				methodsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", methodsig);
 				return ((CacheStringReturnValue)methodsig.ReturnValue).Value;
@@ -1140,7 +1140,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.Status);
+				methodsig.SetReturnType(conn, ClientTypeId.tStatus);
 				methodsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", methodsig);
 				return ((CacheStatusReturnValue)methodsig.ReturnValue).Value;
@@ -1161,7 +1161,7 @@ public class EkKalkTyp : CachePersistent
 			CacheMethodSignature methodsig = conn.GetMtdSignature();
 			try
 			{
-				methodsig.SetReturnType(conn, CacheCoreType.String);
+				methodsig.SetReturnType(conn, ClientTypeId.tString);
 				methodsig.Add(_argument1);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", methodsig);
 				return ((CacheStringReturnValue)methodsig.ReturnValue).Value;

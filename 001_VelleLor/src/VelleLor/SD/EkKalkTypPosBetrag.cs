@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.Filtering;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 
@@ -114,7 +113,7 @@ public class EkKalkTypPosBetrag : CachePersistent
 				CacheMethodSignature sig = Connection.GetMtdSignature() ;
 				try
 				{
-          sig.SetReturnType(Connection, CacheDataType.DECIMAL) ;
+          sig.SetReturnType(Connection, ClientTypeId.tDecimal) ;
 				  base.GetPropertyS("BisEP2", sig);
 				  return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -206,7 +205,7 @@ public class EkKalkTypPosBetrag : CachePersistent
 				CacheMethodSignature sig = Connection.GetMtdSignature() ;
 				try
 				{
-          sig.SetReturnType(Connection, CacheDataType.DECIMAL) ;
+          sig.SetReturnType(Connection, ClientTypeId.tDecimal) ;
 				  base.GetPropertyS("Zuschlag", sig);
 				  return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
 				} finally {
@@ -262,7 +261,7 @@ public static void SysComposeOid(CacheConnection conn, string id)
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.VOID) ;
+			sig.SetReturnType(conn, ClientTypeId.tVoid) ;
 			sig.Add((string)id, false);
 		  RunClassMethodS(conn, ServerClassName, "%ComposeOid",sig);
 		} finally {
@@ -293,7 +292,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, Nullable<long > 
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((long?)concurrency, false);
 			sig.Add((string)deletecount, true);
 			sig.Add((string)instancecount, true);
@@ -327,7 +326,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, Nullable<long > 
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((long?)concurrency, false);
 			sig.Add((string)deletecount, true);
 			sig.Add((string)instancecount, true);
@@ -364,7 +363,7 @@ public static Nullable<long > SysIsA(CacheConnection conn, string isclass)
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.INT) ;
+			sig.SetReturnType(conn, ClientTypeId.tInt) ;
 			sig.Add((string)isclass, false);
 		  RunClassMethodS(conn, ServerClassName, "%IsA",sig);
 		  	return ((CacheIntReturnValue)sig.ReturnValue).Value ;
@@ -396,7 +395,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn)
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 		  RunClassMethodS(conn, ServerClassName, "%SaveIndices",sig);
 		  	return ((CacheStatusReturnValue)sig.ReturnValue).Value ;
 		} finally {
@@ -425,7 +424,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId)
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((string)pStartId, false);
 		  RunClassMethodS(conn, ServerClassName, "%SaveIndices",sig);
 		  	return ((CacheStatusReturnValue)sig.ReturnValue).Value ;
@@ -455,7 +454,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((string)pStartId, false);
 			sig.Add((string)pEndId, false);
 		  RunClassMethodS(conn, ServerClassName, "%SaveIndices",sig);
@@ -486,7 +485,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((string)pStartId, false);
 			sig.Add((string)pEndId, false);
 			sig.Add((bool?)lockExtent, false);
@@ -520,7 +519,7 @@ public static Nullable<double > BisEP2DisplayToLogical(CacheConnection conn, str
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.DOUBLE) ;
+			sig.SetReturnType(conn, ClientTypeId.tDouble) ;
 			sig.Add((string)_argument1, false);
 		  RunClassMethodS(conn, ServerClassName, "BisEP2DisplayToLogical",sig);
 		  	return ((CacheDoubleReturnValue)sig.ReturnValue).Value ;
@@ -552,7 +551,7 @@ public static CacheStatus BisEP2IsValid(CacheConnection conn, string _argument1)
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((string)_argument1, false);
 		  RunClassMethodS(conn, ServerClassName, "BisEP2IsValid",sig);
 		  	return ((CacheStatusReturnValue)sig.ReturnValue).Value ;
@@ -584,7 +583,7 @@ public static string BisEP2LogicalToDisplay(CacheConnection conn, Nullable<doubl
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STRING) ;
+			sig.SetReturnType(conn, ClientTypeId.tString) ;
 			sig.Add((double?)_argument1, false);
 		  RunClassMethodS(conn, ServerClassName, "BisEP2LogicalToDisplay",sig);
 		  	return ((CacheStringReturnValue)sig.ReturnValue).Value ;
@@ -616,7 +615,7 @@ public static void DeleteRowsByEkKalkTypPos(CacheConnection conn, string EkKalkT
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.VOID) ;
+			sig.SetReturnType(conn, ClientTypeId.tVoid) ;
 			sig.Add((string)EkKalkTypPosOid, false);
 		  RunClassMethodS(conn, ServerClassName, "DeleteRowsByEkKalkTypPos",sig);
 		} finally {
@@ -649,7 +648,7 @@ public virtual Byte[] EkKalkTypPosGetObject()
 		CacheMethodSignature sig = Connection.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM) ;
+			sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
 		  RunMethodS("EkKalkTypPosGetObject",sig);
 		  	return ((CacheBinaryReturnValue)sig.ReturnValue).Value ;
 		} finally {
@@ -680,7 +679,7 @@ public virtual Byte[] EkKalkTypPosGetObject(Nullable<long > force)
 		CacheMethodSignature sig = Connection.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM) ;
+			sig.SetReturnType(Connection, ClientTypeId.tBinary) ;
 			sig.Add((long?)force, false);
 		  RunMethodS("EkKalkTypPosGetObject",sig);
 		  	return ((CacheBinaryReturnValue)sig.ReturnValue).Value ;
@@ -714,7 +713,7 @@ public virtual string EkKalkTypPosGetObjectId()
 		CacheMethodSignature sig = Connection.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(Connection, CacheDataType.STRING) ;
+			sig.SetReturnType(Connection, ClientTypeId.tString) ;
 		  RunMethodS("EkKalkTypPosGetObjectId",sig);
 		  	return ((CacheStringReturnValue)sig.ReturnValue).Value ;
 		} finally {
@@ -745,7 +744,7 @@ public virtual string EkKalkTypPosGetObjectId(Nullable<long > force)
 		CacheMethodSignature sig = Connection.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(Connection, CacheDataType.STRING) ;
+			sig.SetReturnType(Connection, ClientTypeId.tString) ;
 			sig.Add((long?)force, false);
 		  RunMethodS("EkKalkTypPosGetObjectId",sig);
 		  	return ((CacheStringReturnValue)sig.ReturnValue).Value ;
@@ -777,7 +776,7 @@ public static CacheStatus EkKalkTypPosIsValid(CacheConnection conn, string value
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((string)value, false);
 		  RunClassMethodS(conn, ServerClassName, "EkKalkTypPosIsValid",sig);
 		  	return ((CacheStatusReturnValue)sig.ReturnValue).Value ;
@@ -811,7 +810,7 @@ public virtual CacheStatus EkKalkTypPosSetObject(Byte[] newvalue)
 		CacheMethodSignature sig = Connection.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(Connection, CacheDataType.STATUS) ;
+			sig.SetReturnType(Connection, ClientTypeId.tStatus) ;
 			sig.Add((Byte[])newvalue, false);
 		  RunMethodS("EkKalkTypPosSetObject",sig);
 		  	return ((CacheStatusReturnValue)sig.ReturnValue).Value ;
@@ -843,7 +842,7 @@ public virtual CacheStatus EkKalkTypPosSetObjectId(string newid)
 		CacheMethodSignature sig = Connection.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(Connection, CacheDataType.STATUS) ;
+			sig.SetReturnType(Connection, ClientTypeId.tStatus) ;
 			sig.Add((string)newid, false);
 		  RunMethodS("EkKalkTypPosSetObjectId",sig);
 		  	return ((CacheStatusReturnValue)sig.ReturnValue).Value ;
@@ -875,7 +874,7 @@ public static Nullable<decimal > GetZuschlagByPosAndEP2(CacheConnection conn, st
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.DECIMAL) ;
+			sig.SetReturnType(conn, ClientTypeId.tDecimal) ;
 			sig.Add((string)EkKalkTypPosOid, false);
 			sig.Add((decimal?)EP2, false);
 		  RunClassMethodS(conn, ServerClassName, "GetZuschlagByPosAndEP2",sig);
@@ -908,7 +907,7 @@ public static Nullable<bool > HasZuschlagEntries(CacheConnection conn, string Ek
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.BOOLEAN) ;
+			sig.SetReturnType(conn, ClientTypeId.tBool) ;
 			sig.Add((string)EkKalkTypPosOid, false);
 		  RunClassMethodS(conn, ServerClassName, "HasZuschlagEntries",sig);
 		  	return ((CacheBooleanReturnValue)sig.ReturnValue).Value ;
@@ -940,7 +939,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, string K2
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((string)K1, false);
 			sig.Add((string)K2, false);
 		  RunClassMethodS(conn, ServerClassName, "IDKEYDelete",sig);
@@ -971,7 +970,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn, string K1, string K2
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((string)K1, false);
 			sig.Add((string)K2, false);
 			sig.Add((long?)concurrency, false);
@@ -1005,7 +1004,7 @@ public static Nullable<bool > IDKEYExists(CacheConnection conn, string K1, strin
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.BOOLEAN) ;
+			sig.SetReturnType(conn, ClientTypeId.tBool) ;
 			sig.Add((string)K1, false);
 			sig.Add((string)K2, false);
 		  RunClassMethodS(conn, ServerClassName, "IDKEYExists",sig);
@@ -1036,7 +1035,7 @@ public static Nullable<bool > IDKEYExists(CacheConnection conn, string K1, strin
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.BOOLEAN) ;
+			sig.SetReturnType(conn, ClientTypeId.tBool) ;
 			sig.Add((string)K1, false);
 			sig.Add((string)K2, false);
 			sig.Add((string)id, true);
@@ -1170,7 +1169,7 @@ public static Nullable<double > ZuschlagDisplayToLogical(CacheConnection conn, s
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.DOUBLE) ;
+			sig.SetReturnType(conn, ClientTypeId.tDouble) ;
 			sig.Add((string)_argument1, false);
 		  RunClassMethodS(conn, ServerClassName, "ZuschlagDisplayToLogical",sig);
 		  	return ((CacheDoubleReturnValue)sig.ReturnValue).Value ;
@@ -1202,7 +1201,7 @@ public static CacheStatus ZuschlagIsValid(CacheConnection conn, string _argument
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STATUS) ;
+			sig.SetReturnType(conn, ClientTypeId.tStatus) ;
 			sig.Add((string)_argument1, false);
 		  RunClassMethodS(conn, ServerClassName, "ZuschlagIsValid",sig);
 		  	return ((CacheStatusReturnValue)sig.ReturnValue).Value ;
@@ -1234,7 +1233,7 @@ public static string ZuschlagLogicalToDisplay(CacheConnection conn, Nullable<dou
 		CacheMethodSignature sig = conn.GetMtdSignature() ;
 		try
 		{
-			sig.SetReturnType(conn, CacheDataType.STRING) ;
+			sig.SetReturnType(conn, ClientTypeId.tString) ;
 			sig.Add((double?)_argument1, false);
 		  RunClassMethodS(conn, ServerClassName, "ZuschlagLogicalToDisplay",sig);
 		  	return ((CacheStringReturnValue)sig.ReturnValue).Value ;

@@ -7,7 +7,6 @@ using InterSystems.Data.CacheTypes;
 using ZaldeRia.SD;
 using DBCore;
 using DBAdressen;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 
 namespace VelleLor.SD
@@ -53,7 +52,7 @@ namespace VelleLor.SD
 					{
 						// The return type must be declared before GetPropertyS, because the cast
 						// below depends on the kind of return value object this produces.
-						sign.SetReturnType(Connection, CacheDataType.INTEGER);
+						sign.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("AnzPaletten", sign);
 
 						// The property type is long?, so a null from the server comes back as null
@@ -169,7 +168,7 @@ namespace VelleLor.SD
 					CacheMethodSignature sign = Connection.GetMtdSignature();
 					try
 					{
-						sign.SetReturnType(Connection, CacheDataType.STRING);
+						sign.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", sign);
 
 						return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -328,7 +327,7 @@ namespace VelleLor.SD
 					CacheMethodSignature sign = Connection.GetMtdSignature();
 					try
 					{
-						sign.SetReturnType(Connection, CacheDataType.STRING);
+						sign.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Kennzeichen", sign);
 
 						return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -434,7 +433,7 @@ namespace VelleLor.SD
 					CacheMethodSignature sign = Connection.GetMtdSignature();
 					try
 					{
-						sign.SetReturnType(Connection, CacheDataType.STRING);
+						sign.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Kurzbezeichnung", sign);
 
 						return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -487,7 +486,7 @@ namespace VelleLor.SD
 					CacheMethodSignature sign = Connection.GetMtdSignature();
 					try
 					{
-						sign.SetReturnType(Connection, CacheDataType.DECIMAL);
+						sign.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("Ladehoehe", sign);
 
 						return ((CacheDecimalReturnValue)sign.ReturnValue).Value;
@@ -540,7 +539,7 @@ namespace VelleLor.SD
 					CacheMethodSignature sign = Connection.GetMtdSignature();
 					try
 					{
-						sign.SetReturnType(Connection, CacheDataType.STRING);
+						sign.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", sign);
 
 						return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -593,7 +592,7 @@ namespace VelleLor.SD
 					CacheMethodSignature sign = Connection.GetMtdSignature();
 					try
 					{
-						sign.SetReturnType(Connection, CacheDataType.INTEGER);
+						sign.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("MaximalGewicht", sign);
 
 						return ((CacheIntReturnValue)sign.ReturnValue).Value;
@@ -699,7 +698,7 @@ namespace VelleLor.SD
 					CacheMethodSignature sign = Connection.GetMtdSignature();
 					try
 					{
-						sign.SetReturnType(Connection, CacheDataType.INTEGER);
+						sign.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Nummer", sign);
 
 						return ((CacheIntReturnValue)sign.ReturnValue).Value;
@@ -805,7 +804,7 @@ namespace VelleLor.SD
 					CacheMethodSignature sign = Connection.GetMtdSignature();
 					try
 					{
-						sign.SetReturnType(Connection, CacheDataType.STRING);
+						sign.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Standplatz", sign);
 
 						return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1125,7 +1124,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.VOID);
+					sign.SetReturnType(conn, ClientTypeId.tVoid);
 					sign.Add(id, false);				RunClassMethodS(conn, ServerClassName, "%ComposeOid", sign);
 				}
 				finally
@@ -1149,7 +1148,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					// deletecount and instancecount are added as by-reference arguments (true).
 					// Their positions 1 and 2 are then read back after the call.
 					sign.Add(concurrency, false);				sign.Add(deletecount, true);				sign.Add(instancecount, true);				RunClassMethodS(conn, ServerClassName, "%DeleteExtent", sign);
@@ -1178,7 +1177,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					// pInitializeExtent is appended after the two ref arguments, so indexes 1 and
 					// 2 on the next line stay the same.
 					sign.Add(concurrency, false);				sign.Add(deletecount, true);				sign.Add(instancecount, true);				sign.Add(pInitializeExtent, false);				RunClassMethodS(conn, ServerClassName, "%DeleteExtent", sign);
@@ -1205,7 +1204,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.INTEGER);
+					sign.SetReturnType(conn, ClientTypeId.tInt);
 					sign.Add(isclass, false);				RunClassMethodS(conn, ServerClassName, "%IsA", sign);
 
 					return ((CacheIntReturnValue)sign.ReturnValue).Value;
@@ -1231,7 +1230,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					RunClassMethodS(conn, ServerClassName, "%SaveIndices", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1257,7 +1256,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(pStartId, false);				RunClassMethodS(conn, ServerClassName, "%SaveIndices", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1283,7 +1282,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(pStartId, false);				sign.Add(pEndId, false);				RunClassMethodS(conn, ServerClassName, "%SaveIndices", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1309,7 +1308,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(pStartId, false);				sign.Add(pEndId, false);				sign.Add(lockExtent, false);				RunClassMethodS(conn, ServerClassName, "%SaveIndices", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1335,7 +1334,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.INTEGER);
+					sign.SetReturnType(conn, ClientTypeId.tInt);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "AnzPalettenDisplayToLogical", sign);
 
 					return ((CacheIntReturnValue)sign.ReturnValue).Value;
@@ -1361,7 +1360,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "AnzPalettenIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1387,7 +1386,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "AnzPalettenLogicalToDisplay", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1414,7 +1413,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BenoetigterFuehrerausweisGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -1441,7 +1440,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("BenoetigterFuehrerausweisGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -1468,7 +1467,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BenoetigterFuehrerausweisGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1495,7 +1494,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("BenoetigterFuehrerausweisGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1521,7 +1520,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "BenoetigterFuehrerausweisIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1548,7 +1547,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newvalue, false);				RunMethodS("BenoetigterFuehrerausweisSetObject", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1575,7 +1574,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newid, false);				RunMethodS("BenoetigterFuehrerausweisSetObjectId", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1601,7 +1600,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1627,7 +1626,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1653,7 +1652,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1680,7 +1679,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ChauffeurGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -1707,7 +1706,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("ChauffeurGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -1734,7 +1733,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ChauffeurGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1761,7 +1760,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("ChauffeurGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1787,7 +1786,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Chauffeur), false);					RunClassMethodS(conn, ServerClassName, "ChauffeurIndexExists", sign);
 
 					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -1813,7 +1812,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Chauffeur), false);					sign.Add(id, true);					RunClassMethodS(conn, ServerClassName, "ChauffeurIndexExists", sign);
 					// id was added second, at index 1, after K1 at index 0.
 					id = ((CacheStringArgument)sign.Arguments[1]).Value;					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -1840,7 +1839,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ChauffeurInternGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -1867,7 +1866,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("ChauffeurInternGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -1894,7 +1893,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ChauffeurInternGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1921,7 +1920,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("ChauffeurInternGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -1947,7 +1946,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "ChauffeurInternIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -1974,7 +1973,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newvalue, false);				RunMethodS("ChauffeurInternSetObject", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2001,7 +2000,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newid, false);				RunMethodS("ChauffeurInternSetObjectId", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2027,7 +2026,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "ChauffeurIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2054,7 +2053,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newvalue, false);				RunMethodS("ChauffeurSetObject", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2081,7 +2080,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newid, false);				RunMethodS("ChauffeurSetObjectId", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2111,7 +2110,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				sign.Add(Nummer, false);				RunClassMethodS(conn, ServerClassName, "GetIdByNummerOnMandant", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2137,7 +2136,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				sign.Add(NatelNr, false);				sign.Add(NatelFahrzeug, false);				RunClassMethodS(conn, ServerClassName, "GetKennzeichenByRufNr", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2163,7 +2162,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				RunClassMethodS(conn, ServerClassName, "GetMandEMail", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2189,7 +2188,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2215,7 +2214,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				RunClassMethodS(conn, ServerClassName, "GetMandName", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2241,7 +2240,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				RunClassMethodS(conn, ServerClassName, "GetMandOrt", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2267,7 +2266,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				RunClassMethodS(conn, ServerClassName, "GetMandPlz", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2293,7 +2292,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2319,7 +2318,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2345,7 +2344,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(MandantOid, false);				RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2397,7 +2396,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.INTEGER);
+					sign.SetReturnType(conn, ClientTypeId.tInt);
 					sign.Add(MandantOid, false);				RunClassMethodS(conn, ServerClassName, "GetMandantnr", sign);
 
 					return ((CacheIntReturnValue)sign.ReturnValue).Value;
@@ -2427,7 +2426,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.INTEGER);
+					sign.SetReturnType(conn, ClientTypeId.tInt);
 					sign.Add(MandOid, false);				RunClassMethodS(conn, ServerClassName, "GetNumberWhereNummerIsNull", sign);
 
 					return ((CacheIntReturnValue)sign.ReturnValue).Value;
@@ -2453,7 +2452,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(K1, false);				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2479,7 +2478,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(K1, false);				sign.Add(concurrency, false);				RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2505,7 +2504,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add(K1, false);				RunClassMethodS(conn, ServerClassName, "IDKEYExists", sign);
 
 					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -2531,7 +2530,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					// K1 is at index 0 and the ref argument id is at index 1, which is read back
 					// after the call.
 					sign.Add(K1, false);				sign.Add(id, true);				RunClassMethodS(conn, ServerClassName, "IDKEYExists", sign);
@@ -2636,7 +2635,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "KennzeichenDisplayToLogical", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2662,7 +2661,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "KennzeichenIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2688,7 +2687,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "KennzeichenLogicalToDisplay", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2715,7 +2714,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("KuehlgeraetGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -2742,7 +2741,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("KuehlgeraetGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -2769,7 +2768,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("KuehlgeraetGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2796,7 +2795,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("KuehlgeraetGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2822,7 +2821,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Kuehlgeraet), false);					RunClassMethodS(conn, ServerClassName, "KuehlgeraetIndexExists", sign);
 
 					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -2848,7 +2847,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.Kuehlgeraet), false);					sign.Add(id, true);					RunClassMethodS(conn, ServerClassName, "KuehlgeraetIndexExists", sign);
 					id = ((CacheStringArgument)sign.Arguments[1]).Value;					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
 				}
@@ -2873,7 +2872,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "KuehlgeraetIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2900,7 +2899,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newvalue, false);				RunMethodS("KuehlgeraetSetObject", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2927,7 +2926,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newid, false);				RunMethodS("KuehlgeraetSetObjectId", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -2953,7 +2952,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "KurzbezeichnungDisplayToLogical", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -2979,7 +2978,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "KurzbezeichnungIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3005,7 +3004,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "KurzbezeichnungLogicalToDisplay", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3031,7 +3030,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.DOUBLE);
+					sign.SetReturnType(conn, ClientTypeId.tDouble);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "LadehoeheDisplayToLogical", sign);
 
 					return ((CacheDoubleReturnValue)sign.ReturnValue).Value;
@@ -3057,7 +3056,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "LadehoeheIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3083,7 +3082,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "LadehoeheLogicalToDisplay", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3109,7 +3108,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3135,7 +3134,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add(K1, false);				RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sign);
 
 					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -3161,7 +3160,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add(K1, false);				sign.Add(id, true);				RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sign);
 					id = ((CacheStringArgument)sign.Arguments[1]).Value;					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
 				}
@@ -3186,7 +3185,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "MandantIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3212,7 +3211,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3238,7 +3237,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(K1, false);				sign.Add(K2, false);				RunClassMethodS(conn, ServerClassName, "MandantNummerDelete", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3264,7 +3263,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(K1, false);				sign.Add(K2, false);				sign.Add(concurrency, false);				RunClassMethodS(conn, ServerClassName, "MandantNummerDelete", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3290,7 +3289,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add(K1, false);				sign.Add(K2, false);				RunClassMethodS(conn, ServerClassName, "MandantNummerExists", sign);
 
 					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -3316,7 +3315,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					// This overload takes two key parts, so id lands at index 2.
 					sign.Add(K1, false);				sign.Add(K2, false);				sign.Add(id, true);				RunClassMethodS(conn, ServerClassName, "MandantNummerExists", sign);
 					id = ((CacheStringArgument)sign.Arguments[2]).Value;					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -3420,7 +3419,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.INTEGER);
+					sign.SetReturnType(conn, ClientTypeId.tInt);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "MaximalGewichtDisplayToLogical", sign);
 
 					return ((CacheIntReturnValue)sign.ReturnValue).Value;
@@ -3446,7 +3445,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "MaximalGewichtIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3472,7 +3471,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "MaximalGewichtLogicalToDisplay", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3499,7 +3498,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("NatelFahrzeugGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -3526,7 +3525,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("NatelFahrzeugGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -3553,7 +3552,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("NatelFahrzeugGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3580,7 +3579,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("NatelFahrzeugGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3606,7 +3605,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(DBCore.Natelverzeichnis), false);					RunClassMethodS(conn, ServerClassName, "NatelFahrzeugIndexExists", sign);
 
 					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -3632,7 +3631,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(DBCore.Natelverzeichnis), false);					sign.Add(id, true);					RunClassMethodS(conn, ServerClassName, "NatelFahrzeugIndexExists", sign);
 					id = ((CacheStringArgument)sign.Arguments[1]).Value;					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
 				}
@@ -3657,7 +3656,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "NatelFahrzeugIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3684,7 +3683,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newvalue, false);				RunMethodS("NatelFahrzeugSetObject", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3711,7 +3710,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newid, false);				RunMethodS("NatelFahrzeugSetObjectId", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3737,7 +3736,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.INTEGER);
+					sign.SetReturnType(conn, ClientTypeId.tInt);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sign);
 
 					return ((CacheIntReturnValue)sign.ReturnValue).Value;
@@ -3763,7 +3762,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "NummerIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3789,7 +3788,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3816,7 +3815,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("SchadenRapportGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -3843,7 +3842,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("SchadenRapportGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -3870,7 +3869,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("SchadenRapportGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3897,7 +3896,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("SchadenRapportGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3923,7 +3922,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "SchadenRapportIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -3949,7 +3948,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "StandplatzDisplayToLogical", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -3975,7 +3974,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "StandplatzIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -4001,7 +4000,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STRING);
+					sign.SetReturnType(conn, ClientTypeId.tString);
 					sign.Add(_argument1, false);				RunClassMethodS(conn, ServerClassName, "StandplatzLogicalToDisplay", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4028,7 +4027,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TachoTypGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4055,7 +4054,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("TachoTypGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4082,7 +4081,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TachoTypGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4109,7 +4108,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("TachoTypGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4135,7 +4134,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.TachoTyp), false);					RunClassMethodS(conn, ServerClassName, "TachoTypIndexExists", sign);
 
 					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -4161,7 +4160,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(VelleLor.SD.TachoTyp), false);					sign.Add(id, true);					RunClassMethodS(conn, ServerClassName, "TachoTypIndexExists", sign);
 					id = ((CacheStringArgument)sign.Arguments[1]).Value;					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
 				}
@@ -4186,7 +4185,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "TachoTypIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -4213,7 +4212,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newvalue, false);				RunMethodS("TachoTypSetObject", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -4240,7 +4239,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newid, false);				RunMethodS("TachoTypSetObjectId", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -4267,7 +4266,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TourDatumGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4294,7 +4293,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("TourDatumGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4321,7 +4320,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TourDatumGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4348,7 +4347,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("TourDatumGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4374,7 +4373,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "TourDatumIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -4401,7 +4400,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TourNrGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4428,7 +4427,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("TourNrGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4455,7 +4454,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TourNrGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4482,7 +4481,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("TourNrGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4508,7 +4507,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "TourNrIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -4535,7 +4534,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TransportKopfGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4562,7 +4561,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("TransportKopfGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4589,7 +4588,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TransportKopfGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4616,7 +4615,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("TransportKopfGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4642,7 +4641,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "TransportKopfIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -4669,7 +4668,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("TransporteurGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4696,7 +4695,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STREAM);
+					sign.SetReturnType(Connection, ClientTypeId.tBinary);
 					sign.Add(force, false);				RunMethodS("TransporteurGetObject", sign);
 
 					return ((CacheBinaryReturnValue)sign.ReturnValue).Value;
@@ -4723,7 +4722,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("TransporteurGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4750,7 +4749,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STRING);
+					sign.SetReturnType(Connection, ClientTypeId.tString);
 					sign.Add(force, false);				RunMethodS("TransporteurGetObjectId", sign);
 
 					return ((CacheStringReturnValue)sign.ReturnValue).Value;
@@ -4776,7 +4775,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);					RunClassMethodS(conn, ServerClassName, "TransporteurIndexExists", sign);
 
 					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
@@ -4802,7 +4801,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sign.SetReturnType(conn, ClientTypeId.tBool);
 					sign.Add((ICacheObject)K1, conn, typeof(DBAdressen.Adresse), false);					sign.Add(id, true);					RunClassMethodS(conn, ServerClassName, "TransporteurIndexExists", sign);
 					id = ((CacheStringArgument)sign.Arguments[1]).Value;					return ((CacheBooleanReturnValue)sign.ReturnValue).Value;
 				}
@@ -4827,7 +4826,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = conn.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(conn, CacheDataType.STATUS);
+					sign.SetReturnType(conn, ClientTypeId.tStatus);
 					sign.Add(value, false);				RunClassMethodS(conn, ServerClassName, "TransporteurIsValid", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -4854,7 +4853,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newvalue, false);				RunMethodS("TransporteurSetObject", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;
@@ -4881,7 +4880,7 @@ namespace VelleLor.SD
 				CacheMethodSignature sign = Connection.GetMtdSignature();
 				try
 				{
-					sign.SetReturnType(Connection, CacheDataType.STATUS);
+					sign.SetReturnType(Connection, ClientTypeId.tStatus);
 					sign.Add(newid, false);				RunMethodS("TransporteurSetObjectId", sign);
 
 					return ((CacheStatusReturnValue)sign.ReturnValue).Value;

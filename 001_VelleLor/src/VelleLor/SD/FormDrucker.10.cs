@@ -5,12 +5,6 @@ using InterSystems.Data.CacheTypes;
 
 namespace VelleLor.SD{
 	public partial class FormDrucker : InterSystems.Data.CacheTypes.CachePersistent{
-		/// <summary>
-		/// The server class name every call in this file runs against. Renaming the server class
-		/// without changing this string makes every method here fail at run time, not at compile
-		/// time.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.FormDrucker";
 		public static InterSystems.Data.CacheTypes.CacheStatus LsODruckerFolgeIsValid(InterSystems.Data.CacheClient.CacheConnection conn ,System.String _argument1){
 			// The connection is locked for the whole call because the method signature object
 			// below belongs to the connection and is reused. Two threads sharing one connection
@@ -236,7 +230,7 @@ namespace VelleLor.SD{
 				try{
 					// The Boolean return type here must stay paired with the
 					// CacheBooleanReturnValue cast below.
-					methSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					methSig.SetReturnType(conn, ClientTypeId.tBool);
 					methSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "MADuplexDisplayToLogical", methSig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)methSig.ReturnValue).Value;
@@ -317,7 +311,7 @@ namespace VelleLor.SD{
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature methSig=conn.GetMtdSignature();
 				try{
-					methSig.SetReturnType(conn, ClientTypeId.tBoolean);
+					methSig.SetReturnType(conn, ClientTypeId.tBool);
 					methSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn,ServerClassName, "MAEndlosDisplayToLogical", methSig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)methSig.ReturnValue).Value;

@@ -19,12 +19,6 @@ namespace VelleLor.SD
 	/// 25.01.2017 Seite1Schacht, Seite1Drucker und Endlos hinzugefügt.<br>
 	public partial class FormDrucker : CachePersistent
 	{
-		/// <summary>
-		/// Every method in this class is static, takes an open connection and makes one server call
-		/// on this class name. The value is a const, so other assemblies compile it into their own
-		/// code. Changing it means rebuilding them too.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.FormDrucker";
 
 		/// Method MaODruckerSeite1DisplayToLogical
 		/// Anzeigewert -> internen Wert für die Datenhaltung<br>

@@ -7,14 +7,8 @@ namespace VelleLor.SD
 	/// Each method follows the same order: lock, set the assembly, fill the signature, call, read
 	/// the result, then clean up in finally.
 	/// </summary>
-	public class FormDrucker : InterSystems.Data.CacheTypes.CachePersistent
+	public partial class FormDrucker : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Sent with every call, so it must match the server class name exactly. Each method also
-		/// passes its server method name as a string literal, so renaming a C# method does not
-		/// rename the server method. Keep each literal matched to the server side.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.FormDrucker";
 		
 		/// <summary>
 		/// Sends a display value to the server and returns the stored form as a string. The

@@ -7,11 +7,6 @@ namespace VelleLor.SD
 #pragma warning disable 1591
   public partial class FormDrucker : CachePersistent
   {
-    /// <summary>
-    /// Every call below addresses the server class by this name, so it must match the server class
-    /// name exactly.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.SD.FormDrucker";
 
     /// <summary>
     /// Converts a displayed RgEDrucker value to its stored form on the server, with one round trip

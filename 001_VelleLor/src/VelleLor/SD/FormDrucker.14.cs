@@ -7,13 +7,6 @@ using InterSystems.Data.CacheClient;
 
 public partial class FormDrucker:CachePersistent
 {
-/// <summary>
-/// Must equal the server class name exactly. Every static method here sends it as the target of its
-/// class method call, so a mismatch fails at run time on each call, not at compile time. All
-/// members are static and take the connection explicitly. None of them reads or writes state on a
-/// FormDrucker instance.
-/// </summary>
-public const string ServerClassName = "VelleLor.SD.FormDrucker";
 
 /// <summary>
 /// IsValid hands a stored value to the server and returns its status, and this code checks nothing

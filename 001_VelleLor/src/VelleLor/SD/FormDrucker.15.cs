@@ -6,8 +6,6 @@ namespace VelleLor.SD
 {
 	public partial class FormDrucker : CachePersistent
 	{
-		// Name of the Cache class that should be instantiated on the server to create this object
-		public const string ServerClassName = "VelleLor.SD.FormDrucker";
 
 		/// <summary>
 		/// Each method in this class makes exactly one server call on conn, for one field, and

@@ -11,11 +11,6 @@ namespace VelleLor.SD
 	/// </summary>
 	public partial class FormDrucker:CachePersistent
 	{
-		/// <summary>
-		/// Every wrapper passes this name to the server, so it must match the server class exactly.
-		/// A mismatch is not caught at compile time and only fails when a call runs.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.FormDrucker";
 
 		/// <summary>
 		/// Generated to wrap method: SrOSchachtSeite1IsValid

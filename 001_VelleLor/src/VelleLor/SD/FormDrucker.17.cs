@@ -17,12 +17,6 @@
   public partial class FormDrucker :  InterSystems.Data.CacheTypes.CachePersistent {
 
   /// <summary>
-  /// Server class this proxy binds to. Every server call, open, delete and extent query in this
-  /// class uses this name, so it must match the server class exactly.
-  /// </summary>
-  public const  string  ServerClassName  = "VelleLor.SD.FormDrucker" ;
-
-  /// <summary>
   /// Passed to the runtime class definition in ValidateRuntimeMetaInfo, together with the property,
   /// method and query tables, so it can be checked against the server's definition of the class.
   /// </summary>

@@ -8,12 +8,6 @@ namespace VelleLor.SD
 public partial class FormDrucker : CachePersistent
 
 {
-
-/// <summary>
-/// The server class name is sent with every class method call below. It must match the server class
-/// exactly, or every static call here fails on the server.
-/// </summary>
-public const string ServerClassName = "VelleLor.SD.FormDrucker";
 /// <summary>
 /// Each property reads from or writes to the server on every access, so nothing is cached locally.
 /// Two reads can return different values if the record changes in between.

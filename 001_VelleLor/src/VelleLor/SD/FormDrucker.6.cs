@@ -6,12 +6,6 @@ namespace VelleLor.SD{
 public partial class FormDrucker : CachePersistent
 {
     /// <summary>
-    /// Every call in this class names this server class, so the string must match the class name on
-    /// the server exactly. All methods are static and need only an open connection, not a loaded
-    /// object.
-    /// </summary>
-    public const string ServerClassName  = "VelleLor.SD.FormDrucker";
-    /// <summary>
     /// Each setting has a DisplayToLogical, IsValid and LogicalToDisplay method, and all of them
     /// follow this same locked round trip. Only the server method name and the return type differ
     /// between them.

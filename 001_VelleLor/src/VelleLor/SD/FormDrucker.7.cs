@@ -7,11 +7,6 @@ namespace VelleLor.SD
 {
 public partial class FormDrucker : CachePersistent
 {
-/// <summary>
-/// This is the full name of the server class that every call here targets. It is resolved only when
-/// a call runs, so it must match the server name exactly.
-/// </summary>
-public const string ServerClassName = "VelleLor.SD.FormDrucker";
 
 
 

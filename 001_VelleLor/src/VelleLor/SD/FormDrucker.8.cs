@@ -1,14 +1,9 @@
 using System;
 namespace VelleLor.SD
-{    using InterSystems.Data.CacheTypes;  using System;  using System.Collections;  using InterSystems.Data.CacheClient;  using Collection= InterSystems.Data.CacheTypes.CacheArray;  using LocalCollection= InterSystems.Data.CacheTypes.CacheLocalArray;  using System.Runtime.InteropServices;  using System.Reflection;  using VelleLor= global::VelleLor;  using SD= VelleLor.SD;
+{    using InterSystems.Data.CacheTypes;  using System;  using System.Collections;  using InterSystems.Data.CacheClient;      using System.Runtime.InteropServices;  using System.Reflection;  using VelleLor= global::VelleLor;  using SD= VelleLor.SD;
 #region Class Definition for VelleLor.SD.FormDrucker 
 public partial class FormDrucker : CachePersistent
 {
-    /// <summary>
-    /// Every class method call below sends this exact name to the server. Renaming or moving the
-    /// server class breaks all of them at run time, not at compile time.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.SD.FormDrucker";
 
 #region Public Class Properties/Methods
 /// <summary>

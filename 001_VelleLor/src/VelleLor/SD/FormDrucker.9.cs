@@ -7,11 +7,6 @@ namespace VelleLor.SD
 
     public partial class FormDrucker : CachePersistent
     {
-        /// <summary>
-        /// Every call in this class is sent to the server class of this name. If the server class
-        /// is renamed, all methods here fail together until this value is changed.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.SD.FormDrucker";
 
         /// <summary>
         /// Converts a display value of this field to its stored logical form on the server. The
@@ -248,7 +243,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig_ = conn.GetMtdSignature();
                 try
                 {
-                    sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig_.SetReturnType(conn, ClientTypeId.tBool);
                     sig_.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig_);
                     // The cast must match the tBoolean return type set above. Changing only one of
@@ -276,7 +271,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig_ = conn.GetMtdSignature();
                 try
                 {
-                    sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig_.SetReturnType(conn, ClientTypeId.tBool);
                     sig_.Add(K1, false);
                     // Passing true makes id a by-reference argument. The server's value for it is
                     // read back after the call, and whatever the caller passed in is then
@@ -396,7 +391,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig_ = conn.GetMtdSignature();
                 try
                 {
-                    sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig_.SetReturnType(conn, ClientTypeId.tBool);
                     sig_.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,
                         "LSDuplexDisplayToLogical", sig_);
@@ -499,7 +494,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig_ = conn.GetMtdSignature();
                 try
                 {
-                    sig_.SetReturnType(conn, ClientTypeId.tBoolean);
+                    sig_.SetReturnType(conn, ClientTypeId.tBool);
                     sig_.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,ServerClassName,
                         "LSEndlosDisplayToLogical", sig_);

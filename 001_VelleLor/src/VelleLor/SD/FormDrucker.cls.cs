@@ -7,13 +7,6 @@ namespace VelleLor.SD {
     public partial class FormDrucker : CachePersistent {
 
         /// <summary>
-        /// Must match the server class name exactly. Every call below finds its target on the
-        /// server by this string plus a method name, so a rename on either side fails only at run
-        /// time, not at compile time.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.SD.FormDrucker";
-
-        /// <summary>
         /// Every method in this class uses the same steps: lock the connection, fill the signature
         /// taken from it, call the server class method by name, read the typed return value, then
         /// clear and post-process before unlocking. This one converts a stored value to display

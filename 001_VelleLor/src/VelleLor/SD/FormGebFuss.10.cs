@@ -6,12 +6,6 @@ namespace VelleLor.SD {
     public partial class FormGebFuss : CachePersistent {
         
         /// <summary>
-        /// This name must match the server class exactly. Every static call below sends it to
-        /// select the class the method runs on.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.SD.FormGebFuss";
-        
-        /// <summary>
         /// Opens one record by its id key. K1 is the key, and concurrency is passed through
         /// unchanged to the server. Errors are reported through sc rather than thrown by this
         /// method.

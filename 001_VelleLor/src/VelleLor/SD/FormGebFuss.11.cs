@@ -3,7 +3,6 @@ using InterSystems.Data.CacheTypes;
 
 namespace VelleLor.SD {
 	public partial class FormGebFuss : CachePersistent {
-		public const string ServerClassName = "VelleLor.SD.FormGebFuss";
 		public static string TextTotalGebindeDisplayToLogical(CacheConnection conn, string _argument1) {
 			// Class methods take the connection explicitly and lock on it, so they need no opened
 			// instance and serialise with all other calls on that connection.

@@ -6,8 +6,6 @@ namespace VelleLor.SD
 {
 public partial class FormGebFuss : InterSystems.Data.CacheTypes.CachePersistent
 {
-    /// <summary>The name of the corresponding serverside class.</summary>
-    public const System.String ServerClassName = "VelleLor.SD.FormGebFuss" ;
 
     /// <summary>The class method TotalGebindeFontUnderlineDisplayToLogical.</summary>
     public static Nullable<bool> TotalGebindeFontUnderlineDisplayToLogical(CacheConnection conn, System.String _argument1) {

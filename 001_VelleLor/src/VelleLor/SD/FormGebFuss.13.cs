@@ -4,33 +4,16 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Interfaces;
-using InterSystems.Data.CacheClient.ObjBind.Code;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace VelleLor.SD
 {
 	public partial class FormGebFuss : CachePersistent 
 	{
 		/// <summary>
-		/// Every server call in this class names the server class through this constant, so it must
-		/// match the server class name exactly.
-		/// </summary>
-		public new const string ServerClassName = @"VelleLor.SD.FormGebFuss";
-		/// <summary>
 		/// Passed to the server-side metadata check in ValidateRuntimeMetaInfo, which compares it
 		/// against the server class definition.
 		/// </summary>
 		public new const long ClassCheckSum = 20841L;
-
-		/// <summary>
-		/// These metadata collections are handed to the server-side check in
-		/// ValidateRuntimeMetaInfo.
-		/// </summary>
-		private static System.Collections.Generic.Dictionary<string, int> CheckSumMethodDict = null;
-		private static System.Collections.Generic.Dictionary<string, int> CheckSumQueryDict = null;
-
-		private static System.Collections.Generic.List<PropertyInfo> PropertyInfoColn = null;
 		private static System.Collections.Generic.List<PropertyInfo> AllPropertiesInfoColn = null;
 
 		public static CacheStatus TotalGebindeRahmenBreiteLinksIsValid(CacheConnection conn, string _argument1)

@@ -40,7 +40,7 @@ public partial class FormGebFuss : CachePersistent
 				// tcBOOLEAN with CacheBooleanReturnValue and tcSTRING with CacheStringReturnValue.
 				// If the two are changed independently, the cast throws InvalidCastException at
 				// run time.
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcNUMBER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 				base.GetPropertyS("GenFontSize", _gen_mtd_sig);
 				// The value is read from the signature here, before the finally block clears it.
 				// C# evaluates the return expression first and then runs the finally blocks.
@@ -113,7 +113,7 @@ public virtual Nullable<bool> GenFontStrikeout {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcBOOLEAN);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tBool);
 				base.GetPropertyS("GenFontStrikeout", _gen_mtd_sig);
 				return (((CacheBooleanReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -165,7 +165,7 @@ public virtual Nullable<bool> GenFontUnderline {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcBOOLEAN);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tBool);
 				base.GetPropertyS("GenFontUnderline", _gen_mtd_sig);
 				return (((CacheBooleanReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -221,7 +221,7 @@ public virtual Nullable<long> GenRahmenAbstandLinks {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcINTEGER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 				base.GetPropertyS("GenRahmenAbstandLinks", _gen_mtd_sig);
 				return (((CacheIntReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -273,7 +273,7 @@ public virtual Nullable<long> GenRahmenAbstandOben {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcINTEGER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 				base.GetPropertyS("GenRahmenAbstandOben", _gen_mtd_sig);
 				return (((CacheIntReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -325,7 +325,7 @@ public virtual Nullable<long> GenRahmenAbstandRechts {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcINTEGER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 				base.GetPropertyS("GenRahmenAbstandRechts", _gen_mtd_sig);
 				return (((CacheIntReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -377,7 +377,7 @@ public virtual Nullable<long> GenRahmenAbstandUnten {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcINTEGER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 				base.GetPropertyS("GenRahmenAbstandUnten", _gen_mtd_sig);
 				return (((CacheIntReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -433,7 +433,7 @@ public virtual Nullable<bool> GenRahmenAktiv {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcBOOLEAN);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tBool);
 				base.GetPropertyS("GenRahmenAktiv", _gen_mtd_sig);
 				return (((CacheBooleanReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -485,7 +485,7 @@ public virtual Nullable<bool> GenRahmenAktivLinks {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcBOOLEAN);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tBool);
 				base.GetPropertyS("GenRahmenAktivLinks", _gen_mtd_sig);
 				return (((CacheBooleanReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -537,7 +537,7 @@ public virtual Nullable<bool> GenRahmenAktivOben {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcBOOLEAN);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tBool);
 				base.GetPropertyS("GenRahmenAktivOben", _gen_mtd_sig);
 				return (((CacheBooleanReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -589,7 +589,7 @@ public virtual Nullable<bool> GenRahmenAktivRechts {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcBOOLEAN);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tBool);
 				base.GetPropertyS("GenRahmenAktivRechts", _gen_mtd_sig);
 				return (((CacheBooleanReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -641,7 +641,7 @@ public virtual Nullable<bool> GenRahmenAktivUnten {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcBOOLEAN);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tBool);
 				base.GetPropertyS("GenRahmenAktivUnten", _gen_mtd_sig);
 				return (((CacheBooleanReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -697,7 +697,7 @@ public virtual Nullable<long> GenRahmenBreiteLinks {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcINTEGER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 				base.GetPropertyS("GenRahmenBreiteLinks", _gen_mtd_sig);
 				return (((CacheIntReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -749,7 +749,7 @@ public virtual Nullable<long> GenRahmenBreiteOben {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcINTEGER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 				base.GetPropertyS("GenRahmenBreiteOben", _gen_mtd_sig);
 				return (((CacheIntReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -801,7 +801,7 @@ public virtual Nullable<long> GenRahmenBreiteRechts {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcINTEGER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 				base.GetPropertyS("GenRahmenBreiteRechts", _gen_mtd_sig);
 				return (((CacheIntReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -853,7 +853,7 @@ public virtual Nullable<long> GenRahmenBreiteUnten {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcINTEGER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 				base.GetPropertyS("GenRahmenBreiteUnten", _gen_mtd_sig);
 				return (((CacheIntReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -908,7 +908,7 @@ public virtual Nullable<bool> IfcoGruppieren {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcBOOLEAN);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tBool);
 				base.GetPropertyS("IfcoGruppieren", _gen_mtd_sig);
 				return (((CacheBooleanReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -964,7 +964,7 @@ public virtual string Mandant {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcSTRING);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tString);
 				base.GetPropertyS("Mandant", _gen_mtd_sig);
 				return (((CacheStringReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -1082,7 +1082,7 @@ public virtual Nullable<long> Nummer {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcINTEGER);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tInt);
 				base.GetPropertyS("Nummer", _gen_mtd_sig);
 				return (((CacheIntReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -1138,7 +1138,7 @@ public virtual Nullable<bool> NurVerrechnendeDrucken {
 			CacheMethodSignature _gen_mtd_sig = Connection.GetMtdSignature();
 			try
 			{
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcBOOLEAN);
+				_gen_mtd_sig.SetReturnType(Connection, ClientTypeId.tBool);
 				base.GetPropertyS("NurVerrechnendeDrucken", _gen_mtd_sig);
 				return (((CacheBooleanReturnValue)(_gen_mtd_sig.ReturnValue)).Value);
 			}
@@ -1196,7 +1196,7 @@ public virtual CacheArrayOfStrings TextTotalGebinde {
 			{
 				// An array needs two type codes: tcARRAY for the container and tcSTRING for its
 				// elements. Both must match the CacheArrayOfStrings cast below.
-				_gen_mtd_sig.SetReturnType(Connection, CacheTypeCodes.tcARRAY, CacheTypeCodes.tcSTRING);
+				_gen_mtd_sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 				base.GetPropertyS("TextTotalGebinde", _gen_mtd_sig);
 				// The array comes back through CacheObjReturnValue, the same path as the
 				// relationship property, and not through a scalar return-value class.

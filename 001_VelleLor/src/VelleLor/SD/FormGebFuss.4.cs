@@ -9,11 +9,6 @@ namespace VelleLor.SD
   
   public partial class FormGebFuss : CachePersistent
   {
-    /// <summary>
-    /// Name of the server-side class; static calls such as %ComposeOid are sent to this class, so
-    /// it must match the server exactly.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.SD.FormGebFuss";
     
     #region Property Access Methods
 
@@ -114,7 +109,7 @@ namespace VelleLor.SD
           {
             // The requested return type must match the cast on the return line. A mismatch would
             // throw an InvalidCastException at run time, not at compile time.
-            method.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+            method.SetReturnType(this.Connection,ClientTypeId.tBool);
 	    this.GetPropertyS("TotalGebindeFontBold",method);
 	    return (System.Nullable<bool>)((CacheBooleanReturnValue)method.ReturnValue).Value;
 	  }
@@ -227,7 +222,7 @@ namespace VelleLor.SD
           CacheMethodSignature method = this.Connection.GetMtdSignature();
           try 
           {
-            method.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+            method.SetReturnType(this.Connection,ClientTypeId.tBool);
 	    this.GetPropertyS("TotalGebindeFontItalic",method);
 	    return (System.Nullable<bool>)((CacheBooleanReturnValue)method.ReturnValue).Value;
 	  }
@@ -392,7 +387,7 @@ namespace VelleLor.SD
           CacheMethodSignature method = this.Connection.GetMtdSignature();
           try 
           {
-            method.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+            method.SetReturnType(this.Connection,ClientTypeId.tBool);
 	    this.GetPropertyS("TotalGebindeFontStrikeout",method);
 	    return (System.Nullable<bool>)((CacheBooleanReturnValue)method.ReturnValue).Value;
 	  }
@@ -445,7 +440,7 @@ namespace VelleLor.SD
           CacheMethodSignature method = this.Connection.GetMtdSignature();
           try 
           {
-            method.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+            method.SetReturnType(this.Connection,ClientTypeId.tBool);
 	    this.GetPropertyS("TotalGebindeFontUnderline",method);
 	    return (System.Nullable<bool>)((CacheBooleanReturnValue)method.ReturnValue).Value;
 	  }
@@ -718,7 +713,7 @@ namespace VelleLor.SD
           CacheMethodSignature method = this.Connection.GetMtdSignature();
           try 
           {
-            method.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+            method.SetReturnType(this.Connection,ClientTypeId.tBool);
 	    this.GetPropertyS("TotalGebindeRahmenAktivLinks",method);
 	    return (System.Nullable<bool>)((CacheBooleanReturnValue)method.ReturnValue).Value;
 	  }
@@ -771,7 +766,7 @@ namespace VelleLor.SD
           CacheMethodSignature method = this.Connection.GetMtdSignature();
           try 
           {
-            method.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+            method.SetReturnType(this.Connection,ClientTypeId.tBool);
 	    this.GetPropertyS("TotalGebindeRahmenAktivOben",method);
 	    return (System.Nullable<bool>)((CacheBooleanReturnValue)method.ReturnValue).Value;
 	  }
@@ -824,7 +819,7 @@ namespace VelleLor.SD
           CacheMethodSignature method = this.Connection.GetMtdSignature();
           try 
           {
-            method.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+            method.SetReturnType(this.Connection,ClientTypeId.tBool);
 	    this.GetPropertyS("TotalGebindeRahmenAktivRechts",method);
 	    return (System.Nullable<bool>)((CacheBooleanReturnValue)method.ReturnValue).Value;
 	  }
@@ -877,7 +872,7 @@ namespace VelleLor.SD
           CacheMethodSignature method = this.Connection.GetMtdSignature();
           try 
           {
-            method.SetReturnType(this.Connection,ClientTypeId.tBoolean);
+            method.SetReturnType(this.Connection,ClientTypeId.tBool);
 	    this.GetPropertyS("TotalGebindeRahmenAktivUnten",method);
 	    return (System.Nullable<bool>)((CacheBooleanReturnValue)method.ReturnValue).Value;
 	  }

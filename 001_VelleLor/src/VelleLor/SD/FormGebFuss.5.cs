@@ -4,8 +4,6 @@ using System;
 
 public partial class FormGebFuss : InterSystems.Data.CacheTypes.CachePersistent
 {
-  // this is part of the external interface
-  public const string ServerClassName = "VelleLor.SD.FormGebFuss";
 
   ///<summary>
   /// Deletes the entire extent of <class>VelleLor.SD.FormGebFuss</class> including index data and large (stream) data.<br>

@@ -5,12 +5,6 @@ using InterSystems.Data.CacheTypes;
 
 public partial class FormGebFuss : InterSystems.Data.CacheTypes.CachePersistent{
 
-/// <summary>
-/// Every static method passes this name to RunClassMethodS, so it has to match the server class
-/// exactly; a mismatch only fails at call time on the server, not at compile time.
-/// </summary>
-public const string ServerClassName = "VelleLor.SD.FormGebFuss";
-
 public static InterSystems.Data.CacheTypes.CacheStatus ASRechnungGebFussIsValid(InterSystems.Data.CacheClient.CacheConnection conn, string value)
 {
 	
@@ -31,7 +25,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ASRechnungGebFussIsValid(
 			// The declared return type must match the cast below. If the server method signature
 			// changes, both this line and the cast must change together, or the cast throws
 			// InvalidCastException.
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			// The arguments are positional and must be added in the server method's parameter
 			// order. The false flag passes the value as input only, so the server cannot write
 			// back into it.
@@ -76,7 +70,7 @@ public virtual byte[] ASRuestscheinGebFussGetObject()
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBinary);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			// RunMethodS targets this instance's server object. The static methods instead call
 			// RunClassMethodS with ServerClassName.
 			RunMethodS("ASRuestscheinGebFussGetObject",_signature);
@@ -110,7 +104,7 @@ public virtual byte[] ASRuestscheinGebFussGetObject(System.Nullable<long> force)
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBinary);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("ASRuestscheinGebFussGetObject",_signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -143,7 +137,7 @@ public virtual string ASRuestscheinGebFussGetObjectId()
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			RunMethodS("ASRuestscheinGebFussGetObjectId",_signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -171,7 +165,7 @@ public virtual string ASRuestscheinGebFussGetObjectId(System.Nullable<long> forc
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("ASRuestscheinGebFussGetObjectId",_signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -199,7 +193,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ASRuestscheinGebFussIsVal
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"ASRuestscheinGebFussIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -232,7 +226,7 @@ public virtual byte[] ASSammelrechnungGebFussGetObject()
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBinary);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			RunMethodS("ASSammelrechnungGebFussGetObject",_signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -260,7 +254,7 @@ public virtual byte[] ASSammelrechnungGebFussGetObject(System.Nullable<long> for
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBinary);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("ASSammelrechnungGebFussGetObject",_signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -289,7 +283,7 @@ public virtual string ASSammelrechnungGebFussGetObjectId()
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			RunMethodS("ASSammelrechnungGebFussGetObjectId",_signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -317,7 +311,7 @@ public virtual string ASSammelrechnungGebFussGetObjectId(System.Nullable<long> f
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("ASSammelrechnungGebFussGetObjectId",_signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -345,7 +339,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ASSammelrechnungGebFussIs
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"ASSammelrechnungGebFussIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -377,7 +371,7 @@ public virtual byte[] ASWaagscheinGebFussGetObject()
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBinary);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			RunMethodS("ASWaagscheinGebFussGetObject",_signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -405,7 +399,7 @@ public virtual byte[] ASWaagscheinGebFussGetObject(System.Nullable<long> force)
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBinary);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("ASWaagscheinGebFussGetObject",_signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -434,7 +428,7 @@ public virtual string ASWaagscheinGebFussGetObjectId()
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			RunMethodS("ASWaagscheinGebFussGetObjectId",_signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -462,7 +456,7 @@ public virtual string ASWaagscheinGebFussGetObjectId(System.Nullable<long> force
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("ASWaagscheinGebFussGetObjectId",_signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -490,7 +484,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ASWaagscheinGebFussIsVali
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			_signature.Add(value, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"ASWaagscheinGebFussIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -524,7 +518,7 @@ public static System.Nullable<long> AbstandObenDisplayToLogical(InterSystems.Dat
 		{
 			// The server return type is a long integer. It has to stay in step with the
 			// CacheIntReturnValue cast below.
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cLongInt);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"AbstandObenDisplayToLogical", _signature);
 			return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -556,7 +550,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus AbstandObenIsValid(InterS
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"AbstandObenIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -588,7 +582,7 @@ public static string AbstandObenLogicalToDisplay(InterSystems.Data.CacheClient.C
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"AbstandObenLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -620,7 +614,7 @@ public static System.Nullable<long> AnordnungDisplayToLogical(InterSystems.Data.
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cLongInt);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"AnordnungDisplayToLogical", _signature);
 			return ((CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -648,7 +642,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus AnordnungIsValid(InterSys
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"AnordnungIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -676,7 +670,7 @@ public static string AnordnungLogicalToDisplay(InterSystems.Data.CacheClient.Cac
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"AnordnungLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -708,7 +702,7 @@ public static string BezeichnungDisplayToLogical(InterSystems.Data.CacheClient.C
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungDisplayToLogical", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -742,7 +736,7 @@ public virtual byte[] BezeichnungGetObject()
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBinary);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			RunMethodS("BezeichnungGetObject",_signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}
@@ -770,7 +764,7 @@ public virtual byte[] BezeichnungGetObject(System.Nullable<long> force)
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBinary);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			_signature.Add(force, false);
 			RunMethodS("BezeichnungGetObject",_signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
@@ -799,7 +793,7 @@ public virtual string BezeichnungGetObjectId()
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			RunMethodS("BezeichnungGetObjectId",_signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
 		}
@@ -827,7 +821,7 @@ public virtual string BezeichnungGetObjectId(System.Nullable<long> force)
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_signature.Add(force, false);
 			RunMethodS("BezeichnungGetObjectId",_signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -855,7 +849,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus BezeichnungIsValid(InterS
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -883,7 +877,7 @@ public static string BezeichnungLogicalToDisplay(InterSystems.Data.CacheClient.C
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -915,7 +909,7 @@ public static string CopyFormGebFuss(InterSystems.Data.CacheClient.CacheConnecti
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			// These three Add calls must keep the server's parameter order: source, number,
 			// client. Reordering them would silently pass a number where an id is expected.
 			_signature.Add(SrcOid, false);
@@ -954,7 +948,7 @@ public virtual void DeleteAllChilds()
 		{
 			// No result is read after the call, so nothing is cast and there is nothing here that
 			// could throw InvalidCastException.
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.none);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 			RunMethodS("DeleteAllChilds",_signature);
 		}
 			finally
@@ -984,7 +978,7 @@ public static System.Nullable<bool> DruckAlsFusszeileDisplayToLogical(InterSyste
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cBoolean);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"DruckAlsFusszeileDisplayToLogical", _signature);
 			return ((CacheBooleanReturnValue)_signature.ReturnValue).Value;
@@ -1016,7 +1010,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DruckAlsFusszeileIsValid(
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"DruckAlsFusszeileIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
 		}
@@ -1043,7 +1037,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus DruckAlsFusszeileIsValid(
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cStatus);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"DruckAlsFusszeileIsValid", _signature);
 			return ((CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -1074,7 +1068,7 @@ public static string DruckAlsFusszeileLogicalToDisplay(InterSystems.Data.CacheCl
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheReturnType.cString);
+			_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			_signature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"DruckAlsFusszeileLogicalToDisplay", _signature);
 			return ((CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1107,7 +1101,7 @@ public virtual byte[] FormularGebindeFussEntryGetObject()
 		InterSystems.Data.CacheTypes.CacheMethodSignature _signature = Connection.GetMtdSignature();
 		try
 		{
-			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.cBinary);
+			_signature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			RunMethodS("FormularGebindeFussEntryGetObject",_signature);
 			return ((CacheBinaryReturnValue)_signature.ReturnValue).Value;
 		}

@@ -86,10 +86,6 @@ public partial class FormGebFuss : InterSystems.Data.CacheTypes.CachePersistent
             Connection.PostProcessing();
         }
     }}
-
-
-    // Generated class methods on external server
-    public const String ServerClassName = "VelleLor.SD.FormGebFuss";
     // Validation for member
 
     public static InterSystems.Data.CacheTypes.CacheStatus FormularGebindeFussEntryIsValid(InterSystems.Data.CacheClient.CacheConnection conn, String value)

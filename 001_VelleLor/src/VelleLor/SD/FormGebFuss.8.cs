@@ -7,11 +7,6 @@ namespace VelleLor.SD
 {
 public partial class  FormGebFuss : CachePersistent
 {
-	/// <summary>
-	/// Server class name passed to every class-method call below; it must match the server class
-	/// exactly, or every call fails.
-	/// </summary>
-	public const string ServerClassName = "VelleLor.SD.FormGebFuss";
 
 	// VelleLor.SD.FormGebFuss.GenFontUnderlineIsValid
 	public static CacheStatus GenFontUnderlineIsValid(CacheConnection conn, string _argument1)

@@ -2,11 +2,6 @@ namespace VelleLor.SD {
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheTypes;
   public partial class FormGebFuss: InterSystems.Data.CacheTypes.CachePersistent{
-			/// <summary>
-			/// Every class-method call below sends this name to the server, so it must match the
-			/// server class exactly, including the namespace and letter case.
-			/// </summary>
-			public const string ServerClassName = "VelleLor.SD.FormGebFuss";
 
 
 	/// <summary>Converts the specified display value to its logical equivalent.</summary>

@@ -21,7 +21,7 @@ namespace VelleLor.SD
         try {
           // DEFER leaves the return value with the server; no typed return object is read back
           // here.
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.DEFER); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tVoid); 
           _mtdSig.Add(id);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdSig);
@@ -47,7 +47,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(concurrency);
           // The true flag passes the argument by reference, so the server's value can be read back
           // from Arguments after the call.
@@ -81,7 +81,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(concurrency);
           _mtdSig.Add(deletecount, true);
           _mtdSig.Add(instancecount, true);
@@ -114,7 +114,7 @@ namespace VelleLor.SD
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
           // INT return handling must match the CacheIntReturnValue cast below, or the cast throws.
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.INT); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tInt); 
           _mtdSig.Add(isclass);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdSig);
@@ -137,7 +137,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
           return (CacheStatus)((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -158,7 +158,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(pStartId);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
@@ -181,7 +181,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(pStartId);
           _mtdSig.Add(pEndId);
             
@@ -204,7 +204,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(pStartId);
           _mtdSig.Add(pEndId);
           _mtdSig.Add(lockExtent);
@@ -229,7 +229,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.BOOLEAN); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tBool); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", _mtdSig);
@@ -251,7 +251,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", _mtdSig);
           return (CacheStatus)((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -273,7 +273,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", _mtdSig);
@@ -296,7 +296,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STRING); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tString); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", _mtdSig);
@@ -319,7 +319,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.INT); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tInt); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", _mtdSig);
@@ -341,7 +341,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", _mtdSig);
@@ -363,7 +363,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STRING); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tString); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", _mtdSig);
@@ -385,7 +385,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.INT); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tInt); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", _mtdSig);
@@ -407,7 +407,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", _mtdSig);
@@ -429,7 +429,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STRING); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tString); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", _mtdSig);
@@ -451,7 +451,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.BOOLEAN); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tBool); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontBoldDisplayToLogical", _mtdSig);
@@ -473,7 +473,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontBoldIsValid", _mtdSig);
           return (CacheStatus)((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -494,7 +494,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontBoldIsValid", _mtdSig);
@@ -516,7 +516,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STRING); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tString); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontBoldLogicalToDisplay", _mtdSig);
@@ -538,7 +538,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.INT); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tInt); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontColorDisplayToLogical", _mtdSig);
@@ -560,7 +560,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontColorIsValid", _mtdSig);
@@ -582,7 +582,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STRING); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tString); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontColorLogicalToDisplay", _mtdSig);
@@ -604,7 +604,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.BOOLEAN); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tBool); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontItalicDisplayToLogical", _mtdSig);
@@ -626,7 +626,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontItalicIsValid", _mtdSig);
           return (CacheStatus)((CacheStatusReturnValue)_mtdSig.ReturnValue).Value;
@@ -647,7 +647,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontItalicIsValid", _mtdSig);
@@ -669,7 +669,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STRING); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tString); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontItalicLogicalToDisplay", _mtdSig);
@@ -691,7 +691,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STRING); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tString); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontNameDisplayToLogical", _mtdSig);
@@ -713,7 +713,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontNameIsValid", _mtdSig);
@@ -735,7 +735,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STRING); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tString); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontNameLogicalToDisplay", _mtdSig);
@@ -760,7 +760,7 @@ namespace VelleLor.SD
         try {
           // A mismatch between this return handling and the cast below would throw an
           // InvalidCastException after the server call has already run.
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.DOUBLE); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tDouble); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontSizeDisplayToLogical", _mtdSig);
@@ -783,7 +783,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature _mtdSig = conn.GetMtdSignature();
         try {
-          _mtdSig.SetReturnType(conn, CacheMethodSignature.METHODSIGNATURE_ReturnHandling.STATUS); 
+          _mtdSig.SetReturnType(conn, ClientTypeId.tStatus); 
           _mtdSig.Add(_argument1);
             
           CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontSizeIsValid", _mtdSig);

@@ -133,7 +133,7 @@ public static long? IndexDisplayToLogical(CacheConnection conn,  string _argumen
 		try {
 			// Int maps to a nullable long on this side, so an empty result from the server arrives
 			// as null rather than zero.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Int);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", _cacheMethodSignature);
 			// The cast must agree with CacheReturnType.Int set above.
@@ -160,7 +160,7 @@ public static CacheStatus IndexIsValid(CacheConnection conn,  string _argument1)
 		try {
 			// The string is checked on the server and the result comes back as a CacheStatus.
 			// Invalid input is reported in the status, not thrown here.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "IndexIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -186,7 +186,7 @@ public static string IndexLogicalToDisplay(CacheConnection conn,  long? _argumen
 		try {
 			// The logical number is converted to its display string on the server. A null argument
 			// is sent as it is.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", _cacheMethodSignature);
 			return ((CacheStringReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -210,7 +210,7 @@ public static long? NummerDisplayToLogical(CacheConnection conn,  string _argume
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Int);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", _cacheMethodSignature);
 			return ((CacheIntReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -237,7 +237,7 @@ public static bool? NummerIndexExists(CacheConnection conn,
 		try {
 			// Only the Boolean answer is requested here. The overload below also returns the
 			// matching record id.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Boolean);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 			_cacheMethodSignature.Add(K1, false);
 			RunClassMethodS(conn, ServerClassName, "NummerIndexExists", _cacheMethodSignature);
 			// A null bool means the server returned no value. It does not mean false.
@@ -263,7 +263,7 @@ public static bool? NummerIndexExists(CacheConnection conn,
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Boolean);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 			_cacheMethodSignature.Add(K1, false);
 			// id is marked by reference so that the server can fill it in. Whatever the caller
 			// passes in is sent too.
@@ -294,7 +294,7 @@ public static CacheStatus NummerIsValid(CacheConnection conn,  string _argument1
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "NummerIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -318,7 +318,7 @@ public static string NummerLogicalToDisplay(CacheConnection conn,  long? _argume
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", _cacheMethodSignature);
 			return ((CacheStringReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -344,7 +344,7 @@ public static long? RahmenAbstandLinksDisplayToLogical(CacheConnection conn,  st
 		try {
 			// This converts the left frame margin from display text to a nullable long, in the
 			// same pattern as the Index converters.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Int);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandLinksDisplayToLogical", _cacheMethodSignature);
 			return ((CacheIntReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -369,7 +369,7 @@ public static CacheStatus RahmenAbstandLinksIsValid(CacheConnection conn,  strin
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// Validation of the left margin display value is done entirely on the server.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandLinksIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -394,7 +394,7 @@ public static string RahmenAbstandLinksLogicalToDisplay(CacheConnection conn,  l
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// A null margin is passed through to the server for formatting.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandLinksLogicalToDisplay", _cacheMethodSignature);
 			return ((CacheStringReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -419,7 +419,7 @@ public static long? RahmenAbstandObenDisplayToLogical(CacheConnection conn,  str
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This converts the top margin and returns null when the server returns no value.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Int);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandObenDisplayToLogical", _cacheMethodSignature);
 			return ((CacheIntReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -443,7 +443,7 @@ public static CacheStatus RahmenAbstandObenIsValid(CacheConnection conn,  string
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandObenIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -469,7 +469,7 @@ public static string RahmenAbstandObenLogicalToDisplay(CacheConnection conn,  lo
 		try {
 			// The top margin is formatted on the server, so the output depends on the server
 			// class, not on client culture.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandObenLogicalToDisplay", _cacheMethodSignature);
 			return ((CacheStringReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -494,7 +494,7 @@ public static long? RahmenAbstandRechtsDisplayToLogical(CacheConnection conn,  s
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This is the display to logical conversion for the right margin.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Int);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandRechtsDisplayToLogical", _cacheMethodSignature);
 			return ((CacheIntReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -518,7 +518,7 @@ public static CacheStatus RahmenAbstandRechtsIsValid(CacheConnection conn,  stri
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandRechtsIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -543,7 +543,7 @@ public static string RahmenAbstandRechtsLogicalToDisplay(CacheConnection conn,  
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This is the display form of the right margin.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandRechtsLogicalToDisplay", _cacheMethodSignature);
 			return ((CacheStringReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -568,7 +568,7 @@ public static long? RahmenAbstandUntenDisplayToLogical(CacheConnection conn,  st
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This is the display to logical conversion for the bottom margin.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Int);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandUntenDisplayToLogical", _cacheMethodSignature);
 			return ((CacheIntReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -592,7 +592,7 @@ public static CacheStatus RahmenAbstandUntenIsValid(CacheConnection conn,  strin
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandUntenIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -617,7 +617,7 @@ public static string RahmenAbstandUntenLogicalToDisplay(CacheConnection conn,  l
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This is the display form of the bottom margin.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAbstandUntenLogicalToDisplay", _cacheMethodSignature);
 			return ((CacheStringReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -643,7 +643,7 @@ public static bool? RahmenAktivLinksDisplayToLogical(CacheConnection conn,  stri
 		try {
 			// The active-border flags convert to a nullable bool. Whether a display string counts
 			// as true is decided on the server.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Boolean);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivLinksDisplayToLogical", _cacheMethodSignature);
 			return ((CacheBooleanReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -669,7 +669,7 @@ public static CacheStatus RahmenAktivLinksIsValid(CacheConnection conn)
 		try {
 			// This overload sends no argument at all, so the server method runs on its own
 			// defaults. It is a different call from passing a null string.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivLinksIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
 		}
@@ -693,7 +693,7 @@ public static CacheStatus RahmenAktivLinksIsValid(CacheConnection conn,  string 
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This overload sends the value to be checked.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivLinksIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -718,7 +718,7 @@ public static string RahmenAktivLinksLogicalToDisplay(CacheConnection conn,  boo
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// A null flag is sent as null and formatted on the server.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivLinksLogicalToDisplay", _cacheMethodSignature);
 			return ((CacheStringReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -743,7 +743,7 @@ public static bool? RahmenAktivObenDisplayToLogical(CacheConnection conn,  strin
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This is the display to logical conversion for the top border flag.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Boolean);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivObenDisplayToLogical", _cacheMethodSignature);
 			return ((CacheBooleanReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -768,7 +768,7 @@ public static CacheStatus RahmenAktivObenIsValid(CacheConnection conn)
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This is the overload with no argument, matching the left border one.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivObenIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
 		}
@@ -791,7 +791,7 @@ public static CacheStatus RahmenAktivObenIsValid(CacheConnection conn,  string _
 		conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivObenIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -816,7 +816,7 @@ public static string RahmenAktivObenLogicalToDisplay(CacheConnection conn,  bool
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This is the display form of the top border flag.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.String);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivObenLogicalToDisplay", _cacheMethodSignature);
 			return ((CacheStringReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -841,7 +841,7 @@ public static bool? RahmenAktivRechtsDisplayToLogical(CacheConnection conn,  str
 		CacheMethodSignature _cacheMethodSignature = conn.GetMtdSignature();
 		try {
 			// This is the display to logical conversion for the right border flag.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Boolean);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 			_cacheMethodSignature.Add(_argument1, false);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivRechtsDisplayToLogical", _cacheMethodSignature);
 			return ((CacheBooleanReturnValue)_cacheMethodSignature.ReturnValue).Value;
@@ -867,7 +867,7 @@ public static CacheStatus RahmenAktivRechtsIsValid(CacheConnection conn)
 		try {
 			// This is the overload with no argument. Only this form is present for the right
 			// border.
-			_cacheMethodSignature.SetReturnType(conn, CacheReturnType.Status);
+			_cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 			RunClassMethodS(conn, ServerClassName, "RahmenAktivRechtsIsValid", _cacheMethodSignature);
 			return ((CacheStatusReturnValue)_cacheMethodSignature.ReturnValue).Value;
 		}

@@ -6,6 +6,7 @@ namespace VelleLor.SD
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 /// <summary>
 /// This is a object binding remote proxy class for the server side InterSystems Cache class '<c>VelleLor.SD.FormGebFussE</c>'.
 /// </summary>

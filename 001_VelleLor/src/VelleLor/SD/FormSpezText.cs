@@ -51,22 +51,22 @@ namespace VelleLor.SD
             // Each entry pairs a server property name with its kind and a checksum. Names must
             // match the server spelling and case exactly, because validation compares them against
             // the server class definition.
-            PropertyInfoColn.Add(new PropertyInfo("AuftrStrg", 0, CacheType.CNodeofTypeRelationship, 41569));
-            PropertyInfoColn.Add(new PropertyInfo("AuftrStrg2", 0, CacheType.CNodeofTypeRelationship, 41569));
-            PropertyInfoColn.Add(new PropertyInfo("Code", CacheType.CType.CIntType, CacheType.CProperty, 30524));
-            PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheType.CType.CStringType, CacheType.CProperty, 1518));
-            PropertyInfoColn.Add(new PropertyInfo("Text", CacheType.CType.CStringType, CacheType.CProperty, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("AuftrStrg", 0, ClientObjTypeId.tRelationship, 41569));
+            PropertyInfoColn.Add(new PropertyInfo("AuftrStrg2", 0, ClientObjTypeId.tRelationship, 41569));
+            PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
             // The language variants are an array node, not a scalar property. The
             // TextMultiSprachen getter therefore asks for CNodeOfArrayType with string elements.
-            PropertyInfoColn.Add(new PropertyInfo("TextMultiSprachen", 0, CacheType.CNodeOfArrayType, 54996));
+            PropertyInfoColn.Add(new PropertyInfo("TextMultiSprachen", 0, ClientObjTypeId.tArrayOfDT, 54996));
             // The six flags share the same checksum because they have the same Boolean definition
             // on the server. Only the name tells them apart.
-            PropertyInfoColn.Add(new PropertyInfo("isAU", CacheType.CType.CBooleanType, CacheType.CProperty, 56241));
-            PropertyInfoColn.Add(new PropertyInfo("isBZ", CacheType.CType.CBooleanType, CacheType.CProperty, 56241));
-            PropertyInfoColn.Add(new PropertyInfo("isLS", CacheType.CType.CBooleanType, CacheType.CProperty, 56241));
-            PropertyInfoColn.Add(new PropertyInfo("isOF", CacheType.CType.CBooleanType, CacheType.CProperty, 56241));
-            PropertyInfoColn.Add(new PropertyInfo("isRG", CacheType.CType.CBooleanType, CacheType.CProperty, 56241));
-            PropertyInfoColn.Add(new PropertyInfo("isRZ", CacheType.CType.CBooleanType, CacheType.CProperty, 56241));            
+            PropertyInfoColn.Add(new PropertyInfo("isAU", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+            PropertyInfoColn.Add(new PropertyInfo("isBZ", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+            PropertyInfoColn.Add(new PropertyInfo("isLS", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+            PropertyInfoColn.Add(new PropertyInfo("isOF", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+            PropertyInfoColn.Add(new PropertyInfo("isRG", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
+            PropertyInfoColn.Add(new PropertyInfo("isRZ", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));            
             // Method checksums are compared against the server at validation time. Entries with
             // equal numbers, such as the GetMand group, have identical signatures and differ only
             // by name.
@@ -346,7 +346,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = base.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(base.Connection, CacheType.CType.CIntType);
+                        signature.SetReturnType(base.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Code", signature);
                         // Returns the provider's nullable value directly, so callers must handle
                         // null.
@@ -414,7 +414,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = base.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(base.Connection, CacheType.CType.CStringType);
+                        signature.SetReturnType(base.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Mandant", signature);
                         return ((CacheStringReturnValue)signature.ReturnValue).Value;
                     }
@@ -480,7 +480,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = base.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(base.Connection, CacheType.CType.CStringType);
+                        signature.SetReturnType(base.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Text", signature);
                         return ((CacheStringReturnValue)signature.ReturnValue).Value;
                     }
@@ -547,7 +547,7 @@ namespace VelleLor.SD
                     {
                         // The array element type must be given as string as well, otherwise the
                         // reply could not be decoded into CacheArrayOfStrings.
-                        signature.SetReturnType(base.Connection, CacheType.CNodeOfArrayType, CacheType.CType.CStringType);
+                        signature.SetReturnType(base.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         this.GetPropertyS("TextMultiSprachen", signature);
                         return (((CacheObjReturnValue)signature.ReturnValue).Value as CacheArrayOfStrings);
                     }
@@ -616,7 +616,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = base.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(base.Connection, CacheType.CType.CBooleanType);
+                        signature.SetReturnType(base.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("isAU", signature);
                         // The `as Nullable<bool>` keeps a missing value as null instead of
                         // throwing.
@@ -683,7 +683,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = base.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(base.Connection, CacheType.CType.CBooleanType);
+                        signature.SetReturnType(base.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("isBZ", signature);
                         return (((CacheBooleanReturnValue)signature.ReturnValue).Value as Nullable<bool>);
                     }
@@ -747,7 +747,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = base.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(base.Connection, CacheType.CType.CBooleanType);
+                        signature.SetReturnType(base.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("isLS", signature);
                         return (((CacheBooleanReturnValue)signature.ReturnValue).Value as Nullable<bool>);
                     }
@@ -811,7 +811,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = base.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(base.Connection, CacheType.CType.CBooleanType);
+                        signature.SetReturnType(base.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("isOF", signature);
                         return (((CacheBooleanReturnValue)signature.ReturnValue).Value as Nullable<bool>);
                     }
@@ -875,7 +875,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = base.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(base.Connection, CacheType.CType.CBooleanType);
+                        signature.SetReturnType(base.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("isRG", signature);
                         return (((CacheBooleanReturnValue)signature.ReturnValue).Value as Nullable<bool>);
                     }
@@ -939,7 +939,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = base.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(base.Connection, CacheType.CType.CBooleanType);
+                        signature.SetReturnType(base.Connection, ClientTypeId.tBool);
                         this.GetPropertyS("isRZ", signature);
                         return (((CacheBooleanReturnValue)signature.ReturnValue).Value as Nullable<bool>);
                     }
@@ -1004,7 +1004,7 @@ namespace VelleLor.SD
                 {
                     // The return type is declared, but the call's result is never read here, so
                     // callers receive nothing from this method.
-                    signature.SetReturnType(conn, CacheType.CType.CClassType);
+                    signature.SetReturnType(conn, ClientTypeId.tVoid);
                     signature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
                 }
@@ -1044,7 +1044,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // A null concurrency leaves the choice to the server default.
                     signature.Add(concurrency, false);
                     // The true flag makes deletecount an in-out argument. Its value is read back
@@ -1093,7 +1093,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(concurrency, false);
                     signature.Add(deletecount, true);
                     signature.Add(instancecount, true);
@@ -1144,7 +1144,7 @@ namespace VelleLor.SD
                 {
                     // Returns 1 or 0 as an integer rather than a bool, matching the server return
                     // type.
-                    signature.SetReturnType(conn, CacheType.CType.CIntType);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
                     return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1180,7 +1180,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // Rebuilds all indices over the whole extent. The overloads below narrow the
                     // range by id.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -1218,7 +1218,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // Only the starting id is given, so the rebuild runs from that id to the end
                     // of the extent.
                     signature.Add(pStartId, false);
@@ -1258,7 +1258,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -1298,7 +1298,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
                     // lockExtent is the fourth argument. With null, the server default applies.
@@ -1336,7 +1336,7 @@ namespace VelleLor.SD
                 {
                     // The server returns the related object in serialized form as a data stream,
                     // which the client receives as a raw byte array.
-                    signature.SetReturnType(base.Connection, CacheType.CType.CDataStreamType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("AuftrStrg2GetObject", signature);
                     return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
                 }
@@ -1368,7 +1368,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CDataStreamType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     // force is passed through to the server unchanged; null leaves its default.
                     signature.Add(force, false);
                     this.RunMethodS("AuftrStrg2GetObject", signature);
@@ -1404,7 +1404,7 @@ namespace VelleLor.SD
                 {
                     // Returns only the related object's id as a string, without opening the
                     // object.
-                    signature.SetReturnType(base.Connection, CacheType.CType.CStringType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     this.RunMethodS("AuftrStrg2GetObjectId", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
                 }
@@ -1436,7 +1436,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CStringType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     signature.Add(force, false);
                     this.RunMethodS("AuftrStrg2GetObjectId", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1472,7 +1472,7 @@ namespace VelleLor.SD
                 {
                     // Validates a candidate relationship value on the server and returns a status;
                     // nothing is written.
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftrStrg2IsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1505,7 +1505,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CDataStreamType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("AuftrStrgGetObject", signature);
                     return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
                 }
@@ -1537,7 +1537,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CDataStreamType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     signature.Add(force, false);
                     this.RunMethodS("AuftrStrgGetObject", signature);
                     return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -1570,7 +1570,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CStringType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     this.RunMethodS("AuftrStrgGetObjectId", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
                 }
@@ -1602,7 +1602,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CStringType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     signature.Add(force, false);
                     this.RunMethodS("AuftrStrgGetObjectId", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1636,7 +1636,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AuftrStrgIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1686,7 +1686,7 @@ namespace VelleLor.SD
                 {
                     // Converts display text to the integer form on the server. The result is
                     // nullable, so unparseable input can come back as null.
-                    signature.SetReturnType(conn, CacheType.CType.CIntType);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", signature);
                     return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1730,7 +1730,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     signature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", signature);
@@ -1776,7 +1776,7 @@ namespace VelleLor.SD
                 {
                     // concurrency goes third, after both keys, so the server matches parameters by
                     // position.
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     signature.Add(K2, false);
                     signature.Add(concurrency, false);
@@ -1821,7 +1821,7 @@ namespace VelleLor.SD
                 try
                 {
                     // Returns a nullable bool; a missing server reply shows up as null, not false.
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", signature);
@@ -1865,7 +1865,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(K2, false);
                     // id is in-out and sits at index 2 after K1 and K2. On success it receives the
@@ -2051,7 +2051,7 @@ namespace VelleLor.SD
                 {
                     // The validation result is a status object; no exception is raised for invalid
                     // input.
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2094,7 +2094,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2131,7 +2131,7 @@ namespace VelleLor.SD
                 {
                     // Looks up an object id by tenant oid and code. The tenant is needed because
                     // codes are stored per tenant.
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     signature.Add(Code, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByCode", signature);
@@ -2173,7 +2173,7 @@ namespace VelleLor.SD
                 {
                     // The GetMand helpers share one shape: they take a tenant oid and return one
                     // address field as a string.
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2210,7 +2210,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2247,7 +2247,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2284,7 +2284,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2321,7 +2321,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2358,7 +2358,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2395,7 +2395,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2432,7 +2432,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2511,7 +2511,7 @@ namespace VelleLor.SD
                 try
                 {
                     // The tenant number comes back as a nullable integer.
-                    signature.SetReturnType(conn, CacheType.CType.CIntType);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", signature);
                     return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -2552,7 +2552,7 @@ namespace VelleLor.SD
                 {
                     // The next number is computed on the server for the given tenant. Two callers
                     // asking before either saves can receive the same number.
-                    signature.SetReturnType(conn, CacheType.CType.CIntType);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextNr", signature);
                     return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -2589,7 +2589,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CStringType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     // The argument order is tenant oid first, then language, as in the server
                     // method.
                     signature.Add(MandOid, false);
@@ -2629,7 +2629,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     // myID is the first argument, ahead of tenant oid and language.
                     signature.Add(myID, false);
                     signature.Add(MandOid, false);
@@ -2667,7 +2667,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2702,7 +2702,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     signature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -2737,7 +2737,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
                     return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -2772,7 +2772,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     // id is in-out at index 1, directly after K1.
                     signature.Add(id, true);
@@ -2935,7 +2935,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2976,7 +2976,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     // Tests existence through the Mandant index: true if any object has this
                     // tenant value.
                     signature.Add(K1, false);
@@ -3020,7 +3020,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
@@ -3058,7 +3058,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -3101,7 +3101,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -3142,7 +3142,7 @@ namespace VelleLor.SD
                 {
                     // A return type is declared, but nothing is read after the call, so the method
                     // returns void to the caller.
-                    signature.SetReturnType(base.Connection, CacheType.CType.CClassType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tVoid);
                     // The order is tenant oid, language, value. Swapping tenant and language would
                     // write under the wrong keys without any error.
                     signature.Add(MandOid, false);
@@ -3195,7 +3195,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -3229,7 +3229,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -3272,7 +3272,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -3320,7 +3320,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextMultiSprachenDisplayToLogical", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -3353,7 +3353,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CDataStreamType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     // Serialized form of the language array, returned as raw bytes.
                     this.RunMethodS("TextMultiSprachenGetObject", signature);
                     return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -3386,7 +3386,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CDataStreamType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     signature.Add(force, false);
                     this.RunMethodS("TextMultiSprachenGetObject", signature);
                     return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -3419,7 +3419,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CStringType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     this.RunMethodS("TextMultiSprachenGetObjectId", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
                 }
@@ -3451,7 +3451,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = base.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(base.Connection, CacheType.CType.CStringType);
+                    signature.SetReturnType(base.Connection, ClientTypeId.tString);
                     signature.Add(force, false);
                     this.RunMethodS("TextMultiSprachenGetObjectId", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -3485,7 +3485,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // Validates a serialized array value on the server and returns a status.
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextMultiSprachenIsValid", signature);
@@ -3529,7 +3529,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextMultiSprachenLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -3578,7 +3578,7 @@ namespace VelleLor.SD
                 try
                 {
                     // Converts display text to the flag's logical form; the result may be null.
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAUDisplayToLogical", signature);
                     return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -3613,7 +3613,7 @@ namespace VelleLor.SD
                 {
                     // This overload sends no value. It passes the server method only its default
                     // argument.
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAUIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
                 }
@@ -3646,7 +3646,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAUIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -3689,7 +3689,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isAULogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -3737,7 +3737,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isBZDisplayToLogical", signature);
                     return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -3770,7 +3770,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isBZIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
                 }
@@ -3803,7 +3803,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isBZIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -3846,7 +3846,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isBZLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -3894,7 +3894,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isLSDisplayToLogical", signature);
                     return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -3927,7 +3927,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isLSIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
                 }
@@ -3960,7 +3960,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isLSIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -4003,7 +4003,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isLSLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -4051,7 +4051,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isOFDisplayToLogical", signature);
                     return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -4084,7 +4084,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isOFIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
                 }
@@ -4117,7 +4117,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isOFIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -4160,7 +4160,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isOFLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -4208,7 +4208,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRGDisplayToLogical", signature);
                     return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -4241,7 +4241,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRGIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
                 }
@@ -4274,7 +4274,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRGIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -4317,7 +4317,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRGLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -4365,7 +4365,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CBooleanType);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRZDisplayToLogical", signature);
                     return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -4398,7 +4398,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRZIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
                 }
@@ -4431,7 +4431,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStatusType);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRZIsValid", signature);
                     return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -4474,7 +4474,7 @@ namespace VelleLor.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.CType.CStringType);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "isRZLogicalToDisplay", signature);
                     return ((CacheStringReturnValue)signature.ReturnValue).Value;

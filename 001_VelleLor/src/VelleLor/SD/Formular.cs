@@ -59,11 +59,11 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
     static Formular() {
     CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Formular));
         // PropertiesInfo add... // SSDL PUBLIC PropertiesInfo section
-        PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheMethodArgType.ARG_OTHER, PropCategory.PropArrayOfStrings, 54996));
-        PropertyInfoColn.Add(new PropertyInfo("Drucktyp", CacheMethodArgType.ARG_OTHER, PropCategory.PropRelationship, 50167));
-        PropertyInfoColn.Add(new PropertyInfo("FormularFile", CacheMethodArgType.ARG_OTHER, PropCategory.PropRelationship, 42588));
-        PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheMethodArgType.ARG_STRING, PropCategory.PropDatatype, 1518));
-        PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheMethodArgType.ARG_INT, PropCategory.PropDatatype, 30524));
+        PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+        PropertyInfoColn.Add(new PropertyInfo("Drucktyp", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 50167));
+        PropertyInfoColn.Add(new PropertyInfo("FormularFile", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 42588));
+        PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+        PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
 
         // Method CheckSums add... // SSDL PUBLIC MethodInfo section
         CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -149,7 +149,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
                 try {
                     // The array holds strings, so the return type is given as both the property
                     // kind and the element type.
-                    mtdSig.SetReturnType(Connection, PropCategory.PropArrayOfStrings, CacheMethodArgType.ARG_STRING);
+                    mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                     GetPropertyS("Bezeichnung", mtdSig);
                     // The return value must be cast and read before the finally block clears the
                     // signature. After the clear, it is no longer available.
@@ -263,7 +263,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
                 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try {
-                    mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_STRING);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                     GetPropertyS("Mandant", mtdSig);
                     return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -303,7 +303,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
                 try {
                     // The type is registered as ARG_INT and read back as a CacheIntReturnValue.
                     // This must stay consistent with the PropertyInfo entry for Nummer.
-                    mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_INT);
+                    mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
                     GetPropertyS("Nummer", mtdSig);
                     return (System.Nullable<long>)((CacheIntReturnValue)mtdSig.ReturnValue).Value;
                 } finally {
@@ -340,7 +340,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             try {
                 // The return type is ARG_AUTO and the result is never read, so this call returns
                 // nothing to the caller.
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_AUTO);
+                mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
                 mtdSig.Add(id);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
             } finally {
@@ -359,7 +359,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(concurrency);
                 // The second argument, true, marks the value as by-reference, so the server can
                 // write it back. Argument positions count from zero and leave out the return
@@ -389,7 +389,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(concurrency);
                 mtdSig.Add(deletecount, true);
                 mtdSig.Add(instancecount, true);
@@ -414,7 +414,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_INT);
+                mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSig.Add(isclass);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
                 return (System.Nullable<long>)((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -435,7 +435,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
             } finally {
@@ -452,7 +452,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(pStartId);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
                 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -470,7 +470,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(pStartId);
                 mtdSig.Add(pEndId);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -489,7 +489,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(pStartId);
                 mtdSig.Add(pEndId);
                 mtdSig.Add(lockExtent);
@@ -511,7 +511,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -532,7 +532,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_BINARY);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("BezeichnungGetObject", mtdSig);
                 return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
             } finally {
@@ -551,7 +551,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_BINARY);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 mtdSig.Add(force);
                 RunMethodS("BezeichnungGetObject", mtdSig);
                 return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -571,7 +571,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("BezeichnungGetObjectId", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } finally {
@@ -589,7 +589,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSig.Add(force);
                 RunMethodS("BezeichnungGetObjectId", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -609,7 +609,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdSig);
                 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -627,7 +627,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -648,7 +648,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(SrcOid);
                 // newNr can be null. It is sent as a nullable long.
                 mtdSig.Add(newNr);
@@ -670,7 +670,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_BINARY);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("DrucktypGetObject", mtdSig);
                 return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
             } finally {
@@ -688,7 +688,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_BINARY);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 mtdSig.Add(force);
                 RunMethodS("DrucktypGetObject", mtdSig);
                 return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -707,7 +707,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("DrucktypGetObjectId", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } finally {
@@ -725,7 +725,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSig.Add(force);
                 RunMethodS("DrucktypGetObjectId", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -743,7 +743,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "DrucktypIsValid", mtdSig);
                 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -762,7 +762,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_BINARY);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 RunMethodS("FormularFileGetObject", mtdSig);
                 return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
             } finally {
@@ -780,7 +780,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_BINARY);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
                 mtdSig.Add(force);
                 RunMethodS("FormularFileGetObject", mtdSig);
                 return (byte[])((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -799,7 +799,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 RunMethodS("FormularFileGetObjectId", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             } finally {
@@ -817,7 +817,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSig.Add(force);
                 RunMethodS("FormularFileGetObjectId", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -835,7 +835,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(value);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "FormularFileIsValid", mtdSig);
                 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -856,7 +856,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSig.Add(MandOid);
                 mtdSig.Add(Lang);
                 RunMethodS("GetBezeichnung", mtdSig);
@@ -877,7 +877,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(myID);
                 mtdSig.Add(MandOid);
                 mtdSig.Add(Lang);
@@ -899,7 +899,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(MandOid);
                 mtdSig.Add(FormularNr);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetFormularOidByCode", mtdSig);
@@ -920,7 +920,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(MandantOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -938,7 +938,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(MandantOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -956,7 +956,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(MandantOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -974,7 +974,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(MandantOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -992,7 +992,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(MandantOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1010,7 +1010,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(MandantOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1028,7 +1028,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(MandantOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(MandantOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1085,7 +1085,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_INT);
+                mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSig.Add(MandantOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
                 return (System.Nullable<long>)((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1105,7 +1105,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_INT);
+                mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSig.Add(MandOid);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", mtdSig);
                 return (System.Nullable<long>)((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1124,7 +1124,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(K1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
                 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1143,7 +1143,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(K1);
                 mtdSig.Add(concurrency);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1164,7 +1164,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
                 return (System.Nullable<bool>)((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1184,7 +1184,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 mtdSig.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1271,7 +1271,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_BOOLEAN);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
                 mtdSig.Add(Stream, Connection, typeof(InterSystems.Data.CacheTypes.CacheBinaryStream));
                 mtdSig.Add(Sprache);
                 RunMethodS("InputStream", mtdSig);
@@ -1290,7 +1290,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1309,7 +1309,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
                 return (System.Nullable<bool>)((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1328,7 +1328,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 mtdSig.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
@@ -1348,7 +1348,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSig);
                 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1366,7 +1366,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1386,7 +1386,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(K1);
                 mtdSig.Add(K2);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexDelete", mtdSig);
@@ -1405,7 +1405,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(K1);
                 mtdSig.Add(K2);
                 mtdSig.Add(concurrency);
@@ -1425,7 +1425,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 mtdSig.Add(K2);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexExists", mtdSig);
@@ -1445,7 +1445,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 mtdSig.Add(K2);
                 mtdSig.Add(id, true);
@@ -1530,7 +1530,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_INT);
+                mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSig);
                 return (System.Nullable<long>)((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1548,7 +1548,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSig);
                 return (System.Nullable<bool>)((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1566,7 +1566,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_BOOLEAN);
+                mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSig.Add(K1);
                 mtdSig.Add(id, true);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSig);
@@ -1586,7 +1586,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STATUS);
+                mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSig);
                 return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1604,7 +1604,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(conn, CacheMethodArgType.ARG_STRING);
+                mtdSig.SetReturnType(conn, ClientTypeId.tString);
                 mtdSig.Add(_argument1);
                 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSig);
                 return (System.String)((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1645,7 +1645,7 @@ public class Formular : InterSystems.Data.CacheTypes.CachePersistent {
             Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSig = Connection.GetMtdSignature();
             try {
-                mtdSig.SetReturnType(Connection, CacheMethodArgType.ARG_AUTO);
+                mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
                 mtdSig.Add(MandOid);
                 mtdSig.Add(Lang);
                 mtdSig.Add(Value);

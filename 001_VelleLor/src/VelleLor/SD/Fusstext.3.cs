@@ -24,7 +24,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheReturnType.Status);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				// Arguments are positional: the key goes first, then concurrency. Swapping the Add
 				// calls would send each value to the wrong server parameter.
 				mtdsig.Add(K1, false);
@@ -58,7 +58,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheReturnType.Boolean);
+				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdsig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
 				// The return type is bool?, so callers must handle a missing value separately from
@@ -83,7 +83,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheReturnType.Boolean);
+				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdsig.Add(K1, false);
 				// Passing true marks id as by-reference, so the server can write into it. The
 				// caller's incoming value is sent as well.
@@ -196,7 +196,7 @@ namespace VelleLor.SD
 			{
 				// Both Mandant conversions take and return strings. Only the server decides the
 				// mapping.
-				mtdsig.SetReturnType(conn, CacheReturnType.CharStr);
+				mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdsig.ReturnValue).Value;
@@ -221,7 +221,7 @@ namespace VelleLor.SD
 			{
 				// This looks up by the Mandant index key in the same shape as IDKEYExists, with K1
 				// as the only argument.
-				mtdsig.SetReturnType(conn, CacheReturnType.Boolean);
+				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdsig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue) mtdsig.ReturnValue).Value;
@@ -244,7 +244,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheReturnType.Boolean);
+				mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdsig.Add(K1, false);
 				mtdsig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdsig);
@@ -273,7 +273,7 @@ namespace VelleLor.SD
 			{
 				// Validation returns a status object, not a bool, so the outcome is read from the
 				// status.
-				mtdsig.SetReturnType(conn, CacheReturnType.Status);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdsig.ReturnValue).Value;
@@ -296,7 +296,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheReturnType.CharStr);
+				mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdsig.ReturnValue).Value;
@@ -320,7 +320,7 @@ namespace VelleLor.SD
 			try
 			{
 				// An Int return arrives as long?, so a null result is possible in the type.
-				mtdsig.SetReturnType(conn, CacheReturnType.Int);
+				mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue) mtdsig.ReturnValue).Value;
@@ -343,7 +343,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheReturnType.Status);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdsig.ReturnValue).Value;
@@ -368,7 +368,7 @@ namespace VelleLor.SD
 			{
 				// This converts the stored long? form to a display string;
 				// PositionsNrDisplayToLogical does the reverse.
-				mtdsig.SetReturnType(conn, CacheReturnType.CharStr);
+				mtdsig.SetReturnType(conn, ClientTypeId.tString);
 				mtdsig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdsig.ReturnValue).Value;
@@ -396,7 +396,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				// MandOid, Lang and Value must stay in this order to match the server's
 				// parameters. All ten SetText methods share this shape and differ only in the
 				// method name sent.
@@ -428,7 +428,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				mtdsig.Add(MandOid, false);
 				mtdsig.Add(Lang, false);
 				mtdsig.Add(Value, false);
@@ -453,7 +453,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				mtdsig.Add(MandOid, false);
 				mtdsig.Add(Lang, false);
 				mtdsig.Add(Value, false);
@@ -478,7 +478,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				mtdsig.Add(MandOid, false);
 				mtdsig.Add(Lang, false);
 				mtdsig.Add(Value, false);
@@ -503,7 +503,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				mtdsig.Add(MandOid, false);
 				mtdsig.Add(Lang, false);
 				mtdsig.Add(Value, false);
@@ -528,7 +528,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				mtdsig.Add(MandOid, false);
 				mtdsig.Add(Lang, false);
 				mtdsig.Add(Value, false);
@@ -553,7 +553,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				mtdsig.Add(MandOid, false);
 				mtdsig.Add(Lang, false);
 				mtdsig.Add(Value, false);
@@ -578,7 +578,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				mtdsig.Add(MandOid, false);
 				mtdsig.Add(Lang, false);
 				mtdsig.Add(Value, false);
@@ -603,7 +603,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				mtdsig.Add(MandOid, false);
 				mtdsig.Add(Lang, false);
 				mtdsig.Add(Value, false);
@@ -628,7 +628,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Void);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tVoid);
 				mtdsig.Add(MandOid, false);
 				mtdsig.Add(Lang, false);
 				mtdsig.Add(Value, false);
@@ -655,7 +655,7 @@ namespace VelleLor.SD
 			{
 				// The result is binary, and the bytes are passed through exactly as the server
 				// returns them.
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Binary);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tBinary);
 				RunMethodS("SteuerungAuftragsbestFusstextGetObject", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
 			}
@@ -678,7 +678,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Binary);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tBinary);
 				// force is the only argument. The overload without it sends an empty argument
 				// list.
 				mtdsig.Add(force, false);
@@ -705,7 +705,7 @@ namespace VelleLor.SD
 			try
 			{
 				// The Id variant returns a string instead of bytes for the same reference.
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.CharStr);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tString);
 				RunMethodS("SteuerungAuftragsbestFusstextGetObjectId", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdsig.ReturnValue).Value;
 			}
@@ -728,7 +728,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.CharStr);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tString);
 				mtdsig.Add(force, false);
 				RunMethodS("SteuerungAuftragsbestFusstextGetObjectId", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdsig.ReturnValue).Value;
@@ -751,7 +751,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheReturnType.Status);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(value, false);
 				// This is static: the value is checked by the server class without opening an
 				// instance.
@@ -777,7 +777,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Binary);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tBinary);
 				RunMethodS("SteuerungBarzahlungFusstextGetObject", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
 			}
@@ -800,7 +800,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Binary);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tBinary);
 				mtdsig.Add(force, false);
 				RunMethodS("SteuerungBarzahlungFusstextGetObject", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
@@ -824,7 +824,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.CharStr);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tString);
 				RunMethodS("SteuerungBarzahlungFusstextGetObjectId", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdsig.ReturnValue).Value;
 			}
@@ -847,7 +847,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.CharStr);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tString);
 				mtdsig.Add(force, false);
 				RunMethodS("SteuerungBarzahlungFusstextGetObjectId", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdsig.ReturnValue).Value;
@@ -872,7 +872,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = conn.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(conn, CacheReturnType.Status);
+				mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdsig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerungBarzahlungFusstextIsValid", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue) mtdsig.ReturnValue).Value;
@@ -896,7 +896,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Binary);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tBinary);
 				RunMethodS("SteuerungGebindescheinFusstextGetObject", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
 			}
@@ -919,7 +919,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.Binary);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tBinary);
 				mtdsig.Add(force, false);
 				RunMethodS("SteuerungGebindescheinFusstextGetObject", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue) mtdsig.ReturnValue).Value;
@@ -943,7 +943,7 @@ namespace VelleLor.SD
 			CacheMethodSignature mtdsig = base.Connection.GetMtdSignature();
 			try
 			{
-				mtdsig.SetReturnType(base.Connection, CacheReturnType.CharStr);
+				mtdsig.SetReturnType(base.Connection, ClientTypeId.tString);
 				RunMethodS("SteuerungGebindescheinFusstextGetObjectId", mtdsig);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue) mtdsig.ReturnValue).Value;
 			}

@@ -6,12 +6,6 @@ namespace VelleLor.SD
 
     public partial class Gebinde : CachePersistent
     {
-        /// <summary>
-        /// Name of the server class that the static methods call. It must match the server's class
-        /// name exactly. A mismatch only shows up at run time, when RunClassMethodS cannot find the
-        /// class.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.SD.Gebinde";
 
 
         /// <summary>

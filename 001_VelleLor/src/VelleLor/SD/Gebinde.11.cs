@@ -10,7 +10,6 @@ namespace VelleLor.SD
 
 	public partial class Gebinde : CachePersistent
 	{
-		public const string ServerClassName = "VelleLor.SD.Gebinde";
 		/// <summary>
 		/// This is compared against the server class definition during runtime meta-info
 		/// validation.

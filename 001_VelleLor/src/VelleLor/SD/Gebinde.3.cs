@@ -2,11 +2,6 @@ namespace VelleLor.SD {
 /// VelleLor.SD.Gebinde<br/>
 public partial class Gebinde : InterSystems.Data.CacheTypes.CachePersistent
 {
-    /// <summary>
-    /// Sent as the server class name by every static class method below; it must match the server
-    /// class exactly, or RunClassMethodS reaches a different class or none.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.SD.Gebinde";
 
     /// Property MwstVK as FenreRa.SD.Mwst
     public virtual FenreRa.SD.Mwst MwstVK {

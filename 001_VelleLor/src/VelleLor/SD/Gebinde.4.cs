@@ -8,12 +8,6 @@ namespace VelleLor.SD
 {
 	public partial class Gebinde : InterSystems.Data.CacheTypes.CachePersistent
 	{
-		/// <summary>
-		/// Every static wrapper sends this name to the server, so it must match the server class
-		/// name exactly; a mismatch makes each RunClassMethodS call fail at run time, not at
-		/// compile time.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.Gebinde";
 		public static long? BebuKostenstelleNrDisplayToLogical( CacheConnection conn, String _argument1 )
 		{
 			try

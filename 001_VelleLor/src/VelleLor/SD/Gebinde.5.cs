@@ -7,11 +7,6 @@ namespace VelleLor.SD
 {
   public partial class Gebinde : InterSystems.Data.CacheTypes.CachePersistent
   {
-    /// <summary>
-    /// Every class-method call below sends this name to the server, so it must match the server
-    /// class exactly or each static call fails to resolve.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.SD.Gebinde";
 
     /// <summary>
     /// Static server call that checks a label-per-container value and returns the server's status.

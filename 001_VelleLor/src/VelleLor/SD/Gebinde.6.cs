@@ -6,11 +6,6 @@ namespace VelleLor.SD
 
 	public partial class Gebinde : CachePersistent
 	{
-		/// <summary>
-		/// Name of the server class that every static call in this file is sent to; it must match
-		/// the server class exactly, or the class-method calls fail.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.Gebinde";
 
 		public virtual string GebindeAdminKostenGetObjectId()
 		{
@@ -480,7 +475,7 @@ namespace VelleLor.SD
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, ClientTypeId.tBoolean);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeNrIndexExists", signature);
@@ -505,7 +500,7 @@ namespace VelleLor.SD
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, ClientTypeId.tBoolean);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(K1, false);
 					signature.Add(K2, false);
 					// The true flag marks id as by-reference, which is what makes the read-back of
@@ -771,7 +766,7 @@ namespace VelleLor.SD
 				CacheMethodSignature signature = conn.GetMtdSignature();
 				try
 				{
-					signature.SetReturnType(conn, ClientTypeId.tBoolean);
+					signature.SetReturnType(conn, ClientTypeId.tBool);
 					signature.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeSelektionRuesterDisplayToLogical", signature);
 					return ((CacheBooleanReturnValue)signature.ReturnValue).Value;

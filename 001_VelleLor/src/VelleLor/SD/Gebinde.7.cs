@@ -8,11 +8,6 @@ namespace VelleLor.SD
 {
 	public partial class Gebinde : CachePersistent
 	{
-		/// <summary>
-		/// This is the server class this proxy stands for. The static methods repeat it as a string
-		/// literal, so a rename must change every literal along with this constant.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.Gebinde";
 		public virtual CacheStatus HauptgebindeSetObject(byte[] newvalue)
 		{
 			// The lock serializes every call on this connection. The signature is taken from the
@@ -30,7 +25,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					localMTDSIG.Add(newvalue, false);
 					RunMethodS("HauptgebindeSetObject", localMTDSIG);
 					// The server status is returned without being inspected. A failed assignment
@@ -59,7 +54,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					localMTDSIG.Add(newid, false);
 					RunMethodS("HauptgebindeSetObjectId", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
@@ -83,7 +78,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tStatus);
 					localMTDSIG.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "IDKEYDelete", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
@@ -103,7 +98,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tStatus);
 					localMTDSIG.Add(K1, false);
 					// concurrency is always added as the second positional argument, even when it
 					// is null, so the argument order matches the key-plus-concurrency server call.
@@ -130,7 +125,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Boolean);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tBool);
 					localMTDSIG.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "IDKEYExists", localMTDSIG);
 					// The result type is nullable and is passed on as is. Callers must handle null
@@ -156,7 +151,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Boolean);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tBool);
 					localMTDSIG.Add(K1, false);
 					// The true flag passes id by reference. Its server-side value is read back
 					// from Arguments[1], index 1 because K1 was added first at index 0.
@@ -265,7 +260,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Boolean);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tBool);
 					localMTDSIG.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "ImmerVorschlagenDisplayToLogical", localMTDSIG);
 					return ((CacheBooleanReturnValue)localMTDSIG.ReturnValue).Value;
@@ -285,7 +280,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "ImmerVorschlagenIsValid", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
 				}
@@ -308,7 +303,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tStatus);
 					localMTDSIG.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "ImmerVorschlagenIsValid", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
@@ -332,7 +327,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.String);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tString);
 					localMTDSIG.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "ImmerVorschlagenLogicalToDisplay", localMTDSIG);
 					return ((CacheStringReturnValue)localMTDSIG.ReturnValue).Value;
@@ -356,7 +351,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.BinaryStream);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("InventarArtikelGetObject", localMTDSIG);
 					return ((CacheBinaryReturnValue)localMTDSIG.ReturnValue).Value;
 				}
@@ -379,7 +374,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.BinaryStream);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					localMTDSIG.Add(force, false);
 					RunMethodS("InventarArtikelGetObject", localMTDSIG);
 					return ((CacheBinaryReturnValue)localMTDSIG.ReturnValue).Value;
@@ -403,7 +398,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.String);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("InventarArtikelGetObjectId", localMTDSIG);
 					return ((CacheStringReturnValue)localMTDSIG.ReturnValue).Value;
 				}
@@ -423,7 +418,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.String);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tString);
 					localMTDSIG.Add(force, false);
 					RunMethodS("InventarArtikelGetObjectId", localMTDSIG);
 					return ((CacheStringReturnValue)localMTDSIG.ReturnValue).Value;
@@ -447,7 +442,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tStatus);
 					localMTDSIG.Add(value, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "InventarArtikelIsValid", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
@@ -472,7 +467,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.BinaryStream);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("KombiHauptGebindeGetObject", localMTDSIG);
 					return ((CacheBinaryReturnValue)localMTDSIG.ReturnValue).Value;
 				}
@@ -492,7 +487,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.BinaryStream);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					localMTDSIG.Add(force, false);
 					RunMethodS("KombiHauptGebindeGetObject", localMTDSIG);
 					return ((CacheBinaryReturnValue)localMTDSIG.ReturnValue).Value;
@@ -516,7 +511,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.String);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("KombiHauptGebindeGetObjectId", localMTDSIG);
 					return ((CacheStringReturnValue)localMTDSIG.ReturnValue).Value;
 				}
@@ -536,7 +531,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.String);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tString);
 					localMTDSIG.Add(force, false);
 					RunMethodS("KombiHauptGebindeGetObjectId", localMTDSIG);
 					return ((CacheStringReturnValue)localMTDSIG.ReturnValue).Value;
@@ -559,7 +554,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tStatus);
 					localMTDSIG.Add(value, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "KombiHauptGebindeIsValid", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
@@ -583,7 +578,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.BinaryStream);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("KombiZusatzGebindeGetObject", localMTDSIG);
 					return ((CacheBinaryReturnValue)localMTDSIG.ReturnValue).Value;
 				}
@@ -603,7 +598,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.BinaryStream);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					localMTDSIG.Add(force, false);
 					RunMethodS("KombiZusatzGebindeGetObject", localMTDSIG);
 					return ((CacheBinaryReturnValue)localMTDSIG.ReturnValue).Value;
@@ -627,7 +622,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.String);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("KombiZusatzGebindeGetObjectId", localMTDSIG);
 					return ((CacheStringReturnValue)localMTDSIG.ReturnValue).Value;
 				}
@@ -647,7 +642,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.String);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tString);
 					localMTDSIG.Add(force, false);
 					RunMethodS("KombiZusatzGebindeGetObjectId", localMTDSIG);
 					return ((CacheStringReturnValue)localMTDSIG.ReturnValue).Value;
@@ -671,7 +666,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tStatus);
 					localMTDSIG.Add(value, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "KombiZusatzGebindeIsValid", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
@@ -695,7 +690,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.BinaryStream);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("KumulationGebindeGetObject", localMTDSIG);
 					return ((CacheBinaryReturnValue)localMTDSIG.ReturnValue).Value;
 				}
@@ -715,7 +710,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.BinaryStream);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					localMTDSIG.Add(force, false);
 					RunMethodS("KumulationGebindeGetObject", localMTDSIG);
 					return ((CacheBinaryReturnValue)localMTDSIG.ReturnValue).Value;
@@ -739,7 +734,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.String);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("KumulationGebindeGetObjectId", localMTDSIG);
 					return ((CacheStringReturnValue)localMTDSIG.ReturnValue).Value;
 				}
@@ -759,7 +754,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.String);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tString);
 					localMTDSIG.Add(force, false);
 					RunMethodS("KumulationGebindeGetObjectId", localMTDSIG);
 					return ((CacheStringReturnValue)localMTDSIG.ReturnValue).Value;
@@ -782,7 +777,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = conn.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(conn, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(conn, ClientTypeId.tStatus);
 					localMTDSIG.Add(value, false);
 					CacheObject.RunClassMethodS(conn, "VelleLor.SD.Gebinde", "KumulationGebindeIsValid", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
@@ -807,7 +802,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					localMTDSIG.Add(newvalue, false);
 					RunMethodS("KumulationGebindeSetObject", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
@@ -832,7 +827,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.Status);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tStatus);
 					localMTDSIG.Add(newid, false);
 					RunMethodS("KumulationGebindeSetObjectId", localMTDSIG);
 					return ((CacheStatusReturnValue)localMTDSIG.ReturnValue).Value;
@@ -857,7 +852,7 @@ namespace VelleLor.SD
 				CacheMethodSignature localMTDSIG = this.Connection.GetMtdSignature();
 				try
 				{
-					localMTDSIG.SetReturnType(this.Connection, CacheReturnType.BinaryStream);
+					localMTDSIG.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("LagerGetObject", localMTDSIG);
 					return ((CacheBinaryReturnValue)localMTDSIG.ReturnValue).Value;
 				}

@@ -6,11 +6,6 @@ namespace VelleLor.SD
 {
 	public partial class Gebinde : CachePersistent
 	{
-		/// <summary>
-		/// This must equal the server class name exactly, because every static call below resolves
-		/// its method through it.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.Gebinde";
 
 		/// <summary>
 		/// Instance calls operate on the server object behind this proxy. AssertIsConnected runs

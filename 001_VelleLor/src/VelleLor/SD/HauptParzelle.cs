@@ -51,17 +51,17 @@ public HauptParzelle (InterSystems.Data.CacheClient.CacheConnection conn)
 static HauptParzelle ()  {InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(HauptParzelle));
 // The property table is what ValidateRuntimeMetaInfo checks against the server. Names, types and
 // checksums must stay in step with the server class.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bezeichnung", CacheDataType.String, 0, 1518L));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Code", CacheDataType.String, 0, 1518L));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bezeichnung", ClientTypeId.tString, 0, 1518L));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Code", ClientTypeId.tString, 0, 1518L));
 PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Herkunft", 0, 0, 42733L));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("IsGewaechshaus", CacheDataType.BOOLEAN, 0, 56241L));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("IsGewaechshaus", ClientTypeId.tBool, 0, 56241L));
 PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Lieferant", 0, 0, 55784L));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProdRegionenText", CacheDataType.String, 0, 63983L));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("ProdRegionenText", ClientTypeId.tString, 0, 63983L));
 PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Produktionsart", 0, 0, 33914L));
 // Produktionsregionen is registered as a list type, which matches the list-of-strings return type
 // its getter requests.
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Produktionsregionen", 0, CacheDataType.List, 54996L));
-PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SubParzellen", 0, CacheDataType.ODStatus, 32896L));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Produktionsregionen", 0, ClientObjTypeId.tArrayOfDT, 54996L));
+PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SubParzellen", 0, ClientObjTypeId.tRelationship, 32896L));
 // Each entry pairs a server method name with its checksum for validation. Names must be spelled
 // exactly as the server methods called below.
 CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -132,7 +132,7 @@ public virtual string Bezeichnung {
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
  // The return type must be set before GetPropertyS, so the reply is parsed as a string. The cast
  // on the next line depends on this.
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  GetPropertyS("Bezeichnung", mtdSig);
  // The finally clears the shared signature and runs PostProcessing before the monitor is released,
  // so the next caller starts with an empty signature.
@@ -155,7 +155,7 @@ public virtual string Code {
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  GetPropertyS("Code", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -204,7 +204,7 @@ public virtual bool? IsGewaechshaus {
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBool);
  GetPropertyS("IsGewaechshaus", mtdSig);
  return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -251,7 +251,7 @@ public virtual string ProdRegionenText {
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  GetPropertyS("ProdRegionenText", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -286,7 +286,7 @@ public virtual CacheArrayOfStrings Produktionsregionen {
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.List, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
  GetPropertyS("Produktionsregionen", mtdSig);
  return (CacheArrayOfStrings) ((CacheObjReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -346,7 +346,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent (InterSys
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  // Argument order must match the server method's parameters: concurrency first, then the two
  // output counts.
  mtdSig.Add(concurrency, false);
@@ -370,7 +370,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysDeleteExtent (InterSys
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(concurrency, false);
  mtdSig.Add(deletecount, true);
  mtdSig.Add(instancecount, true);
@@ -389,7 +389,7 @@ public static long? SysIsA (InterSystems.Data.CacheClient.CacheConnection conn,s
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.INT);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tInt);
  mtdSig.Add(isclass, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
  return ((CacheIntReturnValue)mtdSig.ReturnValue).Value; }
@@ -403,7 +403,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices (InterSyst
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); conn.PostProcessing(); }
@@ -417,7 +417,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices (InterSyst
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(pStartId, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -428,7 +428,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices (InterSyst
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(pStartId, false);
  mtdSig.Add(pEndId, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -440,7 +440,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SysSaveIndices (InterSyst
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(pStartId, false);
  mtdSig.Add(pEndId, false);
  mtdSig.Add(lockExtent, false);
@@ -457,7 +457,7 @@ public static string BezeichnungDisplayToLogical (InterSystems.Data.CacheClient.
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -472,7 +472,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus BezeichnungIsValid (Inter
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -483,7 +483,7 @@ public static string BezeichnungLogicalToDisplay (InterSystems.Data.CacheClient.
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -494,7 +494,7 @@ public static string CodeDisplayToLogical (InterSystems.Data.CacheClient.CacheCo
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -505,7 +505,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus CodeIsValid (InterSystems
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -516,7 +516,7 @@ public static string CodeLogicalToDisplay (InterSystems.Data.CacheClient.CacheCo
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -531,7 +531,7 @@ public static string GetFirstCode (InterSystems.Data.CacheClient.CacheConnection
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(MandantOid, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstCode", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -546,7 +546,7 @@ public static string GetIdByParzelleLieferant (InterSystems.Data.CacheClient.Cac
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(Parzellenbez, false);
  mtdSig.Add(Lieferant, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByParzelleLieferant", mtdSig);
@@ -558,7 +558,7 @@ public static string GetLastCode (InterSystems.Data.CacheClient.CacheConnection 
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(MandantOid, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastCode", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -573,7 +573,7 @@ public static string GetProdRegionenTextClass (InterSystems.Data.CacheClient.Cac
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(ID, false);
  mtdSig.Add(Lang, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "GetProdRegionenTextClass", mtdSig);
@@ -589,7 +589,7 @@ public virtual byte[] HerkunftGetObject ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  RunMethodS("HerkunftGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -603,7 +603,7 @@ public virtual byte[] HerkunftGetObject (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  mtdSig.Add(force, false);
  RunMethodS("HerkunftGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
@@ -618,7 +618,7 @@ public virtual string HerkunftGetObjectId ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  RunMethodS("HerkunftGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -629,7 +629,7 @@ public virtual string HerkunftGetObjectId (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  mtdSig.Add(force, false);
  RunMethodS("HerkunftGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -640,7 +640,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus HerkunftIsValid (InterSys
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(value, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "HerkunftIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -656,7 +656,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus HerkunftSetObject (byte[
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
  mtdSig.Add(newvalue, false);
  RunMethodS("HerkunftSetObject", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -671,7 +671,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus HerkunftSetObjectId (str
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
  mtdSig.Add(newid, false);
  RunMethodS("HerkunftSetObjectId", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -685,7 +685,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete (InterSystems
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(K1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -696,7 +696,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IDKEYDelete (InterSystems
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(K1, false);
  mtdSig.Add(concurrency, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -712,7 +712,7 @@ public static bool? IDKEYExists (InterSystems.Data.CacheClient.CacheConnection c
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tBool);
  mtdSig.Add(K1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
  return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value; }
@@ -723,7 +723,7 @@ public static bool? IDKEYExists (InterSystems.Data.CacheClient.CacheConnection c
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tBool);
  mtdSig.Add(K1, false);
  // The by-reference id is filled by the server when the key exists.
  mtdSig.Add(id, true);
@@ -786,7 +786,7 @@ public static bool? IsGewaechshausDisplayToLogical (InterSystems.Data.CacheClien
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tBool);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "IsGewaechshausDisplayToLogical", mtdSig);
  return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value; }
@@ -801,7 +801,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IsGewaechshausIsValid (In
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  CacheObject.RunClassMethodS(conn, ServerClassName, "IsGewaechshausIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); conn.PostProcessing(); }
@@ -811,7 +811,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus IsGewaechshausIsValid (In
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "IsGewaechshausIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -825,7 +825,7 @@ public static string IsGewaechshausLogicalToDisplay (InterSystems.Data.CacheClie
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "IsGewaechshausLogicalToDisplay", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -837,7 +837,7 @@ public virtual byte[] LieferantGetObject ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  RunMethodS("LieferantGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -848,7 +848,7 @@ public virtual byte[] LieferantGetObject (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  mtdSig.Add(force, false);
  RunMethodS("LieferantGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
@@ -860,7 +860,7 @@ public virtual string LieferantGetObjectId ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  RunMethodS("LieferantGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -871,7 +871,7 @@ public virtual string LieferantGetObjectId (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  mtdSig.Add(force, false);
  RunMethodS("LieferantGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -886,7 +886,7 @@ public static bool? LieferantIndexExists (InterSystems.Data.CacheClient.CacheCon
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tBool);
  mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIndexExists", mtdSig);
  return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value; }
@@ -900,7 +900,7 @@ public static bool? LieferantIndexExists (InterSystems.Data.CacheClient.CacheCon
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tBool);
  mtdSig.Add(K1, conn, typeof(DBAdressen.Adresse), false);
  mtdSig.Add(id, true);
  CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIndexExists", mtdSig);
@@ -913,7 +913,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus LieferantIsValid (InterSy
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(value, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -925,7 +925,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus LieferantSetObject (byte
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
  mtdSig.Add(newvalue, false);
  RunMethodS("LieferantSetObject", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -937,7 +937,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus LieferantSetObjectId (st
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
  mtdSig.Add(newid, false);
  RunMethodS("LieferantSetObjectId", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -948,7 +948,7 @@ public static string ProdRegionenTextDisplayToLogical (InterSystems.Data.CacheCl
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "ProdRegionenTextDisplayToLogical", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -959,7 +959,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ProdRegionenTextIsValid (
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "ProdRegionenTextIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -970,7 +970,7 @@ public static string ProdRegionenTextLogicalToDisplay (InterSystems.Data.CacheCl
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "ProdRegionenTextLogicalToDisplay", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -986,7 +986,7 @@ public virtual byte[] ProduktionsartGetObject ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  RunMethodS("ProduktionsartGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -997,7 +997,7 @@ public virtual byte[] ProduktionsartGetObject (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  mtdSig.Add(force, false);
  RunMethodS("ProduktionsartGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
@@ -1009,7 +1009,7 @@ public virtual string ProduktionsartGetObjectId ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  RunMethodS("ProduktionsartGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1020,7 +1020,7 @@ public virtual string ProduktionsartGetObjectId (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  mtdSig.Add(force, false);
  RunMethodS("ProduktionsartGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -1031,7 +1031,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ProduktionsartIsValid (In
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(value, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsartIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -1043,7 +1043,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus ProduktionsartSetObject 
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
  mtdSig.Add(newvalue, false);
  RunMethodS("ProduktionsartSetObject", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -1055,7 +1055,7 @@ public virtual InterSystems.Data.CacheTypes.CacheStatus ProduktionsartSetObjectI
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tStatus);
  mtdSig.Add(newid, false);
  RunMethodS("ProduktionsartSetObjectId", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -1066,7 +1066,7 @@ public static string ProduktionsregionenDisplayToLogical (InterSystems.Data.Cach
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsregionenDisplayToLogical", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -1081,7 +1081,7 @@ public virtual byte[] ProduktionsregionenGetObject ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  RunMethodS("ProduktionsregionenGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1092,7 +1092,7 @@ public virtual byte[] ProduktionsregionenGetObject (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  mtdSig.Add(force, false);
  RunMethodS("ProduktionsregionenGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
@@ -1104,7 +1104,7 @@ public virtual string ProduktionsregionenGetObjectId ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  RunMethodS("ProduktionsregionenGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1115,7 +1115,7 @@ public virtual string ProduktionsregionenGetObjectId (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  mtdSig.Add(force, false);
  RunMethodS("ProduktionsregionenGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -1126,7 +1126,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus ProduktionsregionenIsVali
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsregionenIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }
@@ -1137,7 +1137,7 @@ public static string ProduktionsregionenLogicalToDisplay (InterSystems.Data.Cach
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.String);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tString);
  mtdSig.Add(_argument1, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "ProduktionsregionenLogicalToDisplay", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -1152,7 +1152,7 @@ public virtual byte[] SubParzellenGetObject ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  RunMethodS("SubParzellenGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1163,7 +1163,7 @@ public virtual byte[] SubParzellenGetObject (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.Binary);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
  mtdSig.Add(force, false);
  RunMethodS("SubParzellenGetObject", mtdSig);
  return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value; }
@@ -1175,7 +1175,7 @@ public virtual string SubParzellenGetObjectId ()
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  RunMethodS("SubParzellenGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
  finally { mtdSig.Clear(); Connection.PostProcessing(); }
@@ -1186,7 +1186,7 @@ public virtual string SubParzellenGetObjectId (long? force)
  AssertIsConnected();
  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = Connection.GetMtdSignature();
- try { mtdSig.SetReturnType(Connection, CacheDataType.String);
+ try { mtdSig.SetReturnType(Connection, ClientTypeId.tString);
  mtdSig.Add(force, false);
  RunMethodS("SubParzellenGetObjectId", mtdSig);
  return ((CacheStringReturnValue)mtdSig.ReturnValue).Value; }
@@ -1197,7 +1197,7 @@ public static InterSystems.Data.CacheTypes.CacheStatus SubParzellenIsValid (Inte
  Monitor.Enter(conn);
  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
  CacheMethodSignature mtdSig = conn.GetMtdSignature();
- try { mtdSig.SetReturnType(conn, CacheDataType.ODStatus);
+ try { mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
  mtdSig.Add(value, false);
  CacheObject.RunClassMethodS(conn, ServerClassName, "SubParzellenIsValid", mtdSig);
  return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value; }

@@ -5,6 +5,7 @@ namespace VelleLor.SD
   using System.Reflection;
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
   using InterSystems.Data.CacheTypes;
 
   /// <summary>

@@ -4,7 +4,6 @@ using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System.Reflection;
 using ClassPersistent = InterSystems.Data.CacheTypes.CachePersistent;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace VelleLor.SD
 {

@@ -30,9 +30,9 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
     CacheConnection.AddClientTypeDescr(ServerClassName, typeof(VelleLor.SD.HogaHauptGrp));
     // Property order and checksums here must agree with the server definition, because
     // ValidateRuntimeMetaInfo passes this list straight to the comparison.
-    PropertyInfoColn.Add(new PropertyInfo("Gruppen", CacheTypeDescr.EObject, 5, 9102L));
-    PropertyInfoColn.Add(new PropertyInfo("HogaArtikel", CacheTypeDescr.EObject, 5, 62654L));
-    PropertyInfoColn.Add(new PropertyInfo("PositionsNr2", CacheTypeDescr.EInt, 0, 30524L));
+    PropertyInfoColn.Add(new PropertyInfo("Gruppen", ClientTypeId.tObject, 5, 9102L));
+    PropertyInfoColn.Add(new PropertyInfo("HogaArtikel", ClientTypeId.tObject, 5, 62654L));
+    PropertyInfoColn.Add(new PropertyInfo("PositionsNr2", ClientTypeId.tInt, 0, 30524L));
     CheckSumMethodDict.Add("%ComposeOid", 42104);
     CheckSumMethodDict.Add("%DeleteExtent", 7439);
     CheckSumMethodDict.Add("%IsA", 24784);
@@ -233,7 +233,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
         try
         {
           //_ret_ = ..PositionsNr2
-          _mtdSig.SetReturnType(Connection, CacheTypeDescr.EInt);
+          _mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("PositionsNr2", _mtdSig);
           return ((CacheIntReturnValue)_mtdSig.ReturnValue).Value;
         }
@@ -295,7 +295,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EVoid);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
         _mtdSig.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdSig);
       }
@@ -330,7 +330,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(concurrency, false);
         // Passing true marks deletecount and instancecount as by-reference arguments; their new
         // values are read back from positions 1 and 2 after the call.
@@ -376,7 +376,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(concurrency, false);
         _mtdSig.Add(deletecount, true);
         _mtdSig.Add(instancecount, true);
@@ -417,7 +417,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EInt);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         _mtdSig.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdSig);
         return ((CacheIntReturnValue) _mtdSig.ReturnValue).Value;
@@ -449,7 +449,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
         return ((CacheStatusReturnValue) _mtdSig.ReturnValue).Value;
       }
@@ -482,7 +482,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
         return ((CacheStatusReturnValue) _mtdSig.ReturnValue).Value;
@@ -518,7 +518,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(pStartId, false);
         _mtdSig.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdSig);
@@ -557,7 +557,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(pStartId, false);
         _mtdSig.Add(pEndId, false);
         _mtdSig.Add(lockExtent, false);
@@ -595,7 +595,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EVoid);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
         _mtdSig.Add(HilfstextOid, false);
         _mtdSig.Add(Lang, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", _mtdSig);
@@ -631,7 +631,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         _mtdSig.Add(PosNr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNr2OnMandant", _mtdSig);
@@ -668,7 +668,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         _mtdSig.Add(PosNr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", _mtdSig);
@@ -707,7 +707,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         _mtdSig.Add(Lang, false);
         _mtdSig.Add(Text, false);
@@ -743,7 +743,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _mtdSig);
         return ((CacheStringReturnValue) _mtdSig.ReturnValue).Value;
@@ -777,7 +777,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _mtdSig);
         return ((CacheStringReturnValue) _mtdSig.ReturnValue).Value;
@@ -811,7 +811,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _mtdSig);
         return ((CacheStringReturnValue) _mtdSig.ReturnValue).Value;
@@ -845,7 +845,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _mtdSig);
         return ((CacheStringReturnValue) _mtdSig.ReturnValue).Value;
@@ -879,7 +879,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _mtdSig);
         return ((CacheStringReturnValue) _mtdSig.ReturnValue).Value;
@@ -913,7 +913,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _mtdSig);
         return ((CacheStringReturnValue) _mtdSig.ReturnValue).Value;
@@ -947,7 +947,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _mtdSig);
         return ((CacheStringReturnValue) _mtdSig.ReturnValue).Value;
@@ -981,7 +981,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _mtdSig);
         return ((CacheStringReturnValue) _mtdSig.ReturnValue).Value;
@@ -1049,7 +1049,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EInt);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         _mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _mtdSig);
         return ((CacheIntReturnValue) _mtdSig.ReturnValue).Value;
@@ -1083,7 +1083,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EInt);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         _mtdSig.Add(HilfstextOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", _mtdSig);
         return ((CacheIntReturnValue) _mtdSig.ReturnValue).Value;
@@ -1121,7 +1121,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(myID, false);
         _mtdSig.Add(MandOid, false);
         _mtdSig.Add(Lang, false);
@@ -1154,7 +1154,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(Connection, CacheTypeDescr.EStream);
+        _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("GruppenGetObject", _mtdSig);
         return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
       }
@@ -1181,7 +1181,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(Connection, CacheTypeDescr.EStream);
+        _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         _mtdSig.Add(force, false);
         RunMethodS("GruppenGetObject", _mtdSig);
         return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -1212,7 +1212,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(Connection, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("GruppenGetObjectId", _mtdSig);
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
       }
@@ -1239,7 +1239,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(Connection, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         _mtdSig.Add(force, false);
         RunMethodS("GruppenGetObjectId", _mtdSig);
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -1273,7 +1273,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GruppenIsValid", _mtdSig);
         return ((CacheStatusReturnValue) _mtdSig.ReturnValue).Value;
@@ -1304,7 +1304,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(Connection, CacheTypeDescr.EStream);
+        _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("HogaArtikelGetObject", _mtdSig);
         return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
       }
@@ -1331,7 +1331,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(Connection, CacheTypeDescr.EStream);
+        _mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         _mtdSig.Add(force, false);
         RunMethodS("HogaArtikelGetObject", _mtdSig);
         return ((CacheBinaryReturnValue)_mtdSig.ReturnValue).Value;
@@ -1362,7 +1362,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(Connection, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("HogaArtikelGetObjectId", _mtdSig);
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
       }
@@ -1389,7 +1389,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = Connection.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(Connection, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         _mtdSig.Add(force, false);
         RunMethodS("HogaArtikelGetObjectId", _mtdSig);
         return ((CacheStringReturnValue)_mtdSig.ReturnValue).Value;
@@ -1423,7 +1423,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "HogaArtikelIsValid", _mtdSig);
         return ((CacheStatusReturnValue) _mtdSig.ReturnValue).Value;
@@ -1457,7 +1457,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdSig);
         return ((CacheStatusReturnValue) _mtdSig.ReturnValue).Value;
@@ -1493,7 +1493,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(K1, false);
         _mtdSig.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdSig);
@@ -1528,7 +1528,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EBoolean);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         _mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdSig);
         return ((CacheBooleanReturnValue) _mtdSig.ReturnValue).Value;
@@ -1562,7 +1562,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EBoolean);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         _mtdSig.Add(K1, false);
         // The id argument is by reference: the caller's value goes in and the server's value comes
         // back through Arguments[1].
@@ -1715,7 +1715,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EBoolean);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         _mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _mtdSig);
         return ((CacheBooleanReturnValue) _mtdSig.ReturnValue).Value;
@@ -1749,7 +1749,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EBoolean);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         _mtdSig.Add(K1, false);
         // As with IDKEYExists, the id is returned through the by-reference argument at index 1.
         _mtdSig.Add(id, true);
@@ -1794,7 +1794,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       {
         // The server answers with a boolean, and the call returns it unchanged; a null result is
         // passed through to the caller.
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EBoolean);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         _mtdSig.Add(MandOid, false);
         _mtdSig.Add(ClassName, false);
         _mtdSig.Add(CurrentPositionsNr, false);
@@ -1833,7 +1833,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EInt);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         _mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNr2DisplayToLogical", _mtdSig);
         return ((CacheIntReturnValue) _mtdSig.ReturnValue).Value;
@@ -1867,7 +1867,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EStatus);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         _mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNr2IsValid", _mtdSig);
         return ((CacheStatusReturnValue) _mtdSig.ReturnValue).Value;
@@ -1901,7 +1901,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EString);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tString);
         _mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNr2LogicalToDisplay", _mtdSig);
         return ((CacheStringReturnValue) _mtdSig.ReturnValue).Value;
@@ -1937,7 +1937,7 @@ public class HogaHauptGrp : VelleLor.SD.Hilfstexte
       CacheMethodSignature _mtdSig = conn.GetMtdSignature();
       try
       {
-        _mtdSig.SetReturnType(conn, CacheTypeDescr.EBoolean);
+        _mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         _mtdSig.Add(MandOid, false);
         _mtdSig.Add(ClassName, false);
         // Renumbering happens entirely on the server for one tenant and class; the client sees

@@ -97,7 +97,7 @@ public class HogaUnterGrp : Hilfstexte
          		using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             		// CACHEINT maps to a nullable long, so a missing value on the server can reach
             		// the caller as null rather than zero.
-            		Mtd.SetReturnType(Connection, CACHEINT);
+            		Mtd.SetReturnType(Connection, ClientTypeId.tInt);
             		GetPropertyS("PositionsNr2", Mtd);
             		return ((CacheIntReturnValue)(Mtd.ReturnValue)).Value;
          			
@@ -169,7 +169,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEVOID);
+            	Mtd.SetReturnType(conn, ClientTypeId.tVoid);
             	Mtd.Add(id);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", Mtd);
             	}
@@ -184,7 +184,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(concurrency);
             	// The true flag sends the argument by reference so the server can write it back.
             	// It is read back below by position.
@@ -208,7 +208,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(concurrency);
             	Mtd.Add(deletecount, true);
             	Mtd.Add(instancecount, true);
@@ -231,7 +231,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEINT);
+            	Mtd.SetReturnType(conn, ClientTypeId.tInt);
             	Mtd.Add(isclass);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", Mtd);
             	// Returned as an integer rather than a bool, matching CACHEINT.
@@ -248,7 +248,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Mtd);
             	return ((CacheStatusReturnValue)(Mtd.ReturnValue)).Value;
             	}
@@ -267,7 +267,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(pStartId);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Mtd);
             	return ((CacheStatusReturnValue)(Mtd.ReturnValue)).Value;
@@ -283,7 +283,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(pStartId);
             	Mtd.Add(pEndId);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Mtd);
@@ -300,7 +300,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(pStartId);
             	Mtd.Add(pEndId);
             	Mtd.Add(lockExtent);
@@ -318,7 +318,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEVOID);
+            	Mtd.SetReturnType(conn, ClientTypeId.tVoid);
             	Mtd.Add(HilfstextOid);
             	Mtd.Add(Lang);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", Mtd);
@@ -346,7 +346,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(HogaGrpOid);
             	Mtd.Add(Lang);
             	Mtd.Add(Text);
@@ -368,7 +368,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	Mtd.Add(PosNr);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNr2OnMandant", Mtd);
@@ -385,7 +385,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	Mtd.Add(PosNr);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", Mtd);
@@ -405,7 +405,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	Mtd.Add(Lang);
             	Mtd.Add(Text);
@@ -427,7 +427,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -443,7 +443,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -459,7 +459,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -475,7 +475,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -491,7 +491,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -507,7 +507,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -523,7 +523,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -539,7 +539,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(MandantOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -574,7 +574,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEINT);
+            	Mtd.SetReturnType(conn, ClientTypeId.tInt);
             	Mtd.Add(MandantOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", Mtd);
             	return ((CacheIntReturnValue)(Mtd.ReturnValue)).Value;
@@ -590,7 +590,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEINT);
+            	Mtd.SetReturnType(conn, ClientTypeId.tInt);
             	Mtd.Add(HilfstextOid);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", Mtd);
             	return ((CacheIntReturnValue)(Mtd.ReturnValue)).Value;
@@ -609,7 +609,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(myID);
             	Mtd.Add(MandOid);
             	Mtd.Add(Lang);
@@ -632,7 +632,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHEBINARY);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
             	RunMethodS("HogaArtikelGetObject", Mtd);
             	return ((CacheBinaryReturnValue)(Mtd.ReturnValue)).Value;
             	}
@@ -648,7 +648,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHEBINARY);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
             	Mtd.Add(force);
             	RunMethodS("HogaArtikelGetObject", Mtd);
             	return ((CacheBinaryReturnValue)(Mtd.ReturnValue)).Value;
@@ -669,7 +669,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHESTRING);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tString);
             	RunMethodS("HogaArtikelGetObjectId", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
             	}
@@ -685,7 +685,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHESTRING);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tString);
             	Mtd.Add(force);
             	RunMethodS("HogaArtikelGetObjectId", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -705,7 +705,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(value);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "HogaArtikelIsValid", Mtd);
             	return ((CacheStatusReturnValue)(Mtd.ReturnValue)).Value;
@@ -722,7 +722,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHEBINARY);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
             	RunMethodS("HogaGrpGetObject", Mtd);
             	return ((CacheBinaryReturnValue)(Mtd.ReturnValue)).Value;
             	}
@@ -738,7 +738,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHEBINARY);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tBinary);
             	Mtd.Add(force);
             	RunMethodS("HogaGrpGetObject", Mtd);
             	return ((CacheBinaryReturnValue)(Mtd.ReturnValue)).Value;
@@ -755,7 +755,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHESTRING);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tString);
             	RunMethodS("HogaGrpGetObjectId", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
             	}
@@ -771,7 +771,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHESTRING);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tString);
             	Mtd.Add(force);
             	RunMethodS("HogaGrpGetObjectId", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -787,7 +787,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(value);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "HogaGrpIsValid", Mtd);
             	return ((CacheStatusReturnValue)(Mtd.ReturnValue)).Value;
@@ -808,7 +808,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHESTATUS);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tStatus);
             	Mtd.Add(newvalue);
             	RunMethodS("HogaGrpSetObject", Mtd);
             	return ((CacheStatusReturnValue)(Mtd.ReturnValue)).Value;
@@ -828,7 +828,7 @@ public class HogaUnterGrp : Hilfstexte
             	Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = Connection.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(Connection, CACHESTATUS);
+            	Mtd.SetReturnType(Connection, ClientTypeId.tStatus);
             	Mtd.Add(newid);
             	RunMethodS("HogaGrpSetObjectId", Mtd);
             	return ((CacheStatusReturnValue)(Mtd.ReturnValue)).Value;
@@ -847,7 +847,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(K1);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", Mtd);
             	return ((CacheStatusReturnValue)(Mtd.ReturnValue)).Value;
@@ -863,7 +863,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(K1);
             	Mtd.Add(concurrency);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", Mtd);
@@ -880,7 +880,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEBOOLEAN);
+            	Mtd.SetReturnType(conn, ClientTypeId.tBool);
             	Mtd.Add(K1);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", Mtd);
             	return ((CacheBooleanReturnValue)(Mtd.ReturnValue)).Value;
@@ -896,7 +896,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEBOOLEAN);
+            	Mtd.SetReturnType(conn, ClientTypeId.tBool);
             	Mtd.Add(K1);
             	// id goes by reference. When the key exists it is read back from index 1.
             	Mtd.Add(id, true);
@@ -972,7 +972,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEBOOLEAN);
+            	Mtd.SetReturnType(conn, ClientTypeId.tBool);
             	Mtd.Add(K1);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", Mtd);
             	return ((CacheBooleanReturnValue)(Mtd.ReturnValue)).Value;
@@ -988,7 +988,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEBOOLEAN);
+            	Mtd.SetReturnType(conn, ClientTypeId.tBool);
             	Mtd.Add(K1);
             	Mtd.Add(id, true);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", Mtd);
@@ -1010,7 +1010,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEBOOLEAN);
+            	Mtd.SetReturnType(conn, ClientTypeId.tBool);
             	Mtd.Add(MandOid);
             	Mtd.Add(ClassName);
             	Mtd.Add(CurrentPositionsNr);
@@ -1033,7 +1033,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEINT);
+            	Mtd.SetReturnType(conn, ClientTypeId.tInt);
             	Mtd.Add(_argument1);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNr2DisplayToLogical", Mtd);
             	return ((CacheIntReturnValue)(Mtd.ReturnValue)).Value;
@@ -1049,7 +1049,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTATUS);
+            	Mtd.SetReturnType(conn, ClientTypeId.tStatus);
             	Mtd.Add(_argument1);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNr2IsValid", Mtd);
             	return ((CacheStatusReturnValue)(Mtd.ReturnValue)).Value;
@@ -1065,7 +1065,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHESTRING);
+            	Mtd.SetReturnType(conn, ClientTypeId.tString);
             	Mtd.Add(_argument1);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNr2LogicalToDisplay", Mtd);
             	return ((CacheStringReturnValue)(Mtd.ReturnValue)).Value;
@@ -1085,7 +1085,7 @@ public class HogaUnterGrp : Hilfstexte
             conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             using( CacheMethodSignature Mtd = conn.GetMtdSignature() ) {
             	{
-            	Mtd.SetReturnType(conn, CACHEBOOLEAN);
+            	Mtd.SetReturnType(conn, ClientTypeId.tBool);
             	Mtd.Add(MandOid);
             	Mtd.Add(ClassName);
             	CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", Mtd);

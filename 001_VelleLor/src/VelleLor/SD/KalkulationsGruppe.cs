@@ -6,6 +6,7 @@ namespace VelleLor.SD
     using InterSystems.Data.CacheClient;
     using System.Reflection;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
     public  class KalkulationsGruppe : Hilfstexte
     {

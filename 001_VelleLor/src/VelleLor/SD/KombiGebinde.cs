@@ -42,16 +42,16 @@ namespace VelleLor.SD
             InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(KombiGebinde));
             // Each PropertyInfo holds name, client type, a flag and a checksum. The entries follow
             // alphabetical order, the same order as the properties further down.
-            PropertyInfoColn.Add(new PropertyInfo("Abfuellgewicht", CacheDbType.Num, 0, 0xC625));
-            PropertyInfoColn.Add(new PropertyInfo("Anzahl", CacheDbType.Num, 0, 0xC625));
+            PropertyInfoColn.Add(new PropertyInfo("Abfuellgewicht", ClientTypeId.tDecimal, 0, 0xC625));
+            PropertyInfoColn.Add(new PropertyInfo("Anzahl", ClientTypeId.tDecimal, 0, 0xC625));
             // HauptGebinde and ZusatzGebinde carry the same checksum because both are Gebinde
             // references with the same shape.
-            PropertyInfoColn.Add(new PropertyInfo("HauptGebinde", CacheDbType.Object, 0, 0x41BE));
-            PropertyInfoColn.Add(new PropertyInfo("Nr", CacheDbType.Int, 0, 0x773C));
+            PropertyInfoColn.Add(new PropertyInfo("HauptGebinde", ClientTypeId.tObject, 0, 0x41BE));
+            PropertyInfoColn.Add(new PropertyInfo("Nr", ClientTypeId.tInt, 0, 0x773C));
             // VerteilPos is the only property with 5 in the third field instead of 0. It is also
             // the only one exposed as a CacheRelationshipObject instead of a typed proxy.
-            PropertyInfoColn.Add(new PropertyInfo("VerteilPos", CacheDbType.Object, 5, 0xB677));
-            PropertyInfoColn.Add(new PropertyInfo("ZusatzGebinde", CacheDbType.Object, 0, 0x41BE));
+            PropertyInfoColn.Add(new PropertyInfo("VerteilPos", ClientTypeId.tObject, 5, 0xB677));
+            PropertyInfoColn.Add(new PropertyInfo("ZusatzGebinde", ClientTypeId.tObject, 0, 0x41BE));
             // Method checksums are keyed by the exact server method name. Methods generated from
             // the same pattern for different properties share a value: the IsValid, GetObject and
             // SetObject variants are examples.
@@ -150,7 +150,7 @@ namespace VelleLor.SD
                         // The return type must be set before the server call so the reply is
                         // decoded as a Num. The cast below must match: Num becomes
                         // CacheDecimalReturnValue.
-                        mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.Num);
+                        mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         this.GetPropertyS("Abfuellgewicht", mtdMetaInfo);
                         // The result is nullable: an unset value on the server comes back as null,
                         // not 0.
@@ -217,7 +217,7 @@ namespace VelleLor.SD
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.Num);
+                        mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         this.GetPropertyS("Anzahl", mtdMetaInfo);
                         return ((CacheDecimalReturnValue)(mtdMetaInfo.ReturnValue)).Value;
                     }
@@ -335,7 +335,7 @@ namespace VelleLor.SD
                     InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                     try
                     {
-                        mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.Int);
+                        mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("Nr", mtdMetaInfo);
                         // Int replies come back as CacheIntReturnValue. Changing SetReturnType
                         // without changing this cast throws an InvalidCastException.
@@ -509,7 +509,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, CacheDbType.Void);
+                    mtdMetaInfo.SetReturnType(conn, ClientTypeId.tVoid);
                     mtdMetaInfo.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdMetaInfo);
                 }
@@ -538,7 +538,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(concurrency, false);
                     // The true flag marks the argument as by-reference. Only by-reference
                     // arguments are read back from Arguments afterwards.
@@ -577,7 +577,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(concurrency, false);
                     mtdMetaInfo.Add(deletecount, true);
                     mtdMetaInfo.Add(instancecount, true);
@@ -612,7 +612,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Int);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mtdMetaInfo.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdMetaInfo);
                     return ((CacheIntReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -642,7 +642,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
                 }
@@ -670,7 +670,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -696,7 +696,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(pStartId, false);
                     mtdMetaInfo.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdMetaInfo);
@@ -726,7 +726,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(pStartId, false);
                     mtdMetaInfo.Add(pEndId, false);
                     mtdMetaInfo.Add(lockExtent, false);
@@ -759,7 +759,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Double);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtdMetaInfo.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbfuellgewichtDisplayToLogical", mtdMetaInfo);
                     return ((CacheDoubleReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -789,7 +789,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbfuellgewichtIsValid", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -819,7 +819,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.VarStr);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdMetaInfo.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AbfuellgewichtLogicalToDisplay", mtdMetaInfo);
                     return ((CacheStringReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -849,7 +849,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Double);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     mtdMetaInfo.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlDisplayToLogical", mtdMetaInfo);
                     return ((CacheDoubleReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -878,7 +878,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlIsValid", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -904,7 +904,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.VarStr);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdMetaInfo.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlLogicalToDisplay", mtdMetaInfo);
                     return ((CacheStringReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -935,7 +935,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.VarBinary);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("HauptGebindeGetObject", mtdMetaInfo);
                     return ((CacheBinaryReturnValue)(mtdMetaInfo.ReturnValue)).Value;
                 }
@@ -961,7 +961,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.VarBinary);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdMetaInfo.Add(force, false);
                     this.RunMethodS("HauptGebindeGetObject", mtdMetaInfo);
                     return ((CacheBinaryReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -991,7 +991,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, CacheDbType.VarStr);
+                    mtdMetaInfo.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("HauptGebindeGetObjectId", mtdMetaInfo);
                     return ((CacheStringReturnValue)(mtdMetaInfo.ReturnValue)).Value;
                 }
@@ -1017,7 +1017,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, CacheDbType.VarStr);
+                    mtdMetaInfo.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdMetaInfo.Add(force, false);
                     this.RunMethodS("HauptGebindeGetObjectId", mtdMetaInfo);
                     return ((CacheStringReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1047,7 +1047,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Boolean);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdMetaInfo.Add(K1, conn, typeof(Gebinde), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HauptGebindeIndexExists", mtdMetaInfo);
                     return ((CacheBooleanReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1077,7 +1077,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Boolean);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdMetaInfo.Add(K1, conn, typeof(Gebinde), false);
                     mtdMetaInfo.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HauptGebindeIndexExists", mtdMetaInfo);
@@ -1110,7 +1110,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "HauptGebindeIsValid", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1141,7 +1141,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(newvalue, false);
                     this.RunMethodS("HauptGebindeSetObject", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1172,7 +1172,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(newid, false);
                     this.RunMethodS("HauptGebindeSetObjectId", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1201,7 +1201,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1230,7 +1230,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(K1, false);
                     mtdMetaInfo.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdMetaInfo);
@@ -1261,7 +1261,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Boolean);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdMetaInfo.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdMetaInfo);
                     return ((CacheBooleanReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1290,7 +1290,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Boolean);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdMetaInfo.Add(K1, false);
                     mtdMetaInfo.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdMetaInfo);
@@ -1414,7 +1414,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Int);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mtdMetaInfo.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", mtdMetaInfo);
                     return ((CacheIntReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1444,7 +1444,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(K1, false);
                     mtdMetaInfo.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NrIndexDelete", mtdMetaInfo);
@@ -1474,7 +1474,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(K1, false);
                     mtdMetaInfo.Add(K2, false);
                     mtdMetaInfo.Add(concurrency, false);
@@ -1505,7 +1505,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Boolean);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdMetaInfo.Add(K1, false);
                     mtdMetaInfo.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NrIndexExists", mtdMetaInfo);
@@ -1536,7 +1536,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Boolean);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdMetaInfo.Add(K1, false);
                     mtdMetaInfo.Add(K2, false);
                     mtdMetaInfo.Add(id, true);
@@ -1663,7 +1663,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1692,7 +1692,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.VarStr);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdMetaInfo.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", mtdMetaInfo);
                     return ((CacheStringReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1723,7 +1723,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.VarBinary);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("VerteilPosGetObject", mtdMetaInfo);
                     return ((CacheBinaryReturnValue)(mtdMetaInfo.ReturnValue)).Value;
                 }
@@ -1749,7 +1749,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.VarBinary);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdMetaInfo.Add(force, false);
                     this.RunMethodS("VerteilPosGetObject", mtdMetaInfo);
                     return ((CacheBinaryReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1780,7 +1780,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, CacheDbType.VarStr);
+                    mtdMetaInfo.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("VerteilPosGetObjectId", mtdMetaInfo);
                     return ((CacheStringReturnValue)(mtdMetaInfo.ReturnValue)).Value;
                 }
@@ -1806,7 +1806,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, CacheDbType.VarStr);
+                    mtdMetaInfo.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdMetaInfo.Add(force, false);
                     this.RunMethodS("VerteilPosGetObjectId", mtdMetaInfo);
                     return ((CacheStringReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1835,7 +1835,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "VerteilPosIsValid", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1866,7 +1866,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.VarBinary);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("ZusatzGebindeGetObject", mtdMetaInfo);
                     return ((CacheBinaryReturnValue)(mtdMetaInfo.ReturnValue)).Value;
                 }
@@ -1892,7 +1892,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.VarBinary);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     mtdMetaInfo.Add(force, false);
                     this.RunMethodS("ZusatzGebindeGetObject", mtdMetaInfo);
                     return ((CacheBinaryReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1919,7 +1919,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, CacheDbType.VarStr);
+                    mtdMetaInfo.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("ZusatzGebindeGetObjectId", mtdMetaInfo);
                     return ((CacheStringReturnValue)(mtdMetaInfo.ReturnValue)).Value;
                 }
@@ -1945,7 +1945,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, CacheDbType.VarStr);
+                    mtdMetaInfo.SetReturnType(this.Connection, ClientTypeId.tString);
                     mtdMetaInfo.Add(force, false);
                     this.RunMethodS("ZusatzGebindeGetObjectId", mtdMetaInfo);
                     return ((CacheStringReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -1975,7 +1975,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Boolean);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdMetaInfo.Add(K1, conn, typeof(Gebinde), false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzGebindeIndexExists", mtdMetaInfo);
                     return ((CacheBooleanReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -2004,7 +2004,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Boolean);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     mtdMetaInfo.Add(K1, conn, typeof(Gebinde), false);
                     mtdMetaInfo.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzGebindeIndexExists", mtdMetaInfo);
@@ -2032,7 +2032,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = conn.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ZusatzGebindeIsValid", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -2063,7 +2063,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(newvalue, false);
                     this.RunMethodS("ZusatzGebindeSetObject", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;
@@ -2093,7 +2093,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdMetaInfo = this.Connection.GetMtdSignature();
                 try
                 {
-                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheDbType.Status);
+                    mtdMetaInfo.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     mtdMetaInfo.Add(newid, false);
                     this.RunMethodS("ZusatzGebindeSetObjectId", mtdMetaInfo);
                     return ((CacheStatusReturnValue)(mtdMetaInfo.ReturnValue)).Value;

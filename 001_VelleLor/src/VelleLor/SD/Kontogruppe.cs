@@ -1,8 +1,8 @@
 namespace VelleLor.SD {
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
-	using InterSystems.Data.CacheClient.ObjBind.Base;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	using InterSystems.Data.CacheTypes;
 
@@ -135,7 +135,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					sig.Add(GrpNr, false);
 					sig.Add(KontotypId, false);
@@ -171,7 +171,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					RunMethodS("GetKontotext", sig);
@@ -195,7 +195,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(myID, false);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
@@ -221,7 +221,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -241,7 +241,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -261,7 +261,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -281,7 +281,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -301,7 +301,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -321,7 +321,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -341,7 +341,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -361,7 +361,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -411,7 +411,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -436,7 +436,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					RunMethodS("GetProdukteZuteilung", sig);
@@ -459,7 +459,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(myID, false);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
@@ -484,7 +484,7 @@ namespace VelleLor.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.Int);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("GrpNr", sig);
 						return ((CacheIntReturnValue)sig.ReturnValue).Value;
 					} finally{
@@ -526,7 +526,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GrpNrDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value; } finally{
@@ -549,7 +549,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GrpNrIsValid", sig);
 					// The cast goes through object because the return value type is not directly
@@ -574,7 +574,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GrpNrLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value; } finally{
@@ -597,7 +597,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value;
@@ -620,7 +620,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -644,7 +644,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -667,7 +667,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -771,7 +771,7 @@ namespace VelleLor.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("KontoNr", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					} finally{
@@ -811,7 +811,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontoNrDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value; } finally{
@@ -830,7 +830,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontoNrIsValid", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value; } finally{
@@ -849,7 +849,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontoNrLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value; } finally{
@@ -873,7 +873,7 @@ namespace VelleLor.SD {
 					try {
 						// The second type argument sets the element type of the collection to
 						// string.
-						sig.SetReturnType(Connection, CacheType.DataType, CacheType.String);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Kontotext", sig);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
 					} finally{
@@ -911,7 +911,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontotextDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value; } finally{
@@ -934,7 +934,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("KontotextGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally{
@@ -956,7 +956,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("KontotextGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -979,7 +979,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("KontotextGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally{
@@ -997,7 +997,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("KontotextGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1016,7 +1016,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontotextIsValid", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value; } finally{
@@ -1035,7 +1035,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontotextLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value; } finally{
@@ -1098,7 +1098,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("KontotypGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally{
@@ -1116,7 +1116,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("KontotypGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1136,7 +1136,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("KontotypGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally{
@@ -1154,7 +1154,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("KontotypGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1177,7 +1177,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(VelleLor.SD.Kontotyp), false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontotypIndexExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value; } finally{
@@ -1196,7 +1196,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(VelleLor.SD.Kontotyp), false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontotypIndexExists", sig);
@@ -1224,7 +1224,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KontotypIsValid", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value;
@@ -1249,7 +1249,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Status);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add(newvalue, false);
 					RunMethodS("KontotypSetObject", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value;
@@ -1273,7 +1273,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Status);
+					sig.SetReturnType(Connection, ClientTypeId.tStatus);
 					sig.Add(newid, false);
 					RunMethodS("KontotypSetObjectId", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value;
@@ -1295,7 +1295,7 @@ namespace VelleLor.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					} finally{
@@ -1331,7 +1331,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value; } finally{
@@ -1354,7 +1354,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, conn, typeof(VelleLor.SD.Kontotyp), false);
 					sig.Add(K2, conn, typeof(VelleLor.SD.Kontotyp), false);
 					sig.Add(K3, conn, typeof(VelleLor.SD.Kontotyp), false);
@@ -1378,7 +1378,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, conn, typeof(VelleLor.SD.Kontotyp), false);
 					sig.Add(K2, conn, typeof(VelleLor.SD.Kontotyp), false);
 					sig.Add(K3, conn, typeof(VelleLor.SD.Kontotyp), false);
@@ -1403,7 +1403,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(VelleLor.SD.Kontotyp), false);
 					sig.Add(K2, conn, typeof(VelleLor.SD.Kontotyp), false);
 					sig.Add(K3, conn, typeof(VelleLor.SD.Kontotyp), false);
@@ -1424,7 +1424,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, conn, typeof(VelleLor.SD.Kontotyp), false);
 					sig.Add(K2, conn, typeof(VelleLor.SD.Kontotyp), false);
 					sig.Add(K3, conn, typeof(VelleLor.SD.Kontotyp), false);
@@ -1526,7 +1526,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value; } finally{
@@ -1545,7 +1545,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1567,7 +1567,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value; } finally{
@@ -1586,7 +1586,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value; } finally{
@@ -1608,7 +1608,7 @@ namespace VelleLor.SD {
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheType.DataType, CacheType.String);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("ProdukteZuteilung", sig);
 						return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
 					} finally{
@@ -1644,7 +1644,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProdukteZuteilungDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value; } finally{
@@ -1664,7 +1664,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ProdukteZuteilungGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				} finally{
@@ -1682,7 +1682,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Stream);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("ProdukteZuteilungGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1702,7 +1702,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ProdukteZuteilungGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				} finally{
@@ -1720,7 +1720,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("ProdukteZuteilungGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1739,7 +1739,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProdukteZuteilungIsValid", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value; } finally{
@@ -1758,7 +1758,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProdukteZuteilungLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value; } finally{
@@ -1782,7 +1782,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Void);
+					sig.SetReturnType(Connection, ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);
@@ -1806,7 +1806,7 @@ namespace VelleLor.SD {
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheType.Void);
+					sig.SetReturnType(Connection, ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);
@@ -1830,7 +1830,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Void);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				} finally{
@@ -1852,7 +1852,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -1877,7 +1877,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -1906,7 +1906,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Int);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1929,7 +1929,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value;
 				} finally {
@@ -1947,7 +1947,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)(object)sig.ReturnValue).Value;
@@ -1966,7 +1966,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -1986,7 +1986,7 @@ namespace VelleLor.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);

@@ -62,7 +62,7 @@ namespace VelleLor.SD
             try
             {
               // The return is read as a multi-dimensional string array, not as a scalar string.
-              mtdsignature.SetReturnType(Connection, 2, CacheTypeCode.String);   //*RetType3* get MultiDim data (Array of Strings)
+              mtdsignature.SetReturnType(Connection, 2, ClientTypeId.tString);   //*RetType3* get MultiDim data (Array of Strings)
               GetPropertyS("Bezeichnung", mtdsignature);
               // If the server returns another shape, this cast throws. The signature is still
               // cleared and the lock released.
@@ -240,7 +240,7 @@ namespace VelleLor.SD
             string retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.String); //*RetType1* regular property get
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tString); //*RetType1* regular property get
               GetPropertyS("Mandant", mtdsignature);
               // The cast must match the String code set on the line above. Changing one without
               // the other throws at run time.
@@ -299,7 +299,7 @@ namespace VelleLor.SD
             try
             {
               // Read with the Integer type code, and cast to CacheIntReturnValue below to match.
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.Integer); //*RetType1* regular property get
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tInt); //*RetType1* regular property get
               GetPropertyS("Nummer", mtdsignature);
               retVal_ = ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
             }
@@ -356,7 +356,7 @@ namespace VelleLor.SD
         try
         {
           // Declared as having no return value, so no return value is read after the call.
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Null); //*RetType1* callnonjson void return method
+          mtdsignature.SetReturnType(conn, ClientTypeId.tVoid); //*RetType1* callnonjson void return method
           mtdsignature.Add(id, false);
           RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdsignature);
         }  //Nested class method
@@ -387,7 +387,7 @@ namespace VelleLor.SD
         {
           // Status return: a failure comes back as a CacheStatus, not as an exception from this
           // method.
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(concurrency, false);
           // true marks a by-reference argument, so the server's value can be read back from
           // Arguments after the call.
@@ -426,7 +426,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(concurrency, false);
           mtdsignature.Add(deletecount, true);
           mtdsignature.Add(instancecount, true);
@@ -464,7 +464,7 @@ namespace VelleLor.SD
         long? retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Integer); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tInt); //*RetType1* callnonjson with arguments
           mtdsignature.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", mtdsignature);
           retVal_ = ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -496,7 +496,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson non-void return type
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson non-void return type
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsignature);
           retVal_ = ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
         }  //Nested class method
@@ -525,7 +525,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson non-void return type
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson non-void return type
           mtdsignature.Add(pStartId, false);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsignature);
           retVal_ = ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -555,7 +555,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson non-void return type
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson non-void return type
           mtdsignature.Add(pStartId, false);
           mtdsignature.Add(pEndId, false);
           RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsignature);
@@ -587,7 +587,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson non-void return type
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson non-void return type
           mtdsignature.Add(pStartId, false);
           mtdsignature.Add(pEndId, false);
           mtdsignature.Add(lockExtent, false);
@@ -621,7 +621,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -655,7 +655,7 @@ namespace VelleLor.SD
             try
             {
               // Returned as raw bytes, and the content is not interpreted here.
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.Binary); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary); //*RetType1* instance callextmthd_notCatched
               RunMethodS("BezeichnungGetObject", mtdsignature);
               retVal_ = ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
             }
@@ -686,7 +686,7 @@ namespace VelleLor.SD
             byte[] retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.Binary); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary); //*RetType1* instance callextmthd_notCatched
               mtdsignature.Add(force, false);
               RunMethodS("BezeichnungGetObject", mtdsignature);
               retVal_ = ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
@@ -718,7 +718,7 @@ namespace VelleLor.SD
             string retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.String); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tString); //*RetType1* instance callextmthd_notCatched
               RunMethodS("BezeichnungGetObjectId", mtdsignature);
               retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
             }
@@ -746,7 +746,7 @@ namespace VelleLor.SD
             string retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.String); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tString); //*RetType1* instance callextmthd_notCatched
               mtdsignature.Add(force, false);
               RunMethodS("BezeichnungGetObjectId", mtdsignature);
               retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -777,7 +777,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdsignature);
           retVal_ = ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -808,7 +808,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -840,7 +840,7 @@ namespace VelleLor.SD
             byte[] retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.Binary); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary); //*RetType1* instance callextmthd_notCatched
               RunMethodS("DebitorGetObject", mtdsignature);
               retVal_ = ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
             }
@@ -868,7 +868,7 @@ namespace VelleLor.SD
             byte[] retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.Binary); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary); //*RetType1* instance callextmthd_notCatched
               mtdsignature.Add(force, false);
               RunMethodS("DebitorGetObject", mtdsignature);
               retVal_ = ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
@@ -897,7 +897,7 @@ namespace VelleLor.SD
             string retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.String); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tString); //*RetType1* instance callextmthd_notCatched
               RunMethodS("DebitorGetObjectId", mtdsignature);
               retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
             }
@@ -925,7 +925,7 @@ namespace VelleLor.SD
             string retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.String); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tString); //*RetType1* instance callextmthd_notCatched
               mtdsignature.Add(force, false);
               RunMethodS("DebitorGetObjectId", mtdsignature);
               retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -956,7 +956,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "DebitorIsValid", mtdsignature);
           retVal_ = ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -989,7 +989,7 @@ namespace VelleLor.SD
             string retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.String); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tString); //*RetType1* instance callextmthd_notCatched
               mtdsignature.Add(MandOid, false);
               mtdsignature.Add(Lang, false);
               RunMethodS("GetBezeichnung", mtdsignature);
@@ -1021,7 +1021,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(myID, false);
           mtdsignature.Add(MandOid, false);
           mtdsignature.Add(Lang, false);
@@ -1054,7 +1054,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandOid, false);
           mtdsignature.Add(Lang, false);
           RunClassMethodS(conn, ServerClassName, "GetFirstOid", mtdsignature);
@@ -1087,7 +1087,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           mtdsignature.Add(Nummer, false);
           RunClassMethodS(conn, ServerClassName, "GetIdByNummer", mtdsignature);
@@ -1120,7 +1120,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1148,7 +1148,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1176,7 +1176,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandName", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1232,7 +1232,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1260,7 +1260,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1288,7 +1288,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1316,7 +1316,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1381,7 +1381,7 @@ namespace VelleLor.SD
         long? retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Integer); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tInt); //*RetType1* callnonjson with arguments
           mtdsignature.Add(MandantOid, false);
           RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdsignature);
           retVal_ = ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -1413,7 +1413,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsignature);
           retVal_ = ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1443,7 +1443,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           mtdsignature.Add(concurrency, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsignature);
@@ -1475,7 +1475,7 @@ namespace VelleLor.SD
         bool? retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Boolean); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tBool); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsignature);
           retVal_ = ((CacheBooleanReturnValue)mtdsignature.ReturnValue).Value;
@@ -1505,7 +1505,7 @@ namespace VelleLor.SD
         bool? retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Boolean); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tBool); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           // Position 1 in Add order, which is why Arguments[1] is read after the call.
           mtdsignature.Add(id, true);
@@ -1639,7 +1639,7 @@ namespace VelleLor.SD
             byte[] retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.Binary); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary); //*RetType1* instance callextmthd_notCatched
               RunMethodS("KontogruppeGetObject", mtdsignature);
               retVal_ = ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
             }
@@ -1667,7 +1667,7 @@ namespace VelleLor.SD
             byte[] retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.Binary); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tBinary); //*RetType1* instance callextmthd_notCatched
               mtdsignature.Add(force, false);
               RunMethodS("KontogruppeGetObject", mtdsignature);
               retVal_ = ((CacheBinaryReturnValue)mtdsignature.ReturnValue).Value;
@@ -1696,7 +1696,7 @@ namespace VelleLor.SD
             string retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.String); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tString); //*RetType1* instance callextmthd_notCatched
               RunMethodS("KontogruppeGetObjectId", mtdsignature);
               retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
             }
@@ -1724,7 +1724,7 @@ namespace VelleLor.SD
             string retVal_;
             try
             {
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.String); //*RetType1* instance callextmthd_notCatched
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tString); //*RetType1* instance callextmthd_notCatched
               mtdsignature.Add(force, false);
               RunMethodS("KontogruppeGetObjectId", mtdsignature);
               retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1755,7 +1755,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(value, false);
           RunClassMethodS(conn, ServerClassName, "KontogruppeIsValid", mtdsignature);
           retVal_ = ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1786,7 +1786,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1817,7 +1817,7 @@ namespace VelleLor.SD
         bool? retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Boolean); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tBool); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdsignature);
           retVal_ = ((CacheBooleanReturnValue)mtdsignature.ReturnValue).Value;
@@ -1848,7 +1848,7 @@ namespace VelleLor.SD
         bool? retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Boolean); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tBool); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           mtdsignature.Add(id, true);
           RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdsignature);
@@ -1881,7 +1881,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdsignature);
           retVal_ = ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -1912,7 +1912,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -1943,7 +1943,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           mtdsignature.Add(K2, false);
           RunClassMethodS(conn, ServerClassName, "MandantNrDelete", mtdsignature);
@@ -1974,7 +1974,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           mtdsignature.Add(K2, false);
           mtdsignature.Add(concurrency, false);
@@ -2007,7 +2007,7 @@ namespace VelleLor.SD
         bool? retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Boolean); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tBool); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           mtdsignature.Add(K2, false);
           RunClassMethodS(conn, ServerClassName, "MandantNrExists", mtdsignature);
@@ -2038,7 +2038,7 @@ namespace VelleLor.SD
         bool? retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Boolean); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tBool); //*RetType1* callnonjson with arguments
           mtdsignature.Add(K1, false);
           mtdsignature.Add(K2, false);
           mtdsignature.Add(id, true);
@@ -2172,7 +2172,7 @@ namespace VelleLor.SD
         long? retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Integer); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tInt); //*RetType1* callnonjson with arguments
           mtdsignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdsignature);
           retVal_ = ((CacheIntReturnValue)mtdsignature.ReturnValue).Value;
@@ -2203,7 +2203,7 @@ namespace VelleLor.SD
         CacheStatus retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.Status); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tStatus); //*RetType1* callnonjson with arguments
           mtdsignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdsignature);
           retVal_ = ((CacheStatusReturnValue)mtdsignature.ReturnValue).Value;
@@ -2234,7 +2234,7 @@ namespace VelleLor.SD
         string retVal_;
         try
         {
-          mtdsignature.SetReturnType(conn, CacheTypeCode.String); //*RetType1* callnonjson with arguments
+          mtdsignature.SetReturnType(conn, ClientTypeId.tString); //*RetType1* callnonjson with arguments
           mtdsignature.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdsignature);
           retVal_ = ((CacheStringReturnValue)mtdsignature.ReturnValue).Value;
@@ -2267,7 +2267,7 @@ namespace VelleLor.SD
             try
             {
               // Declared as having no return value, so nothing is read after the call.
-              mtdsignature.SetReturnType(Connection, CacheTypeCode.Null); //*RetType1* instance callextmthd_notCatched void return type
+              mtdsignature.SetReturnType(Connection, ClientTypeId.tVoid); //*RetType1* instance callextmthd_notCatched void return type
               mtdsignature.Add(MandOid, false);
               mtdsignature.Add(Lang, false);
               mtdsignature.Add(Value, false);

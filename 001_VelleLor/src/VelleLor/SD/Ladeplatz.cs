@@ -6,7 +6,6 @@ using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 #endregion Using
 
@@ -283,7 +282,7 @@ namespace VelleLor.SD
 					{
 						// The STRING return type is what makes the cast to CacheStringReturnValue
 						// below valid.
-						_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+						_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", _mtdsig);
 						return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 					}
@@ -334,7 +333,7 @@ namespace VelleLor.SD
 					{
 						// Code is registered as INT in PropertyInfoColn. The declared return type
 						// here has to agree with that.
-						_mtdsig.SetReturnType(Connection, CacheDataType.INT);
+						_mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Code", _mtdsig);
 						return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
 					}
@@ -381,7 +380,7 @@ namespace VelleLor.SD
 					CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 					try
 					{
-						_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+						_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", _mtdsig);
 						return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 					}
@@ -478,7 +477,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.VOID);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
 					_mtdsig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdsig);
 				}
@@ -503,7 +502,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(concurrency, false);
 					// The true flag marks deletecount and instancecount as by-reference. Without
 					// it, the server's counts would never reach the caller's variables.
@@ -537,7 +536,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(concurrency, false);
 					_mtdsig.Add(deletecount, true);
 					_mtdsig.Add(instancecount, true);
@@ -569,7 +568,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.INT);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 					_mtdsig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdsig);
 					return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -595,7 +594,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -619,7 +618,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -641,7 +640,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(pStartId, false);
 					_mtdsig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
@@ -667,7 +666,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(pStartId, false);
 					_mtdsig.Add(pEndId, false);
 					_mtdsig.Add(lockExtent, false);
@@ -699,7 +698,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AltLadeplatzGetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -723,7 +722,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdsig.Add(force, false);
 					RunMethodS("AltLadeplatzGetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -748,7 +747,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AltLadeplatzGetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -769,7 +768,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdsig.Add(force, false);
 					RunMethodS("AltLadeplatzGetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -792,7 +791,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("AltLadeplatzHeadGetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -813,7 +812,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdsig.Add(force, false);
 					RunMethodS("AltLadeplatzHeadGetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -835,7 +834,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("AltLadeplatzHeadGetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -856,7 +855,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdsig.Add(force, false);
 					RunMethodS("AltLadeplatzHeadGetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -882,7 +881,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AltLadeplatzHeadIsValid", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -904,7 +903,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AltLadeplatzIsValid", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -931,7 +930,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_mtdsig.Add(newvalue, false);
 					RunMethodS("AltLadeplatzSetObject", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -957,7 +956,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_mtdsig.Add(newid, false);
 					RunMethodS("AltLadeplatzSetObjectId", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -980,7 +979,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("Artikel2GetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -1001,7 +1000,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdsig.Add(force, false);
 					RunMethodS("Artikel2GetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1023,7 +1022,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("Artikel2GetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -1044,7 +1043,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdsig.Add(force, false);
 					RunMethodS("Artikel2GetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1066,7 +1065,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Artikel2IsValid", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1089,7 +1088,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("ArtikelGetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -1110,7 +1109,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdsig.Add(force, false);
 					RunMethodS("ArtikelGetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1132,7 +1131,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("ArtikelGetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -1153,7 +1152,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdsig.Add(force, false);
 					RunMethodS("ArtikelGetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1175,7 +1174,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1201,7 +1200,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STRING);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1223,7 +1222,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1245,7 +1244,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STRING);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1270,7 +1269,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.INT);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 					_mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", _mtdsig);
 					return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -1292,7 +1291,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1317,7 +1316,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STRING);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1343,7 +1342,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STRING);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 					_mtdsig.Add(MandOid, false);
 					_mtdsig.Add(Code, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByCode", _mtdsig);
@@ -1370,7 +1369,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.INT);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 					_mtdsig.Add(MandOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeCode", _mtdsig);
 					return ((CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -1395,7 +1394,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1416,7 +1415,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
@@ -1442,7 +1441,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdsig);
 					return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -1466,7 +1465,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					// The id is added as by-reference, so the server can fill in the id it found.
 					// The incoming value is overwritten after the call.
@@ -1573,7 +1572,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantCodeIdxDelete", _mtdsig);
@@ -1595,7 +1594,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(K2, false);
 					_mtdsig.Add(concurrency, false);
@@ -1622,7 +1621,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantCodeIdxExists", _mtdsig);
@@ -1644,7 +1643,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(K2, false);
 					_mtdsig.Add(id, true);
@@ -1751,7 +1750,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STRING);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1776,7 +1775,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _mtdsig);
 					return ((CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -1797,7 +1796,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _mtdsig);
@@ -1822,7 +1821,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1844,7 +1843,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STRING);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1867,7 +1866,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("RuestbereichGetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -1888,7 +1887,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.BINARY);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
 					_mtdsig.Add(force, false);
 					RunMethodS("RuestbereichGetObject", _mtdsig);
 					return ((CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1910,7 +1909,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("RuestbereichGetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				}
@@ -1931,7 +1930,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STRING);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tString);
 					_mtdsig.Add(force, false);
 					RunMethodS("RuestbereichGetObjectId", _mtdsig);
 					return ((CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1956,7 +1955,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					// Because the key is an object, it is passed with its proxy type so the
 					// provider can send the matching server object.
 					_mtdsig.Add(K1, conn, typeof(Ruestbereich), false);
@@ -1979,7 +1978,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tBool);
 					_mtdsig.Add(K1, conn, typeof(Ruestbereich), false);
 					_mtdsig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RuestbereichIndexExists", _mtdsig);
@@ -2004,7 +2003,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(conn, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RuestbereichIsValid", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2027,7 +2026,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_mtdsig.Add(newvalue, false);
 					RunMethodS("RuestbereichSetObject", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2049,7 +2048,7 @@ namespace VelleLor.SD
 				CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try
 				{
-					_mtdsig.SetReturnType(Connection, CacheDataType.STATUS);
+					_mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
 					_mtdsig.Add(newid, false);
 					RunMethodS("RuestbereichSetObjectId", _mtdsig);
 					return ((CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2305,14 +2304,14 @@ namespace VelleLor.SD
 
 			// These are the eight stored properties with their data types and checksums. The list
 			// has to match the properties exposed above and the server class definition.
-			PropertyInfoColn.Add(new PropertyInfo("AltLadeplatz", (int) CacheDataType.OBJECTID, 0, 34487L));
-			PropertyInfoColn.Add(new PropertyInfo("AltLadeplatzHead", (int) CacheDataType.OBJECTID, 5, 46589L));
-			PropertyInfoColn.Add(new PropertyInfo("Artikel", (int) CacheDataType.OBJECTID, 5, 45935L));
-			PropertyInfoColn.Add(new PropertyInfo("Artikel2", (int) CacheDataType.OBJECTID, 5, 45935L));
-			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", (int) CacheDataType.STRING, 0, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo("Code", (int) CacheDataType.INT, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("Mandant", (int) CacheDataType.STRING, 0, 1518L));
-			PropertyInfoColn.Add(new PropertyInfo("Ruestbereich", (int) CacheDataType.OBJECTID, 0, 59629L));
+			PropertyInfoColn.Add(new PropertyInfo("AltLadeplatz", (int) ClientTypeId.tInt, 0, 34487L));
+			PropertyInfoColn.Add(new PropertyInfo("AltLadeplatzHead", (int) ClientTypeId.tInt, 5, 46589L));
+			PropertyInfoColn.Add(new PropertyInfo("Artikel", (int) ClientTypeId.tInt, 5, 45935L));
+			PropertyInfoColn.Add(new PropertyInfo("Artikel2", (int) ClientTypeId.tInt, 5, 45935L));
+			PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", (int) ClientTypeId.tString, 0, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("Code", (int) ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("Mandant", (int) ClientTypeId.tString, 0, 1518L));
+			PropertyInfoColn.Add(new PropertyInfo("Ruestbereich", (int) ClientTypeId.tInt, 0, 59629L));
 
 			// There are 42 method checksums, one for each server method wrapped in this class,
 			// keyed by the exact server method name. A wrapper added or renamed without an entry

@@ -5,6 +5,7 @@ namespace VelleLor.SD
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using InterSystems.Data.CacheTypes;
 	using DBCore;
 
@@ -1442,7 +1443,7 @@ namespace VelleLor.SD
 		public static new void AddToRuntimeMetaInfoClassList(System.Collections.Generic.List<string> list)
 		{
 			list.Add(ServerClassName);
-			DBCore.Hilfstexte.AddToRuntimeMetaInfoClassList(list);
+			VelleLor.SD.Hilfstexte.AddToRuntimeMetaInfoClassList(list);
 		}
 	
 		/// <summary>
@@ -1462,7 +1463,7 @@ namespace VelleLor.SD
 			if (classDef.Validate(ClassCheckSum, PropertyInfoColn, CheckSumMethodDict, CheckSumQueryDict, GetAllPropertiesInfoColn()))
 				return;
 	
-			DBCore.Hilfstexte.ValidateRuntimeMetaInfo(conn);
+			VelleLor.SD.Hilfstexte.ValidateRuntimeMetaInfo(conn);
 		}
 	
 		public override void ValidateRuntimeMetaInfoWrapper(CacheConnection conn)
@@ -1482,7 +1483,7 @@ namespace VelleLor.SD
 			// A copy is made so that appending base properties leaves PropertyInfoColn unchanged.
 			AllPropertiesInfoColn = new System.Collections.Generic.List<PropertyInfo>(PropertyInfoColn);
 	
-			AllPropertiesInfoColn.InsertRange(AllPropertiesInfoColn.Count, DBCore.Hilfstexte.GetAllPropertiesInfoColn());
+			AllPropertiesInfoColn.InsertRange(AllPropertiesInfoColn.Count, VelleLor.SD.Hilfstexte.GetAllPropertiesInfoColn());
 			
 			return AllPropertiesInfoColn;
 		}

@@ -36,7 +36,7 @@ namespace VelleLor.SD
                // The return type set here must match the cast that reads msig.ReturnValue: Binary
                // pairs with CacheBinaryReturnValue. A mismatch appears as an InvalidCastException,
                // and only after the server call has already run.
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                // Arguments go by position, so the Add calls must follow the parameter order of the
                // server method. This is the only AdresseGetObject overload, so force is always
                // part of the call.
@@ -79,7 +79,7 @@ namespace VelleLor.SD
             {
                // String pairs with the CacheStringReturnValue cast below. Per the doc comment, the
                // result is null when no referenced object exists.
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                // AdresseGetObjectId()
                RunMethodS(@"AdresseGetObjectId", msig);
 
@@ -110,7 +110,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                // force is the single argument. The parameterless overload above leaves it out.
                msig.Add(force, false);
                // AdresseGetObjectId(long )
@@ -146,7 +146,7 @@ namespace VelleLor.SD
             {
                // The result is a CacheStatus, not a bool. Whether an object with the oid exists
                // must be read from the status.
-               msig.SetReturnType(conn, CacheMethodArgType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                // value is the oid to check, sent as the only string argument.
                msig.Add(value, false);
                // AdresseIsValid(String)
@@ -183,7 +183,7 @@ namespace VelleLor.SD
             try
             {
                // Status pairs with the CacheStatusReturnValue cast below.
-               msig.SetReturnType(Connection, CacheMethodArgType.Status);
+               msig.SetReturnType(Connection, ClientTypeId.tStatus);
                // The byte array is the single argument, passed to the server as binary.
                msig.Add(newvalue, false);
                // AdresseSetObject(InterSystems.Data.CacheTypes.CacheBinaryStructure )
@@ -217,7 +217,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Status);
+               msig.SetReturnType(Connection, ClientTypeId.tStatus);
                // newid is sent as a string. Its format is checked on the server, not here.
                msig.Add(newid, false);
                // AdresseSetObjectId(String )
@@ -250,7 +250,7 @@ namespace VelleLor.SD
             {
                // The conversion happens entirely on the server. This side only passes the string
                // and returns the string the server sends back.
-               msig.SetReturnType(conn, CacheMethodArgType.String);
+               msig.SetReturnType(conn, ClientTypeId.tString);
                msig.Add(_argument1, false);
                // Alternativ1OidDisplayToLogical(String )
                CacheObject.RunClassMethodS(conn, ServerClassName, @"Alternativ1OidDisplayToLogical", msig);
@@ -281,7 +281,7 @@ namespace VelleLor.SD
             try
             {
                // Status pairs with the CacheStatusReturnValue cast below.
-               msig.SetReturnType(conn, CacheMethodArgType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                msig.Add(_argument1, false);
                // Alternativ1OidIsValid(String)
                CacheObject.RunClassMethodS(conn, ServerClassName, @"Alternativ1OidIsValid", msig);
@@ -311,7 +311,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheMethodArgType.String);
+               msig.SetReturnType(conn, ClientTypeId.tString);
                msig.Add(_argument1, false);
                // Alternativ1OidLogicalToDisplay(String )
                CacheObject.RunClassMethodS(conn, ServerClassName, @"Alternativ1OidLogicalToDisplay", msig);
@@ -341,7 +341,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheMethodArgType.String);
+               msig.SetReturnType(conn, ClientTypeId.tString);
                msig.Add(_argument1, false);
                // Alternativ2OidDisplayToLogical(String )
                CacheObject.RunClassMethodS(conn, ServerClassName, @"Alternativ2OidDisplayToLogical", msig);
@@ -371,7 +371,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheMethodArgType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                msig.Add(_argument1, false);
                // Alternativ2OidIsValid(String)
                CacheObject.RunClassMethodS(conn, ServerClassName, @"Alternativ2OidIsValid", msig);
@@ -401,7 +401,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheMethodArgType.String);
+               msig.SetReturnType(conn, ClientTypeId.tString);
                msig.Add(_argument1, false);
                // Alternativ2OidLogicalToDisplay(String )
                CacheObject.RunClassMethodS(conn, ServerClassName, @"Alternativ2OidLogicalToDisplay", msig);
@@ -432,7 +432,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                // ArtikelLagerGetObject()
                RunMethodS(@"ArtikelLagerGetObject", msig);
 
@@ -463,7 +463,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                // force must be the first and only argument to match the server signature.
                msig.Add(force, false);
                // ArtikelLagerGetObject(long )
@@ -495,7 +495,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                // ArtikelLagerGetObjectId()
                RunMethodS(@"ArtikelLagerGetObjectId", msig);
 
@@ -524,7 +524,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                msig.Add(force, false);
                // ArtikelLagerGetObjectId(long )
                RunMethodS(@"ArtikelLagerGetObjectId", msig);
@@ -553,7 +553,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheMethodArgType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                msig.Add(value, false);
                // ArtikelLagerIsValid(String)
                CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtikelLagerIsValid", msig);
@@ -583,7 +583,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                // ArtikelTagesLagerGetObject()
                RunMethodS(@"ArtikelTagesLagerGetObject", msig);
 
@@ -612,7 +612,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                msig.Add(force, false);
                // ArtikelTagesLagerGetObject(long )
                RunMethodS(@"ArtikelTagesLagerGetObject", msig);
@@ -643,7 +643,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                // ArtikelTagesLagerGetObjectId()
                RunMethodS(@"ArtikelTagesLagerGetObjectId", msig);
 
@@ -672,7 +672,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                msig.Add(force, false);
                // ArtikelTagesLagerGetObjectId(long )
                RunMethodS(@"ArtikelTagesLagerGetObjectId", msig);
@@ -700,7 +700,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheMethodArgType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                msig.Add(value, false);
                // ArtikelTagesLagerIsValid(String)
                CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtikelTagesLagerIsValid", msig);
@@ -731,7 +731,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                // AuftragspositionGetObject()
                RunMethodS(@"AuftragspositionGetObject", msig);
 
@@ -760,7 +760,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                msig.Add(force, false);
                // AuftragspositionGetObject(long )
                RunMethodS(@"AuftragspositionGetObject", msig);
@@ -791,7 +791,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                // AuftragspositionGetObjectId()
                RunMethodS(@"AuftragspositionGetObjectId", msig);
 
@@ -820,7 +820,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                msig.Add(force, false);
                // AuftragspositionGetObjectId(long )
                RunMethodS(@"AuftragspositionGetObjectId", msig);
@@ -849,7 +849,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheMethodArgType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                msig.Add(value, false);
                // AuftragspositionIsValid(String)
                CacheObject.RunClassMethodS(conn, ServerClassName, @"AuftragspositionIsValid", msig);
@@ -880,7 +880,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                // ChargenAbgangGetObject()
                RunMethodS(@"ChargenAbgangGetObject", msig);
 
@@ -909,7 +909,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                msig.Add(force, false);
                // ChargenAbgangGetObject(long )
                RunMethodS(@"ChargenAbgangGetObject", msig);
@@ -939,7 +939,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                // ChargenAbgangGetObjectId()
                RunMethodS(@"ChargenAbgangGetObjectId", msig);
 
@@ -968,7 +968,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                msig.Add(force, false);
                // ChargenAbgangGetObjectId(long )
                RunMethodS(@"ChargenAbgangGetObjectId", msig);
@@ -996,7 +996,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = conn.GetMtdSignature();
             try
             {
-               msig.SetReturnType(conn, CacheMethodArgType.Status);
+               msig.SetReturnType(conn, ClientTypeId.tStatus);
                msig.Add(value, false);
                // ChargenAbgangIsValid(String)
                CacheObject.RunClassMethodS(conn, ServerClassName, @"ChargenAbgangIsValid", msig);
@@ -1026,7 +1026,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                // ChargenSaldiGetObject()
                RunMethodS(@"ChargenSaldiGetObject", msig);
 
@@ -1055,7 +1055,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                msig.Add(force, false);
                // ChargenSaldiGetObject(long )
                RunMethodS(@"ChargenSaldiGetObject", msig);
@@ -1085,7 +1085,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                // ChargenSaldiGetObjectId()
                RunMethodS(@"ChargenSaldiGetObjectId", msig);
 
@@ -1114,7 +1114,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.String);
+               msig.SetReturnType(Connection, ClientTypeId.tString);
                msig.Add(force, false);
                // ChargenSaldiGetObjectId(long )
                RunMethodS(@"ChargenSaldiGetObjectId", msig);
@@ -1144,7 +1144,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                // ChargenSaldiHistGetObject()
                RunMethodS(@"ChargenSaldiHistGetObject", msig);
 
@@ -1174,7 +1174,7 @@ namespace VelleLor.SD
             CacheMethodSignature msig = Connection.GetMtdSignature();
             try
             {
-               msig.SetReturnType(Connection, CacheMethodArgType.Binary);
+               msig.SetReturnType(Connection, ClientTypeId.tBinary);
                msig.Add(force, false);
                // ChargenSaldiHistGetObject(long )
                RunMethodS(@"ChargenSaldiHistGetObject", msig);

@@ -95,7 +95,7 @@ public virtual Byte [] InventarArtikelGetObject() {
       try {
          // The reference comes back as the raw bytes of a binary stream, not as a typed proxy
          // object.
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          RunMethodS("InventarArtikelGetObject", _method);
          // A null Value, for example when no object is linked, is passed on to the caller as null.
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
@@ -118,7 +118,7 @@ public virtual Byte [] InventarArtikelGetObject(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          // force is the only argument; null is passed as it is and its meaning is left to the
          // server.
          _method.Add(force, false);
@@ -145,7 +145,7 @@ public virtual String InventarArtikelGetObjectId() {
       try {
          // Only the id of the linked object comes back as a string; nothing is opened on the
          // client side.
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          RunMethodS("InventarArtikelGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
       }
@@ -167,7 +167,7 @@ public virtual String InventarArtikelGetObjectId(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          _method.Add(force, false);
          RunMethodS("InventarArtikelGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
@@ -191,7 +191,7 @@ public static CacheStatus InventarArtikelIsValid(CacheConnection conn, String va
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.STATUS); // 5
+         _method.SetReturnType(conn, ClientTypeId.tStatus); // 5
          // The value is passed on unchanged; an empty string or null is judged by the server.
          _method.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "InventarArtikelIsValid", _method);
@@ -215,7 +215,7 @@ public virtual Byte [] LagerbewegungGetObject() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          RunMethodS("LagerbewegungGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
       }
@@ -237,7 +237,7 @@ public virtual Byte [] LagerbewegungGetObject(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          _method.Add(force, false);
          RunMethodS("LagerbewegungGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
@@ -260,7 +260,7 @@ public virtual String LagerbewegungGetObjectId() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          RunMethodS("LagerbewegungGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
       }
@@ -282,7 +282,7 @@ public virtual String LagerbewegungGetObjectId(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          _method.Add(force, false);
          RunMethodS("LagerbewegungGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
@@ -304,7 +304,7 @@ public static CacheStatus LagerbewegungIsValid(CacheConnection conn, String valu
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.STATUS); // 5
+         _method.SetReturnType(conn, ClientTypeId.tStatus); // 5
          _method.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "LagerbewegungIsValid", _method);
          return ((CacheStatusReturnValue)_method.ReturnValue).Value; 
@@ -327,7 +327,7 @@ public static Nullable<bool> MandantIdxExists(CacheConnection conn, String K1) {
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.BOOLEAN); // 9
+         _method.SetReturnType(conn, ClientTypeId.tBool); // 9
          _method.Add(K1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _method);
          return ((CacheBooleanReturnValue)_method.ReturnValue).Value; 
@@ -350,7 +350,7 @@ public static Nullable<bool> MandantIdxExists(CacheConnection conn, String K1, r
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.BOOLEAN); // 9
+         _method.SetReturnType(conn, ClientTypeId.tBool); // 9
          _method.Add(K1, false);
          // id is added as an in-out argument and becomes slot 1 after K1; the read-back below
          // depends on this order.
@@ -379,7 +379,7 @@ public virtual Byte [] MitarbeiterGetObject() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          RunMethodS("MitarbeiterGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
       }
@@ -401,7 +401,7 @@ public virtual Byte [] MitarbeiterGetObject(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          _method.Add(force, false);
          RunMethodS("MitarbeiterGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
@@ -424,7 +424,7 @@ public virtual String MitarbeiterGetObjectId() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          RunMethodS("MitarbeiterGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
       }
@@ -446,7 +446,7 @@ public virtual String MitarbeiterGetObjectId(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          _method.Add(force, false);
          RunMethodS("MitarbeiterGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
@@ -468,7 +468,7 @@ public static CacheStatus MitarbeiterIsValid(CacheConnection conn, String value)
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.STATUS); // 5
+         _method.SetReturnType(conn, ClientTypeId.tStatus); // 5
          _method.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", _method);
          return ((CacheStatusReturnValue)_method.ReturnValue).Value; 
@@ -492,7 +492,7 @@ public static Nullable<bool> Move(CacheConnection conn, String MandOid, String C
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.BOOLEAN); // 9
+         _method.SetReturnType(conn, ClientTypeId.tBool); // 9
          _method.Add(MandOid, false);
          _method.Add(ClassName, false);
          // Both position numbers are Nullable long and are sent as they are; range checks, if any,
@@ -522,7 +522,7 @@ public static Nullable<bool> Renumber(CacheConnection conn, String MandOid, Stri
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.BOOLEAN); // 9
+         _method.SetReturnType(conn, ClientTypeId.tBool); // 9
          _method.Add(MandOid, false);
          _method.Add(ClassName, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", _method);
@@ -546,7 +546,7 @@ public virtual Byte [] SrcTransportGetObject() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          RunMethodS("SrcTransportGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
       }
@@ -568,7 +568,7 @@ public virtual Byte [] SrcTransportGetObject(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          _method.Add(force, false);
          RunMethodS("SrcTransportGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
@@ -591,7 +591,7 @@ public virtual String SrcTransportGetObjectId() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          RunMethodS("SrcTransportGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
       }
@@ -613,7 +613,7 @@ public virtual String SrcTransportGetObjectId(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          _method.Add(force, false);
          RunMethodS("SrcTransportGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
@@ -635,7 +635,7 @@ public static CacheStatus SrcTransportIsValid(CacheConnection conn, String value
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.STATUS); // 5
+         _method.SetReturnType(conn, ClientTypeId.tStatus); // 5
          _method.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "SrcTransportIsValid", _method);
          return ((CacheStatusReturnValue)_method.ReturnValue).Value; 
@@ -659,7 +659,7 @@ public static String TelefonDisplayToLogical(CacheConnection conn, String _argum
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.STRING); // 4
+         _method.SetReturnType(conn, ClientTypeId.tString); // 4
          // The single argument is the display form; the logical form comes back as a string and
          // may be null.
          _method.Add(_argument1, false);
@@ -685,7 +685,7 @@ public static CacheStatus TelefonIsValid(CacheConnection conn, String _argument1
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.STATUS); // 5
+         _method.SetReturnType(conn, ClientTypeId.tStatus); // 5
          _method.Add(_argument1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "TelefonIsValid", _method);
          return ((CacheStatusReturnValue)_method.ReturnValue).Value; 
@@ -709,7 +709,7 @@ public static String TelefonLogicalToDisplay(CacheConnection conn, String _argum
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.STRING); // 4
+         _method.SetReturnType(conn, ClientTypeId.tString); // 4
          _method.Add(_argument1, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "TelefonLogicalToDisplay", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
@@ -734,7 +734,7 @@ public virtual Byte [] VorschlagAuftragGetObject() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          RunMethodS("VorschlagAuftragGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
       }
@@ -756,7 +756,7 @@ public virtual Byte [] VorschlagAuftragGetObject(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          _method.Add(force, false);
          RunMethodS("VorschlagAuftragGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
@@ -779,7 +779,7 @@ public virtual String VorschlagAuftragGetObjectId() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          RunMethodS("VorschlagAuftragGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
       }
@@ -801,7 +801,7 @@ public virtual String VorschlagAuftragGetObjectId(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          _method.Add(force, false);
          RunMethodS("VorschlagAuftragGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
@@ -825,7 +825,7 @@ public static CacheStatus VorschlagAuftragIsValid(CacheConnection conn, String v
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = conn.GetMtdSignature();
       try {
-         _method.SetReturnType(conn, CacheDataType.STATUS); // 5
+         _method.SetReturnType(conn, ClientTypeId.tStatus); // 5
          _method.Add(value, false);
          CacheObject.RunClassMethodS(conn, ServerClassName, "VorschlagAuftragIsValid", _method);
          return ((CacheStatusReturnValue)_method.ReturnValue).Value; 
@@ -848,7 +848,7 @@ public virtual Byte [] VorschlagBestGetObject() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          RunMethodS("VorschlagBestGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
       }
@@ -870,7 +870,7 @@ public virtual Byte [] VorschlagBestGetObject(Nullable<long> force) {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.BINARY_STREAM); // 3
+         _method.SetReturnType(Connection, ClientTypeId.tBinary); // 3
          _method.Add(force, false);
          RunMethodS("VorschlagBestGetObject", _method);
          return ((CacheBinaryReturnValue)_method.ReturnValue).Value; 
@@ -895,7 +895,7 @@ public virtual String VorschlagBestGetObjectId() {
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature _method = Connection.GetMtdSignature();
       try {
-         _method.SetReturnType(Connection, CacheDataType.STRING); // 4
+         _method.SetReturnType(Connection, ClientTypeId.tString); // 4
          RunMethodS("VorschlagBestGetObjectId", _method);
          return ((CacheStringReturnValue)_method.ReturnValue).Value; 
       }

@@ -25,7 +25,7 @@ namespace VelleLor.SD
 				Connection.GeneratedAssembly=Assembly.GetExecutingAssembly();
 				CacheMethodSignature Mtd = Connection.GetMtdSignature();
 				try {
-					Mtd.SetReturnType(Connection, CacheType.StringType);
+					Mtd.SetReturnType(Connection, ClientTypeId.tString);
 
 					// The nullable force argument is passed to the server as given, so null is
 					// sent as well.
@@ -55,7 +55,7 @@ namespace VelleLor.SD
 				conn.GeneratedAssembly=Assembly.GetExecutingAssembly();
 				CacheMethodSignature Mtd = conn.GetMtdSignature();
 				try {
-					Mtd.SetReturnType(conn, CacheType.StatusType);
+					Mtd.SetReturnType(conn, ClientTypeId.tStatus);
 
 					Mtd.Add(value, false);
 

@@ -6,6 +6,7 @@ namespace VelleLor.SD
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
     /// <summary>
     /// Client proxy for the server class named in ServerClassName. Every member forwards to the
@@ -44,11 +45,11 @@ namespace VelleLor.SD
 #pragma warning restore 0618
             // Each checksum must equal the one the server reports for that property. A mismatch
             // makes the runtime metadata check reject this proxy.
-            PropertyInfoColn.Add(new PropertyInfo("BestellHeftDetail", PropertyInfo.PropType.OREF, PropertyInfo.StorageType.None, 32041L));
+            PropertyInfoColn.Add(new PropertyInfo("BestellHeftDetail", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 32041L));
             // DataStream is registered with persistent storage, unlike the other two properties.
             // That is why it has its own ObjectId accessors below.
-            PropertyInfoColn.Add(new PropertyInfo("DataStream", PropertyInfo.PropType.OREF, PropertyInfo.StorageType.Persistent, 35621L));
-            PropertyInfoColn.Add(new PropertyInfo("Sprache", PropertyInfo.PropType.SCALAR, PropertyInfo.StorageType.None, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("DataStream", ClientTypeId.tObject, ClientObjTypeId.tBinStream, 35621L));
+            PropertyInfoColn.Add(new PropertyInfo("Sprache", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
             // The keys must be the exact server method names, including the leading percent sign,
             // because they are matched by name against the server class definition.
             CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -269,7 +270,7 @@ namespace VelleLor.SD
                     {
                         // The language is carried as a plain server string. Any validation lives
                         // in SpracheIsValid and is not applied here.
-                        sig.SetReturnType(base.Connection, CacheReturnType.String);
+                        sig.SetReturnType(base.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Sprache", sig);
                         return ((CacheStringReturnValue)sig.ReturnValue).Value;
                     }
@@ -335,7 +336,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.None);
+                    sig.SetReturnType(conn, ClientTypeId.tVoid);
                     sig.Add(id);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
                 }
@@ -365,7 +366,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // The order of the Add calls fixes the argument positions: concurrency is 0,
                     // deletecount is 1 and instancecount is 2. The copies back below read
                     // positions 1 and 2.
@@ -409,7 +410,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -446,7 +447,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Integer);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -478,7 +479,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }
@@ -506,7 +507,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -535,7 +536,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId);
                     sig.Add(pEndId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -565,7 +566,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId);
                     sig.Add(pEndId);
                     sig.Add(lockExtent);
@@ -600,7 +601,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("BestellHeftDetailGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 }
@@ -632,7 +633,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.Binary);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tBinary);
                     sig.Add(force);
                     this.RunMethodS("BestellHeftDetailGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -666,7 +667,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.String);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tString);
                     this.RunMethodS("BestellHeftDetailGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -695,7 +696,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.String);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tString);
                     sig.Add(force);
                     this.RunMethodS("BestellHeftDetailGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -728,7 +729,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BestellHeftDetailIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -760,7 +761,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.Status);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue);
                     this.RunMethodS("BestellHeftDetailSetObject", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -794,7 +795,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.Status);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     sig.Add(newid);
                     this.RunMethodS("BestellHeftDetailSetObjectId", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -828,7 +829,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.String);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tString);
                     this.RunMethodS("DataStreamGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -857,7 +858,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.String);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tString);
                     sig.Add(force);
                     this.RunMethodS("DataStreamGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -890,7 +891,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DataStreamIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -922,7 +923,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.Status);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue);
                     this.RunMethodS("DataStreamSet", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -954,7 +955,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.Status);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue);
                     this.RunMethodS("DataStreamSetObject", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -988,7 +989,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = base.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(base.Connection, CacheReturnType.Status);
+                    sig.SetReturnType(base.Connection, ClientTypeId.tStatus);
                     sig.Add(newid);
                     this.RunMethodS("DataStreamSetObjectId", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1023,7 +1024,7 @@ namespace VelleLor.SD
                 {
                     // A string return type means a lookup with no match comes back as a string
                     // value and not as an exception. Check the result before opening.
-                    sig.SetReturnType(conn, CacheReturnType.String);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(HeftDetailOid);
                     sig.Add(Lang);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByDetailAndLanguage", sig);
@@ -1056,7 +1057,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1088,7 +1089,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1);
                     sig.Add(concurrency);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1121,7 +1122,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1154,7 +1155,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1290,7 +1291,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.String);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SpracheDisplayToLogical", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1321,7 +1322,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SpracheIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1352,7 +1353,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheReturnType.String);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SpracheLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;

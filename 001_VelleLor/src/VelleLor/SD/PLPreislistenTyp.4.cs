@@ -23,7 +23,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			{
 				// The return type is set before any argument is added. Every method in this class
 				// builds its signature in that order.
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// Runs the method on the server object this proxy is bound to, through the
 				// Hilfstexte base.
 				base.RunMethodS("GenFontGetObjectId", _args);
@@ -59,7 +59,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(force, false);
 				base.RunMethodS("GenFontGetObjectId", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -88,7 +88,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_args.Add(value, false);
 				// Class methods go through CacheObject.RunClassMethodS with the server class name;
 				// instance methods go through base.RunMethodS on this object.
@@ -118,7 +118,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_args.Add(newvalue, false);
 				base.RunMethodS("GenFontSetObject", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue )(_args.ReturnValue)).Value;
@@ -146,7 +146,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_args.Add(newid, false);
 				base.RunMethodS("GenFontSetObjectId", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue )(_args.ReturnValue)).Value;
@@ -174,7 +174,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				base.RunMethodS("GenRahmenGetObject", _args);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue )(_args.ReturnValue)).Value;
 			}
@@ -201,7 +201,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				_args.Add(force, false);
 				base.RunMethodS("GenRahmenGetObject", _args);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue )(_args.ReturnValue)).Value;
@@ -226,7 +226,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				base.RunMethodS("GenRahmenGetObjectId", _args);
 
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -251,7 +251,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(force, false);
 				base.RunMethodS("GenRahmenGetObjectId", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -279,7 +279,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_args.Add(value, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GenRahmenIsValid", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue )(_args.ReturnValue)).Value;
@@ -308,7 +308,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_args.Add(newvalue, false);
 				base.RunMethodS("GenRahmenSetObject", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue )(_args.ReturnValue)).Value;
@@ -333,7 +333,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_args.Add(newid, false);
 				base.RunMethodS("GenRahmenSetObjectId", _args);
 
@@ -361,7 +361,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstIdByMandant", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -389,7 +389,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				_args.Add(PosNr, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", _args);
@@ -418,7 +418,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -442,7 +442,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -466,7 +466,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -490,7 +490,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -514,7 +514,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -538,7 +538,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -562,7 +562,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -586,7 +586,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
@@ -644,7 +644,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Int);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				_args.Add(MandantOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _args);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue )(_args.ReturnValue)).Value;
@@ -672,7 +672,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Int);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				_args.Add(HilfstextOid, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", _args);
 				return ((InterSystems.Data.CacheTypes.CacheIntReturnValue )(_args.ReturnValue)).Value;
@@ -700,7 +700,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				_args.Add(myID, false);
 				_args.Add(MandOid, false);
 				_args.Add(Lang, false);
@@ -729,7 +729,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_args.Add(K1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue )(_args.ReturnValue)).Value;
@@ -757,7 +757,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				_args.Add(K1, false);
 				_args.Add(concurrency, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _args);
@@ -787,7 +787,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_args.Add(K1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _args);
 				return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue )(_args.ReturnValue)).Value;
@@ -811,7 +811,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = conn.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+				_args.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				_args.Add(K1, false);
 				// With true, id is sent by reference. Its incoming value goes to the server too
 				// and is replaced after the call by whatever the server left in that slot.
@@ -936,7 +936,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				base.RunMethodS("IndexGetObject", _args);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue )(_args.ReturnValue)).Value;
 			}
@@ -960,7 +960,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				_args.Add(force, false);
 				base.RunMethodS("IndexGetObject", _args);
 				return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue )(_args.ReturnValue)).Value;
@@ -985,7 +985,7 @@ public partial class PLPreislistenTyp : global::VelleLor.SD.Hilfstexte
 			InterSystems.Data.CacheTypes.CacheMethodSignature _args = Connection.GetMtdSignature();
 			try 
 			{
-				_args.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+				_args.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				base.RunMethodS("IndexGetObjectId", _args);
 				return ((InterSystems.Data.CacheTypes.CacheStringReturnValue )(_args.ReturnValue)).Value;
 			}

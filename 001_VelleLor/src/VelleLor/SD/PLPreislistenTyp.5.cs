@@ -5,7 +5,7 @@ using InterSystems.Data.CacheTypes;
 
 namespace VelleLor.SD {
   // DCD für VelleLor.SD.PLPreislistenTyp.cls
-  public partial class PLPreislistenTyp : VelleLor.Hilfstexte {
+  public partial class PLPreislistenTyp : VelleLor.SD.Hilfstexte {
 
     #region Methods
 
@@ -25,7 +25,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.String);
+          msign.SetReturnType(Connection, ClientTypeId.tString);
           // A null force is sent as a null argument; the server decides what force means, and this
           // proxy only passes it through.
           msign.Add(force);
@@ -58,7 +58,7 @@ namespace VelleLor.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = conn.GetMtdSignature();
         try {
-          msign.SetReturnType(conn, CacheTypeCode.Boolean);
+          msign.SetReturnType(conn, ClientTypeId.tBool);
           // The explicit type lets the provider marshal the ReportIndex object reference; a null
           // K1 is passed to the server as it is, and the exists check runs there.
           msign.Add(K1, conn, typeof(DBCore.ReportIndex));
@@ -86,7 +86,7 @@ namespace VelleLor.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = conn.GetMtdSignature();
         try {
-          msign.SetReturnType(conn, CacheTypeCode.Boolean);
+          msign.SetReturnType(conn, ClientTypeId.tBool);
           msign.Add(K1, conn, typeof(DBCore.ReportIndex));
           // The second argument marks this as a by-reference slot, so the server can overwrite it;
           // whatever id held on entry is sent but replaced by the server's value.
@@ -117,7 +117,7 @@ namespace VelleLor.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = conn.GetMtdSignature();
         try {
-          msign.SetReturnType(conn, CacheTypeCode.Status);
+          msign.SetReturnType(conn, ClientTypeId.tStatus);
           msign.Add(value);
           // Runs as a class method on ServerClassName, so no instance or open object is needed;
           // only the given connection is used.
@@ -145,7 +145,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newvalue);
           // The method name must match the server method exactly; a mismatch only fails at run
           // time on the server.
@@ -173,7 +173,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newid);
           RunMethodS("IndexSetObjectId", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -197,7 +197,7 @@ namespace VelleLor.SD {
         try {
           // Binary return type: the referenced object comes back as raw serialized bytes, and the
           // return value may be null if nothing is referenced.
-          msign.SetReturnType(Connection, CacheTypeCode.Binary);
+          msign.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("KopfFolgeFMGetObject", msign);
           return ((CacheBinaryReturnValue)msign.ReturnValue).Value;
         } 
@@ -220,7 +220,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Binary);
+          msign.SetReturnType(Connection, ClientTypeId.tBinary);
           msign.Add(force);
           RunMethodS("KopfFolgeFMGetObject", msign);
           return ((CacheBinaryReturnValue)msign.ReturnValue).Value;
@@ -241,7 +241,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.String);
+          msign.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("KopfFolgeFMGetObjectId", msign);
           return ((CacheStringReturnValue)msign.ReturnValue).Value;
         } 
@@ -260,7 +260,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.String);
+          msign.SetReturnType(Connection, ClientTypeId.tString);
           msign.Add(force);
           RunMethodS("KopfFolgeFMGetObjectId", msign);
           return ((CacheStringReturnValue)msign.ReturnValue).Value;
@@ -284,7 +284,7 @@ namespace VelleLor.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = conn.GetMtdSignature();
         try {
-          msign.SetReturnType(conn, CacheTypeCode.Status);
+          msign.SetReturnType(conn, ClientTypeId.tStatus);
           msign.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KopfFolgeFMIsValid", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -308,7 +308,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newvalue);
           RunMethodS("KopfFolgeFMSetObject", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -331,7 +331,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newid);
           RunMethodS("KopfFolgeFMSetObjectId", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -352,7 +352,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Binary);
+          msign.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("KopfFolgeGetObject", msign);
           return ((CacheBinaryReturnValue)msign.ReturnValue).Value;
         } 
@@ -374,7 +374,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Binary);
+          msign.SetReturnType(Connection, ClientTypeId.tBinary);
           msign.Add(force);
           RunMethodS("KopfFolgeGetObject", msign);
           return ((CacheBinaryReturnValue)msign.ReturnValue).Value;
@@ -395,7 +395,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.String);
+          msign.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("KopfFolgeGetObjectId", msign);
           return ((CacheStringReturnValue)msign.ReturnValue).Value;
         } 
@@ -414,7 +414,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.String);
+          msign.SetReturnType(Connection, ClientTypeId.tString);
           msign.Add(force);
           RunMethodS("KopfFolgeGetObjectId", msign);
           return ((CacheStringReturnValue)msign.ReturnValue).Value;
@@ -438,7 +438,7 @@ namespace VelleLor.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = conn.GetMtdSignature();
         try {
-          msign.SetReturnType(conn, CacheTypeCode.Status);
+          msign.SetReturnType(conn, ClientTypeId.tStatus);
           msign.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KopfFolgeIsValid", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -461,7 +461,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newvalue);
           RunMethodS("KopfFolgeSetObject", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -484,7 +484,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newid);
           RunMethodS("KopfFolgeSetObjectId", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -505,7 +505,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Binary);
+          msign.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("KopfSeite1FMGetObject", msign);
           return ((CacheBinaryReturnValue)msign.ReturnValue).Value;
         } 
@@ -527,7 +527,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Binary);
+          msign.SetReturnType(Connection, ClientTypeId.tBinary);
           msign.Add(force);
           RunMethodS("KopfSeite1FMGetObject", msign);
           return ((CacheBinaryReturnValue)msign.ReturnValue).Value;
@@ -548,7 +548,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.String);
+          msign.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("KopfSeite1FMGetObjectId", msign);
           return ((CacheStringReturnValue)msign.ReturnValue).Value;
         } 
@@ -567,7 +567,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.String);
+          msign.SetReturnType(Connection, ClientTypeId.tString);
           msign.Add(force);
           RunMethodS("KopfSeite1FMGetObjectId", msign);
           return ((CacheStringReturnValue)msign.ReturnValue).Value;
@@ -590,7 +590,7 @@ namespace VelleLor.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = conn.GetMtdSignature();
         try {
-          msign.SetReturnType(conn, CacheTypeCode.Status);
+          msign.SetReturnType(conn, ClientTypeId.tStatus);
           msign.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KopfSeite1FMIsValid", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -613,7 +613,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newvalue);
           RunMethodS("KopfSeite1FMSetObject", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -636,7 +636,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newid);
           RunMethodS("KopfSeite1FMSetObjectId", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -657,7 +657,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Binary);
+          msign.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("KopfSeite1GetObject", msign);
           return ((CacheBinaryReturnValue)msign.ReturnValue).Value;
         } 
@@ -679,7 +679,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Binary);
+          msign.SetReturnType(Connection, ClientTypeId.tBinary);
           msign.Add(force);
           RunMethodS("KopfSeite1GetObject", msign);
           return ((CacheBinaryReturnValue)msign.ReturnValue).Value;
@@ -700,7 +700,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.String);
+          msign.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("KopfSeite1GetObjectId", msign);
           return ((CacheStringReturnValue)msign.ReturnValue).Value;
         } 
@@ -719,7 +719,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.String);
+          msign.SetReturnType(Connection, ClientTypeId.tString);
           msign.Add(force);
           RunMethodS("KopfSeite1GetObjectId", msign);
           return ((CacheStringReturnValue)msign.ReturnValue).Value;
@@ -742,7 +742,7 @@ namespace VelleLor.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = conn.GetMtdSignature();
         try {
-          msign.SetReturnType(conn, CacheTypeCode.Status);
+          msign.SetReturnType(conn, ClientTypeId.tStatus);
           msign.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KopfSeite1IsValid", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -765,7 +765,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newvalue);
           RunMethodS("KopfSeite1SetObject", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -788,7 +788,7 @@ namespace VelleLor.SD {
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = Connection.GetMtdSignature();
         try {
-          msign.SetReturnType(Connection, CacheTypeCode.Status);
+          msign.SetReturnType(Connection, ClientTypeId.tStatus);
           msign.Add(newid);
           RunMethodS("KopfSeite1SetObjectId", msign);
           return ((CacheStatusReturnValue)msign.ReturnValue).Value;
@@ -811,7 +811,7 @@ namespace VelleLor.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = conn.GetMtdSignature();
         try {
-          msign.SetReturnType(conn, CacheTypeCode.Boolean);
+          msign.SetReturnType(conn, ClientTypeId.tBool);
           msign.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msign);
           // Null is possible and is not the same as false; callers should not collapse it.
@@ -834,7 +834,7 @@ namespace VelleLor.SD {
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature msign = conn.GetMtdSignature();
         try {
-          msign.SetReturnType(conn, CacheTypeCode.Boolean);
+          msign.SetReturnType(conn, ClientTypeId.tBool);
           msign.Add(K1);
           // Passed by reference so the server can return the matching record's ID; the caller's
           // string is overwritten with the server's value.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Security.Permissions;
 using InterSystems.Data.CacheTypes;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
@@ -51,13 +50,13 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 		CacheConnection.AddClientTypeDescr(Parzelle.ServerClassName, typeof(VelleLor.SD.Parzelle));
 
 		// Property metadata for this class
-		PropertyInfoColn.Add(new PropertyInfo("Bestellungspos", (int)CacheDataType.REF, PropertyInfo.ReferenceCardinality.ONE, 8069));
-		PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", (int)CacheDataType.STRING, PropertyInfo.ReferenceCardinality.NONE, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("Erntemeldung", (int)CacheDataType.REF, PropertyInfo.ReferenceCardinality.ONE, 61590));
-		PropertyInfoColn.Add(new PropertyInfo("Flaeche", (int)CacheDataType.DECIMAL, PropertyInfo.ReferenceCardinality.NONE, 50725));
-		PropertyInfoColn.Add(new PropertyInfo("Hauptparzelle", (int)CacheDataType.REF, PropertyInfo.ReferenceCardinality.NONE, 22733));
-		PropertyInfoColn.Add(new PropertyInfo("ParzArtikel", (int)CacheDataType.REF, PropertyInfo.ReferenceCardinality.ONE, 4715));
-		PropertyInfoColn.Add(new PropertyInfo("ParzellenCode", (int)CacheDataType.STRING, PropertyInfo.ReferenceCardinality.NONE, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Bestellungspos", (int)ClientTypeId.tObject, ClientObjTypeId.tRelationship, 8069));
+		PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", (int)ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("Erntemeldung", (int)ClientTypeId.tObject, ClientObjTypeId.tRelationship, 61590));
+		PropertyInfoColn.Add(new PropertyInfo("Flaeche", (int)ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+		PropertyInfoColn.Add(new PropertyInfo("Hauptparzelle", (int)ClientTypeId.tObject, ClientObjTypeId.tUnknown, 22733));
+		PropertyInfoColn.Add(new PropertyInfo("ParzArtikel", (int)ClientTypeId.tObject, ClientObjTypeId.tRelationship, 4715));
+		PropertyInfoColn.Add(new PropertyInfo("ParzellenCode", (int)ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
 
 		// Method meta data checksums for server side validation
 		CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -192,7 +191,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					
 					GetPropertyS("Bezeichnung", sig);
 					result = ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -295,7 +294,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.DECIMAL);
+					sig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					
 					GetPropertyS("Flaeche", sig);
 					result = ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -448,7 +447,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					
 					GetPropertyS("ParzellenCode", sig);
 					result = ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -500,7 +499,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.VOID);
+				sig.SetReturnType(conn, ClientTypeId.tVoid);
 				
 				sig.Add(id);
 				
@@ -529,7 +528,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(concurrency);
 				sig.Add(deletecount, true);
@@ -566,7 +565,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(concurrency);
 				sig.Add(deletecount, true);
@@ -601,7 +600,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.INTEGER);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				
 				sig.Add(isclass);
 				
@@ -630,7 +629,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				CacheObject.RunClassMethodS(conn, "VelleLor.SD.Parzelle", "%SaveIndices", sig);
 				CacheStatus result = ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -658,7 +657,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(pStartId);
 				
@@ -689,7 +688,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(pStartId);
 				sig.Add(pEndId);
@@ -722,7 +721,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(pStartId);
 				sig.Add(pEndId);
@@ -753,7 +752,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				
 				RunMethodS("BestellungsposGetObject", sig);
 				byte[] result = ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -780,7 +779,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				
 				sig.Add(force);
 				
@@ -808,7 +807,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				
 				RunMethodS("BestellungsposGetObjectId", sig);
 				string result = ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -835,7 +834,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				
 				sig.Add(force);
 				
@@ -856,7 +855,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="value">No Documentation Available.</param>
 	[MethodMap("BestellungsposIsValid")]
-	[CacheProperty("BestellungsposIsValid", CacheDataType.STATUS, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("BestellungsposIsValid", ClientTypeId.tStatus, CacheProperty.Modifiers.PROCEDURE)]
 	public static CacheStatus BestellungsposIsValid(CacheConnection conn, String value)
 	{
 		lock (conn)
@@ -865,7 +864,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(value);
 				
@@ -886,7 +885,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="_argument1">No Documentation Available.</param>
 	[MethodMap("BezeichnungDisplayToLogical")]
-	[CacheProperty("BezeichnungDisplayToLogical", CacheDataType.STRINGOID, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("BezeichnungDisplayToLogical", ClientTypeId.tBinary, CacheProperty.Modifiers.PROCEDURE)]
 	public static string BezeichnungDisplayToLogical(CacheConnection conn, String _argument1)
 	{
 		lock (conn)
@@ -895,7 +894,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				
 				sig.Add(_argument1);
 				
@@ -916,7 +915,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="_argument1">No Documentation Available.</param>
 	[MethodMap("BezeichnungIsValid")]
-	[CacheProperty("BezeichnungIsValid", CacheDataType.STATUS, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("BezeichnungIsValid", ClientTypeId.tStatus, CacheProperty.Modifiers.PROCEDURE)]
 	public static CacheStatus BezeichnungIsValid(CacheConnection conn, String _argument1)
 	{
 		lock (conn)
@@ -925,7 +924,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(_argument1);
 				
@@ -946,7 +945,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="_argument1">No Documentation Available.</param>
 	[MethodMap("BezeichnungLogicalToDisplay")]
-	[CacheProperty("BezeichnungLogicalToDisplay", CacheDataType.STRINGOID, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("BezeichnungLogicalToDisplay", ClientTypeId.tBinary, CacheProperty.Modifiers.PROCEDURE)]
 	public static string BezeichnungLogicalToDisplay(CacheConnection conn, String _argument1)
 	{
 		lock (conn)
@@ -955,7 +954,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				
 				sig.Add(_argument1);
 				
@@ -983,7 +982,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				
 				RunMethodS("ErntemeldungGetObject", sig);
 				byte[] result = ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1010,7 +1009,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				
 				sig.Add(force);
 				
@@ -1038,7 +1037,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				
 				RunMethodS("ErntemeldungGetObjectId", sig);
 				string result = ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1065,7 +1064,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				
 				sig.Add(force);
 				
@@ -1086,7 +1085,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="value">No Documentation Available.</param>
 	[MethodMap("ErntemeldungIsValid")]
-	[CacheProperty("ErntemeldungIsValid", CacheDataType.STATUS, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("ErntemeldungIsValid", ClientTypeId.tStatus, CacheProperty.Modifiers.PROCEDURE)]
 	public static CacheStatus ErntemeldungIsValid(CacheConnection conn, String value)
 	{
 		lock (conn)
@@ -1095,7 +1094,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(value);
 				
@@ -1116,7 +1115,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="_argument1">No Documentation Available.</param>
 	[MethodMap("FlaecheDisplayToLogical")]
-	[CacheProperty("FlaecheDisplayToLogical", CacheDataType.DOUBLEOID, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("FlaecheDisplayToLogical", ClientTypeId.tDouble, CacheProperty.Modifiers.PROCEDURE)]
 	public static Nullable<double> FlaecheDisplayToLogical(CacheConnection conn, String _argument1)
 	{
 		lock (conn)
@@ -1125,7 +1124,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.DOUBLE);
+				sig.SetReturnType(conn, ClientTypeId.tDouble);
 				
 				sig.Add(_argument1);
 				
@@ -1146,7 +1145,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="_argument1">No Documentation Available.</param>
 	[MethodMap("FlaecheIsValid")]
-	[CacheProperty("FlaecheIsValid", CacheDataType.STATUS, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("FlaecheIsValid", ClientTypeId.tStatus, CacheProperty.Modifiers.PROCEDURE)]
 	public static CacheStatus FlaecheIsValid(CacheConnection conn, String _argument1)
 	{
 		lock (conn)
@@ -1155,7 +1154,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(_argument1);
 				
@@ -1176,7 +1175,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="_argument1">No Documentation Available.</param>
 	[MethodMap("FlaecheLogicalToDisplay")]
-	[CacheProperty("FlaecheLogicalToDisplay", CacheDataType.STRINGOID, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("FlaecheLogicalToDisplay", ClientTypeId.tBinary, CacheProperty.Modifiers.PROCEDURE)]
 	public static string FlaecheLogicalToDisplay(CacheConnection conn, Nullable<double> _argument1)
 	{
 		lock (conn)
@@ -1185,7 +1184,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				
 				sig.Add(_argument1);
 				
@@ -1214,7 +1213,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				
 				sig.Add(Hauptparzelle);
 				
@@ -1243,7 +1242,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				
 				sig.Add(MandantOid);
 				
@@ -1271,7 +1270,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				
 				RunMethodS("HauptparzelleGetObject", sig);
 				byte[] result = ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1298,7 +1297,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				
 				sig.Add(force);
 				
@@ -1326,7 +1325,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				
 				RunMethodS("HauptparzelleGetObjectId", sig);
 				string result = ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1353,7 +1352,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				
 				sig.Add(force);
 				
@@ -1383,7 +1382,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				
 				sig.Add(K1, conn, typeof(VelleLor.SD.HauptParzelle));
 				
@@ -1414,7 +1413,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				
 				sig.Add(K1, conn, typeof(VelleLor.SD.HauptParzelle));
 				sig.Add(id, true);
@@ -1437,7 +1436,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="value">No Documentation Available.</param>
 	[MethodMap("HauptparzelleIsValid")]
-	[CacheProperty("HauptparzelleIsValid", CacheDataType.STATUS, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("HauptparzelleIsValid", ClientTypeId.tStatus, CacheProperty.Modifiers.PROCEDURE)]
 	public static CacheStatus HauptparzelleIsValid(CacheConnection conn, String value)
 	{
 		lock (conn)
@@ -1446,7 +1445,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(value);
 				
@@ -1475,7 +1474,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STATUS);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				
 				sig.Add(newvalue);
 				
@@ -1504,7 +1503,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STATUS);
+				sig.SetReturnType(Connection, ClientTypeId.tStatus);
 				
 				sig.Add(newid);
 				
@@ -1534,7 +1533,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(K1);
 				
@@ -1565,7 +1564,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(K1);
 				sig.Add(concurrency);
@@ -1596,7 +1595,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				
 				sig.Add(K1);
 				
@@ -1627,7 +1626,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				
 				sig.Add(K1);
 				sig.Add(id, true);
@@ -1754,7 +1753,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				
 				RunMethodS("ParzArtikelGetObject", sig);
 				byte[] result = ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1781,7 +1780,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				
 				sig.Add(force);
 				
@@ -1809,7 +1808,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				
 				RunMethodS("ParzArtikelGetObjectId", sig);
 				string result = ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1836,7 +1835,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheDataType.STRING);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				
 				sig.Add(force);
 				
@@ -1857,7 +1856,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="value">No Documentation Available.</param>
 	[MethodMap("ParzArtikelIsValid")]
-	[CacheProperty("ParzArtikelIsValid", CacheDataType.STATUS, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("ParzArtikelIsValid", ClientTypeId.tStatus, CacheProperty.Modifiers.PROCEDURE)]
 	public static CacheStatus ParzArtikelIsValid(CacheConnection conn, String value)
 	{
 		lock (conn)
@@ -1866,7 +1865,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(value);
 				
@@ -1887,7 +1886,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="_argument1">No Documentation Available.</param>
 	[MethodMap("ParzellenCodeDisplayToLogical")]
-	[CacheProperty("ParzellenCodeDisplayToLogical", CacheDataType.STRINGOID, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("ParzellenCodeDisplayToLogical", ClientTypeId.tBinary, CacheProperty.Modifiers.PROCEDURE)]
 	public static string ParzellenCodeDisplayToLogical(CacheConnection conn, String _argument1)
 	{
 		lock (conn)
@@ -1896,7 +1895,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				
 				sig.Add(_argument1);
 				
@@ -1917,7 +1916,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="_argument1">No Documentation Available.</param>
 	[MethodMap("ParzellenCodeIsValid")]
-	[CacheProperty("ParzellenCodeIsValid", CacheDataType.STATUS, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("ParzellenCodeIsValid", ClientTypeId.tStatus, CacheProperty.Modifiers.PROCEDURE)]
 	public static CacheStatus ParzellenCodeIsValid(CacheConnection conn, String _argument1)
 	{
 		lock (conn)
@@ -1926,7 +1925,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STATUS);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				
 				sig.Add(_argument1);
 				
@@ -1947,7 +1946,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 	/// <param name="conn">Connection used by this client static method call.</param>
 	/// <param name="_argument1">No Documentation Available.</param>
 	[MethodMap("ParzellenCodeLogicalToDisplay")]
-	[CacheProperty("ParzellenCodeLogicalToDisplay", CacheDataType.STRINGOID, CacheProperty.Modifiers.PROCEDURE)]
+	[CacheProperty("ParzellenCodeLogicalToDisplay", ClientTypeId.tBinary, CacheProperty.Modifiers.PROCEDURE)]
 	public static string ParzellenCodeLogicalToDisplay(CacheConnection conn, String _argument1)
 	{
 		lock (conn)
@@ -1956,7 +1955,7 @@ public class Parzelle : InterSystems.Data.CacheTypes.CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheDataType.STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				
 				sig.Add(_argument1);
 				

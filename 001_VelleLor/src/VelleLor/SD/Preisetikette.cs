@@ -193,7 +193,7 @@ namespace VelleLor.SD
                     {
                         // Kurzcode comes back as an array collection of strings, so the return
                         // type names both the collection kind and the element type.
-                        sig.SetReturnType(Connection, CollectionTypeEnum.CacheCollectionArray, VarTypeEnum.CacheVarEnumString); 
+                        sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString); 
                         GetPropertyS("Kurzcode", sig);
                         return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)sig.ReturnValue).Value;
                     }
@@ -254,7 +254,7 @@ namespace VelleLor.SD
                         // Currency maps to decimal here, while MengeDisplayToLogical and
                         // MengeLogicalToDisplay below use double. A value moved between them can
                         // change by floating-point rounding.
-                        sig.SetReturnType(Connection, VarTypeEnum.CacheVarEnumCurrency); 
+                        sig.SetReturnType(Connection, ClientTypeId.tDecimal); 
                         GetPropertyS("Menge", sig);
                         return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue) sig.ReturnValue).Value;
                     }
@@ -308,7 +308,7 @@ namespace VelleLor.SD
                 try
                 {
                     // The void return type means nothing is read back after the call.
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumVoid);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     sig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
                 }
@@ -334,7 +334,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     // deletecount and instancecount are added as by-reference arguments, marked
                     // true, so the server can write them back.
@@ -370,7 +370,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -402,7 +402,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumInt);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -429,7 +429,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
                 }
@@ -455,7 +455,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -482,7 +482,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -510,7 +510,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
@@ -540,7 +540,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStream); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); 
                     RunMethodS("ArtikelPreisetiketteGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
                 }
@@ -567,7 +567,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStream); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); 
                     sig.Add(force, false);
                     RunMethodS("ArtikelPreisetiketteGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -595,7 +595,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
                     RunMethodS("ArtikelPreisetiketteGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -622,7 +622,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
                     sig.Add(force, false);
                     RunMethodS("ArtikelPreisetiketteGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -649,7 +649,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelPreisetiketteIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -676,7 +676,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumVoid);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     sig.Add(HilfstextOid, false);
                     sig.Add(Lang, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", sig);
@@ -703,7 +703,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     sig.Add(PosNr, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", sig);
@@ -731,7 +731,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     sig.Add(Lang, false);
                     sig.Add(Text, false);
@@ -761,7 +761,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
                     RunMethodS("GetKurzcode", sig);
@@ -789,7 +789,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(myID, false);
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
@@ -818,7 +818,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -845,7 +845,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -872,7 +872,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -899,7 +899,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -926,7 +926,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -953,7 +953,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -980,7 +980,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1007,7 +1007,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1063,7 +1063,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumInt);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1090,7 +1090,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumInt);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeCode", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1117,7 +1117,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumInt);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(HilfstextOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", sig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1144,7 +1144,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(myID, false);
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
@@ -1173,7 +1173,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1200,7 +1200,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     sig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1228,7 +1228,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumBoolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1255,7 +1255,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumBoolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1372,7 +1372,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KurzcodeDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1400,7 +1400,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStream); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); 
                     RunMethodS("KurzcodeGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
                 }
@@ -1428,7 +1428,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStream); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary); 
                     sig.Add(force, false);
                     RunMethodS("KurzcodeGetObject", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1457,7 +1457,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
                     RunMethodS("KurzcodeGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -1485,7 +1485,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString); 
                     sig.Add(force, false);
                     RunMethodS("KurzcodeGetObjectId", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1513,7 +1513,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KurzcodeIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1540,7 +1540,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KurzcodeLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1567,7 +1567,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumBoolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1594,7 +1594,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumBoolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1624,7 +1624,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumDouble);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeDisplayToLogical", sig);
                     return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -1651,7 +1651,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumStatus);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeIsValid", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1678,7 +1678,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumString);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MengeLogicalToDisplay", sig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1705,7 +1705,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumBoolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(MandOid, false);
                     sig.Add(ClassName, false);
                     sig.Add(CurrentPositionsNr, false);
@@ -1735,7 +1735,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumBoolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(MandOid, false);
                     sig.Add(ClassName, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", sig);
@@ -1764,7 +1764,7 @@ namespace VelleLor.SD
                 InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature(); 
                 try
                 {
-                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.VarTypeEnum.CacheVarEnumVoid); 
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid); 
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
                     sig.Add(Value, false);

@@ -180,7 +180,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.VoidAsSysVoid);
+            mtd.SetReturnType(conn, ClientTypeId.tVoid);
             mtd.Add(id, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtd);
         } finally {
@@ -202,7 +202,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Status);
+            mtd.SetReturnType(conn, ClientTypeId.tStatus);
             mtd.Add(concurrency, false);
             mtd.Add(deletecount, true);
             mtd.Add(instancecount, true);
@@ -231,7 +231,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Status);
+            mtd.SetReturnType(conn, ClientTypeId.tStatus);
             mtd.Add(concurrency, false);
             mtd.Add(deletecount, true);
             mtd.Add(instancecount, true);
@@ -256,7 +256,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Int);
+            mtd.SetReturnType(conn, ClientTypeId.tInt);
             mtd.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtd);
             return ((CacheIntReturnValue)mtd.ReturnValue).Value;
@@ -278,7 +278,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Status);
+            mtd.SetReturnType(conn, ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtd);
             return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
         } finally {
@@ -294,7 +294,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Status);
+            mtd.SetReturnType(conn, ClientTypeId.tStatus);
             mtd.Add(pStartId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtd);
             return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -311,7 +311,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Status);
+            mtd.SetReturnType(conn, ClientTypeId.tStatus);
             mtd.Add(pStartId, false);
             mtd.Add(pEndId, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtd);
@@ -330,7 +330,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Status);
+            mtd.SetReturnType(conn, ClientTypeId.tStatus);
             mtd.Add(pStartId, false);
             mtd.Add(pEndId, false);
             mtd.Add(lockExtent, false);
@@ -356,7 +356,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-            mtd.SetReturnType(Connection, CacheTypeCode.Binary);
+            mtd.SetReturnType(Connection, ClientTypeId.tBinary);
             RunMethodS("ArtikelGetObject", mtd);
             return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
         } finally {
@@ -373,7 +373,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-            mtd.SetReturnType(Connection, CacheTypeCode.Binary);
+            mtd.SetReturnType(Connection, ClientTypeId.tBinary);
             mtd.Add(force, false);
             RunMethodS("ArtikelGetObject", mtd);
             return ((CacheBinaryReturnValue)mtd.ReturnValue).Value;
@@ -394,7 +394,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-            mtd.SetReturnType(Connection, CacheTypeCode.String);
+            mtd.SetReturnType(Connection, ClientTypeId.tString);
             RunMethodS("ArtikelGetObjectId", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
         } finally {
@@ -411,7 +411,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try {
-            mtd.SetReturnType(Connection, CacheTypeCode.String);
+            mtd.SetReturnType(Connection, ClientTypeId.tString);
             mtd.Add(force, false);
             RunMethodS("ArtikelGetObjectId", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -433,7 +433,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Status);
+            mtd.SetReturnType(conn, ClientTypeId.tStatus);
             mtd.Add(value, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", mtd);
             return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -453,7 +453,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.VoidAsSysVoid);
+            mtd.SetReturnType(conn, ClientTypeId.tVoid);
             mtd.Add(HilfstextOid, false);
             mtd.Add(Lang, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", mtd);
@@ -474,7 +474,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             mtd.Add(Lang, false);
             mtd.Add(Text, false);
@@ -498,7 +498,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -515,7 +515,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -532,7 +532,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -549,7 +549,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -566,7 +566,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -583,7 +583,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -600,7 +600,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -617,7 +617,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtd);
             return ((CacheStringReturnValue)mtd.ReturnValue).Value;
@@ -659,7 +659,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Int);
+            mtd.SetReturnType(conn, ClientTypeId.tInt);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtd);
             return ((CacheIntReturnValue)mtd.ReturnValue).Value;
@@ -682,7 +682,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Int);
+            mtd.SetReturnType(conn, ClientTypeId.tInt);
             mtd.Add(MandantOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeCode", mtd);
             return ((CacheIntReturnValue)mtd.ReturnValue).Value;
@@ -702,7 +702,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(MandantOid, false);
             mtd.Add(PosNr, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByCode", mtd);
@@ -723,7 +723,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Int);
+            mtd.SetReturnType(conn, ClientTypeId.tInt);
             mtd.Add(HilfstextOid, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", mtd);
             return ((CacheIntReturnValue)mtd.ReturnValue).Value;
@@ -744,7 +744,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.String);
+            mtd.SetReturnType(conn, ClientTypeId.tString);
             mtd.Add(myID, false);
             mtd.Add(MandOid, false);
             mtd.Add(Lang, false);
@@ -772,7 +772,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Status);
+            mtd.SetReturnType(conn, ClientTypeId.tStatus);
             mtd.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtd);
             return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -789,7 +789,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Status);
+            mtd.SetReturnType(conn, ClientTypeId.tStatus);
             mtd.Add(K1, false);
             mtd.Add(concurrency, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtd);
@@ -811,7 +811,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtd.SetReturnType(conn, ClientTypeId.tBool);
             mtd.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtd);
             return ((CacheBooleanReturnValue)mtd.ReturnValue).Value;
@@ -828,7 +828,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtd.SetReturnType(conn, ClientTypeId.tBool);
             mtd.Add(K1, false);
             mtd.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtd);
@@ -913,7 +913,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtd.SetReturnType(conn, ClientTypeId.tBool);
             mtd.Add(K1, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtd);
             return ((CacheBooleanReturnValue)mtd.ReturnValue).Value;
@@ -930,7 +930,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtd.SetReturnType(conn, ClientTypeId.tBool);
             mtd.Add(K1, false);
             mtd.Add(id, true);
             CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtd);
@@ -955,7 +955,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtd.SetReturnType(conn, ClientTypeId.tBool);
             mtd.Add(MandOid, false);
             mtd.Add(ClassName, false);
             mtd.Add(CurrentPositionsNr, false);
@@ -982,7 +982,7 @@ CheckSumMethodDict.Add("Renumber", 51406);
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature mtd = conn.GetMtdSignature();
         try {
-            mtd.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtd.SetReturnType(conn, ClientTypeId.tBool);
             mtd.Add(MandOid, false);
             mtd.Add(ClassName, false);
             CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", mtd);

@@ -171,7 +171,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Status);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
           cacheMtdSignature.Add(concurrency, false); 
           cacheMtdSignature.Add(deletecount, true); 
           cacheMtdSignature.Add(instancecount, true); 
@@ -202,7 +202,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Status);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
           cacheMtdSignature.Add(concurrency, false); 
           cacheMtdSignature.Add(deletecount, true); 
           cacheMtdSignature.Add(instancecount, true); 
@@ -228,7 +228,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Integer);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
           cacheMtdSignature.Add(isclass, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheMtdSignature);
           return ((CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -253,7 +253,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Status);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSignature);
           return ((CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
         }
@@ -272,7 +272,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Status);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
           cacheMtdSignature.Add(pStartId, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSignature);
           return ((CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -292,7 +292,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Status);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
           cacheMtdSignature.Add(pStartId, false); 
           cacheMtdSignature.Add(pEndId, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSignature);
@@ -313,7 +313,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Status);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
           cacheMtdSignature.Add(pStartId, false); 
           cacheMtdSignature.Add(pEndId, false); 
           cacheMtdSignature.Add(lockExtent, false); 
@@ -359,7 +359,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstId", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -383,7 +383,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           cacheMtdSignature.Add(PosNr, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", cacheMtdSignature);
@@ -404,7 +404,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastId", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -428,7 +428,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -448,7 +448,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -468,7 +468,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -488,7 +488,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -508,7 +508,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -528,7 +528,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -548,7 +548,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -568,7 +568,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", cacheMtdSignature);
           return ((CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -612,7 +612,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Integer);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
           cacheMtdSignature.Add(MandantOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", cacheMtdSignature);
           return ((CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -632,7 +632,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Integer);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
           cacheMtdSignature.Add(HilfstextOid, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", cacheMtdSignature);
           return ((CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -652,7 +652,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.String);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tString);
           cacheMtdSignature.Add(myID, false); 
           cacheMtdSignature.Add(MandOid, false); 
           cacheMtdSignature.Add(Lang, false); 
@@ -677,7 +677,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Status);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
           cacheMtdSignature.Add(K1, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMtdSignature);
           return ((CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -697,7 +697,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Status);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
           cacheMtdSignature.Add(K1, false); 
           cacheMtdSignature.Add(concurrency, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMtdSignature);
@@ -718,7 +718,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
           cacheMtdSignature.Add(K1, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMtdSignature);
           return ((CacheBooleanReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -741,7 +741,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
           cacheMtdSignature.Add(K1, false); 
           cacheMtdSignature.Add(id, true); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMtdSignature);
@@ -832,7 +832,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
           cacheMtdSignature.Add(K1, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", cacheMtdSignature);
           return ((CacheBooleanReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -856,7 +856,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
           cacheMtdSignature.Add(K1, false); 
           cacheMtdSignature.Add(id, true); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", cacheMtdSignature);
@@ -882,7 +882,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
           cacheMtdSignature.Add(MandOid, false); 
           cacheMtdSignature.Add(ClassName, false); 
           cacheMtdSignature.Add(CurrentPositionsNr, false); 
@@ -910,7 +910,7 @@ namespace VelleLor.SD
         CacheMethodSignature CacheMtdSignature = Connection.GetMtdSignature();
         try
         {
-          CacheMtdSignature.SetReturnType(Connection, (int)CacheType.Binary);
+          CacheMtdSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
           RunMethodS ("QsIndBewert1EkGetObject", CacheMtdSignature);
           return ((CacheBinaryReturnValue)CacheMtdSignature.ReturnValue).Value;
         }
@@ -933,7 +933,7 @@ namespace VelleLor.SD
         CacheMethodSignature CacheMtdSignature = Connection.GetMtdSignature();
         try
         {
-          CacheMtdSignature.SetReturnType(Connection, (int)CacheType.Binary);
+          CacheMtdSignature.SetReturnType(Connection, (int)ClientTypeId.tBinary);
           CacheMtdSignature.Add (force, false); 
           RunMethodS ("QsIndBewert1EkGetObject", CacheMtdSignature);
           return ((CacheBinaryReturnValue)CacheMtdSignature.ReturnValue).Value;
@@ -954,7 +954,7 @@ namespace VelleLor.SD
         CacheMethodSignature CacheMtdSignature = Connection.GetMtdSignature();
         try
         {
-          CacheMtdSignature.SetReturnType(Connection, (int)CacheType.String);
+          CacheMtdSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
           RunMethodS ("QsIndBewert1EkGetObjectId", CacheMtdSignature);
           return ((CacheStringReturnValue)CacheMtdSignature.ReturnValue).Value;
         }
@@ -974,7 +974,7 @@ namespace VelleLor.SD
         CacheMethodSignature CacheMtdSignature = Connection.GetMtdSignature();
         try
         {
-          CacheMtdSignature.SetReturnType(Connection, (int)CacheType.String);
+          CacheMtdSignature.SetReturnType(Connection, (int)ClientTypeId.tString);
           CacheMtdSignature.Add (force, false); 
           RunMethodS ("QsIndBewert1EkGetObjectId", CacheMtdSignature);
           return ((CacheStringReturnValue)CacheMtdSignature.ReturnValue).Value;
@@ -998,7 +998,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Status);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
           cacheMtdSignature.Add(value, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "QsIndBewert1EkIsValid", cacheMtdSignature);
           return ((CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1021,7 +1021,7 @@ namespace VelleLor.SD
         CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
         try
         {
-          cacheMtdSignature.SetReturnType(conn, (int)CacheType.Boolean);
+          cacheMtdSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
           cacheMtdSignature.Add(MandOid, false); 
           cacheMtdSignature.Add(ClassName, false); 
           CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", cacheMtdSignature);

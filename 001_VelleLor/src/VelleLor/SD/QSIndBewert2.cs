@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace VelleLor.SD
 {
@@ -162,7 +161,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheVoid);
+					methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					methodSignature.Add((string)id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature);
 				}
@@ -188,7 +187,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add((long?)concurrency, false);
 					methodSignature.Add((string)deletecount, true);
 					methodSignature.Add((string)instancecount, true);
@@ -220,7 +219,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add((long?)concurrency, false);
 					methodSignature.Add((string)deletecount, true);
 					methodSignature.Add((string)instancecount, true);
@@ -247,7 +246,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheInteger);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add((string)isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
 					return ((CacheIntReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -269,7 +268,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)(object)methodSignature.ReturnValue).Value;
 				}
@@ -290,7 +289,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add((string)pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -312,7 +311,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add((string)pStartId, false);
 					methodSignature.Add((string)pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -339,7 +338,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add((string)pStartId, false);
 					methodSignature.Add((string)pEndId, false);
 					methodSignature.Add((bool?)lockExtent, false);
@@ -367,7 +366,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheVoid);
+					methodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 					methodSignature.Add((string)HilfstextOid, false);
 					methodSignature.Add((string)Lang, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", methodSignature);
@@ -389,7 +388,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstId", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -415,7 +414,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					methodSignature.Add((long?)PosNr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", methodSignature);
@@ -438,7 +437,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastId", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -460,7 +459,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -482,7 +481,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -504,7 +503,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -526,7 +525,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -548,7 +547,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -570,7 +569,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -592,7 +591,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -614,7 +613,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -662,7 +661,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheInteger);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add((string)MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", methodSignature);
 					return ((CacheIntReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -684,7 +683,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheInteger);
+					methodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					methodSignature.Add((string)HilfstextOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", methodSignature);
 					return ((CacheIntReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -710,7 +709,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(conn, ClientTypeId.tString);
 					methodSignature.Add((string)myID, false);
 					methodSignature.Add((string)MandOid, false);
 					methodSignature.Add((string)Lang, false);
@@ -734,7 +733,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add((string)K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
 					return ((CacheStatusReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -756,7 +755,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add((string)K1, false);
 					methodSignature.Add((long?)concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
@@ -779,7 +778,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheBoolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add((string)K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
 					return ((CacheBooleanReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -801,7 +800,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheBoolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add((string)K1, false);
 					methodSignature.Add((string)id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
@@ -901,7 +900,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheBoolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add((string)K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSignature);
 					return ((CacheBooleanReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -923,7 +922,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheBoolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add((string)K1, false);
 					methodSignature.Add((string)id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodSignature);
@@ -951,7 +950,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheBoolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add((string)MandOid, false);
 					methodSignature.Add((string)ClassName, false);
 					methodSignature.Add((long?)CurrentPositionsNr, false);
@@ -981,7 +980,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheTypeId.CacheBinary);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					this.RunMethodS("QsIndBewert2EkGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)(object)methodSignature.ReturnValue).Value;
 				}
@@ -1003,7 +1002,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheTypeId.CacheBinary);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					methodSignature.Add((long?)force, false);
 					this.RunMethodS("QsIndBewert2EkGetObject", methodSignature);
 					return ((CacheBinaryReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -1026,7 +1025,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					this.RunMethodS("QsIndBewert2EkGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
 				}
@@ -1048,7 +1047,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(this.Connection, CacheTypeId.CacheString);
+					methodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 					methodSignature.Add((long?)force, false);
 					this.RunMethodS("QsIndBewert2EkGetObjectId", methodSignature);
 					return ((CacheStringReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -1074,7 +1073,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheStatus);
+					methodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 					methodSignature.Add((string)value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "QsIndBewert2EkIsValid", methodSignature);
 					return ((CacheStatusReturnValue)(object)methodSignature.ReturnValue).Value;
@@ -1100,7 +1099,7 @@ namespace VelleLor.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 				try
 				{
-					methodSignature.SetReturnType(conn, CacheTypeId.CacheBoolean);
+					methodSignature.SetReturnType(conn, ClientTypeId.tBool);
 					methodSignature.Add((string)MandOid, false);
 					methodSignature.Add((string)ClassName, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", methodSignature);

@@ -98,7 +98,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.VoidType);
+				args.SetReturnType(conn, ClientTypeId.tVoid);
 				args.Add(id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
 			}
@@ -121,7 +121,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StatusType);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(concurrency, false);
 				args.Add(deletecount, true);
 				args.Add(instancecount, true);
@@ -150,7 +150,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StatusType);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(concurrency, false);
 				args.Add(deletecount, true);
 				args.Add(instancecount, true);
@@ -177,7 +177,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.IntType);
+				args.SetReturnType(conn, ClientTypeId.tInt);
 				args.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", args);
 				return ((CacheIntReturnValue) args.ReturnValue).Value;
@@ -199,7 +199,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StatusType);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
 				return ((CacheStatusReturnValue) args.ReturnValue).Value;
 			}
@@ -220,7 +220,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StatusType);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
 				return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -243,7 +243,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StatusType);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(pStartId, false);
 				args.Add(pEndId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -268,7 +268,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StatusType);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(pStartId, false);
 				args.Add(pEndId, false);
 				args.Add(lockExtent, false);
@@ -293,7 +293,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.VoidType);
+				args.SetReturnType(conn, ClientTypeId.tVoid);
 				args.Add(HilfstextOid, false);
 				args.Add(Lang, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", args);
@@ -315,7 +315,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstId", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -338,7 +338,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				args.Add(PosNr, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", args);
@@ -361,7 +361,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastId", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -383,7 +383,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -405,7 +405,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -427,7 +427,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -449,7 +449,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -471,7 +471,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -493,7 +493,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -515,7 +515,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -537,7 +537,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -581,7 +581,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.IntType);
+				args.SetReturnType(conn, ClientTypeId.tInt);
 				args.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", args);
 				return ((CacheIntReturnValue) args.ReturnValue).Value;
@@ -603,7 +603,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.IntType);
+				args.SetReturnType(conn, ClientTypeId.tInt);
 				args.Add(HilfstextOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", args);
 				return ((CacheIntReturnValue) args.ReturnValue).Value;
@@ -627,7 +627,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StringType);
+				args.SetReturnType(conn, ClientTypeId.tString);
 				args.Add(myID, false);
 				args.Add(MandOid, false);
 				args.Add(Lang, false);
@@ -651,7 +651,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StatusType);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
 				return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -674,7 +674,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StatusType);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(K1, false);
 				args.Add(concurrency, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
@@ -697,7 +697,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.BoolType);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
 				return ((CacheBooleanReturnValue) args.ReturnValue).Value;
@@ -720,7 +720,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.BoolType);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(K1, false);
 				args.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
@@ -817,7 +817,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.BoolType);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", args);
 				return ((CacheBooleanReturnValue) args.ReturnValue).Value;
@@ -840,7 +840,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.BoolType);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(K1, false);
 				args.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", args);
@@ -867,7 +867,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.BoolType);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(MandOid, false);
 				args.Add(ClassName, false);
 				args.Add(CurrentPositionsNr, false);
@@ -892,7 +892,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheTypeIds.BinaryType);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("QsIndBewert3EkGetObject", args);
 				return ((CacheBinaryReturnValue) args.ReturnValue).Value;
 			}
@@ -913,7 +913,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheTypeIds.BinaryType);
+				args.SetReturnType(Connection, ClientTypeId.tBinary);
 				args.Add(force, false);
 				RunMethodS("QsIndBewert3EkGetObject", args);
 				return ((CacheBinaryReturnValue) args.ReturnValue).Value;
@@ -935,7 +935,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheTypeIds.StringType);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("QsIndBewert3EkGetObjectId", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
 			}
@@ -956,7 +956,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = Connection.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(Connection, CacheTypeIds.StringType);
+				args.SetReturnType(Connection, ClientTypeId.tString);
 				args.Add(force, false);
 				RunMethodS("QsIndBewert3EkGetObjectId", args);
 				return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -978,7 +978,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.StatusType);
+				args.SetReturnType(conn, ClientTypeId.tStatus);
 				args.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "QsIndBewert3EkIsValid", args);
 				return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -1001,7 +1001,7 @@ public class QSIndBewert3 : Hilfstexte
 			CacheMethodSignature args = conn.GetMtdSignature();
 			try
 			{
-				args.SetReturnType(conn, CacheTypeIds.BoolType);
+				args.SetReturnType(conn, ClientTypeId.tBool);
 				args.Add(MandOid, false);
 				args.Add(ClassName, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", args);

@@ -954,7 +954,7 @@ namespace VelleLor.SD
         retval = conn.GetMtdSignature();
         try 
         {
-          retval.SetReturnType(conn, ClientTypeId.tBoolean);
+          retval.SetReturnType(conn, ClientTypeId.tBool);
           retval.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", retval);
           return ((CacheBooleanReturnValue)retval.ReturnValue).Value;
@@ -984,7 +984,7 @@ namespace VelleLor.SD
         retval = conn.GetMtdSignature();
         try 
         {
-          retval.SetReturnType(conn, ClientTypeId.tBoolean);
+          retval.SetReturnType(conn, ClientTypeId.tBool);
           retval.Add(K1, false);
           retval.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", retval);
@@ -1105,7 +1105,7 @@ namespace VelleLor.SD
         retval = conn.GetMtdSignature();
         try 
         {
-          retval.SetReturnType(conn, ClientTypeId.tBoolean);
+          retval.SetReturnType(conn, ClientTypeId.tBool);
           retval.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", retval);
           return ((CacheBooleanReturnValue)retval.ReturnValue).Value;
@@ -1132,7 +1132,7 @@ namespace VelleLor.SD
         retval = conn.GetMtdSignature();
         try 
         {
-          retval.SetReturnType(conn, ClientTypeId.tBoolean);
+          retval.SetReturnType(conn, ClientTypeId.tBool);
           retval.Add(K1, false);
           retval.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", retval);
@@ -1165,7 +1165,7 @@ namespace VelleLor.SD
         retval = conn.GetMtdSignature();
         try 
         {
-          retval.SetReturnType(conn, ClientTypeId.tBoolean);
+          retval.SetReturnType(conn, ClientTypeId.tBool);
           retval.Add(MandOid, false);
           retval.Add(ClassName, false);
           retval.Add(CurrentPositionsNr, false);
@@ -1346,7 +1346,7 @@ namespace VelleLor.SD
         retval = conn.GetMtdSignature();
         try 
         {
-          retval.SetReturnType(conn, ClientTypeId.tBoolean);
+          retval.SetReturnType(conn, ClientTypeId.tBool);
           retval.Add(MandOid, false);
           retval.Add(ClassName, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", retval);

@@ -174,7 +174,7 @@ namespace VelleLor.SD
         try {
           // The return type is Void, so nothing is read back. Any failure shows up only as an
           // exception from RunClassMethodS.
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheVoid);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tVoid);
           methodArguments.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodArguments);
         }
@@ -192,7 +192,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           // A null concurrency is passed on as a missing argument, not as zero.
           methodArguments.Add(concurrency, false);
           methodArguments.Add(deletecount, true);
@@ -219,7 +219,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           methodArguments.Add(concurrency, false);
           methodArguments.Add(deletecount, true);
           methodArguments.Add(instancecount, true);
@@ -245,7 +245,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheInt);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tInt);
           methodArguments.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodArguments);
           return ((CacheIntReturnValue)methodArguments.ReturnValue).Value;
@@ -264,7 +264,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodArguments);
           return ((CacheStatusReturnValue)methodArguments.ReturnValue).Value;
         }
@@ -282,7 +282,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           methodArguments.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodArguments);
           return ((CacheStatusReturnValue)methodArguments.ReturnValue).Value;
@@ -301,7 +301,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           methodArguments.Add(pStartId, false);
           methodArguments.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodArguments);
@@ -321,7 +321,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           methodArguments.Add(pStartId, false);
           methodArguments.Add(pEndId, false);
           methodArguments.Add(lockExtent, false);
@@ -346,7 +346,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheVoid);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tVoid);
           methodArguments.Add(HilfstextOid, false);
           methodArguments.Add(Lang, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", methodArguments);
@@ -369,7 +369,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstId", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -392,7 +392,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           methodArguments.Add(PosNr, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", methodArguments);
@@ -412,7 +412,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastId", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -431,7 +431,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -450,7 +450,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -469,7 +469,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -488,7 +488,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -507,7 +507,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -526,7 +526,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -545,7 +545,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -564,7 +564,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -606,7 +606,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheInt);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tInt);
           methodArguments.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", methodArguments);
           return ((CacheIntReturnValue)methodArguments.ReturnValue).Value;
@@ -629,7 +629,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheInt);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tInt);
           methodArguments.Add(HilfstextOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", methodArguments);
           return ((CacheIntReturnValue)methodArguments.ReturnValue).Value;
@@ -652,7 +652,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tString);
           methodArguments.Add(myID, false);
           methodArguments.Add(MandOid, false);
           methodArguments.Add(Lang, false);
@@ -677,7 +677,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           methodArguments.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodArguments);
           return ((CacheStatusReturnValue)methodArguments.ReturnValue).Value;
@@ -696,7 +696,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           methodArguments.Add(K1, false);
           methodArguments.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodArguments);
@@ -716,7 +716,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheBoolean);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tBool);
           methodArguments.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodArguments);
           return ((CacheBooleanReturnValue)methodArguments.ReturnValue).Value;
@@ -735,7 +735,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheBoolean);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tBool);
           methodArguments.Add(K1, false);
           methodArguments.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodArguments);
@@ -824,7 +824,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheBoolean);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tBool);
           methodArguments.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodArguments);
           return ((CacheBooleanReturnValue)methodArguments.ReturnValue).Value;
@@ -843,7 +843,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheBoolean);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tBool);
           methodArguments.Add(K1, false);
           methodArguments.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", methodArguments);
@@ -870,7 +870,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheBoolean);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tBool);
           methodArguments.Add(MandOid, false);
           methodArguments.Add(ClassName, false);
           methodArguments.Add(CurrentPositionsNr, false);
@@ -896,7 +896,7 @@ namespace VelleLor.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = Connection.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(Connection, (int) CacheTypes.Oref);
+          methodArguments.SetReturnType(Connection, (int) ClientTypeId.tBinary);
           RunMethodS("QsMeldungEkGetObject", methodArguments);
           return ((CacheBinaryReturnValue)methodArguments.ReturnValue).Value;
         }
@@ -914,7 +914,7 @@ namespace VelleLor.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = Connection.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(Connection, (int) CacheTypes.Oref);
+          methodArguments.SetReturnType(Connection, (int) ClientTypeId.tBinary);
           methodArguments.Add(force, false);
           RunMethodS("QsMeldungEkGetObject", methodArguments);
           return ((CacheBinaryReturnValue)methodArguments.ReturnValue).Value;
@@ -936,7 +936,7 @@ namespace VelleLor.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = Connection.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(Connection, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(Connection, (int) ClientTypeId.tString);
           RunMethodS("QsMeldungEkGetObjectId", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
         }
@@ -954,7 +954,7 @@ namespace VelleLor.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = Connection.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(Connection, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(Connection, (int) ClientTypeId.tString);
           methodArguments.Add(force, false);
           RunMethodS("QsMeldungEkGetObjectId", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -977,7 +977,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           methodArguments.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "QsMeldungEkIsValid", methodArguments);
           return ((CacheStatusReturnValue)methodArguments.ReturnValue).Value;
@@ -996,7 +996,7 @@ namespace VelleLor.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = Connection.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(Connection, (int) CacheTypes.Oref);
+          methodArguments.SetReturnType(Connection, (int) ClientTypeId.tBinary);
           RunMethodS("QsMeldungVkGetObject", methodArguments);
           return ((CacheBinaryReturnValue)methodArguments.ReturnValue).Value;
         }
@@ -1014,7 +1014,7 @@ namespace VelleLor.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = Connection.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(Connection, (int) CacheTypes.Oref);
+          methodArguments.SetReturnType(Connection, (int) ClientTypeId.tBinary);
           methodArguments.Add(force, false);
           RunMethodS("QsMeldungVkGetObject", methodArguments);
           return ((CacheBinaryReturnValue)methodArguments.ReturnValue).Value;
@@ -1033,7 +1033,7 @@ namespace VelleLor.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = Connection.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(Connection, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(Connection, (int) ClientTypeId.tString);
           RunMethodS("QsMeldungVkGetObjectId", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
         }
@@ -1051,7 +1051,7 @@ namespace VelleLor.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = Connection.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(Connection, (int) CacheTypes.Str);
+          methodArguments.SetReturnType(Connection, (int) ClientTypeId.tString);
           methodArguments.Add(force, false);
           RunMethodS("QsMeldungVkGetObjectId", methodArguments);
           return ((CacheStringReturnValue)methodArguments.ReturnValue).Value;
@@ -1070,7 +1070,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheStatus);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tStatus);
           methodArguments.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "QsMeldungVkIsValid", methodArguments);
           return ((CacheStatusReturnValue)methodArguments.ReturnValue).Value;
@@ -1093,7 +1093,7 @@ namespace VelleLor.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature methodArguments = conn.GetMtdSignature();
         try {
-          methodArguments.SetReturnType(conn, (int) CacheTypes.CacheBoolean);
+          methodArguments.SetReturnType(conn, (int) ClientTypeId.tBool);
           methodArguments.Add(MandOid, false);
           methodArguments.Add(ClassName, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", methodArguments);

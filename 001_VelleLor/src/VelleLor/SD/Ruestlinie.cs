@@ -6,6 +6,7 @@ namespace VelleLor.SD
     using System.Reflection;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;	// PropertyInfo, GenRuntimeClassDef
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using InterSystems.Data.CacheTypes;
 
 	/// <summary>

@@ -7,20 +7,6 @@ namespace VelleLor.SD
 	
 	public partial class FormDrucker : CachePersistent
 	{
-		/// <summary>
-		/// Every static call below goes to the server class named here, so this string must match
-		/// that class exactly. Renaming this C# class does not change which server class is called.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.FormDrucker";
-		
-		/// <summary>
-		/// Reads and writes the server-side Mandant property by its literal name. The getter's cast
-		/// throws if the server returns anything other than a string.
-		/// </summary>
-		public virtual string Mandant {
-			get {return (string)base.GetProperty("Mandant");}
-			set{ base.SetProperty("Mandant",value);}
-		}
 		
 		/// <summary>
 		/// Asks the server for the tenant belonging to the given OID and returns it as a

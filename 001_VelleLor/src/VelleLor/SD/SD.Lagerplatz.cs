@@ -7,8 +7,8 @@ using System.Reflection;
 using System.Reflection.Emit;
 
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.SelectQuery;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 using InterSystems.Data.CacheTypes;
 
 

@@ -34,7 +34,7 @@ namespace VelleLor.SD
           // The declared return type must match the cast on the return line: STATUS with
           // CacheStatusReturnValue, CACHESTRING with CacheStringReturnValue, and so on. If one is
           // changed without the other, the cast throws InvalidCastException at run time.
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           // The quoted method name is resolved on the server by exact text. Renaming the C# method
           // does not change which server method runs, and a typo only shows up when the call is
@@ -76,7 +76,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "PolizeirapportLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -108,7 +108,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "SchadenFremderFzDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -139,7 +139,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "SchadenFremderFzIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -166,7 +166,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "SchadenFremderFzLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -197,7 +197,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "SchadenUnserFZDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -224,7 +224,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "SchadenUnserFZIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -251,7 +251,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "SchadenUnserFZLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -283,7 +283,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHEDATE);
+          _sig.SetReturnType(conn, ClientTypeId.tDate);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfalldatumDisplayToLogical", _sig);
           return ((CacheDateReturnValue)_sig.ReturnValue).Value;
@@ -310,7 +310,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfalldatumIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -340,10 +340,10 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           // The argument is sent with an explicit date parameter type instead of letting the
           // provider infer one from the CacheDate value.
-          _sig.Add(_argument1, CacheParameterType.CACHEDATE, false);
+          _sig.Add(_argument1, ClientTypeId.tDate, false);
           RunClassMethodS(conn, ServerClassName, "UnfalldatumLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
         }
@@ -373,7 +373,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallhergangDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -400,7 +400,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallhergangIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -427,7 +427,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallhergangLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -459,7 +459,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortOrtDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -486,7 +486,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortOrtIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -513,7 +513,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortOrtLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -544,7 +544,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortPlzDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -571,7 +571,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortPlzIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -598,7 +598,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortPlzLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -629,7 +629,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortPlzZusatzDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -656,7 +656,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortPlzZusatzIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -683,7 +683,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortPlzZusatzLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -710,7 +710,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortStrassePlatzDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -737,7 +737,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortStrassePlatzIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -764,7 +764,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallortStrassePlatzLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -795,7 +795,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHETIME);
+          _sig.SetReturnType(conn, ClientTypeId.tTime);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallzeitDisplayToLogical", _sig);
           return ((CacheTimeReturnValue)_sig.ReturnValue).Value;
@@ -822,7 +822,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "UnfallzeitIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -852,7 +852,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           // Unlike UnfalldatumLogicalToDisplay, no explicit parameter type is given here. The
           // provider picks one from the CacheTime value.
           _sig.Add(_argument1, false);
@@ -887,7 +887,7 @@ namespace VelleLor.SD
         {
           // INTEGER goes with the CacheIntReturnValue cast below. Changing the return type to long
           // or int without the cast breaks at run time.
-          _sig.SetReturnType(conn, CacheReturnType.INTEGER);
+          _sig.SetReturnType(conn, ClientTypeId.tInt);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "VerletztePersonenDisplayToLogical", _sig);
           return ((CacheIntReturnValue)_sig.ReturnValue).Value;
@@ -914,7 +914,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "VerletztePersonenIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;
@@ -945,7 +945,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "VerletztePersonenLogicalToDisplay", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -976,7 +976,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.CACHESTRING);
+          _sig.SetReturnType(conn, ClientTypeId.tString);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "VerschuldenDisplayToLogical", _sig);
           return ((CacheStringReturnValue)_sig.ReturnValue).Value;
@@ -1007,7 +1007,7 @@ namespace VelleLor.SD
         _sig = conn.GetMtdSignature();
         try
         {
-          _sig.SetReturnType(conn, CacheReturnType.STATUS);
+          _sig.SetReturnType(conn, ClientTypeId.tStatus);
           _sig.Add(_argument1, false);
           RunClassMethodS(conn, ServerClassName, "VerschuldenIsValid", _sig);
           return ((CacheStatusReturnValue)_sig.ReturnValue).Value;

@@ -7,9 +7,8 @@ namespace VelleLor.SD
     
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
-    using InterSystems.Data.CacheClient.ObjBind.Attr;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheClient.CacheObjBindExceptions;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     using InterSystems.Data.CacheTypes;
 
@@ -175,7 +174,7 @@ namespace VelleLor.SD
                     // present when the next call borrows it.
                     CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                        signature.SetReturnType(Connection, CacheDataTypes.CACHE_STRING);
+                        signature.SetReturnType(Connection, ClientTypeId.tString);
                         
                         GetPropertyS("AktMandant", signature);
                         
@@ -297,7 +296,7 @@ try {
                         // The two type codes say the value is an array whose elements are strings.
                         // If only CACHE_ARRAY were given, the element type would be left
                         // unspecified.
-                        signature.SetReturnType(Connection, CacheDataTypes.CACHE_ARRAY, CacheDataTypes.CACHE_STRING);
+                        signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         
                         GetPropertyS("Bezeichnung", signature);
                         
@@ -352,7 +351,7 @@ try {
                     
                     CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                        signature.SetReturnType(Connection, CacheDataTypes.CACHE_INT);
+                        signature.SetReturnType(Connection, ClientTypeId.tInt);
                         
                         GetPropertyS("Nummer", signature);
                         
@@ -410,7 +409,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_VOID);
+                    signature.SetReturnType(conn, ClientTypeId.tVoid);
                     signature.Add(id, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
@@ -437,7 +436,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(concurrency, false);
                     // The true flag marks deletecount as ByRef, so the server can write back into
                     // the argument slot that is read after the call.
@@ -476,7 +475,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(concurrency, false);
                     signature.Add(deletecount, true);
                     signature.Add(instancecount, true);
@@ -510,7 +509,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_INT);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(isclass, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
@@ -538,7 +537,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
                     return (((CacheStatusReturnValue)signature.ReturnValue).Value);
@@ -565,7 +564,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -593,7 +592,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
 
@@ -622,7 +621,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
                     signature.Add(lockExtent, false);
@@ -652,7 +651,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", signature);
@@ -680,7 +679,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", signature);
@@ -708,7 +707,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     // id is ByRef. Whatever the caller puts in is sent, and it is replaced by the
                     // server's value.
@@ -741,7 +740,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", signature);
@@ -769,7 +768,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", signature);
@@ -798,7 +797,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_BINARY_STREAM);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("ArtikelGetObject", signature);
                     return (((CacheBinaryReturnValue)signature.ReturnValue).Value);
@@ -826,7 +825,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_BINARY_STREAM);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     signature.Add(force, false);
 
                     RunMethodS("ArtikelGetObject", signature);
@@ -855,7 +854,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("ArtikelGetObjectId", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -883,7 +882,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     signature.Add(force, false);
 
                     RunMethodS("ArtikelGetObjectId", signature);
@@ -911,7 +910,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(value, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", signature);
@@ -939,7 +938,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", signature);
@@ -968,7 +967,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_BINARY_STREAM);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
 
                     RunMethodS("BezeichnungGetObject", signature);
                     return (((CacheBinaryReturnValue)signature.ReturnValue).Value);
@@ -996,7 +995,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_BINARY_STREAM);
+                    signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     signature.Add(force, false);
 
                     RunMethodS("BezeichnungGetObject", signature);
@@ -1025,7 +1024,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
 
                     RunMethodS("BezeichnungGetObjectId", signature);
                     return (((CacheStringReturnValue)signature.ReturnValue).Value);
@@ -1053,7 +1052,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     signature.Add(force, false);
 
                     RunMethodS("BezeichnungGetObjectId", signature);
@@ -1081,7 +1080,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", signature);
@@ -1109,7 +1108,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", signature);
@@ -1138,7 +1137,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(Connection, ClientTypeId.tString);
                     signature.Add(MandOid, false);
                     signature.Add(Lang, false);
 
@@ -1167,7 +1166,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(myID, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetBezeichnungClass", signature);
@@ -1195,7 +1194,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(myID, false);
                     signature.Add(MandOid, false);
 
@@ -1224,7 +1223,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(myID, false);
                     signature.Add(MandOid, false);
                     signature.Add(Lang, false);
@@ -1254,7 +1253,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     signature.Add(PosNr, false);
 
@@ -1283,7 +1282,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     signature.Add(Lang, false);
                     signature.Add(Text, false);
@@ -1313,7 +1312,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", signature);
@@ -1341,7 +1340,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", signature);
@@ -1369,7 +1368,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", signature);
@@ -1397,7 +1396,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", signature);
@@ -1425,7 +1424,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", signature);
@@ -1453,7 +1452,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", signature);
@@ -1481,7 +1480,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", signature);
@@ -1509,7 +1508,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", signature);
@@ -1565,7 +1564,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_INT);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", signature);
@@ -1593,7 +1592,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_INT);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeCode", signature);
@@ -1621,7 +1620,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -1649,7 +1648,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     signature.Add(concurrency, false);
 
@@ -1678,7 +1677,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -1706,7 +1705,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(id, true);
 
@@ -1828,7 +1827,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_INT);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", signature);
@@ -1856,7 +1855,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(K2, false);
 
@@ -1885,7 +1884,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(K2, false);
                     signature.Add(id, true);
@@ -1917,7 +1916,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STATUS);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", signature);
@@ -1945,7 +1944,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_STRING);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", signature);
@@ -1973,7 +1972,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_BOOLEAN);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(MandantOid, false);
                     signature.Add(Code, false);
 
@@ -2002,7 +2001,7 @@ try {
                 
                 CacheMethodSignature signature = conn.GetMtdSignature();
 try {
-                    signature.SetReturnType(conn, CacheDataTypes.CACHE_VOID);
+                    signature.SetReturnType(conn, ClientTypeId.tVoid);
                     signature.Add(MandantOid, false);
 
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RemoveSelByMandant", signature);
@@ -2030,7 +2029,7 @@ try {
                 
                 CacheMethodSignature signature = Connection.GetMtdSignature();
 try {
-                    signature.SetReturnType(Connection, CacheDataTypes.CACHE_VOID);
+                    signature.SetReturnType(Connection, ClientTypeId.tVoid);
                     signature.Add(MandOid, false);
                     signature.Add(Lang, false);
                     signature.Add(Value, false);

@@ -8,7 +8,6 @@ namespace VelleLor.SD
   using System.Text;
   using DBCore;
   using InterSystems.Data.CacheClient.ObjBind;
-  using InterSystems.Data.CacheClient.ObjBind.TypeDescr;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
   using InterSystems.Data.CacheTypes;
   using Encoding = System.Text.Encoding;

@@ -29,7 +29,7 @@ namespace VelleLor.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, (int)CacheDataType.BOOLEAN);
+                        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
                         GetPropertyS("IsRueckverguetungAktiv", mtdSig);
 
                         // The result is a nullable bool, so an unset value on the server reaches
@@ -81,7 +81,7 @@ namespace VelleLor.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, (int)CacheDataType.BOOLEAN);
+                        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
                         GetPropertyS("IsSkontoAktiv", mtdSig);
 
                         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -126,7 +126,7 @@ namespace VelleLor.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, (int)CacheDataType.BOOLEAN);
+                        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
                         GetPropertyS("KalkGruppePrintMwst", mtdSig);
 
                         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -171,7 +171,7 @@ namespace VelleLor.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, (int)CacheDataType.BOOLEAN);
+                        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBool);
                         GetPropertyS("KalkGruppePrintRabatte", mtdSig);
 
                         return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -218,7 +218,7 @@ namespace VelleLor.SD
                     {
                         // The return type is a list of strings. The cast below fails if the server
                         // returns something other than a list.
-                        mtdSig.SetReturnType(Connection, (int)CacheDataType.LIST, (int)CacheDataType.STRING);
+                        mtdSig.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
                         GetPropertyS("KalkGruppeTextNettoNachRabatt", mtdSig);
 
                         // The list object comes back wrapped in a generic object return value, so
@@ -267,7 +267,7 @@ namespace VelleLor.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, (int)CacheDataType.LIST, (int)CacheDataType.STRING);
+                        mtdSig.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
                         GetPropertyS("KalkGruppeTextNettoWarenwert", mtdSig);
 
                         return (CacheArrayOfStrings)((CacheObjReturnValue)mtdSig.ReturnValue).Value;
@@ -312,7 +312,7 @@ namespace VelleLor.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, (int)CacheDataType.LIST, (int)CacheDataType.STRING);
+                        mtdSig.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
                         GetPropertyS("KalkGruppeTextRabatt", mtdSig);
 
                         return (CacheArrayOfStrings)((CacheObjReturnValue)mtdSig.ReturnValue).Value;
@@ -357,7 +357,7 @@ namespace VelleLor.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, (int)CacheDataType.STRING);
+                        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                         GetPropertyS("Mandant", mtdSig);
 
                         return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -402,7 +402,7 @@ namespace VelleLor.SD
                     CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                     try
                     {
-                        mtdSig.SetReturnType(Connection, (int)CacheDataType.INTEGER);
+                        mtdSig.SetReturnType(Connection, (int)ClientTypeId.tInt);
                         GetPropertyS("Nummer", mtdSig);
 
                         // Nummer is read as a server integer into a nullable long, so a missing
@@ -544,7 +544,7 @@ namespace VelleLor.SD
                 {
                     // The return type is undefined and nothing is read back after the call, so
                     // this method gives the caller no result.
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.UNDEFINED);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tVoid);
                     mtdSig.Add(id, false);
                     CacheObject.RunClassMethodS(conn,
                             ServerClassName, "%ComposeOid", mtdSig);
@@ -569,7 +569,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     // Passing true marks the argument as by-reference, so the server can write
                     // back into it. The value is read out again after the call.
@@ -600,7 +600,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(concurrency, false);
                     mtdSig.Add(deletecount, true);
                     mtdSig.Add(instancecount, true);
@@ -633,7 +633,7 @@ namespace VelleLor.SD
                 {
                     // The server answer is an integer in a nullable long, not a bool. Callers must
                     // compare it against zero themselves.
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.INTEGER);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tInt);
                     mtdSig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn,
                             ServerClassName, "%IsA", mtdSig);
@@ -659,7 +659,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn,
                             ServerClassName, "%SaveIndices", mtdSig);
                     return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -680,7 +680,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn,
                             ServerClassName, "%SaveIndices", mtdSig);
@@ -702,7 +702,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     // The start id must be added before the end id, because the server matches
                     // arguments by position.
                     mtdSig.Add(pStartId, false);
@@ -727,7 +727,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(pStartId, false);
                     mtdSig.Add(pEndId, false);
                     // lockExtent goes last. Leaving it out, as in the shorter overloads, lets the
@@ -756,7 +756,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                             ServerClassName, "BezeichnungDisplayToLogical", mtdSig);
@@ -788,7 +788,7 @@ namespace VelleLor.SD
                 {
                     // STREAM is mapped to a binary return value, which is why the cast below is to
                     // CacheBinaryReturnValue.
-                    mtdSig.SetReturnType(Connection, (int)CacheDataType.STREAM);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     RunMethodS("BezeichnungGetObject", mtdSig);
                     return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
                 }
@@ -810,7 +810,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, (int)CacheDataType.STREAM);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tBinary);
                     // force is sent as the only argument. A null value is passed on to the server
                     // as it is.
                     mtdSig.Add(force, false);
@@ -838,7 +838,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, (int)CacheDataType.STRING);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     RunMethodS("BezeichnungGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
                 }
@@ -860,7 +860,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(Connection, (int)CacheDataType.STRING);
+                    mtdSig.SetReturnType(Connection, (int)ClientTypeId.tString);
                     mtdSig.Add(force, false);
                     RunMethodS("BezeichnungGetObjectId", mtdSig);
                     return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -884,7 +884,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STATUS);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tStatus);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                             ServerClassName, "BezeichnungIsValid", mtdSig);
@@ -908,7 +908,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     mtdSig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn,
                             ServerClassName, "BezeichnungLogicalToDisplay", mtdSig);
@@ -933,7 +933,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType(conn, (int)CacheDataType.STRING);
+                    mtdSig.SetReturnType(conn, (int)ClientTypeId.tString);
                     // The order SrcOid, newNr, Mandant is the order the server method expects,
                     // since arguments are matched by position.
                     mtdSig.Add(SrcOid, false);

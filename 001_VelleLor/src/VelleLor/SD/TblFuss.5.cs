@@ -31,7 +31,7 @@ namespace VelleLor.SD
 			// cast on the return value below: BOOLEAN goes with CacheBooleanReturnValue. If the
 			// two differ, the cast throws InvalidCastException after the server call has already
 			// run.
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			// Arguments are sent by position, so the order of Add calls must follow the server
 			// method's parameter order.
 			methodSignature.Add(_argument1, false);
@@ -68,7 +68,7 @@ namespace VelleLor.SD
 			try {
 			// STATUS goes with the cast to CacheStatusReturnValue below. A failed check comes back
 			// as a status value, not as an exception, so callers must inspect it.
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IsRueckverguetungAktivIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 			} finally {
@@ -90,7 +90,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IsRueckverguetungAktivIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -113,7 +113,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IsRueckverguetungAktivLogicalToDisplay", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -135,7 +135,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IsSkontoAktivDisplayToLogical", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -157,7 +157,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IsSkontoAktivIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 			} finally {
@@ -178,7 +178,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IsSkontoAktivIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -200,7 +200,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IsSkontoAktivLogicalToDisplay", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -222,7 +222,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppePrintMwstDisplayToLogical", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -244,7 +244,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppePrintMwstIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 			} finally {
@@ -265,7 +265,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppePrintMwstIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -287,7 +287,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppePrintMwstLogicalToDisplay", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -309,7 +309,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppePrintRabatteDisplayToLogical", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -331,7 +331,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppePrintRabatteIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 			} finally {
@@ -352,7 +352,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppePrintRabatteIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -374,7 +374,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppePrintRabatteLogicalToDisplay", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -397,7 +397,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppeTextNettoNachRabattDisplayToLogical", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -425,7 +425,7 @@ namespace VelleLor.SD
 			try {
 			// The stored object arrives as a binary stream and is returned as a byte array. Its
 			// whole content is held in memory.
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			// RunMethodS calls the method on this object, not the class method with
 			// ServerClassName used by the static members.
 			RunMethodS("KalkGruppeTextNettoNachRabattGetObject", methodSignature);
@@ -450,7 +450,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			methodSignature.Add(force, false);
 			RunMethodS("KalkGruppeTextNettoNachRabattGetObject", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -473,7 +473,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			RunMethodS("KalkGruppeTextNettoNachRabattGetObjectId", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
 			} finally {
@@ -495,7 +495,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(force, false);
 			RunMethodS("KalkGruppeTextNettoNachRabattGetObjectId", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -518,7 +518,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppeTextNettoNachRabattIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -540,7 +540,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppeTextNettoNachRabattLogicalToDisplay", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -562,7 +562,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppeTextNettoWarenwertDisplayToLogical", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -586,7 +586,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			RunMethodS("KalkGruppeTextNettoWarenwertGetObject", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 			} finally {
@@ -608,7 +608,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			methodSignature.Add(force, false);
 			RunMethodS("KalkGruppeTextNettoWarenwertGetObject", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -631,7 +631,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			RunMethodS("KalkGruppeTextNettoWarenwertGetObjectId", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
 			} finally {
@@ -653,7 +653,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(force, false);
 			RunMethodS("KalkGruppeTextNettoWarenwertGetObjectId", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -675,7 +675,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppeTextNettoWarenwertIsValid", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -697,7 +697,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppeTextNettoWarenwertLogicalToDisplay", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -719,7 +719,7 @@ namespace VelleLor.SD
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(_argument1, false);
 			InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"KalkGruppeTextRabattDisplayToLogical", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -742,7 +742,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			RunMethodS("KalkGruppeTextRabattGetObject", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
 			} finally {
@@ -764,7 +764,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 			methodSignature.Add(force, false);
 			RunMethodS("KalkGruppeTextRabattGetObject", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -787,7 +787,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			RunMethodS("KalkGruppeTextRabattGetObjectId", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
 			} finally {
@@ -809,7 +809,7 @@ namespace VelleLor.SD
 			this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = this.Connection.GetMtdSignature();
 			try {
-			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+			methodSignature.SetReturnType(this.Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 			methodSignature.Add(force, false);
 			RunMethodS("KalkGruppeTextRabattGetObjectId", methodSignature);
 			return((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;

@@ -83,7 +83,7 @@ public class TblFussEntry : CachePersistent
 					// The declared return type must agree with the cast on the read below.
 					// CACHE_BOOLEAN pairs with CacheBooleanReturnValue, and a mismatch throws
 					// InvalidCastException.
-					_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BOOLEAN);
+					_cms.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("Aktiv", _cms);
 					return ((CacheBooleanReturnValue)_cms.ReturnValue).Value;
 				}
@@ -133,7 +133,7 @@ public class TblFussEntry : CachePersistent
 				CacheMethodSignature _cms = Connection.GetMtdSignature();
 				try
 				{
-					_cms.SetReturnType(Connection, CacheSysTypes.CACHE_INTEGER);
+					_cms.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Ausrichtung", _cms);
 					return ((CacheIntReturnValue)_cms.ReturnValue).Value;
 				}
@@ -174,7 +174,7 @@ public class TblFussEntry : CachePersistent
 				CacheMethodSignature _cms = Connection.GetMtdSignature();
 				try
 				{
-					_cms.SetReturnType(Connection, CacheSysTypes.CACHE_INTEGER);
+					_cms.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Breite", _cms);
 					return ((CacheIntReturnValue)_cms.ReturnValue).Value;
 				}
@@ -347,7 +347,7 @@ public class TblFussEntry : CachePersistent
 				CacheMethodSignature _cms = Connection.GetMtdSignature();
 				try
 				{
-					_cms.SetReturnType(Connection, CacheSysTypes.CACHE_INTEGER);
+					_cms.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Index", _cms);
 					return ((CacheIntReturnValue)_cms.ReturnValue).Value;
 				}
@@ -388,7 +388,7 @@ public class TblFussEntry : CachePersistent
 				CacheMethodSignature _cms = Connection.GetMtdSignature();
 				try
 				{
-					_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BOOLEAN);
+					_cms.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("KeineAusgabeBeiNull", _cms);
 					return ((CacheBooleanReturnValue)_cms.ReturnValue).Value;
 				}
@@ -429,7 +429,7 @@ public class TblFussEntry : CachePersistent
 				CacheMethodSignature _cms = Connection.GetMtdSignature();
 				try
 				{
-					_cms.SetReturnType(Connection, CacheSysTypes.CACHE_INTEGER);
+					_cms.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Nummer", _cms);
 					return ((CacheIntReturnValue)_cms.ReturnValue).Value;
 				}
@@ -562,7 +562,7 @@ public class TblFussEntry : CachePersistent
 				{
 					// A two-part return type: an array whose elements are strings. The result is
 					// read as CacheArrayOfStrings below.
-					_cms.SetReturnType(Connection, CacheSysTypes.CACHE_ARRAY, CacheSysTypes.CACHE_STRING);
+					_cms.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Text", _cms);
 					return (CacheArrayOfStrings)((CacheObjReturnValue)_cms.ReturnValue).Value;
 				}
@@ -689,7 +689,7 @@ public class TblFussEntry : CachePersistent
 				CacheMethodSignature _cms = Connection.GetMtdSignature();
 				try
 				{
-					_cms.SetReturnType(Connection, CacheSysTypes.CACHE_ARRAY, CacheSysTypes.CACHE_STRING);
+					_cms.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("TotalText", _cms);
 					return (CacheArrayOfStrings)((CacheObjReturnValue)_cms.ReturnValue).Value;
 				}
@@ -735,7 +735,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_VOID);
+				_cms.SetReturnType(conn, ClientTypeId.tVoid);
 				_cms.Add(id,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"%ComposeOid", _cms);
 			}
@@ -759,7 +759,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(concurrency,false);
 				// true marks a by-reference argument, whose value after the call is read back
 				// below.
@@ -791,7 +791,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(concurrency,false);
 				_cms.Add(deletecount,true);
 				_cms.Add(instancecount,true);
@@ -822,7 +822,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_INTEGER);
+				_cms.SetReturnType(conn, ClientTypeId.tInt);
 				_cms.Add(isclass,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"%IsA", _cms);
 				return ((CacheIntReturnValue)_cms.ReturnValue).Value;
@@ -847,7 +847,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
 			}
@@ -869,7 +869,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(pStartId,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -892,7 +892,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(pStartId,false);
 				_cms.Add(pEndId,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"%SaveIndices", _cms);
@@ -916,7 +916,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(pStartId,false);
 				_cms.Add(pEndId,false);
 				_cms.Add(lockExtent,false);
@@ -942,7 +942,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+				_cms.SetReturnType(conn, ClientTypeId.tBool);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"AktivDisplayToLogical", _cms);
 				return ((CacheBooleanReturnValue)_cms.ReturnValue).Value;
@@ -966,7 +966,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"AktivIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
 			}
@@ -989,7 +989,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"AktivIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1012,7 +1012,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"AktivLogicalToDisplay", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -1035,7 +1035,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_INTEGER);
+				_cms.SetReturnType(conn, ClientTypeId.tInt);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"AusrichtungDisplayToLogical", _cms);
 				return ((CacheIntReturnValue)_cms.ReturnValue).Value;
@@ -1059,7 +1059,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"AusrichtungIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1079,7 +1079,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"AusrichtungLogicalToDisplay", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -1099,7 +1099,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_INTEGER);
+				_cms.SetReturnType(conn, ClientTypeId.tInt);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"BreiteDisplayToLogical", _cms);
 				return ((CacheIntReturnValue)_cms.ReturnValue).Value;
@@ -1119,7 +1119,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"BreiteIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1139,7 +1139,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"BreiteLogicalToDisplay", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -1164,7 +1164,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("DetailFontGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
 			}
@@ -1188,7 +1188,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				_cms.Add(force,false);
 				RunMethodS("DetailFontGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
@@ -1212,7 +1212,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("DetailFontGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
 			}
@@ -1232,7 +1232,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(force,false);
 				RunMethodS("DetailFontGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -1256,7 +1256,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(value,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"DetailFontIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1281,7 +1281,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newvalue,false);
 				RunMethodS("DetailFontSetObject", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1305,7 +1305,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newid,false);
 				RunMethodS("DetailFontSetObjectId", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1326,7 +1326,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("DetailRahmenGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
 			}
@@ -1346,7 +1346,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				_cms.Add(force,false);
 				RunMethodS("DetailRahmenGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
@@ -1367,7 +1367,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("DetailRahmenGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
 			}
@@ -1387,7 +1387,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(force,false);
 				RunMethodS("DetailRahmenGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -1407,7 +1407,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(value,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"DetailRahmenIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1428,7 +1428,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newvalue,false);
 				RunMethodS("DetailRahmenSetObject", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1449,7 +1449,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newid,false);
 				RunMethodS("DetailRahmenSetObjectId", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1470,7 +1470,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("FontGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
 			}
@@ -1490,7 +1490,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				_cms.Add(force,false);
 				RunMethodS("FontGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
@@ -1511,7 +1511,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("FontGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
 			}
@@ -1531,7 +1531,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(force,false);
 				RunMethodS("FontGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -1551,7 +1551,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(value,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"FontIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1572,7 +1572,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newvalue,false);
 				RunMethodS("FontSetObject", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1593,7 +1593,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newid,false);
 				RunMethodS("FontSetObjectId", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1617,7 +1617,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(TblFussOid,false);
 				_cms.Add(TblFussEntryNr,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"GetTblFussEntryOidByNr", _cms);
@@ -1643,7 +1643,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(MandOid,false);
 				_cms.Add(Lang,false);
 				RunMethodS("GetText", _cms);
@@ -1668,7 +1668,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(myID,false);
 				_cms.Add(MandOid,false);
 				_cms.Add(Lang,false);
@@ -1694,7 +1694,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(MandOid,false);
 				_cms.Add(Lang,false);
 				RunMethodS("GetTotalText", _cms);
@@ -1718,7 +1718,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(myID,false);
 				_cms.Add(MandOid,false);
 				_cms.Add(Lang,false);
@@ -1744,7 +1744,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(K1,false);
 				_cms.Add(K2,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYDelete", _cms);
@@ -1768,7 +1768,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(K1,false);
 				_cms.Add(K2,false);
 				_cms.Add(concurrency,false);
@@ -1793,7 +1793,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+				_cms.SetReturnType(conn, ClientTypeId.tBool);
 				_cms.Add(K1,false);
 				_cms.Add(K2,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"IDKEYExists", _cms);
@@ -1817,7 +1817,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+				_cms.SetReturnType(conn, ClientTypeId.tBool);
 				_cms.Add(K1,false);
 				_cms.Add(K2,false);
 				_cms.Add(id,true);
@@ -1925,7 +1925,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_INTEGER);
+				_cms.SetReturnType(conn, ClientTypeId.tInt);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"IndexDisplayToLogical", _cms);
 				return ((CacheIntReturnValue)_cms.ReturnValue).Value;
@@ -1945,7 +1945,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"IndexIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -1965,7 +1965,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"IndexLogicalToDisplay", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -1985,7 +1985,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+				_cms.SetReturnType(conn, ClientTypeId.tBool);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"KeineAusgabeBeiNullDisplayToLogical", _cms);
 				return ((CacheBooleanReturnValue)_cms.ReturnValue).Value;
@@ -2005,7 +2005,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"KeineAusgabeBeiNullIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2024,7 +2024,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"KeineAusgabeBeiNullIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2044,7 +2044,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"KeineAusgabeBeiNullLogicalToDisplay", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2064,7 +2064,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_INTEGER);
+				_cms.SetReturnType(conn, ClientTypeId.tInt);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"NummerDisplayToLogical", _cms);
 				return ((CacheIntReturnValue)_cms.ReturnValue).Value;
@@ -2088,7 +2088,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+				_cms.SetReturnType(conn, ClientTypeId.tBool);
 				_cms.Add(K1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"NummerIndexExists", _cms);
 				return ((CacheBooleanReturnValue)_cms.ReturnValue).Value;
@@ -2111,7 +2111,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_BOOLEAN);
+				_cms.SetReturnType(conn, ClientTypeId.tBool);
 				_cms.Add(K1,false);
 				_cms.Add(id,true);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"NummerIndexExists", _cms);
@@ -2135,7 +2135,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"NummerIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2155,7 +2155,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"NummerLogicalToDisplay", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2176,7 +2176,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("RahmenGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2196,7 +2196,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				_cms.Add(force,false);
 				RunMethodS("RahmenGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
@@ -2217,7 +2217,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("RahmenGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2237,7 +2237,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(force,false);
 				RunMethodS("RahmenGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2257,7 +2257,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(value,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"RahmenIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2278,7 +2278,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newvalue,false);
 				RunMethodS("RahmenSetObject", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2299,7 +2299,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newid,false);
 				RunMethodS("RahmenSetObjectId", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2324,7 +2324,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_VOID);
+				_cms.SetReturnType(Connection, ClientTypeId.tVoid);
 				_cms.Add(MandOid,false);
 				_cms.Add(Lang,false);
 				_cms.Add(Value,false);
@@ -2349,7 +2349,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_VOID);
+				_cms.SetReturnType(Connection, ClientTypeId.tVoid);
 				_cms.Add(MandOid,false);
 				_cms.Add(Lang,false);
 				_cms.Add(Value,false);
@@ -2371,7 +2371,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TabellenfussGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2391,7 +2391,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				_cms.Add(force,false);
 				RunMethodS("TabellenfussGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
@@ -2412,7 +2412,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TabellenfussGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2432,7 +2432,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(force,false);
 				RunMethodS("TabellenfussGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2452,7 +2452,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(value,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"TabellenfussIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2473,7 +2473,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newvalue,false);
 				RunMethodS("TabellenfussSetObject", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2494,7 +2494,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newid,false);
 				RunMethodS("TabellenfussSetObjectId", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2518,7 +2518,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"TextDisplayToLogical", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2539,7 +2539,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TextGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2559,7 +2559,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				_cms.Add(force,false);
 				RunMethodS("TextGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
@@ -2580,7 +2580,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TextGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2600,7 +2600,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(force,false);
 				RunMethodS("TextGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2620,7 +2620,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"TextIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2640,7 +2640,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"TextLogicalToDisplay", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2661,7 +2661,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TotalFontGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2681,7 +2681,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				_cms.Add(force,false);
 				RunMethodS("TotalFontGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
@@ -2702,7 +2702,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TotalFontGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2722,7 +2722,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(force,false);
 				RunMethodS("TotalFontGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2742,7 +2742,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(value,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"TotalFontIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2763,7 +2763,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newvalue,false);
 				RunMethodS("TotalFontSetObject", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2784,7 +2784,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newid,false);
 				RunMethodS("TotalFontSetObjectId", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2805,7 +2805,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TotalRahmenGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2825,7 +2825,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				_cms.Add(force,false);
 				RunMethodS("TotalRahmenGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
@@ -2846,7 +2846,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TotalRahmenGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2866,7 +2866,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(force,false);
 				RunMethodS("TotalRahmenGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2886,7 +2886,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(value,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"TotalRahmenIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2907,7 +2907,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newvalue,false);
 				RunMethodS("TotalRahmenSetObject", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2928,7 +2928,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(Connection, ClientTypeId.tStatus);
 				_cms.Add(newid,false);
 				RunMethodS("TotalRahmenSetObjectId", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -2948,7 +2948,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"TotalTextDisplayToLogical", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -2969,7 +2969,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TotalTextGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
 			}
@@ -2989,7 +2989,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_BINARY);
+				_cms.SetReturnType(Connection, ClientTypeId.tBinary);
 				_cms.Add(force,false);
 				RunMethodS("TotalTextGetObject", _cms);
 				return ((CacheBinaryReturnValue)_cms.ReturnValue).Value;
@@ -3010,7 +3010,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TotalTextGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
 			}
@@ -3030,7 +3030,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = Connection.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(Connection, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(Connection, ClientTypeId.tString);
 				_cms.Add(force,false);
 				RunMethodS("TotalTextGetObjectId", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;
@@ -3050,7 +3050,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STATUS);
+				_cms.SetReturnType(conn, ClientTypeId.tStatus);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"TotalTextIsValid", _cms);
 				return ((CacheStatusReturnValue)_cms.ReturnValue).Value;
@@ -3070,7 +3070,7 @@ public class TblFussEntry : CachePersistent
 			CacheMethodSignature _cms = conn.GetMtdSignature();
 			try
 			{
-				_cms.SetReturnType(conn, CacheSysTypes.CACHE_STRING);
+				_cms.SetReturnType(conn, ClientTypeId.tString);
 				_cms.Add(_argument1,false);
 				CacheObject.RunClassMethodS(conn, ServerClassName,"TotalTextLogicalToDisplay", _cms);
 				return ((CacheStringReturnValue)_cms.ReturnValue).Value;

@@ -6,7 +6,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace VelleLor.SD
 {
 public partial class TblKopf : CachePersistent
@@ -50,7 +49,7 @@ public partial class TblKopf : CachePersistent
         // The server method name is a literal and has to match the server class exactly, character
         // for character.
         RunMethodS("TabellenSRgfEntryGetObjectId", m);
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         // The cast has to agree with ReturnTypeString set above.
         return ((CacheStringReturnValue)r).Value;
       }
@@ -77,7 +76,7 @@ public partial class TblKopf : CachePersistent
         m.Add(value, false);
         // Class methods run against ServerClassName and need no opened instance.
         CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenSRgfEntryIsValid", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         // The cast has to agree with ReturnTypeStatus set above.
         return ((CacheStatusReturnValue)r).Value;
       }
@@ -100,7 +99,7 @@ public partial class TblKopf : CachePersistent
         // The cast below has to agree with ReturnTypeBinary.
         m.SetReturnType(Connection, ReturnTypeBinary);
         RunMethodS("TabellenSRgkEntryGetObject", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheBinaryReturnValue)r).Value;
       }
       finally
@@ -122,7 +121,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(Connection, ReturnTypeBinary);
         m.Add(force, false);
         RunMethodS("TabellenSRgkEntryGetObject", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheBinaryReturnValue)r).Value;
       }
       finally
@@ -143,7 +142,7 @@ public partial class TblKopf : CachePersistent
       {
         m.SetReturnType(Connection, ReturnTypeString);
         RunMethodS("TabellenSRgkEntryGetObjectId", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStringReturnValue)r).Value;
       }
       finally
@@ -165,7 +164,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(Connection, ReturnTypeString);
         m.Add(force, false);
         RunMethodS("TabellenSRgkEntryGetObjectId", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStringReturnValue)r).Value;
       }
       finally
@@ -186,7 +185,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(conn, ReturnTypeStatus);
         m.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenSRgkEntryIsValid", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStatusReturnValue)r).Value;
       }
       finally
@@ -207,7 +206,7 @@ public partial class TblKopf : CachePersistent
       {
         m.SetReturnType(Connection, ReturnTypeBinary);
         RunMethodS("TabellenSRvlEntryGetObject", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheBinaryReturnValue)r).Value;
       }
       finally
@@ -229,7 +228,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(Connection, ReturnTypeBinary);
         m.Add(force, false);
         RunMethodS("TabellenSRvlEntryGetObject", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheBinaryReturnValue)r).Value;
       }
       finally
@@ -250,7 +249,7 @@ public partial class TblKopf : CachePersistent
       {
         m.SetReturnType(Connection, ReturnTypeString);
         RunMethodS("TabellenSRvlEntryGetObjectId", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStringReturnValue)r).Value;
       }
       finally
@@ -272,7 +271,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(Connection, ReturnTypeString);
         m.Add(force, false);
         RunMethodS("TabellenSRvlEntryGetObjectId", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStringReturnValue)r).Value;
       }
       finally
@@ -293,7 +292,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(conn, ReturnTypeStatus);
         m.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenSRvlEntryIsValid", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStatusReturnValue)r).Value;
       }
       finally
@@ -314,7 +313,7 @@ public partial class TblKopf : CachePersistent
       {
         m.SetReturnType(Connection, ReturnTypeBinary);
         RunMethodS("TabellendataEntryGetObject", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheBinaryReturnValue)r).Value;
       }
       finally
@@ -336,7 +335,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(Connection, ReturnTypeBinary);
         m.Add(force, false);
         RunMethodS("TabellendataEntryGetObject", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheBinaryReturnValue)r).Value;
       }
       finally
@@ -357,7 +356,7 @@ public partial class TblKopf : CachePersistent
       {
         m.SetReturnType(Connection, ReturnTypeString);
         RunMethodS("TabellendataEntryGetObjectId", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStringReturnValue)r).Value;
       }
       finally
@@ -379,7 +378,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(Connection, ReturnTypeString);
         m.Add(force, false);
         RunMethodS("TabellendataEntryGetObjectId", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStringReturnValue)r).Value;
       }
       finally
@@ -400,7 +399,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(conn, ReturnTypeStatus);
         m.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TabellendataEntryIsValid", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStatusReturnValue)r).Value;
       }
       finally
@@ -421,7 +420,7 @@ public partial class TblKopf : CachePersistent
       {
         m.SetReturnType(Connection, ReturnTypeBinary);
         RunMethodS("TabellenkopfEntryGetObject", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheBinaryReturnValue)r).Value;
       }
       finally
@@ -443,7 +442,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(Connection, ReturnTypeBinary);
         m.Add(force, false);
         RunMethodS("TabellenkopfEntryGetObject", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheBinaryReturnValue)r).Value;
       }
       finally
@@ -464,7 +463,7 @@ public partial class TblKopf : CachePersistent
       {
         m.SetReturnType(Connection, ReturnTypeString);
         RunMethodS("TabellenkopfEntryGetObjectId", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStringReturnValue)r).Value;
       }
       finally
@@ -486,7 +485,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(Connection, ReturnTypeString);
         m.Add(force, false);
         RunMethodS("TabellenkopfEntryGetObjectId", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStringReturnValue)r).Value;
       }
       finally
@@ -507,7 +506,7 @@ public partial class TblKopf : CachePersistent
         m.SetReturnType(conn, ReturnTypeStatus);
         m.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfEntryIsValid", m); 
-        CacheMethodReturnValue r = m.ReturnValue;
+        CacheReturnValue r = m.ReturnValue;
         return ((CacheStatusReturnValue)r).Value;
       }
       finally

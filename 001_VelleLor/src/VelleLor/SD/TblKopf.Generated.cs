@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheClient; 
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 #pragma warning disable 109 
 
 namespace VelleLor.SD {
@@ -25,7 +24,7 @@ namespace VelleLor.SD {
       /// <summary>
       /// Never assigned in this class, so it stays null unless other code sets it.
       /// </summary>
-      private static readonly List<PropertyInfo> AllPropertiesInfoColn;
+      private static List<PropertyInfo> AllPropertiesInfoColn;
       /// <summary>
       /// Runs once per process, before the first use of TblKopf. The Add calls below throw on a
       /// duplicate key, so adding the same name twice makes the type initializer fail and leaves
@@ -40,33 +39,33 @@ namespace VelleLor.SD {
          // One entry per server property, giving its runtime type, modifier and a checksum.
          // AbstandNachKopfzeile and Nummer share checksum 30524, and all COFont or CORahmen
          // properties share theirs, so the number goes with the type, not the property name.
-         PropertyInfoColn.Add(new PropertyInfo("AbstandNachKopfzeile", PropertyRuntimeType.Integer, PropertyModifier.None, 30524));
+         PropertyInfoColn.Add(new PropertyInfo("AbstandNachKopfzeile", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
          // Bezeichnung is a list property. This matches the getter, which asks for a List of
          // VarString and casts the result to CacheArrayOfStrings.
-         PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", PropertyRuntimeType.Object, PropertyModifier.List, 54996));
-         PropertyInfoColn.Add(new PropertyInfo("DataGenFont", PropertyRuntimeType.Object, PropertyModifier.None, 35799));
-         PropertyInfoColn.Add(new PropertyInfo("DataGenRahmen", PropertyRuntimeType.Object, PropertyModifier.None, 48308));
+         PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+         PropertyInfoColn.Add(new PropertyInfo("DataGenFont", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799));
+         PropertyInfoColn.Add(new PropertyInfo("DataGenRahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308));
          // Drucktyp and the Tabellen...Entry properties are relationships. Their accessors pass
          // CacheRelationshipObject instead of a concrete class.
-         PropertyInfoColn.Add(new PropertyInfo("Drucktyp", PropertyRuntimeType.Object, PropertyModifier.Relationship, 50630));
-         PropertyInfoColn.Add(new PropertyInfo("GenFont", PropertyRuntimeType.Object, PropertyModifier.None, 35799));
-         PropertyInfoColn.Add(new PropertyInfo("GenRahmen", PropertyRuntimeType.Object, PropertyModifier.None, 48308));
-         PropertyInfoColn.Add(new PropertyInfo("Mandant", PropertyRuntimeType.String, PropertyModifier.None, 1518));
-         PropertyInfoColn.Add(new PropertyInfo("Nummer", PropertyRuntimeType.Integer, PropertyModifier.None, 30524));
-         PropertyInfoColn.Add(new PropertyInfo("SrGenFont", PropertyRuntimeType.Object, PropertyModifier.None, 35799));
-         PropertyInfoColn.Add(new PropertyInfo("SrGenRahmen", PropertyRuntimeType.Object, PropertyModifier.None, 48308));
-         PropertyInfoColn.Add(new PropertyInfo("SrKopfGenFont", PropertyRuntimeType.Object, PropertyModifier.None, 35799));
-         PropertyInfoColn.Add(new PropertyInfo("SrKopfGenRahmen", PropertyRuntimeType.Object, PropertyModifier.None, 48308));
-         PropertyInfoColn.Add(new PropertyInfo("SrVerteilGenFont", PropertyRuntimeType.Object, PropertyModifier.None, 35799));
-         PropertyInfoColn.Add(new PropertyInfo("SrVerteilGenFontDet", PropertyRuntimeType.Object, PropertyModifier.None, 35799));
-         PropertyInfoColn.Add(new PropertyInfo("SrVerteilGenRahmen", PropertyRuntimeType.Object, PropertyModifier.None, 48308));
-         PropertyInfoColn.Add(new PropertyInfo("SrVerteilGenRahmenDet", PropertyRuntimeType.Object, PropertyModifier.None, 48308));
-         PropertyInfoColn.Add(new PropertyInfo("TabellenSREntry", PropertyRuntimeType.Object, PropertyModifier.Relationship, 15324));
-         PropertyInfoColn.Add(new PropertyInfo("TabellenSRgfEntry", PropertyRuntimeType.Object, PropertyModifier.Relationship, 19250));
-         PropertyInfoColn.Add(new PropertyInfo("TabellenSRgkEntry", PropertyRuntimeType.Object, PropertyModifier.Relationship, 39135));
-         PropertyInfoColn.Add(new PropertyInfo("TabellenSRvlEntry", PropertyRuntimeType.Object, PropertyModifier.Relationship, 16918));
-         PropertyInfoColn.Add(new PropertyInfo("TabellendataEntry", PropertyRuntimeType.Object, PropertyModifier.Relationship, 61080));
-         PropertyInfoColn.Add(new PropertyInfo("TabellenkopfEntry", PropertyRuntimeType.Object, PropertyModifier.Relationship, 27427));
+         PropertyInfoColn.Add(new PropertyInfo("Drucktyp", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 50630));
+         PropertyInfoColn.Add(new PropertyInfo("GenFont", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799));
+         PropertyInfoColn.Add(new PropertyInfo("GenRahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308));
+         PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+         PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
+         PropertyInfoColn.Add(new PropertyInfo("SrGenFont", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799));
+         PropertyInfoColn.Add(new PropertyInfo("SrGenRahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308));
+         PropertyInfoColn.Add(new PropertyInfo("SrKopfGenFont", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799));
+         PropertyInfoColn.Add(new PropertyInfo("SrKopfGenRahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308));
+         PropertyInfoColn.Add(new PropertyInfo("SrVerteilGenFont", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799));
+         PropertyInfoColn.Add(new PropertyInfo("SrVerteilGenFontDet", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 35799));
+         PropertyInfoColn.Add(new PropertyInfo("SrVerteilGenRahmen", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308));
+         PropertyInfoColn.Add(new PropertyInfo("SrVerteilGenRahmenDet", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 48308));
+         PropertyInfoColn.Add(new PropertyInfo("TabellenSREntry", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 15324));
+         PropertyInfoColn.Add(new PropertyInfo("TabellenSRgfEntry", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 19250));
+         PropertyInfoColn.Add(new PropertyInfo("TabellenSRgkEntry", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 39135));
+         PropertyInfoColn.Add(new PropertyInfo("TabellenSRvlEntry", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 16918));
+         PropertyInfoColn.Add(new PropertyInfo("TabellendataEntry", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 61080));
+         PropertyInfoColn.Add(new PropertyInfo("TabellenkopfEntry", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 27427));
          #endregion
          #region CheckSum Hashtable
          // Method checksums keyed by server method name. Every name may appear only once. Methods
@@ -244,7 +243,7 @@ namespace VelleLor.SD {
                   // The return type must be declared before GetPropertyS. The cast on the next
                   // line depends on this VarInt choice, and changing one without the other throws
                   // InvalidCastException.
-                  mtd.SetReturnType(Connection, CacheDbType.VarInt);
+                  mtd.SetReturnType(Connection, ClientTypeId.tInt);
                   GetPropertyS("AbstandNachKopfzeile", mtd);
                   return ((CacheIntReturnValue) mtd.ReturnValue).Value;
                }
@@ -280,7 +279,7 @@ namespace VelleLor.SD {
                try {
                   // List with VarString elements. The element type must match the server list, or
                   // the cast below fails.
-                  mtd.SetReturnType(Connection, CacheDbType.List, CacheDbType.VarString);
+                  mtd.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                   GetPropertyS("Bezeichnung", mtd);
                   return (CacheArrayOfStrings) ((CacheObjReturnValue) mtd.ReturnValue).Value;
                }
@@ -466,7 +465,7 @@ namespace VelleLor.SD {
                try {
                   // VarString pairs with CacheStringReturnValue. A mismatch here only shows up at
                   // runtime, as a cast failure.
-                  mtd.SetReturnType(Connection, CacheDbType.VarString);
+                  mtd.SetReturnType(Connection, ClientTypeId.tString);
                   GetPropertyS("Mandant", mtd);
                   return ((CacheStringReturnValue) mtd.ReturnValue).Value;
                }
@@ -498,7 +497,7 @@ namespace VelleLor.SD {
                Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                CacheMethodSignature mtd = Connection.GetMtdSignature();
                try {
-                  mtd.SetReturnType(Connection, CacheDbType.VarInt);
+                  mtd.SetReturnType(Connection, ClientTypeId.tInt);
                   GetPropertyS("Nummer", mtd);
                   return ((CacheIntReturnValue) mtd.ReturnValue).Value;
                }

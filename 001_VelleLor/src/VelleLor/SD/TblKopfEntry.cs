@@ -156,7 +156,7 @@ namespace VelleLor.SD
                         // The return type must be declared before GetPropertyS. The cast to
                         // CacheBooleanReturnValue below depends on it, and declaring a different
                         // type makes that cast throw.
-                        sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_BOOLEAN);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Aktiv", sig);
                         // A null result stands for a server value with no logical boolean, which
                         // is why the property is nullable.
@@ -207,7 +207,7 @@ namespace VelleLor.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Ausrichtung", sig);
                         return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -252,7 +252,7 @@ namespace VelleLor.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Breite", sig);
                         return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -348,7 +348,7 @@ namespace VelleLor.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("FontColor", sig);
                         return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -393,7 +393,7 @@ namespace VelleLor.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Index", sig);
                         return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -438,7 +438,7 @@ namespace VelleLor.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Nummer", sig);
                         return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -576,7 +576,7 @@ namespace VelleLor.SD
                         // Text is declared as an array of strings, matching its PropertyInfo entry
                         // with the array kind flag. The returned CacheArrayOfStrings is read as a
                         // whole. For reading a single language entry, GetText is the call to use.
-                        sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_ARRAYOFDATATYPE, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                        sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         GetPropertyS("Text", sig);
                         return (CacheArrayOfStrings)((CacheObjReturnValue) sig.ReturnValue).Value;
                     }
@@ -621,7 +621,7 @@ namespace VelleLor.SD
                 {
                     // %ComposeOid is called with no return type, so any value the server produces
                     // is discarded.
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_NONE);
+                    sig.SetReturnType(conn, ClientTypeId.tVoid);
                     sig.Add(id);
                     RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
                 }
@@ -646,7 +646,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency);
                     // The true flag marks this argument as passed by reference, so the server can
                     // write into it. After the call, the new value has to be read back from
@@ -681,7 +681,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -714,7 +714,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass);
                     RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -740,7 +740,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
                 }
@@ -761,7 +761,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId);
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -783,7 +783,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId);
                     sig.Add(pEndId);
                     RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -806,7 +806,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId);
                     sig.Add(pEndId);
                     sig.Add(lockExtent);
@@ -834,7 +834,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -859,7 +859,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     RunClassMethodS(conn, ServerClassName, "AktivIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
                 }
@@ -880,7 +880,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "AktivIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -902,7 +902,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -924,7 +924,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -946,7 +946,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -968,7 +968,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -990,7 +990,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1012,7 +1012,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "BreiteIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1034,7 +1034,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1056,7 +1056,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "FontColorDisplayToLogical", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1078,7 +1078,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "FontColorIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1100,7 +1100,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "FontColorLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1129,7 +1129,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_BINARY);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("FontGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
                 }
@@ -1151,7 +1151,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_BINARY);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig.Add(force);
                     RunMethodS("FontGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1174,7 +1174,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("FontGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
                 }
@@ -1196,7 +1196,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force);
                     RunMethodS("FontGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1217,7 +1217,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value);
                     RunClassMethodS(conn, ServerClassName, "FontIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1245,7 +1245,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue);
                     RunMethodS("FontSetObject", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1272,7 +1272,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newid);
                     RunMethodS("FontSetObjectId", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1298,7 +1298,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(TblKopfOid);
                     sig.Add(TblKopfEntryNr);
                     RunClassMethodS(conn, ServerClassName, "GetTblKopfEntryOidByNr", sig);
@@ -1327,7 +1327,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(MandOid);
                     sig.Add(Lang);
                     RunMethodS("GetText", sig);
@@ -1353,7 +1353,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(myID);
                     sig.Add(MandOid);
                     sig.Add(Lang);
@@ -1381,7 +1381,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1);
                     sig.Add(K2);
                     RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1404,7 +1404,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1);
                     sig.Add(K2);
                     sig.Add(concurrency);
@@ -1428,7 +1428,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1);
                     sig.Add(K2);
                     RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1451,7 +1451,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1);
                     sig.Add(K2);
                     sig.Add(id, true);
@@ -1556,7 +1556,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1578,7 +1578,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "IndexIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1600,7 +1600,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1622,7 +1622,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_INT);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1648,7 +1648,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1);
                     RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
                     return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -1670,7 +1670,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1);
                     sig.Add(id, true);
                     RunClassMethodS(conn, ServerClassName, "NummerIndexExists", sig);
@@ -1697,7 +1697,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "NummerIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1719,7 +1719,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1743,7 +1743,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_BINARY);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("RahmenGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
                 }
@@ -1765,7 +1765,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_BINARY);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig.Add(force);
                     RunMethodS("RahmenGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1788,7 +1788,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("RahmenGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
                 }
@@ -1810,7 +1810,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force);
                     RunMethodS("RahmenGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1831,7 +1831,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value);
                     RunClassMethodS(conn, ServerClassName, "RahmenIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1855,7 +1855,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue);
                     RunMethodS("RahmenSetObject", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1878,7 +1878,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newid);
                     RunMethodS("RahmenSetObjectId", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1905,7 +1905,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_NONE);
+                    sig.SetReturnType(Connection, ClientTypeId.tVoid);
                     sig.Add(MandOid);
                     sig.Add(Lang);
                     sig.Add(Value);
@@ -1929,7 +1929,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_BINARY);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("TabellenkopfGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
                 }
@@ -1951,7 +1951,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_BINARY);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig.Add(force);
                     RunMethodS("TabellenkopfGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1974,7 +1974,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("TabellenkopfGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
                 }
@@ -1996,7 +1996,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force);
                     RunMethodS("TabellenkopfGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2017,7 +2017,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value);
                     RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2041,7 +2041,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newvalue);
                     RunMethodS("TabellenkopfSetObject", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2064,7 +2064,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(Connection, ClientTypeId.tStatus);
                     sig.Add(newid);
                     RunMethodS("TabellenkopfSetObjectId", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2089,7 +2089,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2113,7 +2113,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_BINARY);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("TextGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
                 }
@@ -2135,7 +2135,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_BINARY);
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);
                     sig.Add(force);
                     RunMethodS("TextGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -2158,7 +2158,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("TextGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
                 }
@@ -2180,7 +2180,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(Connection, ClientTypeId.tString);
                     sig.Add(force);
                     RunMethodS("TextGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2201,7 +2201,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "TextIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2223,7 +2223,7 @@ namespace VelleLor.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheMethodSignature.METHOD_RETURN_TYPE_STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1);
                     RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;

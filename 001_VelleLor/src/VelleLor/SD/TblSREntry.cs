@@ -203,7 +203,7 @@ namespace VelleLor.SD
                     {
                         // TOBOOLEAN makes the server return a boolean. The cast in the next line
                         // depends on this return type.
-                        m.SetReturnType(Connection, CacheDataType.TOBOOLEAN);
+                        m.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Aktiv", m);
                         // The Value is nullable, so a server value with no boolean form can come
                         // back as null.
@@ -231,7 +231,7 @@ namespace VelleLor.SD
                     {
                         // A null value is passed as it is; what the server stores for it is
                         // decided there.
-                        m.Add(value, isOutput: false);
+                        m.Add(value, byRef: false);
                         SetPropertyS("Aktiv", m);
                     }
                     finally
@@ -259,7 +259,7 @@ namespace VelleLor.SD
                     {
                         // TOINT goes with the CacheIntReturnValue cast below. If either one
                         // changes, the other must change too, or the cast fails at run time.
-                        m.SetReturnType(Connection, CacheDataType.TOINT);
+                        m.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Ausrichtung", m);
                         return ((CacheIntReturnValue)m.ReturnValue).Value;
                     }
@@ -280,7 +280,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, isOutput: false);
+                        m.Add(value, byRef: false);
                         SetPropertyS("Ausrichtung", m);
                     }
                     finally
@@ -306,7 +306,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.SetReturnType(Connection, CacheDataType.TOINT);
+                        m.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Breite", m);
                         return ((CacheIntReturnValue)m.ReturnValue).Value;
                     }
@@ -327,7 +327,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, isOutput: false);
+                        m.Add(value, byRef: false);
                         SetPropertyS("Breite", m);
                     }
                     finally
@@ -379,7 +379,7 @@ namespace VelleLor.SD
                     {
                         // Object values are sent together with the connection, so the server gets
                         // a reference to that object. null is passed as null.
-                        m.Add(value, Connection, null, isOutput: false);
+                        m.Add(value, Connection, null, byRef: false);
                         SetPropertyS("DetailFont", m);
                     }
                     finally
@@ -426,7 +426,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, Connection, null, isOutput: false);
+                        m.Add(value, Connection, null, byRef: false);
                         SetPropertyS("DetailFormat", m);
                     }
                     finally
@@ -473,7 +473,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, Connection, null, isOutput: false);
+                        m.Add(value, Connection, null, byRef: false);
                         SetPropertyS("DetailRahmen", m);
                     }
                     finally
@@ -520,7 +520,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, Connection, null, isOutput: false);
+                        m.Add(value, Connection, null, byRef: false);
                         SetPropertyS("Font", m);
                     }
                     finally
@@ -550,7 +550,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.SetReturnType(Connection, CacheDataType.TOINT);
+                        m.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Index", m);
                         return ((CacheIntReturnValue)m.ReturnValue).Value;
                     }
@@ -571,7 +571,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, isOutput: false);
+                        m.Add(value, byRef: false);
                         SetPropertyS("Index", m);
                     }
                     finally
@@ -597,7 +597,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.SetReturnType(Connection, CacheDataType.TOINT);
+                        m.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Nummer", m);
                         return ((CacheIntReturnValue)m.ReturnValue).Value;
                     }
@@ -618,7 +618,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, isOutput: false);
+                        m.Add(value, byRef: false);
                         SetPropertyS("Nummer", m);
                     }
                     finally
@@ -665,7 +665,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, Connection, null, isOutput: false);
+                        m.Add(value, Connection, null, byRef: false);
                         SetPropertyS("Rahmen", m);
                     }
                     finally
@@ -716,7 +716,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, Connection, null, isOutput: false);
+                        m.Add(value, Connection, null, byRef: false);
                         SetPropertyS("Tabellenkopf", m);
                     }
                     finally
@@ -748,7 +748,7 @@ namespace VelleLor.SD
                     {
                         // The array type has to be given twice: OBJECT as the data type and
                         // ARRAYOFSTRING as the object kind. The cast below relies on both.
-                        m.SetReturnType(Connection, CacheDataType.OBJECT, CacheObjectType.ARRAYOFSTRING);
+                        m.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         GetPropertyS("Text", m);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)m.ReturnValue).Value;
                     }
@@ -769,7 +769,7 @@ namespace VelleLor.SD
                     CacheMethodSignature m = Connection.GetMtdSignature();
                     try
                     {
-                        m.Add(value, Connection, null, isOutput: false);
+                        m.Add(value, Connection, null, byRef: false);
                         SetPropertyS("Text", m);
                     }
                     finally
@@ -798,8 +798,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.UNKNOWN);
-                    m.Add(id, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tVoid);
+                    m.Add(id, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", m);
                 }
                 finally
@@ -823,10 +823,10 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(concurrency, isOutput: false);
-                    m.Add(deletecount, isOutput: true);
-                    m.Add(instancecount, isOutput: true);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(concurrency, byRef: false);
+                    m.Add(deletecount, byRef: true);
+                    m.Add(instancecount, byRef: true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", m);
                     // Index 0 is concurrency; outputs start at index 1.
                     deletecount = ((CacheStringArgument)m.Arguments[1]).Value;
@@ -854,11 +854,11 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(concurrency, isOutput: false);
-                    m.Add(deletecount, isOutput: true);
-                    m.Add(instancecount, isOutput: true);
-                    m.Add(pInitializeExtent, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(concurrency, byRef: false);
+                    m.Add(deletecount, byRef: true);
+                    m.Add(instancecount, byRef: true);
+                    m.Add(pInitializeExtent, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", m);
                     deletecount = ((CacheStringArgument)m.Arguments[1]).Value;
                     instancecount = ((CacheStringArgument)m.Arguments[2]).Value;
@@ -885,8 +885,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOINT);
-                    m.Add(isclass, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tInt);
+                    m.Add(isclass, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", m);
                     return ((CacheIntReturnValue)m.ReturnValue).Value;
                 }
@@ -911,7 +911,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -932,8 +932,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(pStartId, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(pStartId, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -954,9 +954,9 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(pStartId, isOutput: false);
-                    m.Add(pEndId, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(pStartId, byRef: false);
+                    m.Add(pEndId, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -977,10 +977,10 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(pStartId, isOutput: false);
-                    m.Add(pEndId, isOutput: false);
-                    m.Add(lockExtent, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(pStartId, byRef: false);
+                    m.Add(pEndId, byRef: false);
+                    m.Add(lockExtent, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1005,8 +1005,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOBOOLEAN);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tBool);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", m);
                     return ((CacheBooleanReturnValue)m.ReturnValue).Value;
                 }
@@ -1030,7 +1030,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1051,8 +1051,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1073,8 +1073,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1095,8 +1095,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOINT);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tInt);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungDisplayToLogical", m);
                     return ((CacheIntReturnValue)m.ReturnValue).Value;
                 }
@@ -1117,8 +1117,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1139,8 +1139,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AusrichtungLogicalToDisplay", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1161,8 +1161,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOINT);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tInt);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteDisplayToLogical", m);
                     return ((CacheIntReturnValue)m.ReturnValue).Value;
                 }
@@ -1183,8 +1183,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1205,8 +1205,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BreiteLogicalToDisplay", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1232,7 +1232,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("DetailFontGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -1254,8 +1254,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
+                    m.Add(force, byRef: false);
                     RunMethodS("DetailFontGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -1280,7 +1280,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("DetailFontGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1302,8 +1302,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
+                    m.Add(force, byRef: false);
                     RunMethodS("DetailFontGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1324,8 +1324,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(value, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(value, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFontIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1351,8 +1351,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newvalue, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newvalue, byRef: false);
                     RunMethodS("DetailFontSetObject", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1377,8 +1377,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newid, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newid, byRef: false);
                     RunMethodS("DetailFontSetObjectId", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1400,7 +1400,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("DetailFormatGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -1422,8 +1422,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
+                    m.Add(force, byRef: false);
                     RunMethodS("DetailFormatGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -1445,7 +1445,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("DetailFormatGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1467,8 +1467,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
+                    m.Add(force, byRef: false);
                     RunMethodS("DetailFormatGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1489,8 +1489,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(value, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(value, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DetailFormatIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1512,8 +1512,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newvalue, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newvalue, byRef: false);
                     RunMethodS("DetailFormatSetObject", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1535,8 +1535,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newid, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newid, byRef: false);
                     RunMethodS("DetailFormatSetObjectId", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1558,7 +1558,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("DetailRahmenGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -1580,8 +1580,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
+                    m.Add(force, byRef: false);
                     RunMethodS("DetailRahmenGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -1603,7 +1603,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("DetailRahmenGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1625,8 +1625,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
+                    m.Add(force, byRef: false);
                     RunMethodS("DetailRahmenGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1647,8 +1647,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(value, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(value, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "DetailRahmenIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1670,8 +1670,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newvalue, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newvalue, byRef: false);
                     RunMethodS("DetailRahmenSetObject", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1693,8 +1693,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newid, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newid, byRef: false);
                     RunMethodS("DetailRahmenSetObjectId", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1716,7 +1716,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("FontGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -1738,8 +1738,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
+                    m.Add(force, byRef: false);
                     RunMethodS("FontGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -1761,7 +1761,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("FontGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1783,8 +1783,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
+                    m.Add(force, byRef: false);
                     RunMethodS("FontGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1805,8 +1805,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(value, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(value, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FontIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1828,8 +1828,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newvalue, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newvalue, byRef: false);
                     RunMethodS("FontSetObject", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1851,8 +1851,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newid, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newid, byRef: false);
                     RunMethodS("FontSetObjectId", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -1878,9 +1878,9 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
-                    m.Add(MandOid, isOutput: false);
-                    m.Add(Lang, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
+                    m.Add(MandOid, byRef: false);
+                    m.Add(Lang, byRef: false);
                     RunMethodS("GetDetFormatTextFallsLeer", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1905,10 +1905,10 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(myID, isOutput: false);
-                    m.Add(MandOid, isOutput: false);
-                    m.Add(Lang, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(myID, byRef: false);
+                    m.Add(MandOid, byRef: false);
+                    m.Add(Lang, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetDetFormatTextFallsLeerClass", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1933,9 +1933,9 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(TblKopfOid, isOutput: false);
-                    m.Add(TblSREntryNr, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(TblKopfOid, byRef: false);
+                    m.Add(TblSREntryNr, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetTblSREntryOidByNr", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1960,9 +1960,9 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
-                    m.Add(MandOid, isOutput: false);
-                    m.Add(Lang, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
+                    m.Add(MandOid, byRef: false);
+                    m.Add(Lang, byRef: false);
                     RunMethodS("GetText", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -1986,10 +1986,10 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(myID, isOutput: false);
-                    m.Add(MandOid, isOutput: false);
-                    m.Add(Lang, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(myID, byRef: false);
+                    m.Add(MandOid, byRef: false);
+                    m.Add(Lang, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetTextClass", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2014,9 +2014,9 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(K1, isOutput: false);
-                    m.Add(K2, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(K1, byRef: false);
+                    m.Add(K2, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2037,10 +2037,10 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(K1, isOutput: false);
-                    m.Add(K2, isOutput: false);
-                    m.Add(concurrency, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(K1, byRef: false);
+                    m.Add(K2, byRef: false);
+                    m.Add(concurrency, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2061,9 +2061,9 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOBOOLEAN);
-                    m.Add(K1, isOutput: false);
-                    m.Add(K2, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tBool);
+                    m.Add(K1, byRef: false);
+                    m.Add(K2, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", m);
                     return ((CacheBooleanReturnValue)m.ReturnValue).Value;
                 }
@@ -2088,10 +2088,10 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOBOOLEAN);
-                    m.Add(K1, isOutput: false);
-                    m.Add(K2, isOutput: false);
-                    m.Add(id, isOutput: true);
+                    m.SetReturnType(conn, ClientTypeId.tBool);
+                    m.Add(K1, byRef: false);
+                    m.Add(K2, byRef: false);
+                    m.Add(id, byRef: true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", m);
                     id = ((CacheStringArgument)m.Arguments[2]).Value;
                     return ((CacheBooleanReturnValue)m.ReturnValue).Value;
@@ -2118,8 +2118,8 @@ namespace VelleLor.SD
                 try
                 {
                     m.SetReturnType(conn, typeof(VelleLor.SD.TblSREntry));
-                    m.Add(K1, isOutput: false);
-                    m.Add(K2, isOutput: false);
+                    m.Add(K1, byRef: false);
+                    m.Add(K2, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYOpen", m);
                     return (VelleLor.SD.TblSREntry)((CacheObjReturnValue)m.ReturnValue).Value;
                 }
@@ -2141,9 +2141,9 @@ namespace VelleLor.SD
                 try
                 {
                     m.SetReturnType(conn, typeof(VelleLor.SD.TblSREntry));
-                    m.Add(K1, isOutput: false);
-                    m.Add(K2, isOutput: false);
-                    m.Add(concurrency, isOutput: false);
+                    m.Add(K1, byRef: false);
+                    m.Add(K2, byRef: false);
+                    m.Add(concurrency, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYOpen", m);
                     return (VelleLor.SD.TblSREntry)((CacheObjReturnValue)m.ReturnValue).Value;
                 }
@@ -2169,12 +2169,12 @@ namespace VelleLor.SD
                 try
                 {
                     m.SetReturnType(conn, typeof(VelleLor.SD.TblSREntry));
-                    m.Add(K1, isOutput: false);
-                    m.Add(K2, isOutput: false);
-                    m.Add(concurrency, isOutput: false);
+                    m.Add(K1, byRef: false);
+                    m.Add(K2, byRef: false);
+                    m.Add(concurrency, byRef: false);
                     // The status argument is added with the connection because it is an
                     // object-typed output.
-                    m.Add(sc, conn, isOutput: true);
+                    m.Add(sc, conn, byRef: true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYOpen", m);
                     sc = ((CacheStatusArgument)m.Arguments[3]).Value;
                     return (VelleLor.SD.TblSREntry)((CacheObjReturnValue)m.ReturnValue).Value;
@@ -2196,8 +2196,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOINT);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tInt);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IndexDisplayToLogical", m);
                     return ((CacheIntReturnValue)m.ReturnValue).Value;
                 }
@@ -2218,8 +2218,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IndexIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2240,8 +2240,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IndexLogicalToDisplay", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2262,8 +2262,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOINT);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tInt);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", m);
                     return ((CacheIntReturnValue)m.ReturnValue).Value;
                 }
@@ -2288,8 +2288,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOBOOLEAN);
-                    m.Add(K1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tBool);
+                    m.Add(K1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", m);
                     return ((CacheBooleanReturnValue)m.ReturnValue).Value;
                 }
@@ -2310,9 +2310,9 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOBOOLEAN);
-                    m.Add(K1, isOutput: false);
-                    m.Add(id, isOutput: true);
+                    m.SetReturnType(conn, ClientTypeId.tBool);
+                    m.Add(K1, byRef: false);
+                    m.Add(id, byRef: true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", m);
                     id = ((CacheStringArgument)m.Arguments[1]).Value;
                     return ((CacheBooleanReturnValue)m.ReturnValue).Value;
@@ -2334,8 +2334,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2356,8 +2356,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2379,7 +2379,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("RahmenGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -2401,8 +2401,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
+                    m.Add(force, byRef: false);
                     RunMethodS("RahmenGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -2424,7 +2424,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("RahmenGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2446,8 +2446,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
+                    m.Add(force, byRef: false);
                     RunMethodS("RahmenGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2468,8 +2468,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(value, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(value, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RahmenIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2491,8 +2491,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newvalue, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newvalue, byRef: false);
                     RunMethodS("RahmenSetObject", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2514,8 +2514,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newid, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newid, byRef: false);
                     RunMethodS("RahmenSetObjectId", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2541,10 +2541,10 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.UNKNOWN);
-                    m.Add(MandOid, isOutput: false);
-                    m.Add(Lang, isOutput: false);
-                    m.Add(Value, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tVoid);
+                    m.Add(MandOid, byRef: false);
+                    m.Add(Lang, byRef: false);
+                    m.Add(Value, byRef: false);
                     RunMethodS("SetDetFormatTextFallsLeerLeer", m);
                 }
                 finally
@@ -2568,10 +2568,10 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.UNKNOWN);
-                    m.Add(MandOid, isOutput: false);
-                    m.Add(Lang, isOutput: false);
-                    m.Add(Value, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tVoid);
+                    m.Add(MandOid, byRef: false);
+                    m.Add(Lang, byRef: false);
+                    m.Add(Value, byRef: false);
                     RunMethodS("SetText", m);
                 }
                 finally
@@ -2592,7 +2592,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("TabellenkopfGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -2614,8 +2614,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
+                    m.Add(force, byRef: false);
                     RunMethodS("TabellenkopfGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -2637,7 +2637,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("TabellenkopfGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2659,8 +2659,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
+                    m.Add(force, byRef: false);
                     RunMethodS("TabellenkopfGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2681,8 +2681,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(value, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(value, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2704,8 +2704,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newvalue, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newvalue, byRef: false);
                     RunMethodS("TabellenkopfSetObject", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2727,8 +2727,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTATUS);
-                    m.Add(newid, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tStatus);
+                    m.Add(newid, byRef: false);
                     RunMethodS("TabellenkopfSetObjectId", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2753,8 +2753,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2776,7 +2776,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("TextGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -2798,8 +2798,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.REFERENCE);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tBinary);
+                    m.Add(force, byRef: false);
                     RunMethodS("TextGetObject", m);
                     return ((CacheBinaryReturnValue)m.ReturnValue).Value;
                 }
@@ -2821,7 +2821,7 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("TextGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2843,8 +2843,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = Connection.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(Connection, CacheDataType.TOSTRING);
-                    m.Add(force, isOutput: false);
+                    m.SetReturnType(Connection, ClientTypeId.tString);
+                    m.Add(force, byRef: false);
                     RunMethodS("TextGetObjectId", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }
@@ -2865,8 +2865,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTATUS);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tStatus);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", m);
                     return ((CacheStatusReturnValue)m.ReturnValue).Value;
                 }
@@ -2887,8 +2887,8 @@ namespace VelleLor.SD
                 CacheMethodSignature m = conn.GetMtdSignature();
                 try
                 {
-                    m.SetReturnType(conn, CacheDataType.TOSTRING);
-                    m.Add(_argument1, isOutput: false);
+                    m.SetReturnType(conn, ClientTypeId.tString);
+                    m.Add(_argument1, byRef: false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", m);
                     return ((CacheStringReturnValue)m.ReturnValue).Value;
                 }

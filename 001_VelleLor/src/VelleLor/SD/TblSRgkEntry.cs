@@ -150,7 +150,7 @@ public class TblSRgkEntry : CachePersistent {
 				try {
 					// The declared return type has to match the cast two lines below. A mismatch
 					// only shows up after the server call has run, as an InvalidCastException.
-					msig.SetReturnType( Connection, CacheTypeId.Boolean);
+					msig.SetReturnType( Connection, ClientTypeId.tBool);
 					GetPropertyS("Aktiv", msig);
 					return ((CacheBooleanReturnValue) msig.ReturnValue).Value;
 				}
@@ -176,7 +176,7 @@ public class TblSRgkEntry : CachePersistent {
 				try {
 					// The value goes out as given, null included, and no check is made on the
 					// client. AktivIsValid is a separate call and is not made here.
-					msig.Add(value, is_forproxy:false);	
+					msig.Add(value, byRef:false);	
 					SetPropertyS("Aktiv", msig);
 				}
 				finally {
@@ -198,7 +198,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType( Connection, CacheTypeId.Integer);
+					msig.SetReturnType( Connection, ClientTypeId.tInt);
 					GetPropertyS("Ausrichtung", msig);
 					return ((CacheIntReturnValue) msig.ReturnValue).Value;
 				}
@@ -218,7 +218,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.Add(value, is_forproxy:false);	
+					msig.Add(value, byRef:false);	
 					SetPropertyS("Ausrichtung", msig);
 				}
 				finally {
@@ -240,7 +240,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType( Connection, CacheTypeId.Integer);
+					msig.SetReturnType( Connection, ClientTypeId.tInt);
 					GetPropertyS("Breite", msig);
 					return ((CacheIntReturnValue) msig.ReturnValue).Value;
 				}
@@ -260,7 +260,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.Add(value, is_forproxy:false);	
+					msig.Add(value, byRef:false);	
 					SetPropertyS("Breite", msig);
 				}
 				finally {
@@ -308,7 +308,7 @@ public class TblSRgkEntry : CachePersistent {
 				try {
 					// Object values go through the Add overload that also takes the connection.
 					// The plain-value setters above use the shorter one.
-					msig.Add( value, Connection, null, is_forproxy:false);	
+					msig.Add( value, Connection, null, byRef:false);	
 					SetPropertyS("Font", msig);
 				}
 				finally {
@@ -350,7 +350,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.Add( value, Connection, null, is_forproxy:false);	
+					msig.Add( value, Connection, null, byRef:false);	
 					SetPropertyS("Format", msig);
 				}
 				finally {
@@ -372,7 +372,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType( Connection, CacheTypeId.Integer);
+					msig.SetReturnType( Connection, ClientTypeId.tInt);
 					GetPropertyS("Index", msig);
 					return ((CacheIntReturnValue) msig.ReturnValue).Value;
 				}
@@ -392,7 +392,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.Add(value, is_forproxy:false);	
+					msig.Add(value, byRef:false);	
 					SetPropertyS("Index", msig);
 				}
 				finally {
@@ -414,7 +414,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.SetReturnType( Connection, CacheTypeId.Integer);
+					msig.SetReturnType( Connection, ClientTypeId.tInt);
 					GetPropertyS("Nummer", msig);
 					return ((CacheIntReturnValue) msig.ReturnValue).Value;
 				}
@@ -434,7 +434,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.Add(value, is_forproxy:false);	
+					msig.Add(value, byRef:false);	
 					SetPropertyS("Nummer", msig);
 				}
 				finally {
@@ -476,7 +476,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.Add( value, Connection, null, is_forproxy:false);	
+					msig.Add( value, Connection, null, byRef:false);	
 					SetPropertyS("Rahmen", msig);
 				}
 				finally {
@@ -522,7 +522,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.Add( value, Connection, null, is_forproxy:false);	
+					msig.Add( value, Connection, null, byRef:false);	
 					SetPropertyS("Tabellenkopf", msig);
 				}
 				finally {
@@ -550,7 +550,7 @@ public class TblSRgkEntry : CachePersistent {
 				try {
 					// Declared with two type ids, array and string, so that the reply can be cast
 					// to CacheArrayOfStrings below.
-					msig.SetReturnType( Connection, CacheTypeId.Array, CacheTypeId.String);
+					msig.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Text", msig);
 					return ( CacheArrayOfStrings ) ((CacheObjReturnValue) msig.ReturnValue).Value;
 				}
@@ -570,7 +570,7 @@ public class TblSRgkEntry : CachePersistent {
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try {
-					msig.Add( value, Connection, null, is_forproxy:false);	
+					msig.Add( value, Connection, null, byRef:false);	
 					SetPropertyS("Text", msig);
 				}
 				finally {
@@ -618,8 +618,8 @@ public class TblSRgkEntry : CachePersistent {
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
 				// Undefined means any result the server gives is not read.
-				msig.SetReturnType( conn, CacheTypeId.Undefined);
-				msig.Add(id, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tVoid);
+				msig.Add(id, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", msig);
 			}
@@ -643,8 +643,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(concurrency, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(concurrency, byRef:false);
 				// These two arguments are added with true, unlike the others, because they go by
 				// reference. The strings sent in are replaced by whatever the server leaves in
 				// them.
@@ -679,11 +679,11 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(concurrency, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(concurrency, byRef:false);
 				msig.Add(deletecount, true);
 				msig.Add(instancecount, true);
-				msig.Add(pInitializeExtent, is_forproxy:false);
+				msig.Add(pInitializeExtent, byRef:false);
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%DeleteExtent", msig);
 				deletecount = ((CacheStringArgument) msig.Arguments[1]).Value;
 				instancecount = ((CacheStringArgument) msig.Arguments[2]).Value;
@@ -709,8 +709,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Integer);
-				msig.Add(isclass, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tInt);
+				msig.Add(isclass, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", msig);
 				return ((CacheIntReturnValue) msig.ReturnValue).Value;
@@ -736,7 +736,7 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -758,8 +758,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(pStartId, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(pStartId, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -781,9 +781,9 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(pStartId, is_forproxy:false);
-				msig.Add(pEndId, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(pStartId, byRef:false);
+				msig.Add(pEndId, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -805,10 +805,10 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(pStartId, is_forproxy:false);
-				msig.Add(pEndId, is_forproxy:false);
-				msig.Add(lockExtent, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(pStartId, byRef:false);
+				msig.Add(pEndId, byRef:false);
+				msig.Add(lockExtent, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -834,8 +834,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Boolean);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tBool);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "AktivDisplayToLogical", msig);
 				return ((CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -860,7 +860,7 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "AktivIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -882,8 +882,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "AktivIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -905,8 +905,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "AktivLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -928,8 +928,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Integer);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tInt);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "AusrichtungDisplayToLogical", msig);
 				return ((CacheIntReturnValue) msig.ReturnValue).Value;
@@ -951,8 +951,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "AusrichtungIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -974,8 +974,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "AusrichtungLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -997,8 +997,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Integer);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tInt);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "BreiteDisplayToLogical", msig);
 				return ((CacheIntReturnValue) msig.ReturnValue).Value;
@@ -1020,8 +1020,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "BreiteIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1043,8 +1043,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "BreiteLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1071,7 +1071,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
 
 				RunMethodS( "FontGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -1097,8 +1097,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "FontGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -1121,7 +1121,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
 
 				RunMethodS( "FontGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1144,8 +1144,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "FontGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1167,8 +1167,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(value, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(value, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "FontIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1195,8 +1195,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.CacheStatus);
-				msig.Add(newvalue, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tStatus);
+				msig.Add(newvalue, byRef:false);
 
 				RunMethodS( "FontSetObject", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1223,8 +1223,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.CacheStatus);
-				msig.Add(newid, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tStatus);
+				msig.Add(newid, byRef:false);
 
 				RunMethodS( "FontSetObjectId", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1247,7 +1247,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
 
 				RunMethodS( "FormatGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -1270,8 +1270,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "FormatGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -1294,7 +1294,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
 
 				RunMethodS( "FormatGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1317,8 +1317,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "FormatGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1340,8 +1340,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(value, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(value, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "FormatIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1364,8 +1364,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.CacheStatus);
-				msig.Add(newvalue, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tStatus);
+				msig.Add(newvalue, byRef:false);
 
 				RunMethodS( "FormatSetObject", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1388,8 +1388,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.CacheStatus);
-				msig.Add(newid, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tStatus);
+				msig.Add(newid, byRef:false);
 
 				RunMethodS( "FormatSetObjectId", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1416,9 +1416,9 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
-				msig.Add(MandOid, is_forproxy:false);
-				msig.Add(Lang, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
+				msig.Add(MandOid, byRef:false);
+				msig.Add(Lang, byRef:false);
 
 				RunMethodS( "GetFormatTextFallsLeer", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1444,10 +1444,10 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(myID, is_forproxy:false);
-				msig.Add(MandOid, is_forproxy:false);
-				msig.Add(Lang, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(myID, byRef:false);
+				msig.Add(MandOid, byRef:false);
+				msig.Add(Lang, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "GetFormatTextFallsLeerClass", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1473,9 +1473,9 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(TblKopfOid, is_forproxy:false);
-				msig.Add(TblSRgkEntryNr, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(TblKopfOid, byRef:false);
+				msig.Add(TblSRgkEntryNr, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "GetTblSRgkEntryOidByNr", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1498,9 +1498,9 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
-				msig.Add(MandOid, is_forproxy:false);
-				msig.Add(Lang, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
+				msig.Add(MandOid, byRef:false);
+				msig.Add(Lang, byRef:false);
 
 				RunMethodS( "GetText", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1526,10 +1526,10 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(myID, is_forproxy:false);
-				msig.Add(MandOid, is_forproxy:false);
-				msig.Add(Lang, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(myID, byRef:false);
+				msig.Add(MandOid, byRef:false);
+				msig.Add(Lang, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "GetTextClass", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1555,9 +1555,9 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(K1, is_forproxy:false);
-				msig.Add(K2, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(K1, byRef:false);
+				msig.Add(K2, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1582,10 +1582,10 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(K1, is_forproxy:false);
-				msig.Add(K2, is_forproxy:false);
-				msig.Add(concurrency, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(K1, byRef:false);
+				msig.Add(K2, byRef:false);
+				msig.Add(concurrency, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1611,9 +1611,9 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Boolean);
-				msig.Add(K1, is_forproxy:false);
-				msig.Add(K2, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tBool);
+				msig.Add(K1, byRef:false);
+				msig.Add(K2, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", msig);
 				return ((CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -1635,9 +1635,9 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Boolean);
-				msig.Add(K1, is_forproxy:false);
-				msig.Add(K2, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tBool);
+				msig.Add(K1, byRef:false);
+				msig.Add(K2, byRef:false);
 				msig.Add(id, true);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", msig);
@@ -1668,8 +1668,8 @@ public class TblSRgkEntry : CachePersistent {
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
 				msig.SetReturnType( conn, typeof(global::VelleLor.SD.TblSRgkEntry));
-				msig.Add(K1, is_forproxy:false);
-				msig.Add(K2, is_forproxy:false);
+				msig.Add(K1, byRef:false);
+				msig.Add(K2, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYOpen", msig);
 				return ( TblSRgkEntry ) ((CacheObjReturnValue) msig.ReturnValue).Value;
@@ -1692,9 +1692,9 @@ public class TblSRgkEntry : CachePersistent {
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
 				msig.SetReturnType( conn, typeof(global::VelleLor.SD.TblSRgkEntry));
-				msig.Add(K1, is_forproxy:false);
-				msig.Add(K2, is_forproxy:false);
-				msig.Add(concurrency, is_forproxy:false);
+				msig.Add(K1, byRef:false);
+				msig.Add(K2, byRef:false);
+				msig.Add(concurrency, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYOpen", msig);
 				return ( TblSRgkEntry ) ((CacheObjReturnValue) msig.ReturnValue).Value;
@@ -1717,9 +1717,9 @@ public class TblSRgkEntry : CachePersistent {
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
 				msig.SetReturnType( conn, typeof(global::VelleLor.SD.TblSRgkEntry));
-				msig.Add(K1, is_forproxy:false);
-				msig.Add(K2, is_forproxy:false);
-				msig.Add(concurrency, is_forproxy:false);
+				msig.Add(K1, byRef:false);
+				msig.Add(K2, byRef:false);
+				msig.Add(concurrency, byRef:false);
 				msig.Add(sc, conn, true);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYOpen", msig);
@@ -1745,8 +1745,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Integer);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tInt);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IndexDisplayToLogical", msig);
 				return ((CacheIntReturnValue) msig.ReturnValue).Value;
@@ -1768,8 +1768,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IndexIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1791,8 +1791,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "IndexLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1814,8 +1814,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Integer);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tInt);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "NummerDisplayToLogical", msig);
 				return ((CacheIntReturnValue) msig.ReturnValue).Value;
@@ -1840,8 +1840,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Boolean);
-				msig.Add(K1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tBool);
+				msig.Add(K1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "NummerIndexExists", msig);
 				return ((CacheBooleanReturnValue) msig.ReturnValue).Value;
@@ -1863,8 +1863,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.Boolean);
-				msig.Add(K1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tBool);
+				msig.Add(K1, byRef:false);
 				msig.Add(id, true);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "NummerIndexExists", msig);
@@ -1889,8 +1889,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "NummerIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -1912,8 +1912,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "NummerLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -1936,7 +1936,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
 
 				RunMethodS( "RahmenGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -1959,8 +1959,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "RahmenGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -1983,7 +1983,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
 
 				RunMethodS( "RahmenGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2006,8 +2006,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "RahmenGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2029,8 +2029,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(value, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(value, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "RahmenIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2053,8 +2053,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.CacheStatus);
-				msig.Add(newvalue, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tStatus);
+				msig.Add(newvalue, byRef:false);
 
 				RunMethodS( "RahmenSetObject", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2077,8 +2077,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.CacheStatus);
-				msig.Add(newid, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tStatus);
+				msig.Add(newid, byRef:false);
 
 				RunMethodS( "RahmenSetObjectId", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2105,10 +2105,10 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Undefined);
-				msig.Add(MandOid, is_forproxy:false);
-				msig.Add(Lang, is_forproxy:false);
-				msig.Add(Value, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tVoid);
+				msig.Add(MandOid, byRef:false);
+				msig.Add(Lang, byRef:false);
+				msig.Add(Value, byRef:false);
 
 				RunMethodS( "SetFormatTextFallsLeerLeer", msig);
 			}
@@ -2134,10 +2134,10 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Undefined);
-				msig.Add(MandOid, is_forproxy:false);
-				msig.Add(Lang, is_forproxy:false);
-				msig.Add(Value, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tVoid);
+				msig.Add(MandOid, byRef:false);
+				msig.Add(Lang, byRef:false);
+				msig.Add(Value, byRef:false);
 
 				RunMethodS( "SetText", msig);
 			}
@@ -2159,7 +2159,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
 
 				RunMethodS( "TabellenkopfGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -2182,8 +2182,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "TabellenkopfGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -2206,7 +2206,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
 
 				RunMethodS( "TabellenkopfGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2229,8 +2229,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "TabellenkopfGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2252,8 +2252,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(value, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(value, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "TabellenkopfIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2276,8 +2276,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.CacheStatus);
-				msig.Add(newvalue, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tStatus);
+				msig.Add(newvalue, byRef:false);
 
 				RunMethodS( "TabellenkopfSetObject", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2300,8 +2300,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.CacheStatus);
-				msig.Add(newid, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tStatus);
+				msig.Add(newid, byRef:false);
 
 				RunMethodS( "TabellenkopfSetObjectId", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2327,8 +2327,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "TextDisplayToLogical", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2355,7 +2355,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
 
 				RunMethodS( "TextGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -2378,8 +2378,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.Binary);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tBinary);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "TextGetObject", msig);
 				return ((CacheBinaryReturnValue) msig.ReturnValue).Value;
@@ -2402,7 +2402,7 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
 
 				RunMethodS( "TextGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2425,8 +2425,8 @@ public class TblSRgkEntry : CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = Connection.GetMtdSignature();
 			try {
-				msig.SetReturnType( Connection, CacheTypeId.String);
-				msig.Add(force, is_forproxy:false);
+				msig.SetReturnType( Connection, ClientTypeId.tString);
+				msig.Add(force, byRef:false);
 
 				RunMethodS( "TextGetObjectId", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;
@@ -2448,8 +2448,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.CacheStatus);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tStatus);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "TextIsValid", msig);
 				return ((CacheStatusReturnValue) msig.ReturnValue).Value;
@@ -2471,8 +2471,8 @@ public class TblSRgkEntry : CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try {
-				msig.SetReturnType( conn, CacheTypeId.String);
-				msig.Add(_argument1, is_forproxy:false);
+				msig.SetReturnType( conn, ClientTypeId.tString);
+				msig.Add(_argument1, byRef:false);
 
 				CacheObject.RunClassMethodS( conn, ServerClassName, "TextLogicalToDisplay", msig);
 				return ((CacheStringReturnValue) msig.ReturnValue).Value;

@@ -11,7 +11,6 @@ using global::System.Data.Common;
 using global::InterSystems.Data.CacheTypes;
 using global::InterSystems.Data.CacheClient;
 using global::InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using global::InterSystems.Data.CacheClient.ObjBind.Query;
 
 /// <summary>
 /// Client proxy for the server class named in ServerClassName. Every member forwards to the server
@@ -202,7 +201,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 				try {
 					// The return type has to be set before the call, so the library knows how to
 					// decode the server's reply.
-					sig.SetReturnType (Connection, (int)VarType.CacheBoolean);
+					sig.SetReturnType (Connection, (int)ClientTypeId.tBool);
 					GetPropertyS( "Aktiv", sig);
 					// The result is nullable. A server-side empty value comes back as null rather
 					// than false.
@@ -250,7 +249,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 				Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 				global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 				try {
-					sig.SetReturnType (Connection, (int)VarType.CacheInt);
+					sig.SetReturnType (Connection, (int)ClientTypeId.tInt);
 					GetPropertyS( "Ausrichtung", sig);
 					return ( ( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -288,7 +287,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 				Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 				global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 				try {
-					sig.SetReturnType (Connection, (int)VarType.CacheInt);
+					sig.SetReturnType (Connection, (int)ClientTypeId.tInt);
 					GetPropertyS( "Breite", sig);
 					return ( ( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -484,7 +483,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 				Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 				global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 				try {
-					sig.SetReturnType (Connection, (int)VarType.CacheInt);
+					sig.SetReturnType (Connection, (int)ClientTypeId.tInt);
 					GetPropertyS( "Index", sig);
 					return ( ( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -522,7 +521,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 				Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 				global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 				try {
-					sig.SetReturnType (Connection, (int)VarType.CacheInt);
+					sig.SetReturnType (Connection, (int)ClientTypeId.tInt);
 					GetPropertyS( "Nummer", sig);
 					return ( ( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -645,7 +644,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 				try {
 					// Declares the reply as an array of data types with string elements, so that
 					// the library builds a CacheArrayOfStrings.
-					sig.SetReturnType (Connection, (int)VarType.ArrayOfDataTypes, (int)VarType.VarString );
+					sig.SetReturnType (Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString );
 					GetPropertyS( "Text", sig);
 					return (global::InterSystems.Data.CacheTypes.CacheArrayOfStrings)( ( global::InterSystems.Data.CacheTypes.CacheObjReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -724,7 +723,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 				Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 				global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 				try {
-					sig.SetReturnType (Connection, (int)VarType.ArrayOfDataTypes, (int)VarType.VarString );
+					sig.SetReturnType (Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString );
 					GetPropertyS( "TotalText", sig);
 					return (global::InterSystems.Data.CacheTypes.CacheArrayOfStrings)( ( global::InterSystems.Data.CacheTypes.CacheObjReturnValue) sig.ReturnValue).Value;
 				} finally {
@@ -765,7 +764,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.Void );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tVoid );
 				sig.Add ( id, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%ComposeOid", sig );
 			} finally {
@@ -788,7 +787,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( concurrency, false);
 				// true marks a by-reference argument, so the server can write it back.
 				sig.Add ( deletecount, true);
@@ -821,7 +820,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( concurrency, false);
 				sig.Add ( deletecount, true);
 				sig.Add ( instancecount, true);
@@ -850,7 +849,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheInt );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tInt );
 				sig.Add ( isclass, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%IsA", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
@@ -874,7 +873,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%SaveIndices", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -893,7 +892,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( pStartId, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%SaveIndices", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -913,7 +912,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( pStartId, false);
 				sig.Add ( pEndId, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "%SaveIndices", sig );
@@ -934,7 +933,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( pStartId, false);
 				sig.Add ( pEndId, false);
 				sig.Add ( lockExtent, false);
@@ -960,7 +959,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheBoolean );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tBool );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "AktivDisplayToLogical", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -983,7 +982,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "AktivIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -1002,7 +1001,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "AktivIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1025,7 +1024,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "AktivLogicalToDisplay", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1049,7 +1048,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheInt );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tInt );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "AusrichtungDisplayToLogical", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1069,7 +1068,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "AusrichtungIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1089,7 +1088,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "AusrichtungLogicalToDisplay", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1109,7 +1108,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheInt );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tInt );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "BreiteDisplayToLogical", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1129,7 +1128,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "BreiteIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1149,7 +1148,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "BreiteLogicalToDisplay", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1174,7 +1173,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				RunMethodS( "DetailFontGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -1197,7 +1196,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				sig.Add ( force, false);
 				RunMethodS( "DetailFontGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1221,7 +1220,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				RunMethodS( "DetailFontGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -1241,7 +1240,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( force, false);
 				RunMethodS( "DetailFontGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1265,7 +1264,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( value, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "DetailFontIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1290,7 +1289,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newvalue, false);
 				RunMethodS("DetailFontSetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1314,7 +1313,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newid, false);
 				RunMethodS("DetailFontSetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1335,7 +1334,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				RunMethodS( "DetailFormatGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -1355,7 +1354,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				sig.Add ( force, false);
 				RunMethodS( "DetailFormatGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1376,7 +1375,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				RunMethodS( "DetailFormatGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -1396,7 +1395,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( force, false);
 				RunMethodS( "DetailFormatGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1416,7 +1415,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( value, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "DetailFormatIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1437,7 +1436,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newvalue, false);
 				RunMethodS("DetailFormatSetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1458,7 +1457,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newid, false);
 				RunMethodS("DetailFormatSetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1479,7 +1478,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				RunMethodS( "DetailRahmenGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -1499,7 +1498,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				sig.Add ( force, false);
 				RunMethodS( "DetailRahmenGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1520,7 +1519,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				RunMethodS( "DetailRahmenGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -1540,7 +1539,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( force, false);
 				RunMethodS( "DetailRahmenGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1560,7 +1559,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( value, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "DetailRahmenIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1581,7 +1580,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newvalue, false);
 				RunMethodS("DetailRahmenSetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1602,7 +1601,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newid, false);
 				RunMethodS("DetailRahmenSetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1623,7 +1622,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				RunMethodS( "FontGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -1643,7 +1642,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				sig.Add ( force, false);
 				RunMethodS( "FontGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1664,7 +1663,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				RunMethodS( "FontGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -1684,7 +1683,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( force, false);
 				RunMethodS( "FontGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1704,7 +1703,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( value, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "FontIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1725,7 +1724,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newvalue, false);
 				RunMethodS("FontSetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1746,7 +1745,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newid, false);
 				RunMethodS("FontSetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1772,7 +1771,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( MandOid, false);
 				sig.Add ( Lang, false);
 				RunMethodS( "GetFormatTextFallsLeer", sig);
@@ -1797,7 +1796,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( myID, false);
 				sig.Add ( MandOid, false);
 				sig.Add ( Lang, false);
@@ -1823,7 +1822,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( TblKopfOid, false);
 				sig.Add ( TblSREntryNr, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "GetTblSRvlEntryOidByNr", sig );
@@ -1849,7 +1848,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( MandOid, false);
 				sig.Add ( Lang, false);
 				RunMethodS( "GetText", sig);
@@ -1873,7 +1872,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( myID, false);
 				sig.Add ( MandOid, false);
 				sig.Add ( Lang, false);
@@ -1899,7 +1898,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( MandOid, false);
 				sig.Add ( Lang, false);
 				RunMethodS( "GetTotalText", sig);
@@ -1920,7 +1919,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( myID, false);
 				sig.Add ( MandOid, false);
 				sig.Add ( Lang, false);
@@ -1946,7 +1945,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( K1, false);
 				sig.Add ( K2, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "IDKEYDelete", sig );
@@ -1970,7 +1969,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( K1, false);
 				sig.Add ( K2, false);
 				sig.Add ( concurrency, false);
@@ -1995,7 +1994,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheBoolean );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tBool );
 				sig.Add ( K1, false);
 				sig.Add ( K2, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "IDKEYExists", sig );
@@ -2019,7 +2018,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheBoolean );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tBool );
 				sig.Add ( K1, false);
 				sig.Add ( K2, false);
 				sig.Add ( id, true);
@@ -2121,7 +2120,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheInt );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tInt );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "IndexDisplayToLogical", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
@@ -2141,7 +2140,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "IndexIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2161,7 +2160,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "IndexLogicalToDisplay", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2181,7 +2180,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheInt );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tInt );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "NummerDisplayToLogical", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value;
@@ -2204,7 +2203,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheBoolean );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tBool );
 				sig.Add ( K1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "NummerIndexExists", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -2224,7 +2223,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheBoolean );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tBool );
 				sig.Add ( K1, false);
 				sig.Add ( id, true);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "NummerIndexExists", sig );
@@ -2247,7 +2246,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "NummerIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2267,7 +2266,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "NummerLogicalToDisplay", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2288,7 +2287,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				RunMethodS( "RahmenGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -2308,7 +2307,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				sig.Add ( force, false);
 				RunMethodS( "RahmenGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -2329,7 +2328,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				RunMethodS( "RahmenGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -2349,7 +2348,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( force, false);
 				RunMethodS( "RahmenGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2369,7 +2368,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( value, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "RahmenIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2390,7 +2389,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newvalue, false);
 				RunMethodS("RahmenSetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2411,7 +2410,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newid, false);
 				RunMethodS("RahmenSetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2437,7 +2436,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.Void );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tVoid );
 				sig.Add ( MandOid, false);
 				sig.Add ( Lang, false);
 				sig.Add ( Value, false);
@@ -2462,7 +2461,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.Void );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tVoid );
 				sig.Add ( MandOid, false);
 				sig.Add ( Lang, false);
 				sig.Add ( Value, false);
@@ -2487,7 +2486,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.Void );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tVoid );
 				sig.Add ( MandOid, false);
 				sig.Add ( Lang, false);
 				sig.Add ( Value, false);
@@ -2509,7 +2508,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				RunMethodS( "TabellenkopfGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -2529,7 +2528,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				sig.Add ( force, false);
 				RunMethodS( "TabellenkopfGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -2550,7 +2549,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				RunMethodS( "TabellenkopfGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -2570,7 +2569,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( force, false);
 				RunMethodS( "TabellenkopfGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2590,7 +2589,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( value, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TabellenkopfIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2611,7 +2610,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newvalue, false);
 				RunMethodS("TabellenkopfSetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2632,7 +2631,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newid, false);
 				RunMethodS("TabellenkopfSetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2655,7 +2654,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TextDisplayToLogical", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2676,7 +2675,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				RunMethodS( "TextGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -2696,7 +2695,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				sig.Add ( force, false);
 				RunMethodS( "TextGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -2717,7 +2716,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				RunMethodS( "TextGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -2737,7 +2736,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( force, false);
 				RunMethodS( "TextGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2757,7 +2756,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TextIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2777,7 +2776,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TextLogicalToDisplay", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2798,7 +2797,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				RunMethodS( "TotalFontGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -2818,7 +2817,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				sig.Add ( force, false);
 				RunMethodS( "TotalFontGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -2839,7 +2838,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				RunMethodS( "TotalFontGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -2859,7 +2858,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( force, false);
 				RunMethodS( "TotalFontGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2879,7 +2878,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( value, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TotalFontIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2900,7 +2899,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newvalue, false);
 				RunMethodS("TotalFontSetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2921,7 +2920,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.CacheStatus );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tStatus );
 				sig.Add ( newid, false);
 				RunMethodS("TotalFontSetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -2941,7 +2940,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TotalTextDisplayToLogical", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -2962,7 +2961,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				RunMethodS( "TotalTextGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -2982,7 +2981,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarObjectString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tBinary );
 				sig.Add ( force, false);
 				RunMethodS( "TotalTextGetObject", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -3003,7 +3002,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				RunMethodS( "TotalTextGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
 			} finally {
@@ -3023,7 +3022,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			Connection.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature ();
 			try {
-				sig.SetReturnType (Connection, (int)VarType.VarString );
+				sig.SetReturnType (Connection, (int)ClientTypeId.tString );
 				sig.Add ( force, false);
 				RunMethodS( "TotalTextGetObjectId", sig);
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;
@@ -3043,7 +3042,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.CacheStatus );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tStatus );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TotalTextIsValid", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -3063,7 +3062,7 @@ public class TblSRvlEntry: global::InterSystems.Data.CacheTypes.CachePersistent 
 			conn.GeneratedAssembly = global::System.Reflection.Assembly.GetExecutingAssembly ();
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature ();
 			try {
-				sig.SetReturnType ( conn, (int)VarType.VarString );
+				sig.SetReturnType ( conn, (int)ClientTypeId.tString );
 				sig.Add ( _argument1, false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS ( conn, ServerClassName, "TotalTextLogicalToDisplay", sig );
 				return ( ( global::InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value;

@@ -282,7 +282,7 @@ public class Transportart : CachePersistent
 				{
 					// Declared as String so the reply arrives as a CacheStringReturnValue.
 					// Changing one side without the other breaks the cast below.
-					sig.SetReturnType(Connection, CacheType.String);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					base.GetPropertyS(@"Mandant", sig);
 					return (string)((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -333,7 +333,7 @@ public class Transportart : CachePersistent
 				{
 					// Declared Integer so the reply arrives as a CacheIntReturnValue and casts to
 					// long?.
-					sig.SetReturnType(Connection, CacheType.Integer);
+					sig.SetReturnType(Connection, ClientTypeId.tInt);
 					base.GetPropertyS(@"Nr", sig);
 					return (long?)((CacheIntReturnValue)sig.ReturnValue).Value;
 				}
@@ -383,7 +383,7 @@ public class Transportart : CachePersistent
 				{
 					// Declares a collection whose element type is string. Both type codes are
 					// needed so the reply is built as CacheArrayOfStrings.
-					sig.SetReturnType(Connection, CacheType.CString, CacheType.String);
+					sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					base.GetPropertyS(@"TransportartBez", sig);
 					return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
 				}
@@ -425,7 +425,7 @@ public class Transportart : CachePersistent
 			{
 				// The return type is declared Void here, so this call returns no value to the
 				// caller.
-				sig.SetReturnType(conn, CacheType.Void);
+				sig.SetReturnType(conn, ClientTypeId.tVoid);
 				sig.Add(id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"%ComposeOid", sig);
 			}
@@ -463,7 +463,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				// Arguments are positional. The order in which they are added must match the
 				// server parameter order, and the indexes used below depend on it.
 				sig.Add(concurrency, false);
@@ -510,7 +510,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(concurrency, false);
 				sig.Add(deletecount, true);
 				sig.Add(instancecount, true);
@@ -554,7 +554,7 @@ public class Transportart : CachePersistent
 			try
 			{
 				// The result comes back as an integer flag, not a bool.
-				sig.SetReturnType(conn, CacheType.Integer);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", sig);
 				return (long?)((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -582,7 +582,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				// Rebuilds indices for all instances when no id range is given.
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", sig);
 				return (CacheStatus)((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -610,7 +610,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				// Only the start id is given, so indexing runs from that id onwards.
 				sig.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", sig);
@@ -640,7 +640,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				// The start id must come before the end id, because the server reads them by
 				// position.
 				sig.Add(pStartId, false);
@@ -673,7 +673,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(pStartId, false);
 				sig.Add(pEndId, false);
 				// The lock flag is third. Leaving it null passes null to the server rather than
@@ -708,7 +708,7 @@ public class Transportart : CachePersistent
 			{
 				// CacheString is decoded as binary, which is why the cast below goes through
 				// CacheBinaryReturnValue to byte[].
-				sig.SetReturnType(Connection, CacheType.CacheString);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				base.RunMethodS(@"ArtikelGetObject", sig);
 				return (byte[])((CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}
@@ -732,7 +732,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.CacheString);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				sig.Add(force, false);
 				base.RunMethodS(@"ArtikelGetObject", sig);
 				return (byte[])((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -757,7 +757,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				base.RunMethodS(@"ArtikelGetObjectId", sig);
 				return (string)((CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -778,7 +778,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(force, false);
 				base.RunMethodS(@"ArtikelGetObjectId", sig);
 				return (string)((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -816,7 +816,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtikelIsValid", sig);
 				return (CacheStatus)((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -893,7 +893,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				// The company reference comes first, then the number, matching the server
 				// parameter order.
 				sig.Add(MandantOid, false);
@@ -935,7 +935,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(MandantOid, false);
 				sig.Add(Lang, false);
 				sig.Add(Text, false);
@@ -975,7 +975,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandEMail", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1011,7 +1011,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandKurzname", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1047,7 +1047,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandName", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1083,7 +1083,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandOrt", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1119,7 +1119,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandPlz", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1155,7 +1155,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandStrasse", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1191,7 +1191,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1227,7 +1227,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon2", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1303,7 +1303,7 @@ public class Transportart : CachePersistent
 			try
 			{
 				// The company number comes back as a nullable integer.
-				sig.SetReturnType(conn, CacheType.Integer);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandantnr", sig);
 				return (long?)((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1341,7 +1341,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Integer);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"GetNextFreeCode", sig);
 				return (long?)((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1370,7 +1370,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(MandOid, false);
 				sig.Add(Lang, false);
 				base.RunMethodS(@"GetTransportartBez", sig);
@@ -1411,7 +1411,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(myID, false);
 				sig.Add(MandOid, false);
 				sig.Add(Lang, false);
@@ -1450,7 +1450,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", sig);
 				return (CacheStatus)((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1483,7 +1483,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(K1, false);
 				// The concurrency value is passed after the key, matching the server parameter
 				// order.
@@ -1523,7 +1523,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", sig);
 				return (bool?)((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1556,7 +1556,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				// id is by reference. Index 1 is read back below because K1 occupies index 0.
 				sig.Add(id, true);
@@ -1701,7 +1701,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.Boolean);
+				sig.SetReturnType(Connection, ClientTypeId.tBool);
 				sig.Add(Stream, Connection, typeof(CacheBinaryStream), false);
 				base.RunMethodS(@"InputFotoStream", sig);
 				return (bool?)((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1731,7 +1731,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.CacheString);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				base.RunMethodS(@"LogoGetObject", sig);
 				return (byte[])((CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}
@@ -1752,7 +1752,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.CacheString);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				sig.Add(force, false);
 				base.RunMethodS(@"LogoGetObject", sig);
 				return (byte[])((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1777,7 +1777,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				base.RunMethodS(@"LogoGetObjectId", sig);
 				return (string)((CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -1798,7 +1798,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(force, false);
 				base.RunMethodS(@"LogoGetObjectId", sig);
 				return (string)((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"LogoIsValid", sig);
 				return (CacheStatus)((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1873,7 +1873,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantDisplayToLogical", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1910,7 +1910,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", sig);
 				return (bool?)((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1943,7 +1943,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Boolean);
+				sig.SetReturnType(conn, ClientTypeId.tBool);
 				sig.Add(K1, false);
 				// id is by reference and is read back from index 1 below.
 				sig.Add(id, true);
@@ -1983,7 +1983,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIsValid", sig);
 				return (CacheStatus)((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2020,7 +2020,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantLogicalToDisplay", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2058,7 +2058,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Integer);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"NrDisplayToLogical", sig);
 				return (long?)((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -2095,7 +2095,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"NrIsValid", sig);
 				return (CacheStatus)((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2133,7 +2133,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"NrLogicalToDisplay", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2191,7 +2191,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.Void);
+				sig.SetReturnType(Connection, ClientTypeId.tVoid);
 				sig.Add(MandOid, false);
 				sig.Add(Lang, false);
 				sig.Add(Value, false);
@@ -2229,7 +2229,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportartBezDisplayToLogical", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2258,7 +2258,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.CacheString);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				base.RunMethodS(@"TransportartBezGetObject", sig);
 				return (byte[])((CacheBinaryReturnValue)sig.ReturnValue).Value;
 			}
@@ -2279,7 +2279,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.CacheString);
+				sig.SetReturnType(Connection, ClientTypeId.tBinary);
 				sig.Add(force, false);
 				base.RunMethodS(@"TransportartBezGetObject", sig);
 				return (byte[])((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2304,7 +2304,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				base.RunMethodS(@"TransportartBezGetObjectId", sig);
 				return (string)((CacheStringReturnValue)sig.ReturnValue).Value;
 			}
@@ -2325,7 +2325,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = Connection.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(Connection, CacheType.String);
+				sig.SetReturnType(Connection, ClientTypeId.tString);
 				sig.Add(force, false);
 				base.RunMethodS(@"TransportartBezGetObjectId", sig);
 				return (string)((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2363,7 +2363,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.Status);
+				sig.SetReturnType(conn, ClientTypeId.tStatus);
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportartBezIsValid", sig);
 				return (CacheStatus)((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2400,7 +2400,7 @@ public class Transportart : CachePersistent
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheType.String);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"TransportartBezLogicalToDisplay", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;

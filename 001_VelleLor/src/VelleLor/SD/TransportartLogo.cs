@@ -49,12 +49,12 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 		// The order of entries must follow the order the attributes are defined in the server
 		// class, because this list is compared against the server's definition during validation.
 		PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo("FotoStream",
-			ObjBind.PropertyKind.CLASS_TYPE,CacheTypes.CacheType.STREAM,35621L));
+			InterSystems.Data.CacheTypes.ClientTypeId.tObject,InterSystems.Data.CacheTypes.ClientObjTypeId.tBinStream,35621L));
 		// Each trailing number is a checksum for that attribute, taken from the server's class
 		// definition. If the attribute changes on the server, this value no longer matches and
 		// validation fails.
 		PropertyInfoColn.Add(new ObjBind.MetaInfo.PropertyInfo("Transportart",
-			ObjBind.PropertyKind.CLASS_TYPE,CacheTypes.CacheType.OBJECT,18434L));
+			InterSystems.Data.CacheTypes.ClientTypeId.tObject,InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown,18434L));
 
 
 		// Every server method wrapped below needs an entry here, keyed by its exact server name
@@ -192,7 +192,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
 				// The server method returns nothing, so no return value is read after the call.
-				invoke.SetReturnType(conn, CacheTypes.CacheType.VOID);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 				invoke.Add(id, false);
 				CacheTypes.CacheObject.RunClassMethodS(
 					conn, ServerClassName, "%ComposeOid", invoke);
@@ -212,7 +212,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(concurrency, false);
 				invoke.Add(deletecount, true);
 				invoke.Add(instancecount, true);
@@ -245,7 +245,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(concurrency, false);
 				invoke.Add(deletecount, true);
 				invoke.Add(instancecount, true);
@@ -276,7 +276,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.INT);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				invoke.Add(isclass, false);
 				CacheTypes.CacheObject.RunClassMethodS(
 					conn, ServerClassName, "%IsA", invoke);
@@ -296,7 +296,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				CacheTypes.CacheObject.RunClassMethodS(
 					conn, ServerClassName, "%SaveIndices", invoke);
 				return ((CacheTypes.CacheStatusReturnValue)
@@ -315,7 +315,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(pStartId, false);
 				CacheTypes.CacheObject.RunClassMethodS(
 					conn, ServerClassName, "%SaveIndices", invoke);
@@ -335,7 +335,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(pStartId, false);
 				invoke.Add(pEndId, false);
 				CacheTypes.CacheObject.RunClassMethodS(
@@ -357,7 +357,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(pStartId, false);
 				invoke.Add(pEndId, false);
 				invoke.Add(lockExtent, false);
@@ -382,7 +382,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.STRING);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// RunMethodS calls the method on the server object that this proxy stands for. The
 				// static wrappers use RunClassMethodS instead, which needs no instance.
 				RunMethodS("FotoStreamGetObjectId", invoke);
@@ -403,7 +403,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.STRING);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// The optional force value is passed only in this overload. The overload without
 				// it lets the server apply its own default.
 				invoke.Add(force, false);
@@ -423,7 +423,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(value, false);
 				CacheTypes.CacheObject.RunClassMethodS(
 					conn, ServerClassName, "FotoStreamIsValid", invoke);
@@ -444,7 +444,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(newvalue, false);
 				RunMethodS("FotoStreamSet", invoke);
 				return ((CacheTypes.CacheStatusReturnValue)
@@ -464,7 +464,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(newvalue, false);
 				RunMethodS("FotoStreamSetObject", invoke);
 				return ((CacheTypes.CacheStatusReturnValue)
@@ -484,7 +484,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(newid, false);
 				RunMethodS("FotoStreamSetObjectId", invoke);
 				return ((CacheTypes.CacheStatusReturnValue)
@@ -502,7 +502,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STRING);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				invoke.Add(TransportartOid, false);
 				CacheTypes.CacheObject.RunClassMethodS(
 					conn, ServerClassName, "GetOidByTransOid", invoke);
@@ -522,7 +522,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(K1, false);
 				invoke.Add(K2, false);
 				CacheTypes.CacheObject.RunClassMethodS(
@@ -543,7 +543,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(K1, false);
 				invoke.Add(K2, false);
 				invoke.Add(concurrency, false);
@@ -567,7 +567,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			try {
 				// The server returns an integer flag, which is converted to a nullable Boolean.
 				invoke.SetReturnType(
-					conn, CacheTypes.CacheType.INTEGERBOOLEAN);
+					conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				invoke.Add(K1, false);
 				invoke.Add(K2, false);
 				CacheTypes.CacheObject.RunClassMethodS(
@@ -589,7 +589,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
 				invoke.SetReturnType(
-					conn, CacheTypes.CacheType.INTEGERBOOLEAN);
+					conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				invoke.Add(K1, false);
 				invoke.Add(K2, false);
 				invoke.Add(id, true);
@@ -700,7 +700,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
 				// The linked object comes back as raw bytes, not as a proxy.
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.BINARY);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				RunMethodS("TransportartGetObject", invoke);
 				return ((CacheTypes.CacheBinaryReturnValue)
 					invoke.ReturnValue).Value;
@@ -719,7 +719,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.BINARY);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 				invoke.Add(force, false);
 				RunMethodS("TransportartGetObject", invoke);
 				return ((CacheTypes.CacheBinaryReturnValue)
@@ -739,7 +739,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.STRING);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				RunMethodS("TransportartGetObjectId", invoke);
 				return ((CacheTypes.CacheStringReturnValue)
 					invoke.ReturnValue).Value;
@@ -758,7 +758,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.STRING);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				invoke.Add(force, false);
 				RunMethodS("TransportartGetObjectId", invoke);
 				return ((CacheTypes.CacheStringReturnValue)
@@ -779,7 +779,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
 				invoke.SetReturnType(
-					conn, CacheTypes.CacheType.INTEGERBOOLEAN);
+					conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				// The Transportart proxy is passed with its explicit client type, so it is sent as
 				// an object reference rather than as a plain value.
 				invoke.Add(K1, conn, typeof(VelleLor.SD.Transportart), 
@@ -804,7 +804,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
 				invoke.SetReturnType(
-					conn, CacheTypes.CacheType.INTEGERBOOLEAN);
+					conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 				invoke.Add(K1, conn, typeof(VelleLor.SD.Transportart), 
 					false);
 				invoke.Add(id, true);
@@ -830,7 +830,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = conn.GetMtdSignature();
 			try {
-				invoke.SetReturnType(conn, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(value, false);
 				CacheTypes.CacheObject.RunClassMethodS(
 					conn, ServerClassName, "TransportartIsValid", invoke);
@@ -851,7 +851,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(newvalue, false);
 				RunMethodS("TransportartSetObject", invoke);
 				return ((CacheTypes.CacheStatusReturnValue)
@@ -871,7 +871,7 @@ public class TransportartLogo : CacheTypes.CachePersistent {
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheTypes.CacheMethodSignature invoke = Connection.GetMtdSignature();
 			try {
-				invoke.SetReturnType(Connection, CacheTypes.CacheType.STATUS);
+				invoke.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				invoke.Add(newid, false);
 				RunMethodS("TransportartSetObjectId", invoke);
 				return ((CacheTypes.CacheStatusReturnValue)

@@ -46,28 +46,28 @@ public class Artikelgruppe : CachePersistent
 		// Entries follow ordinal name order. Each name must match the string that the accessor
 		// below passes to GetPropertyS and SetPropertyS; a misspelling there fails only at run
 		// time.
-		PropertyInfoColn.Add(new PropertyInfo("ArtGrpKGMarge", ClientTypeId.tObject, CollectionTypeId.tRelationship, 20325));
-		PropertyInfoColn.Add(new PropertyInfo("ArtikelArtikelgruppe", ClientTypeId.tObject, CollectionTypeId.tRelationship, 45935));
-		PropertyInfoColn.Add(new PropertyInfo("ArtikelGrpRecht", ClientTypeId.tObject, CollectionTypeId.tRelationship, 11956));
+		PropertyInfoColn.Add(new PropertyInfo("ArtGrpKGMarge", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 20325));
+		PropertyInfoColn.Add(new PropertyInfo("ArtikelArtikelgruppe", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 45935));
+		PropertyInfoColn.Add(new PropertyInfo("ArtikelGrpRecht", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 11956));
 		// The number is registered as tInt, which the ArtikelgruppenNr property surfaces as long?.
-		PropertyInfoColn.Add(new PropertyInfo("ArtikelgruppenNr", ClientTypeId.tInt, CollectionTypeId.tNone, 30524));
+		PropertyInfoColn.Add(new PropertyInfo("ArtikelgruppenNr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
 		// Bezeichnung is registered as an array collection. The property below reads it as a
 		// CacheArrayOfStrings.
-		PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, CollectionTypeId.tArray, 54996));
-		PropertyInfoColn.Add(new PropertyInfo("BioGruppe", ClientTypeId.tBool, CollectionTypeId.tNone, 56241));
+		PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+		PropertyInfoColn.Add(new PropertyInfo("BioGruppe", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
 		// Equal checksums on different names occur here: both boolean flags carry 56241, and the
 		// four Preisliste relationships below all carry 20886.
-		PropertyInfoColn.Add(new PropertyInfo("CheckChargenSaldoFix", ClientTypeId.tBool, CollectionTypeId.tNone, 56241));
+		PropertyInfoColn.Add(new PropertyInfo("CheckChargenSaldoFix", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
 		// The tenant is held as a plain string, not as an object reference. The class methods
 		// below also take it as a string MandantOid.
-		PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, CollectionTypeId.tNone, 1518));
-		PropertyInfoColn.Add(new PropertyInfo("PreislisteBisGrp", ClientTypeId.tObject, CollectionTypeId.tRelationship, 20886));
-		PropertyInfoColn.Add(new PropertyInfo("PreislisteBisHauptGrp", ClientTypeId.tObject, CollectionTypeId.tRelationship, 20886));
-		PropertyInfoColn.Add(new PropertyInfo("PreislisteVonGrp", ClientTypeId.tObject, CollectionTypeId.tRelationship, 20886));
-		PropertyInfoColn.Add(new PropertyInfo("PreislisteVonHauptGrp", ClientTypeId.tObject, CollectionTypeId.tRelationship, 20886));
-		PropertyInfoColn.Add(new PropertyInfo("RabattKunde", ClientTypeId.tObject, CollectionTypeId.tRelationship, 62716));
-		PropertyInfoColn.Add(new PropertyInfo("RabattKundengruppe", ClientTypeId.tObject, CollectionTypeId.tRelationship, 48818));
-		PropertyInfoColn.Add(new PropertyInfo("RabattPreiskat", ClientTypeId.tObject, CollectionTypeId.tRelationship, 8440));
+		PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+		PropertyInfoColn.Add(new PropertyInfo("PreislisteBisGrp", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 20886));
+		PropertyInfoColn.Add(new PropertyInfo("PreislisteBisHauptGrp", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 20886));
+		PropertyInfoColn.Add(new PropertyInfo("PreislisteVonGrp", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 20886));
+		PropertyInfoColn.Add(new PropertyInfo("PreislisteVonHauptGrp", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 20886));
+		PropertyInfoColn.Add(new PropertyInfo("RabattKunde", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 62716));
+		PropertyInfoColn.Add(new PropertyInfo("RabattKundengruppe", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 48818));
+		PropertyInfoColn.Add(new PropertyInfo("RabattPreiskat", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 8440));
 
 		// Keys are server method names, including the percent-prefixed system methods. Those
 		// appear in this class as Sys... because a C# identifier cannot start with a percent sign.
@@ -444,7 +444,7 @@ public class Artikelgruppe : CachePersistent
 					{
 					// Declared as an array of strings, which is what the CacheArrayOfStrings cast
 					// on the return line expects.
-					mtdSignature.SetReturnType(Connection, CollectionTypeId.tArray, ClientTypeId.tString);
+					mtdSignature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Bezeichnung", mtdSignature);
 					return (CacheArrayOfStrings)((CacheObjReturnValue)mtdSignature.ReturnValue).Value;
 					}
@@ -3265,7 +3265,7 @@ public static CacheSysList MoveFirstOnBezeichnung(CacheConnection conn, string M
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tList);
 				mtdSignature.Add(MandantOid, false);
 				mtdSignature.Add(Lang, false);
 				RunClassMethodS(conn, ServerClassName, "MoveFirstOnBezeichnung", mtdSignature);
@@ -3292,7 +3292,7 @@ public static CacheSysList MoveFirstOnNr(CacheConnection conn, string MandantOid
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tList);
 				mtdSignature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "MoveFirstOnNr", mtdSignature);
 				return (CacheSysList)((CacheSysListReturnValue)mtdSignature.ReturnValue).Value;
@@ -3318,7 +3318,7 @@ public static CacheSysList MoveLastOnBezeichnung(CacheConnection conn, string Ma
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tList);
 				mtdSignature.Add(MandantOid, false);
 				mtdSignature.Add(Lang, false);
 				RunClassMethodS(conn, ServerClassName, "MoveLastOnBezeichnung", mtdSignature);
@@ -3345,7 +3345,7 @@ public static CacheSysList MoveLastOnNr(CacheConnection conn, string MandantOid)
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tList);
 				mtdSignature.Add(MandantOid, false);
 				RunClassMethodS(conn, ServerClassName, "MoveLastOnNr", mtdSignature);
 				return (CacheSysList)((CacheSysListReturnValue)mtdSignature.ReturnValue).Value;
@@ -3372,7 +3372,7 @@ public static CacheSysList MoveNextOnBezeichnung(CacheConnection conn, string Ma
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tList);
 				mtdSignature.Add(MandantOid, false);
 				mtdSignature.Add(Lang, false);
 				mtdSignature.Add(Kurzname, false);
@@ -3400,7 +3400,7 @@ public static CacheSysList MoveNextOnNr(CacheConnection conn, string MandantOid,
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tList);
 				mtdSignature.Add(MandantOid, false);
 				mtdSignature.Add(AdrNr, false);
 				RunClassMethodS(conn, ServerClassName, "MoveNextOnNr", mtdSignature);
@@ -3427,7 +3427,7 @@ public static CacheSysList MovePrevOnBezeichnung(CacheConnection conn, string Ma
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tList);
 				mtdSignature.Add(MandantOid, false);
 				mtdSignature.Add(Lang, false);
 				mtdSignature.Add(Kurzname, false);
@@ -3455,7 +3455,7 @@ public static CacheSysList MovePrevOnNr(CacheConnection conn, string MandantOid,
 			CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 				try
 				{
-				mtdSignature.SetReturnType(conn, ClientTypeId.tSysList);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tList);
 				mtdSignature.Add(MandantOid, false);
 				mtdSignature.Add(AdrNr, false);
 				RunClassMethodS(conn, ServerClassName, "MovePrevOnNr", mtdSignature);

@@ -4,13 +4,6 @@ namespace VelleLor.SD
 {
 public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 {
- 
-	/// <summary>
-	/// Server-side class that every call below is sent to. It is matched by name, together with
-	/// each method name string. `new` hides the constant inherited from CachePersistent. A wrong
-	/// value here, or in any method name string, fails only at run time, never at compile time.
-	/// </summary>
-	public new const string ServerClassName="VelleLor.SD.FormDrucker";
 	/* string GsKSchachtFolgeLogicalToDisplay(string _argument1 )  */
 	public static string GsKSchachtFolgeLogicalToDisplay(CacheConnection conn, string _argument1)
 	{
@@ -36,7 +29,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 				// The return type must be set before RunClassMethodS and must match the cast at
 				// the return. String here pairs with CacheStringReturnValue. A mismatch throws
 				// InvalidCastException after the server method has already run.
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				// The one argument is passed as given, in the position of the server method's only
 				// parameter.
 				gparams.Add(_argument1,false);
@@ -82,7 +75,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -116,7 +109,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			{
 				// The CacheStatus return type pairs with the CacheStatusReturnValue cast below. If
 				// the server method's return type changes, both must change together.
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -149,7 +142,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -181,7 +174,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -213,7 +206,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -244,7 +237,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -276,7 +269,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -308,7 +301,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -339,7 +332,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -371,7 +364,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -403,7 +396,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -434,7 +427,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -466,7 +459,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -496,7 +489,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -527,7 +520,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -559,7 +552,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -591,7 +584,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -622,7 +615,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -654,7 +647,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -686,7 +679,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -717,7 +710,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -749,7 +742,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -781,7 +774,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -812,7 +805,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -844,7 +837,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -874,7 +867,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -905,7 +898,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -937,7 +930,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -967,7 +960,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -1001,7 +994,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -1033,7 +1026,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				
@@ -1063,7 +1056,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.CacheStatus);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				gparams.Add(_argument1,false);
 					
 				
@@ -1096,7 +1089,7 @@ public partial class FormDrucker: InterSystems.Data.CacheTypes.CachePersistent
 			InterSystems.Data.CacheTypes.CacheMethodSignature gparams=conn.GetMtdSignature();
 			try
 			{
-				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheMethodArgType.String);
+				gparams.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				gparams.Add(_argument1,false);
 					
 				

@@ -42,7 +42,7 @@ namespace VelleLor.SD {
                         // The return type is set before GetPropertyS so the reply is read as a
                         // string. It has to agree with the CacheStringReturnValue cast below, and
                         // both must change together if the property type changes.
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         // The string is the stored property name, and it is matched as written.
                         // The C# property name plays no part, so renaming the C# property does not
                         // need this string changed. Changing the string, including the case of any
@@ -113,7 +113,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("LsOSchachtFolge", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -158,7 +158,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("LsOSchachtSeite1", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -206,7 +206,7 @@ namespace VelleLor.SD {
                         // Boolean properties set M_BOOLEAN here and cast to
                         // CacheBooleanReturnValue below. The two have to match, just as the string
                         // type and cast do for the string properties.
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_BOOLEAN);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("MADuplex", __methodSig);
                         // The result type is Nullable<bool>, so callers have to handle null as
                         // well as true and false.
@@ -255,7 +255,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_BOOLEAN);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("MAEndlos", __methodSig);
                         // This is the same boolean read as MADuplex. The cast depends on the
                         // M_BOOLEAN return type set above.
@@ -303,7 +303,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         // The stored name begins with Ma, while MADuplex and MAEndlos begin with
                         // MA. Each string has to keep its own spelling to reach the intended
                         // stored property.
@@ -351,7 +351,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("MaESchacht", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -396,7 +396,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         // This is the string property stored as MaKDruckerFolge, read with the
                         // same locked steps as every other accessor.
                         this.GetPropertyS("MaKDruckerFolge", __methodSig);
@@ -443,7 +443,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("MaKDruckerSeite1", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -489,7 +489,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         // The stored name is MaKSchachtFolge, and it is matched exactly as
                         // written.
                         this.GetPropertyS("MaKSchachtFolge", __methodSig);
@@ -536,7 +536,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("MaKSchachtSeite1", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -581,7 +581,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         // The stored name here is MaODruckerFolge. It differs from MaKDruckerFolge
                         // by one letter, so copying an accessor means checking this string.
                         this.GetPropertyS("MaODruckerFolge", __methodSig);
@@ -628,7 +628,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         // The stored name here is MaODruckerSeite1. It differs from
                         // MaKDruckerSeite1 by one letter, so each accessor must pass its own name.
                         this.GetPropertyS("MaODruckerSeite1", __methodSig);
@@ -675,7 +675,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("MaOSchachtFolge", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -720,7 +720,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("MaOSchachtSeite1", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -765,7 +765,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         // Reading Mandant is one locked call like any other. Reading it together
                         // with other properties gives no combined, consistent snapshot of the
                         // record.
@@ -817,7 +817,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_BOOLEAN);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("OFDuplex", __methodSig);
                         // The cast must match the M_BOOLEAN return type set above, and the result
                         // can be null.
@@ -866,7 +866,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_BOOLEAN);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                         this.GetPropertyS("OFEndlos", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -912,7 +912,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("OfKDruckerFolge", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -958,7 +958,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("OfKDruckerSeite1", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -1004,7 +1004,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("OfKSchachtFolge", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }
@@ -1050,7 +1050,7 @@ namespace VelleLor.SD {
                     this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     InterSystems.Data.CacheTypes.CacheMethodSignature __methodSig = this.Connection.GetMtdSignature();
                     try {
-                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheTypeId.M_STRING);
+                        __methodSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("OfKSchachtSeite1", __methodSig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(__methodSig.ReturnValue)).Value;
                     }

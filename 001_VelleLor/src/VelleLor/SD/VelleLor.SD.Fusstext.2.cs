@@ -5,6 +5,7 @@ namespace VelleLor.SD
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using System.Collections.Generic;
 
     public partial class Fusstext : CachePersistent
@@ -33,7 +34,7 @@ namespace VelleLor.SD
 					// The return type must be set before the call runs. The cast below assumes the
 					// server answers with a binary value. Any other kind throws
 					// InvalidCastException rather than returning null.
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheBinary );
+					msig.SetReturnType( Connection, ClientTypeId.tBinary );
 					 RunMethodS( "Text6GetObject",msig );
 					return ( (CacheBinaryReturnValue)msig.ReturnValue ).Value;
 				}
@@ -64,7 +65,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheBinary );
+					msig.SetReturnType( Connection, ClientTypeId.tBinary );
 					 // The force argument is passed as given, including null, and the server
 					 // decides what an absent value means.
 					 msig.Add( force, false );
@@ -95,7 +96,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheString );
+					msig.SetReturnType( Connection, ClientTypeId.tString );
 					 RunMethodS( "Text6GetObjectId",msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
 				}
@@ -123,7 +124,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheString );
+					msig.SetReturnType( Connection, ClientTypeId.tString );
 					 msig.Add( force, false );
 					 RunMethodS( "Text6GetObjectId",msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -156,7 +157,7 @@ namespace VelleLor.SD
 					// The cast below relies on this status return type. The returned status
 					// carries the validation outcome, so a failed check comes back as a value, not
 					// an exception.
-					msig.SetReturnType( conn, CacheRuntimeType.CacheStatus );
+					msig.SetReturnType( conn, ClientTypeId.tStatus );
 					 msig.Add( _argument1, false );
 					 // This runs as a class method on the server class, so no open object or
 					 // AssertIsConnected check is needed; only the connection itself is used.
@@ -189,7 +190,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheString );
+					msig.SetReturnType( conn, ClientTypeId.tString );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text6LogicalToDisplay", msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -220,7 +221,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheString );
+					msig.SetReturnType( conn, ClientTypeId.tString );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text7DisplayToLogical", msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -253,7 +254,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheBinary );
+					msig.SetReturnType( Connection, ClientTypeId.tBinary );
 					 RunMethodS( "Text7GetObject",msig );
 					return ( (CacheBinaryReturnValue)msig.ReturnValue ).Value;
 				}
@@ -281,7 +282,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheBinary );
+					msig.SetReturnType( Connection, ClientTypeId.tBinary );
 					 msig.Add( force, false );
 					 RunMethodS( "Text7GetObject",msig );
 					return ( (CacheBinaryReturnValue)msig.ReturnValue ).Value;
@@ -310,7 +311,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheString );
+					msig.SetReturnType( Connection, ClientTypeId.tString );
 					 RunMethodS( "Text7GetObjectId",msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
 				}
@@ -338,7 +339,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheString );
+					msig.SetReturnType( Connection, ClientTypeId.tString );
 					 msig.Add( force, false );
 					 RunMethodS( "Text7GetObjectId",msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -365,7 +366,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheStatus );
+					msig.SetReturnType( conn, ClientTypeId.tStatus );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text7IsValid", msig );
 					return ( (CacheStatusReturnValue)msig.ReturnValue ).Value;
@@ -392,7 +393,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheString );
+					msig.SetReturnType( conn, ClientTypeId.tString );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text7LogicalToDisplay", msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -419,7 +420,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheString );
+					msig.SetReturnType( conn, ClientTypeId.tString );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text8DisplayToLogical", msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -448,7 +449,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheBinary );
+					msig.SetReturnType( Connection, ClientTypeId.tBinary );
 					 RunMethodS( "Text8GetObject",msig );
 					return ( (CacheBinaryReturnValue)msig.ReturnValue ).Value;
 				}
@@ -476,7 +477,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheBinary );
+					msig.SetReturnType( Connection, ClientTypeId.tBinary );
 					 msig.Add( force, false );
 					 RunMethodS( "Text8GetObject",msig );
 					return ( (CacheBinaryReturnValue)msig.ReturnValue ).Value;
@@ -505,7 +506,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheString );
+					msig.SetReturnType( Connection, ClientTypeId.tString );
 					 RunMethodS( "Text8GetObjectId",msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
 				}
@@ -533,7 +534,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheString );
+					msig.SetReturnType( Connection, ClientTypeId.tString );
 					 msig.Add( force, false );
 					 RunMethodS( "Text8GetObjectId",msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -560,7 +561,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheStatus );
+					msig.SetReturnType( conn, ClientTypeId.tStatus );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text8IsValid", msig );
 					return ( (CacheStatusReturnValue)msig.ReturnValue ).Value;
@@ -587,7 +588,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheString );
+					msig.SetReturnType( conn, ClientTypeId.tString );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text8LogicalToDisplay", msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -614,7 +615,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheString );
+					msig.SetReturnType( conn, ClientTypeId.tString );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text9DisplayToLogical", msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -643,7 +644,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheBinary );
+					msig.SetReturnType( Connection, ClientTypeId.tBinary );
 					 RunMethodS( "Text9GetObject",msig );
 					return ( (CacheBinaryReturnValue)msig.ReturnValue ).Value;
 				}
@@ -671,7 +672,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheBinary );
+					msig.SetReturnType( Connection, ClientTypeId.tBinary );
 					 msig.Add( force, false );
 					 RunMethodS( "Text9GetObject",msig );
 					return ( (CacheBinaryReturnValue)msig.ReturnValue ).Value;
@@ -700,7 +701,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheString );
+					msig.SetReturnType( Connection, ClientTypeId.tString );
 					 RunMethodS( "Text9GetObjectId",msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
 				}
@@ -728,7 +729,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = Connection.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( Connection, CacheRuntimeType.CacheString );
+					msig.SetReturnType( Connection, ClientTypeId.tString );
 					 msig.Add( force, false );
 					 RunMethodS( "Text9GetObjectId",msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;
@@ -755,7 +756,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheStatus );
+					msig.SetReturnType( conn, ClientTypeId.tStatus );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text9IsValid", msig );
 					return ( (CacheStatusReturnValue)msig.ReturnValue ).Value;
@@ -782,7 +783,7 @@ namespace VelleLor.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();
 				try
 				{
-					msig.SetReturnType( conn, CacheRuntimeType.CacheString );
+					msig.SetReturnType( conn, ClientTypeId.tString );
 					 msig.Add( _argument1, false );
 					 CacheObject.RunClassMethodS(conn, ServerClassName,"Text9LogicalToDisplay", msig );
 					return ( (CacheStringReturnValue)msig.ReturnValue ).Value;

@@ -197,7 +197,7 @@ namespace VelleLor.SD
                         // The two data types describe a list whose elements are strings. If they
                         // did not match the server property, the CacheArrayOfStrings cast below
                         // would fail.
-                        msText1.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText1.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text1",msText1);
                         return
@@ -251,7 +251,7 @@ namespace VelleLor.SD
                     CacheMethodSignature msText10 = Connection.GetMtdSignature();
                     try
                     {
-                        msText10.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText10.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text10",msText10);
                         return
@@ -303,7 +303,7 @@ namespace VelleLor.SD
                     CacheMethodSignature msText2 = Connection.GetMtdSignature();
                     try
                     {
-                        msText2.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText2.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text2",msText2);
                         return
@@ -355,7 +355,7 @@ namespace VelleLor.SD
                     CacheMethodSignature msText3 = Connection.GetMtdSignature();
                     try
                     {
-                        msText3.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText3.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text3",msText3);
                         return
@@ -407,7 +407,7 @@ namespace VelleLor.SD
                     CacheMethodSignature msText4 = Connection.GetMtdSignature();
                     try
                     {
-                        msText4.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText4.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text4",msText4);
                         return
@@ -459,7 +459,7 @@ namespace VelleLor.SD
                     CacheMethodSignature msText5 = Connection.GetMtdSignature();
                     try
                     {
-                        msText5.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText5.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text5",msText5);
                         return
@@ -511,7 +511,7 @@ namespace VelleLor.SD
                     CacheMethodSignature msText6 = Connection.GetMtdSignature();
                     try
                     {
-                        msText6.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText6.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text6",msText6);
                         return
@@ -563,7 +563,7 @@ namespace VelleLor.SD
                     CacheMethodSignature msText7 = Connection.GetMtdSignature();
                     try
                     {
-                        msText7.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText7.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text7",msText7);
                         return
@@ -615,7 +615,7 @@ namespace VelleLor.SD
                     CacheMethodSignature msText8 = Connection.GetMtdSignature();
                     try
                     {
-                        msText8.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText8.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text8",msText8);
                         return
@@ -667,7 +667,7 @@ namespace VelleLor.SD
                     CacheMethodSignature msText9 = Connection.GetMtdSignature();
                     try
                     {
-                        msText9.SetReturnType(Connection,CacheDataType.CACHE_LIST_OF_SBCS,CacheDataType.CACHE_STRING);
+                        msText9.SetReturnType(Connection,ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
 
                         GetPropertyS("Text9",msText9);
                         return
@@ -718,7 +718,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msSysComposeOid = conn.GetMtdSignature();
                 try
                 {
-                    msSysComposeOid.SetReturnType(conn,CacheDataType.CACHE_VOID);
+                    msSysComposeOid.SetReturnType(conn,ClientTypeId.tVoid);
                     // The id is passed by value. Nothing is read back, because the return type is
                     // void.
                     msSysComposeOid.Add(id, false);
@@ -745,7 +745,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msSysDeleteExtent = conn.GetMtdSignature();
                 try
                 {
-                    msSysDeleteExtent.SetReturnType(conn,CacheDataType.CACHE_STATUS);
+                    msSysDeleteExtent.SetReturnType(conn,ClientTypeId.tStatus);
                     msSysDeleteExtent.Add(concurrency, false);
                     // The second Add argument marks a by-reference parameter. The order of these
                     // Add calls fixes the indexes read below: 0 is concurrency, 1 is deletecount
@@ -784,7 +784,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msSysDeleteExtent = conn.GetMtdSignature();
                 try
                 {
-                    msSysDeleteExtent.SetReturnType(conn,CacheDataType.CACHE_STATUS);
+                    msSysDeleteExtent.SetReturnType(conn,ClientTypeId.tStatus);
                     msSysDeleteExtent.Add(concurrency, false);
                     msSysDeleteExtent.Add(deletecount, true);
                     msSysDeleteExtent.Add(instancecount, true);
@@ -817,7 +817,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msSysIsA = conn.GetMtdSignature();
                 try
                 {
-                    msSysIsA.SetReturnType(conn,CacheDataType.CACHE_INT);
+                    msSysIsA.SetReturnType(conn,ClientTypeId.tInt);
                     msSysIsA.Add(isclass, false);
 
                     CacheObject.RunClassMethodS(conn,ServerClassName, "%IsA", msSysIsA);
@@ -846,7 +846,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msSysSaveIndices = conn.GetMtdSignature();
                 try
                 {
-                    msSysSaveIndices.SetReturnType(conn,CacheDataType.CACHE_STATUS);
+                    msSysSaveIndices.SetReturnType(conn,ClientTypeId.tStatus);
 
                     CacheObject.RunClassMethodS(conn,ServerClassName, "%SaveIndices", msSysSaveIndices);
 
@@ -871,7 +871,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msSysSaveIndices = conn.GetMtdSignature();
                 try
                 {
-                    msSysSaveIndices.SetReturnType(conn,CacheDataType.CACHE_STATUS);
+                    msSysSaveIndices.SetReturnType(conn,ClientTypeId.tStatus);
                     msSysSaveIndices.Add(pStartId, false);
 
                     CacheObject.RunClassMethodS(conn,ServerClassName, "%SaveIndices", msSysSaveIndices);
@@ -897,7 +897,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msSysSaveIndices = conn.GetMtdSignature();
                 try
                 {
-                    msSysSaveIndices.SetReturnType(conn,CacheDataType.CACHE_STATUS);
+                    msSysSaveIndices.SetReturnType(conn,ClientTypeId.tStatus);
                     msSysSaveIndices.Add(pStartId, false);
                     msSysSaveIndices.Add(pEndId, false);
 
@@ -924,7 +924,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msSysSaveIndices = conn.GetMtdSignature();
                 try
                 {
-                    msSysSaveIndices.SetReturnType(conn,CacheDataType.CACHE_STATUS);
+                    msSysSaveIndices.SetReturnType(conn,ClientTypeId.tStatus);
                     msSysSaveIndices.Add(pStartId, false);
                     msSysSaveIndices.Add(pEndId, false);
                     msSysSaveIndices.Add(lockExtent, false);
@@ -954,7 +954,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msAKFusstextGetObject = Connection.GetMtdSignature();
                 try
                 {
-                    msAKFusstextGetObject.SetReturnType(Connection,CacheDataType.CACHE_BINARY);
+                    msAKFusstextGetObject.SetReturnType(Connection,ClientTypeId.tBinary);
 
                     RunMethodS("AKFusstextGetObject", msAKFusstextGetObject);
                     return ((CacheBinaryReturnValue)msAKFusstextGetObject.ReturnValue).Value;
@@ -980,7 +980,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msAKFusstextGetObject = Connection.GetMtdSignature();
                 try
                 {
-                    msAKFusstextGetObject.SetReturnType(Connection,CacheDataType.CACHE_BINARY);
+                    msAKFusstextGetObject.SetReturnType(Connection,ClientTypeId.tBinary);
                     msAKFusstextGetObject.Add(force, false);
 
                     RunMethodS("AKFusstextGetObject", msAKFusstextGetObject);
@@ -1007,7 +1007,7 @@ namespace VelleLor.SD
                 CacheMethodSignature msAKFusstextGetObjectId = Connection.GetMtdSignature();
                 try
                 {
-                    msAKFusstextGetObjectId.SetReturnType(Connection,CacheDataType.CACHE_STRING);
+                    msAKFusstextGetObjectId.SetReturnType(Connection,ClientTypeId.tString);
 
                     RunMethodS("AKFusstextGetObjectId", msAKFusstextGetObjectId);
                     return ((CacheStringReturnValue)msAKFusstextGetObjectId.ReturnValue).Value;

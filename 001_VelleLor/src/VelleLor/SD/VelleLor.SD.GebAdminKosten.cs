@@ -36,18 +36,18 @@ namespace VelleLor.SD
       InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(GebAdminKosten.ServerClassName,typeof(VelleLor.SD.GebAdminKosten));
       // Each entry pairs a property name with its wire type. The name must match the string passed
       // to GetPropertyS and SetPropertyS in the matching accessor, character for character.
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AbDatum",fdatatype.FDT_DATATYPE_DATE,0,49942));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Gebinde",fdatatype.FDT_DATATYPE_OBJECT,0,16830));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GebindeAnzahl",fdatatype.FDT_DATATYPE_DECIMAL,0,50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GebindeAnzahlEK",fdatatype.FDT_DATATYPE_DECIMAL,0,50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KostenJeGeb",fdatatype.FDT_DATATYPE_DECIMAL,0,50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KostenJeGebEK",fdatatype.FDT_DATATYPE_DECIMAL,0,50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KostenJeLadung",fdatatype.FDT_DATATYPE_DECIMAL,0,50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KostenJeLadungEK",fdatatype.FDT_DATATYPE_DECIMAL,0,50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kundenkategorie",fdatatype.FDT_DATATYPE_OBJECT,0,265));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Miete",fdatatype.FDT_DATATYPE_DECIMAL,0,50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MieteDurchschnittsPreis",fdatatype.FDT_DATATYPE_DECIMAL,0,50725));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MieteEK",fdatatype.FDT_DATATYPE_DECIMAL,0,50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AbDatum",ClientTypeId.tDate,0,49942));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Gebinde",ClientTypeId.tObject,0,16830));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GebindeAnzahl",ClientTypeId.tDecimal,0,50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("GebindeAnzahlEK",ClientTypeId.tDecimal,0,50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KostenJeGeb",ClientTypeId.tDecimal,0,50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KostenJeGebEK",ClientTypeId.tDecimal,0,50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KostenJeLadung",ClientTypeId.tDecimal,0,50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KostenJeLadungEK",ClientTypeId.tDecimal,0,50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Kundenkategorie",ClientTypeId.tObject,0,265));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Miete",ClientTypeId.tDecimal,0,50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MieteDurchschnittsPreis",ClientTypeId.tDecimal,0,50725));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("MieteEK",ClientTypeId.tDecimal,0,50725));
       // The keys are server method names exactly as passed to RunClassMethodS and RunMethodS. A
       // renamed method must be renamed in both places.
       CheckSumMethodDict.Add("%ComposeOid",25785);
@@ -155,7 +155,7 @@ namespace VelleLor.SD
           try {
             // The declared return type must match the cast on the next line but one. A mismatch
             // makes the cast to CacheDateReturnValue throw.
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DATE);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDate);
             this.GetPropertyS("AbDatum",sig);
             return ((CacheDateReturnValue)sig.ReturnValue).Value;
             }
@@ -176,7 +176,7 @@ namespace VelleLor.SD
             try {
               // The explicit date type tells the provider how to marshal the value. The false flag
               // marks the argument as by-value, so nothing is read back.
-              sig.Add(value,fdatatype.FDT_DATATYPE_DATE,false);
+              sig.Add(value,ClientTypeId.tDate,false);
               this.SetPropertyS("AbDatum",sig);
               }
             finally {
@@ -241,7 +241,7 @@ namespace VelleLor.SD
           System.Threading.Monitor.Enter(this.Connection);
           this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DECIMAL);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDecimal);
             this.GetPropertyS("GebindeAnzahl",sig);
             return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -280,7 +280,7 @@ namespace VelleLor.SD
           System.Threading.Monitor.Enter(this.Connection);
           this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DECIMAL);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDecimal);
             this.GetPropertyS("GebindeAnzahlEK",sig);
             return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -317,7 +317,7 @@ namespace VelleLor.SD
           System.Threading.Monitor.Enter(this.Connection);
           this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DECIMAL);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDecimal);
             this.GetPropertyS("KostenJeGeb",sig);
             return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -354,7 +354,7 @@ namespace VelleLor.SD
           System.Threading.Monitor.Enter(this.Connection);
           this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DECIMAL);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDecimal);
             this.GetPropertyS("KostenJeGebEK",sig);
             return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -391,7 +391,7 @@ namespace VelleLor.SD
           System.Threading.Monitor.Enter(this.Connection);
           this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DECIMAL);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDecimal);
             this.GetPropertyS("KostenJeLadung",sig);
             return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -428,7 +428,7 @@ namespace VelleLor.SD
           System.Threading.Monitor.Enter(this.Connection);
           this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DECIMAL);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDecimal);
             this.GetPropertyS("KostenJeLadungEK",sig);
             return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -506,7 +506,7 @@ namespace VelleLor.SD
           System.Threading.Monitor.Enter(this.Connection);
           this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DECIMAL);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDecimal);
             this.GetPropertyS("Miete",sig);
             return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -543,7 +543,7 @@ namespace VelleLor.SD
           System.Threading.Monitor.Enter(this.Connection);
           this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DECIMAL);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDecimal);
             this.GetPropertyS("MieteDurchschnittsPreis",sig);
             return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -580,7 +580,7 @@ namespace VelleLor.SD
           System.Threading.Monitor.Enter(this.Connection);
           this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DECIMAL);
+            sig.SetReturnType(this.Connection,ClientTypeId.tDecimal);
             this.GetPropertyS("MieteEK",sig);
             return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
             }
@@ -622,7 +622,7 @@ namespace VelleLor.SD
         try {
           // The return type is declared unknown and the result is never read, so this wrapper
           // discards whatever %ComposeOid returns.
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_TYPE_IS_UNKNOWN);
+          sig.SetReturnType(conn,ClientTypeId.tVoid);
           sig.Add(id,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"%ComposeOid",sig);
           }
@@ -645,7 +645,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(concurrency,false);
           // The true flag marks this argument as by-reference, which is why it is read back from
           // sig.Arguments afterwards.
@@ -677,7 +677,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(concurrency,false);
           sig.Add(deletecount,true);
           sig.Add(instancecount,true);
@@ -706,7 +706,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_INT);
+          sig.SetReturnType(conn,ClientTypeId.tInt);
           sig.Add(isclass,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"%IsA",sig);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -730,7 +730,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"%SaveIndices",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
           }
@@ -749,7 +749,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(pStartId,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"%SaveIndices",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -769,7 +769,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(pStartId,false);
           sig.Add(pEndId,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"%SaveIndices",sig);
@@ -790,7 +790,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(pStartId,false);
           sig.Add(pEndId,false);
           sig.Add(lockExtent,false);
@@ -816,7 +816,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DATE);
+          sig.SetReturnType(conn,ClientTypeId.tDate);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"AbDatumDisplayToLogical",sig);
           return ((CacheDateReturnValue)sig.ReturnValue).Value;
@@ -836,7 +836,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"AbDatumIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -856,8 +856,8 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
-          sig.Add(_argument1,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.SetReturnType(conn,ClientTypeId.tString);
+          sig.Add(_argument1,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"AbDatumLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -881,7 +881,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DOUBLE);
+          sig.SetReturnType(conn,ClientTypeId.tDouble);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GebindeAnzahlDisplayToLogical",sig);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -901,7 +901,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DOUBLE);
+          sig.SetReturnType(conn,ClientTypeId.tDouble);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GebindeAnzahlEKDisplayToLogical",sig);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -921,7 +921,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GebindeAnzahlEKIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -944,7 +944,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GebindeAnzahlEKLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -964,7 +964,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GebindeAnzahlIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -984,7 +984,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GebindeAnzahlLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1008,7 +1008,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DATAREFER);
+          sig.SetReturnType(this.Connection,ClientTypeId.tBinary);
           this.RunMethodS("GebindeGetObject",sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
           }
@@ -1030,7 +1030,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DATAREFER);
+          sig.SetReturnType(this.Connection,ClientTypeId.tBinary);
           sig.Add(force,false);
           this.RunMethodS("GebindeGetObject",sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1053,7 +1053,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(this.Connection,ClientTypeId.tString);
           this.RunMethodS("GebindeGetObjectId",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -1072,7 +1072,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(this.Connection,ClientTypeId.tString);
           sig.Add(force,false);
           this.RunMethodS("GebindeGetObjectId",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1092,7 +1092,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(value,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GebindeIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1116,7 +1116,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(this.Connection,ClientTypeId.tStatus);
           sig.Add(newvalue,false);
           this.RunMethodS("GebindeSetObject",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1140,7 +1140,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(this.Connection,ClientTypeId.tStatus);
           sig.Add(newid,false);
           this.RunMethodS("GebindeSetObjectId",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1164,9 +1164,9 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetFirstMieteEKPerDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
           }
@@ -1185,9 +1185,9 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetFirstMieteVKPerDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
           }
@@ -1210,10 +1210,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
           sig.Add(AnzahlGebinde,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetKostenEKByGebindeDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -1238,10 +1238,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetKostenEKGebByGebindeDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
           }
@@ -1264,10 +1264,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetKostenEKLadungByGebindeDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
           }
@@ -1290,10 +1290,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
           sig.Add(AnzahlGebinde,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetKostenVKByGebindeDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -1313,10 +1313,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetKostenVKGebByGebindeDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
           }
@@ -1335,10 +1335,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetKostenVKLadungByGebindeDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
           }
@@ -1360,10 +1360,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetMieteDurchByGebindeDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
           }
@@ -1382,10 +1382,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetMieteEKByGebindeDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
           }
@@ -1404,10 +1404,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DECIMAL);
+          sig.SetReturnType(conn,ClientTypeId.tDecimal);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetMieteVKByGebindeDatum",sig);
           return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
           }
@@ -1430,10 +1430,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"GetOidByGebindeDatum",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -1456,7 +1456,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(K1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"IDKEYDelete",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1476,7 +1476,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(K1,false);
           sig.Add(concurrency,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"IDKEYDelete",sig);
@@ -1497,7 +1497,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"IDKEYExists",sig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1521,7 +1521,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1,false);
           sig.Add(id,true);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"IDKEYExists",sig);
@@ -1616,7 +1616,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DOUBLE);
+          sig.SetReturnType(conn,ClientTypeId.tDouble);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeGebDisplayToLogical",sig);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -1636,7 +1636,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DOUBLE);
+          sig.SetReturnType(conn,ClientTypeId.tDouble);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeGebEKDisplayToLogical",sig);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -1656,7 +1656,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeGebEKIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1676,7 +1676,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeGebEKLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1696,7 +1696,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeGebIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1716,7 +1716,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeGebLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1736,7 +1736,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DOUBLE);
+          sig.SetReturnType(conn,ClientTypeId.tDouble);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeLadungDisplayToLogical",sig);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DOUBLE);
+          sig.SetReturnType(conn,ClientTypeId.tDouble);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeLadungEKDisplayToLogical",sig);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -1776,7 +1776,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeLadungEKIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1796,7 +1796,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeLadungEKLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1816,7 +1816,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeLadungIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenJeLadungLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1860,10 +1860,10 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(Gebinde,false);
           sig.Add(KundenKat,false);
-          sig.Add(Datum,fdatatype.FDT_DATATYPE_DATE,false);
+          sig.Add(Datum,ClientTypeId.tDate,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KostenPerDatumExists",sig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
           }
@@ -1882,7 +1882,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DATAREFER);
+          sig.SetReturnType(this.Connection,ClientTypeId.tBinary);
           this.RunMethodS("KundenkategorieGetObject",sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
           }
@@ -1901,7 +1901,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_DATAREFER);
+          sig.SetReturnType(this.Connection,ClientTypeId.tBinary);
           sig.Add(force,false);
           this.RunMethodS("KundenkategorieGetObject",sig);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1921,7 +1921,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(this.Connection,ClientTypeId.tString);
           this.RunMethodS("KundenkategorieGetObjectId",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -1940,7 +1940,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(this.Connection,ClientTypeId.tString);
           sig.Add(force,false);
           this.RunMethodS("KundenkategorieGetObjectId",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1963,7 +1963,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1,conn,typeof(DBAdressen.SD.Kundenkategorie),false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KundenkategorieIndexExists",sig);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1986,7 +1986,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_BOOLEAN);
+          sig.SetReturnType(conn,ClientTypeId.tBool);
           sig.Add(K1,conn,typeof(DBAdressen.SD.Kundenkategorie),false);
           sig.Add(id,true);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KundenkategorieIndexExists",sig);
@@ -2008,7 +2008,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(value,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"KundenkategorieIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2028,7 +2028,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(this.Connection,ClientTypeId.tStatus);
           sig.Add(newvalue,false);
           this.RunMethodS("KundenkategorieSetObject",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2048,7 +2048,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(this.Connection);
         this.AssertIsConnected(); this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = this.Connection.GetMtdSignature();
         try {
-          sig.SetReturnType(this.Connection,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(this.Connection,ClientTypeId.tStatus);
           sig.Add(newid,false);
           this.RunMethodS("KundenkategorieSetObjectId",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2068,7 +2068,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DOUBLE);
+          sig.SetReturnType(conn,ClientTypeId.tDouble);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"MieteDisplayToLogical",sig);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -2088,7 +2088,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DOUBLE);
+          sig.SetReturnType(conn,ClientTypeId.tDouble);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"MieteDurchschnittsPreisDisplayToLogical",sig);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -2108,7 +2108,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"MieteDurchschnittsPreisIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2128,7 +2128,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"MieteDurchschnittsPreisLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2148,7 +2148,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_DOUBLE);
+          sig.SetReturnType(conn,ClientTypeId.tDouble);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"MieteEKDisplayToLogical",sig);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -2168,7 +2168,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"MieteEKIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2188,7 +2188,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"MieteEKLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2208,7 +2208,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STATUS);
+          sig.SetReturnType(conn,ClientTypeId.tStatus);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"MieteIsValid",sig);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2228,7 +2228,7 @@ namespace VelleLor.SD
         System.Threading.Monitor.Enter(conn);
         conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly(); InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
         try {
-          sig.SetReturnType(conn,fdatatype.FDT_DATATYPE_STRING);
+          sig.SetReturnType(conn,ClientTypeId.tString);
           sig.Add(_argument1,false);
             CacheObject.RunClassMethodS(conn,GebAdminKosten.ServerClassName,"MieteLogicalToDisplay",sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;

@@ -5,11 +5,6 @@ using InterSystems.Data.CacheClient;
 
 namespace VelleLor.SD {
   public partial class Gebinde : CachePersistent  {
-        /// <summary>
-        /// This must equal the server class name. Every static call below passes it to
-        /// RunClassMethodS to pick the class on the server.
-        /// </summary>
-        public const string ServerClassName = "VelleLor.SD.Gebinde";
 
     // Method [AnbauvereinbarungDetailGetObject] declaration
     // Original signature : function AnbauvereinbarungDetailGetObject<L_%Library.Binary> 

@@ -8,11 +8,6 @@ namespace VelleLor.SD
 {
 	public partial class Gebinde : CachePersistent
 	{
-		/// <summary>
-		/// This must match the server class name exactly, because every static method here passes
-		/// it to RunClassMethodS to find the class.
-		/// </summary>
-		public const string ServerClassName = "VelleLor.SD.Gebinde";
 		public virtual byte[] ArtikelPaletteGetObject()
 		{
 			// The signature comes from the shared connection, so it is filled, run and cleared

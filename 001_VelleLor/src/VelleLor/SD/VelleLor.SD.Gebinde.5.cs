@@ -7,8 +7,6 @@ namespace VelleLor.SD
 
   public partial class Gebinde: CachePersistent
   {
-    // ServerClassName
-    public const string ServerClassName = "VelleLor.SD.Gebinde";
 
     // FibuKontoMieteAufwIsValid: returns CacheStatus
     public static CacheStatus FibuKontoMieteAufwIsValid(CacheConnection conn, string value)
@@ -27,7 +25,7 @@ namespace VelleLor.SD
         {
           // The return type is declared before any argument is added, the same order every method
           // in this class uses.
-          signature.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, VelleLor.SD.Gebinde.ServerClassName, "FibuKontoMieteAufwIsValid", signature);
           // The result is read inside the try because the finally block clears the signature, and
@@ -60,7 +58,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           // The byte array is sent as an input-only argument, so a by-value argument is enough.
           signature.Add(newvalue, false);
           this.RunMethodS("FibuKontoMieteAufwSetObject", signature);
@@ -86,7 +84,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           // The id goes through unchanged, with no client-side check; only the returned status
           // shows whether it was accepted.
           signature.Add(newid, false);
@@ -113,7 +111,7 @@ namespace VelleLor.SD
         {
           // The return type is a binary stream, so the linked record comes back as raw bytes, not
           // as a proxy object.
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("FibuKontoMieteGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -139,7 +137,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           // The cast is to the type force already has, so a null force is passed on as a null
           // argument.
           signature.Add((System.Nullable<long>)force, false);
@@ -166,7 +164,7 @@ namespace VelleLor.SD
         {
           // This overload returns only the id string, so the linked object is not opened on the
           // client.
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("FibuKontoMieteGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -188,7 +186,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("FibuKontoMieteGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -213,7 +211,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           // The value is sent as a string; the server method decides what is valid and reports it
           // in the status.
           signature.Add(value, false);
@@ -240,7 +238,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newvalue, false);
           this.RunMethodS("FibuKontoMieteSetObject", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -263,7 +261,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           signature.Add(newid, false);
           this.RunMethodS("FibuKontoMieteSetObjectId", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -286,7 +284,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("FibuKontoVKGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -308,7 +306,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("FibuKontoVKGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -331,7 +329,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("FibuKontoVKGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -353,7 +351,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("FibuKontoVKGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -378,7 +376,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(conn, CacheVariantType.CacheVarBoolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           // The Konto proxy is passed with its type and connection, so it must belong to the same
           // connection as conn.
           signature.Add(K1, conn, typeof(FenreRa.Konto), false);
@@ -405,7 +403,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(conn, CacheVariantType.CacheVarBoolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, conn, typeof(FenreRa.Konto), false);
           // The true flag marks id as by-reference, so the server's value can be read back after
           // the call.
@@ -436,7 +434,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, VelleLor.SD.Gebinde.ServerClassName, "FibuKontoVKIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -460,7 +458,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           // The whole new value travels in one argument; on failure the returned status says why
           // and nothing is thrown for a rejected value.
           signature.Add(newvalue, false);
@@ -485,7 +483,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(this.Connection, ClientTypeId.tStatus);
           // Only the id is sent; no client-side check is made that a record with it exists.
           signature.Add(newid, false);
           this.RunMethodS("FibuKontoVKSetObjectId", signature);
@@ -511,7 +509,7 @@ namespace VelleLor.SD
         {
           // No force argument is sent here; the overload below adds one, and that is the only
           // difference.
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("GKGebindeEKGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -533,7 +531,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           // force is the only argument; null is passed through as is.
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("GKGebindeEKGetObject", signature);
@@ -557,7 +555,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("GKGebindeEKGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -579,7 +577,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("GKGebindeEKGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -602,7 +600,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           // A static validator needs no instance, so it can be called before a Gebinde object
           // exists.
@@ -627,7 +625,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           this.RunMethodS("GKGebindeGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -649,7 +647,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("GKGebindeGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -672,7 +670,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("GKGebindeGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -694,7 +692,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("GKGebindeGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -717,7 +715,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, VelleLor.SD.Gebinde.ServerClassName, "GKGebindeIsValid", signature);
           return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -742,7 +740,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(conn, CacheVariantType.CacheVarBoolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           // MandOid is added first and GebCode second; the server reads them by position, so the
           // order must stay.
           signature.Add(MandOid, false);
@@ -770,7 +768,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           // The linked cost record comes back as raw bytes.
           this.RunMethodS("GebTransKostenGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -793,7 +791,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("GebTransKostenGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -817,7 +815,7 @@ namespace VelleLor.SD
         try
         {
           // Only the id is returned, so the cost record is not opened on the client.
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           this.RunMethodS("GebTransKostenGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -839,7 +837,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarString);
+          signature.SetReturnType(this.Connection, ClientTypeId.tString);
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("GebTransKostenGetObjectId", signature);
           return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -862,7 +860,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(conn, CacheVariantType.CacheVarStatus);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           // This status reports whether the value is accepted; callers must check it, as no
           // exception is thrown for a rejected value.
@@ -887,7 +885,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           // This mirrors the other GetObject methods: no arguments, binary stream result.
           this.RunMethodS("GebindeAdminKostenGetObject", signature);
           return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -910,7 +908,7 @@ namespace VelleLor.SD
 
         try
         {
-          signature.SetReturnType(this.Connection, CacheVariantType.CacheVarBinaryStream);
+          signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
           // force is forwarded unchanged, null included.
           signature.Add((System.Nullable<long>)force, false);
           this.RunMethodS("GebindeAdminKostenGetObject", signature);

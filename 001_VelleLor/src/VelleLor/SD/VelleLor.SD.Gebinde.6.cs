@@ -836,10 +836,5 @@ namespace VelleLor.SD {
         Monitor.Exit(conn);
       }
     }
-    /// <summary>
-    /// This must equal the full server class name. Every static call passes it to RunClassMethodS
-    /// to address the class.
-    /// </summary>
-    public const string ServerClassName = "VelleLor.SD.Gebinde";
   }
 }

@@ -11,11 +11,6 @@ namespace VelleLor.SD
 // VelleLor.SD.Gebinde
 public partial class Gebinde : InterSystems.Data.CacheTypes.CachePersistent
 {
-	/// <summary>
-	/// Used by the static members to address the server class by name; it must match the server
-	/// class exactly or every class-method call fails on the server.
-	/// </summary>
-	public	const	string	ServerClassName = "VelleLor.SD.Gebinde";
 
 	// ***********************************
 	// *** Embedded SQL Class Methods

@@ -33,7 +33,7 @@ namespace VelleLor.SD
         {
           // The return type must be set before the call; the cast below to CacheStringReturnValue
           // only holds because the type set here is STRING.
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           RunMethodS( "ChargenSaldiHistGetObjectId", mtdSig );
           // The string is read out before finally runs, because Clear disposes the return value
           // and it cannot be read afterwards.
@@ -66,7 +66,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           // Arguments go in the server method's parameter order; here force is the only one, and
           // false marks it as input only.
           mtdSig.Add(force, false);
@@ -102,7 +102,7 @@ namespace VelleLor.SD
         {
           // The return type must match the CacheStatusReturnValue cast below; a mismatch here
           // would fail when the cast runs.
-          mtdSig.SetReturnType(conn, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
           // ServerClassName names the server class, so the call is resolved by class and method
           // name, not by this object.
@@ -133,7 +133,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ChargenSaldiIsValid", mtdSig);
           return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -165,7 +165,7 @@ namespace VelleLor.SD
         {
           // OBJECT is paired with the CacheBinaryReturnValue cast below; the two must change
           // together.
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           RunMethodS( "ChargenZugangGetObject", mtdSig );
           // The byte array is taken before Clear runs in finally, because Clear disposes the
           // return value.
@@ -196,7 +196,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS( "ChargenZugangGetObject", mtdSig );
           return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -225,7 +225,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           RunMethodS( "ChargenZugangGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -254,7 +254,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS( "ChargenZugangGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -283,7 +283,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ChargenZugangIsValid", mtdSig);
           return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -314,7 +314,7 @@ namespace VelleLor.SD
         {
           // Even with VOID set, the signature still has to be cleared in finally so the next
           // caller finds it empty.
-          mtdSig.SetReturnType(conn, CacheSysType.VOID);
+          mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
           mtdSig.Add(HilfstextOid, false);
           mtdSig.Add(Lang, false);
           // Nothing is read back after the call; any error can only show as an exception from
@@ -346,7 +346,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           RunMethodS( "DestTransportGetObject", mtdSig );
           return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -374,7 +374,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS( "DestTransportGetObject", mtdSig );
           return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -403,7 +403,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           RunMethodS( "DestTransportGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -431,7 +431,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS( "DestTransportGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -460,7 +460,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DestTransportIsValid", mtdSig);
           return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -489,7 +489,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           RunMethodS( "EkDetPosGetObject", mtdSig );
           return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -517,7 +517,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS( "EkDetPosGetObject", mtdSig );
           return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -546,7 +546,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           RunMethodS( "EkDetPosGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -574,7 +574,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS( "EkDetPosGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -602,7 +602,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "EkDetPosIsValid", mtdSig);
           return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -631,7 +631,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           RunMethodS( "EtikettenDruckerGetObject", mtdSig );
           return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -659,7 +659,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS( "EtikettenDruckerGetObject", mtdSig );
           return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -688,7 +688,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           RunMethodS( "EtikettenDruckerGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -716,7 +716,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS( "EtikettenDruckerGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -744,7 +744,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettenDruckerIsValid", mtdSig);
           return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -773,7 +773,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           RunMethodS( "EtikettentypGetObject", mtdSig );
           return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -801,7 +801,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.OBJECT);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
           mtdSig.Add(force, false);
           RunMethodS( "EtikettentypGetObject", mtdSig );
           return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -830,7 +830,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           RunMethodS( "EtikettentypGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
         }
@@ -858,7 +858,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.STRING);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
           mtdSig.Add(force, false);
           RunMethodS( "EtikettentypGetObjectId", mtdSig );
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -887,7 +887,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.BOOLEAN);
+          mtdSig.SetReturnType(conn, ClientTypeId.tBool);
           // K1 is passed as an object with its type given explicitly, so the provider can marshal
           // the DBPrint.Etikette proxy for the server rather than treat it as a plain value.
           mtdSig.Add(K1, conn, typeof(DBPrint.Etikette), false);
@@ -917,7 +917,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.BOOLEAN);
+          mtdSig.SetReturnType(conn, ClientTypeId.tBool);
           mtdSig.Add(K1, conn, typeof(DBPrint.Etikette), false);
           // true marks id as passed by reference, so the server can write the found id back into
           // the signature.
@@ -952,7 +952,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "EtikettentypIsValid", mtdSig);
           return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -982,7 +982,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           // The byte array is sent as an input-only argument.
           mtdSig.Add(newvalue, false);
           RunMethodS( "EtikettentypSetObject", mtdSig );
@@ -1013,7 +1013,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(this.Connection, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(this.Connection, ClientTypeId.tStatus);
           mtdSig.Add(newid, false);
           RunMethodS( "EtikettentypSetObjectId", mtdSig );
           return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1044,7 +1044,7 @@ namespace VelleLor.SD
         {
           // The server result comes back as a string; a null input is still sent and what comes
           // back for it depends on the server method.
-          mtdSig.SetReturnType(conn, CacheSysType.STRING);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FaxDisplayToLogical", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1072,7 +1072,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.CACHESTATUS);
+          mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FaxIsValid", mtdSig);
           return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1101,7 +1101,7 @@ namespace VelleLor.SD
         CacheMethodSignature mtdSig = conn.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(conn, CacheSysType.STRING);
+          mtdSig.SetReturnType(conn, ClientTypeId.tString);
           mtdSig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FaxLogicalToDisplay", mtdSig);
           return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;

@@ -62,42 +62,42 @@ namespace VelleLor.SD
             // Adresse is a plain object reference stored on this class (PropMode.Cache), so it has
             // Get/Set ObjectId methods below, unlike the relationship properties which only have
             // Get methods.
-            PropertyInfoColn.Add(new PropertyInfo("Adresse", PropCode.PROP_OBJECT, PropMode.Cache,  55784L));
+            PropertyInfoColn.Add(new PropertyInfo("Adresse", ClientTypeId.tObject, ClientObjTypeId.tUnknown,  55784L));
             // The three Alternativ and contact string properties share checksum 1518, which is
             // consistent with them all being the same string type on the server.
-            PropertyInfoColn.Add(new PropertyInfo("Alternativ1Oid", PropCode.PROP_STRING, PropMode.Cache, 1518L));
-            PropertyInfoColn.Add(new PropertyInfo("Alternativ2Oid", PropCode.PROP_STRING, PropMode.Cache, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Alternativ1Oid", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Alternativ2Oid", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
             // Relationship properties are maintained from the other side on the server; the
             // matching method entries below have GetObject, GetObjectId and IsValid but no
             // SetObject or SetObjectId.
-            PropertyInfoColn.Add(new PropertyInfo("ArtikelLager", PropCode.PROP_OBJECT, PropMode.Relationship, 31703L));
-            PropertyInfoColn.Add(new PropertyInfo("ArtikelTagesLager", PropCode.PROP_OBJECT, PropMode.Relationship, 51646L));
-            PropertyInfoColn.Add(new PropertyInfo("Auftragsposition", PropCode.PROP_OBJECT, PropMode.Relationship, 59722L));
-            PropertyInfoColn.Add(new PropertyInfo("ChargenAbgang", PropCode.PROP_OBJECT, PropMode.Relationship, 41766L));
-            PropertyInfoColn.Add(new PropertyInfo("ChargenSaldi", PropCode.PROP_OBJECT, PropMode.Relationship,  3288L));
-            PropertyInfoColn.Add(new PropertyInfo("ChargenSaldiHist", PropCode.PROP_OBJECT, PropMode.Relationship, 15047L));
-            PropertyInfoColn.Add(new PropertyInfo("ChargenZugang", PropCode.PROP_OBJECT, PropMode.Relationship, 13132L));
+            PropertyInfoColn.Add(new PropertyInfo("ArtikelLager", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 31703L));
+            PropertyInfoColn.Add(new PropertyInfo("ArtikelTagesLager", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 51646L));
+            PropertyInfoColn.Add(new PropertyInfo("Auftragsposition", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 59722L));
+            PropertyInfoColn.Add(new PropertyInfo("ChargenAbgang", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 41766L));
+            PropertyInfoColn.Add(new PropertyInfo("ChargenSaldi", ClientTypeId.tObject, ClientObjTypeId.tRelationship,  3288L));
+            PropertyInfoColn.Add(new PropertyInfo("ChargenSaldiHist", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 15047L));
+            PropertyInfoColn.Add(new PropertyInfo("ChargenZugang", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 13132L));
             // DestTransport and SrcTransport share checksum 59933, consistent with both pointing
             // at the same related class.
-            PropertyInfoColn.Add(new PropertyInfo("DestTransport", PropCode.PROP_OBJECT, PropMode.Relationship, 59933L));
-            PropertyInfoColn.Add(new PropertyInfo("EkDetPos", PropCode.PROP_OBJECT, PropMode.Relationship, 8069L));
-            PropertyInfoColn.Add(new PropertyInfo("EtikettenDrucker", PropCode.PROP_OBJECT, PropMode.Relationship,  11511L));
+            PropertyInfoColn.Add(new PropertyInfo("DestTransport", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 59933L));
+            PropertyInfoColn.Add(new PropertyInfo("EkDetPos", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 8069L));
+            PropertyInfoColn.Add(new PropertyInfo("EtikettenDrucker", ClientTypeId.tObject, ClientObjTypeId.tRelationship,  11511L));
             // Etikettentyp is a stored reference like Adresse and additionally has an index, hence
             // the EtikettentypIndexExists entry below.
-            PropertyInfoColn.Add(new PropertyInfo("Etikettentyp", PropCode.PROP_OBJECT, PropMode.Cache,  58571L));
-            PropertyInfoColn.Add(new PropertyInfo("Fax", PropCode.PROP_STRING, PropMode.Cache, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Etikettentyp", ClientTypeId.tObject, ClientObjTypeId.tUnknown,  58571L));
+            PropertyInfoColn.Add(new PropertyInfo("Fax", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
             // FibuKontoKasse is a stored reference with its own Set methods, unlike the
             // surrounding relationship properties.
-            PropertyInfoColn.Add(new PropertyInfo("FibuKontoKasse", PropCode.PROP_OBJECT, PropMode.Cache,  60028L));
-            PropertyInfoColn.Add(new PropertyInfo("GebindeInventar", PropCode.PROP_OBJECT, PropMode.Relationship, 12711L));
-            PropertyInfoColn.Add(new PropertyInfo("TalvitroSorteLagerort", PropCode.PROP_OBJECT, PropMode.Relationship,  44694L));
-            PropertyInfoColn.Add(new PropertyInfo("InventarArtikel", PropCode.PROP_OBJECT, PropMode.Relationship, 65505L));
-            PropertyInfoColn.Add(new PropertyInfo("Lagerbewegung", PropCode.PROP_OBJECT, PropMode.Relationship, 50314L));
-            PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", PropCode.PROP_OBJECT, PropMode.Relationship, 60255L));
-            PropertyInfoColn.Add(new PropertyInfo("SrcTransport", PropCode.PROP_OBJECT, PropMode.Relationship, 59933L));
-            PropertyInfoColn.Add(new PropertyInfo("Telefon", PropCode.PROP_STRING, PropMode.Cache, 1518L));
-            PropertyInfoColn.Add(new PropertyInfo("VorschlagAuftrag", PropCode.PROP_OBJECT, PropMode.Relationship, 44762L));
-            PropertyInfoColn.Add(new PropertyInfo("VorschlagBest", PropCode.PROP_OBJECT, PropMode.Relationship, 36973L));
+            PropertyInfoColn.Add(new PropertyInfo("FibuKontoKasse", ClientTypeId.tObject, ClientObjTypeId.tUnknown,  60028L));
+            PropertyInfoColn.Add(new PropertyInfo("GebindeInventar", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12711L));
+            PropertyInfoColn.Add(new PropertyInfo("TalvitroSorteLagerort", ClientTypeId.tObject, ClientObjTypeId.tRelationship,  44694L));
+            PropertyInfoColn.Add(new PropertyInfo("InventarArtikel", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 65505L));
+            PropertyInfoColn.Add(new PropertyInfo("Lagerbewegung", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 50314L));
+            PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 60255L));
+            PropertyInfoColn.Add(new PropertyInfo("SrcTransport", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 59933L));
+            PropertyInfoColn.Add(new PropertyInfo("Telefon", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("VorschlagAuftrag", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 44762L));
+            PropertyInfoColn.Add(new PropertyInfo("VorschlagBest", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 36973L));
             // Dictionary.Add throws ArgumentException on a duplicate key, so each method name may
             // appear only once; a duplicate here would make the type initializer fail and every
             // later use of Lagerort would throw TypeInitializationException.
@@ -309,7 +309,7 @@ namespace VelleLor.SD
                         // String properties use a type code instead of a Type; the result is read
                         // through CacheStringReturnValue, so changing the server type of this
                         // property would break the cast.
-                        signature.SetReturnType(Connection, CacheTypeCode.String);
+                        signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Alternativ1Oid", signature);
                         return ((CacheStringReturnValue)signature.ReturnValue).Value;
                     }
@@ -346,7 +346,7 @@ namespace VelleLor.SD
                     CacheMethodSignature signature = Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(Connection, CacheTypeCode.String);
+                        signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Alternativ2Oid", signature);
                         return ((CacheStringReturnValue)signature.ReturnValue).Value;
                     }

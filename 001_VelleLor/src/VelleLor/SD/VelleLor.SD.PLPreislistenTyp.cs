@@ -627,7 +627,7 @@ namespace VelleLor.SD
           global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSig = Connection.GetMtdSignature();
           try {
             // The tBoolean type id matches the CacheBooleanReturnValue cast below.
-            mtdSig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.ClientTypeId.tBoolean);
+            mtdSig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
             GetPropertyS("PreisaenderungFarbeAktiv", mtdSig);
             return (System.Nullable<bool>)((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
           }

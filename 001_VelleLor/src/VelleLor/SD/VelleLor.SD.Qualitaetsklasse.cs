@@ -499,7 +499,7 @@ public static void SysComposeOid(CacheConnection conn, String id)
       try
       { 
         // tNoType means no return value is read. Any result from the server call is discarded.
-        ss.SetReturnType(conn, ct.ClientTypeId.tNoType);
+        ss.SetReturnType(conn, ClientTypeId.tVoid);
         ss.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", ss);
       }
@@ -1207,7 +1207,7 @@ public static void DeleteTextFromId(CacheConnection conn, String HilfstextOid, S
       CacheMethodSignature ss = conn.GetMtdSignature();
       try
       { 
-        ss.SetReturnType(conn, ct.ClientTypeId.tNoType);
+        ss.SetReturnType(conn, ClientTypeId.tVoid);
         ss.Add(HilfstextOid, false);
         ss.Add(Lang, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", ss);

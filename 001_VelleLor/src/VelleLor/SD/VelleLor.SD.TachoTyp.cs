@@ -142,7 +142,7 @@ namespace VelleLor.SD
 						string propertyName = "Bezeichnung";
 						// The return type is declared as an array of data types holding strings.
 						// The cast below only succeeds if the server returns that shape.
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.ArrayOfDataTypes, InterSystems.Data.CacheTypes.CacheDataType.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS(propertyName, mtdSignature);
 						// The return value arrives wrapped twice, as a CacheObjReturnValue holding
 						// the array object, so it is unwrapped before the cast.
@@ -275,7 +275,7 @@ namespace VelleLor.SD
 					try
 					{
 						string pName = "Mandant";
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS(pName, mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -338,7 +338,7 @@ namespace VelleLor.SD
 					{
 						string pName = "Nummer";
 						// Declared as Integer on the wire and read back as a nullable long.
-						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.Integer);
+						mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS(pName, mtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
 					}
@@ -399,7 +399,7 @@ namespace VelleLor.SD
 				{
 					string cMtName = "%ComposeOid";
 					// Void return type, so nothing is read back after the call.
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Void);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					mtdSignature.Add(id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 				}
@@ -430,7 +430,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "%DeleteExtent";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(concurrency, false);
 					// The true flag marks the argument as by-reference, so the server can write it
 					// back.
@@ -471,7 +471,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "%DeleteExtent";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(concurrency, false);
 					mtdSignature.Add(deletecount, true);
 					mtdSignature.Add(instancecount, true);
@@ -507,7 +507,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "%IsA";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Integer);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSignature.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -539,7 +539,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "%SaveIndices";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
 				}
@@ -569,7 +569,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "%SaveIndices";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -600,7 +600,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "%SaveIndices";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(pStartId, false);
 					mtdSignature.Add(pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
@@ -632,7 +632,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "%SaveIndices";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(pStartId, false);
 					mtdSignature.Add(pEndId, false);
 					mtdSignature.Add(lockExtent, false);
@@ -665,7 +665,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "BezeichnungDisplayToLogical";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -697,7 +697,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "BezeichnungGetObject";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.Binary);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS(mtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value;
 				}
@@ -728,7 +728,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "BezeichnungGetObject";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.Binary);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSignature.Add(force, false);
 					RunMethodS(mtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -760,7 +760,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "BezeichnungGetObjectId";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS(mtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
 				}
@@ -788,7 +788,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "BezeichnungGetObjectId";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(force, false);
 					RunMethodS(mtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -820,7 +820,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "BezeichnungIsValid";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -848,7 +848,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "BezeichnungLogicalToDisplay";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -880,7 +880,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "FahrzeugGetObject";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.Binary);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS(mtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value;
 				}
@@ -908,7 +908,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "FahrzeugGetObject";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.Binary);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					mtdSignature.Add(force, false);
 					RunMethodS(mtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -937,7 +937,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "FahrzeugGetObjectId";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS(mtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
 				}
@@ -965,7 +965,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "FahrzeugGetObjectId";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(force, false);
 					RunMethodS(mtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -996,7 +996,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "FahrzeugIsValid";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1029,7 +1029,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "GetBezeichnung";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// The order matters: company first, then language, to match the server
 					// parameter order.
 					mtdSignature.Add(MandOid, false);
@@ -1064,7 +1064,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetBezeichnungClass";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(myID, false);
 					mtdSignature.Add(MandOid, false);
 					mtdSignature.Add(Lang, false);
@@ -1098,7 +1098,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetIdByNummer";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(MandantOid, false);
 					mtdSignature.Add(Nummer, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
@@ -1131,7 +1131,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetMandEMail";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1159,7 +1159,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetMandKurzname";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1187,7 +1187,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetMandName";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1215,7 +1215,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetMandOrt";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1243,7 +1243,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetMandPlz";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1271,7 +1271,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetMandStrasse";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1299,7 +1299,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetMandTelefon";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1327,7 +1327,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetMandTelefon2";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1392,7 +1392,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "GetMandantnr";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Integer);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1423,7 +1423,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "IDKEYDelete";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1454,7 +1454,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "IDKEYDelete";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(concurrency, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
@@ -1486,7 +1486,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "IDKEYExists";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1518,7 +1518,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "IDKEYExists";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
@@ -1646,7 +1646,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "MandantDisplayToLogical";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1677,7 +1677,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "MandantIdxExists";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1708,7 +1708,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "MandantIdxExists";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
@@ -1738,7 +1738,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "MandantIsValid";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1766,7 +1766,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "MandantLogicalToDisplay";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -1798,7 +1798,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "MandantNrDelete";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
@@ -1827,7 +1827,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "MandantNrDelete";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					mtdSignature.Add(concurrency, false);
@@ -1860,7 +1860,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "MandantNrExists";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
@@ -1892,7 +1892,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "MandantNrExists";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					mtdSignature.Add(K1, false);
 					mtdSignature.Add(K2, false);
 					mtdSignature.Add(id, true);
@@ -2023,7 +2023,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "NummerDisplayToLogical";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Integer);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2051,7 +2051,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "NummerIsValid";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.Status);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2082,7 +2082,7 @@ namespace VelleLor.SD
 				try
 				{
 					string cMtName = "NummerLogicalToDisplay";
-					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.String);
+					mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					mtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, cMtName, mtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -2115,7 +2115,7 @@ namespace VelleLor.SD
 				try
 				{
 					string mtName = "SetBezeichnung";
-					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataType.Void);
+					mtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					mtdSignature.Add(MandOid, false);
 					mtdSignature.Add(Lang, false);
 					mtdSignature.Add(Value, false);

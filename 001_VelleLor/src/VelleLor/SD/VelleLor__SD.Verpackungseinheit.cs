@@ -7,7 +7,6 @@ using System.Runtime;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace VelleLor.SD {
 /// <summary>
 /// Proxy for a server-side persistent class. Every member sends a call over the connection while
@@ -72,16 +71,16 @@ static Verpackungseinheit() {
 
 	// One entry per property, 12 in total. Each bracketed trailing comment repeats the number
 	// passed as the last argument on its line.
-	PropertyInfoColn.Add(new PropertyInfo("AnzahlEinheiten",(int)CacheType.CacheDecimal,0,50725L)); // [50725]
-	PropertyInfoColn.Add(new PropertyInfo("AnzahlVerpackungseinheit",(int)CacheType.CacheDecimal,0,50725L)); // [50725]
+	PropertyInfoColn.Add(new PropertyInfo("AnzahlEinheiten",(int)ClientTypeId.tDecimal,0,50725L)); // [50725]
+	PropertyInfoColn.Add(new PropertyInfo("AnzahlVerpackungseinheit",(int)ClientTypeId.tDecimal,0,50725L)); // [50725]
 	PropertyInfoColn.Add(new PropertyInfo("Artikel",0,5,45935L)); // [45935]
 	PropertyInfoColn.Add(new PropertyInfo("ArtikelEinkauf",0,5,55306L)); // [55306]
 	PropertyInfoColn.Add(new PropertyInfo("Bezeichnung",0,2,54996L)); // [54996]
 	PropertyInfoColn.Add(new PropertyInfo("Einheit",0,0,43788L)); // [43788]
-	PropertyInfoColn.Add(new PropertyInfo("GewichtJeEinheit",(int)CacheType.CacheDecimal,0,50725L)); // [50725]
+	PropertyInfoColn.Add(new PropertyInfo("GewichtJeEinheit",(int)ClientTypeId.tDecimal,0,50725L)); // [50725]
 	PropertyInfoColn.Add(new PropertyInfo("Kurztext",0,2,54996L)); // [54996]
-	PropertyInfoColn.Add(new PropertyInfo("Mandant",(int)CacheType.CacheString,0,1518L)); // [1518]
-	PropertyInfoColn.Add(new PropertyInfo("Nummer",(int)CacheType.CacheInt,0,30524L)); // [30524]
+	PropertyInfoColn.Add(new PropertyInfo("Mandant",(int)ClientTypeId.tString,0,1518L)); // [1518]
+	PropertyInfoColn.Add(new PropertyInfo("Nummer",(int)ClientTypeId.tInt,0,30524L)); // [30524]
 	PropertyInfoColn.Add(new PropertyInfo("VerpackungseinheitHead",0,0,60386L)); // [60386]
 	PropertyInfoColn.Add(new PropertyInfo("VerpackungseinheitTail",0,5,47445L)); // [47445]
 
@@ -182,7 +181,7 @@ public virtual System.Nullable<decimal> AnzahlEinheiten{
 			try {
 			// SetReturnType and the CacheDecimalReturnValue cast must agree; changing only one of
 			// them makes the cast throw InvalidCastException.
-			mtdsig.SetReturnType(Connection,(int)CacheType.CacheDecimal);
+			mtdsig.SetReturnType(Connection,(int)ClientTypeId.tDecimal);
 				GetPropertyS("AnzahlEinheiten",mtdsig);
 				// The return expression is evaluated before the finally block runs, so the value
 				// is taken out of the signature before Clear empties it. Keep the read inside this
@@ -228,7 +227,7 @@ public virtual System.Nullable<decimal> AnzahlVerpackungseinheit{
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 			try {
-			mtdsig.SetReturnType(Connection,(int)CacheType.CacheDecimal);
+			mtdsig.SetReturnType(Connection,(int)ClientTypeId.tDecimal);
 				GetPropertyS("AnzahlVerpackungseinheit",mtdsig);
 				return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
 			} finally {
@@ -430,7 +429,7 @@ public virtual System.Nullable<decimal> GewichtJeEinheit{
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 			try {
-			mtdsig.SetReturnType(Connection,(int)CacheType.CacheDecimal);
+			mtdsig.SetReturnType(Connection,(int)ClientTypeId.tDecimal);
 				GetPropertyS("GewichtJeEinheit",mtdsig);
 				return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
 			} finally {
@@ -509,7 +508,7 @@ public virtual System.String Mandant{
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 			try {
-			mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+			mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 				GetPropertyS("Mandant",mtdsig);
 				return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 			} finally {
@@ -550,7 +549,7 @@ public virtual System.Nullable<long> Nummer{
 			Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 			try {
-			mtdsig.SetReturnType(Connection,(int)CacheType.CacheInt);
+			mtdsig.SetReturnType(Connection,(int)ClientTypeId.tInt);
 				GetPropertyS("Nummer",mtdsig);
 				return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
 			} finally {
@@ -693,7 +692,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn,System.Nullable<l
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(concurrency, false);
 	// The true flag marks this as a by-reference argument whose value is read back after the call.
 	mtdsig.Add(deletecount, true);
@@ -722,7 +721,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn,System.Nullable<l
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(concurrency, false);
 	mtdsig.Add(deletecount, true);
 	mtdsig.Add(instancecount, true);
@@ -750,7 +749,7 @@ public static System.Nullable<long> SysIsA(CacheConnection conn,string isclass) 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheInt); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tInt); 
 			mtdsig.Add(isclass, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA", mtdsig);
 			return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -772,7 +771,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn) {
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -789,7 +788,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn,string pStartId) {
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(pStartId, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -807,7 +806,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn,string pStartId,st
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(pStartId, false);
 	mtdsig.Add(pEndId, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices", mtdsig);
@@ -830,7 +829,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn,string pStartId,st
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(pStartId, false);
 	mtdsig.Add(pEndId, false);
 	mtdsig.Add(lockExtent, false);
@@ -854,7 +853,7 @@ public static System.Nullable<Double> AnzahlEinheitenDisplayToLogical(CacheConne
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheDouble); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tDouble); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlEinheitenDisplayToLogical", mtdsig);
 			return ((CacheDoubleReturnValue)mtdsig.ReturnValue).Value;
@@ -872,7 +871,7 @@ public static CacheStatus AnzahlEinheitenIsValid(CacheConnection conn,string _ar
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlEinheitenIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -894,7 +893,7 @@ public static string AnzahlEinheitenLogicalToDisplay(CacheConnection conn,System
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlEinheitenLogicalToDisplay", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -916,7 +915,7 @@ public static System.Nullable<Double> AnzahlVerpackungseinheitDisplayToLogical(C
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheDouble); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tDouble); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlVerpackungseinheitDisplayToLogical", mtdsig);
 			return ((CacheDoubleReturnValue)mtdsig.ReturnValue).Value;
@@ -934,7 +933,7 @@ public static CacheStatus AnzahlVerpackungseinheitIsValid(CacheConnection conn,s
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlVerpackungseinheitIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -952,7 +951,7 @@ public static string AnzahlVerpackungseinheitLogicalToDisplay(CacheConnection co
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"AnzahlVerpackungseinheitLogicalToDisplay", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -974,7 +973,7 @@ public virtual  byte[] ArtikelEinkaufGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		RunMethodS("ArtikelEinkaufGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -995,7 +994,7 @@ public virtual  byte[] ArtikelEinkaufGetObject(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		mtdsig.Add(force, false);
 		RunMethodS("ArtikelEinkaufGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1017,7 +1016,7 @@ public virtual string ArtikelEinkaufGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		RunMethodS("ArtikelEinkaufGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -1035,7 +1034,7 @@ public virtual string ArtikelEinkaufGetObjectId(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		mtdsig.Add(force, false);
 		RunMethodS("ArtikelEinkaufGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1057,7 +1056,7 @@ public static CacheStatus ArtikelEinkaufIsValid(CacheConnection conn,string valu
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(value, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelEinkaufIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1076,7 +1075,7 @@ public virtual  byte[] ArtikelGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		RunMethodS("ArtikelGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -1094,7 +1093,7 @@ public virtual  byte[] ArtikelGetObject(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		mtdsig.Add(force, false);
 		RunMethodS("ArtikelGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1113,7 +1112,7 @@ public virtual string ArtikelGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		RunMethodS("ArtikelGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -1131,7 +1130,7 @@ public virtual string ArtikelGetObjectId(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		mtdsig.Add(force, false);
 		RunMethodS("ArtikelGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1149,7 +1148,7 @@ public static CacheStatus ArtikelIsValid(CacheConnection conn,string value) {
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(value, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"ArtikelIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1170,7 +1169,7 @@ public static string BezeichnungDisplayToLogical(CacheConnection conn,string _ar
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungDisplayToLogical", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1189,7 +1188,7 @@ public virtual  byte[] BezeichnungGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		RunMethodS("BezeichnungGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -1207,7 +1206,7 @@ public virtual  byte[] BezeichnungGetObject(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		mtdsig.Add(force, false);
 		RunMethodS("BezeichnungGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1226,7 +1225,7 @@ public virtual string BezeichnungGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		RunMethodS("BezeichnungGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -1244,7 +1243,7 @@ public virtual string BezeichnungGetObjectId(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		mtdsig.Add(force, false);
 		RunMethodS("BezeichnungGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1262,7 +1261,7 @@ public static CacheStatus BezeichnungIsValid(CacheConnection conn,string _argume
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1280,7 +1279,7 @@ public static string BezeichnungLogicalToDisplay(CacheConnection conn,string _ar
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"BezeichnungLogicalToDisplay", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1299,7 +1298,7 @@ public virtual  byte[] EinheitGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		RunMethodS("EinheitGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -1317,7 +1316,7 @@ public virtual  byte[] EinheitGetObject(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		mtdsig.Add(force, false);
 		RunMethodS("EinheitGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1336,7 +1335,7 @@ public virtual string EinheitGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		RunMethodS("EinheitGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -1354,7 +1353,7 @@ public virtual string EinheitGetObjectId(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		mtdsig.Add(force, false);
 		RunMethodS("EinheitGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1372,7 +1371,7 @@ public static CacheStatus EinheitIsValid(CacheConnection conn,string value) {
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(value, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"EinheitIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1394,7 +1393,7 @@ public virtual  CacheStatus EinheitSetObject(byte[] newvalue) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheStatus);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tStatus);
 		mtdsig.Add(newvalue, false);
         RunMethodS("EinheitSetObject", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1416,7 +1415,7 @@ public virtual  CacheStatus EinheitSetObjectId(string newid) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheStatus);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tStatus);
 		mtdsig.Add(newid, false);
 		RunMethodS("EinheitSetObjectId", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1439,7 +1438,7 @@ public virtual string GetBezeichnung(string MandOid,string Lang) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		mtdsig.Add(MandOid, false);
 		mtdsig.Add(Lang, false);
 		RunMethodS("GetBezeichnung", mtdsig);
@@ -1463,7 +1462,7 @@ public static string GetBezeichnungClass(CacheConnection conn,string myID,string
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(myID, false);
 	mtdsig.Add(MandOid, false);
 	mtdsig.Add(Lang, false);
@@ -1487,7 +1486,7 @@ public static string GetIdByTextOnMandant(CacheConnection conn,string MandantOid
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(MandantOid, false);
 	mtdsig.Add(Lang, false);
 	mtdsig.Add(Text, false);
@@ -1511,7 +1510,7 @@ public virtual string GetKurztext(string MandOid,string Lang) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		mtdsig.Add(MandOid, false);
 		mtdsig.Add(Lang, false);
 		RunMethodS("GetKurztext", mtdsig);
@@ -1530,7 +1529,7 @@ public static string GetKurztextClass(CacheConnection conn,string myID,string Ma
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(myID, false);
 	mtdsig.Add(MandOid, false);
 	mtdsig.Add(Lang, false);
@@ -1554,7 +1553,7 @@ public static System.Nullable<long> GetNextFreeCode(CacheConnection conn,string 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheInt); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tInt); 
 			mtdsig.Add(MandantOid, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"GetNextFreeCode", mtdsig);
 			return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -1575,7 +1574,7 @@ public static string GetOidByNummer(CacheConnection conn,string MandOid,System.N
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(MandOid, false);
 	mtdsig.Add(Nummer, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"GetOidByNummer", mtdsig);
@@ -1597,7 +1596,7 @@ public static System.Nullable<Double> GewichtJeEinheitDisplayToLogical(CacheConn
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheDouble); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tDouble); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"GewichtJeEinheitDisplayToLogical", mtdsig);
 			return ((CacheDoubleReturnValue)mtdsig.ReturnValue).Value;
@@ -1615,7 +1614,7 @@ public static CacheStatus GewichtJeEinheitIsValid(CacheConnection conn,string _a
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"GewichtJeEinheitIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1633,7 +1632,7 @@ public static string GewichtJeEinheitLogicalToDisplay(CacheConnection conn,Syste
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"GewichtJeEinheitLogicalToDisplay", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1654,7 +1653,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn,string K1) {
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(K1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1672,7 +1671,7 @@ public static CacheStatus IDKEYDelete(CacheConnection conn,string K1,System.Null
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(K1, false);
 	mtdsig.Add(concurrency, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete", mtdsig);
@@ -1694,7 +1693,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn,string K1) 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheBoolean); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tBool); 
 			mtdsig.Add(K1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists", mtdsig);
 			return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -1712,7 +1711,7 @@ public static System.Nullable<bool> IDKEYExists(CacheConnection conn,string K1,r
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheBoolean); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tBool); 
 			mtdsig.Add(K1, false);
 	mtdsig.Add(id, true);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists", mtdsig);
@@ -1803,7 +1802,7 @@ public static string KurztextDisplayToLogical(CacheConnection conn,string _argum
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"KurztextDisplayToLogical", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1822,7 +1821,7 @@ public virtual  byte[] KurztextGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		RunMethodS("KurztextGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -1840,7 +1839,7 @@ public virtual  byte[] KurztextGetObject(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		mtdsig.Add(force, false);
 		RunMethodS("KurztextGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1859,7 +1858,7 @@ public virtual string KurztextGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		RunMethodS("KurztextGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -1877,7 +1876,7 @@ public virtual string KurztextGetObjectId(System.Nullable<long> force) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		mtdsig.Add(force, false);
 		RunMethodS("KurztextGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1895,7 +1894,7 @@ public static CacheStatus KurztextIsValid(CacheConnection conn,string _argument1
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"KurztextIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1913,7 +1912,7 @@ public static string KurztextLogicalToDisplay(CacheConnection conn,string _argum
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"KurztextLogicalToDisplay", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1934,7 +1933,7 @@ public static string MandantDisplayToLogical(CacheConnection conn,string _argume
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"MandantDisplayToLogical", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1956,7 +1955,7 @@ public static CacheStatus MandantIsValid(CacheConnection conn,string _argument1)
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1974,7 +1973,7 @@ public static string MandantLogicalToDisplay(CacheConnection conn,string _argume
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"MandantLogicalToDisplay", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1996,7 +1995,7 @@ public static CacheStatus MandantNummerDelete(CacheConnection conn,System.Nullab
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(K1, false);
 	mtdsig.Add(K2, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"MandantNummerDelete", mtdsig);
@@ -2015,7 +2014,7 @@ public static CacheStatus MandantNummerDelete(CacheConnection conn,System.Nullab
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(K1, false);
 	mtdsig.Add(K2, false);
 	mtdsig.Add(concurrency, false);
@@ -2039,7 +2038,7 @@ public static System.Nullable<bool> MandantNummerExists(CacheConnection conn,Sys
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheBoolean); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tBool); 
 			mtdsig.Add(K1, false);
 	mtdsig.Add(K2, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"MandantNummerExists", mtdsig);
@@ -2058,7 +2057,7 @@ public static System.Nullable<bool> MandantNummerExists(CacheConnection conn,Sys
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheBoolean); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tBool); 
 			mtdsig.Add(K1, false);
 	mtdsig.Add(K2, false);
 	mtdsig.Add(id, true);
@@ -2174,7 +2173,7 @@ public static System.Nullable<long> NummerDisplayToLogical(CacheConnection conn,
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheInt); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tInt); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"NummerDisplayToLogical", mtdsig);
 			return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -2192,7 +2191,7 @@ public static CacheStatus NummerIsValid(CacheConnection conn,string _argument1) 
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"NummerIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -2210,7 +2209,7 @@ public static string NummerLogicalToDisplay(CacheConnection conn,System.Nullable
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheString); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tString); 
 			mtdsig.Add(_argument1, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"NummerLogicalToDisplay", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -2276,7 +2275,7 @@ public virtual  byte[] VerpackungseinheitHeadGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		RunMethodS("VerpackungseinheitHeadGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -2294,7 +2293,7 @@ public virtual  byte[] VerpackungseinheitHeadGetObject(System.Nullable<long> for
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		mtdsig.Add(force, false);
 		RunMethodS("VerpackungseinheitHeadGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -2313,7 +2312,7 @@ public virtual string VerpackungseinheitHeadGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		RunMethodS("VerpackungseinheitHeadGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -2331,7 +2330,7 @@ public virtual string VerpackungseinheitHeadGetObjectId(System.Nullable<long> fo
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		mtdsig.Add(force, false);
 		RunMethodS("VerpackungseinheitHeadGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -2349,7 +2348,7 @@ public static CacheStatus VerpackungseinheitHeadIsValid(CacheConnection conn,str
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(value, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"VerpackungseinheitHeadIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -2371,7 +2370,7 @@ public virtual  CacheStatus VerpackungseinheitHeadSetObject(byte[] newvalue) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheStatus);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tStatus);
 		mtdsig.Add(newvalue, false);
         RunMethodS("VerpackungseinheitHeadSetObject", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -2390,7 +2389,7 @@ public virtual  CacheStatus VerpackungseinheitHeadSetObjectId(string newid) {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheStatus);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tStatus);
 		mtdsig.Add(newid, false);
 		RunMethodS("VerpackungseinheitHeadSetObjectId", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -2413,7 +2412,7 @@ public virtual  byte[] VerpackungseinheitTailGetObject() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		RunMethodS("VerpackungseinheitTailGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -2431,7 +2430,7 @@ public virtual  byte[] VerpackungseinheitTailGetObject(System.Nullable<long> for
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheBinary);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 		mtdsig.Add(force, false);
 		RunMethodS("VerpackungseinheitTailGetObject",mtdsig);
 		return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -2450,7 +2449,7 @@ public virtual string VerpackungseinheitTailGetObjectId() {
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		RunMethodS("VerpackungseinheitTailGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
 		} finally {
@@ -2468,7 +2467,7 @@ public virtual string VerpackungseinheitTailGetObjectId(System.Nullable<long> fo
 		Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = Connection.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(Connection,(int)CacheType.CacheString);
+		mtdsig.SetReturnType(Connection,(int)ClientTypeId.tString);
 		mtdsig.Add(force, false);
 		RunMethodS("VerpackungseinheitTailGetObjectId", mtdsig);
 			return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -2486,7 +2485,7 @@ public static CacheStatus VerpackungseinheitTailIsValid(CacheConnection conn,str
 		conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature mtdsig = conn.GetMtdSignature();
 		try {
-		mtdsig.SetReturnType(conn,(int)CacheType.CacheStatus); 
+		mtdsig.SetReturnType(conn,(int)ClientTypeId.tStatus); 
 			mtdsig.Add(value, false);
 			CacheObject.RunClassMethodS(conn,ServerClassName,"VerpackungseinheitTailIsValid", mtdsig);
 			return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;

@@ -196,7 +196,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             {  
                 // NotDefined means that no return value is read, so the server result of
                 // %ComposeOid is discarded.
-                targs.SetReturnType(conn, CacheDataTypes.NotDefined);
+                targs.SetReturnType(conn, ClientTypeId.tVoid);
                 // The second argument of Add marks whether the parameter is passed by reference.
                 // Here it is false, so the value is input only.
                 targs.Add(id, false); 
@@ -228,7 +228,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Status); 
+                targs.SetReturnType(conn, ClientTypeId.tStatus); 
                 targs.Add(concurrency, false); 
                 // Passing true makes this a by-reference argument, so the server can write back
                 // into it. The written value is read from Arguments[1] after the call.
@@ -270,7 +270,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Status); 
+                targs.SetReturnType(conn, ClientTypeId.tStatus); 
                 targs.Add(concurrency, false); 
                 targs.Add(deletecount, true); 
                 targs.Add(instancecount, true); 
@@ -308,7 +308,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             try 
             {  
                 // The server result is requested as Int32 but widened to long? for the caller.
-                targs.SetReturnType(conn, CacheDataTypes.Int32);
+                targs.SetReturnType(conn, ClientTypeId.tInt);
                 targs.Add(isclass, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", targs); 
                 // A null server value is passed through as a null long? rather than turned into 0.
@@ -337,7 +337,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Status); 
+                targs.SetReturnType(conn, ClientTypeId.tStatus); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", targs); 
                 return (CacheStatus)((CacheStatusReturnValue)(object)targs.ReturnValue).Value;
             }
@@ -365,7 +365,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Status); 
+                targs.SetReturnType(conn, ClientTypeId.tStatus); 
                 // Each overload sends only the arguments it has. The server applies its own
                 // defaults to the rest, so a missing pEndId is not the same as passing an empty
                 // string.
@@ -398,7 +398,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Status); 
+                targs.SetReturnType(conn, ClientTypeId.tStatus); 
                 targs.Add(pStartId, false); 
                 targs.Add(pEndId, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", targs); 
@@ -430,7 +430,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Status); 
+                targs.SetReturnType(conn, ClientTypeId.tStatus); 
                 targs.Add(pStartId, false); 
                 targs.Add(pEndId, false); 
                 targs.Add(lockExtent, false); 
@@ -462,7 +462,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             { 
                 // HandleAsByte makes the provider return the result as raw bytes, which are cast
                 // to byte[] below.
-                targs.SetReturnType(Connection, CacheDataTypes.HandleAsByte);
+                targs.SetReturnType(Connection, ClientTypeId.tBinary);
                 this.RunMethodS("ArtikelGetObject", targs);
                 return (byte[])((CacheBinaryReturnValue)targs.ReturnValue).Value;
             }
@@ -490,7 +490,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = Connection.GetMtdSignature(); 
             try 
             { 
-                targs.SetReturnType(Connection, CacheDataTypes.HandleAsByte);
+                targs.SetReturnType(Connection, ClientTypeId.tBinary);
                 // force is optional. The overload without it leaves the choice to the server's
                 // default.
                 targs.Add(force, false); 
@@ -522,7 +522,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             { 
                 // HandleAsString makes the result come back as a string, whatever the server's
                 // declared type is.
-                targs.SetReturnType(Connection, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(Connection, ClientTypeId.tString);
                 this.RunMethodS("ArtikelGetObjectId", targs);
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
             }
@@ -550,7 +550,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = Connection.GetMtdSignature(); 
             try 
             { 
-                targs.SetReturnType(Connection, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(Connection, ClientTypeId.tString);
                 targs.Add(force, false); 
                 this.RunMethodS("ArtikelGetObjectId", targs);
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -577,7 +577,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Status); 
+                targs.SetReturnType(conn, ClientTypeId.tStatus); 
                 targs.Add(value, false); 
                 // This is a class method, so it runs without an open instance and does not call
                 // AssertIsConnected.
@@ -609,7 +609,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             {  
                 // DeleteTextFromId returns nothing, so a failure on the server can only surface as
                 // an exception raised by RunClassMethodS.
-                targs.SetReturnType(conn, CacheDataTypes.NotDefined);
+                targs.SetReturnType(conn, ClientTypeId.tVoid);
                 // The argument order must match the server method: the OID comes first and the
                 // language second.
                 targs.Add(HilfstextOid, false); 
@@ -639,7 +639,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 // GetFirstId and GetLastId share the same checksum because their signatures are
                 // identical. Only the method name sent to the server differs.
                 targs.Add(MandantOid, false); 
@@ -670,7 +670,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 // PosNr is nullable, so a null value is sent to the server as an undefined
                 // argument.
@@ -705,7 +705,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 // The order is tenant OID, then language, then text, matching the server
                 // signature.
                 targs.Add(MandantOid, false); 
@@ -737,7 +737,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastId", targs); 
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -767,7 +767,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", targs); 
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -796,7 +796,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", targs); 
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -825,7 +825,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", targs); 
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -852,7 +852,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", targs); 
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -879,7 +879,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", targs); 
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -906,7 +906,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", targs); 
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -932,7 +932,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", targs); 
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -958,7 +958,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", targs); 
                 return (string)((CacheStringReturnValue)targs.ReturnValue).Value;
@@ -1016,7 +1016,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Int32);
+                targs.SetReturnType(conn, ClientTypeId.tInt);
                 targs.Add(MandantOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", targs); 
                 return (long?)((CacheIntReturnValue)targs.ReturnValue).Value;
@@ -1047,7 +1047,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
 			try
 			{
 				// The next free code comes back as Int32 and is widened to long?.
-				targs.SetReturnType(conn, CacheDataTypes.Int32);
+				targs.SetReturnType(conn, ClientTypeId.tInt);
 				targs.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeCode", targs);
 				return (long?)((CacheIntReturnValue)targs.ReturnValue).Value;
@@ -1074,7 +1074,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Int32);
+                targs.SetReturnType(conn, ClientTypeId.tInt);
                 targs.Add(HilfstextOid, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", targs); 
                 return (long?)((CacheIntReturnValue)targs.ReturnValue).Value;
@@ -1101,7 +1101,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.HandleAsString);
+                targs.SetReturnType(conn, ClientTypeId.tString);
                 targs.Add(myID, false); 
                 targs.Add(MandOid, false); 
                 targs.Add(Lang, false); 
@@ -1131,7 +1131,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Status); 
+                targs.SetReturnType(conn, ClientTypeId.tStatus); 
                 targs.Add(K1, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", targs); 
                 return (CacheStatus)((CacheStatusReturnValue)(object)targs.ReturnValue).Value;
@@ -1160,7 +1160,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Status); 
+                targs.SetReturnType(conn, ClientTypeId.tStatus); 
                 targs.Add(K1, false); 
                 targs.Add(concurrency, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", targs); 
@@ -1189,7 +1189,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Boolean);
+                targs.SetReturnType(conn, ClientTypeId.tBool);
                 targs.Add(K1, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", targs); 
                 return (bool?)((CacheBooleanReturnValue)targs.ReturnValue).Value;
@@ -1218,7 +1218,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Boolean);
+                targs.SetReturnType(conn, ClientTypeId.tBool);
                 targs.Add(K1, false); 
                 // The second argument is by reference, and the server's value is read back from
                 // Arguments[1] after the call.
@@ -1350,7 +1350,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             {  
                 // This checks the MandantIdx index rather than the ID key, but it otherwise
                 // follows IDKEYExists.
-                targs.SetReturnType(conn, CacheDataTypes.Boolean);
+                targs.SetReturnType(conn, ClientTypeId.tBool);
                 targs.Add(K1, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", targs); 
                 return (bool?)((CacheBooleanReturnValue)targs.ReturnValue).Value;
@@ -1379,7 +1379,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Boolean);
+                targs.SetReturnType(conn, ClientTypeId.tBool);
                 targs.Add(K1, false); 
                 targs.Add(id, true); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", targs); 
@@ -1413,7 +1413,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             {  
                 // The Boolean result of the move is returned as bool?, so a null server value
                 // stays null.
-                targs.SetReturnType(conn, CacheDataTypes.Boolean);
+                targs.SetReturnType(conn, ClientTypeId.tBool);
                 targs.Add(MandOid, false); 
                 targs.Add(ClassName, false); 
                 targs.Add(CurrentPositionsNr, false); 
@@ -1445,7 +1445,7 @@ public class Warenannahme : VelleLor.SD.Hilfstexte
             CacheMethodSignature targs = conn.GetMtdSignature(); 
             try 
             {  
-                targs.SetReturnType(conn, CacheDataTypes.Boolean);
+                targs.SetReturnType(conn, ClientTypeId.tBool);
                 targs.Add(MandOid, false); 
                 targs.Add(ClassName, false); 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "Renumber", targs); 

@@ -214,7 +214,7 @@ namespace VelleLor.SD
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try	{
-						mtdSignature.SetReturnType(Connection, CacheConstants.tSTRING);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS( "Bezeichnung", mtdSignature);
 
 						return  ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -261,7 +261,7 @@ namespace VelleLor.SD
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try	{
-						mtdSignature.SetReturnType(Connection, CacheConstants.tINT);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS( "Code", mtdSignature);
 
 						return  ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;
@@ -354,7 +354,7 @@ namespace VelleLor.SD
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try	{
-						mtdSignature.SetReturnType(Connection, CacheConstants.tSTRING);
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS( "Mandant", mtdSignature);
 
 						return  ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -449,7 +449,7 @@ namespace VelleLor.SD
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
                     // This call returns nothing. Only the server side effect counts.
-                    mtdSignature.SetReturnType(conn, CacheConstants.tNONE);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
                 mtdSignature.Add(id);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", mtdSignature);
                 } finally {
@@ -471,7 +471,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 // Argument order defines the indices read back below: concurrency is 0,
                 // deletecount is 1 and instancecount is 2. Adding or moving an argument ahead of
                 // them shifts these indices.
@@ -508,7 +508,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(concurrency);
                 mtdSignature.Add(deletecount, true);
                 mtdSignature.Add(instancecount, true);
@@ -539,7 +539,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tINT);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSignature.Add(isclass);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", mtdSignature);
 
@@ -565,7 +565,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSignature);
 
                     return  ((CacheStatusReturnValue) mtdSignature.ReturnValue).Value;
@@ -589,7 +589,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(pStartId);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSignature);
 
@@ -614,7 +614,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(pStartId);
                 mtdSignature.Add(pEndId);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -640,7 +640,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(pStartId);
                 mtdSignature.Add(pEndId);
                 mtdSignature.Add(lockExtent);
@@ -671,7 +671,7 @@ namespace VelleLor.SD
                 try {
                     // The result comes back as a binary value (CacheBinaryReturnValue), which is
                     // why this method returns Byte[] rather than a string.
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tVAR_STRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS( "ArtikelGetObject", mtdSignature);
 
                     return  ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -696,7 +696,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tVAR_STRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                 mtdSignature.Add(force);
                     RunMethodS( "ArtikelGetObject", mtdSignature);
 
@@ -722,7 +722,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS( "ArtikelGetObjectId", mtdSignature);
 
                     return  ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -747,7 +747,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSignature.Add(force);
                     RunMethodS( "ArtikelGetObjectId", mtdSignature);
 
@@ -773,7 +773,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(value);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "ArtikelIsValid", mtdSignature);
 
@@ -798,7 +798,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSignature);
 
@@ -824,7 +824,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "BezeichnungIsValid", mtdSignature);
 
@@ -849,7 +849,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSignature);
 
@@ -875,7 +875,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tINT);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "CodeDisplayToLogical", mtdSignature);
 
@@ -900,7 +900,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "CodeIsValid", mtdSignature);
 
@@ -925,7 +925,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "CodeLogicalToDisplay", mtdSignature);
 
@@ -951,7 +951,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tVAR_STRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS( "EtikettenDruckerGetObject", mtdSignature);
 
                     return  ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -976,7 +976,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tVAR_STRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                 mtdSignature.Add(force);
                     RunMethodS( "EtikettenDruckerGetObject", mtdSignature);
 
@@ -1002,7 +1002,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS( "EtikettenDruckerGetObjectId", mtdSignature);
 
                     return  ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1027,7 +1027,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSignature.Add(force);
                     RunMethodS( "EtikettenDruckerGetObjectId", mtdSignature);
 
@@ -1052,7 +1052,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(value);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "EtikettenDruckerIsValid", mtdSignature);
 
@@ -1079,7 +1079,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(MandOid);
                 mtdSignature.Add(Code);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetIdByCode", mtdSignature);
@@ -1106,7 +1106,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tINT);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
                 mtdSignature.Add(MandOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetNextFreeCode", mtdSignature);
 
@@ -1131,7 +1131,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(K1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", mtdSignature);
 
@@ -1156,7 +1156,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(K1);
                 mtdSignature.Add(concurrency);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -1182,7 +1182,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tBOOLEAN);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSignature.Add(K1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", mtdSignature);
 
@@ -1207,7 +1207,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tBOOLEAN);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSignature.Add(K1);
                 mtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1318,7 +1318,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantDisplayToLogical", mtdSignature);
 
@@ -1343,7 +1343,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tBOOLEAN);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSignature.Add(K1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIdxExists", mtdSignature);
 
@@ -1368,7 +1368,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tBOOLEAN);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
                 mtdSignature.Add(K1);
                 mtdSignature.Add(id, true);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIdxExists", mtdSignature);
@@ -1395,7 +1395,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIsValid", mtdSignature);
 
@@ -1420,7 +1420,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tString);
                 mtdSignature.Add(_argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantLogicalToDisplay", mtdSignature);
 
@@ -1446,7 +1446,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tVAR_STRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS( "WaageGetObject", mtdSignature);
 
                     return  ((CacheBinaryReturnValue) mtdSignature.ReturnValue).Value;
@@ -1471,7 +1471,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tVAR_STRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
                 mtdSignature.Add(force);
                     RunMethodS( "WaageGetObject", mtdSignature);
 
@@ -1497,7 +1497,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS( "WaageGetObjectId", mtdSignature);
 
                     return  ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -1522,7 +1522,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tSTRING);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
                 mtdSignature.Add(force);
                     RunMethodS( "WaageGetObjectId", mtdSignature);
 
@@ -1547,7 +1547,7 @@ namespace VelleLor.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
                 mtdSignature.Add(value);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "WaageIsValid", mtdSignature);
 
@@ -1574,7 +1574,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                 mtdSignature.Add(newvalue);
                     RunMethodS( "WaageSetObject", mtdSignature);
 
@@ -1600,7 +1600,7 @@ namespace VelleLor.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(Connection, CacheConstants.tSTATUS);
+                    mtdSignature.SetReturnType(Connection, ClientTypeId.tStatus);
                 mtdSignature.Add(newid);
                     RunMethodS( "WaageSetObjectId", mtdSignature);
 

@@ -9,7 +9,6 @@ using System.Reflection;
 
 public partial class Gebinde : CachePersistent
 {
-public const string ServerClassName = "VelleLor.SD.Gebinde";
 
 /// <summary>
 /// Sets the reference behind MwstMieteErl by logical ID. The returned status carries any
@@ -30,7 +29,7 @@ public virtual CacheStatus MwstMieteErlSetObjectId(string newid)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.Status);
+        csig.SetReturnType(Connection, ClientTypeId.tStatus);
         csig.Add(newid, false);
         RunMethodS("MwstMieteErlSetObjectId", csig);
         // The cast assumes the return type set above. Changing the SetReturnType argument without
@@ -60,7 +59,7 @@ public virtual byte[] MwstVKGetObject()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("MwstVKGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
     }
@@ -85,7 +84,7 @@ public virtual byte[] MwstVKGetObject(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         csig.Add(force, false);
         RunMethodS("MwstVKGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
@@ -108,7 +107,7 @@ public virtual string MwstVKGetObjectId()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("MwstVKGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
     }
@@ -131,7 +130,7 @@ public virtual string MwstVKGetObjectId(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         csig.Add(force, false);
         RunMethodS("MwstVKGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
@@ -159,7 +158,7 @@ public static Boolean? MwstVKIndexExists(CacheConnection conn, FenreRa.SD.Mwst K
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Boolean);
+        csig.SetReturnType(conn, ClientTypeId.tBool);
         // K1 is passed as a proxy object of type FenreRa.SD.Mwst, so it travels as an object
         // reference rather than as a plain value.
         csig.Add(K1, conn, typeof(FenreRa.SD.Mwst), false);
@@ -186,7 +185,7 @@ public static Boolean? MwstVKIndexExists(CacheConnection conn, FenreRa.SD.Mwst K
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Boolean);
+        csig.SetReturnType(conn, ClientTypeId.tBool);
         csig.Add(K1, conn, typeof(FenreRa.SD.Mwst), false);
         // The second flag marks id as by-reference so the server can write the found object ID
         // back into it. Whatever value the caller passes in is sent as well, and is overwritten
@@ -219,7 +218,7 @@ public static CacheStatus MwstVKIsValid(CacheConnection conn, string value)
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Status);
+        csig.SetReturnType(conn, ClientTypeId.tStatus);
         csig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MwstVKIsValid", csig);
         return ((CacheStatusReturnValue)csig.ReturnValue).Value;
@@ -251,7 +250,7 @@ public virtual CacheStatus MwstVKSetObject(byte[] newvalue)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.Status);
+        csig.SetReturnType(Connection, ClientTypeId.tStatus);
         csig.Add(newvalue, false);
         RunMethodS("MwstVKSetObject", csig);
         return ((CacheStatusReturnValue)csig.ReturnValue).Value;
@@ -283,7 +282,7 @@ public virtual CacheStatus MwstVKSetObjectId(string newid)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.Status);
+        csig.SetReturnType(Connection, ClientTypeId.tStatus);
         csig.Add(newid, false);
         RunMethodS("MwstVKSetObjectId", csig);
         return ((CacheStatusReturnValue)csig.ReturnValue).Value;
@@ -309,7 +308,7 @@ public virtual byte[] PlattformAuftragsPosGetObject()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("PlattformAuftragsPosGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
     }
@@ -330,7 +329,7 @@ public virtual byte[] PlattformAuftragsPosGetObject(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         csig.Add(force, false);
         RunMethodS("PlattformAuftragsPosGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
@@ -353,7 +352,7 @@ public virtual string PlattformAuftragsPosGetObjectId()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("PlattformAuftragsPosGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
     }
@@ -376,7 +375,7 @@ public virtual string PlattformAuftragsPosGetObjectId(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         csig.Add(force, false);
         RunMethodS("PlattformAuftragsPosGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
@@ -401,7 +400,7 @@ public static CacheStatus PlattformAuftragsPosIsValid(CacheConnection conn, stri
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Status);
+        csig.SetReturnType(conn, ClientTypeId.tStatus);
         csig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PlattformAuftragsPosIsValid", csig);
         return ((CacheStatusReturnValue)csig.ReturnValue).Value;
@@ -423,7 +422,7 @@ public virtual byte[] PlattformBestPosGetObject()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("PlattformBestPosGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
     }
@@ -444,7 +443,7 @@ public virtual byte[] PlattformBestPosGetObject(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         csig.Add(force, false);
         RunMethodS("PlattformBestPosGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
@@ -467,7 +466,7 @@ public virtual string PlattformBestPosGetObjectId()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("PlattformBestPosGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
     }
@@ -490,7 +489,7 @@ public virtual string PlattformBestPosGetObjectId(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         csig.Add(force, false);
         RunMethodS("PlattformBestPosGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
@@ -514,7 +513,7 @@ public static CacheStatus PlattformBestPosIsValid(CacheConnection conn, string v
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Status);
+        csig.SetReturnType(conn, ClientTypeId.tStatus);
         csig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PlattformBestPosIsValid", csig);
         return ((CacheStatusReturnValue)csig.ReturnValue).Value;
@@ -536,7 +535,7 @@ public virtual byte[] ReklArtikelGetObject()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("ReklArtikelGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
     }
@@ -557,7 +556,7 @@ public virtual byte[] ReklArtikelGetObject(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         csig.Add(force, false);
         RunMethodS("ReklArtikelGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
@@ -580,7 +579,7 @@ public virtual string ReklArtikelGetObjectId()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("ReklArtikelGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
     }
@@ -603,7 +602,7 @@ public virtual string ReklArtikelGetObjectId(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         csig.Add(force, false);
         RunMethodS("ReklArtikelGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
@@ -627,7 +626,7 @@ public static CacheStatus ReklArtikelIsValid(CacheConnection conn, string value)
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Status);
+        csig.SetReturnType(conn, ClientTypeId.tStatus);
         csig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ReklArtikelIsValid", csig);
         return ((CacheStatusReturnValue)csig.ReturnValue).Value;
@@ -649,7 +648,7 @@ public virtual byte[] ReklGebindeGetObject()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("ReklGebindeGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
     }
@@ -670,7 +669,7 @@ public virtual byte[] ReklGebindeGetObject(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         csig.Add(force, false);
         RunMethodS("ReklGebindeGetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
@@ -693,7 +692,7 @@ public virtual string ReklGebindeGetObjectId()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("ReklGebindeGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
     }
@@ -716,7 +715,7 @@ public virtual string ReklGebindeGetObjectId(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         csig.Add(force, false);
         RunMethodS("ReklGebindeGetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
@@ -740,7 +739,7 @@ public static CacheStatus ReklGebindeIsValid(CacheConnection conn, string value)
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Status);
+        csig.SetReturnType(conn, ClientTypeId.tStatus);
         csig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ReklGebindeIsValid", csig);
         return ((CacheStatusReturnValue)csig.ReturnValue).Value;
@@ -762,7 +761,7 @@ public virtual byte[] Selektion2GetObject()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("Selektion2GetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
     }
@@ -783,7 +782,7 @@ public virtual byte[] Selektion2GetObject(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.ByteArray);
+        csig.SetReturnType(Connection, ClientTypeId.tBinary);
         csig.Add(force, false);
         RunMethodS("Selektion2GetObject", csig);
         return ((CacheBinaryReturnValue)csig.ReturnValue).Value;
@@ -806,7 +805,7 @@ public virtual string Selektion2GetObjectId()
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("Selektion2GetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
     }
@@ -829,7 +828,7 @@ public virtual string Selektion2GetObjectId(Int64? force)
     CacheMethodSignature csig = Connection.GetMtdSignature();
     try
     {
-        csig.SetReturnType(Connection, CacheReturnType.String);
+        csig.SetReturnType(Connection, ClientTypeId.tString);
         csig.Add(force, false);
         RunMethodS("Selektion2GetObjectId", csig);
         return ((CacheStringReturnValue)csig.ReturnValue).Value;
@@ -854,7 +853,7 @@ public static Boolean? Selektion2IndexExists(CacheConnection conn, DBAdressen.SD
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Boolean);
+        csig.SetReturnType(conn, ClientTypeId.tBool);
         // K1 is sent as a DBAdressen.SD.Selektion2 object reference rather than as a plain value.
         csig.Add(K1, conn, typeof(DBAdressen.SD.Selektion2), false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Selektion2IndexExists", csig);
@@ -880,7 +879,7 @@ public static Boolean? Selektion2IndexExists(CacheConnection conn, DBAdressen.SD
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Boolean);
+        csig.SetReturnType(conn, ClientTypeId.tBool);
         csig.Add(K1, conn, typeof(DBAdressen.SD.Selektion2), false);
         // Passed by reference so the server can write the found object ID back. The value the
         // caller supplies on entry is replaced after the call.
@@ -910,7 +909,7 @@ public static CacheStatus Selektion2IsValid(CacheConnection conn, string value)
     CacheMethodSignature csig = conn.GetMtdSignature();
     try
     {
-        csig.SetReturnType(conn, CacheReturnType.Status);
+        csig.SetReturnType(conn, ClientTypeId.tStatus);
         csig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Selektion2IsValid", csig);
         return ((CacheStatusReturnValue)csig.ReturnValue).Value;

@@ -4,7 +4,6 @@ namespace ZaldeRia.AF {
 
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
-	using InterSystems.Data.CacheClient.Direct;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 

@@ -155,7 +155,7 @@ namespace ZaldeRia.AF
         
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.MethodArgType.MARShortString);
+                    mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 
                     // The argument is nullable, so null is passed through to the server rather
                     // than being replaced by a default.
@@ -201,7 +201,7 @@ namespace ZaldeRia.AF
         
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.MethodArgType.MARBoolean);
+                    mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 
                     mtdsig.Add(isclass, false);
                 

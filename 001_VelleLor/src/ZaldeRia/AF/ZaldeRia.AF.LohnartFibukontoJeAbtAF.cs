@@ -108,7 +108,7 @@ namespace ZaldeRia.AF
         
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.MethodArgType.MARShortString);
+                    mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                 
                     mtdsig.Add(fullname, false);
                 
@@ -148,7 +148,7 @@ namespace ZaldeRia.AF
         
                 InterSystems.Data.CacheTypes.CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.MethodArgType.MARBoolean);
+                    mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                 
                     mtdsig.Add(isclass, false);
                 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.Internal;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
  
 namespace ZaldeRia.AF
@@ -80,7 +79,7 @@ namespace ZaldeRia.AF
         {
           // The return type is set before the argument is added. The cast below relies on this
           // being CString.
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.CString );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tString );
           // A null fullname is passed through as a missing argument, and the server default
           // applies.
           mtd_sgn.Add( fullname, false );
@@ -107,7 +106,7 @@ namespace ZaldeRia.AF
         {
           // The server returns a boolean, but it is read back through CacheIntReturnValue. For
           // that reason the result is an Int64? rather than a bool.
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.Boolean );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tInt );
           mtd_sgn.Add( isclass, false );
           RunClassMethodS( conn, ServerClassName, "%IsA" , mtd_sgn );
           return ((CacheIntReturnValue) mtd_sgn.ReturnValue).Value;
@@ -259,7 +258,7 @@ namespace ZaldeRia.AF
         CacheMethodSignature mtd_sgn = conn.GetMtdSignature();
         try
         {
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.CString );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tString );
           mtd_sgn.Add( fullname, false );
           RunClassMethodS( conn, ServerClassName, "%ClassName" , mtd_sgn );
           return ((CacheStringReturnValue) mtd_sgn.ReturnValue).Value;
@@ -280,7 +279,7 @@ namespace ZaldeRia.AF
         CacheMethodSignature mtd_sgn = conn.GetMtdSignature();
         try
         {
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.Boolean );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tInt );
           mtd_sgn.Add( isclass, false );
           RunClassMethodS( conn, ServerClassName, "%IsA" , mtd_sgn );
           return ((CacheIntReturnValue) mtd_sgn.ReturnValue).Value;
@@ -425,7 +424,7 @@ namespace ZaldeRia.AF
         CacheMethodSignature mtd_sgn = conn.GetMtdSignature();
         try
         {
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.CString );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tString );
           mtd_sgn.Add( fullname, false );
           RunClassMethodS( conn, ServerClassName, "%ClassName" , mtd_sgn );
           return ((CacheStringReturnValue) mtd_sgn.ReturnValue).Value;
@@ -448,7 +447,7 @@ namespace ZaldeRia.AF
         CacheMethodSignature mtd_sgn = conn.GetMtdSignature();
         try
         {
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.Boolean );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tInt );
           mtd_sgn.Add( isclass, false );
           RunClassMethodS( conn, ServerClassName, "%IsA" , mtd_sgn );
           return ((CacheIntReturnValue) mtd_sgn.ReturnValue).Value;
@@ -596,7 +595,7 @@ namespace ZaldeRia.AF
         CacheMethodSignature mtd_sgn = conn.GetMtdSignature();
         try
         {
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.CString );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tString );
           mtd_sgn.Add( fullname, false );
           RunClassMethodS( conn, ServerClassName, "%ClassName" , mtd_sgn );
           return ((CacheStringReturnValue) mtd_sgn.ReturnValue).Value;
@@ -617,7 +616,7 @@ namespace ZaldeRia.AF
         CacheMethodSignature mtd_sgn = conn.GetMtdSignature();
         try
         {
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.Boolean );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tInt );
           mtd_sgn.Add( isclass, false );
           RunClassMethodS( conn, ServerClassName, "%IsA" , mtd_sgn );
           return ((CacheIntReturnValue) mtd_sgn.ReturnValue).Value;
@@ -759,7 +758,7 @@ namespace ZaldeRia.AF
         CacheMethodSignature mtd_sgn = conn.GetMtdSignature();
         try
         {
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.CString );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tString );
           mtd_sgn.Add( fullname, false );
           RunClassMethodS( conn, ServerClassName, "%ClassName" , mtd_sgn );
           return ((CacheStringReturnValue) mtd_sgn.ReturnValue).Value;
@@ -780,7 +779,7 @@ namespace ZaldeRia.AF
         CacheMethodSignature mtd_sgn = conn.GetMtdSignature();
         try
         {
-          mtd_sgn.SetReturnType( conn, CacheMetaTypeEnum.Boolean );
+          mtd_sgn.SetReturnType( conn, ClientTypeId.tInt );
           mtd_sgn.Add( isclass, false );
           RunClassMethodS( conn, ServerClassName, "%IsA" , mtd_sgn );
           return ((CacheIntReturnValue) mtd_sgn.ReturnValue).Value;

@@ -216,7 +216,7 @@ namespace ZaldeRia.SD
                     try 
                     {
                         // INT on the wire maps to a nullable long on this side.
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.INT);
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                         this.GetPropertyS("Abteilungnr", msig);
                         return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -267,7 +267,7 @@ namespace ZaldeRia.SD
                     {
                         // The LIST_OF qualifier makes the provider build a CacheArrayOfStrings
                         // instead of a plain string.
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.STRING, InterSystems.Data.CacheClient.CacheObjDataType.LIST_OF);
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tList);
                         this.GetPropertyS("Bezeichnung", msig);
                         return ((InterSystems.Data.CacheTypes.CacheObjReturnValue)msig.ReturnValue).Value as InterSystems.Data.CacheTypes.CacheArrayOfStrings;
                     }
@@ -363,7 +363,7 @@ namespace ZaldeRia.SD
                     {
                         // DOT_NET_STRING returns a System.String directly, without a provider
                         // wrapper.
-                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                        msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                         this.GetPropertyS("Mandant", msig);
                         return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
                     }
@@ -454,7 +454,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.VOID);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "%ComposeOid", msig);
                 }
@@ -479,7 +479,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     // The true flag marks this argument as by-reference, so the server's value can
                     // be read back after the call.
@@ -512,7 +512,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -542,7 +542,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.INT);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "%IsA", msig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)msig.ReturnValue).Value;
@@ -567,7 +567,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "%SaveIndices", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
                 }
@@ -587,7 +587,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "%SaveIndices", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -608,7 +608,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "%SaveIndices", msig);
@@ -633,7 +633,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     msig.Add(lockExtent, false);
@@ -661,7 +661,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.BINARY);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("AbteilungJeMitarbeiterGetObject", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -685,7 +685,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.BINARY);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("AbteilungJeMitarbeiterGetObject", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -710,7 +710,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("AbteilungJeMitarbeiterGetObjectId", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -731,7 +731,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("AbteilungJeMitarbeiterGetObjectId", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -756,7 +756,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "AbteilungJeMitarbeiterIsValid", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -781,7 +781,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.INT);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "AbteilungnrDisplayToLogical", msig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)msig.ReturnValue).Value;
@@ -806,7 +806,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "AbteilungnrIsValid", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -830,7 +830,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "AbteilungnrLogicalToDisplay", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -854,7 +854,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "BezeichnungDisplayToLogical", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -879,7 +879,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.BINARY);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("BezeichnungGetObject", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -900,7 +900,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.BINARY);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("BezeichnungGetObject", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -922,7 +922,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("BezeichnungGetObjectId", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -943,7 +943,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("BezeichnungGetObjectId", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -967,7 +967,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "BezeichnungIsValid", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -988,7 +988,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "BezeichnungLogicalToDisplay", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1013,7 +1013,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     msig.Add(Abteilungnr, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetAbteilungOidByAbteilungnr", msig);
@@ -1040,7 +1040,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     this.RunMethodS("GetBezeichnung", msig);
@@ -1066,7 +1066,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(myID, false);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
@@ -1093,7 +1093,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetFirstAbteilungOid", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1114,7 +1114,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetLastAbteilungOid", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1139,7 +1139,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetMandEMail", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1160,7 +1160,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetMandKurzname", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1181,7 +1181,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetMandName", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1202,7 +1202,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetMandOrt", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1223,7 +1223,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetMandPlz", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1244,7 +1244,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetMandStrasse", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1265,7 +1265,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetMandTelefon", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1286,7 +1286,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetMandTelefon2", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1337,7 +1337,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.INT);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetMandantnr", msig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1363,7 +1363,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.INT);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "GetNextFreeNumber", msig);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)msig.ReturnValue).Value;
                 }
@@ -1387,7 +1387,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "IDKEYDelete", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1411,7 +1411,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "IDKEYDelete", msig);
@@ -1436,7 +1436,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.BOOLEAN);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "IDKEYExists", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1460,7 +1460,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.BOOLEAN);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "IDKEYExists", msig);
@@ -1561,7 +1561,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.BINARY);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("LohnartFibukontoJeAbteilungGetObject", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -1582,7 +1582,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.BINARY);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("LohnartFibukontoJeAbteilungGetObject", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1604,7 +1604,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("LohnartFibukontoJeAbteilungGetObjectId", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -1625,7 +1625,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("LohnartFibukontoJeAbteilungGetObjectId", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1646,7 +1646,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "LohnartFibukontoJeAbteilungIsValid", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1671,7 +1671,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "MandantAbteilungIdxDelete", msig);
@@ -1693,7 +1693,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.STATUS);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(concurrency, false);
@@ -1720,7 +1720,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.BOOLEAN);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "MandantAbteilungIdxExists", msig);
@@ -1742,7 +1742,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.BOOLEAN);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(K2, false);
                     msig.Add(id, true);
@@ -1846,7 +1846,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "MandantDisplayToLogical", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1871,7 +1871,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.BOOLEAN);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "MandantIdxExists", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1892,7 +1892,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.BOOLEAN);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "MandantIdxExists", msig);
@@ -1918,7 +1918,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "MandantIsValid", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1939,7 +1939,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "MandantLogicalToDisplay", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1965,7 +1965,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.BINARY);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     this.RunMethodS("MitarbeiterGetObject", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -1986,7 +1986,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.BINARY);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     msig.Add(force, false);
                     this.RunMethodS("MitarbeiterGetObject", msig);
                     return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -2008,7 +2008,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     this.RunMethodS("MitarbeiterGetObjectId", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -2029,7 +2029,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheClient.CacheDataType.DOT_NET_STRING);
+                    msig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     msig.Add(force, false);
                     this.RunMethodS("MitarbeiterGetObjectId", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2053,7 +2053,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, Abteilung.ServerClassName, "MitarbeiterIsValid", msig);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2079,7 +2079,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try 
                 {
-                    msig.SetReturnType(this.Connection, CacheDataType.VOID);
+                    msig.SetReturnType(this.Connection, ClientTypeId.tVoid);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     msig.Add(Value, false);

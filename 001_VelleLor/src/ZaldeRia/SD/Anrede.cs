@@ -10,6 +10,7 @@ namespace ZaldeRia.SD
     // Alias for The Current Class for type method calls returning current class type.
     using SD_anrede_cls = ZaldeRia.SD.Anrede;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
     public class Anrede : CachePersistent
     {
@@ -30,7 +31,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.NoReturnType);
+                     _sig_.SetReturnType(conn, ClientTypeId.tVoid);
                      _sig_.Add(id);
                      // The return type is NoReturnType, so nothing comes back from the server and
                      // the method returns void.
@@ -54,7 +55,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(concurrency);
                      // The true flag marks the argument as by-reference. This is what lets its
                      // value be read back from Arguments after the call.
@@ -88,7 +89,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(concurrency);
                      _sig_.Add(deletecount, true);
                      _sig_.Add(instancecount, true);
@@ -116,7 +117,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Int);
+                     _sig_.SetReturnType(conn, ClientTypeId.tInt);
                      _sig_.Add(isclass);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _sig_);
                      return ((CacheIntReturnValue)_sig_.ReturnValue).Value;
@@ -140,7 +141,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig_);
                      return ((CacheStatusReturnValue)_sig_.ReturnValue).Value;
                  } finally {
@@ -158,7 +159,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(pStartId);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig_);
                      return ((CacheStatusReturnValue)_sig_.ReturnValue).Value;
@@ -177,7 +178,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(pStartId);
                      _sig_.Add(pEndId);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig_);
@@ -197,7 +198,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(pStartId);
                      _sig_.Add(pEndId);
                      _sig_.Add(lockExtent);
@@ -223,7 +224,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Int);
+                     _sig_.SetReturnType(conn, ClientTypeId.tInt);
                      _sig_.Add(_argument1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", _sig_);
                      return ((CacheIntReturnValue)_sig_.ReturnValue).Value;
@@ -246,7 +247,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(_argument1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", _sig_);
                      return ((CacheStatusReturnValue)_sig_.ReturnValue).Value;
@@ -265,7 +266,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(_argument1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -288,7 +289,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(MandantOid);
                      _sig_.Add(Code);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByCodeOnMandant", _sig_);
@@ -312,7 +313,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -331,7 +332,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -350,7 +351,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -369,7 +370,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -388,7 +389,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -407,7 +408,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -426,7 +427,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -445,7 +446,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -461,17 +462,17 @@ namespace ZaldeRia.SD
         /// The return type is set to ZaldeRia.DBCore.Mandant, so the server's object reply is cast to
         /// that type. A reply of another class would fail the cast.
         /// </summary>
-        public static ZaldeRia.DBCore.Mandant GetMandant(CacheConnection conn, System.String MandantOid)
+        public static DBCore.Mandant GetMandant(CacheConnection conn, System.String MandantOid)
         {
             try {
                  Monitor.Enter(conn);
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, typeof(ZaldeRia.DBCore.Mandant));
+                     _sig_.SetReturnType(conn, typeof(DBCore.Mandant));
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandant", _sig_);
-                     return (ZaldeRia.DBCore.Mandant)((CacheObjReturnValue)_sig_.ReturnValue).Value;
+                     return (DBCore.Mandant)((CacheObjReturnValue)_sig_.ReturnValue).Value;
                  } finally {
                      _sig_.Clear();
                      conn.PostProcessing();
@@ -490,7 +491,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Int);
+                     _sig_.SetReturnType(conn, ClientTypeId.tInt);
                      _sig_.Add(MandantOid);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _sig_);
                      return ((CacheIntReturnValue)_sig_.ReturnValue).Value;
@@ -517,7 +518,7 @@ namespace ZaldeRia.SD
                  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = Connection.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(Connection, CacheType.String);
+                     _sig_.SetReturnType(Connection, ClientTypeId.tString);
                      _sig_.Add(MandOid);
                      _sig_.Add(Lang);
                      // RunMethodS runs against this object on the server. The static methods
@@ -543,7 +544,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(myID);
                      _sig_.Add(MandOid);
                      _sig_.Add(Lang);
@@ -568,7 +569,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(K1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sig_);
                      return ((CacheStatusReturnValue)_sig_.ReturnValue).Value;
@@ -587,7 +588,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(K1);
                      _sig_.Add(concurrency);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _sig_);
@@ -607,7 +608,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Boolean);
+                     _sig_.SetReturnType(conn, ClientTypeId.tBool);
                      _sig_.Add(K1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sig_);
                      return ((CacheBooleanReturnValue)_sig_.ReturnValue).Value;
@@ -630,7 +631,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Boolean);
+                     _sig_.SetReturnType(conn, ClientTypeId.tBool);
                      _sig_.Add(K1);
                      _sig_.Add(id, true);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _sig_);
@@ -719,7 +720,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(_argument1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -742,7 +743,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Boolean);
+                     _sig_.SetReturnType(conn, ClientTypeId.tBool);
                      _sig_.Add(K1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _sig_);
                      return ((CacheBooleanReturnValue)_sig_.ReturnValue).Value;
@@ -761,7 +762,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Boolean);
+                     _sig_.SetReturnType(conn, ClientTypeId.tBool);
                      _sig_.Add(K1);
                      _sig_.Add(id, true);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _sig_);
@@ -782,7 +783,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(_argument1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", _sig_);
                      return ((CacheStatusReturnValue)_sig_.ReturnValue).Value;
@@ -801,7 +802,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(_argument1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -825,7 +826,7 @@ namespace ZaldeRia.SD
                  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = Connection.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(Connection, CacheType.NoReturnType);
+                     _sig_.SetReturnType(Connection, ClientTypeId.tVoid);
                      _sig_.Add(MandOid);
                      _sig_.Add(Lang);
                      _sig_.Add(Value);
@@ -845,7 +846,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(_argument1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -869,7 +870,7 @@ namespace ZaldeRia.SD
                  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = Connection.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(Connection, CacheType.Binary);
+                     _sig_.SetReturnType(Connection, ClientTypeId.tBinary);
                      RunMethodS("TextGetObject", _sig_);
                      return ((CacheBinaryReturnValue)_sig_.ReturnValue).Value;
                  } finally {
@@ -888,7 +889,7 @@ namespace ZaldeRia.SD
                  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = Connection.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(Connection, CacheType.Binary);
+                     _sig_.SetReturnType(Connection, ClientTypeId.tBinary);
                      _sig_.Add(force);
                      RunMethodS("TextGetObject", _sig_);
                      return ((CacheBinaryReturnValue)_sig_.ReturnValue).Value;
@@ -911,7 +912,7 @@ namespace ZaldeRia.SD
                  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = Connection.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(Connection, CacheType.String);
+                     _sig_.SetReturnType(Connection, ClientTypeId.tString);
                      RunMethodS("TextGetObjectId", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
                  } finally {
@@ -930,7 +931,7 @@ namespace ZaldeRia.SD
                  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = Connection.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(Connection, CacheType.String);
+                     _sig_.SetReturnType(Connection, ClientTypeId.tString);
                      _sig_.Add(force);
                      RunMethodS("TextGetObjectId", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -949,7 +950,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.Status);
+                     _sig_.SetReturnType(conn, ClientTypeId.tStatus);
                      _sig_.Add(_argument1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", _sig_);
                      return ((CacheStatusReturnValue)_sig_.ReturnValue).Value;
@@ -968,7 +969,7 @@ namespace ZaldeRia.SD
                  conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                  CacheMethodSignature _sig_ = conn.GetMtdSignature();
                  try {
-                     _sig_.SetReturnType(conn, CacheType.String);
+                     _sig_.SetReturnType(conn, ClientTypeId.tString);
                      _sig_.Add(_argument1);
                      CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", _sig_);
                      return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
@@ -1139,11 +1140,11 @@ namespace ZaldeRia.SD
             // Each entry gives a property name, its wire type, a number and a checksum. The name
             // must match the string passed to GetPropertyS/SetPropertyS in the matching property
             // below, or the two will not line up.
-            PropertyInfoColn.Add(new PropertyInfo("Code", CacheType.Int, 0, 30524L));
-            PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheType.String, 0, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tInt, 0, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518L));
             // Text is the only property marked Object and given 2 where the others have 0. Its
             // getter also asks for a list-of-strings return, unlike the scalar Code and Mandant.
-            PropertyInfoColn.Add(new PropertyInfo("Text", CacheType.Object, 2, 54996L));
+            PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tObject, 2, 54996L));
             // Dictionary.Add throws ArgumentException on a duplicate key. Each server method name
             // may appear only once, even though several methods share a checksum value (for
             // example the GetMand* lookups all use 6441).
@@ -1235,7 +1236,7 @@ namespace ZaldeRia.SD
                       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
                       try {
-                          _sig_.SetReturnType(Connection, CacheType.Int);
+                          _sig_.SetReturnType(Connection, ClientTypeId.tInt);
                           GetPropertyS("Code", _sig_);
                           return ((CacheIntReturnValue)_sig_.ReturnValue).Value;
                       } finally {
@@ -1279,7 +1280,7 @@ namespace ZaldeRia.SD
                       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                       CacheMethodSignature _sig_ = Connection.GetMtdSignature();
                       try {
-                          _sig_.SetReturnType(Connection, CacheType.String);
+                          _sig_.SetReturnType(Connection, ClientTypeId.tString);
                           GetPropertyS("Mandant", _sig_);
                           return ((CacheStringReturnValue)_sig_.ReturnValue).Value;
                       } finally {
@@ -1322,7 +1323,7 @@ namespace ZaldeRia.SD
                       try {
                           // Asks for a list of strings with String elements, which matches the
                           // Object entry registered for Text in the static constructor.
-                          _sig_.SetReturnType(Connection, CacheType.ListOfStrings, CacheType.String);
+                          _sig_.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                           GetPropertyS("Text", _sig_);
                           return (CacheArrayOfStrings)((CacheObjReturnValue)_sig_.ReturnValue).Value;
                       } finally {

@@ -2,8 +2,6 @@ using System;
 /// <summary> Serverclass for ZaldeRia.SD.Arbeitsschema</summary>
 namespace ZaldeRia.SD {
     public partial class Arbeitsschema : InterSystems.Data.CacheTypes.CachePersistent {
-        /// <summary>Name of server class.</summary>
-        public const string ServerClassName = "ZaldeRia.SD.Arbeitsschema";
         /// <summary>
         /// Each static method in this class is a thin proxy for the server class method of the same
         /// name. It takes one argument, runs that method on the server through conn and returns its
@@ -33,7 +31,7 @@ namespace ZaldeRia.SD {
                     // CacheTimeReturnValue and INT with CacheIntReturnValue. If they differ, the
                     // explicit cast throws InvalidCastException after the server method has
                     // already run.
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     // The class name literal repeats ServerClassName, and the method name literal
                     // repeats the C# method name. Nothing ties them together at compile time, so
@@ -71,7 +69,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtMiLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -95,7 +93,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.TIME);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTime);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtMoDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue)_signature.ReturnValue).Value;
@@ -117,7 +115,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtMoIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -138,7 +136,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtMoLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -160,7 +158,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.TIME);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTime);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtSaDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue)_signature.ReturnValue).Value;
@@ -182,7 +180,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtSaIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -203,7 +201,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtSaLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -224,7 +222,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.TIME);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tTime);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtSoDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheTimeReturnValue)_signature.ReturnValue).Value;
@@ -246,7 +244,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtSoIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -267,7 +265,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VAVorKommtSoLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -290,7 +288,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinDiDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -312,7 +310,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinDiIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -334,7 +332,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinDiLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -356,7 +354,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinDoDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -378,7 +376,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinDoIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -400,7 +398,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinDoLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -422,7 +420,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinFrDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -444,7 +442,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinFrIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -466,7 +464,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinFrLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -488,7 +486,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinMiDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -510,7 +508,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinMiIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -532,7 +530,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinMiLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -554,7 +552,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinMoDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -576,7 +574,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinMoIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -598,7 +596,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinMoLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -620,7 +618,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinSaDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -642,7 +640,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinSaIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -664,7 +662,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinSaLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -686,7 +684,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinSoDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -708,7 +706,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinSoIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -730,7 +728,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPNachMinSoLogicalToDisplay", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -752,7 +750,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.INT);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPVorMinDiDisplayToLogical", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_signature.ReturnValue).Value;
@@ -774,7 +772,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
                 try {
-                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+                    _signature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     _signature.Add(_argument1, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "ZaldeRia.SD.Arbeitsschema", "VPVorMinDiIsValid", _signature);
                     return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;

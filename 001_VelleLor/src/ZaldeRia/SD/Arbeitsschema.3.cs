@@ -111,7 +111,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("Arbeitszeitvorschlagen", ms);
 
@@ -158,7 +158,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_STRING);
+					ms.SetReturnType(Connection, ClientTypeId.tString);
 
 					base.GetPropertyS("Bezeichnung", ms);
 
@@ -204,7 +204,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("IstStundenlohn", ms);
 
@@ -243,7 +243,7 @@ public partial class Arbeitsschema : CachePersistent
 	/// Lohnart follows the same object-valued pattern as Arbeitsposition: it is added with the
 	/// connection on set and cast from CacheObjReturnValue on get.
 	/// </summary>
-	public virtual ZaldeRia.SD.Lohnart Lohnart
+	public virtual ZaldeRia.Lohnart Lohnart
 	{
 		get
 		{
@@ -254,11 +254,11 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, typeof(ZaldeRia.SD.Lohnart));
+					ms.SetReturnType(Connection, typeof(ZaldeRia.Lohnart));
 
 					base.GetPropertyS("Lohnart", ms);
 
-					return (ZaldeRia.SD.Lohnart)((CacheObjReturnValue)ms.ReturnValue).Value;
+					return (ZaldeRia.Lohnart)((CacheObjReturnValue)ms.ReturnValue).Value;
 				}
 				finally 
 				{
@@ -277,7 +277,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.Add((ZaldeRia.SD.Lohnart)value, Connection);
+					ms.Add((ZaldeRia.Lohnart)value, Connection);
 					base.SetPropertyS("Lohnart", ms);
 				}
 				finally 
@@ -300,7 +300,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_STRING);
+					ms.SetReturnType(Connection, ClientTypeId.tString);
 
 					base.GetPropertyS("Mandant", ms);
 
@@ -451,7 +451,7 @@ public partial class Arbeitsschema : CachePersistent
 				try {
 					// The CacheIntReturnValue cast below depends on this return type. Changing one
 					// without the other fails at the cast.
-					ms.SetReturnType(Connection, CacheDataType.CL_INT);
+					ms.SetReturnType(Connection, ClientTypeId.tInt);
 
 					base.GetPropertyS("Nr", ms);
 
@@ -497,7 +497,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("PausenEditierbar", ms);
 
@@ -547,7 +547,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANachDi", ms);
 
@@ -593,7 +593,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANachDo", ms);
 
@@ -639,7 +639,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANachFr", ms);
 
@@ -685,7 +685,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANachMi", ms);
 
@@ -731,7 +731,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANachMo", ms);
 
@@ -777,7 +777,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANachSa", ms);
 
@@ -823,7 +823,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANachSo", ms);
 
@@ -873,7 +873,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANormalDi", ms);
 
@@ -919,7 +919,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANormalDo", ms);
 
@@ -965,7 +965,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANormalFr", ms);
 
@@ -1011,7 +1011,7 @@ public partial class Arbeitsschema : CachePersistent
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = Connection.GetMtdSignature();
 				try {
-					ms.SetReturnType(Connection, CacheDataType.CL_BOOLEAN);
+					ms.SetReturnType(Connection, ClientTypeId.tBool);
 
 					base.GetPropertyS("SAANormalMi", ms);
 

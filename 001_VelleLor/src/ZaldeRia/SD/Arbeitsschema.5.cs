@@ -65,15 +65,8 @@ namespace ZaldeRia.SD
 ///}
 ///</pre>
 /// </summary>
-public class Arbeitsschema : CachePersistent
+public partial class Arbeitsschema : CachePersistent
 {
-  /// <summary>
-  /// Proxy for the server class named here. Every static call passes this string to
-  /// RunClassMethodS, so it must match the server class name exactly, package prefix included.
-  /// Instance members go through the base class's GetPropertyS, SetPropertyS and RunMethodS
-  /// instead.
-  /// </summary>
-  public const string ServerClassName = "ZaldeRia.SD.Arbeitsschema";
 
   /// <summary>
   /// Maps the server's %Time property to CacheTime. Each get and each set is a separate server

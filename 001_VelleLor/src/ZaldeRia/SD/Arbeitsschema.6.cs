@@ -6,14 +6,6 @@ namespace ZaldeRia.SD
         public partial class Arbeitsschema : InterSystems.Data.CacheTypes.CachePersistent
         {
         /// <summary>
-        /// Name of the server class that every call below runs a class method on. It must match the
-        /// server-side class name exactly, because each method passes it unchanged to
-        /// RunClassMethodS. All members are static, so callers need only an open CacheConnection
-        /// and no instance of this persistent class. The same connection can be reused across
-        /// calls, since each call locks it and clears its method signature before returning.
-        /// </summary>
-        public const string ServerClassName = "ZaldeRia.SD.Arbeitsschema";
-        /// <summary>
         /// Runs the server's SAANachFrIsValid with no argument and returns the CacheStatus it
         /// reports. This proxy never inspects the status, so a failed check reaches the caller as a
         /// returned status value, not as an exception thrown here.

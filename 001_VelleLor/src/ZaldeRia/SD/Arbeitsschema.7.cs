@@ -5,12 +5,6 @@ namespace ZaldeRia.SD
 {
 	public partial class Arbeitsschema: CachePersistent
 	{
-		/// <summary>
-		/// Every method passes this name to RunClassMethodS, so it must match the server class
-		/// exactly. Being const, its value is compiled into any assembly that reads it, and after a
-		/// change those assemblies need rebuilding.
-		/// </summary>
-		public const string ServerClassName = "ZaldeRia.SD.Arbeitsschema";
 
 		/// <summary>
 		/// The server converts a display string into the stored flag; no conversion logic runs on

@@ -5,13 +5,6 @@ namespace ZaldeRia.SD
 {
 public partial class Arbeitsschema : InterSystems.Data.CacheTypes.CachePersistent
 {
-/// <summary>
-/// Static proxy for the server class named here. Every call in this class goes to this class name,
-/// so it must match the server class exactly. Each method sends at most one argument and runs the
-/// class method with the same name. It then casts the result to the type its return code announces,
-/// and holds the connection lock for the whole call.
-/// </summary>
-public const string ServerClassName = "ZaldeRia.SD.Arbeitsschema";
 
 
 public static string SAAVorSaLogicalToDisplay(CacheConnection conn,bool? _argument1)

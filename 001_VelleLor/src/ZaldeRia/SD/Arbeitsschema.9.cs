@@ -1,14 +1,6 @@
 namespace ZaldeRia.SD {
     public partial class Arbeitsschema : InterSystems.Data.CacheTypes.CachePersistent {
         /// <summary>
-        /// Server-side class that every method here calls by name through RunClassMethodS. Renaming
-        /// this string or the server class breaks every call at run time, not at compile time. Each
-        /// method has the same shape, and a new one should keep the same order: lock the
-        /// connection, set the assembly, get a signature, set the return type, add the argument,
-        /// run, read the result, clear, post-process, unlock.
-        /// </summary>
-        public const string ServerClassName = "ZaldeRia.SD.Arbeitsschema";
-        /// <summary>
         /// Asks the server whether the given string is acceptable for this value. It returns the
         /// server's CacheStatus rather than throwing on a rejected value, so callers must inspect
         /// the status.

@@ -157,7 +157,7 @@ namespace ZaldeRia.SD
                     {
                         // The server value is read as a decimal and returned as a nullable
                         // decimal. A missing server value can therefore reach the caller as null.
-                        method_signature.SetReturnType(Connection, CacheType.Decimal);
+                        method_signature.SetReturnType(Connection, ClientTypeId.tDecimal);
                         this.GetPropertyS("BonusMaximal", method_signature);
                         // The cast to the decimal return value holds only because the return type
                         // was set to Decimal just above. The two lines must change together.
@@ -344,7 +344,7 @@ namespace ZaldeRia.SD
                         // Code is read with the integer type and returned as a nullable long.
                         // CodeDisplayToLogical and CodeLogicalToDisplay use the same nullable
                         // long.
-                        method_signature.SetReturnType(Connection, CacheType.Int);
+                        method_signature.SetReturnType(Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Code", method_signature);
                         CacheIntReturnValue return_value = (CacheIntReturnValue)method_signature.ReturnValue;
                         return return_value.Value;
@@ -404,7 +404,7 @@ namespace ZaldeRia.SD
                     {
                         // Mandant is held as a string. GetIdByCodeOnMandant and the GetMand
                         // methods take the tenant as a string oid.
-                        method_signature.SetReturnType(Connection, CacheType.String);
+                        method_signature.SetReturnType(Connection, ClientTypeId.tString);
                         this.GetPropertyS("Mandant", method_signature);
                         CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
                         return return_value.Value;
@@ -517,7 +517,7 @@ namespace ZaldeRia.SD
                         // Text is read as an array collection of strings, and the result is cast
                         // to CacheArrayOfStrings. The collection type and the element type given
                         // here must match that cast.
-                        method_signature.SetReturnType(Connection, CacheCollectionType.Array, CacheType.String);
+                        method_signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         this.GetPropertyS("Text", method_signature);
                         CacheObjReturnValue return_value = (CacheObjReturnValue)method_signature.ReturnValue;
                         return (CacheArrayOfStrings)return_value.Value;
@@ -580,7 +580,7 @@ namespace ZaldeRia.SD
                 try
                 {
                     // The return type is Void, so nothing is read back after the call.
-                    method_signature.SetReturnType(conn, CacheType.Void);
+                    method_signature.SetReturnType(conn, ClientTypeId.tVoid);
                     method_signature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", method_signature);
                 }
@@ -613,7 +613,7 @@ namespace ZaldeRia.SD
                     // The Status return type is read below as a CacheStatus. The caller has to
                     // inspect it, because a failure on the server is not turned into an exception
                     // here.
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(concurrency, false);
                     // Passing true marks this argument as by reference, so the server's value can
                     // be read back after the call.
@@ -657,7 +657,7 @@ namespace ZaldeRia.SD
                 {
                     // The overload with pInitializeExtent sends one more argument, after the two
                     // by-reference counts.
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(concurrency, false);
                     method_signature.Add(deletecount, true);
                     method_signature.Add(instancecount, true);
@@ -696,7 +696,7 @@ namespace ZaldeRia.SD
                 {
                     // Although the server method answers a yes or no question, the result is read
                     // as an integer and returned as a nullable long rather than a bool.
-                    method_signature.SetReturnType(conn, CacheType.Int);
+                    method_signature.SetReturnType(conn, ClientTypeId.tInt);
                     method_signature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", method_signature);
                     CacheIntReturnValue return_value = (CacheIntReturnValue)method_signature.ReturnValue;
@@ -725,7 +725,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // With no id range given, the server call receives no arguments.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", method_signature);
                     CacheStatusReturnValue return_value = (CacheStatusReturnValue)method_signature.ReturnValue;
@@ -755,7 +755,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // Only the start id is passed, so the end of the range is left to the server.
                     method_signature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", method_signature);
@@ -787,7 +787,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(pStartId, false);
                     method_signature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", method_signature);
@@ -820,7 +820,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(pStartId, false);
                     method_signature.Add(pEndId, false);
                     // The lock flag is sent as a nullable bool after the id range, in that order.
@@ -856,7 +856,7 @@ namespace ZaldeRia.SD
                     // BonusMaximal is a nullable decimal on the property, but this conversion
                     // returns a nullable double. Values passed between the two go through a
                     // double.
-                    method_signature.SetReturnType(conn, CacheType.Double);
+                    method_signature.SetReturnType(conn, ClientTypeId.tDouble);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BonusMaximalDisplayToLogical", method_signature);
                     CacheDoubleReturnValue return_value = (CacheDoubleReturnValue)method_signature.ReturnValue;
@@ -886,7 +886,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BonusMaximalIsValid", method_signature);
                     CacheStatusReturnValue return_value = (CacheStatusReturnValue)method_signature.ReturnValue;
@@ -916,7 +916,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     // The input is a nullable double, not the decimal type of the property.
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BonusMaximalLogicalToDisplay", method_signature);
@@ -949,7 +949,7 @@ namespace ZaldeRia.SD
                 {
                     // The GetObject methods return the related object's oid as raw bytes, which is
                     // the Binary return type.
-                    method_signature.SetReturnType(Connection, CacheType.Binary);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("BonuspositionenGetObject", method_signature);
                     CacheBinaryReturnValue return_value = (CacheBinaryReturnValue)method_signature.ReturnValue;
                     return return_value.Value;
@@ -978,7 +978,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.Binary);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     // force is sent as a nullable long. The overload without it sends no argument,
                     // and the server then uses its own default.
                     method_signature.Add(force, false);
@@ -1012,7 +1012,7 @@ namespace ZaldeRia.SD
                 {
                     // GetObjectId returns the id as a string, unlike GetObject, which returns
                     // binary.
-                    method_signature.SetReturnType(Connection, CacheType.String);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("BonuspositionenGetObjectId", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
                     return return_value.Value;
@@ -1041,7 +1041,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.String);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tString);
                     method_signature.Add(force, false);
                     this.RunMethodS("BonuspositionenGetObjectId", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1071,7 +1071,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BonuspositionenIsValid", method_signature);
                     CacheStatusReturnValue return_value = (CacheStatusReturnValue)method_signature.ReturnValue;
@@ -1101,7 +1101,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.Binary);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("BonustabelleGetObject", method_signature);
                     CacheBinaryReturnValue return_value = (CacheBinaryReturnValue)method_signature.ReturnValue;
                     return return_value.Value;
@@ -1130,7 +1130,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.Binary);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     method_signature.Add(force, false);
                     this.RunMethodS("BonustabelleGetObject", method_signature);
                     CacheBinaryReturnValue return_value = (CacheBinaryReturnValue)method_signature.ReturnValue;
@@ -1160,7 +1160,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.String);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("BonustabelleGetObjectId", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
                     return return_value.Value;
@@ -1189,7 +1189,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.String);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tString);
                     method_signature.Add(force, false);
                     this.RunMethodS("BonustabelleGetObjectId", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1219,7 +1219,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BonustabelleIsValid", method_signature);
                     CacheStatusReturnValue return_value = (CacheStatusReturnValue)method_signature.ReturnValue;
@@ -1248,7 +1248,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Int);
+                    method_signature.SetReturnType(conn, ClientTypeId.tInt);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", method_signature);
                     CacheIntReturnValue return_value = (CacheIntReturnValue)method_signature.ReturnValue;
@@ -1278,7 +1278,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", method_signature);
                     CacheStatusReturnValue return_value = (CacheStatusReturnValue)method_signature.ReturnValue;
@@ -1308,7 +1308,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1339,7 +1339,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     // The tenant oid comes first and the code second. The server method receives
                     // them in this order.
                     method_signature.Add(MandantOid, false);
@@ -1371,7 +1371,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     // All the GetMand methods take the tenant oid as their only argument and
                     // return a single string field.
                     method_signature.Add(MandantOid, false);
@@ -1402,7 +1402,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1431,7 +1431,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1460,7 +1460,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1489,7 +1489,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1518,7 +1518,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1547,7 +1547,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1576,7 +1576,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -1636,7 +1636,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     // This method takes the oid of an entry, not a tenant oid, and returns a
                     // string.
                     method_signature.Add(EntryOid, false);
@@ -1668,7 +1668,7 @@ namespace ZaldeRia.SD
                 try
                 {
                     // The tenant number comes back as an integer, read as a nullable long.
-                    method_signature.SetReturnType(conn, CacheType.Int);
+                    method_signature.SetReturnType(conn, ClientTypeId.tInt);
                     method_signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", method_signature);
                     CacheIntReturnValue return_value = (CacheIntReturnValue)method_signature.ReturnValue;
@@ -1700,7 +1700,7 @@ namespace ZaldeRia.SD
                 {
                     // This instance method runs on the open object. It takes the tenant oid and
                     // the language, in that order.
-                    method_signature.SetReturnType(Connection, CacheType.String);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tString);
                     method_signature.Add(MandOid, false);
                     method_signature.Add(Lang, false);
                     this.RunMethodS("GetText", method_signature);
@@ -1733,7 +1733,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     // This class-method form takes the object id first, followed by the same
                     // tenant oid and language that GetText uses.
                     method_signature.Add(myID, false);
@@ -1767,7 +1767,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // K1 is the single IDKEY value, passed as a string.
                     method_signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", method_signature);
@@ -1799,7 +1799,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(K1, false);
                     // concurrency follows K1. The one-argument overload leaves it out.
                     method_signature.Add(concurrency, false);
@@ -1832,7 +1832,7 @@ namespace ZaldeRia.SD
                 try
                 {
                     // The result is read as a nullable bool.
-                    method_signature.SetReturnType(conn, CacheType.Boolean);
+                    method_signature.SetReturnType(conn, ClientTypeId.tBool);
                     method_signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", method_signature);
                     CacheBooleanReturnValue return_value = (CacheBooleanReturnValue)method_signature.ReturnValue;
@@ -1863,7 +1863,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Boolean);
+                    method_signature.SetReturnType(conn, ClientTypeId.tBool);
                     method_signature.Add(K1, false);
                     // The second argument is passed by reference so that the server can return the
                     // matching id in it.
@@ -2004,7 +2004,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -2035,7 +2035,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // The MandantIdx key has two parts, both nullable longs, and they are sent in
                     // the order K1, K2.
                     method_signature.Add(K1, false);
@@ -2070,7 +2070,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(K1, false);
                     method_signature.Add(K2, false);
                     method_signature.Add(concurrency, false);
@@ -2103,7 +2103,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Boolean);
+                    method_signature.SetReturnType(conn, ClientTypeId.tBool);
                     method_signature.Add(K1, false);
                     method_signature.Add(K2, false);
                     // This checks the index by the two key values without opening the object.
@@ -2137,7 +2137,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Boolean);
+                    method_signature.SetReturnType(conn, ClientTypeId.tBool);
                     method_signature.Add(K1, false);
                     method_signature.Add(K2, false);
                     // id is by reference and comes last, so the boolean result and the found id
@@ -2282,7 +2282,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", method_signature);
                     CacheStatusReturnValue return_value = (CacheStatusReturnValue)method_signature.ReturnValue;
@@ -2312,7 +2312,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -2342,7 +2342,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.Binary);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("MitarbeiterGetObject", method_signature);
                     CacheBinaryReturnValue return_value = (CacheBinaryReturnValue)method_signature.ReturnValue;
                     return return_value.Value;
@@ -2371,7 +2371,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.Binary);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     method_signature.Add(force, false);
                     this.RunMethodS("MitarbeiterGetObject", method_signature);
                     CacheBinaryReturnValue return_value = (CacheBinaryReturnValue)method_signature.ReturnValue;
@@ -2401,7 +2401,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.String);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("MitarbeiterGetObjectId", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
                     return return_value.Value;
@@ -2430,7 +2430,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.String);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tString);
                     method_signature.Add(force, false);
                     this.RunMethodS("MitarbeiterGetObjectId", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -2460,7 +2460,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", method_signature);
                     CacheStatusReturnValue return_value = (CacheStatusReturnValue)method_signature.ReturnValue;
@@ -2490,7 +2490,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.Void);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tVoid);
                     // Tenant oid, language and text are sent in this order. The return type is
                     // Void, so no result is read back.
                     method_signature.Add(MandOid, false);
@@ -2522,7 +2522,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -2552,7 +2552,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.Binary);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     this.RunMethodS("TextGetObject", method_signature);
                     CacheBinaryReturnValue return_value = (CacheBinaryReturnValue)method_signature.ReturnValue;
                     return return_value.Value;
@@ -2581,7 +2581,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.Binary);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     method_signature.Add(force, false);
                     this.RunMethodS("TextGetObject", method_signature);
                     CacheBinaryReturnValue return_value = (CacheBinaryReturnValue)method_signature.ReturnValue;
@@ -2611,7 +2611,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.String);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tString);
                     this.RunMethodS("TextGetObjectId", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
                     return return_value.Value;
@@ -2640,7 +2640,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = Connection.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(Connection, CacheType.String);
+                    method_signature.SetReturnType(Connection, ClientTypeId.tString);
                     method_signature.Add(force, false);
                     this.RunMethodS("TextGetObjectId", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;
@@ -2670,7 +2670,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.Status);
+                    method_signature.SetReturnType(conn, ClientTypeId.tStatus);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", method_signature);
                     CacheStatusReturnValue return_value = (CacheStatusReturnValue)method_signature.ReturnValue;
@@ -2700,7 +2700,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature method_signature = conn.GetMtdSignature();
                 try
                 {
-                    method_signature.SetReturnType(conn, CacheType.String);
+                    method_signature.SetReturnType(conn, ClientTypeId.tString);
                     method_signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", method_signature);
                     CacheStringReturnValue return_value = (CacheStringReturnValue)method_signature.ReturnValue;

@@ -37,7 +37,7 @@ namespace ZaldeRia.SD
     // The return type must be set before the call, and the cast below must match it: Status pairs
     // with CacheStatusReturnValue, Integer with CacheIntReturnValue, and so on. Changing only one
     // side makes the cast throw InvalidCastException.
-    mtdsig.SetReturnType(conn,CacheType.Status);
+    mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
     // The overloads differ only in how many trailing arguments they send. The server method
     // receives them by position, so an omitted argument is simply not sent.
     CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",mtdsig);
@@ -66,7 +66,7 @@ namespace ZaldeRia.SD
     conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdsig = conn.GetMtdSignature();
     try{	
-    mtdsig.SetReturnType(conn,CacheType.Status);
+    mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
     mtdsig.Add(pStartId);
     CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",mtdsig);
     return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -87,7 +87,7 @@ namespace ZaldeRia.SD
     conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdsig = conn.GetMtdSignature();
     try{	
-    mtdsig.SetReturnType(conn,CacheType.Status);
+    mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
     mtdsig.Add(pStartId);
     mtdsig.Add(pEndId);
     CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",mtdsig);
@@ -109,7 +109,7 @@ namespace ZaldeRia.SD
     conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdsig = conn.GetMtdSignature();
     try{	
-    mtdsig.SetReturnType(conn,CacheType.Status);
+    mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
     mtdsig.Add(pStartId);
     mtdsig.Add(pEndId);
     mtdsig.Add(lockExtent);
@@ -134,7 +134,7 @@ namespace ZaldeRia.SD
     conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdsig = conn.GetMtdSignature();
     try{	
-    mtdsig.SetReturnType(conn,CacheType.Integer);
+    mtdsig.SetReturnType(conn,ClientTypeId.tInt);
     mtdsig.Add(isclass);
     CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",mtdsig);
     return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -156,7 +156,7 @@ namespace ZaldeRia.SD
     conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdsig = conn.GetMtdSignature();
     try{	
-    mtdsig.SetReturnType(conn,CacheType.Undefined);
+    mtdsig.SetReturnType(conn,ClientTypeId.tVoid);
     mtdsig.Add(id);
     CacheObject.RunClassMethodS(conn,ServerClassName,"%ComposeOid",mtdsig);
     }
@@ -178,7 +178,7 @@ namespace ZaldeRia.SD
     conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdsig = conn.GetMtdSignature();
     try{	
-    mtdsig.SetReturnType(conn,CacheType.Status);
+    mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
     mtdsig.Add(concurrency);
     // The second argument true marks the value as passed by reference, so the server may overwrite
     // it. The new value is only visible through mtdsig.Arguments after the call, not through the
@@ -208,7 +208,7 @@ namespace ZaldeRia.SD
     conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
     CacheMethodSignature mtdsig = conn.GetMtdSignature();
     try{	
-    mtdsig.SetReturnType(conn,CacheType.Status);
+    mtdsig.SetReturnType(conn,ClientTypeId.tStatus);
     mtdsig.Add(concurrency);
     mtdsig.Add(deletecount,true);
     mtdsig.Add(instancecount,true);
@@ -346,7 +346,7 @@ namespace ZaldeRia.SD
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {	
-            mtdsig.SetReturnType(Connection, CacheType.Number);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
             // The string is the server property name and must match PropertyInfoColn. A wrong name
             // fails only at run time.
             GetPropertyS("Betrag", mtdsig);
@@ -438,7 +438,7 @@ namespace ZaldeRia.SD
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {	
-            mtdsig.SetReturnType(Connection, CacheType.Integer);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Code", mtdsig);
             return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
            }
@@ -527,7 +527,7 @@ namespace ZaldeRia.SD
            Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
            CacheMethodSignature mtdsig = Connection.GetMtdSignature();
            try {	
-            mtdsig.SetReturnType(Connection, CacheType.String);
+            mtdsig.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Mandant", mtdsig);
             return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
            }
@@ -552,7 +552,7 @@ namespace ZaldeRia.SD
            try {	
             // Text is an array collection of strings. Both the collection kind and the element
             // type are declared before the call.
-            mtdsig.SetReturnType(Connection, CacheCollectionType.Array,CacheType.String);
+            mtdsig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT,ClientTypeId.tString);
             GetPropertyS("Text", mtdsig);
             return (CacheArrayOfStrings)((CacheObjReturnValue)mtdsig.ReturnValue).Value;
            }
@@ -597,7 +597,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Double);
+          mtdsig.SetReturnType(conn, ClientTypeId.tDouble);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragDisplayToLogical", mtdsig);
           return ((CacheDoubleReturnValue)mtdsig.ReturnValue).Value;
@@ -622,7 +622,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -643,7 +643,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -669,7 +669,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("BonusgruppeGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
          }
@@ -690,7 +690,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdsig.Add(force);
           RunMethodS("BonusgruppeGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -716,7 +716,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BonusgruppeGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
          }
@@ -737,7 +737,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(force);
           RunMethodS("BonusgruppeGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -758,7 +758,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BonusgruppeIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -784,7 +784,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newvalue);
           RunMethodS("BonusgruppeSetObject", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -806,7 +806,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newid);
           RunMethodS("BonusgruppeSetObjectId", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -830,7 +830,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Integer);
+          mtdsig.SetReturnType(conn, ClientTypeId.tInt);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", mtdsig);
           return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;
@@ -854,7 +854,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(K1);
           mtdsig.Add(K2);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", mtdsig);
@@ -876,7 +876,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(K1);
           mtdsig.Add(K2);
           mtdsig.Add(concurrency);
@@ -902,7 +902,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add(K1);
           mtdsig.Add(K2);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", mtdsig);
@@ -924,7 +924,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add(K1);
           mtdsig.Add(K2);
           mtdsig.Add(id,true);
@@ -1025,7 +1025,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1046,7 +1046,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1071,7 +1071,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(Code);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByCode", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1092,7 +1092,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(MandantOid);
           mtdsig.Add(Code);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByCodeOnMandant", mtdsig);
@@ -1119,7 +1119,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(MandOid);
           mtdsig.Add(Lang);
           RunMethodS("GetText", mtdsig);
@@ -1144,7 +1144,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(myID);
           mtdsig.Add(MandOid);
           mtdsig.Add(Lang);
@@ -1170,7 +1170,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1191,7 +1191,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(K1);
           mtdsig.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdsig);
@@ -1216,7 +1216,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
           return ((CacheBooleanReturnValue)mtdsig.ReturnValue).Value;
@@ -1237,7 +1237,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Boolean);
+          mtdsig.SetReturnType(conn, ClientTypeId.tBool);
           mtdsig.Add(K1);
           mtdsig.Add(id,true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdsig);
@@ -1334,7 +1334,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("LohnartGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
          }
@@ -1355,7 +1355,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdsig.Add(force);
           RunMethodS("LohnartGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1377,7 +1377,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("LohnartGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
          }
@@ -1398,7 +1398,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(force);
           RunMethodS("LohnartGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1419,7 +1419,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1441,7 +1441,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newvalue);
           RunMethodS("LohnartSetObject", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1463,7 +1463,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Status);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tStatus);
           mtdsig.Add(newid);
           RunMethodS("LohnartSetObjectId", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1487,7 +1487,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1508,7 +1508,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1529,7 +1529,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1555,7 +1555,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Undefined);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tVoid);
           mtdsig.Add(MandOid);
           mtdsig.Add(Lang);
           mtdsig.Add(Value);
@@ -1577,7 +1577,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1599,7 +1599,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TextGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
          }
@@ -1620,7 +1620,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.Binary);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tBinary);
           mtdsig.Add(force);
           RunMethodS("TextGetObject", mtdsig);
           return ((CacheBinaryReturnValue)mtdsig.ReturnValue).Value;
@@ -1642,7 +1642,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TextGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
          }
@@ -1663,7 +1663,7 @@ namespace ZaldeRia.SD
          Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = Connection.GetMtdSignature();
          try{	
-          mtdsig.SetReturnType(Connection, CacheType.String);
+          mtdsig.SetReturnType(Connection, ClientTypeId.tString);
           mtdsig.Add(force);
           RunMethodS("TextGetObjectId", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -1684,7 +1684,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.Status);
+          mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdsig);
           return ((CacheStatusReturnValue)mtdsig.ReturnValue).Value;
@@ -1705,7 +1705,7 @@ namespace ZaldeRia.SD
          conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
          CacheMethodSignature mtdsig = conn.GetMtdSignature();
          try {	
-          mtdsig.SetReturnType(conn, CacheType.String);
+          mtdsig.SetReturnType(conn, ClientTypeId.tString);
           mtdsig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdsig);
           return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;

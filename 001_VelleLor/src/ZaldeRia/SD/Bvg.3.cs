@@ -12,13 +12,8 @@ namespace ZaldeRia.SD
 /// method takes the same steps in the same order: lock conn, set the assembly, fill the signature,
 /// run the call, read the result, clear the signature, then unlock.
 /// </summary>
-public class Bvg : CachePersistent
+public partial class Bvg : CachePersistent
 {
-/// <summary>
-/// Every wrapper uses this name as the server class to call. It must match the class name on the
-/// server.
-/// </summary>
-public const string ServerClassName = "ZaldeRia.SD.Bvg";
 /// <summary>
 /// Turns an entered display string into the stored Double by running the matching server method.
 /// The return type is Double?, so callers have to handle a missing value instead of assuming a

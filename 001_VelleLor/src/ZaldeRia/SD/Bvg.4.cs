@@ -11,13 +11,6 @@ using InterSystems.Data.CacheTypes;
 public partial class Bvg : InterSystems.Data.CacheTypes.CachePersistent{
 
 /// <summary>
-/// Static proxies for methods of the server class of this record type. Each one takes the
-/// connection as its first parameter and uses no instance state. This name is sent with every call
-/// and has to match the server class name exactly.
-/// </summary>
-public const string ServerClassName = "ZaldeRia.SD.Bvg";
-
-/// <summary>
 /// Asks the server to turn a stored employee contribution value into display text. A null argument
 /// is passed on unchanged, and the server decides what text comes back for it.
 /// </summary>

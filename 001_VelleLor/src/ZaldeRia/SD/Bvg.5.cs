@@ -7,8 +7,6 @@ namespace ZaldeRia.SD
     /// ZaldeRia.SD.Bvg is the data-model class mapped to the Cache' database class ZaldeRia.SD.Bvg by Object/Relational Bridge.
     public partial class Bvg : InterSystems.Data.CacheTypes.CachePersistent
     {
-        /// ServerClassName is a constant containing the full server-side name of the ZaldeRia.SD.Bvg class.
-        public const string ServerClassName = "ZaldeRia.SD.Bvg";
     
         /// FSonderFIsValid is the implementation of the FSonderFIsValid class method.
         public static InterSystems.Data.CacheTypes.CacheStatus FSonderFIsValid(InterSystems.Data.CacheClient.CacheConnection conn, string _argument1)
@@ -37,7 +35,7 @@ namespace ZaldeRia.SD
                 {
                     // The return type is declared before any argument is added. Every method in
                     // this class keeps that order.
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     // The class name is a literal copy of ServerClassName. Renaming the server
                     // class means changing it here and in every method below.
@@ -64,7 +62,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderFLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -86,7 +84,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.DOUBLE);
+                    sig.SetReturnType(conn, ClientTypeId.tDouble);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderGDisplayToLogical", sig);
                     return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -108,7 +106,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderGIsValid", sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -130,7 +128,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderGLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -152,7 +150,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.DOUBLE);
+                    sig.SetReturnType(conn, ClientTypeId.tDouble);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderHDisplayToLogical", sig);
                     return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -173,7 +171,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderHIsValid", sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -194,7 +192,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderHLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -216,7 +214,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.DOUBLE);
+                    sig.SetReturnType(conn, ClientTypeId.tDouble);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderIDisplayToLogical", sig);
                     return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -237,7 +235,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderIIsValid", sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -258,7 +256,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderILogicalToDisplay", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -280,7 +278,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.DOUBLE);
+                    sig.SetReturnType(conn, ClientTypeId.tDouble);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderKDisplayToLogical", sig);
                     return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -301,7 +299,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderKIsValid", sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -322,7 +320,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "FSonderKLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -344,7 +342,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetMandEMail", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -365,7 +363,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetMandKurzname", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -386,7 +384,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetMandName", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -407,7 +405,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetMandOrt", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -429,7 +427,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetMandPlz", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -450,7 +448,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetMandStrasse", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -471,7 +469,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetMandTelefon", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -493,7 +491,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetMandTelefon2", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -539,7 +537,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.INT);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(MandantOid, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetMandantnr", sig);
                     // CacheIntReturnValue pairs with the INT return type set above.
@@ -562,13 +560,13 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     // Arguments are positional. The address oid must be added first and the date
                     // second to match the server method's parameter order.
                     sig.Add(BvgAdressOid, false);
                     // The date is added with an explicit DATE type rather than left to inference,
                     // so it reaches the server as a date in the position after the address oid.
-                    sig.Add(AbDatum, CacheDataType.DATE, false);
+                    sig.Add(AbDatum, ClientTypeId.tDate, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetNextOidByAbDatumOnAdresse", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -589,11 +587,11 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(BvgAdressOid, false);
                     // The explicit DATE type and the oid-then-date order follow the same rule as
                     // in GetNextOidByAbDatumOnAdresse.
-                    sig.Add(AbDatum, CacheDataType.DATE, false);
+                    sig.Add(AbDatum, ClientTypeId.tDate, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "GetOidByAbDatumOnAdresse", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -614,7 +612,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.DOUBLE);
+                    sig.SetReturnType(conn, ClientTypeId.tDouble);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "HoechstlohnDisplayToLogical", sig);
                     return ((CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -636,7 +634,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "HoechstlohnIsValid", sig);
                     return ((CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -657,7 +655,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STRING);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "HoechstlohnLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -678,7 +676,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     // K1 must be added before K2, because the key parts are matched by position.
                     sig.Add(K1, false);
                     sig.Add(K2, false);
@@ -702,7 +700,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.STATUS);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     // Concurrency must follow both key parts to keep its position.
@@ -727,7 +725,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     CachePersistent.RunClassMethodS(conn, "ZaldeRia.SD.Bvg", "IDKEYExists", sig);
@@ -750,7 +748,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(K2, false);
                     // Passing true marks id as a by-reference argument so the server can write to

@@ -2,11 +2,6 @@ namespace ZaldeRia.SD {
 using System;
 using System.Runtime.CompilerServices;
 public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent {
-	/// <summary>
-	/// Every call in this class addresses the server class through this name, so it must match the
-	/// server's class name exactly.
-	/// </summary>
-	public const string ServerClassName = @"ZaldeRia.SD.Bvg";
 
 	/// <summary>
 	/// This opens the record identified by the pair K1, K2. No status comes back from this
@@ -83,7 +78,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 				// Double here pairs with the CacheDoubleReturnValue cast below. Changing one
 				// without the other throws an InvalidCastException at run time.
 				// Koordinationsabzug, Limit1 and Limit2 all convert to double.
-				mtdSignature62.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Double);
+				mtdSignature62.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 				mtdSignature62.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"KoordinationsabzugDisplayToLogical", mtdSignature62);
 				// The result is nullable, so callers must handle null as well as a number.
@@ -103,7 +98,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// The result of validation comes back as a status value. The input is the display
 				// string, the same form that DisplayToLogical takes.
-				mtdSignature63.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature63.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature63.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"KoordinationsabzugIsValid", mtdSignature63);
 				// Status here pairs with the Status return type set above; changing one without
@@ -124,7 +119,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below. The argument is
 				// nullable, in the same form that DisplayToLogical returns.
-				mtdSignature64.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature64.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature64.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"KoordinationsabzugLogicalToDisplay", mtdSignature64);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature64.ReturnValue).Value;
@@ -143,7 +138,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// This uses the same pairing as Koordinationsabzug: a Double return type read
 				// through CacheDoubleReturnValue.
-				mtdSignature65.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Double);
+				mtdSignature65.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 				mtdSignature65.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"Limit1DisplayToLogical", mtdSignature65);
 				return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdSignature65.ReturnValue).Value;
@@ -162,7 +157,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// The input is the display string, and the outcome is a status rather than a
 				// converted value.
-				mtdSignature66.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature66.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature66.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"Limit1IsValid", mtdSignature66);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature66.ReturnValue).Value;
@@ -181,7 +176,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below; the argument is the
 				// nullable double form.
-				mtdSignature67.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature67.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature67.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"Limit1LogicalToDisplay", mtdSignature67);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature67.ReturnValue).Value;
@@ -200,7 +195,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// This uses the same pairing as Limit1: a Double return type read through
 				// CacheDoubleReturnValue.
-				mtdSignature68.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Double);
+				mtdSignature68.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 				mtdSignature68.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"Limit2DisplayToLogical", mtdSignature68);
 				return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)mtdSignature68.ReturnValue).Value;
@@ -218,7 +213,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature69 = conn.GetMtdSignature();
 			try {
 				// As with Limit1, the input is the display string and the outcome is a status.
-				mtdSignature69.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature69.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature69.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"Limit2IsValid", mtdSignature69);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature69.ReturnValue).Value;
@@ -237,7 +232,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below; the argument is the
 				// nullable double form.
-				mtdSignature70.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature70.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature70.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"Limit2LogicalToDisplay", mtdSignature70);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature70.ReturnValue).Value;
@@ -257,7 +252,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 				// Int pairs with the CacheIntReturnValue cast below, and the result is a nullable
 				// long. The MBisJ methods convert to integers, unlike Koordinationsabzug and the
 				// two limits, so a caller must not swap a double method for one of these.
-				mtdSignature71.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Int);
+				mtdSignature71.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSignature71.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJADisplayToLogical", mtdSignature71);
 				// The result is nullable, so callers must handle null as well as a number.
@@ -276,7 +271,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature72 = conn.GetMtdSignature();
 			try {
 				// The input is the display string, and the outcome is a status value.
-				mtdSignature72.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature72.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature72.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJAIsValid", mtdSignature72);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature72.ReturnValue).Value;
@@ -295,7 +290,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below; the argument is the
 				// nullable long form that DisplayToLogical returns.
-				mtdSignature73.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature73.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature73.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJALogicalToDisplay", mtdSignature73);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature73.ReturnValue).Value;
@@ -313,7 +308,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature74 = conn.GetMtdSignature();
 			try {
 				// Int pairs with the CacheIntReturnValue cast below, giving a nullable long.
-				mtdSignature74.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Int);
+				mtdSignature74.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSignature74.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJBDisplayToLogical", mtdSignature74);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature74.ReturnValue).Value;
@@ -331,7 +326,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature75 = conn.GetMtdSignature();
 			try {
 				// The input is the display string, and the outcome is a status value.
-				mtdSignature75.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature75.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature75.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJBIsValid", mtdSignature75);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature75.ReturnValue).Value;
@@ -350,7 +345,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below; the argument is the
 				// nullable long form.
-				mtdSignature76.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature76.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature76.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJBLogicalToDisplay", mtdSignature76);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature76.ReturnValue).Value;
@@ -368,7 +363,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature77 = conn.GetMtdSignature();
 			try {
 				// Int pairs with the CacheIntReturnValue cast below, giving a nullable long.
-				mtdSignature77.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Int);
+				mtdSignature77.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSignature77.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJCDisplayToLogical", mtdSignature77);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature77.ReturnValue).Value;
@@ -386,7 +381,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature78 = conn.GetMtdSignature();
 			try {
 				// The input is the display string, and the outcome is a status value.
-				mtdSignature78.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature78.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature78.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJCIsValid", mtdSignature78);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature78.ReturnValue).Value;
@@ -405,7 +400,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below; the argument is the
 				// nullable long form.
-				mtdSignature79.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature79.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature79.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJCLogicalToDisplay", mtdSignature79);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature79.ReturnValue).Value;
@@ -423,7 +418,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature80 = conn.GetMtdSignature();
 			try {
 				// Int pairs with the CacheIntReturnValue cast below, giving a nullable long.
-				mtdSignature80.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Int);
+				mtdSignature80.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSignature80.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJDDisplayToLogical", mtdSignature80);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature80.ReturnValue).Value;
@@ -441,7 +436,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature81 = conn.GetMtdSignature();
 			try {
 				// The input is the display string, and the outcome is a status value.
-				mtdSignature81.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature81.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature81.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJDIsValid", mtdSignature81);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature81.ReturnValue).Value;
@@ -460,7 +455,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below; the argument is the
 				// nullable long form.
-				mtdSignature82.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature82.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature82.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJDLogicalToDisplay", mtdSignature82);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature82.ReturnValue).Value;
@@ -478,7 +473,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature83 = conn.GetMtdSignature();
 			try {
 				// Int pairs with the CacheIntReturnValue cast below, giving a nullable long.
-				mtdSignature83.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Int);
+				mtdSignature83.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSignature83.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJEDisplayToLogical", mtdSignature83);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature83.ReturnValue).Value;
@@ -496,7 +491,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature84 = conn.GetMtdSignature();
 			try {
 				// The input is the display string, and the outcome is a status value.
-				mtdSignature84.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature84.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature84.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJEIsValid", mtdSignature84);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature84.ReturnValue).Value;
@@ -515,7 +510,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below; the argument is the
 				// nullable long form.
-				mtdSignature85.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature85.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature85.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJELogicalToDisplay", mtdSignature85);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature85.ReturnValue).Value;
@@ -533,7 +528,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature86 = conn.GetMtdSignature();
 			try {
 				// Int pairs with the CacheIntReturnValue cast below, giving a nullable long.
-				mtdSignature86.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Int);
+				mtdSignature86.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSignature86.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJFDisplayToLogical", mtdSignature86);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature86.ReturnValue).Value;
@@ -551,7 +546,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature87 = conn.GetMtdSignature();
 			try {
 				// The input is the display string, and the outcome is a status value.
-				mtdSignature87.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature87.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature87.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJFIsValid", mtdSignature87);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature87.ReturnValue).Value;
@@ -570,7 +565,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below; the argument is the
 				// nullable long form.
-				mtdSignature88.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature88.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature88.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJFLogicalToDisplay", mtdSignature88);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature88.ReturnValue).Value;
@@ -588,7 +583,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature89 = conn.GetMtdSignature();
 			try {
 				// Int pairs with the CacheIntReturnValue cast below, giving a nullable long.
-				mtdSignature89.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Int);
+				mtdSignature89.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSignature89.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJGDisplayToLogical", mtdSignature89);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature89.ReturnValue).Value;
@@ -606,7 +601,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature90 = conn.GetMtdSignature();
 			try {
 				// The input is the display string, and the outcome is a status value.
-				mtdSignature90.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature90.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature90.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJGIsValid", mtdSignature90);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature90.ReturnValue).Value;
@@ -625,7 +620,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			try {
 				// String pairs with the CacheStringReturnValue cast below; the argument is the
 				// nullable long form.
-				mtdSignature91.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.String);
+				mtdSignature91.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 				mtdSignature91.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJGLogicalToDisplay", mtdSignature91);
 				return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)mtdSignature91.ReturnValue).Value;
@@ -643,7 +638,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature92 = conn.GetMtdSignature();
 			try {
 				// Int pairs with the CacheIntReturnValue cast below, giving a nullable long.
-				mtdSignature92.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Int);
+				mtdSignature92.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 				mtdSignature92.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJHDisplayToLogical", mtdSignature92);
 				return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)mtdSignature92.ReturnValue).Value;
@@ -661,7 +656,7 @@ public partial class Bvg : global::InterSystems.Data.CacheTypes.CachePersistent 
 			global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature93 = conn.GetMtdSignature();
 			try {
 				// The input is the display string, and the outcome is a status value.
-				mtdSignature93.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDDL.Status);
+				mtdSignature93.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 				mtdSignature93.Add(_argument1,false);
 				global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MBisJHIsValid", mtdSignature93);
 				return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)mtdSignature93.ReturnValue).Value;

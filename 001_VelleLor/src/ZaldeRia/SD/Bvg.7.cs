@@ -6,13 +6,6 @@ namespace ZaldeRia.SD{
 public partial class Bvg : InterSystems.Data.CacheTypes.CachePersistent {
 
 /// <summary>
-/// Every method in this class forwards one call to a class method of this server class. The string
-/// must equal the server class name exactly, because nothing checks it until a call reaches the
-/// server.
-/// </summary>
-public const string ServerClassName = "ZaldeRia.SD.Bvg";
-
-/// <summary>
 /// Asks the server to check a value for MGeberK. The value goes over as a string, and the verdict
 /// comes back as a CacheStatus that the caller must inspect.
 /// </summary>

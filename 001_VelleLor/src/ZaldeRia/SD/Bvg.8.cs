@@ -5,12 +5,6 @@ namespace ZaldeRia.SD
 public partial class Bvg: CachePersistent
 {
 #region Generated Code
- /// <summary>
- /// This is the server class name passed to every RunClassMethodS call below. Renaming the server
- /// class means changing it here, because each wrapper resolves its server method by this name plus
- /// a method name string.
- /// </summary>
- public const string ServerClassName = "ZaldeRia.SD.Bvg";
 #region MSonderALogicalToDisplay
 /// <summary>This method wraps the server method MSonderALogicalToDisplay.</summary>
 public static string MSonderALogicalToDisplay(CacheConnection conn,double? _argument1)

@@ -8,11 +8,6 @@ using StringList = System.Collections.Generic.List<string>;
 namespace ZaldeRia.SD
 {
 	public partial class Bvg : CachePersistent {
-		/// <summary>
-		/// Every server call, open, exists, delete and extent operation here addresses this name.
-		/// Renaming it redirects all of them.
-		/// </summary>
-		public const string ServerClassName = "ZaldeRia.SD.Bvg";
 
 		/// <summary>
 		/// Passed to the server class definition in ValidateRuntimeMetaInfo. It must stay in step

@@ -61,7 +61,7 @@ namespace ZaldeRia.SD
           {
             // The return type set here must match the cast below. If one changes without the
             // other, the read throws InvalidCastException.
-            signature.SetReturnType(Connection, CacheValueType.Date);
+            signature.SetReturnType(Connection, ClientTypeId.tDate);
             // The string is the server property name, not the C# name. Renaming the C# property
             // leaves this lookup unchanged.
             GetPropertyS("AbDatum", signature);
@@ -90,7 +90,7 @@ namespace ZaldeRia.SD
           {
             // The value is sent as a date argument. The server property is written immediately,
             // not batched with other setters.
-            signature.Add(value, CacheValueType.Date, false);
+            signature.Add(value, ClientTypeId.tDate, false);
             SetPropertyS("AbDatum", signature);
           }
           finally
@@ -172,7 +172,7 @@ namespace ZaldeRia.SD
           {
             // Int here pairs with the CacheIntReturnValue cast below. The other long properties in
             // this class use the same pairing.
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("AutoReduktionKoordinationsabzugEinAustritt", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -221,7 +221,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Boolean);
+            signature.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("AutoReduktionKoordinationsabzugPensum", signature);
             return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
           }
@@ -268,7 +268,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJA", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -314,7 +314,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJB", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -360,7 +360,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJC", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -406,7 +406,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJD", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -452,7 +452,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJE", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -498,7 +498,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJF", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -544,7 +544,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJG", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -590,7 +590,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJH", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -636,7 +636,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJI", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -682,7 +682,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Int);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("FBisJK", signature);
             return ((CacheIntReturnValue) signature.ReturnValue).Value;
           }
@@ -731,7 +731,7 @@ namespace ZaldeRia.SD
           {
             // Decimal here pairs with the CacheDecimalReturnValue cast below. Changing either one
             // alone breaks the read.
-            signature.SetReturnType(Connection, CacheValueType.Decimal);
+            signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("FGeberA", signature);
             return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
           }
@@ -777,7 +777,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Decimal);
+            signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("FGeberB", signature);
             return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
           }
@@ -823,7 +823,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Decimal);
+            signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("FGeberC", signature);
             return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
           }
@@ -869,7 +869,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Decimal);
+            signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("FGeberD", signature);
             return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
           }
@@ -915,7 +915,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Decimal);
+            signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("FGeberE", signature);
             return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
           }
@@ -961,7 +961,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Decimal);
+            signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("FGeberF", signature);
             return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
           }
@@ -1007,7 +1007,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Decimal);
+            signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("FGeberG", signature);
             return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
           }
@@ -1053,7 +1053,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheValueType.Decimal);
+            signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("FGeberH", signature);
             return ((CacheDecimalReturnValue) signature.ReturnValue).Value;
           }

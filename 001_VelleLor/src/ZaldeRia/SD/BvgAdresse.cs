@@ -200,7 +200,7 @@ namespace ZaldeRia.SD {
 						// The declared return type must agree with the cast below. A mismatch
 						// makes the cast throw InvalidCastException after the server call has
 						// already run.
-						sig.SetReturnType(Connection, CacheMethodSignature.returnINT);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("AdressNr", sig);
 						// Casting to CacheIntReturnValue only holds because returnINT was
 						// requested above.
@@ -250,7 +250,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("AdressNrBroker", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -291,7 +291,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Adresszeile1", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -332,7 +332,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Adresszeile2", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -372,7 +372,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Adresszeile3", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -412,7 +412,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Bemerkung1", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -452,7 +452,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Bemerkung2", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -493,7 +493,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("BetriebsNr", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -619,7 +619,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -700,7 +700,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Name", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -741,7 +741,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("NrAusgleichskasse", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -781,7 +781,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Ort", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -822,7 +822,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Plz", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -862,7 +862,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("PlzInklZusatz", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -902,7 +902,7 @@ namespace ZaldeRia.SD {
 
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("SubNr", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -943,7 +943,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnVOID);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
 				}
@@ -964,7 +964,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					// The true flag marks the argument so its server value can be read back after
 					// the call.
@@ -996,7 +996,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -1023,7 +1023,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnINT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1044,7 +1044,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
 				}
@@ -1064,7 +1064,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1085,7 +1085,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -1107,7 +1107,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					sig.Add(lockExtent);
@@ -1131,7 +1131,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrBrokerDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1153,7 +1153,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrBrokerIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1174,7 +1174,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrBrokerLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1196,7 +1196,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnINT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrDisplayToLogical", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1217,7 +1217,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1239,7 +1239,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1260,7 +1260,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile1DisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1281,7 +1281,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile1IsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1302,7 +1302,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile1LogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1323,7 +1323,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile2DisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1344,7 +1344,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile2IsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1365,7 +1365,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile2LogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1386,7 +1386,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile3DisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1407,7 +1407,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile3IsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1428,7 +1428,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile3LogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1449,7 +1449,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung1DisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1470,7 +1470,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung1IsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1491,7 +1491,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung1LogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1512,7 +1512,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung2DisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1533,7 +1533,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung2IsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1554,7 +1554,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung2LogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1575,7 +1575,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetriebsNrDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1596,7 +1596,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetriebsNrIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1617,7 +1617,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BetriebsNrLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1640,7 +1640,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnOREF);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("BvgEintragGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -1661,7 +1661,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnOREF);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force);
 					RunMethodS("BvgEintragGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1683,7 +1683,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("BvgEintragGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -1704,7 +1704,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					RunMethodS("BvgEintragGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1725,7 +1725,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BvgEintragIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1747,7 +1747,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstAdressOid", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1769,7 +1769,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1790,7 +1790,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1811,7 +1811,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1832,7 +1832,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1853,7 +1853,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1874,7 +1874,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1895,7 +1895,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1916,7 +1916,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1959,7 +1959,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnINT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1981,7 +1981,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnINT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextNumber", sig);
 					return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -2003,7 +2003,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					sig.Add(Adressnr);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByNummer", sig);
@@ -2025,7 +2025,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2046,7 +2046,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					sig.Add(concurrency);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -2068,7 +2068,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnBOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -2089,7 +2089,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnBOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -2182,7 +2182,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnOREF);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("LohnabrechnungKopfGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -2203,7 +2203,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnOREF);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force);
 					RunMethodS("LohnabrechnungKopfGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2225,7 +2225,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("LohnabrechnungKopfGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -2246,7 +2246,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					RunMethodS("LohnabrechnungKopfGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2267,7 +2267,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LohnabrechnungKopfIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2289,7 +2289,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					sig.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantAdresseIdxDelete", sig);
@@ -2311,7 +2311,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					sig.Add(K2);
 					sig.Add(concurrency);
@@ -2334,7 +2334,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnBOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(K2);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantAdresseIdxExists", sig);
@@ -2356,7 +2356,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnBOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(K2);
 					sig.Add(id, true);
@@ -2451,7 +2451,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2472,7 +2472,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnBOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
 					return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -2493,7 +2493,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnBOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -2516,7 +2516,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2537,7 +2537,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2559,7 +2559,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnOREF);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					RunMethodS("MitarbeiterGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
 				}
@@ -2580,7 +2580,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnOREF);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force);
 					RunMethodS("MitarbeiterGetObject", sig);
 					return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2602,7 +2602,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					RunMethodS("MitarbeiterGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
 				}
@@ -2623,7 +2623,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					sig.SetReturnType(Connection, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					RunMethodS("MitarbeiterGetObjectId", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2644,7 +2644,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2665,7 +2665,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2686,7 +2686,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2707,7 +2707,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NameLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2728,7 +2728,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NrAusgleichskasseDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2749,7 +2749,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NrAusgleichskasseIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2770,7 +2770,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NrAusgleichskasseLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2791,7 +2791,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OrtDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2812,7 +2812,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OrtIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2833,7 +2833,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OrtLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2854,7 +2854,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PlzDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2875,7 +2875,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2896,7 +2896,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2917,7 +2917,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2938,7 +2938,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PlzIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2959,7 +2959,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PlzLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2980,7 +2980,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SubNrDisplayToLogical", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -3001,7 +3001,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SubNrIsValid", sig);
 					return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -3022,7 +3022,7 @@ namespace ZaldeRia.SD {
 
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					sig.SetReturnType(conn, CacheMethodSignature.returnSTRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SubNrLogicalToDisplay", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;

@@ -2,7 +2,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Reflection;
 using System.Threading;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.Exceptions;
 using InterSystems.Data.CacheTypes;
 
 namespace ZaldeRia.SD

@@ -6,7 +6,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 using DBCore;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace ZaldeRia.SD {
 public class Formular : CachePersistent {
   public const string ServerClassName   = "ZaldeRia.SD.Formular";
@@ -161,7 +160,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                CacheMethodSignature mtdSignat = Connection.GetMtdSignature();
                try
                {
-                  mtdSignat.SetReturnType(Connection, CacheTypeCode.String);
+                  mtdSignat.SetReturnType(Connection, ClientTypeId.tString);
                   GetPropertyS("Mandant", mtdSignat);
                   return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
                }
@@ -215,7 +214,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
                CacheMethodSignature mtdSignat = Connection.GetMtdSignature();
                try
                {
-                  mtdSignat.SetReturnType(Connection, CacheTypeCode.Int);
+                  mtdSignat.SetReturnType(Connection, ClientTypeId.tInt);
                   GetPropertyS("Nummer", mtdSignat);
                   return ((CacheIntReturnValue)mtdSignat.ReturnValue).Value;
                }
@@ -269,7 +268,7 @@ public static void SysComposeOid (CacheConnection conn, string id)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode._Unknown);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tVoid);
 mtdSignat.Add(id, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignat);
          }
@@ -298,7 +297,7 @@ public static CacheStatus SysDeleteExtent (CacheConnection conn, long? concurren
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(concurrency, false);
 mtdSignat.Add(deletecount, true);
 mtdSignat.Add(instancecount, true);
@@ -333,7 +332,7 @@ public static CacheStatus SysDeleteExtent (CacheConnection conn, long? concurren
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(concurrency, false);
 mtdSignat.Add(deletecount, true);
 mtdSignat.Add(instancecount, true);
@@ -370,7 +369,7 @@ public static long? SysIsA (CacheConnection conn, string isclass)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Int);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tInt);
 mtdSignat.Add(isclass, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignat);
 return ((CacheIntReturnValue)mtdSignat.ReturnValue).Value;
@@ -400,7 +399,7 @@ public static CacheStatus SysSaveIndices (CacheConnection conn)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignat);
 return (CacheStatus)((CacheStatusReturnValue)mtdSignat.ReturnValue).Value;
          }
@@ -425,7 +424,7 @@ public static CacheStatus SysSaveIndices (CacheConnection conn,string pStartId)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(pStartId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignat);
 return (CacheStatus)((CacheStatusReturnValue)mtdSignat.ReturnValue).Value;
@@ -451,7 +450,7 @@ public static CacheStatus SysSaveIndices (CacheConnection conn,string pStartId,s
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(pStartId, false);
 mtdSignat.Add(pEndId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignat);
@@ -478,7 +477,7 @@ public static CacheStatus SysSaveIndices (CacheConnection conn,string pStartId,s
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(pStartId, false);
 mtdSignat.Add(pEndId, false);
 mtdSignat.Add(lockExtent, false);
@@ -509,7 +508,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSignat = Connection.GetMtdSignature();
             try
             {
-               mtdSignat.SetReturnType(Connection, CacheTypeCode.Binary);
+               mtdSignat.SetReturnType(Connection, ClientTypeId.tBinary);
 RunMethodS("FormularFileGetObject", mtdSignat);
 return ((CacheBinaryReturnValue)mtdSignat.ReturnValue).Value;
             }
@@ -537,7 +536,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSignat = Connection.GetMtdSignature();
             try
             {
-               mtdSignat.SetReturnType(Connection, CacheTypeCode.Binary);
+               mtdSignat.SetReturnType(Connection, ClientTypeId.tBinary);
 mtdSignat.Add(force, false);
 RunMethodS("FormularFileGetObject", mtdSignat);
 return ((CacheBinaryReturnValue)mtdSignat.ReturnValue).Value;
@@ -566,7 +565,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSignat = Connection.GetMtdSignature();
             try
             {
-               mtdSignat.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSignat.SetReturnType(Connection, ClientTypeId.tString);
 RunMethodS("FormularFileGetObjectId", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
             }
@@ -591,7 +590,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSignat = Connection.GetMtdSignature();
             try
             {
-               mtdSignat.SetReturnType(Connection, CacheTypeCode.String);
+               mtdSignat.SetReturnType(Connection, ClientTypeId.tString);
 mtdSignat.Add(force, false);
 RunMethodS("FormularFileGetObjectId", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -621,7 +620,7 @@ public static CacheStatus FormularFileIsValid (CacheConnection conn,string value
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "FormularFileIsValid", mtdSignat);
 return (CacheStatus)((CacheStatusReturnValue)mtdSignat.ReturnValue).Value;
@@ -651,7 +650,7 @@ public static string GetFormularOidByCode (CacheConnection conn, string MandOid,
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(MandOid, false);
 mtdSignat.Add(FormularNr, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetFormularOidByCode", mtdSignat);
@@ -682,7 +681,7 @@ public static string GetMandEMail (CacheConnection conn,string MandantOid)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -708,7 +707,7 @@ public static string GetMandKurzname (CacheConnection conn,string MandantOid)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -734,7 +733,7 @@ public static string GetMandName (CacheConnection conn,string MandantOid)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -760,7 +759,7 @@ public static string GetMandOrt (CacheConnection conn,string MandantOid)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -786,7 +785,7 @@ public static string GetMandPlz (CacheConnection conn,string MandantOid)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -812,7 +811,7 @@ public static string GetMandStrasse (CacheConnection conn,string MandantOid)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -838,7 +837,7 @@ public static string GetMandTelefon (CacheConnection conn,string MandantOid)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -864,7 +863,7 @@ public static string GetMandTelefon2 (CacheConnection conn,string MandantOid)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -923,7 +922,7 @@ public static long? GetMandantnr (CacheConnection conn, string MandantOid)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Int);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tInt);
 mtdSignat.Add(MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSignat);
 return ((CacheIntReturnValue)mtdSignat.ReturnValue).Value;
@@ -953,7 +952,7 @@ public static CacheStatus IDKEYDelete (CacheConnection conn,string K1)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignat);
 return (CacheStatus)((CacheStatusReturnValue)mtdSignat.ReturnValue).Value;
@@ -979,7 +978,7 @@ public static CacheStatus IDKEYDelete (CacheConnection conn,string K1,long? conc
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(K1, false);
 mtdSignat.Add(concurrency, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignat);
@@ -1010,7 +1009,7 @@ public static bool? IDKEYExists (CacheConnection conn,string K1)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tBool);
 mtdSignat.Add(K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignat);
 return ((CacheBooleanReturnValue)mtdSignat.ReturnValue).Value;
@@ -1036,7 +1035,7 @@ public static bool? IDKEYExists (CacheConnection conn,string K1,ref string id)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tBool);
 mtdSignat.Add(K1, false);
 mtdSignat.Add(id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignat);
@@ -1157,7 +1156,7 @@ Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
             CacheMethodSignature mtdSignat = Connection.GetMtdSignature();
             try
             {
-               mtdSignat.SetReturnType(Connection, CacheTypeCode.Boolean);
+               mtdSignat.SetReturnType(Connection, ClientTypeId.tBool);
 // The stream is passed with its explicit type and by value, so the server reads it from the
 // client.
 mtdSignat.Add(Stream, Connection, typeof(CacheBinaryStream), false);
@@ -1190,7 +1189,7 @@ public static string MandantDisplayToLogical (CacheConnection conn,string _argum
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -1219,7 +1218,7 @@ public static bool? MandantIdxExists (CacheConnection conn, string K1)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tBool);
 mtdSignat.Add(K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSignat);
 return ((CacheBooleanReturnValue)mtdSignat.ReturnValue).Value;
@@ -1245,7 +1244,7 @@ public static bool? MandantIdxExists (CacheConnection conn,string K1,ref string 
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tBool);
 mtdSignat.Add(K1, false);
 mtdSignat.Add(id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSignat);
@@ -1277,7 +1276,7 @@ public static CacheStatus MandantIsValid (CacheConnection conn,string _argument1
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSignat);
 return (CacheStatus)((CacheStatusReturnValue)mtdSignat.ReturnValue).Value;
@@ -1303,7 +1302,7 @@ public static string MandantLogicalToDisplay (CacheConnection conn,string _argum
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;
@@ -1332,7 +1331,7 @@ public static CacheStatus MandantNummerIndexDelete (CacheConnection conn, long? 
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(K1, false);
 mtdSignat.Add(K2, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexDelete", mtdSignat);
@@ -1359,7 +1358,7 @@ public static CacheStatus MandantNummerIndexDelete (CacheConnection conn, long? 
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(K1, false);
 mtdSignat.Add(K2, false);
 mtdSignat.Add(concurrency, false);
@@ -1390,7 +1389,7 @@ public static bool? MandantNummerIndexExists (CacheConnection conn,long? K1,long
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tBool);
 mtdSignat.Add(K1, false);
 mtdSignat.Add(K2, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIndexExists", mtdSignat);
@@ -1417,7 +1416,7 @@ public static bool? MandantNummerIndexExists (CacheConnection conn,long? K1,long
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tBool);
 mtdSignat.Add(K1, false);
 mtdSignat.Add(K2, false);
 mtdSignat.Add(id, true);
@@ -1541,7 +1540,7 @@ public static long? NummerDisplayToLogical (CacheConnection conn,string _argumen
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Int);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tInt);
 mtdSignat.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mtdSignat);
 return ((CacheIntReturnValue)mtdSignat.ReturnValue).Value;
@@ -1570,7 +1569,7 @@ public static bool? NummerIndexExists (CacheConnection conn, long? K1)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tBool);
 mtdSignat.Add(K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSignat);
 return ((CacheBooleanReturnValue)mtdSignat.ReturnValue).Value;
@@ -1596,7 +1595,7 @@ public static bool? NummerIndexExists (CacheConnection conn,long? K1,ref string 
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Boolean);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tBool);
 mtdSignat.Add(K1, false);
 mtdSignat.Add(id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", mtdSignat);
@@ -1628,7 +1627,7 @@ public static CacheStatus NummerIsValid (CacheConnection conn,string _argument1)
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.Status);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tStatus);
 mtdSignat.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mtdSignat);
 return (CacheStatus)((CacheStatusReturnValue)mtdSignat.ReturnValue).Value;
@@ -1657,7 +1656,7 @@ public static string NummerLogicalToDisplay (CacheConnection conn, long? _argume
          CacheMethodSignature mtdSignat = conn.GetMtdSignature();
          try
          {
-            mtdSignat.SetReturnType(conn, CacheTypeCode.String);
+            mtdSignat.SetReturnType(conn, ClientTypeId.tString);
 mtdSignat.Add(_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mtdSignat);
 return ((CacheStringReturnValue)mtdSignat.ReturnValue).Value;

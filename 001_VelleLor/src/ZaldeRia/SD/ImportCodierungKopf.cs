@@ -195,7 +195,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("LaengeCode", cacheMtdSignature);
 						// The cast to Nullable<long> keeps a missing server value as null instead
 						// of zero.
@@ -251,7 +251,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("LaengeMitarbeiterNr", cacheMtdSignature);
 						return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
 					}
@@ -307,7 +307,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Mandant", cacheMtdSignature);
 						return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
 					}
@@ -362,7 +362,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 						GetPropertyS("MitarbeiterNrAlternativNrVerwenden", cacheMtdSignature);
 						// The Nullable<bool> cast keeps "not set" apart from false.
 						return (System.Nullable<bool>)((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -415,7 +415,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("PositionCode", cacheMtdSignature);
 						return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
 					}
@@ -467,7 +467,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("PositionMitarbeiterNr", cacheMtdSignature);
 						return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
 					}
@@ -523,7 +523,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 					try
 					{
-						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+						cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Typ", cacheMtdSignature);
 						return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
 					}
@@ -578,7 +578,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.VOID);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					cacheMtdSignature.Add(id, false);
 					// The return type is VOID, so nothing comes back from this call.
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", cacheMtdSignature);
@@ -608,7 +608,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(concurrency, false);
 					// The true flag passes by reference. This is what lets Arguments[1] and
 					// Arguments[2] carry results back.
@@ -648,7 +648,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(concurrency, false);
 					cacheMtdSignature.Add(deletecount, true);
 					cacheMtdSignature.Add(instancecount, true);
@@ -682,7 +682,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					cacheMtdSignature.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheMtdSignature);
 					return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -712,7 +712,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
 				}
@@ -737,7 +737,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -763,7 +763,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(pStartId, false);
 					cacheMtdSignature.Add(pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMtdSignature);
@@ -793,7 +793,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(pStartId, false);
 					cacheMtdSignature.Add(pEndId, false);
 					cacheMtdSignature.Add(lockExtent, false);
@@ -827,7 +827,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(MandantOid, false);
 					cacheMtdSignature.Add(Typ, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByTyp", cacheMtdSignature);
@@ -858,7 +858,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -884,7 +884,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(K1, false);
 					cacheMtdSignature.Add(concurrency, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", cacheMtdSignature);
@@ -915,7 +915,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					cacheMtdSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMtdSignature);
 					return (System.Nullable<bool>)((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -945,7 +945,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					cacheMtdSignature.Add(K1, false);
 					cacheMtdSignature.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", cacheMtdSignature);
@@ -1072,7 +1072,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.BINARYSTREAM);
+					cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("ImportCodierungGetObject", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cacheMtdSignature.ReturnValue).Value;
 				}
@@ -1101,7 +1101,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.BINARYSTREAM);
+					cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					cacheMtdSignature.Add(force, false);
 					RunMethodS("ImportCodierungGetObject", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1132,7 +1132,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("ImportCodierungGetObjectId", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
 				}
@@ -1158,7 +1158,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = Connection.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(force, false);
 					RunMethodS("ImportCodierungGetObjectId", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1188,7 +1188,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ImportCodierungIsValid", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1218,7 +1218,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeCodeDisplayToLogical", cacheMtdSignature);
 					return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1244,7 +1244,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeCodeIsValid", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1274,7 +1274,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeCodeLogicalToDisplay", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1300,7 +1300,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeMitarbeiterNrDisplayToLogical", cacheMtdSignature);
 					return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1326,7 +1326,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeMitarbeiterNrIsValid", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1352,7 +1352,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeMitarbeiterNrLogicalToDisplay", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1378,7 +1378,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1407,7 +1407,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					cacheMtdSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", cacheMtdSignature);
 					return (System.Nullable<bool>)((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1436,7 +1436,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					cacheMtdSignature.Add(K1, false);
 					cacheMtdSignature.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", cacheMtdSignature);
@@ -1464,7 +1464,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1490,7 +1490,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1516,7 +1516,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterNrAlternativNrVerwendenDisplayToLogical", cacheMtdSignature);
 					return (System.Nullable<bool>)((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1546,7 +1546,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterNrAlternativNrVerwendenIsValid", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
 				}
@@ -1571,7 +1571,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterNrAlternativNrVerwendenIsValid", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1597,7 +1597,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterNrAlternativNrVerwendenLogicalToDisplay", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1623,7 +1623,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionCodeDisplayToLogical", cacheMtdSignature);
 					return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1649,7 +1649,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionCodeIsValid", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1675,7 +1675,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionCodeLogicalToDisplay", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1701,7 +1701,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionMitarbeiterNrDisplayToLogical", cacheMtdSignature);
 					return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1727,7 +1727,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionMitarbeiterNrIsValid", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1753,7 +1753,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionMitarbeiterNrLogicalToDisplay", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -1783,7 +1783,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(K1, false);
 					cacheMtdSignature.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypCodeIdxDelete", cacheMtdSignature);
@@ -1813,7 +1813,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(K1, false);
 					cacheMtdSignature.Add(K2, false);
 					cacheMtdSignature.Add(concurrency, false);
@@ -1841,7 +1841,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					cacheMtdSignature.Add(K1, false);
 					cacheMtdSignature.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypCodeIdxExists", cacheMtdSignature);
@@ -1872,7 +1872,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.BOOLEAN);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					cacheMtdSignature.Add(K1, false);
 					cacheMtdSignature.Add(K2, false);
 					cacheMtdSignature.Add(id, true);
@@ -1996,7 +1996,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.INTEGER);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypDisplayToLogical", cacheMtdSignature);
 					return (System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -2022,7 +2022,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STATUS);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypIsValid", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)cacheMtdSignature.ReturnValue).Value;
@@ -2048,7 +2048,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature cacheMtdSignature = conn.GetMtdSignature();
 				try
 				{
-					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.STRING);
+					cacheMtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					cacheMtdSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TypLogicalToDisplay", cacheMtdSignature);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)cacheMtdSignature.ReturnValue).Value;

@@ -145,7 +145,7 @@ namespace ZaldeRia.SD
           {
             // The return type has to be declared before the call so the reply is decoded as a
             // string. The cast below depends on this declaration.
-            msig.SetReturnType(Connection, CacheTypeCode.String);
+            msig.SetReturnType(Connection, ClientTypeId.tString);
             base.GetPropertyS("AktMandant", msig);
             return (msig.ReturnValue as CacheStringReturnValue).Value;
           }
@@ -204,7 +204,7 @@ namespace ZaldeRia.SD
           {
             // Code travels as an integer. A null server value comes back as a null Nullable rather
             // than as 0.
-            msig.SetReturnType(Connection, CacheTypeCode.Int);
+            msig.SetReturnType(Connection, ClientTypeId.tInt);
             base.GetPropertyS("Code", msig);
             return (msig.ReturnValue as CacheIntReturnValue).Value;
           }
@@ -257,7 +257,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, CacheTypeCode.String);
+            msig.SetReturnType(Connection, ClientTypeId.tString);
             base.GetPropertyS("Kuerzel", msig);
             return (msig.ReturnValue as CacheStringReturnValue).Value;
           }
@@ -313,7 +313,7 @@ namespace ZaldeRia.SD
             // Declared as an array of strings so the reply is unmarshalled into a
             // CacheArrayOfStrings. The result is a client-side object, and changing it does not
             // write back until it is assigned through the setter.
-            msig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.String);
+            msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Text1", msig);
             return ((CacheObjReturnValue)msig.ReturnValue).Value as CacheArrayOfStrings;
           }
@@ -368,7 +368,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature msig = Connection.GetMtdSignature();
           try
           {
-            msig.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.String);
+            msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             base.GetPropertyS("Text2", msig);
             return ((CacheObjReturnValue)msig.ReturnValue).Value as CacheArrayOfStrings;
           }
@@ -419,7 +419,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Void);
+          msig.SetReturnType(conn, ClientTypeId.tVoid);
           msig.Add(id);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
           return;
@@ -448,7 +448,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency);
           // The true flag marks the argument as passed by reference. The server may overwrite it,
           // and it is read back after the call.
@@ -485,7 +485,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(concurrency);
           msig.Add(deletecount, true);
           msig.Add(instancecount, true);
@@ -518,7 +518,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Int);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(isclass);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
           return (msig.ReturnValue as CacheIntReturnValue).Value;
@@ -547,7 +547,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return (msig.ReturnValue as CacheStatusReturnValue).Value;
         }
@@ -571,7 +571,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
           return (msig.ReturnValue as CacheStatusReturnValue).Value;
@@ -596,7 +596,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId);
           msig.Add(pEndId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -622,7 +622,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(pStartId);
           msig.Add(pEndId);
           msig.Add(lockExtent);
@@ -654,7 +654,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -683,7 +683,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", msig);
           return (msig.ReturnValue as CacheBooleanReturnValue).Value;
@@ -708,7 +708,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           // id is argument 1 (K1 is 0). The value passed in is sent to the server and then
           // replaced by what the server returns.
@@ -737,7 +737,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", msig);
           return (msig.ReturnValue as CacheStatusReturnValue).Value;
@@ -762,7 +762,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -787,7 +787,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Int);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", msig);
           return (msig.ReturnValue as CacheIntReturnValue).Value;
@@ -815,7 +815,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           msig.Add(K2);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", msig);
@@ -841,7 +841,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           msig.Add(K2);
           msig.Add(id, true);
@@ -870,7 +870,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", msig);
           return (msig.ReturnValue as CacheStatusReturnValue).Value;
@@ -898,7 +898,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -927,7 +927,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -952,7 +952,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -977,7 +977,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1002,7 +1002,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1027,7 +1027,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1052,7 +1052,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1077,7 +1077,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1102,7 +1102,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1159,7 +1159,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Int);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
           return (msig.ReturnValue as CacheIntReturnValue).Value;
@@ -1189,7 +1189,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(MandOid);
           msig.Add(Lang);
           base.RunMethodS("GetText1", msig);
@@ -1219,7 +1219,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(myID);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetText1Class", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1244,7 +1244,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(myID);
           msig.Add(MandOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetText1Class", msig);
@@ -1270,7 +1270,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(myID);
           msig.Add(MandOid);
           msig.Add(Lang);
@@ -1302,7 +1302,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           base.RunMethodS("GetText2", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
         }
@@ -1327,7 +1327,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(MandOid);
           base.RunMethodS("GetText2", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1353,7 +1353,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(MandOid);
           msig.Add(Lang);
           base.RunMethodS("GetText2", msig);
@@ -1382,7 +1382,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(myID);
           msig.Add(MandOid);
           msig.Add(Lang);
@@ -1413,7 +1413,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
           return (msig.ReturnValue as CacheStatusReturnValue).Value;
@@ -1438,7 +1438,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(K1);
           msig.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1464,7 +1464,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
           return (msig.ReturnValue as CacheBooleanReturnValue).Value;
@@ -1489,7 +1489,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Boolean);
+          msig.SetReturnType(conn, ClientTypeId.tBool);
           msig.Add(K1);
           msig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -1602,7 +1602,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KuerzelDisplayToLogical", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1627,7 +1627,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KuerzelIsValid", msig);
           return (msig.ReturnValue as CacheStatusReturnValue).Value;
@@ -1652,7 +1652,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "KuerzelLogicalToDisplay", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1682,7 +1682,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.Void);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           msig.Add(MandOid);
           msig.Add(Lang);
           msig.Add(Value);
@@ -1713,7 +1713,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.Void);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           base.RunMethodS("SetText2", msig);
           return;
         }
@@ -1738,7 +1738,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.Void);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           msig.Add(MandOid);
           base.RunMethodS("SetText2", msig);
           return;
@@ -1764,7 +1764,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.Void);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           msig.Add(MandOid);
           msig.Add(Lang);
           base.RunMethodS("SetText2", msig);
@@ -1791,7 +1791,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.Void);
+          msig.SetReturnType(Connection, ClientTypeId.tVoid);
           msig.Add(MandOid);
           msig.Add(Lang);
           msig.Add(Value);
@@ -1818,7 +1818,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text1DisplayToLogical", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1848,7 +1848,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.Binary);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           base.RunMethodS("Text1GetObject", msig);
           return (msig.ReturnValue as CacheBinaryReturnValue).Value;
         }
@@ -1873,7 +1873,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.Binary);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force);
           base.RunMethodS("Text1GetObject", msig);
           return (msig.ReturnValue as CacheBinaryReturnValue).Value;
@@ -1902,7 +1902,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           base.RunMethodS("Text1GetObjectId", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
         }
@@ -1927,7 +1927,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force);
           base.RunMethodS("Text1GetObjectId", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -1952,7 +1952,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text1IsValid", msig);
           return (msig.ReturnValue as CacheStatusReturnValue).Value;
@@ -1977,7 +1977,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text1LogicalToDisplay", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -2002,7 +2002,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text2DisplayToLogical", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -2028,7 +2028,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.Binary);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           base.RunMethodS("Text2GetObject", msig);
           return (msig.ReturnValue as CacheBinaryReturnValue).Value;
         }
@@ -2053,7 +2053,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.Binary);
+          msig.SetReturnType(Connection, ClientTypeId.tBinary);
           msig.Add(force);
           base.RunMethodS("Text2GetObject", msig);
           return (msig.ReturnValue as CacheBinaryReturnValue).Value;
@@ -2079,7 +2079,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           base.RunMethodS("Text2GetObjectId", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
         }
@@ -2104,7 +2104,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = Connection.GetMtdSignature();
         try
         {
-          msig.SetReturnType(Connection, CacheTypeCode.String);
+          msig.SetReturnType(Connection, ClientTypeId.tString);
           msig.Add(force);
           base.RunMethodS("Text2GetObjectId", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;
@@ -2129,7 +2129,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.Status);
+          msig.SetReturnType(conn, ClientTypeId.tStatus);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text2IsValid", msig);
           return (msig.ReturnValue as CacheStatusReturnValue).Value;
@@ -2154,7 +2154,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, CacheTypeCode.String);
+          msig.SetReturnType(conn, ClientTypeId.tString);
           msig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text2LogicalToDisplay", msig);
           return (msig.ReturnValue as CacheStringReturnValue).Value;

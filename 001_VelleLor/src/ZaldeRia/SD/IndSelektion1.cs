@@ -11,7 +11,6 @@ using CacheMethodSignature = InterSystems.Data.CacheTypes.CacheMethodSignature;
 using CachePersistent = InterSystems.Data.CacheTypes.CachePersistent;
 using CacheRelationshipObject = InterSystems.Data.CacheTypes.CacheRelationshipObject;
 using CacheStatus = InterSystems.Data.CacheTypes.CacheStatus;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace ZaldeRia.SD
 {

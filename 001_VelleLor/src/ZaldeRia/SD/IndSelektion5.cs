@@ -7,7 +7,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 // Generated code for ZaldeRia.SD.IndSelektion5
 
@@ -189,7 +188,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.CacheStatus);
+          x.SetReturnType(conn, (int)ClientTypeId.tStatus);
           x.Add(concurrency, false);
           // The true flag marks the argument as by-reference. After the call, its new value is
           // read back from Arguments at the same index.
@@ -225,7 +224,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.CacheStatus);
+          x.SetReturnType(conn, (int)ClientTypeId.tStatus);
           x.Add(concurrency, false);
           x.Add(deletecount, true);
           x.Add(instancecount, true);
@@ -258,7 +257,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.Int);
+          x.SetReturnType(conn, (int)ClientTypeId.tInt);
           x.Add(isclass, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", x);
@@ -284,7 +283,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.CacheStatus);
+          x.SetReturnType(conn, (int)ClientTypeId.tStatus);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", x);
     
@@ -309,7 +308,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.CacheStatus);
+          x.SetReturnType(conn, (int)ClientTypeId.tStatus);
           x.Add(pStartId, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", x);
@@ -335,7 +334,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.CacheStatus);
+          x.SetReturnType(conn, (int)ClientTypeId.tStatus);
           x.Add(pStartId, false);
           x.Add(pEndId, false);
     
@@ -362,7 +361,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.CacheStatus);
+          x.SetReturnType(conn, (int)ClientTypeId.tStatus);
           x.Add(pStartId, false);
           x.Add(pEndId, false);
           // The arguments are positional, so pStartId, pEndId and lockExtent must stay in this
@@ -391,7 +390,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.Boolean);
+          x.SetReturnType(conn, (int)ClientTypeId.tBool);
           x.Add(K1, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", x);
@@ -417,7 +416,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.Boolean);
+          x.SetReturnType(conn, (int)ClientTypeId.tBool);
           x.Add(K1, false);
           // The id is sent by reference. Its value after the call is read from Arguments[1].
           x.Add(id, true);
@@ -446,7 +445,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.Boolean);
+          x.SetReturnType(conn, (int)ClientTypeId.tBool);
           x.Add(K1, false);
           x.Add(K2, false);
     
@@ -473,7 +472,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.Boolean);
+          x.SetReturnType(conn, (int)ClientTypeId.tBool);
           x.Add(K1, false);
           x.Add(K2, false);
           x.Add(id, true);
@@ -503,7 +502,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(MandantOid, false);
           x.Add(PosNr, false);
     
@@ -529,7 +528,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(MandantOid, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", x);
@@ -554,7 +553,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(MandantOid, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", x);
@@ -579,7 +578,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(MandantOid, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", x);
@@ -604,7 +603,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(MandantOid, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", x);
@@ -629,7 +628,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(MandantOid, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", x);
@@ -654,7 +653,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(MandantOid, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", x);
@@ -679,7 +678,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(MandantOid, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", x);
@@ -704,7 +703,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(MandantOid, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", x);
@@ -756,7 +755,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.Int);
+          x.SetReturnType(conn, (int)ClientTypeId.tInt);
           x.Add(MandantOid, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", x);
@@ -781,7 +780,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(myID, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetText1Class", x);
@@ -811,7 +810,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(myID, false);
           x.Add(MandOid, false);
     
@@ -838,7 +837,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(myID, false);
           x.Add(MandOid, false);
           x.Add(Lang, false);
@@ -865,7 +864,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.String);
+          x.SetReturnType(conn, (int)ClientTypeId.tString);
           x.Add(myID, false);
           x.Add(MandOid, false);
           x.Add(Lang, false);
@@ -892,7 +891,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.CacheStatus);
+          x.SetReturnType(conn, (int)ClientTypeId.tStatus);
           x.Add(K1, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", x);
@@ -918,7 +917,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.CacheStatus);
+          x.SetReturnType(conn, (int)ClientTypeId.tStatus);
           x.Add(K1, false);
           x.Add(concurrency, false);
     
@@ -944,7 +943,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.Boolean);
+          x.SetReturnType(conn, (int)ClientTypeId.tBool);
           x.Add(K1, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", x);
@@ -970,7 +969,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.Boolean);
+          x.SetReturnType(conn, (int)ClientTypeId.tBool);
           x.Add(K1, false);
           x.Add(id, true);
     
@@ -1088,7 +1087,7 @@ public class IndSelektion5 : IndSelektion
         {
           // The related object's identity is returned as raw bytes. MitarbeiterGetObjectId returns
           // it as a string.
-          x.SetReturnType(Connection, (int)ReturnTypeEnum.Binary);
+          x.SetReturnType(Connection, (int)ClientTypeId.tBinary);
     
           RunMethodS("MitarbeiterGetObject", x);
     
@@ -1115,7 +1114,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(Connection, (int)ReturnTypeEnum.Binary);
+          x.SetReturnType(Connection, (int)ClientTypeId.tBinary);
           // force is sent only when the caller chooses this overload. Otherwise the server call
           // gets no arguments.
           x.Add(force, false);
@@ -1144,7 +1143,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(Connection, (int)ReturnTypeEnum.String);
+          x.SetReturnType(Connection, (int)ClientTypeId.tString);
     
           RunMethodS("MitarbeiterGetObjectId", x);
     
@@ -1171,7 +1170,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(Connection, (int)ReturnTypeEnum.String);
+          x.SetReturnType(Connection, (int)ClientTypeId.tString);
           x.Add(force, false);
     
           RunMethodS("MitarbeiterGetObjectId", x);
@@ -1196,7 +1195,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.CacheStatus);
+          x.SetReturnType(conn, (int)ClientTypeId.tStatus);
           x.Add(value, false);
     
           CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", x);
@@ -1221,7 +1220,7 @@ public class IndSelektion5 : IndSelektion
     
         try
         {
-          x.SetReturnType(conn, (int)ReturnTypeEnum.Boolean);
+          x.SetReturnType(conn, (int)ClientTypeId.tBool);
           x.Add(MandantOid, false);
           x.Add(Code, false);
     

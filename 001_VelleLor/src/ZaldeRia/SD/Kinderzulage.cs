@@ -47,7 +47,7 @@ CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
 // The return type must be declared before the call, so the result can be read as
 // CacheStringReturnValue. A mismatch makes that cast throw InvalidCastException.
-rrm.SetReturnType(Connection,CacheOdbType.VarString);
+rrm.SetReturnType(Connection,ClientTypeId.tString);
 
 GetPropertyS("Bezeichnung", rrm);
  
@@ -140,7 +140,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
-rrm.SetReturnType(Connection,CacheOdbType.VarString);
+rrm.SetReturnType(Connection,ClientTypeId.tString);
 
 GetPropertyS("Mandant", rrm);
  
@@ -230,7 +230,7 @@ CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
 // Nummer is a nullable long, so a server value that maps to null is passed through and not turned
 // into zero.
-rrm.SetReturnType(Connection,CacheOdbType.Int);
+rrm.SetReturnType(Connection,ClientTypeId.tInt);
 
 GetPropertyS("Nummer", rrm);
  
@@ -275,7 +275,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.None);
+rrm.SetReturnType(conn,ClientTypeId.tVoid);
 rrm.Add(id,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", rrm);
 } finally {
@@ -298,7 +298,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(concurrency,false);
 rrm.Add(deletecount,true);
 rrm.Add(instancecount,true);
@@ -329,7 +329,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(concurrency,false);
 rrm.Add(deletecount,true);
 rrm.Add(instancecount,true);
@@ -358,7 +358,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Int);
+rrm.SetReturnType(conn,ClientTypeId.tInt);
 rrm.Add(isclass,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", rrm);
  return ((CacheIntReturnValue)rrm.ReturnValue).Value;
@@ -382,7 +382,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", rrm);
  return ((CacheStatusReturnValue)rrm.ReturnValue).Value;
 } finally {
@@ -401,7 +401,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(pStartId,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", rrm);
  return ((CacheStatusReturnValue)rrm.ReturnValue).Value;
@@ -421,7 +421,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(pStartId,false);
 rrm.Add(pEndId,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", rrm);
@@ -445,7 +445,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(pStartId,false);
 rrm.Add(pEndId,false);
 rrm.Add(lockExtent,false);
@@ -467,7 +467,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -487,7 +487,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", rrm);
  return ((CacheStatusReturnValue)rrm.ReturnValue).Value;
@@ -507,7 +507,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -531,7 +531,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstOid", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -551,7 +551,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -571,7 +571,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -591,7 +591,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -611,7 +611,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -631,7 +631,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -651,7 +651,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -671,7 +671,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -691,7 +691,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -735,7 +735,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Int);
+rrm.SetReturnType(conn,ClientTypeId.tInt);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", rrm);
  return ((CacheIntReturnValue)rrm.ReturnValue).Value;
@@ -759,7 +759,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Int);
+rrm.SetReturnType(conn,ClientTypeId.tInt);
 rrm.Add(MandantOid,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextNumber", rrm);
  return ((CacheIntReturnValue)rrm.ReturnValue).Value;
@@ -782,7 +782,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(MandantOid,false);
 rrm.Add(Adressnr,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByNummer", rrm);
@@ -807,7 +807,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(K1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", rrm);
  return ((CacheStatusReturnValue)rrm.ReturnValue).Value;
@@ -827,7 +827,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(K1,false);
 rrm.Add(concurrency,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", rrm);
@@ -848,7 +848,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Boolean);
+rrm.SetReturnType(conn,ClientTypeId.tBool);
 rrm.Add(K1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", rrm);
  return ((CacheBooleanReturnValue)rrm.ReturnValue).Value;
@@ -872,7 +872,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Boolean);
+rrm.SetReturnType(conn,ClientTypeId.tBool);
 rrm.Add(K1,false);
 rrm.Add(id,true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", rrm);
@@ -971,7 +971,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
-rrm.SetReturnType(Connection,CacheOdbType.VarBinaryStream);
+rrm.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("KinderzulageAnsatzGetObject", rrm); 
 ret = ((CacheBinaryReturnValue)rrm.ReturnValue).Value;
 } finally {
@@ -992,7 +992,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
-rrm.SetReturnType(Connection,CacheOdbType.VarBinaryStream);
+rrm.SetReturnType(Connection,ClientTypeId.tBinary);
 rrm.Add(force,false);
 RunMethodS("KinderzulageAnsatzGetObject", rrm); 
 ret = ((CacheBinaryReturnValue)rrm.ReturnValue).Value;
@@ -1017,7 +1017,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
-rrm.SetReturnType(Connection,CacheOdbType.VarString);
+rrm.SetReturnType(Connection,ClientTypeId.tString);
 RunMethodS("KinderzulageAnsatzGetObjectId", rrm); 
 ret = ((CacheStringReturnValue)rrm.ReturnValue).Value;
 } finally {
@@ -1038,7 +1038,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
-rrm.SetReturnType(Connection,CacheOdbType.VarString);
+rrm.SetReturnType(Connection,ClientTypeId.tString);
 rrm.Add(force,false);
 RunMethodS("KinderzulageAnsatzGetObjectId", rrm); 
 ret = ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -1059,7 +1059,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(value,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "KinderzulageAnsatzIsValid", rrm);
  return ((CacheStatusReturnValue)rrm.ReturnValue).Value;
@@ -1079,7 +1079,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -1099,7 +1099,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Boolean);
+rrm.SetReturnType(conn,ClientTypeId.tBool);
 rrm.Add(K1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", rrm);
  return ((CacheBooleanReturnValue)rrm.ReturnValue).Value;
@@ -1122,7 +1122,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Boolean);
+rrm.SetReturnType(conn,ClientTypeId.tBool);
 rrm.Add(K1,false);
 rrm.Add(id,true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", rrm);
@@ -1145,7 +1145,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", rrm);
  return ((CacheStatusReturnValue)rrm.ReturnValue).Value;
@@ -1165,7 +1165,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -1188,7 +1188,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(K1,false);
 rrm.Add(K2,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIdxDelete", rrm);
@@ -1209,7 +1209,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(K1,false);
 rrm.Add(K2,false);
 rrm.Add(concurrency,false);
@@ -1231,7 +1231,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Boolean);
+rrm.SetReturnType(conn,ClientTypeId.tBool);
 rrm.Add(K1,false);
 rrm.Add(K2,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNummerIdxExists", rrm);
@@ -1255,7 +1255,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Boolean);
+rrm.SetReturnType(conn,ClientTypeId.tBool);
 rrm.Add(K1,false);
 rrm.Add(K2,false);
 rrm.Add(id,true);
@@ -1353,7 +1353,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
-rrm.SetReturnType(Connection,CacheOdbType.VarBinaryStream);
+rrm.SetReturnType(Connection,ClientTypeId.tBinary);
 RunMethodS("MitarbeiterGetObject", rrm); 
 ret = ((CacheBinaryReturnValue)rrm.ReturnValue).Value;
 } finally {
@@ -1374,7 +1374,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
-rrm.SetReturnType(Connection,CacheOdbType.VarBinaryStream);
+rrm.SetReturnType(Connection,ClientTypeId.tBinary);
 rrm.Add(force,false);
 RunMethodS("MitarbeiterGetObject", rrm); 
 ret = ((CacheBinaryReturnValue)rrm.ReturnValue).Value;
@@ -1396,7 +1396,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
-rrm.SetReturnType(Connection,CacheOdbType.VarString);
+rrm.SetReturnType(Connection,ClientTypeId.tString);
 RunMethodS("MitarbeiterGetObjectId", rrm); 
 ret = ((CacheStringReturnValue)rrm.ReturnValue).Value;
 } finally {
@@ -1417,7 +1417,7 @@ AssertIsConnected();
 Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = Connection.GetMtdSignature();
 try {
-rrm.SetReturnType(Connection,CacheOdbType.VarString);
+rrm.SetReturnType(Connection,ClientTypeId.tString);
 rrm.Add(force,false);
 RunMethodS("MitarbeiterGetObjectId", rrm); 
 ret = ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -1438,7 +1438,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(value,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", rrm);
  return ((CacheStatusReturnValue)rrm.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Int);
+rrm.SetReturnType(conn,ClientTypeId.tInt);
 rrm.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", rrm);
  return ((CacheIntReturnValue)rrm.ReturnValue).Value;
@@ -1478,7 +1478,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.Status);
+rrm.SetReturnType(conn,ClientTypeId.tStatus);
 rrm.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", rrm);
  return ((CacheStatusReturnValue)rrm.ReturnValue).Value;
@@ -1498,7 +1498,7 @@ System.Threading.Monitor.Enter(conn);
 conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 CacheMethodSignature rrm = conn.GetMtdSignature();
 try {
-rrm.SetReturnType(conn,CacheOdbType.VarString);
+rrm.SetReturnType(conn,ClientTypeId.tString);
 rrm.Add(_argument1,false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", rrm);
  return ((CacheStringReturnValue)rrm.ReturnValue).Value;
@@ -1745,11 +1745,11 @@ System.Threading.Monitor.Exit(conn);
     static Kinderzulage()
     {
         CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Kinderzulage));
-        PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheOdbType.VarString, CollectionType.None, 1518L));
-        PropertyInfoColn.Add(new PropertyInfo("KinderzulageAnsatz", CacheOdbType.Object, CollectionType.Relationship, 26556L));
-        PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheOdbType.VarString, CollectionType.None, 1518L));
-        PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", CacheOdbType.Object, CollectionType.Relationship, 46620L));
-        PropertyInfoColn.Add(new PropertyInfo("Nummer", CacheOdbType.Int, CollectionType.None, 30524L));
+        PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+        PropertyInfoColn.Add(new PropertyInfo("KinderzulageAnsatz", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 26556L));
+        PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518L));
+        PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 46620L));
+        PropertyInfoColn.Add(new PropertyInfo("Nummer", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524L));
         CheckSumMethodDict.Add("%ComposeOid", 25785);
         CheckSumMethodDict.Add("%DeleteExtent", 56782);
         CheckSumMethodDict.Add("%IsA", 40977);

@@ -45,43 +45,43 @@ namespace ZaldeRia.SD {
 			// Each entry pairs a server property name with its Caché data type and a checksum; the
 			// names here must match the strings passed to GetPropertyS and SetPropertyS in the
 			// property accessors.
-			PropertyInfoColn.Add(new PropertyInfo("AbDatum", CacheDataType.DATE, 0, 49942L));
+			PropertyInfoColn.Add(new PropertyInfo("AbDatum", ClientTypeId.tDate, 0, 49942L));
 			// Rate properties are registered as LONGTYPE, and their accessors expose them as
 			// decimal? with the return type set to LONGTYPE, so a null from the server reaches
 			// callers as null.
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat1", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat2", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat3", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat4", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat5", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag1", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag2", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag3", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag4", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag5", CacheDataType.LONGTYPE, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat1", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat2", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat3", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat4", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeMonat5", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag1", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag2", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag3", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag4", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("AnsatzJeTag5", ClientTypeId.tInt, 0, 50725L));
 			// Age bounds are registered as NUMBER, unlike the rates, which are LONGTYPE; the type
 			// here must agree with the type the accessor requests.
-			PropertyInfoColn.Add(new PropertyInfo("BisAlter1", CacheDataType.NUMBER, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("BisAlter2", CacheDataType.NUMBER, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("BisAlter3", CacheDataType.NUMBER, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("BisAlter4", CacheDataType.NUMBER, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("BisAlter5", CacheDataType.NUMBER, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("FamilienzulageAnsatzJeMonat", CacheDataType.LONGTYPE, 0, 50725L));
-			PropertyInfoColn.Add(new PropertyInfo("FamilienzulageAnsatzJeTag", CacheDataType.LONGTYPE, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("BisAlter1", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("BisAlter2", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("BisAlter3", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("BisAlter4", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("BisAlter5", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("FamilienzulageAnsatzJeMonat", ClientTypeId.tInt, 0, 50725L));
+			PropertyInfoColn.Add(new PropertyInfo("FamilienzulageAnsatzJeTag", ClientTypeId.tInt, 0, 50725L));
 			// Linked records are registered as DATAOBJECT; the matching GetObject, SetObject and
 			// ObjectId entries below share one checksum set for every such link.
-			PropertyInfoColn.Add(new PropertyInfo("FamilienzulageLohnart", CacheDataType.DATAOBJECT, 0, 15639L));
-			PropertyInfoColn.Add(new PropertyInfo("Kinderzulage", CacheDataType.DATAOBJECT, 0, 60179L));
-			PropertyInfoColn.Add(new PropertyInfo("Lohnart1", CacheDataType.DATAOBJECT, 0, 15639L));
-			PropertyInfoColn.Add(new PropertyInfo("Lohnart2", CacheDataType.DATAOBJECT, 0, 15639L));
-			PropertyInfoColn.Add(new PropertyInfo("Lohnart3", CacheDataType.DATAOBJECT, 0, 15639L));
-			PropertyInfoColn.Add(new PropertyInfo("Lohnart4", CacheDataType.DATAOBJECT, 0, 15639L));
-			PropertyInfoColn.Add(new PropertyInfo("Lohnart5", CacheDataType.DATAOBJECT, 0, 15639L));
-			PropertyInfoColn.Add(new PropertyInfo("VonAlter1", CacheDataType.NUMBER, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("VonAlter2", CacheDataType.NUMBER, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("VonAlter3", CacheDataType.NUMBER, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("VonAlter4", CacheDataType.NUMBER, 0, 30524L));
-			PropertyInfoColn.Add(new PropertyInfo("VonAlter5", CacheDataType.NUMBER, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("FamilienzulageLohnart", ClientTypeId.tObject, 0, 15639L));
+			PropertyInfoColn.Add(new PropertyInfo("Kinderzulage", ClientTypeId.tObject, 0, 60179L));
+			PropertyInfoColn.Add(new PropertyInfo("Lohnart1", ClientTypeId.tObject, 0, 15639L));
+			PropertyInfoColn.Add(new PropertyInfo("Lohnart2", ClientTypeId.tObject, 0, 15639L));
+			PropertyInfoColn.Add(new PropertyInfo("Lohnart3", ClientTypeId.tObject, 0, 15639L));
+			PropertyInfoColn.Add(new PropertyInfo("Lohnart4", ClientTypeId.tObject, 0, 15639L));
+			PropertyInfoColn.Add(new PropertyInfo("Lohnart5", ClientTypeId.tObject, 0, 15639L));
+			PropertyInfoColn.Add(new PropertyInfo("VonAlter1", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("VonAlter2", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("VonAlter3", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("VonAlter4", ClientTypeId.tInt, 0, 30524L));
+			PropertyInfoColn.Add(new PropertyInfo("VonAlter5", ClientTypeId.tInt, 0, 30524L));
 			// End Persistent meta info
 			CheckSumMethodDict.Add("%ComposeOid", 25785);
 			// Dictionary.Add throws on a duplicate key, so a repeated method name here would make
@@ -251,7 +251,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.DATE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDate); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AbDatum", mtdSignature);
@@ -282,7 +282,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Instance Variable Assignment
-						mtdSignature.Add(value, CacheDataType.DATE, false);
+						mtdSignature.Add(value, ClientTypeId.tDate, false);
 						// End Instance Variable Assignment
 
 						SetPropertyS("AbDatum", mtdSignature);
@@ -311,7 +311,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.LONGTYPE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AnsatzJeMonat1", mtdSignature);
@@ -367,7 +367,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.LONGTYPE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AnsatzJeMonat2", mtdSignature);
@@ -417,7 +417,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.LONGTYPE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AnsatzJeMonat3", mtdSignature);
@@ -467,7 +467,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.LONGTYPE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AnsatzJeMonat4", mtdSignature);
@@ -517,7 +517,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.LONGTYPE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AnsatzJeMonat5", mtdSignature);
@@ -571,7 +571,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.LONGTYPE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AnsatzJeTag1", mtdSignature);
@@ -621,7 +621,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.LONGTYPE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AnsatzJeTag2", mtdSignature);
@@ -671,7 +671,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.LONGTYPE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AnsatzJeTag3", mtdSignature);
@@ -721,7 +721,7 @@ namespace ZaldeRia.SD {
 					CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 					try {
 						// Start Param Assignment section
-						mtdSignature.SetReturnType(Connection, CacheDataType.LONGTYPE); // override the default CacheDataType.CACHESTRING
+						mtdSignature.SetReturnType(Connection, ClientTypeId.tDecimal); // override the default CacheDataType.CACHESTRING
 						// End Param Assignment section
 
 						GetPropertyS("AnsatzJeTag4", mtdSignature);

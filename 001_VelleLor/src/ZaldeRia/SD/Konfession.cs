@@ -54,8 +54,8 @@ namespace ZaldeRia.SD
         CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Konfession));
         
         // Code is exposed as an integer. The Code property below reads it back as a nullable long.
-        PropertyInfoColn.Add(new PropertyInfo("Code",InterSystems.Data.CacheTypes.CacheType.Integer, 0, 30524L));
-        PropertyInfoColn.Add(new PropertyInfo("Mandant",InterSystems.Data.CacheTypes.CacheType.String, 0, 1518L));
+        PropertyInfoColn.Add(new PropertyInfo("Code",InterSystems.Data.CacheTypes.ClientTypeId.tInt, 0, 30524L));
+        PropertyInfoColn.Add(new PropertyInfo("Mandant",InterSystems.Data.CacheTypes.ClientTypeId.tString, 0, 1518L));
         // Mitarbeiter and Text are not plain data types here. They map to the relationship and
         // string array properties further down.
         PropertyInfoColn.Add(new PropertyInfo("Mitarbeiter",0, 5, 46620L));
@@ -149,7 +149,7 @@ namespace ZaldeRia.SD
 									// The return type must be set before the call, so the reply is
 									// decoded as an integer. Otherwise the cast on the return line
 									// fails.
-									mtdSignature.SetReturnType(Connection, CacheType.Integer);
+									mtdSignature.SetReturnType(Connection, ClientTypeId.tInt);
 									base.GetPropertyS("Code", mtdSignature);
 									return (Nullable<long>) ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
 								}
@@ -203,7 +203,7 @@ namespace ZaldeRia.SD
               CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 								try
 								{
-									mtdSignature.SetReturnType(Connection, CacheType.String);
+									mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
 									base.GetPropertyS("Mandant", mtdSignature);
 									return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 								}
@@ -305,7 +305,7 @@ namespace ZaldeRia.SD
 									// The number 2 is the same collection code given for Text in
 									// the property list in the static constructor. The two must
 									// stay in step.
-									mtdSignature.SetReturnType(Connection, 2, CacheType.String);
+									mtdSignature.SetReturnType(Connection, 2, ClientTypeId.tString);
 									base.GetPropertyS("Text", mtdSignature);
 									return (CacheArrayOfStrings) ((CacheObjReturnValue)mtdSignature.ReturnValue).Value;
 								}
@@ -350,7 +350,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.VoidMethod);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tVoid);
               mtdSignature.Add(id, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSignature);
 						}
@@ -374,7 +374,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(concurrency, false);
               // true marks the argument as by-reference. Its position must stay second, because
               // the result is read back from Arguments[1].
@@ -407,7 +407,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(concurrency, false);
               mtdSignature.Add(deletecount, true);
               mtdSignature.Add(instancecount, true);
@@ -437,7 +437,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Integer);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
               mtdSignature.Add(isclass, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
               return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -462,7 +462,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
               return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
 						}
@@ -485,7 +485,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(pStartId, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
               return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -510,7 +510,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(pStartId, false);
               mtdSignature.Add(pEndId, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSignature);
@@ -535,7 +535,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(pStartId, false);
               mtdSignature.Add(pEndId, false);
               mtdSignature.Add(lockExtent, false);
@@ -562,7 +562,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Integer);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
               mtdSignature.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", mtdSignature);
               return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -587,7 +587,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", mtdSignature);
               return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -611,7 +611,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -636,7 +636,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(MandantOid, false);
               // The argument order must be company first, then code, to match the server method.
               mtdSignature.Add(Code, false);
@@ -663,7 +663,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(MandantOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -684,7 +684,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(MandantOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -705,7 +705,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(MandantOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -726,7 +726,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(MandantOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -747,7 +747,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(MandantOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -768,7 +768,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(MandantOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -789,7 +789,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(MandantOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -810,7 +810,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(MandantOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -858,7 +858,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Integer);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
               mtdSignature.Add(MandantOid, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSignature);
               return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;
@@ -884,7 +884,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.String);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
               mtdSignature.Add(MandOid, false);
               mtdSignature.Add(Lang, false);
               base.RunMethodS("GetText", mtdSignature);
@@ -910,7 +910,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(myID, false);
               mtdSignature.Add(MandOid, false);
               mtdSignature.Add(Lang, false);
@@ -936,7 +936,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(K1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
               return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -960,7 +960,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(K1, false);
               mtdSignature.Add(concurrency, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSignature);
@@ -985,7 +985,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Boolean);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
               mtdSignature.Add(K1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
               return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1010,7 +1010,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Boolean);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
               mtdSignature.Add(K1, false);
               mtdSignature.Add(id, true);
               CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSignature);
@@ -1112,7 +1112,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1136,7 +1136,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Boolean);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
               mtdSignature.Add(K1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSignature);
               return ((CacheBooleanReturnValue)mtdSignature.ReturnValue).Value;
@@ -1160,7 +1160,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Boolean);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tBool);
               mtdSignature.Add(K1, false);
               mtdSignature.Add(id, true);
               CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSignature);
@@ -1183,7 +1183,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSignature);
               return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1229,7 +1229,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.CacheObject);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
               base.RunMethodS("MitarbeiterGetObject", mtdSignature);
               return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 						}
@@ -1253,7 +1253,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.CacheObject);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
               mtdSignature.Add(force, false);
               base.RunMethodS("MitarbeiterGetObject", mtdSignature);
               return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1278,7 +1278,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.String);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
               base.RunMethodS("MitarbeiterGetObjectId", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 						}
@@ -1299,7 +1299,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.String);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
               mtdSignature.Add(force, false);
               base.RunMethodS("MitarbeiterGetObjectId", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1323,7 +1323,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(value, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", mtdSignature);
               return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1349,7 +1349,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.VoidMethod);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tVoid);
               mtdSignature.Add(MandOid, false);
               mtdSignature.Add(Lang, false);
               mtdSignature.Add(Value, false);
@@ -1371,7 +1371,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1396,7 +1396,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.CacheObject);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
               base.RunMethodS("TextGetObject", mtdSignature);
               return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
 						}
@@ -1417,7 +1417,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.CacheObject);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tBinary);
               mtdSignature.Add(force, false);
               base.RunMethodS("TextGetObject", mtdSignature);
               return ((CacheBinaryReturnValue)mtdSignature.ReturnValue).Value;
@@ -1439,7 +1439,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.String);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
               base.RunMethodS("TextGetObjectId", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
 						}
@@ -1460,7 +1460,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = Connection.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(Connection, CacheType.String);
+							mtdSignature.SetReturnType(Connection, ClientTypeId.tString);
               mtdSignature.Add(force, false);
               base.RunMethodS("TextGetObjectId", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;
@@ -1481,7 +1481,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.Status);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tStatus);
               mtdSignature.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdSignature);
               return ((CacheStatusReturnValue)mtdSignature.ReturnValue).Value;
@@ -1502,7 +1502,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature mtdSignature = conn.GetMtdSignature();
 						try
 						{
-							mtdSignature.SetReturnType(conn, CacheType.String);
+							mtdSignature.SetReturnType(conn, ClientTypeId.tString);
               mtdSignature.Add(_argument1, false);
               CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdSignature);
               return ((CacheStringReturnValue)mtdSignature.ReturnValue).Value;

@@ -49,7 +49,7 @@ namespace ZaldeRia.SD
                     // A void return type still has to be declared. The signature holds only what
                     // is added here, so the return type and each argument must be set on every
                     // call.
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheVoid);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tVoid);
                     // Arguments are positional. They must be added in the same order as the server
                     // method's parameters, because the signature carries no names.
                     ms.Add(id, false);
@@ -79,7 +79,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     ms.Add(concurrency, false);
                     // A true flag marks the argument as passed by reference. The server's value
                     // for it is read back from the signature once the call returns.
@@ -116,7 +116,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     ms.Add(concurrency, false);
                     ms.Add(deletecount, true);
                     ms.Add(instancecount, true);
@@ -146,7 +146,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheInteger);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tInt);
                     ms.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "%IsA", ms);
                     // The server returns an integer for %IsA, exposed here as a nullable 64-bit
@@ -172,7 +172,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "%SaveIndices", ms);
                     return ((CacheStatusReturnValue)(ms.ReturnValue)).Value;
                 } finally {
@@ -194,7 +194,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     // pStartId alone is sent. The end id and lockExtent take the server defaults
                     // from the signature.
                     ms.Add(pStartId, false);
@@ -220,7 +220,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     ms.Add(pStartId, false);
                     ms.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "%SaveIndices", ms);
@@ -246,7 +246,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     ms.Add(pStartId, false);
                     ms.Add(pEndId, false);
                     // lockExtent is a nullable bool on this side, while the server signature
@@ -276,7 +276,7 @@ namespace ZaldeRia.SD
                 try{
                     // The code's logical form is an integer, so the declared return type is
                     // CacheInteger. A caller passing display text gets the integer form back.
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheInteger);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tInt);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "CodeDisplayToLogical", ms);
                     return ((CacheIntReturnValue)(ms.ReturnValue)).Value;
@@ -299,7 +299,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "CodeIsValid", ms);
                     // Validation returns a status instead of throwing. An invalid code shows up
@@ -324,7 +324,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tString);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "CodeLogicalToDisplay", ms);
                     return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
@@ -348,7 +348,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tString);
                     ms.Add(MandOid, false);
                     // The tenant oid and the code are passed in this order to match
                     // GetIdByCode(MandOid, Code). Swapping them would still compile, because both
@@ -377,7 +377,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheInteger);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tInt);
                     // The next free code is worked out per tenant, so the tenant oid is the only
                     // input. Two callers asking before either saves can get the same value,
                     // because this call reserves nothing on the client side.
@@ -405,7 +405,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tString);
                     // myID is declared as an object reference on the server side but is passed
                     // here as a string. The caller must supply a value the server method accepts
                     // in that position.
@@ -433,7 +433,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     // K1 is the single IDKEY component. Delete, Exists and Open all address the
                     // record by this one value.
                     ms.Add(K1, false);
@@ -459,7 +459,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     ms.Add(K1, false);
                     ms.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "IDKEYDelete", ms);
@@ -483,7 +483,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheBoolean);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tBool);
                     ms.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "IDKEYExists", ms);
                     return ((CacheBooleanReturnValue)(ms.ReturnValue)).Value;
@@ -507,7 +507,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheBoolean);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tBool);
                     ms.Add(K1, false);
                     // id is passed by reference. After the call it holds whatever the server wrote
                     // to that position, and the passed-in value is replaced.
@@ -619,7 +619,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tString);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "KurztextDisplayToLogical", ms);
                     return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
@@ -642,7 +642,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     // The signature declares MINLEN 1 for Kurztext. The server decides whether an
                     // empty string passes, and the answer comes back in the status.
                     ms.Add(_argument1, false);
@@ -667,7 +667,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tString);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "KurztextLogicalToDisplay", ms);
                     return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
@@ -690,7 +690,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tString);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "MandantDisplayToLogical", ms);
                     return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
@@ -713,7 +713,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "MandantIsValid", ms);
                     return ((CacheStatusReturnValue)(ms.ReturnValue)).Value;
@@ -736,7 +736,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tString);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "MandantLogicalToDisplay", ms);
                     return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
@@ -759,7 +759,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tString);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "TextDisplayToLogical", ms);
                     return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
@@ -782,7 +782,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheStatus);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tStatus);
                     // The text's declared MAXLEN is 254000. Longer values are reported through the
                     // returned status, not rejected on the client.
                     ms.Add(_argument1, false);
@@ -807,7 +807,7 @@ namespace ZaldeRia.SD
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = conn.GetMtdSignature();
                 try{
-                    ms.SetReturnType(conn,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(conn,(int)ClientTypeId.tString);
                     ms.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, Kontrollstelle.ServerClassName, "TextLogicalToDisplay", ms);
                     return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
@@ -1048,9 +1048,9 @@ namespace ZaldeRia.SD
             // This registers the proxy type under the server class name. Objects the server
             // returns for this class are then built as Kontrollstelle instances.
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Kontrollstelle));
-            PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Code", (int)CacheArgTypes.CacheInteger, 0, 30524));
-            PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Kurztext", (int)CacheArgTypes.CacheString, 0, 1518));
-            PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Mandant", (int)CacheArgTypes.CacheString, 0, 1518));
+            PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Code", (int)ClientTypeId.tInt, 0, 30524));
+            PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Kurztext", (int)ClientTypeId.tString, 0, 1518));
+            PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Mandant", (int)ClientTypeId.tString, 0, 1518));
             // Text is described with a zero type code and a different flag from the scalar
             // properties. It matches the stream-typed Text property below.
             PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Text", 0, 2, 54996));
@@ -1130,7 +1130,7 @@ namespace ZaldeRia.SD
                     try {
                         // Code is an integer on the server. The value arrives as a nullable 64-bit
                         // number.
-                        ms.SetReturnType(Connection, (int)CacheArgTypes.CacheInteger);
+                        ms.SetReturnType(Connection, (int)ClientTypeId.tInt);
                         this.GetPropertyS("Code", ms);
                         return ((CacheIntReturnValue)(ms.ReturnValue)).Value;
                     } finally {
@@ -1173,7 +1173,7 @@ namespace ZaldeRia.SD
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature ms = Connection.GetMtdSignature();
                     try {
-                        ms.SetReturnType(Connection, (int)CacheArgTypes.CacheString);
+                        ms.SetReturnType(Connection, (int)ClientTypeId.tString);
                         this.GetPropertyS("Kurztext", ms);
                         return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
                     } finally {
@@ -1214,7 +1214,7 @@ namespace ZaldeRia.SD
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature ms = Connection.GetMtdSignature();
                     try {
-                        ms.SetReturnType(Connection, (int)CacheArgTypes.CacheString);
+                        ms.SetReturnType(Connection, (int)ClientTypeId.tString);
                         this.GetPropertyS("Mandant", ms);
                         return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
                     } finally {
@@ -1257,7 +1257,7 @@ namespace ZaldeRia.SD
                     try {
                         // Text is a stream property whose element type is string. The provider
                         // returns it as an object that is cast to CacheArrayOfStrings.
-                        ms.SetReturnType(Connection, (int)CacheArgTypes.Stream, (int)CacheArgTypes.CacheString);
+                        ms.SetReturnType(Connection, (int)ClientObjTypeId.tArrayOfDT, (int)ClientTypeId.tString);
                         this.GetPropertyS("Text", ms);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)(ms.ReturnValue)).Value;
                     } finally {
@@ -1304,7 +1304,7 @@ namespace ZaldeRia.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = Connection.GetMtdSignature();
                 try{
-                    ms.SetReturnType(Connection,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(Connection,(int)ClientTypeId.tString);
                     // The tenant oid and the language select which text is returned. Both go in
                     // this order to match GetText(MandOid, Lang).
                     ms.Add(MandOid, false);
@@ -1335,7 +1335,7 @@ namespace ZaldeRia.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = Connection.GetMtdSignature();
                 try{
-                    ms.SetReturnType(Connection,(int)CacheArgTypes.CacheVoid);
+                    ms.SetReturnType(Connection,(int)ClientTypeId.tVoid);
                     ms.Add(MandOid, false);
                     ms.Add(Lang, false);
                     // Value comes last, after the tenant and language that select the entry it is
@@ -1368,7 +1368,7 @@ namespace ZaldeRia.SD
                 try{
                     // TextGetObject returns the stream's object identity in binary form.
                     // TextGetObjectId below returns it as a string.
-                    ms.SetReturnType(Connection,(int)CacheArgTypes.Binary);
+                    ms.SetReturnType(Connection,(int)ClientTypeId.tBinary);
                     this.RunMethodS("TextGetObject", ms);
                     return ((CacheBinaryReturnValue)(ms.ReturnValue)).Value;
                 } finally {
@@ -1394,7 +1394,7 @@ namespace ZaldeRia.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = Connection.GetMtdSignature();
                 try{
-                    ms.SetReturnType(Connection,(int)CacheArgTypes.Binary);
+                    ms.SetReturnType(Connection,(int)ClientTypeId.tBinary);
                     // force is sent only by this overload. The overload without it lets the server
                     // use its default of 0.
                     ms.Add(force, false);
@@ -1424,7 +1424,7 @@ namespace ZaldeRia.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = Connection.GetMtdSignature();
                 try{
-                    ms.SetReturnType(Connection,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(Connection,(int)ClientTypeId.tString);
                     this.RunMethodS("TextGetObjectId", ms);
                     return ((CacheStringReturnValue)(ms.ReturnValue)).Value;
                 } finally {
@@ -1450,7 +1450,7 @@ namespace ZaldeRia.SD
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature ms = Connection.GetMtdSignature();
                 try{
-                    ms.SetReturnType(Connection,(int)CacheArgTypes.CacheString);
+                    ms.SetReturnType(Connection,(int)ClientTypeId.tString);
                     ms.Add(force, false);
                     this.RunMethodS("TextGetObjectId", ms);
                     return ((CacheStringReturnValue)(ms.ReturnValue)).Value;

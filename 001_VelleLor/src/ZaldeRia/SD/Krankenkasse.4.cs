@@ -29,7 +29,7 @@ public virtual decimal? MGeberE {
                  // The getters all read one decimal property by name. The string passed to
                  // GetPropertyS must match the server property exactly, because it is not checked
                  // at compile time.
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MGeberE", mtdSig);
                  // The result is a nullable decimal, so a property with no value on the server can
@@ -70,7 +70,7 @@ public virtual decimal? MGeberF {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MGeberF", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -105,7 +105,7 @@ public virtual decimal? MGeberG {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MGeberG", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -140,7 +140,7 @@ public virtual decimal? MGeberH {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MGeberH", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -175,7 +175,7 @@ public virtual decimal? MGeberI {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MGeberI", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -210,7 +210,7 @@ public virtual decimal? MGeberK {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MGeberK", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -245,7 +245,7 @@ public virtual decimal? MNehmerA {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerA", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -280,7 +280,7 @@ public virtual decimal? MNehmerB {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerB", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -315,7 +315,7 @@ public virtual decimal? MNehmerC {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerC", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -350,7 +350,7 @@ public virtual decimal? MNehmerD {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerD", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -385,7 +385,7 @@ public virtual decimal? MNehmerE {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerE", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -420,7 +420,7 @@ public virtual decimal? MNehmerF {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerF", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -455,7 +455,7 @@ public virtual decimal? MNehmerG {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerG", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -490,7 +490,7 @@ public virtual decimal? MNehmerH {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerH", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -525,7 +525,7 @@ public virtual decimal? MNehmerI {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerI", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -560,7 +560,7 @@ public virtual decimal? MNehmerK {
              Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
              CacheMethodSignature mtdSig = Connection.GetMtdSignature();
              try {
-                 mtdSig.SetReturnType(Connection, CacheDatatype.CACHE_DECIMAL);
+                 mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
                  
                  GetPropertyS("MNehmerK", mtdSig);
                  return  (((CacheDecimalReturnValue)mtdSig.ReturnValue).Value);
@@ -595,7 +595,7 @@ public static void SysComposeOid(CacheConnection conn, string id) {
      conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try {
-       mtdSig.SetReturnType(conn, CacheDatatype.CACHE_UNDEFINED);
+       mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
        mtdSig.Add(id, false);
        // The server runs %ComposeOid, but the return type is CACHE_UNDEFINED and
        // mtdSig.ReturnValue is never read, so the composed id stays on the server and callers get
@@ -618,7 +618,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
      try {
        // The return type has to be declared before the call, because the cast to
        // CacheStatusReturnValue below depends on the slot having been created as CACHE_STATUS.
-       mtdSig.SetReturnType(conn, CacheDatatype.CACHE_STATUS);
+       mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
        mtdSig.Add(concurrency, false);
        // The true flag marks deletecount as passed by reference, which is why its server-side
        // value can be read back from Arguments[1] once the call returns.
@@ -648,7 +648,7 @@ public static CacheStatus SysDeleteExtent(CacheConnection conn, long? concurrenc
      conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try {
-       mtdSig.SetReturnType(conn, CacheDatatype.CACHE_STATUS);
+       mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
        mtdSig.Add(concurrency, false);
        mtdSig.Add(deletecount, true);
        mtdSig.Add(instancecount, true);
@@ -674,7 +674,7 @@ public static long? SysIsA(CacheConnection conn, string isclass) {
      conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try {
-       mtdSig.SetReturnType(conn, CacheDatatype.CACHE_INT);
+       mtdSig.SetReturnType(conn, ClientTypeId.tInt);
        mtdSig.Add(isclass, false);
        CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
        // Nullable long: the CacheIntReturnValue is passed through without conversion, so any null
@@ -693,7 +693,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn) {
      conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try {
-       mtdSig.SetReturnType(conn, CacheDatatype.CACHE_STATUS);
+       mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
        // With no arguments added, the server's own defaults decide the id range and whether the
        // extent is locked.
        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -711,7 +711,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId) 
      conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try {
-       mtdSig.SetReturnType(conn, CacheDatatype.CACHE_STATUS);
+       mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
        mtdSig.Add(pStartId, false);
        CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
        return (((CacheStatusReturnValue)mtdSig.ReturnValue).Value);
@@ -728,7 +728,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
      conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try {
-       mtdSig.SetReturnType(conn, CacheDatatype.CACHE_STATUS);
+       mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
        // The SysSaveIndices overloads differ only in how many trailing arguments they add: none,
        // pStartId, pStartId and pEndId, or all three with lockExtent. Arguments are positional, so
        // they must stay in this order.
@@ -749,7 +749,7 @@ public static CacheStatus SysSaveIndices(CacheConnection conn, string pStartId, 
      conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try {
-       mtdSig.SetReturnType(conn, CacheDatatype.CACHE_STATUS);
+       mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
        mtdSig.Add(pStartId, false);
        mtdSig.Add(pEndId, false);
        // A null lockExtent is still added as an argument, so the server receives this position
@@ -770,7 +770,7 @@ public static CacheDate AbDatumDisplayToLogical(CacheConnection conn, string _ar
      conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
      CacheMethodSignature mtdSig = conn.GetMtdSignature();
      try {
-       mtdSig.SetReturnType(conn, CacheDatatype.CACHE_DATE);
+       mtdSig.SetReturnType(conn, ClientTypeId.tDate);
        // The display string is sent exactly as given; parsing and validating it happen on the
        // server, and the resulting CacheDate is whatever the server returns.
        mtdSig.Add(_argument1, false);

@@ -11,13 +11,8 @@ namespace ZaldeRia.SD
     /// object. Each method follows the same steps in the same order: lock, set the assembly, fill
     /// the signature, run, read the result, then clear and post-process.
     /// </summary>
-    public class Krankenkasse : CachePersistent
+    public partial class Krankenkasse : CachePersistent
     {
-        /// <summary>
-        /// Every call in this class passes this name to the server. It must match the server class
-        /// exactly, or every method here fails.
-        /// </summary>
-        public const string ServerClassName = "ZaldeRia.SD.Krankenkasse";
 
         #region ClientMethods
 

@@ -1,9 +1,7 @@
 using System; 
 using InterSystems.Data.CacheTypes; 
 using InterSystems.Data.CacheClient; 
-using InterSystems.Data.Common; 
 using CacheMethodSignature = InterSystems.Data.CacheTypes.CacheMethodSignature; 
-using CacheTransactionWrapper = InterSystems.Data.CacheTypes.CacheTransactionWrapper; 
 using DBCore;
 
 namespace ZaldeRia.SD
@@ -30,7 +28,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                // Arguments are positional. The order of the Add calls must match the server
                // method's parameter order. false means the argument is passed by value and is not
                // read back.
@@ -65,7 +63,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -118,7 +116,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+               mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                mtdSig.Add(MandantOid, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
                return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -145,10 +143,10 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                mtdSig.Add(KrankenkasseAdrOid, false);   
                // Tagged as a date so the value is sent in date form rather than as plain text.
-               mtdSig.Add(AbDatum, CacheBasicType.Date, false);   
+               mtdSig.Add(AbDatum, ClientTypeId.tDate, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextOidByAbDatumOnAdresse", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             }
@@ -173,10 +171,10 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                mtdSig.Add(KrankenkasseAdrOid, false);   
                // Sent as a date for the same reason as in GetNextOidByAbDatumOnAdresse.
-               mtdSig.Add(AbDatum, CacheBasicType.Date, false);   
+               mtdSig.Add(AbDatum, ClientTypeId.tDate, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByAbDatumOnAdresse", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
             }
@@ -202,7 +200,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Status);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                mtdSig.Add(K1, false);   
                mtdSig.Add(K2, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -229,7 +227,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Status);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                mtdSig.Add(K1, false);   
                mtdSig.Add(K2, false);   
                mtdSig.Add(concurrency, false);   
@@ -258,7 +256,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+               mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                mtdSig.Add(K1, false);   
                mtdSig.Add(K2, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -286,7 +284,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Boolean);
+               mtdSig.SetReturnType(conn, ClientTypeId.tBool);
                mtdSig.Add(K1, false);   
                mtdSig.Add(K2, false);   
                // By reference, so the value the server assigns to id replaces the caller's value
@@ -415,7 +413,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+               mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbADisplayToLogical", mtdSig);
                return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -442,7 +440,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Status);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbAIsValid", mtdSig);
                return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -469,7 +467,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbALogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -495,7 +493,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+               mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbBDisplayToLogical", mtdSig);
                return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -521,7 +519,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Status);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbBIsValid", mtdSig);
                return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -547,7 +545,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbBLogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -573,7 +571,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+               mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbCDisplayToLogical", mtdSig);
                return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -599,7 +597,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Status);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbCIsValid", mtdSig);
                return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -625,7 +623,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbCLogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -651,7 +649,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+               mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbDDisplayToLogical", mtdSig);
                return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -677,7 +675,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Status);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbDIsValid", mtdSig);
                return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -703,7 +701,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbDLogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -729,7 +727,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+               mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbEDisplayToLogical", mtdSig);
                return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -755,7 +753,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Status);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbEIsValid", mtdSig);
                return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -781,7 +779,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbELogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -807,7 +805,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+               mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbFDisplayToLogical", mtdSig);
                return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -833,7 +831,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Status);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbFIsValid", mtdSig);
                return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -859,7 +857,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.String);
+               mtdSig.SetReturnType(conn, ClientTypeId.tString);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbFLogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -885,7 +883,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Integer);
+               mtdSig.SetReturnType(conn, ClientTypeId.tInt);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbGDisplayToLogical", mtdSig);
                return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -911,7 +909,7 @@ namespace ZaldeRia.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, CacheReturnType.Status);
+               mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);   
                CacheObject.RunClassMethodS(conn, ServerClassName, "MAlterAbGIsValid", mtdSig);
                return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;

@@ -51,32 +51,32 @@ namespace ZaldeRia.SD
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(KrankenkasseAdr));
 
             //*******PropertyInfoColn***********
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AdressNr",                  ClientTypeId.tInt,               PropertyCollectionType.None,   30524));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AdressNr",                  ClientTypeId.tInt,               ClientObjTypeId.tUnknown,   30524));
             // Each entry pairs a server property name with its client type, collection kind and
             // checksum. The name must match the string used in that property's GetPropertyS and
             // SetPropertyS calls.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AdressNrBroker",           ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresszeile1",             ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresszeile2",             ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresszeile3",             ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung1",               ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung2",               ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BetriebsNr",               ClientTypeId.tString,            PropertyCollectionType.None,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("AdressNrBroker",           ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresszeile1",             ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresszeile2",             ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Adresszeile3",             ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung1",               ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung2",               ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BetriebsNr",               ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
             // The three relationship entries use tObject and LazyLoad. This matches their
             // CacheRelationshipObject type and the setters that pass the connection along with the
             // value.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KrankenkasseAdrEintrag",   ClientTypeId.tObject,            PropertyCollectionType.LazyLoad, 26662));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LohnabrechnungKopf",      ClientTypeId.tObject,            PropertyCollectionType.LazyLoad, 21730));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KrankenkasseAdrEintrag",   ClientTypeId.tObject,            ClientObjTypeId.tRelationship, 26662));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LohnabrechnungKopf",      ClientTypeId.tObject,            ClientObjTypeId.tRelationship, 21730));
             // Mandant is a string property. The Get* lookups below take a MandantOid string, and
             // the index methods take long keys.
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant",                  ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mitarbeiter",              ClientTypeId.tObject,            PropertyCollectionType.LazyLoad, 65264));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name",                     ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NrAusgleichskasse",        ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ort",                      ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Plz",                      ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PlzInklZusatz",            ClientTypeId.tString,            PropertyCollectionType.None,   1518));
-            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SubNr",                    ClientTypeId.tString,            PropertyCollectionType.None,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant",                  ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mitarbeiter",              ClientTypeId.tObject,            ClientObjTypeId.tRelationship, 65264));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Name",                     ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("NrAusgleichskasse",        ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Ort",                      ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Plz",                      ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PlzInklZusatz",            ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
+            PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("SubNr",                    ClientTypeId.tString,            ClientObjTypeId.tUnknown,   1518));
 
             //*******CheckSumDict***********
             CheckSumMethodDict.Add("%ComposeOid", 25785);

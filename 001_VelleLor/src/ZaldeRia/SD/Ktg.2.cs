@@ -39,7 +39,7 @@ namespace ZaldeRia.SD
 						// The cast in the return statement assumes the decimal return type set
 						// here. Changing one without the other makes the cast throw
 						// InvalidCastException.
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						// The literal must match the property name on the server exactly. It is
 						// not tied to the C# property name, so renaming the property does not
 						// rename the literal.
@@ -120,7 +120,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FGeberB",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -173,7 +173,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FGeberC",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -226,7 +226,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FGeberD",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -279,7 +279,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FGeberE",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -332,7 +332,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FGeberF",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -385,7 +385,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FGeberG",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -438,7 +438,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FGeberH",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -491,7 +491,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FGeberI",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -544,7 +544,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FGeberK",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -597,7 +597,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstA",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -650,7 +650,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstB",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -703,7 +703,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstC",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -756,7 +756,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstD",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -809,7 +809,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstE",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -862,7 +862,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstF",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -915,7 +915,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstG",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -968,7 +968,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstH",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -1021,7 +1021,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstI",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -1074,7 +1074,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FHoechstK",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -1130,7 +1130,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FNehmerA",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}
@@ -1183,7 +1183,7 @@ namespace ZaldeRia.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature iCacheMethodSignature = Connection.GetMtdSignature();
 					try
 					{
-						iCacheMethodSignature.SetReturnType(Connection, Types.CACHE_DECIMAL);
+						iCacheMethodSignature.SetReturnType(Connection, ClientTypeId.tDecimal);
 						GetPropertyS("FNehmerB",iCacheMethodSignature);
 						return((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)iCacheMethodSignature.ReturnValue).Value;
 					}

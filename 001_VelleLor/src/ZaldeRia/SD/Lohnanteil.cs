@@ -3,7 +3,6 @@ using InterSystems.Data.CacheTypes;
 using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace ZaldeRia.SD
 {
@@ -52,7 +51,7 @@ namespace ZaldeRia.SD
 						// The declared return type must match the cast below, an array of currency
 						// values read as CacheArrayOfDecimals. Changing one without the other
 						// throws InvalidCastException at runtime.
-						sig.SetReturnType(Connection, CacheType.DataTypeArrayOfDataType, CacheType.DataTypeCurrency);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tCurrency);
 						this.GetPropertyS("Anteil", sig);
 						// The array object comes from the connection. Changes made to it are
 						// written back only by assigning it through the setter.
@@ -106,7 +105,7 @@ namespace ZaldeRia.SD
 
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.DataTypeArrayOfDataType, CacheType.DataTypeString);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						this.GetPropertyS("Bezeichnung", sig);
 						return ((CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value);
 					}
@@ -156,7 +155,7 @@ namespace ZaldeRia.SD
 
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.DataTypeInteger);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						this.GetPropertyS("Code", sig);
 						// Cast to CacheIntReturnValue, which matches DataTypeInteger above. Keep
 						// the two paired.
@@ -207,7 +206,7 @@ namespace ZaldeRia.SD
 
 					try
 					{
-						sig.SetReturnType(Connection, CacheType.DataTypeString);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						this.GetPropertyS("Mandant", sig);
 						return ((CacheStringReturnValue)sig.ReturnValue).Value;
 					}
@@ -306,7 +305,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeVoid);
+          sig.SetReturnType(conn, ClientTypeId.tVoid);
           sig.Add(id);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
         }
@@ -331,7 +330,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency);
           // The true flag makes deletecount and instancecount by-reference, so the server can
           // return the counts through them.
@@ -366,7 +365,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -398,7 +397,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeInteger);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -424,7 +423,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -445,7 +444,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -467,7 +466,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -490,7 +489,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId);
           sig.Add(pEndId);
           sig.Add(lockExtent);
@@ -518,7 +517,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeDouble);
+          sig.SetReturnType(conn, ClientTypeId.tDouble);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilDisplayToLogical", sig);
           return ((CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -545,7 +544,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("AnteilGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -569,7 +568,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force);
           this.RunMethodS("AnteilGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -592,7 +591,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("AnteilGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -613,7 +612,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force);
           this.RunMethodS("AnteilGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -635,7 +634,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -657,7 +656,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnteilLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -679,7 +678,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -702,7 +701,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("BezeichnungGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -723,7 +722,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force);
           this.RunMethodS("BezeichnungGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -746,7 +745,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("BezeichnungGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -767,7 +766,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force);
           this.RunMethodS("BezeichnungGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -789,7 +788,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -811,7 +810,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -833,7 +832,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeInteger);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -855,7 +854,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -877,7 +876,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -903,7 +902,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeCurrency);
+          sig.SetReturnType(Connection, ClientTypeId.tDecimal);
           sig.Add(periode);
           this.RunMethodS("GetAnteil", sig);
           return ((CacheDecimalReturnValue)sig.ReturnValue).Value;
@@ -930,7 +929,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(MandOid);
           sig.Add(Lang);
           this.RunMethodS("GetBezeichnung", sig);
@@ -957,7 +956,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(myID);
           sig.Add(MandOid);
           sig.Add(Lang);
@@ -984,7 +983,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           sig.Add(Code);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByCodeOnMandant", sig);
@@ -1010,7 +1009,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1032,7 +1031,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1054,7 +1053,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1076,7 +1075,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1098,7 +1097,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1120,7 +1119,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1142,7 +1141,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1164,7 +1163,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1212,7 +1211,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeInteger);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1238,7 +1237,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1259,7 +1258,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1);
           sig.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1286,7 +1285,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1307,7 +1306,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1414,7 +1413,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1440,7 +1439,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1461,7 +1460,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1486,7 +1485,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1508,7 +1507,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeString);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1531,7 +1530,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("MitarbeiterGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
         }
@@ -1552,7 +1551,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeStream);
+          sig.SetReturnType(Connection, ClientTypeId.tBinary);
           sig.Add(force);
           this.RunMethodS("MitarbeiterGetObject", sig);
           return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1575,7 +1574,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("MitarbeiterGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -1596,7 +1595,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeString);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           sig.Add(force);
           this.RunMethodS("MitarbeiterGetObjectId", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1618,7 +1617,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(conn, CacheType.DataTypeStatus);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1645,7 +1644,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeVoid);
+          sig.SetReturnType(Connection, ClientTypeId.tVoid);
           sig.Add(periode);
           sig.Add(wert);
           this.RunMethodS("SetAnteil", sig);
@@ -1672,7 +1671,7 @@ namespace ZaldeRia.SD
 
         try
         {
-          sig.SetReturnType(Connection, CacheType.DataTypeVoid);
+          sig.SetReturnType(Connection, ClientTypeId.tVoid);
           sig.Add(MandOid);
           sig.Add(Lang);
           sig.Add(Value);

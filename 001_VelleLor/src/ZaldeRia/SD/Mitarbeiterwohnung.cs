@@ -1,4 +1,5 @@
 using System;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
@@ -50,22 +51,22 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
     InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Mitarbeiterwohnung));
     #region Creating Runtime MetaInfo for the PropertyInfoColn collection
     // AbDatum and BisDatum share one checksum because both are declared as dates.
-    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("AbDatum", CacheVarType.DATE, CachePersistent.PROPATTRTYPE_VAR, 49942));
-    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Aktiv", CacheVarType.BOOLEAN, CachePersistent.PROPATTRTYPE_VAR, 56241));
+    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("AbDatum", ClientTypeId.tDate, ClientObjTypeId.tUnknown, 49942));
+    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Aktiv", ClientTypeId.tBool, ClientObjTypeId.tUnknown, 56241));
     // AnzZimmer and Miete share a checksum and the FLOAT type. Their getters return decimal?,
     // while their DisplayToLogical helpers return double?.
-    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("AnzZimmer", CacheVarType.FLOAT, CachePersistent.PROPATTRTYPE_VAR, 50725));
+    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("AnzZimmer", ClientTypeId.tDouble, ClientObjTypeId.tUnknown, 50725));
     // Bezeichnung is an array of strings rather than a scalar, so its getter asks for
     // PROPATTRTYPE_ARRAYOFDT with STRING elements.
-    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Bezeichnung", CacheVarType.OBJECT, CachePersistent.PROPATTRTYPE_ARRAYOFDT, 54996));
-    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("BisDatum", CacheVarType.DATE, CachePersistent.PROPATTRTYPE_VAR, 49942));
+    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Bezeichnung", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("BisDatum", ClientTypeId.tDate, ClientObjTypeId.tUnknown, 49942));
     // Eigentuemer is an object reference; its accessors use the DBAdressen.Adresse proxy type.
-    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Eigentuemer", CacheVarType.OBJECT, CachePersistent.PROPATTRTYPE_VAR, 55784));
-    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Mandant", CacheVarType.STRING, CachePersistent.PROPATTRTYPE_VAR, 1518));
-    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Miete", CacheVarType.FLOAT, CachePersistent.PROPATTRTYPE_VAR, 50725));
+    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Eigentuemer", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 55784));
+    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Miete", ClientTypeId.tDouble, ClientObjTypeId.tUnknown, 50725));
     // Declared DOUBLE here, but the getter reads the value as an integer return and exposes it as
     // long?.
-    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Nummer", CacheVarType.DOUBLE, CachePersistent.PROPATTRTYPE_VAR, 30524));
+    PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Nummer", ClientTypeId.tDouble, ClientObjTypeId.tUnknown, 30524));
     #endregion
     #region Creating Runtime MetaInfo for the MethodsChecksum collection
     // Several methods share a checksum, for example every IsValid taking one string. Identical
@@ -139,7 +140,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         {
           // The return type must be set before the call so that ReturnValue comes back as the
           // CacheDateReturnValue the cast below expects.
-          signature.SetReturnType(Connection, CacheVarType.DATE);
+          signature.SetReturnType(Connection, ClientTypeId.tDate);
           GetPropertyS("AbDatum", signature);
           CacheDateReturnValue returnvalue = (CacheDateReturnValue)signature.ReturnValue;
           return (CacheDate)returnvalue.Value;
@@ -171,7 +172,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         {
           // The DATE type is passed explicitly so a null CacheDate is still sent with the right
           // type.
-          signature.Add(value, CacheVarType.DATE, false);
+          signature.Add(value, ClientTypeId.tDate, false);
           SetPropertyS("AbDatum", signature);
         }
         finally
@@ -199,7 +200,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheVarType.BOOLEAN);
+          signature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Aktiv", signature);
           // The result is nullable, so an unset value can come back as null rather than false.
           CacheBooleanReturnValue returnvalue = (CacheBooleanReturnValue)signature.ReturnValue;
@@ -255,7 +256,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheVarType.FLOAT);
+          signature.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("AnzZimmer", signature);
           // FLOAT on the server becomes decimal? here. The cast fails if the return type set above
           // changes.
@@ -317,7 +318,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         {
           // The container kind and the element type are both given, so the value comes back as
           // CacheArrayOfStrings.
-          signature.SetReturnType(Connection, CachePersistent.PROPATTRTYPE_ARRAYOFDT, CacheVarType.STRING);
+          signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Bezeichnung", signature);
           CacheObjReturnValue returnvalue = (CacheObjReturnValue)signature.ReturnValue;
           return (CacheArrayOfStrings)returnvalue.Value;
@@ -373,7 +374,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheVarType.DATE);
+          signature.SetReturnType(Connection, ClientTypeId.tDate);
           GetPropertyS("BisDatum", signature);
           CacheDateReturnValue returnvalue = (CacheDateReturnValue)signature.ReturnValue;
           return (CacheDate)returnvalue.Value;
@@ -399,7 +400,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.Add(value, CacheVarType.DATE, false);
+          signature.Add(value, ClientTypeId.tDate, false);
           SetPropertyS("BisDatum", signature);
         }
         finally
@@ -488,7 +489,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheVarType.STRING);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", signature);
           CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
           // The server returns a string; null means the tenant reference is unset.
@@ -543,7 +544,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheVarType.FLOAT);
+          signature.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("Miete", signature);
           CacheDecimalReturnValue returnvalue = (CacheDecimalReturnValue)signature.ReturnValue;
           return returnvalue.Value;
@@ -599,7 +600,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
         {
           // The return type is requested as DOUBLE but read as CacheIntReturnValue. This getter
           // and NummerDisplayToLogical must keep that pairing.
-          signature.SetReturnType(Connection, CacheVarType.DOUBLE);
+          signature.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Nummer", signature);
           // A number with a fractional part on the server does not fit long?; the value is taken
           // as the connection returns it.
@@ -658,7 +659,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.VOID);
+        signature.SetReturnType(conn, ClientTypeId.tVoid);
                    signature.Add(id, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
       }
@@ -688,7 +689,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(concurrency, false);
                    // Added by reference (true) so the server can write back. Its position, index
                    // 1, is what the read-back below depends on.
@@ -727,7 +728,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(concurrency, false);
                    signature.Add(deletecount, true);
                    signature.Add(instancecount, true);
@@ -764,7 +765,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.DOUBLE);
+        signature.SetReturnType(conn, ClientTypeId.tInt);
                    signature.Add(isclass, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
         CacheIntReturnValue returnvalue = (CacheIntReturnValue)signature.ReturnValue;
@@ -796,7 +797,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
         return returnvalue.Value;
@@ -822,7 +823,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(pStartId, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -849,7 +850,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(pStartId, false);
                    signature.Add(pEndId, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -877,7 +878,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(pStartId, false);
                    signature.Add(pEndId, false);
                    signature.Add(lockExtent, false);
@@ -911,7 +912,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.DATE);
+        signature.SetReturnType(conn, ClientTypeId.tDate);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumDisplayToLogical", signature);
         CacheDateReturnValue returnvalue = (CacheDateReturnValue)signature.ReturnValue;
@@ -938,7 +939,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -965,9 +966,9 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    // The date type is passed explicitly so that a null date is sent typed.
-                   signature.Add(_argument1, CacheVarType.DATE, false);
+                   signature.Add(_argument1, ClientTypeId.tDate, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumLogicalToDisplay", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
         return returnvalue.Value;
@@ -994,7 +995,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivDisplayToLogical", signature);
         CacheBooleanReturnValue returnvalue = (CacheBooleanReturnValue)signature.ReturnValue;
@@ -1024,7 +1025,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
         return returnvalue.Value;
@@ -1050,7 +1051,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -1077,7 +1078,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivLogicalToDisplay", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1111,7 +1112,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       {
         // NUMERIC here, while the instance getter requests FLOAT. The return wrapper must stay
         // CacheDoubleReturnValue to match.
-        signature.SetReturnType(conn, CacheVarType.NUMERIC);
+        signature.SetReturnType(conn, ClientTypeId.tDouble);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzZimmerDisplayToLogical", signature);
         CacheDoubleReturnValue returnvalue = (CacheDoubleReturnValue)signature.ReturnValue;
@@ -1138,7 +1139,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzZimmerIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -1165,7 +1166,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzZimmerLogicalToDisplay", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1193,7 +1194,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1226,7 +1227,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       try
                    {
         // CLASSNAME as the return type yields a binary value, hence the byte[] result.
-        signature.SetReturnType(Connection, CacheVarType.CLASSNAME);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
                    
         RunMethodS("BezeichnungGetObject", signature);
         CacheBinaryReturnValue returnvalue = (CacheBinaryReturnValue)signature.ReturnValue;
@@ -1257,7 +1258,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.CLASSNAME);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
                    signature.Add(force, false);
                         RunMethodS("BezeichnungGetObject", signature);
         CacheBinaryReturnValue returnvalue = (CacheBinaryReturnValue)signature.ReturnValue;
@@ -1288,7 +1289,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.STRING);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
                    
         RunMethodS("BezeichnungGetObjectId", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1316,7 +1317,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.STRING);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
                    signature.Add(force, false);
                         RunMethodS("BezeichnungGetObjectId", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1343,7 +1344,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -1370,7 +1371,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1398,7 +1399,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.DATE);
+        signature.SetReturnType(conn, ClientTypeId.tDate);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumDisplayToLogical", signature);
         CacheDateReturnValue returnvalue = (CacheDateReturnValue)signature.ReturnValue;
@@ -1425,7 +1426,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -1452,8 +1453,8 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
-                   signature.Add(_argument1, CacheVarType.DATE, false);
+        signature.SetReturnType(conn, ClientTypeId.tString);
+                   signature.Add(_argument1, ClientTypeId.tDate, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "BisDatumLogicalToDisplay", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
         return returnvalue.Value;
@@ -1483,7 +1484,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.CLASSNAME);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
                    
         RunMethodS("EigentuemerGetObject", signature);
         CacheBinaryReturnValue returnvalue = (CacheBinaryReturnValue)signature.ReturnValue;
@@ -1511,7 +1512,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.CLASSNAME);
+        signature.SetReturnType(Connection, ClientTypeId.tBinary);
                    signature.Add(force, false);
                         RunMethodS("EigentuemerGetObject", signature);
         CacheBinaryReturnValue returnvalue = (CacheBinaryReturnValue)signature.ReturnValue;
@@ -1539,7 +1540,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.STRING);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
                    
         RunMethodS("EigentuemerGetObjectId", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1567,7 +1568,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.STRING);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
                    signature.Add(force, false);
                         RunMethodS("EigentuemerGetObjectId", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1598,7 +1599,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
                    signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "EigentuemerIndexExists", signature);
         CacheBooleanReturnValue returnvalue = (CacheBooleanReturnValue)signature.ReturnValue;
@@ -1629,7 +1630,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
                    signature.Add(K1, conn, typeof(DBAdressen.Adresse), false);
                    signature.Add(id, true);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "EigentuemerIndexExists", signature);
@@ -1661,7 +1662,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(value, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "EigentuemerIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -1693,7 +1694,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.STATUS);
+        signature.SetReturnType(Connection, ClientTypeId.tStatus);
         signature.Add(newvalue, false);
                    
                    RunMethodS("EigentuemerSetObject", signature);
@@ -1725,7 +1726,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.STATUS);
+        signature.SetReturnType(Connection, ClientTypeId.tStatus);
         signature.Add(newid, false);
                    
                    RunMethodS("EigentuemerSetObjectId", signature);
@@ -1757,7 +1758,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.STRING);
+        signature.SetReturnType(Connection, ClientTypeId.tString);
                    signature.Add(MandOid, false);
                    signature.Add(Lang, false);
                         // Instance method: it runs against this object on the server, so the proxy
@@ -1791,7 +1792,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(myID, false);
                    signature.Add(MandOid, false);
                    signature.Add(Lang, false);
@@ -1824,7 +1825,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(MandantOid, false);
                    signature.Add(Nr, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNrOnMandant", signature);
@@ -1857,7 +1858,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(MandantOid, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1884,7 +1885,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(MandantOid, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1911,7 +1912,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(MandantOid, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1938,7 +1939,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(MandantOid, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1965,7 +1966,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(MandantOid, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -1992,7 +1993,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(MandantOid, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -2019,7 +2020,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(MandantOid, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -2046,7 +2047,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(MandantOid, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -2109,7 +2110,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.DOUBLE);
+        signature.SetReturnType(conn, ClientTypeId.tInt);
                    signature.Add(MandantOid, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", signature);
         CacheIntReturnValue returnvalue = (CacheIntReturnValue)signature.ReturnValue;
@@ -2141,7 +2142,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(K1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -2168,7 +2169,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(K1, false);
                    signature.Add(concurrency, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -2197,7 +2198,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
                    signature.Add(K1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
         CacheBooleanReturnValue returnvalue = (CacheBooleanReturnValue)signature.ReturnValue;
@@ -2227,7 +2228,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
                    signature.Add(K1, false);
                    signature.Add(id, true);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -2352,7 +2353,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -2383,7 +2384,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
                    signature.Add(K1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
         CacheBooleanReturnValue returnvalue = (CacheBooleanReturnValue)signature.ReturnValue;
@@ -2413,7 +2414,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.BOOLEAN);
+        signature.SetReturnType(conn, ClientTypeId.tBool);
                    signature.Add(K1, false);
                    signature.Add(id, true);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
@@ -2442,7 +2443,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -2469,7 +2470,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -2500,7 +2501,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.NUMERIC);
+        signature.SetReturnType(conn, ClientTypeId.tDouble);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "MieteDisplayToLogical", signature);
         CacheDoubleReturnValue returnvalue = (CacheDoubleReturnValue)signature.ReturnValue;
@@ -2527,7 +2528,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "MieteIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -2554,7 +2555,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "MieteLogicalToDisplay", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -2585,7 +2586,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.DOUBLE);
+        signature.SetReturnType(conn, ClientTypeId.tInt);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", signature);
         CacheIntReturnValue returnvalue = (CacheIntReturnValue)signature.ReturnValue;
@@ -2612,7 +2613,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STATUS);
+        signature.SetReturnType(conn, ClientTypeId.tStatus);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", signature);
         CacheStatusReturnValue returnvalue = (CacheStatusReturnValue)signature.ReturnValue;
@@ -2639,7 +2640,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = conn.GetMtdSignature();
       try
       {
-        signature.SetReturnType(conn, CacheVarType.STRING);
+        signature.SetReturnType(conn, ClientTypeId.tString);
                    signature.Add(_argument1, false);
                    CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", signature);
         CacheStringReturnValue returnvalue = (CacheStringReturnValue)signature.ReturnValue;
@@ -2671,7 +2672,7 @@ public partial class Mitarbeiterwohnung : InterSystems.Data.CacheTypes.CachePers
       CacheMethodSignature signature = Connection.GetMtdSignature();
       try
                    {
-        signature.SetReturnType(Connection, CacheVarType.VOID);
+        signature.SetReturnType(Connection, ClientTypeId.tVoid);
                    signature.Add(MandOid, false);
                    signature.Add(Lang, false);
                    signature.Add(Value, false);

@@ -7,6 +7,7 @@ namespace ZaldeRia.SD
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using IListConverterType = System.Collections.Generic.IDictionary<string,object>;
 	using RuntimeClassDef = InterSystems.Data.CacheClient.ObjBind.MetaInfo.GenRuntimeClassDef;
 	/// <summary>
@@ -47,15 +48,15 @@ namespace ZaldeRia.SD
 			// Each entry gives a property name, its wire type, a kind code and a checksum. The
 			// names must match the property names used in the GetPropertyS and SetPropertyS calls
 			// below.
-			PropertyInfoColn.Add(new PropertyInfo("AktMandant",(int)CacheDataType.STRING,0,1518));
-			PropertyInfoColn.Add(new PropertyInfo("Code",(int)CacheDataType.LONG,0,30524));
-			PropertyInfoColn.Add(new PropertyInfo("Kuerzel",(int)CacheDataType.STRING,0,1518));
-			PropertyInfoColn.Add(new PropertyInfo("Nachfassen",(int)CacheDataType.BOOLEAN,0,56241));
-			PropertyInfoColn.Add(new PropertyInfo("Personaldokument",(int)CacheDataType.OBJECT,5,55625));
-			PropertyInfoColn.Add(new PropertyInfo("Recht",(int)CacheDataType.OBJECT,5,60915));
-			PropertyInfoColn.Add(new PropertyInfo("Serienbrief",(int)CacheDataType.OBJECT,5,19825));
-			PropertyInfoColn.Add(new PropertyInfo("Text",(int)CacheDataType.OBJECT,2,54996));
-			PropertyInfoColn.Add(new PropertyInfo("Vorlage",(int)CacheDataType.OBJECT,5,8505));
+			PropertyInfoColn.Add(new PropertyInfo("AktMandant",(int)ClientTypeId.tString,0,1518));
+			PropertyInfoColn.Add(new PropertyInfo("Code",(int)ClientTypeId.tInt,0,30524));
+			PropertyInfoColn.Add(new PropertyInfo("Kuerzel",(int)ClientTypeId.tString,0,1518));
+			PropertyInfoColn.Add(new PropertyInfo("Nachfassen",(int)ClientTypeId.tBool,0,56241));
+			PropertyInfoColn.Add(new PropertyInfo("Personaldokument",(int)ClientTypeId.tObject,5,55625));
+			PropertyInfoColn.Add(new PropertyInfo("Recht",(int)ClientTypeId.tObject,5,60915));
+			PropertyInfoColn.Add(new PropertyInfo("Serienbrief",(int)ClientTypeId.tObject,5,19825));
+			PropertyInfoColn.Add(new PropertyInfo("Text",(int)ClientTypeId.tObject,2,54996));
+			PropertyInfoColn.Add(new PropertyInfo("Vorlage",(int)ClientTypeId.tObject,5,8505));
 			// Method checksums are keyed by the server method name exactly as it is passed to
 			// RunClassMethodS and RunMethodS, including the leading percent sign on system
 			// methods.
@@ -155,7 +156,7 @@ namespace ZaldeRia.SD
 					// finally.
 					CacheMethodSignature _pms = Connection.GetMtdSignature();
 					try {
-						_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+						_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 						GetPropertyS("AktMandant", _pms);
 						// The cast assumes the return type set above. If SetReturnType is changed
 						// without changing this cast, the code throws InvalidCastException.
@@ -202,7 +203,7 @@ namespace ZaldeRia.SD
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _pms = Connection.GetMtdSignature();
 					try {
-						_pms.SetReturnType(Connection, (int)CacheDataType.LONG);
+						_pms.SetReturnType(Connection, (int)ClientTypeId.tInt);
 						GetPropertyS("Code", _pms);
 						// The wire type is LONG, but the result is read through
 						// CacheIntReturnValue, which here yields a long?.
@@ -244,7 +245,7 @@ namespace ZaldeRia.SD
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _pms = Connection.GetMtdSignature();
 					try {
-						_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+						_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 						GetPropertyS("Kuerzel", _pms);
 						return (((CacheStringReturnValue)_pms.ReturnValue).Value);
 					} finally {
@@ -288,7 +289,7 @@ namespace ZaldeRia.SD
 					this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature _pms = Connection.GetMtdSignature();
 					try {
-						_pms.SetReturnType(Connection, (int)CacheDataType.BOOLEAN);
+						_pms.SetReturnType(Connection, (int)ClientTypeId.tBool);
 						GetPropertyS("Nachfassen", _pms);
 						return (((CacheBooleanReturnValue)_pms.ReturnValue).Value);
 					} finally {
@@ -460,7 +461,7 @@ namespace ZaldeRia.SD
 					try {
 						// The 2 gives the collection kind and STRING gives the element type. Both
 						// must match the Text entry in PropertyInfoColn.
-						_pms.SetReturnType(Connection, 2, (int)CacheDataType.STRING);
+						_pms.SetReturnType(Connection, 2, (int)ClientTypeId.tString);
 						GetPropertyS("Text", _pms);
 						return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)((CacheObjReturnValue)_pms.ReturnValue).Value;
 					} finally {
@@ -541,7 +542,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.VOID);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tVoid);
 					_pms.Add(id, false);
 					// The server return is VOID, so nothing is read back here.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _pms);
@@ -563,7 +564,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(concurrency, false);
 					// true marks a ByRef argument. After the call the driver holds the updated
 					// value at this position.
@@ -594,7 +595,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(concurrency, false);
 					_pms.Add(deletecount, true);
 					_pms.Add(instancecount, true);
@@ -621,7 +622,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.LONG);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tInt);
 					_pms.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _pms);
 					return (((CacheIntReturnValue)_pms.ReturnValue).Value);
@@ -644,7 +645,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -662,7 +663,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -681,7 +682,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(pStartId, false);
 					_pms.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _pms);
@@ -701,7 +702,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(pStartId, false);
 					_pms.Add(pEndId, false);
 					_pms.Add(lockExtent, false);
@@ -722,7 +723,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -744,7 +745,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tBool);
 					_pms.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIndexExists", _pms);
 					return (((CacheBooleanReturnValue)_pms.ReturnValue).Value);
@@ -766,7 +767,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tBool);
 					_pms.Add(K1, false);
 					_pms.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIndexExists", _pms);
@@ -788,7 +789,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -807,7 +808,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -826,7 +827,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.LONG);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tInt);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", _pms);
 					return (((CacheIntReturnValue)_pms.ReturnValue).Value);
@@ -848,7 +849,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(K1, false);
 					_pms.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", _pms);
@@ -868,7 +869,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(K1, false);
 					_pms.Add(K2, false);
 					_pms.Add(concurrency, false);
@@ -889,7 +890,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tBool);
 					_pms.Add(K1, false);
 					_pms.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", _pms);
@@ -912,7 +913,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tBool);
 					_pms.Add(K1, false);
 					_pms.Add(K2, false);
 					_pms.Add(id, true);
@@ -1009,7 +1010,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -1028,7 +1029,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1052,7 +1053,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.VOID);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tVoid);
 					_pms.Add(srcMandOid, false);
 					_pms.Add(dstMandOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CopyPersonalDokTypFromMandant", _pms);
@@ -1075,7 +1076,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1094,7 +1095,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1113,7 +1114,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1132,7 +1133,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1151,7 +1152,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1170,7 +1171,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1189,7 +1190,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1208,7 +1209,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1250,7 +1251,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.LONG);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tInt);
 					_pms.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _pms);
 					return (((CacheIntReturnValue)_pms.ReturnValue).Value);
@@ -1272,7 +1273,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(MandantOid, false);
 					_pms.Add(Code, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByCode", _pms);
@@ -1297,7 +1298,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					_pms.Add(MandOid, false);
 					_pms.Add(Lang, false);
 					RunMethodS("GetPersonalDokTypText", _pms);
@@ -1321,7 +1322,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(myID, false);
 					_pms.Add(MandOid, false);
 					_pms.Add(Lang, false);
@@ -1345,7 +1346,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -1364,7 +1365,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(K1, false);
 					_pms.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _pms);
@@ -1384,7 +1385,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tBool);
 					_pms.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _pms);
 					return (((CacheBooleanReturnValue)_pms.ReturnValue).Value);
@@ -1406,7 +1407,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tBool);
 					_pms.Add(K1, false);
 					_pms.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _pms);
@@ -1492,7 +1493,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KuerzelDisplayToLogical", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1511,7 +1512,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KuerzelIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -1530,7 +1531,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KuerzelLogicalToDisplay", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1549,7 +1550,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tBool);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NachfassenDisplayToLogical", _pms);
 					return (((CacheBooleanReturnValue)_pms.ReturnValue).Value);
@@ -1572,7 +1573,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NachfassenIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -1590,7 +1591,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NachfassenIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -1609,7 +1610,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NachfassenLogicalToDisplay", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1633,7 +1634,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("PersonaldokumentGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -1652,7 +1653,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					_pms.Add(force, false);
 					RunMethodS("PersonaldokumentGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
@@ -1675,7 +1676,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("PersonaldokumentGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -1694,7 +1695,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					_pms.Add(force, false);
 					RunMethodS("PersonaldokumentGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1713,7 +1714,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PersonaldokumentIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -1733,7 +1734,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("RechtGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -1752,7 +1753,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					_pms.Add(force, false);
 					RunMethodS("RechtGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
@@ -1772,7 +1773,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("RechtGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -1791,7 +1792,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					_pms.Add(force, false);
 					RunMethodS("RechtGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1810,7 +1811,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "RechtIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -1830,7 +1831,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("SerienbriefGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -1849,7 +1850,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					_pms.Add(force, false);
 					RunMethodS("SerienbriefGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
@@ -1869,7 +1870,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("SerienbriefGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -1888,7 +1889,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					_pms.Add(force, false);
 					RunMethodS("SerienbriefGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1907,7 +1908,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SerienbriefIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -1931,7 +1932,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.VOID);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tVoid);
 					_pms.Add(MandOid, false);
 					_pms.Add(Lang, false);
 					_pms.Add(Value, false);
@@ -1951,7 +1952,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -1971,7 +1972,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("TextGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -1990,7 +1991,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					_pms.Add(force, false);
 					RunMethodS("TextGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
@@ -2010,7 +2011,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("TextGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -2029,7 +2030,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					_pms.Add(force, false);
 					RunMethodS("TextGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -2048,7 +2049,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);
@@ -2067,7 +2068,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STRING);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tString);
 					_pms.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -2087,7 +2088,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					RunMethodS("VorlageGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -2106,7 +2107,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.BINARY);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tBinary);
 					_pms.Add(force, false);
 					RunMethodS("VorlageGetObject", _pms);
 					return (((CacheBinaryReturnValue)_pms.ReturnValue).Value);
@@ -2126,7 +2127,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					RunMethodS("VorlageGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
 				} finally {
@@ -2145,7 +2146,7 @@ namespace ZaldeRia.SD
 				this.Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = Connection.GetMtdSignature();
 				try {
-					_pms.SetReturnType(Connection, (int)CacheDataType.STRING);
+					_pms.SetReturnType(Connection, (int)ClientTypeId.tString);
 					_pms.Add(force, false);
 					RunMethodS("VorlageGetObjectId", _pms);
 					return (((CacheStringReturnValue)_pms.ReturnValue).Value);
@@ -2164,7 +2165,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature _pms = conn.GetMtdSignature();
 				try {
-					_pms.SetReturnType(conn, (int)CacheDataType.STATUS);
+					_pms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					_pms.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VorlageIsValid", _pms);
 					return (((CacheStatusReturnValue)_pms.ReturnValue).Value);

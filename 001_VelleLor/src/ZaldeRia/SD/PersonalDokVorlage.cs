@@ -177,7 +177,7 @@ namespace ZaldeRia.SD
           {
             // The return type must be declared before the call, because the server value is
             // converted by this type; the cast below depends on it being CString.
-            argCollection.SetReturnType(Connection, CacheDataType.CString);
+            argCollection.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("AktMandant", argCollection);
             return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
           }
@@ -242,7 +242,7 @@ namespace ZaldeRia.SD
           {
             // Declared as an array of strings, so the result is cast to CacheArrayOfStrings; a
             // different element type here would make the cast fail.
-            argCollection.SetReturnType(Connection, CacheDataType.Array, CacheDataType.CString);
+            argCollection.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Bezeichnung", argCollection);
             return (CacheArrayOfStrings) ((CacheObjReturnValue)argCollection.ReturnValue).Value;
           }
@@ -301,7 +301,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature argCollection = Connection.GetMtdSignature();
           try
           {
-            argCollection.SetReturnType(Connection, CacheDataType.CString);
+            argCollection.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("DateiEndung", argCollection);
             return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
           }
@@ -421,7 +421,7 @@ namespace ZaldeRia.SD
           {
             // The server integer comes back as a nullable long, so an empty server value can reach
             // callers as null.
-            argCollection.SetReturnType(Connection, CacheDataType.Long);
+            argCollection.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("DokumentTyp", argCollection);
             return ((CacheIntReturnValue)argCollection.ReturnValue).Value;
           }
@@ -538,7 +538,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature argCollection = Connection.GetMtdSignature();
           try
           {
-            argCollection.SetReturnType(Connection, CacheDataType.Long);
+            argCollection.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nummer", argCollection);
             return ((CacheIntReturnValue)argCollection.ReturnValue).Value;
           }
@@ -594,7 +594,7 @@ namespace ZaldeRia.SD
         {
           // Void return type: the server method is called only for its side effect and nothing is
           // read back.
-          argCollection.SetReturnType(conn, CacheDataType.Void);
+          argCollection.SetReturnType(conn, ClientTypeId.tVoid);
           argCollection.Add(id);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", argCollection);
         }
@@ -624,7 +624,7 @@ namespace ZaldeRia.SD
         try
         {
           // The status is returned, not thrown; callers have to check it themselves.
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(concurrency);
           // The true flag sends this argument by reference, so the server can write back into it.
           argCollection.Add(deletecount, true);
@@ -662,7 +662,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(concurrency);
           argCollection.Add(deletecount, true);
           argCollection.Add(instancecount, true);
@@ -700,7 +700,7 @@ namespace ZaldeRia.SD
         try
         {
           // The class test comes back as a long rather than a bool, matching the server signature.
-          argCollection.SetReturnType(conn, CacheDataType.Long);
+          argCollection.SetReturnType(conn, ClientTypeId.tInt);
           argCollection.Add(isclass);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", argCollection);
           return ((CacheIntReturnValue)argCollection.ReturnValue).Value;
@@ -730,7 +730,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           // Without start and end ids the call covers the whole extent; the overloads below narrow
           // the range.
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argCollection);
@@ -761,7 +761,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(pStartId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -791,7 +791,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(pStartId);
           argCollection.Add(pEndId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argCollection);
@@ -822,7 +822,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(pStartId);
           argCollection.Add(pEndId);
           // Third range argument; when null it is sent as an empty value like any other nullable.
@@ -855,7 +855,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -885,7 +885,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           argCollection.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", argCollection);
           return ((CacheBooleanReturnValue)argCollection.ReturnValue).Value;
@@ -915,7 +915,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           argCollection.Add(K1);
           // The id comes back in argument slot 1, right after K1 at slot 0.
           argCollection.Add(id, true);
@@ -950,7 +950,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -980,7 +980,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -1010,7 +1010,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -1041,7 +1041,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Binary);
+          argCollection.SetReturnType(Connection, ClientTypeId.tBinary);
           // An instance method, unlike the static class methods: it runs against the server object
           // this proxy holds, through RunMethodS.
           RunMethodS("BezeichnungGetObject", argCollection);
@@ -1073,7 +1073,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Binary);
+          argCollection.SetReturnType(Connection, ClientTypeId.tBinary);
           // force is sent as a long; the overload without it leaves the server default in place.
           argCollection.Add(force);
           RunMethodS("BezeichnungGetObject", argCollection);
@@ -1105,7 +1105,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.CString);
+          argCollection.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("BezeichnungGetObjectId", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
         }
@@ -1135,7 +1135,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.CString);
+          argCollection.SetReturnType(Connection, ClientTypeId.tString);
           argCollection.Add(force);
           RunMethodS("BezeichnungGetObjectId", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -1165,7 +1165,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -1195,7 +1195,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -1225,7 +1225,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungDisplayToLogical", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -1255,7 +1255,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungIsValid", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -1285,7 +1285,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DateiEndungLogicalToDisplay", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -1316,7 +1316,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Binary);
+          argCollection.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("DokTypGetObject", argCollection);
           return ((CacheBinaryReturnValue)argCollection.ReturnValue).Value;
         }
@@ -1346,7 +1346,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Binary);
+          argCollection.SetReturnType(Connection, ClientTypeId.tBinary);
           argCollection.Add(force);
           RunMethodS("DokTypGetObject", argCollection);
           return ((CacheBinaryReturnValue)argCollection.ReturnValue).Value;
@@ -1377,7 +1377,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.CString);
+          argCollection.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("DokTypGetObjectId", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
         }
@@ -1407,7 +1407,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.CString);
+          argCollection.SetReturnType(Connection, ClientTypeId.tString);
           argCollection.Add(force);
           RunMethodS("DokTypGetObjectId", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -1437,7 +1437,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           // The key is an object reference, so the overload with the expected type is used to send
           // it as a server reference.
           argCollection.Add(K1, conn, typeof(PersonalDokTyp));
@@ -1469,7 +1469,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           argCollection.Add(K1, conn, typeof(PersonalDokTyp));
           argCollection.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DokTypIndexExists", argCollection);
@@ -1502,7 +1502,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DokTypIsValid", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -1533,7 +1533,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Status);
+          argCollection.SetReturnType(Connection, ClientTypeId.tStatus);
           // The byte array is sent as a binary value; the result is a status that callers have to
           // check.
           argCollection.Add(newvalue);
@@ -1566,7 +1566,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Status);
+          argCollection.SetReturnType(Connection, ClientTypeId.tStatus);
           argCollection.Add(newid);
           RunMethodS("DokTypSetObjectId", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -1596,7 +1596,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Long);
+          argCollection.SetReturnType(conn, ClientTypeId.tInt);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypDisplayToLogical", argCollection);
           return ((CacheIntReturnValue)argCollection.ReturnValue).Value;
@@ -1626,7 +1626,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypIsValid", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -1656,7 +1656,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentTypLogicalToDisplay", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -1687,7 +1687,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Binary);
+          argCollection.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("FileGetObject", argCollection);
           return ((CacheBinaryReturnValue)argCollection.ReturnValue).Value;
         }
@@ -1717,7 +1717,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Binary);
+          argCollection.SetReturnType(Connection, ClientTypeId.tBinary);
           argCollection.Add(force);
           RunMethodS("FileGetObject", argCollection);
           return ((CacheBinaryReturnValue)argCollection.ReturnValue).Value;
@@ -1748,7 +1748,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.CString);
+          argCollection.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("FileGetObjectId", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
         }
@@ -1778,7 +1778,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.CString);
+          argCollection.SetReturnType(Connection, ClientTypeId.tString);
           argCollection.Add(force);
           RunMethodS("FileGetObjectId", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -1808,7 +1808,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           // The index key is the stream proxy, sent with its declared type DokumentStream.
           argCollection.Add(K1, conn, typeof(DokumentStream));
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", argCollection);
@@ -1839,7 +1839,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(K1, conn, typeof(DokumentStream));
           argCollection.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexDelete", argCollection);
@@ -1870,7 +1870,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           argCollection.Add(K1, conn, typeof(DokumentStream));
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", argCollection);
           return ((CacheBooleanReturnValue)argCollection.ReturnValue).Value;
@@ -1900,7 +1900,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           argCollection.Add(K1, conn, typeof(DokumentStream));
           argCollection.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIndexExists", argCollection);
@@ -2031,7 +2031,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FileIsValid", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -2062,7 +2062,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Status);
+          argCollection.SetReturnType(Connection, ClientTypeId.tStatus);
           argCollection.Add(newvalue);
           RunMethodS("FileSetObject", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -2093,7 +2093,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Status);
+          argCollection.SetReturnType(Connection, ClientTypeId.tStatus);
           argCollection.Add(newid);
           RunMethodS("FileSetObjectId", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -2124,7 +2124,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.CString);
+          argCollection.SetReturnType(Connection, ClientTypeId.tString);
           // Tenant id and language are sent in this order; swapping them changes which text the
           // server looks up.
           argCollection.Add(MandOid);
@@ -2157,7 +2157,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           // Static counterpart of GetBezeichnung that takes the record id explicitly, so no open
           // instance is needed.
           argCollection.Add(myID);
@@ -2191,7 +2191,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -2221,7 +2221,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -2251,7 +2251,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -2281,7 +2281,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -2311,7 +2311,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -2341,7 +2341,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -2371,7 +2371,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -2401,7 +2401,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -2462,7 +2462,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Long);
+          argCollection.SetReturnType(conn, ClientTypeId.tInt);
           argCollection.Add(MandantOid);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", argCollection);
           return ((CacheIntReturnValue)argCollection.ReturnValue).Value;
@@ -2492,7 +2492,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Long);
+          argCollection.SetReturnType(conn, ClientTypeId.tInt);
           // Takes no arguments. The value is only read here, so two callers can receive the same
           // number before either one saves.
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextFreeNumber", argCollection);
@@ -2523,7 +2523,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           // Looks up a template id by its number; the result comes back as a string id.
           argCollection.Add(VorlageNr);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetVorlageOidByCode", argCollection);
@@ -2554,7 +2554,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           // Deletes by id key and returns a status; nothing is thrown when the status reports a
           // failure.
           argCollection.Add(K1);
@@ -2586,7 +2586,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(K1);
           argCollection.Add(concurrency);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", argCollection);
@@ -2617,7 +2617,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           argCollection.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", argCollection);
           return ((CacheBooleanReturnValue)argCollection.ReturnValue).Value;
@@ -2647,7 +2647,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           argCollection.Add(K1);
           argCollection.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", argCollection);
@@ -2777,7 +2777,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = Connection.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(Connection, CacheDataType.Boolean);
+          argCollection.SetReturnType(Connection, ClientTypeId.tBool);
           // The stream is passed with its declared type so it goes to the server as a binary
           // stream reference.
           argCollection.Add(Stream, Connection, typeof(CacheBinaryStream));
@@ -2809,7 +2809,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Long);
+          argCollection.SetReturnType(conn, ClientTypeId.tInt);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", argCollection);
           return ((CacheIntReturnValue)argCollection.ReturnValue).Value;
@@ -2839,7 +2839,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           // This index has two keys, and both must be given in this order.
           argCollection.Add(K1);
           argCollection.Add(K2);
@@ -2871,7 +2871,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(K1);
           argCollection.Add(K2);
           argCollection.Add(concurrency);
@@ -2903,7 +2903,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           argCollection.Add(K1);
           argCollection.Add(K2);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIndexExists", argCollection);
@@ -2934,7 +2934,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Boolean);
+          argCollection.SetReturnType(conn, ClientTypeId.tBool);
           argCollection.Add(K1);
           argCollection.Add(K2);
           argCollection.Add(id, true);
@@ -3066,7 +3066,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.Status);
+          argCollection.SetReturnType(conn, ClientTypeId.tStatus);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", argCollection);
           return ((CacheStatusReturnValue)argCollection.ReturnValue).Value;
@@ -3096,7 +3096,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature argCollection = conn.GetMtdSignature();
         try
         {
-          argCollection.SetReturnType(conn, CacheDataType.CString);
+          argCollection.SetReturnType(conn, ClientTypeId.tString);
           argCollection.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", argCollection);
           return ((CacheStringReturnValue)argCollection.ReturnValue).Value;
@@ -3160,7 +3160,7 @@ namespace ZaldeRia.SD
         {
           // The value is written to the in-memory object only, keyed by tenant and language;
           // saving is separate.
-          argCollection.SetReturnType(Connection, CacheDataType.Void);
+          argCollection.SetReturnType(Connection, ClientTypeId.tVoid);
           argCollection.Add(MandOid);
           argCollection.Add(Lang);
           argCollection.Add(Value);

@@ -1,4 +1,5 @@
 using System;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
@@ -49,15 +50,15 @@ namespace ZaldeRia.SD
         // The type codes and per-type checksums here must match the server's property definitions.
         // Long properties use one checksum value, string properties another and decimal properties
         // a third.
-        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("AnzahlKinder", (int) CacheDataTypes.Long, 0, 30524L));
-        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("CodeTarif", (int) CacheDataTypes.String, 0, 1518L));
-        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Geschlecht", (int) CacheDataTypes.String, 0, 1518L));
-        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Jahr", (int) CacheDataTypes.Long, 0, 30524L));
-        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Kanton", (int) CacheDataTypes.String, 0, 1518L));
-        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("SteuerInFr", (int) CacheDataTypes.Decimal, 0, 50725L));
-        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("SteuerProzentsatz", (int) CacheDataTypes.Decimal, 0, 50725L));
-        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("SteuerbaresEinkommenAbFr", (int) CacheDataTypes.Decimal, 0, 50725L));
-        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("TarifschrittInFr", (int) CacheDataTypes.Decimal, 0, 50725L));
+        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("AnzahlKinder", (int) ClientTypeId.tInt, 0, 30524L));
+        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("CodeTarif", (int) ClientTypeId.tString, 0, 1518L));
+        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Geschlecht", (int) ClientTypeId.tString, 0, 1518L));
+        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Jahr", (int) ClientTypeId.tInt, 0, 30524L));
+        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("Kanton", (int) ClientTypeId.tString, 0, 1518L));
+        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("SteuerInFr", (int) ClientTypeId.tDecimal, 0, 50725L));
+        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("SteuerProzentsatz", (int) ClientTypeId.tDecimal, 0, 50725L));
+        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("SteuerbaresEinkommenAbFr", (int) ClientTypeId.tDecimal, 0, 50725L));
+        PropertyInfoColn.Add(new MetaInfo.PropertyInfo("TarifschrittInFr", (int) ClientTypeId.tDecimal, 0, 50725L));
 
 
 
@@ -165,7 +166,7 @@ namespace ZaldeRia.SD
             try
               {
               // Required to Generate Signature which includes the return type.
-              argsignature.SetReturnType(Connection, (int) CacheDataTypes.Long);
+              argsignature.SetReturnType(Connection, (int) ClientTypeId.tInt);
               GetPropertyS("AnzahlKinder", argsignature);
 
               // The cast assumes the return value holds a CacheIntReturnValue because the return
@@ -229,7 +230,7 @@ namespace ZaldeRia.SD
             try
               {
               // Required to Generate Signature which includes the return type.
-              argsignature.SetReturnType(Connection, (int) CacheDataTypes.String);
+              argsignature.SetReturnType(Connection, (int) ClientTypeId.tString);
               GetPropertyS("CodeTarif", argsignature);
 
               // The string return type set above pairs with this CacheStringReturnValue cast.
@@ -283,7 +284,7 @@ namespace ZaldeRia.SD
             try
               {
               // Required to Generate Signature which includes the return type.
-              argsignature.SetReturnType(Connection, (int) CacheDataTypes.String);
+              argsignature.SetReturnType(Connection, (int) ClientTypeId.tString);
               GetPropertyS("Geschlecht", argsignature);
 
               return ((CacheStringReturnValue)argsignature.ReturnValue).Value;
@@ -336,7 +337,7 @@ namespace ZaldeRia.SD
             try
               {
               // Required to Generate Signature which includes the return type.
-              argsignature.SetReturnType(Connection, (int) CacheDataTypes.Long);
+              argsignature.SetReturnType(Connection, (int) ClientTypeId.tInt);
               GetPropertyS("Jahr", argsignature);
 
               return ((CacheIntReturnValue)argsignature.ReturnValue).Value;
@@ -389,7 +390,7 @@ namespace ZaldeRia.SD
             try
               {
               // Required to Generate Signature which includes the return type.
-              argsignature.SetReturnType(Connection, (int) CacheDataTypes.String);
+              argsignature.SetReturnType(Connection, (int) ClientTypeId.tString);
               GetPropertyS("Kanton", argsignature);
 
               return ((CacheStringReturnValue)argsignature.ReturnValue).Value;
@@ -442,7 +443,7 @@ namespace ZaldeRia.SD
             try
               {
               // Required to Generate Signature which includes the return type.
-              argsignature.SetReturnType(Connection, (int) CacheDataTypes.Decimal);
+              argsignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
               GetPropertyS("SteuerInFr", argsignature);
 
               // The decimal return type set above pairs with this CacheDecimalReturnValue cast.
@@ -497,7 +498,7 @@ namespace ZaldeRia.SD
             try
               {
               // Required to Generate Signature which includes the return type.
-              argsignature.SetReturnType(Connection, (int) CacheDataTypes.Decimal);
+              argsignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
               GetPropertyS("SteuerProzentsatz", argsignature);
 
               return ((CacheDecimalReturnValue)argsignature.ReturnValue).Value;
@@ -550,7 +551,7 @@ namespace ZaldeRia.SD
             try
               {
               // Required to Generate Signature which includes the return type.
-              argsignature.SetReturnType(Connection, (int) CacheDataTypes.Decimal);
+              argsignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
               GetPropertyS("SteuerbaresEinkommenAbFr", argsignature);
 
               return ((CacheDecimalReturnValue)argsignature.ReturnValue).Value;
@@ -603,7 +604,7 @@ namespace ZaldeRia.SD
             try
               {
               // Required to Generate Signature which includes the return type.
-              argsignature.SetReturnType(Connection, (int) CacheDataTypes.Decimal);
+              argsignature.SetReturnType(Connection, (int) ClientTypeId.tDecimal);
               GetPropertyS("TarifschrittInFr", argsignature);
 
               return ((CacheDecimalReturnValue)argsignature.ReturnValue).Value;
@@ -694,7 +695,7 @@ namespace ZaldeRia.SD
         try
           {
           // A status return type, so errors from the server come back in the returned CacheStatus.
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(concurrency);
           // Both counts are passed by reference (true). Their values after the call come from the
           // server, not from what the caller passed in.
@@ -740,7 +741,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(concurrency);
           // Passed by reference. It is read back from index 1 after the call.
           argsignature.Add((string) deletecount, true);
@@ -783,7 +784,7 @@ namespace ZaldeRia.SD
         try
           {
           // Returns a long value, read through CacheIntReturnValue.
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.Long);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tInt);
           argsignature.Add(isclass);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", argsignature);
@@ -821,7 +822,7 @@ namespace ZaldeRia.SD
         try
           {
           // No arguments are added, so the server applies its own defaults for the id range.
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", argsignature);
 
@@ -859,7 +860,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           // Only the start id is sent. The end id is left to the server default.
           argsignature.Add(pStartId);
 
@@ -901,7 +902,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           // Start then end id, in that order.
           argsignature.Add(pStartId);
           argsignature.Add(pEndId);
@@ -946,7 +947,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(pStartId);
           argsignature.Add(pEndId);
           // lockExtent is the third argument, after the id range.
@@ -977,7 +978,7 @@ namespace ZaldeRia.SD
         try
           {
           // Long return type, so the cast below reads a CacheIntReturnValue.
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.Long);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tInt);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlKinderDisplayToLogical", argsignature);
@@ -1007,7 +1008,7 @@ namespace ZaldeRia.SD
           {
           // The validation result comes back as a CacheStatus, not as a bool. The caller must
           // inspect the status.
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlKinderIsValid", argsignature);
@@ -1036,7 +1037,7 @@ namespace ZaldeRia.SD
         try
           {
           // A string is returned for display. The input is the logical long value.
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlKinderLogicalToDisplay", argsignature);
@@ -1063,7 +1064,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeTarifDisplayToLogical", argsignature);
@@ -1091,7 +1092,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeTarifIsValid", argsignature);
@@ -1119,7 +1120,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeTarifLogicalToDisplay", argsignature);
@@ -1187,7 +1188,7 @@ namespace ZaldeRia.SD
           {
           // The Boolean return type pairs with the CacheBooleanReturnValue cast below. The result
           // is bool?.
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.Boolean);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tBool);
           argsignature.Add(Kanton);
           argsignature.Add(Jahr);
 
@@ -1215,7 +1216,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GeschlechtDisplayToLogical", argsignature);
@@ -1243,7 +1244,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GeschlechtIsValid", argsignature);
@@ -1271,7 +1272,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "GeschlechtLogicalToDisplay", argsignature);
@@ -1305,7 +1306,7 @@ namespace ZaldeRia.SD
           {
           // The server receives three arguments: Kanton, Jahr and Tarifgruppe. Compared with
           // GetMaxAnzahlKinderBis2013, Grenzgaenger and Geschlecht are not passed.
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.Long);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tInt);
           argsignature.Add(Kanton);
           argsignature.Add(Jahr);
           argsignature.Add(Tarifgruppe);
@@ -1344,7 +1345,7 @@ namespace ZaldeRia.SD
           // Five arguments are sent in this fixed order: Kanton, Jahr, Tarifgruppe, Grenzgaenger,
           // Geschlecht. Reordering them on either side breaks the call without any compile-time
           // error, because all of them except Jahr are strings.
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.Long);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tInt);
           argsignature.Add(Kanton);
           argsignature.Add(Jahr);
           argsignature.Add(Tarifgruppe);
@@ -1382,7 +1383,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(Kanton);
           argsignature.Add(Jahr);
           argsignature.Add(CodeTarif);
@@ -1421,7 +1422,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(Kanton);
           argsignature.Add(Jahr);
           argsignature.Add(CodeTarif);
@@ -1462,7 +1463,7 @@ namespace ZaldeRia.SD
           {
           // Returns a status rather than throwing a separate client-side error. The caller must
           // check the returned CacheStatus.
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
           argsignature.Add(K1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", argsignature);
@@ -1495,7 +1496,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tStatus);
           argsignature.Add(K1);
           // concurrency is sent after K1 and is passed on unchanged.
           argsignature.Add(concurrency);
@@ -1532,7 +1533,7 @@ namespace ZaldeRia.SD
         try
           {
           // Only the Boolean return value is read. No argument is read back in this overload.
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.Boolean);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tBool);
           argsignature.Add(K1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", argsignature);
@@ -1569,7 +1570,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.Boolean);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tBool);
           argsignature.Add(K1);
           // Passed by reference so the id found on the server can be written back into the
           // caller's variable.
@@ -1725,7 +1726,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.Long);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tInt);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", argsignature);
@@ -1753,7 +1754,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIsValid", argsignature);
@@ -1785,7 +1786,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.Boolean);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tBool);
           argsignature.Add(K1);
           argsignature.Add(K2);
           argsignature.Add(K3);
@@ -1820,7 +1821,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.Boolean);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tBool);
           argsignature.Add(K1);
           argsignature.Add(K2);
           argsignature.Add(K3);
@@ -1857,7 +1858,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", argsignature);
@@ -1884,7 +1885,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "KantonDisplayToLogical", argsignature);
@@ -1912,7 +1913,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "KantonIsValid", argsignature);
@@ -1940,7 +1941,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "KantonLogicalToDisplay", argsignature);
@@ -1969,7 +1970,7 @@ namespace ZaldeRia.SD
           {
           // The decimal properties have their display-to-logical conversion typed as double, so
           // the return value is read as CacheDoubleReturnValue.
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.Double);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tDouble);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerInFrDisplayToLogical", argsignature);
@@ -1997,7 +1998,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerInFrIsValid", argsignature);
@@ -2026,7 +2027,7 @@ namespace ZaldeRia.SD
         try
           {
           // Takes a double and returns its display string from the server.
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerInFrLogicalToDisplay", argsignature);
@@ -2053,7 +2054,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.Double);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tDouble);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerProzentsatzDisplayToLogical", argsignature);
@@ -2081,7 +2082,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerProzentsatzIsValid", argsignature);
@@ -2109,7 +2110,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerProzentsatzLogicalToDisplay", argsignature);
@@ -2136,7 +2137,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.Double);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tDouble);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerbaresEinkommenAbFrDisplayToLogical", argsignature);
@@ -2164,7 +2165,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerbaresEinkommenAbFrIsValid", argsignature);
@@ -2192,7 +2193,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "SteuerbaresEinkommenAbFrLogicalToDisplay", argsignature);
@@ -2219,7 +2220,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.Double);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tDouble);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "TarifschrittInFrDisplayToLogical", argsignature);
@@ -2247,7 +2248,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int ) CacheDataTypes.CacheStatus);
+          argsignature.SetReturnType(conn, (int ) ClientTypeId.tStatus);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "TarifschrittInFrIsValid", argsignature);
@@ -2275,7 +2276,7 @@ namespace ZaldeRia.SD
 
         try
           {
-          argsignature.SetReturnType(conn, (int) CacheDataTypes.String);
+          argsignature.SetReturnType(conn, (int) ClientTypeId.tString);
           argsignature.Add(_argument1);
 
           CacheObject.RunClassMethodS(conn, ServerClassName, "TarifschrittInFrLogicalToDisplay", argsignature);

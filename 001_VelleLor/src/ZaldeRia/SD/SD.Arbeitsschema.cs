@@ -29,7 +29,7 @@ namespace ZaldeRia.SD {
           try {
             // The return type must be set before the call. It must also match the cast two lines
             // down; changing one without the other makes the cast throw InvalidCastException.
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // This string is the server-side property name and is not bound to the C# property
             // name. Renaming the C# property leaves it unchanged, and a copy of this block for
             // another field needs its own string.
@@ -91,7 +91,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // Must equal the string in the setter below.
             GetPropertyS("SAANormalSa", sig);
             CacheBooleanReturnValue ret = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -138,7 +138,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // Must equal the string in the setter below.
             GetPropertyS("SAANormalSo", sig);
             CacheBooleanReturnValue ret = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -185,7 +185,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // Must equal the string in the setter below.
             GetPropertyS("SAAVorDi", sig);
             CacheBooleanReturnValue ret = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -232,7 +232,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // Must equal the string in the setter below.
             GetPropertyS("SAAVorDo", sig);
             CacheBooleanReturnValue ret = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -279,7 +279,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // Must equal the string in the setter below.
             GetPropertyS("SAAVorFr", sig);
             CacheBooleanReturnValue ret = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -326,7 +326,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // Must equal the string in the setter below.
             GetPropertyS("SAAVorMi", sig);
             CacheBooleanReturnValue ret = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -373,7 +373,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // Must equal the string in the setter below.
             GetPropertyS("SAAVorMo", sig);
             CacheBooleanReturnValue ret = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -420,7 +420,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // Must equal the string in the setter below.
             GetPropertyS("SAAVorSa", sig);
             CacheBooleanReturnValue ret = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -467,7 +467,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            sig.SetReturnType(Connection, ClientTypeId.tBool);
             // Must equal the string in the setter below.
             GetPropertyS("SAAVorSo", sig);
             CacheBooleanReturnValue ret = (CacheBooleanReturnValue) sig.ReturnValue;
@@ -517,7 +517,7 @@ namespace ZaldeRia.SD {
           try {
             // TIME must stay paired with the CacheTimeReturnValue cast below. Setting BOOLEAN
             // here, as in the properties above, would make the cast throw.
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             GetPropertyS("SollarbeitszeitDi", sig);
             // The returned CacheTime comes straight from the return value, with no conversion on
             // the client side.
@@ -567,7 +567,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("SollarbeitszeitDo", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -614,7 +614,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("SollarbeitszeitFr", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -661,7 +661,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("SollarbeitszeitMi", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -708,7 +708,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("SollarbeitszeitMo", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -755,7 +755,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("SollarbeitszeitSa", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -802,7 +802,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("SollarbeitszeitSo", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -850,7 +850,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("VANachGehtDi", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -897,7 +897,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("VANachGehtDo", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -944,7 +944,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("VANachGehtFr", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -991,7 +991,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("VANachGehtMi", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;
@@ -1038,7 +1038,7 @@ namespace ZaldeRia.SD {
           Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try {
-            sig.SetReturnType(Connection, CacheDataType.TIME);
+            sig.SetReturnType(Connection, ClientTypeId.tTime);
             // Must equal the string in the setter below.
             GetPropertyS("VANachGehtMo", sig);
             CacheTimeReturnValue ret = (CacheTimeReturnValue) sig.ReturnValue;

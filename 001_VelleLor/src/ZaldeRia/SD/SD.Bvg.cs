@@ -5,11 +5,6 @@ namespace ZaldeRia.SD
 	public partial class Bvg : InterSystems.Data.CacheTypes.CachePersistent
 	{
 		/// <summary>
-		/// Name of the server class that every call here goes to. It must match the server class
-		/// exactly, because a mismatch only shows up when a call fails at run time.
-		/// </summary>
-		public const string ServerClassName = "ZaldeRia.SD.Bvg";
-		/// <summary>
 		/// Asks the server to turn a stored integer into display text. Every method in this class
 		/// keeps the same order: take the connection lock, prepare the shared signature, run the
 		/// server method, then clear the signature and post-process, and only then release the
@@ -34,7 +29,7 @@ namespace ZaldeRia.SD
 					// The return type set here decides which return-value type the result arrives
 					// as. It must agree with the cast below, or that cast throws
 					// InvalidCastException.
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// A null argument is passed to the server unchanged. How a missing value is
 					// handled is decided by the server method.
 					_signature.Add(_argument1,false);
@@ -77,7 +72,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MBisJIDisplayToLogical",_signature);
 					// This cast must stay in step with the INTEGER return type set above.
@@ -107,7 +102,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MBisJIIsValid",_signature);
 					// The STATUS return type set above pairs with CacheStatusReturnValue here.
@@ -138,7 +133,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MBisJILogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -167,7 +162,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.INTEGER);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MBisJKDisplayToLogical",_signature);
 					// This cast must stay in step with the INTEGER return type set above.
@@ -197,7 +192,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MBisJKIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -226,7 +221,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MBisJKLogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -255,7 +250,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberADisplayToLogical",_signature);
 					// Changing the return type above without changing this cast makes every call
@@ -286,7 +281,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberAIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -315,7 +310,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberALogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -343,7 +338,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberBDisplayToLogical",_signature);
 					return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -371,7 +366,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberBIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -399,7 +394,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberBLogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -427,7 +422,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberCDisplayToLogical",_signature);
 					return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -455,7 +450,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberCIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -483,7 +478,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberCLogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -511,7 +506,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberDDisplayToLogical",_signature);
 					return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -539,7 +534,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberDIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -567,7 +562,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberDLogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -595,7 +590,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberEDisplayToLogical",_signature);
 					return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -623,7 +618,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberEIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -651,7 +646,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberELogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -679,7 +674,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberFDisplayToLogical",_signature);
 					return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -707,7 +702,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberFIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -735,7 +730,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberFLogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -763,7 +758,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberGDisplayToLogical",_signature);
 					return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -791,7 +786,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberGIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -819,7 +814,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberGLogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -847,7 +842,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberHDisplayToLogical",_signature);
 					return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -875,7 +870,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberHIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -903,7 +898,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberHLogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -931,7 +926,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberIDisplayToLogical",_signature);
 					return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_signature.ReturnValue).Value;
@@ -959,7 +954,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STATUS);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberIIsValid",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_signature.ReturnValue).Value;
@@ -987,7 +982,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberILogicalToDisplay",_signature);
 					return((InterSystems.Data.CacheTypes.CacheStringReturnValue)_signature.ReturnValue).Value;
@@ -1017,7 +1012,7 @@ namespace ZaldeRia.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _signature = conn.GetMtdSignature();
 				try 
 				{
-					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+					_signature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_signature.Add(_argument1,false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MGeberKDisplayToLogical",_signature);
 					return((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_signature.ReturnValue).Value;

@@ -126,7 +126,7 @@ namespace ZaldeRia.SD {
 						Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try {
-							mtdSig.SetReturnType(Connection, CacheType.Integer);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 
 							GetPropertyS("Code", mtdSig);
 							// The cast to CacheIntReturnValue depends on the Integer return type
@@ -173,7 +173,7 @@ namespace ZaldeRia.SD {
 						Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 						CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 						try {
-							mtdSig.SetReturnType(Connection, CacheType.String);
+							mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 							GetPropertyS("Mandant", mtdSig);
 							return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -389,7 +389,7 @@ namespace ZaldeRia.SD {
 							// Text is declared as a stream-backed collection of strings, so the
 							// property comes back as a CacheArrayOfStrings rather than a single
 							// string.
-							mtdSig.SetReturnType(Connection, CacheType.Stream, CacheType.String);
+							mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 
 							GetPropertyS("Text", mtdSig);
 							return (CacheArrayOfStrings)((CacheObjReturnValue)mtdSig.ReturnValue).Value;
@@ -432,7 +432,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Void);
+						mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 
 						mtdSig.Add(id, false);
 						RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
@@ -453,7 +453,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(concurrency, false);
 						// deletecount and instancecount are added by reference, in positions 1 and
@@ -484,7 +484,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(concurrency, false);
 						mtdSig.Add(deletecount, true);
@@ -513,7 +513,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Integer);
+						mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 
 						mtdSig.Add(isclass, false);
 						RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
@@ -535,7 +535,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 						return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -556,7 +556,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(pStartId, false);
 						RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -578,7 +578,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(pStartId, false);
 						mtdSig.Add(pEndId, false);
@@ -601,7 +601,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(pStartId, false);
 						mtdSig.Add(pEndId, false);
@@ -625,7 +625,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Integer);
+						mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 
 						mtdSig.Add(_argument1, false);
 						RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", mtdSig);
@@ -647,7 +647,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(_argument1, false);
 						RunClassMethodS(conn, ServerClassName, "CodeIsValid", mtdSig);
@@ -669,7 +669,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(_argument1, false);
 						RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", mtdSig);
@@ -695,7 +695,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(MandantOid, false);
 						mtdSig.Add(Code, false);
@@ -718,7 +718,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(MandantOid, false);
 						RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
@@ -740,7 +740,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(MandantOid, false);
 						RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
@@ -762,7 +762,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(MandantOid, false);
 						RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
@@ -784,7 +784,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(MandantOid, false);
 						RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
@@ -806,7 +806,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(MandantOid, false);
 						RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
@@ -828,7 +828,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(MandantOid, false);
 						RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
@@ -850,7 +850,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(MandantOid, false);
 						RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
@@ -872,7 +872,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(MandantOid, false);
 						RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
@@ -916,7 +916,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Integer);
+						mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 
 						mtdSig.Add(MandantOid, false);
 						RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
@@ -943,7 +943,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						mtdSig.Add(MandOid, false);
 						mtdSig.Add(Lang, false);
@@ -970,7 +970,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(myID, false);
 						mtdSig.Add(MandOid, false);
@@ -994,7 +994,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(K1, false);
 						RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1016,7 +1016,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(K1, false);
 						mtdSig.Add(concurrency, false);
@@ -1039,7 +1039,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Boolean);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
 						mtdSig.Add(K1, false);
 						RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1061,7 +1061,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Boolean);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
 						mtdSig.Add(K1, false);
 						// id is sent by reference in position 1, and its value after the call is
@@ -1160,7 +1160,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(_argument1, false);
 						RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
@@ -1182,7 +1182,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Boolean);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
 						mtdSig.Add(K1, false);
 						RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
@@ -1204,7 +1204,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Boolean);
+						mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 
 						mtdSig.Add(K1, false);
 						mtdSig.Add(id, true);
@@ -1230,7 +1230,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(_argument1, false);
 						RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSig);
@@ -1252,7 +1252,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(_argument1, false);
 						RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
@@ -1279,7 +1279,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						RunMethodS("MeldedatenLandGetObject", mtdSig);
 						return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1304,7 +1304,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						mtdSig.Add(force, false);
 						RunMethodS("MeldedatenLandGetObject", mtdSig);
@@ -1327,7 +1327,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						RunMethodS("MeldedatenLandGetObjectId", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1349,7 +1349,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						mtdSig.Add(force, false);
 						RunMethodS("MeldedatenLandGetObjectId", mtdSig);
@@ -1371,7 +1371,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(value, false);
 						RunClassMethodS(conn, ServerClassName, "MeldedatenLandIsValid", mtdSig);
@@ -1394,7 +1394,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						RunMethodS("MeldedatenStaatsangehoerigkeit2GetObject", mtdSig);
 						return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1416,7 +1416,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						mtdSig.Add(force, false);
 						RunMethodS("MeldedatenStaatsangehoerigkeit2GetObject", mtdSig);
@@ -1439,7 +1439,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						RunMethodS("MeldedatenStaatsangehoerigkeit2GetObjectId", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1461,7 +1461,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						mtdSig.Add(force, false);
 						RunMethodS("MeldedatenStaatsangehoerigkeit2GetObjectId", mtdSig);
@@ -1483,7 +1483,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(value, false);
 						RunClassMethodS(conn, ServerClassName, "MeldedatenStaatsangehoerigkeit2IsValid", mtdSig);
@@ -1506,7 +1506,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						RunMethodS("MeldedatenWohnsitzstaatGetObject", mtdSig);
 						return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1528,7 +1528,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						mtdSig.Add(force, false);
 						RunMethodS("MeldedatenWohnsitzstaatGetObject", mtdSig);
@@ -1551,7 +1551,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						RunMethodS("MeldedatenWohnsitzstaatGetObjectId", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1573,7 +1573,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						mtdSig.Add(force, false);
 						RunMethodS("MeldedatenWohnsitzstaatGetObjectId", mtdSig);
@@ -1595,7 +1595,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(value, false);
 						RunClassMethodS(conn, ServerClassName, "MeldedatenWohnsitzstaatIsValid", mtdSig);
@@ -1618,7 +1618,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						RunMethodS("MitarbeiterGetObject", mtdSig);
 						return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1640,7 +1640,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						mtdSig.Add(force, false);
 						RunMethodS("MitarbeiterGetObject", mtdSig);
@@ -1663,7 +1663,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						RunMethodS("MitarbeiterGetObjectId", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1685,7 +1685,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						mtdSig.Add(force, false);
 						RunMethodS("MitarbeiterGetObjectId", mtdSig);
@@ -1707,7 +1707,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(value, false);
 						RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", mtdSig);
@@ -1734,7 +1734,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.Void);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
 
 						mtdSig.Add(MandOid, false);
 						mtdSig.Add(Lang, false);
@@ -1757,7 +1757,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(_argument1, false);
 						RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdSig);
@@ -1780,7 +1780,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						RunMethodS("TextGetObject", mtdSig);
 						return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1802,7 +1802,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.StreamOfBytesBinary);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 						mtdSig.Add(force, false);
 						RunMethodS("TextGetObject", mtdSig);
@@ -1825,7 +1825,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						RunMethodS("TextGetObjectId", mtdSig);
 						return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1847,7 +1847,7 @@ namespace ZaldeRia.SD {
 					Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(Connection, CacheType.String);
+						mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 
 						mtdSig.Add(force, false);
 						RunMethodS("TextGetObjectId", mtdSig);
@@ -1869,7 +1869,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.Status);
+						mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 
 						mtdSig.Add(_argument1, false);
 						RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdSig);
@@ -1891,7 +1891,7 @@ namespace ZaldeRia.SD {
 					conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 					CacheMethodSignature mtdSig = conn.GetMtdSignature();
 					try {
-						mtdSig.SetReturnType(conn, CacheType.String);
+						mtdSig.SetReturnType(conn, ClientTypeId.tString);
 
 						mtdSig.Add(_argument1, false);
 						RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdSig);

@@ -911,7 +911,7 @@ namespace ZaldeRia.SD {
             try {
                 System.Threading.Monitor.Enter(conn);
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-                InterSystems.Data.CacheTypes.CacheAbstractPersistent _ret;
+                InterSystems.Data.CacheTypes.ICacheObject _ret;
                 // The class name string tells the server which class the id belongs to.
                 // typeof(Uvg) tells the provider which .NET proxy type to build for the result.
                 _ret = conn.OpenProxyObj("ZaldeRia.SD.Uvg", id, concurrency, typeof(Uvg), out status);
@@ -934,7 +934,7 @@ namespace ZaldeRia.SD {
             try {
                 System.Threading.Monitor.Enter(conn);
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-                InterSystems.Data.CacheTypes.CacheAbstractPersistent _ret;
+                InterSystems.Data.CacheTypes.ICacheObject _ret;
                 // The outcome is reported only through status. The returned reference is not
                 // checked here.
                 _ret = conn.OpenProxyObj("ZaldeRia.SD.Uvg", id, typeof(Uvg), out status);
@@ -953,7 +953,7 @@ namespace ZaldeRia.SD {
             try {
                 System.Threading.Monitor.Enter(conn);
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-                InterSystems.Data.CacheTypes.CacheAbstractPersistent _ret;
+                InterSystems.Data.CacheTypes.ICacheObject _ret;
                 // The same null-through-cast rule applies to the result here.
                 _ret = conn.OpenProxyObj("ZaldeRia.SD.Uvg", id, typeof(Uvg));
                 return ((Uvg)(_ret));
@@ -971,7 +971,7 @@ namespace ZaldeRia.SD {
             try {
                 System.Threading.Monitor.Enter(conn);
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-                InterSystems.Data.CacheTypes.CacheAbstractPersistent _ret;
+                InterSystems.Data.CacheTypes.ICacheObject _ret;
                 // Argument order matters: concurrency comes before timeout. Swapping two int
                 // arguments still compiles but passes each value in the other's place.
                 _ret = conn.OpenProxyObj("ZaldeRia.SD.Uvg", id, concurrency, timeout, typeof(Uvg), out status);

@@ -29,7 +29,7 @@ namespace ZaldeRia.SD {
                 try { // Method Signature 
 					// The declared return type has to be set before the call so the result can be
 					// read back through the matching return-value class below.
-					mtdsig.SetReturnType(conn, CacheTypes.CacheType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					// Prepares the call to the Cache server.
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdsig); 
@@ -58,7 +58,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try { // Method Signature 
-					mtdsig.SetReturnType(conn, CacheTypes.CacheType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Arguments are positional. The order of Add calls must match the server
 					// method's parameter order.
 					mtdsig.Add(pStartId, false); // Invokes mtdsig.Add with the corresponding *_isref flag.
@@ -86,7 +86,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try { // Method Signature 
-					mtdsig.SetReturnType(conn, CacheTypes.CacheType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					// pStartId is added before pEndId to match the server signature. Swapping them
 					// would change the range passed to the server without any error here.
 					mtdsig.Add(pStartId, false); // Invokes mtdsig.Add with the corresponding *_isref flag.
@@ -117,7 +117,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try { // Method Signature 
-					mtdsig.SetReturnType(conn, CacheTypes.CacheType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					// Same positional order as the shorter overloads, with lockExtent appended as
 					// the third argument.
 					mtdsig.Add(pStartId, false); // Invokes mtdsig.Add with the corresponding *_isref flag.
@@ -152,7 +152,7 @@ namespace ZaldeRia.SD {
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try {
 					// Method Signature.
-					mtdsig.SetReturnType(conn, CacheTypes.CacheType.Integer);
+					mtdsig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdsig.Add(isclass, false); // Invokes mtdsig.Add with the corresponding *_isref flag.
 
 
@@ -185,7 +185,7 @@ namespace ZaldeRia.SD {
                 try {
                     // The getter declares a Decimal result. The value comes back nullable, so an
                     // unset server value reads as null.
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					// The property name string must match the server property exactly. Renaming
 					// the C# property does not change it.
 					GetPropertyS("MHoechstE", mtdsig);
@@ -232,7 +232,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MHoechstF", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -270,7 +270,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MHoechstG", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -308,7 +308,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MHoechstH", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -346,7 +346,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MHoechstI", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -384,7 +384,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MHoechstK", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -422,7 +422,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerA", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -460,7 +460,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerB", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -498,7 +498,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerC", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -536,7 +536,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerD", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -574,7 +574,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerE", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -612,7 +612,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerF", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -650,7 +650,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerG", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -688,7 +688,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerH", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -726,7 +726,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerI", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -764,7 +764,7 @@ namespace ZaldeRia.SD {
                 // Calls the property getter using reflection.
                 CacheMethodSignature mtdsig = Connection.GetMtdSignature();
                 try {
-                    mtdsig.SetReturnType(Connection, CacheTypes.CacheType.Decimal);
+                    mtdsig.SetReturnType(Connection, ClientTypeId.tDecimal);
 					GetPropertyS("MNehmerK", mtdsig);
                     return ((CacheDecimalReturnValue)mtdsig.ReturnValue).Value;
                 } finally {
@@ -805,7 +805,7 @@ namespace ZaldeRia.SD {
                 try { // Method Signature 
 					// NotDefined is used because the server method returns nothing. No return
 					// value is read after the call.
-					mtdsig.SetReturnType(conn, CacheTypes.CacheType.NotDefined);
+					mtdsig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdsig.Add(id, false); // Invokes mtdsig.Add with the corresponding *_isref flag.
 
 
@@ -834,7 +834,7 @@ namespace ZaldeRia.SD {
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try { // Method Signature 
 					// The Status return is read after the ByRef values have been copied out.
-					mtdsig.SetReturnType(conn, CacheTypes.CacheType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					// concurrency is nullable and passed by value, always in the first position.
 					mtdsig.Add(concurrency, false); // Invokes mtdsig.Add with the corresponding *_isref flag.
 
@@ -875,7 +875,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = MethodInfo.GetCurrentMethod().DeclaringType.Assembly;
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try { // Method Signature 
-					mtdsig.SetReturnType(conn, CacheTypes.CacheType.Status);
+					mtdsig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdsig.Add(concurrency, false); // Invokes mtdsig.Add with the corresponding *_isref flag.
 
 					// ByRef slots stay in second and third position, matching the server
@@ -914,7 +914,7 @@ namespace ZaldeRia.SD {
                 try { // Method Signature 
 					// Date is declared so the result comes back through the date return-value
 					// class.
-					mtdsig.SetReturnType(conn, CacheTypes.CacheType.Date);
+					mtdsig.SetReturnType(conn, ClientTypeId.tDate);
 					mtdsig.Add(_argument1, false);
 
 

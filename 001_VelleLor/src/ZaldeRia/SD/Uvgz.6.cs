@@ -14,14 +14,8 @@ namespace ZaldeRia.SD
 /// name, read the typed result, then clear the signature and release the lock. Each rate field A to
 /// K, with no J, has a DisplayToLogical, IsValid and LogicalToDisplay method.
 /// </summary>
-public class Uvgz : CachePersistent
+public partial class Uvgz : CachePersistent
 {
-
-/// <summary>
-/// Every call below sends this name to the server, so it must match the server class exactly. A
-/// mismatch shows up only when a method is called.
-/// </summary>
-public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 
 	/// <summary>
 	/// Converts the display text of field A into its stored numeric form. The result type is
@@ -46,7 +40,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 				// The return type is set before any argument is added, and it must agree with the
 				// ReturnValue cast below. If they differ, the as cast yields null and reading
 				// Value throws a NullReferenceException.
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				// Arguments are positional, so their order must follow the server method's
 				// parameter list.
 				signature.Add(_argument1, false);
@@ -86,7 +80,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerAIsValid", signature);
@@ -114,7 +108,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerALogicalToDisplay", signature);
@@ -144,7 +138,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerBDisplayToLogical", signature);
@@ -169,7 +163,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerBIsValid", signature);
@@ -194,7 +188,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerBLogicalToDisplay", signature);
@@ -219,7 +213,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerCDisplayToLogical", signature);
@@ -244,7 +238,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerCIsValid", signature);
@@ -269,7 +263,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerCLogicalToDisplay", signature);
@@ -294,7 +288,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerDDisplayToLogical", signature);
@@ -319,7 +313,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerDIsValid", signature);
@@ -344,7 +338,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerDLogicalToDisplay", signature);
@@ -369,7 +363,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerEDisplayToLogical", signature);
@@ -394,7 +388,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerEIsValid", signature);
@@ -419,7 +413,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerELogicalToDisplay", signature);
@@ -444,7 +438,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerFDisplayToLogical", signature);
@@ -469,7 +463,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerFIsValid", signature);
@@ -494,7 +488,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerFLogicalToDisplay", signature);
@@ -519,7 +513,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerGDisplayToLogical", signature);
@@ -544,7 +538,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerGIsValid", signature);
@@ -569,7 +563,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerGLogicalToDisplay", signature);
@@ -594,7 +588,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerHDisplayToLogical", signature);
@@ -619,7 +613,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerHIsValid", signature);
@@ -644,7 +638,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerHLogicalToDisplay", signature);
@@ -669,7 +663,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerIDisplayToLogical", signature);
@@ -694,7 +688,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerIIsValid", signature);
@@ -719,7 +713,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerILogicalToDisplay", signature);
@@ -744,7 +738,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Double);
+				signature.SetReturnType(conn, ClientTypeId.tDouble);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerKDisplayToLogical", signature);
@@ -769,7 +763,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerKIsValid", signature);
@@ -794,7 +788,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "FNehmerKLogicalToDisplay", signature);
@@ -823,10 +817,10 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(UvgzAdressOid, false);
 				// The CacheType.Date tag is given explicitly, so the value is sent as a date.
-				signature.Add(AbDatum, CacheType.Date, false);
+				signature.Add(AbDatum, ClientTypeId.tDate, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextOidByAbDatumOnAdresse", signature);
 				return (signature.ReturnValue as CacheStringReturnValue).Value;
@@ -855,9 +849,9 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.String);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(UvgzAdressOid, false);
-				signature.Add(AbDatum, CacheType.Date, false);
+				signature.Add(AbDatum, ClientTypeId.tDate, false);
               
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByAbDatumOnAdresse", signature);
 				return (signature.ReturnValue as CacheStringReturnValue).Value;
@@ -885,7 +879,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
               
@@ -915,7 +909,7 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheReturnType.Status);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(concurrency, false);
@@ -932,13 +926,6 @@ public const string ServerClassName = "ZaldeRia.SD.Uvgz";
 			Monitor.Exit((Object) conn);
 		}
 	}
-
-
-	/// <summary>
-	/// Instance property. The static lookups above take their date as a parameter and never read
-	/// this property.
-	/// </summary>
-	public virtual CacheDate AbDatum { get; set; }
 
 }
 #pragma warning restore //Restore warnings.

@@ -2,7 +2,6 @@
 namespace ZaldeRia.SD {
 using System;
 using InterSystems.Data.CacheTypes;
-using represent = InterSystems.Data.CacheTypes.Representation;
 using InterSystems.Data.CacheClient;
 using Binding = System.Reflection.BindingFlags;
 

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Threading;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace ZaldeRia.SD
 {
 	public partial class Uvgz : CachePersistent

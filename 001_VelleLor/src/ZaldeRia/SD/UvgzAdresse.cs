@@ -142,25 +142,25 @@ namespace ZaldeRia.SD
 
         /*---------------------- Properties ---------------------*/
         static List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo>(19) {
-        new PropertyInfo("AdressNr", CacheType.BigInt, 0, 30524),
-        new PropertyInfo("AdressNrBroker", CacheType.VarString, 0, 1518),
-        new PropertyInfo("Adresszeile1", CacheType.VarString, 0, 1518),
-        new PropertyInfo("Adresszeile2", CacheType.VarString, 0, 1518),
-        new PropertyInfo("Adresszeile3", CacheType.VarString, 0, 1518),
-        new PropertyInfo("Bemerkung1", CacheType.VarString, 0, 1518),
-        new PropertyInfo("Bemerkung2", CacheType.VarString, 0, 1518),
-        new PropertyInfo("BetriebsNr", CacheType.VarString, 0, 1518),
-        new PropertyInfo("LohnabrechnungKopf", CacheType.Object, 5, 21730),
-        new PropertyInfo("Mandant", CacheType.VarString, 0, 1518),
-        new PropertyInfo("Mitarbeiter", CacheType.Object, 5, 65264),
-        new PropertyInfo("Name", CacheType.VarString, 0, 1518),
-        new PropertyInfo("NrAusgleichskasse", CacheType.VarString, 0, 1518),
-        new PropertyInfo("Ort", CacheType.VarString, 0, 1518),
-        new PropertyInfo("Plz", CacheType.VarString, 0, 1518),
-        new PropertyInfo("PlzInklZusatz", CacheType.VarString, 0, 1518),
-        new PropertyInfo("SubNr", CacheType.VarString, 0, 1518),
-        new PropertyInfo("Suva", CacheType.Boolean, 0, 56241),
-        new PropertyInfo("UvgzEintrag", CacheType.Object, 5, 41165)
+        new PropertyInfo("AdressNr", ClientTypeId.tInt, 0, 30524),
+        new PropertyInfo("AdressNrBroker", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("Adresszeile1", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("Adresszeile2", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("Adresszeile3", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("Bemerkung1", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("Bemerkung2", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("BetriebsNr", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("LohnabrechnungKopf", ClientTypeId.tObject, 5, 21730),
+        new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("Mitarbeiter", ClientTypeId.tObject, 5, 65264),
+        new PropertyInfo("Name", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("NrAusgleichskasse", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("Ort", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("Plz", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("PlzInklZusatz", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("SubNr", ClientTypeId.tString, 0, 1518),
+        new PropertyInfo("Suva", ClientTypeId.tBool, 0, 56241),
+        new PropertyInfo("UvgzEintrag", ClientTypeId.tObject, 5, 41165)
             };
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace ZaldeRia.SD
                         // The declared return type must match the cast below. BigInt pairs with
                         // CacheIntReturnValue; any other pairing makes the cast throw
                         // InvalidCastException.
-                        Signature.SetReturnType(Connection, CacheType.BigInt);
+                        Signature.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("AdressNr", Signature);
                         // The property type is Nullable<Int64>, so callers must allow for a value
                         // without a number.
@@ -259,7 +259,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("AdressNrBroker", Signature);
                         // The cast must match the VarString return type set two lines above.
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -307,7 +307,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Adresszeile1", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -353,7 +353,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Adresszeile2", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -399,7 +399,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Adresszeile3", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -445,7 +445,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Bemerkung1", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -491,7 +491,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Bemerkung2", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -537,7 +537,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("BetriebsNr", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -636,7 +636,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Mandant", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -730,7 +730,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Name", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -776,7 +776,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("NrAusgleichskasse", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -822,7 +822,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Ort", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -868,7 +868,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Plz", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -914,7 +914,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("PlzInklZusatz", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -960,7 +960,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.VarString);
+                        Signature.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("SubNr", Signature);
                         return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                     }
@@ -1007,7 +1007,7 @@ namespace ZaldeRia.SD
                     CacheMethodSignature Signature = Connection.GetMtdSignature();
                     try
                     {
-                        Signature.SetReturnType(Connection, CacheType.Boolean);
+                        Signature.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("Suva", Signature);
                         // Returns Nullable<Boolean>, so callers must allow for a value that is
                         // neither true nor false.
@@ -1103,7 +1103,7 @@ namespace ZaldeRia.SD
                 try
                 {
                     // Void return type, so no ReturnValue is cast after the call.
-                    Signature.SetReturnType(conn, CacheType.Void);
+                    Signature.SetReturnType(conn, ClientTypeId.tVoid);
                     Signature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", Signature);
                 }
@@ -1130,7 +1130,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(concurrency, false);
                     // Passing true sends deletecount by reference, so the server can write a new
                     // value into the same argument slot. The line after the call reads it back
@@ -1173,7 +1173,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(concurrency, false);
                     Signature.Add(deletecount, true);
                     Signature.Add(instancecount, true);
@@ -1210,7 +1210,7 @@ namespace ZaldeRia.SD
                 try
                 {
                     // BigInt pairs with the CacheIntReturnValue cast below.
-                    Signature.SetReturnType(conn, CacheType.BigInt);
+                    Signature.SetReturnType(conn, ClientTypeId.tInt);
                     Signature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", Signature);
                     return (((CacheIntReturnValue)Signature.ReturnValue).Value);
@@ -1235,7 +1235,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     // The server sees only the arguments actually added, never null placeholders
                     // for the missing ones.
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Signature);
@@ -1261,7 +1261,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -1287,7 +1287,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(pStartId, false);
                     Signature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", Signature);
@@ -1315,7 +1315,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(pStartId, false);
                     Signature.Add(pEndId, false);
                     Signature.Add(lockExtent, false);
@@ -1343,7 +1343,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrBrokerDisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1369,7 +1369,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrBrokerIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -1394,7 +1394,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrBrokerLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1421,7 +1421,7 @@ namespace ZaldeRia.SD
                 try
                 {
                     // BigInt must pair with the CacheIntReturnValue cast below.
-                    Signature.SetReturnType(conn, CacheType.BigInt);
+                    Signature.SetReturnType(conn, ClientTypeId.tInt);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrDisplayToLogical", Signature);
                     return (((CacheIntReturnValue)Signature.ReturnValue).Value);
@@ -1446,7 +1446,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -1472,7 +1472,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AdressNrLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1497,7 +1497,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile1DisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1522,7 +1522,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile1IsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -1547,7 +1547,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile1LogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1572,7 +1572,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile2DisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1597,7 +1597,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile2IsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -1622,7 +1622,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile2LogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1647,7 +1647,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile3DisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1672,7 +1672,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile3IsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -1697,7 +1697,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Adresszeile3LogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1722,7 +1722,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung1DisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1747,7 +1747,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung1IsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -1772,7 +1772,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung1LogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1797,7 +1797,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung2DisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1822,7 +1822,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung2IsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -1847,7 +1847,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bemerkung2LogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1872,7 +1872,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetriebsNrDisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1897,7 +1897,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetriebsNrIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -1922,7 +1922,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BetriebsNrLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1948,7 +1948,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstAdressOid", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1974,7 +1974,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -1999,7 +1999,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2024,7 +2024,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2049,7 +2049,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2074,7 +2074,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2099,7 +2099,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2124,7 +2124,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2149,7 +2149,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2202,7 +2202,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.BigInt);
+                    Signature.SetReturnType(conn, ClientTypeId.tInt);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", Signature);
                     return (((CacheIntReturnValue)Signature.ReturnValue).Value);
@@ -2228,7 +2228,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.BigInt);
+                    Signature.SetReturnType(conn, ClientTypeId.tInt);
                     Signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetNextNumber", Signature);
                     return (((CacheIntReturnValue)Signature.ReturnValue).Value);
@@ -2255,7 +2255,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(MandantOid, false);
                     // Adressnr is the second positional argument; swapping the Add calls would
                     // swap their meaning on the server.
@@ -2283,7 +2283,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -2309,7 +2309,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(K1, false);
                     Signature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", Signature);
@@ -2335,7 +2335,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Boolean);
+                    Signature.SetReturnType(conn, ClientTypeId.tBool);
                     Signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", Signature);
                     return (((CacheBooleanReturnValue)Signature.ReturnValue).Value);
@@ -2361,7 +2361,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Boolean);
+                    Signature.SetReturnType(conn, ClientTypeId.tBool);
                     Signature.Add(K1, false);
                     // id goes by reference (true), so whatever the caller passes in can be
                     // replaced by the server's value on return.
@@ -2482,7 +2482,7 @@ namespace ZaldeRia.SD
                 try
                 {
                     // VarBinary must pair with the CacheBinaryReturnValue cast below.
-                    Signature.SetReturnType(Connection, CacheType.VarBinary);
+                    Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("LohnabrechnungKopfGetObject", Signature);
                     return (((CacheBinaryReturnValue)Signature.ReturnValue).Value);
                 }
@@ -2506,7 +2506,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarBinary);
+                    Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     Signature.Add(force, false);
                     RunMethodS("LohnabrechnungKopfGetObject", Signature);
                     return (((CacheBinaryReturnValue)Signature.ReturnValue).Value);
@@ -2531,7 +2531,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarString);
+                    Signature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("LohnabrechnungKopfGetObjectId", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                 }
@@ -2555,7 +2555,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarString);
+                    Signature.SetReturnType(Connection, ClientTypeId.tString);
                     Signature.Add(force, false);
                     RunMethodS("LohnabrechnungKopfGetObjectId", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2580,7 +2580,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LohnabrechnungKopfIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -2607,7 +2607,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(K1, false);
                     Signature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantAdresseIdxDelete", Signature);
@@ -2635,7 +2635,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(K1, false);
                     Signature.Add(K2, false);
                     Signature.Add(concurrency, false);
@@ -2663,7 +2663,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Boolean);
+                    Signature.SetReturnType(conn, ClientTypeId.tBool);
                     Signature.Add(K1, false);
                     Signature.Add(K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantAdresseIdxExists", Signature);
@@ -2691,7 +2691,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Boolean);
+                    Signature.SetReturnType(conn, ClientTypeId.tBool);
                     Signature.Add(K1, false);
                     Signature.Add(K2, false);
                     Signature.Add(id, true);
@@ -2813,7 +2813,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2838,7 +2838,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Boolean);
+                    Signature.SetReturnType(conn, ClientTypeId.tBool);
                     Signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", Signature);
                     return (((CacheBooleanReturnValue)Signature.ReturnValue).Value);
@@ -2864,7 +2864,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Boolean);
+                    Signature.SetReturnType(conn, ClientTypeId.tBool);
                     Signature.Add(K1, false);
                     // id goes by reference, so the caller's variable is overwritten with the value
                     // at slot 1 after the call.
@@ -2894,7 +2894,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -2919,7 +2919,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -2944,7 +2944,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarBinary);
+                    Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("MitarbeiterGetObject", Signature);
                     return (((CacheBinaryReturnValue)Signature.ReturnValue).Value);
                 }
@@ -2968,7 +2968,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarBinary);
+                    Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     Signature.Add(force, false);
                     RunMethodS("MitarbeiterGetObject", Signature);
                     return (((CacheBinaryReturnValue)Signature.ReturnValue).Value);
@@ -2993,7 +2993,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarString);
+                    Signature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("MitarbeiterGetObjectId", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                 }
@@ -3017,7 +3017,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarString);
+                    Signature.SetReturnType(Connection, ClientTypeId.tString);
                     Signature.Add(force, false);
                     RunMethodS("MitarbeiterGetObjectId", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3042,7 +3042,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -3067,7 +3067,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NameDisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3092,7 +3092,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NameIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -3117,7 +3117,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NameLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3142,7 +3142,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NrAusgleichskasseDisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3167,7 +3167,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NrAusgleichskasseIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -3192,7 +3192,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "NrAusgleichskasseLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3217,7 +3217,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OrtDisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3242,7 +3242,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OrtIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -3267,7 +3267,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "OrtLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3292,7 +3292,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PlzDisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3317,7 +3317,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzDisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3342,7 +3342,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -3367,7 +3367,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PlzInklZusatzLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3392,7 +3392,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PlzIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -3417,7 +3417,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PlzLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3442,7 +3442,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SubNrDisplayToLogical", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3467,7 +3467,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SubNrIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -3492,7 +3492,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SubNrLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3518,7 +3518,7 @@ namespace ZaldeRia.SD
                 try
                 {
                     // Boolean pairs with CacheBooleanReturnValue; the two must change together.
-                    Signature.SetReturnType(conn, CacheType.Boolean);
+                    Signature.SetReturnType(conn, ClientTypeId.tBool);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SuvaDisplayToLogical", Signature);
                     return (((CacheBooleanReturnValue)Signature.ReturnValue).Value);
@@ -3543,7 +3543,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SuvaIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
                 }
@@ -3567,7 +3567,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SuvaIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);
@@ -3592,7 +3592,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.VarString);
+                    Signature.SetReturnType(conn, ClientTypeId.tString);
                     Signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "SuvaLogicalToDisplay", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3617,7 +3617,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarBinary);
+                    Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("UvgzEintragGetObject", Signature);
                     return (((CacheBinaryReturnValue)Signature.ReturnValue).Value);
                 }
@@ -3641,7 +3641,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarBinary);
+                    Signature.SetReturnType(Connection, ClientTypeId.tBinary);
                     Signature.Add(force, false);
                     RunMethodS("UvgzEintragGetObject", Signature);
                     return (((CacheBinaryReturnValue)Signature.ReturnValue).Value);
@@ -3666,7 +3666,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarString);
+                    Signature.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("UvgzEintragGetObjectId", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
                 }
@@ -3690,7 +3690,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = Connection.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(Connection, CacheType.VarString);
+                    Signature.SetReturnType(Connection, ClientTypeId.tString);
                     Signature.Add(force, false);
                     RunMethodS("UvgzEintragGetObjectId", Signature);
                     return (((CacheStringReturnValue)Signature.ReturnValue).Value);
@@ -3715,7 +3715,7 @@ namespace ZaldeRia.SD
                 CacheMethodSignature Signature = conn.GetMtdSignature();
                 try
                 {
-                    Signature.SetReturnType(conn, CacheType.Status);
+                    Signature.SetReturnType(conn, ClientTypeId.tStatus);
                     Signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "UvgzEintragIsValid", Signature);
                     return (((CacheStatusReturnValue)Signature.ReturnValue).Value);

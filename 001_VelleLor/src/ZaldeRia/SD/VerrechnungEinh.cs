@@ -152,7 +152,7 @@ namespace ZaldeRia.SD {
                     try {
                         // The return type is declared before the property is fetched. The cast
                         // below relies on it being an array of VarString.
-                        msig.SetReturnType(Connection, CacheType.ArrayFlag, CacheType.VarString);
+                        msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         base.GetPropertyS("Bezeichnung",msig);
                         return (CacheArrayOfStrings)((CacheObjReturnValue )msig.ReturnValue).Value;
                     }
@@ -199,7 +199,7 @@ namespace ZaldeRia.SD {
                     try {
                         // The result is read as an Integer and returned as long?. Any narrowing to
                         // int is left to the caller.
-                        msig.SetReturnType(Connection, CacheType.Integer);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         base.GetPropertyS("Code",msig);
                         return ((CacheIntReturnValue )msig.ReturnValue).Value;
                     }
@@ -235,7 +235,7 @@ namespace ZaldeRia.SD {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(Connection, CacheType.ArrayFlag, CacheType.VarString);
+                        msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         base.GetPropertyS("Kurztext",msig);
                         return (CacheArrayOfStrings)((CacheObjReturnValue )msig.ReturnValue).Value;
                     }
@@ -314,7 +314,7 @@ namespace ZaldeRia.SD {
                     Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try {
-                        msig.SetReturnType(Connection, CacheType.VarString);
+                        msig.SetReturnType(Connection, ClientTypeId.tString);
                         base.GetPropertyS("Mandant",msig);
                         return ((CacheStringReturnValue )msig.ReturnValue).Value;
                     }
@@ -352,7 +352,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Void);
+                    msig.SetReturnType(conn,ClientTypeId.tVoid);
                     msig.Add(id);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
                 }
@@ -372,12 +372,12 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(concurrency);
                     // bArg:true marks the argument as by-reference. Without it, the server's
                     // output would not be written back into msig.Arguments.
-                    msig.Add(deletecount,bArg:true);
-                    msig.Add(instancecount,bArg:true);
+                    msig.Add(deletecount,byRef:true);
+                    msig.Add(instancecount,byRef:true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", msig);
                     // The slot indices follow the order of the Add calls above. Inserting another
                     // Add before these would shift them and read the wrong value.
@@ -401,10 +401,10 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(concurrency);
-                    msig.Add(deletecount,bArg:true);
-                    msig.Add(instancecount,bArg:true);
+                    msig.Add(deletecount,byRef:true);
+                    msig.Add(instancecount,byRef:true);
                     msig.Add(pInitializeExtent);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%DeleteExtent", msig);
                     deletecount = ((CacheStringArgument )msig.Arguments[1]).Value;
@@ -427,7 +427,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Integer);
+                    msig.SetReturnType(conn,ClientTypeId.tInt);
                     msig.Add(isclass);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                     return ((CacheIntReturnValue )msig.ReturnValue).Value;
@@ -448,7 +448,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((CacheStatusReturnValue )msig.ReturnValue).Value;
                 }
@@ -464,7 +464,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(pStartId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((CacheStatusReturnValue )msig.ReturnValue).Value;
@@ -481,7 +481,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(pStartId);
                     msig.Add(pEndId);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -499,7 +499,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(pStartId);
                     msig.Add(pEndId);
                     msig.Add(lockExtent);
@@ -518,7 +518,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -540,7 +540,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     base.RunMethodS("BezeichnungGetObject",msig);
                     return ((CacheBinaryReturnValue )msig.ReturnValue).Value;
                 }
@@ -561,7 +561,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force);
                     base.RunMethodS("BezeichnungGetObject",msig);
                     return ((CacheBinaryReturnValue )msig.ReturnValue).Value;
@@ -582,7 +582,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.VarString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     base.RunMethodS("BezeichnungGetObjectId",msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
                 }
@@ -599,7 +599,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.VarString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force);
                     base.RunMethodS("BezeichnungGetObjectId",msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -616,7 +616,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", msig);
                     return ((CacheStatusReturnValue )msig.ReturnValue).Value;
@@ -633,7 +633,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -650,7 +650,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Integer);
+                    msig.SetReturnType(conn,ClientTypeId.tInt);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", msig);
                     return ((CacheIntReturnValue )msig.ReturnValue).Value;
@@ -671,7 +671,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(K1);
                     msig.Add(K2);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", msig);
@@ -689,7 +689,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(K1);
                     msig.Add(K2);
                     msig.Add(concurrency);
@@ -708,7 +708,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Boolean);
+                    msig.SetReturnType(conn,ClientTypeId.tBool);
                     msig.Add(K1);
                     msig.Add(K2);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", msig);
@@ -730,10 +730,10 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Boolean);
+                    msig.SetReturnType(conn,ClientTypeId.tBool);
                     msig.Add(K1);
                     msig.Add(K2);
-                    msig.Add(id,bArg:true);
+                    msig.Add(id,byRef:true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", msig);
                     id = ((CacheStringArgument )msig.Arguments[2]).Value;
                     return ((CacheBooleanReturnValue )msig.ReturnValue).Value;
@@ -821,7 +821,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", msig);
                     return ((CacheStatusReturnValue )msig.ReturnValue).Value;
@@ -838,7 +838,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -860,7 +860,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.VarString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(MandOid);
                     msig.Add(Lang);
                     base.RunMethodS("GetBezeichnung",msig);
@@ -882,7 +882,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(myID);
                     msig.Add(MandOid);
                     msig.Add(Lang);
@@ -904,7 +904,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Integer);
+                    msig.SetReturnType(conn,ClientTypeId.tInt);
                     msig.Add(myID);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetCodeByOidClass", msig);
                     return ((CacheIntReturnValue )msig.ReturnValue).Value;
@@ -922,7 +922,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.VarString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(MandOid);
                     msig.Add(Lang);
                     base.RunMethodS("GetKurztext",msig);
@@ -940,7 +940,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(myID);
                     msig.Add(MandOid);
                     msig.Add(Lang);
@@ -963,7 +963,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -980,7 +980,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -997,7 +997,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1014,7 +1014,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1031,7 +1031,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1048,7 +1048,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1065,7 +1065,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1082,7 +1082,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1120,7 +1120,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Integer);
+                    msig.SetReturnType(conn,ClientTypeId.tInt);
                     msig.Add(MandantOid);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
                     return ((CacheIntReturnValue )msig.ReturnValue).Value;
@@ -1141,7 +1141,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(MandOid);
                     msig.Add(Code);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByCode", msig);
@@ -1162,7 +1162,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
                     return ((CacheStatusReturnValue )msig.ReturnValue).Value;
@@ -1179,7 +1179,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(K1);
                     msig.Add(concurrency);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1197,7 +1197,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Boolean);
+                    msig.SetReturnType(conn,ClientTypeId.tBool);
                     msig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
                     return ((CacheBooleanReturnValue )msig.ReturnValue).Value;
@@ -1217,9 +1217,9 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Boolean);
+                    msig.SetReturnType(conn,ClientTypeId.tBool);
                     msig.Add(K1);
-                    msig.Add(id,bArg:true);
+                    msig.Add(id,byRef:true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
                     id = ((CacheStringArgument )msig.Arguments[1]).Value;
                     return ((CacheBooleanReturnValue )msig.ReturnValue).Value;
@@ -1295,7 +1295,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KurztextDisplayToLogical", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1313,7 +1313,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     base.RunMethodS("KurztextGetObject",msig);
                     return ((CacheBinaryReturnValue )msig.ReturnValue).Value;
                 }
@@ -1330,7 +1330,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force);
                     base.RunMethodS("KurztextGetObject",msig);
                     return ((CacheBinaryReturnValue )msig.ReturnValue).Value;
@@ -1348,7 +1348,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.VarString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     base.RunMethodS("KurztextGetObjectId",msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
                 }
@@ -1365,7 +1365,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.VarString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force);
                     base.RunMethodS("KurztextGetObjectId",msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1382,7 +1382,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KurztextIsValid", msig);
                     return ((CacheStatusReturnValue )msig.ReturnValue).Value;
@@ -1399,7 +1399,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KurztextLogicalToDisplay", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1417,7 +1417,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     base.RunMethodS("LohnartGetObject",msig);
                     return ((CacheBinaryReturnValue )msig.ReturnValue).Value;
                 }
@@ -1434,7 +1434,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.String);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force);
                     base.RunMethodS("LohnartGetObject",msig);
                     return ((CacheBinaryReturnValue )msig.ReturnValue).Value;
@@ -1452,7 +1452,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.VarString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     base.RunMethodS("LohnartGetObjectId",msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
                 }
@@ -1469,7 +1469,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.VarString);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force);
                     base.RunMethodS("LohnartGetObjectId",msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1490,7 +1490,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(value);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartIsValid", msig);
                     return ((CacheStatusReturnValue )msig.ReturnValue).Value;
@@ -1507,7 +1507,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1524,7 +1524,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Boolean);
+                    msig.SetReturnType(conn,ClientTypeId.tBool);
                     msig.Add(K1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msig);
                     return ((CacheBooleanReturnValue )msig.ReturnValue).Value;
@@ -1544,9 +1544,9 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Boolean);
+                    msig.SetReturnType(conn,ClientTypeId.tBool);
                     msig.Add(K1);
-                    msig.Add(id,bArg:true);
+                    msig.Add(id,byRef:true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msig);
                     id = ((CacheStringArgument )msig.Arguments[1]).Value;
                     return ((CacheBooleanReturnValue )msig.ReturnValue).Value;
@@ -1563,7 +1563,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.Status);
+                    msig.SetReturnType(conn,ClientTypeId.tStatus);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", msig);
                     return ((CacheStatusReturnValue )msig.ReturnValue).Value;
@@ -1580,7 +1580,7 @@ namespace ZaldeRia.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try {
-                    msig.SetReturnType(conn,CacheType.VarString);
+                    msig.SetReturnType(conn,ClientTypeId.tString);
                     msig.Add(_argument1);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", msig);
                     return ((CacheStringReturnValue )msig.ReturnValue).Value;
@@ -1603,7 +1603,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.Void);
+                    msig.SetReturnType(Connection, ClientTypeId.tVoid);
                     msig.Add(MandOid);
                     msig.Add(Lang);
                     msig.Add(Value);
@@ -1623,7 +1623,7 @@ namespace ZaldeRia.SD {
                 Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try {
-                    msig.SetReturnType(Connection, CacheType.Void);
+                    msig.SetReturnType(Connection, ClientTypeId.tVoid);
                     msig.Add(MandOid);
                     msig.Add(Lang);
                     msig.Add(Value);

@@ -6,12 +6,6 @@ namespace ZaldeRia.SD
 	public partial class Bvg : CachePersistent
 	{
 		/// <summary>
-		/// Each static method here runs one class method of the server class named below and
-		/// returns its result. The server does all checking, formatting and parsing. This name must
-		/// match the server class exactly, or every RunClassMethodS call fails.
-		/// </summary>
-		public const string ServerClassName = "ZaldeRia.SD.Bvg";
-		/// <summary>
 		/// Asks the server whether the text is acceptable for FBisJA. An invalid value is reported
 		/// through the returned CacheStatus, which this method never inspects, so callers must
 		/// check it themselves.

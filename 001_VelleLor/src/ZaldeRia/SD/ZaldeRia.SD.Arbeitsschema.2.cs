@@ -2,7 +2,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 namespace ZaldeRia.SD {
 public partial class Arbeitsschema : CachePersistent {
-  public new const string ServerClassName = "ZaldeRia.SD.Arbeitsschema";
   /// <summary>
   /// Returns the stored id of the linked wage type without opening that object; the result may be
   /// null or empty when no wage type is set.

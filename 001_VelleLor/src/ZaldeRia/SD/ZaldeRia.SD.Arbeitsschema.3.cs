@@ -7,11 +7,6 @@ namespace ZaldeRia.SD
 {
 	public partial class Arbeitsschema : CachePersistent
 	{
-		/// <summary>
-		/// This must match the server class name exactly. Every method below sends it with each
-		/// call, so a wrong value breaks all of them at once, and only at run time.
-		/// </summary>
-		public const string ServerClassName                    = "ZaldeRia.SD.Arbeitsschema";
 
 		/// <summary>
 		/// Each member of this class forwards one server class method: the same setup, one

@@ -10,11 +10,6 @@ namespace ZaldeRia.SD
 	public partial class Arbeitsschema : CachePersistent
 	{
 		/// <summary>
-		/// Every wrapper, open, exists, delete and metadata call addresses the server class by this
-		/// name. Renaming the class on the server breaks all of them together.
-		/// </summary>
-		public const string ServerClassName = "ZaldeRia.SD.Arbeitsschema";
-		/// <summary>
 		/// This checksum is compared with the server's class definition in ValidateRuntimeMetaInfo.
 		/// It has to change whenever the proxy is regenerated against a changed server class.
 		/// </summary>
@@ -751,16 +746,6 @@ namespace ZaldeRia.SD
 			ValidateRuntimeMetaInfo(conn);
 		}
 		#endregion // StaticWrappers
-
-		/// <summary>
-		/// The method, query and property tables are all passed to Validate, so they must be filled
-		/// before ValidateRuntimeMetaInfo runs.
-		/// </summary>
-		private static Dictionary<string, int> CheckSumMethodDict;
-
-		private static Dictionary<string, int> CheckSumQueryDict;
-
-		private static List<PropertyInfo> PropertyInfoColn;
 
 		private static List<PropertyInfo> AllPropertiesInfoColn;
 

@@ -13,11 +13,6 @@ namespace ZaldeRia.SD
   {
     
     /// <summary>
-    /// Name of the corresponding table on the server.
-    /// </summary>
-    public const string ServerClassName = "ZaldeRia.SD.Arbeitsschema";
-    
-    /// <summary>
     /// Method <method>ArbeitspositionGetObjectId</method>.<br/>
     /// Retrieves the object reference of the object whose object reference is currently set<br/>
     ///   within this relationship.<br/>

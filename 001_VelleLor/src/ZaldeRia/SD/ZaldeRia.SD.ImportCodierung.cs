@@ -337,14 +337,14 @@ namespace ZaldeRia.SD
         /// This is a reference to the wage type record. It is read and written the same way as
         /// Kopf.
         /// </summary>
-        public virtual ZaldeRia.SD.Lohnart Lohnart {
+        public virtual ZaldeRia.Lohnart Lohnart {
             get {
 				lock(Connection) {
 				  AssertIsConnected();
 				  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				  CacheMethodSignature msig = Connection.GetMtdSignature();
 				  try {
-				    msig.SetReturnType(Connection, typeof(ZaldeRia.SD.Lohnart)); GetPropertyS("Lohnart", msig); return (ZaldeRia.SD.Lohnart) ((CacheObjReturnValue)(msig.ReturnValue)).Value;
+				    msig.SetReturnType(Connection, typeof(ZaldeRia.Lohnart)); GetPropertyS("Lohnart", msig); return (ZaldeRia.Lohnart) ((CacheObjReturnValue)(msig.ReturnValue)).Value;
 				  } finally { msig.Clear(); Connection.PostProcessing(); }
 			    }
             }
@@ -428,7 +428,7 @@ namespace ZaldeRia.SD
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
 			    // No value is returned, so the result of the server call is discarded.
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHENULL);
+			    msig.SetReturnType(conn, ClientTypeId.tVoid);
 			    msig.Add(id);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
 			  } finally { msig.Clear(); conn.PostProcessing(); }
@@ -445,7 +445,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(concurrency);
 			    // Arguments are indexed in the order they were added, and the return type is not
 			    // among them: concurrency sits at 0, deletecount at 1 and instancecount at 2.
@@ -474,7 +474,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(concurrency);
 			    // Same indexing as the shorter overload. pInitializeExtent is added after the two
 			    // by-reference slots, so indexes 1 and 2 still hold.
@@ -500,7 +500,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEINT);
+			    msig.SetReturnType(conn, ClientTypeId.tInt);
 			    msig.Add(isclass);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
 			    return ((CacheIntReturnValue) (msig.ReturnValue)).Value;
@@ -518,7 +518,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
 			  } finally { msig.Clear(); conn.PostProcessing(); }
@@ -530,7 +530,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(pStartId);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -543,7 +543,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(pStartId);
 			    msig.Add(pEndId);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -561,7 +561,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(pStartId);
 			    msig.Add(pEndId);
 			    msig.Add(lockExtent);
@@ -580,7 +580,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEBOOLEAN);
+			    msig.SetReturnType(conn, ClientTypeId.tBool);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivAnzahlDisplayToLogical", msig);
 			    return ((CacheBooleanReturnValue) (msig.ReturnValue)).Value;
@@ -597,7 +597,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivAnzahlIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
 			  } finally { msig.Clear(); conn.PostProcessing(); }
@@ -609,7 +609,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivAnzahlIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -622,7 +622,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivAnzahlLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -635,7 +635,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEBOOLEAN);
+			    msig.SetReturnType(conn, ClientTypeId.tBool);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivBetragDisplayToLogical", msig);
 			    return ((CacheBooleanReturnValue) (msig.ReturnValue)).Value;
@@ -648,7 +648,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivBetragIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
 			  } finally { msig.Clear(); conn.PostProcessing(); }
@@ -660,7 +660,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivBetragIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -673,7 +673,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AktivBetragLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -686,7 +686,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEINT);
+			    msig.SetReturnType(conn, ClientTypeId.tInt);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzDezStellenAnzahlDisplayToLogical", msig);
 			    return ((CacheIntReturnValue) (msig.ReturnValue)).Value;
@@ -699,7 +699,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzDezStellenAnzahlIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -712,7 +712,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzDezStellenAnzahlLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -725,7 +725,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEINT);
+			    msig.SetReturnType(conn, ClientTypeId.tInt);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzDezStellenBetragDisplayToLogical", msig);
 			    return ((CacheIntReturnValue) (msig.ReturnValue)).Value;
@@ -738,7 +738,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzDezStellenBetragIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -751,7 +751,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzDezStellenBetragLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -764,7 +764,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEBOOLEAN);
+			    msig.SetReturnType(conn, ClientTypeId.tBool);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlInvertierenDisplayToLogical", msig);
 			    return ((CacheBooleanReturnValue) (msig.ReturnValue)).Value;
@@ -777,7 +777,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlInvertierenIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
 			  } finally { msig.Clear(); conn.PostProcessing(); }
@@ -789,7 +789,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlInvertierenIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -802,7 +802,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "AnzahlInvertierenLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -815,7 +815,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "BeschreibungDisplayToLogical", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -828,7 +828,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "BeschreibungIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -841,7 +841,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "BeschreibungLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -854,7 +854,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEBOOLEAN);
+			    msig.SetReturnType(conn, ClientTypeId.tBool);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "BetragInvertierenDisplayToLogical", msig);
 			    return ((CacheBooleanReturnValue) (msig.ReturnValue)).Value;
@@ -867,7 +867,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "BetragInvertierenIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
 			  } finally { msig.Clear(); conn.PostProcessing(); }
@@ -879,7 +879,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "BetragInvertierenIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -892,7 +892,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "BetragInvertierenLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -905,7 +905,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -918,7 +918,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -931,7 +931,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -948,7 +948,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(MandantOid);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -961,7 +961,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(MandantOid);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -974,7 +974,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(MandantOid);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -987,7 +987,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(MandantOid);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1000,7 +1000,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(MandantOid);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1013,7 +1013,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(MandantOid);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1026,7 +1026,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(MandantOid);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1039,7 +1039,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(MandantOid);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1072,7 +1072,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEINT);
+			    msig.SetReturnType(conn, ClientTypeId.tInt);
 			    msig.Add(MandantOid);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
 			    return ((CacheIntReturnValue) (msig.ReturnValue)).Value;
@@ -1089,7 +1089,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(MandantOid);
 			    msig.Add(Typ);
 			    msig.Add(Code);
@@ -1108,7 +1108,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(K1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1125,7 +1125,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(K1);
 			    msig.Add(concurrency);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1143,7 +1143,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEBOOLEAN);
+			    msig.SetReturnType(conn, ClientTypeId.tBool);
 			    msig.Add(K1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
 			    return ((CacheBooleanReturnValue) (msig.ReturnValue)).Value;
@@ -1156,7 +1156,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEBOOLEAN);
+			    msig.SetReturnType(conn, ClientTypeId.tBool);
 			    msig.Add(K1);
 			    // K1 is argument 0, so the by-reference id lands at index 1. Adding a parameter
 			    // before it would shift this index.
@@ -1228,7 +1228,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(K1);
 			    msig.Add(K2);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "KopfCodeIdxDelete", msig);
@@ -1242,7 +1242,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(K1);
 			    msig.Add(K2);
 			    msig.Add(concurrency);
@@ -1260,7 +1260,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEBOOLEAN);
+			    msig.SetReturnType(conn, ClientTypeId.tBool);
 			    msig.Add(K1);
 			    msig.Add(K2);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "KopfCodeIdxExists", msig);
@@ -1274,7 +1274,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEBOOLEAN);
+			    msig.SetReturnType(conn, ClientTypeId.tBool);
 			    msig.Add(K1);
 			    msig.Add(K2);
 			    // K1 and K2 take indexes 0 and 1, so the by-reference id is at index 2.
@@ -1348,7 +1348,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHEBINARY);
+			    msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("KopfGetObject", msig);
 			    return ((CacheBinaryReturnValue) (msig.ReturnValue)).Value;
 			  } finally { msig.Clear(); Connection.PostProcessing(); }
@@ -1365,7 +1365,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHEBINARY);
+			    msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			    msig.Add(force);
 				RunMethodS("KopfGetObject", msig);
 			    return ((CacheBinaryReturnValue) (msig.ReturnValue)).Value;
@@ -1382,7 +1382,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("KopfGetObjectId", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
 			  } finally { msig.Clear(); Connection.PostProcessing(); }
@@ -1395,7 +1395,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(Connection, ClientTypeId.tString);
 			    msig.Add(force);
 				RunMethodS("KopfGetObjectId", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1411,7 +1411,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(value);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "KopfIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1429,7 +1429,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(Connection, ClientTypeId.tStatus);
 			    msig.Add(newvalue);
 				RunMethodS("KopfSetObject", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1447,7 +1447,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(Connection, ClientTypeId.tStatus);
 			    msig.Add(newid);
 				RunMethodS("KopfSetObjectId", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1460,7 +1460,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEINT);
+			    msig.SetReturnType(conn, ClientTypeId.tInt);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeAnzahlDisplayToLogical", msig);
 			    return ((CacheIntReturnValue) (msig.ReturnValue)).Value;
@@ -1473,7 +1473,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeAnzahlIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1486,7 +1486,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeAnzahlLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1499,7 +1499,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEINT);
+			    msig.SetReturnType(conn, ClientTypeId.tInt);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeBetragDisplayToLogical", msig);
 			    return ((CacheIntReturnValue) (msig.ReturnValue)).Value;
@@ -1512,7 +1512,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeBetragIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1525,7 +1525,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "LaengeBetragLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1543,7 +1543,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHEBINARY);
+			    msig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("LohnartGetObject", msig);
 			    return ((CacheBinaryReturnValue) (msig.ReturnValue)).Value;
 			  } finally { msig.Clear(); Connection.PostProcessing(); }
@@ -1556,7 +1556,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHEBINARY);
+			    msig.SetReturnType(Connection, ClientTypeId.tBinary);
 			    msig.Add(force);
 				RunMethodS("LohnartGetObject", msig);
 			    return ((CacheBinaryReturnValue) (msig.ReturnValue)).Value;
@@ -1570,7 +1570,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("LohnartGetObjectId", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
 			  } finally { msig.Clear(); Connection.PostProcessing(); }
@@ -1583,7 +1583,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(Connection, ClientTypeId.tString);
 			    msig.Add(force);
 				RunMethodS("LohnartGetObjectId", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1596,7 +1596,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(value);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1610,7 +1610,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(Connection, ClientTypeId.tStatus);
 			    msig.Add(newvalue);
 				RunMethodS("LohnartSetObject", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1624,7 +1624,7 @@ namespace ZaldeRia.SD
 			  Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = Connection.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(Connection, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(Connection, ClientTypeId.tStatus);
 			    msig.Add(newid);
 				RunMethodS("LohnartSetObjectId", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1637,7 +1637,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEINT);
+			    msig.SetReturnType(conn, ClientTypeId.tInt);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "PositionAnzahlDisplayToLogical", msig);
 			    return ((CacheIntReturnValue) (msig.ReturnValue)).Value;
@@ -1650,7 +1650,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "PositionAnzahlIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1663,7 +1663,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "PositionAnzahlLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1676,7 +1676,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHEINT);
+			    msig.SetReturnType(conn, ClientTypeId.tInt);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "PositionBetragDisplayToLogical", msig);
 			    return ((CacheIntReturnValue) (msig.ReturnValue)).Value;
@@ -1689,7 +1689,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTATUS);
+			    msig.SetReturnType(conn, ClientTypeId.tStatus);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "PositionBetragIsValid", msig);
 			    return ((CacheStatusReturnValue) (msig.ReturnValue)).Value;
@@ -1702,7 +1702,7 @@ namespace ZaldeRia.SD
 			  conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			  CacheMethodSignature msig = conn.GetMtdSignature();
 			  try {
-			    msig.SetReturnType(conn, CacheAPIDataTypes.CACHESTRING);
+			    msig.SetReturnType(conn, ClientTypeId.tString);
 			    msig.Add(_argument1);
 			    CacheObject.RunClassMethodS(conn, ServerClassName, "PositionBetragLogicalToDisplay", msig);
 			    return ((CacheStringReturnValue) (msig.ReturnValue)).Value;
@@ -1898,20 +1898,20 @@ namespace ZaldeRia.SD
           CacheConnection.AddClientTypeDescr(ServerClassName, typeof(ImportCodierung));
           // Each descriptor records name, transfer type and a checksum. The transfer type must
           // agree with the SetReturnType and cast used in the matching property accessor.
-          PropertyInfoColn.Add(new PropertyInfo("AktivAnzahl", CacheAPIDataTypes.CACHEBOOLEAN, 0, 56241L));
-          PropertyInfoColn.Add(new PropertyInfo("AktivBetrag", CacheAPIDataTypes.CACHEBOOLEAN, 0, 56241L));
-          PropertyInfoColn.Add(new PropertyInfo("AnzDezStellenAnzahl", CacheAPIDataTypes.CACHEINT, 0, 30524L));
-          PropertyInfoColn.Add(new PropertyInfo("AnzDezStellenBetrag", CacheAPIDataTypes.CACHEINT, 0, 30524L));
-          PropertyInfoColn.Add(new PropertyInfo("AnzahlInvertieren", CacheAPIDataTypes.CACHEBOOLEAN, 0, 56241L));
-          PropertyInfoColn.Add(new PropertyInfo("Beschreibung", CacheAPIDataTypes.CACHESTRING, 0, 1518L));
-          PropertyInfoColn.Add(new PropertyInfo("BetragInvertieren", CacheAPIDataTypes.CACHEBOOLEAN, 0, 56241L));
-          PropertyInfoColn.Add(new PropertyInfo("Code", CacheAPIDataTypes.CACHESTRING, 0, 1518L));
-          PropertyInfoColn.Add(new PropertyInfo("Kopf", CacheAPIDataTypes.CACHEOREF, 0, 1873L));
-          PropertyInfoColn.Add(new PropertyInfo("LaengeAnzahl", CacheAPIDataTypes.CACHEINT, 0, 30524L));
-          PropertyInfoColn.Add(new PropertyInfo("LaengeBetrag", CacheAPIDataTypes.CACHEINT, 0, 30524L));
-          PropertyInfoColn.Add(new PropertyInfo("Lohnart", CacheAPIDataTypes.CACHEOREF, 0, 15639L));
-          PropertyInfoColn.Add(new PropertyInfo("PositionAnzahl", CacheAPIDataTypes.CACHEINT, 0, 30524L));
-          PropertyInfoColn.Add(new PropertyInfo("PositionBetrag", CacheAPIDataTypes.CACHEINT, 0, 30524L));
+          PropertyInfoColn.Add(new PropertyInfo("AktivAnzahl", ClientTypeId.tBool, 0, 56241L));
+          PropertyInfoColn.Add(new PropertyInfo("AktivBetrag", ClientTypeId.tBool, 0, 56241L));
+          PropertyInfoColn.Add(new PropertyInfo("AnzDezStellenAnzahl", ClientTypeId.tInt, 0, 30524L));
+          PropertyInfoColn.Add(new PropertyInfo("AnzDezStellenBetrag", ClientTypeId.tInt, 0, 30524L));
+          PropertyInfoColn.Add(new PropertyInfo("AnzahlInvertieren", ClientTypeId.tBool, 0, 56241L));
+          PropertyInfoColn.Add(new PropertyInfo("Beschreibung", ClientTypeId.tString, 0, 1518L));
+          PropertyInfoColn.Add(new PropertyInfo("BetragInvertieren", ClientTypeId.tBool, 0, 56241L));
+          PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tString, 0, 1518L));
+          PropertyInfoColn.Add(new PropertyInfo("Kopf", ClientTypeId.tObject, 0, 1873L));
+          PropertyInfoColn.Add(new PropertyInfo("LaengeAnzahl", ClientTypeId.tInt, 0, 30524L));
+          PropertyInfoColn.Add(new PropertyInfo("LaengeBetrag", ClientTypeId.tInt, 0, 30524L));
+          PropertyInfoColn.Add(new PropertyInfo("Lohnart", ClientTypeId.tObject, 0, 15639L));
+          PropertyInfoColn.Add(new PropertyInfo("PositionAnzahl", ClientTypeId.tInt, 0, 30524L));
+          PropertyInfoColn.Add(new PropertyInfo("PositionBetrag", ClientTypeId.tInt, 0, 30524L));
           // Keys are the server method names exactly as passed to RunClassMethodS and RunMethodS,
           // including the % prefix. A misspelt key makes validation report the method as changed.
           CheckSumMethodDict.Add("%ComposeOid", 25785);

@@ -145,7 +145,7 @@ namespace ZaldeRia.SD
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, ObjScriptDataType.Integer);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("BebuKostenstelleNr", sig);
 						// The value is read out before the finally block clears the signature.
 						// Reading it after Clear would lose the result.
@@ -190,7 +190,7 @@ namespace ZaldeRia.SD
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, ObjScriptDataType.Integer);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 						GetPropertyS("Code", sig);
 						return ((CacheIntReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -296,7 +296,7 @@ namespace ZaldeRia.SD
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, ObjScriptDataType.String);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", sig);
 						return ((CacheStringReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -364,7 +364,7 @@ namespace ZaldeRia.SD
 					Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 					CacheMethodSignature sig = Connection.GetMtdSignature();
 					try {
-						sig.SetReturnType(Connection, ObjScriptCollectionType.Array, ObjScriptDataType.String);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Text", sig);
 					return (CacheArrayOfStrings) ((CacheObjReturnValue) sig.ReturnValue).Value;
 					} finally {
@@ -402,7 +402,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Void);
+					  sig.SetReturnType(conn, ClientTypeId.tVoid);
 					  sig.Add(id, false);
 
 					  // Void return type: nothing is read back, so the signature is only cleared.
@@ -425,7 +425,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(concurrency, false);
 					  // The true flag marks the argument as by-reference so the server can write
 					  // it back.
@@ -457,7 +457,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(concurrency, false);
 					  sig.Add(deletecount, true);
 					  sig.Add(instancecount, true);
@@ -485,7 +485,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Integer);
+					  sig.SetReturnType(conn, ClientTypeId.tInt);
 					  sig.Add(isclass, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
@@ -508,7 +508,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 					return (CacheStatus) ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -526,7 +526,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(pStartId, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -545,7 +545,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(pStartId, false);
 					  sig.Add(pEndId, false);
 
@@ -565,7 +565,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(pStartId, false);
 					  sig.Add(pEndId, false);
 					  sig.Add(lockExtent, false);
@@ -589,7 +589,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Integer);
+					  sig.SetReturnType(conn, ClientTypeId.tInt);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "BebuKostenstelleNrDisplayToLogical", sig);
@@ -612,7 +612,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "BebuKostenstelleNrIsValid", sig);
@@ -631,7 +631,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "BebuKostenstelleNrLogicalToDisplay", sig);
@@ -649,7 +649,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Integer);
+					  sig.SetReturnType(conn, ClientTypeId.tInt);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", sig);
@@ -668,7 +668,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", sig);
@@ -687,7 +687,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", sig);
@@ -710,7 +710,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(MandantOid, false);
 					  sig.Add(Code, false);
 
@@ -735,7 +735,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(MandantOid, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
@@ -754,7 +754,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(MandantOid, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
@@ -773,7 +773,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(MandantOid, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
@@ -792,7 +792,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(MandantOid, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
@@ -811,7 +811,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(MandantOid, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
@@ -830,7 +830,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(MandantOid, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
@@ -849,7 +849,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(MandantOid, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
@@ -868,7 +868,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(MandantOid, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
@@ -913,7 +913,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Integer);
+					  sig.SetReturnType(conn, ClientTypeId.tInt);
 					  sig.Add(MandantOid, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
@@ -937,7 +937,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.String);
+					  sig.SetReturnType(Connection, ClientTypeId.tString);
 					  // Argument order is client OID, then language. It must match the server
 					  // signature position by position.
 					  sig.Add(MandOid, false);
@@ -959,7 +959,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(myID, false);
 					  sig.Add(MandOid, false);
 					  sig.Add(Lang, false);
@@ -984,7 +984,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(K1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1003,7 +1003,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(K1, false);
 					  sig.Add(concurrency, false);
 
@@ -1023,7 +1023,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Boolean);
+					  sig.SetReturnType(conn, ClientTypeId.tBool);
 					  sig.Add(K1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1045,7 +1045,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Boolean);
+					  sig.SetReturnType(conn, ClientTypeId.tBool);
 					  sig.Add(K1, false);
 					  sig.Add(id, true);
 
@@ -1140,7 +1140,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.Binary);
+					  sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					  RunMethodS("KategorieJeMitarbeiterGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1162,7 +1162,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.Binary);
+					  sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					  sig.Add(force, false);
 
 					  RunMethodS("KategorieJeMitarbeiterGetObject", sig);
@@ -1185,7 +1185,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.String);
+					  sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					  RunMethodS("KategorieJeMitarbeiterGetObjectId", sig);
 					return (string) ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1204,7 +1204,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.String);
+					  sig.SetReturnType(Connection, ClientTypeId.tString);
 					  sig.Add(force, false);
 
 					  RunMethodS("KategorieJeMitarbeiterGetObjectId", sig);
@@ -1226,7 +1226,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(value, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "KategorieJeMitarbeiterIsValid", sig);
@@ -1246,7 +1246,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.Binary);
+					  sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					  RunMethodS("LohnartBebuJeKategorieGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1265,7 +1265,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.Binary);
+					  sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					  sig.Add(force, false);
 
 					  RunMethodS("LohnartBebuJeKategorieGetObject", sig);
@@ -1285,7 +1285,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.String);
+					  sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					  RunMethodS("LohnartBebuJeKategorieGetObjectId", sig);
 					return (string) ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1304,7 +1304,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.String);
+					  sig.SetReturnType(Connection, ClientTypeId.tString);
 					  sig.Add(force, false);
 
 					  RunMethodS("LohnartBebuJeKategorieGetObjectId", sig);
@@ -1323,7 +1323,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(value, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "LohnartBebuJeKategorieIsValid", sig);
@@ -1344,7 +1344,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
@@ -1367,7 +1367,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Boolean);
+					  sig.SetReturnType(conn, ClientTypeId.tBool);
 					  sig.Add(K1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1386,7 +1386,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Boolean);
+					  sig.SetReturnType(conn, ClientTypeId.tBool);
 					  sig.Add(K1, false);
 					  sig.Add(id, true);
 
@@ -1407,7 +1407,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
@@ -1426,7 +1426,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
@@ -1446,7 +1446,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.Binary);
+					  sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					  RunMethodS("MitarbeiterGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1465,7 +1465,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.Binary);
+					  sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					  sig.Add(force, false);
 
 					  RunMethodS("MitarbeiterGetObject", sig);
@@ -1485,7 +1485,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.String);
+					  sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					  RunMethodS("MitarbeiterGetObjectId", sig);
 					return (string) ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1504,7 +1504,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.String);
+					  sig.SetReturnType(Connection, ClientTypeId.tString);
 					  sig.Add(force, false);
 
 					  RunMethodS("MitarbeiterGetObjectId", sig);
@@ -1523,7 +1523,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(value, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "MitarbeiterIsValid", sig);
@@ -1547,7 +1547,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.Void);
+					  sig.SetReturnType(Connection, ClientTypeId.tVoid);
 					  sig.Add(MandOid, false);
 					  sig.Add(Lang, false);
 					  sig.Add(Value, false);
@@ -1567,7 +1567,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", sig);
@@ -1587,7 +1587,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.Binary);
+					  sig.SetReturnType(Connection, ClientTypeId.tBinary);
 
 					  RunMethodS("TextGetObject", sig);
 					return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1606,7 +1606,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.Binary);
+					  sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					  sig.Add(force, false);
 
 					  RunMethodS("TextGetObject", sig);
@@ -1626,7 +1626,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.String);
+					  sig.SetReturnType(Connection, ClientTypeId.tString);
 
 					  RunMethodS("TextGetObjectId", sig);
 					return (string) ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1645,7 +1645,7 @@ namespace ZaldeRia.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = Connection.GetMtdSignature();
 				try {
-					  sig.SetReturnType(Connection, ObjScriptDataType.String);
+					  sig.SetReturnType(Connection, ClientTypeId.tString);
 					  sig.Add(force, false);
 
 					  RunMethodS("TextGetObjectId", sig);
@@ -1664,7 +1664,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.Status);
+					  sig.SetReturnType(conn, ClientTypeId.tStatus);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", sig);
@@ -1683,7 +1683,7 @@ namespace ZaldeRia.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try {
-					  sig.SetReturnType(conn, ObjScriptDataType.String);
+					  sig.SetReturnType(conn, ClientTypeId.tString);
 					  sig.Add(_argument1, false);
 
 					  CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", sig);

@@ -6,13 +6,11 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.CacheSerialization;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace ZaldeRia.SD
 {
   // Class ZaldeRia.SD.Uvg
-  public class Uvg 
+  public partial class Uvg 
     : CachePersistent
   {
     public static Uvg OpenId(CacheConnection conn, string id, int concurrency, out CacheStatus status)
@@ -93,19 +91,6 @@ namespace ZaldeRia.SD
     {
       return KillExtentInternal(conn, ServerClassName);
     }
-    public const string ServerClassName = "ZaldeRia.SD.Uvg";
-
-    /// <summary>
-    /// Validate compares this against the server's class definition, so it has to change along with
-    /// the server class.
-    /// </summary>
-    public const long ClassCheckSum = 20841;
-
-    private static Dictionary<string, int> CheckSumMethodDict;
-    private static Dictionary<string, int> CheckSumQueryDict;
-
-    private static List<PropertyInfo> PropertyInfoColn;
-    private static List<PropertyInfo> AllPropertiesInfoColn;
 
     public static void AddToRuntimeMetaInfoClassList(List<string> list)
     {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.Convert;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 namespace ZaldeRia.SD

@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.Direct;
 
 namespace ZaldeRia.SD
 {
@@ -25,7 +24,7 @@ namespace ZaldeRia.SD
         try
         {
           // The call yields no result, so nothing is read from ReturnValue afterwards.
-          meth.SetReturnType(conn, CacheDataType.VOID);
+          meth.SetReturnType(conn, ClientTypeId.tVoid);
           // Passed by value (false), so nothing is written back into id.
           meth.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", meth);
@@ -54,7 +53,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature meth = conn.GetMtdSignature();
         try
         {
-          meth.SetReturnType(conn, CacheDataType.STATUS);
+          meth.SetReturnType(conn, ClientTypeId.tStatus);
           meth.Add(concurrency, false);
           // Added by reference (true) so the server can write a value back. Its position in the
           // list is read below.
@@ -88,7 +87,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature meth = conn.GetMtdSignature();
         try
         {
-          meth.SetReturnType(conn, CacheDataType.STATUS);
+          meth.SetReturnType(conn, ClientTypeId.tStatus);
           meth.Add(concurrency, false);
           meth.Add(deletecount, true);
           meth.Add(instancecount, true);
@@ -120,7 +119,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature meth = conn.GetMtdSignature();
         try
         {
-          meth.SetReturnType(conn, CacheDataType.INTEGER);
+          meth.SetReturnType(conn, ClientTypeId.tInt);
           meth.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", meth);
           return ((CacheIntReturnValue)(meth.ReturnValue)).Value;
@@ -145,7 +144,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature meth = conn.GetMtdSignature();
         try
         {
-          meth.SetReturnType(conn, CacheDataType.STATUS);
+          meth.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", meth);
           return ((CacheStatusReturnValue)(meth.ReturnValue)).Value;
         }
@@ -165,7 +164,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature meth = conn.GetMtdSignature();
         try
         {
-          meth.SetReturnType(conn, CacheDataType.STATUS);
+          meth.SetReturnType(conn, ClientTypeId.tStatus);
           // A null pStartId is still added as an argument, so it is not the same as calling the
           // overload without a start id.
           meth.Add(pStartId, false);
@@ -188,7 +187,7 @@ namespace ZaldeRia.SD
         CacheMethodSignature meth = conn.GetMtdSignature();
         try
         {
-          meth.SetReturnType(conn, CacheDataType.STATUS);
+          meth.SetReturnType(conn, ClientTypeId.tStatus);
           meth.Add(pStartId, false);
           meth.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", meth);
@@ -222,7 +221,7 @@ namespace ZaldeRia.SD
             // The return type declared here decides which return-value object the cast below gets.
             // DOUBLE pairs with CacheDecimalReturnValue, and changing one without the other makes
             // the cast throw.
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MGeberG", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -270,7 +269,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MGeberH", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -313,7 +312,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MGeberI", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -356,7 +355,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MGeberK", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -399,7 +398,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstA", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -442,7 +441,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstB", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -485,7 +484,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstC", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -528,7 +527,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstD", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -571,7 +570,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstE", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -614,7 +613,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstF", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -657,7 +656,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstG", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -700,7 +699,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstH", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -743,7 +742,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstI", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -786,7 +785,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MHoechstK", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -832,7 +831,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MindesttageslohnAbAltersgrenze", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -875,7 +874,7 @@ namespace ZaldeRia.SD
           CacheMethodSignature meth = Connection.GetMtdSignature();
           try
           {
-            meth.SetReturnType(Connection, CacheDataType.DOUBLE);
+            meth.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("MindesttageslohnBisAltersgrenze", meth);
             return ((CacheDecimalReturnValue)(meth.ReturnValue)).Value;
           }
@@ -923,7 +922,7 @@ namespace ZaldeRia.SD
           {
             // This property declares BOOLEAN and casts to CacheBooleanReturnValue, unlike the
             // decimal properties above, so copying their pattern here would make the cast throw.
-            meth.SetReturnType(Connection, CacheDataType.BOOLEAN);
+            meth.SetReturnType(Connection, ClientTypeId.tBool);
             GetPropertyS("TarifeMannFrauIndentisch", meth);
             return ((CacheBooleanReturnValue)(meth.ReturnValue)).Value;
           }

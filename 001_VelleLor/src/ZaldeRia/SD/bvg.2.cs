@@ -6,11 +6,6 @@ namespace ZaldeRia.SD
 {
       public partial class Bvg : CachePersistent
       {
-            /// <summary>
-            /// Server-side class name used by every static call below. It must match the server
-            /// class, or the class method calls cannot be resolved.
-            /// </summary>
-            public const string ServerClassName = "ZaldeRia.SD.Bvg";
 
             /// <summary>
             /// Each property access is a round trip to the server under the connection lock.
@@ -39,7 +34,7 @@ namespace ZaldeRia.SD
                                     // The declared return type must match the cast below: a
                                     // currency return is read as CacheDecimalReturnValue. Changing
                                     // one without the other makes the cast fail at run time.
-                                    cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_CURRENCY);
+                                    cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                                     #region Property-Get
                                     GetPropertyS("MaxVerwaltungsabzug", cacheMethodSignature);
 
@@ -107,7 +102,7 @@ namespace ZaldeRia.SD
                               CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
                               try
                               {
-                                    cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_CURRENCY);
+                                    cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                                     #region Property-Get
                                     GetPropertyS("Mindestbetrag", cacheMethodSignature);
 
@@ -159,7 +154,7 @@ namespace ZaldeRia.SD
                               {
                                     // An integer return type pairs with the CacheIntReturnValue
                                     // cast below. The two must change together.
-                                    cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_INTEGER);
+                                    cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tInt);
                                     #region Property-Get
                                     GetPropertyS("Typ", cacheMethodSignature);
 
@@ -217,7 +212,7 @@ namespace ZaldeRia.SD
                               CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
                               try
                               {
-                                    cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_CURRENCY);
+                                    cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                                     #region Property-Get
                                     GetPropertyS("Verwaltungsabzug1", cacheMethodSignature);
 
@@ -271,7 +266,7 @@ namespace ZaldeRia.SD
                               CacheMethodSignature cacheMethodSignature = Connection.GetMtdSignature();
                               try
                               {
-                                    cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_CURRENCY);
+                                    cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                                     #region Property-Get
                                     GetPropertyS("Verwaltungsabzug2", cacheMethodSignature);
 
@@ -329,7 +324,7 @@ namespace ZaldeRia.SD
                               // The return type is declared before the argument is added, as in
                               // the other calls. The result of this call is not returned to the
                               // caller.
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_CLASSNAME);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tVoid);
 
                               cacheMethodSignature.Add(id, false);
 
@@ -358,7 +353,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(concurrency, false);
                               // The true flag passes deletecount by reference so the server can
@@ -400,7 +395,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(concurrency, false);
                               // Both counters are passed by reference (true) so their server-side
@@ -444,7 +439,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_INTEGER);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 
                               cacheMethodSignature.Add(isclass, false);
 
@@ -474,7 +469,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", cacheMethodSignature);
 
@@ -503,7 +498,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(pStartId, false);
 
@@ -534,7 +529,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(pStartId, false);
                               cacheMethodSignature.Add(pEndId, false);
@@ -566,7 +561,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(pStartId, false);
                               cacheMethodSignature.Add(pEndId, false);
@@ -599,7 +594,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_DATE);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tDate);
 
                               cacheMethodSignature.Add(_argument1, false);
 
@@ -630,7 +625,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(_argument1, false);
 
@@ -662,11 +657,11 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STRING);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 
                               // The explicit date argument type is needed because CacheDate alone
                               // does not select a typed Add overload here.
-                              cacheMethodSignature.Add(_argument1, CacheArgType.ARG_TYPE_DATE, false);
+                              cacheMethodSignature.Add(_argument1, ClientTypeId.tDate, false);
 
                               CacheObject.RunClassMethodS(conn, ServerClassName, "AbDatumLogicalToDisplay", cacheMethodSignature);
 
@@ -698,7 +693,7 @@ namespace ZaldeRia.SD
                               #region Method-Call
                               // The stream return type pairs with the CacheBinaryReturnValue cast
                               // below. A mismatch fails only at run time.
-                              cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_STREAM);
+                              cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
                               RunMethodS("AdresseGetObject", cacheMethodSignature);
 
@@ -728,7 +723,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_STREAM);
+                              cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
                               cacheMethodSignature.Add(force, false);
 
@@ -760,7 +755,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_STRING);
+                              cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 
                               RunMethodS("AdresseGetObjectId", cacheMethodSignature);
 
@@ -790,7 +785,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_STRING);
+                              cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tString);
 
                               cacheMethodSignature.Add(force, false);
 
@@ -821,7 +816,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(value, false);
 
@@ -853,7 +848,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
 
                               // The byte array is passed by value (false), so no changes made by
                               // the server are copied back.
@@ -887,7 +882,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(this.Connection, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(this.Connection, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(newid, false);
 
@@ -918,7 +913,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_INTEGER);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 
                               cacheMethodSignature.Add(_argument1, false);
 
@@ -949,7 +944,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(_argument1, false);
 
@@ -980,7 +975,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STRING);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 
                               cacheMethodSignature.Add(_argument1, false);
 
@@ -1013,7 +1008,7 @@ namespace ZaldeRia.SD
                               #region Method-Call
                               // A boolean return type pairs with the CacheBooleanReturnValue cast
                               // below.
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_BOOLEAN);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tBool);
 
                               cacheMethodSignature.Add(_argument1, false);
 
@@ -1044,7 +1039,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               CacheObject.RunClassMethodS(conn, ServerClassName, "AutoReduktionKoordinationsabzugPensumIsValid", cacheMethodSignature);
 
@@ -1072,7 +1067,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STATUS);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tStatus);
 
                               cacheMethodSignature.Add(_argument1, false);
 
@@ -1102,7 +1097,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_STRING);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 
                               cacheMethodSignature.Add(_argument1, false);
 
@@ -1132,7 +1127,7 @@ namespace ZaldeRia.SD
                         try
                         {
                               #region Method-Call
-                              cacheMethodSignature.SetReturnType(conn, CacheReturnType.METHOD_RETURN_TYPE_INTEGER);
+                              cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 
                               cacheMethodSignature.Add(_argument1, false);
 

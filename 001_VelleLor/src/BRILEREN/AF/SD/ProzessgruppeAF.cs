@@ -93,7 +93,7 @@ namespace BRILEREN.AF.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _cmsig = conn.GetMtdSignature();
                 try {
-                    _cmsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVarType.STRING);
+                    _cmsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // A null fullname is passed through as a null argument. The second argument is
                     // false, as it is for every argument these calls add.
                     _cmsig.Add(fullname, false);
@@ -127,7 +127,7 @@ namespace BRILEREN.AF.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _cmsig = conn.GetMtdSignature();
                 try {
-                    _cmsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVarType.BOOLEAN);
+                    _cmsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _cmsig.Add(isclass, false);
 
                     RunClassMethodS(conn, ServerClassName, "%IsA", _cmsig);

@@ -47,7 +47,7 @@ namespace BRILEREN.AF.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _cmsig = conn.GetMtdSignature();
                 try {
-                    _cmsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVarType.STRING);
+                    _cmsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     _cmsig.Add(fullname, false);
 
                     RunClassMethodS(conn, ServerClassName, "%ClassName", _cmsig);
@@ -75,7 +75,7 @@ namespace BRILEREN.AF.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 InterSystems.Data.CacheTypes.CacheMethodSignature _cmsig = conn.GetMtdSignature();
                 try {
-                    _cmsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheVarType.BOOLEAN);
+                    _cmsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     _cmsig.Add(isclass, false);
 
                     RunClassMethodS(conn, ServerClassName, "%IsA", _cmsig);

@@ -8,8 +8,6 @@ namespace CyleNex.AF.SD
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheClient.ObjBind.Annotations;
-    using InterSystems.Data.CacheClient.ObjBind.ClassMapping;
     using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 

@@ -5,7 +5,6 @@ using System.Collections.Generic; // used for strong typed enumerators
 
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.CacheStreams;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 

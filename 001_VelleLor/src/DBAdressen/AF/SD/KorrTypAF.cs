@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
@@ -59,7 +58,7 @@ public class KorrTypAF: CacheObject
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheMethodSignature.returntype_STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(fullname, false);
 				// Passing a null fullname hands the choice of short or full name to the server
 				// method's default.
@@ -83,7 +82,7 @@ public class KorrTypAF: CacheObject
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheMethodSignature.returntype_INT);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 				// The cast assumes the server delivered an integer result, as requested by

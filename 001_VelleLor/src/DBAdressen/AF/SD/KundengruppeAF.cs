@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
@@ -62,7 +61,7 @@ public class KundengruppeAF: CacheObject
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheMethodSignature.returntype_STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(fullname, false);
 				RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
 				return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -84,7 +83,7 @@ public class KundengruppeAF: CacheObject
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheMethodSignature.returntype_INT);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 				return ((CacheIntReturnValue)sig.ReturnValue).Value;

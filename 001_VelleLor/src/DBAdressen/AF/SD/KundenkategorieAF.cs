@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using InterSystems.Data.Common;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
@@ -58,7 +57,7 @@ public class KundenkategorieAF: CacheObject
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheMethodSignature.returntype_STRING);
+				sig.SetReturnType(conn, ClientTypeId.tString);
 				sig.Add(fullname, false);
 				RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
 				// The cast expects a string result, as set by returntype_STRING; changing one
@@ -80,7 +79,7 @@ public class KundenkategorieAF: CacheObject
 			CacheMethodSignature sig = conn.GetMtdSignature();
 			try
 			{
-				sig.SetReturnType(conn, CacheMethodSignature.returntype_INT);
+				sig.SetReturnType(conn, ClientTypeId.tInt);
 				sig.Add(isclass, false);
 				// %IsA is asked of this class on the server; the result comes back as a nullable
 				// integer, not a bool.

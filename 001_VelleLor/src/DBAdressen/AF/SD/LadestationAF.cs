@@ -96,7 +96,7 @@ public class LadestationAF : CacheObject
 			try {
 				// Sets the return type to STRING, which is what makes the CacheStringReturnValue
 				// cast below valid.
-				cacheMethodSignature.SetReturnType(conn, CacheReturnType.STRING);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
                 cacheMethodSignature.Add(fullname, false);
 				RunClassMethodS(conn, ServerClassName, "%ClassName", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -120,7 +120,7 @@ public class LadestationAF : CacheObject
 			CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try {
 				// Sets the return type to INT to match the CacheIntReturnValue cast.
-				cacheMethodSignature.SetReturnType(conn, CacheReturnType.INT);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
                 cacheMethodSignature.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", cacheMethodSignature);
 				return ((CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;

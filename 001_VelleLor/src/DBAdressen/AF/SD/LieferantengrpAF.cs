@@ -95,7 +95,7 @@ public class LieferantengrpAF : CacheObject
 			CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try {
 				// The STRING return type must match the CacheStringReturnValue cast.
-				cacheMethodSignature.SetReturnType(conn, CacheReturnType.STRING);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
                 cacheMethodSignature.Add(fullname, false);
 				RunClassMethodS(conn, ServerClassName, "%ClassName", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -118,7 +118,7 @@ public class LieferantengrpAF : CacheObject
 			CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try {
 				// The INT return type must match the CacheIntReturnValue cast.
-				cacheMethodSignature.SetReturnType(conn, CacheReturnType.INT);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
                 cacheMethodSignature.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", cacheMethodSignature);
 				return ((CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;

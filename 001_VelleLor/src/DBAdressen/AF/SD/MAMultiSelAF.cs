@@ -91,7 +91,7 @@ public class MAMultiSelAF : CacheObject
 			CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try {
 				// The STRING return type pairs with the string cast on return.
-				cacheMethodSignature.SetReturnType(conn, CacheReturnType.STRING);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
                 cacheMethodSignature.Add(fullname, false);
 				RunClassMethodS(conn, ServerClassName, "%ClassName", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -114,7 +114,7 @@ public class MAMultiSelAF : CacheObject
 			CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try {
 				// The INT return type pairs with the CacheIntReturnValue cast.
-				cacheMethodSignature.SetReturnType(conn, CacheReturnType.INT);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
                 cacheMethodSignature.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", cacheMethodSignature);
 				return ((CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;

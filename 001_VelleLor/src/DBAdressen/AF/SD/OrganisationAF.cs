@@ -87,7 +87,7 @@ public class OrganisationAF : CacheObject
 			CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try {
 				// The STRING return type must match the cast on return.
-				cacheMethodSignature.SetReturnType(conn, CacheReturnType.STRING);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
                 cacheMethodSignature.Add(fullname, false);
 				RunClassMethodS(conn, ServerClassName, "%ClassName", cacheMethodSignature);
 				return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -110,7 +110,7 @@ public class OrganisationAF : CacheObject
 			CacheMethodSignature cacheMethodSignature = conn.GetMtdSignature();
 			try {
 				// The INT return type must match the CacheIntReturnValue cast.
-				cacheMethodSignature.SetReturnType(conn, CacheReturnType.INT);
+				cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
                 cacheMethodSignature.Add(isclass, false);
 				RunClassMethodS(conn, ServerClassName, "%IsA", cacheMethodSignature);
 				return ((CacheIntReturnValue)cacheMethodSignature.ReturnValue).Value;

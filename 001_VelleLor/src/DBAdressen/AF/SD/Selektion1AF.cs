@@ -58,7 +58,7 @@ namespace DBAdressen.AF.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try {
-					ms.SetReturnType(conn, (int)CacheDataType.Varchar /* 4 */ );
+					ms.SetReturnType(conn, (int)ClientTypeId.tString /* 4 */ );
 					ms.Add(fullname, false);
 
 					RunClassMethodS(conn, ServerClassName, "%ClassName", ms);
@@ -83,7 +83,7 @@ namespace DBAdressen.AF.SD {
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				CacheMethodSignature ms = conn.GetMtdSignature();
 				try {
-					ms.SetReturnType(conn, (int)CacheDataType.InterSystems_Boolean /* 1 */ );
+					ms.SetReturnType(conn, (int)ClientTypeId.tInt /* 1 */ );
 					ms.Add(isclass, false);
 
 					RunClassMethodS(conn, ServerClassName, "%IsA", ms);

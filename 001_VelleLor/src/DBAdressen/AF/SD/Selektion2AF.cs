@@ -77,7 +77,7 @@ namespace DBAdressen.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(fullname, false);
 					RunClassMethodS(conn, ServerClassName, mname, sig);
 					csn = ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -103,7 +103,7 @@ namespace DBAdressen.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.INT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, mname, sig);
 					isa = ((CacheIntReturnValue)sig.ReturnValue).Value;

@@ -69,7 +69,7 @@ namespace DBAdressen.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(fullname, false);
 					RunClassMethodS(conn, ServerClassName, mname, sig);
 					csn = ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -95,7 +95,7 @@ namespace DBAdressen.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.INT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, mname, sig);
 					isa = ((CacheIntReturnValue)sig.ReturnValue).Value;

@@ -73,7 +73,7 @@ namespace DBAdressen.AF.SD
 
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try{
-			msig.SetReturnType( conn, CacheDataType.String);
+			msig.SetReturnType( conn, ClientTypeId.tString);
 			msig.Add(fullname, false);
 			RunClassMethodS( conn, ServerClassName, "%ClassName", msig);
 
@@ -100,7 +100,7 @@ namespace DBAdressen.AF.SD
 
 			CacheMethodSignature msig = conn.GetMtdSignature();
 			try{
-			msig.SetReturnType( conn, CacheDataType.Int);
+			msig.SetReturnType( conn, ClientTypeId.tInt);
 			msig.Add(isclass, false);
 			RunClassMethodS( conn, ServerClassName, "%IsA", msig);
 

@@ -230,7 +230,7 @@ public class Gruppe: CachePersistent
 				try {
 					// Two type codes are used here: the collection type, followed by the element
 					// type.
-					signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_LIST, CacheDataTypes.CACHE_DATATYPE_STRING);
+					signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Bezeichnung", signature);
 					return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -268,7 +268,7 @@ public class Gruppe: CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("DokumentenPfad", signature);
 					// This is a nullable string. The server's empty value is returned as whatever
 					// the string return value holds.
@@ -310,7 +310,7 @@ public class Gruppe: CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+					signature.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("GruppeTotalisieren", signature);
 					// The result is Boolean?. An unset server value can reach callers as null, so
 					// callers should not assume true or false.
@@ -437,7 +437,7 @@ public class Gruppe: CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+					signature.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Mandant", signature);
 					return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -475,7 +475,7 @@ public class Gruppe: CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_INTEGER);
+					signature.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("Nr", signature);
 					// Nr is an integer on the server and is exposed as Int64?. Setting null sends
 					// an absent value.
@@ -515,7 +515,7 @@ public class Gruppe: CachePersistent
 				Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 				CacheMethodSignature signature = Connection.GetMtdSignature();
 				try {
-					signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+					signature.SetReturnType(Connection, ClientTypeId.tBool);
 					GetPropertyS("TitelDrucken", signature);
 					return (Boolean?)((CacheBooleanReturnValue)signature.ReturnValue).Value;
 				} finally {
@@ -581,7 +581,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(concurrency, false);
 				signature.Add(deletecount, true);
 				signature.Add(instancecount, true);
@@ -611,7 +611,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(concurrency, false);
 				signature.Add(deletecount, true);
 				signature.Add(instancecount, true);
@@ -640,7 +640,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_INTEGER);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
 				return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -664,7 +664,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -683,7 +683,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -703,7 +703,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				signature.Add(pEndId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -727,7 +727,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(pStartId, false);
 				signature.Add(pEndId, false);
 				signature.Add(lockExtent, false);
@@ -753,7 +753,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("AnlagePosGetObject", signature);
 				return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -777,7 +777,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("AnlagePosGetObject", signature);
 				return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -801,7 +801,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("AnlagePosGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -821,7 +821,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("AnlagePosGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -845,7 +845,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "AnlagePosIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -869,7 +869,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -890,7 +890,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("BezeichnungGetObject", signature);
 				return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -910,7 +910,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("BezeichnungGetObject", signature);
 				return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -931,7 +931,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("BezeichnungGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -951,7 +951,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("BezeichnungGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -975,7 +975,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -995,7 +995,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1019,7 +1019,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(MandOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "CheckHasData", signature);
 				return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(K3, false);
@@ -1065,7 +1065,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(K3, false);
@@ -1088,7 +1088,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(K3, false);
@@ -1114,7 +1114,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(K2, false);
 				signature.Add(K3, false);
@@ -1221,7 +1221,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentenPfadDisplayToLogical", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1241,7 +1241,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentenPfadIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1261,7 +1261,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DokumentenPfadLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1286,7 +1286,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
 				RunMethodS("GetBezeichnung", signature);
@@ -1311,7 +1311,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(myID, false);
 				signature.Add(MandOid, false);
 				signature.Add(Lang, false);
@@ -1336,7 +1336,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_INTEGER);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(MandOid, false);
 				signature.Add(KontoOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetCountOfGruppenByKonto", signature);
@@ -1361,7 +1361,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_INTEGER);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(MandOid, false);
 				signature.Add(KontoOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstAvaibleNr", signature);
@@ -1385,7 +1385,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandOid, false);
 				signature.Add(KontoOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstIdByKonto", signature);
@@ -1410,7 +1410,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1430,7 +1430,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1450,7 +1450,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1470,7 +1470,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1490,7 +1490,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1510,7 +1510,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1530,7 +1530,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1550,7 +1550,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1597,7 +1597,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_INTEGER);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", signature);
 				return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1617,7 +1617,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeTotalisierenDisplayToLogical", signature);
 				return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1640,7 +1640,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeTotalisierenIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -1659,7 +1659,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeTotalisierenIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1682,7 +1682,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeTotalisierenLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1705,7 +1705,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1725,7 +1725,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(K1, false);
 				signature.Add(concurrency, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -1746,7 +1746,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
 				return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1769,7 +1769,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -1861,7 +1861,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("KategorieGetObject", signature);
 				return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -1881,7 +1881,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("KategorieGetObject", signature);
 				return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -1902,7 +1902,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("KategorieGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -1922,7 +1922,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("KategorieGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1945,7 +1945,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add((ICacheObject)K1, conn, typeof(Kategorie), false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KategorieIndexExists", signature);
 				return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1965,7 +1965,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add((ICacheObject)K1, conn, typeof(Kategorie), false);
 				signature.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KategorieIndexExists", signature);
@@ -1988,7 +1988,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KategorieIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2013,7 +2013,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				signature.Add(newvalue, false);
 				RunMethodS("KategorieSetObject", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2037,7 +2037,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				signature.Add(newid, false);
 				RunMethodS("KategorieSetObjectId", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2058,7 +2058,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("KontoGetObject", signature);
 				return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -2078,7 +2078,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_BINARY);
+				signature.SetReturnType(Connection, ClientTypeId.tBinary);
 				signature.Add(force, false);
 				RunMethodS("KontoGetObject", signature);
 				return ((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -2099,7 +2099,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("KontoGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -2119,7 +2119,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(Connection, ClientTypeId.tString);
 				signature.Add(force, false);
 				RunMethodS("KontoGetObjectId", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2139,7 +2139,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "KontoIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2163,7 +2163,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				signature.Add(newvalue, false);
 				RunMethodS("KontoSetObject", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2184,7 +2184,7 @@ public class Gruppe: CachePersistent
 			Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = Connection.GetMtdSignature();
 			try {
-				signature.SetReturnType(Connection, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(Connection, ClientTypeId.tStatus);
 				signature.Add(newid, false);
 				RunMethodS("KontoSetObjectId", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2204,7 +2204,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2227,7 +2227,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
 				return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -2247,7 +2247,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(K1, false);
 				signature.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
@@ -2270,7 +2270,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2290,7 +2290,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2313,7 +2313,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_INTEGER);
+				signature.SetReturnType(conn, ClientTypeId.tInt);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", signature);
 				return ((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -2333,7 +2333,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2353,7 +2353,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2403,7 +2403,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(MandOid, false);
 				signature.Add(KontoOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "SetGruppenTotalisierenOfGruppeByKontoOnTrue", signature);
@@ -2424,7 +2424,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_BOOLEAN);
+				signature.SetReturnType(conn, ClientTypeId.tBool);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TitelDruckenDisplayToLogical", signature);
 				return ((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -2447,7 +2447,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TitelDruckenIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
 			} finally {
@@ -2466,7 +2466,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STATUS);
+				signature.SetReturnType(conn, ClientTypeId.tStatus);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TitelDruckenIsValid", signature);
 				return ((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2486,7 +2486,7 @@ public class Gruppe: CachePersistent
 			conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
 			CacheMethodSignature signature = conn.GetMtdSignature();
 			try {
-				signature.SetReturnType(conn, CacheDataTypes.CACHE_DATATYPE_STRING);
+				signature.SetReturnType(conn, ClientTypeId.tString);
 				signature.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TitelDruckenLogicalToDisplay", signature);
 				return ((CacheStringReturnValue)signature.ReturnValue).Value;

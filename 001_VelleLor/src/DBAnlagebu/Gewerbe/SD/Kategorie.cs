@@ -239,7 +239,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					{
 						// The declared return type must match the cast below. Here CACHE_DECIMAL
 						// pairs with CacheDecimalReturnValue; a mismatch fails at the cast.
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_DECIMAL );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tDecimal );
 						GetPropertyS("AbschreibungsdauerInJahren", mtdSig);
 						return ( ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -289,7 +289,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_INTEGER );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tInt );
 						GetPropertyS("Abschreibungstyp", mtdSig);
 						return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -332,7 +332,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_INTEGER );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tInt );
 						GetPropertyS("AbschreibungstypBebu", mtdSig);
 						return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -378,7 +378,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STRING );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tString );
 						GetPropertyS("AktMandant", mtdSig);
 						return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -421,7 +421,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("Bebu", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -464,7 +464,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("Beschrieb", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -514,7 +514,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					{
 						// This takes two type codes: the container type first, then the element
 						// type. Swapping them breaks the cast below.
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_OBJECTID,  (int)CacheDataType.CACHE_STRING );
+						mtdSig.SetReturnType(Connection,  (int)ClientObjTypeId.tArrayOfDT,  (int)ClientTypeId.tString );
 						GetPropertyS("Bezeichnung", mtdSig);
 						return ( (CacheArrayOfStrings)((CacheObjReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -653,7 +653,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("JahrStattDatum", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -696,7 +696,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("KeinGruppendruck", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -739,7 +739,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("Lieferant", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -782,7 +782,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_INTEGER );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tInt );
 						GetPropertyS("Nr", mtdSig);
 						return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -825,7 +825,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("Nutzdaten", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -868,7 +868,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("Projekt", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -911,7 +911,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_INTEGER );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tInt );
 						GetPropertyS("Projektwerte", mtdSig);
 						return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -954,7 +954,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_DECIMAL );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tDecimal );
 						GetPropertyS("Satz", mtdSig);
 						return ( ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -997,7 +997,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_DECIMAL );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tDecimal );
 						GetPropertyS("SatzBebu", mtdSig);
 						return ( ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -1040,7 +1040,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("ShowAbschreibungstyp", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -1083,7 +1083,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("ShowAbschreibungstypBebu", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -1126,7 +1126,7 @@ namespace DBAnlagebu.Gewerbe.SD
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 					try
 					{
-						mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BOOLEAN );
+						mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBool );
 						GetPropertyS("Versicherung", mtdSig);
 						return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
 					}
@@ -1207,7 +1207,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(concurrency, false);
 					// true marks a by-reference argument, so the server can overwrite the value at
 					// this position.
@@ -1242,7 +1242,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(concurrency, false);
 					mtdSig.Add(deletecount, true);
 					mtdSig.Add(instancecount, true);
@@ -1278,7 +1278,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_INTEGER );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tInt );
 					mtdSig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig );
 					return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
@@ -1308,7 +1308,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -1333,7 +1333,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -1359,7 +1359,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig );
@@ -1386,7 +1386,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(pStartId, false);
 					mtdSig.Add(pEndId, false);
 					mtdSig.Add(lockExtent, false);
@@ -1419,7 +1419,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_DOUBLE );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tDouble );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbschreibungsdauerInJahrenDisplayToLogical", mtdSig );
 					return ( ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value );
@@ -1449,7 +1449,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbschreibungsdauerInJahrenIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -1479,7 +1479,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbschreibungsdauerInJahrenLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -1505,7 +1505,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_INTEGER );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tInt );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbschreibungstypBebuDisplayToLogical", mtdSig );
 					return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
@@ -1531,7 +1531,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbschreibungstypBebuIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -1557,7 +1557,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbschreibungstypBebuLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -1583,7 +1583,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_INTEGER );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tInt );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbschreibungstypDisplayToLogical", mtdSig );
 					return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
@@ -1609,7 +1609,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbschreibungstypIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -1635,7 +1635,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AbschreibungstypLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -1661,7 +1661,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -1690,7 +1690,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -1716,7 +1716,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(K1, false);
 					mtdSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", mtdSig );
@@ -1745,7 +1745,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -1771,7 +1771,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -1797,7 +1797,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BebuDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -1826,7 +1826,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BebuIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -1851,7 +1851,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BebuIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -1877,7 +1877,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BebuLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -1903,7 +1903,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BeschriebDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -1929,7 +1929,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BeschriebIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -1954,7 +1954,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BeschriebIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -1980,7 +1980,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BeschriebLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2006,7 +2006,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2037,7 +2037,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BINARY_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBinary );
 					RunMethodS("BezeichnungGetObject", mtdSig );
 					// The result is the serialized form of the referenced object as binary, not a
 					// proxy.
@@ -2069,7 +2069,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BINARY_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBinary );
 					mtdSig.Add(force, false);
 					RunMethodS("BezeichnungGetObject", mtdSig );
 					return ( ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value );
@@ -2096,7 +2096,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tString );
 					RunMethodS("BezeichnungGetObjectId", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -2122,7 +2122,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tString );
 					mtdSig.Add(force, false);
 					RunMethodS("BezeichnungGetObjectId", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2148,7 +2148,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -2174,7 +2174,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2204,7 +2204,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", mtdSig );
@@ -2231,7 +2231,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					mtdSig.Add(concurrency, false);
@@ -2259,7 +2259,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", mtdSig );
@@ -2286,7 +2286,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(K1, false);
 					mtdSig.Add(K2, false);
 					mtdSig.Add(id, true);
@@ -2412,7 +2412,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(Mandant, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAllByMandant", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -2439,7 +2439,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BINARY_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBinary );
 					RunMethodS("FibuKontoAusserordentlicherGewinnGetObject", mtdSig );
 					return ( ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -2465,7 +2465,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BINARY_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBinary );
 					mtdSig.Add(force, false);
 					RunMethodS("FibuKontoAusserordentlicherGewinnGetObject", mtdSig );
 					return ( ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value );
@@ -2492,7 +2492,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tString );
 					RunMethodS("FibuKontoAusserordentlicherGewinnGetObjectId", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -2518,7 +2518,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tString );
 					mtdSig.Add(force, false);
 					RunMethodS("FibuKontoAusserordentlicherGewinnGetObjectId", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2544,7 +2544,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "FibuKontoAusserordentlicherGewinnIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -2575,7 +2575,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(newvalue, false);
 					RunMethodS("FibuKontoAusserordentlicherGewinnSetObject", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -2605,7 +2605,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(newid, false);
 					RunMethodS("FibuKontoAusserordentlicherGewinnSetObjectId", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -2636,7 +2636,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Lang, false);
 					RunMethodS("GetBezeichnung", mtdSig );
@@ -2667,7 +2667,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(myID, false);
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Lang, false);
@@ -2699,7 +2699,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandOid, false);
 					mtdSig.Add(Nr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNummer", mtdSig );
@@ -2726,7 +2726,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2752,7 +2752,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2778,7 +2778,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2804,7 +2804,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2830,7 +2830,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2856,7 +2856,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2882,7 +2882,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2908,7 +2908,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -2964,7 +2964,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_INTEGER );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tInt );
 					mtdSig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig );
 					return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
@@ -2991,7 +2991,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BINARY_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBinary );
 					RunMethodS("GruppeGetObject", mtdSig );
 					return ( ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -3017,7 +3017,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_BINARY_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tBinary );
 					mtdSig.Add(force, false);
 					RunMethodS("GruppeGetObject", mtdSig );
 					return ( ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value );
@@ -3044,7 +3044,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tString );
 					RunMethodS("GruppeGetObjectId", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -3070,7 +3070,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(Connection,  (int)ClientTypeId.tString );
 					mtdSig.Add(force, false);
 					RunMethodS("GruppeGetObjectId", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -3096,7 +3096,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GruppeIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -3122,7 +3122,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -3148,7 +3148,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(K1, false);
 					mtdSig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig );
@@ -3175,7 +3175,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -3201,7 +3201,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(K1, false);
 					mtdSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig );
@@ -3316,7 +3316,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrStattDatumDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -3342,7 +3342,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrStattDatumIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -3367,7 +3367,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrStattDatumIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -3393,7 +3393,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "JahrStattDatumLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -3419,7 +3419,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeinGruppendruckDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -3445,7 +3445,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeinGruppendruckIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -3470,7 +3470,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeinGruppendruckIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -3496,7 +3496,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "KeinGruppendruckLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -3522,7 +3522,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -3548,7 +3548,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -3573,7 +3573,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -3599,7 +3599,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "LieferantLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -3625,7 +3625,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_INTEGER );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tInt );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", mtdSig );
 					return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
@@ -3651,7 +3651,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -3677,7 +3677,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -3703,7 +3703,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NutzdatenDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -3729,7 +3729,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NutzdatenIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -3754,7 +3754,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NutzdatenIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -3780,7 +3780,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NutzdatenLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -3806,7 +3806,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -3832,7 +3832,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -3857,7 +3857,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -3883,7 +3883,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -3909,7 +3909,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_INTEGER );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tInt );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektwerteDisplayToLogical", mtdSig );
 					return ( ((CacheIntReturnValue)mtdSig.ReturnValue).Value );
@@ -3935,7 +3935,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektwerteIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -3961,7 +3961,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ProjektwerteLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -3987,7 +3987,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_DOUBLE );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tDouble );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SatzBebuDisplayToLogical", mtdSig );
 					return ( ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value );
@@ -4013,7 +4013,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SatzBebuIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -4039,7 +4039,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SatzBebuLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -4065,7 +4065,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_DOUBLE );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tDouble );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SatzDisplayToLogical", mtdSig );
 					return ( ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value );
@@ -4091,7 +4091,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SatzIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -4117,7 +4117,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "SatzLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -4175,7 +4175,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ShowAbschreibungstypBebuDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -4201,7 +4201,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ShowAbschreibungstypBebuIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -4226,7 +4226,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ShowAbschreibungstypBebuIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -4252,7 +4252,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ShowAbschreibungstypBebuLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -4278,7 +4278,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ShowAbschreibungstypDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -4304,7 +4304,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ShowAbschreibungstypIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -4329,7 +4329,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ShowAbschreibungstypIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -4355,7 +4355,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ShowAbschreibungstypLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );
@@ -4381,7 +4381,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_BOOLEAN );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tBool );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VersicherungDisplayToLogical", mtdSig );
 					return ( ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value );
@@ -4407,7 +4407,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VersicherungIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
 				}
@@ -4432,7 +4432,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STATUS );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tStatus );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VersicherungIsValid", mtdSig );
 					return ( ((CacheStatusReturnValue)mtdSig.ReturnValue).Value );
@@ -4458,7 +4458,7 @@ namespace DBAnlagebu.Gewerbe.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn,  (int)CacheDataType.CACHE_STRING );
+					mtdSig.SetReturnType(conn,  (int)ClientTypeId.tString );
 					mtdSig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "VersicherungLogicalToDisplay", mtdSig );
 					return ( ((CacheStringReturnValue)mtdSig.ReturnValue).Value );

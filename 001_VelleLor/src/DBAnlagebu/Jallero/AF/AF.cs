@@ -6,6 +6,7 @@ namespace DBAnlagebu.Jallero.AF
    using InterSystems.Data.CacheClient;
    using InterSystems.Data.CacheTypes;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
    /// <summary>
    /// This is the client proxy for the server class of land leased out. It has no properties of its
@@ -205,6 +206,7 @@ namespace DBAnlagebu.Jallero.AF
    using InterSystems.Data.CacheClient;
    using InterSystems.Data.CacheTypes;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
    /// <summary>
    /// This is the client proxy for the server class of catering days. Its structure matches
@@ -369,6 +371,7 @@ namespace DBAnlagebu.Jallero.AF
    using InterSystems.Data.CacheClient;
    using InterSystems.Data.CacheTypes;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
    /// <summary>
    /// This is the client proxy for the server class of land leased in. It mirrors VerpachtAF, but

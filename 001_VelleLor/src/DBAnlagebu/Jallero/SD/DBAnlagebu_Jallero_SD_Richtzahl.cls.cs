@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.ClientGenStubs;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
 namespace DBAnlagebu.Jallero.SD
@@ -50,31 +49,31 @@ namespace DBAnlagebu.Jallero.SD
       // Each entry pairs the property name as the server spells it with its type code. The list is
       // passed to Validate in ValidateRuntimeMetaInfo, so a renamed or retyped property has to
       // change here as well as in the property itself.
-      PropertyInfoColn.Add(new PropertyInfo("BestandKtoName", CacheTypeCode.String, 0, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("BestandKtoNr", CacheTypeCode.String, 0, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("BetragBis", CacheTypeCode.Decimal, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("BetragVon", CacheTypeCode.Decimal, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("DGVE", CacheTypeCode.Decimal, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("ErtragsKtoName", CacheTypeCode.String, 0, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("ErtragsKtoNr", CacheTypeCode.String, 0, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("GVE", CacheTypeCode.Decimal, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("Jahr", CacheTypeCode.Int, 0, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("Laufnummer", CacheTypeCode.Int, 0, 30524));
-      PropertyInfoColn.Add(new PropertyInfo("Mengeneinheit", CacheTypeCode.String, 0, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("Mittelwert", CacheTypeCode.Decimal, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("BestandKtoName", ClientTypeId.tString, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("BestandKtoNr", ClientTypeId.tString, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("BetragBis", ClientTypeId.tDecimal, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("BetragVon", ClientTypeId.tDecimal, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("DGVE", ClientTypeId.tDecimal, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("ErtragsKtoName", ClientTypeId.tString, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("ErtragsKtoNr", ClientTypeId.tString, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("GVE", ClientTypeId.tDecimal, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("Jahr", ClientTypeId.tInt, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("Laufnummer", ClientTypeId.tInt, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("Mengeneinheit", ClientTypeId.tString, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("Mittelwert", ClientTypeId.tDecimal, 0, 50725));
       // ProdArt is typed Object because its property returns the Hilfstext proxy rather than a
       // scalar.
-      PropertyInfoColn.Add(new PropertyInfo("ProdArt", CacheTypeCode.Object, 0, 8690));
-      PropertyInfoColn.Add(new PropertyInfo("Prozentsatz", CacheTypeCode.Decimal, 0, 50725));
-      PropertyInfoColn.Add(new PropertyInfo("SelektCode", CacheTypeCode.Int, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("ProdArt", ClientTypeId.tObject, 0, 8690));
+      PropertyInfoColn.Add(new PropertyInfo("Prozentsatz", ClientTypeId.tDecimal, 0, 50725));
+      PropertyInfoColn.Add(new PropertyInfo("SelektCode", ClientTypeId.tInt, 0, 30524));
       // Text is the only entry with a non-zero third argument. It backs the CacheArrayOfStrings
       // property, unlike Text1 and Text2, which are plain strings.
-      PropertyInfoColn.Add(new PropertyInfo("Text", CacheTypeCode.Object, 2, 54996));
-      PropertyInfoColn.Add(new PropertyInfo("Text1", CacheTypeCode.String, 0, 1518));
-      PropertyInfoColn.Add(new PropertyInfo("Text2", CacheTypeCode.String, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tObject, 2, 54996));
+      PropertyInfoColn.Add(new PropertyInfo("Text1", ClientTypeId.tString, 0, 1518));
+      PropertyInfoColn.Add(new PropertyInfo("Text2", ClientTypeId.tString, 0, 1518));
       // Tiergattung is typed Object because its property returns the Tiergattung proxy type.
-      PropertyInfoColn.Add(new PropertyInfo("Tiergattung", CacheTypeCode.Object, 0, 8070));
-      PropertyInfoColn.Add(new PropertyInfo("Verrechnung", CacheTypeCode.Int, 0, 30524));
+      PropertyInfoColn.Add(new PropertyInfo("Tiergattung", ClientTypeId.tObject, 0, 8070));
+      PropertyInfoColn.Add(new PropertyInfo("Verrechnung", ClientTypeId.tInt, 0, 30524));
       // Keys are server method names, including the percent-prefixed system methods. Each must
       // match, character for character, the name passed to RunClassMethodS or RunMethodS further
       // down.
@@ -220,7 +219,7 @@ namespace DBAnlagebu.Jallero.SD
             // CacheStringReturnValue, Decimal with CacheDecimalReturnValue, Int with
             // CacheIntReturnValue, and a proxy type with CacheObjReturnValue. A mismatch shows up
             // as InvalidCastException at the cast.
-            args.SetReturnType(Connection, CacheTypeCode.String);
+            args.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("BestandKtoName", args);
             return ((CacheStringReturnValue)args.ReturnValue).Value;
           } finally {
@@ -267,7 +266,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.String);
+            args.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("BestandKtoNr", args);
             return ((CacheStringReturnValue)args.ReturnValue).Value;
           } finally {
@@ -311,7 +310,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Decimal);
+            args.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("BetragBis", args);
             // The property type is Nullable<decimal>, so callers must handle a missing value
             // before arithmetic or before reading .Value.
@@ -357,7 +356,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Decimal);
+            args.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("BetragVon", args);
             return ((CacheDecimalReturnValue)args.ReturnValue).Value;
           } finally {
@@ -401,7 +400,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Decimal);
+            args.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("DGVE", args);
             // DGVE is decimal here, while DGVEDisplayToLogical returns a double.
             return ((CacheDecimalReturnValue)args.ReturnValue).Value;
@@ -446,7 +445,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.String);
+            args.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("ErtragsKtoName", args);
             return ((CacheStringReturnValue)args.ReturnValue).Value;
           } finally {
@@ -490,7 +489,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.String);
+            args.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("ErtragsKtoNr", args);
             // This string getter returns the value as sent by the server, with no trimming or
             // conversion on the client.
@@ -536,7 +535,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Decimal);
+            args.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("GVE", args);
             // GVE is decimal here, while GVEDisplayToLogical returns a double.
             return ((CacheDecimalReturnValue)args.ReturnValue).Value;
@@ -581,7 +580,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Int);
+            args.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Jahr", args);
             // The server integer arrives as Nullable<Int64>. A caller storing it in an int must
             // check the range itself, because a narrowing cast does not.
@@ -627,7 +626,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Int);
+            args.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Laufnummer", args);
             // Laufnummer arrives as Nullable<Int64>, like Jahr.
             return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -672,7 +671,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.String);
+            args.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Mengeneinheit", args);
             return ((CacheStringReturnValue)args.ReturnValue).Value;
           } finally {
@@ -716,7 +715,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Decimal);
+            args.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Mittelwert", args);
             return ((CacheDecimalReturnValue)args.ReturnValue).Value;
           } finally {
@@ -808,7 +807,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Decimal);
+            args.SetReturnType(Connection, ClientTypeId.tDecimal);
             GetPropertyS("Prozentsatz", args);
             // Prozentsatz is decimal on the client. Its DisplayToLogical converter returns double
             // instead.
@@ -854,7 +853,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Int);
+            args.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("SelektCode", args);
             // SelektCode is an integer property, so callers must handle null before comparing it.
             return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -900,7 +899,7 @@ namespace DBAnlagebu.Jallero.SD
           try {
             // The return type is declared as an array with String elements. The result arrives as
             // an object return value and is cast to CacheArrayOfStrings, not to a string.
-            args.SetReturnType(Connection, CacheTypeCode.Array, CacheTypeCode.String);
+            args.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Text", args);
             return (CacheArrayOfStrings)((CacheObjReturnValue)args.ReturnValue).Value;
           } finally {
@@ -946,7 +945,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.String);
+            args.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Text1", args);
             return ((CacheStringReturnValue)args.ReturnValue).Value;
           } finally {
@@ -990,7 +989,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.String);
+            args.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Text2", args);
             return ((CacheStringReturnValue)args.ReturnValue).Value;
           } finally {
@@ -1080,7 +1079,7 @@ namespace DBAnlagebu.Jallero.SD
           Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
           CacheMethodSignature args = Connection.GetMtdSignature();
           try {
-            args.SetReturnType(Connection, CacheTypeCode.Int);
+            args.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Verrechnung", args);
             // Verrechnung is an integer property and comes back as Nullable<Int64>.
             return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -1126,7 +1125,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Void);
+          args.SetReturnType(conn, ClientTypeId.tVoid);
           // The id is the only argument, sent as a string.
           args.Add(id);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", args);
@@ -1148,7 +1147,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(concurrency);
           // Passing true marks deletecount as by-reference, so the server can write to it. The
           // value sent in is whatever the caller's ref variable held, and it is replaced from
@@ -1181,7 +1180,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(concurrency);
           args.Add(deletecount, true);
           args.Add(instancecount, true);
@@ -1213,7 +1212,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Int);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(isclass);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", args);
           return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -1234,7 +1233,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           // With no arguments, the start and end IDs are simply not sent. The longer overloads add
           // them in start, end, lockExtent order.
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -1256,7 +1255,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           // Only the start ID is sent here. An end ID can only be given together with a start ID,
           // through the next overload.
           args.Add(pStartId);
@@ -1279,7 +1278,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(pStartId);
           args.Add(pEndId);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", args);
@@ -1301,7 +1300,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(pStartId);
           args.Add(pEndId);
           // lockExtent is Nullable<bool> and is added last, after both IDs.
@@ -1325,7 +1324,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestandKtoNameDisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1349,7 +1348,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestandKtoNameIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1370,7 +1369,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestandKtoNameLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1391,7 +1390,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestandKtoNrDisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1415,7 +1414,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestandKtoNrIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1436,7 +1435,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BestandKtoNrLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1460,7 +1459,7 @@ namespace DBAnlagebu.Jallero.SD
           // The conversion returns a double, while the BetragBis property itself is decimal. A
           // decimal such as 0.1 has no exact double, so a value passed through this method can
           // differ in its last digits from the same value set directly on the property.
-          args.SetReturnType(conn, CacheTypeCode.Double);
+          args.SetReturnType(conn, ClientTypeId.tDouble);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragBisDisplayToLogical", args);
           return ((CacheDoubleReturnValue)args.ReturnValue).Value;
@@ -1484,7 +1483,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragBisIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1507,7 +1506,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragBisLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1528,7 +1527,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Double);
+          args.SetReturnType(conn, ClientTypeId.tDouble);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragVonDisplayToLogical", args);
           return ((CacheDoubleReturnValue)args.ReturnValue).Value;
@@ -1552,7 +1551,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragVonIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1573,7 +1572,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BetragVonLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1594,7 +1593,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Double);
+          args.SetReturnType(conn, ClientTypeId.tDouble);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DGVEDisplayToLogical", args);
           return ((CacheDoubleReturnValue)args.ReturnValue).Value;
@@ -1618,7 +1617,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DGVEIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1639,7 +1638,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DGVELogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1663,7 +1662,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Void);
+          args.SetReturnType(conn, ClientTypeId.tVoid);
           // Jahr is the only argument. A null Jahr is still added and sent.
           args.Add(Jahr);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteNachJahr", args);
@@ -1684,7 +1683,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ErtragsKtoNameDisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1708,7 +1707,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ErtragsKtoNameIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1729,7 +1728,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ErtragsKtoNameLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1750,7 +1749,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ErtragsKtoNrDisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1774,7 +1773,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ErtragsKtoNrIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1795,7 +1794,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ErtragsKtoNrLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1816,7 +1815,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Double);
+          args.SetReturnType(conn, ClientTypeId.tDouble);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GVEDisplayToLogical", args);
           return ((CacheDoubleReturnValue)args.ReturnValue).Value;
@@ -1840,7 +1839,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GVEIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1861,7 +1860,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GVELogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1890,7 +1889,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.String);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           // MandOid is added before Lang. Swapping the two at a call site still compiles, since
           // both are strings, but sends them in the wrong places.
           args.Add(MandOid);
@@ -1923,7 +1922,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(myID);
           args.Add(MandOid);
           args.Add(Lang);
@@ -1948,7 +1947,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Int);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(KontoNr);
           args.Add(Tiergattung);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetCountId", args);
@@ -1973,7 +1972,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(KontoNr);
           args.Add(Tiergattung);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByKontoNrAndTiergattung", args);
@@ -1998,7 +1997,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Int);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(Jahr);
           args.Add(KontoNr);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetTiergattungFromKonto", args);
@@ -2020,7 +2019,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           // K1 is the single IDKEY value, passed as a string.
           args.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", args);
@@ -2042,7 +2041,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(K1);
           // concurrency follows K1. A null concurrency is still added, so the server receives two
           // arguments.
@@ -2068,7 +2067,7 @@ namespace DBAnlagebu.Jallero.SD
         try {
           // The result is Nullable<bool>, so it cannot be used as an if condition as it stands.
           // Callers compare it with true, which treats null as false.
-          args.SetReturnType(conn, CacheTypeCode.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
           return ((CacheBooleanReturnValue)args.ReturnValue).Value;
@@ -2089,7 +2088,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1);
           args.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", args);
@@ -2188,7 +2187,7 @@ namespace DBAnlagebu.Jallero.SD
         try {
           // The display form is a string and the logical form an Int64. JahrLogicalToDisplay takes
           // that Int64 back.
-          args.SetReturnType(conn, CacheTypeCode.Int);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", args);
           return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -2212,7 +2211,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           // Validation takes the text form even though Jahr is an integer property, so a caller
           // checks the string it received before converting it.
           args.Add(_argument1);
@@ -2235,7 +2234,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2258,7 +2257,7 @@ namespace DBAnlagebu.Jallero.SD
         try {
           // The integer properties Laufnummer, SelektCode, Verrechnung and Jahr all convert
           // between string and Int64.
-          args.SetReturnType(conn, CacheTypeCode.Int);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LaufnummerDisplayToLogical", args);
           return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -2282,7 +2281,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LaufnummerIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2303,7 +2302,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "LaufnummerLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2324,7 +2323,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MengeneinheitDisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2348,7 +2347,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MengeneinheitIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2369,7 +2368,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MengeneinheitLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2391,7 +2390,7 @@ namespace DBAnlagebu.Jallero.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
           // Mittelwert converts through double, like the other decimal properties.
-          args.SetReturnType(conn, CacheTypeCode.Double);
+          args.SetReturnType(conn, ClientTypeId.tDouble);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MittelwertDisplayToLogical", args);
           return ((CacheDoubleReturnValue)args.ReturnValue).Value;
@@ -2415,7 +2414,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MittelwertIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2436,7 +2435,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MittelwertLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2461,7 +2460,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("ProdArtGetObject", args);
           return ((CacheBinaryReturnValue)args.ReturnValue).Value;
         } finally {
@@ -2481,7 +2480,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           // The force flag is sent exactly as given, including null.
           args.Add(force);
           RunMethodS("ProdArtGetObject", args);
@@ -2506,7 +2505,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.String);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("ProdArtGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
         } finally {
@@ -2526,7 +2525,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.String);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           args.Add(force);
           RunMethodS("ProdArtGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2546,7 +2545,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           // The type is given explicitly, so the argument's type does not depend on K1's runtime
           // value.
           args.Add(K1, conn, typeof(Hilfstext));
@@ -2568,7 +2567,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1, conn, typeof(Hilfstext));
           args.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProdArtIndexExists", args);
@@ -2594,7 +2593,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProdArtIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2615,7 +2614,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Status);
+          args.SetReturnType(Connection, ClientTypeId.tStatus);
           // This takes the byte form, the same kind ProdArtGetObject returns, and passes the
           // server's status back to the caller.
           args.Add(newvalue);
@@ -2638,7 +2637,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Status);
+          args.SetReturnType(Connection, ClientTypeId.tStatus);
           // This sets the reference by ID string and returns the server's status rather than
           // throwing it.
           args.Add(newid);
@@ -2662,7 +2661,7 @@ namespace DBAnlagebu.Jallero.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
           // Prozentsatz converts through double, like the other decimal properties.
-          args.SetReturnType(conn, CacheTypeCode.Double);
+          args.SetReturnType(conn, ClientTypeId.tDouble);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentsatzDisplayToLogical", args);
           return ((CacheDoubleReturnValue)args.ReturnValue).Value;
@@ -2686,7 +2685,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentsatzIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2707,7 +2706,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProzentsatzLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2729,7 +2728,7 @@ namespace DBAnlagebu.Jallero.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
           // SelektCode converts between its string display form and Int64.
-          args.SetReturnType(conn, CacheTypeCode.Int);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektCodeDisplayToLogical", args);
           return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -2753,7 +2752,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektCodeIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2774,7 +2773,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SelektCodeLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2803,7 +2802,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Void);
+          args.SetReturnType(Connection, ClientTypeId.tVoid);
           // The order is MandOid, Lang, Value. All three are strings, so the compiler cannot catch
           // a wrong order at a call site. The server returns nothing.
           args.Add(MandOid);
@@ -2827,7 +2826,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text1DisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2851,7 +2850,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text1IsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2872,7 +2871,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text1LogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2893,7 +2892,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text2DisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2917,7 +2916,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text2IsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -2938,7 +2937,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "Text2LogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2960,7 +2959,7 @@ namespace DBAnlagebu.Jallero.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
           // Text is an array of strings, but this conversion handles a single string.
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -2984,7 +2983,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TextGetObject", args);
           return ((CacheBinaryReturnValue)args.ReturnValue).Value;
         } finally {
@@ -3004,7 +3003,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           args.Add(force);
           RunMethodS("TextGetObject", args);
           return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -3028,7 +3027,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.String);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TextGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
         } finally {
@@ -3048,7 +3047,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.String);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           args.Add(force);
           RunMethodS("TextGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -3072,7 +3071,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -3093,7 +3092,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -3117,7 +3116,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TiergattungGetObject", args);
           return ((CacheBinaryReturnValue)args.ReturnValue).Value;
         } finally {
@@ -3137,7 +3136,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Binary);
+          args.SetReturnType(Connection, ClientTypeId.tBinary);
           args.Add(force);
           RunMethodS("TiergattungGetObject", args);
           return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -3158,7 +3157,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.String);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TiergattungGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
         } finally {
@@ -3181,7 +3180,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.String);
+          args.SetReturnType(Connection, ClientTypeId.tString);
           args.Add(force);
           RunMethodS("TiergattungGetObjectId", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -3201,7 +3200,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           // The proxy type is stated explicitly, as for ProdArt, so K1's runtime value does not
           // decide the argument type.
           args.Add(K1, conn, typeof(Tiergattung));
@@ -3223,7 +3222,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Boolean);
+          args.SetReturnType(conn, ClientTypeId.tBool);
           args.Add(K1, conn, typeof(Tiergattung));
           args.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TiergattungIndexExists", args);
@@ -3250,7 +3249,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(value);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TiergattungIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -3271,7 +3270,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Status);
+          args.SetReturnType(Connection, ClientTypeId.tStatus);
           // This takes the byte form and returns the server's status.
           args.Add(newvalue);
           RunMethodS("TiergattungSetObject", args);
@@ -3293,7 +3292,7 @@ namespace DBAnlagebu.Jallero.SD
         Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = Connection.GetMtdSignature();
         try {
-          args.SetReturnType(Connection, CacheTypeCode.Status);
+          args.SetReturnType(Connection, ClientTypeId.tStatus);
           // This sets the reference by ID and returns the server's status to the caller.
           args.Add(newid);
           RunMethodS("TiergattungSetObjectId", args);
@@ -3316,7 +3315,7 @@ namespace DBAnlagebu.Jallero.SD
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
           // Verrechnung converts between its string display form and Int64.
-          args.SetReturnType(conn, CacheTypeCode.Int);
+          args.SetReturnType(conn, ClientTypeId.tInt);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungDisplayToLogical", args);
           return ((CacheIntReturnValue)args.ReturnValue).Value;
@@ -3340,7 +3339,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.Status);
+          args.SetReturnType(conn, ClientTypeId.tStatus);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungIsValid", args);
           return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -3361,7 +3360,7 @@ namespace DBAnlagebu.Jallero.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
         CacheMethodSignature args = conn.GetMtdSignature();
         try {
-          args.SetReturnType(conn, CacheTypeCode.String);
+          args.SetReturnType(conn, ClientTypeId.tString);
           args.Add(_argument1);
           CacheObject.RunClassMethodS(conn, ServerClassName, "VerrechnungLogicalToDisplay", args);
           return ((CacheStringReturnValue)args.ReturnValue).Value;

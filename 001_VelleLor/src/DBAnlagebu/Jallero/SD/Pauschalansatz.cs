@@ -1,10 +1,10 @@
 using System.Collections.Generic;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Reflection;
 using System.Threading;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBAnlagebu.Jallero.SD
 {

@@ -162,7 +162,7 @@ namespace DBAnlagebu.Jallero.SD
                         // The return type has to be declared on the signature before the server
                         // call, because the cast of sig.ReturnValue below relies on the kind set
                         // here.
-                        sig.SetReturnType(Connection, CacheDbType.Double, 4);
+                        sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, 4);
                         GetPropertyS("Bezeichnung", sig);
                         return (CacheArrayOfStrings) ((CacheObjReturnValue) sig.ReturnValue).Value;
                     }
@@ -213,7 +213,7 @@ namespace DBAnlagebu.Jallero.SD
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheDbType.Int);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Code", sig);
                         // Nullable<long> carries a server-side empty value through as null.
                         // Callers must not assume that a record always has a Code.
@@ -262,7 +262,7 @@ namespace DBAnlagebu.Jallero.SD
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheDbType.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("GVE", sig);
                         // The three flags GVE, RGVE and RIGVE are nullable bools. A null from the
                         // server is distinct from false and is passed through unchanged.
@@ -309,7 +309,7 @@ namespace DBAnlagebu.Jallero.SD
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheDbType.Int);
+                        sig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("Jahr", sig);
                         return ((CacheIntReturnValue) sig.ReturnValue).Value;
                     }
@@ -354,7 +354,7 @@ namespace DBAnlagebu.Jallero.SD
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheDbType.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("RGVE", sig);
                         return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
                     }
@@ -399,7 +399,7 @@ namespace DBAnlagebu.Jallero.SD
                     CacheMethodSignature sig = this.Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, CacheDbType.Boolean);
+                        sig.SetReturnType(Connection, ClientTypeId.tBool);
                         GetPropertyS("RIGVE", sig);
                         return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
                     }
@@ -544,7 +544,7 @@ namespace DBAnlagebu.Jallero.SD
                 {
                     // A void return is still declared explicitly, because the signature is shared
                     // and must not keep a return type left over from an earlier call.
-                    sig.SetReturnType(conn, CacheDbType.Void);
+                    sig.SetReturnType(conn, ClientTypeId.tVoid);
                     sig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
                 }
@@ -568,7 +568,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     // The true flag marks this argument as by-reference, so the server's value can
                     // be read back after the call.
@@ -603,7 +603,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -633,7 +633,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Int);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -659,7 +659,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
                 }
@@ -679,7 +679,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -700,7 +700,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -722,7 +722,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
@@ -750,7 +750,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.NVarChar);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -776,7 +776,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.Binary);   
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);   
                     RunMethodS("BezeichnungGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
                 }
@@ -801,7 +801,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.Binary);   
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);   
                     sig.Add(force, false);
                     RunMethodS("BezeichnungGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -823,7 +823,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.NVarChar);   
+                    sig.SetReturnType(Connection, ClientTypeId.tString);   
                     RunMethodS("BezeichnungGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
                 }
@@ -844,7 +844,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.NVarChar);   
+                    sig.SetReturnType(Connection, ClientTypeId.tString);   
                     sig.Add(force, false);
                     RunMethodS("BezeichnungGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -869,7 +869,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -890,7 +890,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.NVarChar);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -915,7 +915,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Int);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -936,7 +936,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -957,7 +957,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.NVarChar);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -978,7 +978,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GVEDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -1003,7 +1003,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GVEIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
                 }
@@ -1023,7 +1023,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GVEIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1044,7 +1044,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.NVarChar);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GVELogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1070,7 +1070,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.NVarChar);   
+                    sig.SetReturnType(Connection, ClientTypeId.tString);   
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
                     RunMethodS("GetBezeichnung", sig);
@@ -1096,7 +1096,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.NVarChar);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(myID, false);
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
@@ -1123,7 +1123,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.NVarChar);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(Jahr, false);
                     sig.Add(Code, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByCode", sig);
@@ -1149,7 +1149,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Int);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(Jahr, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetJahr", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1174,7 +1174,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1195,7 +1195,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     sig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1217,7 +1217,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                     return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -1242,7 +1242,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1342,7 +1342,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Int);
+                    sig.SetReturnType(conn, ClientTypeId.tInt);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "JahrDisplayToLogical", sig);
                     return ((CacheIntReturnValue) sig.ReturnValue).Value;
@@ -1363,7 +1363,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "JahrIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1384,7 +1384,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.NVarChar);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "JahrLogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1405,7 +1405,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RGVEDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -1426,7 +1426,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RGVEIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
                 }
@@ -1446,7 +1446,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RGVEIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1467,7 +1467,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.NVarChar);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RGVELogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1488,7 +1488,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Boolean);
+                    sig.SetReturnType(conn, ClientTypeId.tBool);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RIGVEDisplayToLogical", sig);
                     return ((CacheBooleanReturnValue) sig.ReturnValue).Value;
@@ -1509,7 +1509,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RIGVEIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
                 }
@@ -1529,7 +1529,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RIGVEIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1550,7 +1550,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.NVarChar);
+                    sig.SetReturnType(conn, ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RIGVELogicalToDisplay", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1576,7 +1576,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.Binary);   
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);   
                     RunMethodS("RichtzahlGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
                 }
@@ -1597,7 +1597,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.Binary);   
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);   
                     sig.Add(force, false);
                     RunMethodS("RichtzahlGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1619,7 +1619,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.NVarChar);   
+                    sig.SetReturnType(Connection, ClientTypeId.tString);   
                     RunMethodS("RichtzahlGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
                 }
@@ -1640,7 +1640,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.NVarChar);   
+                    sig.SetReturnType(Connection, ClientTypeId.tString);   
                     sig.Add(force, false);
                     RunMethodS("RichtzahlGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1665,7 +1665,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "RichtzahlIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;
@@ -1691,7 +1691,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, CacheDbType.Void);   
+                    sig.SetReturnType(Connection, ClientTypeId.tVoid);   
                     sig.Add(MandOid, false);
                     sig.Add(Lang, false);
                     sig.Add(Value, false);
@@ -1714,7 +1714,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.Binary);   
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);   
                     RunMethodS("TierGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
                 }
@@ -1735,7 +1735,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.Binary);   
+                    sig.SetReturnType(Connection, ClientTypeId.tBinary);   
                     sig.Add(force, false);
                     RunMethodS("TierGetObject", sig);
                     return ((CacheBinaryReturnValue) sig.ReturnValue).Value;
@@ -1757,7 +1757,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.NVarChar);   
+                    sig.SetReturnType(Connection, ClientTypeId.tString);   
                     RunMethodS("TierGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
                 }
@@ -1778,7 +1778,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = this.Connection.GetMtdSignature();
                 try
                 {        
-                    sig.SetReturnType(Connection, CacheDbType.NVarChar);   
+                    sig.SetReturnType(Connection, ClientTypeId.tString);   
                     sig.Add(force, false);
                     RunMethodS("TierGetObjectId", sig);
                     return ((CacheStringReturnValue) sig.ReturnValue).Value;
@@ -1799,7 +1799,7 @@ namespace DBAnlagebu.Jallero.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, CacheDbType.Status);
+                    sig.SetReturnType(conn, ClientTypeId.tStatus);
                     sig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TierIsValid", sig);
                     return ((CacheStatusReturnValue) sig.ReturnValue).Value;

@@ -70,7 +70,7 @@ namespace DBFakturierung.AF.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.RType_TColtType.tString);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     // The nullable flag is sent as the only argument; it must be added after the
                     // return type is set.
                     mtdSignature.Add(fullname, false);
@@ -102,7 +102,7 @@ namespace DBFakturierung.AF.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.RType_TColtType.tInteger);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mtdSignature.Add(isclass, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBFakturierung.AF.SD.TblKopfEAF", "%IsA", mtdSignature);
                     // The cast assumes an integer result, which matches the tInteger return type

@@ -60,7 +60,7 @@ namespace DBFakturierung.AF.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.RType_TColtType.tString);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     mtdSignature.Add(fullname, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBFakturierung.AF.SD.TblSRgfEAF", "%ClassName", mtdSignature);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(mtdSignature.ReturnValue)).Value;
@@ -85,7 +85,7 @@ namespace DBFakturierung.AF.SD {
                 conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature mtdSignature = conn.GetMtdSignature();
                 try {
-                    mtdSignature.SetReturnType(conn, global::InterSystems.Data.CacheTypes.RType_TColtType.tInteger);
+                    mtdSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     mtdSignature.Add(isclass, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, "DBFakturierung.AF.SD.TblSRgfEAF", "%IsA", mtdSignature);
                     // The cast relies on the tInteger return type set above.

@@ -4,7 +4,6 @@ using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
 using System.Reflection;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBFakturierung.AF.SD
 {
@@ -58,7 +57,7 @@ namespace DBFakturierung.AF.SD
 				try
 				{
 					// Method call arguments preparation.
-					cacheMethodSignature.SetReturnType(conn, CacheDataType.DT_String);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tString);
 					cacheMethodSignature.Add(fullname, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", cacheMethodSignature);
 					return ((CacheStringReturnValue)cacheMethodSignature.ReturnValue).Value;
@@ -82,7 +81,7 @@ namespace DBFakturierung.AF.SD
 				try
 				{
 					// Method call arguments preparation.
-					cacheMethodSignature.SetReturnType(conn, CacheDataType.DT_Boolean);
+					cacheMethodSignature.SetReturnType(conn, ClientTypeId.tInt);
 					cacheMethodSignature.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cacheMethodSignature);
 					// A Boolean return still arrives as an int value, so the result is nullable

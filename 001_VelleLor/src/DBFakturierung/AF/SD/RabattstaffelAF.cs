@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBFakturierung.AF.SD
 {
@@ -60,7 +59,7 @@ namespace DBFakturierung.AF.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, ClientTypeId.tBoolean);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", msig);
           // The boolean result of %IsA arrives as an integer value and is returned as a nullable

@@ -4,7 +4,6 @@ using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace DBFakturierung.AF.SD
 {
@@ -59,7 +58,7 @@ namespace DBFakturierung.AF.SD
         CacheMethodSignature msig = conn.GetMtdSignature();
         try
         {
-          msig.SetReturnType(conn, ClientTypeId.tBoolean);
+          msig.SetReturnType(conn, ClientTypeId.tInt);
           msig.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", msig);
           // The %IsA boolean is read as an integer value and returned as a nullable Int64.

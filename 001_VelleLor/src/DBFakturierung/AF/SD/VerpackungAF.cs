@@ -7,6 +7,7 @@ namespace DBFakturierung.AF.SD
    using System.Reflection;
 
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     /// 
     /// DBFakturierung.AF.SD.VerpackungAF<br>
@@ -70,7 +71,7 @@ namespace DBFakturierung.AF.SD
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature sig = conn.GetMtdSignature();
          try {
-            sig.SetReturnType(conn, CacheDataTypes.CLIENT_STRING); // return type of the server method
+            sig.SetReturnType(conn, ClientTypeId.tString); // return type of the server method
             // The flag may be null; it is passed to the server as it stands.
             sig.Add(fullname, false);
             RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
@@ -90,7 +91,7 @@ namespace DBFakturierung.AF.SD
          conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
          CacheMethodSignature sig = conn.GetMtdSignature();
          try {
-            sig.SetReturnType(conn, CacheDataTypes.CLIENT_BOOLEAN); // return type of the server method
+            sig.SetReturnType(conn, ClientTypeId.tInt); // return type of the server method
             sig.Add(isclass, false);
             RunClassMethodS(conn, ServerClassName, "%IsA", sig);
             // The server returns a boolean as an integer value, hence the long? result rather than

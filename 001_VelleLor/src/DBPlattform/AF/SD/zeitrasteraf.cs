@@ -68,7 +68,7 @@ namespace DBPlattform.AF.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly () ;
 		        CacheMethodSignature mtdSig = conn.GetMtdSignature () ;
 		        try {
-		            mtdSig.SetReturnType (conn, CacheMethodSignature.STRING) ;
+		            mtdSig.SetReturnType (conn, ClientTypeId.tString) ;
 		            mtdSig.Add (fullname, false) ;
 		            RunClassMethodS (conn, ServerClassName, "%ClassName", mtdSig) ;
 		            return  ((CacheStringReturnValue) mtdSig.ReturnValue).Value ;
@@ -89,7 +89,7 @@ namespace DBPlattform.AF.SD
 				conn.GeneratedAssembly = Assembly.GetExecutingAssembly () ;
 		        CacheMethodSignature mtdSig = conn.GetMtdSignature () ;
 		        try {
-		            mtdSig.SetReturnType (conn, CacheMethodSignature.INT) ;
+		            mtdSig.SetReturnType (conn, ClientTypeId.tInt) ;
 		            mtdSig.Add (isclass, false) ;
 		            RunClassMethodS (conn, ServerClassName, "%IsA", mtdSig) ;
 		            return  ((CacheIntReturnValue) mtdSig.ReturnValue).Value ;

@@ -75,7 +75,7 @@ namespace DBProduktQS.AF.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheExterns.CACHE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(fullname);
           RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -107,7 +107,7 @@ namespace DBProduktQS.AF.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheExterns.CACHE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass);
           // The result is an integer, not a bool; callers should test it against zero.
           RunClassMethodS(conn, ServerClassName, "%IsA", sig);

@@ -71,7 +71,7 @@ namespace DBProduktQS.AF.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheExterns.CACHE_STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(fullname);
           RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -103,7 +103,7 @@ namespace DBProduktQS.AF.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheExterns.CACHE_INT);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass);
           RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           // Returned as a nullable long rather than bool; treat nonzero as true.

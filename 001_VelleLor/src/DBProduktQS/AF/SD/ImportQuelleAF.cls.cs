@@ -63,7 +63,7 @@ public const long ClassCheckSum = 49742L;
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
   try{
-   tempMtdSignature.SetReturnType(conn, CacheReturnType.STRING);
+   tempMtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
    tempMtdSignature.Add(fullname, false);
 
@@ -85,7 +85,7 @@ public const long ClassCheckSum = 49742L;
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
   try{
-   tempMtdSignature.SetReturnType(conn, CacheReturnType.BOOLEAN);
+   tempMtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 
    tempMtdSignature.Add(isclass, false);
 

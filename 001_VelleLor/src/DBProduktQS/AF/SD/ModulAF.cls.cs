@@ -64,7 +64,7 @@ public const long ClassCheckSum = 49742L;
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
   try{
-   tempMtdSignature.SetReturnType(conn, CacheReturnType.STRING);
+   tempMtdSignature.SetReturnType(conn, ClientTypeId.tString);
 
    tempMtdSignature.Add(fullname, false);
 
@@ -86,7 +86,7 @@ public const long ClassCheckSum = 49742L;
   conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
   CacheMethodSignature tempMtdSignature = conn.GetMtdSignature();
   try{
-   tempMtdSignature.SetReturnType(conn, CacheReturnType.BOOLEAN);
+   tempMtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 
    tempMtdSignature.Add(isclass, false);
 

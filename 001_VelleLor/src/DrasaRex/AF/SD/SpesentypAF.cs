@@ -3,7 +3,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Internal;
 namespace DrasaRex.AF.SD
 {
   /// <summary>
@@ -65,7 +64,7 @@ namespace DrasaRex.AF.SD
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try {
-        mtdSignature.SetReturnType(conn,ClientTypeId.tBoolean);
+        mtdSignature.SetReturnType(conn,ClientTypeId.tInt);
         mtdSignature.Add(isclass, false);
         CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",mtdSignature);
         return ((CacheIntReturnValue)mtdSignature.ReturnValue).Value;

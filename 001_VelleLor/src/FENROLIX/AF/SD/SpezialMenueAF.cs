@@ -64,7 +64,7 @@ public class SpezialMenueAF : CacheObject
 
 			try
 			{
-				MtdSig.SetReturnType(conn,CacheProcedureParamType.CacheTypeString);
+				MtdSig.SetReturnType(conn,ClientTypeId.tString);
 
 				MtdSig.Add(fullname, false);
 
@@ -96,7 +96,7 @@ public class SpezialMenueAF : CacheObject
 
 			try
 			{
-				MtdSig.SetReturnType(conn,CacheProcedureParamType.CacheTypeInteger);
+				MtdSig.SetReturnType(conn,ClientTypeId.tInt);
 
 				MtdSig.Add(isclass, false);
 

@@ -72,7 +72,7 @@ namespace FenreRa.AF.SD {
                 try {
                     // The STRING return type must match the cast to CacheStringReturnValue below;
                     // change both together.
-                    cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     cms.Add(fullname, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", cms);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(cms.ReturnValue)).Value;
@@ -92,7 +92,7 @@ namespace FenreRa.AF.SD {
                 try {
                     // BIT is read back through CacheIntReturnValue, hence the nullable Int64
                     // result rather than a bool.
-                    cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BIT);
+                    cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     cms.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cms);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(cms.ReturnValue)).Value;

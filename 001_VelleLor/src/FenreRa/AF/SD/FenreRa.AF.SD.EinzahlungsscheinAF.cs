@@ -63,7 +63,7 @@ namespace FenreRa.AF.SD {
                 InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
                 try {
                     // Keep in step with the CacheStringReturnValue cast.
-                    cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.STRING);
+                    cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     cms.Add(fullname, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", cms);
                     return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)(cms.ReturnValue)).Value;
@@ -81,7 +81,7 @@ namespace FenreRa.AF.SD {
                 InterSystems.Data.CacheTypes.CacheMethodSignature cms = conn.GetMtdSignature();
                 try {
                     // BIT result arrives as CacheIntReturnValue, hence nullable Int64.
-                    cms.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataType.BIT);
+                    cms.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     cms.Add(isclass, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cms);
                     return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)(cms.ReturnValue)).Value;

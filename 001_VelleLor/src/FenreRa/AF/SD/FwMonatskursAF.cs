@@ -6,6 +6,7 @@ namespace FenreRa.AF.SD
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	/// <summary>
 	/// Client proxy for the server class named in ServerClassName; every call runs against that
@@ -89,7 +90,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.VOID);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tVoid);
 					methodSignature.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", methodSignature);
 				}
@@ -118,7 +119,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.STATUS);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					methodSignature.Add(concurrency, false);
 					methodSignature.Add(deletecount, true);
 					methodSignature.Add(instancecount, true);
@@ -151,7 +152,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.STATUS);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					methodSignature.Add(concurrency, false);
 					methodSignature.Add(deletecount, true);
 					methodSignature.Add(instancecount, true);
@@ -183,7 +184,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.INTEGER);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					methodSignature.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -211,7 +212,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.STATUS);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
 				}
@@ -233,7 +234,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.STATUS);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					methodSignature.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -256,7 +257,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.STATUS);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					methodSignature.Add(pStartId, false);
 					methodSignature.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", methodSignature);
@@ -280,7 +281,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.STATUS);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					methodSignature.Add(pStartId, false);
 					methodSignature.Add(pEndId, false);
 					methodSignature.Add(lockExtent, false);
@@ -310,7 +311,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.STATUS);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					methodSignature.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
 					return ((CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -333,7 +334,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.STATUS);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tStatus);
 					methodSignature.Add(K1, false);
 					methodSignature.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", methodSignature);
@@ -358,7 +359,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.BOOLEAN);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					methodSignature.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);
 					return ((CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -386,7 +387,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.BOOLEAN);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tBool);
 					methodSignature.Add(K1, false);
 					methodSignature.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", methodSignature);

@@ -6,6 +6,7 @@ namespace FenreRa.AF.SD
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	/// <summary>
 	/// Derives from CacheObject rather than CachePersistent, so it has no open, exists or delete
@@ -65,7 +66,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.STRING);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tString);
 					methodSignature.Add(fullname, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", methodSignature);
 					return ((CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -93,7 +94,7 @@ namespace FenreRa.AF.SD
 				CacheMethodSignature methodSignature = conn.GetMtdSignature();
 
 				try {
-					methodSignature.SetReturnType(conn, (int)CacheSysDataType.INTEGER);
+					methodSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
 					methodSignature.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", methodSignature);
 					return ((CacheIntReturnValue)methodSignature.ReturnValue).Value;

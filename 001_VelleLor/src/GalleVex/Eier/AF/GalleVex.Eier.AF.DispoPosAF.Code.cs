@@ -82,7 +82,7 @@ public class DispoPosAF: global::InterSystems.Data.CacheTypes.CacheObject
 			CacheMethodSignature _Signature__ = conn.GetMtdSignature();
 			try
 			{
-				_Signature__.SetReturnType(conn, CacheDataType.STRING);
+				_Signature__.SetReturnType(conn, ClientTypeId.tString);
 				// The nullable flag is passed through unchanged, so null is sent as is.
 				_Signature__.Add(fullname, false);
 
@@ -109,7 +109,7 @@ public class DispoPosAF: global::InterSystems.Data.CacheTypes.CacheObject
 			CacheMethodSignature _Signature__ = conn.GetMtdSignature();
 			try
 			{
-				_Signature__.SetReturnType(conn, CacheDataType.INTEGER);
+				_Signature__.SetReturnType(conn, ClientTypeId.tInt);
 				_Signature__.Add(isclass, false);
 
 				CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", _Signature__);

@@ -4,7 +4,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using sl = InterSystems.Data.CacheClient.ObjBind.StringLengths;
 
 namespace GalleVex.Fakt.AF
 {
@@ -68,7 +67,7 @@ namespace GalleVex.Fakt.AF
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(fullname);
 					RunClassMethodS(conn, ServerClassName, "%ClassName", mtdSig);
 					// The cast expects the VarChar return type set above. Changing one without the
@@ -94,7 +93,7 @@ namespace GalleVex.Fakt.AF
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Bit);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(isclass);
 					RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 					// The server returns a Bit, read here as 1 or 0. The value is null when the

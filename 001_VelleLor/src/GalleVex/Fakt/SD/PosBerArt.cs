@@ -3,6 +3,7 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 using System.Reflection;
 using System.Collections.Generic;
 
@@ -230,7 +231,7 @@ using System.Collections.Generic;
                         // The declared type INTEGER must match the CacheIntReturnValue cast in the
                         // return statement below. With a different declared type, that cast fails
                         // at run time.
-                        msig.SetReturnType(Connection, CacheDataType.INTEGER);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("BerechnungsArt", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -279,7 +280,7 @@ using System.Collections.Generic;
                     try
                     {
                         // Two type codes: an array collection whose elements are strings.
-                        msig.SetReturnType(Connection, CacheCollectionType.ARRAYOF, CacheDataType.STRING);
+                        msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         GetPropertyS("Bezeichnung1", msig);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)msig.ReturnValue).Value;
                     }
@@ -323,7 +324,7 @@ using System.Collections.Generic;
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(Connection, CacheCollectionType.ARRAYOF, CacheDataType.STRING);
+                        msig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         GetPropertyS("Bezeichnung2", msig);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)msig.ReturnValue).Value;
                     }
@@ -371,7 +372,7 @@ using System.Collections.Generic;
                     {
                         // DECIMAL here must agree with the CacheDecimalReturnValue cast in the
                         // return statement below.
-                        msig.SetReturnType(Connection, CacheDataType.DECIMAL);
+                        msig.SetReturnType(Connection, ClientTypeId.tDecimal);
                         GetPropertyS("Faktor", msig);
                         return ((CacheDecimalReturnValue)msig.ReturnValue).Value;
                     }
@@ -459,7 +460,7 @@ using System.Collections.Generic;
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(Connection, CacheDataType.STRING);
+                        msig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Mandant", msig);
                         return ((CacheStringReturnValue)msig.ReturnValue).Value;
                     }
@@ -501,7 +502,7 @@ using System.Collections.Generic;
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(Connection, CacheDataType.INTEGER);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("PositionAuftrag", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -543,7 +544,7 @@ using System.Collections.Generic;
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(Connection, CacheDataType.INTEGER);
+                        msig.SetReturnType(Connection, ClientTypeId.tInt);
                         GetPropertyS("PositionsNr", msig);
                         return ((CacheIntReturnValue)msig.ReturnValue).Value;
                     }
@@ -589,7 +590,7 @@ using System.Collections.Generic;
                     CacheMethodSignature msig = Connection.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(Connection, CacheDataType.STRING);
+                        msig.SetReturnType(Connection, ClientTypeId.tString);
                         GetPropertyS("Tabellenkopf", msig);
                         return ((CacheStringReturnValue)msig.ReturnValue).Value;
                     }
@@ -634,7 +635,7 @@ using System.Collections.Generic;
                 {
                     // VOID still has to be declared, so that the provider does not expect a return
                     // value.
-                    msig.SetReturnType(conn, CacheDataType.VOID);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
                 }
@@ -657,7 +658,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     // The order of Add calls fixes each argument's position: concurrency at 0,
                     // deletecount at 1 and instancecount at 2. The read-backs below depend on this
                     // order.
@@ -695,7 +696,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -724,7 +725,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.INTEGER);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -748,7 +749,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
                 }
@@ -770,7 +771,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -790,7 +791,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -815,7 +816,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     msig.Add(lockExtent, false);
@@ -842,7 +843,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("ArtikelGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -865,7 +866,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("ArtikelGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -889,7 +890,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("ArtikelGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -909,7 +910,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("ArtikelGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -933,7 +934,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -958,7 +959,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STATUS);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("ArtikelSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -982,7 +983,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STATUS);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("ArtikelSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1006,7 +1007,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.INTEGER);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BerechnungsArtDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1030,7 +1031,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BerechnungsArtIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1053,7 +1054,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "BerechnungsArtLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1073,7 +1074,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bezeichnung1DisplayToLogical", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1098,7 +1099,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("Bezeichnung1GetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -1118,7 +1119,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("Bezeichnung1GetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1139,7 +1140,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("Bezeichnung1GetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -1159,7 +1160,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("Bezeichnung1GetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1179,7 +1180,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bezeichnung1IsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1199,7 +1200,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bezeichnung1LogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1219,7 +1220,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bezeichnung2DisplayToLogical", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1240,7 +1241,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("Bezeichnung2GetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -1260,7 +1261,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("Bezeichnung2GetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1281,7 +1282,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("Bezeichnung2GetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -1301,7 +1302,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("Bezeichnung2GetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1321,7 +1322,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bezeichnung2IsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1341,7 +1342,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "Bezeichnung2LogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1366,7 +1367,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.DOUBLE);
+                    msig.SetReturnType(conn, ClientTypeId.tDouble);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorDisplayToLogical", msig);
                     return ((CacheDoubleReturnValue)msig.ReturnValue).Value;
@@ -1386,7 +1387,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1409,7 +1410,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FaktorLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1434,7 +1435,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     RunMethodS("GetBezeichnung1", msig);
@@ -1459,7 +1460,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(myID, false);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
@@ -1482,7 +1483,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     RunMethodS("GetBezeichnung2", msig);
@@ -1503,7 +1504,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(myID, false);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
@@ -1529,7 +1530,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     msig.Add(Nr, false);
                     msig.Add(KundenGrp, false);
@@ -1555,7 +1556,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1575,7 +1576,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1595,7 +1596,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1615,7 +1616,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1635,7 +1636,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1655,7 +1656,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1675,7 +1676,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1695,7 +1696,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -1742,7 +1743,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.INTEGER);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -1766,7 +1767,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -1786,7 +1787,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1811,7 +1812,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.TRUTHVALUE);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -1835,7 +1836,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.TRUTHVALUE);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -1936,7 +1937,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     RunMethodS("KundengruppeGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
                 }
@@ -1956,7 +1957,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+                    msig.SetReturnType(Connection, ClientTypeId.tBinary);
                     msig.Add(force, false);
                     RunMethodS("KundengruppeGetObject", msig);
                     return ((CacheBinaryReturnValue)msig.ReturnValue).Value;
@@ -1977,7 +1978,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     RunMethodS("KundengruppeGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
                 }
@@ -1997,7 +1998,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STRING);
+                    msig.SetReturnType(Connection, ClientTypeId.tString);
                     msig.Add(force, false);
                     RunMethodS("KundengruppeGetObjectId", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2017,7 +2018,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "KundengruppeIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2038,7 +2039,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STATUS);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newvalue, false);
                     RunMethodS("KundengruppeSetObject", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2059,7 +2060,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.STATUS);
+                    msig.SetReturnType(Connection, ClientTypeId.tStatus);
                     msig.Add(newid, false);
                     RunMethodS("KundengruppeSetObjectId", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2079,7 +2080,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2103,7 +2104,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.TRUTHVALUE);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msig);
                     return ((CacheBooleanReturnValue)msig.ReturnValue).Value;
@@ -2123,7 +2124,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.TRUTHVALUE);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", msig);
@@ -2145,7 +2146,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2165,7 +2166,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2185,7 +2186,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.INTEGER);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionAuftragDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -2205,7 +2206,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionAuftragIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2225,7 +2226,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionAuftragLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2245,7 +2246,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.INTEGER);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", msig);
                     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -2265,7 +2266,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2285,7 +2286,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2310,7 +2311,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.VOID);
+                    msig.SetReturnType(Connection, ClientTypeId.tVoid);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     msig.Add(Value, false);
@@ -2332,7 +2333,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = Connection.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(Connection, CacheDataType.VOID);
+                    msig.SetReturnType(Connection, ClientTypeId.tVoid);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     msig.Add(Value, false);
@@ -2353,7 +2354,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfDisplayToLogical", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -2373,7 +2374,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfIsValid", msig);
                     return ((CacheStatusReturnValue)msig.ReturnValue).Value;
@@ -2393,7 +2394,7 @@ using System.Collections.Generic;
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheDataType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TabellenkopfLogicalToDisplay", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;

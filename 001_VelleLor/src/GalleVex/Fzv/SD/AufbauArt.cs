@@ -45,7 +45,7 @@ namespace GalleVex.Fzv.SD
                     CacheMethodSignature msig = conn.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(conn, CacheVarType.NSTRING);
+                        msig.SetReturnType(conn, ClientTypeId.tString);
                         this.GetPropertyS("AktMandant", msig);
                         // The cast chain must match the return type declared just above. If
                         // SetReturnType is changed without the casts, this line throws
@@ -99,7 +99,7 @@ namespace GalleVex.Fzv.SD
                     CacheMethodSignature msig = conn.GetMtdSignature();
                     try
                     {
-                        msig.SetReturnType(conn, CacheVarType.BIGINT);
+                        msig.SetReturnType(conn, ClientTypeId.tInt);
                         this.GetPropertyS("Code", msig);
                         // Declared as BIGINT, so the value arrives as CacheIntReturnValue and is
                         // exposed as long?.
@@ -195,7 +195,7 @@ namespace GalleVex.Fzv.SD
                     {
                         // Declared as an ARRAY of NSTRING, so the value arrives as an object and
                         // is cast to CacheArrayOfStrings.
-                        msig.SetReturnType(conn, CacheVarType.ARRAY, CacheVarType.NSTRING);
+                        msig.SetReturnType(conn, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         this.GetPropertyS("Text", msig);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)(msig.ReturnValue)).Value;
                     }
@@ -241,7 +241,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.VOID);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
                     msig.Add(id, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", msig);
                 }
@@ -266,7 +266,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add((long?)concurrency, false);
                     // The true flag sends deletecount by reference, and only by-reference
                     // arguments are read back after the call. The caller's incoming value is still
@@ -303,7 +303,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add((long?)concurrency, false);
                     msig.Add(deletecount, true);
                     msig.Add(instancecount, true);
@@ -336,7 +336,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.BIGINT);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                     return (long?)((CacheIntReturnValue)(msig.ReturnValue)).Value;
@@ -363,7 +363,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return (CacheStatus)((CacheStatusReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -384,7 +384,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
                     return (CacheStatus)((CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -406,7 +406,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", msig);
@@ -429,7 +429,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(pStartId, false);
                     msig.Add(pEndId, false);
                     // lockExtent goes last, after both ids, so both ids must be given to send it.
@@ -454,7 +454,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantDisplayToLogical", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -480,7 +480,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", msig);
                     return (bool?)((CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -505,7 +505,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIdxExists", msig);
@@ -531,7 +531,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantIsValid", msig);
                     return (CacheStatus)((CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -553,7 +553,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "AktMandantLogicalToDisplay", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -575,7 +575,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.BIGINT);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", msig);
                     return (long?)((CacheIntReturnValue)(msig.ReturnValue)).Value;
@@ -601,7 +601,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add((long?)K1, false);
                     msig.Add((long?)K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", msig);
@@ -627,7 +627,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add((long?)K1, false);
                     msig.Add((long?)K2, false);
                     msig.Add((long?)concurrency, false);
@@ -651,7 +651,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((long?)K1, false);
                     msig.Add((long?)K2, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", msig);
@@ -674,7 +674,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add((long?)K1, false);
                     msig.Add((long?)K2, false);
                     msig.Add(id, true);
@@ -785,7 +785,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", msig);
                     return (CacheStatus)((CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -807,7 +807,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add((long?)_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -835,7 +835,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.ID);
+                    msig.SetReturnType(conn, ClientTypeId.tBinary);
                     this.RunMethodS("FahrzeugGetObject", msig);
                     return (byte[])((CacheBinaryReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -857,7 +857,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.ID);
+                    msig.SetReturnType(conn, ClientTypeId.tBinary);
                     msig.Add((long?)force, false);
                     this.RunMethodS("FahrzeugGetObject", msig);
                     return (byte[])((CacheBinaryReturnValue)(msig.ReturnValue)).Value;
@@ -880,7 +880,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     this.RunMethodS("FahrzeugGetObjectId", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -902,7 +902,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add((long?)force, false);
                     this.RunMethodS("FahrzeugGetObjectId", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -924,7 +924,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(value, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "FahrzeugIsValid", msig);
                     return (CacheStatus)((CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -951,7 +951,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastStatusByMandant", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -973,7 +973,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -995,7 +995,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1017,7 +1017,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1039,7 +1039,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1061,7 +1061,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1083,7 +1083,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1105,7 +1105,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1127,7 +1127,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1175,7 +1175,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.BIGINT);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", msig);
                     return (long?)((CacheIntReturnValue)(msig.ReturnValue)).Value;
@@ -1202,7 +1202,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     this.RunMethodS("GetText", msig);
@@ -1225,7 +1225,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(myID, false);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
@@ -1253,7 +1253,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
                     return (CacheStatus)((CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1275,7 +1275,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(K1, false);
                     msig.Add((long?)concurrency, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", msig);
@@ -1298,7 +1298,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
                     return (bool?)((CacheBooleanReturnValue)(msig.ReturnValue)).Value;
@@ -1320,7 +1320,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tBool);
                     msig.Add(K1, false);
                     msig.Add(id, true);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", msig);
@@ -1426,7 +1426,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.VOID);
+                    msig.SetReturnType(conn, ClientTypeId.tVoid);
                     msig.Add(MandOid, false);
                     msig.Add(Lang, false);
                     msig.Add(Value, false);
@@ -1449,7 +1449,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1475,7 +1475,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.ID);
+                    msig.SetReturnType(conn, ClientTypeId.tBinary);
                     this.RunMethodS("TextGetObject", msig);
                     return (byte[])((CacheBinaryReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -1497,7 +1497,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.ID);
+                    msig.SetReturnType(conn, ClientTypeId.tBinary);
                     msig.Add((long?)force, false);
                     this.RunMethodS("TextGetObject", msig);
                     return (byte[])((CacheBinaryReturnValue)(msig.ReturnValue)).Value;
@@ -1520,7 +1520,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     this.RunMethodS("TextGetObjectId", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
                 }
@@ -1542,7 +1542,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add((long?)force, false);
                     this.RunMethodS("TextGetObjectId", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1564,7 +1564,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.STATUS);
+                    msig.SetReturnType(conn, ClientTypeId.tStatus);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", msig);
                     return (CacheStatus)((CacheStatusReturnValue)(msig.ReturnValue)).Value;
@@ -1586,7 +1586,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, CacheVarType.NSTRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", msig);
                     return (string)((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -1824,8 +1824,8 @@ namespace GalleVex.Fzv.SD
             // These four entries describe the four properties above. Their name strings must match
             // the names passed to GetPropertyS and SetPropertyS exactly. The capacity 4 given to
             // PropertyInfoColn assumes this count.
-            PropertyInfoColn.Add(new PropertyInfo("AktMandant", CacheVarType.NSTRING, 0, 1518L));
-            PropertyInfoColn.Add(new PropertyInfo("Code", CacheVarType.BIGINT, 0, 30524L));
+            PropertyInfoColn.Add(new PropertyInfo("AktMandant", ClientTypeId.tString, 0, 1518L));
+            PropertyInfoColn.Add(new PropertyInfo("Code", ClientTypeId.tInt, 0, 30524L));
             PropertyInfoColn.Add(new PropertyInfo("Fahrzeug", 0, 5, 14985L));
             PropertyInfoColn.Add(new PropertyInfo("Text", 0, 2, 54996L));
             // Dictionary.Add throws on a duplicate key. Here that surfaces as a

@@ -4,6 +4,7 @@ namespace GalleVex.Fzv.SD
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 	using System;
 	using System.Collections.Generic;
 	using System.Reflection;

@@ -186,7 +186,7 @@ namespace GalleVex.Fzv.SD
                     {
                         // The return type must be declared before the call so the reply is decoded
                         // as a string. The cast two lines down depends on it.
-                        mtdSig.SetReturnType( Connection, CacheDataType.Cache_STRING );
+                        mtdSig.SetReturnType( Connection, ClientTypeId.tString );
                         GetPropertyS( "AktMandant", mtdSig );
                         CacheStringReturnValue ret = ( CacheStringReturnValue )mtdSig.ReturnValue;
 
@@ -239,7 +239,7 @@ namespace GalleVex.Fzv.SD
                     {
                         // Cache_INT here must agree with the CacheIntReturnValue cast below, or
                         // the cast fails at run time.
-                        mtdSig.SetReturnType( Connection, CacheDataType.Cache_INT );
+                        mtdSig.SetReturnType( Connection, ClientTypeId.tInt );
                         GetPropertyS( "Code", mtdSig );
                         CacheIntReturnValue ret = ( CacheIntReturnValue )mtdSig.ReturnValue;
 
@@ -397,7 +397,7 @@ namespace GalleVex.Fzv.SD
                     {
                         // Declares an array whose elements are strings, matching the
                         // CacheArrayOfStrings cast below.
-                        mtdSig.SetReturnType( Connection, CacheDataType.Cache_ARRAY, CacheDataType.Cache_STRING );
+                        mtdSig.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
                         GetPropertyS( "Text", mtdSig );
                         CacheObjReturnValue ret = ( CacheObjReturnValue )mtdSig.ReturnValue;
 
@@ -427,7 +427,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_UNDEFINED );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tVoid );
                     mtdSig.Add( id );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", mtdSig );
                 }
@@ -451,7 +451,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( concurrency );
                     // The true flag marks the argument as passed by reference, so the server can
                     // write it back.
@@ -486,7 +486,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( concurrency );
                     mtdSig.Add( deletecount, true );
                     mtdSig.Add( instancecount, true );
@@ -518,7 +518,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_INT );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tInt );
                     mtdSig.Add( isclass );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", mtdSig );
 
@@ -545,7 +545,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSig );
 
                     CacheStatus ret = ( ( CacheStatusReturnValue )mtdSig.ReturnValue ).Value;
@@ -570,7 +570,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( pStartId );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSig );
 
@@ -596,7 +596,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( pStartId );
                     mtdSig.Add( pEndId );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", mtdSig );
@@ -623,7 +623,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( pStartId );
                     mtdSig.Add( pEndId );
                     mtdSig.Add( lockExtent );
@@ -651,7 +651,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( _argument1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "AktMandantDisplayToLogical", mtdSig );
 
@@ -677,7 +677,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_BOOLEAN );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tBool );
                     mtdSig.Add( K1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "AktMandantIdxExists", mtdSig );
 
@@ -703,7 +703,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_BOOLEAN );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tBool );
                     mtdSig.Add( K1 );
                     mtdSig.Add( id, true );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "AktMandantIdxExists", mtdSig );
@@ -732,7 +732,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( _argument1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "AktMandantIsValid", mtdSig );
 
@@ -758,7 +758,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( _argument1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "AktMandantLogicalToDisplay", mtdSig );
 
@@ -785,7 +785,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_INT );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tInt );
                     mtdSig.Add( _argument1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "CodeDisplayToLogical", mtdSig );
 
@@ -812,7 +812,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( K1 );
                     mtdSig.Add( K2 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "CodeIndexDelete", mtdSig );
@@ -839,7 +839,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( K1 );
                     mtdSig.Add( K2 );
                     mtdSig.Add( concurrency );
@@ -867,7 +867,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_BOOLEAN );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tBool );
                     mtdSig.Add( K1 );
                     mtdSig.Add( K2 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "CodeIndexExists", mtdSig );
@@ -894,7 +894,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_BOOLEAN );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tBool );
                     mtdSig.Add( K1 );
                     mtdSig.Add( K2 );
                     mtdSig.Add( id, true );
@@ -1014,7 +1014,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( _argument1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "CodeIsValid", mtdSig );
 
@@ -1040,7 +1040,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( _argument1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "CodeLogicalToDisplay", mtdSig );
 
@@ -1068,7 +1068,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_BINARY_STREAM );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
                     RunMethodS( "FahrzeugGetObject", mtdSig );
 
                     Byte [] ret = ( ( CacheBinaryReturnValue )mtdSig.ReturnValue ).Value;
@@ -1094,7 +1094,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_BINARY_STREAM );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
                     mtdSig.Add( force );
                     RunMethodS( "FahrzeugGetObject", mtdSig );
 
@@ -1121,7 +1121,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tString );
                     RunMethodS( "FahrzeugGetObjectId", mtdSig );
 
                     String ret = ( ( CacheStringReturnValue )mtdSig.ReturnValue ).Value;
@@ -1147,7 +1147,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tString );
                     mtdSig.Add( force );
                     RunMethodS( "FahrzeugGetObjectId", mtdSig );
 
@@ -1173,7 +1173,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( value );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "FahrzeugIsValid", mtdSig );
 
@@ -1200,7 +1200,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( MandOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetLastStatusByMandant", mtdSig );
 
@@ -1227,7 +1227,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( MandantOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandEMail", mtdSig );
 
@@ -1250,7 +1250,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( MandantOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandKurzname", mtdSig );
 
@@ -1273,7 +1273,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( MandantOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandName", mtdSig );
 
@@ -1296,7 +1296,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( MandantOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandOrt", mtdSig );
 
@@ -1319,7 +1319,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( MandantOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandPlz", mtdSig );
 
@@ -1342,7 +1342,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( MandantOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandStrasse", mtdSig );
 
@@ -1365,7 +1365,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( MandantOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandTelefon", mtdSig );
 
@@ -1388,7 +1388,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( MandantOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandTelefon2", mtdSig );
 
@@ -1441,7 +1441,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_INT );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tInt );
                     mtdSig.Add( MandantOid );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandantnr", mtdSig );
 
@@ -1469,7 +1469,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tString );
                     mtdSig.Add( MandOid );
                     mtdSig.Add( Lang );
                     RunMethodS( "GetText", mtdSig );
@@ -1497,7 +1497,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( myID );
                     mtdSig.Add( MandOid );
                     mtdSig.Add( Lang );
@@ -1525,7 +1525,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( K1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", mtdSig );
 
@@ -1551,7 +1551,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( K1 );
                     mtdSig.Add( concurrency );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", mtdSig );
@@ -1578,7 +1578,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_BOOLEAN );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tBool );
                     mtdSig.Add( K1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", mtdSig );
 
@@ -1604,7 +1604,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_BOOLEAN );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tBool );
                     mtdSig.Add( K1 );
                     mtdSig.Add( id, true );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", mtdSig );
@@ -1717,7 +1717,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_BINARY_STREAM );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
                     RunMethodS( "STKopfGetObject", mtdSig );
 
                     Byte [] ret = ( ( CacheBinaryReturnValue )mtdSig.ReturnValue ).Value;
@@ -1743,7 +1743,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_BINARY_STREAM );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
                     mtdSig.Add( force );
                     RunMethodS( "STKopfGetObject", mtdSig );
 
@@ -1770,7 +1770,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tString );
                     RunMethodS( "STKopfGetObjectId", mtdSig );
 
                     String ret = ( ( CacheStringReturnValue )mtdSig.ReturnValue ).Value;
@@ -1793,7 +1793,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tString );
                     mtdSig.Add( force );
                     RunMethodS( "STKopfGetObjectId", mtdSig );
 
@@ -1819,7 +1819,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( value );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "STKopfIsValid", mtdSig );
 
@@ -1847,7 +1847,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_UNDEFINED );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tVoid );
                     mtdSig.Add( MandOid );
                     mtdSig.Add( Lang );
                     mtdSig.Add( Value );
@@ -1872,7 +1872,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( _argument1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "TextDisplayToLogical", mtdSig );
 
@@ -1900,7 +1900,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_BINARY_STREAM );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
                     RunMethodS( "TextGetObject", mtdSig );
 
                     Byte [] ret = ( ( CacheBinaryReturnValue )mtdSig.ReturnValue ).Value;
@@ -1923,7 +1923,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_BINARY_STREAM );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tBinary );
                     mtdSig.Add( force );
                     RunMethodS( "TextGetObject", mtdSig );
 
@@ -1950,7 +1950,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tString );
                     RunMethodS( "TextGetObjectId", mtdSig );
 
                     String ret = ( ( CacheStringReturnValue )mtdSig.ReturnValue ).Value;
@@ -1973,7 +1973,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = Connection.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( Connection, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( Connection, ClientTypeId.tString );
                     mtdSig.Add( force );
                     RunMethodS( "TextGetObjectId", mtdSig );
 
@@ -1999,7 +1999,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STATUS );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tStatus );
                     mtdSig.Add( _argument1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "TextIsValid", mtdSig );
 
@@ -2022,7 +2022,7 @@ namespace GalleVex.Fzv.SD
                 CacheMethodSignature mtdSig = conn.GetMtdSignature();
                 try
                 {
-                    mtdSig.SetReturnType( conn, CacheDataType.Cache_STRING );
+                    mtdSig.SetReturnType( conn, ClientTypeId.tString );
                     mtdSig.Add( _argument1 );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "TextLogicalToDisplay", mtdSig );
 

@@ -1,6 +1,7 @@
 namespace GalleVex.Label.AF
 {
 using System;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
@@ -50,7 +51,7 @@ public static string SysClassName(CacheConnection conn, bool? fullname)
           conn.GeneratedAssembly = gen;
           CacheMethodSignature mSig = conn.GetMtdSignature();
           try {
-    mSig.SetReturnType(conn, CacheMethodSignature.CacheRetType.RET_STR);
+    mSig.SetReturnType(conn, ClientTypeId.tString);
   	// The false flag passes the argument by value; a null fullname is sent as a missing argument.
   	mSig.Add(fullname, false);
 	CacheObject.RunClassMethodS(conn, @"GalleVex.Label.AF.KontrolleDetailAF", @"%ClassName", mSig);
@@ -70,7 +71,7 @@ public static long? SysIsA(CacheConnection conn, string isclass)
           conn.GeneratedAssembly = gen;
           CacheMethodSignature mSig = conn.GetMtdSignature();
           try {
-    mSig.SetReturnType(conn, CacheMethodSignature.CacheRetType.RET_INT);
+    mSig.SetReturnType(conn, ClientTypeId.tInt);
   	mSig.Add(isclass, false);
 	// The result is an integer flag from the server, returned as long? so a null server value
 	// stays null.

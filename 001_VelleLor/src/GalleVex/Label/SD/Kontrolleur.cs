@@ -805,7 +805,7 @@ namespace GalleVex.Label.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -826,7 +826,7 @@ namespace GalleVex.Label.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           // The id is passed by reference at position 1, right after K1 at position 0, which is
           // why the read-back uses Arguments[1].
@@ -1273,7 +1273,7 @@ namespace GalleVex.Label.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           // Looks the key up in the tenant index; the overload with ref id also returns the
           // matching id at position 1.
@@ -1296,7 +1296,7 @@ namespace GalleVex.Label.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, ClientTypeId.tBoolean);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);

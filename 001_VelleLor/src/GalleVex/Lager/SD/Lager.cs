@@ -55,20 +55,20 @@ public class Lager : CachePersistent
     // Each entry gives the property name, its type code, a 0 and the number Validate checks. All
     // the Boolean flags share the value 56241, so a flag's type change on the server would show up
     // against this shared value.
-    PropertyInfoColn.Add(new PropertyInfo("Abnehmer", CacheTypeCode.Boolean, 0, 56241L));
-    PropertyInfoColn.Add(new PropertyInfo("AnzGeb", CacheTypeCode.Boolean, 0, 56241L));
-    PropertyInfoColn.Add(new PropertyInfo("EigentuemerGeb", CacheTypeCode.Boolean, 0, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("Abnehmer", ClientTypeId.tBool, 0, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("AnzGeb", ClientTypeId.tBool, 0, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("EigentuemerGeb", ClientTypeId.tBool, 0, 56241L));
     // Gebinde is the only object-typed property. Its getter and setter marshal an ICacheObject,
     // not a scalar.
-    PropertyInfoColn.Add(new PropertyInfo("Gebinde", CacheTypeCode.Object, 0, 16830L));
-    PropertyInfoColn.Add(new PropertyInfo("Kalibriert", CacheTypeCode.Boolean, 0, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("Gebinde", ClientTypeId.tObject, 0, 16830L));
+    PropertyInfoColn.Add(new PropertyInfo("Kalibriert", ClientTypeId.tBool, 0, 56241L));
     // Mandant is stored as a string. The GetMand* class methods take a MandantOid string rather
     // than this property.
-    PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheTypeCode.String, 0, 1518L));
-    PropertyInfoColn.Add(new PropertyInfo("Nettogewicht", CacheTypeCode.Boolean, 0, 56241L));
-    PropertyInfoColn.Add(new PropertyInfo("Produzent", CacheTypeCode.Boolean, 0, 56241L));
-    PropertyInfoColn.Add(new PropertyInfo("Sorte", CacheTypeCode.Boolean, 0, 56241L));
-    PropertyInfoColn.Add(new PropertyInfo("Sortiert", CacheTypeCode.Boolean, 0, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, 0, 1518L));
+    PropertyInfoColn.Add(new PropertyInfo("Nettogewicht", ClientTypeId.tBool, 0, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("Produzent", ClientTypeId.tBool, 0, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("Sorte", ClientTypeId.tBool, 0, 56241L));
+    PropertyInfoColn.Add(new PropertyInfo("Sortiert", ClientTypeId.tBool, 0, 56241L));
     // The capacity of 52 equals the 52 names added below, which are sorted alphabetically. If a
     // name is added or removed, adjust the capacity as well.
     CheckSumMethodDict = new Dictionary<string,int>(52);
@@ -199,7 +199,7 @@ public class Lager : CachePersistent
           // The return type must be declared before the call so the result can be read back as
           // CacheBooleanReturnValue. Declaring another type would make the cast below throw
           // InvalidCastException.
-          callsignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+          callsignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Abnehmer", callsignature);
           // The value is nullable. Whatever Value holds is passed through as is, with no default
           // put in its place.
@@ -246,7 +246,7 @@ public class Lager : CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
         try {
-          callsignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+          callsignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("AnzGeb", callsignature);
           return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
         }  finally {
@@ -282,7 +282,7 @@ public class Lager : CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
         try {
-          callsignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+          callsignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("EigentuemerGeb", callsignature);
           return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
         }  finally {
@@ -359,7 +359,7 @@ public class Lager : CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
         try {
-          callsignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+          callsignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Kalibriert", callsignature);
           return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
         }  finally {
@@ -396,7 +396,7 @@ public class Lager : CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
         try {
-          callsignature.SetReturnType(Connection, CacheTypeCode.String);
+          callsignature.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", callsignature);
           return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
         }  finally {
@@ -434,7 +434,7 @@ public class Lager : CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
         try {
-          callsignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+          callsignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Nettogewicht", callsignature);
           return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
         }  finally {
@@ -470,7 +470,7 @@ public class Lager : CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
         try {
-          callsignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+          callsignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Produzent", callsignature);
           return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
         }  finally {
@@ -506,7 +506,7 @@ public class Lager : CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
         try {
-          callsignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+          callsignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Sorte", callsignature);
           return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
         }  finally {
@@ -542,7 +542,7 @@ public class Lager : CachePersistent
         Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
         CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
         try {
-          callsignature.SetReturnType(Connection, CacheTypeCode.Boolean);
+          callsignature.SetReturnType(Connection, ClientTypeId.tBool);
           GetPropertyS("Sortiert", callsignature);
           return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
         }  finally {
@@ -579,7 +579,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.OrefId);
+        callsignature.SetReturnType(conn, ClientTypeId.tVoid);
         callsignature.Add(id);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", callsignature);
       } 
@@ -601,7 +601,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         // Argument order is significant: concurrency is at index 0, deletecount at 1 and
         // instancecount at 2. The read-back below uses these fixed positions.
         callsignature.Add(concurrency);
@@ -635,7 +635,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(concurrency);
         callsignature.Add(deletecount, true) ;
         callsignature.Add(instancecount, true) ;
@@ -662,7 +662,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Int);
+        callsignature.SetReturnType(conn, ClientTypeId.tInt);
         callsignature.Add(isclass);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", callsignature);
         return ((CacheIntReturnValue)callsignature.ReturnValue).Value;
@@ -684,7 +684,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
       } 
@@ -704,7 +704,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(pStartId);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -725,7 +725,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(pStartId);
         callsignature.Add(pEndId);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", callsignature);
@@ -747,7 +747,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(pStartId);
         callsignature.Add(pEndId);
         callsignature.Add(lockExtent);
@@ -771,7 +771,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AbnehmerDisplayToLogical", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -793,7 +793,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AbnehmerIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
       } 
@@ -814,7 +814,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AbnehmerIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -836,7 +836,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AbnehmerLogicalToDisplay", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -858,7 +858,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebDisplayToLogical", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -879,7 +879,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
       } 
@@ -899,7 +899,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -920,7 +920,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "AnzGebLogicalToDisplay", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -941,7 +941,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EigentuemerGebDisplayToLogical", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -962,7 +962,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EigentuemerGebIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
       } 
@@ -982,7 +982,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EigentuemerGebIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -1003,7 +1003,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EigentuemerGebLogicalToDisplay", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1026,7 +1026,7 @@ public class Lager : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(Connection, CacheTypeCode.ByteArray);
+        callsignature.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("GebindeGetObject", callsignature);
         return ((CacheBinaryReturnValue)callsignature.ReturnValue).Value;
       }  finally {
@@ -1046,7 +1046,7 @@ public class Lager : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(Connection, CacheTypeCode.ByteArray);
+        callsignature.SetReturnType(Connection, ClientTypeId.tBinary);
         callsignature.Add(force);
         RunMethodS("GebindeGetObject", callsignature);
         return ((CacheBinaryReturnValue)callsignature.ReturnValue).Value;
@@ -1067,7 +1067,7 @@ public class Lager : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(Connection, CacheTypeCode.String);
+        callsignature.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("GebindeGetObjectId", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
       }  finally {
@@ -1084,7 +1084,7 @@ public class Lager : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(Connection, CacheTypeCode.String);
+        callsignature.SetReturnType(Connection, ClientTypeId.tString);
         callsignature.Add(force);
         RunMethodS("GebindeGetObjectId", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1105,7 +1105,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         // typeof(Gebinde) is passed here, where the Gebinde setter passes null. This tells the
         // connection which proxy type the reference belongs to.
         callsignature.Add((ICacheObject)K1, conn, typeof(Gebinde), false);
@@ -1129,7 +1129,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add((ICacheObject)K1, conn, typeof(Gebinde), false);
         callsignature.Add(id, true) ;
         CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIndexExists", callsignature);
@@ -1155,7 +1155,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GebindeIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -1178,7 +1178,7 @@ public class Lager : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(Connection, CacheTypeCode.Status);
+        callsignature.SetReturnType(Connection, ClientTypeId.tStatus);
         callsignature.Add(newvalue);
         RunMethodS("GebindeSetObject", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -1199,7 +1199,7 @@ public class Lager : CachePersistent
       Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = Connection.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(Connection, CacheTypeCode.Status);
+        callsignature.SetReturnType(Connection, ClientTypeId.tStatus);
         callsignature.Add(newid);
         RunMethodS("GebindeSetObjectId", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -1220,7 +1220,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1238,7 +1238,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1256,7 +1256,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1274,7 +1274,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1292,7 +1292,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1310,7 +1310,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1328,7 +1328,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1346,7 +1346,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1391,7 +1391,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Int);
+        callsignature.SetReturnType(conn, ClientTypeId.tInt);
         callsignature.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", callsignature);
         return ((CacheIntReturnValue)callsignature.ReturnValue).Value;
@@ -1413,7 +1413,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(Gebinde);
         callsignature.Add(MandOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByGebinde", callsignature);
@@ -1436,7 +1436,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(K1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -1457,7 +1457,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(K1);
         callsignature.Add(concurrency);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", callsignature);
@@ -1479,7 +1479,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(K1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -1501,7 +1501,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(K1);
         callsignature.Add(id, true) ;
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", callsignature);
@@ -1594,7 +1594,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "KalibriertDisplayToLogical", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -1615,7 +1615,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "KalibriertIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
       } 
@@ -1635,7 +1635,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "KalibriertIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -1656,7 +1656,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "KalibriertLogicalToDisplay", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1678,7 +1678,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1699,7 +1699,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(K1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -1721,7 +1721,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(K1);
         callsignature.Add(id, true) ;
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", callsignature);
@@ -1744,7 +1744,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -1765,7 +1765,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1786,7 +1786,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NettogewichtDisplayToLogical", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -1807,7 +1807,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NettogewichtIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
       } 
@@ -1827,7 +1827,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NettogewichtIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -1848,7 +1848,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NettogewichtLogicalToDisplay", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1869,7 +1869,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentDisplayToLogical", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -1890,7 +1890,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
       } 
@@ -1910,7 +1910,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -1931,7 +1931,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "ProduzentLogicalToDisplay", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -1952,7 +1952,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SorteDisplayToLogical", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -1973,7 +1973,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SorteIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
       } 
@@ -1993,7 +1993,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SorteIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -2014,7 +2014,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SorteLogicalToDisplay", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;
@@ -2035,7 +2035,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Boolean);
+        callsignature.SetReturnType(conn, ClientTypeId.tBool);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SortiertDisplayToLogical", callsignature);
         return ((CacheBooleanReturnValue)callsignature.ReturnValue).Value;
@@ -2056,7 +2056,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SortiertIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
       } 
@@ -2076,7 +2076,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.Status);
+        callsignature.SetReturnType(conn, ClientTypeId.tStatus);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SortiertIsValid", callsignature);
         return ((CacheStatusReturnValue)callsignature.ReturnValue).Value;
@@ -2097,7 +2097,7 @@ public class Lager : CachePersistent
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature callsignature = conn.GetMtdSignature(); 
       try {
-        callsignature.SetReturnType(conn, CacheTypeCode.String);
+        callsignature.SetReturnType(conn, ClientTypeId.tString);
         callsignature.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SortiertLogicalToDisplay", callsignature);
         return ((CacheStringReturnValue)callsignature.ReturnValue).Value;

@@ -35,7 +35,7 @@ namespace GalleVex.Logistik.SD
   /// checksums must match the server for validation to succeed. Transportauftrag is the only OBJECT
   /// property, and it carries the extra kind value 5 where the others carry 0.
   /// </summary>
-  private static List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo> ( 6 ) { new PropertyInfo ( "Mandant", CacheDataType.STRING, 0, 1518L ), new PropertyInfo ( "Name", CacheDataType.STRING, 0, 1518L ), new PropertyInfo ( "Nummer", CacheDataType.NUMERIC, 0, 30524L ), new PropertyInfo ( "Telefon", CacheDataType.STRING, 0, 1518L ), new PropertyInfo ( "Transportauftrag", CacheDataType.OBJECT, 5, 44676L ), new PropertyInfo ( "Vorname", CacheDataType.STRING, 0, 1518L ) } ; 
+  private static List<PropertyInfo> PropertyInfoColn = new List<PropertyInfo> ( 6 ) { new PropertyInfo ( "Mandant", ClientTypeId.tString, 0, 1518L ), new PropertyInfo ( "Name", ClientTypeId.tString, 0, 1518L ), new PropertyInfo ( "Nummer", ClientTypeId.tDecimal, 0, 30524L ), new PropertyInfo ( "Telefon", ClientTypeId.tString, 0, 1518L ), new PropertyInfo ( "Transportauftrag", ClientTypeId.tObject, 5, 44676L ), new PropertyInfo ( "Vorname", ClientTypeId.tString, 0, 1518L ) } ; 
   private static List<PropertyInfo> AllPropertiesInfoColn;
   /// <summary>
   /// Builds the combined property list lazily from PropertyInfoColn on first call and reuses it
@@ -134,7 +134,7 @@ namespace GalleVex.Logistik.SD
      Connection.GeneratedAssembly = Assembly.GetExecutingAssembly() ;
      CacheMethodSignature sig = Connection.GetMtdSignature() ;
      try {
-      sig.SetReturnType ( Connection, CacheDataType.STRING ) ;
+      sig.SetReturnType ( Connection, ClientTypeId.tString ) ;
       GetPropertyS ( "Mandant", sig ) ;
       return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
      }
@@ -166,7 +166,7 @@ namespace GalleVex.Logistik.SD
      Connection.GeneratedAssembly = Assembly.GetExecutingAssembly() ;
      CacheMethodSignature sig = Connection.GetMtdSignature() ;
      try {
-      sig.SetReturnType ( Connection, CacheDataType.STRING ) ;
+      sig.SetReturnType ( Connection, ClientTypeId.tString ) ;
       GetPropertyS ( "Name", sig ) ;
       return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
      }
@@ -196,7 +196,7 @@ namespace GalleVex.Logistik.SD
      Connection.GeneratedAssembly = Assembly.GetExecutingAssembly() ;
      CacheMethodSignature sig = Connection.GetMtdSignature() ;
      try {
-      sig.SetReturnType ( Connection, CacheDataType.NUMERIC ) ;
+      sig.SetReturnType ( Connection, ClientTypeId.tInt ) ;
       GetPropertyS ( "Nummer", sig ) ;
       // The server NUMERIC value is read as CacheIntReturnValue, so the client value is a nullable
       // long. A fractional value on the server would not fit this type.
@@ -228,7 +228,7 @@ namespace GalleVex.Logistik.SD
      Connection.GeneratedAssembly = Assembly.GetExecutingAssembly() ;
      CacheMethodSignature sig = Connection.GetMtdSignature() ;
      try {
-      sig.SetReturnType ( Connection, CacheDataType.STRING ) ;
+      sig.SetReturnType ( Connection, ClientTypeId.tString ) ;
       GetPropertyS ( "Telefon", sig ) ;
       return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
      }
@@ -292,7 +292,7 @@ namespace GalleVex.Logistik.SD
      Connection.GeneratedAssembly = Assembly.GetExecutingAssembly() ;
      CacheMethodSignature sig = Connection.GetMtdSignature() ;
      try {
-      sig.SetReturnType ( Connection, CacheDataType.STRING ) ;
+      sig.SetReturnType ( Connection, ClientTypeId.tString ) ;
       GetPropertyS ( "Vorname", sig ) ;
       return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
      }
@@ -340,7 +340,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( concurrency, false ) ;
      // deletecount and instancecount are passed by reference, marked true. After the call they are
      // read back by position, at indices 1 and 2, so the order of the Add calls must stay as it
@@ -363,7 +363,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( concurrency, false ) ;
      sig.Add ( deletecount, true ) ;
      sig.Add ( instancecount, true ) ;
@@ -386,7 +386,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.NUMERIC);
+     sig.SetReturnType(conn, ClientTypeId.tInt);
      sig.Add ( isclass, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","%IsA", sig ) ;
      // %IsA returns a number, not a bool; the result is exposed as it comes back from the server,
@@ -404,7 +404,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","%SaveIndices", sig ) ;
      return ( ( CacheStatusReturnValue ) sig.ReturnValue ).Value ;
     }
@@ -419,7 +419,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( pStartId, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","%SaveIndices", sig ) ;
      return ( ( CacheStatusReturnValue ) sig.ReturnValue ).Value ;
@@ -435,7 +435,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( pStartId, false ) ;
      sig.Add ( pEndId, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","%SaveIndices", sig ) ;
@@ -452,7 +452,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( pStartId, false ) ;
      sig.Add ( pEndId, false ) ;
      sig.Add ( lockExtent, false ) ;
@@ -470,7 +470,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STRING);
+     sig.SetReturnType(conn, ClientTypeId.tString);
      sig.Add ( MandantOid, false ) ;
      // Nr is nullable. A null Nr is passed through to the server, and the result for it is
      // whatever the server returns.
@@ -489,7 +489,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STRING);
+     sig.SetReturnType(conn, ClientTypeId.tString);
      sig.Add ( MandantOid, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","GetMandEMail", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -505,7 +505,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STRING);
+     sig.SetReturnType(conn, ClientTypeId.tString);
      sig.Add ( MandantOid, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","GetMandKurzname", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -521,7 +521,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STRING);
+     sig.SetReturnType(conn, ClientTypeId.tString);
      sig.Add ( MandantOid, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","GetMandName", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -537,7 +537,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STRING);
+     sig.SetReturnType(conn, ClientTypeId.tString);
      sig.Add ( MandantOid, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","GetMandOrt", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -553,7 +553,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STRING);
+     sig.SetReturnType(conn, ClientTypeId.tString);
      sig.Add ( MandantOid, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","GetMandPlz", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -569,7 +569,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STRING);
+     sig.SetReturnType(conn, ClientTypeId.tString);
      sig.Add ( MandantOid, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","GetMandStrasse", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -585,7 +585,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STRING);
+     sig.SetReturnType(conn, ClientTypeId.tString);
      sig.Add ( MandantOid, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","GetMandTelefon", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -601,7 +601,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STRING);
+     sig.SetReturnType(conn, ClientTypeId.tString);
      sig.Add ( MandantOid, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","GetMandTelefon2", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -635,7 +635,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.NUMERIC);
+     sig.SetReturnType(conn, ClientTypeId.tInt);
      sig.Add ( MandantOid, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","GetMandantnr", sig ) ;
      // The tenant number is read as an integer value, and a fractional server value would not fit.
@@ -652,7 +652,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( K1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","IDKEYDelete", sig ) ;
      return ( ( CacheStatusReturnValue ) sig.ReturnValue ).Value ;
@@ -668,7 +668,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( K1, false ) ;
      sig.Add ( concurrency, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","IDKEYDelete", sig ) ;
@@ -685,7 +685,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+     sig.SetReturnType(conn, ClientTypeId.tBool);
      sig.Add ( K1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","IDKEYExists", sig ) ;
      return ( ( CacheBooleanReturnValue ) sig.ReturnValue ).Value ;
@@ -701,7 +701,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+     sig.SetReturnType(conn, ClientTypeId.tBool);
      sig.Add ( K1, false ) ;
      // id is by reference at position 1. The server writes the matching ID into it, and it is
      // copied back after the call.
@@ -775,7 +775,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.STRING ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tString ) ;
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","MandantDisplayToLogical", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -791,7 +791,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+     sig.SetReturnType(conn, ClientTypeId.tBool);
      sig.Add ( K1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","MandantIdxExists", sig ) ;
      return ( ( CacheBooleanReturnValue ) sig.ReturnValue ).Value ;
@@ -807,7 +807,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+     sig.SetReturnType(conn, ClientTypeId.tBool);
      sig.Add ( K1, false ) ;
      sig.Add ( id, true ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","MandantIdxExists", sig ) ;
@@ -825,7 +825,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","MandantIsValid", sig ) ;
      return ( ( CacheStatusReturnValue ) sig.ReturnValue ).Value ;
@@ -841,7 +841,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.STRING ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tString ) ;
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","MandantLogicalToDisplay", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -857,7 +857,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.STRING ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tString ) ;
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","NameDisplayToLogical", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -873,7 +873,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","NameIsValid", sig ) ;
      return ( ( CacheStatusReturnValue ) sig.ReturnValue ).Value ;
@@ -889,7 +889,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.STRING ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tString ) ;
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","NameLogicalToDisplay", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -905,7 +905,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.NUMERIC ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tInt ) ;
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","NummerDisplayToLogical", sig ) ;
      // The display string for the number is converted on the server and returned as a nullable
@@ -923,7 +923,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","NummerIsValid", sig ) ;
      return ( ( CacheStatusReturnValue ) sig.ReturnValue ).Value ;
@@ -939,7 +939,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.STRING ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tString ) ;
      // The logical number is passed as a nullable long, and the server formats it into display
      // text.
      sig.Add ( _argument1, false ) ;
@@ -957,7 +957,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.STRING ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tString ) ;
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","TelefonDisplayToLogical", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -973,7 +973,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","TelefonIsValid", sig ) ;
      return ( ( CacheStatusReturnValue ) sig.ReturnValue ).Value ;
@@ -989,7 +989,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.STRING ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tString ) ;
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","TelefonLogicalToDisplay", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -1006,7 +1006,7 @@ namespace GalleVex.Logistik.SD
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-     sig.SetReturnType ( Connection, CacheDataType.BINARY ) ;
+     sig.SetReturnType ( Connection, ClientTypeId.tBinary ) ;
      // This is an instance call on the server object, which RunMethodS reaches through this proxy.
      // The result is the related object's OID as raw bytes.
      RunMethodS ( "TransportauftragGetObject", sig ) ;
@@ -1024,7 +1024,7 @@ namespace GalleVex.Logistik.SD
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-     sig.SetReturnType ( Connection, CacheDataType.BINARY ) ;
+     sig.SetReturnType ( Connection, ClientTypeId.tBinary ) ;
      // force is passed on to the server method unchanged; the overload without it leaves that
      // argument to the server.
      sig.Add ( force, false ) ;
@@ -1043,7 +1043,7 @@ namespace GalleVex.Logistik.SD
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-     sig.SetReturnType ( Connection, CacheDataType.STRING ) ;
+     sig.SetReturnType ( Connection, ClientTypeId.tString ) ;
      RunMethodS ( "TransportauftragGetObjectId", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
     }
@@ -1059,7 +1059,7 @@ namespace GalleVex.Logistik.SD
     Connection.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = Connection.GetMtdSignature();
     try {
-     sig.SetReturnType ( Connection, CacheDataType.STRING ) ;
+     sig.SetReturnType ( Connection, ClientTypeId.tString ) ;
      sig.Add ( force, false ) ;
      RunMethodS ( "TransportauftragGetObjectId", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -1075,7 +1075,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( value, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","TransportauftragIsValid", sig ) ;
      return ( ( CacheStatusReturnValue ) sig.ReturnValue ).Value ;
@@ -1091,7 +1091,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.STRING ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tString ) ;
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","VornameDisplayToLogical", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;
@@ -1107,7 +1107,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType(conn, CacheDataType.STATUS);
+     sig.SetReturnType(conn, ClientTypeId.tStatus);
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","VornameIsValid", sig ) ;
      return ( ( CacheStatusReturnValue ) sig.ReturnValue ).Value ;
@@ -1123,7 +1123,7 @@ namespace GalleVex.Logistik.SD
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature sig = conn.GetMtdSignature();
     try {
-     sig.SetReturnType ( conn, CacheDataType.STRING ) ;
+     sig.SetReturnType ( conn, ClientTypeId.tString ) ;
      sig.Add ( _argument1, false ) ;
      CacheObject.RunClassMethodS ( conn, "GalleVex.Logistik.SD.Chauffeur","VornameLogicalToDisplay", sig ) ;
      return ( ( CacheStringReturnValue ) sig.ReturnValue ).Value ;

@@ -5,7 +5,6 @@ namespace GalleVex.Logistik.SD
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheClient.ObjBind.DynProps;
 
     #region Class LeistArt: CachePersistent
 

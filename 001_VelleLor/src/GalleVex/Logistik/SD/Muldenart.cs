@@ -121,7 +121,7 @@ try
 {
 // The return type must be declared before the server call, so the provider knows how to decode the
 // reply. The cast below must match it: an array of strings here.
-mts.SetReturnType(Connection, CacheObjectType.Array, CacheObjectType.String);        
+mts.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);        
 GetPropertyS("Bezeichnung", mts);    
 return (CacheArrayOfStrings) ((CacheObjReturnValue) mts.ReturnValue).Value;
 }
@@ -237,7 +237,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType(Connection, CacheObjectType.String);        
+mts.SetReturnType(Connection, ClientTypeId.tString);        
 GetPropertyS("Mandant", mts);    
 return (string)((CacheStringReturnValue) mts.ReturnValue).Value;
 }
@@ -348,7 +348,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType(Connection, CacheObjectType.Integer);        
+mts.SetReturnType(Connection, ClientTypeId.tInt);        
 GetPropertyS("Nummer", mts);    
 // The integer reply is cast straight to a nullable long, so a null reply stays null instead of
 // turning into zero.
@@ -403,7 +403,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.None);
+mts.SetReturnType (conn, ClientTypeId.tVoid);
 mts.Add (id, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mts);
 }
@@ -431,7 +431,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (concurrency, false);
 // The true flag marks the argument as by-reference, so the server can write it back into
 // mts.Arguments.
@@ -468,7 +468,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (concurrency, false);
 mts.Add (deletecount, true);
 mts.Add (instancecount, true);
@@ -501,7 +501,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Integer);
+mts.SetReturnType (conn, ClientTypeId.tInt);
 mts.Add (isclass, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mts);
 return (System.Nullable< long >) ((CacheIntReturnValue) mts.ReturnValue).Value;
@@ -530,7 +530,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mts);
 return (CacheStatus) ((CacheStatusReturnValue) mts.ReturnValue).Value;
 }
@@ -554,7 +554,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (pStartId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mts);
 return (CacheStatus) ((CacheStatusReturnValue) mts.ReturnValue).Value;
@@ -579,7 +579,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (pStartId, false);
 mts.Add (pEndId, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mts);
@@ -605,7 +605,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (pStartId, false);
 mts.Add (pEndId, false);
 mts.Add (lockExtent, false);
@@ -636,7 +636,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -665,7 +665,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.Binary);
+mts.SetReturnType (Connection, ClientTypeId.tBinary);
 RunMethodS("BezeichnungGetObject", mts);
 return (byte []) ((CacheBinaryReturnValue) mts.ReturnValue).Value;
 }
@@ -693,7 +693,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.Binary);
+mts.SetReturnType (Connection, ClientTypeId.tBinary);
 mts.Add (force, false);
 RunMethodS("BezeichnungGetObject", mts);
 return (byte []) ((CacheBinaryReturnValue) mts.ReturnValue).Value;
@@ -719,7 +719,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.String);
+mts.SetReturnType (Connection, ClientTypeId.tString);
 RunMethodS("BezeichnungGetObjectId", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
 }
@@ -744,7 +744,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.String);
+mts.SetReturnType (Connection, ClientTypeId.tString);
 mts.Add (force, false);
 RunMethodS("BezeichnungGetObjectId", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -769,7 +769,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", mts);
 return (CacheStatus) ((CacheStatusReturnValue) mts.ReturnValue).Value;
@@ -794,7 +794,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -824,7 +824,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.String);
+mts.SetReturnType (Connection, ClientTypeId.tString);
 mts.Add (MandOid, false);
 mts.Add (Lang, false);
 RunMethodS("GetBezeichnung", mts);
@@ -854,7 +854,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (myID, false);
 mts.Add (MandOid, false);
 mts.Add (Lang, false);
@@ -885,7 +885,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (MandantOid, false);
 mts.Add (Nr, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNrOnMandant", mts);
@@ -915,7 +915,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -940,7 +940,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -965,7 +965,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -990,7 +990,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1015,7 +1015,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1040,7 +1040,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1065,7 +1065,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1090,7 +1090,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1144,7 +1144,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Integer);
+mts.SetReturnType (conn, ClientTypeId.tInt);
 mts.Add (MandantOid, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mts);
 return (System.Nullable< long >) ((CacheIntReturnValue) mts.ReturnValue).Value;
@@ -1172,7 +1172,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mts);
 return (CacheStatus) ((CacheStatusReturnValue) mts.ReturnValue).Value;
@@ -1197,7 +1197,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (K1, false);
 mts.Add (concurrency, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mts);
@@ -1223,7 +1223,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Boolean);
+mts.SetReturnType (conn, ClientTypeId.tBool);
 mts.Add (K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mts);
 return (System.Nullable< bool >) ((CacheBooleanReturnValue) mts.ReturnValue).Value;
@@ -1252,7 +1252,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Boolean);
+mts.SetReturnType (conn, ClientTypeId.tBool);
 mts.Add (K1, false);
 mts.Add (id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mts);
@@ -1364,7 +1364,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.Binary);
+mts.SetReturnType (Connection, ClientTypeId.tBinary);
 RunMethodS("LeistungsartGetObject", mts);
 return (byte []) ((CacheBinaryReturnValue) mts.ReturnValue).Value;
 }
@@ -1389,7 +1389,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.Binary);
+mts.SetReturnType (Connection, ClientTypeId.tBinary);
 mts.Add (force, false);
 RunMethodS("LeistungsartGetObject", mts);
 return (byte []) ((CacheBinaryReturnValue) mts.ReturnValue).Value;
@@ -1415,7 +1415,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.String);
+mts.SetReturnType (Connection, ClientTypeId.tString);
 RunMethodS("LeistungsartGetObjectId", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
 }
@@ -1440,7 +1440,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.String);
+mts.SetReturnType (Connection, ClientTypeId.tString);
 mts.Add (force, false);
 RunMethodS("LeistungsartGetObjectId", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1469,7 +1469,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "LeistungsartIsValid", mts);
 return (CacheStatus) ((CacheStatusReturnValue) mts.ReturnValue).Value;
@@ -1494,7 +1494,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1523,7 +1523,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Boolean);
+mts.SetReturnType (conn, ClientTypeId.tBool);
 mts.Add (K1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mts);
 return (System.Nullable< bool >) ((CacheBooleanReturnValue) mts.ReturnValue).Value;
@@ -1548,7 +1548,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Boolean);
+mts.SetReturnType (conn, ClientTypeId.tBool);
 mts.Add (K1, false);
 mts.Add (id, true);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mts);
@@ -1575,7 +1575,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mts);
 return (CacheStatus) ((CacheStatusReturnValue) mts.ReturnValue).Value;
@@ -1600,7 +1600,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1626,7 +1626,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.Binary);
+mts.SetReturnType (Connection, ClientTypeId.tBinary);
 RunMethodS("MuldeTabGetObject", mts);
 return (byte []) ((CacheBinaryReturnValue) mts.ReturnValue).Value;
 }
@@ -1651,7 +1651,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.Binary);
+mts.SetReturnType (Connection, ClientTypeId.tBinary);
 mts.Add (force, false);
 RunMethodS("MuldeTabGetObject", mts);
 return (byte []) ((CacheBinaryReturnValue) mts.ReturnValue).Value;
@@ -1677,7 +1677,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.String);
+mts.SetReturnType (Connection, ClientTypeId.tString);
 RunMethodS("MuldeTabGetObjectId", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
 }
@@ -1702,7 +1702,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.String);
+mts.SetReturnType (Connection, ClientTypeId.tString);
 mts.Add (force, false);
 RunMethodS("MuldeTabGetObjectId", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1727,7 +1727,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (value, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "MuldeTabIsValid", mts);
 return (CacheStatus) ((CacheStatusReturnValue) mts.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Integer);
+mts.SetReturnType (conn, ClientTypeId.tInt);
 mts.Add (_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", mts);
 return (System.Nullable< long >) ((CacheIntReturnValue) mts.ReturnValue).Value;
@@ -1781,7 +1781,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.Double);
+mts.SetReturnType (conn, ClientTypeId.tStatus);
 mts.Add (_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", mts);
 return (CacheStatus) ((CacheStatusReturnValue) mts.ReturnValue).Value;
@@ -1806,7 +1806,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature mts = conn.GetMtdSignature();
 try
 {
-mts.SetReturnType (conn, CacheObjectType.String);
+mts.SetReturnType (conn, ClientTypeId.tString);
 mts.Add (_argument1, false);
 CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", mts);
 return (string) ((CacheStringReturnValue) mts.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly()
 CacheMethodSignature mts = Connection.GetMtdSignature();
 try
 {
-mts.SetReturnType (Connection, CacheObjectType.None);
+mts.SetReturnType (Connection, ClientTypeId.tVoid);
 mts.Add (MandOid, false);
 mts.Add (Lang, false);
 mts.Add (Value, false);

@@ -78,11 +78,11 @@ public static string SysClassName(CacheConnection conn, bool? fullname) {
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature methodSig = conn.GetMtdSignature();
     try {
-      methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+      methodSig.SetReturnType(conn, ClientTypeId.tString);
       // Adds fullname as the single argument to %ClassName; the false flag is passed as given to
       // the provider.
       methodSig.Add(fullname, false);
-      CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", (CacheArgList) methodSig);
+      CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", (CacheMethodSignature) methodSig);
       CacheStringReturnValue returnValue = (CacheStringReturnValue) methodSig.ReturnValue;
       return returnValue.Value;
     } finally {
@@ -103,9 +103,9 @@ public static long? SysIsA(CacheConnection conn, string isclass) {
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature methodSig = conn.GetMtdSignature();
     try {
-      methodSig.SetReturnType(conn, CacheReturnType.CacheInt);
+      methodSig.SetReturnType(conn, ClientTypeId.tInt);
       methodSig.Add(isclass, false);
-      CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", (CacheArgList) methodSig);
+      CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", (CacheMethodSignature) methodSig);
       CacheIntReturnValue returnValue = (CacheIntReturnValue) methodSig.ReturnValue;
       return returnValue.Value;
     } finally {

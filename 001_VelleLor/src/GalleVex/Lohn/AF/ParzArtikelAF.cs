@@ -65,10 +65,10 @@ public static string SysClassName(CacheConnection conn, bool? fullname) {
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature methodSig = conn.GetMtdSignature();
     try {
-      methodSig.SetReturnType(conn, CacheReturnType.CacheString);
+      methodSig.SetReturnType(conn, ClientTypeId.tString);
       methodSig.Add(fullname, false);
       // Calls %ClassName on the server with fullname as the only argument.
-      CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", (CacheArgList) methodSig);
+      CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", (CacheMethodSignature) methodSig);
       CacheStringReturnValue returnValue = (CacheStringReturnValue) methodSig.ReturnValue;
       return returnValue.Value;
     } finally {
@@ -87,9 +87,9 @@ public static long? SysIsA(CacheConnection conn, string isclass) {
     conn.GeneratedAssembly = Assembly.GetExecutingAssembly();
     CacheMethodSignature methodSig = conn.GetMtdSignature();
     try {
-      methodSig.SetReturnType(conn, CacheReturnType.CacheInt);
+      methodSig.SetReturnType(conn, ClientTypeId.tInt);
       methodSig.Add(isclass, false);
-      CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", (CacheArgList) methodSig);
+      CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", (CacheMethodSignature) methodSig);
       CacheIntReturnValue returnValue = (CacheIntReturnValue) methodSig.ReturnValue;
       return returnValue.Value;
     } finally {

@@ -316,7 +316,7 @@ namespace GalleVex.Nornevia.SD
       /// Nullable, so a record with no number reads as null rather than zero.
       /// </summary>
       [PropertyInfo("Nummer", 1, 0, 30524)]
-      [System.ComponentModel.TypeConverter(typeof(LongNullableConverter))]
+      [System.ComponentModel.TypeConverter(typeof(NullableConverter))]
       public virtual long? Nummer
       {
          get

@@ -161,7 +161,7 @@ public class Entsorger : CachePersistent
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheDataType.ARRAYOFSTRINGS, CacheDataType.STRING);
+          mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           base.GetPropertyS(@"Bezeichnung", mtdSig);
           return (CacheArrayOfStrings) ((CacheObjReturnValue) mtdSig.ReturnValue).Value; 
         }
@@ -202,7 +202,7 @@ public class Entsorger : CachePersistent
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheDataType.STRING);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tString);
           base.GetPropertyS(@"Mandant", mtdSig);
           return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
         }
@@ -242,7 +242,7 @@ public class Entsorger : CachePersistent
         CacheMethodSignature mtdSig = Connection.GetMtdSignature();
         try
         {
-          mtdSig.SetReturnType(Connection, CacheDataType.INT);
+          mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
           base.GetPropertyS(@"Nummer", mtdSig);
           return ((CacheIntReturnValue) mtdSig.ReturnValue).Value; 
         }
@@ -283,7 +283,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.UNDEFINED);
+        mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
         mtdSig.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%ComposeOid", mtdSig);
       }
@@ -302,7 +302,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(concurrency, false);
         mtdSig.Add(deletecount, true);
         mtdSig.Add(instancecount, true);
@@ -326,7 +326,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(concurrency, false);
         mtdSig.Add(deletecount, true);
         mtdSig.Add(instancecount, true);
@@ -352,7 +352,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.INT);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", mtdSig);
         return ((CacheIntReturnValue) mtdSig.ReturnValue).Value; 
@@ -372,7 +372,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtdSig);
         return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
       }
@@ -391,7 +391,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtdSig);
         return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -411,7 +411,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         mtdSig.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", mtdSig);
@@ -432,7 +432,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(pStartId, false);
         mtdSig.Add(pEndId, false);
         mtdSig.Add(lockExtent, false);
@@ -455,7 +455,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         base.RunMethodS(@"ArtikelEntsorgerGetObject", mtdSig);
         return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value; 
       }
@@ -475,7 +475,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         base.RunMethodS(@"ArtikelEntsorgerGetObject", mtdSig);
         return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value; 
@@ -496,7 +496,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         base.RunMethodS(@"ArtikelEntsorgerGetObjectId", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
       }
@@ -516,7 +516,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         base.RunMethodS(@"ArtikelEntsorgerGetObjectId", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -536,7 +536,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(value, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtikelEntsorgerIsValid", mtdSig);
         return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -557,7 +557,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"BezeichnungDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -578,7 +578,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         base.RunMethodS(@"BezeichnungGetObject", mtdSig);
         return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value; 
       }
@@ -598,7 +598,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.BINARYSTREAM);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSig.Add(force, false);
         base.RunMethodS(@"BezeichnungGetObject", mtdSig);
         return ((CacheBinaryReturnValue) mtdSig.ReturnValue).Value; 
@@ -619,7 +619,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         base.RunMethodS(@"BezeichnungGetObjectId", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
       }
@@ -639,7 +639,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(force, false);
         base.RunMethodS(@"BezeichnungGetObjectId", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -659,7 +659,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"BezeichnungIsValid", mtdSig);
         return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -680,7 +680,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"BezeichnungLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -701,7 +701,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.STRING);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tString);
         mtdSig.Add(MandOid, false);
         mtdSig.Add(Lang, false);
         base.RunMethodS(@"GetBezeichnung", mtdSig);
@@ -722,7 +722,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(myID, false);
         mtdSig.Add(MandOid, false);
         mtdSig.Add(Lang, false);
@@ -744,7 +744,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         mtdSig.Add(Nr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetIdByNummer", mtdSig);
@@ -765,7 +765,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandEMail", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -786,7 +786,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandKurzname", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -807,7 +807,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandName", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -827,7 +827,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandOrt", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -848,7 +848,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandPlz", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -868,7 +868,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandStrasse", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -889,7 +889,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -910,7 +910,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon2", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -951,7 +951,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.INT);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandantnr", mtdSig);
         return ((CacheIntReturnValue) mtdSig.ReturnValue).Value; 
@@ -971,7 +971,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", mtdSig);
         return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -991,7 +991,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(K1, false);
         mtdSig.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", mtdSig);
@@ -1013,7 +1013,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", mtdSig);
         return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value; 
@@ -1034,7 +1034,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", mtdSig);
@@ -1121,7 +1121,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantDisplayToLogical", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -1142,7 +1142,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", mtdSig);
         return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value; 
@@ -1163,7 +1163,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+        mtdSig.SetReturnType(conn, ClientTypeId.tBool);
         mtdSig.Add(K1, false);
         mtdSig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", mtdSig);
@@ -1185,7 +1185,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIsValid", mtdSig);
         return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1206,7 +1206,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -1226,7 +1226,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.INT);
+        mtdSig.SetReturnType(conn, ClientTypeId.tInt);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerDisplayToLogical", mtdSig);
         return ((CacheIntReturnValue) mtdSig.ReturnValue).Value; 
@@ -1246,7 +1246,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+        mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerIsValid", mtdSig);
         return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1266,7 +1266,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = conn.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(conn, CacheDataType.STRING);
+        mtdSig.SetReturnType(conn, ClientTypeId.tString);
         mtdSig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerLogicalToDisplay", mtdSig);
         return ((CacheStringReturnValue) mtdSig.ReturnValue).Value; 
@@ -1287,7 +1287,7 @@ public class Entsorger : CachePersistent
       CacheMethodSignature mtdSig = Connection.GetMtdSignature();
       try
       {
-        mtdSig.SetReturnType(Connection, CacheDataType.UNDEFINED);
+        mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
         mtdSig.Add(MandOid, false);
         mtdSig.Add(Lang, false);
         mtdSig.Add(Value, false);

@@ -5,6 +5,7 @@ namespace GalleVex.Oblevex.AF
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using System.Reflection;
     
     

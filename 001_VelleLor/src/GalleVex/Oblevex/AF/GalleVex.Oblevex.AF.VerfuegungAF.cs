@@ -57,7 +57,7 @@ public class VerfuegungAF : CacheObject
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature msig = conn.GetMtdSignature();
       try {
-        msig.SetReturnType(conn, CacheTypeCode.String);
+        msig.SetReturnType(conn, ClientTypeId.tString);
         msig.Add(fullname, false);
         CDCT.CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", msig);
         return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -81,7 +81,7 @@ public class VerfuegungAF : CacheObject
       conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
       CacheMethodSignature msig = conn.GetMtdSignature();
       try {
-        msig.SetReturnType(conn, CacheTypeCode.Integer);
+        msig.SetReturnType(conn, ClientTypeId.tInt);
         msig.Add(isclass, false);
         CDCT.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
         return ((CacheIntReturnValue)msig.ReturnValue).Value;

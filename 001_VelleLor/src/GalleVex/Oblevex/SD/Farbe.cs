@@ -125,7 +125,7 @@ try
 {
 // A multivalue of strings, so the getter returns the whole language-keyed array, not a single
 // text.
-cms.SetReturnType(Connection,(int)CacheDataType.MULTIVALUE,(int)CacheDataType.STRING);
+cms.SetReturnType(Connection,(int)ClientObjTypeId.tArrayOfDT,(int)ClientTypeId.tString);
 GetPropertyS(@"Bezeichnung",cms);
 return((CacheArrayOfStrings)((CacheObjReturnValue)cms.ReturnValue).Value);
 }
@@ -182,7 +182,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.STRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tString);
 GetPropertyS(@"FarbNr",cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
 }
@@ -234,7 +234,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.STRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tString);
 GetPropertyS(@"Mandant",cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
 }
@@ -289,7 +289,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.INT);
+cms.SetReturnType(Connection,(int)ClientTypeId.tInt);
 GetPropertyS(@"Nr",cms);
 return((CacheIntReturnValue)cms.ReturnValue).Value;
 }
@@ -418,7 +418,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(concurrency, false);
 // The true flag passes this argument by reference, so the server can write back into it.
 cms.Add(deletecount, true);
@@ -455,7 +455,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(concurrency, false);
 cms.Add(deletecount, true);
 cms.Add(instancecount, true);
@@ -486,7 +486,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.INT);
+cms.SetReturnType(conn, (int)ClientTypeId.tInt);
 cms.Add(isclass, false);
 RunClassMethodS(conn, ServerClassName, @"%IsA", cms);
 return((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -512,7 +512,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 RunClassMethodS(conn, ServerClassName, @"%SaveIndices", cms);
 return((CacheStatusReturnValue)cms.ReturnValue).Value;
 }
@@ -537,7 +537,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(pStartId, false);
 RunClassMethodS(conn, ServerClassName, @"%SaveIndices", cms);
 return((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -563,7 +563,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(pStartId, false);
 cms.Add(pEndId, false);
 RunClassMethodS(conn, ServerClassName, @"%SaveIndices", cms);
@@ -590,7 +590,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(pStartId, false);
 cms.Add(pEndId, false);
 cms.Add(lockExtent, false);
@@ -618,7 +618,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"BezeichnungDisplayToLogical", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -648,7 +648,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.VARSTRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 RunMethodS(@"BezeichnungGetObject",cms);
 return((CacheBinaryReturnValue)cms.ReturnValue).Value;
 }
@@ -673,7 +673,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.VARSTRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 cms.Add(force, false);
 RunMethodS(@"BezeichnungGetObject",cms);
 return((CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -700,7 +700,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.STRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tString);
 RunMethodS(@"BezeichnungGetObjectId",cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
 }
@@ -725,7 +725,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.STRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tString);
 cms.Add(force, false);
 RunMethodS(@"BezeichnungGetObjectId",cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -751,7 +751,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"BezeichnungIsValid", cms);
 return((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -777,7 +777,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"BezeichnungLogicalToDisplay", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -803,7 +803,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"FarbNrDisplayToLogical", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -829,7 +829,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"FarbNrIsValid", cms);
 return((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -855,7 +855,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"FarbNrLogicalToDisplay", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -885,7 +885,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(MandantOid, false);
 cms.Add(Nr, false);
 RunClassMethodS(conn, ServerClassName, @"GetIdByNr", cms);
@@ -912,7 +912,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, @"GetMandEMail", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -938,7 +938,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, @"GetMandKurzname", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -964,7 +964,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, @"GetMandName", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -990,7 +990,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, @"GetMandOrt", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1016,7 +1016,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, @"GetMandPlz", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1042,7 +1042,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, @"GetMandStrasse", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1068,7 +1068,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, @"GetMandTelefon", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1094,7 +1094,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, @"GetMandTelefon2", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1146,7 +1146,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.INT);
+cms.SetReturnType(conn, (int)ClientTypeId.tInt);
 cms.Add(MandantOid, false);
 RunClassMethodS(conn, ServerClassName, @"GetMandantnr", cms);
 return((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -1177,7 +1177,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.STRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tString);
 cms.Add(MandOid, false);
 cms.Add(Lang, false);
 RunMethodS(@"GetText",cms);
@@ -1204,7 +1204,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(myID, false);
 cms.Add(MandOid, false);
 cms.Add(Lang, false);
@@ -1232,7 +1232,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(K1, false);
 RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", cms);
 return((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1258,7 +1258,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(K1, false);
 cms.Add(concurrency, false);
 RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", cms);
@@ -1285,7 +1285,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+cms.SetReturnType(conn, (int)ClientTypeId.tBool);
 cms.Add(K1, false);
 RunClassMethodS(conn, ServerClassName, @"IDKEYExists", cms);
 return((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1311,7 +1311,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+cms.SetReturnType(conn, (int)ClientTypeId.tBool);
 cms.Add(K1, false);
 cms.Add(id, true);
 RunClassMethodS(conn, ServerClassName, @"IDKEYExists", cms);
@@ -1427,7 +1427,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"MandantDisplayToLogical", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1453,7 +1453,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+cms.SetReturnType(conn, (int)ClientTypeId.tBool);
 cms.Add(K1, false);
 RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", cms);
 return((CacheBooleanReturnValue)cms.ReturnValue).Value;
@@ -1479,7 +1479,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.BOOLEAN);
+cms.SetReturnType(conn, (int)ClientTypeId.tBool);
 cms.Add(K1, false);
 cms.Add(id, true);
 RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", cms);
@@ -1507,7 +1507,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"MandantIsValid", cms);
 return((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1533,7 +1533,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"MandantLogicalToDisplay", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1559,7 +1559,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.INT);
+cms.SetReturnType(conn, (int)ClientTypeId.tInt);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"NrDisplayToLogical", cms);
 return((CacheIntReturnValue)cms.ReturnValue).Value;
@@ -1585,7 +1585,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"NrIsValid", cms);
 return((CacheStatusReturnValue)cms.ReturnValue).Value;
@@ -1611,7 +1611,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STRING);
+cms.SetReturnType(conn, (int)ClientTypeId.tString);
 cms.Add(_argument1, false);
 RunClassMethodS(conn, ServerClassName, @"NrLogicalToDisplay", cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1638,7 +1638,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.VARSTRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 RunMethodS(@"OblevexArtikelGetObject",cms);
 return((CacheBinaryReturnValue)cms.ReturnValue).Value;
 }
@@ -1663,7 +1663,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.VARSTRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tBinary);
 cms.Add(force, false);
 RunMethodS(@"OblevexArtikelGetObject",cms);
 return((CacheBinaryReturnValue)cms.ReturnValue).Value;
@@ -1690,7 +1690,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.STRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tString);
 RunMethodS(@"OblevexArtikelGetObjectId",cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
 }
@@ -1715,7 +1715,7 @@ this.Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssem
 CacheMethodSignature cms = Connection.GetMtdSignature();
 try
 {
-cms.SetReturnType(Connection,(int)CacheDataType.STRING);
+cms.SetReturnType(Connection,(int)ClientTypeId.tString);
 cms.Add(force, false);
 RunMethodS(@"OblevexArtikelGetObjectId",cms);
 return((CacheStringReturnValue)cms.ReturnValue).Value;
@@ -1741,7 +1741,7 @@ conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 CacheMethodSignature cms = conn.GetMtdSignature();
 try
 {
-cms.SetReturnType(conn, (int)CacheDataType.STATUS);
+cms.SetReturnType(conn, (int)ClientTypeId.tStatus);
 cms.Add(value, false);
 RunClassMethodS(conn, ServerClassName, @"OblevexArtikelIsValid", cms);
 return((CacheStatusReturnValue)cms.ReturnValue).Value;

@@ -188,7 +188,7 @@ namespace GalleVex.Oblevex.SD
 					{
 						// Declares an object return whose elements are strings. This must match
 						// the CacheArrayOfStrings cast below, or the cast throws.
-						sig.SetReturnType(this.Connection, CacheType.Object, CacheType.String);
+						sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", sig); 
 						// If the server returns a different kind of value, the "as" gives null and
 						// .Value throws NullReferenceException instead of InvalidCastException.
@@ -242,7 +242,7 @@ namespace GalleVex.Oblevex.SD
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(this.Connection, CacheType.String);
+						sig.SetReturnType(this.Connection, ClientTypeId.tString);
 						GetPropertyS("Mandant", sig); 
 						return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
 					} 
@@ -289,7 +289,7 @@ namespace GalleVex.Oblevex.SD
 					CacheMethodSignature sig = this.Connection.GetMtdSignature();
 					try 
 					{
-						sig.SetReturnType(this.Connection, CacheType.Number);
+						sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 						GetPropertyS("Nr", sig); 
 						return (System.Nullable<Int64>)(sig.ReturnValue as CacheIntReturnValue).Value;
 					} 
@@ -384,7 +384,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Void);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig); 
 				} 
@@ -409,7 +409,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -440,7 +440,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency, false);
 					sig.Add(deletecount, true);
 					sig.Add(instancecount, true);
@@ -470,7 +470,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Number);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig); 
 					return (System.Nullable<Int64>)(sig.ReturnValue as CacheIntReturnValue).Value;
@@ -495,7 +495,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig); 
 					return (CacheStatus)(sig.ReturnValue as CacheStatusReturnValue).Value;
 				} 
@@ -515,7 +515,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig); 
 					return (CacheStatus)(sig.ReturnValue as CacheStatusReturnValue).Value;
@@ -536,7 +536,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig); 
@@ -558,7 +558,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId, false);
 					sig.Add(pEndId, false);
 					sig.Add(lockExtent, false);
@@ -585,7 +585,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -611,7 +611,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(this.Connection, CacheType.Binary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("BezeichnungGetObject", sig); 
 					return (System.Byte[])(sig.ReturnValue as CacheBinaryReturnValue).Value;
 				} 
@@ -636,7 +636,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(this.Connection, CacheType.Binary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("BezeichnungGetObject", sig); 
 					return (System.Byte[])(sig.ReturnValue as CacheBinaryReturnValue).Value;
@@ -661,7 +661,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("BezeichnungGetObjectId", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
 				} 
@@ -682,7 +682,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("BezeichnungGetObjectId", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -707,7 +707,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig); 
 					return (CacheStatus)(sig.ReturnValue as CacheStatusReturnValue).Value;
@@ -728,7 +728,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -753,7 +753,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					sig.Add(Nr, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNr", sig); 
@@ -780,7 +780,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -801,7 +801,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -822,7 +822,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -843,7 +843,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -864,7 +864,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -885,7 +885,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -906,7 +906,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -927,7 +927,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -973,7 +973,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Number);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandantOid, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig); 
 					return (System.Nullable<Int64>)(sig.ReturnValue as CacheIntReturnValue).Value;
@@ -1000,7 +1000,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					RunMethodS("GetText", sig); 
@@ -1026,7 +1026,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(myID, false);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
@@ -1053,7 +1053,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig); 
 					return (CacheStatus)(sig.ReturnValue as CacheStatusReturnValue).Value;
@@ -1074,7 +1074,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1, false);
 					sig.Add(concurrency, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig); 
@@ -1096,7 +1096,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig); 
 					return (System.Nullable<bool>)(sig.ReturnValue as CacheBooleanReturnValue).Value;
@@ -1121,7 +1121,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig); 
@@ -1218,7 +1218,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -1242,7 +1242,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig); 
 					return (System.Nullable<bool>)(sig.ReturnValue as CacheBooleanReturnValue).Value;
@@ -1263,7 +1263,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Boolean);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1, false);
 					sig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig); 
@@ -1287,7 +1287,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig); 
 					return (CacheStatus)(sig.ReturnValue as CacheStatusReturnValue).Value;
@@ -1308,7 +1308,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -1333,7 +1333,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Number);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", sig); 
 					return (System.Nullable<Int64>)(sig.ReturnValue as CacheIntReturnValue).Value;
@@ -1354,7 +1354,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", sig); 
 					return (CacheStatus)(sig.ReturnValue as CacheStatusReturnValue).Value;
@@ -1375,7 +1375,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.String);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -1401,7 +1401,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(this.Connection, CacheType.Binary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("OblevexArtikelGetObject", sig); 
 					return (System.Byte[])(sig.ReturnValue as CacheBinaryReturnValue).Value;
 				} 
@@ -1422,7 +1422,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(this.Connection, CacheType.Binary);
+					sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					sig.Add(force, false);
 					RunMethodS("OblevexArtikelGetObject", sig); 
 					return (System.Byte[])(sig.ReturnValue as CacheBinaryReturnValue).Value;
@@ -1444,7 +1444,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("OblevexArtikelGetObjectId", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
 				} 
@@ -1465,7 +1465,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = this.Connection.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(this.Connection, CacheType.String);
+					sig.SetReturnType(this.Connection, ClientTypeId.tString);
 					sig.Add(force, false);
 					RunMethodS("OblevexArtikelGetObjectId", sig); 
 					return (System.String)(sig.ReturnValue as CacheStringReturnValue).Value;
@@ -1490,7 +1490,7 @@ namespace GalleVex.Oblevex.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try 
 				{
-					sig.SetReturnType(conn, CacheType.Status);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "OblevexArtikelIsValid", sig); 
 					return (CacheStatus)(sig.ReturnValue as CacheStatusReturnValue).Value;
@@ -1518,7 +1518,7 @@ namespace GalleVex.Oblevex.SD
 				{
 					// A Void return type means there is no ReturnValue to read. The call is made
 					// only for its side effect.
-					sig.SetReturnType(this.Connection, CacheType.Void);
+					sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
 					sig.Add(MandOid, false);
 					sig.Add(Lang, false);
 					sig.Add(Value, false);

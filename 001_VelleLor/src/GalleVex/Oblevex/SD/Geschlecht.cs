@@ -7,6 +7,7 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 /// <summary>
 /// Proxy for the server class named in ServerClassName. Each member takes a lock on the connection,
 /// forwards one call to the server, and releases its argument signature in a finally block, so a

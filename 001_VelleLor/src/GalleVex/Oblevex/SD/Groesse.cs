@@ -29,13 +29,13 @@ public class Groesse : CachePersistent
     // Registers this type for the server class name, so objects of that class come back from the
     // connection as Groesse proxies rather than a generic proxy.
     CacheConnection.AddClientTypeDescr(ServerClassName, typeof(Groesse));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestGroesse", CacheFieldType.OREF, CacheFieldType.PERIOD, 2527));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EingangGroesse", CacheFieldType.OREF, CacheFieldType.PERIOD, 38597));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LagerInfo", CacheFieldType.OREF, CacheFieldType.PERIOD, 12621));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Lagerbewegung", CacheFieldType.OREF, CacheFieldType.PERIOD, 7501));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", CacheFieldType.STRING, CacheFieldType.VALUE, 1518));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nr", CacheFieldType.DECIMAL, CacheFieldType.VALUE, 50725));
-    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Schuhgroessentyp", CacheFieldType.OREF, CacheFieldType.VALUE, 39813));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("BestGroesse", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 2527));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("EingangGroesse", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 38597));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("LagerInfo", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 12621));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Lagerbewegung", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 7501));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nr", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+    PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Schuhgroessentyp", ClientTypeId.tObject, ClientObjTypeId.tUnknown, 39813));
     // Several methods share one checksum, such as the four GetObject methods or the eight GetMand
     // lookups. That is allowed, because only the key has to be unique.
     CheckSumMethodDict.Add("%ComposeOid", 25785);
@@ -297,7 +297,7 @@ public class Groesse : CachePersistent
         CacheMethodSignature mtdSign = Connection.GetMtdSignature();
         try 
         {
-          mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+          mtdSign.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", mtdSign);
           return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
         }
@@ -343,7 +343,7 @@ public class Groesse : CachePersistent
         CacheMethodSignature mtdSign = Connection.GetMtdSignature();
         try 
         {
-          mtdSign.SetReturnType(Connection, CacheFieldType.DECIMAL);
+          mtdSign.SetReturnType(Connection, ClientTypeId.tDecimal);
           GetPropertyS("Nr", mtdSign);
           return ((CacheDecimalReturnValue)mtdSign.ReturnValue).Value;
         }
@@ -434,7 +434,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.ERROR);
+        mtdSign.SetReturnType(conn, ClientTypeId.tVoid);
         mtdSign.Add(id);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSign);
       }
@@ -455,7 +455,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(concurrency);
         // Passed by reference: the server writes the number of deleted records back into argument
         // slot 1.
@@ -485,7 +485,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(concurrency);
         mtdSign.Add(deletecount, true);
         mtdSign.Add(instancecount, true);
@@ -515,7 +515,7 @@ public class Groesse : CachePersistent
       try 
       {
         // Returns the server's integer answer, not a bool. Null means the server gave no value.
-        mtdSign.SetReturnType(conn, CacheFieldType.INT);
+        mtdSign.SetReturnType(conn, ClientTypeId.tInt);
         mtdSign.Add(isclass);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSign);
         return ((CacheIntReturnValue)mtdSign.ReturnValue).Value;
@@ -537,7 +537,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -558,7 +558,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         // Trailing parameters that are left out take their server defaults, so only pStartId
         // narrows the range here.
         mtdSign.Add(pStartId);
@@ -582,7 +582,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(pStartId);
         mtdSign.Add(pEndId);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSign);
@@ -605,7 +605,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(pStartId);
         mtdSign.Add(pEndId);
         mtdSign.Add(lockExtent);
@@ -630,7 +630,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("BestGroesseGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -652,7 +652,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSign.Add(force);
         RunMethodS("BestGroesseGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
@@ -675,7 +675,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("BestGroesseGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -700,7 +700,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         mtdSign.Add(force);
         RunMethodS("BestGroesseGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -722,7 +722,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BestGroesseIsValid", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
@@ -745,7 +745,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("EingangGroesseGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -767,7 +767,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSign.Add(force);
         RunMethodS("EingangGroesseGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
@@ -790,7 +790,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("EingangGroesseGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -811,7 +811,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         mtdSign.Add(force);
         RunMethodS("EingangGroesseGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -833,7 +833,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "EingangGroesseIsValid", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
@@ -855,7 +855,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(MandantOid);
         mtdSign.Add(SchuhtypOid);
         // A null number is sent as a null argument. How the server treats it is up to the server
@@ -881,7 +881,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -903,7 +903,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -925,7 +925,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -947,7 +947,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -969,7 +969,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -991,7 +991,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1013,7 +1013,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1035,7 +1035,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1079,7 +1079,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.INT);
+        mtdSign.SetReturnType(conn, ClientTypeId.tInt);
         mtdSign.Add(MandantOid);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSign);
         return ((CacheIntReturnValue)mtdSign.ReturnValue).Value;
@@ -1101,7 +1101,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(K1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
@@ -1123,7 +1123,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(K1);
         mtdSign.Add(concurrency);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSign);
@@ -1146,7 +1146,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.BOOLEAN);
+        mtdSign.SetReturnType(conn, ClientTypeId.tBool);
         mtdSign.Add(K1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSign);
         return ((CacheBooleanReturnValue)mtdSign.ReturnValue).Value;
@@ -1168,7 +1168,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.BOOLEAN);
+        mtdSign.SetReturnType(conn, ClientTypeId.tBool);
         mtdSign.Add(K1);
         // The id is sent by reference and read back from slot 1 after the call, because K1
         // occupies slot 0.
@@ -1269,7 +1269,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("LagerInfoGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -1291,7 +1291,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSign.Add(force);
         RunMethodS("LagerInfoGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
@@ -1314,7 +1314,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("LagerInfoGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -1335,7 +1335,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         mtdSign.Add(force);
         RunMethodS("LagerInfoGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1357,7 +1357,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LagerInfoIsValid", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
@@ -1380,7 +1380,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("LagerbewegungGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -1402,7 +1402,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSign.Add(force);
         RunMethodS("LagerbewegungGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
@@ -1425,7 +1425,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("LagerbewegungGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -1446,7 +1446,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         mtdSign.Add(force);
         RunMethodS("LagerbewegungGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1468,7 +1468,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "LagerbewegungIsValid", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
@@ -1490,7 +1490,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1512,7 +1512,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.BOOLEAN);
+        mtdSign.SetReturnType(conn, ClientTypeId.tBool);
         mtdSign.Add(K1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSign);
         return ((CacheBooleanReturnValue)mtdSign.ReturnValue).Value;
@@ -1534,7 +1534,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.BOOLEAN);
+        mtdSign.SetReturnType(conn, ClientTypeId.tBool);
         mtdSign.Add(K1);
         mtdSign.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSign);
@@ -1558,7 +1558,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
@@ -1580,7 +1580,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1602,7 +1602,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.DOUBLE);
+        mtdSign.SetReturnType(conn, ClientTypeId.tDouble);
         mtdSign.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", mtdSign);
         return ((CacheDoubleReturnValue)mtdSign.ReturnValue).Value;
@@ -1624,7 +1624,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
@@ -1646,7 +1646,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STRING);
+        mtdSign.SetReturnType(conn, ClientTypeId.tString);
         mtdSign.Add(_argument1);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1669,7 +1669,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("SchuhgroessentypGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -1691,7 +1691,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.BINARY);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tBinary);
         mtdSign.Add(force);
         RunMethodS("SchuhgroessentypGetObject", mtdSign);
         return ((CacheBinaryReturnValue)mtdSign.ReturnValue).Value;
@@ -1714,7 +1714,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("SchuhgroessentypGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
       }
@@ -1735,7 +1735,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STRING);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tString);
         mtdSign.Add(force);
         RunMethodS("SchuhgroessentypGetObjectId", mtdSign);
         return ((CacheStringReturnValue)mtdSign.ReturnValue).Value;
@@ -1757,7 +1757,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.BOOLEAN);
+        mtdSign.SetReturnType(conn, ClientTypeId.tBool);
         // The final false marks the argument as by value. Only the id in the other overload is by
         // reference.
         mtdSign.Add(K1, conn, typeof(Schuhgroessentyp), false);
@@ -1781,7 +1781,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.BOOLEAN);
+        mtdSign.SetReturnType(conn, ClientTypeId.tBool);
         mtdSign.Add(K1, conn, typeof(Schuhgroessentyp), false);
         mtdSign.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SchuhgroessentypIndexExists", mtdSign);
@@ -1805,7 +1805,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = conn.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(conn, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(conn, ClientTypeId.tStatus);
         mtdSign.Add(value);
         CacheObject.RunClassMethodS(conn, ServerClassName, "SchuhgroessentypIsValid", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
@@ -1828,7 +1828,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSign.Add(newvalue);
         RunMethodS("SchuhgroessentypSetObject", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;
@@ -1851,7 +1851,7 @@ public class Groesse : CachePersistent
       CacheMethodSignature mtdSign = Connection.GetMtdSignature();
       try 
       {
-        mtdSign.SetReturnType(Connection, CacheFieldType.STATUS);
+        mtdSign.SetReturnType(Connection, ClientTypeId.tStatus);
         mtdSign.Add(newid);
         RunMethodS("SchuhgroessentypSetObjectId", mtdSign);
         return ((CacheStatusReturnValue)mtdSign.ReturnValue).Value;

@@ -148,7 +148,7 @@ namespace GalleVex.Oblevex.SD
 						// The array is declared as an object return whose elements are strings.
 						// The result is cast to CacheArrayOfStrings, so a server type other than a
 						// string collection fails here with InvalidCastException.
-						sig.SetReturnType(Connection, ClientTypeId.tCacheObject, ClientTypeId.tString);	GetPropertyS("Bezeichnung", sig);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);	GetPropertyS("Bezeichnung", sig);
 			
 						return (CacheArrayOfStrings) ((CacheObjReturnValue)sig.ReturnValue).Value;
 					}

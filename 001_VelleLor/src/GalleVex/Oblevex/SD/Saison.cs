@@ -155,7 +155,7 @@ namespace GalleVex.Oblevex.SD
                {
                   // The second type argument gives the element type of the array, so the reply is
                   // decoded as an array of strings.
-                  mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheArrayOfStrings, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+                  mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   GetPropertyS("Bezeichnung", mtdSig);
                   return ((CacheArrayOfStrings)(((CacheObjReturnValue)(mtdSig.ReturnValue)).Value));
                }
@@ -220,7 +220,7 @@ namespace GalleVex.Oblevex.SD
                CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+                  mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                   GetPropertyS("Mandant", mtdSig);
                   return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
                }
@@ -277,7 +277,7 @@ namespace GalleVex.Oblevex.SD
                CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
                try
                {
-                  mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CachePrimitiveInt);
+                  mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                   GetPropertyS("Nr", mtdSig);
                   return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
                }
@@ -389,7 +389,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.Void);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                mtdSig.Add(id, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "%ComposeOid", mtdSig);
             }
@@ -420,7 +420,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(concurrency, false);
                // The true flag passes the argument by reference. Its result is read back from
                // Arguments[1] below, so the order of the Add calls fixes the indexes.
@@ -459,7 +459,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(concurrency, false);
                mtdSig.Add(deletecount, true);
                mtdSig.Add(instancecount, true);
@@ -494,7 +494,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CachePrimitiveInt);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                mtdSig.Add(isclass, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "%IsA", mtdSig);
                return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -525,7 +525,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "%SaveIndices", mtdSig);
                return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
             }
@@ -550,7 +550,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(pStartId, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "%SaveIndices", mtdSig);
                return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -576,7 +576,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(pStartId, false);
                mtdSig.Add(pEndId, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "%SaveIndices", mtdSig);
@@ -603,7 +603,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(pStartId, false);
                mtdSig.Add(pEndId, false);
                mtdSig.Add(lockExtent, false);
@@ -635,7 +635,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "BezeichnungDisplayToLogical", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -666,7 +666,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheBinaryStream);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                RunMethodS("BezeichnungGetObject", mtdSig);
                return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
             }
@@ -695,7 +695,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheBinaryStream);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                mtdSig.Add(force, false);
                RunMethodS("BezeichnungGetObject", mtdSig);
                return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -725,7 +725,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                RunMethodS("BezeichnungGetObjectId", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
             }
@@ -751,7 +751,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(force, false);
                RunMethodS("BezeichnungGetObjectId", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -781,7 +781,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "BezeichnungIsValid", mtdSig);
                return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -807,7 +807,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "BezeichnungLogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -838,7 +838,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                mtdSig.Add(Nr, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetIdByNr", mtdSig);
@@ -870,7 +870,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetMandEMail", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -896,7 +896,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetMandKurzname", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -922,7 +922,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetMandName", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -948,7 +948,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetMandOrt", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -974,7 +974,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetMandPlz", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1000,7 +1000,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetMandStrasse", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1026,7 +1026,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetMandTelefon", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1052,7 +1052,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandantOid, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetMandTelefon2", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1112,7 +1112,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CachePrimitiveInt);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                mtdSig.Add(MandantOid, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "GetMandantnr", mtdSig);
                return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1143,7 +1143,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(MandOid, false);
                mtdSig.Add(Lang, false);
                RunMethodS("GetText", mtdSig);
@@ -1174,7 +1174,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(myID, false);
                mtdSig.Add(MandOid, false);
                mtdSig.Add(Lang, false);
@@ -1206,7 +1206,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(K1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "IDKEYDelete", mtdSig);
                return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1232,7 +1232,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(K1, false);
                mtdSig.Add(concurrency, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "IDKEYDelete", mtdSig);
@@ -1262,7 +1262,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CachePrimitiveBoolean);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdSig.Add(K1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "IDKEYExists", mtdSig);
                return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1292,7 +1292,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CachePrimitiveBoolean);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdSig.Add(K1, false);
                mtdSig.Add(id, true);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "IDKEYExists", mtdSig);
@@ -1410,7 +1410,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "MandantDisplayToLogical", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1439,7 +1439,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CachePrimitiveBoolean);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdSig.Add(K1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "MandantIdxExists", mtdSig);
                return ((CacheBooleanReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1468,7 +1468,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CachePrimitiveBoolean);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                mtdSig.Add(K1, false);
                mtdSig.Add(id, true);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "MandantIdxExists", mtdSig);
@@ -1496,7 +1496,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "MandantIsValid", mtdSig);
                return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1522,7 +1522,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "MandantLogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1552,7 +1552,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CachePrimitiveInt);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                mtdSig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "NrDisplayToLogical", mtdSig);
                return ((CacheIntReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1578,7 +1578,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "NrIsValid", mtdSig);
                return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1607,7 +1607,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(_argument1, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "NrLogicalToDisplay", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1637,7 +1637,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheBinaryStream);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                RunMethodS("OblevexArtikelGetObject", mtdSig);
                return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
             }
@@ -1663,7 +1663,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheBinaryStream);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                mtdSig.Add(force, false);
                RunMethodS("OblevexArtikelGetObject", mtdSig);
                return ((CacheBinaryReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1690,7 +1690,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                RunMethodS("OblevexArtikelGetObjectId", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
             }
@@ -1716,7 +1716,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.CacheString);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                mtdSig.Add(force, false);
                RunMethodS("OblevexArtikelGetObjectId", mtdSig);
                return ((CacheStringReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1745,7 +1745,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = conn.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDbType.CacheStatus);
+               mtdSig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                mtdSig.Add(value, false);
                CacheObject.RunClassMethodS(conn, Saison.ServerClassName, "OblevexArtikelIsValid", mtdSig);
                return ((CacheStatusReturnValue)(mtdSig.ReturnValue)).Value;
@@ -1776,7 +1776,7 @@ namespace GalleVex.Oblevex.SD
             CacheMethodSignature mtdSig = this.Connection.GetMtdSignature();
             try
             {
-               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.CacheDbType.Void);
+               mtdSig.SetReturnType(this.Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                mtdSig.Add(MandOid, false);
                mtdSig.Add(Lang, false);
                mtdSig.Add(Value, false);

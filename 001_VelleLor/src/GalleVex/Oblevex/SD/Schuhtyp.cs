@@ -7,7 +7,7 @@ namespace GalleVex.Oblevex.SD
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-    using InterSystems.Data.CacheClient.ObjBind.Utils;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     #pragma warning disable 169
     #pragma warning disable 108 // disable warning: member hiding base members
@@ -40,10 +40,10 @@ namespace GalleVex.Oblevex.SD
         static Schuhtyp()
         {
             CacheConnection.AddClientTypeDescr("GalleVex.Oblevex.SD.Schuhtyp", typeof(Schuhtyp));
-            PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, CacheObjectType.Array, (long)54996));
-            PropertyInfoColn.Add(new PropertyInfo("Mandant", 4, CacheObjectType.DataType, (long)1518));
-            PropertyInfoColn.Add(new PropertyInfo("Nr", 1, CacheObjectType.DataType, (long)30524));
-            PropertyInfoColn.Add(new PropertyInfo("OblevexArtikel", 0, CacheObjectType.Relationship, (long)49580));
+            PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", 0, ClientObjTypeId.tArrayOfDT, (long)54996));
+            PropertyInfoColn.Add(new PropertyInfo("Mandant", 4, ClientObjTypeId.tUnknown, (long)1518));
+            PropertyInfoColn.Add(new PropertyInfo("Nr", 1, ClientObjTypeId.tUnknown, (long)30524));
+            PropertyInfoColn.Add(new PropertyInfo("OblevexArtikel", 0, ClientObjTypeId.tRelationship, (long)49580));
             CheckSumMethodDict.Add("%ComposeOid", 25785);
             CheckSumMethodDict.Add("%DeleteExtent", 56782);
             CheckSumMethodDict.Add("%IsA", 40977);
@@ -120,7 +120,7 @@ namespace GalleVex.Oblevex.SD
                         // The return type has to be declared before the call so the provider can
                         // decode the reply; the cast below fails if it does not match the server
                         // property.
-                        signature.SetReturnType(this.Connection, CacheObjectType.Array, CacheType.String);
+                        signature.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
                         this.GetPropertyS("Bezeichnung", signature);
                         return (CacheArrayOfStrings) ((CacheObjReturnValue) signature.ReturnValue).Value;
                     }
@@ -167,7 +167,7 @@ namespace GalleVex.Oblevex.SD
                     CacheMethodSignature signature = this.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(this.Connection, CacheType.String);
+                        signature.SetReturnType(this.Connection, ClientTypeId.tString);
                         this.GetPropertyS("Mandant", signature);
                         return ((CacheStringReturnValue) signature.ReturnValue).Value;
                     }
@@ -215,7 +215,7 @@ namespace GalleVex.Oblevex.SD
                     CacheMethodSignature signature = this.Connection.GetMtdSignature();
                     try
                     {
-                        signature.SetReturnType(this.Connection, CacheType.Int);
+                        signature.SetReturnType(this.Connection, ClientTypeId.tInt);
                         this.GetPropertyS("Nr", signature);
                         return ((CacheIntReturnValue) signature.ReturnValue).Value;
                     }
@@ -299,7 +299,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheObjectType.Void);
+                    signature.SetReturnType(conn, ClientTypeId.tVoid);
                     signature.Add(id, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "%ComposeOid", signature);
                 }
@@ -323,7 +323,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(concurrency, false);
                     // The true flag makes the argument output-capable; position 1 is read back
                     // below, so the order of these Add calls must not change.
@@ -352,7 +352,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(concurrency, false);
                     signature.Add(deletecount, true);
                     signature.Add(instancecount, true);
@@ -383,7 +383,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "%IsA", signature);
                     return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -408,7 +408,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "%SaveIndices", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
                 }
@@ -428,7 +428,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "%SaveIndices", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -449,7 +449,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "%SaveIndices", signature);
@@ -471,7 +471,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(pStartId, false);
                     signature.Add(pEndId, false);
                     signature.Add(lockExtent, false);
@@ -498,7 +498,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "BezeichnungDisplayToLogical", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -524,7 +524,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheType.Binary);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("BezeichnungGetObject", signature);
                     return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
                 }
@@ -545,7 +545,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheType.Binary);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     signature.Add(force, false);
                     this.RunMethodS("BezeichnungGetObject", signature);
                     return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -567,7 +567,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheType.String);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("BezeichnungGetObjectId", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
                 }
@@ -588,7 +588,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheType.String);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tString);
                     signature.Add(force, false);
                     this.RunMethodS("BezeichnungGetObjectId", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -609,7 +609,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "BezeichnungIsValid", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -630,7 +630,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "BezeichnungLogicalToDisplay", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -655,7 +655,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     signature.Add(Nr, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetIdByNr", signature);
@@ -681,7 +681,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetMandEMail", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -702,7 +702,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetMandKurzname", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -723,7 +723,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetMandName", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -744,7 +744,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetMandOrt", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -765,7 +765,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetMandPlz", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -786,7 +786,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetMandStrasse", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -807,7 +807,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetMandTelefon", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -828,7 +828,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetMandTelefon2", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -877,7 +877,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(MandantOid, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "GetMandantnr", signature);
                     return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -903,7 +903,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheType.String);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tString);
                     signature.Add(MandOid, false);
                     signature.Add(Lang, false);
                     this.RunMethodS("GetText", signature);
@@ -928,7 +928,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(myID, false);
                     signature.Add(MandOid, false);
                     signature.Add(Lang, false);
@@ -955,7 +955,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "IDKEYDelete", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -976,7 +976,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(K1, false);
                     signature.Add(concurrency, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "IDKEYDelete", signature);
@@ -998,7 +998,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "IDKEYExists", signature);
                     return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -1022,7 +1022,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "IDKEYExists", signature);
@@ -1118,7 +1118,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "MandantDisplayToLogical", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1143,7 +1143,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "MandantIdxExists", signature);
                     return ((CacheBooleanReturnValue) signature.ReturnValue).Value;
@@ -1164,7 +1164,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Boolean);
+                    signature.SetReturnType(conn, ClientTypeId.tBool);
                     signature.Add(K1, false);
                     signature.Add(id, true);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "MandantIdxExists", signature);
@@ -1187,7 +1187,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "MandantIsValid", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1208,7 +1208,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "MandantLogicalToDisplay", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1229,7 +1229,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Int);
+                    signature.SetReturnType(conn, ClientTypeId.tInt);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "NrDisplayToLogical", signature);
                     return ((CacheIntReturnValue) signature.ReturnValue).Value;
@@ -1250,7 +1250,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "NrIsValid", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1271,7 +1271,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.String);
+                    signature.SetReturnType(conn, ClientTypeId.tString);
                     signature.Add(_argument1, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "NrLogicalToDisplay", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1293,7 +1293,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheType.Binary);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     this.RunMethodS("OblevexArtikelGetObject", signature);
                     return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
                 }
@@ -1314,7 +1314,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheType.Binary);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tBinary);
                     signature.Add(force, false);
                     this.RunMethodS("OblevexArtikelGetObject", signature);
                     return ((CacheBinaryReturnValue) signature.ReturnValue).Value;
@@ -1336,7 +1336,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheType.String);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tString);
                     this.RunMethodS("OblevexArtikelGetObjectId", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
                 }
@@ -1357,7 +1357,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheType.String);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tString);
                     signature.Add(force, false);
                     this.RunMethodS("OblevexArtikelGetObjectId", signature);
                     return ((CacheStringReturnValue) signature.ReturnValue).Value;
@@ -1382,7 +1382,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = conn.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(conn, CacheType.Status);
+                    signature.SetReturnType(conn, ClientTypeId.tStatus);
                     signature.Add(value, false);
                     CacheObject.RunClassMethodS(conn, "GalleVex.Oblevex.SD.Schuhtyp", "OblevexArtikelIsValid", signature);
                     return ((CacheStatusReturnValue) signature.ReturnValue).Value;
@@ -1408,7 +1408,7 @@ namespace GalleVex.Oblevex.SD
                 CacheMethodSignature signature = this.Connection.GetMtdSignature();
                 try
                 {
-                    signature.SetReturnType(this.Connection, CacheObjectType.Void);
+                    signature.SetReturnType(this.Connection, ClientTypeId.tVoid);
                     signature.Add(MandOid, false);
                     signature.Add(Lang, false);
                     signature.Add(Value, false);

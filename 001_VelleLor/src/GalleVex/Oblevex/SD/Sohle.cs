@@ -127,7 +127,7 @@ namespace GalleVex.Oblevex.SD
 					try
 					{
 						// setup the method signature
-						sig.SetReturnType(Connection, CacheDataType.ARRAY, CacheDataType.STRING);
+						sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 											   
 						GetPropertyS("Bezeichnung", sig);
 					
@@ -206,7 +206,7 @@ namespace GalleVex.Oblevex.SD
 					try
 					{
 						// setup the method signature
-						sig.SetReturnType(Connection, CacheDataType.STRING);
+						sig.SetReturnType(Connection, ClientTypeId.tString);
 											   
 						GetPropertyS("Mandant", sig);
 					
@@ -283,7 +283,7 @@ namespace GalleVex.Oblevex.SD
 					try
 					{
 						// setup the method signature
-						sig.SetReturnType(Connection, CacheDataType.INT);
+						sig.SetReturnType(Connection, ClientTypeId.tInt);
 											   
 						GetPropertyS("Nr", sig);
 					
@@ -400,7 +400,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.VOID);
+					sig.SetReturnType(conn, ClientTypeId.tVoid);
 					sig.Add(id);
 					
 					// call the method
@@ -440,7 +440,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					// The true flag marks the argument as ByRef, so the server can write back to
 					// it.
@@ -494,7 +494,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(concurrency);
 					sig.Add(deletecount, true); // ByRef
 					sig.Add(instancecount, true); // ByRef
@@ -541,7 +541,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.INT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass);
 					
 					// call the method
@@ -578,7 +578,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					
 					// call the method
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -614,7 +614,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					
 					// call the method
@@ -652,7 +652,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					
@@ -692,7 +692,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(pStartId);
 					sig.Add(pEndId);
 					sig.Add(lockExtent);
@@ -732,7 +732,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					
 					// call the method
@@ -771,7 +771,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					
 					// call the method
 					RunMethodS("BezeichnungGetObject", sig);
@@ -811,7 +811,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force);
 					
 					// call the method
@@ -850,7 +850,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					
 					// call the method
 					RunMethodS("BezeichnungGetObjectId", sig);
@@ -888,7 +888,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					
 					// call the method
@@ -926,7 +926,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					
 					// call the method
@@ -964,7 +964,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					
 					// call the method
@@ -1003,7 +1003,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					sig.Add(Nr);
 					
@@ -1042,7 +1042,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					
 					// call the method
@@ -1080,7 +1080,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					
 					// call the method
@@ -1118,7 +1118,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					
 					// call the method
@@ -1156,7 +1156,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					
 					// call the method
@@ -1194,7 +1194,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					
 					// call the method
@@ -1232,7 +1232,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					
 					// call the method
@@ -1270,7 +1270,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					
 					// call the method
@@ -1308,7 +1308,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(MandantOid);
 					
 					// call the method
@@ -1346,7 +1346,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.INT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(MandantOid);
 					
 					// call the method
@@ -1423,7 +1423,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(MandOid);
 					sig.Add(Lang);
 					
@@ -1464,7 +1464,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(myID);
 					sig.Add(MandOid);
 					sig.Add(Lang);
@@ -1504,7 +1504,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					
 					// call the method
@@ -1542,7 +1542,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(K1);
 					sig.Add(concurrency);
 					
@@ -1581,7 +1581,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					
 					// call the method
@@ -1619,7 +1619,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(id, true); // ByRef
 					
@@ -1788,7 +1788,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					
 					// call the method
@@ -1826,7 +1826,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					
 					// call the method
@@ -1864,7 +1864,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tBool);
 					sig.Add(K1);
 					sig.Add(id, true); // ByRef
 					
@@ -1906,7 +1906,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					
 					// call the method
@@ -1944,7 +1944,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					
 					// call the method
@@ -1982,7 +1982,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.INT);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(_argument1);
 					
 					// call the method
@@ -2020,7 +2020,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(_argument1);
 					
 					// call the method
@@ -2058,7 +2058,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(_argument1);
 					
 					// call the method
@@ -2097,7 +2097,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					
 					// call the method
 					RunMethodS("OblevexArtikelGetObject", sig);
@@ -2135,7 +2135,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.BINARY);
+					sig.SetReturnType(Connection, ClientTypeId.tBinary);
 					sig.Add(force);
 					
 					// call the method
@@ -2174,7 +2174,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					
 					// call the method
 					RunMethodS("OblevexArtikelGetObjectId", sig);
@@ -2212,7 +2212,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.STRING);
+					sig.SetReturnType(Connection, ClientTypeId.tString);
 					sig.Add(force);
 					
 					// call the method
@@ -2250,7 +2250,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(conn, CacheDataType.STATUS);
+					sig.SetReturnType(conn, ClientTypeId.tStatus);
 					sig.Add(value);
 					
 					// call the method
@@ -2288,7 +2288,7 @@ namespace GalleVex.Oblevex.SD
 				try
 				{
 					// setup the method signature
-					sig.SetReturnType(Connection, CacheDataType.VOID);
+					sig.SetReturnType(Connection, ClientTypeId.tVoid);
 					sig.Add(MandOid);
 					sig.Add(Lang);
 					sig.Add(Value);

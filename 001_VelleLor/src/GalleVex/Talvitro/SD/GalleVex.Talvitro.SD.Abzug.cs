@@ -8,6 +8,7 @@ namespace GalleVex.Talvitro.SD
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	/// <summary>
 	/// Proxy for the server class named in ServerClassName. Every member forwards to the server
@@ -36,7 +37,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Void);
+					args.SetReturnType(conn, (int) ClientTypeId.tVoid);
 					args.Add(id);
 				
 					// Nothing is returned. Callers learn of a failure only through an exception
@@ -71,7 +72,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(concurrency);
 					// The true flag marks this argument as by-reference, so the server can write
 					// back into it.
@@ -111,7 +112,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(concurrency);
 					args.Add(deletecount, true);
 					args.Add(instancecount, true);
@@ -144,7 +145,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Int);
+					args.SetReturnType(conn, (int) ClientTypeId.tInt);
 					args.Add(isclass);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", args );
@@ -171,7 +172,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", args );
 					return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -197,7 +198,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(pStartId);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", args );
@@ -222,7 +223,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(pStartId);
 					args.Add(pEndId);
 				
@@ -253,7 +254,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(pStartId);
 					args.Add(pEndId);
 					args.Add(lockExtent);
@@ -283,7 +284,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Int);
+					args.SetReturnType(conn, (int) ClientTypeId.tInt);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "AbzugsartDisplayToLogical", args );
@@ -311,7 +312,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "AbzugsartIsValid", args );
@@ -339,7 +340,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "AbzugsartLogicalToDisplay", args );
@@ -368,7 +369,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("AnnahmeDetGetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
 				}
@@ -394,7 +395,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					args.Add(force);
 					RunMethodS("AnnahmeDetGetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
@@ -421,7 +422,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("AnnahmeDetGetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
 				}
@@ -443,7 +444,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					args.Add(force);
 					RunMethodS("AnnahmeDetGetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -470,7 +471,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(value);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "AnnahmeDetIsValid", args );
@@ -494,7 +495,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("ArtikelGetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
 				}
@@ -516,7 +517,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					args.Add(force);
 					RunMethodS("ArtikelGetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
@@ -539,7 +540,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("ArtikelGetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
 				}
@@ -561,7 +562,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					args.Add(force);
 					RunMethodS("ArtikelGetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -584,7 +585,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(value);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "ArtikelIsValid", args );
@@ -612,7 +613,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Status);
+					args.SetReturnType(Connection, (int) ClientTypeId.tStatus);
 					args.Add(newvalue);
 					RunMethodS("ArtikelSetObject", args);
 					return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -639,7 +640,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Status);
+					args.SetReturnType(Connection, (int) ClientTypeId.tStatus);
 					args.Add(newid);
 					RunMethodS("ArtikelSetObjectId", args);
 					return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -662,7 +663,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Boolean);
+					args.SetReturnType(conn, (int) ClientTypeId.tBool);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BehandlungskostenDisplayToLogical", args );
@@ -689,7 +690,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BehandlungskostenIsValid", args );
 					return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -712,7 +713,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BehandlungskostenIsValid", args );
@@ -736,7 +737,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BehandlungskostenLogicalToDisplay", args );
@@ -760,7 +761,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Boolean);
+					args.SetReturnType(conn, (int) ClientTypeId.tBool);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMutierbarDisplayToLogical", args );
@@ -783,7 +784,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMutierbarIsValid", args );
 					return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -806,7 +807,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMutierbarIsValid", args );
@@ -830,7 +831,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "BetragMutierbarLogicalToDisplay", args );
@@ -854,7 +855,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Boolean);
+					args.SetReturnType(conn, (int) ClientTypeId.tBool);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckFettDisplayToLogical", args );
@@ -877,7 +878,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckFettIsValid", args );
 					return ((CacheStatusReturnValue) args.ReturnValue).Value;
@@ -900,7 +901,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckFettIsValid", args );
@@ -924,7 +925,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckFettLogicalToDisplay", args );
@@ -948,7 +949,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Int);
+					args.SetReturnType(conn, (int) ClientTypeId.tInt);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckGroesseDisplayToLogical", args );
@@ -972,7 +973,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckGroesseIsValid", args );
@@ -996,7 +997,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckGroesseLogicalToDisplay", args );
@@ -1020,7 +1021,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Int);
+					args.SetReturnType(conn, (int) ClientTypeId.tInt);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckVorschubDisplayToLogical", args );
@@ -1044,7 +1045,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckVorschubIsValid", args );
@@ -1068,7 +1069,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "DruckVorschubLogicalToDisplay", args );
@@ -1097,7 +1098,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Boolean);
+					args.SetReturnType(conn, (int) ClientTypeId.tBool);
 					args.Add(MandantOid);
 					args.Add(Abzugsart);
 				
@@ -1127,7 +1128,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(MandantOid);
 					args.Add(Abzugsart);
 				
@@ -1156,7 +1157,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(MandantOid);
 					args.Add(PosNr);
 				
@@ -1186,7 +1187,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					args.Add(MandOid);
 					args.Add(Lang);
 					RunMethodS("GetText", args);
@@ -1214,7 +1215,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					args.Add(MandOid);
 					args.Add(Lang);
 					RunMethodS("GetText2", args);
@@ -1244,7 +1245,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(myID);
 					args.Add(MandOid);
 					args.Add(Lang);
@@ -1275,7 +1276,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(myID);
 					args.Add(MandOid);
 					args.Add(Lang);
@@ -1301,7 +1302,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("GetrartAbzugGetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
 				}
@@ -1323,7 +1324,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					args.Add(force);
 					RunMethodS("GetrartAbzugGetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
@@ -1346,7 +1347,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("GetrartAbzugGetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
 				}
@@ -1368,7 +1369,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					args.Add(force);
 					RunMethodS("GetrartAbzugGetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -1391,7 +1392,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(value);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "GetrartAbzugIsValid", args );
@@ -1418,7 +1419,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(K1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", args );
@@ -1447,7 +1448,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(K1);
 					args.Add(concurrency);
 				
@@ -1472,7 +1473,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Boolean);
+					args.SetReturnType(conn, (int) ClientTypeId.tBool);
 					args.Add(K1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", args );
@@ -1501,7 +1502,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Boolean);
+					args.SetReturnType(conn, (int) ClientTypeId.tBool);
 					args.Add(K1);
 					args.Add(id, true);
 				
@@ -1616,7 +1617,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "MandantDisplayToLogical", args );
@@ -1640,7 +1641,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIsValid", args );
@@ -1664,7 +1665,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "MandantLogicalToDisplay", args );
@@ -1692,7 +1693,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Boolean);
+					args.SetReturnType(conn, (int) ClientTypeId.tBool);
 					args.Add(K1);
 					args.Add(K2);
 				
@@ -1722,7 +1723,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Boolean);
+					args.SetReturnType(conn, (int) ClientTypeId.tBool);
 					args.Add(K1);
 					args.Add(K2);
 					args.Add(id, true);
@@ -1751,7 +1752,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Int);
+					args.SetReturnType(conn, (int) ClientTypeId.tInt);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "PositionsNrDisplayToLogical", args );
@@ -1775,7 +1776,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "PositionsNrIsValid", args );
@@ -1799,7 +1800,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "PositionsNrLogicalToDisplay", args );
@@ -1829,7 +1830,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Void);
+					args.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 					args.Add(MandOid);
 					args.Add(Lang);
 					args.Add(Value);
@@ -1858,7 +1859,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Void);
+					args.SetReturnType(Connection, (int) ClientTypeId.tVoid);
 					args.Add(MandOid);
 					args.Add(Lang);
 					args.Add(Value);
@@ -1882,7 +1883,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "Text2DisplayToLogical", args );
@@ -1906,7 +1907,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("Text2GetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
 				}
@@ -1928,7 +1929,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					args.Add(force);
 					RunMethodS("Text2GetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
@@ -1951,7 +1952,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("Text2GetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
 				}
@@ -1973,7 +1974,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					args.Add(force);
 					RunMethodS("Text2GetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -1996,7 +1997,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "Text2IsValid", args );
@@ -2020,7 +2021,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "Text2LogicalToDisplay", args );
@@ -2044,7 +2045,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "TextDisplayToLogical", args );
@@ -2068,7 +2069,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					RunMethodS("TextGetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
 				}
@@ -2090,7 +2091,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.Binary);
+					args.SetReturnType(Connection, (int) ClientTypeId.tBinary);
 					args.Add(force);
 					RunMethodS("TextGetObject", args);
 					return ((CacheBinaryReturnValue) args.ReturnValue).Value;
@@ -2113,7 +2114,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					RunMethodS("TextGetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
 				}
@@ -2135,7 +2136,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(Connection, (int) CacheTypeCode.String);
+					args.SetReturnType(Connection, (int) ClientTypeId.tString);
 					args.Add(force);
 					RunMethodS("TextGetObjectId", args);
 					return ((CacheStringReturnValue) args.ReturnValue).Value;
@@ -2158,7 +2159,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.Status);
+					args.SetReturnType(conn, (int) ClientTypeId.tStatus);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "TextIsValid", args );
@@ -2182,7 +2183,7 @@ namespace GalleVex.Talvitro.SD
 				
 				try
 				{
-					args.SetReturnType(conn, (int) CacheTypeCode.String);
+					args.SetReturnType(conn, (int) ClientTypeId.tString);
 					args.Add(_argument1);
 				
 					CacheObject.RunClassMethodS( conn, ServerClassName, "TextLogicalToDisplay", args );
@@ -2474,19 +2475,19 @@ namespace GalleVex.Talvitro.SD
 			CacheConnection.AddClientTypeDescr(ServerClassName, typeof (Abzug));
 			// The property entries are added in name order. Each records the name, the type code,
 			// a kind number and a checksum, as checked by Validate.
-			PropertyInfoColn.Add(new PropertyInfo("Abzugsart", (int) CacheTypeCode.Int, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("AnnahmeDet", (int) CacheTypeCode.Object, 5, 11641));
-			PropertyInfoColn.Add(new PropertyInfo("Artikel", (int) CacheTypeCode.Object, 0, 46620));
-			PropertyInfoColn.Add(new PropertyInfo("Behandlungskosten", (int) CacheTypeCode.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("BetragMutierbar", (int) CacheTypeCode.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("DruckFett", (int) CacheTypeCode.Boolean, 0, 56241));
-			PropertyInfoColn.Add(new PropertyInfo("DruckGroesse", (int) CacheTypeCode.Int, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("DruckVorschub", (int) CacheTypeCode.Int, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("GetrartAbzug", (int) CacheTypeCode.Object, 5, 26723));
-			PropertyInfoColn.Add(new PropertyInfo("Mandant", (int) CacheTypeCode.String, 0, 1518));
-			PropertyInfoColn.Add(new PropertyInfo("PositionsNr", (int) CacheTypeCode.Int, 0, 30524));
-			PropertyInfoColn.Add(new PropertyInfo("Text", (int) CacheTypeCode.Object, 2, 54996));
-			PropertyInfoColn.Add(new PropertyInfo("Text2", (int) CacheTypeCode.Object, 2, 54996));
+			PropertyInfoColn.Add(new PropertyInfo("Abzugsart", (int) ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("AnnahmeDet", (int) ClientTypeId.tObject, 5, 11641));
+			PropertyInfoColn.Add(new PropertyInfo("Artikel", (int) ClientTypeId.tObject, 0, 46620));
+			PropertyInfoColn.Add(new PropertyInfo("Behandlungskosten", (int) ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("BetragMutierbar", (int) ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("DruckFett", (int) ClientTypeId.tBool, 0, 56241));
+			PropertyInfoColn.Add(new PropertyInfo("DruckGroesse", (int) ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("DruckVorschub", (int) ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("GetrartAbzug", (int) ClientTypeId.tObject, 5, 26723));
+			PropertyInfoColn.Add(new PropertyInfo("Mandant", (int) ClientTypeId.tString, 0, 1518));
+			PropertyInfoColn.Add(new PropertyInfo("PositionsNr", (int) ClientTypeId.tInt, 0, 30524));
+			PropertyInfoColn.Add(new PropertyInfo("Text", (int) ClientTypeId.tObject, 2, 54996));
+			PropertyInfoColn.Add(new PropertyInfo("Text2", (int) ClientTypeId.tObject, 2, 54996));
 
 			// Methods sharing a signature on the server share a checksum here, such as the
 			// GetObject variants.
@@ -2597,7 +2598,7 @@ namespace GalleVex.Talvitro.SD
 				
 					try
 					{
-						args.SetReturnType(Connection, (int) CacheTypeCode.Int);
+						args.SetReturnType(Connection, (int) ClientTypeId.tInt);
 						GetPropertyS("Abzugsart", args);
 						return ((CacheIntReturnValue) args.ReturnValue).Value;
 					}
@@ -2744,7 +2745,7 @@ namespace GalleVex.Talvitro.SD
 				
 					try
 					{
-						args.SetReturnType(Connection, (int) CacheTypeCode.Boolean);
+						args.SetReturnType(Connection, (int) ClientTypeId.tBool);
 						GetPropertyS("Behandlungskosten", args);
 						return ((CacheBooleanReturnValue) args.ReturnValue).Value;
 					}
@@ -2789,7 +2790,7 @@ namespace GalleVex.Talvitro.SD
 				
 					try
 					{
-						args.SetReturnType(Connection, (int) CacheTypeCode.Boolean);
+						args.SetReturnType(Connection, (int) ClientTypeId.tBool);
 						GetPropertyS("BetragMutierbar", args);
 						return ((CacheBooleanReturnValue) args.ReturnValue).Value;
 					}
@@ -2834,7 +2835,7 @@ namespace GalleVex.Talvitro.SD
 				
 					try
 					{
-						args.SetReturnType(Connection, (int) CacheTypeCode.Boolean);
+						args.SetReturnType(Connection, (int) ClientTypeId.tBool);
 						GetPropertyS("DruckFett", args);
 						return ((CacheBooleanReturnValue) args.ReturnValue).Value;
 					}
@@ -2879,7 +2880,7 @@ namespace GalleVex.Talvitro.SD
 				
 					try
 					{
-						args.SetReturnType(Connection, (int) CacheTypeCode.Int);
+						args.SetReturnType(Connection, (int) ClientTypeId.tInt);
 						GetPropertyS("DruckGroesse", args);
 						return ((CacheIntReturnValue) args.ReturnValue).Value;
 					}
@@ -2924,7 +2925,7 @@ namespace GalleVex.Talvitro.SD
 				
 					try
 					{
-						args.SetReturnType(Connection, (int) CacheTypeCode.Int);
+						args.SetReturnType(Connection, (int) ClientTypeId.tInt);
 						GetPropertyS("DruckVorschub", args);
 						return ((CacheIntReturnValue) args.ReturnValue).Value;
 					}
@@ -3018,7 +3019,7 @@ namespace GalleVex.Talvitro.SD
 				
 					try
 					{
-						args.SetReturnType(Connection, (int) CacheTypeCode.String);
+						args.SetReturnType(Connection, (int) ClientTypeId.tString);
 						GetPropertyS("Mandant", args);
 						return ((CacheStringReturnValue) args.ReturnValue).Value;
 					}
@@ -3063,7 +3064,7 @@ namespace GalleVex.Talvitro.SD
 				
 					try
 					{
-						args.SetReturnType(Connection, (int) CacheTypeCode.Int);
+						args.SetReturnType(Connection, (int) ClientTypeId.tInt);
 						GetPropertyS("PositionsNr", args);
 						return ((CacheIntReturnValue) args.ReturnValue).Value;
 					}
@@ -3114,7 +3115,7 @@ namespace GalleVex.Talvitro.SD
 					{
 						// Declares a list of strings as the return type, so the value arrives as
 						// CacheArrayOfStrings.
-						args.SetReturnType(Connection, (int) CacheTypeCode.List, (int) CacheTypeCode.String);
+						args.SetReturnType(Connection, (int) ClientObjTypeId.tArrayOfDT, (int) ClientTypeId.tString);
 						GetPropertyS("Text", args);
 						return (CacheArrayOfStrings)((CacheObjReturnValue) args.ReturnValue).Value;
 					}
@@ -3162,7 +3163,7 @@ namespace GalleVex.Talvitro.SD
 				
 					try
 					{
-						args.SetReturnType(Connection, (int) CacheTypeCode.List, (int) CacheTypeCode.String);
+						args.SetReturnType(Connection, (int) ClientObjTypeId.tArrayOfDT, (int) ClientTypeId.tString);
 						GetPropertyS("Text2", args);
 						return (CacheArrayOfStrings)((CacheObjReturnValue) args.ReturnValue).Value;
 					}

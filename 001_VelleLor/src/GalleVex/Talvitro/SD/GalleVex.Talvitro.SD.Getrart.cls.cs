@@ -244,7 +244,7 @@ namespace GalleVex.Talvitro.SD
           {
             // The return type is declared before the call because it decides which ReturnValue
             // class gets filled.
-            _Signature.SetReturnType(Connection, CacheTypeCode.INTEGER);
+            _Signature.SetReturnType(Connection, ClientTypeId.tInt);
             this.GetPropertyS("Abrechnungsart", _Signature);
             // The value is read inside the try. The finally block clears the signature only after
             // this return expression has been evaluated, so the read must stay before Clear. The
@@ -379,7 +379,7 @@ namespace GalleVex.Talvitro.SD
           try
           {
             // CURRENCY pairs with the CacheDecimalReturnValue cast below.
-            _Signature.SetReturnType(Connection, CacheTypeCode.CURRENCY);
+            _Signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("AuswuchsAbzugFr", _Signature);
             return (Nullable<System.Decimal>)((CacheDecimalReturnValue)_Signature.ReturnValue).Value;
           }
@@ -438,7 +438,7 @@ namespace GalleVex.Talvitro.SD
           CacheMethodSignature _Signature = Connection.GetMtdSignature();
           try
           {
-            _Signature.SetReturnType(Connection, CacheTypeCode.CURRENCY);
+            _Signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("AuswuchsAbzugProzent", _Signature);
             return (Nullable<System.Decimal>)((CacheDecimalReturnValue)_Signature.ReturnValue).Value;
           }
@@ -496,7 +496,7 @@ namespace GalleVex.Talvitro.SD
           CacheMethodSignature _Signature = Connection.GetMtdSignature();
           try
           {
-            _Signature.SetReturnType(Connection, CacheTypeCode.INTEGER);
+            _Signature.SetReturnType(Connection, ClientTypeId.tInt);
             this.GetPropertyS("AuswuchsFallzahlFr", _Signature);
             return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
           }
@@ -554,7 +554,7 @@ namespace GalleVex.Talvitro.SD
           CacheMethodSignature _Signature = Connection.GetMtdSignature();
           try
           {
-            _Signature.SetReturnType(Connection, CacheTypeCode.INTEGER);
+            _Signature.SetReturnType(Connection, ClientTypeId.tInt);
             this.GetPropertyS("AuswuchsFallzahlProzent", _Signature);
             return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
           }
@@ -671,7 +671,7 @@ namespace GalleVex.Talvitro.SD
           CacheMethodSignature _Signature = Connection.GetMtdSignature();
           try
           {
-            _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+            _Signature.SetReturnType(Connection, ClientTypeId.tString);
             this.GetPropertyS("Fusstext", _Signature);
             return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
           }
@@ -847,7 +847,7 @@ namespace GalleVex.Talvitro.SD
           CacheMethodSignature _Signature = Connection.GetMtdSignature();
           try
           {
-            _Signature.SetReturnType(Connection, CacheTypeCode.CURRENCY);
+            _Signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("Grundgebuehr", _Signature);
             return (Nullable<System.Decimal>)((CacheDecimalReturnValue)_Signature.ReturnValue).Value;
           }
@@ -964,7 +964,7 @@ namespace GalleVex.Talvitro.SD
           CacheMethodSignature _Signature = Connection.GetMtdSignature();
           try
           {
-            _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+            _Signature.SetReturnType(Connection, ClientTypeId.tString);
             this.GetPropertyS("Mandant", _Signature);
             return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
           }
@@ -1022,7 +1022,7 @@ namespace GalleVex.Talvitro.SD
           CacheMethodSignature _Signature = Connection.GetMtdSignature();
           try
           {
-            _Signature.SetReturnType(Connection, CacheTypeCode.CURRENCY);
+            _Signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("NachzahlungRueckbehalt", _Signature);
             return (Nullable<System.Decimal>)((CacheDecimalReturnValue)_Signature.ReturnValue).Value;
           }
@@ -1080,7 +1080,7 @@ namespace GalleVex.Talvitro.SD
           CacheMethodSignature _Signature = Connection.GetMtdSignature();
           try
           {
-            _Signature.SetReturnType(Connection, CacheTypeCode.INTEGER);
+            _Signature.SetReturnType(Connection, ClientTypeId.tInt);
             this.GetPropertyS("PositionsNr", _Signature);
             return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
           }
@@ -1254,7 +1254,7 @@ namespace GalleVex.Talvitro.SD
           CacheMethodSignature _Signature = Connection.GetMtdSignature();
           try
           {
-            _Signature.SetReturnType(Connection, CacheTypeCode.CURRENCY);
+            _Signature.SetReturnType(Connection, ClientTypeId.tDecimal);
             this.GetPropertyS("Rueckbehalt", _Signature);
             return (Nullable<System.Decimal>)((CacheDecimalReturnValue)_Signature.ReturnValue).Value;
           }
@@ -1373,7 +1373,7 @@ namespace GalleVex.Talvitro.SD
           {
             // Two codes: the collection kind, then its element type. The result arrives as an
             // object return, not a string return.
-            _Signature.SetReturnType(Connection, CacheTypeCode.ARRAYOFSTRINGS, CacheTypeCode.STRING);
+            _Signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             this.GetPropertyS("Text", _Signature);
             return (CacheArrayOfStrings)((CacheObjReturnValue)_Signature.ReturnValue).Value;
           }
@@ -1433,7 +1433,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.VOID);
+          _Signature.SetReturnType(conn, ClientTypeId.tVoid);
           _Signature.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _Signature);
         }
@@ -1463,7 +1463,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(concurrency, false);
           // true marks an in/out argument. Its value after the call is copied back into the ref
           // parameter below. The false used everywhere else sends the value only.
@@ -1503,7 +1503,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(concurrency, false);
           _Signature.Add(deletecount, true);
           _Signature.Add(instancecount, true);
@@ -1538,7 +1538,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.INTEGER);
+          _Signature.SetReturnType(conn, ClientTypeId.tInt);
           _Signature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _Signature);
           return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
@@ -1569,7 +1569,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
         }
@@ -1595,7 +1595,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -1623,7 +1623,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(pStartId, false);
           _Signature.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _Signature);
@@ -1652,7 +1652,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(pStartId, false);
           _Signature.Add(pEndId, false);
           _Signature.Add(lockExtent, false);
@@ -1685,7 +1685,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.INTEGER);
+          _Signature.SetReturnType(conn, ClientTypeId.tInt);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungsartDisplayToLogical", _Signature);
           return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
@@ -1716,7 +1716,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungsartIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -1746,7 +1746,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungsartLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -1778,7 +1778,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("AbrechnungstypGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
         }
@@ -1808,7 +1808,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           _Signature.Add(force, false);
           this.RunMethodS("AbrechnungstypGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
@@ -1836,7 +1836,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("AbrechnungstypGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
         }
@@ -1863,7 +1863,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(force, false);
           this.RunMethodS("AbrechnungstypGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -1893,7 +1893,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AbrechnungstypIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -1925,7 +1925,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newvalue, false);
           this.RunMethodS("AbrechnungstypSetObject", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -1956,7 +1956,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newid, false);
           this.RunMethodS("AbrechnungstypSetObjectId", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -1988,7 +1988,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.NUMBER);
+          _Signature.SetReturnType(conn, ClientTypeId.tDouble);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsAbzugFrDisplayToLogical", _Signature);
           return (Nullable<System.Double>)((CacheDoubleReturnValue)_Signature.ReturnValue).Value;
@@ -2015,7 +2015,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsAbzugFrIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -2046,7 +2046,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsAbzugFrLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2077,7 +2077,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.NUMBER);
+          _Signature.SetReturnType(conn, ClientTypeId.tDouble);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsAbzugProzentDisplayToLogical", _Signature);
           return (Nullable<System.Double>)((CacheDoubleReturnValue)_Signature.ReturnValue).Value;
@@ -2104,7 +2104,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsAbzugProzentIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -2131,7 +2131,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsAbzugProzentLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2161,7 +2161,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.INTEGER);
+          _Signature.SetReturnType(conn, ClientTypeId.tInt);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsFallzahlFrDisplayToLogical", _Signature);
           return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
@@ -2188,7 +2188,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsFallzahlFrIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -2215,7 +2215,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsFallzahlFrLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2242,7 +2242,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.INTEGER);
+          _Signature.SetReturnType(conn, ClientTypeId.tInt);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsFallzahlProzentDisplayToLogical", _Signature);
           return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
@@ -2269,7 +2269,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsFallzahlProzentIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -2296,7 +2296,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "AuswuchsFallzahlProzentLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2327,7 +2327,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.VOID);
+          _Signature.SetReturnType(conn, ClientTypeId.tVoid);
           _Signature.Add(Oid, false);
           _Signature.Add(Lang, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", _Signature);
@@ -2358,7 +2358,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("FeuchtigkeitGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
         }
@@ -2385,7 +2385,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           _Signature.Add(force, false);
           this.RunMethodS("FeuchtigkeitGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
@@ -2413,7 +2413,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("FeuchtigkeitGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
         }
@@ -2440,7 +2440,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(force, false);
           this.RunMethodS("FeuchtigkeitGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2467,7 +2467,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FeuchtigkeitIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -2498,7 +2498,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newvalue, false);
           this.RunMethodS("FeuchtigkeitSetObject", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -2526,7 +2526,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newid, false);
           this.RunMethodS("FeuchtigkeitSetObjectId", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -2556,7 +2556,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FusstextDisplayToLogical", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2583,7 +2583,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FusstextIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -2610,7 +2610,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "FusstextLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2641,7 +2641,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           _Signature.Add(PosNr, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", _Signature);
@@ -2673,7 +2673,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2700,7 +2700,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2727,7 +2727,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2754,7 +2754,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2781,7 +2781,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2808,7 +2808,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2835,7 +2835,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2862,7 +2862,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -2923,7 +2923,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.INTEGER);
+          _Signature.SetReturnType(conn, ClientTypeId.tInt);
           _Signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _Signature);
           return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
@@ -2953,7 +2953,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.INTEGER);
+          _Signature.SetReturnType(conn, ClientTypeId.tInt);
           _Signature.Add(Oid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetPosNrById", _Signature);
           return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
@@ -2985,7 +2985,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(MandOid, false);
           _Signature.Add(Lang, false);
           this.RunMethodS("GetText", _Signature);
@@ -3016,7 +3016,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(myID, false);
           _Signature.Add(MandOid, false);
           _Signature.Add(Lang, false);
@@ -3049,7 +3049,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("GetrartAbzugGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
         }
@@ -3076,7 +3076,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           _Signature.Add(force, false);
           this.RunMethodS("GetrartAbzugGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
@@ -3104,7 +3104,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("GetrartAbzugGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
         }
@@ -3131,7 +3131,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(force, false);
           this.RunMethodS("GetrartAbzugGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -3161,7 +3161,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetrartAbzugIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -3189,7 +3189,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("GewichtRabattGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
         }
@@ -3216,7 +3216,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           _Signature.Add(force, false);
           this.RunMethodS("GewichtRabattGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
@@ -3244,7 +3244,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("GewichtRabattGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
         }
@@ -3271,7 +3271,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(force, false);
           this.RunMethodS("GewichtRabattGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -3298,7 +3298,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtRabattIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -3326,7 +3326,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newvalue, false);
           this.RunMethodS("GewichtRabattSetObject", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -3354,7 +3354,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newid, false);
           this.RunMethodS("GewichtRabattSetObjectId", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -3384,7 +3384,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.NUMBER);
+          _Signature.SetReturnType(conn, ClientTypeId.tDouble);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GrundgebuehrDisplayToLogical", _Signature);
           return (Nullable<System.Double>)((CacheDoubleReturnValue)_Signature.ReturnValue).Value;
@@ -3411,7 +3411,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GrundgebuehrIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -3438,7 +3438,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GrundgebuehrLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -3468,7 +3468,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           _Signature.Add(HektOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HektExist", _Signature);
@@ -3497,7 +3497,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("HektorlitergewichtGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
         }
@@ -3524,7 +3524,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           _Signature.Add(force, false);
           this.RunMethodS("HektorlitergewichtGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
@@ -3552,7 +3552,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("HektorlitergewichtGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
         }
@@ -3579,7 +3579,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(force, false);
           this.RunMethodS("HektorlitergewichtGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -3606,7 +3606,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "HektorlitergewichtIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -3634,7 +3634,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newvalue, false);
           this.RunMethodS("HektorlitergewichtSetObject", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -3662,7 +3662,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newid, false);
           this.RunMethodS("HektorlitergewichtSetObjectId", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -3693,7 +3693,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -3720,7 +3720,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(K1, false);
           _Signature.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _Signature);
@@ -3751,7 +3751,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.BOOLEAN);
+          _Signature.SetReturnType(conn, ClientTypeId.tBool);
           _Signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _Signature);
           return (Nullable<System.Boolean>)((CacheBooleanReturnValue)_Signature.ReturnValue).Value;
@@ -3778,7 +3778,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.BOOLEAN);
+          _Signature.SetReturnType(conn, ClientTypeId.tBool);
           _Signature.Add(K1, false);
           _Signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _Signature);
@@ -3904,7 +3904,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -3934,7 +3934,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.BOOLEAN);
+          _Signature.SetReturnType(conn, ClientTypeId.tBool);
           _Signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _Signature);
           return (Nullable<System.Boolean>)((CacheBooleanReturnValue)_Signature.ReturnValue).Value;
@@ -3961,7 +3961,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.BOOLEAN);
+          _Signature.SetReturnType(conn, ClientTypeId.tBool);
           _Signature.Add(K1, false);
           _Signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _Signature);
@@ -3991,7 +3991,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4018,7 +4018,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -4048,7 +4048,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.NUMBER);
+          _Signature.SetReturnType(conn, ClientTypeId.tDouble);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NachzahlungRueckbehaltDisplayToLogical", _Signature);
           return (Nullable<System.Double>)((CacheDoubleReturnValue)_Signature.ReturnValue).Value;
@@ -4075,7 +4075,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NachzahlungRueckbehaltIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4102,7 +4102,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NachzahlungRueckbehaltLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -4129,7 +4129,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.INTEGER);
+          _Signature.SetReturnType(conn, ClientTypeId.tInt);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", _Signature);
           return (Nullable<System.Int64>)((CacheIntReturnValue)_Signature.ReturnValue).Value;
@@ -4156,7 +4156,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4183,7 +4183,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -4213,7 +4213,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(MandantOid, false);
           _Signature.Add(ProberOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProberExist", _Signature);
@@ -4242,7 +4242,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("ProbergewichtGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
         }
@@ -4269,7 +4269,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           _Signature.Add(force, false);
           this.RunMethodS("ProbergewichtGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
@@ -4297,7 +4297,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("ProbergewichtGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
         }
@@ -4324,7 +4324,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(force, false);
           this.RunMethodS("ProbergewichtGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -4351,7 +4351,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProbergewichtIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4379,7 +4379,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newvalue, false);
           this.RunMethodS("ProbergewichtSetObject", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4407,7 +4407,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newid, false);
           this.RunMethodS("ProbergewichtSetObjectId", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4435,7 +4435,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("ProteinZuAbschlagGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
         }
@@ -4462,7 +4462,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           _Signature.Add(force, false);
           this.RunMethodS("ProteinZuAbschlagGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
@@ -4490,7 +4490,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("ProteinZuAbschlagGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
         }
@@ -4517,7 +4517,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(force, false);
           this.RunMethodS("ProteinZuAbschlagGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -4544,7 +4544,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "ProteinZuAbschlagIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4572,7 +4572,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newvalue, false);
           this.RunMethodS("ProteinZuAbschlagSetObject", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4600,7 +4600,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(Connection, ClientTypeId.tStatus);
           _Signature.Add(newid, false);
           this.RunMethodS("ProteinZuAbschlagSetObjectId", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4630,7 +4630,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.NUMBER);
+          _Signature.SetReturnType(conn, ClientTypeId.tDouble);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RueckbehaltDisplayToLogical", _Signature);
           return (Nullable<System.Double>)((CacheDoubleReturnValue)_Signature.ReturnValue).Value;
@@ -4657,7 +4657,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RueckbehaltIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4684,7 +4684,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "RueckbehaltLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -4716,7 +4716,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.VOID);
+          _Signature.SetReturnType(Connection, ClientTypeId.tVoid);
           _Signature.Add(MandOid, false);
           _Signature.Add(Lang, false);
           _Signature.Add(Value, false);
@@ -4748,7 +4748,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("SorteGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
         }
@@ -4775,7 +4775,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           _Signature.Add(force, false);
           this.RunMethodS("SorteGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
@@ -4803,7 +4803,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("SorteGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
         }
@@ -4830,7 +4830,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(force, false);
           this.RunMethodS("SorteGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -4857,7 +4857,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "SorteIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -4884,7 +4884,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -4915,7 +4915,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           this.RunMethodS("TextGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
         }
@@ -4942,7 +4942,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.OBJECT);
+          _Signature.SetReturnType(Connection, ClientTypeId.tBinary);
           _Signature.Add(force, false);
           this.RunMethodS("TextGetObject", _Signature);
           return (System.Byte[])((CacheBinaryReturnValue)_Signature.ReturnValue).Value;
@@ -4970,7 +4970,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           this.RunMethodS("TextGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
         }
@@ -4997,7 +4997,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = Connection.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(Connection, CacheTypeCode.STRING);
+          _Signature.SetReturnType(Connection, ClientTypeId.tString);
           _Signature.Add(force, false);
           this.RunMethodS("TextGetObjectId", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;
@@ -5024,7 +5024,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STATUS);
+          _Signature.SetReturnType(conn, ClientTypeId.tStatus);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", _Signature);
           return (InterSystems.Data.CacheTypes.CacheStatus)((CacheStatusReturnValue)_Signature.ReturnValue).Value;
@@ -5051,7 +5051,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature _Signature = conn.GetMtdSignature();
         try
         {
-          _Signature.SetReturnType(conn, CacheTypeCode.STRING);
+          _Signature.SetReturnType(conn, ClientTypeId.tString);
           _Signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", _Signature);
           return (System.String)((CacheStringReturnValue)_Signature.ReturnValue).Value;

@@ -236,7 +236,7 @@ namespace GalleVex.Talvitro.SD
                     global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Numeric);
+                        sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
                         GetPropertyS("MengeBetrag", sig);
                         return ((global::InterSystems.Data.CacheTypes.CacheDecimalReturnValue)(sig.ReturnValue)).Value;
                     }
@@ -292,7 +292,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Void);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
                     sig.Add(id, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
                 }
@@ -321,7 +321,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -357,7 +357,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(concurrency, false);
                     sig.Add(deletecount, true);
                     sig.Add(instancecount, true);
@@ -392,7 +392,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
                     sig.Add(isclass, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheIntReturnValue)(sig.ReturnValue)).Value;
@@ -422,7 +422,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -447,7 +447,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -477,7 +477,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -504,7 +504,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(pStartId, false);
                     sig.Add(pEndId, false);
                     sig.Add(lockExtent, false);
@@ -537,7 +537,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("AbzugGetObject", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -567,7 +567,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sig.Add(force, false);
                     RunMethodS("AbzugGetObject", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -594,7 +594,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("AbzugGetObjectId", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -620,7 +620,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(force, false);
                     RunMethodS("AbzugGetObjectId", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -650,7 +650,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(value, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "AbzugIsValid", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -681,7 +681,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     RunMethodS("AbzugSetObject", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -708,7 +708,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     RunMethodS("AbzugSetObjectId", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -738,7 +738,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(Mandant, false);
                     sig.Add(Abzug, false);
                     sig.Add(Getreideart, false);
@@ -770,7 +770,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(Mandant, false);
                     sig.Add(AbzugArt, false);
                     sig.Add(GetreideartOid, false);
@@ -801,7 +801,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add((global::InterSystems.Data.CacheTypes.ICacheObject)K1, conn, typeof(global::GalleVex.Talvitro.SD.Abzug), false);
                     sig.Add((global::InterSystems.Data.CacheTypes.ICacheObject)K2, conn, typeof(global::GalleVex.Talvitro.SD.Abzug), false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetrartAbzugIndexExists", sig);
@@ -832,7 +832,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add((global::InterSystems.Data.CacheTypes.ICacheObject)K1, conn, typeof(global::GalleVex.Talvitro.SD.Abzug), false);
                     sig.Add((global::InterSystems.Data.CacheTypes.ICacheObject)K2, conn, typeof(global::GalleVex.Talvitro.SD.Abzug), false);
                     sig.Add(id, true);
@@ -863,7 +863,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     RunMethodS("GetreideartGetObject", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -889,7 +889,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Binary);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
                     sig.Add(force, false);
                     RunMethodS("GetreideartGetObject", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBinaryReturnValue)(sig.ReturnValue)).Value;
@@ -916,7 +916,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     RunMethodS("GetreideartGetObjectId", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
                 }
@@ -942,7 +942,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(force, false);
                     RunMethodS("GetreideartGetObjectId", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;
@@ -972,7 +972,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add((global::InterSystems.Data.CacheTypes.ICacheObject)K1, conn, typeof(global::GalleVex.Talvitro.SD.Getrart), false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetreideartIndexExists", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -998,7 +998,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add((global::InterSystems.Data.CacheTypes.ICacheObject)K1, conn, typeof(global::GalleVex.Talvitro.SD.Getrart), false);
                     sig.Add(id, true);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetreideartIndexExists", sig);
@@ -1027,7 +1027,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(value, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetreideartIsValid", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1054,7 +1054,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newvalue, false);
                     RunMethodS("GetreideartSetObject", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1081,7 +1081,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(Connection, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(newid, false);
                     RunMethodS("GetreideartSetObjectId", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1111,7 +1111,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1137,7 +1137,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(K1, false);
                     sig.Add(concurrency, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1167,7 +1167,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheBooleanReturnValue)(sig.ReturnValue)).Value;
@@ -1193,7 +1193,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Boolean);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
                     sig.Add(K1, false);
                     sig.Add(id, true);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1317,7 +1317,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Float);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
                     sig.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MengeBetragDisplayToLogical", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheDoubleReturnValue)(sig.ReturnValue)).Value;
@@ -1343,7 +1343,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.Status);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
                     sig.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MengeBetragIsValid", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStatusReturnValue)(sig.ReturnValue)).Value;
@@ -1369,7 +1369,7 @@ namespace GalleVex.Talvitro.SD
                 global::InterSystems.Data.CacheTypes.CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType(conn, global::InterSystems.Data.CacheTypes.CacheDataType.String);
+                    sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
                     sig.Add(_argument1, false);
                     global::InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MengeBetragLogicalToDisplay", sig);
                     return ((global::InterSystems.Data.CacheTypes.CacheStringReturnValue)(sig.ReturnValue)).Value;

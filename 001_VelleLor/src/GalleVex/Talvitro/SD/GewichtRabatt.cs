@@ -41,18 +41,18 @@ namespace GalleVex.Talvitro.SD
       // The final number in each PropertyInfo is a checksum that ValidateRuntimeMetaInfo compares
       // with the server. A name, type or collection kind that differs from the server definition
       // makes validation fail.
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung",InterSystems.Data.CacheTypes.CacheDataType.STRING,InterSystems.Data.CacheTypes.CacheCollectionType.NONE,1518L));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Bemerkung",InterSystems.Data.CacheTypes.ClientTypeId.tString,InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown,1518L));
       // Getreideart is a relationship, so its getter and setter work with a
       // CacheRelationshipObject rather than a plain value.
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Getreideart",InterSystems.Data.CacheTypes.CacheDataType.OBJECT,InterSystems.Data.CacheTypes.CacheCollectionType.RELATIONSHIP,681L));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant",InterSystems.Data.CacheTypes.CacheDataType.STRING,InterSystems.Data.CacheTypes.CacheCollectionType.NONE,1518L));
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer",InterSystems.Data.CacheTypes.CacheDataType.INT,InterSystems.Data.CacheTypes.CacheCollectionType.NONE,30524L));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Getreideart",InterSystems.Data.CacheTypes.ClientTypeId.tObject,InterSystems.Data.CacheTypes.ClientObjTypeId.tRelationship,681L));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Mandant",InterSystems.Data.CacheTypes.ClientTypeId.tString,InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown,1518L));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Nummer",InterSystems.Data.CacheTypes.ClientTypeId.tInt,InterSystems.Data.CacheTypes.ClientObjTypeId.tUnknown,30524L));
       // Rabatt is an array of decimals on the server. The Rabatt getter asks for an ARRAY of
       // DECIMAL to match.
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Rabatt",InterSystems.Data.CacheTypes.CacheDataType.OBJECT,InterSystems.Data.CacheTypes.CacheCollectionType.ARRAY,18428L));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Rabatt",InterSystems.Data.CacheTypes.ClientTypeId.tObject,InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT,18428L));
       // Text is an array of strings on the server. The Text getter asks for an ARRAY of STRING to
       // match.
-      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text",InterSystems.Data.CacheTypes.CacheDataType.OBJECT,InterSystems.Data.CacheTypes.CacheCollectionType.ARRAY,54996L));
+      PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Text",InterSystems.Data.CacheTypes.ClientTypeId.tObject,InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT,54996L));
       // Each checksum must equal the value the server reports for that method. Several methods
       // share a value, such as 6441 for the GetMand* methods, and these are kept as they are.
       CheckSumMethodDict.Add("%ComposeOid",25785);
@@ -153,7 +153,7 @@ namespace GalleVex.Talvitro.SD
           {
             // The return type must be set before the call. The cast below assumes the STRING kind
             // chosen here.
-            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("Bemerkung",returnValueMethodSignature);
             // If the server type changes, this cast to CacheStringReturnValue fails at run time.
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)returnValueMethodSignature.ReturnValue).Value;
@@ -275,7 +275,7 @@ namespace GalleVex.Talvitro.SD
           try
           {
             // Mandant is a plain string property. It is read the same way as Bemerkung.
-            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("Mandant",returnValueMethodSignature);
             return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)returnValueMethodSignature.ReturnValue).Value;
           }
@@ -331,7 +331,7 @@ namespace GalleVex.Talvitro.SD
           {
             // The server INT type maps to long? here. A missing value arrives as null, not as
             // zero.
-            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.INT);
+            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
             GetPropertyS("Nummer",returnValueMethodSignature);
             return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)returnValueMethodSignature.ReturnValue).Value;
           }
@@ -389,7 +389,7 @@ namespace GalleVex.Talvitro.SD
           {
             // Both the collection kind and the element type must match the server definition of
             // Rabatt. Otherwise the cast to CacheArrayOfDecimals below fails.
-            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheCollectionType.ARRAY,InterSystems.Data.CacheTypes.CacheDataType.DECIMAL);
+            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
             GetPropertyS("Rabatt",returnValueMethodSignature);
             // The array comes back as an object return value and is cast twice: first to
             // CacheObjReturnValue, then to the array type.
@@ -450,7 +450,7 @@ namespace GalleVex.Talvitro.SD
           {
             // Text is an array of strings. Its keys are handled by GetText and SetText, which take
             // a language.
-            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheCollectionType.ARRAY,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+            returnValueMethodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT,InterSystems.Data.CacheTypes.ClientTypeId.tString);
             GetPropertyS("Text",returnValueMethodSignature);
             return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)returnValueMethodSignature.ReturnValue).Value;
           }
@@ -502,7 +502,7 @@ namespace GalleVex.Talvitro.SD
         try
         {
           // __NOTYPE means the server call returns nothing, so no return value is read.
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.__NOTYPE);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           methodSignature.Add(id, false);
           // This is a class method, so it runs by server class name and needs no open instance or
           // AssertIsConnected.
@@ -533,7 +533,7 @@ namespace GalleVex.Talvitro.SD
         {
           // The status is returned rather than thrown. Callers must check it to see whether the
           // delete succeeded.
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // The order of the Add calls sets the argument positions. deletecount and instancecount
           // are read back from index 1 and 2, so reordering these lines breaks the read-back.
           methodSignature.Add(concurrency, false);
@@ -570,7 +570,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(concurrency, false);
           methodSignature.Add(deletecount, true);
           methodSignature.Add(instancecount, true);
@@ -604,7 +604,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.INT);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           methodSignature.Add(isclass, false);
           // The result comes back as an integer flag, not a bool.
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"%IsA",methodSignature);
@@ -632,7 +632,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // Without start or end ids this covers whatever range the server uses by default.
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -659,7 +659,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // A start id alone is passed; the end is left to the server.
           methodSignature.Add(pStartId, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",methodSignature);
@@ -687,7 +687,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(pStartId, false);
           methodSignature.Add(pEndId, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"%SaveIndices",methodSignature);
@@ -715,7 +715,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(pStartId, false);
           methodSignature.Add(pEndId, false);
           // lockExtent is a nullable bool and is passed after both ids, in the order the server
@@ -746,7 +746,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"BemerkungDisplayToLogical",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -773,7 +773,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"BemerkungIsValid",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -800,7 +800,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"BemerkungLogicalToDisplay",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -827,7 +827,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.__NOTYPE);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           methodSignature.Add(Oid, false);
           // The server is handed the id as given and no status is returned. A failure on the
           // server shows up only as an exception from RunClassMethodS.
@@ -855,7 +855,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.__NOTYPE);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           // The id comes first and the language second, matching the server method's argument
           // order.
           methodSignature.Add(HilfstextOid, false);
@@ -889,7 +889,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.DECIMAL);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
           methodSignature.Add(Gewicht, false);
           // An instance method: RunMethodS runs on the server object this proxy is bound to, so
           // the proxy must be opened or created first.
@@ -922,7 +922,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DECIMAL);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
           // The class-method form takes the id explicitly, so no proxy has to be opened. The id
           // comes first, then the weight.
           methodSignature.Add(ID, false);
@@ -958,7 +958,7 @@ namespace GalleVex.Talvitro.SD
         {
           // The result is the id as a string. The server decides what comes back when no entry has
           // that number for the tenant.
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(MandantOid, false);
           methodSignature.Add(Nummer, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetIdByNrOnMandant",methodSignature);
@@ -987,7 +987,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandEMail",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1015,7 +1015,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandKurzname",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandName",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1071,7 +1071,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandOrt",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1099,7 +1099,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandPlz",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1127,7 +1127,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandStrasse",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1155,7 +1155,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1183,7 +1183,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandTelefon2",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1242,7 +1242,7 @@ namespace GalleVex.Talvitro.SD
         try
         {
           // The tenant number comes back as INT and maps to long?.
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.INT);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           methodSignature.Add(MandantOid, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetMandantnr",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1272,7 +1272,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // The tenant comes first, then the language, in the order the server method expects.
           methodSignature.Add(MandOid, false);
           methodSignature.Add(Lang, false);
@@ -1304,7 +1304,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // The object id comes first, then the tenant and the language, in that fixed order.
           methodSignature.Add(myID, false);
           methodSignature.Add(MandOid, false);
@@ -1337,7 +1337,7 @@ namespace GalleVex.Talvitro.SD
         {
           // BINARYSTREAM returns the oid as raw bytes. The byte[] can be passed to Open, which
           // takes an oid.
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           RunMethodS("GetreideartGetObject",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -1364,7 +1364,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           // The force flag is passed as a nullable long. The server decides what it changes.
           methodSignature.Add(force, false);
           RunMethodS("GetreideartGetObject",methodSignature);
@@ -1395,7 +1395,7 @@ namespace GalleVex.Talvitro.SD
         {
           // This returns the id as a string, which suits OpenId, whereas GetreideartGetObject
           // returns the oid in bytes.
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           RunMethodS("GetreideartGetObjectId",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -1422,7 +1422,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(force, false);
           RunMethodS("GetreideartGetObjectId",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1449,7 +1449,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(value, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"GetreideartIsValid",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1476,7 +1476,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           // K1 is the IDKEY value, which can differ from the object id that DeleteId takes.
           methodSignature.Add(K1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYDelete",methodSignature);
@@ -1504,7 +1504,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(K1, false);
           // concurrency goes second and is passed through unchanged to the server.
           methodSignature.Add(concurrency, false);
@@ -1534,7 +1534,7 @@ namespace GalleVex.Talvitro.SD
         try
         {
           // bool? can be null if the server returns no value. Treat null as distinct from false.
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           methodSignature.Add(K1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"IDKEYExists",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)methodSignature.ReturnValue).Value;
@@ -1561,7 +1561,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           methodSignature.Add(K1, false);
           // id sits at index 1 because it is added second; the read-back below depends on this.
           methodSignature.Add(id, true);
@@ -1682,7 +1682,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MandantDisplayToLogical",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1709,7 +1709,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // K1 is the MandantIdx value, not an object id.
           methodSignature.Add(K1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIdxExists",methodSignature);
@@ -1737,7 +1737,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.BOOLEAN);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           methodSignature.Add(K1, false);
           methodSignature.Add(id, true);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIdxExists",methodSignature);
@@ -1767,7 +1767,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MandantIsValid",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1794,7 +1794,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"MandantLogicalToDisplay",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1822,7 +1822,7 @@ namespace GalleVex.Talvitro.SD
         try
         {
           // A display string is converted to the logical INT value, returned as long?.
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.INT);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NummerDisplayToLogical",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)methodSignature.ReturnValue).Value;
@@ -1849,7 +1849,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NummerIsValid",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -1876,7 +1876,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"NummerLogicalToDisplay",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -1905,7 +1905,7 @@ namespace GalleVex.Talvitro.SD
         {
           // The conversion returns a double, while the Rabatt property holds decimals. Converting
           // between the two can change the value.
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.DOUBLE);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RabattDisplayToLogical",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)methodSignature.ReturnValue).Value;
@@ -1933,7 +1933,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           RunMethodS("RabattGetObject",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -1960,7 +1960,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           methodSignature.Add(force, false);
           RunMethodS("RabattGetObject",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -1988,7 +1988,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           RunMethodS("RabattGetObjectId",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -2015,7 +2015,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(force, false);
           RunMethodS("RabattGetObjectId",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2042,7 +2042,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RabattIsValid",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2069,7 +2069,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           // The input is a double. Callers holding a decimal from Rabatt must convert it first.
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"RabattLogicalToDisplay",methodSignature);
@@ -2098,7 +2098,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.__NOTYPE);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           // The weight comes first and the deduction second, matching GetBisAnnahmegew, which
           // looks the deduction up by weight.
           methodSignature.Add(Gewicht, false);
@@ -2132,7 +2132,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.__NOTYPE);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
           // The tenant comes first, then the language, then the text, in the order the server
           // method expects.
           methodSignature.Add(MandOid, false);
@@ -2162,7 +2162,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"TextDisplayToLogical",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2190,7 +2190,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           RunMethodS("TextGetObject",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -2217,7 +2217,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.BINARYSTREAM);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           methodSignature.Add(force, false);
           RunMethodS("TextGetObject",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)methodSignature.ReturnValue).Value;
@@ -2245,7 +2245,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           RunMethodS("TextGetObjectId",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
         }
@@ -2272,7 +2272,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = Connection.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(force, false);
           RunMethodS("TextGetObjectId",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;
@@ -2299,7 +2299,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.SYSTEMSTATUS);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"TextIsValid",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)methodSignature.ReturnValue).Value;
@@ -2326,7 +2326,7 @@ namespace GalleVex.Talvitro.SD
         InterSystems.Data.CacheTypes.CacheMethodSignature methodSignature = conn.GetMtdSignature();
         try
         {
-          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.CacheDataType.STRING);
+          methodSignature.SetReturnType(conn,InterSystems.Data.CacheTypes.ClientTypeId.tString);
           methodSignature.Add(_argument1, false);
           InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn,ServerClassName,"TextLogicalToDisplay",methodSignature);
           return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)methodSignature.ReturnValue).Value;

@@ -58,19 +58,19 @@ namespace GalleVex.Talvitro.SD
             CacheConnection.AddClientTypeDescr(ServerClassName, typeof(HektLiterZuschlag));
             // The entries must keep the server's property names exactly. Validate compares them by
             // name with the class definition.
-            PropertyInfoColn.Add(new PropertyInfo("Bemerkung", CacheProperty_PropertyType_Fields.cVARSTRING, CacheProperty_CollectionType_Fields.None, 1518));
-            PropertyInfoColn.Add(new PropertyInfo("BereichGrammBis", CacheProperty_PropertyType_Fields.cNUMERIC, CacheProperty_CollectionType_Fields.None, 50725));
-            PropertyInfoColn.Add(new PropertyInfo("BereichGrammVon", CacheProperty_PropertyType_Fields.cNUMERIC, CacheProperty_CollectionType_Fields.None, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("Bemerkung", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("BereichGrammBis", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("BereichGrammVon", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
             // GetreideArt is a relationship, not a stored value. The getter returns a
             // CacheRelationshipObject rather than a plain value.
-            PropertyInfoColn.Add(new PropertyInfo("GetreideArt", CacheProperty_PropertyType_Fields.Object, CacheProperty_CollectionType_Fields.Relationship, 681));
-            PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheProperty_PropertyType_Fields.cVARSTRING, CacheProperty_CollectionType_Fields.None, 1518));
-            PropertyInfoColn.Add(new PropertyInfo("PositionsNr", CacheProperty_PropertyType_Fields.cINT, CacheProperty_CollectionType_Fields.None, 30524));
+            PropertyInfoColn.Add(new PropertyInfo("GetreideArt", ClientTypeId.tObject, ClientObjTypeId.tRelationship, 681));
+            PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+            PropertyInfoColn.Add(new PropertyInfo("PositionsNr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
             // Tabelle and Text are array collections. Their getters return collection proxies, not
             // copies of the data.
-            PropertyInfoColn.Add(new PropertyInfo("Tabelle", CacheProperty_PropertyType_Fields.Object, CacheProperty_CollectionType_Fields.Array, 18428));
-            PropertyInfoColn.Add(new PropertyInfo("Text", CacheProperty_PropertyType_Fields.Object, CacheProperty_CollectionType_Fields.Array, 54996));
-            PropertyInfoColn.Add(new PropertyInfo("Zwischenschritte", CacheProperty_PropertyType_Fields.cNUMERIC, CacheProperty_CollectionType_Fields.None, 50725));
+            PropertyInfoColn.Add(new PropertyInfo("Tabelle", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 18428));
+            PropertyInfoColn.Add(new PropertyInfo("Text", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+            PropertyInfoColn.Add(new PropertyInfo("Zwischenschritte", ClientTypeId.tDecimal, ClientObjTypeId.tUnknown, 50725));
         
 // The keys must match the server method names exactly, including the leading % on system methods.
 // A misspelt key makes validation compare against a method that does not exist.
@@ -140,7 +140,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
 	                { 
                     // The return type must be set before the call. The cast on the return value
                     // must match it, here to CacheStringReturnValue.
-                    sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cVARSTRING);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
 
                     // A null string is sent and returned as is. What the server stores for it is
                     // decided on the server.
@@ -219,7 +219,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
 	                { 
                     // cNUMERIC comes back as a decimal. A server value that is not set comes back
                     // as null in the Nullable.
-                    sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cNUMERIC);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 
                     this.GetPropertyS("BereichGrammBis", sig);
 
@@ -287,7 +287,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
 	                { 
-                    sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cNUMERIC);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 
                     this.GetPropertyS("BereichGrammVon", sig);
 
@@ -425,7 +425,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
 	                { 
-                    sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cVARSTRING);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tString);
 
                     this.GetPropertyS("Mandant", sig);
 
@@ -494,7 +494,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
 	                { 
                     // cINT maps to Int64 here, so PositionsNr can hold any 64-bit value the server
                     // returns.
-                    sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cINT);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tInt);
 
                     this.GetPropertyS("PositionsNr", sig);
 
@@ -563,7 +563,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
 	                { 
                     // Declares an array of numeric elements, so the result can be cast to
                     // CacheArrayOfDecimals.
-                    sig.SetReturnType(this.Connection, CacheProperty_CollectionType_Fields.Array, CacheProperty_PropertyType_Fields.cNUMERIC);
+                    sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 
                     this.GetPropertyS("Tabelle", sig);
 
@@ -634,7 +634,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
 	                { 
                     // Text is an array of strings. GetText and SetText below reach single entries
                     // through the server's own key logic.
-                    sig.SetReturnType(this.Connection, CacheProperty_CollectionType_Fields.Array, CacheProperty_PropertyType_Fields.cVARSTRING);
+                    sig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 
                     this.GetPropertyS("Text", sig);
 
@@ -703,7 +703,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
 	                { 
-                    sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cNUMERIC);
+                    sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 
                     this.GetPropertyS("Zwischenschritte", sig);
 
@@ -771,7 +771,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Void);
+                sig.SetReturnType(conn, ClientTypeId.tVoid);
                 // The id is the only argument. The result type is Void, so nothing is read back.
                 sig.Add(id, false);
 
@@ -806,7 +806,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(concurrency, false);
                 // true marks deletecount as an in/out argument. Its value after the call is read
                 // back below.
@@ -855,7 +855,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(concurrency, false);
                 sig.Add(deletecount, true);
                 sig.Add(instancecount, true);
@@ -900,7 +900,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cINT);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(isclass, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
@@ -938,7 +938,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
 
@@ -975,7 +975,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(pStartId, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -1015,7 +1015,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(pStartId, false);
                 sig.Add(pEndId, false);
 
@@ -1055,7 +1055,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(pStartId, false);
                 sig.Add(pEndId, false);
                 sig.Add(lockExtent, false);
@@ -1096,7 +1096,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", sig);
@@ -1134,7 +1134,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", sig);
@@ -1171,7 +1171,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", sig);
@@ -1210,7 +1210,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cDOUBLE);
+                sig.SetReturnType(conn, ClientTypeId.tDouble);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammBisDisplayToLogical", sig);
@@ -1247,7 +1247,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammBisIsValid", sig);
@@ -1286,7 +1286,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammBisLogicalToDisplay", sig);
@@ -1323,7 +1323,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cDOUBLE);
+                sig.SetReturnType(conn, ClientTypeId.tDouble);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammVonDisplayToLogical", sig);
@@ -1360,7 +1360,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammVonIsValid", sig);
@@ -1397,7 +1397,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammVonLogicalToDisplay", sig);
@@ -1437,7 +1437,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 // All five arguments are input only. The copy is reported only through the
                 // returned string.
                 sig.Add(oid, false);
@@ -1480,7 +1480,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Void);
+                sig.SetReturnType(conn, ClientTypeId.tVoid);
                 sig.Add(GewichtOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteById", sig);
@@ -1513,7 +1513,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Void);
+                sig.SetReturnType(conn, ClientTypeId.tVoid);
                 sig.Add(_Id, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteHektId", sig);
@@ -1547,7 +1547,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Void);
+                sig.SetReturnType(conn, ClientTypeId.tVoid);
                 sig.Add(HilfstextOid, false);
                 sig.Add(Lang, false);
 
@@ -1585,7 +1585,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cNUMERIC);
+                sig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
                 // A null Gewicht is passed through as unset. What comes back for it is decided on
                 // the server.
                 sig.Add(Gewicht, false);
@@ -1626,7 +1626,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cNUMERIC);
+                sig.SetReturnType(conn, ClientTypeId.tDecimal);
                 sig.Add(ID, false);
                 sig.Add(Gewicht, false);
 
@@ -1666,7 +1666,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
                 sig.Add(PosNr, false);
 
@@ -1707,7 +1707,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
@@ -1744,7 +1744,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
@@ -1781,7 +1781,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
@@ -1818,7 +1818,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
@@ -1855,7 +1855,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
@@ -1892,7 +1892,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
@@ -1929,7 +1929,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
@@ -1966,7 +1966,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(MandantOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
@@ -2044,7 +2044,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cINT);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(MandantOid, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
@@ -2085,7 +2085,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(this.Connection, ClientTypeId.tString);
                 sig.Add(MandOid, false);
                 sig.Add(Lang, false);
 
@@ -2125,7 +2125,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(myID, false);
                 sig.Add(MandOid, false);
                 sig.Add(Lang, false);
@@ -2168,7 +2168,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cBINARYSTREAM);
+                sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
                 this.RunMethodS("GetreideArtGetObject", sig);
 
@@ -2208,7 +2208,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cBINARYSTREAM);
+                sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                 sig.Add(force, false);
 
                 this.RunMethodS("GetreideArtGetObject", sig);
@@ -2249,7 +2249,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(this.Connection, ClientTypeId.tString);
 
                 this.RunMethodS("GetreideArtGetObjectId", sig);
 
@@ -2288,7 +2288,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(this.Connection, ClientTypeId.tString);
                 sig.Add(force, false);
 
                 this.RunMethodS("GetreideArtGetObjectId", sig);
@@ -2325,7 +2325,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(value, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "GetreideArtIsValid", sig);
@@ -2363,7 +2363,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(K1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -2402,7 +2402,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(K1, false);
                 sig.Add(concurrency, false);
 
@@ -2440,7 +2440,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cBOOLEAN);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -2479,7 +2479,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cBOOLEAN);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, false);
                 sig.Add(id, true);
 
@@ -2643,7 +2643,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
@@ -2681,7 +2681,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cBOOLEAN);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -2720,7 +2720,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cBOOLEAN);
+                sig.SetReturnType(conn, ClientTypeId.tBool);
                 sig.Add(K1, false);
                 sig.Add(id, true);
 
@@ -2760,7 +2760,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
@@ -2797,7 +2797,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
@@ -2834,7 +2834,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cINT);
+                sig.SetReturnType(conn, ClientTypeId.tInt);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", sig);
@@ -2871,7 +2871,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", sig);
@@ -2908,7 +2908,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", sig);
@@ -2948,7 +2948,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.Void);
+                sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
                 sig.Add(Gewicht, false);
                 sig.Add(value, false);
 
@@ -2985,7 +2985,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.Void);
+                sig.SetReturnType(this.Connection, ClientTypeId.tVoid);
                 sig.Add(MandOid, false);
                 sig.Add(Lang, false);
                 sig.Add(Value, false);
@@ -3020,7 +3020,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cDOUBLE);
+                sig.SetReturnType(conn, ClientTypeId.tDouble);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleDisplayToLogical", sig);
@@ -3059,7 +3059,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cBINARYSTREAM);
+                sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
                 this.RunMethodS("TabelleGetObject", sig);
 
@@ -3098,7 +3098,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cBINARYSTREAM);
+                sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                 sig.Add(force, false);
 
                 this.RunMethodS("TabelleGetObject", sig);
@@ -3137,7 +3137,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(this.Connection, ClientTypeId.tString);
 
                 this.RunMethodS("TabelleGetObjectId", sig);
 
@@ -3176,7 +3176,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(this.Connection, ClientTypeId.tString);
                 sig.Add(force, false);
 
                 this.RunMethodS("TabelleGetObjectId", sig);
@@ -3213,7 +3213,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleIsValid", sig);
@@ -3250,7 +3250,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleLogicalToDisplay", sig);
@@ -3287,7 +3287,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", sig);
@@ -3326,7 +3326,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cBINARYSTREAM);
+                sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 
                 this.RunMethodS("TextGetObject", sig);
 
@@ -3365,7 +3365,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cBINARYSTREAM);
+                sig.SetReturnType(this.Connection, ClientTypeId.tBinary);
                 sig.Add(force, false);
 
                 this.RunMethodS("TextGetObject", sig);
@@ -3404,7 +3404,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(this.Connection, ClientTypeId.tString);
 
                 this.RunMethodS("TextGetObjectId", sig);
 
@@ -3443,7 +3443,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(this.Connection, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(this.Connection, ClientTypeId.tString);
                 sig.Add(force, false);
 
                 this.RunMethodS("TextGetObjectId", sig);
@@ -3480,7 +3480,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", sig);
@@ -3517,7 +3517,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", sig);
@@ -3554,7 +3554,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cDOUBLE);
+                sig.SetReturnType(conn, ClientTypeId.tDouble);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ZwischenschritteDisplayToLogical", sig);
@@ -3591,7 +3591,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.Status);
+                sig.SetReturnType(conn, ClientTypeId.tStatus);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ZwischenschritteIsValid", sig);
@@ -3628,7 +3628,7 @@ CheckSumQueryDict.Add("Extent", 52665);        }
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
 	            { 
-                sig.SetReturnType(conn, CacheProperty_PropertyType_Fields.cVARSTRING);
+                sig.SetReturnType(conn, ClientTypeId.tString);
                 sig.Add(_argument1, false);
 
                 CacheObject.RunClassMethodS(conn, ServerClassName, "ZwischenschritteLogicalToDisplay", sig);

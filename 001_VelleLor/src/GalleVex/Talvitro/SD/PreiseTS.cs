@@ -5,7 +5,6 @@ using System.Threading;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 
 #pragma warning disable 169
@@ -159,7 +158,7 @@ public class PreiseTS : CachePersistent {
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheType.CacheString);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Bemerkung", mtdSig);
 					cacheRetVal = (CacheStringReturnValue) mtdSig.ReturnValue;
 					return cacheRetVal.Value;
@@ -254,7 +253,7 @@ public class PreiseTS : CachePersistent {
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheType.CacheString);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 					GetPropertyS("Mandant", mtdSig);
 					cacheRetVal = (CacheStringReturnValue) mtdSig.ReturnValue;
 					return cacheRetVal.Value;
@@ -300,7 +299,7 @@ public class PreiseTS : CachePersistent {
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheType.CacheInt);
+					mtdSig.SetReturnType(Connection, ClientTypeId.tInt);
 					GetPropertyS("PositionsNr", mtdSig);
 					cacheRetVal = (CacheIntReturnValue) mtdSig.ReturnValue;
 					return cacheRetVal.Value;
@@ -348,7 +347,7 @@ public class PreiseTS : CachePersistent {
 				{
 					// CacheArrayOp together with CacheDecimal tells the connection to build a
 					// CacheArrayOfDecimals from the returned value.
-					mtdSig.SetReturnType(Connection, CacheType.CacheArrayOp, CacheType.CacheDecimal);
+					mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 					GetPropertyS("Tabelle", mtdSig);
 					cacheRetVal = (CacheObjReturnValue) mtdSig.ReturnValue;
 					return (CacheArrayOfDecimals)cacheRetVal.Value;
@@ -394,7 +393,7 @@ public class PreiseTS : CachePersistent {
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(Connection, CacheType.CacheArrayOp, CacheType.CacheString);
+					mtdSig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Text", mtdSig);
 					cacheRetVal = (CacheObjReturnValue) mtdSig.ReturnValue;
 					return (CacheArrayOfStrings)cacheRetVal.Value;
@@ -436,7 +435,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheVoid);
+				mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 				mtdSig.Add(id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 			}
@@ -460,7 +459,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(concurrency, false);
 				mtdSig.Add(deletecount, true);
 				mtdSig.Add(instancecount, true);
@@ -490,7 +489,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(concurrency, false);
 				mtdSig.Add(deletecount, true);
 				mtdSig.Add(instancecount, true);
@@ -521,7 +520,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheInt);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSig.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 				return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -545,7 +544,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 				return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
 			}
@@ -564,7 +563,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(pStartId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 				return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -584,7 +583,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(pStartId, false);
 				mtdSig.Add(pEndId, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -605,7 +604,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(pStartId, false);
 				mtdSig.Add(pEndId, false);
 				mtdSig.Add(lockExtent, false);
@@ -631,7 +630,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -651,7 +650,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", mtdSig);
 				return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -671,7 +670,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -695,7 +694,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				// The server takes these parameters by position, so this Add order must match the
 				// server method's parameter list.
 				mtdSig.Add(oid, false);
@@ -725,7 +724,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheVoid);
+				mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 				mtdSig.Add(PreisTabOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteById", mtdSig);
 			}
@@ -744,7 +743,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheVoid);
+				mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 				mtdSig.Add(_Id, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTSId", mtdSig);
 			}
@@ -766,7 +765,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheVoid);
+				mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 				mtdSig.Add(HilfstextOid, false);
 				mtdSig.Add(Lang, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", mtdSig);
@@ -790,7 +789,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid, false);
 				mtdSig.Add(PosNr, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", mtdSig);
@@ -814,7 +813,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -834,7 +833,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -854,7 +853,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -874,7 +873,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -894,7 +893,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -914,7 +913,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -934,7 +933,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -954,7 +953,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1001,7 +1000,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheInt);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSig.Add(MandantOid, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
 				return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -1027,7 +1026,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheDecimal);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tDecimal);
 				mtdSig.Add(ProzentTS, false);
 				RunMethodS("GetPreis", mtdSig);
 				cacheRetVal = (CacheDecimalReturnValue) mtdSig.ReturnValue;
@@ -1052,7 +1051,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheDecimal);
+				mtdSig.SetReturnType(conn, ClientTypeId.tDecimal);
 				mtdSig.Add(ID, false);
 				mtdSig.Add(ProzentTS, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetPreisClass", mtdSig);
@@ -1078,7 +1077,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheString);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSig.Add(MandOid, false);
 				mtdSig.Add(Lang, false);
 				RunMethodS("GetText", mtdSig);
@@ -1104,7 +1103,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(myID, false);
 				mtdSig.Add(MandOid, false);
 				mtdSig.Add(Lang, false);
@@ -1132,7 +1131,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheBinary);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("GetreideSorteGetObject", mtdSig);
 				cacheRetVal = (CacheBinaryReturnValue) mtdSig.ReturnValue;
 				return cacheRetVal.Value;
@@ -1157,7 +1156,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheBinary);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSig.Add(force, false);
 				RunMethodS("GetreideSorteGetObject", mtdSig);
 				cacheRetVal = (CacheBinaryReturnValue) mtdSig.ReturnValue;
@@ -1180,7 +1179,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheString);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("GetreideSorteGetObjectId", mtdSig);
 				cacheRetVal = (CacheStringReturnValue) mtdSig.ReturnValue;
 				return cacheRetVal.Value;
@@ -1202,7 +1201,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheString);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSig.Add(force, false);
 				RunMethodS("GetreideSorteGetObjectId", mtdSig);
 				cacheRetVal = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -1226,7 +1225,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(value, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "GetreideSorteIsValid", mtdSig);
 				return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1249,7 +1248,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
 				return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1269,7 +1268,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(K1, false);
 				mtdSig.Add(concurrency, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1290,7 +1289,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheBoolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
 				return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -1314,7 +1313,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheBoolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(K1, false);
 				mtdSig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
@@ -1413,7 +1412,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1433,7 +1432,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheBoolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(K1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
 				return ((CacheBooleanReturnValue) mtdSig.ReturnValue).Value;
@@ -1457,7 +1456,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheBoolean);
+				mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 				mtdSig.Add(K1, false);
 				mtdSig.Add(id, true);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
@@ -1480,7 +1479,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSig);
 				return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1500,7 +1499,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1520,7 +1519,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheInt);
+				mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", mtdSig);
 				return ((CacheIntReturnValue) mtdSig.ReturnValue).Value;
@@ -1540,7 +1539,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", mtdSig);
 				return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1560,7 +1559,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1585,7 +1584,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheVoid);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
 				mtdSig.Add(ProzentTS, false);
 				mtdSig.Add(Preis, false);
 				RunMethodS("SetPreis", mtdSig);
@@ -1610,7 +1609,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheVoid);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tVoid);
 				mtdSig.Add(MandOid, false);
 				mtdSig.Add(Lang, false);
 				mtdSig.Add(Value, false);
@@ -1635,7 +1634,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheDouble);
+				mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleDisplayToLogical", mtdSig);
 				return ((CacheDoubleReturnValue) mtdSig.ReturnValue).Value;
@@ -1657,7 +1656,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheBinary);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TabelleGetObject", mtdSig);
 				cacheRetVal = (CacheBinaryReturnValue) mtdSig.ReturnValue;
 				return cacheRetVal.Value;
@@ -1679,7 +1678,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheBinary);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSig.Add(force, false);
 				RunMethodS("TabelleGetObject", mtdSig);
 				cacheRetVal = (CacheBinaryReturnValue) mtdSig.ReturnValue;
@@ -1702,7 +1701,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheString);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TabelleGetObjectId", mtdSig);
 				cacheRetVal = (CacheStringReturnValue) mtdSig.ReturnValue;
 				return cacheRetVal.Value;
@@ -1724,7 +1723,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheString);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSig.Add(force, false);
 				RunMethodS("TabelleGetObjectId", mtdSig);
 				cacheRetVal = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -1745,7 +1744,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleIsValid", mtdSig);
 				return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1765,7 +1764,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleLogicalToDisplay", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1785,7 +1784,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;
@@ -1807,7 +1806,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheBinary);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				RunMethodS("TextGetObject", mtdSig);
 				cacheRetVal = (CacheBinaryReturnValue) mtdSig.ReturnValue;
 				return cacheRetVal.Value;
@@ -1829,7 +1828,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheBinary);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tBinary);
 				mtdSig.Add(force, false);
 				RunMethodS("TextGetObject", mtdSig);
 				cacheRetVal = (CacheBinaryReturnValue) mtdSig.ReturnValue;
@@ -1852,7 +1851,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheString);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 				RunMethodS("TextGetObjectId", mtdSig);
 				cacheRetVal = (CacheStringReturnValue) mtdSig.ReturnValue;
 				return cacheRetVal.Value;
@@ -1874,7 +1873,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(Connection, CacheType.CacheString);
+				mtdSig.SetReturnType(Connection, ClientTypeId.tString);
 				mtdSig.Add(force, false);
 				RunMethodS("TextGetObjectId", mtdSig);
 				cacheRetVal = (CacheStringReturnValue) mtdSig.ReturnValue;
@@ -1895,7 +1894,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheStatus);
+				mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdSig);
 				return ((CacheStatusReturnValue) mtdSig.ReturnValue).Value;
@@ -1915,7 +1914,7 @@ public class PreiseTS : CachePersistent {
 			CacheMethodSignature mtdSig = conn.GetMtdSignature();
 			try
 			{
-				mtdSig.SetReturnType(conn, CacheType.CacheString);
+				mtdSig.SetReturnType(conn, ClientTypeId.tString);
 				mtdSig.Add(_argument1, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdSig);
 				return ((CacheStringReturnValue) mtdSig.ReturnValue).Value;

@@ -148,7 +148,7 @@ public class Probergew : CachePersistent
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					GetPropertyS("Bemerkung", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -195,7 +195,7 @@ public class Probergew : CachePersistent
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.INTEGER);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tInt);
 					GetPropertyS("BereichGrammBis", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -237,7 +237,7 @@ public class Probergew : CachePersistent
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.INTEGER);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tInt);
 					GetPropertyS("BereichGrammVon", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -325,7 +325,7 @@ public class Probergew : CachePersistent
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					GetPropertyS("Mandant", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -367,7 +367,7 @@ public class Probergew : CachePersistent
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.INTEGER);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tInt);
 					GetPropertyS("PositionsNr", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -412,7 +412,7 @@ public class Probergew : CachePersistent
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.ARRAY, CacheDataType.NUMERIC);
+					mtdSig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tDecimal);
 					GetPropertyS("Tabelle", mtdSig);
 					return (CacheArrayOfDecimals)((CacheObjReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -454,7 +454,7 @@ public class Probergew : CachePersistent
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.ARRAY, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
 					GetPropertyS("Text", mtdSig);
 					return (CacheArrayOfStrings)((CacheObjReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -499,7 +499,7 @@ public class Probergew : CachePersistent
 					CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 					GetPropertyS("Zwischenschritte", mtdSig);
 					return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -542,7 +542,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.NONE);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", mtdSig);
 				}
@@ -566,7 +566,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(concurrency);
 					// The true flag passes deletecount by reference. Its server-side value is read
 					// back from Arguments[1] after the call.
@@ -595,7 +595,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(concurrency);
 					mtdSig.Add(deletecount, true);
 					mtdSig.Add(instancecount, true);
@@ -626,7 +626,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(isclass);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -651,7 +651,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -670,7 +670,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -690,7 +690,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId);
 					mtdSig.Add(pEndId);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", mtdSig);
@@ -711,7 +711,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(pStartId);
 					mtdSig.Add(pEndId);
 					mtdSig.Add(lockExtent);
@@ -734,7 +734,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -755,7 +755,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -776,7 +776,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -797,7 +797,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammBisDisplayToLogical", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -818,7 +818,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammBisIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -839,7 +839,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammBisLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -860,7 +860,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammVonDisplayToLogical", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -881,7 +881,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammVonIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -902,7 +902,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammVonLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -927,7 +927,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(oid);
 					mtdSig.Add(dstNr);
 					mtdSig.Add(dstBez);
@@ -952,7 +952,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.NONE);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(ProberOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteAllById", mtdSig);
 				}
@@ -972,7 +972,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.NONE);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(ProberGOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteById", mtdSig);
 				}
@@ -992,7 +992,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.NONE);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(_Id);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteProberId", mtdSig);
 				}
@@ -1015,7 +1015,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.NONE);
+					mtdSig.SetReturnType(conn, ClientTypeId.tVoid);
 					mtdSig.Add(HilfstextOid);
 					mtdSig.Add(Lang);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", mtdSig);
@@ -1041,7 +1041,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.NUMERIC);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tDecimal);
 					mtdSig.Add(ProberG);
 					RunMethodS("GetHlGewicht", mtdSig);
 					return ((CacheDecimalReturnValue)mtdSig.ReturnValue).Value;
@@ -1066,7 +1066,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.NUMERIC);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDecimal);
 					mtdSig.Add(ID);
 					mtdSig.Add(ProberG);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetHlGewichtClass", mtdSig);
@@ -1092,7 +1092,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					mtdSig.Add(PosNr);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant", mtdSig);
@@ -1118,7 +1118,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1139,7 +1139,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1160,7 +1160,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1181,7 +1181,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1202,7 +1202,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1223,7 +1223,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1244,7 +1244,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1265,7 +1265,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1314,7 +1314,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(MandantOid);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1339,7 +1339,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.NUMERIC);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDecimal);
 					mtdSig.Add(ID);
 					mtdSig.Add(HlGewicht);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetProbergewichtClass", mtdSig);
@@ -1365,7 +1365,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtdSig.Add(MandOid);
 					mtdSig.Add(Lang);
 					RunMethodS("GetText", mtdSig);
@@ -1387,7 +1387,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(myID);
 					mtdSig.Add(MandOid);
 					mtdSig.Add(Lang);
@@ -1414,7 +1414,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.BINARY);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("GetreideArtGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1434,7 +1434,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.BINARY);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("GetreideArtGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1456,7 +1456,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("GetreideArtGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1476,7 +1476,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("GetreideArtGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1497,7 +1497,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(value);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "GetreideArtIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1522,7 +1522,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1542,7 +1542,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(K1);
 					mtdSig.Add(concurrency);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", mtdSig);
@@ -1564,7 +1564,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", mtdSig);
 					return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1584,7 +1584,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					// The id is passed by reference, and the server's value replaces the caller's
 					// string after the call.
@@ -1681,7 +1681,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1705,7 +1705,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
 					return ((CacheBooleanReturnValue)mtdSig.ReturnValue).Value;
@@ -1725,7 +1725,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					mtdSig.SetReturnType(conn, ClientTypeId.tBool);
 					mtdSig.Add(K1);
 					mtdSig.Add(id, true);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", mtdSig);
@@ -1749,7 +1749,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1770,7 +1770,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1791,7 +1791,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.INTEGER);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical", mtdSig);
 					return ((CacheIntReturnValue)mtdSig.ReturnValue).Value;
@@ -1812,7 +1812,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -1833,7 +1833,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -1859,7 +1859,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.NONE);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tVoid);
 					mtdSig.Add(ProberG);
 					mtdSig.Add(value);
 					RunMethodS("SetProbergewicht", mtdSig);
@@ -1884,7 +1884,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.NONE);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tVoid);
 					mtdSig.Add(MandOid);
 					mtdSig.Add(Lang);
 					mtdSig.Add(Value);
@@ -1906,7 +1906,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.ARRAY);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleDisplayToLogical", mtdSig);
 					return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -1928,7 +1928,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.BINARY);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("TabelleGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1948,7 +1948,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.BINARY);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("TabelleGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -1970,7 +1970,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("TabelleGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -1990,7 +1990,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("TabelleGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2011,7 +2011,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2032,7 +2032,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2053,7 +2053,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2075,7 +2075,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.BINARY);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					RunMethodS("TextGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -2095,7 +2095,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.BINARY);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tBinary);
 					mtdSig.Add(force);
 					RunMethodS("TextGetObject", mtdSig);
 					return ((CacheBinaryReturnValue)mtdSig.ReturnValue).Value;
@@ -2117,7 +2117,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					RunMethodS("TextGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
 				}
@@ -2137,7 +2137,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = Connection.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(this.Connection, CacheDataType.STRING);
+					mtdSig.SetReturnType(this.Connection, ClientTypeId.tString);
 					mtdSig.Add(force);
 					RunMethodS("TextGetObjectId", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2158,7 +2158,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2179,7 +2179,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;
@@ -2200,7 +2200,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.ARRAY);
+					mtdSig.SetReturnType(conn, ClientTypeId.tDouble);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZwischenschritteDisplayToLogical", mtdSig);
 					return ((CacheDoubleReturnValue)mtdSig.ReturnValue).Value;
@@ -2221,7 +2221,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STATUS);
+					mtdSig.SetReturnType(conn, ClientTypeId.tStatus);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZwischenschritteIsValid", mtdSig);
 					return ((CacheStatusReturnValue)mtdSig.ReturnValue).Value;
@@ -2242,7 +2242,7 @@ public class Probergew : CachePersistent
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheDataType.STRING);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(_argument1);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "ZwischenschritteLogicalToDisplay", mtdSig);
 					return ((CacheStringReturnValue)mtdSig.ReturnValue).Value;

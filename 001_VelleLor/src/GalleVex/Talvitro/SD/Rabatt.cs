@@ -159,7 +159,7 @@ namespace GalleVex.Talvitro.SD {
           {
             // The return type must be set before GetPropertyS, because the cast below expects a
             // string return value.
-            signature.SetReturnType(Connection, CacheTypeCode.String);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Bemerkung", signature);
             return (string)((CacheStringReturnValue)signature.ReturnValue).Value;
           }
@@ -215,7 +215,7 @@ namespace GalleVex.Talvitro.SD {
           CacheMethodSignature signature = Connection.GetMtdSignature();
           try
           {
-            signature.SetReturnType(Connection, CacheTypeCode.String);
+            signature.SetReturnType(Connection, ClientTypeId.tString);
             GetPropertyS("Mandant", signature);
             return (string)((CacheStringReturnValue)signature.ReturnValue).Value;
           }
@@ -273,7 +273,7 @@ namespace GalleVex.Talvitro.SD {
           {
             // Int32 must stay in step with CacheIntReturnValue in the cast below. A mismatch
             // throws InvalidCastException.
-            signature.SetReturnType(Connection, CacheTypeCode.Int32);
+            signature.SetReturnType(Connection, ClientTypeId.tInt);
             GetPropertyS("Nummer", signature);
             return (Nullable<long>)((CacheIntReturnValue)signature.ReturnValue).Value;
           }
@@ -388,7 +388,7 @@ namespace GalleVex.Talvitro.SD {
           try
           {
             // Object return with String elements, matching the CacheArrayOfStrings cast below.
-            signature.SetReturnType(Connection, CacheTypeCode.Object, CacheTypeCode.String);
+            signature.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
             GetPropertyS("Text", signature);
             return (CacheArrayOfStrings)((CacheObjReturnValue)signature.ReturnValue).Value;
           }
@@ -441,7 +441,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Unknown);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           signature.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", signature);
         }
@@ -470,7 +470,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(concurrency, false);
           signature.Add(deletecount, true);
           signature.Add(instancecount, true);
@@ -506,7 +506,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(concurrency, false);
           signature.Add(deletecount, true);
           signature.Add(instancecount, true);
@@ -540,7 +540,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Int32);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", signature);
           return (Nullable<long>)((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -570,7 +570,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
           return (CacheStatus)((CacheStatusReturnValue)signature.ReturnValue).Value;
         }
@@ -595,7 +595,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
           return (CacheStatus)((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -621,7 +621,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           signature.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", signature);
@@ -648,7 +648,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(pStartId, false);
           signature.Add(pEndId, false);
           signature.Add(lockExtent, false);
@@ -680,7 +680,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -706,7 +706,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", signature);
           return (CacheStatus)((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -732,7 +732,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -762,7 +762,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Unknown);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           signature.Add(Oid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteById", signature);
         }
@@ -790,7 +790,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Unknown);
+          signature.SetReturnType(conn, ClientTypeId.tVoid);
           signature.Add(HilfstextOid, false);
           signature.Add(Lang, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId", signature);
@@ -820,7 +820,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           signature.Add(Nummer, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNrOnMandant", signature);
@@ -851,7 +851,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -877,7 +877,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -903,7 +903,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -929,7 +929,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -955,7 +955,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -981,7 +981,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1007,7 +1007,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1033,7 +1033,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1092,7 +1092,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Int32);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", signature);
           return (Nullable<long>)((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1213,7 +1213,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add(MandOid, false);
           signature.Add(Lang, false);
           RunMethodS("GetText", signature);
@@ -1243,7 +1243,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(myID, false);
           signature.Add(MandOid, false);
           signature.Add(Lang, false);
@@ -1275,7 +1275,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
           return (CacheStatus)((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1301,7 +1301,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(K1, false);
           signature.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", signature);
@@ -1328,7 +1328,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
           return (Nullable<bool>)((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1357,7 +1357,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", signature);
@@ -1473,7 +1473,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1503,7 +1503,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
           return (Nullable<bool>)((CacheBooleanReturnValue)signature.ReturnValue).Value;
@@ -1529,7 +1529,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Boolean);
+          signature.SetReturnType(conn, ClientTypeId.tBool);
           signature.Add(K1, false);
           signature.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", signature);
@@ -1557,7 +1557,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", signature);
           return (CacheStatus)((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1583,7 +1583,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1609,7 +1609,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Int32);
+          signature.SetReturnType(conn, ClientTypeId.tInt);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerDisplayToLogical", signature);
           return (Nullable<long>)((CacheIntReturnValue)signature.ReturnValue).Value;
@@ -1635,7 +1635,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerIsValid", signature);
           return (CacheStatus)((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1661,7 +1661,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "NummerLogicalToDisplay", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1692,7 +1692,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.Unknown);
+          signature.SetReturnType(Connection, ClientTypeId.tVoid);
           signature.Add(Gewicht, false);
           signature.Add(value, Connection, typeof(GalleVex.Talvitro.SD.CORabatt), false);
           RunMethodS("SetRabatt", signature);
@@ -1723,7 +1723,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.Unknown);
+          signature.SetReturnType(Connection, ClientTypeId.tVoid);
           signature.Add(MandOid, false);
           signature.Add(Lang, false);
           signature.Add(Value, false);
@@ -1754,7 +1754,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.Stream);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TRabattGetObject", signature);
           return (byte[])((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -1783,7 +1783,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.Stream);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           RunMethodS("TRabattGetObject", signature);
           return (byte[])((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -1813,7 +1813,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TRabattGetObjectId", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -1839,7 +1839,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add(force, false);
           RunMethodS("TRabattGetObjectId", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1868,7 +1868,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(value, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TRabattIsValid", signature);
           return (CacheStatus)((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -1894,7 +1894,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -1924,7 +1924,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.Stream);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           RunMethodS("TextGetObject", signature);
           return (byte[])((CacheBinaryReturnValue)signature.ReturnValue).Value;
         }
@@ -1950,7 +1950,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.Stream);
+          signature.SetReturnType(Connection, ClientTypeId.tBinary);
           signature.Add(force, false);
           RunMethodS("TextGetObject", signature);
           return (byte[])((CacheBinaryReturnValue)signature.ReturnValue).Value;
@@ -1977,7 +1977,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           RunMethodS("TextGetObjectId", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
         }
@@ -2003,7 +2003,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = Connection.GetMtdSignature();
         try
         {
-          signature.SetReturnType(Connection, CacheTypeCode.String);
+          signature.SetReturnType(Connection, ClientTypeId.tString);
           signature.Add(force, false);
           RunMethodS("TextGetObjectId", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;
@@ -2029,7 +2029,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.Status);
+          signature.SetReturnType(conn, ClientTypeId.tStatus);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", signature);
           return (CacheStatus)((CacheStatusReturnValue)signature.ReturnValue).Value;
@@ -2055,7 +2055,7 @@ namespace GalleVex.Talvitro.SD {
         CacheMethodSignature signature = conn.GetMtdSignature();
         try
         {
-          signature.SetReturnType(conn, CacheTypeCode.String);
+          signature.SetReturnType(conn, ClientTypeId.tString);
           signature.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", signature);
           return (String)((CacheStringReturnValue)signature.ReturnValue).Value;

@@ -242,7 +242,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(Connection, CacheCommand.ARRAY, CacheCommand.STRING);
+          mtd.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Bezeichnung", mtd);
 
           // return
@@ -293,7 +293,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(Connection, CacheCommand.STRING);
+          mtd.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", mtd);
 
           // return
@@ -344,7 +344,7 @@ namespace GalleVex.Talvitro.SD
         CacheMethodSignature mtd = Connection.GetMtdSignature();
         try
         {
-          mtd.SetReturnType(Connection, CacheCommand.INTEGER);
+          mtd.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Nr", mtd);
 
           // return
@@ -391,7 +391,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.VOID);
+        mtd.SetReturnType(conn, ClientTypeId.tVoid);
         // in args
         mtd.Add(id, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "%ComposeOid", mtd);
@@ -415,7 +415,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(concurrency, false);
         // out args
@@ -445,7 +445,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(concurrency, false);
         // out args
@@ -479,7 +479,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.INTEGER);
+        mtd.SetReturnType(conn, ClientTypeId.tInt);
         // in args
         mtd.Add(isclass, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "%IsA", mtd);
@@ -502,7 +502,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "%SaveIndices", mtd);
         // return
         return ((CacheStatusReturnValue)mtd.ReturnValue).Value;
@@ -527,7 +527,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "%SaveIndices", mtd);
@@ -550,7 +550,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(pStartId, false);
         mtd.Add(pEndId, false);
@@ -574,7 +574,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(pStartId, false);
         mtd.Add(pEndId, false);
@@ -604,7 +604,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.BYTES);
+        mtd.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("ArtikelGetObject", mtd);
 
         // return
@@ -627,7 +627,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.BYTES);
+        mtd.SetReturnType(Connection, ClientTypeId.tBinary);
         // in args
         mtd.Add(force, false);
         RunMethodS("ArtikelGetObject", mtd);
@@ -655,7 +655,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.STRING);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("ArtikelGetObjectId", mtd);
 
         // return
@@ -678,7 +678,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.STRING);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
         // in args
         mtd.Add(force, false);
         RunMethodS("ArtikelGetObjectId", mtd);
@@ -706,7 +706,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(value, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "ArtikelIsValid", mtd);
@@ -733,7 +733,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.BYTES);
+        mtd.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("AuftragPosGetObject", mtd);
 
         // return
@@ -756,7 +756,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.BYTES);
+        mtd.SetReturnType(Connection, ClientTypeId.tBinary);
         // in args
         mtd.Add(force, false);
         RunMethodS("AuftragPosGetObject", mtd);
@@ -781,7 +781,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.STRING);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("AuftragPosGetObjectId", mtd);
 
         // return
@@ -804,7 +804,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.STRING);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
         // in args
         mtd.Add(force, false);
         RunMethodS("AuftragPosGetObjectId", mtd);
@@ -828,7 +828,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(value, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "AuftragPosIsValid", mtd);
@@ -854,7 +854,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(pVal, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "BezeichnungDisplayToLogical", mtd);
@@ -878,7 +878,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.BYTES);
+        mtd.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("BezeichnungGetObject", mtd);
 
         // return
@@ -901,7 +901,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.BYTES);
+        mtd.SetReturnType(Connection, ClientTypeId.tBinary);
         // in args
         mtd.Add(force, false);
         RunMethodS("BezeichnungGetObject", mtd);
@@ -926,7 +926,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.STRING);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("BezeichnungGetObjectId", mtd);
 
         // return
@@ -949,7 +949,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.STRING);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
         // in args
         mtd.Add(force, false);
         RunMethodS("BezeichnungGetObjectId", mtd);
@@ -976,7 +976,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(pValue, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "BezeichnungIsValid", mtd);
@@ -999,7 +999,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(pVal, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "BezeichnungLogicalToDisplay", mtd);
@@ -1026,7 +1026,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(MandantOid, false);
         mtd.Add(Nr, false);
@@ -1054,7 +1054,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "GetMandEMail", mtd);
@@ -1077,7 +1077,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "GetMandKurzname", mtd);
@@ -1100,7 +1100,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "GetMandName", mtd);
@@ -1123,7 +1123,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "GetMandOrt", mtd);
@@ -1146,7 +1146,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "GetMandPlz", mtd);
@@ -1169,7 +1169,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "GetMandStrasse", mtd);
@@ -1192,7 +1192,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "GetMandTelefon", mtd);
@@ -1215,7 +1215,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "GetMandTelefon2", mtd);
@@ -1268,7 +1268,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.INTEGER);
+        mtd.SetReturnType(conn, ClientTypeId.tInt);
         // in args
         mtd.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "GetMandantnr", mtd);
@@ -1295,7 +1295,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.STRING);
+        mtd.SetReturnType(Connection, ClientTypeId.tString);
         // in args
         mtd.Add(MandOid, false);
         mtd.Add(Lang, false);
@@ -1324,7 +1324,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(myID, false);
         mtd.Add(MandOid, false);
@@ -1353,7 +1353,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(K1, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "IDKEYDelete", mtd);
@@ -1376,7 +1376,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(K1, false);
         mtd.Add(concurrency, false);
@@ -1400,7 +1400,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.TRUTH_VALUE);
+        mtd.SetReturnType(conn, ClientTypeId.tBool);
         // in args
         mtd.Add(K1, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "IDKEYExists", mtd);
@@ -1426,7 +1426,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.TRUTH_VALUE);
+        mtd.SetReturnType(conn, ClientTypeId.tBool);
         // in args
         mtd.Add(K1, false);
         // out args
@@ -1534,7 +1534,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(pVal, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "MandantDisplayToLogical", mtd);
@@ -1561,7 +1561,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.TRUTH_VALUE);
+        mtd.SetReturnType(conn, ClientTypeId.tBool);
         // in args
         mtd.Add(K1, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "MandantIdxExists", mtd);
@@ -1584,7 +1584,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.TRUTH_VALUE);
+        mtd.SetReturnType(conn, ClientTypeId.tBool);
         // in args
         mtd.Add(K1, false);
         // out args
@@ -1610,7 +1610,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(pValue, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "MandantIsValid", mtd);
@@ -1633,7 +1633,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(pVal, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "MandantLogicalToDisplay", mtd);
@@ -1659,7 +1659,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.INTEGER);
+        mtd.SetReturnType(conn, ClientTypeId.tInt);
         // in args
         mtd.Add(pVal, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "NrDisplayToLogical", mtd);
@@ -1682,7 +1682,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STATUS);
+        mtd.SetReturnType(conn, ClientTypeId.tStatus);
         // in args
         mtd.Add(pValue, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "NrIsValid", mtd);
@@ -1705,7 +1705,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = conn.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(conn, CacheCommand.STRING);
+        mtd.SetReturnType(conn, ClientTypeId.tString);
         // in args
         mtd.Add(pVal, false);
         CacheObject.RunClassMethodS(conn,  ServerClassName, "NrLogicalToDisplay", mtd);
@@ -1733,7 +1733,7 @@ namespace GalleVex.Talvitro.SD
       CacheMethodSignature mtd = Connection.GetMtdSignature();
       try
       {
-        mtd.SetReturnType(Connection, CacheCommand.VOID);
+        mtd.SetReturnType(Connection, ClientTypeId.tVoid);
         // in args
         mtd.Add(MandOid, false);
         mtd.Add(Lang, false);

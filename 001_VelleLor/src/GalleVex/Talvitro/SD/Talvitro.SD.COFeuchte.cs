@@ -414,7 +414,7 @@ namespace GalleVex.Talvitro.SD {
                     __methsig.SetReturnType(conn, typeof(CacheObject));
                     __methsig.Add(initvalue, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%Open", __methsig);
-                    return ((InterSystems.Data.CacheTypes.CacheObjReturnValue)(__methsig.ReturnValue)).Value;
+                    return (InterSystems.Data.CacheTypes.CacheObject)((InterSystems.Data.CacheTypes.CacheObjReturnValue)(__methsig.ReturnValue)).Value;
                 }
                 finally {
                     __methsig.Clear();
@@ -435,7 +435,7 @@ namespace GalleVex.Talvitro.SD {
                     __methsig.SetReturnType(conn, typeof(CacheObject));
                     __methsig.Add(initvalue, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%OpenId", __methsig);
-                    return ((InterSystems.Data.CacheTypes.CacheObjReturnValue)(__methsig.ReturnValue)).Value;
+                    return (InterSystems.Data.CacheTypes.CacheObject)((InterSystems.Data.CacheTypes.CacheObjReturnValue)(__methsig.ReturnValue)).Value;
                 }
                 finally {
                     __methsig.Clear();
@@ -457,7 +457,7 @@ namespace GalleVex.Talvitro.SD {
                     __methsig.Add(initvalue, false);
                     __methsig.Add(concurrency, false);
                     InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%OpenId", __methsig);
-                    return ((InterSystems.Data.CacheTypes.CacheObjReturnValue)(__methsig.ReturnValue)).Value;
+                    return (InterSystems.Data.CacheTypes.CacheObject)((InterSystems.Data.CacheTypes.CacheObjReturnValue)(__methsig.ReturnValue)).Value;
                 }
                 finally {
                     __methsig.Clear();
@@ -487,7 +487,7 @@ namespace GalleVex.Talvitro.SD {
                     // sc is copied back before the signature is cleared in finally, because Clear
                     // discards the returned argument values.
                     sc = ((CacheStatusArgument)(__methsig.Arguments[2])).Value;
-                    return ((InterSystems.Data.CacheTypes.CacheObjReturnValue)(__methsig.ReturnValue)).Value;
+                    return (InterSystems.Data.CacheTypes.CacheObject)((InterSystems.Data.CacheTypes.CacheObjReturnValue)(__methsig.ReturnValue)).Value;
                 }
                 finally {
                     __methsig.Clear();

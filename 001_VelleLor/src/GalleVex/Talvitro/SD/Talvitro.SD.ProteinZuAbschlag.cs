@@ -177,7 +177,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    {
 		        // The declared return type must agree with the cast below. Changing one without
 		        // the other throws InvalidCastException on read.
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        GetPropertyS("Bemerkung", sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 		    }
@@ -230,7 +230,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Decimal);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 		        GetPropertyS("BereichGrammBis", sig);
 		        // The Decimal return type set above makes the return value a
 		        // CacheDecimalReturnValue.
@@ -278,7 +278,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Decimal);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 		        GetPropertyS("BereichGrammVon", sig);
 		        return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
 		    }
@@ -376,7 +376,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        GetPropertyS("Mandant", sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 		    }
@@ -423,7 +423,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Int);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 		        GetPropertyS("PositionsNr", sig);
 		        return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
 		    }
@@ -472,7 +472,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    {
 		        // The second type argument gives the element type of the list. Without it the cast
 		        // to CacheArrayOfDecimals below would fail.
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.List,InterSystems.Data.CacheTypes.CacheType.Decimal);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 		        GetPropertyS("Tabelle", sig);
 		        return (InterSystems.Data.CacheTypes.CacheArrayOfDecimals)((InterSystems.Data.CacheTypes.CacheObjReturnValue)sig.ReturnValue).Value;
 		    }
@@ -519,7 +519,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    try
 		    {
 		        // The element type String must match CacheArrayOfStrings in the cast below.
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.List,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        GetPropertyS("Text", sig);
 		        return (InterSystems.Data.CacheTypes.CacheArrayOfStrings)((InterSystems.Data.CacheTypes.CacheObjReturnValue)sig.ReturnValue).Value;
 		    }
@@ -565,7 +565,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Decimal);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 		        GetPropertyS("Zwischenschritte", sig);
 		        return ((InterSystems.Data.CacheTypes.CacheDecimalReturnValue)sig.ReturnValue).Value;
 		    }
@@ -610,7 +610,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    try
 		    {
 		        // A Void return type still has to be declared before the call.
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 		        sig.Add(id);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid",sig);
 		    }
@@ -633,7 +633,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(concurrency);
 		        // The second argument true marks deletecount as by-reference, so the server can
 		        // write it back.
@@ -666,7 +666,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(concurrency);
 		        sig.Add(deletecount,true);
 		        sig.Add(instancecount,true);
@@ -695,7 +695,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Int);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 		        sig.Add(isclass);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -720,7 +720,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
 		    }
@@ -740,7 +740,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(pStartId);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -764,7 +764,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(pStartId);
 		        sig.Add(pEndId);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices",sig);
@@ -789,7 +789,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(pStartId);
 		        sig.Add(pEndId);
 		        sig.Add(lockExtent);
@@ -816,7 +816,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -841,7 +841,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -862,7 +862,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -887,7 +887,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammBisDisplayToLogical",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -908,7 +908,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammBisIsValid",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -933,7 +933,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammBisLogicalToDisplay",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -954,7 +954,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammVonDisplayToLogical",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -975,7 +975,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammVonIsValid",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -996,7 +996,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BereichGrammVonLogicalToDisplay",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1021,7 +1021,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(oid);
 		        sig.Add(dstNr);
 		        sig.Add(dstBez);
@@ -1050,7 +1050,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 		        sig.Add(GewichtOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteById",sig);
 		    }
@@ -1073,7 +1073,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 		        sig.Add(_Id);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteProteinZuAbschlagId",sig);
 		    }
@@ -1096,7 +1096,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Void);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 		        sig.Add(HilfstextOid);
 		        sig.Add(Lang);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "DeleteTextFromId",sig);
@@ -1121,7 +1121,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandantOid);
 		        sig.Add(PosNr);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByPosNrOnMandant",sig);
@@ -1147,7 +1147,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandantOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1168,7 +1168,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandantOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1189,7 +1189,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandantOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1210,7 +1210,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandantOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1231,7 +1231,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandantOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1252,7 +1252,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandantOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1273,7 +1273,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandantOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1294,7 +1294,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandantOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1343,7 +1343,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Int);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 		        sig.Add(MandantOid);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1369,7 +1369,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Decimal);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 		        sig.Add(Gewicht);
 		        // RunMethodS targets this proxy's server object, unlike the RunClassMethodS calls
 		        // used by the static members.
@@ -1395,7 +1395,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Decimal);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 		        sig.Add(ID);
 		        sig.Add(Gewicht);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetProteinZuAbschlagClass",sig);
@@ -1421,7 +1421,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(MandOid);
 		        sig.Add(Lang);
 		        RunMethodS("GetText",sig);
@@ -1446,7 +1446,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(myID);
 		        sig.Add(MandOid);
 		        sig.Add(Lang);
@@ -1473,7 +1473,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Stream);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		        RunMethodS("GetreideArtGetObject",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 		    }
@@ -1497,7 +1497,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Stream);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		        sig.Add(force);
 		        RunMethodS("GetreideArtGetObject",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -1522,7 +1522,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        RunMethodS("GetreideArtGetObjectId",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 		    }
@@ -1543,7 +1543,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(force);
 		        RunMethodS("GetreideArtGetObjectId",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1567,7 +1567,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(value);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetreideArtIsValid",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1591,7 +1591,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(K1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1615,7 +1615,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(K1);
 		        sig.Add(concurrency);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete",sig);
@@ -1637,7 +1637,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 		        sig.Add(K1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1661,7 +1661,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 		        sig.Add(K1);
 		        sig.Add(id,true);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists",sig);
@@ -1760,7 +1760,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1784,7 +1784,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 		        sig.Add(K1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1808,7 +1808,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Boolean);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 		        sig.Add(K1);
 		        sig.Add(id,true);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists",sig);
@@ -1831,7 +1831,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1852,7 +1852,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1876,7 +1876,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Int);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrDisplayToLogical",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1897,7 +1897,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrIsValid",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1918,7 +1918,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "PositionsNrLogicalToDisplay",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1943,7 +1943,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Void);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 		        sig.Add(Gewicht);
 		        sig.Add(value);
 		        RunMethodS("SetProteinZuAbschlag",sig);
@@ -1968,7 +1968,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Void);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 		        sig.Add(MandOid);
 		        sig.Add(Lang);
 		        sig.Add(Value);
@@ -1994,7 +1994,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleDisplayToLogical",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -2019,7 +2019,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Stream);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		        RunMethodS("TabelleGetObject",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 		    }
@@ -2040,7 +2040,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Stream);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		        sig.Add(force);
 		        RunMethodS("TabelleGetObject",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2062,7 +2062,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        RunMethodS("TabelleGetObjectId",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 		    }
@@ -2083,7 +2083,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(force);
 		        RunMethodS("TabelleGetObjectId",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2104,7 +2104,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleIsValid",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2129,7 +2129,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TabelleLogicalToDisplay",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2150,7 +2150,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2175,7 +2175,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Stream);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		        RunMethodS("TextGetObject",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
 		    }
@@ -2196,7 +2196,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.Stream);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 		        sig.Add(force);
 		        RunMethodS("TextGetObject",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -2218,7 +2218,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        RunMethodS("TextGetObjectId",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
 		    }
@@ -2239,7 +2239,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = Connection.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(Connection,InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(force);
 		        RunMethodS("TextGetObjectId",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2260,7 +2260,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2281,7 +2281,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;
@@ -2305,7 +2305,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Double);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZwischenschritteDisplayToLogical",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)sig.ReturnValue).Value;
@@ -2326,7 +2326,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.Status);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZwischenschritteIsValid",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -2350,7 +2350,7 @@ public class ProteinZuAbschlag : CachePersistent
 		    CacheMethodSignature sig = conn.GetMtdSignature();
 		    try
 		    {
-		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheType.String);
+		        sig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 		        sig.Add(_argument1);
 		        InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ZwischenschritteLogicalToDisplay",sig);
 		        return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)sig.ReturnValue).Value;

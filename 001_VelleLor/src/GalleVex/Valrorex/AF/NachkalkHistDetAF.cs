@@ -8,6 +8,7 @@ namespace GalleVex.Valrorex.AF
 	using InterSystems.Data.CacheTypes;
 	using InterSystems.Data.CacheClient;
 	using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+	using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 	/// <summary>
 	/// Client proxy for the server class named in ServerClassName; it offers the %ClassName and

@@ -140,7 +140,7 @@ Value;
                     // The server result is a boolean, but it is read back through
                     // CacheIntReturnValue, so callers get a nullable long rather than a bool.
                     mtdSignature.SetReturnType(conn,
-                        ClientTypeId.tBoolean);
+                        ClientTypeId.tInt);
                     //Add Input Parameters
                     mtdSignature.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA",

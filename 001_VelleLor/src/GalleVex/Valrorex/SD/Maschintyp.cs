@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.Valid;
 using InterSystems.Data.CacheTypes;
 
 namespace GalleVex.Valrorex.SD
@@ -136,7 +135,7 @@ namespace GalleVex.Valrorex.SD
                     {
                         // Declares the return as a collection of strings so that the result can be
                         // cast to CacheArrayOfStrings.
-                        sig.SetReturnType( Connection, CacheMethodSignature.Collection, CacheMethodSignature.ObjName );
+                        sig.SetReturnType( Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString );
                         GetPropertyS( "Bezeichnung", sig);
                         return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
                     }
@@ -191,7 +190,7 @@ namespace GalleVex.Valrorex.SD
                     {
                         // The tenant is read as a string, presumably its server id, not as a
                         // DBCore.Mandant object.
-                        sig.SetReturnType( Connection, CacheMethodSignature.ObjName);
+                        sig.SetReturnType( Connection, ClientTypeId.tString);
                         GetPropertyS( "Mandant", sig);
                         return ((CacheStringReturnValue)sig.ReturnValue).Value;
                     }
@@ -242,7 +241,7 @@ namespace GalleVex.Valrorex.SD
                     CacheMethodSignature sig = Connection.GetMtdSignature();
                     try
                     {
-                        sig.SetReturnType( Connection, CacheMethodSignature.IntName);
+                        sig.SetReturnType( Connection, ClientTypeId.tInt);
                         GetPropertyS( "Nr", sig);
                         return ((CacheIntReturnValue)sig.ReturnValue).Value;
                     }
@@ -291,7 +290,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.VoidMethod );
+                    sig.SetReturnType( conn, ClientTypeId.tVoid );
                     sig.Add( id );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%ComposeOid", sig);
                     return ;
@@ -322,7 +321,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( concurrency );
                     sig.Add( deletecount, true );
                     sig.Add( instancecount, true );
@@ -355,7 +354,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( concurrency );
                     sig.Add( deletecount, true );
                     sig.Add( instancecount, true );
@@ -393,7 +392,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.IntName );
+                    sig.SetReturnType( conn, ClientTypeId.tInt );
                     sig.Add( isclass);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%IsA", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -423,7 +422,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
                 }
@@ -446,7 +445,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( pStartId );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -469,7 +468,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( pStartId );
                     sig.Add( pEndId );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "%SaveIndices", sig);
@@ -493,7 +492,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( pStartId );
                     sig.Add( pEndId );
                     sig.Add( lockExtent );
@@ -525,7 +524,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( _argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -556,7 +555,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( Connection, CacheMethodSignature.Binary );
+                    sig.SetReturnType( Connection, ClientTypeId.tBinary );
                     RunMethodS("BezeichnungGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
                 }
@@ -582,7 +581,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( Connection, CacheMethodSignature.Binary );
+                    sig.SetReturnType( Connection, ClientTypeId.tBinary );
                     sig.Add( force );
                     RunMethodS("BezeichnungGetObject", sig);
                     return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -607,7 +606,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( Connection, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( Connection, ClientTypeId.tString );
                     RunMethodS("BezeichnungGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
                 }
@@ -630,7 +629,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( Connection, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( Connection, ClientTypeId.tString );
                     sig.Add( force );
                     RunMethodS("BezeichnungGetObjectId", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -657,7 +656,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( _argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "BezeichnungIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -683,7 +682,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( _argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -717,7 +716,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( MandantOid);
                     sig.Add( Nr);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetIdByNr", sig);
@@ -749,7 +748,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( MandantOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandEMail", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -776,7 +775,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( MandantOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandKurzname", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -803,7 +802,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( MandantOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandName", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -830,7 +829,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( MandantOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandOrt", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -857,7 +856,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( MandantOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandPlz", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -884,7 +883,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( MandantOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandStrasse", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -911,7 +910,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( MandantOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandTelefon", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -938,7 +937,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( MandantOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandTelefon2", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -999,7 +998,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.IntName );
+                    sig.SetReturnType( conn, ClientTypeId.tInt );
                     sig.Add( MandantOid);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "GetMandantnr", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1032,7 +1031,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( Connection, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( Connection, ClientTypeId.tString );
                     sig.Add( MandOid);
                     sig.Add( Lang);
                     RunMethodS("GetText", sig);
@@ -1063,7 +1062,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( myID);
                     sig.Add( MandOid);
                     sig.Add( Lang);
@@ -1095,7 +1094,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( K1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1118,7 +1117,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( K1);
                     sig.Add( concurrency);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYDelete", sig);
@@ -1145,7 +1144,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Boolean );
+                    sig.SetReturnType( conn, ClientTypeId.tBool );
                     sig.Add( K1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1171,7 +1170,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Boolean );
+                    sig.SetReturnType( conn, ClientTypeId.tBool );
                     sig.Add( K1);
                     sig.Add( id, true );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "IDKEYExists", sig);
@@ -1286,7 +1285,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( _argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantDisplayToLogical", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1315,7 +1314,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Boolean );
+                    sig.SetReturnType( conn, ClientTypeId.tBool );
                     sig.Add( K1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIdxExists", sig);
                     return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1338,7 +1337,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Boolean );
+                    sig.SetReturnType( conn, ClientTypeId.tBool );
                     sig.Add( K1);
                     sig.Add( id, true );
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIdxExists", sig);
@@ -1368,7 +1367,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( _argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1394,7 +1393,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( _argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "MandantLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1421,7 +1420,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.IntName );
+                    sig.SetReturnType( conn, ClientTypeId.tInt );
                     sig.Add( _argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "NrDisplayToLogical", sig);
                     return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1447,7 +1446,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.Status );
+                    sig.SetReturnType( conn, ClientTypeId.tStatus );
                     sig.Add( _argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "NrIsValid", sig);
                     return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1474,7 +1473,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = conn.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( conn, CacheMethodSignature.ObjName );
+                    sig.SetReturnType( conn, ClientTypeId.tString );
                     sig.Add( _argument1);
                     CacheObject.RunClassMethodS( conn, ServerClassName, "NrLogicalToDisplay", sig);
                     return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1508,7 +1507,7 @@ namespace GalleVex.Valrorex.SD
                 CacheMethodSignature sig = Connection.GetMtdSignature();
                 try
                 {
-                    sig.SetReturnType( Connection, CacheMethodSignature.VoidMethod );
+                    sig.SetReturnType( Connection, ClientTypeId.tVoid );
                     sig.Add( MandOid);
                     sig.Add( Lang);
                     sig.Add( Value);

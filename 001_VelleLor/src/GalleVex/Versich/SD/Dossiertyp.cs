@@ -36,10 +36,10 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
     // These four entries, with their type codes and checksums, are what ValidateRuntimeMetaInfo
     // compares against the server definition. Adding, removing or renaming a property on either
     // side makes them disagree.
-    PropertyInfoColn.Add(new PropertyInfo("Bemerkung", CacheType.String, PropertyTransform.NoStream, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", CacheType.Dynamic, PropertyTransform.Collection, 54996));
-    PropertyInfoColn.Add(new PropertyInfo("Mandant", CacheType.String, PropertyTransform.NoStream, 1518));
-    PropertyInfoColn.Add(new PropertyInfo("Nr", CacheType.Int, PropertyTransform.NoStream, 30524));
+    PropertyInfoColn.Add(new PropertyInfo("Bemerkung", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Bezeichnung", ClientTypeId.tObject, ClientObjTypeId.tArrayOfDT, 54996));
+    PropertyInfoColn.Add(new PropertyInfo("Mandant", ClientTypeId.tString, ClientObjTypeId.tUnknown, 1518));
+    PropertyInfoColn.Add(new PropertyInfo("Nr", ClientTypeId.tInt, ClientObjTypeId.tUnknown, 30524));
     // One entry per server method this proxy may call. The name must match the string passed to
     // RunClassMethodS or RunMethodS exactly. Dictionary.Add throws on a duplicate key, which would
     // fail the static constructor and make the type unusable.
@@ -126,7 +126,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
         {
           // The return type has to be declared before the call. The cast below assumes the server
           // answers with a string.
-          sig.SetReturnType(Connection, CacheType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Bemerkung", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -188,7 +188,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheType.Object, CacheType.String);
+          sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS("Bezeichnung", sig);
           return (CacheArrayOfStrings)((CacheObjReturnValue)sig.ReturnValue).Value;
         }
@@ -242,7 +242,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheType.String);
+          sig.SetReturnType(Connection, ClientTypeId.tString);
           GetPropertyS("Mandant", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
         }
@@ -298,7 +298,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
         CacheMethodSignature sig = Connection.GetMtdSignature();
         try
         {
-          sig.SetReturnType(Connection, CacheType.Int);
+          sig.SetReturnType(Connection, ClientTypeId.tInt);
           GetPropertyS("Nr", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
         }
@@ -369,7 +369,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Void);
+        sig.SetReturnType(conn, ClientTypeId.tVoid);
         sig.Add(id, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
       }
@@ -399,7 +399,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(concurrency, false);
         sig.Add(deletecount, true);
         sig.Add(instancecount, true);
@@ -435,7 +435,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(concurrency, false);
         sig.Add(deletecount, true);
         sig.Add(instancecount, true);
@@ -469,7 +469,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(isclass, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -499,7 +499,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
       }
@@ -524,7 +524,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -550,7 +550,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId, false);
         sig.Add(pEndId, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -577,7 +577,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(pStartId, false);
         sig.Add(pEndId, false);
         sig.Add(lockExtent, false);
@@ -609,7 +609,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungDisplayToLogical", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -635,7 +635,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -661,7 +661,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BemerkungLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -687,7 +687,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -718,7 +718,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheType.Stream);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         RunMethodS("BezeichnungGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
       }
@@ -747,7 +747,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheType.Stream);
+        sig.SetReturnType(Connection, ClientTypeId.tBinary);
         sig.Add(force, false);
         RunMethodS("BezeichnungGetObject", sig);
         return ((CacheBinaryReturnValue)sig.ReturnValue).Value;
@@ -774,7 +774,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         RunMethodS("BezeichnungGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -800,7 +800,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(force, false);
         RunMethodS("BezeichnungGetObjectId", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -826,7 +826,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -852,7 +852,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -882,7 +882,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandantOid, false);
         sig.Add(Nr, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNr", sig);
@@ -913,7 +913,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -939,7 +939,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -965,7 +965,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -991,7 +991,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1017,7 +1017,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1043,7 +1043,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1069,7 +1069,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1095,7 +1095,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1151,7 +1151,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(MandantOid, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1182,7 +1182,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheType.String);
+        sig.SetReturnType(Connection, ClientTypeId.tString);
         sig.Add(MandOid, false);
         sig.Add(Lang, false);
         RunMethodS("GetText", sig);
@@ -1213,7 +1213,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(myID, false);
         sig.Add(MandOid, false);
         sig.Add(Lang, false);
@@ -1244,7 +1244,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1270,7 +1270,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1, false);
         sig.Add(concurrency, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1297,7 +1297,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
         return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1327,7 +1327,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, false);
         sig.Add(id, true);
         CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1444,7 +1444,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1470,7 +1470,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1496,7 +1496,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1526,7 +1526,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1, false);
         sig.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNrIdxDelete", sig);
@@ -1553,7 +1553,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(K1, false);
         sig.Add(K2, false);
         sig.Add(concurrency, false);
@@ -1581,7 +1581,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, false);
         sig.Add(K2, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "MandantNrIdxExists", sig);
@@ -1611,7 +1611,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Boolean);
+        sig.SetReturnType(conn, ClientTypeId.tBool);
         sig.Add(K1, false);
         sig.Add(K2, false);
         sig.Add(id, true);
@@ -1729,7 +1729,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", sig);
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1755,7 +1755,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Status);
+        sig.SetReturnType(conn, ClientTypeId.tStatus);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", sig);
         return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1784,7 +1784,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(_argument1, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1813,7 +1813,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
       }
@@ -1838,7 +1838,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
         return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1864,7 +1864,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
         sig.Add(verbose, false);
         CacheObject.RunClassMethodS(conn, ServerClassName, "Populate", sig);
@@ -1891,7 +1891,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
         sig.Add(verbose, false);
         sig.Add(DeferIndices, false);
@@ -1923,7 +1923,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
         sig.Add(verbose, false);
         sig.Add(DeferIndices, false);
@@ -1956,7 +1956,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.Int);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(count, false);
         sig.Add(verbose, false);
         sig.Add(DeferIndices, false);
@@ -1987,7 +1987,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, CacheType.String);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         CacheObject.RunClassMethodS(conn, ServerClassName, "PopulateSerial", sig);
         return ((CacheStringReturnValue)sig.ReturnValue).Value;
       }
@@ -2017,7 +2017,7 @@ public class Dossiertyp : InterSystems.Data.CacheTypes.CachePersistent
       CacheMethodSignature sig = Connection.GetMtdSignature();
       try
       {
-        sig.SetReturnType(Connection, CacheType.Void);
+        sig.SetReturnType(Connection, ClientTypeId.tVoid);
         sig.Add(MandOid, false);
         sig.Add(Lang, false);
         sig.Add(Value, false);

@@ -112,7 +112,7 @@ namespace GalleVex.Vieh.SD
         try
         {
           // The getter returns the stored reference to the current client company as a string.
-          _mts.SetReturnType (Connection, CacheType.String);
+          _mts.SetReturnType (Connection, ClientTypeId.tString);
           GetPropertyS ("AktMandant", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
 
@@ -169,7 +169,7 @@ namespace GalleVex.Vieh.SD
         {
           // The value is read as a Caché integer and comes back as a nullable Int64. A null result
           // is passed straight through to the caller.
-          _mts.SetReturnType (Connection, CacheType.Integer);
+          _mts.SetReturnType (Connection, ClientTypeId.tInt);
           GetPropertyS ("Code", _mts);
           return ((CacheIntReturnValue)_mts.ReturnValue).Value;
 
@@ -226,7 +226,7 @@ namespace GalleVex.Vieh.SD
         {
           // The getter returns the whole array of strings in one call. To read the text for one
           // client company and language, use GetText instead.
-          _mts.SetReturnType (Connection, CacheCollectionType.Array, CacheType.String);
+          _mts.SetReturnType (Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString);
           GetPropertyS ("Text", _mts);
           return (CacheArrayOfStrings)((CacheObjReturnValue)_mts.ReturnValue).Value;
 
@@ -282,7 +282,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Void);
+          _mts.SetReturnType (conn, ClientTypeId.tVoid);
           _mts.Add (id, false);
           RunClassMethodS (conn, ServerClassName, "%ComposeOid", _mts);
 
@@ -312,7 +312,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (concurrency, false);
           // The true flag marks this argument as by-reference. The server's value for it is read
           // back from Arguments after the call.
@@ -348,7 +348,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (concurrency, false);
           _mts.Add (deletecount, true);
           _mts.Add (instancecount, true);
@@ -379,7 +379,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Integer);
+          _mts.SetReturnType (conn, ClientTypeId.tInt);
           _mts.Add (isclass, false);
           RunClassMethodS (conn, ServerClassName, "%IsA", _mts);
           return ((CacheIntReturnValue)_mts.ReturnValue).Value;
@@ -410,7 +410,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           RunClassMethodS (conn, ServerClassName, "%SaveIndices", _mts);
           return ((CacheStatusReturnValue)_mts.ReturnValue).Value;
 
@@ -435,7 +435,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (pStartId, false);
           RunClassMethodS (conn, ServerClassName, "%SaveIndices", _mts);
           return ((CacheStatusReturnValue)_mts.ReturnValue).Value;
@@ -461,7 +461,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (pStartId, false);
           _mts.Add (pEndId, false);
           RunClassMethodS (conn, ServerClassName, "%SaveIndices", _mts);
@@ -488,7 +488,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (pStartId, false);
           _mts.Add (pEndId, false);
           _mts.Add (lockExtent, false);
@@ -521,7 +521,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.Binary);
+          _mts.SetReturnType (Connection, ClientTypeId.tBinary);
           RunMethodS ("AbzugZuschlagGetObject", _mts);
           return ((CacheBinaryReturnValue)_mts.ReturnValue).Value;
 
@@ -547,7 +547,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.Binary);
+          _mts.SetReturnType (Connection, ClientTypeId.tBinary);
           _mts.Add (force, false);
           RunMethodS ("AbzugZuschlagGetObject", _mts);
           return ((CacheBinaryReturnValue)_mts.ReturnValue).Value;
@@ -577,7 +577,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.String);
+          _mts.SetReturnType (Connection, ClientTypeId.tString);
           RunMethodS ("AbzugZuschlagGetObjectId", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
 
@@ -603,7 +603,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.String);
+          _mts.SetReturnType (Connection, ClientTypeId.tString);
           _mts.Add (force, false);
           RunMethodS ("AbzugZuschlagGetObjectId", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -633,7 +633,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (value, false);
           RunClassMethodS (conn, ServerClassName, "AbzugZuschlagIsValid", _mts);
           return ((CacheStatusReturnValue)_mts.ReturnValue).Value;
@@ -659,7 +659,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (_argument1, false);
           RunClassMethodS (conn, ServerClassName, "AktMandantDisplayToLogical", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -689,7 +689,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Boolean);
+          _mts.SetReturnType (conn, ClientTypeId.tBool);
           _mts.Add (K1, false);
           RunClassMethodS (conn, ServerClassName, "AktMandantIdxExists", _mts);
           return ((CacheBooleanReturnValue)_mts.ReturnValue).Value;
@@ -715,7 +715,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Boolean);
+          _mts.SetReturnType (conn, ClientTypeId.tBool);
           _mts.Add (K1, false);
           // The id is added second, so after the call it is read back from Arguments[1].
           _mts.Add (id, true);
@@ -744,7 +744,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (_argument1, false);
           RunClassMethodS (conn, ServerClassName, "AktMandantIsValid", _mts);
           return ((CacheStatusReturnValue)_mts.ReturnValue).Value;
@@ -770,7 +770,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (_argument1, false);
           RunClassMethodS (conn, ServerClassName, "AktMandantLogicalToDisplay", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -796,7 +796,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Integer);
+          _mts.SetReturnType (conn, ClientTypeId.tInt);
           _mts.Add (_argument1, false);
           RunClassMethodS (conn, ServerClassName, "CodeDisplayToLogical", _mts);
           return ((CacheIntReturnValue)_mts.ReturnValue).Value;
@@ -826,7 +826,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (K1, false);
           _mts.Add (K2, false);
           RunClassMethodS (conn, ServerClassName, "CodeIndexDelete", _mts);
@@ -853,7 +853,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (K1, false);
           _mts.Add (K2, false);
           _mts.Add (concurrency, false);
@@ -881,7 +881,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Boolean);
+          _mts.SetReturnType (conn, ClientTypeId.tBool);
           _mts.Add (K1, false);
           _mts.Add (K2, false);
           RunClassMethodS (conn, ServerClassName, "CodeIndexExists", _mts);
@@ -908,7 +908,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Boolean);
+          _mts.SetReturnType (conn, ClientTypeId.tBool);
           _mts.Add (K1, false);
           _mts.Add (K2, false);
           _mts.Add (id, true);
@@ -1028,7 +1028,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (_argument1, false);
           RunClassMethodS (conn, ServerClassName, "CodeIsValid", _mts);
           return ((CacheStatusReturnValue)_mts.ReturnValue).Value;
@@ -1054,7 +1054,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (_argument1, false);
           RunClassMethodS (conn, ServerClassName, "CodeLogicalToDisplay", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1085,7 +1085,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (MandantOid, false);
           RunClassMethodS (conn, ServerClassName, "GetMandEMail", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1111,7 +1111,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (MandantOid, false);
           RunClassMethodS (conn, ServerClassName, "GetMandKurzname", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1137,7 +1137,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (MandantOid, false);
           RunClassMethodS (conn, ServerClassName, "GetMandName", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1163,7 +1163,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (MandantOid, false);
           RunClassMethodS (conn, ServerClassName, "GetMandOrt", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1189,7 +1189,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (MandantOid, false);
           RunClassMethodS (conn, ServerClassName, "GetMandPlz", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1215,7 +1215,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (MandantOid, false);
           RunClassMethodS (conn, ServerClassName, "GetMandStrasse", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1241,7 +1241,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (MandantOid, false);
           RunClassMethodS (conn, ServerClassName, "GetMandTelefon", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1267,7 +1267,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (MandantOid, false);
           RunClassMethodS (conn, ServerClassName, "GetMandTelefon2", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1319,7 +1319,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Integer);
+          _mts.SetReturnType (conn, ClientTypeId.tInt);
           _mts.Add (MandantOid, false);
           RunClassMethodS (conn, ServerClassName, "GetMandantnr", _mts);
           return ((CacheIntReturnValue)_mts.ReturnValue).Value;
@@ -1350,7 +1350,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.String);
+          _mts.SetReturnType (Connection, ClientTypeId.tString);
           _mts.Add (MandOid, false);
           _mts.Add (Lang, false);
           RunMethodS ("GetText", _mts);
@@ -1381,7 +1381,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (myID, false);
           _mts.Add (MandOid, false);
           _mts.Add (Lang, false);
@@ -1413,7 +1413,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (K1, false);
           RunClassMethodS (conn, ServerClassName, "IDKEYDelete", _mts);
           return ((CacheStatusReturnValue)_mts.ReturnValue).Value;
@@ -1439,7 +1439,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (K1, false);
           _mts.Add (concurrency, false);
           RunClassMethodS (conn, ServerClassName, "IDKEYDelete", _mts);
@@ -1466,7 +1466,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Boolean);
+          _mts.SetReturnType (conn, ClientTypeId.tBool);
           _mts.Add (K1, false);
           RunClassMethodS (conn, ServerClassName, "IDKEYExists", _mts);
           return ((CacheBooleanReturnValue)_mts.ReturnValue).Value;
@@ -1492,7 +1492,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Boolean);
+          _mts.SetReturnType (conn, ClientTypeId.tBool);
           _mts.Add (K1, false);
           _mts.Add (id, true);
           RunClassMethodS (conn, ServerClassName, "IDKEYExists", _mts);
@@ -1609,7 +1609,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.Void);
+          _mts.SetReturnType (Connection, ClientTypeId.tVoid);
           _mts.Add (MandOid, false);
           _mts.Add (Lang, false);
           _mts.Add (Value, false);
@@ -1636,7 +1636,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (_argument1, false);
           RunClassMethodS (conn, ServerClassName, "TextDisplayToLogical", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1667,7 +1667,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.Binary);
+          _mts.SetReturnType (Connection, ClientTypeId.tBinary);
           RunMethodS ("TextGetObject", _mts);
           return ((CacheBinaryReturnValue)_mts.ReturnValue).Value;
 
@@ -1693,7 +1693,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.Binary);
+          _mts.SetReturnType (Connection, ClientTypeId.tBinary);
           _mts.Add (force, false);
           RunMethodS ("TextGetObject", _mts);
           return ((CacheBinaryReturnValue)_mts.ReturnValue).Value;
@@ -1720,7 +1720,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.String);
+          _mts.SetReturnType (Connection, ClientTypeId.tString);
           RunMethodS ("TextGetObjectId", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
 
@@ -1746,7 +1746,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = Connection.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (Connection, CacheType.String);
+          _mts.SetReturnType (Connection, ClientTypeId.tString);
           _mts.Add (force, false);
           RunMethodS ("TextGetObjectId", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;
@@ -1772,7 +1772,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.Status);
+          _mts.SetReturnType (conn, ClientTypeId.tStatus);
           _mts.Add (_argument1, false);
           RunClassMethodS (conn, ServerClassName, "TextIsValid", _mts);
           return ((CacheStatusReturnValue)_mts.ReturnValue).Value;
@@ -1798,7 +1798,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature _mts = conn.GetMtdSignature ();
         try
         {
-          _mts.SetReturnType (conn, CacheType.String);
+          _mts.SetReturnType (conn, ClientTypeId.tString);
           _mts.Add (_argument1, false);
           RunClassMethodS (conn, ServerClassName, "TextLogicalToDisplay", _mts);
           return ((CacheStringReturnValue)_mts.ReturnValue).Value;

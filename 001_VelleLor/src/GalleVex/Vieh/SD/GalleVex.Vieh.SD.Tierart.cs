@@ -880,7 +880,7 @@ namespace GalleVex.Vieh.SD
 				try {
 					// %ComposeOid returns nothing here. The return type is set to Void, so any
 					// server result is discarded.
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Void);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_mtdsig.Add(id, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", _mtdsig);
 				} finally {
@@ -903,7 +903,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(concurrency, false);
 					_mtdsig.Add(deletecount, true);
 					_mtdsig.Add(instancecount, true);
@@ -932,7 +932,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(concurrency, false);
 					_mtdsig.Add(deletecount, true);
 					_mtdsig.Add(instancecount, true);
@@ -959,7 +959,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Int);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_mtdsig.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -982,7 +982,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -1000,7 +1000,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1019,7 +1019,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(pStartId, false);
 					_mtdsig.Add(pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _mtdsig);
@@ -1039,7 +1039,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(pStartId, false);
 					_mtdsig.Add(pEndId, false);
 					_mtdsig.Add(lockExtent, false);
@@ -1064,7 +1064,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("ArtikelGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -1085,7 +1085,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
 					RunMethodS("ArtikelGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1109,7 +1109,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("ArtikelGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -1128,7 +1128,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(force, false);
 					RunMethodS("ArtikelGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1151,7 +1151,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ArtikelIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1175,7 +1175,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(newvalue, false);
 					RunMethodS("ArtikelSetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1198,7 +1198,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(newid, false);
 					RunMethodS("ArtikelSetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1222,7 +1222,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungDisplayToLogical", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1242,7 +1242,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("BezeichnungGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -1263,7 +1263,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
 					RunMethodS("BezeichnungGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -1283,7 +1283,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("BezeichnungGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -1302,7 +1302,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(force, false);
 					RunMethodS("BezeichnungGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1321,7 +1321,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1340,7 +1340,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "BezeichnungLogicalToDisplay", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1363,7 +1363,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewEinkaufDisplayToLogical", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_mtdsig.ReturnValue).Value;
@@ -1382,7 +1382,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewEinkaufIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1401,7 +1401,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewEinkaufLogicalToDisplay", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1420,7 +1420,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewVerkaufDisplayToLogical", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_mtdsig.ReturnValue).Value;
@@ -1439,7 +1439,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewVerkaufIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewVerkaufLogicalToDisplay", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1480,7 +1480,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewichtAktivDisplayToLogical", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -1501,7 +1501,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewichtAktivIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -1519,7 +1519,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewichtAktivIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1538,7 +1538,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "EingewichtAktivLogicalToDisplay", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1557,7 +1557,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Int);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungssteuerungDisplayToLogical", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -1576,7 +1576,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungssteuerungIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1595,7 +1595,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ErfassungssteuerungLogicalToDisplay", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1619,7 +1619,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandOid, false);
 					_mtdsig.Add(Lang, false);
 					RunMethodS("GetBezeichnung", _mtdsig);
@@ -1643,7 +1643,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(myID, false);
 					_mtdsig.Add(MandOid, false);
 					_mtdsig.Add(Lang, false);
@@ -1668,7 +1668,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetFirstTierartOidByNummer", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1691,7 +1691,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					_mtdsig.Add(Lang, false);
 					_mtdsig.Add(Bezeichnung, false);
@@ -1715,7 +1715,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					_mtdsig.Add(Nr, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetIdByNr", _mtdsig);
@@ -1735,7 +1735,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetLastTierartOidByNummer", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1775,7 +1775,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1794,7 +1794,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1813,7 +1813,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1832,7 +1832,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1851,7 +1851,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1870,7 +1870,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1889,7 +1889,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -1934,7 +1934,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Int);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -1953,7 +1953,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Double);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtDisplayToLogical", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheDoubleReturnValue)_mtdsig.ReturnValue).Value;
@@ -1972,7 +1972,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -1991,7 +1991,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "GewichtLogicalToDisplay", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2014,7 +2014,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2033,7 +2033,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(concurrency, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", _mtdsig);
@@ -2053,7 +2053,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -2075,7 +2075,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", _mtdsig);
@@ -2170,7 +2170,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("KundeAbzugGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -2191,7 +2191,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
 					RunMethodS("KundeAbzugGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -2211,7 +2211,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("KundeAbzugGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -2230,7 +2230,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(force, false);
 					RunMethodS("KundeAbzugGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2249,7 +2249,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "KundeAbzugIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2268,7 +2268,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2290,7 +2290,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBooleanReturnValue)_mtdsig.ReturnValue).Value;
@@ -2312,7 +2312,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", _mtdsig);
@@ -2333,7 +2333,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2352,7 +2352,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2376,7 +2376,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.List);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 					_mtdsig.Add(MandantOid, false);
 					_mtdsig.Add(Lang, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnBezeichnung", _mtdsig);
@@ -2396,7 +2396,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.List);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveFirstOnNr", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheSysListReturnValue)_mtdsig.ReturnValue).Value;
@@ -2415,7 +2415,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.List);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 					_mtdsig.Add(MandantOid, false);
 					_mtdsig.Add(Lang, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnBezeichnung", _mtdsig);
@@ -2435,7 +2435,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.List);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 					_mtdsig.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveLastOnNr", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheSysListReturnValue)_mtdsig.ReturnValue).Value;
@@ -2458,7 +2458,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.List);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 					_mtdsig.Add(MandantOid, false);
 					_mtdsig.Add(Lang, false);
 					_mtdsig.Add(Kurzname, false);
@@ -2482,7 +2482,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.List);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 					_mtdsig.Add(MandantOid, false);
 					_mtdsig.Add(AdrNr, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MoveNextOnNr", _mtdsig);
@@ -2502,7 +2502,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.List);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 					_mtdsig.Add(MandantOid, false);
 					_mtdsig.Add(Lang, false);
 					_mtdsig.Add(Kurzname, false);
@@ -2523,7 +2523,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.List);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tList);
 					_mtdsig.Add(MandantOid, false);
 					_mtdsig.Add(AdrNr, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "MovePrevOnNr", _mtdsig);
@@ -2543,7 +2543,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Int);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NrDisplayToLogical", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -2562,7 +2562,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NrIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2581,7 +2581,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "NrLogicalToDisplay", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2600,7 +2600,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Int);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OhrmarkeDisplayToLogical", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheIntReturnValue)_mtdsig.ReturnValue).Value;
@@ -2619,7 +2619,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OhrmarkeIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2638,7 +2638,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.String);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_mtdsig.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "OhrmarkeLogicalToDisplay", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2658,7 +2658,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("ReferenzpreisGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -2677,7 +2677,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
 					RunMethodS("ReferenzpreisGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -2697,7 +2697,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("ReferenzpreisGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -2716,7 +2716,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(force, false);
 					RunMethodS("ReferenzpreisGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2735,7 +2735,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "ReferenzpreisIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2757,7 +2757,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Void);
+					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tVoid);
 					_mtdsig.Add(MandOid, false);
 					_mtdsig.Add(Lang, false);
 					_mtdsig.Add(Value, false);
@@ -2780,7 +2780,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("TierartAbzugGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -2801,7 +2801,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
 					RunMethodS("TierartAbzugGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -2821,7 +2821,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("TierartAbzugGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -2840,7 +2840,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(force, false);
 					RunMethodS("TierartAbzugGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -2859,7 +2859,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TierartAbzugIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -2882,7 +2882,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TierartNrIndexDelete", _mtdsig);
@@ -2902,7 +2902,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(K2, false);
 					_mtdsig.Add(concurrency, false);
@@ -2923,7 +2923,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TierartNrIndexExists", _mtdsig);
@@ -2946,7 +2946,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_mtdsig.Add(K1, false);
 					_mtdsig.Add(K2, false);
 					_mtdsig.Add(id, true);
@@ -3042,7 +3042,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS("TiergattungGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -3063,7 +3063,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Binary);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
           _mtdsig.Add(force, false);
 					RunMethodS("TiergattungGetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheBinaryReturnValue)_mtdsig.ReturnValue).Value;
@@ -3083,7 +3083,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS("TiergattungGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
 				} finally {
@@ -3102,7 +3102,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.String);
+          _mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
           _mtdsig.Add(force, false);
 					RunMethodS("TiergattungGetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStringReturnValue)_mtdsig.ReturnValue).Value;
@@ -3121,7 +3121,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           // The Tiergattung proxy is passed as an object reference. The cast to ICacheObject
           // together with typeof(Tiergattung) tells the library how to marshal it.
           _mtdsig.Add((InterSystems.Data.CacheTypes.ICacheObject)K1, conn, typeof(Tiergattung), false);
@@ -3142,7 +3142,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Boolean);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
           _mtdsig.Add((InterSystems.Data.CacheTypes.ICacheObject)K1, conn, typeof(Tiergattung), false);
 					_mtdsig.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TiergattungIndexExists", _mtdsig);
@@ -3163,7 +3163,7 @@ namespace GalleVex.Vieh.SD
 				conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = conn.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, "TiergattungIsValid", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -3183,7 +3183,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(newvalue, false);
 					RunMethodS("TiergattungSetObject", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;
@@ -3203,7 +3203,7 @@ namespace GalleVex.Vieh.SD
 				Connection.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 				InterSystems.Data.CacheTypes.CacheMethodSignature _mtdsig = Connection.GetMtdSignature();
 				try {
-					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheReturnType.Status);
+					_mtdsig.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_mtdsig.Add(newid, false);
 					RunMethodS("TiergattungSetObjectId", _mtdsig);
 					return ((InterSystems.Data.CacheTypes.CacheStatusReturnValue)_mtdsig.ReturnValue).Value;

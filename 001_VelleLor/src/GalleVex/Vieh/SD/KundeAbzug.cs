@@ -56,12 +56,12 @@ namespace GalleVex.Vieh.SD
 			// Registration comes before any open or call, so that a returned reference maps to
 			// this proxy type.
 			InterSystems.Data.CacheClient.CacheConnection.AddClientTypeDescr("GalleVex.Vieh.SD.KundeAbzug", typeof(GalleVex.Vieh.SD.KundeAbzug));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abzug", (int)PropertyOptions.None, (int)PropertyRuntimeOptions.None,  17889L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KundeLieferant", (int)PropertyOptions.None, (int)PropertyRuntimeOptions.None,  55784L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Abzug", (int)ClientTypeId.tVoid, (int)ClientObjTypeId.tUnknown,  17889L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("KundeLieferant", (int)ClientTypeId.tVoid, (int)ClientObjTypeId.tUnknown,  55784L));
 			// PNr is the only property registered as Required. A record without a position number
 			// is rejected when saved.
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PNr", (int)PropertyOptions.Required, (int)PropertyRuntimeOptions.None,  30524L));
-			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Tierart", (int)PropertyOptions.None, (int)PropertyRuntimeOptions.None,  23754L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("PNr", (int)ClientTypeId.tInt, (int)ClientObjTypeId.tUnknown,  30524L));
+			PropertyInfoColn.Add(new InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo("Tierart", (int)ClientTypeId.tVoid, (int)ClientObjTypeId.tUnknown,  23754L));
 			
 			// The method and query names carry the leading percent sign of the server side and
 			// must be spelled exactly as there.
@@ -262,7 +262,7 @@ namespace GalleVex.Vieh.SD
 					try
 					{
 						// The value is read as the server Int type and returned as long?.
-						args.SetReturnType(Connection, CacheDataType.Int);
+						args.SetReturnType(Connection, ClientTypeId.tInt);
 						base.GetPropertyS("PNr", args);
 						return ((CacheIntReturnValue)args.ReturnValue).Value;
 					}
@@ -373,7 +373,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Unknown);
+					args.SetReturnType(conn, ClientTypeId.tVoid);
 					args.Add(id);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "%ComposeOid", args);
@@ -398,7 +398,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(concurrency);
 					args.Add(deletecount, true);
 					args.Add(instancecount, true);
@@ -430,7 +430,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(concurrency);
 					args.Add(deletecount, true);
 					args.Add(instancecount, true);
@@ -460,7 +460,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Int);
+					args.SetReturnType(conn, ClientTypeId.tInt);
 					args.Add(isclass);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "%IsA", args);
@@ -486,7 +486,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "%SaveIndices", args);
 					return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -507,7 +507,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(pStartId);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "%SaveIndices", args);
@@ -529,7 +529,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(pStartId);
 					args.Add(pEndId);
 
@@ -552,7 +552,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(pStartId);
 					args.Add(pEndId);
 					args.Add(lockExtent);
@@ -582,7 +582,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Binary);
+					args.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("AbzugGetObject", args);
 					return ((CacheBinaryReturnValue)args.ReturnValue).Value;
 				}
@@ -611,7 +611,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Binary);
+					args.SetReturnType(Connection, ClientTypeId.tBinary);
 					args.Add(force);
 					base.RunMethodS("AbzugGetObject", args);
 					return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -641,7 +641,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.String);
+					args.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("AbzugGetObjectId", args);
 					return ((CacheStringReturnValue)args.ReturnValue).Value;
 				}
@@ -667,7 +667,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.String);
+					args.SetReturnType(Connection, ClientTypeId.tString);
 					args.Add(force);
 					base.RunMethodS("AbzugGetObjectId", args);
 					return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -695,7 +695,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Boolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, conn, typeof(AbzugZuschlag));
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "AbzugIndexExists", args);
@@ -720,7 +720,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Boolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, conn, typeof(AbzugZuschlag));
 					args.Add(id, true);
 
@@ -748,7 +748,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(value);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "AbzugIsValid", args);
@@ -775,7 +775,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Status);
+					args.SetReturnType(Connection, ClientTypeId.tStatus);
 					args.Add(newvalue);
 					base.RunMethodS("AbzugSetObject", args);
 					return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -805,7 +805,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Status);
+					args.SetReturnType(Connection, ClientTypeId.tStatus);
 					args.Add(newid);
 					base.RunMethodS("AbzugSetObjectId", args);
 					return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -834,7 +834,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.String);
+					args.SetReturnType(conn, ClientTypeId.tString);
 					args.Add(AdressOid);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "GetIdByAdresse", args);
@@ -860,7 +860,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.String);
+					args.SetReturnType(conn, ClientTypeId.tString);
 					args.Add(PosNr);
 					args.Add(AdressOid);
 					args.Add(TierartOid);
@@ -887,7 +887,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.String);
+					args.SetReturnType(conn, ClientTypeId.tString);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "GetLastAdressId", args);
 					return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -912,7 +912,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(K1);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "IDKEYDelete", args);
@@ -937,7 +937,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(K1);
 					args.Add(concurrency);
 
@@ -960,7 +960,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Boolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "IDKEYExists", args);
@@ -985,7 +985,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Boolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1);
 					args.Add(id, true);
 
@@ -1092,7 +1092,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Binary);
+					args.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("KundeLieferantGetObject", args);
 					return ((CacheBinaryReturnValue)args.ReturnValue).Value;
 				}
@@ -1118,7 +1118,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Binary);
+					args.SetReturnType(Connection, ClientTypeId.tBinary);
 					args.Add(force);
 					base.RunMethodS("KundeLieferantGetObject", args);
 					return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -1145,7 +1145,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.String);
+					args.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("KundeLieferantGetObjectId", args);
 					return ((CacheStringReturnValue)args.ReturnValue).Value;
 				}
@@ -1171,7 +1171,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.String);
+					args.SetReturnType(Connection, ClientTypeId.tString);
 					args.Add(force);
 					base.RunMethodS("KundeLieferantGetObjectId", args);
 					return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1199,7 +1199,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Boolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, conn, typeof(DBAdressen.Adresse));
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "KundeLieferantIndexExists", args);
@@ -1221,7 +1221,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Boolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, conn, typeof(DBAdressen.Adresse));
 					args.Add(id, true);
 
@@ -1249,7 +1249,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(value);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "KundeLieferantIsValid", args);
@@ -1273,7 +1273,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Status);
+					args.SetReturnType(Connection, ClientTypeId.tStatus);
 					args.Add(newvalue);
 					base.RunMethodS("KundeLieferantSetObject", args);
 					return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1300,7 +1300,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Status);
+					args.SetReturnType(Connection, ClientTypeId.tStatus);
 					args.Add(newid);
 					base.RunMethodS("KundeLieferantSetObjectId", args);
 					return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1328,7 +1328,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Int);
+					args.SetReturnType(conn, ClientTypeId.tInt);
 					args.Add(_argument1);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "PNrDisplayToLogical", args);
@@ -1353,7 +1353,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(_argument1);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "PNrIsValid", args);
@@ -1378,7 +1378,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.String);
+					args.SetReturnType(conn, ClientTypeId.tString);
 					args.Add(_argument1);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "PNrLogicalToDisplay", args);
@@ -1405,7 +1405,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Binary);
+					args.SetReturnType(Connection, ClientTypeId.tBinary);
 					base.RunMethodS("TierartGetObject", args);
 					return ((CacheBinaryReturnValue)args.ReturnValue).Value;
 				}
@@ -1431,7 +1431,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Binary);
+					args.SetReturnType(Connection, ClientTypeId.tBinary);
 					args.Add(force);
 					base.RunMethodS("TierartGetObject", args);
 					return ((CacheBinaryReturnValue)args.ReturnValue).Value;
@@ -1458,7 +1458,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.String);
+					args.SetReturnType(Connection, ClientTypeId.tString);
 					base.RunMethodS("TierartGetObjectId", args);
 					return ((CacheStringReturnValue)args.ReturnValue).Value;
 				}
@@ -1484,7 +1484,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.String);
+					args.SetReturnType(Connection, ClientTypeId.tString);
 					args.Add(force);
 					base.RunMethodS("TierartGetObjectId", args);
 					return ((CacheStringReturnValue)args.ReturnValue).Value;
@@ -1512,7 +1512,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Boolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, conn, typeof(Tierart));
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "TierartIndexExists", args);
@@ -1534,7 +1534,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Boolean);
+					args.SetReturnType(conn, ClientTypeId.tBool);
 					args.Add(K1, conn, typeof(Tierart));
 					args.Add(id, true);
 
@@ -1559,7 +1559,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = conn.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(conn, CacheDataType.Status);
+					args.SetReturnType(conn, ClientTypeId.tStatus);
 					args.Add(value);
 
 					CacheObject.RunClassMethodS(conn, GalleVex.Vieh.SD.KundeAbzug.ServerClassName, "TierartIsValid", args);
@@ -1583,7 +1583,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Status);
+					args.SetReturnType(Connection, ClientTypeId.tStatus);
 					args.Add(newvalue);
 					base.RunMethodS("TierartSetObject", args);
 					return ((CacheStatusReturnValue)args.ReturnValue).Value;
@@ -1610,7 +1610,7 @@ namespace GalleVex.Vieh.SD
 				CacheMethodSignature args = Connection.GetMtdSignature();
 				try
 				{
-					args.SetReturnType(Connection, CacheDataType.Status);
+					args.SetReturnType(Connection, ClientTypeId.tStatus);
 					args.Add(newid);
 					base.RunMethodS("TierartSetObjectId", args);
 					return ((CacheStatusReturnValue)args.ReturnValue).Value;

@@ -121,7 +121,7 @@ namespace GalleVex.Vieh.SD
             // The return type must be set before the call so the reply is decoded as an integer.
             // It also fixes the cast on the next lines; changing one without the other throws
             // InvalidCastException.
-            sig.SetReturnType(Connection, CacheVarType.INTEGER);
+            sig.SetReturnType(Connection, ClientTypeId.tInt);
             base.GetPropertyS("Code", sig);
             return ((CacheIntReturnValue)sig.ReturnValue).Value;
           }
@@ -183,7 +183,7 @@ namespace GalleVex.Vieh.SD
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, CacheVarType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             base.GetPropertyS("Mandant", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -238,7 +238,7 @@ namespace GalleVex.Vieh.SD
           CacheMethodSignature sig = Connection.GetMtdSignature();
           try
           {
-            sig.SetReturnType(Connection, CacheVarType.STRING);
+            sig.SetReturnType(Connection, ClientTypeId.tString);
             base.GetPropertyS("Text", sig);
             return ((CacheStringReturnValue)sig.ReturnValue).Value;
           }
@@ -303,7 +303,7 @@ namespace GalleVex.Vieh.SD
         {
           // CacheVarType.NONE means no return value is read. The method returns only after the
           // call completes.
-          sig.SetReturnType(conn, CacheVarType.NONE);
+          sig.SetReturnType(conn, ClientTypeId.tVoid);
           sig.Add(id, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%ComposeOid", sig);
         }
@@ -337,7 +337,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           // The true flag marks an argument the server may write back. It is used exactly where
           // the C# parameter is ref and is read from sig.Arguments after the call.
@@ -378,7 +378,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(concurrency, false);
           sig.Add(deletecount, true);
           sig.Add(instancecount, true);
@@ -420,7 +420,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.INTEGER);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(isclass, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -453,7 +453,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
         }
@@ -481,7 +481,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -510,7 +510,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", sig);
@@ -541,7 +541,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(pStartId, false);
           sig.Add(pEndId, false);
           sig.Add(lockExtent, false);
@@ -578,7 +578,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.INTEGER);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeDisplayToLogical", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -612,7 +612,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           sig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexDelete", sig);
@@ -647,7 +647,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           sig.Add(K2, false);
           sig.Add(concurrency, false);
@@ -684,7 +684,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(K2, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIndexExists", sig);
@@ -716,7 +716,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(K2, false);
           sig.Add(id, true);
@@ -864,7 +864,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -897,7 +897,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "CodeLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -931,7 +931,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandEMail", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -961,7 +961,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandKurzname", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -991,7 +991,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandName", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1021,7 +1021,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandOrt", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1051,7 +1051,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandPlz", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1081,7 +1081,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandStrasse", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1111,7 +1111,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1141,7 +1141,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandTelefon2", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1208,7 +1208,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.INTEGER);
+          sig.SetReturnType(conn, ClientTypeId.tInt);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetMandantnr", sig);
           return ((CacheIntReturnValue)sig.ReturnValue).Value;
@@ -1243,7 +1243,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(code, false);
           sig.Add(MandantOid, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "GetOidByCode", sig);
@@ -1277,7 +1277,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1310,7 +1310,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(K1, false);
           sig.Add(concurrency, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYDelete", sig);
@@ -1345,7 +1345,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1378,7 +1378,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "IDKEYExists", sig);
@@ -1521,7 +1521,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantDisplayToLogical", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1554,7 +1554,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
           return ((CacheBooleanReturnValue)sig.ReturnValue).Value;
@@ -1587,7 +1587,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.BOOLEAN);
+          sig.SetReturnType(conn, ClientTypeId.tBool);
           sig.Add(K1, false);
           sig.Add(id, true);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIdxExists", sig);
@@ -1624,7 +1624,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1657,7 +1657,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "MandantLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1690,7 +1690,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextDisplayToLogical", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -1723,7 +1723,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STATUS);
+          sig.SetReturnType(conn, ClientTypeId.tStatus);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextIsValid", sig);
           return ((CacheStatusReturnValue)sig.ReturnValue).Value;
@@ -1756,7 +1756,7 @@ namespace GalleVex.Vieh.SD
         CacheMethodSignature sig = conn.GetMtdSignature();
         try
         {
-          sig.SetReturnType(conn, CacheVarType.STRING);
+          sig.SetReturnType(conn, ClientTypeId.tString);
           sig.Add(_argument1, false);
           CacheObject.RunClassMethodS(conn, ServerClassName, "TextLogicalToDisplay", sig);
           return ((CacheStringReturnValue)sig.ReturnValue).Value;

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.Data;
-using InterSystems.Data.CacheClient.ObjBind.ProxyCall;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
  
 namespace GalleVex.Vieh.SD

@@ -5,6 +5,7 @@ namespace GalleVex.Wartung.AF
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
   /// <summary>
   /// Proxy for the server class named in ServerClassName; it exposes only %ClassName, %IsA and
@@ -61,7 +62,7 @@ namespace GalleVex.Wartung.AF
         CacheMethodSignature classSig = conn.GetMtdSignature();
         try
         {
-          classSig.SetReturnType(conn, CacheDataType.STRING);
+          classSig.SetReturnType(conn, ClientTypeId.tString);
           classSig.Add(fullname, false);
           RunClassMethodS(conn, ServerClassName, "%ClassName", classSig);
           return ((CacheStringReturnValue)classSig.ReturnValue).Value;
@@ -88,7 +89,7 @@ namespace GalleVex.Wartung.AF
         CacheMethodSignature classSig = conn.GetMtdSignature();
         try
         {
-          classSig.SetReturnType(conn, CacheDataType.ID);
+          classSig.SetReturnType(conn, ClientTypeId.tInt);
           classSig.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", classSig);
           return ((CacheIntReturnValue)classSig.ReturnValue).Value;

@@ -81,7 +81,7 @@ namespace GalleVex.Wartung.AF
                 {
                     // The return type is set before the argument and the call, so the reply is
                     // read as a string.
-                    mtdsig.SetReturnType(conn, CacheMethodSignature.RetType.STRING);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(fullname, false);
                     RunClassMethodS(conn, ServerClassName, "%ClassName", mtdsig);
                     return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -110,7 +110,7 @@ namespace GalleVex.Wartung.AF
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheMethodSignature.RetType.INT);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdsig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
                     return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.FieldContainer;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using DBCore;
 
@@ -153,7 +152,7 @@ namespace GalleVex.Wartung.SD
 					try
 					{
 						//Box the return value:
-						_sig.SetReturnType(Connection, CacheType.Array, CacheType.String); 
+						_sig.SetReturnType(Connection, ClientObjTypeId.tArrayOfDT, ClientTypeId.tString); 
 						
 						//Unbox return value:
 						GetPropertyS ("Bezeichnung",_sig);
@@ -262,7 +261,7 @@ namespace GalleVex.Wartung.SD
 					try
 					{
 						//Box the return value:
-						_sig.SetReturnType(Connection, CacheType.String); 
+						_sig.SetReturnType(Connection, ClientTypeId.tString); 
 						
 						//Unbox return value:
 						GetPropertyS ("Mandant",_sig);
@@ -313,7 +312,7 @@ namespace GalleVex.Wartung.SD
 					try
 					{
 						//Box the return value:
-						_sig.SetReturnType(Connection, CacheType.Int); 
+						_sig.SetReturnType(Connection, ClientTypeId.tInt); 
 						
 						//Unbox return value:
 						GetPropertyS ("Nummer",_sig);
@@ -366,7 +365,7 @@ namespace GalleVex.Wartung.SD
 					try
 					{
 						//Box the return value:
-						_sig.SetReturnType(Connection, CacheType.Decimal); 
+						_sig.SetReturnType(Connection, ClientTypeId.tDecimal); 
 						
 						//Unbox return value:
 						GetPropertyS ("Prozentsatz",_sig);
@@ -422,7 +421,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Void); 
+					_sig.SetReturnType(conn, ClientTypeId.tVoid); 
 					
 					//Fill Arguments
 					_sig.Add(id);
@@ -451,7 +450,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(concurrency);
@@ -492,7 +491,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(concurrency);
@@ -527,7 +526,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Int); 
+					_sig.SetReturnType(conn, ClientTypeId.tInt); 
 					
 					//Fill Arguments
 					_sig.Add(isclass);
@@ -555,7 +554,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Run
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%SaveIndices", _sig);
@@ -584,7 +583,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(pStartId);
@@ -612,7 +611,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(pStartId);
@@ -641,7 +640,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(pStartId);
@@ -674,7 +673,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -708,7 +707,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.Binary); 
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary); 
 					
 					//Run
 					RunMethodS("BezeichnungGetObject", _sig);
@@ -735,7 +734,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.Binary); 
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary); 
 					
 					//Fill Arguments
 					_sig.Add(force);
@@ -765,7 +764,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.String); 
+					_sig.SetReturnType(Connection, ClientTypeId.tString); 
 					
 					//Run
 					RunMethodS("BezeichnungGetObjectId", _sig);
@@ -792,7 +791,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.String); 
+					_sig.SetReturnType(Connection, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(force);
@@ -820,7 +819,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -848,7 +847,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -882,7 +881,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.String); 
+					_sig.SetReturnType(Connection, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandOid);
@@ -915,7 +914,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(myID);
@@ -949,7 +948,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -977,7 +976,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1010,7 +1009,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1039,7 +1038,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1071,7 +1070,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1099,7 +1098,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1127,7 +1126,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1155,7 +1154,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1183,7 +1182,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1211,7 +1210,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1239,7 +1238,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1267,7 +1266,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1327,7 +1326,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Int); 
+					_sig.SetReturnType(conn, ClientTypeId.tInt); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -1360,7 +1359,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Int); 
+					_sig.SetReturnType(conn, ClientTypeId.tInt); 
 					
 					//Fill Arguments
 					_sig.Add(MandOid);
@@ -1392,7 +1391,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -1420,7 +1419,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -1452,7 +1451,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Boolean); 
+					_sig.SetReturnType(conn, ClientTypeId.tBool); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -1480,7 +1479,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Boolean); 
+					_sig.SetReturnType(conn, ClientTypeId.tBool); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -1610,7 +1609,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.Binary); 
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary); 
 					
 					//Run
 					RunMethodS("KopfvertragGetObject", _sig);
@@ -1637,7 +1636,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.Binary); 
+					_sig.SetReturnType(Connection, ClientTypeId.tBinary); 
 					
 					//Fill Arguments
 					_sig.Add(force);
@@ -1667,7 +1666,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.String); 
+					_sig.SetReturnType(Connection, ClientTypeId.tString); 
 					
 					//Run
 					RunMethodS("KopfvertragGetObjectId", _sig);
@@ -1694,7 +1693,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.String); 
+					_sig.SetReturnType(Connection, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(force);
@@ -1726,7 +1725,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(value);
@@ -1754,7 +1753,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -1782,7 +1781,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Boolean); 
+					_sig.SetReturnType(conn, ClientTypeId.tBool); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -1810,7 +1809,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Boolean); 
+					_sig.SetReturnType(conn, ClientTypeId.tBool); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -1842,7 +1841,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -1870,7 +1869,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -1901,7 +1900,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -1930,7 +1929,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -1960,7 +1959,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Boolean); 
+					_sig.SetReturnType(conn, ClientTypeId.tBool); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -1989,7 +1988,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Boolean); 
+					_sig.SetReturnType(conn, ClientTypeId.tBool); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -2122,7 +2121,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Boolean); 
+					_sig.SetReturnType(conn, ClientTypeId.tBool); 
 					
 					//Fill Arguments
 					_sig.Add(MandantOid);
@@ -2151,7 +2150,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Int); 
+					_sig.SetReturnType(conn, ClientTypeId.tInt); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -2179,7 +2178,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Boolean); 
+					_sig.SetReturnType(conn, ClientTypeId.tBool); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -2207,7 +2206,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Boolean); 
+					_sig.SetReturnType(conn, ClientTypeId.tBool); 
 					
 					//Fill Arguments
 					_sig.Add(K1);
@@ -2239,7 +2238,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -2267,7 +2266,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -2298,7 +2297,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Double); 
+					_sig.SetReturnType(conn, ClientTypeId.tDouble); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -2326,7 +2325,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.Status); 
+					_sig.SetReturnType(conn, ClientTypeId.tStatus); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -2354,7 +2353,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(conn, CacheType.String); 
+					_sig.SetReturnType(conn, ClientTypeId.tString); 
 					
 					//Fill Arguments
 					_sig.Add(_argument1);
@@ -2388,7 +2387,7 @@ namespace GalleVex.Wartung.SD
 				try
 				{
 					//Box the return value:
-					_sig.SetReturnType(Connection, CacheType.Void); 
+					_sig.SetReturnType(Connection, ClientTypeId.tVoid); 
 					
 					//Fill Arguments
 					_sig.Add(MandOid);

@@ -7,7 +7,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace GalleVex.Wasser.SD
 {
@@ -56,7 +55,7 @@ namespace GalleVex.Wasser.SD
 						// The return type must be declared before GetPropertyS so the reply is
 						// decoded as an integer. The cast to CacheIntReturnValue below depends on
 						// this.
-						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.INTEGER);
+						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Art", _methodSignature);
 					    // The value is nullable, so a property with no value on the server comes
 					    // back as null, not zero.
@@ -181,7 +180,7 @@ namespace GalleVex.Wasser.SD
 					{
 						// CURRENCY is read back as a decimal. BetragDisplayToLogical, by contrast,
 						// returns a double via NUMERIC.
-						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.CURRENCY);
+						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tDecimal);
 						GetPropertyS("Betrag", _methodSignature);
 					    return ((CacheDecimalReturnValue) _methodSignature.ReturnValue).Value;
 					}
@@ -239,7 +238,7 @@ namespace GalleVex.Wasser.SD
 						// Bezeichnung is declared as an array of strings, and GetBezeichnung and
 						// SetBezeichnung take a language argument. The getter returns a collection
 						// proxy, not a copy.
-						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheCollectionTypes.ARRAY, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientObjTypeId.tArrayOfDT, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Bezeichnung", _methodSignature);
 					    return (CacheArrayOfStrings) ((CacheObjReturnValue) _methodSignature.ReturnValue).Value;
 					}
@@ -297,7 +296,7 @@ namespace GalleVex.Wasser.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 						GetPropertyS("Mandant", _methodSignature);
 					    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
 					}
@@ -353,7 +352,7 @@ namespace GalleVex.Wasser.SD
 					InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 					try
 					{
-						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.INTEGER);
+						_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 						GetPropertyS("Nummer", _methodSignature);
 					    return ((CacheIntReturnValue) _methodSignature.ReturnValue).Value;
 					}
@@ -489,7 +488,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(concurrency, false);
 					// Passing true marks deletecount and instancecount as by-reference arguments.
 					// Their new values are read back from the argument slots after the call.
@@ -525,7 +524,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(concurrency, false);
 					_methodSignature.Add(deletecount, true);
 					_methodSignature.Add(instancecount, true);
@@ -559,7 +558,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.INTEGER);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(isclass, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"%IsA", _methodSignature);
 				    return ((CacheIntReturnValue) _methodSignature.ReturnValue).Value;
@@ -586,7 +585,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
 				}
@@ -612,7 +611,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(pStartId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
@@ -639,7 +638,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(pStartId, false);
 					_methodSignature.Add(pEndId, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"%SaveIndices", _methodSignature);
@@ -667,7 +666,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(pStartId, false);
 					_methodSignature.Add(pEndId, false);
 					_methodSignature.Add(lockExtent, false);
@@ -696,7 +695,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.INTEGER);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtDisplayToLogical", _methodSignature);
 				    return ((CacheIntReturnValue) _methodSignature.ReturnValue).Value;
@@ -723,7 +722,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtIsValid", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
@@ -750,7 +749,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtLogicalToDisplay", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -781,7 +780,7 @@ namespace GalleVex.Wasser.SD
 				{
 					// The value is declared as OREF but read as binary. The caller gets raw bytes
 					// of the reference, not a proxy object.
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.OREF);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS(@"ArtikelGetObject", _methodSignature);
 				    return ((CacheBinaryReturnValue) _methodSignature.ReturnValue).Value;
 				}
@@ -809,7 +808,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.OREF);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					// Only the force argument differs from the overload without parameters; its
 					// meaning is defined on the server.
 					_methodSignature.Add(force, false);
@@ -840,7 +839,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS(@"ArtikelGetObjectId", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
 				}
@@ -868,7 +867,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(force, false);
 					RunMethodS(@"ArtikelGetObjectId", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -895,7 +894,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"ArtikelIsValid", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
@@ -924,7 +923,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					// The bytes are sent as a plain argument. The returned status reports whether
 					// the server accepted them.
 					_methodSignature.Add(newvalue, false);
@@ -955,7 +954,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(newid, false);
 					RunMethodS(@"ArtikelSetObjectId", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
@@ -984,7 +983,7 @@ namespace GalleVex.Wasser.SD
 				{
 					// NUMERIC is decoded as a double here, so a round trip through this method can
 					// lose decimal precision compared with the decimal Betrag property.
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.NUMERIC);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tDouble);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"BetragDisplayToLogical", _methodSignature);
 				    return ((CacheDoubleReturnValue) _methodSignature.ReturnValue).Value;
@@ -1011,7 +1010,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"BetragIsValid", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
@@ -1038,7 +1037,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"BetragLogicalToDisplay", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1065,7 +1064,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"BezeichnungDisplayToLogical", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1094,7 +1093,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.OREF);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS(@"BezeichnungGetObject", _methodSignature);
 				    return ((CacheBinaryReturnValue) _methodSignature.ReturnValue).Value;
 				}
@@ -1122,7 +1121,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.OREF);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_methodSignature.Add(force, false);
 					RunMethodS(@"BezeichnungGetObject", _methodSignature);
 				    return ((CacheBinaryReturnValue) _methodSignature.ReturnValue).Value;
@@ -1151,7 +1150,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS(@"BezeichnungGetObjectId", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
 				}
@@ -1179,7 +1178,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(force, false);
 					RunMethodS(@"BezeichnungGetObjectId", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1206,7 +1205,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"BezeichnungIsValid", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
@@ -1233,7 +1232,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"BezeichnungLogicalToDisplay", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1262,7 +1261,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// MandOid and Lang are sent in this order and must match the server method's
 					// parameter order.
 					_methodSignature.Add(MandOid, false);
@@ -1292,7 +1291,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// This is the static counterpart of GetBezeichnung. It needs the object id as
 					// its first argument because no instance is involved.
 					_methodSignature.Add(myID, false);
@@ -1323,7 +1322,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					// Each lookup of client company data sends only the company oid and returns
 					// one string, so each field needs its own round trip.
 					_methodSignature.Add(MandantOid, false);
@@ -1352,7 +1351,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					_methodSignature.Add(Name, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetIdByNameOnMandant", _methodSignature);
@@ -1380,7 +1379,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					_methodSignature.Add(Nr, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetIdByNrOnMandant", _methodSignature);
@@ -1408,7 +1407,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetLastIdOnMandant", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1435,7 +1434,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandEMail", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1462,7 +1461,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandKurzname", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1489,7 +1488,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandName", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1516,7 +1515,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandOrt", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1543,7 +1542,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandPlz", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1570,7 +1569,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandStrasse", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1597,7 +1596,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1624,7 +1623,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandTelefon2", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1680,7 +1679,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.INTEGER);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(MandantOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetMandantnr", _methodSignature);
 				    return ((CacheIntReturnValue) _methodSignature.ReturnValue).Value;
@@ -1710,7 +1709,7 @@ namespace GalleVex.Wasser.SD
 					// The next number is computed on the server for one client company. Between
 					// this call and a save, another client on the server could take the same
 					// number. NrExists is the check for a given number.
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.INTEGER);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(MandOid, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"GetNextFreeNumber", _methodSignature);
 				    return ((CacheIntReturnValue) _methodSignature.ReturnValue).Value;
@@ -1737,7 +1736,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
@@ -1764,7 +1763,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(K1, false);
 					_methodSignature.Add(concurrency, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYDelete", _methodSignature);
@@ -1792,7 +1791,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.BOOLEAN);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"IDKEYExists", _methodSignature);
 				    return ((CacheBooleanReturnValue) _methodSignature.ReturnValue).Value;
@@ -1819,7 +1818,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.BOOLEAN);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, false);
 					// id is by reference and is read back from slot 1 after the call. K1 occupies
 					// slot 0.
@@ -1937,7 +1936,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantDisplayToLogical", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -1964,7 +1963,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.BOOLEAN);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", _methodSignature);
 				    return ((CacheBooleanReturnValue) _methodSignature.ReturnValue).Value;
@@ -1991,7 +1990,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.BOOLEAN);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, false);
 					_methodSignature.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIdxExists", _methodSignature);
@@ -2020,7 +2019,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantIsValid", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
@@ -2047,7 +2046,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantLogicalToDisplay", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -2074,7 +2073,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(K1, false);
 					_methodSignature.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantNrIndexDelete", _methodSignature);
@@ -2102,7 +2101,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(K1, false);
 					_methodSignature.Add(K2, false);
 					_methodSignature.Add(concurrency, false);
@@ -2131,7 +2130,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.BOOLEAN);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, false);
 					_methodSignature.Add(K2, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"MandantNrIndexExists", _methodSignature);
@@ -2159,7 +2158,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.BOOLEAN);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, false);
 					_methodSignature.Add(K2, false);
 					// With two key parts ahead of it, the by-reference id is slot 2, as read back
@@ -2280,7 +2279,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.BOOLEAN);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(MandantOid, false);
 					_methodSignature.Add(Nummer, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"NrExists", _methodSignature);
@@ -2308,7 +2307,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.INTEGER);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tInt);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerDisplayToLogical", _methodSignature);
 				    return ((CacheIntReturnValue) _methodSignature.ReturnValue).Value;
@@ -2335,7 +2334,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.BOOLEAN);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerIndexExists", _methodSignature);
 				    return ((CacheBooleanReturnValue) _methodSignature.ReturnValue).Value;
@@ -2362,7 +2361,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.BOOLEAN);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tBool);
 					_methodSignature.Add(K1, false);
 					_methodSignature.Add(id, true);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerIndexExists", _methodSignature);
@@ -2391,7 +2390,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerIsValid", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;
@@ -2418,7 +2417,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(_argument1, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"NummerLogicalToDisplay", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -2479,7 +2478,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.OREF);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					RunMethodS(@"WasserzaehlerGetObject", _methodSignature);
 				    return ((CacheBinaryReturnValue) _methodSignature.ReturnValue).Value;
 				}
@@ -2507,7 +2506,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.OREF);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tBinary);
 					_methodSignature.Add(force, false);
 					RunMethodS(@"WasserzaehlerGetObject", _methodSignature);
 				    return ((CacheBinaryReturnValue) _methodSignature.ReturnValue).Value;
@@ -2536,7 +2535,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					RunMethodS(@"WasserzaehlerGetObjectId", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
 				}
@@ -2564,7 +2563,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = Connection.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.CacheDataTypes.STRING);
+					_methodSignature.SetReturnType(Connection, InterSystems.Data.CacheTypes.ClientTypeId.tString);
 					_methodSignature.Add(force, false);
 					RunMethodS(@"WasserzaehlerGetObjectId", _methodSignature);
 				    return ((CacheStringReturnValue) _methodSignature.ReturnValue).Value;
@@ -2591,7 +2590,7 @@ namespace GalleVex.Wasser.SD
 				InterSystems.Data.CacheTypes.CacheMethodSignature _methodSignature = conn.GetMtdSignature();
 				try
 				{
-					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.CacheDataTypes.STATUS);
+					_methodSignature.SetReturnType(conn, InterSystems.Data.CacheTypes.ClientTypeId.tStatus);
 					_methodSignature.Add(value, false);
 					InterSystems.Data.CacheTypes.CacheObject.RunClassMethodS(conn, ServerClassName, @"WasserzaehlerIsValid", _methodSignature);
 				    return ((CacheStatusReturnValue) _methodSignature.ReturnValue).Value;

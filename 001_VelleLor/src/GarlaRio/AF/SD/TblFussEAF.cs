@@ -91,7 +91,7 @@ public class TblFussEAF : CacheObject
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, DBType.STRING);
+        sig.SetReturnType(conn, ClientTypeId.tString);
         sig.Add(fullname, false);
         RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
         // This cast must agree with the STRING return type set above.
@@ -130,7 +130,7 @@ public class TblFussEAF : CacheObject
       {
         // INT pairs with the CacheIntReturnValue cast below, so the result is a nullable long
         // rather than a bool.
-        sig.SetReturnType(conn, DBType.INT);
+        sig.SetReturnType(conn, ClientTypeId.tInt);
         sig.Add(isclass, false);
         RunClassMethodS(conn, ServerClassName, "%IsA", sig);
         return ((CacheIntReturnValue)sig.ReturnValue).Value;

@@ -8,6 +8,7 @@ namespace GarlaRio.AF.SD
    using InterSystems.Data.CacheTypes;
    using InterSystems.Data.CacheClient.ObjBind;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
    /// <summary>
    /// Client proxy for the server class named in ServerClassName; it carries no properties and

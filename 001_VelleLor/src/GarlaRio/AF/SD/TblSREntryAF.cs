@@ -8,6 +8,7 @@ namespace GarlaRio.AF.SD
    using InterSystems.Data.CacheTypes;
    using InterSystems.Data.CacheClient.ObjBind;
    using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+   using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
    /// <summary>
    /// Client proxy for the server entry class; no properties, the two system class methods and one

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.Core;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Server;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace TalleBex.AF.SD
 {
@@ -84,7 +81,7 @@ namespace TalleBex.AF.SD
 				CacheMethodSignature cSig = conn.GetMtdSignature();
 				try
 				{
-					cSig.SetReturnType(conn, CacheDataType.CLASSNAME);
+					cSig.SetReturnType(conn, ClientTypeId.tString);
 					// A null fullname is passed through as is; the server decides the default.
 					cSig.Add(fullname, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", cSig);
@@ -112,7 +109,7 @@ namespace TalleBex.AF.SD
 				CacheMethodSignature cSig = conn.GetMtdSignature();
 				try
 				{
-					cSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					cSig.SetReturnType(conn, ClientTypeId.tInt);
 					cSig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cSig);
 					// %IsA is declared BOOLEAN, yet the reply is read as an int; expect 1 or 0

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
-using InterSystems.Data.CacheClient.ObjBind.Core;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using InterSystems.Data.CacheClient.ObjBind.Server;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 namespace TalleBex.AF.SD
 {
@@ -73,7 +70,7 @@ namespace TalleBex.AF.SD
 				CacheMethodSignature cSig = conn.GetMtdSignature();
 				try
 				{
-					cSig.SetReturnType(conn, CacheDataType.CLASSNAME);
+					cSig.SetReturnType(conn, ClientTypeId.tString);
 					// A null fullname is passed through; the server applies its default.
 					cSig.Add(fullname, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", cSig);
@@ -101,7 +98,7 @@ namespace TalleBex.AF.SD
 				CacheMethodSignature cSig = conn.GetMtdSignature();
 				try
 				{
-					cSig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					cSig.SetReturnType(conn, ClientTypeId.tInt);
 					cSig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", cSig);
 					// The BOOLEAN reply is read as a nullable int, 1 or 0.

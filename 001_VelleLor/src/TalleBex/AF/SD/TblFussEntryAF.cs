@@ -9,6 +9,7 @@ namespace TalleBex.AF.SD
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheClient.ObjBind;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
   /// <summary>
   /// Client proxy for the server class named in ServerClassName. It offers class name, type checks

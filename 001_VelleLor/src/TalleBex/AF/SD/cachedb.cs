@@ -5,7 +5,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
 
 namespace TalleBex.AF.SD
@@ -83,7 +82,7 @@ namespace TalleBex.AF.SD
                 {
                     // Paired with the CacheIntReturnValue cast below; tBoolean is read as an
                     // integer value.
-                    __sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    __sig.SetReturnType(conn, ClientTypeId.tInt);
                     __sig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", __sig);
                     // A boolean result comes back as a nullable integer, so callers should test
@@ -246,7 +245,7 @@ namespace TalleBex.AF.SD
 
                 try
                 {
-                    __sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    __sig.SetReturnType(conn, ClientTypeId.tInt);
                     __sig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", __sig);
                     return ((CacheIntReturnValue)__sig.ReturnValue).Value;
@@ -399,7 +398,7 @@ namespace TalleBex.AF
 
                 try
                 {
-                    __sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    __sig.SetReturnType(conn, ClientTypeId.tInt);
                     __sig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", __sig);
                     return ((CacheIntReturnValue)__sig.ReturnValue).Value;
@@ -617,7 +616,7 @@ namespace TalleBex.AF
 
                 try
                 {
-                    __sig.SetReturnType(conn, ClientTypeId.tBoolean);
+                    __sig.SetReturnType(conn, ClientTypeId.tInt);
                     __sig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", __sig);
                     return ((CacheIntReturnValue)__sig.ReturnValue).Value;

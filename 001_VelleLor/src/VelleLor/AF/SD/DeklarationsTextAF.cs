@@ -8,6 +8,7 @@ namespace VelleLor.AF.SD
     using InterSystems.Data.CacheClient;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     /// <summary>
     /// Client proxy for the server class named in ServerClassName; it carries no properties and
@@ -71,7 +72,7 @@ namespace VelleLor.AF.SD
                 try
                 {
                 
-                    mtdSignature.SetReturnType(conn,(int)TypeMap.STRING_TYPE);
+                    mtdSignature.SetReturnType(conn,(int)ClientTypeId.tString);
                     mtdSignature.Add(fullname, false);
                     // The return type must be set before the argument is added and the method
                     // runs, or the result cannot be read as a string.
@@ -97,7 +98,7 @@ namespace VelleLor.AF.SD
                 try
                 {
                 
-                    mtdSignature.SetReturnType(conn,(int)TypeMap.BOOLEAN_TYPE);
+                    mtdSignature.SetReturnType(conn,(int)ClientTypeId.tInt);
                     mtdSignature.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName,"%IsA", mtdSignature);
                     // The boolean result comes back as a nullable long, not as a bool.

@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace VelleLor.AF.SD
 {
   /// <summary>
@@ -51,7 +50,7 @@ namespace VelleLor.AF.SD
           // call throws.
           try
           {
-            ms.SetReturnType(conn, CacheReturnType.CacheString);
+            ms.SetReturnType(conn, ClientTypeId.tString);
             ms.Add(fullname, false);
             CacheObject.RunClassMethodS(conn, EkKalkTypPosAF.ServerClassName, @"%ClassName", ms);
             return ((CacheStringReturnValue)ms.ReturnValue).Value;}
@@ -67,7 +66,7 @@ namespace VelleLor.AF.SD
           CacheMethodSignature ms = conn.GetMtdSignature();
           try
           {
-            ms.SetReturnType(conn, CacheReturnType.Integer);
+            ms.SetReturnType(conn, ClientTypeId.tInt);
             // Arguments go in the server method's parameter order.
             ms.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, EkKalkTypPosAF.ServerClassName, @"%IsA", ms);

@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace VelleLor.AF.SD
 {
   /// <summary>
@@ -50,7 +49,7 @@ namespace VelleLor.AF.SD
           // call throws, which leaves the signature reusable.
           try
           {
-            ms.SetReturnType(conn, CacheReturnType.CacheString);
+            ms.SetReturnType(conn, ClientTypeId.tString);
             // fullname is passed through as a nullable value, in the server method's parameter
             // order.
             ms.Add(fullname, false);
@@ -69,7 +68,7 @@ namespace VelleLor.AF.SD
           CacheMethodSignature ms = conn.GetMtdSignature();
           try
           {
-            ms.SetReturnType(conn, CacheReturnType.Integer);
+            ms.SetReturnType(conn, ClientTypeId.tInt);
             ms.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, EkKalkTypPosBetragAF.ServerClassName, @"%IsA", ms);
             return ((CacheIntReturnValue)ms.ReturnValue).Value;}

@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace VelleLor.AF.SD
 {
   /// <summary>
@@ -50,7 +49,7 @@ namespace VelleLor.AF.SD
           // call fails.
           try
           {
-            ms.SetReturnType(conn, CacheReturnType.CacheString);
+            ms.SetReturnType(conn, ClientTypeId.tString);
             ms.Add(fullname, false);
             CacheObject.RunClassMethodS(conn, FahrzeugAF.ServerClassName, @"%ClassName", ms);
             return ((CacheStringReturnValue)ms.ReturnValue).Value;}
@@ -66,7 +65,7 @@ namespace VelleLor.AF.SD
           CacheMethodSignature ms = conn.GetMtdSignature();
           try
           {
-            ms.SetReturnType(conn, CacheReturnType.Integer);
+            ms.SetReturnType(conn, ClientTypeId.tInt);
             ms.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, FahrzeugAF.ServerClassName, @"%IsA", ms);
             return ((CacheIntReturnValue)ms.ReturnValue).Value;}

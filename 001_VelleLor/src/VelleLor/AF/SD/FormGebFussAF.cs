@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheTypes;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 namespace VelleLor.AF.SD
 {
   /// <summary>
@@ -53,7 +52,7 @@ namespace VelleLor.AF.SD
           // call throws.
           try
           {
-            ms.SetReturnType(conn, CacheReturnType.CacheString);
+            ms.SetReturnType(conn, ClientTypeId.tString);
             ms.Add(fullname, false);
             CacheObject.RunClassMethodS(conn, FormGebFussAF.ServerClassName, @"%ClassName", ms);
             return ((CacheStringReturnValue)ms.ReturnValue).Value;}
@@ -69,7 +68,7 @@ namespace VelleLor.AF.SD
           CacheMethodSignature ms = conn.GetMtdSignature();
           try
           {
-            ms.SetReturnType(conn, CacheReturnType.Integer);
+            ms.SetReturnType(conn, ClientTypeId.tInt);
             ms.Add(isclass, false);
             CacheObject.RunClassMethodS(conn, FormGebFussAF.ServerClassName, @"%IsA", ms);
             return ((CacheIntReturnValue)ms.ReturnValue).Value;}

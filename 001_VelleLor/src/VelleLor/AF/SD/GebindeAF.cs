@@ -79,7 +79,7 @@ public class GebindeAF : InterSystems.Data.CacheTypes.CacheObject
 			try
 			{
 				// Populate method signature
-				mtdSignature.SetReturnType(conn, cli.CacheDataType.CACHESTRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				// The nullable flag is sent as is, so a null value reaches the server as an absent
 				// argument.
 				mtdSignature.Add(fullname, false);
@@ -110,7 +110,7 @@ public class GebindeAF : InterSystems.Data.CacheTypes.CacheObject
 			try
 			{
 				// Populate method signature
-				mtdSignature.SetReturnType(conn, cli.CacheDataType.INT);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 				// Fetch output args and return value from method signature

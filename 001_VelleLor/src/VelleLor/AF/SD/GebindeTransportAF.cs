@@ -73,7 +73,7 @@ public class GebindeTransportAF : InterSystems.Data.CacheTypes.CacheObject
 			try
 			{
 				// Populate method signature
-				mtdSignature.SetReturnType(conn, cli.CacheDataType.CACHESTRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(fullname, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", mtdSignature);
 				// Fetch output args and return value from method signature
@@ -101,7 +101,7 @@ public class GebindeTransportAF : InterSystems.Data.CacheTypes.CacheObject
 			try
 			{
 				// Populate method signature
-				mtdSignature.SetReturnType(conn, cli.CacheDataType.INT);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 				// Fetch output args and return value from method signature

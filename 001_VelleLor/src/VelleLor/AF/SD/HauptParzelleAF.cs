@@ -70,7 +70,7 @@ public class HauptParzelleAF : InterSystems.Data.CacheTypes.CacheObject
 			try
 			{
 				// Populate method signature
-				mtdSignature.SetReturnType(conn, cli.CacheDataType.CACHESTRING);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tString);
 				mtdSignature.Add(fullname, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", mtdSignature);
 				// Fetch output args and return value from method signature
@@ -98,7 +98,7 @@ public class HauptParzelleAF : InterSystems.Data.CacheTypes.CacheObject
 			try
 			{
 				// Populate method signature
-				mtdSignature.SetReturnType(conn, cli.CacheDataType.INT);
+				mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
 				mtdSignature.Add(isclass, false);
 				CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
 				// Fetch output args and return value from method signature

@@ -69,7 +69,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           // A null fullname is passed as-is and is not replaced with a default here.
           mtdSignature.Add(fullname, false);
 
@@ -104,7 +104,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(isclass, false);
 
           CacheObject.RunClassMethodS(conn, PLFormularAF.ServerClassName, "%IsA", mtdSignature);

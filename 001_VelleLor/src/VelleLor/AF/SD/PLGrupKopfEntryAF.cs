@@ -67,7 +67,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           // The false flag marks fullname as a value argument, not a by-reference one.
           mtdSignature.Add(fullname, false);
 
@@ -100,7 +100,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(isclass, false);
 
           CacheObject.RunClassMethodS(conn, PLGrupKopfEntryAF.ServerClassName, "%IsA", mtdSignature);

@@ -68,7 +68,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(fullname, false);
 
           CacheObject.RunClassMethodS(conn, PLHeftDetailAF.ServerClassName, "%ClassName", mtdSignature);
@@ -101,7 +101,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(isclass, false);
 
           CacheObject.RunClassMethodS(conn, PLHeftDetailAF.ServerClassName, "%IsA", mtdSignature);

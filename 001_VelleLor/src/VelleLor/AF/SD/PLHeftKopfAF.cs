@@ -66,7 +66,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           // fullname is nullable; null is passed as-is with no default set here.
           mtdSignature.Add(fullname, false);
 
@@ -98,7 +98,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(isclass, false);
 
           CacheObject.RunClassMethodS(conn, PLHeftKopfAF.ServerClassName, "%IsA", mtdSignature);

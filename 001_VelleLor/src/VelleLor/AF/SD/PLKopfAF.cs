@@ -66,7 +66,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_STRING);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tString);
           mtdSignature.Add(fullname, false);
 
           // Runs %ClassName on the server class, not on an instance, so no object needs to be
@@ -99,7 +99,7 @@ namespace VelleLor.AF.SD
         try
         {
 
-          mtdSignature.SetReturnType(conn, CacheMethodSignature.ReturnTypeClasses.IS_INT);
+          mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdSignature.Add(isclass, false);
 
           // %IsA is run with isclass, and the result comes back as an integer in the signature.

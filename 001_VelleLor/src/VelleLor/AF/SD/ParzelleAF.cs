@@ -65,7 +65,7 @@ public class ParzelleAF : CacheObject
 		// This inner finally clears the shared signature and post-processes the connection even if
 		// the call throws. The outer finally releases the lock afterwards.
 		try {
-			cacheSignature.SetReturnType(conn, (int)CacheReturnType.String);
+			cacheSignature.SetReturnType(conn, (int)ClientTypeId.tString);
 			// Arguments must be added in the server method's parameter order.
 			cacheSignature.Add((Nullable<Boolean>)fullname, false);
 		 
@@ -91,7 +91,7 @@ public class ParzelleAF : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 		try {
-			cacheSignature.SetReturnType(conn, (int)CacheReturnType.Int64);
+			cacheSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
 			cacheSignature.Add((String)isclass, false);
 		 
 			RunClassMethodS(conn, ServerClassName, "%IsA", cacheSignature);

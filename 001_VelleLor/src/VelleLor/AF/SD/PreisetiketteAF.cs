@@ -56,7 +56,7 @@ public class PreisetiketteAF : CacheObject
 		// The signature is cleared and the connection post-processed even if the server call
 		// throws.
 		try {
-			cacheSignature.SetReturnType(conn, (int)CacheReturnType.String);
+			cacheSignature.SetReturnType(conn, (int)ClientTypeId.tString);
 			cacheSignature.Add((Nullable<Boolean>)fullname, false);
 		 
 			RunClassMethodS(conn, ServerClassName, "%ClassName", cacheSignature);
@@ -80,7 +80,7 @@ public class PreisetiketteAF : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 		try {
-			cacheSignature.SetReturnType(conn, (int)CacheReturnType.Int64);
+			cacheSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
 			cacheSignature.Add((String)isclass, false);
 		 
 			RunClassMethodS(conn, ServerClassName, "%IsA", cacheSignature);

@@ -54,7 +54,7 @@ public class PreisgruppeAF : CacheObject
 		CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 		// Cleanup runs even on failure, so the next caller always gets a cleared signature.
 		try {
-			cacheSignature.SetReturnType(conn, (int)CacheReturnType.String);
+			cacheSignature.SetReturnType(conn, (int)ClientTypeId.tString);
 			cacheSignature.Add((Nullable<Boolean>)fullname, false);
 		 
 			RunClassMethodS(conn, ServerClassName, "%ClassName", cacheSignature);
@@ -77,7 +77,7 @@ public class PreisgruppeAF : CacheObject
 			conn.GeneratedAssembly = System.Reflection.Assembly.GetExecutingAssembly();
 		CacheMethodSignature cacheSignature = conn.GetMtdSignature();
 		try {
-			cacheSignature.SetReturnType(conn, (int)CacheReturnType.Int64);
+			cacheSignature.SetReturnType(conn, (int)ClientTypeId.tInt);
 			cacheSignature.Add((String)isclass, false);
 		 
 			RunClassMethodS(conn, ServerClassName, "%IsA", cacheSignature);

@@ -4,6 +4,7 @@ namespace VelleLor.AF.SD
     using InterSystems.Data.CacheClient;
     using System.Collections.Generic;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     using System.Reflection;
 
 

@@ -5,7 +5,6 @@ using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Reflection;
 using System.Collections.Generic;
-using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 #pragma warning disable 109
 namespace VelleLor.AF.SD {
 public class AuftragstypAF : CacheObject { 

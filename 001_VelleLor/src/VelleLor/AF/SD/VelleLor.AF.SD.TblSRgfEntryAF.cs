@@ -6,7 +6,6 @@ using System.Reflection;
 using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
-using InterSystems.Data.CacheClient.ObjBind.CodeGen;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using InterSystems.Data.CacheClient.Common;
 using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
@@ -68,7 +67,7 @@ public class TblSRgfEntryAF : InterSystems.Data.CacheTypes.CacheObject
       CacheMethodSignature sig = conn.GetMtdSignature();
       try
       {
-        sig.SetReturnType(conn, (int)CacheDataType.STRING); // str = VelleLor.AF.SD.TblSRgfEntryAF.%ClassName(0)
+        sig.SetReturnType(conn, (int)ClientTypeId.tString); // str = VelleLor.AF.SD.TblSRgfEntryAF.%ClassName(0)
         sig.Add((object)fullname, false); 
         CacheObject.RunClassMethodS(conn, "VelleLor.AF.SD.TblSRgfEntryAF", "%ClassName", sig);
         return ((System.String)((InterSystems.Data.CacheTypes.CacheStringReturnValue) sig.ReturnValue).Value);
@@ -96,7 +95,7 @@ public class TblSRgfEntryAF : InterSystems.Data.CacheTypes.CacheObject
       {
         // The server returns a boolean, which is read back below as a nullable long rather than a
         // bool.
-        sig.SetReturnType(conn, (int)CacheDataType.BOOLEAN); // bool = VelleLor.AF.SD.TblSRgfEntryAF.%IsA("")
+        sig.SetReturnType(conn, (int)ClientTypeId.tInt); // bool = VelleLor.AF.SD.TblSRgfEntryAF.%IsA("")
         sig.Add((object)isclass, false); 
         CacheObject.RunClassMethodS(conn, "VelleLor.AF.SD.TblSRgfEntryAF", "%IsA", sig);
         return ((System.Nullable<long>)((InterSystems.Data.CacheTypes.CacheIntReturnValue) sig.ReturnValue).Value);

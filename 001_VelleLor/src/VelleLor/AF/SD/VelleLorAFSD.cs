@@ -85,7 +85,7 @@ public const long ClassCheckSum = 49742L;
    {
     // The Boolean result is read back as an integer value, so callers get a nullable long rather
     // than a bool.
-    msig.SetReturnType(conn, ClientTypeId.tBoolean);
+    msig.SetReturnType(conn, ClientTypeId.tInt);
     msig.Add(isclass, false);
     RunClassMethodS(conn, ServerClassName, "%IsA", msig);
     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -213,7 +213,7 @@ public const long ClassCheckSum = 49742L;
    CacheMethodSignature msig = conn.GetMtdSignature();
    try
    {
-    msig.SetReturnType(conn, ClientTypeId.tBoolean);
+    msig.SetReturnType(conn, ClientTypeId.tInt);
     msig.Add(isclass, false);
     RunClassMethodS(conn, ServerClassName, "%IsA", msig);
     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -336,7 +336,7 @@ public const long ClassCheckSum = 49742L;
    try
    {
     // The Boolean result arrives as an integer value.
-    msig.SetReturnType(conn, ClientTypeId.tBoolean);
+    msig.SetReturnType(conn, ClientTypeId.tInt);
     msig.Add(isclass, false);
     RunClassMethodS(conn, ServerClassName, "%IsA", msig);
     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -451,7 +451,7 @@ public const long ClassCheckSum = 49742L;
    CacheMethodSignature msig = conn.GetMtdSignature();
    try
    {
-    msig.SetReturnType(conn, ClientTypeId.tBoolean);
+    msig.SetReturnType(conn, ClientTypeId.tInt);
     msig.Add(isclass, false);
     RunClassMethodS(conn, ServerClassName, "%IsA", msig);
     return ((CacheIntReturnValue)msig.ReturnValue).Value;
@@ -575,7 +575,7 @@ public const long ClassCheckSum = 49742L;
    try
    {
     // The Boolean result is read back as an integer value.
-    msig.SetReturnType(conn, ClientTypeId.tBoolean);
+    msig.SetReturnType(conn, ClientTypeId.tInt);
     msig.Add(isclass, false);
     RunClassMethodS(conn, ServerClassName, "%IsA", msig);
     return ((CacheIntReturnValue)msig.ReturnValue).Value;

@@ -62,7 +62,7 @@ namespace VelleLor.AF.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, PrimitiveType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     // The nullable flag is passed through unchanged, so a null value reaches the
                     // server as an unset argument.
                     msig.Add(fullname, false);
@@ -87,7 +87,7 @@ namespace VelleLor.AF.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, PrimitiveType.BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                     // The server returns a boolean, but it is read as a nullable long. Callers

@@ -60,7 +60,7 @@ namespace VelleLor.AF.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, PrimitiveType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(fullname, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -83,7 +83,7 @@ namespace VelleLor.AF.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, PrimitiveType.BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                     // The server-side boolean arrives as a nullable long, so test it for nonzero

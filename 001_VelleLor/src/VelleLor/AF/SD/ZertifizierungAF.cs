@@ -59,7 +59,7 @@ namespace VelleLor.AF.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, PrimitiveType.STRING);
+                    msig.SetReturnType(conn, ClientTypeId.tString);
                     msig.Add(fullname, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", msig);
                     return ((CacheStringReturnValue)msig.ReturnValue).Value;
@@ -82,7 +82,7 @@ namespace VelleLor.AF.SD
                 CacheMethodSignature msig = conn.GetMtdSignature();
                 try
                 {
-                    msig.SetReturnType(conn, PrimitiveType.BOOLEAN);
+                    msig.SetReturnType(conn, ClientTypeId.tInt);
                     msig.Add(isclass, false);
                     CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", msig);
                     // The server boolean comes back as a nullable long, so any nonzero value means

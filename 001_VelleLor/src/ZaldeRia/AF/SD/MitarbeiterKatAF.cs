@@ -74,7 +74,7 @@ namespace ZaldeRia.AF.SD
         conn.GeneratedAssembly = Assembly.GetExecutingAssembly ();
         CacheMethodSignature mtdsignature = conn.GetMtdSignature();
         try {
-          mtdsignature.SetReturnType(conn, ClientTypeId.tBoolean);
+          mtdsignature.SetReturnType(conn, ClientTypeId.tInt);
           mtdsignature.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", mtdsignature);
           // The server returns the boolean as an integer value; the cast only widens it, so

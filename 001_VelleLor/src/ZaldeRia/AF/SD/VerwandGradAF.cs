@@ -76,7 +76,7 @@ namespace ZaldeRia.AF.SD
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try
       {
-        mtdSignature.SetReturnType(conn, CacheClient.CacheDataType.CacheDataTypeString);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tString);
         mtdSignature.Add(fullname, false);
         RunClassMethodS(conn, ServerClassName, "%ClassName", mtdSignature);
         ret = ((CacheStringReturnValue) mtdSignature.ReturnValue).Value;
@@ -102,7 +102,7 @@ namespace ZaldeRia.AF.SD
       CacheMethodSignature mtdSignature = conn.GetMtdSignature();
       try
       {
-        mtdSignature.SetReturnType(conn, CacheClient.CacheDataType.CacheDataTypeBoolean);
+        mtdSignature.SetReturnType(conn, ClientTypeId.tInt);
         mtdSignature.Add(isclass, false);
         RunClassMethodS(conn, ServerClassName, "%IsA", mtdSignature);
         ret = ((CacheIntReturnValue) mtdSignature.ReturnValue).Value;

@@ -1,6 +1,7 @@
 namespace ZaldeRia.AF.SD
 {
 using InterSystems.Data.CacheTypes;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using InterSystems.Data;
 using InterSystems.Data.CacheClient;

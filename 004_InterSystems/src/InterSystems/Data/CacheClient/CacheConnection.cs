@@ -2015,56 +2015,83 @@ public sealed class CacheConnection : CacheADOConnection
     }
 
     #region Open Proxy Object
-    public ICacheObject OpenProxyObj(string srvClassName, string id, int concurrency,
+    public CachePersistent OpenProxyObj(string srvClassName, string id, int concurrency,
                                      Type clientType, out CacheStatus status)
     {
         return OpenProxyObj(srvClassName, id, concurrency, -1, clientType, out status);
     }
 
-    public ICacheObject OpenProxyObj(string srvClassName, string id, 
+    public CachePersistent OpenProxyObj(string srvClassName, string id, 
             Type clientType, out CacheStatus status)
     {
         return OpenProxyObj(srvClassName, id, -1, -1, clientType, out status);
     }
 
-    public ICacheObject OpenProxyObj(string srvClassName, string id, Type clientType)
+    public CachePersistent OpenProxyObj(string srvClassName, string id, Type clientType)
     {
         CacheStatus status;
         return OpenProxyObj(srvClassName, id, -1, -1, clientType, out status);
     }
 
-    public ICacheObject OpenProxyObj(string srvClassName, string id, int concurrency, int timeout,
+    public CachePersistent OpenProxyObj(string srvClassName, string id, int concurrency, int timeout,
                                      Type clientType, out CacheStatus status)
     {
         ExceptionIfNotOpen();
-        return MsgOpenObj(srvClassName, id, concurrency, timeout, clientType, out status);
+        return (CachePersistent)MsgOpenObj(srvClassName, id, concurrency, timeout, clientType, out status);
     }
 
-    public ICacheObject OpenProxyObj(string srvClassName, byte[] id, int concurrency,
+    public CachePersistent OpenProxyObj(string srvClassName, byte[] id, int concurrency,
                                      Type clientType, out CacheStatus status)
     {
         return OpenProxyObj(srvClassName, id, concurrency, -1, clientType, out status);
     }
 
-    public ICacheObject OpenProxyObj(string srvClassName, byte[] id,
+    public CachePersistent OpenProxyObj(string srvClassName, byte[] id,
                                      Type clientType, out CacheStatus status)
     {
         return OpenProxyObj(srvClassName, id, -1, -1, clientType, out status);
     }
 
-    public ICacheObject OpenProxyObj(string srvClassName, byte[] id,
+    public CachePersistent OpenProxyObj(string srvClassName, byte[] id,
                                      Type clientType)
     {
         CacheStatus status;
         return OpenProxyObj(srvClassName, id, -1, -1, clientType, out status);
     }
 
-    public ICacheObject OpenProxyObj(string srvClassName, byte[] id, int concurrency,
+    public CachePersistent OpenProxyObj(string srvClassName, byte[] id, int concurrency,
                                 int timeout, Type clientType, out CacheStatus status)
     {
-        return MsgOpenObj(srvClassName, id, concurrency, timeout, clientType, out status);
+        return (CachePersistent)MsgOpenObj(srvClassName, id, concurrency, timeout, clientType, out status);
     }
 
+    /// <summary>
+    /// An id typed object: byte[] opens by oid, anything else by its text as id.
+    /// </summary>
+    public CachePersistent OpenProxyObj(string srvClassName, object id, int concurrency, int timeout,
+                                     Type clientType, out CacheStatus status)
+    {
+        if (id is byte[])
+            return OpenProxyObj(srvClassName, (byte[])id, concurrency, timeout, clientType, out status);
+        return OpenProxyObj(srvClassName, id == null ? null : id.ToString(), concurrency, timeout, clientType, out status);
+    }
+
+    public CachePersistent OpenProxyObj(string srvClassName, object id, int concurrency,
+                                     Type clientType, out CacheStatus status)
+    {
+        return OpenProxyObj(srvClassName, id, concurrency, -1, clientType, out status);
+    }
+
+    public CachePersistent OpenProxyObj(string srvClassName, object id, Type clientType, out CacheStatus status)
+    {
+        return OpenProxyObj(srvClassName, id, -1, -1, clientType, out status);
+    }
+
+    public CachePersistent OpenProxyObj(string srvClassName, object id, Type clientType)
+    {
+        CacheStatus status;
+        return OpenProxyObj(srvClassName, id, -1, -1, clientType, out status);
+    }
 
     #endregion
 
@@ -2737,12 +2764,12 @@ public sealed class CacheConnection : CacheADOConnection
     }
 
     /// <summary>
-    /// Runs sql on this connection; returns the rows affected.
+    /// Connection string of the connection opened last, for a further connection to the same
+    /// server and namespace (from the pool unless it says Pooling=false).
     /// </summary>
-    public int ExecuteNonQuery(string sql)
+    public static string PoolConnectionString
     {
-        using (CacheCommand cmd = new CacheCommand(sql, this))
-            return cmd.ExecuteNonQuery();
+        get { return current == null ? null : current.ConnectionString; }
     }
     #endregion
 

@@ -228,7 +228,7 @@ namespace InterSystems.Data.CacheTypes
 	/// contains the arguments and return value info
 	/// </summary>
 	[System.Runtime.InteropServices.ComVisible ( true )]
-	public class CacheMethodSignature
+	public class CacheMethodSignature : IDisposable
 	{
 		///<summary>Return value of the method</summary>
 		public CacheReturnValue ReturnValue;
@@ -260,6 +260,9 @@ namespace InterSystems.Data.CacheTypes
 			ReturnValue = null;
 			internalCall = false;
 		}
+
+		///<summary>Reset, as Clear, at the end of a using block.</summary>
+		public void Dispose () { Clear (); }
 
 		///<summary>Prepare for message call. This programmatically determines the return type.</summary>
 		public void SetReturnType ( CacheConnection conn, int typeId )
@@ -342,6 +345,11 @@ namespace InterSystems.Data.CacheTypes
 		{
 			ReturnValue = new CacheObjReturnValue ( conn, objTypeId, colnTypeId );
 		}
+		///<summary>The collection return type under the name SetReturnType, with the codes typed or as integers.</summary>
+		public void SetReturnType ( CacheConnection conn, ClientObjTypeId objTypeId, ClientTypeId colnTypeId ) { SetColnReturnType ( conn, objTypeId, colnTypeId ); }
+		public void SetReturnType ( CacheConnection conn, ClientObjTypeId objTypeId, object colnTypeId ) { SetColnReturnType ( conn, objTypeId, (ClientTypeId)Convert.ToInt32 ( colnTypeId ) ); }
+		public void SetReturnType ( CacheConnection conn, int objTypeId, ClientTypeId colnTypeId ) { SetColnReturnType ( conn, (ClientObjTypeId)objTypeId, colnTypeId ); }
+		public void SetReturnType ( CacheConnection conn, long typeId ) { SetReturnType ( conn, ( ClientTypeId ) typeId ); }
 		/// <summary>Add next argument to be passed to the server.</summary>
 		public void Add ( Object arg, CacheConnection conn, System.Type argType, ClientTypeId typeId, bool byRef )
 		{
@@ -530,13 +538,19 @@ namespace InterSystems.Data.CacheTypes
 		public void Add ( ICacheObject arg ) { Add ( arg, null, null, false ); }
 		public void Add ( Object arg ) { Add ( arg, false ); }
 		///<summary>Add next argument of a type known only at run time; null goes as a null string.</summary>
-		public void Add ( Object arg, bool byRef ) { if ( arg == null ) Add ( (String) null, byRef ); else Add ( arg, null, null, ClientTypeId.tDate, byRef ); }
+		public void Add ( Object arg, bool byRef ) { Add ( arg, null, byRef ); }
+		public void Add ( Object arg, CacheConnection conn, bool byRef ) { if ( arg == null ) Add ( (String) null, byRef ); else Add ( arg, conn, null, ClientTypeId.tDate, byRef ); }
+		public void Add ( Object arg, bool? byRef ) { Add ( arg, byRef == true ); }
+		///<summary>Add an argument object built by the caller; a by-ref value is read back into it.</summary>
+		public void Add ( CacheArgument arg ) { Arguments.Add ( arg ); }
 		///<summary>Add next argument, passed by value; the connection reads back a by-ref value.</summary>
 		public void Add ( ICacheObject arg, CacheConnection conn ) { Add ( arg, conn, null, false ); }
 		public void Add ( ICacheObject arg, CacheConnection conn, System.Type argType ) { Add ( arg, conn, argType, false ); }
+		public void Add ( ICacheObject arg, CacheConnection conn, bool byRef ) { Add ( arg, conn, null, byRef ); }
 		public void Add ( CacheStatus arg, CacheConnection conn ) { Add ( arg, conn, false ); }
 		public void Add ( CacheSysList arg, CacheConnection conn ) { Add ( arg, conn, false ); }
-		public void Add ( CacheDate arg, ClientTypeId typeId, bool byRef ) { Add ( arg, (int) typeId, byRef ); }
+		public void Add ( CacheDate arg, ClientTypeId typeId, bool byRef = false ) { Add ( arg, (int) typeId, byRef ); }
+		public void Add ( CacheDate arg, long typeId, bool byRef = false ) { Add ( arg, (int) typeId, byRef ); }
 
 		///<summary>Get the next argument from the method in sequence.</summary>
 		public void Get ( int idx, out ICacheObject arg )

@@ -59,9 +59,10 @@ namespace InterSystems.Data.CacheTypes
       /// connected before running class methods.
       /// If not connected a CacheDisconnectedObjectException will be thrown by this method.
       /// </summary>
-      public void AssertIsConnected ()
+      public CacheConnection AssertIsConnected ()
       {
          AssertIsConnected ((ICacheObject)this);
+         return conn;
       }
 
       /// <summary>

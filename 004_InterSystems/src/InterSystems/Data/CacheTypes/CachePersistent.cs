@@ -21,6 +21,16 @@ namespace InterSystems.Data.CacheTypes
       public CachePersistent () : base () {}
 
       /// <summary>
+      /// Holds the connection for the Init (%New) that the subclass constructor runs next.
+      /// </summary>
+      public CachePersistent (CacheConnection conn) : base () { this.conn = conn; }
+
+      /// <summary>
+      /// The connection the object works on; a subclass may supply its own.
+      /// </summary>
+      public virtual CacheConnection CacheConnection { get { return Connection; } }
+
+      /// <summary>
       /// Binds a proxy to a server object the caller already holds, given as "oref@ClassName"
       /// (the form the server returns) or as the bare oref of an object of this proxy's class.
       /// </summary>
@@ -104,7 +114,7 @@ namespace InterSystems.Data.CacheTypes
       /// Tests for existence of an entry in the extent for a given class.
       /// Takes the Id as parameter.
       /// </summary>
-      public static bool? ExistsIdInternal (CacheConnection conn, string clsName, string id)
+      public static bool? ExistsIdInternal (CacheConnection conn, string clsName, object id)
       {
          lock (conn) {
             CacheMethodSignature s = conn.GetMtdSignature ();
@@ -228,7 +238,7 @@ namespace InterSystems.Data.CacheTypes
       /// This method is a static class method in the generated Object Gateway Classes so that it can be called without an object instance.
       /// It Deletes an instance of the given class with the given Id.
       /// </summary>
-      public static CacheStatus DeleteIdInternal(CacheConnection conn, string clsName, string id)
+      public static CacheStatus DeleteIdInternal(CacheConnection conn, string clsName, object id)
       {
          lock (conn) {
             CacheMethodSignature s = conn.GetMtdSignature ();

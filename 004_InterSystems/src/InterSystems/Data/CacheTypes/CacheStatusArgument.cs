@@ -39,6 +39,13 @@ namespace InterSystems.Data.CacheTypes
     {
     }
     /// <summary>
+    /// The value first, as generated proxies write it.
+    /// </summary>
+    public CacheStatusArgument(CacheStatus val, CacheConnection conn, bool byRef)
+      : this(conn, val, byRef)
+    {
+    }
+    /// <summary>
     /// Constructor where the value is null initially.
     /// </summary>
     /// <param name="conn">The CacheConnection with which this instance will used</param>

@@ -4,7 +4,6 @@ using InterSystems.Data.CacheTypes;
 using InterSystems.Data.CacheClient;
 using InterSystems.Data.CacheClient.ObjBind;
 using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
-using sl = InterSystems.Data.CacheClient.ObjBind.StringLengths;
 
 namespace GalleVex.Fakt.AF.SD
 {
@@ -63,7 +62,7 @@ namespace GalleVex.Fakt.AF.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.VarChar);
+					mtdSig.SetReturnType(conn, ClientTypeId.tString);
 					mtdSig.Add(fullname);
 					RunClassMethodS(conn, ServerClassName, "%ClassName", mtdSig);
 					// The cast must agree with the VarChar return type set above, or it throws
@@ -89,7 +88,7 @@ namespace GalleVex.Fakt.AF.SD
 				CacheMethodSignature mtdSig = conn.GetMtdSignature();
 				try
 				{
-					mtdSig.SetReturnType(conn, CacheTypeCode.Bit);
+					mtdSig.SetReturnType(conn, ClientTypeId.tInt);
 					mtdSig.Add(isclass);
 					RunClassMethodS(conn, ServerClassName, "%IsA", mtdSig);
 					// The Bit result arrives as 1 or 0, or as null if no value comes back.

@@ -1,6 +1,7 @@
 namespace GalleVex.Label.AF.SD
 {
 using System;
+using MetaInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo;
 using System.Collections.Generic;
 using System.Reflection;
 using InterSystems.Data.CacheClient;
@@ -49,7 +50,7 @@ public static string SysClassName(CacheConnection conn, bool? fullname)
           conn.GeneratedAssembly = gen;
           CacheMethodSignature mSig = conn.GetMtdSignature();
           try {
-    mSig.SetReturnType(conn, CacheMethodSignature.CacheRetType.RET_STR);
+    mSig.SetReturnType(conn, ClientTypeId.tString);
   	mSig.Add(fullname, false);
 	CacheObject.RunClassMethodS(conn, @"GalleVex.Label.AF.SD.KontrolleurAF", @"%ClassName", mSig);
 	// The cast depends on the RET_STR return type set above; the two must change together.
@@ -67,7 +68,7 @@ public static long? SysIsA(CacheConnection conn, string isclass)
           conn.GeneratedAssembly = gen;
           CacheMethodSignature mSig = conn.GetMtdSignature();
           try {
-    mSig.SetReturnType(conn, CacheMethodSignature.CacheRetType.RET_INT);
+    mSig.SetReturnType(conn, ClientTypeId.tInt);
   	mSig.Add(isclass, false);
 	CacheObject.RunClassMethodS(conn, @"GalleVex.Label.AF.SD.KontrolleurAF", @"%IsA", mSig);
 	CacheIntReturnValue retVal = (CacheIntReturnValue)mSig.ReturnValue;

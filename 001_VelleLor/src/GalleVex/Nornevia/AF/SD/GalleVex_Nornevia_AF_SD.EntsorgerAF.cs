@@ -7,6 +7,7 @@ namespace GalleVex.Nornevia.AF.SD
     using InterSystems.Data.CacheTypes;
     using InterSystems.Data.CacheClient.ObjBind;
     using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+    using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
     
     
     /// <summary>

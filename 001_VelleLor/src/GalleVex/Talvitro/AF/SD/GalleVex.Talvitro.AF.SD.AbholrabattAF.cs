@@ -84,7 +84,7 @@ namespace GalleVex.Talvitro.AF.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();  
 				try
 				{
-					msig.SetReturnType(conn, VarType.String);
+					msig.SetReturnType(conn, ClientTypeId.tString);
 					msig.Add(fullname, false);
 					RunClassMethodS(conn, ServerClassName, "%ClassName", msig);
 					return ((CacheStringReturnValue)(msig.ReturnValue)).Value;
@@ -107,7 +107,7 @@ namespace GalleVex.Talvitro.AF.SD
 				CacheMethodSignature msig = conn.GetMtdSignature();  
 				try
 				{
-					msig.SetReturnType(conn, VarType.Int64);
+					msig.SetReturnType(conn, ClientTypeId.tInt);
 					msig.Add(isclass, false);
 					RunClassMethodS(conn, ServerClassName, "%IsA", msig);
 					return ((CacheIntReturnValue)(msig.ReturnValue)).Value;

@@ -72,7 +72,7 @@ public class GewichtRabattAF : CacheObject
 			CacheMethodSignature MethodSignature = conn.GetMtdSignature();
 			try
 			{
-				MethodSignature.SetReturnType( conn, CacheDbType.VarChar );		
+				MethodSignature.SetReturnType( conn, ClientTypeId.tString );		
 				////*1 
 				MethodSignature.Add( fullname, false );
 				////call the server routine
@@ -104,7 +104,7 @@ public class GewichtRabattAF : CacheObject
 			try
 			{
 				////bool
-				MethodSignature.SetReturnType( conn, CacheDbType.Int );		
+				MethodSignature.SetReturnType( conn, ClientTypeId.tInt );		
 				////*1 
 				MethodSignature.Add( isclass, false );
 				////call the server routine

@@ -71,7 +71,7 @@ public class MengenrabattAF : CacheObject
 			CacheMethodSignature MethodSignature = conn.GetMtdSignature();
 			try
 			{
-				MethodSignature.SetReturnType( conn, CacheDbType.VarChar );		
+				MethodSignature.SetReturnType( conn, ClientTypeId.tString );		
 				////*1 
 				MethodSignature.Add( fullname, false );
 				////call the server routine
@@ -103,7 +103,7 @@ public class MengenrabattAF : CacheObject
 			try
 			{
 				////bool
-				MethodSignature.SetReturnType( conn, CacheDbType.Int );		
+				MethodSignature.SetReturnType( conn, ClientTypeId.tInt );		
 				////*1 
 				MethodSignature.Add( isclass, false );
 				////call the server routine

@@ -61,7 +61,7 @@ namespace GalleVex.Talvitro.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(fullname, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -84,7 +84,7 @@ namespace GalleVex.Talvitro.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					// The server returns a boolean as an integer value, so callers get 1 or 0

@@ -54,7 +54,7 @@ namespace GalleVex.Talvitro.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(fullname, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -77,7 +77,7 @@ namespace GalleVex.Talvitro.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					// The boolean comes back as an integer return value, so true is 1 and false is

@@ -59,7 +59,7 @@ namespace GalleVex.Talvitro.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.STRING);
+					sig.SetReturnType(conn, ClientTypeId.tString);
 					sig.Add(fullname, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%ClassName", sig);
 					return ((CacheStringReturnValue)sig.ReturnValue).Value;
@@ -82,7 +82,7 @@ namespace GalleVex.Talvitro.AF.SD
 				CacheMethodSignature sig = conn.GetMtdSignature();
 				try
 				{
-					sig.SetReturnType(conn, CacheDataType.BOOLEAN);
+					sig.SetReturnType(conn, ClientTypeId.tInt);
 					sig.Add(isclass, false);
 					CacheObject.RunClassMethodS(conn, ServerClassName, "%IsA", sig);
 					// The result is the integer form of a boolean, 1 or 0.

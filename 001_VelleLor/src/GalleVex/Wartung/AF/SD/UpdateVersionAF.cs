@@ -5,6 +5,7 @@ namespace GalleVex.Wartung.AF.SD
   using InterSystems.Data.CacheClient;
   using InterSystems.Data.CacheTypes;
   using InterSystems.Data.CacheClient.ObjBind.MetaInfo;
+  using PropertyInfo = InterSystems.Data.CacheClient.ObjBind.MetaInfo.PropertyInfo;
 
   /// <summary>
   /// Proxy for the update version server class in the SD package; it has no properties and one
@@ -60,7 +61,7 @@ namespace GalleVex.Wartung.AF.SD
         CacheMethodSignature classSig = conn.GetMtdSignature();
         try
         {
-          classSig.SetReturnType(conn, CacheDataType.STRING);
+          classSig.SetReturnType(conn, ClientTypeId.tString);
           classSig.Add(fullname, false);
           RunClassMethodS(conn, ServerClassName, "%ClassName", classSig);
           return ((CacheStringReturnValue)classSig.ReturnValue).Value;
@@ -85,7 +86,7 @@ namespace GalleVex.Wartung.AF.SD
         CacheMethodSignature classSig = conn.GetMtdSignature();
         try
         {
-          classSig.SetReturnType(conn, CacheDataType.ID);
+          classSig.SetReturnType(conn, ClientTypeId.tInt);
           classSig.Add(isclass, false);
           RunClassMethodS(conn, ServerClassName, "%IsA", classSig);
           return ((CacheIntReturnValue)classSig.ReturnValue).Value;

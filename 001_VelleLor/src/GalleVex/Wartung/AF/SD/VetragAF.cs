@@ -92,7 +92,7 @@ namespace GalleVex.Wartung.AF.SD
                 {
                     // The return type must be set before the arguments are added and before the
                     // call, so the result is read as a string.
-                    mtdsig.SetReturnType(conn, CacheMethodSignature.RetType.STRING);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tString);
                     mtdsig.Add(fullname, false);
                     RunClassMethodS(conn, ServerClassName, "%ClassName", mtdsig);
                     return ((CacheStringReturnValue)mtdsig.ReturnValue).Value;
@@ -121,7 +121,7 @@ namespace GalleVex.Wartung.AF.SD
                 CacheMethodSignature mtdsig = conn.GetMtdSignature();
                 try
                 {
-                    mtdsig.SetReturnType(conn, CacheMethodSignature.RetType.INT);
+                    mtdsig.SetReturnType(conn, ClientTypeId.tInt);
                     mtdsig.Add(isclass, false);
                     RunClassMethodS(conn, ServerClassName, "%IsA", mtdsig);
                     return ((CacheIntReturnValue)mtdsig.ReturnValue).Value;

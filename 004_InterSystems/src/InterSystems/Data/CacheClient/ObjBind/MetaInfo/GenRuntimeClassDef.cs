@@ -259,7 +259,7 @@ namespace InterSystems.Data.CacheClient.ObjBind.MetaInfo
       /// version of the class and throws CacheInvalidProxyException.
       /// </summary>
       public bool Validate(long classCheckSum, List<PropertyInfo> properties,
-                           Dictionary<string, int> methodCheckSums, Dictionary<string, int> queryCheckSums,
+                           IDictionary<string, int> methodCheckSums, IDictionary<string, int> queryCheckSums,
                            List<PropertyInfo> allProperties)
        {
         if (CheckSum != 0 && classCheckSum != 0 && CheckSum != classCheckSum)
@@ -278,7 +278,7 @@ namespace InterSystems.Data.CacheClient.ObjBind.MetaInfo
         return true;
       }
 
-      private void CheckMembers(string kind, Dictionary<string, long> srv, Dictionary<string, int> client)
+      private void CheckMembers(string kind, Dictionary<string, long> srv, IDictionary<string, int> client)
        {
         if (client == null)
           return;

@@ -25,10 +25,13 @@ namespace InterSystems.Data.CacheClient.ObjBind.MetaInfo
     }
 
     /// <summary>
-    /// The form generated proxies use: flags is the object type id, coldescr the checksum.
+    /// The forms generated proxies use: flags is the object type id, coldescr the checksum. The
+    /// codes come as ClientTypeId/ClientObjTypeId, short, uint, long or bool (false = 0) and are
+    /// taken by their integer value; object keeps the integer forms binding to the constructor
+    /// above.
     /// </summary>
-    public PropertyInfo(string name, ClientTypeId type, int flags, long coldescr) :
-                      this(name, (int)type, flags, coldescr)
+    public PropertyInfo(string name, object type, object flags, long coldescr) :
+                      this(name, System.Convert.ToInt32(type), System.Convert.ToInt32(flags), coldescr)
     {
     }
 
